@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Factory.ECSVATFSM;
+
+[Serializable]
+public class ParameterData
+{
+	public string name;
+
+	/// <summary>
+	/// Its values match ParameterType, so the runtime enum can be cast from this one.
+	/// </summary>
+	public AnimatorControllerParameterType type;
+
+	public float defaultFloat;
+
+	public int defaultInt;
+
+	public bool defaultBool;
+}

@@ -1,0 +1,25 @@
+namespace Beyond.Gameplay.Factory.ECSVATFSM;
+
+/// <summary>
+/// Values equal Unity's AnimatorControllerParameterType (1, 3, 4, 9). The enum is byte-sized to fit
+/// the packed parameter struct.
+/// </summary>
+public enum ParameterType : byte
+{
+	/// <summary>
+	/// 浮点数
+	/// </summary>
+	Float = 1,
+	/// <summary>
+	/// 动画参数类型--整数
+	/// </summary>
+	Int = 3,
+	/// <summary>
+	/// 布尔值
+	/// </summary> 
+	Bool = 4,
+	/// <summary>
+	/// 触发器
+	/// </summary>
+	Trigger = 9
+}

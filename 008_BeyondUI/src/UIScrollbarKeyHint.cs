@@ -1,0 +1,24 @@
+using System.Runtime.CompilerServices;
+using Beyond.Common;
+using Beyond.Input;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace Beyond.UI
+{
+	public class UIScrollbarKeyHint : TickableUIMono
+	{
+		private UIScrollRect m_scrollRect;
+
+		private UIImage m_image;
+
+		protected override TickManager.TickType tickOption
+		{
+			get
+			{
+				// This hint is never ticked by the tick manager.
+				return TickManager.TickType.NoTick;
+			}
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Diagnostics;
+
+namespace Beyond.SparkBuffer.Runtime
+{
+    /// <summary>
+    /// Read-only view over an array in the root buffer; each getter seeks the shared reader, so its
+    /// position changes on every call.
+    /// </summary>
+    public struct Array
+    {
+        readonly ArrayType m_arrayType;
+        readonly Root m_root;
+        readonly int m_dataOffset;
+        readonly int m_length;
+
+        public int length => m_length;
+
+        internal Array(ArrayType arrayType, int offset, Root root)
+        {
+            m_arrayType = arrayType;
+            m_root = root;
+            //ensure align 8 bytes for double start pos
+            m_dataOffset = Utils.AlignBytesForSize(offset, arrayType.generic_type.memsize);
+            var reader = root.reader;
+            reader.SeekTo(m_dataOffset - 4);
+            m_length = reader.ReadInt();
+        }
+
+
+        public bool GetBool(int index)
+        {
+            var reader = m_root.reader;
+            // Indices are not checked against length; only the reader's buffer bounds limit them.
+            reader.SeekTo(index + m_dataOffset);
+            return reader.ReadBool();
+        }
+
+        public byte GetByte(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(index + m_dataOffset);
+            return reader.ReadByte();
+        }
+
+        public int GetInt(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(4 * index + m_dataOffset);
+            return reader.ReadInt();
+        }
+
+        public long GetLong(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(8 * index + m_dataOffset);
+            return reader.ReadLong();
+        }
+
+        public float GetFloat(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(4 * index + m_dataOffset);
+            return reader.ReadFloat();
+        }
+
+        public double GetDouble(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(8 * index + m_dataOffset);
+            return reader.ReadDouble();
+        }
+
+        public string GetString(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(4 * index + m_dataOffset);
+            return reader.ReadString();
+        }
+
+        public int GetEnum(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(4 * index + m_dataOffset);
+            return reader.ReadInt();
+        }
+
+        public Bean? GetBean(int index)
+        {
+            var reader = m_root.reader;
+
+            var pos = m_dataOffset;
+            // Each bean entry is a type hash int followed by a relative offset int; the unsigned
+            // cast turns negative indices into large values so they also return null.
+            if (((uint)(index + 1) * 4 + pos - 4) >= reader.buffer.Length - 4)
+            {
+                return null;
+            }
+
+            reader.SeekTo((4 * index + pos));
+            var typeHash = reader.ReadInt();
+
+            Debug.Assert(m_arrayType.generic_type.typeHash == typeHash);
+
+            reader.SeekTo((4 * index + pos + 4));
+            // The stored offset is relative to the position just after reading it.
+            var dataPos = reader.ReadInt() + reader.position;
+            var bean = new Bean(m_root, dataPos, typeHash);
+            return bean;
+        }
+    }
+}

@@ -1,0 +1,302 @@
+using System;
+using Beyond.Reflection;
+using Beyond.SparkBuffer;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+using IFix.Core;
+
+namespace IFix
+{
+    public class ILFixDynamicMethodWrapper
+	{
+		public IntPtr __Gen_Wrap_0(object P0)
+		{
+			return default(IntPtr);
+		}
+
+		public IntPtr __Gen_Wrap_1(int P0)
+		{
+			return default(IntPtr);
+		}
+
+		public void __Gen_Wrap_2(int P0, IntPtr P1)
+		{
+		}
+
+		public void __Gen_Wrap_3()
+		{
+		}
+
+		public string __Gen_Wrap_4()
+		{
+			return null;
+		}
+
+		public void __Gen_Wrap_5(object P0, IntPtr P1)
+		{
+		}
+
+		public StructPtrWrapper __Gen_Wrap_6(IntPtr P0, int P1, object P2)
+		{
+			return null;
+		}
+
+		public StructPtrWrapper __Gen_Wrap_7(object P0)
+		{
+			return null;
+		}
+
+		public void __Gen_Wrap_8(object P0)
+		{
+		}
+
+		public object __Gen_Wrap_9(object P0)
+		{
+			return null;
+		}
+
+		public object __Gen_Wrap_10(IntPtr P0, object P1, int P2)
+		{
+			return null;
+		}
+
+		public void __Gen_Wrap_11(object P0, object P1)
+		{
+		}
+
+		public int __Gen_Wrap_12(object P0)
+		{
+			return default(int);
+		}
+
+		public bool __Gen_Wrap_13(object P0, object P1)
+		{
+			return default(bool);
+		}
+
+		public string __Gen_Wrap_14(object P0)
+		{
+			return null;
+		}
+
+		public Type __Gen_Wrap_15(object P0)
+		{
+			return null;
+		}
+
+		public StructPtrWrapper __Gen_Wrap_16()
+		{
+			return null;
+		}
+
+		static ILFixDynamicMethodWrapper()
+		{
+		}
+
+		private VirtualMachine virtualMachine;
+
+		private int methodId;
+
+		private object anonObj;
+
+		public static ILFixDynamicMethodWrapper[] wrapperArray;
+	}
+}
+
+namespace IFix
+{
+    public class ILFixInterfaceBridge : AnonymousStorey
+	{
+		public void RefAsyncBuilderStartMethod()
+		{
+		}
+	}
+}
+
+namespace Beyond.SparkBuffer
+{
+    /// <summary>
+    /// Backed by byte, the members take the values 0 through 10 in declaration order, so Bool is 0
+    /// and Map is 10. Inserting or reordering members shifts every later value.
+    /// </summary>
+    public enum SparkType : byte
+	{
+		Bool,
+		Byte,
+		Int,
+		Long,
+		Float,
+		Double,
+		Enum,
+		String,
+		Bean,
+		Array,
+		Map
+	}
+}
+
+namespace Beyond.SparkBuffer
+{
+    public static class Common
+	{
+		/// <summary>
+		/// At -1 this lies below every zero-based index, so it cannot be mistaken for one.
+		/// </summary>
+		public const int NULL_PLACEHOLDER = -1;
+
+		/// <summary>
+		/// Byte widths of each value kind, each equal to the C# sizeof of bool, byte, int, long,
+		/// float and double. For example, three longs take 3 × 8 = 24 bytes.
+		/// </summary>
+		public const int BOOL_MEM_SIZE = 1;
+
+		public const int BYTE_MEM_SIZE = 1;
+
+		public const int INT_MEM_SIZE = 4;
+
+		public const int LONG_MEM_SIZE = 8;
+
+		public const int FLOAT_MEM_SIZE = 4;
+
+		public const int DOUBLE_MEM_SIZE = 8;
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime
+{
+    public interface IStringPool
+	{
+		int AddString(string str);
+
+		string GetString(int index);
+
+		void Clear();
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime
+{
+	internal struct ArrayType
+	{
+		public SparkType elementType;
+
+		public BeanType elementBeanType;
+
+		public EnumType elementEnumType;
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime
+{
+	internal struct MapType
+	{
+		public SparkType keyType;
+
+		public EnumType keyEnumType;
+
+		public SparkType valueType;
+
+		public BeanType valueBeanType;
+
+		public EnumType valueEnumType;
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime.Wrapper
+{
+    public interface IArrayWrapper<T>
+	{
+		int length
+		{
+			get;
+		}
+
+		int Count
+		{
+			get;
+		}
+
+		T this[int index]
+		{
+			get;
+		}
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime.Wrapper
+{
+    public interface IBeanWrapper
+	{
+		void SetBean(ref Bean bean);
+	}
+}
+
+namespace Beyond.SparkBuffer.Runtime.Wrapper
+{
+    /// <summary>
+    /// TMap must be the implementing type itself, which lets GetEnumerator return a MapEnumerator
+    /// typed to the concrete map.
+    /// </summary>
+    public interface IMapWrapper<TKey, TValue, TMap> where TMap : IMapWrapper<TKey, TValue, TMap>
+	{
+		int count
+		{
+			get;
+		}
+
+		int Count
+		{
+			get;
+		}
+
+		TValue this[TKey key]
+		{
+			get;
+		}
+
+		bool ContainsKey(TKey key);
+
+		TValue GetValue(TKey key);
+
+		bool TryGetValue(TKey key, out TValue value);
+
+		TKey GetKeyByIndex(int index);
+
+		TValue GetValueByIndex(int index);
+
+		MapEnumerator<TKey, TValue, TMap> GetEnumerator();
+	}
+}
+
+namespace IFix
+{
+    /// <summary>
+    /// Members take consecutive int values from zero in declaration order, so ag is 0 and bc is 21.
+    /// Inserting or reordering members shifts all later values.
+    /// </summary>
+    public enum IDMAP0 : int
+	{
+		ag,
+		ah,
+		ai,
+		aj,
+		ak,
+		al,
+		am,
+		an,
+		ao,
+		ap,
+		aq,
+		ar,
+		at,
+		au,
+		av,
+		aw,
+		ax,
+		ay,
+		az,
+		ba,
+		bb,
+		bc
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Beyond.Gameplay.Core;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions
+{
+  /// <summary>
+  /// Passes a float delta to the level script's maximum action points.
+  /// </summary>
+  [Serializable]
+  public class ChangeMaxActionPoint : ActionBase
+  {
+    [SerializeField]
+    public Param<float> _changedValue;
+    public override void CollectParams(ref List<IParamBindable> paramList)
+    {
+      paramList.Add(_changedValue);
+    }
+
+    protected override void Execute(float deltaTime)
+    {
+      _levelScript.ChangeMaxActionPoint(_changedValue);
+    }
+  }
+}

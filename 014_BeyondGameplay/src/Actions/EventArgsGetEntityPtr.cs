@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay.Core;
+using Google.Protobuf.Collections;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Reads the entity reference stored under _key, as written by EventArgsAssignEntityPtr.
+/// </summary>
+[Serializable]
+public class EventArgsGetEntityPtr : PureGetter<EntityPtr>
+{
+	[SerializeField]
+	public Param<EventArgsPtr> _eventArgsPtr;
+
+	[SerializeField]
+	public Param<string> _key;
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+	}
+}

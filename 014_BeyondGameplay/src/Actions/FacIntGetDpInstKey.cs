@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Getter that maps a factory instance id to a string instance key.
+    /// </summary>
+    [Serializable]
+    public class FacIntGetDpInstKey : PureGetter<string>
+    {
+        [SerializeField]
+        public Param<uint> _factoryInstId;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Beyond.Base;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+using Cysharp.Text;
+using Il2CppInspector.DLL;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Reads a saved bool property from an interactive entity, looked up by key.
+/// </summary>
+[Token(Token = "0x020013FB")]
+[Serializable]
+public class InteractiveGetSavePropertyBool : PureGetter<bool>
+{
+	[Token(Token = "0x0400556B")]
+	[SerializeField]
+	[FieldOffset(Offset = "0x60")]
+	public Param<EntityPtr> _entity;
+
+	[SerializeField]
+	[Token(Token = "0x0400556C")]
+	[FieldOffset(Offset = "0x68")]
+	public Param<string> _key;
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+#nullable disable
+namespace Beyond.Gameplay.Actions
+{
+  /// <summary>
+  /// Abstract action holding one list param; no equality constraint on T, so any element type is
+  /// allowed.
+  /// </summary>
+  [Serializable]
+  public abstract class ListShuffle<T> : ActionBase
+  {
+    [SerializeField]
+    public Param<List<T>> _list;
+
+    public override void CollectParams(ref List<IParamBindable> paramList)
+    {
+    }
+
+    protected override void Execute(float deltaTime)
+    {
+    }
+  }
+}

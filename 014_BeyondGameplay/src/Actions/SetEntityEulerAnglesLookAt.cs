@@ -1,0 +1,41 @@
+using System;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+using Cysharp.Text;
+using Il2CppInspector.DLL;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Rotates one entity so that it faces another entity.
+/// </summary>
+[Token(Token = "0x020013F3")]
+[Serializable]
+public class SetEntityEulerAnglesLookAt : ActionBase
+{
+	[Token(Token = "0x0400555B")]
+	[SerializeField]
+	[FieldOffset(Offset = "0xD0")]
+	public Param<EntityPtr> _target;
+
+	[Token(Token = "0x0400555C")]
+	[SerializeField]
+	[FieldOffset(Offset = "0xD8")]
+	public Param<EntityPtr> _lookatTarget;
+
+	/// <summary>
+	/// When true, only the yaw changes, so the entity turns around its vertical axis and does not
+	/// tilt.
+	/// </summary>
+	[Token(Token = "0x0400555D")]
+	[SerializeField]
+	[FieldOffset(Offset = "0xE0")]
+	public Param<bool> _yawOnly;
+
+	[Token(Token = "0x06007282")]
+	[Address(RVA = "0x04F07FF0", Offset = "0x4F069F0", VA = "0x0000000184F07FF0")]
+	public SetEntityEulerAnglesLookAt()
+	{
+	}
+}

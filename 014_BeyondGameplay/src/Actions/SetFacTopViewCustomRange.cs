@@ -1,0 +1,65 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using Beyond.Actbp;
+using Beyond.Avf2;
+using Beyond.Base;
+using Beyond.Billboard;
+using Beyond.Character;
+using Beyond.DialogPresentationDescriptor;
+using Beyond.Dlogger;
+using Beyond.DynamicParamRef;
+using Beyond.Effect;
+using Beyond.Factory;
+using Beyond.FlatBuffers;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Ani;
+using Beyond.Gameplay.Avf2;
+using Beyond.Gameplay.BattleLevel.Effect;
+using Beyond.Gameplay.BattleLevel.VirtualAndActual;
+using Beyond.Gameplay.Battlelevel;
+using Beyond.Gameplay.Core;
+using Beyond.Gameplay.DualHamster;
+using Beyond.Gameplay.MissionLevel;
+using Beyond.Gameplay.RenderProcessor;
+using Beyond.Gameplay.TestonlyUtility;
+using Beyond.Gameplay.Timeline;
+using Beyond.Network;
+using Beyond.Obfuscator.Attribute;
+using Beyond.Signalsource;
+using Beyond.Timeline;
+using Beyond.UI;
+using Newtonsoft.Json;
+using UnityEngine;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+
+namespace Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Enters the factory top view with a custom range given by two corner points.
+/// </summary>
+[Serializable]
+public class SetFacTopViewCustomRange : ActionBase
+{
+	[SerializeField]
+	public Param<Vector3> _customRangePointA;
+
+	[SerializeField]
+	public Param<Vector3> _customRangePointB;
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		// Point A is registered before point B, matching the order of the arguments passed below.
+		paramList.Add(_customRangePointA);
+		paramList.Add(_customRangePointB);
+	}
+
+	protected override void Execute(float deltaTime)
+	{
+		Vector3 value = _customRangePointA.Value;
+		Vector3 value2 = _customRangePointB.Value;
+		// The points are passed in A, B order.
+		Factory.SetInTopViewWithUseCustomTopViewRange(value, value2);
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Serializable scripted step with no serialized parameters of its own.
+    /// </summary>
+    [Serializable]
+    public class ShowDramaticPerformanceBag : ActionBase
+    {
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+
+        protected override void Execute(float deltaTime)
+        {
+        }
+    }
+}

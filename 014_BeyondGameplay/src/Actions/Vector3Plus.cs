@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay.Actions;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Two-operand Vector3 node; both params are serialized by field name.
+/// </summary>
+[Serializable]
+public class Vector3Plus : PureGetter<Vector3> {
+	public Vector3Plus() { }
+
+	public override void CollectParams(ref List<IParamBindable> paramList) { }
+
+	// Fields
+
+	[SerializeField]
+	public Param<Vector3> _valueA;
+
+	[SerializeField]
+	public Param<Vector3> _valueB;
+}

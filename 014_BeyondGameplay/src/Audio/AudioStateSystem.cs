@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Beyond.Gameplay.Core;
+using Beyond.PoolCore;
+using IFix.Core;
+
+namespace Beyond.Gameplay.Audio;
+
+/// <summary>
+/// 音频状态效果触发系统（状态检索优化版）.
+/// </summary>
+public class AudioStateSystem : IAudioManager
+{
+    /// <summary>
+    /// Actions are taken from the pool and given back when recycled, so a handle to a freed action
+    /// can point at a reused object.
+    /// </summary>
+    private ObjectPool<StateChangeAction> m_actionPool;
+    /// <summary>
+    /// One dictionary per EActionOrder value, keyed by handle id; the list index is the priority,
+    /// with lower values first.
+    /// </summary>
+    private List<Dictionary<uint, StateChangeAction>> m_orderedActionDictList;
+    public static readonly ICondition[] PRESET_FACTORY_AREA_ONLY_IN;
+    public static readonly ICondition[] PRESET_FACTORY_AREA_ONLY_OUT;
+    private EAudioState m_currentState;
+    /// <summary>
+    /// This maps each gameplay tag to the tag conditions that read it, so a tag change only checks
+    /// the conditions that depend on that tag.
+    /// </summary>
+    private readonly Dictionary<GameplayTag, List<GameplayTagCondition>> m_tagRelationMap;
+    private bool m_isInitialized;
+    private static readonly List<GameplayTagCondition> GAMEPLAY_TAG_CONDITION_LIST;
+
+    /// <summary>
+    /// 当前状态.
+    /// </summary>
+    public EAudioState currentState
+    {
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        get => default;
+    }
+    public bool isInitialized {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => default;[MethodImpl(MethodImplOptions.AggressiveInlining)] private set {} }
+    private void _InitActionDict() {}
+    private void _ReleaseActions() {}
+
+    /// <summary>
+    /// 注册状态变化观察器.
+    /// </summary>
+    public ActionHandler RegisterTransitionAction(IEnumerable<ICondition> conditions, Action<EAudioState, EAudioState> onTrigger, bool isOneShot = false, EActionOrder actionOrder = EActionOrder.DEFAULT) => default;
+    public void UnregisterTransitionAction(in ActionHandler handler) {}
+    private void _UnregisterTransitionAction(uint id) {}
+    public bool IsValidHandler(in ActionHandler handler) => default;
+    public void Init() {}
+    public void Release() {}
+    public void OnGamePreload() {}
+    public void OnEnterMainGame() {}
+    public void OnLeaveMainGame(GameState toState) {}
+    private void _GameplayInit() {}
+    private void _GameplayRelease() {}
+
+    /// <summary>
+    /// 处于无状态（EAudioState.None）.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public bool CurrentIsNone() => default;
+
+    /// <summary>
+    /// 处于非无状态（EAudioState.None）.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public bool CurrentIsNotNone() => default;
+
+    /// <summary>
+    /// 处于指定状态.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    public bool CurrentHasState(EAudioState state) => default;
+
+    /// <summary>
+    /// 初始化标签条件映射表.
+    /// </summary>
+    private void _InitGameplayTagRelationMap() {}
+
+    /// <summary>
+    /// 释放标签条件映射表.
+    /// </summary>
+    private void _ReleaseGameplayTagRelationMap() {}
+    private void _BindLoadingPanelEvents() {}
+    private void _UnBindLoadingPanelEvents() {}
+    private void _OnOpenLoadingPanel(in EventData<string, string> data) {}
+    private void _OnCloseLoadingPanel() {}
+    private void _OnOpenTeleportLoadingPanel(in EventData<TeleportUIType> data) {}
+    private void _OnRelationTagChanged(in EventData<GameplayTag, TagChangeEvent.Operation> data) {}
+    /// <summary>
+    /// Teleport loading is set as its own flag, TELEPORT_LOADING, separate from LOADING.
+    /// </summary>
+    private void _OnLoadingPanelTriggered(bool isOpen, bool isTeleportLoading = false) {}
+    public void OnInFactoryAreaMainRegionChanged(bool inFactoryArea) {}
+
+    /// <summary>
+    /// 状态变更处理核心.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.AggressiveInlining)]
+    private void _OnAudioStateChanged(EAudioState from, EAudioState to) {}
+
+    /// <summary>
+    /// 状态变化行为.
+    /// </summary>
+    internal class StateChangeAction : IReusable
+    {
+        /// <summary>
+        /// Zero is reserved as the invalid handle id, so issued ids are meant to start above it.
+        /// </summary>
+        public const uint INVALID_HANDLER_ID = 0U;
+        private static uint s_handleIdCounter;
+        /// <summary>
+        /// Zero is reserved as the invalid validation id, matching INVALID_HANDLER's default
+        /// fields.
+        /// </summary>
+        public const int INVALID_VALIDATION_ID = 0;
+        private static int s_validationIdCounter;
+        private readonly uint m_handleId;
+        /// <summary>
+        /// The validation id is kept apart from the handle id so that a handle can be checked
+        /// against the action behind it even after that action object goes back to the pool.
+        /// </summary>
+        public int validationId;
+        public IEnumerable<ICondition> conditions;
+        public bool isOneShot;
+        public Action<EAudioState, EAudioState> onTrigger;
+        public uint handleId {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => default; }
+        private static uint _GenerateNewId() => default;
+        public static int GenerateValidId() => default;
+        public bool HandleStateChange(EAudioState from, EAudioState to) => default;
+        public void OnAllocate() {}
+        public void OnRecycle() {}
+    }
+
+    /// <summary>
+    /// Pack 1 with Size 8 holds exactly the uint handler id followed by the int validation id, so
+    /// the handle is a plain eight-byte value.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
+    public struct ActionHandler
+    {
+        public static readonly ActionHandler INVALID_HANDLER;
+        internal readonly uint handlerId;
+        internal readonly int validationId;
+
+        /// <summary>
+        /// 仅供系统内部构造句柄.
+        /// </summary>
+        internal ActionHandler(StateChangeAction stateChangeAction) : this(StateChangeAction.INVALID_HANDLER_ID, StateChangeAction.INVALID_VALIDATION_ID) {}
+        private ActionHandler(uint hId, int vId)
+        {
+            handlerId = hId;
+            validationId = vId;
+        }
+    }
+
+    /// <summary>
+    /// 状态回调条件接口.
+    /// </summary>
+    public interface ICondition
+    {
+        bool IsMet(EAudioState from, EAudioState to);
+    }
+
+    /// <summary>
+    /// CHANGED covers both ENTER and LEAVE, that is, any transition of the watched state.
+    /// </summary>
+    public enum EEnterLeaveConditionType
+    {
+        ENTER,
+        LEAVE,
+        CHANGED,
+    }
+
+    /// <summary>
+    /// 简单条件：由Enum组成的变化条件.
+    /// </summary>
+    public class SimpleCondition : ICondition
+    {
+        public readonly EAudioState state;
+        public readonly EEnterLeaveConditionType conditionType;
+        public bool IsMet(EAudioState from, EAudioState to) => default;
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private bool _IsEnter(EAudioState from, EAudioState to) => default;
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private bool _IsLeave(EAudioState from, EAudioState to) => default;
+    }
+
+    /// <summary>
+    /// 掩码条件：状态随任意一个标记为变化.
+    /// </summary>
+    public class MaskCondition : ICondition
+    {
+        /// <summary>
+        /// A "from" state matches when from masked by fromStateMask equals expectFromState; the
+        /// "to" state is matched the same way with its own mask.
+        /// </summary>
+        public readonly EAudioState expectFromState;
+        public readonly EAudioState fromStateMask;
+        public readonly EAudioState expectToState;
+        public readonly EAudioState toStateMask;
+        /// <summary>
+        /// The instance IsMet and the static overload are told apart by IDTag, so their tag values
+        /// must stay unique.
+        /// </summary>
+        [IDTag(1)]
+        public bool IsMet(EAudioState from, EAudioState to) => default;
+        [IDTag(0)]
+        public static bool IsMet(EAudioState from, EAudioState to, EAudioState expectFromState, EAudioState fromStateMask, EAudioState expectToState, EAudioState toStateMask) => default;
+    }
+
+    /// <summary>
+    /// 组合条件：共存/排斥状态判断.
+    /// - AudioState.ALL 为全部Enum的并集.
+    /// </summary>
+    public class CompositeCondition : ICondition
+    {
+        public readonly EAudioState state;
+        public readonly EEnterLeaveConditionType conditionType;
+        public bool IsMet(EAudioState from, EAudioState to) => default;
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private bool _IsEnter(EAudioState from, EAudioState to) => default;
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private bool _IsLeave(EAudioState from, EAudioState to) => default;
+    }
+
+    /// <summary>
+    /// 空状态条件：None -> !None 或 !None -> None.
+    /// </summary>
+    public class NoneStateCondition : ICondition
+    {
+        public readonly EEnterLeaveConditionType conditionType;
+        public bool IsMet(EAudioState from, EAudioState to) => default;
+    }
+
+    /// <summary>
+    /// 标签条件封装类（支持 OR 逻辑）.
+    /// </summary>
+    private class GameplayTagCondition
+    {
+        /// <summary>
+        /// This is the single EAudioState bit that is switched on or off when the condition's
+        /// activation changes.
+        /// </summary>
+        public readonly EAudioState bindingAudioStateFlag;
+        private readonly GameplayTag[] m_gameplayTags;
+        private readonly PredefinedTag[] m_predefinedTags;
+        /// <summary>
+        /// The negative tags are the tags that must be absent for the condition to count as
+        /// activated.
+        /// </summary>
+        private readonly GameplayTag[] m_negativeGameplayTags;
+        private readonly PredefinedTag[] m_negativePredefinedTags;
+        public bool IsActivated() => default;
+
+        /// <summary>
+        /// 返回此条件包含的所有相关标签.
+        /// </summary>
+        public IEnumerable<GameplayTag> GetRelatedGameplayTags() => default;
+        public override string ToString() => default;
+        public string ToDebugString() => default;
+    }
+
+    [Flags]
+    public enum EAudioState
+    {
+        /// <summary>
+        /// Flag values are single bits, and unused bits are left between groups. NONE means no
+        /// situation is active, which is what CurrentIsNone checks for.
+        /// </summary>
+        NONE = 0,
+        FIGHT = 2,
+        BLACK_SCREEN = 32,
+        FMV = 64,
+        CUT_SCENE = 128,
+        TRANSITION_CUT_SCENE = 256,
+        DIALOG = 512,
+        REMOTE_COMM = 1024,
+        NARRATIVE_BLACK_SCREEN = 2048,
+        FORCE_SNS = 4096,
+        DLG_EMBEDDED_FMV = 8192,
+        CUTSCENE_EMBEDDED_FMV = 16384,
+        TRAVEL_POLE = 131072,
+        IN_FACTORY_AREA = 262144,
+        LOADING = 33554432,
+        TELEPORT_LOADING = 67108864,
+        /// <summary>
+        /// ALL is -1, so every bit is set, including bits no named state uses; masks built from it
+        /// match any combination of flags.
+        /// </summary>
+        ALL = -1,
+    }
+
+    /// <summary>
+    /// 状态变化行为优先级次序.
+    /// </summary>
+    public enum EActionOrder
+    {
+        /// <summary>
+        /// The declaration order is the priority order: EXTREME_HIGH is numbered 0 and so comes
+        /// first.
+        /// </summary>
+        EXTREME_HIGH,
+        HIGH,
+        MEDIUM_HIGH,
+        DEFAULT,
+        MEDIUM_LOW,
+        LOW,
+        EXTREME_LOW,
+        /// <summary>
+        /// COUNT is not a priority. It gives the number of priority buckets, so new orders must go
+        /// before it.
+        /// </summary>
+        COUNT,
+    }
+}

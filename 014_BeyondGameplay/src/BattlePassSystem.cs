@@ -1,0 +1,351 @@
+using Proto;
+using System.Collections.Generic;
+using Beyond;
+using Beyond.GEnums;
+using Beyond.Network;
+
+namespace Beyond.Gameplay
+{
+	public class BattlePassSystem : BasePlayerManager
+	{
+		// Fields
+		public SeasonData seasonData;
+
+		public LevelData levelData;
+
+		public TrackData trackData;
+
+		public TaskData taskData;
+
+		public int firstCanObtainedLevel;
+
+		/// <summary>
+		/// HashSet membership answers read checks without a scan, and adding an id that is already
+		/// present leaves the set unchanged.
+		/// </summary>
+		public HashSet<string> readSeasonIds;
+
+		public HashSet<string> readTaskIds;
+		// Methods
+
+		private void _UpdateFirstCanObtainedLevel(SeasonData seasonData, LevelData levelData, TrackData trackData) { }
+
+		/// <summary>
+		/// Each method marked NetMsgHandler takes one server message type as its only parameter.
+		/// </summary>
+		[NetMsgHandler]
+		public void Handle_SyncBattlePass(SC_BP_SYNC_ALL msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassLevel(SC_BP_LEVEL_MODIFY msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassBuyLevel(SC_BP_BUY_LEVEL msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassTrack(SC_BP_TRACK_MGR_MODIFY msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassVisibleCondition(SC_BP_SYNC_VISIBLE_CONDITION msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassTaskCondition(SC_BP_SYNC_TASK_COMPLETE_CONDITION msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassAbscentCount(SC_BP_ABSCENT_COUNT_MODIFY msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassTaskLabel(SC_BP_SYNC_TASK_LABEL_MODIFY msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassTaskState(SC_BP_TASK_STATE_MODIFY msg) { }
+
+		[NetMsgHandler]
+		public void Handle_SyncBattlePassTakeTrackReward(SC_BP_TAKE_TRACK_REWARD msg) { }
+
+		public void InitReadSeasonIds(HashSet<string> unreadSet) { }
+
+		public void InitReadTaskIds(HashSet<string> unreadSet) { }
+
+		public void OnReadSeason(IList<uint> msgVals) { }
+
+		public void OnReadTask(IList<uint> msgVals) { }
+
+		public void ResetAllReadTasks() { }
+
+		public void ReadSeason(string seasonId) { }
+
+		public void ReadTask(string taskId) { }
+
+		public void ReadTasks(List<string> taskIds) { }
+
+		public bool IsSeasonUnread(string seasonId) { return default; }
+
+		public bool IsTaskUnread(string taskId) { return default; }
+
+		/// <summary>
+		/// Reward levels to claim are grouped by track id.
+		/// </summary>
+		public void SendTakeRewards(Dictionary<string, List<int>> rewardInfos) { }
+
+		public void SendTakeTaskRewards(List<string> taskIds) { }
+
+		public void SendBuyLevel(int targetLevel) { }
+
+		public void SendBuyOriginiumTrack() { }
+
+		// Nested Types
+
+		public class SeasonData
+		{
+			// Fields
+			public string seasonId;
+
+			public int absentCount;
+
+			public long openTime;
+
+			public long closeTime;
+
+			public CloseInfo closeInfo;
+
+			public long canBuyLevelTime;
+			// Methods
+
+			public void UpdateData(SCD_BP_SEASON_DATA data) { }
+
+		}
+
+		public class LevelData
+		{
+			// Fields
+			public int currLevel;
+
+			public int currExp;
+			// Methods
+
+			public void UpdateData(SCD_BP_LEVEL_DATA data) { }
+
+		}
+
+		public class TrackReward
+		{
+			// Fields
+			public string trackId;
+
+			/// <summary>
+			/// A HashSet keeps each level at most once, so recording the same claim twice leaves
+			/// the set unchanged.
+			/// </summary>
+			public HashSet<int> rewardGainedLevel;
+
+			public int recurringTimes;
+
+			/// <summary>
+			/// A ulong holds 64 bits, the width this constant names for each entry of the ulong
+			/// list given to _UpdateGainedLevel.
+			/// </summary>
+			private const int BIT_PER_UINT64 = 64;
+			// Methods
+
+			public void UpdateInfo(SCD_BP_TRACK_REWARD_DATA data) { }
+
+			private void _UpdateGainedLevel(IList<ulong> rewardState) { }
+
+		}
+
+		public class TrackData
+		{
+			// Fields
+			public ListDict<string, TrackReward> trackRewards;
+			// Methods
+
+			public void UpdateData(SCD_BP_TRACK_MGR data, bool isFullSync = false) { }
+
+		}
+
+		public class ConditionData
+		{
+			// Fields
+			public string conditionId;
+
+			public int val;
+
+			public bool finish;
+		}
+
+		/// <summary>
+		/// Conditions are keyed by condition id through ListDict.
+		/// </summary>
+		public class ConditionList : ListDict<string, ConditionData>
+		{
+			// Methods
+
+			public bool GetOrCondition() { return default; }
+
+			public bool GetAndCondition() { return default; }
+
+			public int GetOrConditionVal() { return default; }
+
+			public int GetAndConditionVal() { return default; }
+
+			/// <summary>
+			/// Returns a bool, so callers can tell whether this update reported a change.
+			/// </summary>
+			public bool TryUpdateInfo(IList<SCD_BP_CONDITION_DATA> dataList) { return default; }
+
+		}
+
+		public class TaskInfo
+		{
+			// Fields
+			private readonly TaskData hostDataRef;
+
+			private readonly TaskLabel hostLabelRef;
+
+			private readonly TaskGroup hostGroupRef;
+
+			public string taskId;
+
+			public ConditionList visibleConditions;
+
+			public ConditionList completeConditions;
+
+			public long visibleTime;
+
+			public BP_TASK_STATE taskState;
+
+			public CloseInfo closeInfo;
+			// Properties
+			public TaskData hostData
+			{
+				get { return default; }
+			}
+
+			public TaskLabel hostLabel
+			{
+				get { return default; }
+			}
+
+			public TaskGroup hostGroup
+			{
+				get { return default; }
+			}
+
+			// Methods
+
+			public void UpdateInfo(SCD_BP_TASK data) { }
+
+			public bool TryUpdateVisibleConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+
+			public bool TryUpdateCompleteConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+
+		}
+
+		public class TaskGroup
+		{
+			// Fields
+			private readonly TaskData hostDataRef;
+
+			private readonly TaskLabel hostLabelRef;
+
+			public string taskGroupId;
+
+			public ConditionList visibleConditions;
+
+			public long visibleTime;
+
+			public long disableTime;
+
+			/// <summary>
+			/// Holds task ids rather than TaskInfo objects; the objects themselves live in
+			/// TaskData.taskInfos.
+			/// </summary>
+			public List<string> taskIds;
+
+			public CloseInfo closeInfo;
+			// Properties
+			public TaskData hostData
+			{
+				get { return default; }
+			}
+
+			public TaskLabel hostLabel
+			{
+				get { return default; }
+			}
+
+			// Methods
+
+			public void UpdateData(SCD_BP_TASK_GROUP data) { }
+
+			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+
+		}
+
+		public class TaskLabel
+		{
+			// Fields
+			private readonly TaskData hostDataRef;
+
+			public string labelId;
+
+			public ConditionList visibleConditions;
+
+			public long visibleTime;
+
+			public CloseInfo closeInfo;
+
+			/// <summary>
+			/// Holds group ids rather than TaskGroup objects; the objects themselves live in
+			/// TaskData.taskGroups.
+			/// </summary>
+			public List<string> groupIds;
+			// Properties
+			public TaskData hostData
+			{
+				get { return default; }
+			}
+
+			// Methods
+
+			public void UpdateData(SCD_BP_TASK_LABEL data) { }
+
+			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+
+		}
+
+		/// <summary>
+		/// Labels, groups and tasks are each keyed by their own id, and labels and groups link
+		/// downward through groupIds and taskIds.
+		/// </summary>
+		public class TaskData
+		{
+			// Fields
+			public Dictionary<string, TaskLabel> taskLabels;
+
+			public Dictionary<string, TaskGroup> taskGroups;
+
+			public Dictionary<string, TaskInfo> taskInfos;
+			// Methods
+
+			public void UpdateData(SCD_BP_TASK_MGR data) { }
+
+			public void UpdateLabels(IList<SCD_BP_TASK_LABEL> labels) { }
+
+			/// <summary>
+			/// The public UpdateLabels and this private _UpdateLabels take the same label list.
+			/// </summary>
+			private void _UpdateLabels(IList<SCD_BP_TASK_LABEL> labels) { }
+
+		}
+
+		public class CloseInfo
+		{
+			// Fields
+			public bool isClose;
+
+			public PublicBPRelatedCloseReason closeReason;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+
+namespace Beyond.NPC.Animation;
+
+public enum ENPCAnimationAvatarMaskType
+{
+	Default = 0,
+	Upper = 1,
+	TwoArms = 2,
+	LeftArm = 3,
+	RightArm = 4,
+	Head = 5,
+	MeshSpace = 6,
+	/// <summary>
+	/// Size is a count that is hidden from the inspector. New masks go before it, and Size must
+	/// then be raised to match.
+	/// </summary>
+	[HideInInspector]
+	Size = 7
+}

@@ -1,0 +1,16 @@
+namespace Beyond.NPC.Animation;
+
+/// <summary>
+/// Explicit values; Other = 0 is the default.
+/// </summary>
+public enum ENPCAnimatorState
+{
+	Other = 0,
+	Idle = 1,
+	Walk = 2,
+	Run = 3,
+	Turn = 4,
+	Montage = 5,
+	Sprint = 6,
+	Hit = 7
+}

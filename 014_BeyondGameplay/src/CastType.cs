@@ -1,0 +1,11 @@
+namespace Beyond.Gameplay
+{
+	public enum CastType
+	{
+		/// <summary>
+		/// Active or passive cast.
+		/// </summary>
+		Active,
+		Passive
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// TData is limited to DynamicPropertyComponentData, so every settings object handled here
+    /// carries a property list and ApplyProperties for the shared store.
+    /// </summary>
+    public abstract class LogicComponentWithDynamicProperty<TData> : TickComponent, IDynamicPropertyComponent where TData : DynamicPropertyComponentData
+    {
+        private TData m_data;
+        private ParamBlackboard m_properties;
+
+        public TData data { get => default; private set { } }
+        public ParamBlackboard properties { get => default; private set { } }
+
+        public override void AssignData(BaseComponentData inData) { }
+
+        protected override bool InitSelf(bool isAsync) => default;
+
+        public override void OnRecycle() { }
+    }
+
+    /// <summary>
+    /// Unlike the logic base, this display base does not override InitSelf.
+    /// </summary>
+    public abstract class ViewComponentWithDynamicProperty<TData> : TickComponent, IDynamicPropertyComponent where TData : DynamicPropertyComponentData
+    {
+        private TData m_data;
+        private ParamBlackboard m_properties;
+
+        public TData data { get => default; private set { } }
+        public ParamBlackboard properties { get => default; private set { } }
+
+        public override void AssignData(BaseComponentData inData) { }
+
+        public override void OnRecycle() { }
+    }
+
+    [Serializable]
+    public abstract class DynamicPropertyComponentData : BaseComponentData, IDynamicPropertyComponentData
+    {
+        /// <summary>
+        /// Unity serializes this public list, so it holds the named values authored for the
+        /// component.
+        /// </summary>
+        [SerializeField]
+        public List<ParamKeyValue> propertyList;
+
+        /// <summary>
+        /// Every concrete settings type must state which interactive component type it belongs to.
+        /// </summary>
+        public abstract InteractiveComponentType interactiveComponentType { get; }
+
+        public string interactiveComponentKey { get => default; }
+
+        public List<ParamKeyValue> properties => default;
+
+        /// <summary>
+        /// Virtual so subclasses can change how their values are written into the given store.
+        /// </summary>
+        public virtual void ApplyProperties(ParamBlackboard properties) { }
+    }
+
+    /// <summary>
+    /// Ties these settings to AbandonPackBehaviourComponent.
+    /// </summary>
+    [ComponentDataDefinition(typeof(AbandonPackBehaviourComponent))]
+    public class AbandonPackBehaviourComponentData : DynamicPropertyComponentData
+    {
+        public override InteractiveComponentType interactiveComponentType => default;
+    }
+}

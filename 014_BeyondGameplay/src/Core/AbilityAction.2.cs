@@ -1,0 +1,281 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Beyond;
+using Beyond.Gameplay.Core;
+using Beyond.PoolCore;
+using Google.Protobuf;
+using Google.Protobuf.Collections;
+using Newtonsoft.Json;
+using UnityEngine;
+using Debug = UnityEngine.Debug;
+
+namespace Beyond.Gameplay.Core
+{
+	[Beebyte.Obfuscator.SkipRename]
+	public abstract class AbilityAction : IComparable<AbilityAction>, IBattleReuseObject, IReusable
+	{
+		protected abstract AbilityAction.ExecuteReturnType executeReturnType { get; }
+
+		public virtual Type serverDataType { get { return null; } }
+
+		public abstract int priority { get; }
+
+		public AbilityAction.ExecutingState executingState { get { return default(AbilityAction.ExecutingState); } private set { } }
+
+		protected virtual IBattleReuseObject.Options poolingOptions { get { return default(IBattleReuseObject.Options); } }
+
+		public IActionEnvironment actionEnvironment { get { return null; } private set { } }
+
+		public ActionBlackboard blackboard { get { return null; } }
+
+		public AbilitySystem owner { get { return null; } }
+
+		public AbilitySystem source { get { return null; } }
+
+		public bool isValid { get { return default(bool); } }
+
+		public bool canExecute { get { return default(bool); } }
+
+		public bool isProcessing { get { return default(bool); } }
+
+		public IBattleReuseObject.Options options { get { return default(IBattleReuseObject.Options); } }
+
+		/// <summary>
+		/// Each subclass defines its own ordering for sorting actions.
+		/// </summary>
+		public abstract int CompareTo(AbilityAction other);
+
+		public void Create()
+		{
+		}
+
+		public void Reset(AbilityAction.ResetReason reason)
+		{
+		}
+
+		public void ReAssign(IActionEnvironment environment)
+		{
+		}
+
+		public void SetExecutingState(AbilityAction.ExecutingState state)
+		{
+		}
+
+		public bool Execute(TargetHandleView targetHandle)
+		{
+			return default(bool);
+		}
+
+		public void Tick(float deltaTime)
+		{
+		}
+
+		public void End()
+		{
+		}
+
+		public void JumpToEnd()
+		{
+		}
+
+		protected virtual void OnCreate()
+		{
+		}
+
+		protected virtual void OnReset(AbilityAction.ResetReason reason)
+		{
+		}
+
+		protected virtual void OnReAssign(IActionEnvironment environment)
+		{
+		}
+
+		protected virtual void OnTick(float deltaTime)
+		{
+		}
+
+		protected abstract bool ExecuteInternal(TargetHandleView targetHandle);
+
+		protected virtual void OnEnd()
+		{
+		}
+
+		[Obsolete]
+		protected virtual bool AlwaysReturnTrue()
+		{
+			return default(bool);
+		}
+
+		public virtual void AssignData(AbilityAction.AbilityActionData data, IActionEnvironment environment)
+		{
+		}
+
+		public void OnAllocate()
+		{
+		}
+
+		public void OnRecycle()
+		{
+		}
+
+		private bool m_executeResult;
+
+		private AbilityAction.ExecutingState m_executingState;
+
+		/// <summary>
+		/// Readonly, so the pooling options can be set only during construction and stay fixed for
+		/// the whole life of a pooled instance.
+		/// </summary>
+		private readonly IBattleReuseObject.Options m_options;
+
+		private IActionEnvironment m_actionEnvironment;
+
+		/// <summary>
+		/// Values are explicit, so each member keeps its number even if the declarations are
+		/// reordered.
+		/// </summary>
+		public enum ReturnTrueMethod
+		{
+			Always = 0,
+			BothSuccessAndInterrupted = 1,
+			OnlySuccess = 2,
+			OnlyInterrupted = 3
+		}
+
+		/// <summary>
+		/// Members have implicit values 0 to 3 in declaration order, so inserting or reordering
+		/// states changes their numeric values and any ordering comparison between them.
+		/// </summary>
+		public enum ExecutingState
+		{
+			Pending,
+			ExecutedNotStartTick,
+			Ticking,
+			Ended
+		}
+
+		public enum ResetReason
+		{
+			Default,
+			ResetAfterExecute,
+			ReAssign
+		}
+
+		public enum ExecuteReturnType
+		{
+			CustomReturnType,
+			AlwaysReturnTrue,
+			AlwaysReturnFalse
+		}
+
+		/// <summary>
+		/// A struct, so it is copied on assignment and when passed by value; changes made to a copy
+		/// do not reach the caller's instance.
+		/// </summary>
+		public struct ServerActionParams
+		{
+			/// <summary>
+			/// T must be a reference type implementing IMessage, so a null return is a valid
+			/// result.
+			/// </summary>
+			public T GetServerRuntime<T>() where T : class, IMessage
+			{
+				return null;
+			}
+
+			public void CreateServerOp()
+			{
+			}
+
+			public BattleManager.ServerReporter.OwnerInfo ownerInfo;
+
+			public ulong ownerId;
+
+			public ulong instId;
+
+			public Proto.TEMPLATE_ID templateId;
+
+			public Proto.BATTLE_TRIGGER_TYPE triggerType;
+
+			public Proto.BATTLE_ACTION_OWNER_TYPE envType;
+
+			public Proto.BATTLE_ACTION_INST actionInst;
+
+			public object serverRuntime;
+		}
+
+		[AlignRightClass]
+		[Serializable]
+		[Beebyte.Obfuscator.SkipRename]
+		public abstract class AbilityActionData
+		{
+			public abstract Type actionType { get; }
+
+			public int priority { get { return default(int); } }
+
+			public virtual Proto.SERVER_BATTLE_ACTION_TYPE serverActionType { get { return default(Proto.SERVER_BATTLE_ACTION_TYPE); } }
+
+			public virtual bool forceSyncAnim { get { return default(bool); } }
+
+			public virtual MapField<int, Proto.BATTLE_ACTION_RES> ConvertToServerActionMap()
+			{
+				return null;
+			}
+
+			/// <summary>
+			/// The flag selects between taking an instance from the pool and creating a new one.
+			/// </summary>
+			public AbilityAction NewAction(IActionEnvironment environment, bool createFromPool)
+			{
+				return null;
+			}
+
+			/// <summary>
+			/// The index is passed by ref, so any change an override makes to the counter is
+			/// visible to the caller after it returns.
+			/// </summary>
+			public virtual void SetServerActionIndex(ref int index)
+			{
+			}
+
+			protected virtual object ConvertToServerDataInternal()
+			{
+				return null;
+			}
+
+			protected virtual void OnPreload(IActionEnvironment environment)
+			{
+			}
+
+			protected void PreloadEffect(IActionEnvironment environment, EffectActionCfg effectActionCfg)
+			{
+			}
+
+			/// <summary>
+			/// Hidden in the inspector but still public, so it is serialized with the data.
+			/// </summary>
+			[HideInInspector]
+			public int priorityOffset;
+
+			public bool isEnable;
+
+			[HideInInspector]
+			public int serverActionIndex;
+
+			[HideInInspector]
+			public AbilityAction.AbilityActionData.Priority priorityLevel;
+
+			/// <summary>
+			/// High and Low sit 100 either side of Default, leaving room for levels in between
+			/// without renumbering.
+			/// </summary>
+			public enum Priority
+			{
+				High = 100,
+				Default = 0,
+				Low = -100
+			}
+		}
+	}
+}

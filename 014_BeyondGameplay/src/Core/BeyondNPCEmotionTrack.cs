@@ -1,0 +1,23 @@
+using System.ComponentModel;
+using UnityEngine;
+using UnityEngine.Timeline;
+
+namespace Beyond.Gameplay.Core
+{
+	/// <summary>
+	/// Drives facial emotion clips on the bound animator.
+	/// </summary>
+	[TrackColor(0.7f, 0.79f, 0.62f)]
+	[TrackBindingType(typeof(Animator))]
+	[TrackClipType(typeof(BeyondNPCEmotionPlayableAsset))]
+	[DisplayName("Beyond/BeyondNPCEmotionTrack")]
+	public class BeyondNPCEmotionTrack : TrackAsset
+	{
+        /// <summary>
+		/// 刷新绑定的id
+		/// </summary>
+		public void RefreshUniqueId()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Beyond.Blackboard;
+using Beyond.Gameplay.Core.BattleManager;
+
+namespace Beyond.Gameplay.Core
+{
+  /// <summary>
+  /// Holds when the squad's fight state equals isInFight.
+  /// </summary>
+  public class CheckSquadInFight : TeamConditionBase
+  {
+    public bool isInFight;
+    
+    protected override bool OnCheck(Blackboard.Blackboard blackboard)
+    {
+      return default;
+    }
+  }
+}

@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.Core;
+
+// Token: 0x02002918 RID: 10520
+public enum ESkeletalMorphAnimPlayMode
+{
+	// Token: 0x0400B4B1 RID: 46257
+	Loop,
+	// Token: 0x0400B4B2 RID: 46258
+	Single
+}

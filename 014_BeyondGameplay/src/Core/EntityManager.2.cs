@@ -1,0 +1,162 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Beyond.Gameplay.Core
+{
+  public partial class EntityManager : BaseWorldManager
+  {
+    public partial class EntityGroupProcessor : ISpawnPipelineStage
+    {
+      public partial class DependencyEntityGroup
+      {
+        /// <summary>
+        /// Used only for debug output, so its format carries no contract for other code.
+        /// </summary>
+        public string DebugGetAllEntitiesInfo() => default;
+
+        /// <summary>
+        /// The values rise in step order, from waiting through spawned and inited to started. Keep
+        /// them ascending if other code compares states with &lt; or &gt;.
+        /// </summary>
+        public enum State
+        {
+          WaitForSpawn = 0,
+          AllSpawned = 1,
+          AllInited = 2,
+          AllStarted = 3
+        }
+      }
+    }
+
+    public partial class EntityNode : IReusableObject, PoolCore.IReusable, IPtrObject
+    {
+      public EntityManager.EntityNode.SpawnQueueRangeType spawnQueueRangeType;
+      public float tmpDistance2CenterSq2D;
+      /// <summary>
+      /// This counter is static and shared by every node. Being a uint, it wraps to zero after
+      /// 4294967295 increments in unchecked code.
+      /// </summary>
+      private static uint s_nodeCount;
+      private EntityManager.NodeGrid m_parentGrid;
+      private uint m_instanceUid;
+      private EntityManager.EntityNode.AoiState m_aoiState;
+      public bool isInDependencyIntrestedList;
+      private bool m_isDead;
+      private bool m_isFacEntityReady;
+      private bool m_isFacInteractive;
+      private Action<Entity> m_onSpawnedCallback;
+      private Action<Entity> m_onStartedCallback;
+      private EntityManager.EntityNode.PipelineState m_pipelineState;
+      private Entity m_entity;
+      private BaseEntityData m_data;
+      private List<ResourceRequirement> m_resRequirements;
+      /// <summary>
+      /// Only the reference is readonly. The set's contents can still change, and it lives as long
+      /// as the node, including across pool reuse.
+      /// </summary>
+      private readonly HashSet<ResourceRequirement> m_readyResources;
+      private bool m_usePreload;
+      private bool m_skipAoiCheck;
+      /// <summary>
+      /// A count kept alongside the skip flag, so that Set and Revert calls with a flag count can
+      /// be paired.
+      /// </summary>
+      private int m_skipAoiCheckCounter;
+      private bool m_skipResPreload;
+      private bool m_skipSpawnQueue;
+      private bool m_hasSpawnError;
+      private long m_pipelineStartTime;
+      /// <summary>
+      /// The unit is the same as entity positions. tmpDistance2CenterSq2D holds a squared value, so
+      /// a direct comparison with this constant needs one side converted first.
+      /// </summary>
+      private const float WARN_TOO_FAR_DISTANCE = 200f;
+
+      public EntityManager.NodeGrid parentGrid => m_parentGrid;
+      /// <summary>
+      /// The setter is private, so only this node changes the AOI state. Outside code goes through
+      /// SetAoiState or SetInAoi.
+      /// </summary>
+      public EntityManager.EntityNode.AoiState aoiState { get => m_aoiState; private set => m_aoiState = value; }
+      /// <summary>
+      /// Also private. The state moves forward only through this class, for example
+      /// SwitchToNextPipelineState.
+      /// </summary>
+      public EntityManager.EntityNode.PipelineState pipelineState { get => m_pipelineState; private set => m_pipelineState = value; }
+      public Entity entity { get => m_entity; private set => m_entity = value; }
+      public BaseEntityData data { get => m_data; private set => m_data = value; }
+      public ObjectType objectType => default;
+      public ulong id => default;
+      public UnityEngine.TalveLio.Streaming.GridIdentifier gridId => default;
+      public UnityEngine.Vector3 position => default;
+      /// <summary>
+      /// Inlining is only a hint to the JIT and IL2CPP. It does not change behaviour.
+      /// </summary>
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public UnityEngine.TalveLio.Streaming.GridIdentifier GetCalculatedGridId() => default;
+      public uint instanceUid { get => m_instanceUid; private set => m_instanceUid = value; }
+      public List<ResourceRequirement> resRequirements { get => m_resRequirements; private set => m_resRequirements = value; }
+      public bool allResourcesReady => default;
+      public ulong dependencyGroupId => default;
+      public bool needResPrepare => default;
+      private bool needSpawnQueue => default;
+      public bool usePreload { get => m_usePreload; private set => m_usePreload = value; }
+      public bool skipResPreload { get => m_skipResPreload; private set => m_skipResPreload = value; }
+      public bool skipSpawnQueue { get => m_skipSpawnQueue; private set => m_skipSpawnQueue = value; }
+      public bool resourcePreload => default;
+
+      public void SetFacEntityReady(bool inFacEntityReady) { }
+
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public static EntityNode CreateNode(BaseEntityData data) => default;
+
+      public void AttachToGrid(EntityManager.NodeGrid grid) { }
+      public void RemoveFromGrid() { }
+      public void RequestGridUpdate() { }
+
+      public void Die() { }
+      public void Release() { }
+
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public void Recycle() { }
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public void DisconnectEntity() { }
+
+      public void CallOnSpawned(Action<Entity> callback) { }
+      public void CallOnStarted(Action<Entity> callback) { }
+
+      public void SetAoiState(EntityManager.EntityNode.AoiState state) { }
+
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public bool IsInAoi() => default;
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public void SetInAoi(bool isInAoi) { }
+
+      /// <summary>
+      /// Part of the pool contract. It runs when the pool hands the node out again, and OnRecycle
+      /// runs when the node goes back.
+      /// </summary>
+      [MethodImpl(MethodImplOptions.AggressiveInlining)]
+      public void OnAllocate() { }
+      public void OnRecycle() { }
+
+      public void SwitchToNextPipelineState() { }
+
+      public Entity SpawnImmediately() => default;
+      private void _CheckBeforeImmediateSpawn() { }
+
+      public void SetSpawnSkipAoiCheck(int flagCount) { }
+      public void RevertSpawnSkipAoiCheck(int flagCount) { }
+
+      public void SetSpawnImmediatelyFlags() { }
+
+      public void SpawnPreloaded() { }
+      private void _SpawnEntity() { }
+      private void _WithdrawEntity() { }
+      public void PendingRelease() { }
+      private void _CancelPreload() { }
+      private void _WarnTooFarEntity() { }
+    }
+  }
+}

@@ -1,0 +1,29 @@
+using Il2CppInspector.DLL;
+
+namespace Beyond.Gameplay.Core {
+	// Namespace: Beyond.Gameplay.Core
+	public partial class EntityManager : BaseWorldManager {
+		[Token(Token = "0x2002965")]
+		public enum ResourceType {
+			[Token(Token = "0x400B646")]
+			Model,
+			[Token(Token = "0x400B647")]
+			ComplexAnimatorComponent,
+			[Token(Token = "0x400B648")]
+			NPCCrowd,
+			[Token(Token = "0x400B649")]
+			SkillData,
+			[Token(Token = "0x400B64A")]
+			BattleEffect,
+			[Token(Token = "0x400B64B")]
+			UnityObject,
+			/// <summary>
+			/// Count is the number of resource kinds, not a kind itself; keep it last so arrays
+			/// sized by it cover every entry above.
+			/// </summary>
+			[Token(Token = "0x400B64C")]
+			Count
+		}
+
+	}
+}

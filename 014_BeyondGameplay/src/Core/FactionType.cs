@@ -1,0 +1,16 @@
+using System;
+
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// Each faction has its own bit so a mask can hold several; Neutral is 0x10 (16).
+/// </summary>
+[Flags]
+public enum FactionType
+{
+	Invalid = 1,
+	Unknown = 2,
+	Good = 4,
+	Bad = 8,
+	Neutral = 0x10
+}

@@ -1,0 +1,14 @@
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// Abstract base; concrete interactive data types derive and add fields.
+/// </summary>
+public abstract class InteractiveCoreComponentData : DynamicPropertyComponentData
+{
+	/// <summary>
+	/// Protected so only derived types can construct it.
+	/// </summary>
+	protected InteractiveCoreComponentData()
+	{
+	}
+}

@@ -1,0 +1,153 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Assertion;
+using Beyond.Blackboard;
+using Beyond.DI;
+using Beyond.Gameplay.MainGame;
+using Beyond.Gameplay.BeyondShare;
+using Beyond.Gameplay.BlackboardImplement;
+using Beyond.Gameplay.Core;
+using Beyond.Gameplay.ProtoSerialized.Common;
+using Beyond.Logger;
+using Beyond.PoolCore;
+using Google.Protobuf.Collections;
+using Proto;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core
+{
+    public class LaunchProjectile : AbilityAction<LaunchProjectile.Data>
+    {
+        [Serializable]
+        public new class Data : AbilityActionData
+        {
+            public override Type actionType
+            {
+                get { return typeof(LaunchProjectile); }
+            }
+
+            public override SERVER_BATTLE_ACTION_TYPE serverActionType
+            {
+                get { return SERVER_BATTLE_ACTION_TYPE.LAUNCH_PROJECTILE; }
+            }
+
+            public string projectileId = "";
+
+            [Tooltip("在造成伤害时可以选择Source的攻击力等")]
+            public TargetSettings projectileSource = new TargetSettings();
+
+            public bool syncTimeScale;
+            public bool assignEntityBlackboard = false;
+            public List<AssignPair> assignPairs;
+
+            #region 发射位置
+
+            [Header("发射位置相关")]
+            [Tooltip("如果有多个发射点，会发射多个子弹")]
+            public TargetSettings emitPos = new TargetSettings() { targetType = TargetType.Self };
+
+            /// <summary>
+            /// When false, emitMountPoint and the weapon mount settings are not used for the emit
+            /// bone.
+            /// </summary>
+            public bool overrideEmitBone = false;
+            public MountPoint emitMountPoint = MountPoint.TopHead;
+            public bool useWeaponMp;
+            public int weaponIndex;
+            public WeaponMountPoint weaponMp = WeaponMountPoint.Any;
+            public DirectionType emitPosOffsetForward = DirectionType.Self;
+            public Vector3 emitPosFixedOffset;
+
+            [Tooltip("在±random的范围内随机")]
+            public Vector3 emitPosRandomOffset;
+
+            #endregion
+
+            #region 目标位置
+
+            [Header("目标位置相关")]
+            public TargetSettings targetSettings = new TargetSettings() { targetType = TargetType.CurrentTarget };
+
+            /// <summary>
+            /// HitMountPoint 没有定义在TargetSetting里，因为落点的表达和其他的targetSettings有少许区别
+            /// 他需要知道Target同时下落点的具体挂点是什么。如果TargetType是Bone，这里的mountpoint就无法使用
+            /// </summary>
+            public bool overrideHitBone;
+
+            public MountPoint hitMountPoint = MountPoint.Chest;
+            public DirectionType hitBoneOffsetForward = DirectionType.Self;
+            public Vector3 hitBoneFixedOffset;
+
+            [Tooltip("在±random的范围内随机")]
+            public Vector3 hitBoneRandomOffset;
+
+            #endregion
+
+            [Header("预设点")]
+            public List<PresetPointDef> presetPoints;
+
+            #region 技能相关
+
+            [Header("技能相关")]
+            public bool assignBlackboard;
+            /// <summary>
+            /// Each castSkillOn flag pairs with the skill id string beneath it; the id is empty by
+            /// default.
+            /// </summary>
+            public bool castSkillOnHit;
+            public string projectileSkillId = "";
+            public bool castSkillOnBlock;
+            public string skillIdOnBlock = "";
+            public bool castSkillOnReach;
+            public string skillIdOnReach = "";
+            public bool castSkillOnFinish;
+            public string skillIdOnFinish = "";
+
+            #endregion
+
+            /// <summary>
+            /// Only the asset id and projectile template id go to the server; offsets, preset
+            /// points and on-hit skills stay client side, and the random seed index is always zero.
+            /// </summary>
+            protected override object ConvertToServerDataInternal()
+            {
+                return new BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME
+                {
+                    LAUNCH_PROJECTILE_ACTION = new BATTLE_LAUNCH_PROJECTILE_ACTION()
+                    {
+                        AssetId = assetId,
+                        TemplateId = projectileId,
+                    }, RANDOM_SEED_IDX = 0
+                };
+            }
+        }
+
+
+        [Serializable]
+        public class PresetPointDef
+        {
+            /// <summary>
+            /// Key under which the resolved preset point is stored.
+            /// </summary>
+            public string presetPointKey;
+            public TargetSettings presetPoint = new TargetSettings() { targetType = TargetType.Self };
+        }
+
+        private string m_hitSkill;
+        private string m_blockSkill;
+        private string m_reachSkill;
+        private string m_finishSkill;
+
+        protected override ExecuteReturnType executeReturnType
+        {
+            // Async here exists only so the server data is kept, not because the launch itself
+            // waits.
+            get { return ExecuteReturnType.Async; } //Async 只是为了存储server数据
+        }
+
+        protected override bool ExecuteInternal(TargetHandleView targetHandle)
+        {
+            return true;
+        }
+    }
+}

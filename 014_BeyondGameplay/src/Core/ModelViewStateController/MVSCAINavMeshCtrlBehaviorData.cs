@@ -1,0 +1,16 @@
+using Beyond.Gameplay.Core.ModelViewStateController;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core.ModelViewStateController;
+
+[global::System.Serializable]
+public class MVSCAINavMeshCtrlBehaviorData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+{
+	public AINavMeshCtrlType ctrlType;
+
+	public Vector3 localCenter;
+
+	public Vector3 localRotation;
+
+	public Vector3 size;
+}

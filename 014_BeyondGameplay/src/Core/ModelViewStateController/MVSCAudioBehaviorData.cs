@@ -1,0 +1,29 @@
+using Beyond.Audio;
+using Beyond.Gameplay.Core.InteractiveAudioComponent;
+using Beyond.Gameplay.Core.ModelViewStateController;
+
+namespace Beyond.Gameplay.Core.ModelViewStateController;
+
+[global::System.Serializable]
+public class MVSCAudioBehaviorData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+{
+	/// <summary>
+	/// Same field set as the positional audio data, kept as a separate serializable type so each is
+	/// serialized independently.
+	/// </summary>
+	public bool isDirectlyPlay;
+
+	public bool isCustom;
+
+	public string customAudioId;
+
+	public EAudioTriggerState eAudioTriggerState;
+
+	public AudioId normalAudioId;
+
+	public string audioNodeName;
+
+	public bool stopOnEnd;
+
+	public int transitionTime;
+}

@@ -1,0 +1,25 @@
+using Beyond.Audio;
+using Beyond.Gameplay.Core.InteractiveAudioComponent;
+using Beyond.Gameplay.Core.ModelViewStateController;
+
+namespace Beyond.Gameplay.Core.ModelViewStateController;
+
+[global::System.Serializable]
+public class MVSCAudioPositionBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+{
+	public bool isDirectlyPlay;
+
+	public bool isCustom;
+
+	public string customAudioId;
+
+	public EAudioTriggerState eAudioTriggerState;
+
+	public AudioId normalAudioId;
+
+	public string audioNodeName;
+
+	public bool stopOnEnd;
+
+	public int transitionTime;
+}

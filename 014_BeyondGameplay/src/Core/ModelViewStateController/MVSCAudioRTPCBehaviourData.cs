@@ -1,0 +1,21 @@
+using Beyond.Gameplay.Core.ModelViewStateController;
+
+namespace Beyond.Gameplay.Core.ModelViewStateController;
+
+[global::System.Serializable]
+public class MVSCAudioRTPCBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+{
+	public bool dependBlackBoard;
+
+	public string dependFloatKey;
+
+	public AudioRtpcMarkerBehaviourType behaviourType;
+
+	public string audioRTPCValue;
+
+	public float audioRTPCSetValue;
+
+	public string audioNodeName;
+
+	public bool continuousTick;
+}

@@ -1,0 +1,100 @@
+using System.Runtime.InteropServices;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core;
+
+public enum PQSGridShape
+{
+	Circle = 0,
+	Rect = 1,
+}
+
+public enum PQSGridSourceType
+{
+	Source = 0,
+	Target = 1,
+	MainActor = 2,
+	BattleFormationSlot = 3,
+	DynamicCenter = 4,
+}
+
+public enum PQSFilterType
+{
+	Invalid = -1,
+	CheckAngle = 0,
+	CheckDistance = 1,
+	CheckInNormalAttackRange = 2,
+	CheckPoint = 3,
+	CheckAlert = 4,
+	CheckDistanceFactor = 5,
+	CheckConnected = 6,
+	CheckAngleRange = 7,
+	CheckFormation = 8,
+	CheckIntersectWithEntity = 9,
+	CheckIntersectWithAlert = 10,
+	CheckInScreen = 11,
+	CheckInRVO = 12,
+}
+
+public enum PQSDistanceFactorType
+{
+	Center = 0,
+	SelectPoint = 1,
+	Entity = 2,
+	Alert = 3,
+	OriginalFollowSlot = 4,
+}
+
+public enum PQSCheckPointType
+{
+	FriendPos = 0,
+	TargetPos = 1,
+	EnemyPos = 2,
+	MainCharPos = 3,
+}
+
+/// <summary>
+/// Fixed 40-byte layout with no padding: three Vector3 fields (3 × 12 = 36 bytes) plus one float (4
+/// bytes). Reordering or adding fields changes the size.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 40)]
+public struct PQSRuntimeParam
+{
+	public Vector3 dynamicPoint;
+
+	public Vector3 originalSlotPos;
+
+	public Vector3 dynamicDir;
+
+	public float dynamicAngle;
+}
+
+/// <summary>
+/// Selects whether a filter keeps the candidates that meet its check or the ones that do not.
+/// </summary>
+public enum PQSFilterAreaType
+{
+	Meet = 0,
+	NotMeet = 1,
+}
+
+/// <summary>
+/// Candidates are filtered first and then evaluated, in that order.
+/// </summary>
+public enum PQSJobStage
+{
+	Filter = 0,
+	Evaluator = 1,
+}
+
+public enum PQSDirectionType
+{
+	SourceForward = 0,
+	TargetForward = 1,
+	SourceToTarget = 2,
+	CameraToTarget = 3,
+	CameraToMain = 4,
+	TargetToMain = 5,
+	DynamicCenterToMain = 6,
+	DynamicDir = 7,
+}

@@ -1,0 +1,11 @@
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// Explicit values keep stored numbers stable if members are reordered.
+/// </summary>
+public enum ScriptEndReason
+{
+    Any = 0,
+    Leave = 1,
+    ReviveOrRest = 2
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay.Core.AbilitySystem;
+using Beyond.Gameplay.Delegate;
+using Beyond.PoolCore;
+using Unsafe.Beyond;
+using Beyond.Dlogger;
+using Common.Beyond;
+using Beyond.Network.Proto;
+using Beyond.Selections;
+using FactoryUnsafe.Gameplay.Beyond;
+using U8.SDK;
+
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// Sequence of ability actions ordered by priority through CompareTo, and reusable through the
+/// battle pool via OnAllocate and OnRecycle.
+/// </summary>
+public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, IReusable
+{
+    private List<AbilityAction> m_actions;
+
+    private int m_priority;
+
+    private bool m_onlyExecuteWhenSourceIsMainChar;
+
+    private bool m_onlyExecuteWhenSourceIsGuard;
+
+    private bool m_selfValid;
+
+    private readonly IBattleReuseObject.Options m_options;
+
+    public AbilityAction entryAction { get; }
+
+    public bool isEmpty { get; }
+
+    public int priority
+    {
+        get => m_priority;
+        private set => m_priority = value;
+    }
+
+    public AbilityAction.ExecutingState executingState { get; }
+
+    public bool isValid { get; }
+
+    private bool checkCharacter { get; }
+
+    private bool onlyExecuteWhenSourceIsMainChar
+    {
+        get => m_onlyExecuteWhenSourceIsMainChar;
+        set => m_onlyExecuteWhenSourceIsMainChar = value;
+    }
+
+    private bool onlyExecuteWhenSourceIsGuard
+    {
+        get => m_onlyExecuteWhenSourceIsGuard;
+        set => m_onlyExecuteWhenSourceIsGuard = value;
+    }
+
+    public IActionEnvironment actionEnvironment { get; }
+
+    /// <summary>
+    /// This always returns the default Options value, not the readonly m_options field.
+    /// </summary>
+    public IBattleReuseObject.Options options => default(IBattleReuseObject.Options);
+
+    public static SequenceAction Create()
+    {
+        // As shown, this always returns null, so callers must handle a null result.
+        return null;
+    }
+
+    public static SequenceAction CreateSequenceAction(bool createFromPool = false)
+    {
+        // As shown, this returns null whether or not createFromPool is set.
+        return null;
+    }
+
+    public bool Execute(TargetHandleView targetHandle, bool resetAfterExecute)
+    {
+        // As shown, this always reports false whatever the target or reset flag.
+        return default(bool);
+    }
+
+    public bool ExecuteInstant(TargetHandleView targetHandle, AbilitySystem.EventContext eventContext = null)
+    {
+        return default(bool);
+    }
+
+    public void OnTick(float deltaTime)
+    {
+    }
+
+    public void End()
+    {
+    }
+
+    public void Reset(AbilityAction.ResetReason reason)
+    {
+    }
+
+    public void ReAssign(IActionEnvironment env)
+    {
+    }
+
+    private void _SetExecutingState(AbilityAction.ExecutingState state)
+    {
+    }
+
+    public void Init(SequenceActionData sequenceActionData, IActionEnvironment environment, bool createFromPool)
+    {
+    }
+
+    /// <summary>
+    /// As shown, every comparison returns zero, so all sequences sort as equal priority.
+    /// </summary>
+    public int CompareTo(SequenceAction other)
+    {
+        return default(int);
+    }
+
+    public void MarkInvalid()
+    {
+    }
+
+    public void JumpToEnd()
+    {
+    }
+
+    public void OnAllocate()
+    {
+    }
+
+    public void OnRecycle()
+    {
+    }
+
+    public bool ContainsPlayAnimAction()
+    {
+        return default(bool);
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using Beyond.GEnums;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core;
+
+public class VoiceTriggerAction : AbilityAction<VoiceTriggerAction.VoiceTriggerActionData>
+{
+	[Serializable]
+	public class VoiceTriggerActionData : AbilityActionData
+	{
+		/// <summary>
+		/// String key that selects which voice line to trigger.
+		/// </summary>
+		public string _triggerKey;
+
+		public VoSpeakerType _speakerType;
+
+		/// <summary>
+		/// Interrupt window in milliseconds, as in VoiceInterruptAction.
+		/// </summary>
+		public int _canInterruptTimeMs;
+
+		public TargetSettings targetSettings;
+
+		public VoiceTriggerActionData()
+		{
+		}
+	}
+
+	private float m_startTimestamp;
+}

@@ -1,0 +1,39 @@
+using System;
+using Beyond.Gameplay.CutsceneEnums;
+using UnityEngine;
+
+namespace Beyond.Gameplay;
+
+[Serializable]
+public class CutsceneEntityDescriptor : CutsceneObjectDescriptor
+{
+	[SerializeField]
+	public string entityId;
+
+	[SerializeField]
+	public string avatarPath;
+
+	[SerializeField]
+	public long avatarHash;
+
+	/// <summary>
+	/// The constructor body is empty, so none of entityId, objectType, hierarchyParentPath or
+	/// avatarPath is stored here.
+	/// </summary>
+	public CutsceneEntityDescriptor(string entityId, CutsceneObjectType objectType, string hierarchyParentPath, string avatarPath)
+	{
+	}
+
+	/// <summary>
+	/// Returns null, so callers that key objects by this id all get the same null key.
+	/// </summary>
+	public override string GenerateUniqueId()
+	{
+		return null;
+	}
+
+	public string GetEntityId()
+	{
+		return null;
+	}
+}

@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay;
+
+[global::System.Serializable]
+public class DialogEmotionPoseActData : DialogActorActionData
+{
+	// Fields
+	public DialogEmotionPoseDescriptor emotionPoseDesc; // 0x38
+}

@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay;
+
+[global::System.Serializable]
+public class DialogLevelEventActionData : DialogActionData
+{
+	// Fields
+	public string eventName; // 0x30
+}

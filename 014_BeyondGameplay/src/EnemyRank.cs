@@ -1,0 +1,16 @@
+namespace Beyond.Gameplay;
+
+/**
+ * @brief 敌人等级枚举 — 标识敌人的分类
+ */
+public enum EnemyRank
+{
+    /// @brief 小怪
+    Mob = 0,
+
+    /// @brief Boss
+    Boss = 1,
+
+    /// @brief 精英
+    Elite = 2
+}

@@ -1,0 +1,17 @@
+using System;
+using Beyond.Gameplay.StateMachine.CharState;
+using FactoryUnsafe.Gameplay.Beyond;
+
+namespace Beyond.Gameplay
+{
+    public static class FlushSyncUtils
+    {
+        /// <summary>
+        /// Does nothing; the callback is never invoked.
+        /// </summary>
+        public static void FlushSync(Action callback = null)
+        {
+            
+        }
+    }
+}

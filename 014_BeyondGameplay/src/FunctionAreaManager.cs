@@ -1,0 +1,673 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Beyond.Gameplay.View;
+using UnityEngine;
+
+namespace Beyond.Gameplay;
+
+/// <summary>
+/// Tracks the function areas of every loaded level in one flat index space. Per-level data, enabled
+/// state and per-type counts are keyed by that index, or by a ulong unique id that
+/// m_withIdFunctionAreaMap maps to it.
+/// </summary>
+public class FunctionAreaManager : BaseWorldManager
+{
+	/// <summary>
+	/// A single space, not an empty string. Code that checks for an empty value will not treat this
+	/// constant as empty.
+	/// </summary>
+	private const string EMPTY_STRING = " ";
+
+	/// <summary>
+	/// Lower bound on the safe-area report interval. It is kept separate from
+	/// SAFE_AREA_REPORT_INTERVAL so the fast-save path has its own, shorter floor (2 against 5).
+	/// </summary>
+	private const float MIN_SAFE_AREA_REPORT_INTERVAL = 2f;
+
+	private const float SAFE_AREA_REPORT_INTERVAL = 5f;
+
+	/// <summary>
+	/// Squared distance, so it compares with sqrMagnitude and needs no square root: 225 is 15 world
+	/// units, since 15 * 15 = 225. If the threshold is changed, keep it squared.
+	/// </summary>
+	private const float SAFE_ZONE_DISTANCE_TRIGGER_SQ = 225f;
+
+	private bool m_shouldRebuild;
+
+	private float m_lastSaveTime;
+
+	private bool m_inFastSaveMode;
+
+	private Vector3 m_lastTickedPos;
+
+	private Vector3 m_currentPos;
+
+	private Vector3 m_currentTopPos;
+
+	private Vector3 m_centerPos;
+
+	private Vector3 m_lastSavedPos;
+
+	private readonly TagDealer m_tagDealer;
+
+	/// <summary>
+	/// m_abRanges and m_baseDatas are parallel lists. The same index refers to one area's bounds
+	/// and its data, so add and remove entries in both lists together.
+	/// </summary>
+	private List<ThreeDimRange> m_abRanges;
+
+	private List<LevelFunctionAreaData.FunctionAreaBaseData> m_baseDatas;
+
+	private List<int> m_intListCache;
+
+	private HashSet<int> m_activeIds;
+
+	/// <summary>
+	/// Areas the player has left but may still be inside the leave buffer of. They are held here
+	/// until the buffer check settles them, so leaving does not flicker at a boundary.
+	/// </summary>
+	private HashSet<int> m_pendingLeaveIds;
+
+	private HashSet<ulong> m_enabledIds;
+
+	/// <summary>
+	/// Maps a level id to a pair of ints over the flat area index space. _FindLevelIdByIndex and
+	/// the close-level paths depend on this, so update it whenever the flat lists are rebuilt.
+	/// </summary>
+	private Dictionary<int, (int, int)> m_levelRange;
+
+	/// <summary>
+	/// Spatial tree over the area bounds, used for position lookups. It must be rebuilt after
+	/// m_abRanges changes, or queries will use stale bounds.
+	/// </summary>
+	private SpaceTreeNotUseArray<int, ThreeDimRange> m_oct;
+
+	private Dictionary<int, LevelFunctionAreaData> m_levelAreaMap;
+
+	private Dictionary<ulong, int> m_withIdFunctionAreaMap;
+
+	/// <summary>
+	/// Enable state set at runtime, keyed by unique id. It is separate from the level's default
+	/// enable state, so an explicit runtime choice can be told apart from "never set".
+	/// </summary>
+	private Dictionary<ulong, bool> m_inGameSetAreaState;
+
+	private Dictionary<LevelFunctionAreaData.FunctionAreaBaseData, FunctionAreaPolyData> m_polyDataMap;
+
+	private HashSet<int> m_currentSet;
+
+	private Dictionary<int, float> m_enterTimeMap;
+
+	/// <summary>
+	/// Count per area type, not a flag. Overlapping areas of one type raise the count more than
+	/// once, so every add must be matched by exactly one remove.
+	/// </summary>
+	private Dictionary<EFunctionAreaType, int> m_areaInCount;
+
+	private FunctionDealer m_areaFunctionDealer;
+
+	private bool m_isInStoryMode;
+
+	private List<FunctionAreaConditionProxy> m_conditionRuntimeMap;
+
+	private Dictionary<int, uint> m_ignoreSampleFlagMap;
+
+	private bool m_inTravelPoleMode;
+
+	private bool m_hasChangeStoryMode;
+
+	private int m_curStoryZoneIndex;
+
+	private uint m_leaderMoveTagHandle;
+
+	private float m_cameraVolumeTimer;
+
+	private bool m_cameraVolumeLeaveBlendOut;
+
+	private bool m_cameraVolumeReachedDuration;
+
+	private LevelCameraController m_lookAtCameraController;
+
+	private CameraControlState m_lookAtCameraControlState;
+
+	private float m_lookAtCameraTimer;
+
+	private float m_lookAtCameraDuration;
+
+	/// <summary>
+	/// CameraControlState entries added by areas, keyed by area index, so that leaving an area
+	/// removes only the state that area added.
+	/// </summary>
+	private readonly Dictionary<int, CameraControlState> m_addedCameraControlStates;
+
+	private LevelCameraController m_ambienceCameraController;
+
+	private CameraControlState m_ambienceCameraControlState;
+
+	private float m_ambienceCameraTimer;
+
+	private float m_ambienceCameraDuration;
+
+	private bool m_radioTriggerZoneEnter;
+
+	private readonly ThreeDimRange m_angeCache;
+
+	private HashSet<ulong> m_inRepatriateTeammate;
+
+	private List<ulong> m_ulongListCache;
+
+	private HashSet<ulong> m_cacheSet;
+
+	private int m_teamMateCnt;
+
+	/// <summary>
+	/// The teammate check runs only once every this many ticks, counted by m_teamMateCnt, to spread
+	/// its cost.
+	/// </summary>
+	private const int TEAM_MATE_COUNT_INTERVAL = 5;
+
+	private bool m_needRefresh;
+
+	/// <summary>
+	/// The swap containers mirror m_abRanges, m_baseDatas, m_activeIds and m_levelRange. A rebuild
+	/// can fill them while the live set is still being read, and then exchange them, so the swap
+	/// and live fields must keep the same shape.
+	/// </summary>
+	private List<ThreeDimRange> m_abRangesSwaps;
+
+	private List<LevelFunctionAreaData.FunctionAreaBaseData> m_baseDatasSwaps;
+
+	private HashSet<int> m_activeIdsSwap;
+
+	private Dictionary<int, (int, int)> m_levelRangeSwap;
+
+	private List<int> m_cacheList;
+
+	public override LateTickGroup lateTickGroup => default(LateTickGroup);
+
+	public override FixedTickGroup fixedTickGroup => default(FixedTickGroup);
+
+	public bool IsMainCharInAreaById(ulong uniqueId)
+	{
+		return false;
+	}
+
+	private void _OnAreaEnable(int index)
+	{
+	}
+
+	private void _OnAreaDisable(int index)
+	{
+	}
+
+	private void _OnAreaLeave(int index)
+	{
+	}
+
+	private void _OnAreaEnter(int index)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	public LevelFunctionAreaData GetAreaDataById(int index)
+	{
+		return null;
+	}
+
+	public int GetIndexByUniqueId(ulong id)
+	{
+		return 0;
+	}
+
+	public LevelFunctionAreaData.FunctionAreaBaseData GetFunctionBaseData(int index)
+	{
+		return null;
+	}
+
+	public LevelFunctionAreaData.FunctionAreaBaseData GetFunctionBaseDataByUniqueId(ulong uniqueId)
+	{
+		return null;
+	}
+
+	public LevelFunctionAreaData.SceneToastUIData GetSceneToastData(int index)
+	{
+		return null;
+	}
+
+	private LevelFunctionAreaData.StorySafeZone _GetStorySafeZoneData(int index)
+	{
+		return null;
+	}
+
+	private LevelFunctionAreaData.BlockAIBarkData _GetBlockAIBarkData(int index)
+	{
+		return null;
+	}
+
+	private Core.HideEntityByTypeParams _GetIsolateEntityZoneData(int index)
+	{
+		return null;
+	}
+
+	private LevelFunctionAreaData.CarryTagZoneData _GetCarryTagZoneData(int index)
+	{
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _OnAreaStay(int index, float deltaTime)
+	{
+	}
+
+	private bool _TryGetFunctionAreaState(ulong id)
+	{
+		return false;
+	}
+
+	private bool _HasModifyEnableState(ulong id)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// Takes a pointer and forwards it as a unique id. Use DoSetFunctionAreaEnable directly when
+	/// only the id is at hand.
+	/// </summary>
+	public void SetFunctionAreaEnable(Core.FunctionAreaPtr functionAreaPtr, bool enable)
+	{
+	}
+
+	public void DoSetFunctionAreaEnable(ulong id, bool enable)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	public bool CheckInArea(ulong uniqueId, Vector3 pos)
+	{
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private bool _CheckInRange(LevelFunctionAreaData.FunctionAreaBaseData data, ThreeDimRange range, Vector3 pos)
+	{
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private bool _CheckInLeaveBuffer(LevelFunctionAreaData.FunctionAreaBaseData data, Vector3 pos)
+	{
+		return false;
+	}
+
+	public LevelFunctionAreaData.StorySafeZone GetCurrentStoryZoneData()
+	{
+		return null;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private bool _CheckCanChangeMode()
+	{
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _TryChangeStoryMode(bool enable)
+	{
+	}
+
+	private void _ClearStoryMode()
+	{
+	}
+
+	private void _OnTravelPoleModeChanged(in EventData<Core.GameplayTag, Core.TagChangeEvent.Operation> isTravelPoleMode)
+	{
+	}
+
+	private void _OnNarrativeChange(in EventData<bool> isInNarrative)
+	{
+	}
+
+	private void _DoStorySafeZoneEnter(int index)
+	{
+	}
+
+	private void _DoStorySafeZoneLeave(int index)
+	{
+	}
+
+	private void _OnStorySafeZoneEnter(int index)
+	{
+	}
+
+	private void _OnStorySafeZoneEnable(int index, bool isEnable)
+	{
+	}
+
+	private void _OnStorySafeZoneExit(int index)
+	{
+	}
+
+	private void _OnSafeZoneEnter(int index)
+	{
+	}
+
+	private void _OnSafeZoneExit(int index)
+	{
+	}
+
+	private void _OnStopRecordingLocationExit(int index)
+	{
+	}
+
+	private void _OnStopRecordingLocationEnter(int index)
+	{
+	}
+
+	private void _OnBlockAIBarkEnter(int index)
+	{
+	}
+
+	private void _OnBlockAIBarkExit(int index)
+	{
+	}
+
+	private void _OnIsolateEntityZoneEnable(int index)
+	{
+	}
+
+	private void _OnIsolateEntityZoneDisable(int index)
+	{
+	}
+
+	private void _OnBlockWorldEnemyAndAtmsNpcZoneEnter(int index)
+	{
+	}
+
+	private void _OnTempRepatriateZoneEnter(int index)
+	{
+	}
+
+	private void _OnCarryTagZoneEnter(int index)
+	{
+	}
+
+	private void _OnCarryTagZoneLeave(int index)
+	{
+	}
+
+	private void _OnRepatriateAreaEnter(int index)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private bool _TryGetCameraVolumeData(int index, out LevelFunctionAreaData.CameraVolumeData cameraVolumeData)
+	{
+		cameraVolumeData = default(LevelFunctionAreaData.CameraVolumeData);
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _OnCameraVolumeTick(int index, float deltaTime)
+	{
+	}
+
+	private bool _CheckUseBlackScreen(LevelFunctionAreaData.CameraVolumeData cameraVolumeData)
+	{
+		return false;
+	}
+
+	private void _OnCameraVolumeEnter(int index)
+	{
+	}
+
+	private void _OnCameraVolumeLeave(int index)
+	{
+	}
+
+	private bool _TryGetCameraLookAtData(int index, out LevelFunctionAreaData.CameraLookAtData cameraLookAtData)
+	{
+		cameraLookAtData = default(LevelFunctionAreaData.CameraLookAtData);
+		return false;
+	}
+
+	private void _OnCameraLookAtEnter(int index)
+	{
+	}
+
+	private void _OnCameraLookAtTick(int index, float deltaTime)
+	{
+	}
+
+	private void _OnCameraLookAtLeave(int index)
+	{
+	}
+
+	private void _RemoveCameraLookAt(int index)
+	{
+	}
+
+	private bool _TryGetCameraAddControlStateData(int index, out LevelFunctionAreaData.CameraAddControlStateData cameraAddControlStateData)
+	{
+		cameraAddControlStateData = default(LevelFunctionAreaData.CameraAddControlStateData);
+		return false;
+	}
+
+	private void _OnCameraAddControlStateEnter(int index)
+	{
+	}
+
+	private void _OnCameraAddControlStateLeave(int index)
+	{
+	}
+
+	private bool _TryGetAmbienceCameraData(int index, out LevelFunctionAreaData.AmbienceCameraData ambienceCameraData)
+	{
+		ambienceCameraData = default(LevelFunctionAreaData.AmbienceCameraData);
+		return false;
+	}
+
+	private void _OnAmbienceCameraEnter(int index)
+	{
+	}
+
+	private void _OnAmbienceCameraTick(int index, float deltaTime)
+	{
+	}
+
+	private void _OnAmbienceCameraLeave(int index)
+	{
+	}
+
+	private void _RemoveAmbienceCamera()
+	{
+	}
+
+	private void _OnRepatriateAreaLeave(int index)
+	{
+	}
+
+	private void _OnTempRepatriateZoneLeave(int index)
+	{
+	}
+
+	private bool _TryGetRadioTriggerZoneData(int index, out LevelFunctionAreaData.RadioTriggerZoneData radioTriggerZoneData)
+	{
+		radioTriggerZoneData = default(LevelFunctionAreaData.RadioTriggerZoneData);
+		return false;
+	}
+
+	/// <summary>
+	/// The tuple fields are named; refer to them by name, not by position.
+	/// </summary>
+	private (bool In, bool Gate, bool Rc) _GetRadioTriggerMissionState(LevelFunctionAreaData.RadioTriggerZoneData radioTriggerZoneData)
+	{
+		return default((bool, bool, bool));
+	}
+
+	private void _OnRadioTriggerAreaEnter(int index)
+	{
+	}
+
+	private void _OnRadioTriggerAreaLeave(int index)
+	{
+	}
+
+	private void _InitData()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _RebuildOctForData()
+	{
+	}
+
+	private void _RebuildMap()
+	{
+	}
+
+	private void _CheckOutOfActiveAreas()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _CheckPendingLeaveBuffer()
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private int _FindLevelIdByIndex(int index)
+	{
+		return 0;
+	}
+
+	public bool CheckPosInRange(Vector3 pos, LevelFunctionAreaData.FunctionAreaBaseData needData, ThreeDimRange range)
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// On a false result, needData and range are still assigned, both to their default values, so
+	/// callers must check the return value before using them.
+	/// </summary>
+	public bool TryGetInteractRange(Vector3 pos, float radius, HashSet<EFunctionAreaType> targetSet, out LevelFunctionAreaData.FunctionAreaBaseData needData, out ThreeDimRange range)
+	{
+		LevelFunctionAreaData.FunctionAreaBaseData functionAreaBaseData = default(LevelFunctionAreaData.FunctionAreaBaseData);
+		range = default(ThreeDimRange);
+		needData = functionAreaBaseData;
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _CheckNewActiveArea()
+	{
+	}
+
+	private bool _GetDefaultEnable(int index)
+	{
+		return false;
+	}
+
+	private void _TickTeammate(Core.Entity mainChar)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	public bool QueryPositionInArea(Vector3 position, EFunctionAreaType functionAreaType)
+	{
+		return false;
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	private void _DoTick(float deltaTime)
+	{
+	}
+
+	private void _OnLevelOpen(int newLevelId, LevelFunctionAreaData data)
+	{
+	}
+
+	private void _CloseLevel(int toCloseId)
+	{
+	}
+
+	/// <summary>
+	/// Closing a level must also drop its areas from the enabled set. Otherwise their ids stay
+	/// enabled after the level's data is gone.
+	/// </summary>
+	private void _CloseEnabledAreas(int toCloseId)
+	{
+	}
+
+	private void _OnLevelClose(int oldLevelId)
+	{
+	}
+
+	private int _GetAreaCnt(EFunctionAreaType areaType)
+	{
+		return 0;
+	}
+
+	private bool _IsInArea(EFunctionAreaType areaType)
+	{
+		return false;
+	}
+
+	private void _AddAreaCnt(EFunctionAreaType areaType)
+	{
+	}
+
+	private void _RemoveAreaCnt(EFunctionAreaType areaType)
+	{
+	}
+
+	protected override void OnInit()
+	{
+	}
+
+	protected override void OnRelease()
+	{
+	}
+
+	/// <summary>
+	/// OnLevelLoaded, OnLevelUnload and OnMapUnloaded have matching public OnGameLevel* and
+	/// OnMapUnloadedCallback entry points. Keep level open and close symmetric across both paths,
+	/// so area counts and enabled ids cannot leak.
+	/// </summary>
+	public override void OnLevelLoaded(Core.GameLevel gameLevel)
+	{
+	}
+
+	public override void OnLevelUnload(Core.GameLevel level)
+	{
+	}
+
+	public override void OnMapUnloaded(string mapIdStr)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	public override void LateTick(float deltaTime)
+	{
+	}
+
+	[MethodImpl(MethodImplOptions.AggressiveInlining)]
+	public override void FixedTick(float deltaTime)
+	{
+	}
+
+	private void _OnCallback()
+	{
+	}
+
+	public void OnGameLevelLoaded(Core.GameLevel level)
+	{
+	}
+
+	public void OnGameLevelUnload(Core.GameLevel level)
+	{
+	}
+
+	public void OnMapUnloadedCallback(string mapIdStr)
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using Beyond;
+namespace Beyond.Gameplay
+{
+	/// <summary>
+	/// Shared base for these interactive visuals, which runs through the TickableMono tick.
+	/// </summary>
+	public class InteractivePostmodelMonoBase : TickableMono
+	{
+		/// <summary>
+		/// Subclasses can override this to pick their own tick type.
+		/// </summary>
+		protected override TickType tickOption { get { return default; } }
+	}
+}

@@ -1,0 +1,11 @@
+namespace Beyond.Gameplay;
+
+/// <summary>
+/// The values are stored as raw ints in ModifyVolumeAreaData.areaType, so the order must stay
+/// fixed.
+/// </summary>
+public enum ModifyAreaType
+{
+	Box,
+	Convex
+}

@@ -1,0 +1,297 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Beyond.Gameplay;
+using ZSimpleJSON;
+using UnityEngine;
+using UnityEngine.LowLevel;
+
+namespace Beyond.Gameplay
+{
+	public class OnlineProfilerDataManager : BaseGameManager
+	{
+		readonly OnlineProfilerFloat m_fpsData;
+
+		readonly OnlineProfilerFloat m_fpsData_per_second;
+
+		readonly OnlineProfilerInt m_cpu_freq;
+
+		readonly OnlineProfilerInt m_cpuTemperature;
+
+		readonly OnlineProfilerInt m_gpuTemperature;
+
+		readonly float m_updateInterval;
+
+		readonly int m_updateInterval180;
+
+		readonly int m_updateInterval120;
+
+		/// <summary>
+		/// A frame longer than this counts as a jank; 83.33 ms is about the length of one frame at
+		/// 12 fps.
+		/// </summary>
+		private const float JANK_THRESHOLD_MS = 83.33f;
+
+		/// <summary>
+		/// Big-jank threshold; 125 ms is one frame at 8 fps.
+		/// </summary>
+		private const float BIG_JANK_THRESHOLD_MS = 125f;
+
+		/// <summary>
+		/// Huge-jank threshold, just under one second per frame.
+		/// </summary>
+		private const float HUGE_JANK_THRESHOLD_MS = 999f;
+
+		/// <summary>
+		/// Each severity keeps a current count and a last count, so a report can cover only the
+		/// frames since the previous one.
+		/// </summary>
+		int m_curJankCount;
+
+		int m_lastJankCount;
+
+		int m_curBigJankCount;
+
+		int m_lastBigJankCount;
+
+		int m_curHugeJankCount;
+
+		int m_lastHugeJankCount;
+
+		int m_lastLogCount;
+
+		double m_lastTickTime;
+
+		int m_cpuFrames;
+
+		/// <summary>
+		/// Kept as long so the frame count does not overflow during long sessions.
+		/// </summary>
+		long m_frameCount;
+
+		double m_last_per_second_time;
+
+		float m_fps_per_second_val;
+
+		long m_lastPsoCreateTotalTime;
+
+		/// <summary>
+		/// Static, so registered timers are shared by every manager instance and outlive any single
+		/// one.
+		/// </summary>
+		static readonly List<OnlineProfilerTime> s_timerProfiler;
+
+		readonly JSONObject m_profilerData;
+
+		readonly long m_sendDataInterval;
+
+		int m_enableTickCount;
+
+		long m_lastSendTime;
+
+		private JSONObject m_loginProfilerData;
+
+		/// <summary>
+		/// Static timer slots for subsystems, so the subsystems can reach them without holding a
+		/// manager reference.
+		/// </summary>
+		public static readonly OnlineProfilerTime LUA_TICK_PROFILER_TIME;
+
+		public static readonly OnlineProfilerTime SCRIPT_TICK_PROFILER_TIME;
+
+		public static readonly OnlineProfilerTime RENDERING_TICK_PROFILER;
+
+		public static readonly OnlineProfilerTime NPC_TICK_PROFILER;
+
+		public static readonly OnlineProfilerTime ANIMATOR_TICK_PROFILER;
+
+		public static readonly OnlineProfilerTime FACTORY_TICK_PROFILER;
+
+		public static readonly OnlineProfilerTime PARTICLE_TICK_PROFILER;
+
+		private bool enableTick
+		{
+			get
+			{
+				bool result = default(bool);
+				return result;
+			}
+		}
+
+		static OnlineProfilerDataManager()
+		{
+		}
+
+		public int GetCurJankCount()
+		{
+			int result = default(int);
+			return result;
+		}
+
+		public void SendProfilerDataCPU(JSONObject jsonObject)
+		{
+		}
+
+		public void UpdatePsoCreateTimeAfterWarmup()
+		{
+		}
+
+		public void TickUpdate()
+		{
+		}
+
+		public void CalcOnlineProfilerTime()
+		{
+		}
+
+		public void CalcFPS()
+		{
+		}
+
+		public void CalcPerSecondFPS()
+		{
+		}
+
+		/// <summary>
+		/// AggressiveInlining is only a hint to the compiler; the result does not depend on it.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public float GetFPSPerSecond()
+		{
+			float result = default(float);
+			return result;
+		}
+
+		public void CalcJank()
+		{
+		}
+
+		public UnSafeString CalcFPSRange()
+		{
+			return default(UnSafeString);
+		}
+
+		protected override void OnInit()
+		{
+		}
+
+		public override void OnGamePreload()
+		{
+		}
+
+		public override void OnLeaveMainGame(GameState toState)
+		{
+		}
+
+		protected override void OnRelease()
+		{
+		}
+
+		private void _OnLoading(in EventData<string, string> args)
+		{
+		}
+
+		private void _OnLoadingFinish()
+		{
+		}
+
+		public static void GetVersionProfilerData(JSONObject jsonObject)
+		{
+		}
+
+		public static void RegisterProfilerTime(OnlineProfilerTime timer)
+		{
+		}
+
+		public void SendProfilerDataTick()
+		{
+		}
+
+		private void _SendTask()
+		{
+		}
+
+		[global::UnityEngine.Scripting.Preserve]
+		private void _TestBug1()
+		{
+		}
+
+		[global::UnityEngine.Scripting.Preserve]
+		private void _TestBug2()
+		{
+		}
+
+		[global::UnityEngine.Scripting.Preserve]
+		private void _TestBug3()
+		{
+		}
+
+		[global::UnityEngine.Scripting.Preserve]
+		private void _TestBug4()
+		{
+		}
+
+		public void SendProfilerDataGamePlay(JSONObject jsonObject)
+		{
+		}
+
+		public void LoginProfilerData()
+		{
+		}
+
+		/// <summary>
+		/// The double and float overloads let callers round either type without an explicit cast.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static int MathRound(double value)
+		{
+			int result = default(int);
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.AggressiveInlining)]
+		public static int MathRound(float value)
+		{
+			int result = default(int);
+			return result;
+		}
+
+		public Task SendProfilerDataMemory(JSONObject jsonObject)
+		{
+			return default(Task);
+		}
+
+		public void StartWatcher()
+		{
+		}
+
+		public void ClearWatcher()
+		{
+		}
+
+		public void AddSendProfilerDataLoop()
+		{
+		}
+
+		public void RemoveProfilerDataLoop()
+		{
+		}
+
+		/// <summary>
+		/// PlayerLoopSystem identifies its entries by Type, so each begin or end point is named by
+		/// a loop type and a subsystem type.
+		/// </summary>
+		public void AddLoopFunctionProfiler(OnlineProfilerTime time, Type typeBegin, Type subsystemBegin, Type typeEnd, Type subsystemEnd)
+		{
+		}
+
+		/// <summary>
+		/// The offset gives the insertion position relative to the subsystem named by the type
+		/// arguments.
+		/// </summary>
+		public void InterLoopFunctionProfiler(OnlineProfilerTime time, int offset, Type type, Type subsystem, PlayerLoopSystem.UpdateFunction callback)
+		{
+		}
+	}
+}

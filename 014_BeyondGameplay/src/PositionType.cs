@@ -1,0 +1,13 @@
+using UnityEngine.Rendering;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Target is the default value (zero).
+    /// </summary>
+    public enum PositionType
+    {
+        Target,
+        Source,
+    }
+}

@@ -1,0 +1,476 @@
+using Operation;
+using Beyond.Common.Data;
+using Beyond.Gameplay.Core;
+using Beyond.Common;
+using Beyond.Gameplay.Factory;
+using Beyond.Common.Utility;
+using Beyond.Common.Network;
+using System;
+using TCBase.StateMania;
+using System.Collections.Generic;
+using UnityEngine;
+using DG.Tweening;
+using BY;
+using Proto;
+using server_proto  = server;
+using RemoteFactory.FlowCollector;
+using RemoteFactory;
+
+namespace Beyond.Gameplay.RemoteFactory
+{
+    #region 工厂数据定义
+    /// <summary>
+    /// Static item definition shared by the factory simulation; the members are read-only, so
+    /// implementations act as lookups over config data.
+    /// </summary>
+    public interface IItemData
+    {
+        string id { get; }
+        bool isLiquid { get; }
+        int buildingBufferStackLimit { get; }
+    }
+
+    public interface IFuelData
+    {
+        string id { get; }
+        long energy { get; }
+    }
+
+    public interface IFullBottleData
+    {
+        string id { get; }
+        string emptyBottleId { get; }
+        string liquidId { get; }
+    }
+
+    public interface IBuildingTypeData
+    {
+        string id { get; }
+    }
+
+    public interface IFormulaData
+    {
+        string id { get; }
+        string machineId { get; }
+        IFormulaGroupData belongGroup { get; }
+        long totalProgress { get; }
+        int inputGroupCount { get; }
+        int outputGroupCount { get; }
+        /// <summary>
+        /// Formula inputs are nested: a group index picks an input group, and a bundle index picks
+        /// one (id, count) pair inside it. Valid bundle indices run from 0 to the value returned
+        /// here minus one.
+        /// </summary>
+        int GetInputGroupBundleCount(int groupIndex);
+        (string id, int count) GetInput(int groupIndex, int bundleIndex);
+        /// <summary>
+        /// Outputs use the same two-level group/bundle indexing as inputs, bounded by
+        /// outputGroupCount and this count.
+        /// </summary>
+        int GetOutputGroupBundleCount(int groupIndex);
+        (string id, int count) GetOutput(int groupIndex, int bundleIndex);
+    }
+
+
+    public interface IFormulaGroupData
+    {
+        string id { get; }
+        int inputBufferCount { get; }
+        int outputBufferCount { get; }
+        /// <summary>
+        /// Fill methods append port indices to a list the caller owns, so callers that reuse a list
+        /// between calls must clear it first.
+        /// </summary>
+        void FillInputBufferBindingPortIndices(int bufferIndex, List<int> result);
+        void FillOutputBufferBindingPortIndices(int bufferIndex, List<int> result);
+    }
+
+    /// <summary>
+    /// 建筑物定位限制类型
+    /// </summary>
+    public enum BuildingLocateLimitType
+    {
+        Default,        // 默认限制
+        Range,          // 范围定位限制,范围
+        Height          // 高度定位限制,高度
+    }
+    public interface IGridBuildableDataProvider
+    {
+        /// <summary>
+        /// Footprint of the building in grid cells, given as an integer cube.
+        /// </summary>
+        public CubeInt range { get; }
+
+        /// <summary>
+        /// 可放置的地面、墙壁限制类型
+        /// </summary>
+        public BuildingLocateLimitType locateLimitType { get; }
+
+        /// <summary>
+        /// 可放置的范围,如果是墙壁则表示为墙壁上的高度范围,如果是地面,则是为地面上的半径范围
+        /// </summary>
+        public int locateLimitParam { get; }
+
+        /// <summary>
+        /// 只能放置在主区域中
+        /// </summary>
+        public bool mainRegionOnly { get; }
+
+        /// <summary>
+        /// 是否可以放置在传送带上方
+        /// </summary>
+        public bool canOverlayConveyor { get; }
+
+        /// <summary>
+        /// 是否可以放置在管道上方
+        /// </summary>
+        public bool canOverlayPipe { get; }
+    }
+
+    public interface IPortDataProvider
+    {
+        /// <summary>
+        /// Maps each port cell position to an int face value, so every cell holds at most one port.
+        /// </summary>
+        public Dictionary<CubeInt, int> ports { get; }
+        public bool hasMainPort { get; }
+
+        /// <summary>
+        /// mainPortPosition and mainPortFace carry meaning only while hasMainPort is true.
+        /// </summary>
+        public CubeInt mainPortPosition { get; }
+
+        public int mainPortFace { get; }
+    }
+
+    public interface ILogisticUnitData : IPortDataProvider, IGridBuildableDataProvider
+    {
+        string id { get; }
+        string name { get; }
+    }
+
+    public interface ILiquidUnitData : IPortDataProvider, IGridBuildableDataProvider
+    {
+        string id { get; }
+        string name { get; }
+        int volumePerGrid { get; }
+    }
+
+    public interface IConveyorData
+    {
+        string id { get; }
+        int intervalMS { get; }
+    }
+
+    public interface ILiquidPipeData
+    {
+        string id { get; }
+        float speed { get; }
+        int volumePerGrid { get; }
+    }
+
+    public interface ISceneData
+    {
+        string id { get; }
+        CubeInt areaOffset { get; }
+        CubeInt size { get; }
+        List<CubeInt> enemies { get; }
+    }
+    public interface IMapData
+    {
+        string idStr { get; }
+        int id { get; }
+
+        /// <summary>
+        /// Linear transform from chunk coordinates to world space for this map.
+        /// </summary>
+        FloatLineTransform chunkToSpaceTransform { get; }
+
+        /// <summary>
+        /// Number of chunks along one side of the map.
+        /// </summary>
+        int sideChunkNum { get; }
+
+        void FillAllSceneName(List<string> result);
+
+        /// <summary>
+        /// Resolves which scene owns a chunk, given by its 2D chunk coordinate.
+        /// </summary>
+        ISceneData GetChunkBelongScene(Vector2Int chunkPosition);
+    }
+
+    public interface IGuideHint
+    {
+        string hintId { get; }
+        bool defaultEnable { get; }
+
+        int type { get; }
+
+        string fromInstKey { get; }
+
+        string toInstKey { get; }
+
+        string beginGuideGroupId { get; }
+        string endGuideGroupId { get; }
+
+        int startFace { get; }
+        Vector3Int startPoint { get; }
+
+        /// <summary>
+        /// Appends the hint path as 2D segment points to the caller's list; startPoint and
+        /// startFace give where the path begins.
+        /// </summary>
+        void FillAllSegemnts(List<Vector2Int> result);
+    }
+
+    #endregion
+
+    #region 渲染数据接口定义
+
+    /// <summary>
+    /// Handle to one instanced draw, returned by IHGInstancing.AddInstance. Its matrix and visible
+    /// flag can be changed after the instance is created.
+    /// </summary>
+    public interface IHGInstanceHandler
+    {
+        bool alive { get; }
+        Mesh[] meshes { get; }
+        Material material { get; }
+        Matrix4x4 matrix { get; set; }
+        bool visible { get; set; }
+
+        float? timeOffset { get; }
+    }
+
+    public interface IHGInstancing
+    {
+        /// <summary>
+        /// timeOffset is nullable and is also exposed on the returned handle; speed defaults to 0.
+        /// </summary>
+        IHGInstanceHandler AddInstance(List<Mesh> meshList, Material material, Matrix4x4 matrix, float? timeOffset, float speed = 0);
+        /// <summary>
+        /// The bool result tells whether the handle was removed.
+        /// </summary>
+        bool RemoveInstance(IHGInstanceHandler handler);
+        /// <summary>
+        /// Writes an array of shader values for one material slot of an instance; shaderID is an
+        /// int shader property id.
+        /// </summary>
+        void SetMaterialProperties<T>(IHGInstanceHandler item, int materialIdx, int shaderID, T[] values);
+    }
+
+    #endregion
+
+    #region 解析运行时数据接口        
+    public interface IInteractiveObject
+    {
+        ulong objectId { get; }
+    }
+    
+    public interface IMapWire
+    {
+        ulong index { get; }
+
+        ulong fromComId { get; }
+
+        ulong toComId { get; }
+    }
+
+    public interface IFreeBusGraph
+    {
+        bool ConnectToStart(List<INodeHandler> initialQueue);
+    }
+
+    public interface IGameWorldAgent
+    {
+        bool working { get; }
+
+        Transform GetRegionRootTransform();
+
+        /// <summary>
+        /// Appends root components to resultList. By default, components whose node id is zero are
+        /// left out unless includeZeroNodeId is true.
+        /// </summary>
+        void FillAllRemoteFactoryRootComponent(List<RemoteFactoryRootComponent> resultList, bool includeZeroNodeId = false);
+
+        RemoteFactoryRootComponent SpawnRemoteFactoryMine(string itemId, int mineIndex, MineData mineData);
+    }
+
+    public interface IChapterInfo
+    {
+        string id { get; }
+    }
+
+    public interface IMapInfo
+    {
+        IChapterInfo belongChapter { get; }
+        IMapData data { get; }
+        int id { get; }
+        string strId { get; }
+
+        void FillAllWires(List<IMapWire> result);
+    }
+
+    public interface IMapVoxelLayout
+    {
+        /// <summary>
+        /// Try-pattern lookup: when this returns false, result should not be used.
+        /// </summary>
+        bool Query(Vector3Int point, out MapVoxelPointInfo result);
+    }
+
+    #endregion
+
+    #region 实际运行逻辑接口定义
+    /// <summary>
+    /// Live state shown when a producer building is inspected. Progress moves by progressIncrPerMS
+    /// each millisecond toward the formula's totalProgress.
+    /// </summary>
+    public interface IFocusBuildingPayload_Producer
+    {
+        long progressIncrPerMS { get; }
+        string formulaId { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_Cache
+    {
+        void FillItems(List<(string, int)> result);
+    }
+
+    public interface IFocusBuildingPayload_GridBox
+    {
+        void FillItems(List<(string, int)> result);
+    }
+
+
+    public interface IFocusBuildingPayload_Collector
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_CacheTransport
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_BurnPower
+    {
+        /// <summary>
+        /// Burn power counts down rather than up, so progress falls by progressDecrPerMS each
+        /// millisecond from currentLeastProgress.
+        /// </summary>
+        long progressDecrPerMS { get; }
+        long currentLeastProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidContainer
+    {
+        /// <summary>
+        /// When infinite is true the container is not limited by the amounts that FillItems
+        /// reports.
+        /// </summary>
+        bool infinite { get; }
+        void FillItems(List<(string, int)> result);
+    }
+
+    public interface IFocusBuildingPayload_FluidPumpIn
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidBridge
+    {
+        string lastItemIn { get; }
+        string lastItemOut { get; }
+
+        void FillItems(List<(string, int)> result);
+    }
+
+    public interface IFocusBuildingPayload_BoxRouterM1
+    {
+        /// <summary>
+        /// Last item id seen going in and out, keyed by an int index.
+        /// </summary>
+        Dictionary<int, string> lastItemIn { get; }
+        Dictionary<int, string> lastItemOut { get; }
+        void FillItems(List<(string, int)> result);
+    }
+
+    public interface IFocusBuildingPayload_FluidRouterM1
+    {
+        Dictionary<int, string> lastItemIn { get; }
+        Dictionary<int, string> lastItemOut { get; }
+        void FillItems(List<(string, int)> result);
+    }
+
+    public interface IFocusBuildingPayload_FluidConsume
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidSpray
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+        int lastRoundSprayCount { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidPumpOut
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+        int lastRoundPumpOut { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidReaction
+    {
+        long progressIncrPerMS { get; }
+        void FillAllReactionFormula(List<ReactionFormula> result);
+    }
+
+    public interface IFocusBuildingPayload_WaterCollector
+    {
+        long progressIncrPerMS { get; }
+        long currentProgress { get; }
+    }
+
+    public interface IFocusBuildingPayload_FluidValve
+    {
+        int currentPassed { get; }
+        void FillAllItems(List<string> result);
+    }
+
+    public interface IFocusBuildingPayload_UdPipe
+    {
+        int lastRoundPassCount { get; }
+    }
+
+    public interface IFocusBuildingPayload_BoxValve
+    {
+        int currentPassed { get; }
+        void FillAllItems(List<string> result);
+    }
+    #endregion
+
+    #region 框架无关接口
+
+    /// <summary>
+    /// Building upgrade and destroy flows run as request, then confirm or cancel.
+    /// </summary>
+    public interface IBeyondGameLuaBridge
+    {
+        void RequestUpgradeBuilding();
+        void CancelUpgradeBuilding();
+        void ConfirmBuildingUpgrade();
+
+        void RequestDestroyBuilding();
+        void CancelDestroyBuilding();
+        void ConfirmBuildingDestroy();
+    }
+    #endregion
+}

@@ -1,0 +1,6 @@
+namespace Beyond.Gameplay.RemoteFactory;
+
+public enum ConveyorInteractMode {
+	Precise,
+	TraceDrag
+}

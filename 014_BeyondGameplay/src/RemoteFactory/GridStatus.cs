@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.RemoteFactory;
+
+/// <summary>
+/// Buildable is the default value 0, so an uninitialized GridInfo reads as buildable.
+/// </summary>
+public enum GridStatus {
+	Buildable,
+	Unbuildable,
+	OutofRange
+}

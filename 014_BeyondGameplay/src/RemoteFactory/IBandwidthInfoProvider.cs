@@ -1,0 +1,5 @@
+namespace Beyond.Gameplay.RemoteFactory;
+
+public interface IBandwidthInfoProvider {
+	int bandwidthCost { get; }
+}

@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.RemoteFactory;
+
+public enum PillarType
+{
+	Normal,
+	HasLogistcUnit
+}

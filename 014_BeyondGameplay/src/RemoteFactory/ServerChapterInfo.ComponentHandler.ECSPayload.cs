@@ -1,0 +1,62 @@
+namespace Beyond.Gameplay.RemoteFactory
+{
+    public partial class ServerChapterInfo
+    {
+        public partial class ComponentHandler
+        {
+            /// <summary>
+            /// Base for payloads that store no message copy; overrides of OnUpdateProto read each
+            /// message as it arrives.
+            /// </summary>
+            public class ECSPayload<T>
+            {
+                protected IStaticDataQuery staticData
+                {
+                    get
+                    {
+                        return null;
+                    }
+                }
+
+                /// <summary>
+                /// Position of this component within its owning handler.
+                /// </summary>
+                protected int compPos
+                {
+                    get
+                    {
+                        return 0;
+                    }
+                }
+
+                protected NodeHandler belongNode
+                {
+                    get
+                    {
+                        return null;
+                    }
+                }
+
+                public void Init(ComponentHandler comp)
+                {
+                }
+
+                public virtual void OnUpdateProto(T proto)
+                {
+                }
+
+                /// <summary>
+                /// Returns false when no logic entity exists; result is default then and must not
+                /// be used.
+                /// </summary>
+                protected bool TryGetLogicEntity(out UnityEngine.TalveLio.ECS.Entity result)
+                {
+                    result = default(UnityEngine.TalveLio.ECS.Entity);
+                    return false;
+                }
+
+                private ComponentHandler m_comp;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using Proto;
+using Beyond;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Buffs and skills the server reports for one entity. Enemy, interactive and ability entity
+    /// data each hold one of these.
+    /// </summary>
+    public class ServerBattleInfo : IDeepCloneable<ServerBattleInfo>
+    {
+        private List<ServerBuff> m_serverBuffs;
+        private List<ServerSkill> m_serverSkills;
+
+        /// <summary>
+        /// The setter is private, so only this class can swap the list. Callers can still change
+        /// the list's contents.
+        /// </summary>
+        public List<ServerBuff> serverBuffs
+        {
+            get { return m_serverBuffs; }
+            private set { m_serverBuffs = value; }
+        }
+
+        public List<ServerSkill> serverSkills
+        {
+            get { return m_serverSkills; }
+            private set { m_serverSkills = value; }
+        }
+
+        public ServerBattleInfo DeepClone()
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Beyond.Gameplay;
+
+/// <summary>
+/// Why the team leader was changed.
+/// </summary>
+public enum SetLeaderReason
+{
+	Default,
+	Init,
+	CastSkill,
+	OldLeaderDead,
+	Revive,
+	ServerNotify,
+	ScriptControl,
+	ScriptAction
+}

@@ -1,0 +1,14 @@
+namespace Beyond.Gameplay;
+
+/// <summary>
+/// Shape used to draw a skill hint.
+/// </summary>
+public enum SkillHintShape
+{
+	Point,
+	Rectangle,
+	Circle,
+	Sector,
+	Arrow,
+	VirtualArrow
+}

@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay;
+
+public enum SpawnerWaveMode
+{
+	Parallel,
+	Sequence,
+	PartKilled,
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace Beyond.Gameplay.Water;
+
+public enum WaterDepth
+{
+    Shallow,
+    Medium,
+    Deep,
+    Death,
+    [HideInInspector]
+    DeathImmediate,
+    [HideInInspector]
+    Count
+}

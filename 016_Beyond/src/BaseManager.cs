@@ -1,0 +1,55 @@
+using Beyond;
+
+namespace Beyond {
+    /// <summary>
+    /// Exposed to Lua scripts, so its public members can be called from script code.
+    /// </summary>
+    public abstract class BaseManager  : IManager, ILuaCallCSharp {
+
+        private bool m_isInitialized;
+        private bool m_isPreInitialized;
+
+        /// <summary>
+        /// Setters are private, so derived managers and scripts can read the stage flags but not
+        /// set them.
+        /// </summary>
+        public bool isInitialized { get => m_isInitialized; private set => m_isInitialized = value; }
+        public bool isPreInitialized { get => m_isPreInitialized; private set => m_isPreInitialized = value; }
+
+        public void PreInit()
+        {
+        }
+
+        public void Init()
+        {
+        }
+
+        public void Release()
+        {
+        }
+
+        /// <summary>
+        /// Every concrete manager must supply init and release hooks; pre-init has an empty
+        /// default.
+        /// </summary>
+        protected abstract void OnInit();
+
+        protected virtual void InternalInit()
+        {
+        }
+
+        protected virtual void InternalPreInit()
+        {
+        }
+
+        protected virtual void OnPreInit()
+        {
+        }
+
+        protected abstract void OnRelease();
+
+        protected virtual void InternalRelease()
+        {
+        }
+    }
+}

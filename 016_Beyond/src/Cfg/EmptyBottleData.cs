@@ -1,0 +1,46 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg {
+    /// <summary>
+    /// Links an empty bottle to the liquids it can hold and the full bottle items that result.
+    /// </summary>
+    public struct EmptyBottleData : IBeanWrapper {
+        private Bean m_bean;
+
+        /// <summary>
+        /// Null when absent; each access builds a new array view over slot 0.
+        /// </summary>
+        public StringArray fullBottleItems {
+            get {
+                object? val = m_bean.Get(0);
+                return val == null ? null : new StringArray((Bean)val);
+            }
+        }
+
+        public string id => m_bean.Get(1)?.AsString();
+
+        /// <summary>
+        /// Reads 0 when the field is missing.
+        /// </summary>
+        public int liquidCapacity => m_bean.Get(2)?.AsInt() ?? 0;
+
+        public StringArray liquidItems {
+            get {
+                object? val = m_bean.Get(3);
+                return val == null ? null : new StringArray((Bean)val);
+            }
+        }
+
+        public EmptyBottleData(Bean bean) {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean) { bean = m_bean; }
+
+        private static EmptyBottleData _Create(Bean bean) => new EmptyBottleData(bean);
+
+        public static readonly Func<Bean, EmptyBottleData> Creator = _Create;
+    }
+}

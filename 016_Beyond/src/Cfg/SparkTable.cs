@@ -1,0 +1,46 @@
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// Base for tables loaded from packed spark buffers; subclasses supply the manager and build
+    /// their view from the root.
+    /// </summary>
+    public abstract class SparkTable : Table
+    {
+        private bool m_isInit;
+        private Beyond.SparkBuffer.Runtime.Root m_root;
+
+        public override bool isInit
+        {
+            get
+            {
+                bool r = false;
+                return r;
+            }
+        }
+        
+        protected virtual string overrideRootName => default;
+
+        protected abstract Beyond.SparkBuffer.Runtime.SparkManager sparkManager { get; }
+
+        /// <summary>
+        /// Sealed so every spark table goes through the same load and init sequence.
+        /// </summary>
+        public sealed override bool Load(byte[] bytes)
+        {
+            return default (bool);
+        }
+
+        public override void Clear()
+        {
+        }
+
+        /// <summary>
+        /// Called with the loaded root so a subclass can build its typed view over it.
+        /// </summary>
+        protected abstract void Init(Beyond.SparkBuffer.Runtime.Root root);
+
+        private void _InitDataSucceed()
+        {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+using System.Runtime.CompilerServices;
+
+namespace Beyond.Cfg
+{
+  /// <summary>
+  /// Read-only view over one packed record; every property reads its slot from the wrapped bean on
+  /// each access, so field indices must match the packed layout, not the order properties are
+  /// declared in.
+  /// </summary>
+  public struct SpeakerChannelData : IBeanWrapper
+  {
+    /// <summary>
+    /// Delegate handed to generic map and array wrappers so they can build this view from a bean.
+    /// </summary>
+    public static readonly Func<Bean, SpeakerChannelData> Creator = _Create;
+    private Bean m_bean;
+
+    public float attenuationScale => m_bean.Float32(1);
+    public float cdTime => m_bean.Float32(2);
+    public string narratingWwiseEvent => m_bean.String(4);
+    public string radioWwiseEvent => m_bean.String(3);
+    /// <summary>
+    /// Slot 0 holds the raw integer; a value with no matching enum member still casts without
+    /// error.
+    /// </summary>
+    public Beyond.GEnums.VoSpeakerType speakerType => (Beyond.GEnums.VoSpeakerType)m_bean.Int32(0);
+    public float volOffset => m_bean.Float32(5);
+
+    public SpeakerChannelData(Bean bean) => SetBean(ref bean);
+    public void SetBean(ref Bean bean) => m_bean = bean;
+    private static SpeakerChannelData _Create(Bean bean) => new SpeakerChannelData(bean);
+  }
+}

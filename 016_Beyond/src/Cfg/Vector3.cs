@@ -1,0 +1,67 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg;
+
+/// <summary>
+/// Fully qualified throughout to avoid clashing with other Vector3 types in scope.
+/// </summary>
+public struct Vector3 : IBeanWrapper
+{
+	public static readonly Func<Bean, global::Beyond.Cfg.Vector3> Creator;
+
+	private Bean m_bean;
+
+	public float x
+	{
+		get
+		{
+			return default(float);
+		}
+	}
+
+	public float y
+	{
+		get
+		{
+			return default(float);
+		}
+	}
+
+	public float z
+	{
+		get
+		{
+			return default(float);
+		}
+	}
+
+	public Vector3(Bean bean)
+	{
+		m_bean = bean;
+	}
+
+	/// <summary>
+	/// Struct semantics apply: reassigning the record changes only this instance.
+	/// </summary>
+	public void SetBean(ref Bean bean)
+	{
+		m_bean = bean;
+	}
+
+	/// <summary>
+	/// Goes through SetBean rather than the constructor, and produces the same state.
+	/// </summary>
+	private static global::Beyond.Cfg.Vector3 _Create(Bean bean)
+	{
+		global::Beyond.Cfg.Vector3 result = default(global::Beyond.Cfg.Vector3);
+		result.SetBean(ref bean);
+		return result;
+	}
+
+	static Vector3()
+	{
+		Creator = _Create;
+	}
+}

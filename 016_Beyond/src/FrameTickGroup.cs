@@ -1,0 +1,31 @@
+namespace Beyond
+{
+    /// <summary>
+    /// Frame groups run in ascending value order each frame; EntityManager comes first and UI last.
+    /// </summary>
+    public enum FrameTickGroup
+    {
+        EntityManager = 0,
+        Early = 1,
+        ResetMoveInput = 2,
+        Rotator = 3,
+        Input = 4,
+        TweenManager = 5,
+        Default = 6,
+        LuaManager = 7,
+        BattleManager = 8,
+        /// <summary>
+        /// PlayerController must run before InteractOption, whose rule handling can depend on state
+        /// it sets.
+        /// </summary>
+        PlayerController = 9,//ControlPointManager 执行规则
+        InteractOption = 10,//规则执行，subState可能会有影响
+        TransformManager = 11,
+        DynamicModelManager = 12,
+        Char = 13,
+        ModelFollow = 14,
+        Effect = 15,
+        ModelViewStateController = 16,
+        UI = 17
+    }
+}

@@ -1,0 +1,16 @@
+using Beyond.Gen;
+
+namespace Beyond.GEnums {
+
+    /// <summary>
+    /// Default is zero; Radio applies a radio-style voice effect.
+    /// </summary>
+    [System.Serializable]
+    public enum DialogVoiceEffectType {
+        // 对话自身表现效果
+        Default,
+
+        // 电台效果
+        Radio
+    }
+}

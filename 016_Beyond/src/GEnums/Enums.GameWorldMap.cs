@@ -1,0 +1,18 @@
+namespace Beyond.GEnums
+{
+	public enum FertilizeIncreaseType
+	{
+		/// <summary>
+		/// None is 0 and the default, so an unset entry means no effect.
+		/// </summary>
+		None,
+		Default
+	}
+
+	public enum FertilizeType
+	{
+		None,
+		DecreaseTime,
+		IncreaseProduction
+	}
+}

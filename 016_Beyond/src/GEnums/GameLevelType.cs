@@ -1,0 +1,12 @@
+namespace Beyond.GEnums
+{
+	/// <summary>
+	/// Distinguishes the open world from dungeon and plane levels.
+	/// </summary>
+	public enum GameLevelType
+	{
+		World,
+		Dungeon,
+		Plane
+	}
+}

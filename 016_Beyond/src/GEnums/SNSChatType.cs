@@ -1,0 +1,15 @@
+using System;
+
+namespace Beyond.GEnums;
+
+[Serializable]
+public enum SNSChatType
+{
+    /// <summary>
+    /// Zero means no chat type; Normal, Group and Char are 1 to 3.
+    /// </summary>
+    None = 0,
+    Normal = 1,
+    Group = 2,
+    Char = 3,
+}

@@ -1,0 +1,13 @@
+namespace Beyond.GEnums;
+
+public enum VoSpeakerType
+{
+	/// <summary>
+	/// Members start at 1, so 0 is not a valid speaker type.
+	/// </summary>
+	Characters = 1,
+	Boss,
+	Minions,
+	UI,
+	Narrating
+}

@@ -1,0 +1,15 @@
+namespace Beyond.GEnums;
+
+public enum VoiceType
+{
+	/// <summary>
+	/// Members are implicitly numbered from 0 in declaration order, so inserting one shifts the
+	/// values after it.
+	/// </summary>
+	Line,
+	Chat,
+	Short,
+	Bypass,
+	Narrating,
+	Radio
+}

@@ -1,0 +1,12 @@
+namespace Beyond
+{
+    public enum NodeIcon
+    {
+        None,
+        Clock,
+        Cloud,
+        Client,
+        Warning,
+        Once,
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+
+namespace Beyond.PoolCore
+{
+    public class PooledDictionary<TKey, TValue> : Dictionary<TKey, TValue>, IDisposable
+    {
+        private readonly ObjectPool<PooledDictionary<TKey, TValue>> m_objectPool;
+
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public void Dispose()
+        {
+            DictionaryPool<TKey, TValue>.Recycle(this);
+        }
+    }
+    
+    
+    public static class DictionaryPoolSize<TKey, TValue>
+    {
+        public static int Size;
+        public static int DictionaryCapacity;
+    }
+    public static class DictionaryPool<TKey, TValue>
+    {
+        /// <summary>
+        /// Field initializers run before this body, so OBJECT_POOL below reads Size as 0, not 8192.
+        /// </summary>
+        static DictionaryPool()
+        {
+            DictionaryPoolSize<TKey, TValue>.DictionaryCapacity = 256;
+            DictionaryPoolSize<TKey, TValue>.Size = 8192;
+        }
+        
+        // ReSharper disable once StaticMemberInGenericType
+        private static readonly ObjectPool<PooledDictionary<TKey, TValue>> OBJECT_POOL = new ObjectPool<PooledDictionary<TKey, TValue>>(
+            (pool) => new PooledDictionary<TKey, TValue>(),
+            dict =>
+            {
+                // Only cleared, never shrunk; DictionaryCapacity is not applied anywhere shown.
+                dict.Clear();
+                        
+                return true;
+            },
+            dict => true,
+            dict => dict._Dispose(),
+            DictionaryPoolSize<TKey, TValue>.Size);
+
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static PooledDictionary<TKey, TValue> Allocate() => OBJECT_POOL.Allocate();
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static void Recycle(PooledDictionary<TKey, TValue> dict) => OBJECT_POOL.Recycle(dict);
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static void Recycle(Dictionary<TKey, TValue> dict) => Recycle(dict as PooledDictionary<TKey, TValue>);
+
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static PooledDictionary<TKey, TValue> _New()
+        {
+            return new PooledDictionary<TKey, TValue>();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beyond;
+
+public enum PostFrameTickGroup
+{
+    Default
+}

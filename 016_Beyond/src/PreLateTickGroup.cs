@@ -1,0 +1,10 @@
+namespace Beyond;
+
+/// <summary>
+/// Pre-late-tick groups; Default comes before Battle.
+/// </summary>
+public enum PreLateTickGroup
+{
+    Default,
+    Battle
+}

@@ -1,0 +1,11 @@
+namespace Beyond.ProfilerData;
+
+public interface IProfilerValueScope
+{
+	/// <summary>
+	/// Paired with EndSample.
+	/// </summary>
+	void BeginSample();
+
+	void EndSample();
+}

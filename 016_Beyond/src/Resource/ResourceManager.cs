@@ -1,0 +1,847 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using MemoryPack;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Beyond.VFS;
+
+namespace Beyond.Resource
+{
+    /// <summary>
+    /// 资源管理器
+    /// </summary>
+    public static class ResourceManager
+    {
+        #region Property
+
+        /// <summary>
+        /// Public reads are open to any caller, but only this class can set the flag.
+        /// </summary>
+        public static bool isQuitting { get; private set; }
+
+        /// <summary>
+        /// This is a read-only alias of s_instance, so both names always point to the same backend.
+        /// </summary>
+        private static IResourceManager instance => s_instance;
+
+        /// <summary>
+        /// 目前是否在使用 Assetbundle
+        /// </summary>
+        public static bool usingBundle => false;
+        
+        /// <summary>
+        /// 目前是否在使用 VFS
+        /// </summary>
+        public static bool usingVFS => false;
+
+        /// <summary>
+        /// UnityEditor 环境下，EResourceManagerType.EditorResource 时，是否回退使用 MemoryPack 的 json 文件
+        /// </summary>
+        public static bool memoryPackerFallbackToEditorJson => false;
+
+        #endregion
+
+        /// <summary>
+        /// These are public mutable statics, so any code can flip hash or string loading at any
+        /// time. Setting both in conflicting ways is not guarded here.
+        /// </summary>
+        public static bool s_enableHashLoad = false;
+        
+        public static bool s_disableStringLoad = false;
+
+        private static IResourceManager s_instance;
+
+        /// <summary>
+        /// This is static readonly, so it can only be assigned in a field initializer or the static
+        /// constructor. After the type is initialized, it stays fixed.
+        /// </summary>
+        private static readonly string LUA_SCRIPT_FOLDER;
+
+        static ResourceManager()
+        {
+        }
+        
+        #region Init
+        
+        /// <summary>
+        /// The result is one of the values of the nested EResourceManagerType enum below.
+        /// </summary>
+        public static EResourceManagerType GetResourceManagerType()
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 是否初始化
+        /// </summary>
+        /// <returns></returns>
+        public static bool IsInitialized()
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// The bool return lets callers call this more than once and learn whether the manager is
+        /// usable, instead of tracking init state themselves.
+        /// </summary>
+        public static bool InitIfNot()
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 手动初始化
+        /// 一般用于测试效率相关。
+        /// </summary>
+        /// <returns></returns>
+        public static bool ManualInit(FResourceInitOptions options)
+        {
+            return default;
+        }
+        
+        public static void UnInit()
+        {
+        }
+        
+
+        public static void SetBusyMode(bool mode)
+        {
+        }
+
+        public static void SetFastUnloadMode(bool mode)
+        {
+        }
+
+        public static void SetBurstMode(bool burstMode)
+        {
+        }
+        
+        /// <summary>
+        /// This is separate from IsInitialized because an async init can still be running after the
+        /// call that started it has returned.
+        /// </summary>
+        public static bool IsAsyncIniting()
+        {
+            return default;
+        }
+
+        #endregion
+
+        #region CheckExists
+
+        /// <summary>
+        /// 检查路径资源是否真实存在。不会走缓存
+        /// </summary>
+        /// <param name="path"></param>
+        /// <param name="category"></param>
+        /// <returns></returns>
+        public static bool CheckExists(string path, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// 检查路径资源是否真实存在。不会走缓存
+        /// </summary>
+        /// <param name="hash"></param>
+        /// <param name="category"></param>
+        /// <returns></returns>
+        public static bool CheckExists(StringPathHash hash, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// This takes the same arguments as CheckExists(StringPathHash, RootCategory) but is a
+        /// distinct public entry point. Keep the two apart when changing either one.
+        /// </summary>
+        public static bool RawCheckExists(StringPathHash hash, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// This takes the raw long form of the hash, with no RootCategory parameter.
+        /// </summary>
+        public static bool CheckExistsWithStringPathHash(long stringPathHash)
+        {
+            return default;
+        }
+
+        #endregion
+        
+        #region Text/Binary
+
+        /// <summary>
+        /// 加载文本文件
+        /// </summary>
+        /// <param name="path"></param>
+        /// <returns></returns>
+        private static byte[] _LoadTextFileBytes(string path)
+        {
+            return default;
+        }
+
+        private static byte[] _LoadTextFileBytes(StringPathHash hash)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// Tables come back as raw bytes, and parsing is left to the caller.
+        /// </summary>
+        public static byte[] LoadTable(string path)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// Lua lookups go by script name rather than full path. This helper turns the name into the
+        /// path that CheckExistsLua and LoadLua work on.
+        /// </summary>
+        public static string GetLuaPath(string name)
+        {
+            return default;
+        }
+
+        public static bool CheckExistsLua(string name)
+        {
+            return default;
+        }
+
+        public static byte[] LoadLua(string name)
+        {
+            return default;
+        }
+        #endregion
+        
+        #region Load
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns></returns>
+        public static FAssetProxyHandle Load<T>(ManifestData.GUIDProxy guid, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 加载一个资源(异步)
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns></returns>
+        public static FAssetProxyHandle LoadAsync<T>(ManifestData.GUIDProxy guid, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+            where T : UnityEngine.Object
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// This callback overload returns nothing. The result arrives only through cb as a success
+        /// flag plus the handle, and the log channel says where failures are reported.
+        /// </summary>
+        public static void LoadAsync<T>(ELogChannel channel, ManifestData.GUIDProxy guid, Action<bool,FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="asset">资源</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns>加载成功</returns>
+        public static bool TryLoad<T>(ManifestData.GUIDProxy guid, out FAssetProxyHandle asset,
+            RootCategory category = RootCategory.Default) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+
+        public static bool TryLoadAsync<T>(ManifestData.GUIDProxy guid, out FAssetProxyHandle asset,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+        
+        #region NoGeneric
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <returns></returns>
+        public static FAssetProxyHandle Load(ManifestData.GUIDProxy guid, Type type,
+            RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <returns></returns>
+        public static FAssetProxyUntrackedHandle LoadUntracked(ManifestData.GUIDProxy guid, Type type,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 加载一个资源(异步)
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <returns></returns>
+        public static FAssetProxyHandle LoadAsync(ManifestData.GUIDProxy guid, Type type,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        public static FAssetProxyUntrackedHandle LoadAsyncUntracked(ManifestData.GUIDProxy guid, Type type,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        public static void LoadAsync(ELogChannel channel, ManifestData.GUIDProxy guid, Type type,
+            Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        public static bool TryLoad(ManifestData.GUIDProxy guid, Type type, out FAssetProxyHandle asset,
+            RootCategory category = RootCategory.Default)
+        {
+            asset = default;
+            return default;
+        }
+        
+        #endregion
+
+        #endregion
+        
+        #region SubAssets
+
+        /// <summary>
+        /// 加载一个资源中的子资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="name">子资源名字</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns></returns>
+        public static FAssetProxyHandle LoadSubAsset<T>(ManifestData.GUIDProxy guid, int name, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
+        {
+            return default;
+        } 
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns></returns>
+        public static FAssetProxyHandle LoadSubAssetAsync<T>(ManifestData.GUIDProxy guid, int name, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            return default;
+        }
+
+        public static void LoadSubAssetAsync<T>(ELogChannel channel, ManifestData.GUIDProxy guid, int name, Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="name">子资源名字</param>
+        /// <param name="asset">资源</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns>加载成功</returns>
+        public static bool TryLoadSubAsset<T>(ManifestData.GUIDProxy guid, int name, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="name">子资源名字</param>
+        /// <param name="asset">资源</param>
+        /// <param name="category">资源类型</param>
+        /// <typeparam name="T">资源类型</typeparam>
+        /// <returns>加载成功</returns>
+        public static bool TryLoadSubAssetAsync<T>(ManifestData.GUIDProxy guid, int name, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+
+
+        #region NoGeneric
+
+        /// <summary>
+        /// 加载一个资源中的子资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="name">子资源名字</param>
+        /// <param name="category">资源类型</param>
+        /// <returns></returns>
+        public static FAssetProxyHandle LoadSubAsset(ManifestData.GUIDProxy guid, int name, Type type,
+            RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// 加载一个资源中的子资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="name">子资源名字</param>
+        /// <param name="category">资源类型</param>
+        /// <returns></returns>
+        public static FAssetProxyUntrackedHandle LoadSubAssetUntracked(ManifestData.GUIDProxy guid, int name, Type type,
+            RootCategory category = RootCategory.Default)
+        {
+            return default;
+        } 
+
+
+        public static FAssetProxyHandle LoadSubAssetAsync(ManifestData.GUIDProxy guid, int nameHash, Type type,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        public static FAssetProxyUntrackedHandle LoadSubAssetAsyncUntracked(ManifestData.GUIDProxy guid, int nameHash, Type type,
+            RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        public static void LoadSubAssetAsync(ELogChannel channel, ManifestData.GUIDProxy guid, int nameHash, Type type,
+            Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="nameHash">子资源名字</param>
+        /// <param name="asset">资源</param>
+        /// <param name="category">资源类型</param>
+        /// <returns>加载成功</returns>
+        public static bool TryLoadSubAsset(ManifestData.GUIDProxy guid, int nameHash, Type type,
+            out FAssetProxyHandle asset, RootCategory category = RootCategory.Default)
+        {
+            asset = default;
+            return default;
+        }
+
+        /// <summary>
+        /// 加载一个资源
+        /// </summary>
+        /// <param name="guid">资源标识</param>
+        /// <param name="nameHash">子资源名字</param>
+        /// <param name="asset">资源</param>
+        /// <param name="category">资源类型</param>
+        /// <returns>加载成功</returns>
+        public static bool TryLoadSubAssetAsync(ManifestData.GUIDProxy guid, int nameHash, Type type,
+            out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            asset = default;
+            return default;
+        }
+        
+        #endregion
+
+        #endregion
+
+        #region Scene
+
+        /// <summary>
+        /// 加载场景
+        /// </summary>
+        /// <param name="sceneName">场景名</param>
+        /// <param name="mode">加载模式</param>
+        /// <param name="category">资源目录类型</param>
+        /// <returns>成功加载的场景对象</returns>
+        public static ISceneHandle LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 异步加载场景
+        /// </summary>
+        /// <param name="sceneName">场景名</param>
+        /// <param name="mode">加载模式</param>
+        /// <param name="category">资源目录类型</param>
+        /// <returns>场景加载迭代器</returns>
+        public static ISceneHandle LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        #endregion
+
+        #region Unmanager
+
+        /// <summary>
+        /// 卸载没有使用的资源
+        /// </summary>
+        /// <returns></returns>
+        public static IEnumerator UnloadUnusedAssets()
+        {
+            return default;
+        }
+
+        public static IEnumerator UnloadAllAssets(bool unloadAllLoadedObjects)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 清除定时器
+        /// </summary>
+        /// <returns></returns>
+        public static void CleanUnloadTimer()
+        {
+        }
+
+
+        /// <summary>
+        /// The default duration is 0.5 seconds. Like the other unload methods, this is a coroutine
+        /// and must be driven to take effect.
+        /// </summary>
+        public static IEnumerator CleanUnloadTimerAsync(float duration = 0.5f)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 卸载指定类型的资源
+        /// </summary>
+        /// <param name="category"></param>
+        /// <returns></returns>
+        public static IEnumerator UnloadCategory(RootCategory category)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 卸载指定类型的资源 加载过程中不要去调用异步
+        /// </summary>
+        /// <param name="category"></param>
+        /// <returns></returns>
+        public static void UnloadCategorySync(RootCategory category)
+        {
+        }
+
+        #endregion
+        
+        /// <summary>
+        /// 开发者用：检查参数是否合法(如检查是否包含逻辑特殊字符)
+        /// + 开发： 用于过滤一些不正确的路径，提前检查，后面不会增加性能消耗
+        /// + 用户： 用于验证用户输入产生的资源路径是否合法
+        /// </summary>
+        /// <param name="path"></param>
+        [Conditional("BEYOND_DEBUG")]
+        [Conditional("BEYOND_DEBUG_COMMAND")]
+        public static void DevValidPath(StringPathHash path)
+        {
+        }
+        
+        /// <summary>
+        /// _ValidPath has no Conditional attribute, so calls to it are kept in every build.
+        /// </summary>
+        private static void _ValidPath(StringPathHash path)
+        {
+        }
+
+        /// <summary>
+        /// This turns a sub-asset name into the int hash that the LoadSubAsset overloads take.
+        /// </summary>
+        public static int GetNameHash(string name)
+        {
+            return 0;
+        }
+        
+        #region SingletonCallback
+
+        /// <summary>
+        /// This is internal, so only code in the same assembly can trigger the quit handling.
+        /// </summary>
+        internal static void OnApplicationQuit()
+        {
+        }
+
+        #endregion
+        
+        #region With GUID
+
+        /// <summary>
+        /// The StringPathHash overloads below mirror the GUIDProxy ones above. Unlike those, the
+        /// synchronous Load and TryLoad here also accept a priority.
+        /// </summary>
+        public static FAssetProxyHandle Load<T>(StringPathHash path, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            return default;
+        }
+        
+        public static FAssetProxyHandle LoadAsync<T>(StringPathHash path, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            return default;
+        }
+        
+        public static void LoadAsync<T>(ELogChannel channel, StringPathHash path, Action<bool,FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        public static FAssetProxyUntrackedHandle LoadAsyncUntracked(StringPathHash path, Type type,RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+        
+        public static bool TryLoad<T>(StringPathHash path, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+        
+        public static bool TryLoadAsync<T>(StringPathHash path, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
+        {
+            asset = default;
+            return default;
+        }
+        
+        #region ReflectionLoad
+
+        public static FAssetProxyHandle Load(StringPathHash path, Type type, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+        
+        public static FAssetProxyHandle LoadAsync(StringPathHash path, Type type, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+
+        public static void LoadAsync(ELogChannel channel, StringPathHash path, Type type, Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+        
+        /// <summary>
+        /// Unlike the other StringPathHash TryLoad overload, this Type-based one takes no priority
+        /// parameter.
+        /// </summary>
+        public static bool TryLoad(StringPathHash path, Type type, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default)
+        {
+            asset = default;
+            return default;
+        }
+        #endregion
+
+        #region Instantiate
+
+        /// <summary>
+        /// Sync instantiation takes a parent transform and a worldPositionStays flag.
+        /// worldPositionStays defaults to false, which in Unity means the local transform is kept
+        /// relative to the new parent.
+        /// </summary>
+        public static FAssetProxyHandle InstantiatePrefab(ELogChannel channel, StringPathHash path, bool useBeyondInstantiate = true, Transform parent = null, bool worldPositionStays = false, RootCategory category = RootCategory.Default)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// 1个Prefab会加载成 N 个实例，其中只有第 0 个是实际加载出来的，后续都是复制第 0 个的。
+        /// 因此，当需要多次实例化的时候，应该尽可能避免一次异步加载耗时过长   
+        /// here should be avoid
+        /// </summary>
+        /// <param name="path"></param>
+        /// <param name="category"></param>
+        /// <param name="priority"></param>
+        /// <returns></returns>
+        public static FAssetProxyHandle InstantiatePrefabAsync(ELogChannel channel, StringPathHash path, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            return default;
+        }
+        
+        public static void InstantiatePrefabAsync(ELogChannel channel, StringPathHash path, Action<bool, FAssetProxyHandle> cb, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+        }
+
+        public static bool TryInstantiate(ELogChannel channel, StringPathHash path, out FAssetProxyHandle obj, bool useBeyondInstantiate = true, RootCategory category = RootCategory.Default)  
+        {
+            obj = default;
+            return default;
+        }
+        
+        public static bool TryInstantiateAsync(ELogChannel channel, StringPathHash path, out FAssetProxyHandle obj, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
+        {
+            obj = default;
+            return default;
+        }
+
+        #endregion   
+        #endregion
+        
+        #region CheckExists
+        
+        public static bool CheckExistsJson(StringPathHash path)
+        {
+            return default;
+        }
+
+        #endregion
+        
+        /// <summary>
+        /// The string path overloads parallel the StringPathHash overloads further down. A null
+        /// settings argument is the default for every deserialize entry point.
+        /// </summary>
+        public static T DeserializeFromJson<T>(string path, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        /// <summary>
+        /// 复杂类型加载还是使用Beyond加载，原始类型fallback到原生加载
+        /// </summary>
+        /// <param name="path"></param>
+        /// <param name="settings"></param>
+        /// <returns></returns>
+        public static Coroutine DeserializeFromJsonAsyncByCoroutine<T>(string path, Action<bool, T> callback, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        public static void DeserializeFromJsonAsync<T>(string path, Action<bool, T> callback, 
+            JsonSerializerSettings settings = null)
+        {
+        }
+
+        public static void DeserializeFromJsonAsyncCallback<T>(string path, Action<bool, T> callback, 
+            JsonSerializerSettings settings = null)
+        {
+        }
+        
+        /// <summary>
+        /// This returns a handle, and the callback is optional (null by default), so callers may
+        /// poll the handle instead.
+        /// </summary>
+        public static IJsonDeserializerAsyncHandle<T> DeserializeFromJsonAsyncHandle<T>(string path, Action<bool, T> callback = null, 
+            JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+        
+        private static T _DeserializeFromJson<T>(string path, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        private static IEnumerator _DeserializeJsonCallback<T>(StringPathHash hash, Action<bool, T> cb, JsonSerializerSettings settings, string path)
+        {
+            return default;
+        }
+      
+        #region JSON By StringPathHash
+
+        #region MemoryPack
+
+        public static T DeserializeFromJson<T>(StringPathHash hash, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        public static void DeserializeFromJsonAsync<T>(StringPathHash hash, Action<bool, T> callback,
+            JsonSerializerSettings settings = null)
+        {
+        }
+        
+        public static void DeserializeFromJsonAsyncCallback<T>(StringPathHash hash, Action<bool, T> callback,
+            JsonSerializerSettings settings = null)
+        {
+        }
+        
+        public static IJsonDeserializerAsyncHandle<T> DeserializeFromJsonAsyncHandle<T>(StringPathHash hash,  Action<bool, T> callback = null, 
+            JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        #endregion
+        
+        /// <summary>
+        /// 复杂类型加载还是使用Beyond加载，原始类型fallback到原生加载
+        /// </summary>
+        /// <param name="path"></param>
+        /// <param name="settings"></param>
+        /// <typeparam name="T"></typeparam>
+        /// <returns></returns>
+        public static Coroutine DeserializeFromJsonAsyncByCoroutine<T>(StringPathHash path, Action<bool, T> callback, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+        
+        private static T _DeserializeFromJson<T>(StringPathHash hash, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+        
+        /// <summary>
+        /// Both the async json path and the MemoryPack path go through StringPathHash. The string
+        /// overloads must resolve a hash before reaching them.
+        /// </summary>
+        private static void _DeserializeFromJsonAsyncByJson<T>(StringPathHash hash, Action<bool, T> callback, JsonSerializerSettings settings = null)
+        {
+        }
+
+        #region MemoryPack
+
+        private static T _MemoryPackDeserializeFromJson<T>(StringPathHash hash, JsonSerializerSettings settings = null)
+        {
+            return default;
+        }
+
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// The numeric values are explicit. Keep them stable if they are stored or compared as
+        /// integers.
+        /// </summary>
+        public enum EResourceManagerType
+        {
+            // 编辑器模式下不打ab，加载编辑器资源
+            EditorResourceOffline = 0,
+            // 编辑器模式下模拟打ab
+            EditorResource = 1,
+            // 运行时打ab
+            BundleResource = 2,
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Beyond.Resource.Runtime {
+    /// <summary>
+    /// UnloadByTime is 0, the default for an unset field, and later values follow declaration
+    /// order.
+    /// </summary>
+    public enum EUnloadStrategy {
+        UnloadByTime,
+        UnloadWhenLevelClose,
+        Immediate,
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using Beyond.Logic;
+using Beyond.Logic.GameCore;
+using Beyond.Logic.GameCore.Character;
+using Common.Beyond.XXEnc;
+using IFix;
+using UnityEngine;
+
+namespace Beyond.Resource.Runtime
+{
+	/// <summary>
+	/// Fixed at 8 bytes with pack 1, so the strategy enum and the float keep time must together fit
+	/// in exactly eight bytes.
+	/// </summary>
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential, Size = 8, Pack = 1)]
+	public struct FPreloadGroupSetting
+	{
+		// 卸载策略
+		public EUnloadStrategy unloadStrategy;
+		
+		public float keepTime;
+		
+		public static FPreloadGroupSetting DefaultSetting()
+		{
+			return new FPreloadGroupSetting();
+		}
+		
+		/// <summary>
+		/// Leaves keepTime at zero, so only the strategy differs from DefaultSetting.
+		/// </summary>
+		public static FPreloadGroupSetting GetDefaultSetting(EUnloadStrategy unloadStrategy)
+		{
+			return new FPreloadGroupSetting() { unloadStrategy = unloadStrategy};
+		}
+	}
+}

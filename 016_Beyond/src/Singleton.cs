@@ -1,0 +1,31 @@
+namespace Beyond
+{
+    /// <summary>
+    /// T only needs to be a class, so any reference type can be held here.
+    /// </summary>
+    public class Singleton<T> : ILuaCallCSharp where T : class
+    {
+        protected static T s_instance;
+
+        public static T instance { get { return null; } }
+
+        //get the instance, but do not create one
+        public static T instanceOrNull { get { return null; } }
+
+        /// <summary>
+        /// Reads the existing instance without creating one, unlike instance.
+        /// </summary>
+        public static bool hasInstance { get { return false; } }
+
+        /// <summary>
+        /// Static member, so it acts on the shared s_instance of this closed type.
+        /// </summary>
+        public static void Reset()
+        {
+        }
+
+        private static void _CreateInstance()
+        {
+        }
+    }
+}

@@ -1,0 +1,154 @@
+using MemoryPack;
+using global::Beyond.Gameplay.Actions;
+public partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
+{
+    /// <summary>
+    /// Holds the parameter object being filled; the wrapper only carries it in and out of the
+    /// reader.
+    /// </summary>
+    private global::Beyond.Gameplay.Actions.ParamOutput<int> __instance;
+
+    private static bool s_init;
+
+    protected global::Beyond.Gameplay.Actions.ParamOutput<int> ___instance
+    {
+        get
+        {
+            return __instance;
+        }
+        set
+        {
+            __instance = value;
+        }
+    }
+
+    /// <summary>
+    /// Setter discards the value, so a serialized member of this name can be consumed without
+    /// storing anything.
+    /// </summary>
+    public int __paramTarget__
+    {
+        set
+        {
+        }
+    }
+
+    public string __path__
+    {
+        set
+        {
+        }
+    }
+}
+
+partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack
+{
+    /// <summary>
+    /// Lets a caller hand in an existing object so deserialization starts from it rather than from
+    /// a fresh one.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.Actions.ParamOutput<int> instance)
+    {
+        this.___instance = instance;
+    }
+
+    public global::Beyond.Gameplay.Actions.ParamOutput<int> GetValue()
+    {
+        return ___instance;
+    }
+}
+
+
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Preview", "CS9184:Interceptor is using Preview features.", Justification = "MemoryPack Interceptor")]
+partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack : global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    public static bool EmptyInit()
+    {
+        return false;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "Register is Prevent on optimize")]
+    public static void RegisterFormat()
+    {
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ParamOutput_int_Formatter());
+    }
+
+    /// <summary>
+    /// Registers the outer formatter at most once; returns true only on the call that did the
+    /// registering. The flag is not synchronized.
+    /// </summary>
+    public static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormat();
+            return true;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Runs on first use of the type, so the wrapper's own formatter is in place before any wrapper
+    /// is read.
+    /// </summary>
+    static Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPackInitializer is Prevent on optimize")]
+    [global::MemoryPack.Internal.PreserveAttribute]
+    public static void RegisterFormatter()
+    {
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPackFormatter());
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPack Generated Code")]
+    [global::MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack value)
+    {
+        // Resets the held object to null before reading, so the reader builds the value rather
+        // than filling in a previous one.
+        value.___instance = default(global::Beyond.Gameplay.Actions.ParamOutput<int>);
+        reader.ReadValue(ref value.__instance);
+    }
+
+}
+
+
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Preview", "CS9184:Interceptor is using Preview features.", Justification = "MemoryPack Interceptor")]
+partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack
+{
+
+    public class Beyond_Gameplay_Actions_ParamOutput_int_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<int>>
+    {
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPack Generated Code")]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<int> value)
+        {
+            // The incoming value is put into a new local wrapper, but the result read into that
+            // wrapper is never copied back to value.
+            Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack? wrapper = new Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack();
+            wrapper.___instance = value;
+            reader.ReadValue(ref wrapper);
+        }
+    }
+
+    [global::MemoryPack.Internal.PreserveAttribute]
+    private sealed class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>
+    {
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPack Generated Code")]
+        [global::MemoryPack.Internal.PreserveAttribute]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack? value)
+        {
+            // A new wrapper is always created here, so any existing wrapper passed in by the
+            // caller is replaced.
+            value = new Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack();
+            Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using MemoryPack;
+using Beyond.Gameplay;
+using Beyond.MemoryPack;
+using System.Collections.Generic;
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// The tag number, not the declaration order, selects the concrete type when reading. Existing
+    /// tags must keep their numbers or stored data resolves to the wrong module type. A new module
+    /// type needs an unused tag.
+    /// </summary>
+    [MemoryPackUnion(0, typeof(Beyond_Gameplay_BossBattlerDataForMemoryPack))]
+    [MemoryPackUnion(1, typeof(Beyond_Gameplay_EncounterDataForMemoryPack))]
+    [MemoryPackUnion(2, typeof(Beyond_Gameplay_FogNestControllerDataForMemoryPack))]
+    [MemoryPackUnion(3, typeof(Beyond_Gameplay_GuideButterflyModuleDataForMemoryPack))]
+    [MemoryPackUnion(4, typeof(Beyond_Gameplay_RaceDataForMemoryPack))]
+    [MemoryPackUnion(5, typeof(Beyond_Gameplay_SpecialSightControllerDataForMemoryPack))]
+    [MemoryPackUnion(6, typeof(Beyond_Gameplay_SuperPressureBoardGroupDataForMemoryPack))]
+    [MemoryPackUnion(7, typeof(Beyond_Gameplay_TianshizhuangDataForMemoryPack))]
+    [MemoryPackUnion(8, typeof(Beyond_Gameplay_WaterAbsorbedImpactDataForMemoryPack))]
+    [MemoryPackUnion(9, typeof(Beyond_Gameplay_WaterProgressSyncDataForMemoryPack))]
+    public abstract class Beyond_Gameplay_LevelScriptModuleDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+    {
+        /// <summary>
+        /// Shared with the subclasses, which each restore their own module kind into this field.
+        /// </summary>
+        protected LevelScriptModuleData ___instance;
+        private static bool s_init;
+        /// <summary>
+        /// Write-only: the deserializer assigns the value and nothing reads it back through the
+        /// wrapper.
+        /// </summary>
+        public bool __disableWhenCompleted__
+        {
+            set
+            {
+            }
+        }
+        public ulong __id__
+        {
+            set
+            {
+            }
+        }
+        protected LevelScriptModuleData __instance
+        {
+            get
+            {
+                return null;
+            }
+            set
+            {
+            }
+        }
+        static Beyond_Gameplay_LevelScriptModuleDataForMemoryPack()
+        {
+        }
+        public static bool EmptyInit()
+        {
+            bool result = default(bool);
+            return result;
+        }
+        public static void RegisterFormat()
+        {
+        }
+        public LevelScriptModuleData GetValue()
+        {
+            return null;
+        }
+        public void InitInstance(LevelScriptModuleData t)
+        {
+        }
+        public static bool Init()
+        {
+            bool result = default(bool);
+            return result;
+        }
+        [MemoryPack.Internal.Preserve]
+        public static void RegisterFormatter()
+        {
+        }
+        /// <summary>
+        /// Formats the game type itself, so a LevelScriptModuleData can be read without naming the
+        /// wrapper.
+        /// </summary>
+        public class Beyond_Gameplay_LevelScriptModuleDataFormatter : MemoryPackFormatter<LevelScriptModuleData>
+        {
+            public override void Deserialize(ref MemoryPackReader reader, ref LevelScriptModuleData value)
+            {
+            }
+        }
+        [MemoryPack.Internal.Preserve]
+        private sealed class Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptModuleDataForMemoryPack>
+        {
+            /// <summary>
+            /// Reverse of the union attributes, mapping a concrete wrapper type to its ushort tag.
+            /// </summary>
+            private static readonly Dictionary<Type, ushort> __typeToTag;
+            static Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter()
+            {
+            }
+            [MemoryPack.Internal.Preserve]
+            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptModuleDataForMemoryPack value)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,127 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using System.Runtime.CompilerServices;
+using Beyond.MemoryPack;
+
+/// <summary>
+/// Wrapper for the script-module state getter; its base is the int pure-getter wrapper, so it reads
+/// back where an int getter is stored.
+/// </summary>
+public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter __realInstance;
+
+    private static bool s_init;
+
+    public Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack()
+    {
+    }
+
+    protected global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter __instance
+    {
+        get
+        {
+            return null;
+        }
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// The three write-only members below are the stored parameters MemoryPack fills on read: a
+    /// level id, a script pointer and a target pointer.
+    /// </summary>
+    [MemoryPackAllowSerializeAttribute]
+    public global::Beyond.Gameplay.Actions.Param<string> __levelId__
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Param of a script pointer rather than a plain string, so the stored form follows that
+    /// pointer type's own formatter.
+    /// </summary>
+    [MemoryPackAllowSerializeAttribute]
+    public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> __scriptId__
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Target given as a pointer parameter, filled the same way as the fields above.
+    /// </summary>
+    [MemoryPackAllowSerializeAttribute]
+    public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr> __target__
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// Binds an existing game object for this wrapper to expose through GetValue.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter instance)
+    {
+    }
+
+    public global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter GetValue()
+    {
+        return null;
+    }
+
+    public static bool EmptyInit()
+    {
+        return default(bool);
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return default(bool);
+    }
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Preserve keeps this static read path alive under IL2CPP stripping.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+    {
+    }
+
+    /// <summary>
+    /// Formatter for the game getter type; the private nested one below handles the wrapper type.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter value)
+        {
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+        {
+        }
+    }
+}

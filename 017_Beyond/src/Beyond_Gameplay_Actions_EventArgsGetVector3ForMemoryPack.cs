@@ -1,0 +1,85 @@
+using Beyond.Gameplay;
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+using Beyond.Network.Proto.cfg;
+using MemoryPack;
+using UnityEngine;
+
+public partial class Beyond_Gameplay_Actions_EventArgsGetVector3ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack, IMemoryPackDeSerializeWrapper
+{
+	/// <summary>
+	/// Holds the node typed as EventArgsGetVector3, alongside the base class's copy.
+	/// </summary>
+	private EventArgsGetVector3 __realInstance;
+
+	private static bool s_init;
+
+	protected new EventArgsGetVector3 __instance
+	{
+		set
+		{
+			__realInstance = value;
+			base.__instance = value;
+		}
+		get
+		{
+			return __realInstance;
+		}
+	}
+
+	[MemoryPackAllowSerialize]
+	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__
+	{
+		set
+		{
+			// A null value leaves the current node in place. Otherwise a fresh node replaces it,
+			// so this member must be set before ___key__, or the key is lost.
+			if ((object)value == null)
+				return;
+			// Only __realInstance is assigned here; base.__instance keeps its earlier value.
+			var @__instance = new EventArgsGetVector3();
+			@__instance.eventArgsPtr = value;
+			__realInstance = @__instance;
+		}
+	}
+	[MemoryPackAllowSerialize]
+	public Beyond.Gameplay.Actions.Param<string> ___key__
+	{
+		set
+		{
+			// Writes into the existing node, so one must already exist.
+			if (!((object)value == null))
+				__realInstance.key = value;
+		}
+	}
+
+	public void InitInstance(EventArgsGetVector3 instance)
+	{
+		__instance = instance;
+	}
+
+	public EventArgsGetVector3 GetValue()
+	{
+		return __instance;
+	}
+
+	public static bool EmptyInit()
+	{
+		return true;
+	}
+
+	public static void RegisterFormat()
+	{
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EventArgsGetVector3Formatter());
+	}
+
+	public static bool Init()
+	{
+		if (!s_init)
+		{
+			s_init = true;
+			RegisterFormat();
+		}
+		return s_init;
+	}
+}

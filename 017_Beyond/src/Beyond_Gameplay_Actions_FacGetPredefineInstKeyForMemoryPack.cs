@@ -1,0 +1,73 @@
+using Beyond.Gameplay;
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+using Beyond.Network.Proto.cfg;
+using MemoryPack;
+using UnityEngine;
+
+public partial class Beyond_Gameplay_Actions_FacGetPredefineInstKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackDeSerializeWrapper
+{
+	private FacGetPredefineInstKey __realInstance;
+
+	private static bool s_init;
+
+	protected new FacGetPredefineInstKey __instance
+	{
+		set
+		{
+			__realInstance = value;
+			base.__instance = value;
+		}
+		get
+		{
+			return __realInstance;
+		}
+	}
+
+	[MemoryPackAllowSerialize]
+	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityPtr__
+	{
+		set
+		{
+			// A null pointer keeps the previous node. Any other value starts a new node holding
+			// only entityPtr.
+			if ((object)value == null)
+				return;
+			var @__instance = new FacGetPredefineInstKey();
+			@__instance.entityPtr = value;
+			// base.__instance is not updated here, unlike in InitInstance.
+			__realInstance = @__instance;
+		}
+	}
+
+	public void InitInstance(FacGetPredefineInstKey instance)
+	{
+		__instance = instance;
+	}
+
+	public FacGetPredefineInstKey GetValue()
+	{
+		return __instance;
+	}
+
+	public static bool EmptyInit()
+	{
+		return true;
+	}
+
+	public static void RegisterFormat()
+	{
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_FacGetPredefineInstKeyFormatter());
+	}
+
+	public static bool Init()
+	{
+		// Registers the formatter only on the first call; later calls just return true.
+		if (!s_init)
+		{
+			s_init = true;
+			RegisterFormat();
+		}
+		return s_init;
+	}
+}

@@ -1,0 +1,56 @@
+using System.Buffers;
+using MemoryPack;
+using MemoryPack.Internal;
+using UnityEngine;
+using MemoryPack.Formatters;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+
+public partial class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack
+{
+    /// <summary>
+    /// Reader for the wrapped action type itself. It wraps the incoming instance but reads no bytes
+    /// from the reader.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FactoryRegionUnlockNotifyUI>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FactoryRegionUnlockNotifyUI value)
+        {
+            reader.IncrementDepth();
+            // The wrapper is built only to hold the given instance. No field is filled here, so
+            // value comes back as it was passed in.
+            global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack t = new global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack();
+            t.InitInstance(value);
+            // Runs the one-time generic setup before the depth is released.
+            Init();
+            reader.DecrementDepth();
+        }
+    }
+
+    /// <summary>
+    /// Reader for the wrapper type. Registered by the wrapper's static constructor through
+    /// RegisterFormatter.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack value)
+        {
+            // A null target gets a fresh wrapper so the setter below has an object to write into.
+            if (value == null)
+            {
+                value = new global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack();
+            }
+
+            reader.IncrementDepth();
+            // The setter copies only the inner string into the wrapped action's regionId, so the
+            // Param read here is not kept.
+            value.___regionId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+            // Init returns at once after its first call, so calling it on every read costs one
+            // flag check.
+            Init();
+            reader.DecrementDepth();
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using System.Buffers;
+using Beyond.MemoryPack;
+using Beyond.Procedure;
+using Beyond.Timeline;
+using UnityEngine;
+using Beyond.UI;
+using CALRIVAN.Extensions;
+using Beyond.Message;
+using Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Serialization wrapper for FloatGetterMultiply; the two saved float parameters are copied into
+/// the wrapped game object.
+/// </summary>
+public class Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>, IMemoryPackFormatterRegister
+{
+	protected Beyond.Gameplay.Actions.FloatGetterMultiply __instance { get => __realInstance; set => __realInstance = value; }
+
+	/// <summary>
+	/// Write-only: setting this before InitInstance dereferences a null instance and throws.
+	/// </summary>
+	[MemoryPackAllowSerialize]
+	public Beyond.Gameplay.Actions.Param<float> ___valueA__ { set => __instance.__valueA__ = value; }
+
+	/// <summary>
+	/// Same null-instance rule as ___valueA__.
+	/// </summary>
+	[MemoryPackAllowSerialize]
+	public Beyond.Gameplay.Actions.Param<float> ___valueB__ { set => __instance.__valueB__ = value; }
+
+	public Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack()
+	{
+	}
+
+	static Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack()
+	{
+		// Runs once per type before first use, so the formatter is registered before any
+		// Deserialize call.
+		RegisterFormatter();
+	}
+
+	/// <summary>
+	/// Must be called before loading, because the property setters write into this instance.
+	/// </summary>
+	public void InitInstance(Beyond.Gameplay.Actions.FloatGetterMultiply instance) { __instance = instance; __realInstance = instance; }
+	/// <summary>
+	/// Both branches read the same field, so this returns null until InitInstance has run.
+	/// </summary>
+	public Beyond.Gameplay.Actions.FloatGetterMultiply GetValue() => __instance == null ? __realInstance : __instance;
+	private Beyond.Gameplay.Actions.FloatGetterMultiply __realInstance;
+	public static bool EmptyInit() { return true; }
+
+	private static bool s_init;
+
+	public static void RegisterFormat() => MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>();
+	/// <summary>
+	/// Registers the formatter and then this type; always returns true.
+	/// </summary>
+	public static bool Init()
+	{
+		RegisterFormatter();
+		RegisterFormat();
+		return true;
+	}
+
+	[Preserve]
+	public static void RegisterFormatter()
+	{
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_FloatGetterMultiplyFormatter());
+	}
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, [global::System.Diagnostics.CodeAnalysis.NotNull] scoped ref Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack value) => MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>().Deserialize(ref reader, ref value);
+	public class Beyond_Gameplay_Actions_FloatGetterMultiplyFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.FloatGetterMultiply>
+	{
+	}
+
+	[Preserve]
+	private sealed class Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>
+	{
+	}
+
+}

@@ -1,0 +1,97 @@
+/// <summary>
+/// This is a concrete, packable wrapper. Unlike the abstract wrappers it has a public constructor,
+/// so MemoryPack can create it when deserializing.
+/// </summary>
+public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// This field shadows the base wrapper's instance with the concrete FunctionAreaPtr action
+    /// type. The base field is a separate field and is never updated by this class.
+    /// </summary>
+    private global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr __realInstance;
+    private static bool s_init;
+    /// <summary>
+    /// Because of "new", base-class code that reads __instance sees the base field and not this
+    /// one.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr __instance
+    {
+        get
+        {
+            return __realInstance;
+        }
+        set
+        {
+            __realInstance = value;
+        }
+    }
+    public Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack()
+    {
+    }
+    /// <summary>
+    /// The game type's RegisterFormat is skipped once Init has marked this wrapper as registered.
+    /// </summary>
+    static Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack()
+    {
+        if (global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init)
+            return;
+        global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr.RegisterFormat();
+    }
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr instance)
+    {
+        this.__instance = instance;
+    }
+    public global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr GetValue()
+    {
+        return __instance;
+    }
+    public static bool EmptyInit()
+    {
+        return default(bool);
+    }
+    public static void RegisterFormat()
+    {
+    }
+    /// <summary>
+    /// Init is guarded by s_init, so the formatter is registered once for each type. Calls after
+    /// the first return false.
+    /// </summary>
+    public static bool Init()
+    {
+        if (global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init)
+            return false;
+        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>(new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter());
+        global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init = true;
+        return true;
+    }
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+    /// <summary>
+    /// This static Deserialize is the single entry point. The nested formatter forwards to it so
+    /// that reading logic lives in one place.
+    /// </summary>
+    [global::MemoryPack.Internal.Preserve]
+    public static void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack value)
+    {
+    }
+    [global::MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>
+    {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack value)
+        {
+            // The value is passed by ref, so this method may replace the instance the caller
+            // holds, including one that was null.
+            global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
+            return;
+        }
+    }
+    public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr>
+    {
+        public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr value)
+        {
+        }
+    }
+}

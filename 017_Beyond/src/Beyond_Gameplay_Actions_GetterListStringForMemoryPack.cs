@@ -1,0 +1,65 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Concrete wrapper for the string list getter; it holds a GetterListString and registers
+/// formatters for both itself and that type.
+/// </summary>
+public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_string__ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetterListStringForMemoryPack>, IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// Lets a GetterListString be read directly, without this wrapper.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_GetterListStringFormatter : MemoryPackFormatter<GetterListString>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref GetterListString value)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Preserve keeps this formatter through IL2CPP stripping, since only registration refers to
+    /// it.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetterListStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListStringForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value)
+        {
+        }
+    }
+
+    private GetterListString __realInstance;
+    /// <summary>
+    /// Keeps formatter registration to a single pass per process.
+    /// </summary>
+    private static bool s_init;
+    protected GetterListString __instance { get { return null; } set { } }
+
+    public Beyond_Gameplay_Actions_GetterListStringForMemoryPack() { }
+
+    static Beyond_Gameplay_Actions_GetterListStringForMemoryPack() { }
+
+    public void InitInstance(GetterListString instance) { }
+
+    public GetterListString GetValue() { return null; }
+
+    public static bool EmptyInit() { return default(bool); }
+
+    public static void RegisterFormat() { }
+
+    public static bool Init() { return default(bool); }
+
+    [Preserve]
+    public static void RegisterFormatter() { }
+
+    /// <summary>
+    /// Static deserialize hook that IMemoryPackable requires, kept with Preserve so the serializer
+    /// can still find it after stripping.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value) { }
+}

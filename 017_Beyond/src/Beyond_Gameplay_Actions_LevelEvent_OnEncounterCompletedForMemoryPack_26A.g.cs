@@ -1,0 +1,102 @@
+#pragma warning disable 1591
+public class
+Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
+    : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
+      global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
+      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>,
+      global::MemoryPack.IMemoryPackFormatterRegister
+{
+
+    protected global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted __instance
+    {
+        get => __realInstance!;
+        set => __realInstance = value;
+    }
+
+
+    [global::MemoryPack.MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr> ___lsvPtr__
+    {
+        set => __instance.___lsvPtr__ = value;
+    }
+    [global::MemoryPack.MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr> ___lsvPtrOutput__
+    {
+        set => __instance.___lsvPtrOutput__ = value;
+    }
+    public Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack() { }
+    public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedFormatter
+        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted>
+    {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted value)
+        {
+            _ = reader.ReadArrayHeader();
+            var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
+            value.___lsvPtr__ = lsvPtr;
+        }
+    }
+    public void InitInstance(global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted instance)
+    {
+        __instance = instance;
+    }
+
+    public global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted GetValue()
+    {
+        return __instance;
+    }
+    public static bool EmptyInit()
+    {
+        return s_init;
+    }
+    public static void RegisterFormat()
+    {
+        if (s_init)
+        {
+            return;
+        }
+
+        s_init = true;
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedFormatter());
+        Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack.RegisterFormatter();
+    }
+    public static bool Init()
+    {
+        if (s_init)
+        {
+            return false;
+        }
+
+        s_init = true;
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedFormatter());
+        Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack.RegisterFormatter();
+        return true;
+    }
+    [global::MemoryPack.Internal.PreserveAttribute]
+    public static void RegisterFormatter()
+    {
+        global::MemoryPack.MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>(new Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPackFormatter());
+        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>();
+    }
+    [global::MemoryPack.Internal.PreserveAttribute]
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
+    {
+        value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
+    }
+
+
+    [global::MemoryPack.Internal.PreserveAttribute]
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPackFormatter
+        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>
+    {
+        [global::MemoryPack.Internal.PreserveAttribute]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
+        {
+            _ = reader.ReadArrayHeader();
+            var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
+            value.___lsvPtr__ = lsvPtr;
+        }
+    }
+    private static bool s_init = false;
+    private global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted __realInstance;
+}
+#pragma warning restore 1591

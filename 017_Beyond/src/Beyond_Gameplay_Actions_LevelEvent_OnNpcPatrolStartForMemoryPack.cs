@@ -1,0 +1,123 @@
+/// <summary>
+/// Adapter for the OnNpcPatrolStart event. It holds the event's three filter parameters and four
+/// output parameters, and it carries the formatters that rebuild the event from the binary save
+/// format.
+/// </summary>
+public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// This is the event object that the adapter fills in. InitInstance supplies it, and GetValue
+    /// hands it back.
+    /// </summary>
+    private Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart __realInstance;
+
+    /// <summary>
+    /// This static flag is kept per adapter type, so each event registers its formatters
+    /// separately.
+    /// </summary>
+    private static bool s_init;
+
+    protected Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart __instance
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// These properties are write-only on purpose. MemoryPack only assigns them while reading, and
+    /// reading them back is done through the event itself.
+    /// </summary>
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___filteredNpcEntity__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<int> ___filteredPatrolId__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<int> ___filteredPointIndex__
+    {
+        set {}
+    }
+
+    /// <summary>
+    /// The ParamOutput members are values the event produces. The Param members above are the
+    /// filters it matches on.
+    /// </summary>
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr> ___npcEntity__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3> ___npcPosition__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<int> ___patrolId__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<int> ___pointIndex__
+    {
+        set {}
+    }
+
+    public Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack() {}
+
+    static Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack() {}
+
+    /// <summary>
+    /// This binds the adapter to an existing event instance, so deserialized fields land on that
+    /// object.
+    /// </summary>
+    public void InitInstance(Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart instance) {}
+
+    public Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart GetValue() => null;
+
+    public static bool EmptyInit() => false;
+
+    public static void RegisterFormat() {}
+
+    public static bool Init() => false;
+
+    /// <summary>
+    /// Preserve stops IL2CPP stripping from removing this method. It is reached only through
+    /// registration, never by a direct call.
+    /// </summary>
+    [MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter() {}
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+
+    /// <summary>
+    /// This formatter is for the event type itself, so code that asks MemoryPack for
+    /// OnNpcPatrolStart can read it.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart>
+    {
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value) {}
+    }
+
+    /// <summary>
+    /// This formatter is for the adapter type. It is private because only this class's registration
+    /// uses it.
+    /// </summary>
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+    }
+}

@@ -1,0 +1,117 @@
+/// <summary>
+/// Adapter for the OnNpcPatrolStop event. Its parameter list matches the start adapter's, so both
+/// events can be saved with the same layout.
+/// </summary>
+public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// This is the stop event that receives the deserialized values. InitInstance sets it and
+    /// GetValue returns it.
+    /// </summary>
+    private Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop __realInstance;
+
+    /// <summary>
+    /// This flag is per type, so the start and stop adapters register independently.
+    /// </summary>
+    private static bool s_init;
+
+    protected Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop __instance
+    {
+        get;
+        set;
+    }
+
+    /// <summary>
+    /// These setters exist only for MemoryPack to call during reading. Nothing can be read back
+    /// through them.
+    /// </summary>
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___filteredNpcEntity__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<int> ___filteredPatrolId__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<int> ___filteredPointIndex__
+    {
+        set {}
+    }
+
+    /// <summary>
+    /// The outputs come after the filters. This order has to stay in step with the adapter for the
+    /// start event.
+    /// </summary>
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr> ___npcEntity__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3> ___npcPosition__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<int> ___patrolId__
+    {
+        set {}
+    }
+
+    [MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.ParamOutput<int> ___pointIndex__
+    {
+        set {}
+    }
+
+    public Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack() {}
+
+    static Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack() {}
+
+    /// <summary>
+    /// This points deserialization at a given stop event instance.
+    /// </summary>
+    public void InitInstance(Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop instance) {}
+
+    public Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop GetValue() => null;
+
+    public static bool EmptyInit() => false;
+
+    public static void RegisterFormat() {}
+
+    public static bool Init() => false;
+
+    /// <summary>
+    /// Preserve keeps this from IL2CPP stripping, because it is called only through registration.
+    /// </summary>
+    [MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter() {}
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+
+    /// <summary>
+    /// This formatter is registered under the stop event type, so that type can be read directly.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop>
+    {
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value) {}
+    }
+
+    /// <summary>
+    /// This private formatter is for the adapter type itself.
+    /// </summary>
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+    }
+}

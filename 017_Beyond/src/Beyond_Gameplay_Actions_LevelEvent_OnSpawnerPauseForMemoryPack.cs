@@ -1,0 +1,98 @@
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Actions.LevelEvent;
+using Beyond.Gameplay.Core;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wraps an OnSpawnerPause trigger. It filters on a pause key, where the group wrappers filter on a
+/// group key.
+/// </summary>
+public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack>, IMemoryPackFormatterRegister {
+	private OnSpawnerPause __realInstance;
+
+	private static bool s_init;
+
+	/// <summary>
+	/// The setter ignores its value, so the field can only be read through here.
+	/// </summary>
+	protected OnSpawnerPause __instance {
+		get {
+			return __realInstance;
+		}
+		set {
+		}
+	}
+
+	/// <summary>
+	/// The pause-key filter is named differently from the group wrappers' filter, so packed data
+	/// for this type uses different member names.
+	/// </summary>
+	[MemoryPackAllowSerialize]
+	public Param<string> ___pauseKeyFilter__ { set { } }
+
+	[MemoryPackAllowSerialize]
+	public ParamOutput<string> ___pauseKeyOutput__ { set { } }
+
+	[MemoryPackAllowSerialize]
+	public Param<SpawnerPtr> ___spawnerFilter__ { set { } }
+
+	[MemoryPackAllowSerialize]
+	public ParamOutput<SpawnerPtr> ___spawnerOutput__ { set { } }
+
+	public Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack() {
+	}
+
+	/// <summary>
+	/// Calls Init the first time the type is used.
+	/// </summary>
+	static Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack() {
+		Init();
+	}
+
+	public void InitInstance(OnSpawnerPause instance) {
+	}
+
+	/// <summary>
+	/// Returns null as shown, so callers must handle null.
+	/// </summary>
+	public OnSpawnerPause GetValue() {
+		return null;
+	}
+
+	public static bool EmptyInit() {
+		return default;
+	}
+
+	public static void RegisterFormat() {
+	}
+
+	public static bool Init() {
+		return default;
+	}
+
+	[Preserve]
+	public static void RegisterFormatter() {
+	}
+
+	/// <summary>
+	/// Preserve keeps this entry point under IL2CPP stripping, because it may be called only from
+	/// registered formatters.
+	/// </summary>
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+	}
+
+	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseFormatter : MemoryPackFormatter<OnSpawnerPause> {
+		public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerPause value) {
+		}
+	}
+
+	[Preserve]
+	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack> {
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+		}
+	}
+}

@@ -1,0 +1,103 @@
+using Beyond.Gameplay;
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+
+/// <summary>
+/// Concrete union case 0 of the ListAppend&lt;int&gt; wrapper. It wraps the ListAppendInt action.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+{
+
+    /// <summary>
+    /// Formatter for the ListAppendInt action type itself.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_ListAppendIntFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppendInt>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppendInt value)
+        {
+        }
+    }
+
+
+    /// <summary>
+    /// Preserved so IL2CPP does not strip this formatter, which is only reached by registration.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListAppendIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendIntForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Hides the base __instance with the ListAppendInt type.
+    /// </summary>
+    protected global::Beyond.Gameplay.Actions.ListAppendInt __instance
+    {
+        get
+        {
+            return default(global::Beyond.Gameplay.Actions.ListAppendInt);
+        }
+        set
+        {
+        }
+    }
+
+    private global::Beyond.Gameplay.Actions.ListAppendInt __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Public parameterless constructor needed for the deserializer to create this wrapper.
+    /// </summary>
+    public Beyond_Gameplay_Actions_ListAppendIntForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_ListAppendIntForMemoryPack()
+    {
+    }
+
+    public static bool EmptyInit()
+    {
+        return default(bool);
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.ListAppendInt instance)
+    {
+    }
+
+    public global::Beyond.Gameplay.Actions.ListAppendInt GetValue()
+    {
+        return default(global::Beyond.Gameplay.Actions.ListAppendInt);
+    }
+
+    public static bool Init()
+    {
+        return default(bool);
+    }
+
+    /// <summary>
+    /// Static deserialize entry for the IMemoryPackable pattern. It is preserved because it is only
+    /// called by the library.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
+    {
+    }
+
+    /// <summary>
+    /// Registration hook reached through IMemoryPackFormatterRegister and kept by Preserve.
+    /// </summary>
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+}

@@ -1,0 +1,106 @@
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using JetBrains.Annotations;
+using MemoryPack;
+using Beyond;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+using Beyond.Behaviac.Gameplay.PureBehaviac.Actions;
+using Beyond.Gameplay.Core;
+
+/// <summary>
+/// Subclass that works with the concrete ListGetValueCameraPosePtr action, which is separate from
+/// the base class's generic action.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private Beyond.Gameplay.Actions.ListGetValueCameraPosePtr __realInstance;
+    public Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack()
+    {
+        
+    }
+
+    static Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack()
+    {
+        
+    }
+
+    /// <summary>
+    /// This property hides the base one; base members that go through the base __instance still act
+    /// on the base's own cached action.
+    /// </summary>
+    protected new Beyond.Gameplay.Actions.ListGetValueCameraPosePtr __instance
+    {
+        get
+        {
+            if (null != __realInstance)
+                return __realInstance;
+            
+            // The field is assigned before InitInstance gets it, so repeated reads return the same
+            // object.
+            InitInstance(__realInstance = new Beyond.Gameplay.Actions.ListGetValueCameraPosePtr());
+            return __realInstance;
+        }
+        set => InitInstance(__realInstance = value);
+    }
+
+    public void InitInstance(Beyond.Gameplay.Actions.ListGetValueCameraPosePtr instance)
+    {
+    }
+    
+    public Beyond.Gameplay.Actions.ListGetValueCameraPosePtr GetValue()
+    {
+        return __instance;
+    }
+
+    public static bool EmptyInit()
+    {
+        return s_init;
+    }
+    
+    public static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter());
+    }
+
+    private static bool s_init = false;
+
+    /// <summary>
+    /// Registers only this class's action formatter; the base class registers its own through its
+    /// own Init.
+    /// </summary>
+    public static bool Init()
+    {
+        RegisterFormat();
+        s_init = true;
+        return true;
+    }
+    
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+        // Preserve keeps this method from IL2CPP stripping when it is reached only by reflection.
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPackFormatter());
+    }
+    
+    [global::MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
+    {
+    }
+    
+    public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueCameraPosePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetValueCameraPosePtr value)
+        {
+        }
+    }
+    
+    [global::MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack>
+    {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
+        {
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Core;
+using Beyond.Gameplay.Actions;
+
+/// <summary>
+/// Concrete wrapper for the script-task pointer check, registered under the ScriptTaskPtr base
+/// union.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    public Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack()
+    {
+    }
+
+    private ListIdenticalScriptTaskPtr __realInstance;
+
+    /// <summary>
+    /// Narrower override of the base property. It stores only into this class's field and does no
+    /// list refresh.
+    /// </summary>
+    protected new ListIdenticalScriptTaskPtr __instance
+    {
+        get {
+            return __realInstance;
+        }   
+        set {
+            __realInstance = value;
+        }
+    }
+
+    public void InitInstance(ListIdenticalScriptTaskPtr instance)
+    {
+        __instance = instance;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        return false;
+    }
+
+    private static bool s_init = Init();
+
+    public new ListIdenticalScriptTaskPtr GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return default;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPackFormatter());
+    }
+
+    public class Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrFormatter : MemoryPackFormatter<ListIdenticalScriptTaskPtr>
+    {
+        /// <summary>
+        /// Restores into an existing check when one is passed. Otherwise it allocates one and hands
+        /// it back through value.
+        /// </summary>
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdenticalScriptTaskPtr value)
+        {
+            if (value != null)
+            {
+                Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack v = new Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack();
+                v.InitInstance(value);
+                // The read must come after InitInstance, otherwise the parameter setters
+                // dereference an unbound instance.
+                reader.ReadValue(ref v);
+            }
+            else
+            {
+                // value is assigned before binding so the new check, not null, reaches the caller.
+                value = new ListIdenticalScriptTaskPtr();
+
+                Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack v = new Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack();
+
+
+                v.InitInstance(value);
+                reader.ReadValue(ref v);
+            }
+
+
+        }
+    }
+
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack? value)
+    {
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack? value)
+        {
+        }
+    }
+}

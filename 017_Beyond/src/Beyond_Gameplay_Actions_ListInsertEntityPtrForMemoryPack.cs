@@ -1,0 +1,96 @@
+using System.Buffers;
+using MemoryPack.Compression;
+using MemoryPack.Internal;
+using MemoryPack;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+
+public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack,IMemoryPackDeSerializeWrapper,IMemoryPackable<Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack>,IMemoryPackFormatterRegister
+{
+    
+    #pragma warning disable CS0169
+    /// <summary>
+    /// Only declared, never read here, hence the CS0169 suppression around it.
+    /// </summary>
+    private global::Beyond.Gameplay.Actions.ListInsertEntityPtr __realInstance;
+    #pragma warning restore CS0169
+
+    static bool s_init;
+    /// <summary>
+    /// Hides the base __instance with the concrete ListInsertEntityPtr type; the inherited index,
+    /// list and value setters still go through the base property.
+    /// </summary>
+    protected Beyond.Gameplay.Actions.ListInsertEntityPtr __instance { get => null; set { }}
+
+    public Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack():base()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack()
+    {
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.ListInsertEntityPtr instance)
+    {
+    }
+
+    public Beyond.Gameplay.Actions.ListInsertEntityPtr GetValue()
+    {
+        return null;
+    }
+
+    public static bool EmptyInit()
+    {
+        return default;
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// Preserve keeps this method from being stripped under IL2CPP, where it is reached only by
+    /// registration and never by direct calls.
+    /// </summary>
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Static entry point matching IMemoryPackable, so MemoryPack can read this type without
+    /// looking a formatter up.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
+    {
+    }
+
+    /// <summary>
+    /// Formatter for the concrete ListInsertEntityPtr game type, which this wrapper stands in for
+    /// during loading.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_ListInsertEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertEntityPtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListInsertEntityPtr value)
+        {
+        }
+    }
+
+    #pragma warning disable
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
+        {
+        }
+    }
+    #pragma warning restore
+}

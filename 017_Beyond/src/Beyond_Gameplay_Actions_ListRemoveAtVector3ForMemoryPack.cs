@@ -1,0 +1,127 @@
+using MemoryPack;
+using MemoryPack.Formatters;
+using System.Buffers;
+using System.Runtime.CompilerServices;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+using UnityEngine;
+
+
+#pragma warning disable CS0168
+#pragma warning disable CS0219
+#pragma warning disable CS8403
+
+
+/// <summary>
+/// Concrete case for union tag 0 of the Vector3 base; its own static constructor registers its
+/// formatters separately from the base.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// This field hides the base field of the same name, so the inherited setters write through the
+    /// base field, not this one.
+    /// </summary>
+    private Beyond.Gameplay.Actions.ListRemoveAtVector3 __realInstance;
+
+    /// <summary>
+    /// Hides the base property; code typed as the base wrapper still reaches the base field.
+    /// </summary>
+    protected new Beyond.Gameplay.Actions.ListRemoveAtVector3 __instance
+    {
+        get
+        {
+            return __realInstance;
+        }
+
+        set
+        {
+            __realInstance = value;
+        }
+    }
+
+
+    public new static bool EmptyInit()
+    {
+        return false;
+    }
+
+    static new bool s_init;
+
+
+
+
+    /// <summary>
+    /// Same order as the base: utility flag and Init before registering this type's formatters.
+    /// </summary>
+    static Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack()
+    {
+        Beyond.MemoryPack.MemoryPackDeSerializeWrapperUtility.driveSourceGeneratorRun = false;
+        Beyond.MemoryPack.MemoryPackDeSerializeWrapperUtility.Init();
+        RegisterFormat();
+        MemoryPackFormatterProvider.RegisterFormatter<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack.Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPackFormatter>();
+        MemoryPackFormatterProvider.RegisterFormatter<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack.Beyond_Gameplay_Actions_ListRemoveAtVector3Formatter>();
+
+    }
+
+    public static new void RegisterFormat()
+    {
+    }
+
+    /// <summary>
+    /// Sets only this class's field; the base field that the inherited parameter setters use stays
+    /// as it was.
+    /// </summary>
+    public new void InitInstance(Beyond.Gameplay.Actions.ListRemoveAtVector3 instance)
+    {
+        __realInstance = instance;
+    }
+
+
+    public new Beyond.Gameplay.Actions.ListRemoveAtVector3 GetValue()
+    {
+        return __realInstance;
+    }
+
+
+    public new class Beyond_Gameplay_Actions_ListRemoveAtVector3Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtVector3>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
+        {
+        }
+    }
+
+
+    public new static bool Init()
+    {
+        return false;
+    }
+
+
+
+
+    [global::MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Preserve keeps the formatter from being stripped, since it is reached only through
+    /// registration.
+    /// </summary>
+    [global::MemoryPack.Internal.Preserve]
+    sealed class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>
+    {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+        {
+        }
+    }
+
+
+    [global::MemoryPack.Internal.Preserve]
+    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+    {
+    }
+
+}

@@ -1,0 +1,147 @@
+using MemoryPack;
+using MemoryPack.Formatters;
+using System;
+using System.Buffers;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Actions;
+using UnityEngine;
+
+
+#pragma warning disable CS0168
+#pragma warning disable CS0219
+#pragma warning disable CS8403
+
+/// <summary>
+/// Union tag 0 is the only case, so every serialized instance of this abstract wrapper must be the
+/// Vector3 subclass; renumbering breaks reading saved data.
+/// </summary>
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack))]
+public abstract class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// Stays null until InitInstance runs; the setters below dereference it without a check.
+    /// </summary>
+    private Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> __realInstance;
+
+    protected Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> __instance
+    {
+        get
+        {
+            return __realInstance;
+        }
+
+        set
+        {
+            __realInstance = value;
+        }
+    }
+
+
+    public static bool EmptyInit()
+    {
+        return false;
+    }
+
+    static bool s_init;
+
+    /// <summary>
+    /// Write-only: MemoryPack calls the setter while reading, forwarding the value straight into
+    /// the wrapped action.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<System.Int32> ___index__
+    {
+        set
+        {
+            // Throws if InitInstance has not supplied an instance first.
+            __instance.index = value;
+        }
+    }
+
+
+    [MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<UnityEngine.Vector3>> ___list__
+    {
+        set
+        {
+            __instance.list = value;
+        }
+    }
+
+
+    /// <summary>
+    /// Order matters: the utility flag and Init run before this type's formatters are registered,
+    /// so registration sees an initialized utility.
+    /// </summary>
+    static Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack()
+    {
+        Beyond.MemoryPack.MemoryPackDeSerializeWrapperUtility.driveSourceGeneratorRun = false;
+        Beyond.MemoryPack.MemoryPackDeSerializeWrapperUtility.Init();
+        RegisterFormat();
+        // Registers both the wrapper formatter and the formatter for the wrapped action type, so
+        // either can be looked up by type.
+        MemoryPackFormatterProvider.RegisterFormatter<Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack.Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPackFormatter>();
+        MemoryPackFormatterProvider.RegisterFormatter<Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack.Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_Formatter>();
+
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    /// <summary>
+    /// Must be called before any property setter runs.
+    /// </summary>
+    public void InitInstance(Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> instance)
+    {
+        __realInstance = instance;
+    }
+
+
+    public Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> GetValue()
+    {
+        return __realInstance;
+    }
+
+
+    public class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3>>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> value)
+        {
+        }
+    }
+
+
+    public static bool Init()
+    {
+        return false;
+    }
+
+
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    [global::MemoryPack.Internal.Preserve]
+    sealed class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack>
+    {
+        /// <summary>
+        /// Maps each concrete subclass to its union tag; it must match the MemoryPackUnion
+        /// attribute above.
+        /// </summary>
+        private static readonly Dictionary<Type, ushort> __typeToTag = new()
+        {
+            [typeof(Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack)] = 0,
+        };
+
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack value)
+        {
+
+        }
+    }
+
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using MemoryPack;
+using Gameplay = Beyond.Gameplay;
+
+[MemoryPack.MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack))]
+public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
+{
+    private Beyond.Gameplay.Actions.ListRemoveAt<bool> __realInstance;
+    protected new Beyond.Gameplay.Actions.ListRemoveAt<bool> __instance
+    {
+        get => (Beyond.Gameplay.Actions.ListRemoveAt<bool>)base.__instance;
+        set => base.__instance = value;
+    }
+    [MemoryPack.MemoryPackAllowSerializeAttribute]
+    public Beyond.Gameplay.Actions.Param<System.Int32> ___index__ { set { __instance.index = value; } }
+    [MemoryPack.MemoryPackAllowSerializeAttribute]
+    public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>> ___list__ { set { __instance.list = value; } }
+    private static bool s_init = false;
+
+    protected Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack()
+    {
+
+    }
+#pragma warning disable CS8618
+    static Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack()
+    {
+    }
+    public static new bool EmptyInit()
+    {
+        return ClassInit();
+    }
+    public void InitInstance(Beyond.Gameplay.Actions.ListRemoveAt<bool> instance)
+    {
+        __realInstance = instance;
+        __instance = __realInstance;
+    }
+
+    public new Beyond.Gameplay.Actions.ListRemoveAt<bool> GetValue()
+    {
+        return __realInstance;
+    }
+    public new static void RegisterFormat()
+    {
+        if (s_init)
+            return;
+        s_init = true;
+        MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPackFormatter());
+#if UNITY_EDITOR
+        LogUtil.Log($"RegisterFormat Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack");
+#endif
+        Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
+        ClassInit();
+    }
+
+   public new static bool Init()
+    {
+        return ClassInit();
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+        RegisterFormat();
+    }
+
+    public class Beyond_Gameplay_Actions_ListRemoveAt_bool_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<bool>>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<bool> value)
+        {
+            Gameplay.Core.Command command;
+            Gameplay.Core.Query? orderCondition;
+            List<bool> list;
+            Gameplay.Actions.ActionBase action;
+            Gameplay.Actions.Param<System.Int32> index;
+            Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>> listParam;
+            command = default;
+            orderCondition = default;
+            list = default;
+            action = default;
+            index = default;
+            listParam = default;
+            var count = reader.ReadArrayHeader();
+            if (count == 3)
+            {
+                action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
+                index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
+                listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>>>(ref reader);
+                value = new Beyond.Gameplay.Actions.ListRemoveAt<bool>();
+                value.yieldAction = action;
+                value.index = index;
+                value.list = listParam;
+            }
+            else if (count == 4)
+            {
+                reader.ReadValue(ref command);
+                orderCondition = GetPolymorphicValue<Gameplay.Core.Query>(ref reader);
+                list = GetPolymorphicValue<List<bool>>(ref reader);
+                action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
+                index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
+                listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>>>(ref reader);
+                value = new Beyond.Gameplay.Actions.ListRemoveAt<bool>();
+                value.yieldCommand = command;
+                value.yieldAction = action;
+                value.index = index;
+                value.list = listParam;
+            }
+            else
+            {
+                throw new System.InvalidOperationException();
+            }
+
+            {
+                value = value.GetCloneAt(value.parent);
+            }
+        }
+    }
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack>
+    {
+        private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
+        
+        static Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPackFormatter()
+        {
+            __typeToTag = new Dictionary<Type, ushort>();
+            __typeToTag.Add(typeof(Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack), 0);
+        }
+
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack value)
+        {
+            if (reader.ReadUnionHeader(out var tag))
+            {
+                if (tag == (ushort)0)
+                {
+                    value = reader.ReadPackable<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>();
+                    return;
+                }
+            }
+            throw new System.InvalidOperationException();
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Concrete union member for tag 0 of the camera-pose list-resize base; the public parameterless
+/// constructor lets the formatter create it.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private Beyond.Gameplay.Actions.ListResizeCameraPosePtr __realInstance;
+
+    private static bool s_init;
+
+    /// <summary>
+    /// Narrows the hidden base property to ListResizeCameraPosePtr; the setter still writes __ptr__
+    /// and the getter still returns null.
+    /// </summary>
+    protected new Beyond.Gameplay.Actions.ListResizeCameraPosePtr __instance
+    {
+        set { __ptr__ = value; }
+        get => default;
+    }
+
+    public Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack()
+    {
+    }
+
+    public void InitInstance(Beyond.Gameplay.Actions.ListResizeCameraPosePtr instance)
+    {
+    }
+
+    /// <summary>
+    /// Hides the base GetValue with the narrower type; callers through a base reference get the
+    /// base version.
+    /// </summary>
+    public new Beyond.Gameplay.Actions.ListResizeCameraPosePtr GetValue()
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// The new static methods shadow the base ones; calls through the base class name do not reach
+    /// these.
+    /// </summary>
+    public new static bool EmptyInit()
+    {
+        return default;
+    }
+
+    public new static void RegisterFormat()
+    {
+    }
+
+    public new static bool Init()
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// Preserved so IL2CPP stripping keeps it for reflective registration.
+    /// </summary>
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Static entry that the wrapper formatter can call without an instance; it is Preserve-marked
+    /// for the same stripping reason.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
+    {
+    }
+
+    public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResizeCameraPosePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResizeCameraPosePtr value)
+        {
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
+        {
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+using Beyond.Gameplay.Actions;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+
+
+
+/// <summary>
+/// Wraps a ParamOutput holding a list of strings so the serializer can restore that output slot
+/// through this type's own formatter.
+/// </summary>
+[System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper","PartialTypeWithSinglePart"),
+System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper","FieldOnlyUsedInOneMethod"),
+System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper","PropertyOnlyAssignedInOneMethod")]
+public class
+Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack
+:
+Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
+,
+MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
+,
+MemoryPack.IMemoryPackFormatterRegister
+{
+/// <summary>
+/// Subclasses reach the wrapped value only through this property; the backing field stays private.
+/// </summary>
+protected
+Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>
+___instance
+{
+get => __instance;
+set => __instance = value;
+}
+
+/// <summary>
+/// Write-only, so deserialization can assign it but nothing in this type reads it back.
+/// </summary>
+public int
+__paramTarget__ 
+{
+set { }
+}
+
+public string
+__path__ 
+{
+set { }
+}
+
+private static bool s_init;
+private Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> __instance;
+/// <summary>
+/// The runtime runs this once, before the first use of the type, so registration always comes
+/// before any read through the wrapper.
+/// </summary>
+static Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack() => RegisterFormatter();
+
+/// <summary>
+/// Holds the caller's reference, so the list is shared with the caller, not copied; a null instance
+/// is returned as null by GetValue.
+/// </summary>
+public void InitInstance(Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> instance)
+=> ___instance = instance;
+
+public Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> GetValue() => ___instance;
+
+public static bool EmptyInit() { bool c = false; return c; }
+
+public static void RegisterFormat() {}
+
+public static bool Init() { bool c = false; return c; }
+
+public class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>>
+{
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {}
+}
+
+/// <summary>
+/// Preserve keeps this member from being stripped in IL2CPP builds, since it may be reached only
+/// through registration and not a direct call.
+/// </summary>
+[MemoryPack.Internal.Preserve]
+public static void RegisterFormatter() {}
+
+[MemoryPack.Internal.Preserve]
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+
+[MemoryPack.Internal.Preserve]
+private sealed class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
+{
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+}
+}

@@ -1,0 +1,120 @@
+using System;
+using Beyond;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+using Cinemachine;
+using MemoryPack;
+using MemoryPack.Internal;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+
+public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack>, IMemoryPackFormatterRegister {
+	/// <summary>
+	/// Typed as the decoration animation action so the property below can cast without checks.
+	/// </summary>
+	private PlayDecorationAnimation __realInstance;
+
+	public Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack() {
+	}
+
+	/// <summary>
+	/// Registration runs from the static constructor, once per type load.
+	/// </summary>
+	static Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack() {
+		RegisterFormatter();
+	}
+
+	[MemoryPackAllowSerialize]
+	public Param<string> ___animationName__ {
+		set{
+			// Ignored until InitInstance has supplied an action; the string is copied as loaded,
+			// null included.
+			if (__instance == null) return;
+			__instance.animationName = value;
+		}
+	}
+	[MemoryPackAllowSerialize]
+	public Param<string> ___groupName__ {
+		set{
+			if (__instance == null) return;
+			__instance.groupName = value;
+		}
+	}
+	[MemoryPackAllowSerialize]
+	public Param<string> ___sceneName__ {
+		set{
+			if (__instance == null) return;
+			__instance.sceneName = value;
+		}
+	}
+	/// <summary>
+	/// The entity id is passed through as a raw ulong; zero is copied like any other value.
+	/// </summary>
+	[MemoryPackAllowSerialize]
+	public Param<ulong> ___targetDynamicEntity__ {
+		set{
+			if (__instance == null) return;
+			__instance.targetDynamicEntity = value;
+		}
+	}
+	protected new PlayDecorationAnimation __instance {
+		get{ return (PlayDecorationAnimation)__realInstance; }
+		set{ __realInstance = value; }
+	}
+
+	public void InitInstance(PlayDecorationAnimation instance) {
+		__instance = instance;
+	}
+	
+	public PlayDecorationAnimation GetValue() {
+		return __instance;
+	}
+
+	static bool s_init;
+	public static bool EmptyInit() {
+		return true;
+	}
+	public static void RegisterFormat() {
+		if (!EmptyInit()) return;
+		var formatterBase = (Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter)) as dynamic);
+		Global.MemoryPackSettingWrapper.Formatters.Add(formatterBase);
+	}
+
+	/// <summary>
+	/// The creator makes a fresh wrapper with no action, and the predicate matches only this
+	/// wrapper type.
+	/// </summary>
+	public static bool Init() {
+		OnFormatterInitialized();
+		s_init = true;
+		var wrapper = Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack)) as Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack;
+		Respawner.AddGameplayActionCreator(x => new Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack(), x => x is Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack);
+		return true;
+	}
+	
+	[Preserve]
+	public static void RegisterFormatter() {
+		if(!s_init) Init();
+	}
+
+	/// <summary>
+	/// Reads into the wrapped action and stores back whatever instance the formatter leaves, which
+	/// may be new.
+	/// </summary>
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value) {
+		var formatter = new Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter();
+		var instance = value.__instance;
+		formatter.Deserialize(ref reader, ref instance);
+		value.__instance = instance;
+	}
+
+	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPack.MemoryPackFormatter<PlayDecorationAnimation> {
+	}
+
+	[Preserve]
+	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
+	}
+}

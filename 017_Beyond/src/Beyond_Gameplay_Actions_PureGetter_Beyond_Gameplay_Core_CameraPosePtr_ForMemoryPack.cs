@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+
+#pragma warning disable 0219
+#pragma warning disable 0105
+#pragma warning disable 0162
+#pragma warning disable 1591
+
+#pragma warning disable CS0612
+
+// Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack
+[global::MemoryPack.MemoryPackUnionAttribute(11, typeof(global::Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(10, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(9, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(7, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(8, typeof(global::Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(5, typeof(global::Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(4, typeof(global::Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(3, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(2, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(1, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(6, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(0, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack))]
+public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    // Underlying gameplay getter that this wrapper stands for; InitInstance and GetValue take and
+    // return this type.
+    private global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> __realInstance;
+    static bool s_init;
+    protected global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> __instance { get => default; set { } }
+
+    // Static constructor of the wrapper type.
+    static Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack()
+
+    {
+    }
+
+    protected Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack()
+    {
+    }
+
+    // Static hook with a bool result, kept alongside Init and the two register methods.
+    public static bool EmptyInit() => default;
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> instance)
+    {
+    }
+
+    // Returns the wrapped PureGetter of CameraPosePtr.
+    public global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> GetValue() => default;
+
+    public static bool Init() => default;
+
+    // Preserve keeps this method in IL2CPP builds where the linker would strip members that are
+    // only reached by reflection.
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    public partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr>>
+    {
+        /// <summary>
+        /// Formatter for the gameplay type itself, so a PureGetter of CameraPosePtr can be read
+        /// where the graph holds it directly rather than through the wrapper.
+        /// </summary>
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
+        {
+        }
+    }
+
+    [global::MemoryPack.Internal.Preserve]
+    private sealed partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack>
+    {
+        /// <summary>
+        /// Maps each concrete wrapper type to its union tag from the attributes on this class. Tags
+        /// 0 to 11 are each used once; they are stored in saved data, so an existing tag must not
+        /// be renumbered or reused. A new getter kind needs a fresh number. The attribute order
+        /// does not matter, only the numbers.
+        /// </summary>
+        static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag;
+
+        static Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter()
+        {
+        }
+
+        /// <summary>
+        /// Reads the union tag first, then the body of the concrete wrapper chosen by that tag.
+        /// </summary>
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        {
+        }
+    }
+}

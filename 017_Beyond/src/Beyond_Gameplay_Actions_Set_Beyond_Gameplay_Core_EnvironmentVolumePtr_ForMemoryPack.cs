@@ -1,0 +1,88 @@
+using System.Collections.Generic;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+using Object = System.Object;
+
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_SetEnvironmentVolumePtrForMemoryPack))]
+public abstract partial class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private Set<EnvironmentVolumePtr> __realInstance;
+    
+    private static bool s_init;
+
+    [MemoryPackAllowSerialize]
+    public Param<EnvironmentVolumePtr> ___key__ { set => __instance.key = value; }
+    [MemoryPackAllowSerialize]
+    public Param<EnvironmentVolumePtr> ___value__ { set => __instance.value = value; }
+    protected new Set<EnvironmentVolumePtr> __instance
+    {
+        get => base.__instance as Set<EnvironmentVolumePtr>;
+        set => base.__instance = value;
+    }
+    
+    static Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack()
+    {
+        Init();
+    }
+    
+    protected Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack()
+    {
+    }
+    
+    /// <summary>
+    /// 用于主动触发预初始化
+    /// </summary>
+    public static bool EmptyInit()
+    {
+        return true;
+    }
+    
+    public static void RegisterFormat()
+    {
+        if (s_init) return;
+        s_init = true;
+
+#if !MEMORYPACK_DISABLE_AUTO_REGISTER_FORMATTER
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPackFormatter());
+#endif
+    }
+
+    public void InitInstance(Set<EnvironmentVolumePtr> instance)
+    {
+        instance ??= new Set<EnvironmentVolumePtr>();
+        __realInstance = instance;
+        base.__instance = instance;
+        instance.name = "Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack";
+    }
+
+    public Set<EnvironmentVolumePtr> GetValue()
+    {
+        return __instance;
+    }
+    
+    public static bool Init()
+    {
+        RegisterFormat();
+        return true;
+    }
+    
+    [MemoryPack.Internal.Preserve]
+    public static new void RegisterFormatter()
+    {
+        Init();
+    }
+
+    public partial class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<Set<EnvironmentVolumePtr>>
+    {
+    }
+    
+    [MemoryPack.Internal.Preserve]
+    private sealed partial class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>
+    {
+        private static readonly Dictionary<global::System.Type, ushort> __typeToTag;
+    }
+}

@@ -1,0 +1,138 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using MemoryPack;
+
+using global::System;
+using global::System.Buffers;
+using global::System.Collections.Generic;
+using global::System.Runtime.InteropServices;
+using global::MemoryPack;
+using global::MemoryPack.Internal;
+
+#nullable enable
+
+/// <summary>
+/// Wraps an OnOpenFacHubPanelWithoutNotify condition for MemoryPack; the base wrapper reads all
+/// serialized state.
+/// </summary>
+public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// The wrapped condition; stays null until InitInstance runs, and GetValue returns whatever is
+    /// stored here.
+    /// </summary>
+    private global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify __realInstance;
+
+    /// <summary>
+    /// Hides the base __instance with the concrete condition type, so reads and writes go to
+    /// __realInstance.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify __instance
+    {
+        get => __realInstance;
+        set => __realInstance = value;
+    }
+
+    public Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack()
+    {
+        
+    }
+    private static bool s_init = false;
+    /// <summary>
+    /// Runs once per type on first use, so the formatter is registered before any read of this
+    /// wrapper.
+    /// </summary>
+    static Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack()
+    {
+        RegisterFormat();
+    }
+    
+    public void InitInstance(global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify instance)
+    {
+        __realInstance = instance;
+
+        // __useNested is recomputed each time a new instance is wrapped, after the instance is
+        // set.
+        __useNested = __IsEnable();
+    }
+
+    public global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify GetValue()
+    {
+        return __realInstance;
+    }
+    public static new bool EmptyInit()
+    {
+        return false;
+    }
+    
+    public static new void RegisterFormat()
+    {
+        // Returning early keeps a repeated registration from replacing an existing formatter.
+        if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>()) return;
+
+        MemoryPackFormatterProvider.RegisterRuntimeGenerics<Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>();
+        // The formatter is registered only once a deserialize callback exists for the wrapped
+        // type; otherwise a later Init call has to do it.
+        if (MemoryPackFormatterProvider.IsRegistered<global::MemoryPack.Internal.ISetDeSerializeCallbackFunc<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify>>()) Init();
+    }
+    /// <summary>
+    /// Returns true only on the call that actually registers; later calls, or calls made before the
+    /// callback exists, return false.
+    /// </summary>
+    public static bool Init()
+    {
+        if (s_init)
+            return false;
+        if (!MemoryPackFormatterProvider.IsRegistered<global::MemoryPack.Internal.ISetDeSerializeCallbackFunc<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify>>())
+            return false;
+        RegisterFormatter();
+        s_init = true;
+        return true;
+    }
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter());
+    }
+    [global::MemoryPack.Internal.Preserve]
+    public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack? value)
+    {
+        // A null header yields a null value and reads nothing more.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        if (value == null)
+            value = new global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack();
+
+        // The finally lowers reader.Depth even if the base read throws.
+        try
+        {
+            // No members of its own: the whole object body is read by the base wrapper through the
+            // reinterpreted reference.
+            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
+
+        }
+        finally
+        {
+            reader.Depth--;
+        }
+    }
+    public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify>
+    {
+        
+        /// <summary>
+        /// Reinterprets the condition reference as this wrapper type and passes it on; value must
+        /// really hold a wrapper for this to hold.
+        /// </summary>
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify, global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>(ref value));
+    }
+    [global::MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>
+    {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack? value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref value);
+    }
+}

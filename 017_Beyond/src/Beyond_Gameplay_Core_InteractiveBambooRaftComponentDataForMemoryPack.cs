@@ -1,0 +1,135 @@
+using Beyond.Gameplay.Core;
+using MemoryPack;
+using MemoryPack.Internal;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using Beyond.MemoryPack;
+
+/// <summary>
+/// Wraps InteractiveBambooRaftComponentData for loading. Each wrapper created here is fresh, and
+/// nothing shown assigns __realInstance, so GetValue returns null unless another part of the class
+/// sets it.
+/// </summary>
+public class Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack : Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack>, IMemoryPackFormatterRegister
+{
+    protected Beyond.Gameplay.Core.InteractiveBambooRaftComponentData __instance
+    {
+        get { return __realInstance; }
+        // Writes are ignored, so the wrapped object can only change through __realInstance.
+        set { }
+    }
+        
+    private Beyond.Gameplay.Core.InteractiveBambooRaftComponentData __realInstance;
+    
+    private static bool s_init;
+
+    /// <summary>
+    /// Registers the formatter when the type is first used. This runs whatever s_init says, so
+    /// calling Init or EmptyInit later can register it a second time.
+    /// </summary>
+    static Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(Beyond.Gameplay.Core.InteractiveBambooRaftComponentData instance)
+    {
+    }
+
+    public InteractiveBambooRaftComponentData GetValue()
+    {
+        return __instance;
+    }
+    
+    /// <summary>
+    /// Returns true only on the first call. Later calls, and calls after Init, return false and
+    /// register nothing, because both methods share s_init.
+    /// </summary>
+    public static bool EmptyInit()
+    {
+        if (s_init)
+        {
+            return false;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+    
+    public static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataFormatter());
+    }
+
+    /// <summary>
+    /// Same guard as EmptyInit. Whichever of the two runs first is the only one that registers.
+    /// </summary>
+    public static bool Init()
+    {
+        if (s_init)
+        {
+            return false;
+        }
+        s_init = true;
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataFormatter());
+        return true;
+    }
+    
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataFormatter());
+    }
+    
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack value)
+    {
+        // A nil marker yields null. The reader is left untouched when there are no bytes, which
+        // leaves value as it was.
+        if (reader.TryReadNil())
+        {
+            value = null;
+        }
+        else if (reader.TryGetUnsafePointer(out var pointer, out var length) && length > 0)
+        {
+            ((Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPackFormatter)MemoryPackFormatterProvider.GetFormatter(typeof(Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack))).Deserialize(ref reader, ref value);
+            // A wrapper that came back without an object counts as unreadable. The consumed bytes
+            // from the start pointer are passed to the clear helper, and the caller gets null.
+            if (value.__instance == null)
+            {
+                MemoryPackFormatterHelper.OverwriteToZoneClear(typeof(Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack), pointer, reader.Consumed);
+                value = null;
+            }
+        }
+    }
+    
+    public class Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveBambooRaftComponentData>
+    {
+
+        /// <summary>
+        /// Lets the plain data type be read through the wrapper. A nil or empty wrapper yields
+        /// null.
+        /// </summary>
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveBambooRaftComponentData value)
+        {
+            Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack wrapper = null;
+            ((Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPackFormatter)MemoryPackFormatterProvider.GetFormatter(typeof(Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack))).Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+    
+    [Preserve]
+    sealed class Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack value)
+        {
+            // Creates an empty wrapper and reads no fields, so the inner object stays null.
+            if (!reader.TryReadNil())
+            {
+                value = new Beyond_Gameplay_Core_InteractiveBambooRaftComponentDataForMemoryPack();
+            }
+        }
+    }
+}

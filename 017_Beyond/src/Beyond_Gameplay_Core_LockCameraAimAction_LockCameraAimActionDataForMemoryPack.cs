@@ -1,0 +1,122 @@
+using System.Buffers;
+using System.Runtime.CompilerServices;
+using MemoryPack;
+using MemoryPack.Compression;
+using UnityEngine;
+/// <summary>
+/// Wraps a LockCameraAimActionData so MemoryPack can fill it: each write-only property below
+/// forwards one decoded value straight onto the wrapped object, so nothing is stored on this class
+/// itself.
+/// </summary>
+public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// Assigning here replaces the wrapped object rather than copying into it; values written
+    /// earlier land on the previous instance, not the new one.
+    /// </summary>
+    protected Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData __instance { get => __realInstance; set => InitInstance(value); }
+    /// <summary>
+    /// Setters only, with no getters: the wrapper cannot read values back, so serializing through
+    /// it has nothing to emit.
+    /// </summary>
+    public float __angleThreshold__ { set => __realInstance.AngleThreshold = value; }
+    /// <summary>
+    /// The attribute marks a member type that MemoryPack would otherwise not accept for
+    /// serialization; the other non-primitive members below carry it for the same reason.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public global::UnityEngine.AnimationCurve __blendInCustomCurve__ { set => __realInstance.BlendInCustomCurve = value; }
+    public Cinemachine.CinemachineBlendDefinition.Style __blendInStyle__ { set => __realInstance.BlendInStyle = value; }
+    public float __blendInTime__ { set => __realInstance.BlendInTime = value; }
+    [MemoryPackAllowSerialize]
+    public global::UnityEngine.AnimationCurve __blendOutCustomCurve__ { set => __realInstance.BlendOutCustomCurve = value; }
+    public Cinemachine.CinemachineBlendDefinition.Style __blendOutStyle__ { set => __realInstance.BlendOutStyle = value; }
+    public float __blendOutTime__ { set => __realInstance.BlendOutTime = value; }
+    public bool __cancelOnBeHit__ { set => __realInstance.CancelOnBeHit = value; }
+    public bool __cancelOnDrag__ { set => __realInstance.CancelOnDrag = value; }
+    public bool __cancelOnMove__ { set => __realInstance.CancelOnMove = value; }
+    public float __ccsPriority__ { set => __realInstance.CcsPriority = value; }
+    public float __dampingTime__ { set => __realInstance.DampingTime = value; }
+    public bool __disablePlayerInputInState__ { set => __realInstance.DisablePlayerInputInState = value; }
+    public bool __disablePlayerInputOnBlendIn__ { set => __realInstance.DisablePlayerInputOnBlendIn = value; }
+    public bool __disablePlayerInputOnBlendOut__ { set => __realInstance.DisablePlayerInputOnBlendOut = value; }
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.View.CameraControlStateInitialParam __exitParam__ { set => __realInstance.ExitParam = value; }
+    public bool __forceFollowMainChar__ { set => __realInstance.ForceFollowMainChar = value; }
+    /// <summary>
+    /// Min and max pairs are forwarded independently, with no check here that min is not greater
+    /// than max.
+    /// </summary>
+    public float __horizontalBaseAngleMax__ { set => __realInstance.HorizontalBaseAngleMax = value; }
+    public float __horizontalBaseAngleMin__ { set => __realInstance.HorizontalBaseAngleMin = value; }
+    public float __horizontalSpeedFactor__ { set => __realInstance.HorizontalSpeedFactor = value; }
+    public float __horizontalTweenSpeed__ { set => __realInstance.HorizontalTweenSpeed = value; }
+    [MemoryPackAllowSerialize]
+    public global::UnityEngine.Vector3 __lookAt2Offset__ { set => __realInstance.LookAt2Offset = value; }
+    [MemoryPackAllowSerialize]
+    public global::UnityEngine.Vector3 __lookAtOffset__ { set => __realInstance.LookAtOffset = value; }
+    public Beyond.Gameplay.MountPoint __mountPoint1__ { set => __realInstance.MountPoint1 = value; }
+    public Beyond.Gameplay.MountPoint __mountPoint2__ { set => __realInstance.MountPoint2 = value; }
+    public bool __overrideLookAt2Offset__ { set => __realInstance.OverrideLookAt2Offset = value; }
+    public bool __overrideLookAtOffset__ { set => __realInstance.OverrideLookAtOffset = value; }
+    public bool __overrideTarget1__ { set => __realInstance.OverrideTarget1 = value; }
+    public bool __overrideTarget2__ { set => __realInstance.OverrideTarget2 = value; }
+    public float __targetAlpha__ { set => __realInstance.TargetAlpha = value; }
+    [MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ { set => __realInstance.TargetSettings = value; }
+    [MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings2__ { set => __realInstance.TargetSettings2 = value; }
+    public bool __useExitParam__ { set => __realInstance.UseExitParam = value; }
+    public float __verticalBaseValue__ { set => __realInstance.VerticalBaseValue = value; }
+    public float __verticalBaseValueMax__ { set => __realInstance.VerticalBaseValueMax = value; }
+    public float __verticalBaseValueMin__ { set => __realInstance.VerticalBaseValueMin = value; }
+    public bool __verticalRelativeToTarget__ { set => __realInstance.VerticalRelativeToTarget = value; }
+    public float __verticalSpeedFactor__ { set => __realInstance.VerticalSpeedFactor = value; }
+    public float __verticalTweenSpeed__ { set => __realInstance.VerticalTweenSpeed = value; }
+
+    /// <summary>
+    /// Chains to the base wrapper constructor; __realInstance stays null until an instance is
+    /// supplied.
+    /// </summary>
+    public Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack() : base() { }
+
+    /// <summary>
+    /// A null argument is stored as is; the next property write then fails on the null target.
+    /// </summary>
+    public void InitInstance(Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData instance) { __realInstance = instance; }
+    /// <summary>
+    /// Returns the same object the setters wrote into, so changes seen here are the decoded values,
+    /// not a copy.
+    /// </summary>
+    public Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData GetValue() => __realInstance;
+    /// <summary>
+    /// These static hooks return false and register nothing in the shown code.
+    /// </summary>
+    public static bool EmptyInit() => default;
+    public static void RegisterFormat() { }
+    public static bool Init() => default;
+    /// <summary>
+    /// Preserve keeps this member from being stripped by IL2CPP, since it may be reached only by
+    /// reflection.
+    /// </summary>
+    [MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter() { }
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { }
+
+    static Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack() { }
+    /// <summary>
+    /// Every property setter dereferences this field, so it must be set through InitInstance or
+    /// __instance before any property is assigned, or the write throws a NullReferenceException.
+    /// </summary>
+    private Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData __realInstance;
+    public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData>
+    { public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData value) { } }
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>
+    { [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { } }
+    /// <summary>
+    /// Not read or written by any shown member.
+    /// </summary>
+    private static bool s_init;
+}

@@ -1,0 +1,109 @@
+using Beyond.Gameplay.Core.MemoryPack;
+
+// ReSharper disable all RedundantNameQualifier 
+// class for serialize Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting
+public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack
+    : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
+      MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>,
+      MemoryPack.IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// Null until InitInstance runs. Every property setter below depends on it being set first.
+    /// </summary>
+    private Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting __realInstance = null;
+
+    protected Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting ___instance
+    {
+        get => __realInstance;
+        set => __realInstance = (Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting)value;
+    }
+
+    private static bool s_init = false;
+
+    /// <summary>
+    /// Each setter assigns one field on the wrapped setting directly. No validation or clamping is
+    /// done, so negative durations or times pass through as given.
+    /// </summary>
+    public float __blendDuration__ { set => __realInstance.blendDuration = value; }
+
+    /// <summary>
+    /// Stores the DOTween Ease value unchanged.
+    /// </summary>
+    public DG.Tweening.Ease __easeType__ { set => __realInstance.easeType = value; }
+
+    public float __exitTime__ { set => __realInstance.exitTime = value; }
+
+    /// <summary>
+    /// Setting this flag does not alter exitTime. The two fields are assigned independently.
+    /// </summary>
+    public bool __hasExitTime__ { set => __realInstance.hasExitTime = value; }
+
+    public bool __isFixedDuration__ { set => __realInstance.isFixedDuration = value; }
+
+    public float __offset__ { set => __realInstance.offset = value; }
+
+    /// <summary>
+    /// Replaces the wrapped object. Later setter calls affect the new instance only.
+    /// </summary>
+    public void InitInstance(Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting instance)
+    {
+        __realInstance = instance;
+    }
+
+    public Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting GetValue()
+    {
+        return __realInstance;
+    }
+
+    public static bool EmptyInit() { return true; }
+
+    public static void RegisterFormat()
+    {
+        // Registration is skipped entirely once the wrapped setting type has a formatter.
+        if (MemoryPack.MemoryPackFormatterProvider.IsRegistered<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting>()) return;
+        MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingFormatter());
+        MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPackFormatter());
+    }
+
+    /// <summary>
+    /// The first call returns true and registers. Every later call returns false without touching
+    /// the provider.
+    /// </summary>
+    public static bool Init()
+    {
+        if (s_init) return false;
+        RegisterFormatter();
+        return s_init = true;
+    }
+
+    [global::MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter() => RegisterFormat();
+
+    /// <summary>
+    /// Deserializing this wrapper only ensures registration. The reader is left untouched.
+    /// </summary>
+    [global::MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
+        => Init();
+
+    public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingFormatter
+        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting>
+    {
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
+                                         ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting value)
+        {
+        }
+    }
+
+    [global::MemoryPack.Internal.Preserve]
+    private sealed class
+        Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPackFormatter
+            : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>
+    {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
+                                         ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
+        {
+        }
+    }
+}

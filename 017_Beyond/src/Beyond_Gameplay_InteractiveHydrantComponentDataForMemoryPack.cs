@@ -1,0 +1,118 @@
+using global::Beyond.MemoryPack;
+using global::MemoryPack;
+using global::MemoryPack.Formatters;
+using global::System.Buffers;
+using global::Beyond.Gameplay;
+
+using Object    = global::System.Object;
+using Type      = global::System.Type;
+using Activator = global::System.Activator;
+
+using global::MemoryPack.Internal;
+
+/// <summary>
+/// Wraps an InteractiveHydrantComponentData; it shares the interactive logic base wrapper with the
+/// hidden mark wrapper.
+/// </summary>
+public class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack : Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack,
+    IMemoryPackDeSerializeWrapper,
+    IMemoryPackable<Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack>,
+    IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// The wrapped object that GetValue and InitInstance are named to expose.
+    /// </summary>
+    private Beyond.Gameplay.InteractiveHydrantComponentData __realInstance;
+
+    /// <summary>
+    /// As shown, the getter always returns default and the setter discards the assigned value.
+    /// </summary>
+    protected Beyond.Gameplay.InteractiveHydrantComponentData __instance
+    {
+        get => default;
+        set { }
+    }
+
+
+    public Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack()
+    {
+    }
+
+    public void InitInstance(Beyond.Gameplay.InteractiveHydrantComponentData instance)
+    {
+    }
+
+    public Beyond.Gameplay.InteractiveHydrantComponentData GetValue()
+    {
+        return default;
+    }
+
+    /// <summary>
+    /// Per-type flag; each wrapper class keeps its own copy.
+    /// </summary>
+    private static bool s_init;
+
+    /// <summary>
+    /// Returns default, so callers always see false here.
+    /// </summary>
+    public static bool EmptyInit()
+    {
+        return default;
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    /// <summary>
+    /// Returns default, so callers always see false here.
+    /// </summary>
+    public static bool Init()
+    {
+        return default;
+    }
+
+    static Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack()
+    {
+    }
+
+    /// <summary>
+    /// Preserve keeps Unity's code stripping from removing a member that may be reached only by
+    /// reflection.
+    /// </summary>
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Reads the wrapper from the reader into value, which is passed by ref.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
+    {
+    }
+
+
+    /// <summary>
+    /// Reads the bare component data rather than the wrapper.
+    /// </summary>
+    public class Beyond_Gameplay_InteractiveHydrantComponentDataFormatter : MemoryPackFormatter<InteractiveHydrantComponentData>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveHydrantComponentData value)
+        {
+        }
+    }
+
+    /// <summary>
+    /// Preserve keeps this nested formatter from being stripped from the build.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
+        {
+        }
+    }
+}

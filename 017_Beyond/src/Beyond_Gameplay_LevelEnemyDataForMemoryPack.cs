@@ -1,0 +1,176 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Collections.Generic;
+using Beyond;
+using UnityEngine;
+using Beyond.Gameplay;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+using Object = UnityEngine.Object;
+
+/// <summary>
+/// Adapter that deserialises into a LevelEnemyData held elsewhere. Each write-only property copies
+/// one incoming value straight onto that object, so the object must be attached through __instance
+/// before any property is set.
+/// </summary>
+public class Beyond_Gameplay_LevelEnemyDataForMemoryPack : Beyond_Gameplay_LevelEntityDataForMemoryPack,
+    global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_LevelEnemyDataForMemoryPack>,
+    IMemoryPackFormatterRegister
+{
+    private Beyond.Gameplay.LevelEnemyData __realInstance;
+
+    /// <summary>
+    /// Attaching an object here also hands it to the base adapter, so the shared entity fields and
+    /// the enemy fields below land on the same LevelEnemyData.
+    /// </summary>
+    protected LevelEnemyData __instance
+    {
+        get => null;
+        set
+        {
+            // Stored before InitInstance runs, so InitInstance and every later setter see the new
+            // object rather than the one attached before it.
+            __realInstance = value;
+            InitInstance(value);
+            // Passed on last, after this adapter has finished its own setup of the object.
+            base.__instance = __realInstance;
+        }
+    }
+
+    public Dictionary<string, object> __aiBlackboard__
+    {
+        // The dictionary reference is stored as given, so the enemy and the caller share the same
+        // dictionary.
+        set => __realInstance.aiBlackboard = value;
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.AI.EnemyCommonPlayTemplate.BornBehaviorData __bornBehaviorData__
+    {
+        set => __realInstance.bornBehaviorData = value;
+    }
+
+    public string __bornTemplateId__
+    {
+        set => __realInstance.bornTemplateId = value;
+    }
+
+    public global::Beyond.Gameplay.AI.EnemyDefaultActionType __enemyDefaultActionType__
+    {
+        set => __realInstance.enemyDefaultActionType = value;
+    }
+
+    public int __enemyGroupId__
+    {
+        set => __realInstance.enemyGroupId = value;
+    }
+
+    public ulong __enemyPatrolId__
+    {
+        set => __realInstance.enemyPatrolId = value;
+    }
+
+    [MemoryPackAllowSerialize]
+    public float? __extraDelayToRecycleTime__
+    {
+        set => __realInstance.extraDelayToRecycleTime = value;
+    }
+
+    public string[] __idleBreakAnimations__
+    {
+        set => __realInstance.idleBreakAnimations = value;
+    }
+
+    public bool __isDangerousEnemy__
+    {
+        set => __realInstance.isDangerousEnemy = value;
+    }
+
+    public int __level__
+    {
+        set => __realInstance.level = value;
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.AI.Config.EnemyAIOverrideAttr __overrideAIAttrData__
+    {
+        set => __realInstance.overrideAIAttrData = value;
+    }
+
+    public string __overrideAIConfig__
+    {
+        set => __realInstance.overrideAIConfig = value;
+    }
+
+    public bool __overrideIdleBreak__
+    {
+        set => __realInstance.overrideIdleBreak = value;
+    }
+
+    public global::Beyond.Gameplay.Core.EnemyPatrolCfgType __patrolCfgType__
+    {
+        set => __realInstance.patrolCfgType = value;
+    }
+
+    public bool __respawnable__
+    {
+        set => __realInstance.respawnable = value;
+    }
+
+    public void InitInstance(Beyond.Gameplay.LevelEnemyData instance)
+    {
+    }
+
+    public LevelEnemyData GetValue()
+    {
+        return null;
+    }
+
+    private static bool s_init;
+
+    public static bool EmptyInit()
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// The check looks only at the adapter type. Once it is registered, later calls return at once,
+    /// so both formatters are added together on the first call only.
+    /// </summary>
+    public static void RegisterFormat()
+    {
+        if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_LevelEnemyDataForMemoryPack>())
+        {
+            return;
+        }
+
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelEnemyDataFormatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelEnemyDataForMemoryPack.
+            Beyond_Gameplay_LevelEnemyDataForMemoryPackFormatter());
+    }
+
+    public static bool Init()
+    {
+        return false;
+    }
+
+    static Beyond_Gameplay_LevelEnemyDataForMemoryPack()
+    {
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    public class Beyond_Gameplay_LevelEnemyDataFormatter : MemoryPackFormatter<LevelEnemyData>
+    {
+    }
+
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_LevelEnemyDataForMemoryPackFormatter :
+        MemoryPackFormatter<Beyond_Gameplay_LevelEnemyDataForMemoryPack>
+    {
+    }
+}

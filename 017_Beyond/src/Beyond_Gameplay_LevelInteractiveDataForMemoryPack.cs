@@ -1,0 +1,157 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wrapper that lets MemoryPack read LevelInteractiveData by exposing its fields as write-only
+/// properties; it extends the entity wrapper, so entity fields come from the base.
+/// </summary>
+public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay_LevelEntityDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_LevelInteractiveDataForMemoryPack>, IMemoryPackFormatterRegister
+{
+	public class Beyond_Gameplay_LevelInteractiveDataFormatter : MemoryPackFormatter<LevelInteractiveData>
+	{
+		public override void Deserialize(ref MemoryPackReader reader, ref LevelInteractiveData value)
+		{
+		}
+	}
+
+	[Preserve]
+	private sealed class Beyond_Gameplay_LevelInteractiveDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelInteractiveDataForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
+		{
+		}
+	}
+
+	private LevelInteractiveData __realInstance;
+
+	private static bool s_init;
+
+	/// <summary>
+	/// Hides the base class's __instance with the interactive-specific type, so code reached
+	/// through a base reference sees the base member instead.
+	/// </summary>
+	protected new LevelInteractiveData __instance { get; set; }
+
+	public Dictionary<InteractiveComponentType, List<ParamKeyValue>> __componentProperties__
+	{
+		set
+		{
+		}
+	}
+
+	public List<int> __globalIntKeyList__
+	{
+		set
+		{
+		}
+	}
+
+	public List<ParamKeyValue> __globalProperties__
+	{
+		set
+		{
+		}
+	}
+
+	public bool __hideInDialog__
+	{
+		set
+		{
+		}
+	}
+
+	public bool __isClientOnly__
+	{
+		set
+		{
+		}
+	}
+
+	public bool __isLocked__
+	{
+		set
+		{
+		}
+	}
+
+	public float __modelScale__
+	{
+		set
+		{
+		}
+	}
+
+	/// <summary>
+	/// The attribute is needed because ConditionRuntimeBase is not itself marked as
+	/// MemoryPack-serializable.
+	/// </summary>
+	[MemoryPackAllowSerialize]
+	public ConditionRuntimeBase __progressLockCondition__
+	{
+		set
+		{
+		}
+	}
+
+	public List<ParamKeyValue> __properties__
+	{
+		set
+		{
+		}
+	}
+
+	public Beyond_Gameplay_LevelInteractiveDataForMemoryPack()
+	{
+	}
+
+	static Beyond_Gameplay_LevelInteractiveDataForMemoryPack()
+	{
+	}
+
+	/// <summary>
+	/// Declared with new, so a call through a base-typed reference reaches the base InitInstance
+	/// rather than this one.
+	/// </summary>
+	public new void InitInstance(LevelInteractiveData instance)
+	{
+	}
+
+	public new LevelInteractiveData GetValue()
+	{
+		return null;
+	}
+
+	public static bool EmptyInit()
+	{
+		bool c = default(bool);
+		return c;
+	}
+
+	public static void RegisterFormat()
+	{
+	}
+
+	public static bool Init()
+	{
+		bool c = default(bool);
+		return c;
+	}
+
+	/// <summary>
+	/// Preserve keeps IL2CPP stripping from removing these methods, which are only reached by
+	/// reflection or registration.
+	/// </summary>
+	[Preserve]
+	public static void RegisterFormatter()
+	{
+	}
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
+	{
+	}
+}

@@ -1,0 +1,273 @@
+using System.Runtime.CompilerServices;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
+    : IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack>
+{
+    /// <summary>
+    /// Every setter below writes through this field, so InitInstance must run first or each one
+    /// throws a NullReferenceException.
+    /// </summary>
+    private global::Beyond.Gameplay.Core.DamageAction.DamageUnit __instance;
+
+    /// <summary>
+    /// Shared by RegisterFormat and RegisterFormatter, so whichever runs first sets it and the
+    /// other then registers nothing.
+    /// </summary>
+    private static bool s_init;
+
+    protected global::Beyond.Gameplay.Core.DamageAction.DamageUnit ___instance
+    {
+        get { return __instance; }
+        set { __instance = value; }
+    }
+
+    public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitFormatter
+        : MemoryPackFormatter<global::Beyond.Gameplay.Core.DamageAction.DamageUnit>
+    {
+    }
+    /// <summary>
+    /// Registers the formatter for the wrapped DamageUnit type, only on the first call while s_init
+    /// is still false.
+    /// </summary>
+    public static void RegisterFormat()
+    {
+        if (!s_init)
+        {
+            MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.Beyond_Gameplay_Core_DamageAction_DamageUnitFormatter());
+            s_init = true;
+        }
+    }
+    [Preserve]
+    private sealed partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPackFormatter
+    : MemoryPackFormatter<global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack>
+    {
+    }
+    /// <summary>
+    /// Runs once per type before first use; Init only returns true, so nothing is registered here.
+    /// </summary>
+    static Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack()
+    {
+        Init();
+    }
+    public static bool Init()
+    {
+        return true;
+    }
+    public static bool EmptyInit()
+    {
+        return true;
+    }
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+        // Because s_init is shared, this wrapper formatter is skipped if RegisterFormat has
+        // already run, and vice versa.
+        if (!s_init)
+        {
+            MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPackFormatter());
+            s_init = true;
+        }
+    }
+    /// <summary>
+    /// Expects a member count of exactly 1; any other count throws before the object header is
+    /// read.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack value)
+    {
+        if (!reader.TryReadArraySize(out int num))
+        {
+            MemoryPackSerializationException.ThrowSequenceReadFailed(typeof(global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack), 1);
+        }
+        if (num != 1)
+        {
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack), 1, num);
+        }
+
+        reader.TryReadObjectHeader(out byte objHeader0);
+        // The wrapper itself is deserialized from the same reader, which moves past the consumed
+        // bytes.
+        value = MemoryPackSerializer.Deserialize<global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack>(ref reader);
+    }
+
+    /// <summary>
+    /// Stores the reference, so later setter writes change the caller's DamageUnit object directly.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.Core.DamageAction.DamageUnit instance)
+    {
+        ___instance = instance;
+    }
+
+    /// <summary>
+    /// Returns the same instance passed to InitInstance, or null if InitInstance was never called.
+    /// </summary>
+    public global::Beyond.Gameplay.Core.DamageAction.DamageUnit GetValue()
+    {
+        return ___instance;
+    }
+
+
+    /// <summary>
+    /// The properties from here on are set-only; values go straight onto the wrapped record, so
+    /// reading them back takes GetValue.
+    /// </summary>
+    public bool __alwaysEndCoalition__
+    {
+        set { ___instance.__alwaysEndCoalition__ = value; }
+    }
+
+    public bool __alwaysStartNewCoalition__
+    {
+        set { ___instance.__alwaysStartNewCoalition__ = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Core.CalculationBase __atkCalculation__
+    {
+        set { ___instance.__atkCalculation__ = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Blackboard.BlackboardDouble __atkScale__
+    {
+        set { ___instance.__atkScale__ = value; }
+    }
+
+    public bool __controlEffectRoll__
+    {
+        set { ___instance.__controlEffectRoll__ = value; }
+    }
+
+    /// <summary>
+    /// Assigns the list reference, so later changes by the caller to that list show up in the
+    /// record.
+    /// </summary>
+    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CastData.CostData> __costDataList__
+    {
+        set { ___instance.__costDataList__ = value; }
+    }
+
+    public global::Beyond.Gameplay.DamageAttributeType __damageAttributeType__
+    {
+        set { ___instance.__damageAttributeType__ = value; }
+    }
+
+    public global::Beyond.Gameplay.DamageDecorateMask __damageDecorateMask__
+    {
+        set { ___instance.__damageDecorateMask__ = value; }
+    }
+
+    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.DamageProcessorBase> __damageProcessors__
+    {
+        set { ___instance.__damageProcessors__ = value; }
+    }
+
+    public global::Beyond.GEnums.DamageType __damageType__
+    {
+        set { ___instance.__damageType__ = value; }
+    }
+
+    public string __damageVisualCoalitionGroupKey__
+    {
+        set { ___instance.__damageVisualCoalitionGroupKey__ = value; }
+    }
+
+    public global::Beyond.Gameplay.Core.AbilitySystem.Modifier.DamageVisualImportance __damageVisualImportance__
+    {
+        set { ___instance.__damageVisualImportance__ = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.EffectActionCfg __effectData__
+    {
+        set { ___instance.__effectData__ = value; }
+    }
+
+    public bool __enableDamageVisualCoalition__
+    {
+        set { ___instance.__enableDamageVisualCoalition__ = value; }
+    }
+
+    public bool __gainCost__
+    {
+        set { ___instance.__gainCost__ = value; }
+    }
+
+    public bool __hideMainCharHpScreenEffect__
+    {
+        set { ___instance.__hideMainCharHpScreenEffect__ = value; }
+    }
+
+    public bool __hidePoiseUIEffect__
+    {
+        set { ___instance.__hidePoiseUIEffect__ = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Core.DamageAction.DamageUnit.HitSoundData __hitSoundData__
+    {
+        set { ___instance.__hitSoundData__ = value; }
+    }
+
+    public global::Beyond.Gameplay.DamageDecorateType __ignoreDamageImmuneLevel__
+    {
+        set { ___instance.__ignoreDamageImmuneLevel__ = value; }
+    }
+
+    public bool __onlyEnableForMainChar__
+    {
+        set { ___instance.__onlyEnableForMainChar__ = value; }
+    }
+
+    public bool __playDefaultHitEffect__
+    {
+        set { ___instance.__playDefaultHitEffect__ = value; }
+    }
+
+    public bool __playHitEffect__
+    {
+        set { ___instance.__playHitEffect__ = value; }
+    }
+
+    public bool __playHitFlashEffect__
+    {
+        set { ___instance.__playHitFlashEffect__ = value; }
+    }
+
+    public bool __playHitSound__
+    {
+        set { ___instance.__playHitSound__ = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Core.CalculationBase __poiseCalculation__
+    {
+        set { ___instance.__poiseCalculation__ = value; }
+    }
+
+    public bool __reduceDamageForGuard__
+    {
+        set { ___instance.__reduceDamageForGuard__ = value; }
+    }
+
+    /// <summary>
+    /// Passed through unchanged; no range check is made on the ratio here.
+    /// </summary>
+    public float __reduceDamageForGuardRatio__
+    {
+        set { ___instance.__reduceDamageForGuardRatio__ = value; }
+    }
+
+    public bool __simpleCalculation__
+    {
+        set { ___instance.__simpleCalculation__ = value; }
+    }
+
+    public bool __takeAtkSnapshot__
+    {
+        set { ___instance.__takeAtkSnapshot__ = value; }
+    }
+}

@@ -1,0 +1,104 @@
+using System.Buffers;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Collections.Concurrent;
+using AOT;
+using Beyond.Gameplay.Actions;
+using UnityEngine;
+using MemoryPack;
+using MemoryPack.Internal;
+
+public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack :
+    Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack,
+    Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
+    IMemoryPackable<Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    /// <summary>
+    /// Holds the concrete ListAppendEnvironmentVolumePtr step that this wrapper stands for.
+    /// </summary>
+    private Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr __realInstance;
+
+    /// <summary>
+    /// Static, so one flag covers the whole type, not each instance.
+    /// </summary>
+    private static bool s_init;
+
+    protected Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr __instance
+    {
+        get => null;
+        set { }
+    }
+
+    /// <summary>
+    /// Public parameterless constructor, so a formatter can create the wrapper before filling it.
+    /// </summary>
+    public Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack()
+    {
+    }
+
+    public static bool EmptyInit()
+    {
+        return default(bool);
+    }
+
+    public void InitInstance(Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr instance)
+    {
+    }
+
+    public Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr GetValue()
+    {
+        return null;
+    }
+
+    static Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack()
+    {
+    }
+
+    public partial class
+        Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrFormatter : MemoryPackFormatter<
+            Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader,
+            ref Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr value)
+        {
+        }
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return default(bool);
+    }
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// The value is passed by ref, so the reader may replace the caller's reference.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader,
+        ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
+    {
+    }
+
+    [Preserve]
+    private sealed partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<
+        Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack>
+    {
+        /// <summary>
+        /// Preserve keeps this override alive under IL2CPP stripping, since it is reached only
+        /// through formatter lookup.
+        /// </summary>
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader,
+            ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
+        {
+        }
+    }
+}

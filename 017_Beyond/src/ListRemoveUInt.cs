@@ -1,0 +1,188 @@
+using MemoryPack;
+using System;
+using System.Collections.Generic;
+using MemoryPack.Internal;
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+
+/// <summary>
+/// Wraps a ListRemoveUInt action for loading; it also inherits the generic uint wrapper's list and
+/// value parameters.
+/// </summary>
+public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack>, IMemoryPackFormatterRegister
+{
+    static Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack()
+    {
+    }
+    /// <summary>
+    /// This private field is separate from the base class's private field of the same name, so each
+    /// class keeps its own instance reference.
+    /// </summary>
+    private ListRemoveUInt __realInstance;
+    private static bool s_init;
+    protected ListRemoveUInt __instance { get => __realInstance; set => __realInstance = value; }
+
+    public Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack()
+    {
+    }
+
+    public void InitInstance(ListRemoveUInt instance)
+    {
+    }
+
+    /// <summary>
+    /// Hides the base GetValue; it returns the ListRemoveUInt field, not the base's
+    /// ListRemove&lt;uint&gt; field.
+    /// </summary>
+    public ListRemoveUInt GetValue()
+    {
+        return __realInstance;
+    }
+
+    /// <summary>
+    /// Always returns false as written.
+    /// </summary>
+    public static bool EmptyInit()
+    {
+        return false;
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Preserve keeps this member from being stripped by IL2CPP, since it may be reached only by
+    /// reflection or registration.
+    /// </summary>
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack value)
+    {
+    }
+
+    public class Beyond_Gameplay_Actions_ListRemoveUIntFormatter : MemoryPackFormatter<ListRemoveUInt>
+    {
+
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveUInt value)
+        {
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack value)
+        {
+        }
+    }
+}
+
+/// <summary>
+/// Union tag 0 is the only case, so the abstract base always reads and writes as this concrete
+/// wrapper.
+/// </summary>
+[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack))]
+public abstract class Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private ListRemove<uint> __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// These properties are write-only, and MemoryPackAllowSerialize lets MemoryPack include them
+    /// in the payload anyway.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<List<uint>> ___list__
+    {
+        set
+        {
+        }
+    }
+
+    [MemoryPackAllowSerialize]
+    public Param<uint> ___value__
+    {
+        set
+        {
+        }
+    }
+
+    /// <summary>
+    /// This getter and setter share one backing field with GetValue, so a value set here is what
+    /// GetValue returns.
+    /// </summary>
+    protected ListRemove<uint> __instance { get => __realInstance; set => __realInstance = value; }
+
+    static Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack()
+    {
+    }
+
+    protected Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack()
+    {
+    }
+
+    public static bool EmptyInit()
+    {
+        return false;
+    }
+
+    public static void RegisterFormat()
+    {
+    }
+
+    public void InitInstance(ListRemove<uint> instance)
+    {
+    }
+
+    public ListRemove<uint> GetValue()
+    {
+        return __realInstance;
+    }
+
+    public static bool Init()
+    {
+        return false;
+    }
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    public class Beyond_Gameplay_Actions_ListRemove_uint_Formatter : MemoryPackFormatter<ListRemove<uint>>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemove<uint> value)
+        {
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack>
+    {
+        /// <summary>
+        /// Maps each concrete wrapper type to its union tag. It is static, so all instances of this
+        /// formatter share one map.
+        /// </summary>
+        private static readonly Dictionary<Type, ushort> __typeToTag;
+
+        static Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPackFormatter()
+        {
+        }
+
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack value)
+        {
+        }
+    }
+}

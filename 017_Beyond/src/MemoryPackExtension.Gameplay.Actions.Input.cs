@@ -1,0 +1,204 @@
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wrapper that lets MemoryPack read a LevelCameraSetParam action; the wrapped action is held in
+/// __realInstance.
+/// </summary>
+public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.LevelCameraSetParam __realInstance;
+    /// <summary>
+    /// Static, so one flag is shared by every instance of this wrapper.
+    /// </summary>
+    private static bool s_init;
+
+    /// <summary>
+    /// Each Param property is write-only, so the serializer can assign it during reading but no
+    /// code can read it back through the property.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<global::Beyond.Gameplay.View.CameraControllerBase> __cameraCtrl__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __horizontalAngle__ { set { } }
+    /// <summary>
+    /// Whether the change is applied through a smooth transition.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<bool> __needTween__ { set { } }
+    /// <summary>
+    /// The use flags select which of the angle, height and zoom values the action applies.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<bool> __useHorizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __useLocalHorizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __useVerticalValue__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __useZoomScale__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __verticalValue__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __zoomScale__ { set { } }
+    /// <summary>
+    /// The getter always returns null and the setter ignores its value.
+    /// </summary>
+    protected global::Beyond.Gameplay.Actions.LevelCameraSetParam __instance { get { return null; } set { } }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.LevelCameraSetParam instance) {}
+    /// <summary>
+    /// Always returns null as shown, whatever InitInstance received.
+    /// </summary>
+    public global::Beyond.Gameplay.Actions.LevelCameraSetParam GetValue()
+    {
+        return null;
+    }
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return default;
+    }
+    public static bool EmptyInit()
+    {
+        return default;
+    }
+    /// <summary>
+    /// Formatter for the action type itself, separate from the one for this wrapper below.
+    /// </summary>
+    public class Beyond_Gameplay_Actions_LevelCameraSetParamFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelCameraSetParam>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref LevelCameraSetParam value) {}
+    }
+
+    /// <summary>
+    /// Marked Preserve so IL2CPP code stripping keeps this formatter, which may be reached only
+    /// through registration rather than direct calls.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
+    }
+
+    /// <summary>
+    /// Preserve keeps this entry point through IL2CPP stripping, so the serializer can still find
+    /// it by registration.
+    /// </summary>
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Reads into the wrapper passed by reference.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
+    {
+    }
+}
+/// <summary>
+/// Wrapper that lets MemoryPack read an OverrideCameraParams action, which overrides the camera's
+/// angle, height and zoom limits.
+/// </summary>
+public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.OverrideCameraParams __realInstance;
+    private static bool s_init;
+
+    [MemoryPackAllowSerialize]
+    public Param<global::Beyond.Gameplay.View.CameraControllerBase> __cameraCtrl__ { set { } }
+    /// <summary>
+    /// Each enable flag pairs with the value or limit of the same name and selects whether that
+    /// override is applied.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableHorizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableHorizontalLimit__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableYValue__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableYValueLimit__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableZoomScaleMax__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<bool> __enableZoomScaleMin__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __horizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __maxHorizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __maxYValue__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __minHorizontalAngle__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __minYValue__ { set { } }
+    /// <summary>
+    /// Stands apart from the enable flags; it takes no paired value.
+    /// </summary>
+    [MemoryPackAllowSerialize]
+    public Param<bool> __removeHorizontalLimit__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __yValue__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __zoomScaleMax__ { set { } }
+    [MemoryPackAllowSerialize]
+    public Param<float> __zoomScaleMin__ { set { } }
+    /// <summary>
+    /// The getter always returns null and the setter ignores its value.
+    /// </summary>
+    protected global::Beyond.Gameplay.Actions.OverrideCameraParams __instance { get { return null; } set { } }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.OverrideCameraParams instance) {}
+    /// <summary>
+    /// Always returns null as shown.
+    /// </summary>
+    public global::Beyond.Gameplay.Actions.OverrideCameraParams GetValue()
+    {
+        return null;
+    }
+    public static void RegisterFormat()
+    {
+    }
+
+    public static bool Init()
+    {
+        return default;
+    }
+    public static bool EmptyInit()
+    {
+        return default;
+    }
+    public class Beyond_Gameplay_Actions_OverrideCameraParamsFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.OverrideCameraParams>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, ref OverrideCameraParams value) {}
+    }
+
+    /// <summary>
+    /// Marked Preserve for the same stripping reason as the formatter in the class above.
+    /// </summary>
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
+    }
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
+    {
+    }
+}

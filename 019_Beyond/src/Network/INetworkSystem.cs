@@ -1,0 +1,15 @@
+using System;
+using Google.Protobuf;
+
+namespace Beyond.Network
+{
+    /// <summary>
+    /// ILuaCallCSharp marks this interface for xLua so Lua scripts can call it.
+    /// </summary>
+    public interface INetworkSystem : ILuaCallCSharp
+    {
+        void OnReConnect();
+
+        void SendMsg(IMessage msg, Action<int> onError);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using Google.Protobuf;
+using UnityEngine;
+
+namespace Beyond.Network
+{
+    public class NetConfig
+    {
+        public List<HostData> hosts;
+    }
+}

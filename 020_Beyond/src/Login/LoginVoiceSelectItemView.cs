@@ -1,0 +1,87 @@
+using Beyond.Resource;
+using Beyond.Resource.Catalog;
+using Beyond.Sound;
+using Beyond.TablePB.LocalTable.Beyond;
+using Beyond.UI;
+using Torbedex.Util;
+using IFix.Core;
+using UnityEngine;
+using UnityEngine.ResourceManagement.AsyncOperations;
+using UnityEngine.Serialization;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using Beyond;
+using Beyond.Login;
+using Beyond.Proto;
+using DG.Tweening;
+using Torbedex.Network;
+using TMPro;
+using Beyond.Audio;
+using Beyond.Network;
+using Beyond.Network.Proto;
+using Beyond.Package;
+using DG.Tweening.Core.Easing;
+using DG.Tweening.Plugins;
+using Google.Protobuf.Collections;
+using U8;
+using U8.SDK;
+using UnityEngine.Networking;
+
+namespace Beyond.Login;
+
+/// <summary>
+/// One selectable voice-language row; Init must be called before clicks reach a context.
+/// </summary>
+public class LoginVoiceSelectItemView : MonoBehaviour
+{
+    [SerializeField] private UIText[] _textNames = new UIText[1]; 
+
+    [SerializeField] private UIAnimationWrapper _anim;
+    [SerializeField] private UIButton _btnSelect;
+
+    private LoginAudioLangItem m_langItem;
+    private UISwitchTween m_selectTween;
+    private LoginContext m_context;
+
+    public void Init(LoginContext context)
+    {
+        m_context = context;
+        _btnSelect.onClick.AddListener(_OnClicked);
+    }
+
+    /// <summary>
+    /// Resets the select animation and plays the enter animation only when this row is the selected
+    /// one.
+    /// </summary>
+    public void RefreshView(LoginAudioLangItem langItem, bool isSelected)
+    {
+        m_langItem = langItem;
+        foreach (var t in _textNames)
+        {
+            t.SetMultilangID(langItem.lang);
+        }
+
+        _anim?.SetFirstFrame();
+        m_selectTween?.KillTween();
+        if (isSelected)
+            m_selectTween = _anim?.PlayAnim(UISwitchTween.Event.EnterStarted);
+    }
+
+    protected void OnDestroy()
+    {
+        _anim?.KillTween();
+        _btnSelect.onClick.RemoveListener(_OnClicked);
+    }
+
+    private void _OnClicked(PointerEventData s)
+    {
+        // Stores the choice on the shared context, then asks the voice model behind audioVoiceView
+        // to apply it.
+        m_context.selectedVoiceLang = m_langItem;
+
+        // 双向绑定模式的外部处理
+        m_context.audioVoiceView.GetComponent<LoginViewModelToken>().ToAddressable()
+            .Require<LoginVoiceSelectModel>()
+            .UpdateSelectedVoiceLang();
+    }
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using UnityEngine;
+using ENode = Beyond.Login.LoginWorkFlow.ENode;
+
+namespace Beyond.Login
+{
+    /// <summary>
+    /// Observable login state; T must be a class with a public parameterless constructor.
+    /// </summary>
+    public class LoginProperty<T> : LoginWorkFlow.IWorkerUpdateOnce where T : class, new()
+    {
+        private T m_value;
+
+        /// <summary>
+        /// A set, so binding the same binder twice keeps only one entry.
+        /// </summary>
+        private HashSet<ILoginBinder<T>> m_binders;
+
+        private LoginWorkFlow m_workflow;
+
+        private bool m_isDataChanged;
+
+        public bool isDataChanged
+        {
+            get { return this.m_isDataChanged; }
+
+            // The setter ignores its value, so the changed flag cannot be set through this
+            // property.
+            private set { }
+        }
+
+        /// <summary>
+        /// Getter-only and never assigned from m_value, so it keeps its default of null.
+        /// </summary>
+        public T value { get; }
+
+        public void NotifyDataChanged() { }
+
+        public void Bind(ILoginBinder<T> binder) { }
+
+        public void Worker_UpdateOnce() { }
+    }
+
+    public class LoginViewModel
+    {
+        public ENode workCachedCurNode;
+
+        public ENode workCurNode;
+
+        public bool isFirstLogin;
+
+        /// <summary>
+        /// An int counter rather than a flag, so repeated skip requests can be told apart.
+        /// </summary>
+        private int m_rqstSkipU8Login;
+        public int rqstSkipU8Login { get { return m_rqstSkipU8Login; } private set { m_rqstSkipU8Login = value; } }
+
+        public bool isU8LoginCancelled;
+
+        private int m_rqstResRepairCode;
+
+        public int rqstResRepairCode { get { return m_rqstResRepairCode; } private set { m_rqstResRepairCode = value; } }
+
+        public FAgeTipsPolicy ageTipsPolicy;
+
+        /// <summary>
+        /// Each visibility check returns false, so age, government notices and the menu stay
+        /// hidden.
+        /// </summary>
+        public bool IsAgeTipsVisible() {
+            return false;
+        }
+
+        public bool IsGovTipsVisible() {
+            return false;
+        }
+
+        public bool IsMenuVisible() {
+            return false;
+        }
+
+        public void RequestResourceRepair() { }
+
+        public void RequestSkipU8Login() { }
+
+        private static FAgeTipsPolicy _LoadAgeTipsPolicy() {
+            return default(FAgeTipsPolicy);
+        }
+
+        /// <summary>
+        /// Display switches per region plus whether the detail view may be opened.
+        /// </summary>
+        public struct FAgeTipsPolicy
+        {
+            public bool canOpenDetail;
+            public bool display {get; }
+            public bool displayCN;
+            public bool displayKR;
+        }
+    }
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using Beyond.Cfg;
+using Beyond.Login;
+using Beyond.Resource;
+using Beyond.Utils;
+using Misc;
+using UnityEngine;
+using Response = Beyond.Network.HttpSender.Result;
+
+namespace Beyond
+{
+	public partial class LoginManager : ExplicitSingleton<LoginManager>
+	{
+		/// <summary>
+		/// Threshold in bytes: 104857600 is 100 × 1024 × 1024, so 100 MiB; downloads at or above
+		/// this size are meant to prompt when not on Wi-Fi.
+		/// </summary>
+		public const long MIN_BYTES_SIZE_TO_NOTIFY_IF_NOT_WIFI = 104857600L;
+
+		private ISceneHandle m_splashSceneHandle;
+
+		private ISceneHandle m_sceneHandle;
+
+		private LoginContext m_context;
+
+		private LatchUtils.InvokeWhenUnlock m_workflowFinishLatch;
+
+		private LatchUtils.InvokeWhenUnlock m_workflowStartLatch;
+
+		/// <summary>
+		/// Held as weak references so a queued component that gets destroyed before binding is not
+		/// kept alive by this queue.
+		/// </summary>
+		private Queue<WeakReference<LoginSceneComponent>> m_pendingSceneComps;
+
+		private HashSet<LoginSceneComponent> m_sceneComps;
+
+		private LoginProgress m_progress;
+
+		private object m_dialogBlocker;
+
+		/// <summary>
+		/// Set privately only; callers read it but cannot switch quick-start mode from outside.
+		/// </summary>
+		public bool quickStart
+		{
+			get;
+			private set;
+		}
+
+		/// <summary>
+		/// Always false as written, so any branch keyed on a first login never runs.
+		/// </summary>
+		public bool firstLogin
+		{
+			get
+			{
+				return false;
+			}
+		}
+
+		public void RecordSplashSceneHandle(ISceneHandle splashSceneHandle)
+		{}
+
+		private void _ReleaseSplashScene()
+		{}
+
+		public IEnumerator InitCoroutine(bool quickStart)
+		{
+			yield break;
+		}
+
+		public bool IsReLoginInProgress()
+		{
+			return false;
+		}
+
+		public static void OnReleaseMainGame()
+		{}
+
+		public bool IsWorkflowInProgress()
+		{
+			return false;
+		}
+
+		private IEnumerator _ClearLoginSceneCoroutine()
+		{
+			yield break;
+		}
+
+		public void Clear()
+		{}
+
+		private void _ReleaseLoginScene()
+		{}
+
+		public void InvokeWhenWorkFlowFinished(Action callback)
+		{}
+
+		public void SceneComponentOnly_Bind(LoginSceneComponent comp)
+		{}
+
+		private void _BindPendingComponents()
+		{}
+
+		private void _Init()
+		{}
+
+		public bool IsLoginSceneLoading()
+		{
+			return false;
+		}
+
+		private void _PrepareBeforeLoginProcess()
+		{}
+
+		private IEnumerator _LoginWorkFlowCoroutine(LoginController nullableCtrl)
+		{
+			yield break;
+		}
+
+		private void _ClearWorkflowAndContext(bool isShutDownMode)
+		{}
+
+		public static IEnumerator FetchRemoteConfigUtilSuc(IRemoteConfig config, string configEnv, string keyErrorWithCode, string keyTimeout)
+		{
+			yield break;
+		}
+
+		private static string _ExtractErrorInfo(Response result, string keyErrorWithCode, string keyTimeout)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// Conditional on DEVELOPMENT_BUILD, so in other builds every call site is removed and the
+		/// ref argument keeps the caller's value.
+		/// </summary>
+		[Conditional("DEVELOPMENT_BUILD")]
+		public static void DevOnlyCheckEnableLocalResMode(ref bool enable)
+		{}
+
+		/// <summary>
+		/// Also stripped outside DEVELOPMENT_BUILD; useLocalResVersion is then left as the caller
+		/// passed it.
+		/// </summary>
+		[Conditional("DEVELOPMENT_BUILD")]
+		public static void DevOnlyUseLocalResVersion(ResVersionDevCfg config, ref bool useLocalResVersion)
+		{}
+	}
+
+	public class VietnamLoginAgePanel : MonoBehaviour
+	{
+		/// <summary>
+		/// Fixed asset path for the age notice prefab; moving or renaming the prefab requires
+		/// changing this string.
+		/// </summary>
+		private const string PREFAB_PATH = "Assets/Beyond/InitialAssets/Prefabs/Login/AgeTipsPanel.prefab";
+
+		private static FAssetProxyHandle s_prefabAssetHandle;
+
+		/// <summary>
+		/// Static and public, so at most one panel object is tracked at a time and any code may
+		/// read it.
+		/// </summary>
+		public static GameObject instance;
+
+		public static void InitializeOnLoad()
+		{}
+
+		public static void Init()
+		{}
+
+		public static void UnInit()
+		{}
+
+		private static void _OnLangChanged(GEnums.EnvLang envLang)
+		{}
+
+		private static void _Init()
+		{}
+
+		private static void _UnInit()
+		{}
+
+		private void OnApplicationQuit()
+		{}
+	}
+}

@@ -1,0 +1,223 @@
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace Proto {
+
+  #region Messages
+  /// <summary>
+  /// One dropped-loot entry in the scene: a drop id, counts of stackable items keyed by item id,
+  /// and a list of individual item entries.
+  /// </summary>
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class SCENE_DROP : pb::IMessage<SCENE_DROP>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SCENE_DROP> _parser;
+    private pb::UnknownFieldSet _unknownFields;
+    /// <summary>
+    /// Field numbers are the protobuf wire tags. Renumbering one breaks decoding against any peer
+    /// still using the old number, so keep them fixed.
+    /// </summary>
+    public const int DropIdFieldNumber = 1;
+    /// <summary>
+    /// Unsigned 64-bit id. Values above long.MaxValue are valid here, so don't narrow or
+    /// sign-convert it when passing it to other code.
+    /// </summary>
+    private ulong dropId_;
+    public const int StackableItemsFieldNumber = 2;
+    /// <summary>
+    /// Map entries go on the wire as repeated key/value pairs under tag 2. This codec describes how
+    /// one entry is encoded.
+    /// </summary>
+    private static readonly pbc::MapField<string, long>.Codec _map_stackableItems_codec;
+    /// <summary>
+    /// Keys are item ids as strings and values are counts. A map holds each key once, so an item id
+    /// cannot appear twice in one drop.
+    /// </summary>
+    private readonly pbc::MapField<string, long> stackableItems_;
+    /// <summary>
+    /// Wire tag for the repeated item-entry list.
+    /// </summary>
+    public const int InstListFieldNumber = 3;
+    private static readonly pb::FieldCodec<Proto.SCD_ITEM_GRID> _repeated_instList_codec;
+    /// <summary>
+    /// Kept in order, and duplicates are allowed, unlike the stackable map.
+    /// </summary>
+    private readonly pbc::RepeatedField<Proto.SCD_ITEM_GRID> instList_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+    public static pb::MessageParser<SCENE_DROP> Parser {
+      get { return null; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return null; }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return null; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public ulong DropId {
+      get { return dropId_; }
+      set { dropId_ = value; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::MapField<string, long> StackableItems {
+      get { return stackableItems_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public pbc::RepeatedField<Proto.SCD_ITEM_GRID> InstList {
+      get { return instList_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCENE_DROP Clone() {
+      return null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return false;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SCENE_DROP other) {
+      return false;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      return 0;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      return 0;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SCENE_DROP other) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    }
+  }
+
+  /// <summary>
+  /// Message sent from the server to the client, announcing that a drop was created. It carries one
+  /// SCENE_DROP.
+  /// </summary>
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed class SC_SCENE_DROP_CREATE : pb::IMessage<SC_SCENE_DROP_CREATE>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SC_SCENE_DROP_CREATE> _parser;
+    private pb::UnknownFieldSet _unknownFields;
+    /// <summary>
+    /// Wire tag of the nested drop. Keep it stable for compatibility with peers.
+    /// </summary>
+    public const int DropDataFieldNumber = 1;
+    /// <summary>
+    /// Singular message field. Unlike the collections in SCENE_DROP, it is a plain reference with a
+    /// setter, so it can be null.
+    /// </summary>
+    private SCENE_DROP dropData_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
+    public static pb::MessageParser<SC_SCENE_DROP_CREATE> Parser {
+      get { return null; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return null; }
+    }
+
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return null; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SCENE_DROP DropData {
+      get { return dropData_; }
+      set { dropData_ = value; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public SC_SCENE_DROP_CREATE Clone() {
+      return null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override bool Equals(object other) {
+      return false;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public bool Equals(SC_SCENE_DROP_CREATE other) {
+      return false;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override int GetHashCode() {
+      return 0;}
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return null;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void WriteTo(pb::CodedOutputStream output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public int CalculateSize() {
+      return 0;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(SC_SCENE_DROP_CREATE other) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public void MergeFrom(pb::CodedInputStream input) {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    }
+  }
+
+  #endregion
+
+}

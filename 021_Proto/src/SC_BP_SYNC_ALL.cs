@@ -1,0 +1,179 @@
+using pb = global::Google.Protobuf;
+using System.CodeDom.Compiler;
+using scg = global::System.Collections.Generic;
+using st = global::System.Threading;
+using sd = global::System.Diagnostics;
+
+namespace Proto {
+
+    /// <summary>
+    /// 赛季通行证
+    /// </summary>
+    public sealed class SC_BP_SYNC_ALL : pb::IMessage<SC_BP_SYNC_ALL>
+            , pb::IMessage
+            , global::System.IEquatable<SC_BP_SYNC_ALL>, pb::IDeepCloneable<SC_BP_SYNC_ALL>
+            , pb::IBufferMessage {
+
+        private static readonly pb::MessageParser<SC_BP_SYNC_ALL> _parser;
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public static pb::MessageParser<SC_BP_SYNC_ALL> Parser { get {return default(pb::MessageParser<SC_BP_SYNC_ALL>);} }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public static pb::Reflection.MessageDescriptor Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        pb::Reflection.MessageDescriptor pb::IMessage.Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
+
+
+
+        /// <summary>
+        ///赛季数据
+        /// </summary>
+        public const int SeasonDataFieldNumber = 1;
+
+        private pb::UnknownFieldSet _unknownFields;
+        private SCD_BP_SEASON_DATA seasonData_;
+        /// <summary>
+        ///赛季数据
+        /// </summary>
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public SCD_BP_SEASON_DATA SeasonData {
+            get {
+                return default(SCD_BP_SEASON_DATA);
+            }
+            set {
+            }
+        }
+
+        /// <summary>
+        ///等级数据
+        /// </summary>
+        public const int LevelDataFieldNumber = 2;
+
+        private SCD_BP_LEVEL_DATA levelData_;
+        /// <summary>
+        ///等级数据
+        /// </summary>
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public SCD_BP_LEVEL_DATA LevelData {
+            get {
+                return default(SCD_BP_LEVEL_DATA);
+            }
+            set {
+            }
+        }
+
+        /// <summary>
+        ///轨道数据
+        /// </summary>
+        public const int BpTrackMgrFieldNumber = 3;
+
+        private SCD_BP_TRACK_MGR bpTrackMgr_;
+        /// <summary>
+        ///轨道数据
+        /// </summary>
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public SCD_BP_TRACK_MGR BpTrackMgr {
+            get {
+                return default(SCD_BP_TRACK_MGR);
+            }
+            set {
+            }
+        }
+
+        /// <summary>
+        ///Bp任务
+        /// </summary>
+        public const int BpTaskMgrFieldNumber = 4;
+
+        private SCD_BP_TASK_MGR bpTaskMgr_;
+        /// <summary>
+        ///Bp任务
+        /// </summary>
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public SCD_BP_TASK_MGR BpTaskMgr {
+            get {
+                return default(SCD_BP_TASK_MGR);
+            }
+            set {
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [GeneratedCode("protoc", null)]
+        public SC_BP_SYNC_ALL Clone() {
+            return default(SC_BP_SYNC_ALL);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+            return default(bool);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public bool Equals(SC_BP_SYNC_ALL other) {
+            return default(bool);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+            return default(int);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public override string ToString() {
+            return default(string);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public int CalculateSize() {
+            return default(int);
+        }
+
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public void MergeFrom(SC_BP_SYNC_ALL other) {
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) {
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        }
+
+        #region Constructors
+        static SC_BP_SYNC_ALL() {
+        }
+        #endregion
+    }
+}
+
+#pragma warning restore 1591, 0612, 3021, 8981
+#nullable restore
