@@ -4,57 +4,6 @@ using UnityEngine;
 using Plugins.LibScePad;
 using Il2CppInspector.DLL;
 
-namespace Beyond.SourceGenerator
-{
-    /// <summary>
-    /// Marks a data block by element count (capacity), element size in bytes (tSize) and whether it
-    /// wraps around (ring). These are plain fields with no checks, so zero or negative values pass
-    /// through unchanged to whatever reads the attribute.
-    /// </summary>
-    [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000006")]
-    internal class DataNAttribute : Attribute
-    {
-        /// <summary>
-        /// Instance fields begin at 0x10, after the object header. The two ints take 0x10 and 0x14,
-        /// and the bool sits at 0x18. Reordering or resizing these fields moves every later offset.
-        /// </summary>
-        [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]
-        [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000019")]
-        public int capacity;
-
-        [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x14")]
-        [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400001A")]
-        public int tSize;
-
-        /// <summary>
-        /// With ring set, a full buffer of capacity elements would presumably overwrite its oldest
-        /// entry. Nothing in this type enforces that; it only carries the flag.
-        /// </summary>
-        [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x18")]
-        [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400001B")]
-        public bool ring;
-    }
-
-    /// <summary>
-    /// Marks a type as an entity component. layoutKind chooses its memory layout, and isTag marks a
-    /// component that carries no data.
-    /// </summary>
-    [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000008")]
-    internal class ECSComponentAttribute : Attribute
-    {
-        /// <summary>
-        /// The enum value is stored as a 4-byte int at 0x10, which puts the bool right after it at
-        /// 0x14.
-        /// </summary>
-        [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]
-        [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400001C")]
-        public System.Runtime.InteropServices.LayoutKind layoutKind;
-
-        [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x14")]
-        [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400001D")]
-        public bool isTag;
-    }
-}
 namespace Beyond.Input
 {
     /// <summary>

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+namespace Beyond
+{
+    /// <summary>
+    /// The entry behaviour that the first scene holds: it creates the game's roots and sets them
+    /// going each frame. The parts join their roots here as they come into the build.
+    /// </summary>
+    [DefaultExecutionOrder(-10000)]
+    public class GameEntry : MonoBehaviour
+    {
+        private void Awake()
+        {
+            Debug.Log("GameEntry: Awake");
+        }
+
+        private void Start()
+        {
+            Debug.Log("GameEntry: Start");
+        }
+
+        private void Update()
+        {
+            Debug.Log($"GameEntry: frame {Time.frameCount} (time {Time.time:F3}s)");
+        }
+
+        private void OnDestroy()
+        {
+            Debug.Log("GameEntry: OnDestroy");
+        }
+    }
+}

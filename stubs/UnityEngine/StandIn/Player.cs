@@ -1,0 +1,248 @@
+// Stand-in for the Unity player's loop (Unity engine): keeps the scene's objects, calls the
+// MonoBehaviour messages (Awake, OnEnable, Start, Update, LateUpdate, OnDisable, OnDestroy) in
+// [DefaultExecutionOrder] order, runs coroutines and advances Time. host/ drives it frame by frame.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+
+namespace UnityEngine.StandIn
+{
+    public static class Player
+    {
+        private sealed class State
+        {
+            public bool Awoken, Started, Enabled;
+            public int Order;
+            public long Sequence;
+        }
+
+        internal static readonly Stopwatch Clock = Stopwatch.StartNew();
+        private static readonly List<Object> s_Objects = new List<Object>();
+        private static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
+        private static readonly Dictionary<MonoBehaviour, State> s_State = new Dictionary<MonoBehaviour, State>();
+        private static readonly List<(Object obj, float at)> s_PendingDestroy = new List<(Object, float)>();
+        private static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
+        private static readonly Dictionary<Coroutine, object> s_Waits = new Dictionary<Coroutine, object>();
+        private static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
+        private static long s_Sequence;
+
+        /// <summary>Makes a scene object holding one component, as a scene file would.</summary>
+        public static GameObject CreateSceneObject(string name, params Type[] components) => new GameObject(name, components);
+
+        /// <summary>Runs the given number of frames, each <paramref name="frameSeconds"/> long.</summary>
+        public static void Run(int frames, float frameSeconds = 1f / 30f)
+        {
+            for (int i = 0; i < frames; i++) Frame(frameSeconds);
+        }
+
+        public static void Frame(float frameSeconds)
+        {
+            Time.unscaledDeltaTime = frameSeconds;
+            Time.deltaTime = Math.Min(frameSeconds, Time.maximumDeltaTime) * Time.timeScale;
+            Time.unscaledTime += frameSeconds;
+            Time.time += Time.deltaTime;
+            Time.frameCount++;
+
+            foreach (var b in Ordered())
+            {
+                var s = s_State[b];
+                if (!s.Started && s.Enabled && !b.m_Destroyed) { s.Started = true; CallMessage(b, "Start"); }
+            }
+            foreach (var b in Ordered()) if (Runs(b)) CallMessage(b, "Update");
+            StepCoroutines(afterLateUpdate: false);
+            foreach (var b in Ordered()) if (Runs(b)) CallMessage(b, "LateUpdate");
+            StepCoroutines(afterLateUpdate: true);
+            FlushDestroy();
+        }
+
+        internal static void Register(Object o) => s_Objects.Add(o);
+        internal static IEnumerable<Object> LiveObjects()
+        {
+            foreach (var o in s_Objects.ToArray()) if (!o.m_Destroyed) yield return o;
+        }
+
+        internal static void ComponentAdded(Component c)
+        {
+            s_Objects.Add(c);
+            if (c is not MonoBehaviour b) return;
+            var order = b.GetType().GetCustomAttribute<DefaultExecutionOrder>(true);
+            s_State[b] = new State { Order = order?.order ?? 0, Sequence = s_Sequence++ };
+            s_Behaviours.Add(b);
+            if (b.gameObject.activeInHierarchy) Wake(b);
+        }
+
+        private static void Wake(MonoBehaviour b)
+        {
+            var s = s_State[b];
+            if (!s.Awoken) { s.Awoken = true; CallMessage(b, "Awake"); }
+            if (!s.Enabled && b.enabled && !b.m_Destroyed && b.gameObject.activeInHierarchy) { s.Enabled = true; CallMessage(b, "OnEnable"); }
+        }
+
+        private static void Sleep(MonoBehaviour b)
+        {
+            var s = s_State[b];
+            if (!s.Enabled) return;
+            s.Enabled = false;
+            CallMessage(b, "OnDisable");
+            StopAllCoroutines(b);
+        }
+
+        internal static void EnabledChanged(Behaviour c, bool enabled)
+        {
+            if (c is not MonoBehaviour b || !s_State.ContainsKey(b) || !b.gameObject.activeInHierarchy) return;
+            if (enabled) Wake(b); else Sleep(b);
+        }
+
+        internal static void ActiveChanged(GameObject go, bool nowActive)
+        {
+            foreach (var b in go.GetComponentsInChildren<MonoBehaviour>(true))
+            {
+                if (!s_State.ContainsKey(b)) continue;
+                if (nowActive && b.gameObject.activeInHierarchy) Wake(b);
+                else if (!nowActive) Sleep(b);
+            }
+        }
+
+        internal static void ScheduleDestroy(Object o, float delay) => s_PendingDestroy.Add((o, Time.time + delay));
+
+        private static void FlushDestroy()
+        {
+            var due = s_PendingDestroy.FindAll(p => p.at <= Time.time);
+            s_PendingDestroy.RemoveAll(p => p.at <= Time.time);
+            foreach (var p in due) DestroyNow(p.obj);
+        }
+
+        internal static void DestroyNow(Object o)
+        {
+            if (o.m_Destroyed) return;
+            if (o is GameObject go)
+            {
+                foreach (Transform child in go.transform) DestroyNow(child.gameObject);
+                for (int i = go.m_Components.Count - 1; i >= 0; i--) DestroyNow(go.m_Components[i]);
+                go.transform.SetParent(null, false);
+                go.m_Destroyed = true;
+                return;
+            }
+            if (o is MonoBehaviour b && s_State.TryGetValue(b, out var s))
+            {
+                Sleep(b);
+                if (s.Awoken) CallMessage(b, "OnDestroy");
+                s_Behaviours.Remove(b);
+                s_State.Remove(b);
+            }
+            if (o is ScriptableObject) { CallMessage(o, "OnDisable"); CallMessage(o, "OnDestroy"); }
+            o.m_Destroyed = true;
+            s_Objects.Remove(o);
+        }
+
+        internal static Object Clone(Object original, Transform parent)
+        {
+            if (original is GameObject g)
+            {
+                var copy = new GameObject(g.name + "(Clone)");
+                copy.SetActive(false);
+                if (parent != null) copy.transform.SetParent(parent, false);
+                copy.transform.localPosition = g.transform.localPosition;
+                copy.transform.localRotation = g.transform.localRotation;
+                copy.transform.localScale = g.transform.localScale;
+                foreach (var c in g.m_Components)
+                    if (c is not Transform) copy.AddComponent(c.GetType());
+                copy.SetActive(g.activeSelf);
+                return copy;
+            }
+            if (original is ScriptableObject so) return ScriptableObject.CreateInstance(so.GetType());
+            throw new NotSupportedException("Instantiate of " + original.GetType().Name);
+        }
+
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            var co = new Coroutine { m_Owner = owner, m_Routine = routine };
+            s_Coroutines.Add(co);
+            Advance(co);
+            return co;
+        }
+        internal static void StopCoroutine(Coroutine co) { if (co != null) { co.m_Done = true; s_Coroutines.Remove(co); } }
+        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            foreach (var co in s_Coroutines.ToArray()) if (co.m_Owner == (object)owner && co.m_Routine == routine) StopCoroutine(co);
+        }
+        internal static void StopAllCoroutines(MonoBehaviour owner)
+        {
+            foreach (var co in s_Coroutines.ToArray()) if (ReferenceEquals(co.m_Owner, owner)) StopCoroutine(co);
+        }
+        internal static IEnumerator InvokeLater(MonoBehaviour owner, string method, float delay)
+        {
+            yield return new WaitForSeconds(delay);
+            CallMessage(owner, method);
+        }
+
+        private static void StepCoroutines(bool afterLateUpdate)
+        {
+            foreach (var co in s_Coroutines.ToArray())
+            {
+                if (co.m_Done) continue;
+                s_Waits.TryGetValue(co, out var wait);
+                if ((wait is WaitForEndOfFrame) != afterLateUpdate) continue;
+                if (!Ready(wait)) continue;
+                Advance(co);
+            }
+        }
+
+        private static bool Ready(object wait) => wait switch
+        {
+            null => true,
+            float until => Time.time >= until,
+            Coroutine other => other.m_Done,
+            IEnumerator nested => !nested.MoveNext(),
+            _ => true
+        };
+
+        private static void Advance(Coroutine co)
+        {
+            bool more;
+            try { more = co.m_Routine.MoveNext(); }
+            catch (Exception e) { Debug.LogException(e); more = false; }
+            if (!more) { co.m_Done = true; s_Coroutines.Remove(co); s_Waits.Remove(co); return; }
+            object y = co.m_Routine.Current;
+            s_Waits[co] = y switch
+            {
+                WaitForSeconds w => Time.time + w.m_Seconds,
+                _ => y
+            };
+        }
+
+        private static bool Runs(MonoBehaviour b) => s_State.TryGetValue(b, out var s) && s.Started && s.Enabled && !b.m_Destroyed;
+
+        private static List<MonoBehaviour> Ordered()
+        {
+            var list = new List<MonoBehaviour>(s_Behaviours);
+            list.Sort((a, b) =>
+            {
+                int c = s_State[a].Order.CompareTo(s_State[b].Order);
+                return c != 0 ? c : s_State[a].Sequence.CompareTo(s_State[b].Sequence);
+            });
+            return list;
+        }
+
+        /// <summary>Calls a parameterless message method on the object, as the engine does by name.</summary>
+        public static void CallMessage(object target, string message)
+        {
+            var type = target.GetType();
+            if (!s_Messages.TryGetValue((type, message), out var m))
+            {
+                for (var t = type; t != null && m == null; t = t.BaseType)
+                    m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                s_Messages[(type, message)] = m;
+            }
+            if (m == null) return;
+            try
+            {
+                var result = m.Invoke(target, null);
+                if (result is IEnumerator routine && target is MonoBehaviour b) StartCoroutine(b, routine);
+            }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
+        }
+    }
+}
