@@ -36,6 +36,15 @@ public class TickOwnerInfoGroup
     private bool m_hasActiveTickFunction;
 
     private static uint s_selfModifierInstanceId;
+
+    public TickOwnerInfoGroup(TickOwnerInfoGroupType groupType, bool ignoreGlobalTimeScale)
+    {
+        Reset();
+        m_groupType = groupType;
+        m_ignoreGlobalTimeScale = ignoreGlobalTimeScale;
+        _CalculateSelfTimeScale();
+        _CalculateFinalTimeScale();
+    }
     
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public List<TickOwnerInfo> GetTickOwnerInfo()
@@ -289,7 +298,7 @@ public class TickOwnerInfoGroup
 
         foreach (var tickTarget in m_tickTargets)
         {
-            tickTarget.OnParentTimeScaleChange(m_timeScale);
+            tickTarget.OnOwnerTimeScaleChange(m_timeScale);
         }
     }
 

@@ -105,6 +105,13 @@ namespace Beyond
         MONO_GROUP = 2,
         MANAGER_GROUP = 3,
         COMMON_GROUP = 4,
+
+        // The names the time manager and the owner groups use for the same groups.
+        _Invalid = NONE,
+        EntityGroup = ENTITY_GROUP,
+        MonoGroup = MONO_GROUP,
+        ManagerGroup = MANAGER_GROUP,
+        CommonGroup = COMMON_GROUP,
     }
 
 	/// <summary>

@@ -61,21 +61,21 @@ namespace Beyond
 
         private int m_timeScaleKeyCounter;
 
-        private readonly TickRoot m_preFrameTick = new TickRoot();
+        private readonly TickRoot m_preFrameTick = new TickRoot<PreFrameTickGroup>();
 
-        private readonly TickRoot m_fixedTick = new TickRoot();
+        private readonly TickRoot m_fixedTick = new TickRoot<FixedTickGroup>();
 
-        private readonly TickRoot m_frameTick = new TickRoot();
+        private readonly TickRoot m_frameTick = new TickRoot<FrameTickGroup>();
 
-        private readonly TickRoot m_postFrameTick = new TickRoot();
+        private readonly TickRoot m_postFrameTick = new TickRoot<PostFrameTickGroup>();
 
-        private readonly TickRoot m_lateTick = new TickRoot();
+        private readonly TickRoot m_lateTick = new TickRoot<LateTickGroup>();
 
-        private readonly TickRoot m_tailTick = new TickRoot();
+        private readonly TickRoot m_tailTick = new TickRoot<TailTickGroup>();
 
-        private readonly TickRoot m_tailLateTick = new TickRoot();
+        private readonly TickRoot m_tailLateTick = new TickRoot<TailLateTickGroup>();
 
-        private readonly TickRoot m_preLateTick = new TickRoot();
+        private readonly TickRoot m_preLateTick = new TickRoot<PreLateTickGroup>();
 
         private ListDict<Type, TickRoot> m_rootDic;
 
@@ -564,13 +564,13 @@ namespace Beyond
         public void RemoveTickOwnerGroup(TickOwnerInfoGroup tickGroup) => m_tickOwnerInfoContainer.RemoveTickOwnerGroup(tickGroup);
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void AddTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.AddTickOwner(tickOwner.tickOwnerInfo);
+        public void AddTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.AddTickOwner(tickOwner.GetTickOwnerInfo());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void TryRemoveTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.TryRemoveTickOwner(tickOwner.tickOwnerInfo);
+        public void TryRemoveTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.TryRemoveTickOwner(tickOwner.GetTickOwnerInfo());
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public void RemoveTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.RemoveTickOwner(tickOwner.tickOwnerInfo);
+        public void RemoveTickOwner(ITickOwner tickOwner) => m_tickOwnerInfoContainer.RemoveTickOwner(tickOwner.GetTickOwnerInfo());
         
 #endregion
 

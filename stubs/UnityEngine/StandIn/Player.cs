@@ -52,6 +52,7 @@ namespace UnityEngine.StandIn
             }
             foreach (var b in Ordered()) if (Runs(b)) CallMessage(b, "Update");
             StepCoroutines(afterLateUpdate: false);
+            LowLevel.PlayerLoop.RunPhase(typeof(PlayerLoop.PreLateUpdate));
             foreach (var b in Ordered()) if (Runs(b)) CallMessage(b, "LateUpdate");
             StepCoroutines(afterLateUpdate: true);
             FlushDestroy();

@@ -12,6 +12,7 @@ namespace Beyond
         private void Awake()
         {
             Debug.Log("GameEntry: Awake");
+            TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
         }
 
         private void Start()
@@ -22,11 +23,21 @@ namespace Beyond
         private void Update()
         {
             Debug.Log($"GameEntry: frame {Time.frameCount} (time {Time.time:F3}s)");
+            TimeManager.Instance.Tick(Time.unscaledDeltaTime);
+            Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
+        }
+
+        private void LateUpdate()
+        {
+            TimeManager.Instance.LateUpdate();
+            TimeManager.Instance.TailTick();
+            TimeManager.Instance.TailLateTick();
         }
 
         private void OnDestroy()
         {
             Debug.Log("GameEntry: OnDestroy");
+            TimeManager.DestroyInstance();
         }
     }
 }

@@ -1,0 +1,72 @@
+using System;
+
+namespace Beyond
+{
+    /// <summary>
+    /// One function ticked by a TickRoot in its group's order. Start puts it on the root's pending
+    /// list, from which the root takes it into its working list at its next tick; Stop pauses it.
+    /// With an interval it is called once enough time has gathered, with the gathered time.
+    /// </summary>
+    public class TickFunction
+    {
+        private readonly TickRoot m_root;
+        private readonly Action<float> m_tickFunc;
+        private float m_elapsedSinceTick;
+
+        public TickCategory category { get; }
+        public int tickGroup { get; }
+        public TickOwnerInfo tickOwnerInfo { get; }
+        public float tickInterval { get; set; }
+        public TickExclusiveTag exclusiveTickTag { get; }
+        public bool tickWhenTimeScaleZero { get; }
+        public TickFunctionStat stat { get; internal set; } = TickFunctionStat.Pause;
+        public bool isWorking => stat != TickFunctionStat.Pause;
+
+        internal TickFunction(TickRoot root, TickCategory category, int tickGroup, Action<float> tickFunc, TickOwnerInfo tickOwnerInfo, float tickInterval, TickExclusiveTag exclusiveTickTag, bool tickWhenTimeScaleZero)
+        {
+            m_root = root;
+            m_tickFunc = tickFunc;
+            this.category = category;
+            this.tickGroup = tickGroup;
+            this.tickOwnerInfo = tickOwnerInfo;
+            this.tickInterval = tickInterval;
+            this.exclusiveTickTag = exclusiveTickTag;
+            this.tickWhenTimeScaleZero = tickWhenTimeScaleZero;
+        }
+
+        public void Start()
+        {
+            if (stat != TickFunctionStat.Pause)
+                return;
+            stat = TickFunctionStat.PendingList;
+            m_root.AddPending(this);
+        }
+
+        public void Stop()
+        {
+            stat = TickFunctionStat.Pause;
+            m_elapsedSinceTick = 0;
+        }
+
+        /// <summary>
+        /// Ticks with the root's delta scaled by the owner's time scale. A zero delta is skipped
+        /// unless tickWhenTimeScaleZero is set.
+        /// </summary>
+        internal void Exec(float deltaTime)
+        {
+            if (tickOwnerInfo != null)
+                deltaTime *= tickOwnerInfo.GetTimeScale();
+            if (deltaTime <= 0f && !tickWhenTimeScaleZero)
+                return;
+            if (tickInterval > 0f)
+            {
+                m_elapsedSinceTick += deltaTime;
+                if (m_elapsedSinceTick < tickInterval)
+                    return;
+                deltaTime = m_elapsedSinceTick;
+                m_elapsedSinceTick = 0;
+            }
+            m_tickFunc(deltaTime);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Unity.Collections.NativeList<T> (Unity Collections): a managed list behind the same calls.
+using System;
+using System.Collections.Generic;
+
+namespace Unity.Collections
+{
+    public struct NativeList<T> : IDisposable where T : unmanaged
+    {
+        private List<T> m_list;
+        public NativeList(int initialCapacity, Allocator allocator) { m_list = new List<T>(initialCapacity); }
+        public int Length => m_list?.Count ?? 0;
+        public bool IsCreated => m_list != null;
+        public T this[int index] { get => m_list[index]; set => m_list[index] = value; }
+        public void Add(in T value) => m_list.Add(value);
+        public void Clear() => m_list.Clear();
+        public void Dispose() { m_list = null; }
+    }
+}
