@@ -87,21 +87,21 @@ public static class HGGpuClothManagerV2
 	[AddressAttribute(RVA = "0x0B3E8940", Offset = "0xB3E7340", VA = "0x000000018B3E8940")]
 	public static GpuClothClearBufferDataCPP GetClearBufferData_CSharpWrapper()
 	{
-		return null;
+		return default;
 	}
 
 	[TokenAttribute(Token = "0x06000079")]
 	[AddressAttribute(RVA = "0x0B3E89A0", Offset = "0xB3E73A0", VA = "0x000000018B3E89A0")]
 	public static GpuClothGroupUploadDataCPP GetUploadData_CSharpWrapper()
 	{
-		return null;
+		return default;
 	}
 
 	[TokenAttribute(Token = "0x0600007A")]
 	[AddressAttribute(RVA = "0x0B3E8A10", Offset = "0xB3E7410", VA = "0x000000018B3E8A10")]
 	public static GpuClothRenderDataCPP GetRenderData_CSharpWrapper()
 	{
-		return null;
+		return default;
 	}
 
 	/// <summary>

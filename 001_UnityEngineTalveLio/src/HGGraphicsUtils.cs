@@ -95,7 +95,7 @@ public static class HGGraphicsUtils
 	[FreeFunction("HGAllocateTempVertexBuffer")]
 	public static CBHandle HGAllocateTempVertexBuffer(int size)
 	{
-		return null;
+		return default;
 	}
 
 	/// <summary>

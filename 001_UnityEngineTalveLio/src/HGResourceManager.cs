@@ -74,13 +74,13 @@ public static class HGResourceManager
 	[RequiredByNativeCode]
 	public static VFSBlockFileInfo GetFileHashMapping(long originNameHash)
 	{
-		return null;
+		return default;
 	}
 
 	[RequiredByNativeCode]
 	public static VFSBlockFileInfo GetFilePathMapping(string originName)
 	{
-		return null;
+		return default;
 	}
 
 	[RequiredByNativeCode]

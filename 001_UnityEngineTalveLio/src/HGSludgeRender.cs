@@ -79,7 +79,7 @@ public static class HGSludgeRender
 
 	public static SludgeHeightmapInfo GetHeightmapInfo(Entity entity)
 	{
-		return null;
+		return default;
 	}
 
 	[MethodImpl(MethodImplOptions.InternalCall)]

@@ -1,0 +1,56 @@
+// Stand-in for Unity.Collections.NativeArray<T> (Unity collections): a small working one with a
+// managed array behind it (Length, indexer, Dispose, IsCreated).
+using System;
+
+namespace Unity.Collections
+{
+    public partial struct NativeArray<T> : IDisposable where T : struct
+    {
+        internal T[] m_Buffer;
+        internal Allocator m_AllocatorLabel;
+
+        public NativeArray(int length, Allocator allocator)
+        {
+            if (length < 0) throw new ArgumentOutOfRangeException(nameof(length), "Length must be >= 0");
+            m_Buffer = new T[length];
+            m_AllocatorLabel = allocator;
+        }
+
+        public NativeArray(T[] array, Allocator allocator)
+        {
+            if (array == null) throw new ArgumentNullException(nameof(array));
+            m_Buffer = (T[])array.Clone();
+            m_AllocatorLabel = allocator;
+        }
+
+        public bool IsCreated => m_Buffer != null;
+
+        public int Length => m_Buffer?.Length ?? 0;
+
+        public T this[int index]
+        {
+            get
+            {
+                CheckIndex(index);
+                return m_Buffer[index];
+            }
+            set
+            {
+                CheckIndex(index);
+                m_Buffer[index] = value;
+            }
+        }
+
+        public void Dispose()
+        {
+            if (m_Buffer == null) throw new ObjectDisposedException("The NativeArray is already disposed or was never created.");
+            m_Buffer = null;
+        }
+
+        private void CheckIndex(int index)
+        {
+            if (m_Buffer == null) throw new ObjectDisposedException("The NativeArray has been disposed or was never created.");
+            if ((uint)index >= (uint)m_Buffer.Length) throw new IndexOutOfRangeException($"Index {index} is out of range of '{m_Buffer.Length}' Length.");
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for the engine fork's UnityEngine.HDWRender module: the project names this namespace
+// only in using directives and calls none of its types, so it holds no public type.
+namespace UnityEngine.HDWRender
+{
+    internal static class HDWRenderNamespace
+    {
+    }
+}

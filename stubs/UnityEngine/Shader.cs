@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Shader (Unity engine): a compiled GPU shader.
+namespace UnityEngine
+{
+    public partial class Shader : Object
+    {
+    }
+}
