@@ -41,10 +41,12 @@ namespace Unity.Collections
             }
         }
 
+        // Like the engine's: disposing an array that is not created does nothing; one made over
+        // existing memory (Allocator.None) owns nothing, so it is only let go.
         public void Dispose()
         {
-            if (m_Buffer == null) throw new ObjectDisposedException("The NativeArray is already disposed or was never created.");
             m_Buffer = null;
+            m_AllocatorLabel = Allocator.Invalid;
         }
 
         private void CheckIndex(int index)
