@@ -5,6 +5,6 @@ namespace UnityEngine.Experimental.Rendering
     public enum GraphicsFormat
     {
         None = 0,
-        RGBA_ASTC4X4_UNorm = 130
+        RGBA_ASTC4X4_UNorm
     }
 }
