@@ -1,7 +1,8 @@
-// Stand-in for Unity.Jobs.JobHandle (Unity job system): jobs run at once, so a handle is always complete.
+// Stand-in for Unity.Jobs.JobHandle (Unity job system): the handle of a scheduled job. The
+// project names the Unity.Jobs namespace; add members as callers need them.
 namespace Unity.Jobs
 {
-    public struct JobHandle
+    public partial struct JobHandle
     {
         public bool IsCompleted => true;
         public void Complete() { }
