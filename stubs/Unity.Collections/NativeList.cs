@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Unity.Collections
 {
-    public struct NativeList<T> : IDisposable where T : unmanaged
+    public struct NativeList<T> : IDisposable where T : struct
     {
         private List<T> m_list;
         public NativeList(int initialCapacity, Allocator allocator) { m_list = new List<T>(initialCapacity); }

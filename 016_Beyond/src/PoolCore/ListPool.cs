@@ -15,6 +15,12 @@ namespace Beyond.PoolCore
         {
             ListPool<T>.Recycle(this);
         }
+
+        /// <summary>Lets go of the contents when the pool drops this collection.</summary>
+        internal void _Dispose()
+        {
+            Clear();
+        }
     }
     
     

@@ -53,6 +53,44 @@ namespace Beyond.PoolCore
             POOL_MAX_SIZE = ObjectPoolInfo<T>.Size > 0 ? ObjectPoolInfo<T>.Size : 256;
         }
 
+        private readonly Action<T> m_actionOnDestroy;
+
+        public ObjectPool() : this(0)
+        {
+        }
+
+        /// <summary>
+        /// Objects are made by ObjectPoolInfo&lt;T&gt;.construct when it is set, else by T's
+        /// parameterless constructor. A capacity of 0 or less means POOL_MAX_SIZE.
+        /// </summary>
+        public ObjectPool(int maxCapacity) : this(null, null, null, maxCapacity)
+        {
+        }
+
+        public ObjectPool(Func<T> createFunc, Action<T> actionOnGet, Action<T> actionOnRelease, int maxCapacity = 0)
+        {
+            m_stack = new Stack<object>();
+            m_constructor = createFunc ?? (() => ObjectPoolInfo<T>.construct != null ? ObjectPoolInfo<T>.construct(typeof(T)) : Activator.CreateInstance<T>());
+            m_actionOnGet = actionOnGet;
+            m_actionOnRelease = actionOnRelease;
+            m_maxCapacity = maxCapacity > 0 ? maxCapacity : POOL_MAX_SIZE;
+        }
+
+        /// <summary>
+        /// The pooled collections' form: <paramref name="create"/> is given this pool,
+        /// <paramref name="onRecycle"/> runs as an object comes back, <paramref name="onAllocate"/>
+        /// as one goes out, and <paramref name="onDestroy"/> is kept for objects the pool lets go.
+        /// </summary>
+        public ObjectPool(Func<ObjectPool<T>, T> create, Func<T, bool> onRecycle, Func<T, bool> onAllocate, Action<T> onDestroy, int maxCapacity)
+        {
+            m_stack = new Stack<object>();
+            m_constructor = () => create(this);
+            m_actionOnRelease = onRecycle == null ? null : t => onRecycle(t);
+            m_actionOnGet = onAllocate == null ? null : t => onAllocate(t);
+            m_actionOnDestroy = onDestroy;
+            m_maxCapacity = maxCapacity > 0 ? maxCapacity : POOL_MAX_SIZE;
+        }
+
         public Func<T> constructor
         {
             set { m_constructor = value; }
@@ -127,6 +165,7 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _OnAllocate(object obj)
         {
+            m_actionOnGet?.Invoke((T)obj);
         }
 
         /// <summary>
@@ -136,6 +175,7 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _OnRecycle(object obj)
         {
+            m_actionOnRelease?.Invoke((T)obj);
         }
 
 
