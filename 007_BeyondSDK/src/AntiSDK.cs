@@ -24,12 +24,12 @@ public static class AntiSDK
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[Token(Token = "0x06000001")]
 	[Address(RVA = "0xF613E0", Offset = "0xF5FDE0", VA = "0x1_80F6_13E0")]
-	public static extern nint GetConst(string name, int value);
+	public static nint GetConst(string name, int value) => HGP.HGPNative.GetConst(name, value);
 
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[Token(Token = "0x06000002")]
 	[Address(RVA = "0xF61490", Offset = "0xF5FE90", VA = "0x1_80F6_1490")]
-	public static extern nint TestFrom(string first, string second);
+	public static nint TestFrom(string first, string second) => HGP.HGPNative.TestFrom(first, second);
 
 	[Token(Token = "0x17000001")]
 	public static bool isInterfaceDisabled

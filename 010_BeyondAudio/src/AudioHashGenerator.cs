@@ -13,13 +13,27 @@ public static class AudioHashGenerator
 	[global::IFix.Core.IDTag(0)]
 	public static global::System.UInt32 Compute(global::System.String inStr)
 	{
-		return default(global::System.UInt32);
+		uint hash = OFFSET_BASIS32;
+		foreach (char c in inStr)
+		{
+			hash = (hash * PRIME32) ^ _GetUintFromCharToLower(c);
+		}
+		return hash;
 	}
 
 	[global::IFix.Core.IDTag(1)]
 	public static global::System.UInt32 Compute(global::System.String inStr1, global::System.String inStr2)
 	{
-		return default(global::System.UInt32);
+		uint hash = OFFSET_BASIS32;
+		foreach (char c in inStr1)
+		{
+			hash = (hash * PRIME32) ^ _GetUintFromCharToLower(c);
+		}
+		foreach (char c in inStr2)
+		{
+			hash = (hash * PRIME32) ^ _GetUintFromCharToLower(c);
+		}
+		return hash;
 	}
 
 	/// <summary>
@@ -28,7 +42,15 @@ public static class AudioHashGenerator
 	[global::IFix.Core.IDTag(2)]
 	public static global::System.UInt32 Compute(params global::System.String[] strings)
 	{
-		return default(global::System.UInt32);
+		uint hash = OFFSET_BASIS32;
+		foreach (string str in strings)
+		{
+			foreach (char c in str)
+			{
+				hash = (hash * PRIME32) ^ _GetUintFromCharToLower(c);
+			}
+		}
+		return hash;
 	}
 
 	/// <summary>
@@ -38,6 +60,6 @@ public static class AudioHashGenerator
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
 	private static global::System.UInt32 _GetUintFromCharToLower(global::System.Char c)
 	{
-		return default(global::System.UInt32);
+		return (c >= 'A' && c <= 'Z') ? (uint)(c + 32) : c;
 	}
 }

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace Beyond.Rendering
 {
-    public class EntityVFXControllerBase
+    public partial class EntityVFXControllerBase
     {
         /// <summary>
         /// These mirror the same three settings on EntityVFXAssetBase.

@@ -5,7 +5,7 @@ namespace Beyond.Input
 {
 	// Token: 0x02000023 RID: 35
 	[Token(Token = "0x02000023")]
-	public interface IBindingView
+	public partial interface IBindingView
 	{
 		// Token: 0x1700003F RID: 63
 		// (get) Token: 0x06000106 RID: 262

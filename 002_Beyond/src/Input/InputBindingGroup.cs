@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Input
 {
 	[Serializable]
-	public class InputBindingGroup
+	public partial class InputBindingGroup
 	{
 		public int id { get; }
 

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Input
 {
 	[Serializable]
-	public class InputBindingInfo
+	public partial class InputBindingInfo
 	{
 		public int id { get; }
 

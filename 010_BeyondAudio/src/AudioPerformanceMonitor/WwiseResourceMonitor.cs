@@ -30,7 +30,7 @@ public class WwiseResourceMonitor : Singleton<global::Beyond.Audio.AudioPerforma
 
 	public global::Beyond.Audio.AudioPerformanceMonitor.WwiseResourceMonitorItem SampleRawWwiseResource()
 	{
-		return null;
+		return default;
 	}
 
 	/// <summary>

@@ -1,0 +1,19 @@
+using System;
+using UnityEngine;
+
+namespace Beyond.Audio
+{
+	// The id of one sound-engine object (event, state, switch ...) as the configs store it.
+	// GetValue gives the id the sound engine takes.
+	[Serializable]
+	public struct AudioId
+	{
+		[SerializeField]
+		private uint m_value;
+
+		public uint GetValue()
+		{
+			return this.m_value;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Gradient (Unity engine); plain.
+namespace UnityEngine
+{
+    public partial class Gradient
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.LODGroup (Unity engine); plain.
+namespace UnityEngine
+{
+    public partial class LODGroup : Component
+    {
+    }
+}

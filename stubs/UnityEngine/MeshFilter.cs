@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.MeshFilter (Unity engine); plain.
+namespace UnityEngine
+{
+    public partial class MeshFilter : Component
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for UnityEngine.Shader (Unity engine): PropertyToID gives each property name one stable id, as the engine does.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public partial class Shader : Object
+    {
+        private static readonly Dictionary<string, int> s_PropertyIds = new Dictionary<string, int>();
+
+        public static int PropertyToID(string name)
+        {
+            lock (s_PropertyIds)
+            {
+                if (!s_PropertyIds.TryGetValue(name, out int id))
+                {
+                    id = s_PropertyIds.Count + 1;
+                    s_PropertyIds.Add(name, id);
+                }
+                return id;
+            }
+        }
+    }
+}
