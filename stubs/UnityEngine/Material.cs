@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Material (Unity engine): a shader's property set; plain.
+// Stand-in for UnityEngine.Material (Unity engine): a shader with its property values.
 namespace UnityEngine
 {
     public partial class Material : Object

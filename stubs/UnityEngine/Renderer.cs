@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Renderer (Unity engine): the base of drawn components; plain.
+// Stand-in for UnityEngine.Renderer (Unity engine): base of the components that draw.
 namespace UnityEngine
 {
     public partial class Renderer : Component

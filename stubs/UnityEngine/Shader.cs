@@ -1,11 +1,10 @@
-// Stand-in for UnityEngine.Shader (Unity engine): PropertyToID gives each property name one stable id, as the engine does.
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.Shader (Unity engine): a compiled GPU shader.
 namespace UnityEngine
 {
     public partial class Shader : Object
     {
-        private static readonly Dictionary<string, int> s_PropertyIds = new Dictionary<string, int>();
+        // PropertyToID gives each property name one stable id, as the engine does.
+        private static readonly System.Collections.Generic.Dictionary<string, int> s_PropertyIds = new System.Collections.Generic.Dictionary<string, int>();
 
         public static int PropertyToID(string name)
         {

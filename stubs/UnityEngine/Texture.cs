@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture (Unity engine); plain.
+// Stand-in for UnityEngine.Texture (Unity engine): base of the GPU textures.
 namespace UnityEngine
 {
     public partial class Texture : Object
