@@ -3,7 +3,7 @@ using System.Reflection.Emit;
 using XLua.LuaDLL;
 namespace XLua {
 	[global::Il2CppInspector.DLL.Token(Token = "0x0200006A")]
-	public interface IOverloadMethodWrap {
+	public partial interface IOverloadMethodWrap {
 		[global::Il2CppInspector.DLL.Token(Token = "0x17000018")]
 		bool InitedForDelegateCall { [global::Il2CppInspector.DLL.Token(Token = "0x06000107")] get; }
 

@@ -75,7 +75,7 @@ namespace XLua
 	//     will be thrown if the class is set to anything that is not extended from System.Delegate.
 	//     Set the System.Type parameter to typeof (YourDelegateType)
 	[global::Il2CppInspector.DLL.Token(Token = "0x02000081")]
-	public class MonoPInvokeCallbackAttribute : global::System.Attribute
+	public partial class MonoPInvokeCallbackAttribute : global::System.Attribute
 	{
 		/// <summary>
 		/// Holds the delegate type passed as typeof(YourDelegateType). Per the summary, it must

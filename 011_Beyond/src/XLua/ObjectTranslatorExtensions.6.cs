@@ -10,7 +10,7 @@ namespace XLua
 	/// rule. The slot at index is read as a Lua integer and cast straight to the enum, so the
 	/// enum's numeric values are the contract between scripts and C#.
 	/// </summary>
-	public static class ObjectTranslatorExtensions
+	public static partial class ObjectTranslatorExtensions
 	{
 		/// <summary>
 		/// The method name carries the full type path, such as Beyond, GameSetting and the enum

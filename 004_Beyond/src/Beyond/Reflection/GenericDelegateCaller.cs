@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Beyond.Reflection
 {
 	// Token: 0x02000008 RID: 8
-	public class GenericDelegateCaller
+	public partial class GenericDelegateCaller
 	{
 		// Token: 0x06000032 RID: 50
 		public static Type GetCustomDelegateType(string delegateName)

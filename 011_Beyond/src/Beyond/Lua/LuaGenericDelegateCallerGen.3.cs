@@ -6,7 +6,7 @@ using System;
 namespace Beyond.Lua
 {
     // Token: 0x0200085F RID: 2143
-    public class LuaGenericDelegateCallerGen
+    public partial class LuaGenericDelegateCallerGen
     {
         /// <summary>
         /// Every caller in this class has the same shape: the Lua state, the delegate to invoke,

@@ -11,7 +11,7 @@ namespace Beyond.Lua
     /// 1, calls the delegate, then pushes the return value followed by any ref or out values. The
     /// int it returns is the number of values the script receives.
     /// </summary>
-    public class LuaGenericDelegateCallerGen
+    public partial class LuaGenericDelegateCallerGen
     {
         /// <summary>
         /// Adapter for Func&lt;object, EVFSBlockType, long&gt;. The long goes back through

@@ -8,7 +8,7 @@ namespace Beyond.Lua
     /// run together after "Lua", then an underscore, then the return type, then "Call". Callers
     /// pick an entry point by that name, so renaming one breaks the match with its shape.
     /// </summary>
-    public class LuaGenericDelegateCallerGen
+    public partial class LuaGenericDelegateCallerGen
     {
         /// <summary>
         /// The result is the number of values left for the script on the Lua stack at L. Zero means

@@ -9,7 +9,7 @@ namespace Beyond.Reflection
     /// throws InvalidCastException before the call. Null arguments are passed through unchanged,
     /// and the delegate must handle them.
     /// </summary>
-    public class GenericDelegateCallerGen
+    public partial class GenericDelegateCallerGen
     {
         public static Beyond.Reflection.StructSizeGen.FStructSize72 objectboolintint_FStructSize72Call(Delegate @delegate, System.Object p0, System.Boolean p1, System.Int32 p2, System.Int32 p3) {
             Func<System.Object, System.Boolean, System.Int32, System.Int32, System.Object> typedDelegate = (Func<System.Object, System.Boolean, System.Int32, System.Int32, System.Object>)@delegate;

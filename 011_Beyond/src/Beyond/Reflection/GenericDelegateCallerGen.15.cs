@@ -10,7 +10,7 @@ namespace Beyond.Reflection
 	/// passes arguments in the wrong layout.
 	/// </summary>
 	[global::Il2CppInspector.DLL.Token(Token = "0x02000860")]
-	public class GenericDelegateCallerGen
+	public partial class GenericDelegateCallerGen
 	{
 		/// <summary>
 		/// Three inputs and an object result. The return parameter is covariant ("out T3"), so a

@@ -9,7 +9,7 @@ namespace Beyond.Reflection;
 /// breaks any code that looks it up by that name.
 /// </summary>
 [TokenAttribute(Token = "0x02000860")]
-public class GenericDelegateCallerGen
+public partial class GenericDelegateCallerGen
 {
     /// <summary>
     /// In the shapes that return a value, the last generic parameter is the return type and is

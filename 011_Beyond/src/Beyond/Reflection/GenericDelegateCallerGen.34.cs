@@ -2,7 +2,7 @@ using Il2CppInspector.DLL;
 namespace Beyond.Reflection {
 	// Token: 0x02000860 RID: 2144
 	[Token(Token = "0x02000860")]
-	public class GenericDelegateCallerGen
+	public partial class GenericDelegateCallerGen
 	{
 		// Token: 0x02000B61 RID: 2913
 		[Token(Token = "0x02000B61")]

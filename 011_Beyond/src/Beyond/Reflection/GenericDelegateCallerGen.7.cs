@@ -320,9 +320,7 @@ namespace Beyond.Reflection
 		// Token: 0x060073E4 RID: 29668 RVA: 0x024B5790 File Offset: 0x024B4190
 		public static StructSizeGen.FStructSize40 objectFStructSize16bool_FStructSize40Call(Delegate @delegate, object p0, StructSizeGen.FStructSize16 p1, bool p2)
 		{
-			// Returning null compiles only if FStructSize40 is a reference type. Callers therefore
-			// receive a null reference, not a zeroed value.
-			return null;
+			return default;
 		}
 
 		// Token: 0x060073E5 RID: 29669 RVA: 0x024B5840 File Offset: 0x024B4240

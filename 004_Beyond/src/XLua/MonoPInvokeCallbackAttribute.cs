@@ -1,0 +1,12 @@
+using System;
+
+namespace XLua
+{
+	public partial class MonoPInvokeCallbackAttribute
+	{
+		public MonoPInvokeCallbackAttribute(Type t)
+		{
+			this.type = t;
+		}
+	}
+}

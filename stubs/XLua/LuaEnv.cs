@@ -1,0 +1,39 @@
+// Stand-in for the xLua runtime's LuaEnv: owns one real Lua 5.4 state (through KeraLua) and its
+// ObjectTranslator. The project's ObjectTranslatorPool lives in the project, so whoever makes an
+// env adds (L, translator) to it, as xLua's LuaEnv constructor does.
+using System;
+using System.Collections.Generic;
+
+namespace XLua
+{
+    public class LuaEnv : IDisposable
+    {
+        public delegate byte[] CustomLoader(ref string filepath);
+
+        private KeraLua.Lua state;
+        internal List<CustomLoader> customLoaders = new List<CustomLoader>();
+
+        public IntPtr L;
+        public ObjectTranslator translator;
+
+        public LuaEnv()
+        {
+            state = new KeraLua.Lua(true);
+            L = state.Handle;
+            translator = new ObjectTranslator(this, L);
+        }
+
+        public void AddLoader(CustomLoader loader)
+        {
+            customLoaders.Add(loader);
+        }
+
+        public void Dispose()
+        {
+            if (state == null) return;
+            state.Dispose();
+            state = null;
+            L = IntPtr.Zero;
+        }
+    }
+}

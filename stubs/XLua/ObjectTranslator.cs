@@ -1,0 +1,83 @@
+// Stand-in for the xLua runtime's ObjectTranslator: moves C# values to and from a real Lua 5.4
+// stack (through the LuaDLL.Lua stand-in over KeraLua). Numbers, booleans and strings become Lua
+// values; any other object is held here and reaches Lua as a userdata carrying its slot number.
+// Only the members the project calls.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using KeraLua;
+
+namespace XLua
+{
+    public class ObjectTranslator
+    {
+        private readonly List<object> heldObjects = new List<object>();
+
+        public LuaEnv luaEnv;
+
+        public ObjectTranslator(LuaEnv luaenv, IntPtr L)
+        {
+            luaEnv = luaenv;
+        }
+
+        public static void report(string message)
+        {
+            UnityEngine.Debug.LogError(message);
+        }
+
+        public void Push(IntPtr L, object o)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            switch (o)
+            {
+                case null: s.PushNil(); return;
+                case bool b: s.PushBoolean(b); return;
+                case string str: s.PushString(str); return;
+                case sbyte or byte or short or ushort or int or uint or long:
+                    s.PushInteger(Convert.ToInt64(o)); return;
+                case ulong ul: s.PushInteger((long)ul); return;
+                case float or double or decimal: s.PushNumber(Convert.ToDouble(o)); return;
+                case Enum e: s.PushInteger(Convert.ToInt64(e)); return;
+            }
+            int slot = heldObjects.Count;
+            heldObjects.Add(o);
+            IntPtr block = s.NewUserData(sizeof(int));
+            Marshal.WriteInt32(block, slot);
+        }
+
+        public void PushAny(IntPtr L, object o) => Push(L, o);
+
+        public void PushByType<T>(IntPtr L, T v) => Push(L, v);
+
+        /// <summary>The C# value at index, as Lua holds it: null for nil, long or double for numbers.</summary>
+        public object getObject(IntPtr L, int index)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            switch (s.Type(index))
+            {
+                case LuaType.Boolean: return s.ToBoolean(index);
+                case LuaType.Number: return s.IsInteger(index) ? s.ToInteger(index) : s.ToNumber(index);
+                case LuaType.String: return s.ToString(index, false);
+                case LuaType.LightUserData: return s.ToUserData(index);
+                case LuaType.UserData:
+                    int slot = Marshal.ReadInt32(s.ToUserData(index));
+                    return slot >= 0 && slot < heldObjects.Count ? heldObjects[slot] : null;
+                default: return null;
+            }
+        }
+
+        /// <summary>The value at index converted to type; null where it is neither that type nor convertible.</summary>
+        public object GetObject(IntPtr L, int index, Type type)
+        {
+            object o = getObject(L, index);
+            if (o == null || type == typeof(object) || type.IsInstanceOfType(o)) return o;
+            if (type.IsEnum && o is long n) return Enum.ToObject(type, n);
+            if (o is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
+            {
+                try { return Convert.ChangeType(o, type); }
+                catch (Exception) { return null; }
+            }
+            return null;
+        }
+    }
+}
