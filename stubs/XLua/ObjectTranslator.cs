@@ -56,7 +56,7 @@ namespace XLua
             switch (s.Type(index))
             {
                 case LuaType.Boolean: return s.ToBoolean(index);
-                case LuaType.Number: return s.IsInteger(index) ? s.ToInteger(index) : s.ToNumber(index);
+                case LuaType.Number: return s.IsInteger(index) ? (object)s.ToInteger(index) : s.ToNumber(index);
                 case LuaType.String: return s.ToString(index, false);
                 case LuaType.LightUserData: return s.ToUserData(index);
                 case LuaType.UserData:
@@ -66,16 +66,20 @@ namespace XLua
             }
         }
 
-        /// <summary>The value at index converted to type; null where it is neither that type nor convertible.</summary>
+        /// <summary>
+        /// The value at index as type: the object itself where it is one; a Lua number converted to
+        /// a numeric type or enum, or to string as Lua coerces it; null otherwise.
+        /// </summary>
         public object GetObject(IntPtr L, int index, Type type)
         {
             object o = getObject(L, index);
             if (o == null || type == typeof(object) || type.IsInstanceOfType(o)) return o;
-            if (type.IsEnum && o is long n) return Enum.ToObject(type, n);
-            if (o is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
+            if (o is long || o is double)
             {
-                try { return Convert.ChangeType(o, type); }
-                catch (Exception) { return null; }
+                if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt64(o));
+                if (type == typeof(string)) return Convert.ToString(o, System.Globalization.CultureInfo.InvariantCulture);
+                if (type.IsPrimitive && type != typeof(bool) && type != typeof(char) && type != typeof(IntPtr) && type != typeof(UIntPtr))
+                    return Convert.ChangeType(o, type);
             }
             return null;
         }
