@@ -54,5 +54,8 @@ namespace Unity.Collections
             if (m_Buffer == null) throw new ObjectDisposedException("The NativeArray has been disposed or was never created.");
             if ((uint)index >= (uint)m_Buffer.Length) throw new IndexOutOfRangeException($"Index {index} is out of range of '{m_Buffer.Length}' Length.");
         }
+    
+        public Span<T> AsSpan() => m_Buffer;
+        public T[] ToArray() => (T[])m_Buffer.Clone();
     }
 }

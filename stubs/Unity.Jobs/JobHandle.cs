@@ -4,5 +4,7 @@ namespace Unity.Jobs
 {
     public partial struct JobHandle
     {
+        public bool IsCompleted => true;
+        public void Complete() { }
     }
 }

@@ -4,5 +4,11 @@ namespace UnityEngine.LowLevel
 {
     public partial struct PlayerLoopSystem
     {
+        public System.Type type;
+        public PlayerLoopSystem[] subSystemList;
+        public UpdateFunction updateDelegate;
+        public System.IntPtr updateFunction;
+        public System.IntPtr loopConditionFunction;
+        public delegate void UpdateFunction();
     }
 }
