@@ -5,6 +5,7 @@ using Beyond.Input;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
+using XLua;
 
 namespace Beyond.UI
 {

@@ -5,7 +5,7 @@ namespace Beyond.UI
 	{
 		// Token: 0x1700001A RID: 26
 		// (get) Token: 0x060000E6 RID: 230 RVA: 0x0345E4C0 File Offset: 0x0345CEC0
-		protected override TickableUIMono.TickType tickOption
+		protected override TickType tickOption
 		{
 			// The tick type decides when Tick runs. Refresh has two overloads, and a float one,
 			// which callers can invoke outside the tick. sceneCamera is a public field.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Beyond.Input;
 using UnityEngine;
 using UnityEngine.UI;
+using XLua;
 
 namespace Beyond.UI
 {

@@ -9,6 +9,7 @@ using System.Linq;
 using UnityEngine.Profiling;
 using UnityEngine.EventSystems;
 using Beyond.Audio;
+using XLua;
 
 namespace Beyond.UI
 {

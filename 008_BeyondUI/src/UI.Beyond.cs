@@ -6,6 +6,7 @@ using Beyond.UI.UIState;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using XLua;
 
 namespace Beyond.UI
 {

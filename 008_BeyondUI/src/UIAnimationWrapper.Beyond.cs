@@ -8,6 +8,7 @@ using Common.Beyond.Assert;
 using Beyond.Audio;
 using Beyond.Extension;
 using DG.Tweening;
+using XLua;
 
 namespace Beyond.UI
 {

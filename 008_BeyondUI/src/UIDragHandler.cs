@@ -1,6 +1,7 @@
 using Beyond.Input;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using XLua;
 
 namespace Beyond.UI;
 

@@ -10,6 +10,7 @@ using Beyond.UI;
 using UnityEngine.Serialization;
 using UnityEngine.Events;
 using Beyond.Audio;
+using XLua;
 
 namespace Beyond.UI
 {

@@ -34,12 +34,12 @@ namespace Beyond.UI
 		/// <summary>
 		/// Tick option is fixed at NoTick for this component.
 		/// </summary>
-		protected override TickManager.TickType tickOption
+		protected override TickType tickOption
 		{
 			get
 			{
 				// NoTick means the tick manager never updates this component.
-				return TickManager.TickType.NoTick;
+				return TickType.NoTick;
 			}
 		}
 	}

@@ -28,12 +28,12 @@ namespace Beyond.UI
 		/// <summary>
 		/// Tick option is fixed at LateTick for this component.
 		/// </summary>
-		protected override TickManager.TickType tickOption
+		protected override TickType tickOption
 		{
 			get
 			{
 				// Uses LateTick so it runs after the regular ticks.
-				return TickManager.TickType.LateTick;
+				return TickType.LateTick;
 			}
 		}
 	}

@@ -12,12 +12,12 @@ namespace Beyond.UI
 
 		private UIImage m_image;
 
-		protected override TickManager.TickType tickOption
+		protected override TickType tickOption
 		{
 			get
 			{
 				// This hint is never ticked by the tick manager.
-				return TickManager.TickType.NoTick;
+				return TickType.NoTick;
 			}
 		}
 	}

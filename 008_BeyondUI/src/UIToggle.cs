@@ -1,3 +1,4 @@
+using XLua;
 namespace Beyond.UI
 {
     /// <summary>

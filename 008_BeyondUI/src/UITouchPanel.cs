@@ -4,6 +4,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 using Beyond.Input;
+using XLua;
 
 namespace Beyond.UI
 {

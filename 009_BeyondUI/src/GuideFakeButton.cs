@@ -3,6 +3,7 @@ using Beyond.Input;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using XLua;
 
 namespace Beyond.UI;
 

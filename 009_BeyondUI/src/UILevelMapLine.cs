@@ -1,5 +1,6 @@
 using Beyond;
 using UnityEngine;
+using XLua;
 
 namespace Beyond.UI;
 

@@ -1,6 +1,7 @@
 using Beyond;
 using Beyond.Gameplay;
 using UnityEngine;
+using XLua;
 
 namespace Beyond.UI;
 

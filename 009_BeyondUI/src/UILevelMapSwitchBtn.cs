@@ -2,6 +2,7 @@ using Beyond;
 using Beyond.Gameplay;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using XLua;
 
 namespace Beyond.UI;
 

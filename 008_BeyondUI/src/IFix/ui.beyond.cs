@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using IFix.Core;
 using UnityEngine;
+using XLua;
 
 namespace Beyond.UI {
     /// <summary>

@@ -1,0 +1,12 @@
+// Stand-in for TMPro.MaterialReference (TextMeshPro): a material used by part of a text.
+using UnityEngine;
+
+namespace TMPro
+{
+    public partial struct MaterialReference
+    {
+        public int index;
+        public TMP_FontAsset fontAsset;
+        public Material material;
+    }
+}

@@ -1,0 +1,36 @@
+// Stand-in for TMPro.TMP_Text (TextMeshPro, as customised by the project: the font asset is an
+// overridable m_fontAsset property, and mesh clearing and text repopulating are overridable).
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace TMPro
+{
+    public abstract partial class TMP_Text : MaskableGraphic
+    {
+        [SerializeField] protected string m_text = "";
+        [SerializeField] protected float m_fontSize = 36f;
+        [SerializeField] protected Material m_sharedMaterial;
+        private TMP_FontAsset m_FontAssetValue;
+        protected TMP_TextInfo m_textInfo = new TMP_TextInfo();
+
+        public virtual string text { get => m_text; set { m_text = value ?? ""; SetVerticesDirty(); } }
+        public virtual TMP_FontAsset m_fontAsset { get => m_FontAssetValue; set => m_FontAssetValue = value; }
+        public TMP_FontAsset font { get => m_fontAsset; set => m_fontAsset = value; }
+        public virtual Material fontSharedMaterial { get => m_sharedMaterial; set => SetSharedMaterial(value); }
+        public float fontSize { get => m_fontSize; set => m_fontSize = value; }
+        public int maxVisibleCharacters { get; set; } = 99999;
+        public HorizontalAlignmentOptions horizontalAlignment { get; set; } = HorizontalAlignmentOptions.Left;
+        public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
+        public bool richText { get; set; } = true;
+        public TMP_TextInfo textInfo => m_textInfo;
+        public virtual float preferredWidth => m_fontSize * 0.5f * m_text.Length;
+        public virtual float preferredHeight => m_text.Length == 0 ? 0f : m_fontSize;
+
+        public virtual void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false) { m_textInfo.characterCount = m_text.Length; }
+        public virtual void ClearMesh() { }
+        public virtual void RefreshPopulateText() { }
+        protected virtual Material LoadMaterial(string materialName) => null;
+        protected virtual void SetSharedMaterial(Material mat) => m_sharedMaterial = mat;
+        public void SetText(string sourceText) => text = sourceText;
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for TMPro.TMP_TextInfo (TextMeshPro): the laid-out characters of a text.
+namespace TMPro
+{
+    public partial class TMP_TextInfo
+    {
+        public int characterCount;
+        public int lineCount;
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for TMPro.TextMeshProUGUI (TextMeshPro, as customised by the project): the UI text
+// component; sub-mesh creation is overridable.
+using System;
+
+namespace TMPro
+{
+    public partial class TextMeshProUGUI : TMP_Text
+    {
+        public event Action<TMP_TextInfo> OnPreRenderText;
+        protected virtual TMP_SubMeshUI AddSubTextObject(TextMeshProUGUI textComponent, MaterialReference materialReference) => null;
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.EventSystems.IBeginDragHandler (uGUI).
+namespace UnityEngine.EventSystems
+{
+    public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
+}

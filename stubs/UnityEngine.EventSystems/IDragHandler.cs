@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.EventSystems.IDragHandler (uGUI).
+namespace UnityEngine.EventSystems
+{
+    public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
+}

@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.UI.Image (uGUI): a graphic showing a sprite.
+namespace UnityEngine.UI
+{
+    public partial class Image : MaskableGraphic
+    {
+        public enum Type { Simple = 0, Sliced = 1, Tiled = 2, Filled = 3 }
+        public enum FillMethod { Horizontal = 0, Vertical = 1, Radial90 = 2, Radial180 = 3, Radial360 = 4 }
+
+        [SerializeField] private Sprite m_Sprite;
+        public Sprite sprite { get => m_Sprite; set { m_Sprite = value; SetAllDirty(); } }
+        public Sprite overrideSprite { get; set; }
+        public Type type { get; set; }
+        public FillMethod fillMethod { get; set; }
+        public float fillAmount { get; set; } = 1f;
+        public bool fillClockwise { get; set; } = true;
+        public int fillOrigin { get; set; }
+        public bool preserveAspect { get; set; }
+        public override Texture mainTexture => m_Sprite?.texture;
+    }
+}

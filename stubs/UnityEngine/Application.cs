@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.Application (Unity engine): a desktop player with its paths under the
+// working directory.
+namespace UnityEngine
+{
+    public static partial class Application
+    {
+        public static bool isEditor => false;
+        public static bool isPlaying => true;
+        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
+        public static string version => "0.0.0";
+        public static string dataPath => System.IO.Path.Combine(System.Environment.CurrentDirectory, "Data");
+        public static string persistentDataPath => System.IO.Path.Combine(System.Environment.CurrentDirectory, "Persistent");
+        public static string streamingAssetsPath => System.IO.Path.Combine(dataPath, "StreamingAssets");
+        public static event LowMemoryCallback lowMemory;
+        public delegate void LowMemoryCallback();
+        public delegate void LogCallback(string condition, string stackTrace, LogType type);
+    }
+}

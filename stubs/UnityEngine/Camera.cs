@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Camera (Unity engine): the view that renders the scene.
+namespace UnityEngine
+{
+    public partial class Camera : Behaviour
+    {
+    }
+}

@@ -1,0 +1,29 @@
+// Stand-in for UnityEngine.Material (Unity engine): a shader with its property values.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public partial class Material : Object
+    {
+        private readonly Dictionary<int, object> m_Props = new Dictionary<int, object>();
+
+        public Material(Shader shader) { this.shader = shader; }
+        public Material(Material source) { shader = source.shader; name = source.name; foreach (var kv in source.m_Props) m_Props[kv.Key] = kv.Value; }
+
+        public Shader shader { get; set; }
+        public void SetFloat(int nameID, float value) => m_Props[nameID] = value;
+        public void SetFloat(string name, float value) => SetFloat(Shader.PropertyToID(name), value);
+        public float GetFloat(int nameID) => m_Props.TryGetValue(nameID, out var v) && v is float f ? f : 0f;
+        public float GetFloat(string name) => GetFloat(Shader.PropertyToID(name));
+        public void SetInt(int nameID, int value) => m_Props[nameID] = (float)value;
+        public void SetInt(string name, int value) => SetInt(Shader.PropertyToID(name), value);
+        public void SetVector(int nameID, Vector4 value) => m_Props[nameID] = value;
+        public void SetVector(string name, Vector4 value) => SetVector(Shader.PropertyToID(name), value);
+        public Vector4 GetVector(int nameID) => m_Props.TryGetValue(nameID, out var v) && v is Vector4 f ? f : default;
+        public void SetColor(int nameID, Color value) => m_Props[nameID] = value;
+        public void SetTexture(int nameID, Texture value) => m_Props[nameID] = value;
+        public void SetTexture(string name, Texture value) => SetTexture(Shader.PropertyToID(name), value);
+        public void SetMatrix(int nameID, Matrix4x4 value) => m_Props[nameID] = value;
+        public bool HasProperty(int nameID) => m_Props.ContainsKey(nameID);
+    }
+}

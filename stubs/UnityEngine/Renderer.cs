@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Renderer (Unity engine): base of the components that draw.
+namespace UnityEngine
+{
+    public partial class Renderer : Component
+    {
+    }
+}

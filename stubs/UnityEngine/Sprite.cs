@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.Sprite (Unity engine): an image region of a texture.
+namespace UnityEngine
+{
+    public sealed partial class Sprite : Object
+    {
+        public Rect rect { get; set; }
+        public Texture2D texture { get; set; }
+        public Vector2 pivot { get; set; }
+        public Vector4 border { get; set; }
+        public float pixelsPerUnit { get; set; } = 100f;
+        public Bounds bounds { get; set; }
+    }
+}
