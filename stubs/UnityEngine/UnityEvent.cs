@@ -34,4 +34,12 @@ namespace UnityEngine.Events
         public void RemoveListener(UnityAction<T0, T1> call) => m_Listeners.Remove(call);
         public void Invoke(T0 arg0, T1 arg1) { foreach (var d in m_Listeners.ToArray()) ((UnityAction<T0, T1>)d)(arg0, arg1); }
     }
+
+    [Serializable]
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
+        public void AddListener(UnityAction<T0, T1, T2> call) => m_Listeners.Add(call);
+        public void RemoveListener(UnityAction<T0, T1, T2> call) => m_Listeners.Remove(call);
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2) { foreach (var d in m_Listeners.ToArray()) ((UnityAction<T0, T1, T2>)d)(arg0, arg1, arg2); }
+    }
 }
