@@ -4,5 +4,8 @@ namespace Unity.Jobs
 {
     public partial struct JobHandle
     {
+        // Jobs run when scheduled here, so every handle is already complete.
+        public bool IsCompleted => true;
+        public void Complete() { }
     }
 }

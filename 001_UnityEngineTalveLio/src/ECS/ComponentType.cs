@@ -19,12 +19,12 @@ public struct ComponentType
 	/// </summary>
 	[Token(Token = "0x4000275")]
 	[FieldOffset(Offset = "0x00")]
-	[System.Runtime.InteropServices.FieldOffset(0x00)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x00)]
 	public ulong value;
 
 	[Token(Token = "0x4000276")]
 	[FieldOffset(Offset = "0x00")]
-	[System.Runtime.InteropServices.FieldOffset(0x00)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x00)]
 	public short componentID;
 
 	/// <summary>
@@ -32,11 +32,11 @@ public struct ComponentType
 	/// </summary>
 	[Token(Token = "0x4000277")]
 	[FieldOffset(Offset = "0x02")]
-	[System.Runtime.InteropServices.FieldOffset(0x02)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x02)]
 	public short componentSize;
 
 	[Token(Token = "0x4000278")]
 	[FieldOffset(Offset = "0x04")]
-	[System.Runtime.InteropServices.FieldOffset(0x04)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x04)]
 	public int offset;
 }

@@ -16,7 +16,7 @@ public struct EntityTypeInstanceData
 {
 	[Token(Token = "0x400027B")]
 	[FieldOffset(Offset = "0x00")]
-	[System.Runtime.InteropServices.FieldOffset(0x00)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x00)]
 	public ulong groupComponentMask;
 
 	/// <summary>
@@ -25,7 +25,7 @@ public struct EntityTypeInstanceData
 	/// </summary>
 	[Token(Token = "0x400027C")]
 	[FieldOffset(Offset = "0x08")]
-	[System.Runtime.InteropServices.FieldOffset(0x08)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x08)]
 	public unsafe byte* groupMemory;
 
 	/// <summary>
@@ -34,7 +34,7 @@ public struct EntityTypeInstanceData
 	/// </summary>
 	[Token(Token = "0x400027D")]
 	[FieldOffset(Offset = "0x10")]
-	[System.Runtime.InteropServices.FieldOffset(0x10)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x10)]
 	public ulong componentMask;
 
 	/// <summary>
@@ -43,22 +43,22 @@ public struct EntityTypeInstanceData
 	/// </summary>
 	[Token(Token = "0x400027E")]
 	[FieldOffset(Offset = "0x10")]
-	[System.Runtime.InteropServices.FieldOffset(0x10)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x10)]
 	public ComponentMask componentMaskAll;
 
 	[Token(Token = "0x400027F")]
 	[FieldOffset(Offset = "0x20")]
-	[System.Runtime.InteropServices.FieldOffset(0x20)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x20)]
 	public unsafe byte* memory;
 
 	[Token(Token = "0x4000280")]
 	[FieldOffset(Offset = "0x28")]
-	[System.Runtime.InteropServices.FieldOffset(0x28)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x28)]
 	public uint chunkType;
 
 	[Token(Token = "0x4000281")]
 	[FieldOffset(Offset = "0x2C")]
-	[System.Runtime.InteropServices.FieldOffset(0x2C)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x2C)]
 	public uint extraDataMisc;
 
 	/// <summary>
@@ -66,21 +66,21 @@ public struct EntityTypeInstanceData
 	/// </summary>
 	[Token(Token = "0x4000282")]
 	[FieldOffset(Offset = "0x30")]
-	[System.Runtime.InteropServices.FieldOffset(0x30)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x30)]
 	public int count;
 
 	[Token(Token = "0x4000283")]
 	[FieldOffset(Offset = "0x34")]
-	[System.Runtime.InteropServices.FieldOffset(0x34)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x34)]
 	public int capacity;
 
 	[Token(Token = "0x4000284")]
 	[FieldOffset(Offset = "0x38")]
-	[System.Runtime.InteropServices.FieldOffset(0x38)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x38)]
 	public int stride;
 
 	[Token(Token = "0x4000285")]
 	[FieldOffset(Offset = "0x3C")]
-	[System.Runtime.InteropServices.FieldOffset(0x3C)]
+	[global::System.Runtime.InteropServices.FieldOffset(0x3C)]
 	public int componentTypeCount;
 }

@@ -17,5 +17,11 @@ namespace Beyond.Gameplay.Factory
 		[Token(Token = "0x04000844")]
 		[FieldOffset(Offset = "0x18")]
 		public int typeValue;
+
+		public PerDrawDataOffsetAttribute(Type type, int typeValue)
+		{
+			this.type = type;
+			this.typeValue = typeValue;
+		}
 	}
 }

@@ -1,0 +1,33 @@
+// Stand-in for Unity.Collections.FixedList32Bytes<T> (Unity collections): a list of unmanaged items kept
+// inside the struct's own 32 bytes (a 2-byte length, then the items), as far as the project uses it.
+using System;
+using System.Runtime.InteropServices;
+
+namespace Unity.Collections
+{
+    [StructLayout(LayoutKind.Sequential, Size = 32)]
+    public unsafe struct FixedList32Bytes<T> where T : unmanaged
+    {
+        private ushort length;
+        private fixed byte buffer[32 - 2];
+
+        public int Length => length;
+        public int Capacity => (32 - 2) / sizeof(T);
+
+        public ref T this[int index]
+        {
+            get
+            {
+                if ((uint)index >= length) throw new IndexOutOfRangeException();
+                fixed (byte* p = buffer) return ref ((T*)p)[index];
+            }
+        }
+
+        public void Add(in T item)
+        {
+            if (length >= Capacity) throw new IndexOutOfRangeException("FixedList is full");
+            fixed (byte* p = buffer) ((T*)p)[length] = item;
+            length++;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.RectInt (Unity engine): an integer rectangle.
+namespace UnityEngine
+{
+    public struct RectInt
+    {
+        public int x;
+        public int y;
+        public int width;
+        public int height;
+        public RectInt(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
+    }
+}
