@@ -10,10 +10,11 @@ namespace Beyond.Gameplay.core { }
 namespace Beyond.Gameplay.Factory.core { }
 namespace Beyond.Gameplay.RenderStage.RenderFeature { }
 namespace Beyond.Gameplay.Factory.Common { }
-namespace LogicFrame { }
 namespace UnityEngine.TalveLio.GPURendering { }
 namespace UnityEngine.TalveLio.Shading { }
 namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore { }
+// Declared with types in part 014 (issue in progress); the files here name it only in usings.
+namespace Beyond.Gameplay.Core { }
