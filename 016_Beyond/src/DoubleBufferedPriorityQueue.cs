@@ -58,6 +58,6 @@ namespace Beyond
 			return this.m_list.GetEnumerator();
 		}
 
-		private readonly DoubleBufferedList<T> m_list;
+		private readonly DoubleBufferedList<T> m_list = new DoubleBufferedList<T>();
 	}
 }

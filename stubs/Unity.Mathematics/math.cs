@@ -17,6 +17,17 @@ namespace Unity.Mathematics
         public static float atan(float x) => MathF.Atan(x);
         public static float atan2(float y, float x) => MathF.Atan2(y, x);
         public static float radians(float x) => x * (PI / 180f);
+        public static float degrees(float x) => x * (180f / PI);
+        public static float ceil(float x) => MathF.Ceiling(x);
+        public static float floor(float x) => MathF.Floor(x);
+        public static float round(float x) => MathF.Round(x);
+        public static float clamp(float x, float a, float b) => Math.Max(a, Math.Min(b, x));
+        public static int clamp(int x, int a, int b) => Math.Max(a, Math.Min(b, x));
+        public static float lerp(float x, float y, float s) => x + s * (y - x);
+        public static int min(int a, int b) => Math.Min(a, b);
+        public static int max(int a, int b) => Math.Max(a, b);
+        public static double min(double a, double b) => Math.Min(a, b);
+        public static double max(double a, double b) => Math.Max(a, b);
         public static float min(float a, float b) => Math.Min(a, b);
         public static float max(float a, float b) => Math.Max(a, b);
         public static float dot(float3 a, float3 b) => a.x * b.x + a.y * b.y + a.z * b.z;

@@ -41,5 +41,7 @@ namespace UnityEngine
         public override bool Equals(object other) => other is Vector4 v && Equals(v);
         public override int GetHashCode() => HashCode.Combine(x, y, z, w);
         public override string ToString() => $"({x:F2}, {y:F2}, {z:F2}, {w:F2})";
+        public float SqrMagnitude() => sqrMagnitude;
+        public static Vector4 operator *(float d, Vector4 a) => a * d;
     }
 }

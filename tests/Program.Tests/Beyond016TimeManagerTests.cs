@@ -152,5 +152,31 @@ namespace Program.Tests
             Assert.Equal(1f, m_tm.timeScale);
             Assert.False(m_tm.StopChangeTimeScale(none));
         }
+            [Fact]
+        public void OwnedTickFunction_GetsItsGroupsScale_WhichIgnoresOrFollowsTheGlobalScale()
+        {
+            var group = new TickOwnerInfoGroup(TickOwnerInfoGroupType.CommonGroup, false);
+            var info = new TickOwnerInfo(group);
+            uint half = group.AddSelfTimeScaleModifier(0.5f);
+            group.AddSelfTimeScaleModifier(0.5f);
+            Assert.Equal(0.25f, group.GetSelfTimeScale());
+            group.RemoveSelfTimeScaleModifier(half);
+            group.RemoveSelfTimeScaleModifier(half);
+            Assert.Equal(0.5f, group.GetSelfTimeScale());
+
+            // The final scale is only worked out again when the global scale or the flag changes.
+            Assert.Equal(1f, group.GetTimeScale());
+            TickMgr.GlobalTimeScaleCache = 0.5f;
+            group.OnGlobalTimeScaleChange(0.5f);
+            Assert.Equal(0.25f, group.GetTimeScale());
+            group.SetIgnoreGlobalTimeScale(true);
+            TickMgr.GlobalTimeScaleCache = 1f;
+            Assert.Equal(0.5f, group.GetTimeScale());
+
+            var deltas = new List<float>();
+            m_tm.NewTickFunctionWithTickOwner<FrameTickGroup>(TickCategory.Component, 0, deltas.Add, info, 0f);
+            m_tm.Tick(0.1f);
+            Assert.Equal(0.05f, deltas[0], 5);
+        }
     }
 }
