@@ -21,8 +21,6 @@ namespace Beyond.Pool.Collection { }
 namespace Beyond.Resource.Serializable { }
 namespace Beyond.Resource.Runtime.VFS { }
 namespace Beyond.Resource.Runtime.Operation { }
-namespace Unsafe.Beyond { }
-namespace Unsafe.VFS { }
 namespace Common.Beyond { }
 namespace Common.Beyond.XXEnc { }
 namespace Common.Beyond.Resource { }

@@ -130,6 +130,12 @@ namespace Beyond.ProfilerData
 			json[ "customdata" ] = new JSONObject().Add( "base64_data", new JSONString( str ) );
 		}
 
+		/// <summary>Writes the bytes as base64 (with padding) into the start of chars.</summary>
+		private static void _WriteToStr(System.ReadOnlySpan<byte> bytes, char[] chars)
+		{
+			System.Convert.TryToBase64Chars(bytes, chars, out _);
+		}
+
 		public void Dispose()
 		{
 			for(int i = 0; i < m_profilerDataModules.Count; i++)

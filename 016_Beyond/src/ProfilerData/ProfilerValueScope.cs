@@ -7,12 +7,12 @@ namespace Beyond.ProfilerData
 		private IProfilerValueScope m_profilerValue;
 
 		/// <summary>
-		/// Enter is called here and Exit on Dispose, so use this with a using block to keep calls
+		/// BeginSample is called here and EndSample on Dispose, so use this with a using block to keep calls
 		/// paired.
 		/// </summary>
 		public static ProfilerValueScope Create(IProfilerValueScope value)
 		{
-			value.Enter();
+			value.BeginSample();
 			return new ProfilerValueScope
 			{
 				m_profilerValue = value
@@ -24,7 +24,7 @@ namespace Beyond.ProfilerData
 		/// </summary>
 		public void Dispose()
 		{
-			m_profilerValue.Exit();
+			m_profilerValue.EndSample();
 		}
 	}
 }
