@@ -11,7 +11,7 @@ namespace Beyond.Cfg
     /// Holds one nested table type per kind of factory record. Every table is keyed by a string id
     /// and fixes its record type through the base class's generic arguments.
     /// </summary>
-    public static class Tables
+    public static partial class Tables
     {
         /// <summary>
         /// Keys are strings and values are FactoryBusStructureData. The same S2BeanMap over the

@@ -21,7 +21,7 @@ namespace Beyond.SparkBuffer.Runtime
             m_arrayType = arrayType;
             m_root = root;
             //ensure align 8 bytes for double start pos
-            m_dataOffset = Utils.AlignBytesForSize(offset, arrayType.generic_type.memsize);
+            m_dataOffset = Utils.AlignBytesForSize(offset, Utils.GetMemSize(arrayType.elementType));
             var reader = root.reader;
             reader.SeekTo(m_dataOffset - 4);
             m_length = reader.ReadInt();
@@ -92,17 +92,17 @@ namespace Beyond.SparkBuffer.Runtime
             var pos = m_dataOffset;
             // Each bean entry is a type hash int followed by a relative offset int; the unsigned
             // cast turns negative indices into large values so they also return null.
-            if (((uint)(index + 1) * 4 + pos - 4) >= reader.buffer.Length - 4)
+            if ((uint)index * 8L + pos > reader.buffer.Length - 8)
             {
                 return null;
             }
 
-            reader.SeekTo((4 * index + pos));
+            reader.SeekTo((8 * index + pos));
             var typeHash = reader.ReadInt();
 
-            Debug.Assert(m_arrayType.generic_type.typeHash == typeHash);
+            Debug.Assert(m_arrayType.elementBeanType.typeHash == typeHash);
 
-            reader.SeekTo((4 * index + pos + 4));
+            reader.SeekTo((8 * index + pos + 4));
             // The stored offset is relative to the position just after reading it.
             var dataPos = reader.ReadInt() + reader.position;
             var bean = new Bean(m_root, dataPos, typeHash);

@@ -22,6 +22,17 @@ namespace Beyond.SparkBuffer.Runtime
 
         public int position => m_position;
 
+        /// <summary>
+        /// Copies bytes into unmanaged memory through s_mallocMemory and reads from there.
+        /// </summary>
+        public ByteReader(byte[] bytes)
+        {
+            var ptr = s_mallocMemory(bytes);
+            m_bufferPtr = (byte*)ptr;
+            m_length = bytes.Length;
+            m_buffer = NativeArrayUnsafeUtility.ConvertExistingDataToNativeArray<byte>((void*)ptr, m_length, Allocator.None);
+        }
+
         public NativeArray<byte> buffer => m_buffer;
 
         public void Dispose()
@@ -102,7 +113,7 @@ namespace Beyond.SparkBuffer.Runtime
             var strCacheIndex = ReadInt();
             if (strCacheIndex!=0)
             {
-                var str = s_stringPool.Get(strCacheIndex);
+                var str = s_stringPool.GetString(strCacheIndex);
                 return str;
             }
 
@@ -111,6 +122,8 @@ namespace Beyond.SparkBuffer.Runtime
             {
                 return "";
             }
+            // The writer pads to 4 bytes between the length and the chars; skip the same padding.
+            m_position = Utils.AlignBytesForSize(m_position, 4);
             var position = m_position;
             // Length is compared in chars against the bytes left divided by two, so an odd
             // trailing byte is never read as half a char.
@@ -124,7 +137,7 @@ namespace Beyond.SparkBuffer.Runtime
             var strValue = new string(charData, 0, strLen);
             // Inline strings are handed to the pool after reading, so the pool sees every inline
             // string decoded.
-            s_stringPool.Set(strValue);
+            s_stringPool.AddString(strValue);
             return strValue;
         }
         

@@ -17,6 +17,12 @@ namespace Beyond.SparkBuffer.Runtime
         readonly Stream m_stream;
         public int position => (int)m_writer.BaseStream.Position;
 
+        public ByteWriter(Stream stream)
+        {
+            m_stream = stream;
+            m_writer = new BinaryWriter(stream);
+        }
+
         public void Dispose()
         {
             m_writer.Dispose();

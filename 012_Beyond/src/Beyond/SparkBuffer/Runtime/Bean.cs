@@ -1,0 +1,141 @@
+namespace Beyond.SparkBuffer.Runtime
+{
+    /// <summary>
+    /// View over one record (bean) in a root buffer. At dataPos the bean holds its field count,
+    /// then one int per field: the field's offset from dataPos, or Common.NULL_PLACEHOLDER when
+    /// the field holds no value. Every getter seeks the root's shared reader.
+    /// </summary>
+    public struct Bean
+    {
+        readonly Root m_root;
+        readonly int m_dataPos;
+        readonly int m_typeHash;
+
+        public Root root => m_root;
+
+        public int dataPos => m_dataPos;
+
+        public int typeHash => m_typeHash;
+
+        public Bean(Root root, int dataPos, int typeHash)
+        {
+            m_root = root;
+            m_dataPos = dataPos;
+            m_typeHash = typeHash;
+        }
+
+        /// <summary>
+        /// Seeks the reader to the value of field index; false when the field is the null
+        /// placeholder or lies past the fields this bean stores (a record written by an older
+        /// table), so the getters fall back to their default.
+        /// </summary>
+        bool SeekField(int index)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(m_dataPos);
+            var fieldCount = reader.ReadInt();
+            if ((uint)index >= (uint)fieldCount)
+            {
+                return false;
+            }
+            reader.SeekTo(m_dataPos + Common.INT_MEM_SIZE * (index + 1));
+            var offset = reader.ReadInt();
+            if (offset == Common.NULL_PLACEHOLDER)
+            {
+                return false;
+            }
+            reader.SeekTo(m_dataPos + offset);
+            return true;
+        }
+
+        public bool IsMemberNull(int index)
+        {
+            return !SeekField(index);
+        }
+
+        public bool GetBool(int index, bool defaultValue = false)
+        {
+            return SeekField(index) ? m_root.reader.ReadBool() : defaultValue;
+        }
+
+        public byte GetByte(int index, byte defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadByte() : defaultValue;
+        }
+
+        public int GetInt(int index, int defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadInt() : defaultValue;
+        }
+
+        public long GetLong(int index, long defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadLong() : defaultValue;
+        }
+
+        public float GetFloat(int index, float defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadFloat() : defaultValue;
+        }
+
+        public double GetDouble(int index, double defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadDouble() : defaultValue;
+        }
+
+        public string GetString(int index, string defaultValue = null)
+        {
+            return SeekField(index) ? m_root.reader.ReadString() : defaultValue;
+        }
+
+        public int GetEnum(int index, int defaultValue = 0)
+        {
+            return SeekField(index) ? m_root.reader.ReadInt() : defaultValue;
+        }
+
+        /// <summary>
+        /// A bean field holds the nested bean's type hash, then its offset relative to the
+        /// position just after that offset (the same form as an array's bean entries).
+        /// </summary>
+        public Bean? GetBean(int index, Bean? defaultValue = null)
+        {
+            if (!SeekField(index))
+            {
+                return defaultValue;
+            }
+            var reader = m_root.reader;
+            var typeHash = reader.ReadTypeHash();
+            var dataPos = reader.ReadInt() + reader.position;
+            return new Bean(m_root, dataPos, typeHash);
+        }
+
+        /// <summary>
+        /// An array field holds its element kind (a byte), for bean elements their type hash, then
+        /// the array: its length int placed right before the elements, which start aligned to the
+        /// element width.
+        /// </summary>
+        public Array? GetArray(int index)
+        {
+            if (!SeekField(index))
+            {
+                return null;
+            }
+            var reader = m_root.reader;
+            var arrayType = new ArrayType { elementType = reader.ReadSparkType() };
+            if (arrayType.elementType == SparkType.Bean)
+            {
+                arrayType.elementBeanType = m_root.GetBeanType(reader.ReadTypeHash());
+            }
+            return new Array(arrayType, reader.position + Common.INT_MEM_SIZE, m_root);
+        }
+
+        public Map? GetMap(int index)
+        {
+            if (!SeekField(index))
+            {
+                return null;
+            }
+            return new Map(m_root, m_root.reader.position);
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.SparkBuffer.Runtime.Wrapper
+{
+    /// <summary>
+    /// Read-only map view from int keys to record views T. A default or null map is empty.
+    /// </summary>
+    public struct I2BeanMap<T> : IMapWrapper<int, T, I2BeanMap<T>> where T : struct, IBeanWrapper
+    {
+        readonly Map m_map;
+
+        public I2BeanMap(Map map)
+        {
+            m_map = map;
+        }
+
+        public I2BeanMap(ref Map map)
+        {
+            m_map = map;
+        }
+
+        public int count => m_map.count;
+
+        public int Count => m_map.count;
+
+        /// <summary>
+        /// Throws KeyNotFoundException for a missing key; use TryGetValue when it may be absent.
+        /// </summary>
+        public T this[int key] => GetValue(key);
+
+        public bool ContainsKey(int key)
+        {
+            return m_map.FindEntry(key).HasValue;
+        }
+
+        public T GetValue(int key)
+        {
+            var entry = m_map.FindEntry(key);
+            if (!entry.HasValue)
+            {
+                throw new KeyNotFoundException(Convert.ToString(key));
+            }
+            return ReadValue(entry.Value);
+        }
+
+        public bool TryGetValue(int key, out T value)
+        {
+            var entry = m_map.FindEntry(key);
+            value = entry.HasValue ? ReadValue(entry.Value) : default;
+            return entry.HasValue;
+        }
+
+        public int GetKeyByIndex(int index)
+        {
+            return m_map.GetEntryByIndex(index).GetInt(0);
+        }
+
+        public T GetValueByIndex(int index)
+        {
+            return ReadValue(m_map.GetEntryByIndex(index));
+        }
+
+        public MapEnumerator<int, T, I2BeanMap<T>> GetEnumerator()
+        {
+            return new MapEnumerator<int, T, I2BeanMap<T>>(this);
+        }
+
+        T ReadValue(Bean entry)
+        {
+            var value = default(T);
+            var bean = entry.GetBean(1);
+            if (bean.HasValue)
+            {
+                var b = bean.Value;
+                value.SetBean(ref b);
+            }
+            return value;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Beyond.SparkBuffer.Runtime.Wrapper
+{
+    /// <summary>
+    /// Read-only view over an array of strings (string pool indices); a view made from a null array is empty.
+    /// </summary>
+    public struct StringArray : IArrayWrapper<string>
+    {
+        readonly Array m_array;
+
+        public StringArray(Array? array)
+        {
+            m_array = array ?? default;
+        }
+
+        public int length => m_array.length;
+
+        public int Count => m_array.length;
+
+        public string this[int index] => m_array.GetString(index);
+    }
+}

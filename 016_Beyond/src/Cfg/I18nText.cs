@@ -1,0 +1,35 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over a localized text record, which the record views read from their text fields
+    /// (I18nText.Create over the field's bean) and hand out through value: field 0 is the text id,
+    /// field 1 the text. A text made from a null bean has no value.
+    /// </summary>
+    public struct I18nText : IBeanWrapper
+    {
+        public static readonly Func<Bean, I18nText> Creator = bean => new I18nText(bean);
+
+        private Bean m_bean;
+
+        public I18nText(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public static I18nText Create(Bean? bean)
+        {
+            return bean.HasValue ? new I18nText(bean.Value) : default;
+        }
+
+        public string value => m_bean.root != null ? m_bean.GetString(1) : null;
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}
