@@ -37,7 +37,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Each entry is a BarkType value, not a string key, so callers compare enum values.
         /// </summary>
-        public EnumArray<BarkType> ignoreCommonFullscreenCDBarkTypes { get { return null; } }
+        public EnumArray<BarkType> ignoreCommonFullscreenCDBarkTypes { get { return default; } }
 
         public string restAtCampfire { get { return null; } }
 

@@ -15,7 +15,7 @@ namespace Beyond.Cfg
         /// </summary>
         public static readonly Func<Bean, KiteStationRewardList> Creator = _Create;
         private Bean m_bean;
-        public BeanArray<KiteStationRewardData> rewardList => null;
+        public BeanArray<KiteStationRewardData> rewardList => default;
         public KiteStationRewardList(Bean bean) : this()
         {
         }

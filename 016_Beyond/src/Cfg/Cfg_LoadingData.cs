@@ -28,7 +28,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Localized source kept private; callers read the string through text.
         /// </summary>
-        private I18nText _text => null;
+        private I18nText _text => default;
         public string text => null;
         public GEnums.LoadingTypeTag typeTag
         {
@@ -61,8 +61,8 @@ namespace Beyond.Cfg
         /// <summary>
         /// Background name group; LevelTagData carries a field of the same name and type.
         /// </summary>
-        public StringArray bgNameGroup => null;
-        private I18nText _tipsTitle => null;
+        public StringArray bgNameGroup => default;
+        private I18nText _tipsTitle => default;
         public string tipsTitle => null;
         /// <summary>
         /// Same LoadingTypeTag enum as LoadingTipsData.typeTag and LevelTagData.typeTags, so a
@@ -95,20 +95,20 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, LevelTagData> Creator = _Create;
         private Bean m_bean;
-        public StringArray bgNameGroup => null;
+        public StringArray bgNameGroup => default;
         public string levelId => null;
-        public EnumArray<GEnums.LoadingMapTag> mapTags => null;
+        public EnumArray<GEnums.LoadingMapTag> mapTags => default;
         public bool originOverrideTypeTag => default(bool);
         public EnumArray<GEnums.LoadingTypeTag> overrideTypeTags
         {
             get
             {
-                return null;
+                return default;
             }
         }
 
         public bool regionRelated => default(bool);
-        public EnumArray<GEnums.LoadingTypeTag> typeTags => null;
+        public EnumArray<GEnums.LoadingTypeTag> typeTags => default;
         public LevelTagData(Bean bean) : this()
         {
         }

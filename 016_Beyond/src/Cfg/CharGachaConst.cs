@@ -18,7 +18,7 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
-        public StringArray CharConvertItemFilterListClientShow { get { return null; } }
+        public StringArray CharConvertItemFilterListClientShow { get { return default; } }
 
         public string beginnerGachaActivityPoolId { get { return null; } }
 

@@ -25,7 +25,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Effects are keyed in a map, so one level can carry several effect entries.
         /// </summary>
-        public S2BeanMap<DomainDevelopmentLevelEffect> domainDevelopmentLevelEffect => null;
+        public S2BeanMap<DomainDevelopmentLevelEffect> domainDevelopmentLevelEffect => default;
         public int levelUpExp => 0;
         public int moneyLimit => 0;
         public string rewardId => null;

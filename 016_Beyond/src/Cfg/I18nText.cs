@@ -27,6 +27,14 @@ namespace Beyond.Cfg
 
         public string value => m_bean.root != null ? m_bean.GetString(1) : null;
 
+        /// <summary>
+        /// Views hand a text field straight out as its string.
+        /// </summary>
+        public static implicit operator string(I18nText text)
+        {
+            return text.value;
+        }
+
         public void SetBean(ref Bean bean)
         {
             m_bean = bean;

@@ -18,7 +18,7 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
-        public StringArray forceDialogsAfterLevelUp { get { return null; } }
+        public StringArray forceDialogsAfterLevelUp { get { return default; } }
 
         public string myselfSpeaker { get { return null; } }
 
