@@ -1,5 +1,5 @@
 using Google.Protobuf;
-using Beyond.Network.Proto;
+using Proto;
 
 namespace Beyond.Network
 {

@@ -1,5 +1,6 @@
 using System;
 using Google.Protobuf;
+using XLua;
 
 namespace Beyond.Network
 {

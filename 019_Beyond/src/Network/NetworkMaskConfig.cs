@@ -1,4 +1,4 @@
-using Beyond.Network.Proto;
+using Proto;
 using UnityEngine;
 
 namespace Beyond.Network

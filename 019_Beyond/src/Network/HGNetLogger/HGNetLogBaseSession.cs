@@ -1,6 +1,6 @@
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
-using Beyond.Network.Proto;
+using Proto;
 using IFix.Core;
 
 namespace Beyond.Network.HGNetLogger

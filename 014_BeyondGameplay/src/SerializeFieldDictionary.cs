@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond
+{
+    /// <summary>
+    /// A dictionary that the editor can show and save as a field (keys and values kept as a pair
+    /// of lists on disk); at run time a plain dictionary.
+    /// </summary>
+    [Serializable]
+    public class SerializeFieldDictionary<TKey, TValue> : Dictionary<TKey, TValue>
+    {
+    }
+}

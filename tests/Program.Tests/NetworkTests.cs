@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using Beyond;
+using Beyond.HGNetLogger;
+using Beyond.Network;
+using Google.Protobuf;
+using Network.Proto;
+using Proto;
+using Xunit;
+
+namespace Program.Tests
+{
+    [RPCMessageHandler]
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class TestRpcAttribute : Attribute { }
+
+    // names a server id that SCMessageID lacks, and a client id that exists: the client one must
+    // not be looked at, since the server attribute is checked first
+    [ProtoBufSCMessage("NoSuchServerMessage")]
+    [ProtoBufCSMessage("CS_ClientReportTaskTypes")]
+    public sealed class BothWaysMessage { }
+
+    public class EquipHandlers
+    {
+        public int calls;
+
+        [TestRpc]
+        public void OnEquipEnhance(SC_EQUIP_ENHANCE msg) { calls++; }
+
+        [TestRpc]
+        public int ReturnsAValue(SC_EQUIP_ENHANCE msg) => 0;
+
+        [TestRpc]
+        public void TakesTwo(SC_EQUIP_ENHANCE msg, int other) { }
+    }
+
+    public class RecordingNetwork : INetworkSystem
+    {
+        public readonly List<IMessage> sent = new List<IMessage>();
+        public void OnReConnect() { }
+        public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); }
+    }
+
+    public class NetworkTests
+    {
+        private const int DestroyId = 5151;
+        private const int EquipEnhanceId = 4242;
+
+        private static CS_ITEM_BAG_DESTROY_IN_DEPOT MakeDestroy()
+        {
+            var msg = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 2 };
+            msg.Items.Add("item_a", 4);
+            msg.InstIdList.Add(900);
+            return msg;
+        }
+
+        private static (byte[] head, int headLen, byte[] body, int bodyLen) Frame(IMessage msg)
+        {
+            var body = new byte[NetUtil.MAX_SEND_PACK_BODY_SIZE];
+            int bodyLen = NetUtil.SerializeBodyMessage(msg, body, out int crc);
+            var head = new byte[NetConfig.ProtoBufHeadBufferSize];
+            int headLen = NetUtil.SerializeHeadMessage(msg, 77UL, bodyLen, crc, head);
+            return (head, headLen, body, bodyLen);
+        }
+
+        [Fact]
+        public void Packet_HeadAndBodyReadBackWithMatchingCrc()
+        {
+            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
+            var msg = MakeDestroy();
+            var (head, headLen, body, bodyLen) = Frame(msg);
+            Assert.Equal(msg.CalculateSize(), bodyLen);
+
+            Assert.True(NetUtil.GetNetMessageFromDataBytes(head.AsSpan(0, headLen), body, 0, bodyLen, head, out var response));
+            Assert.Equal((uint)DestroyId, response.OriginHeadBlock.msgId);
+            Assert.Equal((uint)bodyLen, response.OriginHeadBlock.length);
+            Assert.Equal(77UL, response.OriginHeadBlock.upSeqId);
+            Assert.Equal(msg, CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(response.OriginBodyBuffer, response.BodyOffset, bodyLen));
+        }
+
+        [Fact]
+        public void Packet_CrcIsTheStandardCrc32OfTheBody()
+        {
+            // CRC-32 (IEEE) of "123456789" is 0xCBF43926
+            byte[] data = System.Text.Encoding.ASCII.GetBytes("x123456789");
+            Assert.Equal(unchecked((int)0xCBF43926), Beyond.Utils.CRC32.GetCrc32(data, 1, 9));
+        }
+
+        [Fact]
+        public void Packet_DamagedBodyFailsTheCrc_UnknownTypeGetsNoHead()
+        {
+            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
+            var (head, headLen, body, bodyLen) = Frame(MakeDestroy());
+            body[bodyLen - 1] ^= 0x01;
+            Assert.False(NetUtil.GetNetMessageFromDataBytes(head.AsSpan(0, headLen), body, 0, bodyLen, head, out var response));
+            Assert.NotEqual(response.OriginHeadBlock.crc32, response.CalculateCRC32);
+
+            Assert.Equal(0, NetUtil.SerializeHeadMessage(new MSG_A1(), 1UL, 0, 0, new byte[NetConfig.ProtoBufHeadBufferSize]));
+        }
+
+        [Fact]
+        public void Registry_ByAttributes_ServerAttributeWinsAndUnknownNamesStayOut()
+        {
+            NetUtil.FastRegisterMessage();
+            Assert.Equal((int)CSMessageID.CS_ClientReportTaskTypes, NetUtil.GetCSMsgIdByType(typeof(CSMessage_CS_ClientReportTaskTypes)));
+            Assert.Equal(-1, NetUtil.GetCSMsgIdByType(typeof(BothWaysMessage)));
+            Assert.Equal(-1, NetUtil.GetSCMsgIdByType(typeof(BothWaysMessage)));
+            Assert.Null(NetUtil.GetSCMsgTypeById(987654));
+        }
+
+        [Fact]
+        public void Handlers_BoundByParameterType_AndUnboundAgain()
+        {
+            NetUtil.RegisterSCMessage(EquipEnhanceId, typeof(SC_EQUIP_ENHANCE));
+            Assert.Equal(typeof(SC_EQUIP_ENHANCE), NetUtil.GetSCMsgTypeById(EquipEnhanceId));
+            var handlers = new EquipHandlers();
+
+            NetUtil.AutoRegisterMessageHandlers(handlers);
+            // the handler that returns a value and the one with two parameters are skipped
+            Assert.Equal(1, Radio.onGlobalNetEvent.ListenerCount(EquipEnhanceId));
+            Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 });
+            Assert.Equal(1, handlers.calls);
+
+            NetUtil.AutoUnRegisterMessageHandlers(handlers);
+            Assert.Equal(0, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE()));
+            Assert.Equal(1, handlers.calls);
+        }
+
+        [Fact]
+        public void BusSenders_RateLimitQueuesOrFails_AndDisposeUnlistens()
+        {
+            double now = 100;
+            NetworkFrequencyHelper.clock = () => now;
+            NetworkFrequencyHelper.Clear();
+            var network = new RecordingNetwork();
+            NetBus.network = network;
+            try
+            {
+                var sender = new FrequencyControlBusSender();
+                for (int i = 0; i < 10; i++)
+                {
+                    sender.Send(new CSMessage_CS_ClientReportTaskTypes());
+                }
+                Assert.Equal(10, network.sent.Count);
+
+                // over the limit (10 in 2 s): without the waiting list it fails at once
+                var errors = new List<int>();
+                sender.Send(new CSMessage_CS_ClientReportTaskTypes(), false, errors.Add);
+                Assert.Equal(new[] { ErrorCodes.SdkNetMessageFragmentTooFrequently3324 }, errors);
+
+                // with it, the message waits and goes out on the first check after the window
+                bool waited = false;
+                var queued = new CSMessage_CS_ClientReportTaskTypes();
+                sender.Send(queued, true, errors.Add, () => waited = true);
+                Assert.True(waited);
+                Assert.Equal(10, network.sent.Count);
+                now += 2.5;
+                for (int frame = 0; frame < 30; frame++) TimerSchedule.Update();
+                Assert.Same(queued, network.sent[10]);
+                Assert.Single(errors);
+
+                // one still blocked at its check fails with the same code and is dropped
+                for (int i = 0; i < 9; i++) sender.Send(new CSMessage_CS_ClientReportTaskTypes());
+                sender.Send(new CSMessage_CS_ClientReportTaskTypes(), true, errors.Add);
+                for (int frame = 0; frame < 60; frame++) TimerSchedule.Update();
+                Assert.Equal(2, errors.Count);
+                Assert.Equal(20, network.sent.Count);
+
+                // dispose drops what the sender listened to, and only that
+                NetResponseHandler mine = (in NetResponse r) => { };
+                NetResponseHandler other = (in NetResponse r) => { };
+                var id = (SCMessageID)31;
+                NetBus.Listen(id, other);
+                sender.Listen(id, mine);
+                Assert.Equal(2, NetBus.ListenerCount(id));
+                sender.Dispose();
+                Assert.True(sender.isDisposed);
+                Assert.Equal(1, NetBus.ListenerCount(id));
+                NetBus.UnListen(id, other);
+            }
+            finally
+            {
+                NetBus.network = null;
+                NetworkFrequencyHelper.clock = () => UnityEngine.Time.unscaledTime;
+            }
+        }
+    }
+}

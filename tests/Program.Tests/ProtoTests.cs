@@ -1,0 +1,57 @@
+using Google.Protobuf;
+using Proto;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class ProtoTests
+    {
+        private static MSG_B1 MakeLoginResponse() => new MSG_B1
+        {
+            F1 = "uid_1",
+            F3 = ByteString.CopyFrom(1, 2, 3),
+            F8 = true,
+            F9 = -(1L << 40),
+            F5 = ulong.MaxValue,
+            F10 = 42,
+            ServerAreaType = 2,
+        };
+
+        [Fact]
+        public void LoginResponse_RoundTrips()
+        {
+            var sent = MakeLoginResponse();
+            var back = MSG_B1.Parser.ParseFrom(sent.ToByteArray());
+            Assert.Equal(sent, back);
+            Assert.Equal(ulong.MaxValue, back.F5);
+            Assert.Equal("", back.F11);
+        }
+
+        [Fact]
+        public void DefaultsAreNotWritten_AndFieldsOfANewerSchemaSurviveAParse()
+        {
+            Assert.Equal(0, new MSG_B1().CalculateSize());
+            // field 99 (varint 5) is not in MSG_B1; it must be kept, written back and compared
+            byte[] bytes = MakeLoginResponse().ToByteArray();
+            byte[] extended = new byte[bytes.Length + 3];
+            bytes.CopyTo(extended, 0);
+            extended[bytes.Length] = 0x98; extended[bytes.Length + 1] = 0x06; extended[bytes.Length + 2] = 5;
+            var back = MSG_B1.Parser.ParseFrom(extended);
+            Assert.Equal(extended, back.ToByteArray());
+            Assert.NotEqual(MakeLoginResponse(), back);
+            Assert.Equal(back, back.Clone());
+        }
+
+        [Fact]
+        public void MapAndRepeatedFields_RoundTrip_TruncatedInputIsRejected()
+        {
+            var sent = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 3 };
+            sent.Items.Add("item_a", 5);
+            sent.Items.Add("item_b", 1);
+            sent.InstIdList.Add(new ulong[] { 7, 1UL << 50 });
+            byte[] bytes = sent.ToByteArray();
+            Assert.Equal(sent, CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes));
+            Assert.Throws<InvalidProtocolBufferException>(() => CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes[..^2]));
+        }
+    }
+}
