@@ -72,7 +72,7 @@ namespace Proto {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (!pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientValue, other.ClientValue)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientValue, other.ClientValue)) return false;
       if (!object.Equals(AttrModifierDebugData, other.AttrModifierDebugData)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
@@ -81,7 +81,7 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (ClientValue != 0D) hash ^= pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientValue);
+      if (ClientValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientValue);
       if (attrModifierDebugData_ != null) hash ^= AttrModifierDebugData.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();

@@ -84,9 +84,9 @@ namespace Proto {
       if (ReferenceEquals(other, this)) {
         return true;
       }
-      if (!pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientBaseModifier, other.ClientBaseModifier)) return false;
-      if (!pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientMultiplierCnt, other.ClientMultiplierCnt)) return false;
-      if (!pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientValBeforeModify, other.ClientValBeforeModify)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientBaseModifier, other.ClientBaseModifier)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientMultiplierCnt, other.ClientMultiplierCnt)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ClientValBeforeModify, other.ClientValBeforeModify)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -94,9 +94,9 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (ClientBaseModifier != 0D) hash ^= pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientBaseModifier);
-      if (ClientMultiplierCnt != 0D) hash ^= pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientMultiplierCnt);
-      if (ClientValBeforeModify != 0D) hash ^= pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientValBeforeModify);
+      if (ClientBaseModifier != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientBaseModifier);
+      if (ClientMultiplierCnt != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientMultiplierCnt);
+      if (ClientValBeforeModify != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ClientValBeforeModify);
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }

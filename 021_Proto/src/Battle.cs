@@ -23,6 +23,13 @@ namespace Proto {
   public sealed partial class TEMPLATE_ID : pb::IMessage<TEMPLATE_ID>
       , pb::IBufferMessage
   {
+    /// <summary>Which field of the oneof is set; each value is that field's number.</summary>
+    public enum IdImplOneofCase {
+      None = 0,
+      StrId = 1,
+      IntId = 2,
+    }
+
     private static readonly pb::MessageParser<TEMPLATE_ID> _parser = new pb::MessageParser<TEMPLATE_ID>(() => new TEMPLATE_ID());
     private pb::UnknownFieldSet _unknownFields;
 

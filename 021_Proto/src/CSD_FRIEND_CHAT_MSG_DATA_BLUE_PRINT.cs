@@ -119,7 +119,6 @@ namespace Proto {
     /// Each parse starts from a new instance built by this factory, so no state leaks between
     /// parsed messages.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::MessageParser<CSD_FRIEND_CHAT_MSG_DATA_BLUE_PRINT> _parser = new pb::MessageParser<CSD_FRIEND_CHAT_MSG_DATA_BLUE_PRINT>(() => new CSD_FRIEND_CHAT_MSG_DATA_BLUE_PRINT());
 

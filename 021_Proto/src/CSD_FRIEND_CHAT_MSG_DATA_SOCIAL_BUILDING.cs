@@ -136,7 +136,6 @@ namespace Proto {
     /// messages never share field state with each other.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    [global::System.Diagnostics.DebuggerNonUserCode]
     private static readonly pb::MessageParser<CSD_FRIEND_CHAT_MSG_DATA_SOCIAL_BUILDING> _parser = new pb::MessageParser<CSD_FRIEND_CHAT_MSG_DATA_SOCIAL_BUILDING>(() => new CSD_FRIEND_CHAT_MSG_DATA_SOCIAL_BUILDING());
 
     #endregion

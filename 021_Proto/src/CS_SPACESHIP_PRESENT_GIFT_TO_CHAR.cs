@@ -59,6 +59,8 @@ namespace Proto
             OnConstruction();
         }
 
+        partial void OnConstruction();
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public CS_SPACESHIP_PRESENT_GIFT_TO_CHAR Clone() {

@@ -47,6 +47,8 @@ namespace Proto
             OnConstruction();
         }
 
+        partial void OnConstruction();
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public CS_SPACESHIP_RECV_GIFT_FROM_CHAR Clone() {

@@ -51,6 +51,14 @@ namespace Proto {
   }
   #region Messages
   public sealed partial class SCD_SPACESHIP_ROOM_STATION : pb::IMessage<SCD_SPACESHIP_ROOM_STATION>, pb::IBufferMessage {
+    /// <summary>Which field of the oneof is set; each value is that field's number.</summary>
+    public enum ProduceStatusOneofCase {
+      None = 0,
+      ManufacturingStationProduceStatus = 21,
+      GrowCabinProduceStatus = 22,
+      GuestRoomProduceStatus = 23,
+    }
+
     private static readonly pb::MessageParser<SCD_SPACESHIP_ROOM_STATION> _parser = new pb::MessageParser<SCD_SPACESHIP_ROOM_STATION>(() => new SCD_SPACESHIP_ROOM_STATION());
     private pb::UnknownFieldSet _unknownFields;
 

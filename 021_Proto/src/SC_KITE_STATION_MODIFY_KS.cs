@@ -134,7 +134,7 @@ namespace Proto {
       }
       switch(tag) {
           default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 18: {
             kiteStations_.AddEntriesFrom(input, _map_kiteStations_codec);
@@ -156,7 +156,7 @@ namespace Proto {
       }
       switch(tag) {
           default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             break;
           case 18: {
             kiteStations_.AddEntriesFrom(ref input, _map_kiteStations_codec);

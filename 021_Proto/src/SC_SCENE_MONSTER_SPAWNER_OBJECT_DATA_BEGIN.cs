@@ -33,7 +33,7 @@ namespace Proto {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN), global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN.Parser, new[]{ "SceneNumId", "SpawnerId", "WaveId", "GroupId" }, new string[]{  }, null, null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN), global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN.Parser, new[]{ "SceneNumId", "SpawnerId", "WaveId", "GroupId" }, new string[]{  }, null, null, new pbr::GeneratedClrTypeInfo[] {
             null, })
           }));
     }

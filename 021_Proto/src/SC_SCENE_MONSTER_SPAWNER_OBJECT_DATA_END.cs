@@ -42,7 +42,7 @@ namespace Proto {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Proto.SPAWNERDETAILReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END), global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END.Parser, new[]{ "SceneNumId", "SpawnerId", "WaveId", "GroupId", "Details" }, new string[]{  }, null, null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END), global::Proto.SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END.Parser, new[]{ "SceneNumId", "SpawnerId", "WaveId", "GroupId", "Details" }, new string[]{  }, null, null, new pbr::GeneratedClrTypeInfo[] {
             null, })
           }));
     }

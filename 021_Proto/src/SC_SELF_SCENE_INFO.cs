@@ -15,6 +15,13 @@ namespace Proto {
   public sealed partial class SC_SELF_SCENE_INFO : pb::IMessage<SC_SELF_SCENE_INFO>
       , pb::IBufferMessage
   {
+    /// <summary>Which field of the oneof is set; each value is that field's number.</summary>
+    public enum SceneImplOneofCase {
+      None = 0,
+      Dungeon = 11,
+      Empty = 12,
+    }
+
     /// <summary>
     /// A single shared parser creates fresh instances for Parser.ParseFrom.
     /// </summary>

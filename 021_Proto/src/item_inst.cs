@@ -8,6 +8,15 @@ namespace Proto
 {
     public sealed partial class ITEM_INST : IMessage<ITEM_INST>, IMessage, IEquatable<ITEM_INST>, IDeepCloneable<ITEM_INST>, IBufferMessage
     {
+    /// <summary>Which field of the oneof is set; each value is that field's number.</summary>
+    public enum InstImplOneofCase {
+      None = 0,
+      Equip = 2,
+      Gem = 3,
+      Weapon = 4,
+      Empty = 31,
+    }
+
         private static readonly MessageParser<ITEM_INST> _parser;
         private UnknownFieldSet _unknownFields;
         public const int InstIdFieldNumber = 1;

@@ -1,0 +1,19 @@
+using pb = global::Google.Protobuf;
+
+namespace Proto {
+
+  // Constructors of BATTLE_RESET_BATTLE_DATA_OP_DATA: the parser's empty instance, and the deep copy that Clone makes
+  // (lists, maps and sub-messages copied, not shared).
+  public sealed partial class BATTLE_RESET_BATTLE_DATA_OP_DATA {
+
+    public BATTLE_RESET_BATTLE_DATA_OP_DATA() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    public BATTLE_RESET_BATTLE_DATA_OP_DATA(BATTLE_RESET_BATTLE_DATA_OP_DATA other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+  }
+}

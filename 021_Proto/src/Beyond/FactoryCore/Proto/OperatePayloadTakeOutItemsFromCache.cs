@@ -1,0 +1,70 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Beyond.FactoryCore.Proto
+{
+    /// <summary>
+    /// Protocol message carried inside Operate.g. Its schema is not in the repo, so no field is
+    /// known: everything read is kept as unknown fields and written back unchanged, and equality
+    /// compares those. Descriptor is null for the same reason.
+    /// </summary>
+    public sealed partial class OperatePayloadTakeOutItemsFromCache : pb::IMessage<OperatePayloadTakeOutItemsFromCache>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<OperatePayloadTakeOutItemsFromCache> _parser = new pb::MessageParser<OperatePayloadTakeOutItemsFromCache>(() => new OperatePayloadTakeOutItemsFromCache());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<OperatePayloadTakeOutItemsFromCache> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public OperatePayloadTakeOutItemsFromCache()
+        {
+        }
+
+        public OperatePayloadTakeOutItemsFromCache(OperatePayloadTakeOutItemsFromCache other)
+        {
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public OperatePayloadTakeOutItemsFromCache Clone() => new OperatePayloadTakeOutItemsFromCache(this);
+
+        public bool Equals(OperatePayloadTakeOutItemsFromCache other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override bool Equals(object other) => Equals(other as OperatePayloadTakeOutItemsFromCache);
+
+        public override int GetHashCode() => _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+
+        public int CalculateSize() => _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+
+        public void MergeFrom(OperatePayloadTakeOutItemsFromCache other)
+        {
+            if (other == null) return;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            }
+        }
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            _unknownFields?.WriteTo(ref output);
+        }
+    }
+}

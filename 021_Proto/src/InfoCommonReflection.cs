@@ -1,0 +1,16 @@
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Holder of the schema descriptor of one .proto file of the protocol, from which
+    /// FRIEND_CHAR_INFO take their Descriptor. The schema itself is not in the repo, so
+    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
+    /// (ToString and JSON formatting do).
+    /// </summary>
+    public static partial class InfoCommonReflection
+    {
+        public static pbr::FileDescriptor Descriptor =>
+            throw new global::System.NotSupportedException("The schema of InfoCommonReflection is not in this build.");
+    }
+}

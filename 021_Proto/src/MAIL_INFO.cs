@@ -1,0 +1,70 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Protocol message listed in CsMissionReflection; the fields it carries are not in the repo. No field is
+    /// known: everything read is kept as unknown fields and written back unchanged, and equality
+    /// compares those. Descriptor is null for the same reason.
+    /// </summary>
+    public sealed partial class MAIL_INFO : pb::IMessage<MAIL_INFO>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<MAIL_INFO> _parser = new pb::MessageParser<MAIL_INFO>(() => new MAIL_INFO());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<MAIL_INFO> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public MAIL_INFO()
+        {
+        }
+
+        public MAIL_INFO(MAIL_INFO other)
+        {
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public MAIL_INFO Clone() => new MAIL_INFO(this);
+
+        public bool Equals(MAIL_INFO other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override bool Equals(object other) => Equals(other as MAIL_INFO);
+
+        public override int GetHashCode() => _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+
+        public int CalculateSize() => _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+
+        public void MergeFrom(MAIL_INFO other)
+        {
+            if (other == null) return;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            }
+        }
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            _unknownFields?.WriteTo(ref output);
+        }
+    }
+}

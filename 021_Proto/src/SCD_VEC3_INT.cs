@@ -1,0 +1,70 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Protocol message carried inside SCD_FAC_MESH, SCD_FAC_TRANSFORM. Its schema is not in the repo, so no field is
+    /// known: everything read is kept as unknown fields and written back unchanged, and equality
+    /// compares those. Descriptor is null for the same reason.
+    /// </summary>
+    public sealed partial class SCD_VEC3_INT : pb::IMessage<SCD_VEC3_INT>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<SCD_VEC3_INT> _parser = new pb::MessageParser<SCD_VEC3_INT>(() => new SCD_VEC3_INT());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<SCD_VEC3_INT> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public SCD_VEC3_INT()
+        {
+        }
+
+        public SCD_VEC3_INT(SCD_VEC3_INT other)
+        {
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public SCD_VEC3_INT Clone() => new SCD_VEC3_INT(this);
+
+        public bool Equals(SCD_VEC3_INT other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override bool Equals(object other) => Equals(other as SCD_VEC3_INT);
+
+        public override int GetHashCode() => _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+
+        public int CalculateSize() => _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+
+        public void MergeFrom(SCD_VEC3_INT other)
+        {
+            if (other == null) return;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            }
+        }
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            _unknownFields?.WriteTo(ref output);
+        }
+    }
+}
