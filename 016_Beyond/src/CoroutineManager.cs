@@ -11,12 +11,12 @@ namespace Beyond
     {
         public static Coroutine StartMonoCoroutine(IEnumerator routine)
         {
-            return Instance.StartCoroutine(routine);
+            return instance.StartCoroutine(routine);
         }
 
         public static void StopMonoCoroutine(Coroutine coroutine)
         {
-            Instance.StopCoroutine(coroutine);
+            instance.StopCoroutine(coroutine);
         }
         
         /// <summary>
@@ -24,7 +24,7 @@ namespace Beyond
         /// </summary>
         public static void StopMonoCoroutineNested(IEnumerator routine)
         {
-            Instance.StopCoroutine(routine);
+            instance.StopCoroutine(routine);
         }
     }
 }
