@@ -178,5 +178,21 @@ namespace Program.Tests
             m_tm.Tick(0.1f);
             Assert.Equal(0.05f, deltas[0], 5);
         }
+            [Fact]
+        public void PreLateTick_RunsFromThePlayerLoop_UntilTheManagerIsDestroyed()
+        {
+            int calls = 0;
+            m_tm.NewTickFunctionWithoutTickOwner<PreLateTickGroup>(null, TickCategory.Manager, 0, _ => calls++, 0f, false, tickWhenTimeScaleZero: true);
+            m_tm.Tick(0.02f);
+            UnityEngine.LowLevel.PlayerLoop.RunPhase(typeof(UnityEngine.PlayerLoop.PreLateUpdate));
+            Assert.Equal(1, calls);
+
+            TimeManager.DestroyInstance();
+            UnityEngine.LowLevel.PlayerLoop.RunPhase(typeof(UnityEngine.PlayerLoop.PreLateUpdate));
+            Assert.Equal(1, calls);
+            var loop = UnityEngine.LowLevel.PlayerLoop.GetCurrentPlayerLoop();
+            foreach (var sys in loop.subSystemList)
+                Assert.DoesNotContain(sys.subSystemList ?? new UnityEngine.LowLevel.PlayerLoopSystem[0], sub => sub.type == typeof(TimeManager));
+        }
     }
 }
