@@ -6,7 +6,7 @@ namespace Beyond.Shared { }
 namespace Beyond.ShaderUtilities { }
 namespace Beyond.Common { }
 namespace Beyond.Gameplay.Data { }
-namespace Beyond.Gameplay.core { }
+namespace Beyond.Gameplay.core.db { }
 namespace Beyond.Gameplay.Factory.core { }
 namespace Beyond.Gameplay.RenderStage.RenderFeature { }
 namespace Beyond.Gameplay.Factory.Common { }
@@ -16,5 +16,6 @@ namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore { }
-// Declared with types in part 014 (issue in progress); the files here name it only in usings.
+// Declared with types in part 014 (being brought in); the files here name them only in usings.
 namespace Beyond.Gameplay.Core { }
+namespace Beyond.Gameplay.View { }
