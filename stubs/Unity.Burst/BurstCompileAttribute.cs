@@ -1,4 +1,4 @@
-// Stand-in for Unity.Burst.BurstCompileAttribute (Burst package): marks code for the Burst compiler; no effect here.
+// Stand-in for Unity.Burst.BurstCompileAttribute (Burst compiler package): a marker; code runs as plain C#.
 using System;
 
 namespace Unity.Burst
@@ -6,5 +6,7 @@ namespace Unity.Burst
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Assembly)]
     public class BurstCompileAttribute : Attribute
     {
+        public BurstCompileAttribute() { }
+        public bool CompileSynchronously { get; set; }
     }
 }

@@ -54,5 +54,17 @@ namespace Unity.Collections
             if (m_Buffer == null) throw new ObjectDisposedException("The NativeArray has been disposed or was never created.");
             if ((uint)index >= (uint)m_Buffer.Length) throw new IndexOutOfRangeException($"Index {index} is out of range of '{m_Buffer.Length}' Length.");
         }
+    
+        public Span<T> AsSpan() => m_Buffer;
+        public T[] ToArray() => (T[])m_Buffer.Clone();
+
+        // The stand-in keeps a managed array, so a sub-array is a copy of that range.
+        public NativeArray<T> GetSubArray(int start, int length)
+        {
+            if (start < 0 || length < 0 || start > Length - length) throw new ArgumentOutOfRangeException(nameof(start));
+            var sub = new NativeArray<T> { m_AllocatorLabel = Allocator.None, m_Buffer = new T[length] };
+            Array.Copy(m_Buffer, start, sub.m_Buffer, 0, length);
+            return sub;
+        }
     }
 }

@@ -1,17 +1,16 @@
-// Stand-in for Unity.Mathematics.int2 (Unity.Mathematics package): two ints, equal when both are equal.
-using System;
-using System.Runtime.InteropServices;
-
+// Stand-in for Unity.Mathematics.int2 (Unity.Mathematics package): a small working integer 2-vector.
 namespace Unity.Mathematics
 {
-    [StructLayout(LayoutKind.Sequential)]
-    public struct int2 : IEquatable<int2>
+    [System.Serializable]
+    public partial struct int2 : System.IEquatable<int2>
     {
-        public int x;
-        public int y;
+        public int x, y;
         public int2(int x, int y) { this.x = x; this.y = y; }
-        public bool Equals(int2 other) => x == other.x && y == other.y;
-        public override bool Equals(object o) => o is int2 other && Equals(other);
-        public override int GetHashCode() => HashCode.Combine(x, y);
+        public static bool operator ==(int2 a, int2 b) => a.x == b.x && a.y == b.y;
+        public static bool operator !=(int2 a, int2 b) => !(a == b);
+        public bool Equals(int2 o) => this == o;
+        public override bool Equals(object o) => o is int2 f && Equals(f);
+        public override int GetHashCode() => System.HashCode.Combine(x, y);
+        public override string ToString() => $"int2({x}, {y})";
     }
 }

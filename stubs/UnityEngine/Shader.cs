@@ -1,22 +1,16 @@
 // Stand-in for UnityEngine.Shader (Unity engine): a compiled GPU shader.
+using System.Collections.Generic;
+
 namespace UnityEngine
 {
     public partial class Shader : Object
     {
-        // PropertyToID gives each property name one stable id, as the engine does.
-        private static readonly System.Collections.Generic.Dictionary<string, int> s_PropertyIds = new System.Collections.Generic.Dictionary<string, int>();
+        private static readonly Dictionary<string, int> s_Ids = new Dictionary<string, int>();
 
         public static int PropertyToID(string name)
         {
-            lock (s_PropertyIds)
-            {
-                if (!s_PropertyIds.TryGetValue(name, out int id))
-                {
-                    id = s_PropertyIds.Count + 1;
-                    s_PropertyIds.Add(name, id);
-                }
-                return id;
-            }
+            lock (s_Ids) { if (!s_Ids.TryGetValue(name, out int id)) s_Ids[name] = id = s_Ids.Count + 1; return id; }
         }
+        public static Shader Find(string name) => new Shader { name = name };
     }
 }
