@@ -4,7 +4,14 @@
 namespace Beyond.PerfCounter { }
 namespace Beyond.Shared { }
 namespace Beyond.ShaderUtilities { }
-namespace Beyond.Common { }
+namespace Beyond.Common.NetSync { }
+namespace Beyond.Common.Audio.Dsp { }
+namespace Beyond.Common.Audio.File { }
+namespace Beyond.Gameplay.ChangeEvent { }
+namespace Beyond.Gameplay.Conf { }
+namespace Beyond.Gameplay.FactoryEvent { }
+namespace Beyond.Gameplay.Factory.Buildings { }
+namespace Beyond.Gameplay.View.MultiColor { }
 namespace Beyond.Gameplay.Data { }
 namespace Beyond.Gameplay.core.db { }
 namespace Beyond.Gameplay.Factory.core { }
@@ -15,7 +22,7 @@ namespace UnityEngine.TalveLio.Shading { }
 namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
-namespace UnityEngine.TalveLio.FactoryCore { }
+namespace UnityEngine.TalveLio.FactoryCore.Utils { }
 // Declared with types in part 014 (being brought in); the files here name them only in usings.
 namespace Beyond.Gameplay.Core { }
 namespace Beyond.Gameplay.View { }
