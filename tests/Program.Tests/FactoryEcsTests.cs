@@ -70,6 +70,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ProcessorInterval_IntervalNeverDropsBelowOneStep()
+        {
+            // 0.01 s at rate 4 rounds up to 2 logic frames; at 5 frames a step that is 0.4 steps,
+            // kept at 1 step, then divided by the rate.
+            IProcessor p = new Processor { frameInterval = 5f, intervalSetting = 0.01f };
+            Assert.False(ProcessorInterval.CheckInterval(ref p, delta: 1f, rate: 4f));
+            Assert.Equal(0.25f, p.curInterval);
+        }
+
+        [Fact]
         public void ProcessorInterval_NoFrameIntervalRunsEveryFrame()
         {
             IProcessor p = new Processor { frameInterval = 0f, intervalSetting = 10f, curInterval = 7f };
