@@ -2,8 +2,6 @@
 // The calls hand on to KeraLua 1.4.11, which ships Lua 5.4's native library for x64 and arm64, so
 // every call works on a real lua_State. Only the members the project calls.
 using System;
-using System.Runtime.InteropServices;
-using KeraLua;
 
 namespace XLua.LuaDLL
 {
@@ -12,19 +10,16 @@ namespace XLua.LuaDLL
         private static KeraLua.Lua S(IntPtr L) => KeraLua.Lua.FromIntPtr(L);
 
         public static int lua_gettop(IntPtr L) => S(L).GetTop();
-        public static void lua_settop(IntPtr L, int newTop) => S(L).SetTop(newTop);
         public static void lua_pop(IntPtr L, int amount) => S(L).Pop(amount);
         public static void lua_remove(IntPtr L, int index) => S(L).Remove(index);
         public static void lua_replace(IntPtr L, int index) => S(L).Replace(index);
         public static bool lua_checkstack(IntPtr L, int extra) => S(L).CheckStack(extra);
-        public static void lua_newtable(IntPtr L) => S(L).NewTable();
 
         public static void lua_pushnil(IntPtr L) => S(L).PushNil();
         public static void lua_pushinteger(IntPtr L, long value) => S(L).PushInteger(value);
         public static void xlua_pushinteger(IntPtr L, int value) => S(L).PushInteger(value);
-        public static void xlua_pushuint(IntPtr L, uint value) => S(L).PushInteger(value);
         public static void lua_pushint64(IntPtr L, long value) => S(L).PushInteger(value);
-        public static void lua_pushuint64(IntPtr L, ulong value) => S(L).PushInteger((long)value);
+        public static void xlua_pushuint64(IntPtr L, ulong value) => S(L).PushInteger((long)value);
         public static void lua_pushnumber(IntPtr L, double value) => S(L).PushNumber(value);
         public static void lua_pushboolean(IntPtr L, bool value) => S(L).PushBoolean(value);
         public static void lua_pushstring(IntPtr L, string value) => S(L).PushString(value);
@@ -34,9 +29,8 @@ namespace XLua.LuaDLL
         /// <summary>xLua reads a Lua integer as a 32-bit int; lua_toint64 gives all 64 bits.</summary>
         public static int lua_tointeger(IntPtr L, int index) => (int)S(L).ToInteger(index);
         public static int xlua_tointeger(IntPtr L, int index) => (int)S(L).ToInteger(index);
-        public static uint xlua_touint(IntPtr L, int index) => (uint)S(L).ToInteger(index);
         public static long lua_toint64(IntPtr L, int index) => S(L).ToInteger(index);
-        public static ulong lua_touint64(IntPtr L, int index) => (ulong)S(L).ToInteger(index);
+        public static ulong xlua_touint64(IntPtr L, int index) => (ulong)S(L).ToInteger(index);
         public static double lua_tonumber(IntPtr L, int index) => S(L).ToNumber(index);
         public static bool lua_toboolean(IntPtr L, int index) => S(L).ToBoolean(index);
         public static string lua_tostring(IntPtr L, int index) => S(L).ToString(index, false);

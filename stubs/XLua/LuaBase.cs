@@ -5,21 +5,8 @@ namespace XLua
 {
     public abstract class LuaBase : IDisposable
     {
-        protected bool disposed;
-        protected int luaReference;
-        protected LuaEnv luaEnv;
-
         protected LuaBase() { }
 
-        protected LuaBase(int reference, LuaEnv luaenv)
-        {
-            luaReference = reference;
-            luaEnv = luaenv;
-        }
-
-        public virtual void Dispose()
-        {
-            disposed = true;
-        }
+        public virtual void Dispose() { }
     }
 }

@@ -2,7 +2,6 @@
 // ObjectTranslator. The project's ObjectTranslatorPool lives in the project, so whoever makes an
 // env adds (L, translator) to it, as xLua's LuaEnv constructor does.
 using System;
-using System.Collections.Generic;
 
 namespace XLua
 {
@@ -11,7 +10,6 @@ namespace XLua
         public delegate byte[] CustomLoader(ref string filepath);
 
         private KeraLua.Lua state;
-        internal List<CustomLoader> customLoaders = new List<CustomLoader>();
 
         public IntPtr L;
         public ObjectTranslator translator;
@@ -21,11 +19,6 @@ namespace XLua
             state = new KeraLua.Lua(true);
             L = state.Handle;
             translator = new ObjectTranslator(this, L);
-        }
-
-        public void AddLoader(CustomLoader loader)
-        {
-            customLoaders.Add(loader);
         }
 
         public void Dispose()

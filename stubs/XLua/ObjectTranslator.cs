@@ -13,11 +13,8 @@ namespace XLua
     {
         private readonly List<object> heldObjects = new List<object>();
 
-        public LuaEnv luaEnv;
-
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
-            luaEnv = luaenv;
         }
 
         public static void report(string message)

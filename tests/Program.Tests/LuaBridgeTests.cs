@@ -21,7 +21,7 @@ namespace Program.Tests
         public void CopyByValue_PacksFieldsIntoTableSlotsAndUnpacksThem()
         {
             var cbv = CopyByValue.Instance;
-            LuaAPI.lua_newtable(L);
+            KeraLua.Lua.FromIntPtr(L).NewTable();
             int top = LuaAPI.lua_gettop(L);
 
             Assert.True(cbv.Pack(L, 1, (byte)7));
@@ -42,7 +42,7 @@ namespace Program.Tests
         public void CopyByValue_NoSlotOrNoNumberLeavesFieldZero()
         {
             var cbv = CopyByValue.Instance;
-            LuaAPI.lua_newtable(L);
+            KeraLua.Lua.FromIntPtr(L).NewTable();
 
             // offset -1: nothing written, nothing read
             Assert.False(cbv.Pack(L, -1, 9.0));
