@@ -4,5 +4,11 @@ namespace UnityEngine.Playables
 {
     public partial struct PlayableGraph
     {
+        public bool IsValid() => false;
+        public void Destroy() { }
+        public void Play() { }
+        public void Stop() { }
+        public bool Connect<U, V>(U source, int sourceOutputPort, V destination, int destinationInputPort)
+            where U : struct, IPlayable where V : struct, IPlayable => true;
     }
 }
