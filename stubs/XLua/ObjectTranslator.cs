@@ -80,5 +80,30 @@ namespace XLua
             }
             return null;
         }
+
+        /// <summary>
+        /// Reads the value at index as T: v gets its integer value, type its Lua type tag, b whether
+        /// it was a number; val is the value as T (default when it is not).
+        /// </summary>
+        public void Get<T>(IntPtr L, int index, out long v, out int type, out bool b, out T val)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            type = (int)s.Type(index);
+            b = type == (int)LuaType.Number;
+            v = b ? s.ToInteger(index) : 0;
+            object o = GetObject(L, index, typeof(T));
+            val = o is T t ? t : default;
+        }
+
+        public void PushExternal<T>(IntPtr L, T val) => Push(L, val);
+
+        /// <summary>Replaces the value at index with val.</summary>
+        public void UpdateExternal<T>(IntPtr L, int index, T val)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            int at = s.AbsIndex(index);
+            Push(L, val);
+            s.Replace(at);
+        }
     }
 }
