@@ -19,6 +19,8 @@ namespace Unity.Mathematics
         public static float radians(float x) => x * (PI / 180f);
         public static float min(float a, float b) => Math.Min(a, b);
         public static float max(float a, float b) => Math.Max(a, b);
+        public static int max(int a, int b) => Math.Max(a, b);
+        public static float ceil(float x) => MathF.Ceiling(x);
         public static float dot(float3 a, float3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
         public static float dot(float4 a, float4 b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
         public static float4 mul(float4x4 m, float4 v) => m.c0 * v.x + m.c1 * v.y + m.c2 * v.z + m.c3 * v.w;
