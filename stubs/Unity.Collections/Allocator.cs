@@ -1,4 +1,5 @@
-// Stand-in for Unity.Collections.Allocator (Unity Collections package): the allocator labels.
+// Stand-in for Unity.Collections.Allocator (Unity collections): who owns a native container's
+// memory.
 namespace Unity.Collections
 {
     public enum Allocator
@@ -8,5 +9,6 @@ namespace Unity.Collections
         Temp = 2,
         TempJob = 3,
         Persistent = 4,
+        AudioKernel = 5
     }
 }
