@@ -1,4 +1,5 @@
 using Google.Protobuf;
+using Beyond.FactoryCore.Proto;
 using Proto;
 using Xunit;
 
@@ -52,6 +53,48 @@ namespace Program.Tests
             byte[] bytes = sent.ToByteArray();
             Assert.Equal(sent, CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes));
             Assert.Throws<InvalidProtocolBufferException>(() => CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes[..^2]));
+        }
+
+        [Fact]
+        public void LevelScript_MapRepeatedAndScalarsRoundTrip()
+        {
+            var sent = new LEVEL_SCRIPT_INFO { ScriptId = 1UL << 33, State = 2, IsDone = true, Stage = 4 };
+            sent.Properties.Add(7, DYNAMIC_PARAMETER.Parser.ParseFrom(new byte[] { 0x08, 0x03 }));
+            sent.TriggerVolumeInfos.Add(new SCD_TRIGGER_VOLUME_INFO());
+            byte[] bytes = sent.ToByteArray();
+            Assert.Equal(sent.CalculateSize(), bytes.Length);
+            var back = LEVEL_SCRIPT_INFO.Parser.ParseFrom(bytes);
+            Assert.Equal(sent, back);
+            // a message whose fields are not known keeps them as they came
+            Assert.Equal(new byte[] { 0x08, 0x03 }, back.Properties[7].ToByteArray());
+        }
+
+        [Fact]
+        public void FactoryOperate_OneofPayloadRoundTripsAndSwitches()
+        {
+            var sent = new Operate { Type = (OperateType)3, PutInItemsToCache = OperatePayloadPutInItemsToCache.Parser.ParseFrom(new byte[] { 0x10, 0x01 }) };
+            var back = Operate.Parser.ParseFrom(sent.ToByteArray());
+            Assert.Equal(sent, back);
+            Assert.Equal(Operate.PayloadOneofCase.PutInItemsToCache, back.PayloadCase);
+            back.Dismantle = new OperatePayloadDismantle();
+            Assert.Null(back.PutInItemsToCache);
+            Assert.Equal(Operate.PayloadOneofCase.Dismantle, Operate.Parser.ParseFrom(back.ToByteArray()).PayloadCase);
+        }
+
+        [Fact]
+        public void Clone_CopiesListsMapsAndOneofDeeply()
+        {
+            var shop = new SCD_SHOP { ShopId = "shop", RandomDomain = SCD_SHOP_RANDOM_DOMAIN.Parser.ParseFrom(new byte[] { 0x08, 0x01 }) };
+            shop.UnlockConditionValues.Add("lv", 3);
+            shop.Discounts.Add(new SCD_SHOP_DISCOUNT());
+            var copy = shop.Clone();
+            Assert.Equal(shop, copy);
+            Assert.NotSame(shop.RandomDomain, copy.RandomDomain);
+            copy.UnlockConditionValues["lv"] = 4;
+            copy.Discounts.Clear();
+            Assert.Equal(3, shop.UnlockConditionValues["lv"]);
+            Assert.Single(shop.Discounts);
+            Assert.Equal(SCD_SHOP.RefreshDataOneofCase.RandomDomain, copy.RefreshDataCase);
         }
     }
 }

@@ -115,14 +115,14 @@ namespace Beyond.Network.HGNetLogger
         protected EHGNetSessionState m_state;
 
         /// <summary>
-        /// Starts as Free, meaning no reconnect is in progress.
+        /// Starts as None, meaning no reconnect is in progress.
         /// </summary>
-        protected EHGNetSessionReconnectState m_reconnectState = EHGNetSessionReconnectState.Free;
+        protected EHGNetSessionReconnectState m_reconnectState = EHGNetSessionReconnectState.None;
 
         /// <summary>
-        /// Starts as Unknown and stays there until the session records a close reason.
+        /// Starts as None (0, not closed) and stays there until the session records a close reason.
         /// </summary>
-        protected int m_closeErrorCode = (int)ENetCloseReason.Unknown;
+        protected int m_closeErrorCode = (int)ENetCloseReason.None;
 
         /// <summary>
         /// 客户端收到最后一个包的时间
