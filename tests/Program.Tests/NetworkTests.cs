@@ -117,8 +117,7 @@ namespace Program.Tests
 
             NetUtil.AutoRegisterMessageHandlers(handlers);
             // the handler that returns a value and the one with two parameters are skipped
-            Assert.Equal(1, Radio.onGlobalNetEvent.ListenerCount(EquipEnhanceId));
-            Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 });
+            Assert.Equal(1, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 }));
             Assert.Equal(1, handlers.calls);
 
             NetUtil.AutoUnRegisterMessageHandlers(handlers);
@@ -167,15 +166,18 @@ namespace Program.Tests
                 Assert.Equal(20, network.sent.Count);
 
                 // dispose drops what the sender listened to, and only that
-                NetResponseHandler mine = (in NetResponse r) => { };
-                NetResponseHandler other = (in NetResponse r) => { };
+                int mineCalls = 0, otherCalls = 0;
+                NetResponseHandler mine = (in NetResponse r) => mineCalls++;
+                NetResponseHandler other = (in NetResponse r) => otherCalls++;
                 var id = (SCMessageID)31;
+                var response = new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = 31 } };
                 NetBus.Listen(id, other);
                 sender.Listen(id, mine);
-                Assert.Equal(2, NetBus.ListenerCount(id));
+                Assert.Equal(2, NetBus.Dispatch(response));
                 sender.Dispose();
                 Assert.True(sender.isDisposed);
-                Assert.Equal(1, NetBus.ListenerCount(id));
+                NetBus.Dispatch(response);
+                Assert.Equal((1, 2), (mineCalls, otherCalls));
                 NetBus.UnListen(id, other);
             }
             finally

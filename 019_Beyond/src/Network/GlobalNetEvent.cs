@@ -30,11 +30,6 @@ namespace Beyond.Network
             }
         }
 
-        public int ListenerCount(int msgId)
-        {
-            return m_handlers.TryGetValue(msgId, out var list) ? list.Count : 0;
-        }
-
         /// <summary>Calls every handler of msgId with the message; returns how many were called.</summary>
         public int Invoke(int msgId, IMessage msg)
         {

@@ -34,11 +34,6 @@ namespace Beyond.Network
             }
         }
 
-        public static int ListenerCount(Proto.SCMessageID msgId)
-        {
-            return s_listeners.TryGetValue(msgId, out var list) ? list.Count : 0;
-        }
-
         /// <summary>Calls the listeners of the response's message id; returns how many were called.</summary>
         public static int Dispatch(in NetResponse response)
         {

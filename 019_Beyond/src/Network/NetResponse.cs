@@ -20,17 +20,5 @@ namespace Beyond.Network
 
         /// <summary>Message id from the head, or -1 when there is no head.</summary>
         public int msgId => OriginHeadBlock != null ? (int)OriginHeadBlock.msgId : -1;
-
-        /// <summary>Parses the body as the server message registered under the head's id.</summary>
-        public Google.Protobuf.IMessage ParseBody()
-        {
-            var type = NetUtil.GetSCMsgTypeById(msgId);
-            if (type == null || OriginBodyBuffer == null)
-            {
-                return null;
-            }
-            var parser = (Google.Protobuf.MessageParser)type.GetProperty("Parser").GetValue(null);
-            return parser.ParseFrom(OriginBodyBuffer, BodyOffset, (int)OriginHeadBlock.length);
-        }
     }
 }

@@ -13,6 +13,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Awake");
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
+            Beyond.Network.NetUtil.FastRegisterMessage();
         }
 
         private void Start()
@@ -25,6 +26,7 @@ namespace Beyond
             Debug.Log($"GameEntry: frame {Time.frameCount} (time {Time.time:F3}s)");
             TimeManager.Instance.Tick(Time.unscaledDeltaTime);
             Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
+            TimerSchedule.Update();
         }
 
         private void LateUpdate()
