@@ -1,9 +1,9 @@
 namespace Proto
 {
     /// <summary>
-    /// Protocol enum used by BATTLE_CLIENT_OP_DATA. Its schema is not in the repo: only the zero value is known,
-    /// under the name(s) its users compare with; any other value read from the wire is kept as a
-    /// number.
+    /// Protocol enum used by BATTLE_CLIENT_OP_DATA. Its schema is not in the repo: only the zero
+    /// value is known, under the name(s) its users compare with; any other value read from the wire
+    /// is kept as a number.
     /// </summary>
     public enum BATTLE_ACTION_OPERATE_TYPE
     {

@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside BATTLE_CLIENT_OP_DATA. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside BATTLE_CLIENT_OP_DATA. Its schema is not in the repo, so no
+    /// field is known: everything read is kept as unknown fields and written back unchanged, and
+    /// equality compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class BATTLE_ADD_BUFF_OP_DATA : pb::IMessage<BATTLE_ADD_BUFF_OP_DATA>, pb::IBufferMessage
     {

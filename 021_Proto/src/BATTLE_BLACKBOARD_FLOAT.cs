@@ -4,9 +4,11 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside BATTLE_FINISH_BUFF_ACTION_DATA, BATTLE_MODIFY_HEAL_CALC_RESULT, BREAKING_ATTACK_CALCULATION, KEYWORD_CONFIG_DATA, MULTIPLY_ATTRIBUTE_CALCULATION. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside BATTLE_FINISH_BUFF_ACTION_DATA,
+    /// BATTLE_MODIFY_HEAL_CALC_RESULT, BREAKING_ATTACK_CALCULATION, KEYWORD_CONFIG_DATA,
+    /// MULTIPLY_ATTRIBUTE_CALCULATION. Its schema is not in the repo, so no field is known:
+    /// everything read is kept as unknown fields and written back unchanged, and equality compares
+    /// those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class BATTLE_BLACKBOARD_FLOAT : pb::IMessage<BATTLE_BLACKBOARD_FLOAT>, pb::IBufferMessage
     {

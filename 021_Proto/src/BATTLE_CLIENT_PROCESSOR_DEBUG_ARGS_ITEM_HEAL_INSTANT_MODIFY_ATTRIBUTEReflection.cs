@@ -4,9 +4,9 @@ namespace Proto
 {
     /// <summary>
     /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM_HEAL_INSTANT_MODIFY_ATTRIBUTE take their Descriptor. The schema itself is not in the repo, so
-    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
-    /// (ToString and JSON formatting do).
+    /// BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM_HEAL_INSTANT_MODIFY_ATTRIBUTE take their Descriptor.
+    /// The schema itself is not in the repo, so Descriptor throws; encoding, parsing, equality and
+    /// cloning of those messages do not use it (ToString and JSON formatting do).
     /// </summary>
     public static partial class BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM_HEAL_INSTANT_MODIFY_ATTRIBUTEReflection
     {

@@ -1,9 +1,9 @@
 namespace Proto
 {
     /// <summary>
-    /// Protocol enum used by SC_BP_SYNC_VISIBLE_CONDITION. Its schema is not in the repo: only the zero value is known,
-    /// under the name(s) its users compare with; any other value read from the wire is kept as a
-    /// number.
+    /// Protocol enum used by SC_BP_SYNC_VISIBLE_CONDITION. Its schema is not in the repo: only the
+    /// zero value is known, under the name(s) its users compare with; any other value read from the
+    /// wire is kept as a number.
     /// </summary>
     public enum BP_VISIBLE_CONDS_OBJ_TYPE
     {

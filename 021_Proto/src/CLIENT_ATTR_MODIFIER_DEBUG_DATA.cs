@@ -4,9 +4,11 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM_HEAL_INSTANT_MODIFY_ATTRIBUTE, BATTLE_HEAL_ACTION_DETAIL. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside
+    /// BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM_HEAL_INSTANT_MODIFY_ATTRIBUTE,
+    /// BATTLE_HEAL_ACTION_DETAIL. Its schema is not in the repo, so no field is known: everything
+    /// read is kept as unknown fields and written back unchanged, and equality compares those.
+    /// Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class CLIENT_ATTR_MODIFIER_DEBUG_DATA : pb::IMessage<CLIENT_ATTR_MODIFIER_DEBUG_DATA>, pb::IBufferMessage
     {

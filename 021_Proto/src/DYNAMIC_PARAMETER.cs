@@ -4,9 +4,10 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside LEVEL_SCRIPT_INFO, SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside LEVEL_SCRIPT_INFO, SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY.
+    /// Its schema is not in the repo, so no field is known: everything read is kept as unknown
+    /// fields and written back unchanged, and equality compares those. Descriptor is null for the
+    /// same reason.
     /// </summary>
     public sealed partial class DYNAMIC_PARAMETER : pb::IMessage<DYNAMIC_PARAMETER>, pb::IBufferMessage
     {

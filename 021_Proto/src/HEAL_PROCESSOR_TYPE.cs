@@ -1,9 +1,9 @@
 namespace Proto
 {
     /// <summary>
-    /// Protocol enum used by INSTANT_MODIFY_ATTRIBUTE_FOR_HEAL_PROCESSOR. Its schema is not in the repo: only the zero value is known,
-    /// under the name(s) its users compare with; any other value read from the wire is kept as a
-    /// number.
+    /// Protocol enum used by INSTANT_MODIFY_ATTRIBUTE_FOR_HEAL_PROCESSOR. Its schema is not in the
+    /// repo: only the zero value is known, under the name(s) its users compare with; any other
+    /// value read from the wire is kept as a number.
     /// </summary>
     public enum HEAL_PROCESSOR_TYPE
     {

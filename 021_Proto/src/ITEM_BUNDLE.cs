@@ -4,9 +4,10 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside CS_SPACESHIP_PRESENT_GIFT_TO_CHAR, SCD_FACTORY_OP, SC_BP_TAKE_TRACK_REWARD. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside CS_SPACESHIP_PRESENT_GIFT_TO_CHAR, SCD_FACTORY_OP,
+    /// SC_BP_TAKE_TRACK_REWARD. Its schema is not in the repo, so no field is known: everything
+    /// read is kept as unknown fields and written back unchanged, and equality compares those.
+    /// Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class ITEM_BUNDLE : pb::IMessage<ITEM_BUNDLE>, pb::IBufferMessage
     {

@@ -1,9 +1,10 @@
 namespace Proto
 {
     /// <summary>
-    /// Protocol enum used by CSD_FACTORY_OP_MOVE_ITEM_CACHE_TO_DEPOT, CSD_FACTORY_OP_MOVE_ITEM_DEPOT_TO_CACHE. Its schema is not in the repo: only the zero value is known,
-    /// under the name(s) its users compare with; any other value read from the wire is kept as a
-    /// number.
+    /// Protocol enum used by CSD_FACTORY_OP_MOVE_ITEM_CACHE_TO_DEPOT,
+    /// CSD_FACTORY_OP_MOVE_ITEM_DEPOT_TO_CACHE. Its schema is not in the repo: only the zero value
+    /// is known, under the name(s) its users compare with; any other value read from the wire is
+    /// kept as a number.
     /// </summary>
     public enum ITEM_MOVE_MODE
     {

@@ -4,9 +4,9 @@ namespace Proto
 {
     /// <summary>
     /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// SCD_ITEM_BAG_MODIFY, SCD_ITEM_DEPOT_MODIFY take their Descriptor. The schema itself is not in the repo, so
-    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
-    /// (ToString and JSON formatting do).
+    /// SCD_ITEM_BAG_MODIFY, SCD_ITEM_DEPOT_MODIFY take their Descriptor. The schema itself is not
+    /// in the repo, so Descriptor throws; encoding, parsing, equality and cloning of those messages
+    /// do not use it (ToString and JSON formatting do).
     /// </summary>
     public static partial class ItemReflection
     {

@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message listed in CsMissionReflection; the fields it carries are not in the repo. No field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message listed in CsMissionReflection; the fields it carries are not in the repo.
+    /// No field is known: everything read is kept as unknown fields and written back unchanged, and
+    /// equality compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class MAIL_INFO : pb::IMessage<MAIL_INFO>, pb::IBufferMessage
     {

@@ -3,9 +3,9 @@ using pb = global::Google.Protobuf;
 namespace Proto
 {
     /// <summary>
-    /// Login request of a session (the counterpart of MSG_B1, the login response).
-    /// The fields it carries are not known to this client: they are kept as unknown fields, so a
-    /// parsed message writes back the same bytes.
+    /// Login request of a session (the counterpart of MSG_B1, the login response). The fields it
+    /// carries are not known to this client: they are kept as unknown fields, so a parsed message
+    /// writes back the same bytes.
     /// </summary>
     public sealed class MSG_A1 : pb::IMessage<MSG_A1>, pb::IBufferMessage
     {

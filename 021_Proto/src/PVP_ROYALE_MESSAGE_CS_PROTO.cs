@@ -4,9 +4,9 @@ namespace Proto
 {
     /// <summary>
     /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// QUEST_OBJECTIVE, QUEST_OBJECTIVE_DETAIL take their Descriptor. The schema itself is not in the repo, so
-    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
-    /// (ToString and JSON formatting do).
+    /// QUEST_OBJECTIVE, QUEST_OBJECTIVE_DETAIL take their Descriptor. The schema itself is not in
+    /// the repo, so Descriptor throws; encoding, parsing, equality and cloning of those messages do
+    /// not use it (ToString and JSON formatting do).
     /// </summary>
     public static partial class PVP_ROYALE_MESSAGE_CS_PROTO
     {

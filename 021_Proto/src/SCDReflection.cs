@@ -3,10 +3,10 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// SCD_SHOP take their Descriptor. The schema itself is not in the repo, so
-    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
-    /// (ToString and JSON formatting do).
+    /// Holder of the schema descriptor of one .proto file of the protocol, from which SCD_SHOP take
+    /// their Descriptor. The schema itself is not in the repo, so Descriptor throws; encoding,
+    /// parsing, equality and cloning of those messages do not use it (ToString and JSON formatting
+    /// do).
     /// </summary>
     public static partial class SCDReflection
     {

@@ -4,8 +4,8 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside SC_BP_SYNC_ALL. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
+    /// Protocol message carried inside SC_BP_SYNC_ALL. Its schema is not in the repo, so no field
+    /// is known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class SCD_BP_SEASON_DATA : pb::IMessage<SCD_BP_SEASON_DATA>, pb::IBufferMessage

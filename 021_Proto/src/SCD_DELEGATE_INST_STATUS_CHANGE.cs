@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside SC_DOMAIN_DEPOT_DAILY_REFRESH_TRIGGER. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside SC_DOMAIN_DEPOT_DAILY_REFRESH_TRIGGER. Its schema is not in
+    /// the repo, so no field is known: everything read is kept as unknown fields and written back
+    /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class SCD_DELEGATE_INST_STATUS_CHANGE : pb::IMessage<SCD_DELEGATE_INST_STATUS_CHANGE>, pb::IBufferMessage
     {

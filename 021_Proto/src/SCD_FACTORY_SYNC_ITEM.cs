@@ -4,9 +4,10 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside sCD_FAC_COM_COLLECTOR, sCD_FAC_COM_WATER_COLLECTOR. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside sCD_FAC_COM_COLLECTOR, sCD_FAC_COM_WATER_COLLECTOR. Its
+    /// schema is not in the repo, so no field is known: everything read is kept as unknown fields
+    /// and written back unchanged, and equality compares those. Descriptor is null for the same
+    /// reason.
     /// </summary>
     public sealed partial class SCD_FACTORY_SYNC_ITEM : pb::IMessage<SCD_FACTORY_SYNC_ITEM>, pb::IBufferMessage
     {

@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside SCD_SPACESHIP_ROOM_STATION. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside SCD_SPACESHIP_ROOM_STATION. Its schema is not in the repo,
+    /// so no field is known: everything read is kept as unknown fields and written back unchanged,
+    /// and equality compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class SCD_SPACESHIP_GROW_CABIN_PRODUCE_STATUS : pb::IMessage<SCD_SPACESHIP_GROW_CABIN_PRODUCE_STATUS>, pb::IBufferMessage
     {

@@ -3,8 +3,8 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// BITSET_DATA, SC_SYNC_ALL_BITSET take their Descriptor. The schema itself is not in the repo, so
+    /// Holder of the schema descriptor of one .proto file of the protocol, from which BITSET_DATA,
+    /// SC_SYNC_ALL_BITSET take their Descriptor. The schema itself is not in the repo, so
     /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
     /// (ToString and JSON formatting do).
     /// </summary>

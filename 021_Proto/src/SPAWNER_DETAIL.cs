@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END. Its schema is not
+    /// in the repo, so no field is known: everything read is kept as unknown fields and written
+    /// back unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
     public sealed partial class SPAWNER_DETAIL : pb::IMessage<SPAWNER_DETAIL>, pb::IBufferMessage
     {

@@ -4,9 +4,9 @@ namespace Proto
 {
     /// <summary>
     /// Holder of the schema descriptor of one .proto file of the protocol, from which
-    /// SCD_GAME_MECHANICS_INST_TIME_FREEZE, SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST take their Descriptor. The schema itself is not in the repo, so
-    /// Descriptor throws; encoding, parsing, equality and cloning of those messages do not use it
-    /// (ToString and JSON formatting do).
+    /// SCD_GAME_MECHANICS_INST_TIME_FREEZE, SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST take their
+    /// Descriptor. The schema itself is not in the repo, so Descriptor throws; encoding, parsing,
+    /// equality and cloning of those messages do not use it (ToString and JSON formatting do).
     /// </summary>
     public static partial class SYNCReflection
     {

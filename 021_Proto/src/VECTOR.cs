@@ -4,9 +4,10 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside SCD_FAC_TRANSFORM, SCD_FRIEND_CHAT_MSG_DATA_SOCIAL_BUILDING. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside SCD_FAC_TRANSFORM, SCD_FRIEND_CHAT_MSG_DATA_SOCIAL_BUILDING.
+    /// Its schema is not in the repo, so no field is known: everything read is kept as unknown
+    /// fields and written back unchanged, and equality compares those. Descriptor is null for the
+    /// same reason.
     /// </summary>
     public sealed partial class VECTOR : pb::IMessage<VECTOR>, pb::IBufferMessage
     {

@@ -3,9 +3,9 @@ using pb = global::Google.Protobuf;
 namespace Network.Proto
 {
     /// <summary>
-    /// Client message reporting the task types the client runs; its send rate is limited by NetworkFrequencyConfig.
-    /// The fields it carries are not known to this client: they are kept as unknown fields, so a
-    /// parsed message writes back the same bytes.
+    /// Client message reporting the task types the client runs; its send rate is limited by
+    /// NetworkFrequencyConfig. The fields it carries are not known to this client: they are kept as
+    /// unknown fields, so a parsed message writes back the same bytes.
     /// </summary>
     [Beyond.HGNetLogger.ProtoBufCSMessage("CS_ClientReportTaskTypes")]
     public sealed class CSMessage_CS_ClientReportTaskTypes : pb::IMessage<CSMessage_CS_ClientReportTaskTypes>, pb::IBufferMessage

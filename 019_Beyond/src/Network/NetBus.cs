@@ -5,8 +5,8 @@ using Google.Protobuf;
 namespace Beyond.Network
 {
     /// <summary>
-    /// The game side of the connection: senders hand messages to the network system, listeners
-    /// get the received server messages by id, and a shutdown tells every live sender.
+    /// The game side of the connection: senders hand messages to the network system, listeners get
+    /// the received server messages by id, and a shutdown tells every live sender.
     /// </summary>
     public static class NetBus
     {
