@@ -37,8 +37,9 @@ namespace Program.Tests
     public class RecordingNetwork : INetworkSystem
     {
         public readonly List<IMessage> sent = new List<IMessage>();
+        public Action<int> lastOnError;
         public void OnReConnect() { }
-        public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); }
+        public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); lastOnError = onError; }
     }
 
     public class NetworkTests
@@ -165,7 +166,10 @@ namespace Program.Tests
                 Assert.Equal(2, errors.Count);
                 Assert.Equal(20, network.sent.Count);
 
-                // dispose drops what the sender listened to, and only that
+                // dispose drops what the sender listened to, and only that, and its sends' callbacks
+                var sendErrors = new List<int>();
+                sender.Send(new CS_ITEM_BAG_DESTROY_IN_DEPOT()).OnError(sendErrors.Add);
+                network.lastOnError(7);
                 int mineCalls = 0, otherCalls = 0;
                 NetResponseHandler mine = (in NetResponse r) => mineCalls++;
                 NetResponseHandler other = (in NetResponse r) => otherCalls++;
@@ -178,6 +182,8 @@ namespace Program.Tests
                 Assert.True(sender.isDisposed);
                 NetBus.Dispatch(response);
                 Assert.Equal((1, 2), (mineCalls, otherCalls));
+                network.lastOnError(8);
+                Assert.Equal(new[] { 7 }, sendErrors);
                 NetBus.UnListen(id, other);
             }
             finally
