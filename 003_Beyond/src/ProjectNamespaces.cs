@@ -3,7 +3,6 @@
 // Declared here, empty, so that those imports resolve; a type landing in one of them needs no
 // change here.
 namespace StarkTools { }
-namespace Common.Beyond { }
 namespace Beyond.Common.HGPostprocessingLib { }
 namespace Beyond.Framework.Utilities { }
 namespace Beyond.Gameplay.Core { }
