@@ -4,9 +4,16 @@
 namespace Beyond.PerfCounter { }
 namespace Beyond.Shared { }
 namespace Beyond.ShaderUtilities { }
-namespace Beyond.Common { }
+namespace Beyond.Common.NetSync { }
+namespace Beyond.Common.Audio.Dsp { }
+namespace Beyond.Common.Audio.File { }
+namespace Beyond.Gameplay.ChangeEvent { }
+namespace Beyond.Gameplay.Conf { }
+namespace Beyond.Gameplay.FactoryEvent { }
+namespace Beyond.Gameplay.Factory.Buildings { }
+namespace Beyond.Gameplay.View.MultiColor { }
 namespace Beyond.Gameplay.Data { }
-namespace Beyond.Gameplay.core { }
+namespace Beyond.Gameplay.core.db { }
 namespace Beyond.Gameplay.Factory.core { }
 namespace Beyond.Gameplay.RenderStage.RenderFeature { }
 namespace Beyond.Gameplay.Factory.Common { }
@@ -15,6 +22,7 @@ namespace UnityEngine.TalveLio.Shading { }
 namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
-namespace UnityEngine.TalveLio.FactoryCore { }
-// Declared with types in part 014 (issue in progress); the files here name it only in usings.
+namespace UnityEngine.TalveLio.FactoryCore.Utils { }
+// Declared with types in part 014 (being brought in); the files here name them only in usings.
 namespace Beyond.Gameplay.Core { }
+namespace Beyond.Gameplay.View { }
