@@ -14,6 +14,12 @@ namespace Beyond.UI
 
         public bool isBattle;
 
+        /// <summary>The prefab the panel was created from.</summary>
+        public GameObject Prefab;
+
+        /// <summary>Set while the panel rebuilds its layout.</summary>
+        public bool isRefreshingLayout;
+
         /// <summary>Raised each time the panel's in-animation reports its end.</summary>
         public event Action onAnimationInEnd;
 

@@ -659,7 +659,7 @@ namespace Beyond.UI
 
         [IFix.Core.IDTag(0)]
         public void Play(AnimationClip animationClip, TweenCallback onComplete = null,
-            UIConst.AnimationState newState = UIConst.AnimationState.Custom, float startPlayTime = 0f)
+            UIConst.AnimationState newState = UIConst.AnimationState.Others, float startPlayTime = 0f)
         {
             // Calls to this overload that come less than 0.1 s of Time.time after the previous
             // accepted call are dropped, so rapid re-triggers cannot restart a clip. For example,
@@ -699,7 +699,7 @@ namespace Beyond.UI
 
         [IFix.Core.IDTag(1)]
         public void Play(string stateName, TweenCallback onComplete = null,
-            UIConst.AnimationState newState = UIConst.AnimationState.Custom, float startPlayTime = 0f)
+            UIConst.AnimationState newState = UIConst.AnimationState.Others, float startPlayTime = 0f)
         {
             _InitAnimation();
 
@@ -711,7 +711,7 @@ namespace Beyond.UI
 
         [IFix.Core.IDTag(1)]
         public void PlayWithTween(AnimationClip animationClip, TweenCallback onComplete = null,
-            UIConst.AnimationState newState = UIConst.AnimationState.Custom, float startPlayTime = 0f)
+            UIConst.AnimationState newState = UIConst.AnimationState.Others, float startPlayTime = 0f)
         {
             // Unlike Play, this does not initialize and does not throttle, so the pool must
             // already exist. It tweens absolute time, but the length used comes from
@@ -736,7 +736,7 @@ namespace Beyond.UI
 
         [IFix.Core.IDTag(0)]
         public void PlayWithTween(string stateName, TweenCallback onComplete = null,
-            UIConst.AnimationState newState = UIConst.AnimationState.Custom, float startPlayTime = 0f)
+            UIConst.AnimationState newState = UIConst.AnimationState.Others, float startPlayTime = 0f)
         {
             if (m_animPool.TryGetValue(stateName, out var runtime))
             {

@@ -4,7 +4,7 @@ namespace Beyond.UI
     /// This class extends the standard ToggleGroup with serialized action ids for moving to the
     /// next and previous toggle.
     /// </summary>
-    public class UIToggleGroup : UnityEngine.UI.ToggleGroup
+    public partial class UIToggleGroup : UnityEngine.UI.ToggleGroup
     {
         [UnityEngine.SerializeField]
         private string _moveToNextActionId;

@@ -36,6 +36,15 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
             c.name = name;
+            // As in the engine, adding a RectTransform (a Transform subtype) replaces the plain
+            // Transform, keeping its parent.
+            if (c is Transform t && m_Components.Count > 0 && m_Components[0].GetType() == typeof(Transform))
+            {
+                var old = (Transform)m_Components[0];
+                m_Components[0] = t;
+                if (old.parent != null) { var p = old.parent; old.SetParent(null, false); t.SetParent(p, false); }
+                return c;
+            }
             m_Components.Add(c);
             StandIn.Player.ComponentAdded(c);
             return c;
