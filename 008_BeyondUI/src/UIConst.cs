@@ -4,7 +4,7 @@ using UnityEngine.InputSystem.EnhancedTouch;
 namespace Beyond.UI
 {
 	// Token: 0x0200001E RID: 30
-	public static class UIConst
+	public static partial class UIConst
 	{
 		// Token: 0x17000015 RID: 21
 		// (get) Token: 0x060000B6 RID: 182 RVA: 0x0ACAD600 File Offset: 0x0ACAC000
@@ -116,6 +116,8 @@ namespace Beyond.UI
 		// Token: 0x0200001F RID: 31
 		public enum AnimationState
 		{
+			None = 0,
+
 			// Token: 0x04000081 RID: 129
 			Stop = 1,
 

@@ -1,10 +1,11 @@
 // Stand-in for UnityEngine.Animation (Unity engine): the legacy clip player; the stand-in keeps
 // the clip states but poses nothing.
+using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public sealed partial class Animation : Behaviour
+    public sealed partial class Animation : Behaviour, IEnumerable
     {
         private readonly Dictionary<string, AnimationState> m_States = new Dictionary<string, AnimationState>();
         private AnimationState m_Playing;
@@ -28,5 +29,6 @@ namespace UnityEngine
         public void Stop() { foreach (var s in m_States.Values) { s.enabled = false; s.time = 0f; } m_Playing = null; }
         public void Stop(string name) { var s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
         public void Sample() { }
+        public IEnumerator GetEnumerator() => new List<AnimationState>(m_States.Values).GetEnumerator();
     }
 }

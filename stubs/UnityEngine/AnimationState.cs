@@ -11,6 +11,7 @@ namespace UnityEngine
         public float weight { get; set; }
         public WrapMode wrapMode { get; set; }
         public float length => clip != null ? clip.length : 0f;
+        public int layer { get; set; }
         public float normalizedTime { get => length == 0f ? 0f : time / length; set => time = value * length; }
     }
 }
