@@ -37,8 +37,9 @@ namespace Program.Tests
     public class RecordingNetwork : INetworkSystem
     {
         public readonly List<IMessage> sent = new List<IMessage>();
+        public Action<int> lastOnError;
         public void OnReConnect() { }
-        public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); }
+        public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); lastOnError = onError; }
     }
 
     public class NetworkTests
@@ -117,8 +118,7 @@ namespace Program.Tests
 
             NetUtil.AutoRegisterMessageHandlers(handlers);
             // the handler that returns a value and the one with two parameters are skipped
-            Assert.Equal(1, Radio.onGlobalNetEvent.ListenerCount(EquipEnhanceId));
-            Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 });
+            Assert.Equal(1, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 }));
             Assert.Equal(1, handlers.calls);
 
             NetUtil.AutoUnRegisterMessageHandlers(handlers);
@@ -166,16 +166,24 @@ namespace Program.Tests
                 Assert.Equal(2, errors.Count);
                 Assert.Equal(20, network.sent.Count);
 
-                // dispose drops what the sender listened to, and only that
-                NetResponseHandler mine = (in NetResponse r) => { };
-                NetResponseHandler other = (in NetResponse r) => { };
+                // dispose drops what the sender listened to, and only that, and its sends' callbacks
+                var sendErrors = new List<int>();
+                sender.Send(new CS_ITEM_BAG_DESTROY_IN_DEPOT()).OnError(sendErrors.Add);
+                network.lastOnError(7);
+                int mineCalls = 0, otherCalls = 0;
+                NetResponseHandler mine = (in NetResponse r) => mineCalls++;
+                NetResponseHandler other = (in NetResponse r) => otherCalls++;
                 var id = (SCMessageID)31;
+                var response = new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = 31 } };
                 NetBus.Listen(id, other);
                 sender.Listen(id, mine);
-                Assert.Equal(2, NetBus.ListenerCount(id));
+                Assert.Equal(2, NetBus.Dispatch(response));
                 sender.Dispose();
                 Assert.True(sender.isDisposed);
-                Assert.Equal(1, NetBus.ListenerCount(id));
+                NetBus.Dispatch(response);
+                Assert.Equal((1, 2), (mineCalls, otherCalls));
+                network.lastOnError(8);
+                Assert.Equal(new[] { 7 }, sendErrors);
                 NetBus.UnListen(id, other);
             }
             finally

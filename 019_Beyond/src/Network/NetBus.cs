@@ -5,8 +5,8 @@ using Google.Protobuf;
 namespace Beyond.Network
 {
     /// <summary>
-    /// The game side of the connection: senders hand messages to the network system, listeners
-    /// get the received server messages by id, and a shutdown tells every live sender.
+    /// The game side of the connection: senders hand messages to the network system, listeners get
+    /// the received server messages by id, and a shutdown tells every live sender.
     /// </summary>
     public static class NetBus
     {
@@ -32,11 +32,6 @@ namespace Beyond.Network
             {
                 list.Remove(handler);
             }
-        }
-
-        public static int ListenerCount(Proto.SCMessageID msgId)
-        {
-            return s_listeners.TryGetValue(msgId, out var list) ? list.Count : 0;
         }
 
         /// <summary>Calls the listeners of the response's message id; returns how many were called.</summary>
