@@ -10,6 +10,12 @@ namespace Beyond.Gameplay
 	[Token(Token = "0x20001FD")]
 	public class ComponentDataDefinitionAttribute : Attribute
 	{
+		public ComponentDataDefinitionAttribute(Type componentType)
+		{
+			this.componentType = componentType;
+			m_componentType = componentType;
+		}
+
 		[Token(Token = "0x17000194")]
 		public Type componentType { [Token(Token = "0x6000C97")] [Address(RVA = "0xF27E10", Offset = "0xF26810", VA = "0x180F27E10")] get; }
 

@@ -8,6 +8,8 @@ namespace Il2CppInspector.DLL
     public class TokenAttribute : Attribute
     {
         public string Token;
+        public TokenAttribute() { }
+        public TokenAttribute(uint token) { Token = "0x" + token.ToString("X"); }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.GameMech.ItemDropBrain;
+using static Beyond.Gameplay.Core.GameMech.ItemDropBrain;
 using Beyond.Gameplay.View;
 using Beyond.Network;
 using Beyond.PoolCore;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Beyond.Dlogger;
 using Beyond.Gameplay.Bundle;
-using Beyond.Gameplay.Core.AbilityAction;
+using static Beyond.Gameplay.Core.AbilityAction;
 using Beyond.Gameplay.Core.Camera;
 using Beyond.Gameplay.CutScene;
 using DG.Tweening;

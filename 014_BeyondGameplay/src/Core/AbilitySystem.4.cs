@@ -3,7 +3,7 @@ using Beyond.Cfg;
 using Beyond.Dlogger.Runtime;
 using Beyond.GEnums;
 using Beyond.Gameplay.CombatStyle;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.LoadSave.GameStateSaveModule;
 using Beyond.Log;
 using RuntimeQuality;

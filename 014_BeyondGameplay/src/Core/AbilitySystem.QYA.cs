@@ -1,7 +1,7 @@
 using Beyond.Cfg;
 using Beyond.Common;
 using Beyond.GEnums;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.DB;
 using Beyond.Gameplay.DB.Table;
 using Beyond.Input;

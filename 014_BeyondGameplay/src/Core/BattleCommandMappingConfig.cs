@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.AbilitySystem.ComboController;
+using static Beyond.Gameplay.Core.AbilitySystem.ComboController;
 using Il2CppInspector.DLL;
 using UnityEngine;
 

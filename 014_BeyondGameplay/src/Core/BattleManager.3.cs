@@ -3,7 +3,7 @@ using Beyond.Common;
 using Beyond.Connector;
 using Beyond.GEnums;
 using Beyond.Gameplay.Config;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using Beyond.Gameplay.GM;
 using Beyond.Network;
 using Beyond.PoolCore;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 
 namespace Beyond.Gameplay.Core;
 

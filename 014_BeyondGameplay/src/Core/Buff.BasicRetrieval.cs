@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 
 namespace Beyond.Gameplay.Core
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Conf;
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 using Beyond.Gameplay.RuleAction;
 using Proto;
 using UnityEngine;

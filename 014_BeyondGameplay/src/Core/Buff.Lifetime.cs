@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using DestMath;
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 
 namespace Beyond.Gameplay.Core
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 
 namespace Beyond.Gameplay.Core
 {

@@ -1,6 +1,6 @@
 using System;
 using Beyond.Blackboard;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 
 namespace Beyond.Gameplay.Core;
 

@@ -1,5 +1,5 @@
 using Beyond.Blackboard;
-using Beyond.Gameplay.Core.BattleManager;
+using static Beyond.Gameplay.Core.BattleManager;
 
 namespace Beyond.Gameplay.Core
 {

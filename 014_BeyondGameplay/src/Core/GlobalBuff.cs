@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Blackboard;
-using Beyond.Gameplay.Core.BattleManager;
+using static Beyond.Gameplay.Core.BattleManager;
 
 namespace Beyond.Gameplay.Core
 {

@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.GameMech.CharAnimateBrain;
+using static Beyond.Gameplay.Core.GameMech.CharAnimateBrain;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Core;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Beyond.Audio;
 using Beyond.Dlogger;
 using Beyond.Gameplay.Audio;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using FlatBuffers.Gameplay;
 using Newtonsoft.Json;
 using RuntimeQuality;

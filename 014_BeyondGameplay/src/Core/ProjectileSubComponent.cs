@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using RuntimeQuality;
 using UnityEngine;
 

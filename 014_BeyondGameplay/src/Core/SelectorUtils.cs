@@ -1,5 +1,5 @@
 using Beyond.Gameplay.Configuration;
-using Beyond.Gameplay.Core.Selector;
+using static Beyond.Gameplay.Core.Selector;
 using Beyond.SkeletalBone;
 using Beyond.SkeletalBone.Selector;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using Beyond.Gameplay.Delegate;
 using Beyond.PoolCore;
 using Unsafe.Beyond;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Common.Protobuf;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using Beyond.Gameplay.ScriptableObject;
 using Beyond.PoolCore;
 using Beyond.Slate;

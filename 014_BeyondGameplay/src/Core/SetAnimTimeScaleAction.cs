@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Blackboard;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 
 namespace Beyond.Gameplay.Core
 {

@@ -1,6 +1,6 @@
 using System;
 using Beyond.Blackboard;
-using Beyond.Gameplay.Core.Selector;
+using static Beyond.Gameplay.Core.Selector;
 using MemoryPack;
 using Paradox;
 using Proto;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Binding;
-using Beyond.Gameplay.Core.Selector;
+using static Beyond.Gameplay.Core.Selector;
 using MemoryPack;
 using Obfuscator;
 using Paradox;

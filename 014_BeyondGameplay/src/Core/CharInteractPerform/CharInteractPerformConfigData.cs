@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.CharInteractPerformEnums;
+using static Beyond.Gameplay.CharInteractPerformEnums;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Beyond.Gameplay.CharInteractPerformEnums;
+using static Beyond.Gameplay.CharInteractPerformEnums;
 
 namespace Beyond.Gameplay.Core.CharInteractPerform;
 

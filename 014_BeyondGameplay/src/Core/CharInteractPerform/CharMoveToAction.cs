@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.MovementComponent;
+using static Beyond.Gameplay.Core.MovementComponent;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Core.CharInteractPerform

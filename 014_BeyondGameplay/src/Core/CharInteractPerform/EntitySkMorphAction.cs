@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.MovementComponent;
+using static Beyond.Gameplay.Core.MovementComponent;
 using Beyond.Montage;
 using Beyond.Timeline;
 

@@ -1,5 +1,5 @@
 // ReSharper disable All
-using Beyond.Gameplay.CharInteractPerformEnums;
+using static Beyond.Gameplay.CharInteractPerformEnums;
 
 namespace Beyond.Gameplay.Core.CharInteractPerform
 {

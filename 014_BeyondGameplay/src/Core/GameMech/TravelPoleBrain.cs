@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Beyond.Gameplay.Core.CharInteractPerform;
 using Beyond.Gameplay.CharInteractPerform;
-using Beyond.Gameplay.CharInteractPerformEnums;
+using static Beyond.Gameplay.CharInteractPerformEnums;
 using Beyond.Gameplay.Conf;
 using Beyond.Gameplay.Core.Checkpoints;
 using Beyond.Gameplay.Core.Factory;
