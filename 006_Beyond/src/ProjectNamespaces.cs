@@ -23,6 +23,3 @@ namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore.Utils { }
-// Declared with types in part 014 (being brought in); the files here name them only in usings.
-namespace Beyond.Gameplay.Core { }
-namespace Beyond.Gameplay.View { }
