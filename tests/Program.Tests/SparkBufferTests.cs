@@ -16,11 +16,15 @@ namespace Program.Tests
         internal sealed class Pool : IStringPool
         {
             readonly List<string> m_strings = new List<string> { null };
-            public readonly List<string> added = new List<string>();
 
             public int AddString(string str)
             {
-                lock (m_strings) { added.Add(str); m_strings.Add(str); return m_strings.Count - 1; }
+                lock (m_strings) { m_strings.Add(str); return m_strings.Count - 1; }
+            }
+
+            public bool Holds(string str)
+            {
+                lock (m_strings) return m_strings.Contains(str);
             }
 
             public string GetString(int index)
@@ -178,7 +182,7 @@ namespace Program.Tests
             Assert.Equal(-2.25, r.ReadDouble());
             Assert.Equal("", r.ReadString());
             Assert.Equal(SparkType.Map, r.ReadSparkType());
-            Assert.Contains("héllo", Spark.pool.added);
+            Assert.True(Spark.pool.Holds("héllo")); // inline strings are handed to the pool
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace Beyond.Cfg
         public bool isBreakable => false;
         public bool isPickable => false;
         public string itemId => null;
-        private Cfg.I18nText _label => null;
+        private Cfg.I18nText _label => default;
 
         public string label => null;
 
@@ -28,7 +28,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Several reward ids may apply to one pickable prop.
         /// </summary>
-        public SparkBuffer.Runtime.Wrapper.StringArray pickableRewardId => null;
+        public SparkBuffer.Runtime.Wrapper.StringArray pickableRewardId => default;
         public GEnums.DoodadUpgradeSource upgradeSource => global::Beyond.GEnums.DoodadUpgradeSource.None;
 
         public DoodadData(Bean bean)
