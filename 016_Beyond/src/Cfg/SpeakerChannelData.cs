@@ -18,16 +18,16 @@ namespace Beyond.Cfg
     public static readonly Func<Bean, SpeakerChannelData> Creator = _Create;
     private Bean m_bean;
 
-    public float attenuationScale => m_bean.Float32(1);
-    public float cdTime => m_bean.Float32(2);
-    public string narratingWwiseEvent => m_bean.String(4);
-    public string radioWwiseEvent => m_bean.String(3);
+    public float attenuationScale => m_bean.GetFloat(1);
+    public float cdTime => m_bean.GetFloat(2);
+    public string narratingWwiseEvent => m_bean.GetString(4);
+    public string radioWwiseEvent => m_bean.GetString(3);
     /// <summary>
     /// Slot 0 holds the raw integer; a value with no matching enum member still casts without
     /// error.
     /// </summary>
-    public Beyond.GEnums.VoSpeakerType speakerType => (Beyond.GEnums.VoSpeakerType)m_bean.Int32(0);
-    public float volOffset => m_bean.Float32(5);
+    public Beyond.GEnums.VoSpeakerType speakerType => (Beyond.GEnums.VoSpeakerType)m_bean.GetInt(0);
+    public float volOffset => m_bean.GetFloat(5);
 
     public SpeakerChannelData(Bean bean) => SetBean(ref bean);
     public void SetBean(ref Bean bean) => m_bean = bean;
