@@ -13,11 +13,8 @@ namespace XLua
     {
         private readonly List<object> heldObjects = new List<object>();
 
-        public LuaEnv luaEnv;
-
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
-            luaEnv = luaenv;
         }
 
         public static void report(string message)
@@ -82,6 +79,31 @@ namespace XLua
                     return Convert.ChangeType(o, type);
             }
             return null;
+        }
+
+        /// <summary>
+        /// Reads the value at index as T: v gets its integer value, type its Lua type tag, b whether
+        /// it was a number; val is the value as T (default when it is not).
+        /// </summary>
+        public void Get<T>(IntPtr L, int index, out long v, out int type, out bool b, out T val)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            type = (int)s.Type(index);
+            b = type == (int)LuaType.Number;
+            v = b ? s.ToInteger(index) : 0;
+            object o = GetObject(L, index, typeof(T));
+            val = o is T t ? t : default;
+        }
+
+        public void PushExternal<T>(IntPtr L, T val) => Push(L, val);
+
+        /// <summary>Replaces the value at index with val.</summary>
+        public void UpdateExternal<T>(IntPtr L, int index, T val)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            int at = s.AbsIndex(index);
+            Push(L, val);
+            s.Replace(at);
         }
     }
 }

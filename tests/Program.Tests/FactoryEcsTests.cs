@@ -1,5 +1,8 @@
 using System;
+using Beyond;
 using Beyond.Gameplay.Factory;
+using FactoryUIAtlas;
+using UnityEngine;
 using Unity.Collections;
 using UnityEngine.TalveLio.ECS;
 using Xunit;
@@ -67,11 +70,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ProcessorInterval_IntervalNeverDropsBelowOneStep()
+        {
+            // 0.01 s at rate 4 rounds up to 2 logic frames; at 5 frames a step that is 0.4 steps,
+            // kept at 1 step, then divided by the rate.
+            IProcessor p = new Processor { frameInterval = 5f, intervalSetting = 0.01f };
+            Assert.False(ProcessorInterval.CheckInterval(ref p, delta: 1f, rate: 4f));
+            Assert.Equal(0.25f, p.curInterval);
+        }
+
+        [Fact]
         public void ProcessorInterval_NoFrameIntervalRunsEveryFrame()
         {
             IProcessor p = new Processor { frameInterval = 0f, intervalSetting = 10f, curInterval = 7f };
             Assert.True(ProcessorInterval.CheckInterval(ref p, delta: 100f));
             Assert.Equal(1f, p.curInterval);
+        }
+        // ---- Factory UI atlas: where a building icon sits in the packed atlas ----
+
+        [Fact]
+        public void FactoryUIAtlas_LooksUpAnIconsRectAndIndexByName()
+        {
+            var atlas = ScriptableObject.CreateInstance<FactoryUIAtlasSOData>();
+            atlas.m_insertName = new SerializeFieldDictionary<string, RectInt> { ["icon_miner"] = new RectInt(64, 0, 32, 32) };
+            atlas.m_insertIndex = new SerializeFieldDictionary<string, int> { ["icon_miner"] = 2 };
+
+            Assert.True(atlas.GetRect("icon_miner", out var rect));
+            Assert.Equal(64, rect.x);
+            Assert.True(atlas.GetIndex("icon_miner", out var index));
+            Assert.Equal(2, index);
+            Assert.False(atlas.GetRect("icon_unknown", out _));
         }
     }
 }
