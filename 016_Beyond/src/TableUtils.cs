@@ -1,9 +1,9 @@
 using Beyond.Cfg;
-using Beyond.Cfg.Tables;
+using static Beyond.Cfg.Tables;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using System;
 using UnityEngine;
-using static Beyond.GEnums;
+using Beyond.GEnums;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 using Rect = UnityEngine.Rect;
