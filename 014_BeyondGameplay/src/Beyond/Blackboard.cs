@@ -553,9 +553,9 @@ public partial class Blackboard : List<Blackboard.DataPair>
 			}
 		}
 
-		public Vector2 GetValue(Blackboard blackboard = null)
+		public UnityEngine.Vector2 GetValue(Blackboard blackboard = null)
 		{
-			return default(Vector2);
+			return default(UnityEngine.Vector2);
 		}
 	}
 
@@ -577,9 +577,9 @@ public partial class Blackboard : List<Blackboard.DataPair>
 			}
 		}
 
-		public Vector3 GetValue(Blackboard blackboard = null)
+		public UnityEngine.Vector3 GetValue(Blackboard blackboard = null)
 		{
-			return default(Vector3);
+			return default(UnityEngine.Vector3);
 		}
 	}
 

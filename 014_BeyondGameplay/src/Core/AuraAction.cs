@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Base.Beyond.GlobalVariables;
 using Beyond;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.DataStructure;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;

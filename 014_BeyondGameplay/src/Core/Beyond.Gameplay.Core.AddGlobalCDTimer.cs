@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using Beyond.Gameplay.Timer;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 
 namespace Beyond.Gameplay.Core;
 

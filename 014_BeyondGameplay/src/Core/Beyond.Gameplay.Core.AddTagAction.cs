@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using System;
 using System.Collections.Generic;
 

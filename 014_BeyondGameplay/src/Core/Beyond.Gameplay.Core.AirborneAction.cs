@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.DmgCalculate;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beebyte.Obfuscator;
 using Beyond.AbilityUnsafe.Gameplay;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.FilterCore.Gameplay;
 using Base.Beyond;
 using Beyond.CharacterUnsafe.Gameplay;

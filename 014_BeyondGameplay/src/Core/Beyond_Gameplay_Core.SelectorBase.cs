@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Base.Beyond;
 using Beebyte.Obfuscator;
 using Beyond.AbilityUnsafe.Gameplay;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.CharacterUnsafe.Gameplay;
 using Beyond.FactoryUnsafe.Gameplay;
 using Beyond.PoolCore;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Base.Beyond;
 using Beebyte.Obfuscator;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.FactoryUnsafe.Gameplay;
 using Beyond.GEnums;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Google.Protobuf.Collections;
 using Proto;

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using static Beyond.Gameplay.Core.AbilitySystem;
 
 namespace Beyond.Gameplay.Core;

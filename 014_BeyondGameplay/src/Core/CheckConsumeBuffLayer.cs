@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Condition;
 using Beyond.Effect;
 using Beyond.Gameplay.Core;

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 
 namespace Beyond.Gameplay.Core;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using static Beyond.Gameplay.Core.BattleManager;
 
 namespace Beyond.Gameplay.Core

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using static Beyond.Gameplay.Core.BattleManager;
 
 namespace Beyond.Gameplay.Core

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Beyond.Gameplay.CutsceneEnums;
+using static Beyond.Gameplay.CutsceneEnums;
 using Beyond.Gameplay.View;
 using Beyond.Gameplay.View.Animation.Data;
 using Beyond.GEnums;

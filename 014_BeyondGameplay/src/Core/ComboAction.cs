@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.DOD;
 using Beyond.Gameplay.Input;
 using Beyond.Proto;

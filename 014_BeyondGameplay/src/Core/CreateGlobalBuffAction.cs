@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Il2CppInspector.DLL;
 
 namespace Beyond.Gameplay.Core;

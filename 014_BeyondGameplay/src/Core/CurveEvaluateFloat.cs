@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Newtonsoft.Json;
 using Proto;
 using UnityEngine;

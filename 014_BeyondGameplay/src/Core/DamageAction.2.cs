@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Beyond.Audio;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;

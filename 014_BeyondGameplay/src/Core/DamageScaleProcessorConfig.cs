@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Common;
 using Beyond.Common.Utils;
 using Beyond.Gameplay.Core.FSM.GraphBased;

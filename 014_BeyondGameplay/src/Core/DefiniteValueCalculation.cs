@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Common;
 using Beyond.Gameplay.Core.Utils.AbilitySystemExtensions;
 using Beyond.GEnums;

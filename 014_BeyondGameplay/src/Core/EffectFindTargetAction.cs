@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using CALRIVAN.Rendering.Runtime;
 namespace Beyond.Gameplay.Core;
 

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 namespace Beyond.Gameplay.Core;
 

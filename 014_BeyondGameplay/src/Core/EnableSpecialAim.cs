@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 namespace Beyond.Gameplay.Core;
 
 /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Debugger;
 using Beyond.DependencyInject;
 using Beyond.Gameplay.Ability;

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Debugger;
 using Beyond.Gameplay.Delegate;
 using Beyond.Math;

@@ -1,6 +1,6 @@
 using System;
 using Beyond.Ability;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Debugger;
 using Beyond.Factory;
 using Beyond.Gameplay.Ability;

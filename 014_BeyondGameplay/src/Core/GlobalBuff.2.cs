@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Debugger;
 using Beyond.Gameplay.Core.RPG;
 using Beyond.Gameplay.RPGLinkerBuff;

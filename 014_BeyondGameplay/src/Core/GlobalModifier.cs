@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Common;
 using Beyond.Common.Utils;
 using Beyond.GEnums;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Common;
 using Beyond.Common.Utils;
 using Beyond.Gameplay.Core.FSM.GraphBased;

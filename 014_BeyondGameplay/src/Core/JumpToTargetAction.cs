@@ -1,6 +1,6 @@
 using System;
 using Beyond.Core;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Flatbuffers;
 using Proto;
 using UnityEngine;

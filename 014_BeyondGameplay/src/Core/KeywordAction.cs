@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Flatbuffers;
 using Proto;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using UnityEngine.Serialization;
 
 // Token: 0x02001F7F RID: 8063

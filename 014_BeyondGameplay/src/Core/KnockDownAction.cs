@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.ConfigTable;
 using Beyond.Gameplay.ProtoSerialized.Common;
 using Proto;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Assertion;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.DI;
 using Beyond.Gameplay.MainGame;
 using Beyond.Gameplay.BeyondShare;

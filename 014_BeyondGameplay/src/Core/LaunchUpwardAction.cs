@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.ConfigTable;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.ProtoSerialized.Common;

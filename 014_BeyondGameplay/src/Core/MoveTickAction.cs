@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Google.Protobuf.Collections;
 using Proto;
 using UnityEngine;

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Beyond.Gameplay.View;
 using DG.Tweening;

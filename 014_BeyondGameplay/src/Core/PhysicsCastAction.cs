@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Il2CppInspector.DLL;
 using UnityEngine;
 using UnityEngine.Serialization;

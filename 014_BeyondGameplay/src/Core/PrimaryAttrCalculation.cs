@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Proto;
 
 namespace Beyond.Gameplay.Core

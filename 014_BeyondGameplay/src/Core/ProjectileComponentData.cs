@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond;
 using Beyond.Audio;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Core;

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core;
 using Proto;
 

@@ -4,7 +4,7 @@ using System.Linq;
 using Beyond.Gameplay.Core;
 using Unity.Mathematics;
 using UnityEngine;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Google.Protobuf.Collections;
 using Proto;
 

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Talvelio.LibSce;
 using MemoryPack;
 using Paradox;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using BeyondEx;
 using MemoryPack;
 using Paradox;

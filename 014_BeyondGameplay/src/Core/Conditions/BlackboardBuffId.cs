@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 
 namespace Beyond.Gameplay.Core.Conditions;
 
