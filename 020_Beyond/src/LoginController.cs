@@ -8,7 +8,7 @@ using Beyond.Misc;
 using Beyond.UI;
 using Cysharp.Threading.Tasks;
 using Beyond.Login;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.Mainland;
 using Beyond.Login.Data;
 using Beyond.Rx;

@@ -1,7 +1,7 @@
 using Beyond.Login;
 using Beyond.Network.Proto;
 using Beyond.UI;
-using Interpolator;
+using static Beyond.Interpolator;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using TMPro;

@@ -14,6 +14,8 @@ namespace Beyond
             Debug.Log("GameEntry: Awake");
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
+            gameObject.AddComponent<TailGameLoop>();
+            Debug.Log("GameEntry: TailGameLoop added (runs Update/LateUpdate after every other behaviour)");
         }
 
         private void Start()

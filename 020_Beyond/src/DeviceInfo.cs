@@ -1,0 +1,15 @@
+namespace Beyond
+{
+    /// <summary>
+    /// What the player's device is and how it is being driven; its kinds are the parameters of the
+    /// input-change events (<c>EventData&lt;DeviceInfo.InputType&gt;</c>) that the login cursor and
+    /// the UI follow.
+    /// </summary>
+    public static class DeviceInfo
+    {
+        /// <summary>The kind of input the player is using; no caller names a value yet.</summary>
+        public enum InputType
+        {
+        }
+    }
+}
