@@ -30,9 +30,8 @@ namespace Beyond
 			public FFlowCondition(LoginWorkFlow.ENode target) : this()
 			{
 				this.priTarget = target;
-				// Start acts as the unused second target, so this condition also matches the Start
-				// node.
-				this.secTarget = LoginWorkFlow.ENode.Start;
+				// None is no node of the workflow, so the unused second target matches nothing.
+				this.secTarget = LoginWorkFlow.ENode.None;
 			}
 
 			public FFlowCondition(LoginWorkFlow.ENode first, LoginWorkFlow.ENode second) : this()
@@ -43,8 +42,7 @@ namespace Beyond
 
 			public bool IsTargetMatch(LoginWorkFlow.ENode node)
 			{
-				// A match on either target is enough; with the single-target constructor Start
-				// always matches.
+				// A match on either target is enough.
 				return node == this.priTarget || node == this.secTarget;
 			}
 		}
