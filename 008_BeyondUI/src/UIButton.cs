@@ -13,7 +13,7 @@ using XLua;
 
 namespace Beyond.UI
 {
-    public class UIButton : Selectable, IPointerClickHandler, IBindingGroupTarget, IBindingView, IUIClearable, ILuaCallCSharp
+    public partial class UIButton : Selectable, IPointerClickHandler, IBindingGroupTarget, IBindingView, IUIClearable, ILuaCallCSharp
     {
         private const float MIN_DRAG_DIST = 10f;
 

@@ -8,7 +8,7 @@ using XLua;
 namespace Beyond.UI
 {
 	[AddComponentMenu("UI/UI Slider", 34)]
-	public class UISlider : Slider, IUIClearable, ILuaCallCSharp, IBeginDragHandler, IEventSystemHandler, IEndDragHandler, IBindingGroupTarget, IBindingView
+	public partial class UISlider : Slider, IUIClearable, ILuaCallCSharp, IBeginDragHandler, IEventSystemHandler, IEndDragHandler, IBindingGroupTarget, IBindingView
 	{
 		public string bindingViewActionId
 		{

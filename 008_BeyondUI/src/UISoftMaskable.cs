@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Beyond.UI
 {
   [ExecuteInEditMode]
-  public class UISoftMaskable : TickableUIMono, IMaterialModifier, IMeshModifier
+  public partial class UISoftMaskable : TickableUIMono, IMaterialModifier, IMeshModifier
   {
     protected static readonly string UI_MINIMAP_MIST_KEYWORD = "UI_MINIMAP_MIST_KEYWORD";
     protected static readonly string UI_VFX_PARAM = "UI_VFX_PARAM";

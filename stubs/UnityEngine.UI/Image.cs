@@ -16,5 +16,7 @@ namespace UnityEngine.UI
         public int fillOrigin { get; set; }
         public bool preserveAspect { get; set; }
         public override Texture mainTexture => m_Sprite?.texture;
+        public bool hasBorder => m_Sprite != null && m_Sprite.border.sqrMagnitude > 0f;
+        public float pixelsPerUnit => m_Sprite != null ? m_Sprite.pixelsPerUnit : 100f;
     }
 }

@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public partial class Camera : Behaviour
     {
+        public static Camera main { get; set; }
     }
 }

@@ -21,6 +21,7 @@ namespace UnityEngine
                 return root;
             }
         }
+        public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
         public static void ForceUpdateCanvases() { }
     }
 }

@@ -89,5 +89,6 @@ namespace UnityEngine
         }
         public override bool Equals(object other) => other is Matrix4x4 m && Equals(m);
         public override int GetHashCode() => HashCode.Combine(GetColumn(0), GetColumn(1), GetColumn(2), GetColumn(3));
+        public Vector3 lossyScale => new Vector3(new Vector3(this[0, 0], this[1, 0], this[2, 0]).magnitude, new Vector3(this[0, 1], this[1, 1], this[2, 1]).magnitude, new Vector3(this[0, 2], this[1, 2], this[2, 2]).magnitude);
     }
 }
