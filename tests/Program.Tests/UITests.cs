@@ -2,6 +2,7 @@ using System.Reflection;
 using Beyond.Input;
 using Beyond.UI;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Program.Tests
@@ -64,6 +65,58 @@ namespace Program.Tests
             UICustomLayout.duplicateKeys.Add("hud_duplicate");
             Assert.False(duplicate.SaveData(out _));
             Assert.False(PlayerPrefs.HasKey("UICustomLayout_hud_duplicate"));
+        }
+
+        private static (UISoftMask mask, UISoftMaskable child) NewSoftMask(Sprite sprite, Image.Type type)
+        {
+            var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler));
+            canvas.GetComponent<CanvasScaler>().referenceResolution = new Vector2(1920f, 1080f);
+            var maskGo = new GameObject("Mask", typeof(RectTransform));
+            maskGo.SetActive(false);
+            maskGo.transform.SetParent(canvas.transform, false);
+            ((RectTransform)maskGo.transform).sizeDelta = new Vector2(200f, 100f);
+            var image = maskGo.AddComponent<Image>();
+            image.type = type;
+            image.sprite = sprite;
+            var mask = maskGo.AddComponent<UISoftMask>();
+            typeof(UISoftMask).GetField("_maskableDefaultShader", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(mask, Shader.Find("UI/SoftMask"));
+            var childGo = new GameObject("Masked", typeof(RectTransform));
+            childGo.transform.SetParent(maskGo.transform, false);
+            var child = childGo.AddComponent<UISoftMaskable>();
+            maskGo.SetActive(true);
+            return (mask, child);
+        }
+
+        [Fact]
+        public void SoftMask_SlicedSpriteBordersAndScreenSize_ReachTheMaskedGraphicMaterial()
+        {
+            var sprite = new Sprite { border = new Vector4(20f, 10f, 20f, 10f), pixelsPerUnit = 1f };
+            var (mask, child) = NewSoftMask(sprite, Image.Type.Sliced);
+            Material material = mask.softMaskDefaultMaterial;
+            Assert.Same(material, child.GetModifiedMaterial(null));
+
+            Vector4 inner = material.GetVector(Shader.PropertyToID("_InnerSoftMask"));
+            Assert.Equal(0.1f, inner.x, 4);
+            Assert.Equal(0.1f, inner.y, 4);
+            Assert.Equal(0.9f, inner.z, 4);
+            Assert.Equal(0.9f, inner.w, 4);
+            Assert.Equal(1f, material.GetFloat("_SpriteSlicedFlag"));
+
+            UnityEngine.StandIn.Player.Run(1);
+            Assert.Equal(1920f, material.GetFloat("_ScrWidth"));
+            Assert.Equal(1080f, material.GetFloat("_ScrHeight"));
+            Assert.Equal(1920f / 200f, material.GetFloat("_MapWidth"), 3);
+        }
+
+        [Fact]
+        public void SoftMask_WithoutSlicing_CoversTheWholeSprite()
+        {
+            var sprite = new Sprite { border = new Vector4(20f, 10f, 20f, 10f), pixelsPerUnit = 1f };
+            var (mask, _) = NewSoftMask(sprite, Image.Type.Simple);
+            Material material = mask.softMaskDefaultMaterial;
+            Assert.Equal(new Vector4(0f, 0f, 1f, 1f), material.GetVector(Shader.PropertyToID("_InnerSoftMask")));
+            Assert.Equal(new Vector4(1f, 1f, 0f, 0f), material.GetVector(Shader.PropertyToID("_SoftMaskTex_ST")));
+            Assert.Equal(0f, material.GetFloat("_SpriteSlicedFlag"));
         }
     }
 }
