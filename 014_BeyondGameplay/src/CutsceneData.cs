@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.NpcEnums;
+using static Beyond.Gameplay.NpcEnums;
 using UnityEngine;
 
 namespace Beyond.Gameplay;

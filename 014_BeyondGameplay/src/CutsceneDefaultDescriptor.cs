@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.CutsceneEnums;
+using static Beyond.Gameplay.CutsceneEnums;
 using UnityEngine;
 
 namespace Beyond.Gameplay;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.GameMech;
 using Beyond.GEnums;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Newtonsoft.Json;
 using Unity.Mathematics;
 

@@ -6,7 +6,7 @@ using Beyond.ScriptableObject;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using Google.Protobuf.Collections;
 using Proto;
-using Beyond.Logger;
+using static Beyond.Logger;
 
 namespace Beyond.Gameplay;
 

@@ -1,6 +1,6 @@
 using System;
 using Beebyte.Obfuscator;
-using Beyond.Gameplay.CutsceneEnums;
+using static Beyond.Gameplay.CutsceneEnums;
 
 namespace Beyond.Gameplay
 {

@@ -17,7 +17,7 @@ using Beyond.Core;
 using Beyond.Pool;
 using Beyond.Common;
 using Beyond.Gameplay.BeyondPerformance;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 
 namespace Beyond.Gameplay.RemoteFactory

@@ -4,7 +4,7 @@ using Beyond.Gameplay.Factory;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Factory.BaseComponent;
 using Beyond.Gameplay.MPTTemplate;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 using UnityEngine;
 using UnityEngine.TalveLio.ECS;
