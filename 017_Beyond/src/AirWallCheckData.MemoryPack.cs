@@ -87,7 +87,7 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AirWallCheckDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AirWallCheckDataForMemoryPack value)
     {
         // Reads checkType as an Int32 and then missionData, in that fixed order; the member count
         // from the header is not used, so data with a different member layout is misread.
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
     /// </summary>
     public class Beyond_Gameplay_AirWallCheckDataFormatter : MemoryPackFormatter<Beyond.Gameplay.AirWallCheckData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.AirWallCheckData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.AirWallCheckData value)
         {
             var wrapper = new Beyond_Gameplay_AirWallCheckDataForMemoryPack();
             wrapper.InitInstance(value);
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
 #nullable disable
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AirWallCheckDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AirWallCheckDataForMemoryPack value)
         {
             Beyond_Gameplay_AirWallCheckDataForMemoryPack.Deserialize(ref reader, ref value);
         }

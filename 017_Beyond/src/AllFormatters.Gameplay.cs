@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
     /// custom deserialize method.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack? value)
     {
     }
 
@@ -309,7 +309,7 @@ public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_
     /// custom deserialize method.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack? value)
     {
     }
 
@@ -449,7 +449,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
     /// custom deserialize method.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetForbidForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetForbidForMemoryPack? value)
     {
     }
 

@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack :
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack value)
     {
         // With a null target, only a new instance is made, and nothing is read from the reader on
         // this call.

@@ -67,7 +67,7 @@ public class Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPac
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPack value)
     {
         // On null, only an instance is created; the reader is not advanced on this call.
         if (value == null)

@@ -93,13 +93,13 @@ public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Bey
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_CheckGameplayTagFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.CheckGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.CheckGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.CheckGameplayTag value)
         {
         }
     }
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Bey
     sealed class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
         {
         }
     }

@@ -96,13 +96,13 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_CheckLevelScriptStateFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.CheckLevelScriptState>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.CheckLevelScriptState value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.CheckLevelScriptState value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global
     sealed class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
         {
         }
     }

@@ -63,17 +63,17 @@ public class Beyond_Gameplay_Actions_GetterListBuffForMemoryPack : Beyond_Gamepl
     /// from being stripped under IL2CPP.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListBuffForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListBuffForMemoryPack value) { }
 
     public class Beyond_Gameplay_Actions_GetterListBuffFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetterListBuff>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetterListBuff value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterListBuff value) { }
     }
 
     [Preserve]
     sealed class Beyond_Gameplay_Actions_GetterListBuffForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListBuffForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListBuffForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListBuffForMemoryPack value) { }
     }
 }

@@ -66,21 +66,21 @@ public class Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack : Beyond
     /// stripping it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
 
     /// <summary>
     /// Formatter for the game type itself, separate from the formatter for this wrapper below.
     /// </summary>
     public class Beyond_Gameplay_Actions_GetterListGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetterListGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetterListGameplayTag value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterListGameplayTag value) { }
     }
 
     [Preserve]
     sealed class Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
     }
 }
 
@@ -121,7 +121,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
 
     public class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> value) { }
     }
 
     [Preserve]
@@ -136,7 +136,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value) { }
     }
 
     [Preserve]

@@ -57,7 +57,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
 
     public class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_UnityEngine_Vector3__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> value) { }
     }
 
     [Preserve]
@@ -76,7 +76,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         /// by reflection-free registration.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value) { }
     }
 
     [Preserve]

@@ -90,13 +90,13 @@ public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyon
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_IsEndminGenderFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsEndminGender>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.IsEndminGender value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsEndminGender value)
         {
         }
     }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyon
     sealed class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
         {
         }
     }

@@ -81,13 +81,13 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup value)
         {
         }
     }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
     sealed class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
         {
         }
     }

@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
         {
         }
     }
@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearLevelScriptPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     }
 
     [Preserve()]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
     {
     }
 

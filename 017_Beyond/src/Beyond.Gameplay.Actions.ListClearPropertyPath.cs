@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     sealed class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
         {
         }
     }
@@ -67,7 +67,7 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearPropertyPathFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearPropertyPath>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearPropertyPath value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearPropertyPath value)
         {
         }
     }
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     }
 
     [Preserve()]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
     {
     }
 

@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Lev
     sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
         {
         }
 
@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Lev
 
     public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.LevelScriptPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.LevelScriptPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.LevelScriptPtr> value)
         {
         }
     }

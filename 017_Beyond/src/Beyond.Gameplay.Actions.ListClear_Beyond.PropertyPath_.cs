@@ -70,7 +70,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForM
     sealed class Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPack value)
         {
         }
 
@@ -87,7 +87,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForM
 
     public class Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClear<Beyond.PropertyPath>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClear<Beyond.PropertyPath> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClear<Beyond.PropertyPath> value)
         {
         }
     }

@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardFloatForMemoryPack : Be
     /// holds.
     /// </summary>
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardFloatForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardFloatForMemoryPack value)
     {
         value = new Beyond_Gameplay_Actions_ListGetIndexBackwardFloatForMemoryPack();
     }

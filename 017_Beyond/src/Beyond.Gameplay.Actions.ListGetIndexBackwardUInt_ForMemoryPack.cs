@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack : Bey
     /// nothing that was written is restored into the fields.
     /// </summary>
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack value)
     {
         value = new Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack();
     }

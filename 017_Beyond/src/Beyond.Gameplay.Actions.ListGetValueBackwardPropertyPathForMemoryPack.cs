@@ -52,7 +52,7 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPa
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack value)
     {
         // Reuses the action held by an existing wrapper so it is filled in place; a null wrapper
         // passes null and the formatter has to create the action.

@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : 
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack value)
     {
         // An existing wrapper hands its action over to be filled in place; without one, null goes
         // in and the Vector3 formatter builds the action.

@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack : 
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack value)
     {
         // Reads into the caller's existing wrapper rather than allocating, which is why the union
         // formatter creates the instance first.
@@ -284,7 +284,7 @@ public class Beyond_Gameplay_Actions_ListSetValueLevelScriptPtrForMemoryPack : B
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListSetValueLevelScriptPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListSetValueLevelScriptPtrForMemoryPack value)
     {
         reader.ReadPackable(value);
     }

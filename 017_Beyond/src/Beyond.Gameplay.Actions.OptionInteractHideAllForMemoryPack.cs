@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack : Beyond
         /// Wraps the caller's value so an existing instance is kept; with a null value the lazy
         /// getter supplies a new OptionInteractHideAll.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.OptionInteractHideAll value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.OptionInteractHideAll value)
         {
             var wrapper = new Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack();
             wrapper.InitInstance(value);
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack : Beyond
     private sealed partial class Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack value)
         {
             Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack : Beyond
     #region Deserialize
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractHideAllForMemoryPack value)
     {
         // No fields are read: the packed form of this action has no payload beyond what the base
         // type handles elsewhere.

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack : Beyond_Ga
         /// Reuses the caller's existing value as the target, so packed data fills that object in
         /// place; a null value makes the wrapper create a new one.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.OptionInteractHide value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.OptionInteractHide value)
         {
             var wrapper = new Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack();
             wrapper.InitInstance(value);
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack : Beyond_Ga
     private sealed partial class Beyond_Gameplay_Actions_OptionInteractHideForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack value)
         {
             Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack : Beyond_Ga
     #region Deserialize
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractHideForMemoryPack value)
     {
         // MemoryPack may pass null; creating the wrapper here keeps the property setters below
         // working.

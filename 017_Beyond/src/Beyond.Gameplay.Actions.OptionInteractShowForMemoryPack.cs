@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack : Beyond_Ga
         /// Fills the caller's existing OptionInteractShow in place; if value is null, a new one is
         /// created by the lazy getter.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.OptionInteractShow value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.OptionInteractShow value)
         {
             var wrapper = new Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack();
             wrapper.InitInstance(value);
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack : Beyond_Ga
     private sealed partial class Beyond_Gameplay_Actions_OptionInteractShowForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack value)
         {
             Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack : Beyond_Ga
     #region Deserialize
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack value)
     {
         // MemoryPack may hand in null, so a wrapper is created before the setters dereference it.
         value ??= new Beyond_Gameplay_Actions_OptionInteractShowForMemoryPack();

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack : B
         /// Keeps the caller's existing instance as the target; a null value leads the lazy getter
         /// to create one.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.OptionInteractShow_DevOnly value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.OptionInteractShow_DevOnly value)
         {
             var wrapper = new Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack();
             wrapper.InitInstance(value);
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack : B
     private sealed partial class Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack value)
         {
             Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack : B
     #region Deserialize
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack value)
     {
         // Creates the wrapper when MemoryPack passes null so the assignments below have a target.
         value ??= new Beyond_Gameplay_Actions_OptionInteractShow_DevOnlyForMemoryPack();

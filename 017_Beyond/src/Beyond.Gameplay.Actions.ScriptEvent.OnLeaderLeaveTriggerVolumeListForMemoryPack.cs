@@ -96,11 +96,11 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListFormatter : MemoryPackFormatter<OnLeaderLeaveTriggerVolumeList> {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnLeaderLeaveTriggerVolumeList value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnLeaderLeaveTriggerVolumeList value) {
         }
     }
 
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
         }
     }
 }
@@ -198,18 +198,18 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedFormatter : MemoryPackFormatter<OnPropertyChanged> {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnPropertyChanged value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnPropertyChanged value) {
         }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
         }
     }
 }
@@ -272,18 +272,18 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveFormatter : MemoryPackFormatter<OnScriptActive> {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnScriptActive value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnScriptActive value) {
         }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
         }
     }
 }
@@ -346,18 +346,18 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteFormatter : MemoryPackFormatter<OnScriptComplete> {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnScriptComplete value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnScriptComplete value) {
         }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
         }
     }
 }

@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_SetBoolForMemoryPack : Beyond_Gameplay_Acti
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetBoolForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetBoolForMemoryPack? value)
     {
         // A null header gives a null value and consumes only the header.
         if (!reader.TryReadObjectHeader(out var count))

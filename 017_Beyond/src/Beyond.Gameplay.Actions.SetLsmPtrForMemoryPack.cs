@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack : Beyond_Gameplay_Ac
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack? value)
     {
         // A null object header yields null and reads no further bytes. The count tells how many
         // members were written.

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_CharMaxLevelForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharMaxLevelForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharMaxLevelForMemoryPack value)
     {
         // A fresh wrapper has no wrapped CharMaxLevel, so storing fields on it needs InitInstance
         // first.

@@ -43,7 +43,7 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
 
     public class Beyond_Gameplay_Core_GameplayTagQueryFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.GameplayTagQuery>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.GameplayTagQuery value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.GameplayTagQuery value)
         {
             var union = new Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack();
             // A null target is replaced by a fresh GameplayTagQuery and written back through the
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
     public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_GameplayTagQueryForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
     {
         reader.ReadValue(out value.___instance.___queryType___);
         reader.ReadValue(out value.___instance.___tags___);
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
     private sealed class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
         {
             // This must stay in the same order as the static Deserialize above, since both read
             // the same layout.

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryP
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryPack value)
     {
     }
 
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryP
         MemoryPackFormatter<InteractMultiStateCycleComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref InteractMultiStateCycleComponentData value)
+            scoped ref InteractMultiStateCycleComponentData value)
         {
         }
     }
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryP
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractMultiStateCycleComponentDataForMemoryPack value)
         {
         }
     }

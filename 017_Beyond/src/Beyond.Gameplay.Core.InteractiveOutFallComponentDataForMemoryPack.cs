@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack :
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack value)
     {
     }
 
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack :
         MemoryPackFormatter<InteractiveOutFallComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref InteractiveOutFallComponentData value)
+            scoped ref InteractiveOutFallComponentData value)
         {
         }
     }
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack :
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractiveOutFallComponentDataForMemoryPack value)
         {
         }
     }

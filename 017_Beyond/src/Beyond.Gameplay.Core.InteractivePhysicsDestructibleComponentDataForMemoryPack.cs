@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataFor
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataForMemoryPack value)
     {
     }
 
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataFor
         MemoryPackFormatter<InteractivePhysicsDestructibleComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref InteractivePhysicsDestructibleComponentData value)
+            scoped ref InteractivePhysicsDestructibleComponentData value)
         {
         }
     }
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataFor
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractivePhysicsDestructibleComponentDataForMemoryPack value)
         {
         }
     }

@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
     {
     }
 
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
         MemoryPackFormatter<InteractivePorpToGlobalVarSyncComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref InteractivePorpToGlobalVarSyncComponentData value)
+            scoped ref InteractivePorpToGlobalVarSyncComponentData value)
         {
         }
     }
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
         {
         }
     }

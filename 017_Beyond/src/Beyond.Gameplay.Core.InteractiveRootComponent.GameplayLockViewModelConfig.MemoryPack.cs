@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModel
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack value)
     {
         // When the header marks a null object, the wrapper is set to null and no field bytes are
         // consumed.
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModel
     
     public class Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveRootComponent.GameplayLockViewModelConfig>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.InteractiveRootComponent.GameplayLockViewModelConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveRootComponent.GameplayLockViewModelConfig value)
         {
             // The wrapper is deserialized first and its inner object is returned, with null passed
             // straight through.
@@ -150,7 +150,7 @@ public class Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModel
     sealed class Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack value)
         {
             Beyond_Gameplay_Core_InteractiveRootComponent_GameplayLockViewModelConfigForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack
     
     public class Beyond_Gameplay_Core_NavMeshObstacleShapeDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.NavMeshObstacleShapeData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.NavMeshObstacleShapeData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.NavMeshObstacleShapeData value)
         {
             // The union tag picks the box or capsule wrapper, and a null record yields a null
             // shape.
@@ -106,7 +106,7 @@ public abstract class Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack
     sealed class Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack value)
         {
             
         }

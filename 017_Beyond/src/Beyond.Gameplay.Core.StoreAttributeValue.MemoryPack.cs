@@ -17,7 +17,7 @@ public class Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack : Beyond
     public class Beyond_Gameplay_Core_StoreAttributeValue_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.StoreAttributeValue.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Core.StoreAttributeValue.Data value)
+            scoped ref Beyond.Gameplay.Core.StoreAttributeValue.Data value)
         {
             reader.ReadAbilityActionDataSimple(ref value);
         }
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack : Beyond
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack value)
         {
             Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack : Beyond
     /// unchanged.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_StoreAttributeValue_DataForMemoryPack value)
     {
     }
 }

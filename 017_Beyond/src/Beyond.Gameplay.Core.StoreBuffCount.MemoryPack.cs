@@ -17,7 +17,7 @@ public class Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack : Beyond_Game
     public class Beyond_Gameplay_Core_StoreBuffCount_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.StoreBuffCount.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Core.StoreBuffCount.Data value)
+            scoped ref Beyond.Gameplay.Core.StoreBuffCount.Data value)
         {
             reader.ReadAbilityActionDataSimple(ref value);
         }
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack : Beyond_Game
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack value)
         {
             Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack : Beyond_Game
     /// Intentionally consumes no bytes; the wrapper carries no payload of its own.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_StoreBuffCount_DataForMemoryPack value)
     {
     }
 }

@@ -16,7 +16,7 @@ public class Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack : Beyond
     public class Beyond_Gameplay_Core_StoreEntityProperty_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.StoreEntityProperty.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Core.StoreEntityProperty.Data value)
+            scoped ref Beyond.Gameplay.Core.StoreEntityProperty.Data value)
         {
             reader.ReadAbilityActionDataSimple(ref value);
         }
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack : Beyond
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack value)
         {
             Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack : Beyond
     /// No-op: nothing is read, so value keeps whatever it held before.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_StoreEntityProperty_DataForMemoryPack value)
     {
     }
 }

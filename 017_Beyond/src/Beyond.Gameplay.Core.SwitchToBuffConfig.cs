@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack : IMemoryPackD
 
     public class Beyond_Gameplay_Core_SwitchToBuffConfigFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchToBuffConfig>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SwitchToBuffConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SwitchToBuffConfig value)
         {
             var union = new Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack();
             // A null target gets a new SwitchToBuffConfig, which is stored back through the ref so
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack : IMemoryPackD
     public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack value)
     {
         reader.ReadValue(out value.___instance.___buffs___);
         reader.ReadValue(out value.___instance.___buffSource___);
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack : IMemoryPackD
     private sealed class Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SwitchToBuffConfigForMemoryPack value)
         {
             // Keep in step with the static Deserialize; both decode the same field sequence.
             reader.ReadValue(out value.___instance.___buffs___);

@@ -44,7 +44,7 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
 
     public class Beyond_Gameplay_Core_ToggleBuffDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.ToggleBuffData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.ToggleBuffData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ToggleBuffData value)
         {
             var union = new Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack();
             // A null target is replaced with a new ToggleBuffData and written back through the
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
     public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ToggleBuffDataForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
     {
         reader.ReadValue(out value.___instance.___buffs___);
         reader.ReadValue(out value.___instance.___conditions___);
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
     private sealed class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
         {
             // Must keep the same order as the static Deserialize.
             reader.ReadValue(out value.___instance.___buffs___);

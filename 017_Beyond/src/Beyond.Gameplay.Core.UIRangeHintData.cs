@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack : IMemoryPackDeSe
 
     public class Beyond_Gameplay_Core_UIRangeHintDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.UIRangeHintData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.UIRangeHintData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.UIRangeHintData value)
         {
             var union = new Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack();
             // A null target becomes a new UIRangeHintData, assigned back through the ref so the
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack : IMemoryPackDeSe
     public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_UIRangeHintDataForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack value)
     {
         reader.ReadValue(out value.___instance.___selectAll___);
         reader.ReadValue(out value.___instance.___shapeData___);
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack : IMemoryPackDeSe
     private sealed class Beyond_Gameplay_Core_UIRangeHintDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_UIRangeHintDataForMemoryPack value)
         {
             // Same sequence as the static Deserialize; both must change together.
             reader.ReadValue(out value.___instance.___selectAll___);

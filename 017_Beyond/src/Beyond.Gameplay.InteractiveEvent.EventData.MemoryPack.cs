@@ -107,7 +107,7 @@ public abstract class Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack : 
     
     public class Beyond_Gameplay_InteractiveEvent_EventDataFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveEvent.EventData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveEvent.EventData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveEvent.EventData value)
         {
             // ReadValue dispatches on the union tag to the concrete wrapper. GetValue then returns
             // the EventData subtype that the wrapper built.
@@ -121,7 +121,7 @@ public abstract class Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack : 
     sealed class Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack value)
         {
             
         }

@@ -11,7 +11,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     /// </summary>
     public class Beyond_Gameplay_LevelCameraPoseDataFormatter : MemoryPackFormatter<Beyond.Gameplay.LevelCameraPoseData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.LevelCameraPoseData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelCameraPoseData value)
         {
             var wrapper = new Beyond_Gameplay_LevelCameraPoseDataForMemoryPack();
             wrapper.___instance = value;
@@ -37,7 +37,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     sealed class Beyond_Gameplay_LevelCameraPoseDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack value)
         {
             global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -100,7 +100,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelCameraPoseDataForMemoryPack value)
 	{
 		// With no target object, a fresh LevelCameraPoseData receives the data.
 		if (value.___instance == null)

@@ -11,7 +11,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     /// </summary>
     public class Beyond_Gameplay_LevelDataBlackboxFormatter : MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackbox>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.LevelDataBlackbox value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackbox value)
         {
             var wrapper = new Beyond_Gameplay_LevelDataBlackboxForMemoryPack();
             wrapper.___instance = value;
@@ -37,7 +37,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     sealed class Beyond_Gameplay_LevelDataBlackboxForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack value)
         {
             global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -121,7 +121,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelDataBlackboxForMemoryPack value)
 	{
 		// A wrapper created without InitInstance has no target, so a fresh LevelDataBlackbox is
 		// built before reading.

@@ -11,7 +11,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     /// </summary>
     public class Beyond_Gameplay_LevelTransformDataFormatter : MemoryPackFormatter<Beyond.Gameplay.LevelTransformData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.LevelTransformData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelTransformData value)
         {
             var wrapper = new Beyond_Gameplay_LevelTransformDataForMemoryPack();
             // If value is null, Deserialize below creates a new LevelTransformData; otherwise the
@@ -40,7 +40,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
     sealed class Beyond_Gameplay_LevelTransformDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_LevelTransformDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_LevelTransformDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelTransformDataForMemoryPack value)
         {
             global::Beyond_Gameplay_LevelTransformDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -103,7 +103,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyo
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_LevelTransformDataForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelTransformDataForMemoryPack value)
 	{
 		if (value.___instance == null)
 		{

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStatio
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack value)
     {
         // A null value gets a fresh wrapper, but its wrapped instance stays unset, so callers must
         // pass a wrapper that has gone through InitInstance before its fields can be stored.

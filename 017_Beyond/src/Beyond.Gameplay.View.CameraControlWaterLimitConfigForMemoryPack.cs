@@ -71,7 +71,7 @@ public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack value)
     {
     }
 
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : B
     /// </summary>
     public class Beyond_Gameplay_View_CameraControlWaterLimitConfigFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.CameraControlWaterLimitConfig>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.View.CameraControlWaterLimitConfig value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.View.CameraControlWaterLimitConfig value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : B
     private sealed class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack value)
         {
         }
     }

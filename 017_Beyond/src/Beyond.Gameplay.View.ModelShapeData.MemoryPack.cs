@@ -126,7 +126,7 @@ public class Beyond_Gameplay_View_ModelShapeDataForMemoryPack : IMemoryPackDeSer
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_ModelShapeDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_ModelShapeDataForMemoryPack value)
     {
         // A null object header yields a null wrapper, and the outer formatter then returns a null
         // ModelShapeData.
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_View_ModelShapeDataForMemoryPack : IMemoryPackDeSer
     
     public class Beyond_Gameplay_View_ModelShapeDataFormatter : MemoryPackFormatter<Beyond.Gameplay.View.ModelShapeData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.View.ModelShapeData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.ModelShapeData value)
         {
             // Reading goes through the wrapper type, and then the inner game object is unwrapped.
             // The null-conditional lets a null record pass through as null.
@@ -171,7 +171,7 @@ public class Beyond_Gameplay_View_ModelShapeDataForMemoryPack : IMemoryPackDeSer
     sealed class Beyond_Gameplay_View_ModelShapeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_ModelShapeDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_ModelShapeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_ModelShapeDataForMemoryPack value)
         {
             Beyond_Gameplay_View_ModelShapeDataForMemoryPack.Deserialize(ref reader, ref value);
         }

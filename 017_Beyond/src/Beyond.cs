@@ -78,7 +78,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyo
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LevelScriptPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
         {
         }
     }
@@ -137,7 +137,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyo
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
         {
         }
     }
@@ -207,7 +207,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<List<global::Beyond.Gameplay.Core.FunctionAreaPtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<List<global::Beyond.Gameplay.Core.FunctionAreaPtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<List<global::Beyond.Gameplay.Core.FunctionAreaPtr>> value)
         {
         }
     }
@@ -253,7 +253,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPack value)
         {
         }
     }
@@ -344,13 +344,13 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtr
     /// from the reader.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr value)
         {
         }
     }
@@ -359,7 +359,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtr
     private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
         {
         }
     }

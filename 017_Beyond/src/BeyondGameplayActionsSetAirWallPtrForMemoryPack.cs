@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_AirWallPt
         {
         };
 
-        [Preserve]public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        [Preserve]public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
         {
             // A null object header yields a null result and consumes nothing further.
             if(!reader.TryReadObjectHeader(out var count))
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack : Beyond_Gamepla
     {
     }
 
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack value)
     {
         var serializer = new Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPackFormatter();
         serializer.Deserialize(ref reader, ref value);
@@ -203,7 +203,7 @@ public class Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack : Beyond_Gamepla
 
     public class Beyond_Gameplay_Actions_SetAirWallPtrFormatter : MemoryPackFormatter<SetAirWallPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref SetAirWallPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SetAirWallPtr value)
         {
             // Reads nothing from the stream. It only guarantees a non-null SetAirWallPtr.
             value ??= new SetAirWallPtr();
@@ -212,7 +212,7 @@ public class Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack : Beyond_Gamepla
 
     [Preserve]private sealed class Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack>
     {
-        [Preserve]public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack value)
+        [Preserve]public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAirWallPtrForMemoryPack value)
         {
             // A null header gives null. Otherwise no member data is read after the header.
             if(!reader.TryReadObjectHeader(out var count))

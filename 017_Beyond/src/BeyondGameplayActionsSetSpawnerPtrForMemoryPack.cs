@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_SpawnerPt
         {
         };
 
-        [Preserve]public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
+        [Preserve]public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
         {
             // A null object header yields a null result and consumes nothing further.
             if(!reader.TryReadObjectHeader(out var count))
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack : Beyond_Gamepla
     {
     }
 
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack value)
     {
         var serializer = new Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPackFormatter();
         serializer.Deserialize(ref reader, ref value);
@@ -203,7 +203,7 @@ public class Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack : Beyond_Gamepla
 
     public class Beyond_Gameplay_Actions_SetSpawnerPtrFormatter : MemoryPackFormatter<SetSpawnerPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref SetSpawnerPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SetSpawnerPtr value)
         {
             // Reads nothing from the stream. It only guarantees a non-null SetSpawnerPtr.
             value ??= new SetSpawnerPtr();
@@ -212,7 +212,7 @@ public class Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack : Beyond_Gamepla
 
     [Preserve]private sealed class Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack>
     {
-        [Preserve]public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack value)
+        [Preserve]public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetSpawnerPtrForMemoryPack value)
         {
             // A null header gives null. Otherwise no member data is read after the header.
             if(!reader.TryReadObjectHeader(out var count))

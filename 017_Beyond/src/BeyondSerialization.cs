@@ -11,7 +11,7 @@ public partial class Beyond_Gameplay_SpawnerActions_RaiseEventForMemoryPack : Be
         /// Fields are read in a fixed sequence with no tags or names, so the order here must match
         /// the order the data was written in; adding or reordering a read shifts every later value.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SpawnerActions.RaiseEvent value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerActions.RaiseEvent value)
         {
             // A fresh object is always created, so any existing instance passed in through value
             // is discarded rather than filled in.
@@ -90,7 +90,7 @@ public partial class Beyond_Gameplay_SpawnerActions_PreviewRouteForMemoryPack : 
     public class Beyond_Gameplay_SpawnerActions_PreviewRouteFormatter : MemoryPackFormatter<Beyond.Gameplay.SpawnerActions.PreviewRoute>
 
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SpawnerActions.PreviewRoute value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerActions.PreviewRoute value)
         {
             value = new Beyond.Gameplay.SpawnerActions.PreviewRoute();
             // Order is duration, position, route id, then the start-point flag; swapping any two
@@ -177,7 +177,7 @@ public partial class Beyond_Gameplay_SpawnerActions_PauseForMemoryPack : Beyond_
     public class Beyond_Gameplay_SpawnerActions_PauseFormatter : MemoryPackFormatter<Beyond.Gameplay.SpawnerActions.Pause>
 
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SpawnerActions.Pause value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerActions.Pause value)
         {
             value = new Beyond.Gameplay.SpawnerActions.Pause();
             reader.ReadValue(out string __pauseKey__);
@@ -238,7 +238,7 @@ public partial class Beyond_Blackboard_BlackboardVector3ForMemoryPack : IMemoryP
     public class Beyond_Blackboard_BlackboardVector3Formatter : MemoryPackFormatter<Beyond.Blackboard.BlackboardVector3>
 
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Blackboard.BlackboardVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Blackboard.BlackboardVector3 value)
         {
             value = new Beyond.Blackboard.BlackboardVector3();
             // Each component is read as a BlackboardDouble rather than a plain double, so the

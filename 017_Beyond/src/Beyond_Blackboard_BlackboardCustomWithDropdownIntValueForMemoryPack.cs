@@ -72,7 +72,7 @@ public abstract class Beyond_Blackboard_BlackboardCustomWithDropdownIntValueForM
     /// </summary>
     public class Beyond_Blackboard_BlackboardCustomWithDropdownIntValueFormatter : MemoryPackFormatter<BlackboardCustomWithDropdownIntValue>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref BlackboardCustomWithDropdownIntValue value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BlackboardCustomWithDropdownIntValue value)
         {
         }
     }
@@ -87,7 +87,7 @@ public abstract class Beyond_Blackboard_BlackboardCustomWithDropdownIntValueForM
         private static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Blackboard_BlackboardCustomWithDropdownIntValueForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Blackboard_BlackboardCustomWithDropdownIntValueForMemoryPack value)
         {
         }
     }

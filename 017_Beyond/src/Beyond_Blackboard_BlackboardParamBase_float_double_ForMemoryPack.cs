@@ -119,7 +119,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_float_double_ForMemo
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Blackboard_BlackboardParamBase_float_double_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Blackboard_BlackboardParamBase_float_double_ForMemoryPack value)
         {
             // A false result means the payload held a null union, and value is left as the caller
             // passed it.
@@ -137,7 +137,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_float_double_ForMemo
 
     public class Beyond_Blackboard_BlackboardParamBase_float_double_Formatter : MemoryPackFormatter<Beyond.Blackboard.BlackboardParamBase<float, double>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Blackboard.BlackboardParamBase<float, double> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Blackboard.BlackboardParamBase<float, double> value)
         {
             // Reads the header byte before throwing, so the failure happens after one byte of
             // input is consumed.

@@ -84,7 +84,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_int_int_ForMemoryPac
 
     public class Beyond_Blackboard_BlackboardParamBase_int_int_Formatter : MemoryPackFormatter<BlackboardParamBase<int, int>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref BlackboardParamBase<int, int> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BlackboardParamBase<int, int> value)
         {
         }
     }
@@ -99,7 +99,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_int_int_ForMemoryPac
         private static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Blackboard_BlackboardParamBase_int_int_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Blackboard_BlackboardParamBase_int_int_ForMemoryPack value)
         {
         }
     }

@@ -80,7 +80,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_string_string_ForMem
     /// </summary>
     public class Beyond_Blackboard_BlackboardParamBase_string_string_Formatter : MemoryPackFormatter<BlackboardParamBase<string, string>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref BlackboardParamBase<string, string> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BlackboardParamBase<string, string> value)
         {
         }
     }
@@ -95,7 +95,7 @@ public abstract class Beyond_Blackboard_BlackboardParamBase_string_string_ForMem
         private static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Blackboard_BlackboardParamBase_string_string_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Blackboard_BlackboardParamBase_string_string_ForMemoryPack value)
         {
         }
     }

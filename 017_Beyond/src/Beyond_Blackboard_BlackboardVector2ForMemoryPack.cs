@@ -53,7 +53,7 @@ public partial class Beyond_Blackboard_BlackboardVector2ForMemoryPack : Beyond.M
     
     public class Beyond_Blackboard_BlackboardVector2Formatter : MemoryPackFormatter<BlackboardVector2>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref BlackboardVector2 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BlackboardVector2 value)
         {
             // The reader assigns x and then y into the intermediate; each assignment lands on the
             // wrapped BlackboardVector2.

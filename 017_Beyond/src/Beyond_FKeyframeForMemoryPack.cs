@@ -140,7 +140,7 @@ public partial class Beyond_FKeyframeForMemoryPack : Beyond.MemoryPack.IMemoryPa
     /// </summary>
     public class Beyond_FKeyframeFormatter: MemoryPackFormatter<Beyond.FKeyframe>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.FKeyframe value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.FKeyframe value)
         {
             Beyond_FKeyframeForMemoryPack rentValue = new Beyond_FKeyframeForMemoryPack(); 
           reader.ReadValue(ref rentValue);
@@ -153,7 +153,7 @@ public partial class Beyond_FKeyframeForMemoryPack : Beyond.MemoryPack.IMemoryPa
     sealed class Beyond_FKeyframeForMemoryPackFormatter: MemoryPackFormatter<Beyond_FKeyframeForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_FKeyframeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_FKeyframeForMemoryPack value)
         {
             Beyond_FKeyframeForMemoryPack.Deserialize(ref reader, ref value);
         }

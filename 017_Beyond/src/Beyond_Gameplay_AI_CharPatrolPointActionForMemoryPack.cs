@@ -115,7 +115,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack : IMemoryPack
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack value)
     {
         // Read order is the wire layout and must match the writer exactly: reordering, adding or
         // removing a read shifts every later field and corrupts them.
@@ -136,7 +136,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack : IMemoryPack
     
     public class Beyond_Gameplay_AI_CharPatrolPointActionFormatter : MemoryPackFormatter<global::Beyond.Gameplay.AI.CharPatrolPointAction>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.AI.CharPatrolPointAction value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.AI.CharPatrolPointAction value)
         {
             // Sets the private field directly so reads land in the caller's object.
             var wrapped = new Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack() { __instance = value };
@@ -148,7 +148,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack : IMemoryPack
     sealed class Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack value)
         {
             global::Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack.Deserialize(ref reader, ref value!);
         }

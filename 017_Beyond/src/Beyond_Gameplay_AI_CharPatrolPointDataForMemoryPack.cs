@@ -79,7 +79,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack value)
     {
     }
 

@@ -54,7 +54,7 @@ public abstract partial class Beyond_Gameplay_AI_CharacterAIStrategy_CharacterAI
     
     public class Beyond_Gameplay_AI_CharacterAIStrategy_CharacterAIStrategyDataFormatter : MemoryPackFormatter<CharacterAIStrategyData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CharacterAIStrategyData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CharacterAIStrategyData value)
         {
             // The intermediate starts as null because the class is abstract. The union tag in the
             // data selects the concrete wrapper to build: 0 for the edit strategy data, 1 for the

@@ -52,7 +52,7 @@ public partial class Beyond_Gameplay_AI_Config_CharBBTagForMemoryPack : Beyond.M
     
     public class Beyond_Gameplay_AI_Config_CharBBTagFormatter : MemoryPackFormatter<CharBBTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CharBBTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CharBBTag value)
         {
             // The reader fills the intermediate in place; the tag setter forwards straight to the
             // wrapped CharBBTag.

@@ -77,7 +77,7 @@ public class Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack : IMemoryPackD
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack? value)
     {
         // Collection goes through the registered formatter, Interface resolves the concrete type
         // written in the stream, and anything else fills the wrapped object in place.
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack : IMemoryPackD
 
     public class Beyond_Gameplay_AbilityEntityFollowDataFormatter : MemoryPackFormatter<AbilityEntityFollowData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref AbilityEntityFollowData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AbilityEntityFollowData? value)
         {
             var lengthAndTag = reader.ReadSequenceStartHeader(out int length);
 
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack : IMemoryPackD
     private sealed class Beyond_Gameplay_AbilityEntityFollowDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack? value)
         {
             // Forwards to the static Deserialize so registered and direct calls share one path.
             Beyond_Gameplay_AbilityEntityFollowDataForMemoryPack.Deserialize(ref reader, ref value);

@@ -126,7 +126,7 @@ public class Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack : Beyond_Gam
 		}
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack value)
 	{
 		// A null object header means the stored value was null: the result is set to null and no
 		// fields are read.
@@ -180,7 +180,7 @@ public class Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack : Beyond_Gam
 	}
 	public class Beyond_Gameplay_AbilityEntityTemplateDataFormatter : MemoryPackFormatter<Beyond.Gameplay.AbilityEntityTemplateData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.AbilityEntityTemplateData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.AbilityEntityTemplateData value)
 		{
 			// A fresh wrapper per call, bound to the caller's template when one is given, so this
 			// call fills that object rather than allocating a new one.
@@ -199,7 +199,7 @@ public class Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack : Beyond_Gam
 	private sealed class Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack value)
 		{
 			Beyond_Gameplay_AbilityEntityTemplateDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -78,7 +78,7 @@ public abstract class Beyond_Gameplay_AbilityEntityTemplateData_AbilityEntityMov
         /// <summary>
         /// This override reads nothing from the reader and leaves value as passed in.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref AbilityEntityMovementData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AbilityEntityMovementData value)
         {
         }
     }
@@ -109,7 +109,7 @@ public abstract class Beyond_Gameplay_AbilityEntityTemplateData_AbilityEntityMov
         /// </summary>
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_AbilityEntityTemplateData_AbilityEntityMovementDataForMemoryPack value) {
+            scoped ref Beyond_Gameplay_AbilityEntityTemplateData_AbilityEntityMovementDataForMemoryPack value) {
             Debug.LogError(("Failed to Get This Serialized Instance!" + nameof (Beyond_Gameplay_AbilityEntityTemplateData_AbilityEntityMovementDataForMemoryPack)));
         }
     }

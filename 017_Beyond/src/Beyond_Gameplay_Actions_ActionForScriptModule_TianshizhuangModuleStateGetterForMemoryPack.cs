@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     /// Preserve keeps this static read path alive under IL2CPP stripping.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
     {
     }
 
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     /// </summary>
     public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter value)
         {
         }
     }
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     private sealed class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
         {
         }
     }

@@ -146,7 +146,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
 	{
 	}
 
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	/// </summary>
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTarget>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.AddBuffToTarget value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTarget value)
 		{
 		}
 
@@ -170,7 +170,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	private sealed class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
 		{
 		}
 

@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
 	{
 	}
 
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	/// </summary>
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity value)
 		{
 		}
 
@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	private sealed class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
 		{
 		}
 

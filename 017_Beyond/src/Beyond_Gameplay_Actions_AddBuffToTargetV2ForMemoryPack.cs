@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
 	{
 	}
 
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	/// </summary>
 	public class Beyond_Gameplay_Actions_AddBuffToTargetV2Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetV2>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.AddBuffToTargetV2 value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetV2 value)
 		{
 		}
 
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	private sealed class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
 		{
 		}
 

@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack value)
     {
         // The value is passed by ref so the formatter can fill or replace it.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>)(new Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack.Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter());

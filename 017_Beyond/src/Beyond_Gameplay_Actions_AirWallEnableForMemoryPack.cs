@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AirWallEnableForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallEnableForMemoryPack value)
     {
         // Uses a new formatter instance rather than looking one up from the provider.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>)(new Beyond_Gameplay_Actions_AirWallEnableForMemoryPack.Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter());

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack : Beyon
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack value)
 	{
 		MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack>().Deserialize(ref reader, ref value);
 	
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack : Beyon
 
     public class Beyond_Gameplay_Actions_BattlerGetCurrentStageFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.BattlerGetCurrentStage>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.BattlerGetCurrentStage value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.BattlerGetCurrentStage value)
         {
 			// Fields are read in stream order, battler then ShowUI; the writer must use the same
 			// order.
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack : Beyon
 	private sealed class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack value)
 		{
 			if (reader.TryReadObjectHeader(out var count))
 			{

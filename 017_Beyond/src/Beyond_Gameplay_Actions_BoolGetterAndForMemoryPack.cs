@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond_Gamepla
 
     // Token: 0x0600AA8A RID: 43658 RVA: 0x0940F810 File Offset: 0x0940E210
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack value)
     {
         // With no existing wrapper a new one is made, but the wrapper's constructor assigns no
         // real instance.
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond_Gamepla
     public class Beyond_Gameplay_Actions_BoolGetterAndFormatter : MemoryPackFormatter<BoolGetterAnd>
     {
         // Token: 0x0600AA8B RID: 43659 RVA: 0x0940FFA0 File Offset: 0x0940E9A0
-        public override void Deserialize(ref MemoryPackReader reader, ref BoolGetterAnd value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BoolGetterAnd value)
         {
         }
     }
@@ -154,7 +154,7 @@ public class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond_Gamepla
     {
         // Token: 0x0600AA8D RID: 43661 RVA: 0x09410230 File Offset: 0x0940EC30
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack value)
         {
         }
     }

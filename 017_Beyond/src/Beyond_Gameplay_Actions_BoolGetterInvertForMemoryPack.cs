@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Beyond_Game
 
     // Token: 0x0600AA9A RID: 43674 RVA: 0x09410910 File Offset: 0x0940F310
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack value)
     {
         // A null value gets a fresh wrapper, which holds no inverted node until InitInstance is
         // called on it.
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Beyond_Game
     public class Beyond_Gameplay_Actions_BoolGetterInvertFormatter : MemoryPackFormatter<BoolGetterInvert>
     {
         // Token: 0x0600AA9B RID: 43675 RVA: 0x09411000 File Offset: 0x0940FA00
-        public override void Deserialize(ref MemoryPackReader reader, ref BoolGetterInvert value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BoolGetterInvert value)
         {
         }
     }
@@ -136,7 +136,7 @@ public class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Beyond_Game
     {
         // Token: 0x0600AA9D RID: 43677 RVA: 0x09411290 File Offset: 0x0940FC90
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack value)
         {
         }
     }

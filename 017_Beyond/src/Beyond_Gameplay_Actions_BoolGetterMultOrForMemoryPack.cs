@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Beyond_Game
 
     // Token: 0x0600AABA RID: 43706 RVA: 0x09412A50 File Offset: 0x09411450
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack value)
     {
         if (value == null)
         {
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Beyond_Game
     public class Beyond_Gameplay_Actions_BoolGetterMultOrFormatter : MemoryPackFormatter<BoolGetterMultOr>
     {
         // Token: 0x0600AABB RID: 43707 RVA: 0x094130C0 File Offset: 0x09411AC0
-        public override void Deserialize(ref MemoryPackReader reader, ref BoolGetterMultOr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BoolGetterMultOr value)
         {
         }
     }
@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Beyond_Game
     {
         // Token: 0x0600AABD RID: 43709 RVA: 0x09413350 File Offset: 0x09411D50
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack value)
         {
         }
     }

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : Beyond_Ga
 
     // Token: 0x0600AAAA RID: 43690 RVA: 0x094119F0 File Offset: 0x094103F0
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack value)
     {
         if (value == null)
         {
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : Beyond_Ga
     public class Beyond_Gameplay_Actions_BoolGetterMultiAndFormatter : MemoryPackFormatter<BoolGetterMultiAnd>
     {
         // Token: 0x0600AAAB RID: 43691 RVA: 0x09412060 File Offset: 0x09410A60
-        public override void Deserialize(ref MemoryPackReader reader, ref BoolGetterMultiAnd value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BoolGetterMultiAnd value)
         {
         }
     }
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : Beyond_Ga
     {
         // Token: 0x0600AAAD RID: 43693 RVA: 0x094122F0 File Offset: 0x09410CF0
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack value)
         {
         }
     }

@@ -58,7 +58,7 @@ public class Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack value)
     {
         new Beyond_Gameplay_Actions_BoolGetterOrForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }

@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_BoolToStringForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BoolToStringForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolToStringForMemoryPack value)
     {
         new Beyond_Gameplay_Actions_BoolToStringForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }

@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack :
   }
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack value)
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack value)
   {
     // A null object header yields a null result and reads no members.
     if (!reader.TryReadObjectHeader(out var count))
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack :
     /// Reads into the caller's action when one is given, or into a new one, by wrapping it and
     /// filling it through the wrapper. A null header leaves that action unfilled.
     /// </summary>
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.BuildingPosHintShow value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.BuildingPosHintShow value)
     {
       if (value == null)
         value = new Beyond.Gameplay.Actions.BuildingPosHintShow();
@@ -117,6 +117,6 @@ public class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack :
   sealed class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack value) => Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack.Deserialize(ref reader, ref value);
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack value) => Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack.Deserialize(ref reader, ref value);
   }
 }

@@ -78,7 +78,7 @@ public partial class Beyond_Gameplay_Actions_CallServerForMemoryPack : global::B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CallServerForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CallServerForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count) || value == null)
         {
@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Actions_CallServerForMemoryPack : global::B
 
     public partial class Beyond_Gameplay_Actions_CallServerFormatter : MemoryPackFormatter<CallServer>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CallServer? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CallServer? value)
         {
             value = new CallServer();
             try
@@ -121,7 +121,7 @@ public partial class Beyond_Gameplay_Actions_CallServerForMemoryPack : global::B
     private sealed partial class Beyond_Gameplay_Actions_CallServerForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_CallServerForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CallServerForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CallServerForMemoryPack? value)
         {
             value = new Beyond_Gameplay_Actions_CallServerForMemoryPack();
             try

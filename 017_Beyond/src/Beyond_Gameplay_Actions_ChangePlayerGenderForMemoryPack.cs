@@ -34,7 +34,7 @@ public class Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack : Beyond_Ga
 
 	[Preserve] public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPackFormatter());
 
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack value)
 	{
 		value?.__Wrap__?.DeSerializeImp(ref reader);
 	}
@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack : Beyond_Ga
 	private sealed class Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack>
 	{
 	    [Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack value)
 		{
 			// Allocates a wrapper only for non-null data; the one-byte null marker is skipped so
 			// the reader stays aligned for the next field.
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack : Beyond_Ga
 
 	public class Beyond_Gameplay_Actions_ChangePlayerGenderFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ChangePlayerGender>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ChangePlayerGender value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ChangePlayerGender value)
 		{
 			if (value == null)
 			{

@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack : Beyond
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack value)
 	{
 		MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack>().Deserialize(ref reader, ref value);
 	
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack : Beyond
 
     public class Beyond_Gameplay_Actions_CheckPerformanceReadyFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.CheckPerformanceReady>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.CheckPerformanceReady value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.CheckPerformanceReady value)
         {
 			// Seven values are read in a fixed order: targetSettlementId, EnForce,
 			// ReportProgressEvent, ShowLoading, CanSkipLoading, ToNext, NeedOpenMap. Inserting or
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack : Beyond
 	private sealed class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack value)
 		{
 			if (reader.TryReadObjectHeader(out var count))
 			{

@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack :
     /// new one, then a wrapper is created around it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack value)
     {
         var instance = value?.GetValue();
         reader.ReadValue(ref instance);

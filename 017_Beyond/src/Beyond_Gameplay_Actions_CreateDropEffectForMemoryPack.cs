@@ -120,7 +120,7 @@ public partial class Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack : Bey
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack value)
     {
         // Passing the existing action lets the reader fill it in place; a null wrapper gives null,
         // and the reader then creates its own.

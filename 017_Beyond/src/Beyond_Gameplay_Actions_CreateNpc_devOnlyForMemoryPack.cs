@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack : Beyond_Gam
     /// Deserialize the <see cref="Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack"/> value using the specified reader.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack? value)
     {
     }
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack : Beyond_Gam
     // Always Generate By Generator In OnBeforeSerialize; But OnAfterDeserialize Force Generate Call To Keep The Ability To Update Instance
     public class Beyond_Gameplay_Actions_CreateNpc_devOnlyFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.CreateNpc_devOnly?>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.CreateNpc_devOnly? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.CreateNpc_devOnly? value)
         {
             // The incoming value is thrown away, so deserialization never merges into an existing
             // action.
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack? value)
         {
             // A new wrapper is always built, and setting ___info__ then creates the underlying
             // action.

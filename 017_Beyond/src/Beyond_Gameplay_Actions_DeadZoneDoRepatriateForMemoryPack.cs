@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack : Beyond_
     /// Always replaces the wrapped node with a fresh one, so any earlier instance is dropped.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack value)
     {
         value.InitInstance(new DeadZoneDoRepatriate());
         // Read order must match the written stream exactly: actions, damage ratio, then exit
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_Actions_DeadZoneDoRepatriateFormatter : MemoryPackFormatter<DeadZoneDoRepatriate>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref DeadZoneDoRepatriate value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref DeadZoneDoRepatriate value)
         {
             value ??= new DeadZoneDoRepatriate();
             value.actions = reader.ReadValue<Dictionary<string, object>>();
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack();
             Beyond_Gameplay_Actions_DeadZoneDoRepatriateForMemoryPack.Deserialize(ref reader, ref value);

@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack : Beyond_Ga
     /// Deserialize the <see cref="Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack"/> value using the specified reader.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack? value)
     {
     }
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack : Beyond_Ga
     // Always Generate By Generator In OnBeforeSerialize; But OnAfterDeserialize Force Generate Call To Keep The Ability To Update Instance
     public class Beyond_Gameplay_Actions_DebugChangeTMPTextFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.DebugChangeTMPText?>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.DebugChangeTMPText? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.DebugChangeTMPText? value)
         {
             // The caller's value is replaced, never updated in place.
             value = default;
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack? value)
         {
             // A new wrapper is always created; each setter then forwards one decoded field into a
             // new action.

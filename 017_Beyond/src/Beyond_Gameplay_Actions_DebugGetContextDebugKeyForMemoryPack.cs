@@ -94,7 +94,7 @@ public unsafe class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack value)
     {
         // The header count is the member count this wrapper expects; only 0 is accepted here, and
         // any other count yields null without reading further.
@@ -124,7 +124,7 @@ public unsafe class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack
     sealed class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack value)
         {
             reader.TryReadObjectHeader(out var count);
             switch (count)
@@ -152,7 +152,7 @@ public unsafe class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_Actions_DebugGetContextDebugKeyFormatter : MemoryPackFormatter<DebugGetContextDebugKey>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref DebugGetContextDebugKey value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref DebugGetContextDebugKey value)
         {
             reader.TryReadObjectHeader(out var _);
             value ??= new DebugGetContextDebugKey();

@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_DebugLogActionForMemoryPack : Beyond_Gamepl
     /// Deserialize the <see cref="Beyond_Gameplay_Actions_DebugLogActionForMemoryPack"/> value using the specified reader.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugLogActionForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugLogActionForMemoryPack? value)
     {
     }
 
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_DebugLogActionForMemoryPack : Beyond_Gamepl
     // Always Generate By Generator In OnBeforeSerialize; But OnAfterDeserialize Force Generate Call To Keep The Ability To Update Instance
     public class Beyond_Gameplay_Actions_DebugLogActionFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.DebugLogAction?>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.DebugLogAction? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.DebugLogAction? value)
         {
             // Any existing value is discarded before reading, so each call yields a separate
             // action object.
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_DebugLogActionForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_DebugLogActionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_DebugLogActionForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DebugLogActionForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DebugLogActionForMemoryPack? value)
         {
             // Always builds a new wrapper; setting ___info__ creates and fills the underlying
             // action.

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack : Beyond_Gam
     /// Creates a new node on every call, discarding whatever the wrapper held.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack value)
     {
         value.InitInstance(new DetachSignalTower());
         // Field order is fixed by the stream: actions, target, then exit ports; swapping reads
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Actions_DetachSignalTowerFormatter : MemoryPackFormatter<DetachSignalTower>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref DetachSignalTower value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref DetachSignalTower value)
         {
             value ??= new DetachSignalTower();
             value.actions = reader.ReadValue<Dictionary<string, object>>();
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack();
             Beyond_Gameplay_Actions_DetachSignalTowerForMemoryPack.Deserialize(ref reader, ref value);

@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack value)
     {
         // Builds a fresh formatter for each call and fills the given value in place through the
         // ref argument.

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack : Be
     /// Always starts from a fresh node, so prior state in the wrapper is lost.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack value)
     {
         value.InitInstance(new ElectricNodeSetConnection());
         // Reads must follow the stream layout: actions, source, target, value, then exit ports.
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack : Be
     /// </summary>
     public class Beyond_Gameplay_Actions_ElectricNodeSetConnectionFormatter : MemoryPackFormatter<ElectricNodeSetConnection>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ElectricNodeSetConnection value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ElectricNodeSetConnection value)
         {
             value ??= new ElectricNodeSetConnection();
             value.actions = reader.ReadValue<Dictionary<string, object>>();
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack : Be
     private sealed class Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack();
             Beyond_Gameplay_Actions_ElectricNodeSetConnectionForMemoryPack.Deserialize(ref reader, ref value);

@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryP
     /// Replaces the wrapped node with a new one each call.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack value)
     {
         value.InitInstance(new ElectricNodeSetPausePowerGenerate());
         // Stream order is actions, entity, value, then exit ports; reading out of order shifts
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryP
     /// </summary>
     public class Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateFormatter : MemoryPackFormatter<ElectricNodeSetPausePowerGenerate>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ElectricNodeSetPausePowerGenerate value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ElectricNodeSetPausePowerGenerate value)
         {
             value ??= new ElectricNodeSetPausePowerGenerate();
             value.actions = reader.ReadValue<Dictionary<string, object>>();
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryP
     private sealed class Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack();
             Beyond_Gameplay_Actions_ElectricNodeSetPausePowerGenerateForMemoryPack.Deserialize(ref reader, ref value);

@@ -62,7 +62,7 @@ public static bool Init() { return default; }
 [MemoryPack.Internal.Preserve]
 public static void RegisterFormatter() {}
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack value) {}
 	
 	private Beyond.Gameplay.Actions.EnemyPatrolStart __realInstance;
 	private static bool s_init;

@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack :
   }
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack value)
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack value)
   {
     // The member count is discarded because this action reads no members after the header.
     if (!reader.TryReadObjectHeader(out _))
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack :
     /// Fills the caller's action or a new one through a temporary wrapper; only the header is
     /// consumed.
     /// </summary>
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.EnterFacBeltBuildMode value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EnterFacBeltBuildMode value)
     {
       if (value == null)
         value = new Beyond.Gameplay.Actions.EnterFacBeltBuildMode();
@@ -89,6 +89,6 @@ public class Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack :
   sealed class Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack value) => Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack.Deserialize(ref reader, ref value);
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack value) => Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack.Deserialize(ref reader, ref value);
   }
 }

@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack : Beyond_
 
 	[Preserve] public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPackFormatter());
 
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack value)
 	{
 		value?.__Wrap__?.DeSerializeImp(ref reader);
 	}
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack : Beyond_
 	private sealed class Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack>
 	{
 	    [Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack value)
 		{
 			// Only non-null data creates a wrapper; a null marker costs one byte, which Advance(1)
 			// skips.
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack : Beyond_
 
 	public class Beyond_Gameplay_Actions_EntityAttachToParentFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityAttachToParent>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityAttachToParent value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityAttachToParent value)
 		{
 			if (value == null)
 			{

@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
     [Il2CppInspector.DLL.Token(Token = "0x0600AAFC")]
     [Il2CppInspector.DLL.Address(RVA = "0x09418240", Offset = "0x9416C40", VA = "0x0000000189418240")]
     [MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
+    public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
     {
     }
 
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFD")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418A80", Offset = "0x9417480", VA = "0x0000000189418A80", Slot = "6")]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.EntityCompare value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EntityCompare value)
         {
         }
     }
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFF")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418D10", Offset = "0x9417710", VA = "0x0000000189418D10", Slot = "6")]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
         {
         }
     }

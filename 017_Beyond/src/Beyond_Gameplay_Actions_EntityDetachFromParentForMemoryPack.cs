@@ -39,7 +39,7 @@ public class Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack : Beyon
 
 	[Preserve] public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPackFormatter());
 
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack value)
 	{
 		value?.__Wrap__?.DeSerializeImp(ref reader);
 	}
@@ -61,7 +61,7 @@ public class Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack : Beyon
 	private sealed class Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack>
 	{
 	    [Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack value)
 		{
 			// A wrapper is created only when data follows; a null marker is consumed by Advance(1)
 			// so later reads start at the right byte.
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack : Beyon
 
 	public class Beyond_Gameplay_Actions_EntityDetachFromParentFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityDetachFromParent>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityDetachFromParent value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityDetachFromParent value)
 		{
 			if (value == null)
 			{

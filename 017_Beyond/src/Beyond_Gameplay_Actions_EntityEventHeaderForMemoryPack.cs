@@ -158,7 +158,7 @@ public abstract class Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack : B
 	// passed in.
 	public class Beyond_Gameplay_Actions_EntityEventHeaderFormatter : MemoryPackFormatter<EntityEventHeader>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref EntityEventHeader value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref EntityEventHeader value)
 		{
 			reader.ReadObjectHeader(out var count);
 		}
@@ -237,7 +237,7 @@ public abstract class Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack : B
 		/// </summary>
 		[Preserve]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack value)
 		{
 		}
 	}

@@ -61,7 +61,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryP
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack value)
 	{
 	}
 
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryP
 	public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract>
 	{
 
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract value)
 		{
 		}
 	}
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryP
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack value)
 		{
 		}
 	}

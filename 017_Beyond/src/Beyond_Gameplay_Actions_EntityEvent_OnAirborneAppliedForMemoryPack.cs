@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack 
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack value)
 	{
 	}
 
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack 
 	public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied>
 	{
 
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied value)
 		{
 		}
 	}
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack 
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack value)
 		{
 		}
 	}

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
 	{
 	}
 
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged>
 	{
 
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged value)
 		{
 		}
 	}
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
 		{
 		}
 	}

@@ -58,7 +58,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Be
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack value)
 	{
 	}
 
@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Be
 	public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed>
 	{
 
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed value)
 		{
 		}
 	}
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Be
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack value)
 		{
 		}
 	}

@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack value)
     {
         // Lazy registration on first read, in case Init was never called up front.
         if (s_init == false)  { Init(); }

@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack value)
 	{
 		{
 			// The first header block starts with an Int32 read into a local; it only gates whether
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack
 		/// A factory-created instance is used first. A null marker gives null. Otherwise the data
 		/// is read into a fresh wrapper.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref OnIntReceiveAttack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnIntReceiveAttack value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack
 	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack value)
 	{
 		{
 			// The leading Int32 is a gate for reading the position and is then discarded.
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack
 		/// The order of checks is factory instance, then null marker, then a full read into a new
 		/// wrapper.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref OnIntSubmitSuccess value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnIntSubmitSuccess value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack
 	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))

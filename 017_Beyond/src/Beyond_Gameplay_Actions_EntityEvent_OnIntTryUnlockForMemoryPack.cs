@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack : B
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack value)
 	{
 		{
 			// This prefix is used only to decide whether to read the position.
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack : B
 		/// A factory instance returns early and a null collection marker yields null; only
 		/// otherwise is the data read.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref OnIntTryUnlock value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnIntTryUnlock value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack : B
 	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))

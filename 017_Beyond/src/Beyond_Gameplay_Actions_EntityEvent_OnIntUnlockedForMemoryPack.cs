@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack : Be
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack value)
 	{
 		{
 			// The position gate is read and then dropped.
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack : Be
 		/// <summary>
 		/// The checks run in order: factory instance, null marker, then a full wrapper read.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref OnIntUnlocked value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnIntUnlocked value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack : Be
 	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack value)
 		{
 			{
 				if (reader.TryDeserializeFactoryInstance(out var result))

@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay
     [Il2CppInspector.DLL.Token(Token = "0x0600AB0C")]
     [Il2CppInspector.DLL.Address(RVA = "0x094193F0", Offset = "0x9417DF0", VA = "0x00000001894193F0")]
     [MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityGetterForMemoryPack value)
+    public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityGetterForMemoryPack value)
     {
     }
 
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AB0D")]
         [Il2CppInspector.DLL.Address(RVA = "0x09419AE0", Offset = "0x94184E0", VA = "0x0000000189419AE0", Slot = "6")]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.EntityGetter value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EntityGetter value)
         {
         }
     }
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay
         [Il2CppInspector.DLL.Token(Token = "0x0600AB0F")]
         [Il2CppInspector.DLL.Address(RVA = "0x09419D70", Offset = "0x9418770", VA = "0x0000000189419D70", Slot = "6")]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityGetterForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityGetterForMemoryPack value)
         {
         }
     }

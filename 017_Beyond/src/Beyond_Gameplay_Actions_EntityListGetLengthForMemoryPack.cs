@@ -92,7 +92,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack: g
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack? value)
     {
         // A null marker leaves value untouched, so a caller passing an existing wrapper keeps it
         // rather than getting null.

@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack? value)
     {
         // On a null marker the reference passed in is left unchanged rather than cleared.
         if (reader.ReadIsNull()) {

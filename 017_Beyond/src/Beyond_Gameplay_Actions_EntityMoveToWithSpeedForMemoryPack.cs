@@ -136,7 +136,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack value)
     {
         // Initializers run in written order, and that order is the binary layout: the used flag,
         // then the action, then the seven parameters in alphabetical order, then the persist flag.

@@ -118,7 +118,7 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMem
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPack value)
     {
         // The order of reads fixes the wire layout: the used flag, the action, deltaEulerAngles,
         // duration, ease, entity, tweenId, then the persist flag. The action comes before its

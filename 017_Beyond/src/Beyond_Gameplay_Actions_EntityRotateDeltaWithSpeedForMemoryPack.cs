@@ -122,7 +122,7 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemory
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPack value)
     {
         // Reads happen in written order and must match how the data was packed: the used flag, the
         // action, then deltaEulerAngles, ease, entity, isPlatform, speed, tweenId, then the

@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global
     /// read.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityToStringForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityToStringForMemoryPack? value)
     {
         if (reader.ReadIsNull()) {
             return;

@@ -77,20 +77,20 @@ public class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack : Beyond_Gam
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
     {
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
         {
         }
     }
     public class Beyond_Gameplay_Actions_EnvironmentEnableFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.EnvironmentEnable>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.EnvironmentEnable value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EnvironmentEnable value)
         {
         }
     }

@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack :
   }
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack value)
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack value)
   {
     // The member count is ignored because nothing follows the header for this action.
     if (!reader.TryReadObjectHeader(out _))
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack :
     /// <summary>
     /// Fills the caller's action or a new one through a temporary wrapper; only the header is read.
     /// </summary>
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ExitFacBuildMode value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ExitFacBuildMode value)
     {
       if (value == null)
         value = new Beyond.Gameplay.Actions.ExitFacBuildMode();
@@ -88,6 +88,6 @@ public class Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack :
   sealed class Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack value) => Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack.Deserialize(ref reader, ref value);
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack value) => Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack.Deserialize(ref reader, ref value);
   }
 }

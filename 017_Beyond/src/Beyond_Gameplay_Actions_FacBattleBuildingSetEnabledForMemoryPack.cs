@@ -62,7 +62,7 @@ public class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack :
   }
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack value)
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack value)
   {
     // A null object header yields a null result and reads no members.
     if (!reader.TryReadObjectHeader(out var count))
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack :
     /// Reads into the caller's action or a new one through a temporary wrapper. A null header
     /// leaves that action unfilled.
     /// </summary>
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled value)
     {
       if (value == null)
         value = new Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled();
@@ -107,6 +107,6 @@ public class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack :
   sealed class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack value) => Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack.Deserialize(ref reader, ref value);
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack value) => Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack.Deserialize(ref reader, ref value);
   }
 }

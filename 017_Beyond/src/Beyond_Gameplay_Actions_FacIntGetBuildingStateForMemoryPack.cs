@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
         _ = Init();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack? value)
     {
         if (value == null)
         {
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
 
     public class Beyond_Gameplay_Actions_FacIntGetBuildingStateFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetBuildingState>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FacIntGetBuildingState? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacIntGetBuildingState? value)
         {
         }
     }
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
     sealed class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack? value)
         {
             if (value == null)
             {

@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
         _ = Init();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
     {
         if (value == null)
         {
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
 
     public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetDpInstKey>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FacIntGetDpInstKey? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacIntGetDpInstKey? value)
         {
         }
     }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
     sealed class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
         {
             if (value == null)
             {

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack value)
     {
         s_init = true;
         Beyond_Gameplay_Actions_FacOpenBuildingPanelFormatter formatter = new Beyond_Gameplay_Actions_FacOpenBuildingPanelFormatter();
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack : Beyond_
 
     public class Beyond_Gameplay_Actions_FacOpenBuildingPanelFormatter : MemoryPackFormatter<FacOpenBuildingPanel>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref FacOpenBuildingPanel value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FacOpenBuildingPanel value)
         {
             Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack tmp = new Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack();
             Param<string> buildingId = default;
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack : Beyond_
     sealed class Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack value)
         {
             Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack tmp = new Beyond_Gameplay_Actions_FacOpenBuildingPanelForMemoryPack();
             Param<string> buildingId = default;

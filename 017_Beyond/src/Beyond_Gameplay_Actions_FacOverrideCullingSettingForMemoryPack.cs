@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack : Be
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack value)
     {
         s_init = true;
         Beyond_Gameplay_Actions_FacOverrideCullingSettingFormatter formatter = new Beyond_Gameplay_Actions_FacOverrideCullingSettingFormatter();
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack : Be
 
     public class Beyond_Gameplay_Actions_FacOverrideCullingSettingFormatter : MemoryPackFormatter<FacOverrideCullingSetting>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref FacOverrideCullingSetting value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FacOverrideCullingSetting value)
         {
             Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack tmp = new Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack();
             // Read order is overrideSetting, sqrCullDis, sqrUI and must match the stored layout;
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack : Be
     sealed class Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack value)
         {
             Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack tmp = new Beyond_Gameplay_Actions_FacOverrideCullingSettingForMemoryPack();
             Param<bool> overrideSetting = default;

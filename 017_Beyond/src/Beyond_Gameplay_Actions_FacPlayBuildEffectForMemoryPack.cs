@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack : Beyond_Ga
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack value)
     {
         s_init = true;
         Beyond_Gameplay_Actions_FacPlayBuildEffectFormatter formatter = new Beyond_Gameplay_Actions_FacPlayBuildEffectFormatter();
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack : Beyond_Ga
 
     public class Beyond_Gameplay_Actions_FacPlayBuildEffectFormatter : MemoryPackFormatter<FacPlayBuildEffect>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref FacPlayBuildEffect value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FacPlayBuildEffect value)
         {
             Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack tmp = new Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack();
             Param<bool> buildEffect = default;
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack : Beyond_Ga
     sealed class Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack value)
         {
             Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack tmp = new Beyond_Gameplay_Actions_FacPlayBuildEffectForMemoryPack();
             Param<bool> buildEffect = default;

@@ -82,7 +82,7 @@ public partial class Beyond_Gameplay_Actions_FacSetEnableExitBuildModeForMemoryP
     
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacSetEnableExitBuildModeForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacSetEnableExitBuildModeForMemoryPack value)
     {
     	// Holds the action that receives the parameter; it is also the lock target while an
     	// existing action is updated.

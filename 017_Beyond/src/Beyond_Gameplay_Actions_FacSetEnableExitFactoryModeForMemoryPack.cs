@@ -82,7 +82,7 @@ public partial class Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemor
     
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack value)
     {
     	// Holds the action that receives the parameter; it is also the lock target while an
     	// existing action is updated.

@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Actions_FacSetInteractLockedStateForMemoryP
     
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacSetInteractLockedStateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacSetInteractLockedStateForMemoryPack value)
     {
     	// Holds the action that receives the parameters; it is also the lock target while an
     	// existing action is updated.

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack : Bey
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack value)
     {
         s_init = true;
         Beyond_Gameplay_Actions_FacShowForceUpdateSwitchFormatter formatter = new Beyond_Gameplay_Actions_FacShowForceUpdateSwitchFormatter();
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack : Bey
 
     public class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchFormatter : MemoryPackFormatter<FacShowForceUpdateSwitch>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref FacShowForceUpdateSwitch value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FacShowForceUpdateSwitch value)
         {
             Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack tmp = new Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack();
             Param<bool> isStarted = default;
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack : Bey
     sealed class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack value)
         {
             Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack tmp = new Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack();
             Param<bool> isStarted = default;

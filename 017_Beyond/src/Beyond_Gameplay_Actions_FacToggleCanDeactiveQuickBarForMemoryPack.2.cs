@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemo
 
     [Preserve]
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPack value)
     {
         // Dispatches to whichever reader is registered for this wrapper type.
         reader.ReadValue(ref value);

@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemo
     /// </summary>
     public class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacToggleCanDeactiveQuickBar>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FacToggleCanDeactiveQuickBar value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacToggleCanDeactiveQuickBar value)
         {
             reader.IncrementDepth();
             // The wrapper is built only to hold the given instance. No field is filled here, so
@@ -35,7 +35,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemo
     private sealed class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemoryPack value)
         {
             // A null target gets a fresh wrapper so the setter below has an object to write into.
             if (value == null)

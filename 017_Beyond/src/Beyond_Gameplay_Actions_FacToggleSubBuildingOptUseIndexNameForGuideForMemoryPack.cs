@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexName
     /// </summary>
     public class Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexNameForGuideFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacToggleSubBuildingOptUseIndexNameForGuide>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FacToggleSubBuildingOptUseIndexNameForGuide value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacToggleSubBuildingOptUseIndexNameForGuide value)
         {
             reader.IncrementDepth();
             // The wrapper is built only to hold the given instance. No field is filled here, so
@@ -35,7 +35,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexName
     private sealed class Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexNameForGuideForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexNameForGuideForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexNameForGuideForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexNameForGuideForMemoryPack value)
         {
             // A null target gets a fresh wrapper so the setter below has an object to write into.
             if (value == null)

@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemor
     /// </summary>
     public class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FactoryRegionUnlockNotifyUI>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FactoryRegionUnlockNotifyUI value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FactoryRegionUnlockNotifyUI value)
         {
             reader.IncrementDepth();
             // The wrapper is built only to hold the given instance. No field is filled here, so
@@ -35,7 +35,7 @@ public partial class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemor
     private sealed class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemoryPack value)
         {
             // A null target gets a fresh wrapper so the setter below has an object to write into.
             if (value == null)

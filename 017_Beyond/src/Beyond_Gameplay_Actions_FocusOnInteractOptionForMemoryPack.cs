@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_Actions_FocusOnInteractOptionFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FocusOnInteractOption>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FocusOnInteractOption value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FocusOnInteractOption value)
         {
             reader.IncrementDepth();
             // The wrapper is built only to hold the given instance. No field is filled here, so
@@ -35,7 +35,7 @@ public partial class Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack
     private sealed class Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack value)
         {
             // A null target gets a fresh wrapper so the setter below has an object to write into.
             if (value == null)

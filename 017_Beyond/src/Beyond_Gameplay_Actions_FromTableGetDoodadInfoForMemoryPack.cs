@@ -77,7 +77,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack? value)
     {
         // Any value passed in is discarded; a fresh adapter is always created before reading.
         value=new ();
@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack
     private sealed class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack? value)
         {
             value=new ();
             value.Deserialize(ref reader);
@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack
 
     public class Beyond_Gameplay_Actions_FromTableGetDoodadInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetDoodadInfo>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FromTableGetDoodadInfo? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetDoodadInfo? value)
          {
             value=new ();
             // The read order must match the write order field by field: outputs first, then the

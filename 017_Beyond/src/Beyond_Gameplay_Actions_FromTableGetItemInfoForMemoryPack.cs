@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack :
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack? value)
     {
         // The incoming value is ignored and replaced with a new adapter every time.
         value=new ();
@@ -85,7 +85,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack? value)
         {
             value=new ();
             value.Deserialize(ref reader);
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack :
 
     public class Beyond_Gameplay_Actions_FromTableGetItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetItemInfo>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FromTableGetItemInfo? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetItemInfo? value)
          {
             value=new ();
             // Field order is fixed to the written stream: item name, rarity, then the input id.

@@ -75,7 +75,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
     {
         // Any existing value is dropped and a new adapter is filled from the reader.
         value=new ();
@@ -86,7 +86,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
     private sealed class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
         {
             value=new ();
             value.Deserialize(ref reader);
@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
 
     public class Beyond_Gameplay_Actions_FromTableGetLootItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo? value)
          {
             value=new ();
             // Reads must follow the stream layout exactly: count, item id, then the input id.

@@ -19,7 +19,7 @@ public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gamepl
 {
 	public class Beyond_Gameplay_Actions_GetCameraParamFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetCameraParam>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetCameraParam value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetCameraParam value)
 		{
 			// A null marker in the stream stands for a missing action: consume its one byte and
 			// yield null so the next read starts at the following value.
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gamepl
 	}
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCameraParamForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCameraParamForMemoryPack value)
 	{
 		// A caller may pass an empty reference; a fresh wrapper is made so the base reader always
 		// has a target to fill.

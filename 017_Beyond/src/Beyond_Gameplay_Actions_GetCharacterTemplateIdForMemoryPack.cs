@@ -89,7 +89,7 @@ public unsafe class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack 
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack value)
     {
         // Exactly one member is expected; any other count gives null and stops reading.
         reader.TryReadObjectHeader(out var count);
@@ -125,7 +125,7 @@ public unsafe class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack 
     sealed class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack value)
         {
             reader.TryReadObjectHeader(out var count);
             switch (count)
@@ -159,7 +159,7 @@ public unsafe class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack 
     /// </summary>
     public class Beyond_Gameplay_Actions_GetCharacterTemplateIdFormatter : MemoryPackFormatter<GetCharacterTemplateId>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetCharacterTemplateId value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetCharacterTemplateId value)
         {
             reader.TryReadObjectHeader(out var _);
             value ??= new GetCharacterTemplateId();

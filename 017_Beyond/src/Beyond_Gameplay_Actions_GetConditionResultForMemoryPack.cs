@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
         _ = Init();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack? value)
     {
         if (value == null)
         {
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
 
     public class Beyond_Gameplay_Actions_GetConditionResultFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetConditionResult>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetConditionResult? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetConditionResult? value)
         {
         }
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
     sealed class Beyond_Gameplay_Actions_GetConditionResultForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack? value)
         {
             if (value == null)
             {

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack : Beyond_Gamep
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack value)
 	{
 		MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack>().Deserialize(ref reader, ref value);
 	
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack : Beyond_Gamep
 
     public class Beyond_Gameplay_Actions_GetCurDungeonIdFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetCurDungeonId>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetCurDungeonId value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetCurDungeonId value)
         {
 			// No fields follow the header, so both branches produce the same freshly created node.
 			if (reader.TryReadObjectHeader(out var count))
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack : Beyond_Gamep
 	private sealed class Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack value)
 		{
 			// Nothing is read after the header; header present or absent, a new empty wrapper is
 			// returned.

@@ -79,7 +79,7 @@ using Beyond.Gameplay.Actions;
 			}
 
 			[PreserveAttribute]
-			public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack value)
+			public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack value)
 			{
 			}
 
@@ -88,7 +88,7 @@ using Beyond.Gameplay.Actions;
 				MemoryPackFormatter<Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack>
 			{
 				[PreserveAttribute]
-				public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack value)
+				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack value)
 				{
 					
 				}
@@ -97,7 +97,7 @@ using Beyond.Gameplay.Actions;
 			public class Beyond_Gameplay_Actions_GetCurSquadAllDeadFormatter : 
 				MemoryPackFormatter<Beyond.Gameplay.Actions.GetCurSquadAllDead>
 			{
-				public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetCurSquadAllDead value)
+				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetCurSquadAllDead value)
 				{
 					
 				}

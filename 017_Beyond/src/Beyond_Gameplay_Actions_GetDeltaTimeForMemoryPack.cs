@@ -61,7 +61,7 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
         /// Reads into the caller's existing object: the incoming value is wrapped and filled, and
         /// the ref is never replaced.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetDeltaTime value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetDeltaTime value)
         {
             var formatter = global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>();
             Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack? realValue = new Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack();
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
 	[MemoryPack.Internal.Preserve()]
-	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack? value)
+	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack? value)
 	{
 		// A null marker in the data yields a null wrapper and consumes nothing more.
 		if (reader.ReadIsNull())
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
     private sealed class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -92,7 +92,7 @@ public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemo
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack value)
     {
         // Two members are expected here; any other count gives null, and no partial object is
         // returned.
@@ -134,7 +134,7 @@ public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemo
     sealed class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack value)
         {
             reader.TryReadObjectHeader(out var count);
             switch (count)
@@ -168,7 +168,7 @@ public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemo
 
     public class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesFormatter : MemoryPackFormatter<GetDistanceBetweenTwoEntities>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetDistanceBetweenTwoEntities value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetDistanceBetweenTwoEntities value)
         {
             reader.TryReadObjectHeader(out var _);
             value ??= new GetDistanceBetweenTwoEntities();

@@ -87,7 +87,7 @@ public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : 
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack value)
     {
         // One member is expected; any other header count clears value to null and leaves the rest
         // of the data unread.
@@ -120,7 +120,7 @@ public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : 
     sealed class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack value)
         {
             reader.TryReadObjectHeader(out var count);
             switch (count)
@@ -151,7 +151,7 @@ public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_GetEntityEulerAnglesFormatter : MemoryPackFormatter<GetEntityEulerAngles>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetEntityEulerAngles value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityEulerAngles value)
         {
             reader.TryReadObjectHeader(out var _);
             value ??= new GetEntityEulerAngles();

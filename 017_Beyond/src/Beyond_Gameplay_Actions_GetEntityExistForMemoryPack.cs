@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_GetEntityExistForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_GetEntityExistForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityExistForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityExistForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityExistForMemoryPack value)
         {
             // Null is the result whenever no union header can be read.
             value = null;
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Actions_GetEntityExistForMemoryPack : Beyond_Gamepl
         /// <summary>
         /// Reuses an existing node when one is passed in, so only target__ is overwritten.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref GetEntityExist value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityExist value)
         {
             if(value == null)
             {
@@ -148,7 +148,7 @@ public class Beyond_Gameplay_Actions_GetEntityExistForMemoryPack : Beyond_Gamepl
     /// into the wrapped node.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityExistForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityExistForMemoryPack value)
     {
             if(value == null)
             {

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_Actions_GetEntityForwardForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack value)
         {
             // Cleared first so a missing union header leaves null.
             value = null;
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack : Beyond_Game
         /// <summary>
         /// An existing node is kept and only entity__ is replaced.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref GetEntityForward value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityForward value)
         {
             if(value == null)
             {
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack : Beyond_Game
     /// Creates the wrapper when null, then routes the entity parameter into the wrapped node.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack value)
     {
             if(value == null)
             {

@@ -90,7 +90,7 @@ using Beyond.Gameplay.Actions;
 		}
 
 		[PreserveAttribute]
-		public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityHpForMemoryPack value)
+		public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityHpForMemoryPack value)
 		{
 		}
 
@@ -99,7 +99,7 @@ using Beyond.Gameplay.Actions;
 			MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityHpForMemoryPack>
 		{
 			[PreserveAttribute]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityHpForMemoryPack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityHpForMemoryPack value)
 			{
 				
 			}
@@ -108,7 +108,7 @@ using Beyond.Gameplay.Actions;
 		public class Beyond_Gameplay_Actions_GetEntityHpFormatter : 
 			MemoryPackFormatter<Beyond.Gameplay.Actions.GetEntityHp>
 		{
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetEntityHp value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetEntityHp value)
 			{
 				
 			}

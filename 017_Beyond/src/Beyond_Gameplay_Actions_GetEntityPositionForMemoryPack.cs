@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_GetEntityPositionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack value)
         {
             // Stays null when no union header is available.
             value = null;
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack : Beyond_Gam
         /// <summary>
         /// Reuses the given node, overwriting only target__.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref GetEntityPosition value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityPosition value)
         {
             if(value == null)
             {
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack : Beyond_Gam
     /// node.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack value)
     {
             if(value == null)
             {

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_GetEntityScaleForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack value)
         {
             // Null result when the union header cannot be read.
             value = null;
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack : Beyond_Gamepl
         /// <summary>
         /// Keeps an existing node and replaces only target__.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref GetEntityScale value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityScale value)
         {
             if(value == null)
             {
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack : Beyond_Gamepl
     /// Makes the wrapper if null and forwards the target into the wrapped node.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack value)
     {
             if(value == null)
             {

@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
     {
     }
 
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
     /// </summary>
     public class Beyond_Gameplay_Actions_GetInDialogFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetInDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInDialog value)
         {
         }
     }
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
     private sealed class Beyond_Gameplay_Actions_GetInDialogForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
         {
         }
     }

@@ -51,7 +51,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
         {
         }
     }
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
 
     public class Beyond_Gameplay_Actions_GetInteractivePropertyIntFormatter : MemoryPackFormatter<GetInteractivePropertyInt>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetInteractivePropertyInt value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyInt value)
         {
         }
     }
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     /// Preserve keeps this entry point from being stripped.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
     {
         reader.DeserializePackable(ref value);
     }

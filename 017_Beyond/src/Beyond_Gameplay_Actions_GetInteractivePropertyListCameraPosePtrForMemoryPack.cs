@@ -64,7 +64,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
     /// type.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
     {
     }
 
@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         /// Formatter for the gameplay class itself, so it can be read wherever the graph holds it
         /// directly.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr value)
         {
         }
     }
@@ -86,7 +86,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         /// Formatter for the wrapper class; it is the one picked when the parent union reads tag 0.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
         {
         }
     }

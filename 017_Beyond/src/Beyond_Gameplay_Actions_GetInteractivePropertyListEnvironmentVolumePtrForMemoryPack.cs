@@ -41,14 +41,14 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolume
         /// since only generated code calls it.
         /// </summary>
         [Preserve]
-            public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack value) {
+            public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack value) {
         }
 
     /// <summary>
     /// Formatter for the plain gameplay type, so it can be loaded through this wrapper.
     /// </summary>
     public class Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetInteractivePropertyListEnvironmentVolumePtr> {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetInteractivePropertyListEnvironmentVolumePtr value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetInteractivePropertyListEnvironmentVolumePtr value) {
         }
     }
     /// <summary>
@@ -58,7 +58,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolume
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack value) {
         }
     }
 }

@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
 	{
 	}
 
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	/// <summary>Formatter of <see cref="Beyond.Gameplay.Actions.GetInteractivePropertyListUInt"/>.</summary>
 	public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntFormatter : MemoryPackFormatter<GetInteractivePropertyListUInt>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref GetInteractivePropertyListUInt value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyListUInt value)
 		{
 		}
 	}
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
 		{
 		}
 	}

@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack : B
 	[Token(Token = "0x0600AD6A")]
 	[Address(RVA = "0x09441F70", Offset = "0x9440970", VA = "0x0000000189441F70")]
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack value) { }
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack value) { }
 
 	/// <summary>
 	/// Reads the plain game type directly, for places that hold GetInteractivePropertyUInt without
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack : B
 	{
 		[Token(Token = "0x0600AD6B")]
 		[Address(RVA = "0x09442710", Offset = "0x9441110", VA = "0x0000000189442710", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref GetInteractivePropertyUInt value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyUInt value) { }
 	}
 
 	/// <summary>
@@ -105,6 +105,6 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack : B
 		[Token(Token = "0x0600AD6D")]
 		[Address(RVA = "0x09442A70", Offset = "0x9441470", VA = "0x0000000189442A70", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyUIntForMemoryPack value) { }
 	}
 }

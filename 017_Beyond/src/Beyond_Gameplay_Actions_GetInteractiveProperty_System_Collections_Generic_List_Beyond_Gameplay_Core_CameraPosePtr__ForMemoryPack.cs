@@ -82,7 +82,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetInteractiveProperty_Sys
         /// Formatter for the generic gameplay type, used where a GetInteractiveProperty of a
         /// CameraPosePtr list is held directly.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>> value)
         {
         }
     }
@@ -104,7 +104,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetInteractiveProperty_Sys
         /// Reads the tag and hands off to the wrapper registered under it.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack value)
         {
         }
     }

@@ -97,7 +97,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 	/// <summary>Formatter of <see cref="Beyond.Gameplay.Actions.GetInteractiveProperty{T}"/>.</summary>
 	public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__Formatter : MemoryPackFormatter<GetInteractiveProperty<List<uint>>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref GetInteractiveProperty<List<uint>> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractiveProperty<List<uint>> value)
 		{
 		}
 	}
@@ -106,7 +106,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 	private sealed class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPack value)
 		{
 		}
 

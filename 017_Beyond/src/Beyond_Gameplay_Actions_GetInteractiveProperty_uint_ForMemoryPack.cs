@@ -116,7 +116,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_uint_ForMem
 	{
 		[Token(Token = "0x0600AD7B")]
 		[Address(RVA = "0x094430B0", Offset = "0x9441AB0", VA = "0x00000001894430B0", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref GetInteractiveProperty<uint> value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractiveProperty<uint> value) { }
 	}
 
 	[Token(Token = "0x02001D8F")]
@@ -138,6 +138,6 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_uint_ForMem
 		[Token(Token = "0x0600AD7D")]
 		[Address(RVA = "0x09443330", Offset = "0x9441D30", VA = "0x0000000189443330", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractiveProperty_uint_ForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_uint_ForMemoryPack value) { }
 	}
 }

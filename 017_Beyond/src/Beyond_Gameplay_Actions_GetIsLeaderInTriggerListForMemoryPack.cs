@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack : Bey
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack value)
 	{
 		MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack>().Deserialize(ref reader, ref value);
 	
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack : Bey
 
     public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetIsLeaderInTriggerList>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetIsLeaderInTriggerList value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetIsLeaderInTriggerList value)
         {
 			// Read order must match the write order: entities first, then ShowUI. Reordering would
 			// misread every field after it.
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack : Bey
 	private sealed class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack value)
 		{
 			if (reader.TryReadObjectHeader(out var count))
 			{

@@ -58,7 +58,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_floa
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_float_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float> value)
         {
             // The caller must supply the object to fill. This formatter never allocates, and the
             // wrapper's Deserialize creates it first.
@@ -111,7 +111,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_floa
         }
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_float_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_float_ForMemoryPack value)
         {
             // A null union header yields a null wrapper and reads nothing more.
             if (!reader.TryReadUnionHeader(out var tag))
@@ -154,7 +154,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemory
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericFloat>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericFloat value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericFloat value)
         {
             if (value is null)
                 ThrowHelper.ThrowInvalidOperationException();
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemory
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack value)
     {
         // Missing wrapper or instance objects are created and bound before reading, so the reader
         // fills the object GetValue later returns. Existing ones are reused, not replaced.
@@ -191,7 +191,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemory
     private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack value)
         {
             Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemoryPack.Deserialize(ref reader, ref value);
         }

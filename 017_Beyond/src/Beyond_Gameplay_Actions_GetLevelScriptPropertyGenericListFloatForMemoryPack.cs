@@ -54,7 +54,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_float__Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>> value)
         {
             // The target object must be pre-allocated by the caller, because this formatter only
             // fills fields.
@@ -105,7 +105,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
         }
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_float__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_float__ForMemoryPack value)
         {
             // A null header means a null wrapper, and nothing further is read.
             if (!reader.TryReadUnionHeader(out var tag))
@@ -148,7 +148,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMe
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListFloat>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListFloat value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListFloat value)
         {
             if (value is null)
                 ThrowHelper.ThrowInvalidOperationException();
@@ -166,7 +166,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMe
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack value)
     {
         // The wrapper and the bound instance are created on demand and linked before reading, so
         // the data lands in the instance GetValue returns. Pre-existing objects are kept.
@@ -185,7 +185,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMe
     private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack value)
         {
             Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMemoryPack.Deserialize(ref reader, ref value);
         }

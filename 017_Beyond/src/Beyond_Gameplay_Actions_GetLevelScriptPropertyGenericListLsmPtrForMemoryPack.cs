@@ -81,7 +81,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLs
 	/// existing wrapper's field.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack value)
+	public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack value)
 	{
 		if (reader.PeekIsNull())
 		{
@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLs
 
 	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr>
 	{
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr? value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr? value)
 		{
 			reader.DeserializePackable(ref value);
 		}
@@ -107,7 +107,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLs
 	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack>
 	{
       [global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack value)
 		{
 			// Null marker consumed with Advance(1) so the reader stays aligned for the next value.
 			if (reader.PeekIsNull())

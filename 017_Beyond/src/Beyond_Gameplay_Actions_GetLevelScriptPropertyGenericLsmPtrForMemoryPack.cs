@@ -78,7 +78,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtr
 
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack value)
 	{
 		if (reader.PeekIsNull())
 		{
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtr
 
 	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr>
 	{
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr? value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr? value)
 		{
 			reader.DeserializePackable(ref value);
 		}
@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtr
 	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack>
 	{
       [global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack value)
 		{
 			// Null marker consumed with Advance(1) so the reader stays aligned for the next value.
 			if (reader.PeekIsNull())

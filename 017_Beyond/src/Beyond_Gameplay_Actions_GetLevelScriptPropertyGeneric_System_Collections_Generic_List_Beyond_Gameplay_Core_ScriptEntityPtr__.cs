@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEnti
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack value)
     {
         {
             // A null object header yields a null wrapper, which callers turn into a null node.

@@ -97,7 +97,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long
     /// </summary>
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<long>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<long>? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<long>? value)
         {
         }
     }
@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long
         /// </summary>
         static readonly Dictionary<Type, ushort> __typeToTag = RegisterType<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack>(0);
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long_ForMemoryPack? value)
         {
             // Leaves the reference null for the caller.
             value = default;
@@ -176,12 +176,12 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemory
     [global::MemoryPack.Internal.Preserve]
     public new static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64Formatter());
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
     {
     }
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64? value)
         {
         }
     }
@@ -189,7 +189,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemory
     sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
         {
         }
     }

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack : Be
 
     public class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetScriptTaskIsProcessing>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetScriptTaskIsProcessing value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskIsProcessing value)
         {
         }
     }
@@ -102,13 +102,13 @@ public class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack : Be
     private sealed class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
         {
         }
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
     {
     }
 }

@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryP
 
     public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetScriptTaskObjectiveIsCompleted>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveIsCompleted value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveIsCompleted value)
         {
         }
     }
@@ -105,13 +105,13 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryP
     private sealed class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
         {
         }
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
     {
     }
 }

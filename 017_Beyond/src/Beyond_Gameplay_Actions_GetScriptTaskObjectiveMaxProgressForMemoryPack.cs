@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryP
 
     public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetScriptTaskObjectiveMaxProgress>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveMaxProgress value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveMaxProgress value)
         {
         }
     }
@@ -104,13 +104,13 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryP
     private sealed class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
         {
         }
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
     {
     }
 }

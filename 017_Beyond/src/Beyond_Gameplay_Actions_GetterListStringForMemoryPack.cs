@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
     /// </summary>
     public class Beyond_Gameplay_Actions_GetterListStringFormatter : MemoryPackFormatter<GetterListString>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetterListString value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterListString value)
         {
         }
     }
@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_Actions_GetterListStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListStringForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value)
         {
         }
     }
@@ -61,5 +61,5 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
     /// can still find it after stripping.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value) { }
 }

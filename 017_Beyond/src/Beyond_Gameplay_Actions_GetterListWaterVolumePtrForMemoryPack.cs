@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrFormatter : MemoryPackFormatter<GetterListWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetterListWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterListWaterVolumePtr value)
         {
         }
     }
@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value)
         {
         }
     }
@@ -61,5 +61,5 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
     /// stripping reason as the formatters.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value) { }
 }

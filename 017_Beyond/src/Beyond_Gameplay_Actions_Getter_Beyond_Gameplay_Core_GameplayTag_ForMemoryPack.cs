@@ -139,7 +139,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Gamepl
         /// <summary>
         /// This reads nothing, so the stream position does not move for this type.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Getter<GameplayTag> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Getter<GameplayTag> value)
         {
         }
     }
@@ -158,7 +158,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Gamepl
 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
         {
             return;
         }
@@ -229,7 +229,7 @@ public class
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack value)
     {
         return;
     }
@@ -237,7 +237,7 @@ public class
     public class Beyond_Gameplay_Actions_GetterGameplayTagFormatter :
         MemoryPackFormatter<GetterGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetterGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterGameplayTag value)
         {
             // The target is always replaced with a new getter before its field is read from the
             // stream.
@@ -254,7 +254,7 @@ public class
             MemoryPackFormatter<Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack value)
         {
             // The call forwards to the static Deserialize, which reads no bytes.
             Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack.Deserialize(ref reader, ref value);

@@ -19,7 +19,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
     /// </summary>
     public class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__Formatter : MemoryPackFormatter<Getter<List<CameraPosePtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Getter<List<CameraPosePtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Getter<List<CameraPosePtr>> value)
         {
         }
     }
@@ -40,7 +40,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         static Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPackFormatter() { }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack value)
         {
         }
     }

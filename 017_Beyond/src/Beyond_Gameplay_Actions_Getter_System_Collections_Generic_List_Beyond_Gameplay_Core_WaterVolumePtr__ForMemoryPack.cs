@@ -19,7 +19,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
     /// </summary>
     public class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_WaterVolumePtr__Formatter : MemoryPackFormatter<Getter<List<WaterVolumePtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Getter<List<WaterVolumePtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Getter<List<WaterVolumePtr>> value)
         {
         }
     }
@@ -40,7 +40,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         static Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_WaterVolumePtr__ForMemoryPackFormatter() { }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_WaterVolumePtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_WaterVolumePtr__ForMemoryPack value)
         {
         }
     }

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_G
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack value)
     {
         {
             // A null object header gives a null wrapper.

@@ -84,7 +84,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack 
         /// <summary>
         /// Formatter for the game type itself. It reads nothing unless the type check below passes.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveCheckState value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveCheckState value)
         {
             // This is a JIT-time constant for the type argument. For a class it is always true, so
             // the packed read always runs.
@@ -103,7 +103,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack 
         /// direct call to it may be visible.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack value)
         {
             // The wrapper is a class, so this condition is always true.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack>())
@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack 
     /// advances the reader. Reordering or removing a read shifts every field that follows.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack value)
     {
         // The setter discards the value, so this line only moves the reader past the comparer
         // field.

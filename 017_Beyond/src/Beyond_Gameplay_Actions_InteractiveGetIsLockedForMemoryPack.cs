@@ -77,7 +77,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack
         /// Formatter for the game type. It reads only when the type check passes, and otherwise
         /// leaves value untouched.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveGetIsLocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveGetIsLocked value)
         {
             // This is a constant per type argument, and always true for a class.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond.Gameplay.Actions.InteractiveGetIsLocked>())
@@ -90,7 +90,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack
     private sealed partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack value)
         {
             // The wrapper is a class, so the packed read always happens.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack>())
@@ -123,7 +123,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack
     /// There is a single field here, so the stream layout is just one Param of EntityPtr.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack value)
     {
         value.___target__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
     }

@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMe
         /// <summary>
         /// Formatter for the game type. It skips the read entirely if the type check is false.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyBool value)
         {
             // This is constant per type argument, and always true for class types.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyBool>())
@@ -92,7 +92,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMe
     private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack value)
         {
             // The wrapper is a class, so this branch is always taken.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack>())
@@ -125,7 +125,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMe
     /// because each read advances the reader.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack value)
     {
         value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
         // The key is a string Param, so a null or empty key is passed through as read, with no

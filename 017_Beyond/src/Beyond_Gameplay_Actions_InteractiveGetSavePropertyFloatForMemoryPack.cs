@@ -78,7 +78,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForM
         /// <summary>
         /// Formatter for the game type. When the type check fails, value stays as it was passed in.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyFloat value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyFloat value)
         {
             // This is a compile-time constant per type, and always true for a class.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond.Gameplay.Actions.InteractiveGetSavePropertyFloat>())
@@ -91,7 +91,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForM
     private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack value)
         {
             // The wrapper is a class, so the packed read always runs.
             if (RuntimeHelpers.IsReferenceOrContainsReferences<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack>())
@@ -124,7 +124,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForM
     /// the base getter type differs.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack value)
     {
         value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
         // The string key is taken as read, and empty or null values are not rejected here.

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 {
 	public class Beyond_Gameplay_Actions_IsLookAtPointInScreenFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.IsLookAtPointInScreen>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.IsLookAtPointInScreen value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsLookAtPointInScreen value)
 		{
 			// Null marker: skip its single byte and return null, leaving the reader on the next
 			// value.
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 	}
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack value)
 	{
 		// Creates the wrapper when the caller passes none, so the base reader always receives a
 		// non-null target.

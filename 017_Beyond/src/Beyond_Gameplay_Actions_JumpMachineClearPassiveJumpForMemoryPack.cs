@@ -49,17 +49,17 @@ public class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack : 
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
 
     public class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpFormatter : MemoryPackFormatter<JumpMachineClearPassiveJump>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref JumpMachineClearPassiveJump value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineClearPassiveJump value) { }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
     }
 }

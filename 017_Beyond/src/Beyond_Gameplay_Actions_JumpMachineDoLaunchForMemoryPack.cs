@@ -57,11 +57,11 @@ public class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack : Beyond_G
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
 
     public class Beyond_Gameplay_Actions_JumpMachineDoLaunchFormatter : MemoryPackFormatter<JumpMachineDoLaunch>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref JumpMachineDoLaunch value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoLaunch value) { }
     }
 
     /// <summary>
@@ -72,6 +72,6 @@ public class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
     }
 }

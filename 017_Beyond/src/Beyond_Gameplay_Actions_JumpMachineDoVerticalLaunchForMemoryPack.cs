@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack : 
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
 
     /// <summary>
     /// This formatter targets the action type itself, while the private formatter below targets
@@ -76,13 +76,13 @@ public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchFormatter : MemoryPackFormatter<JumpMachineDoVerticalLaunch>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref JumpMachineDoVerticalLaunch value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoVerticalLaunch value) { }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
     }
 }

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gam
 {
 	public class Beyond_Gameplay_Actions_LevelCameraFollowFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.LevelCameraFollow>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelCameraFollow value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelCameraFollow value)
 		{
 			// A null marker restores as null after its one byte is consumed.
 			if (reader.PeekIsNull())
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gam
 	}
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack value)
 	{
 		// Supplies a new wrapper when none is passed, so the base reader never gets null.
 		if (value is null)

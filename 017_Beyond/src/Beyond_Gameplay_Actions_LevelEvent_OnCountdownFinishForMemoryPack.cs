@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack :
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack value)
     {
         // First deserialize triggers registration if nothing called Init.
         if (s_init == false)  { Init(); }

@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack : glo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack value)
     {
         // Registers on demand when the first custom event is read.
         if (s_init == false)  { Init(); }

@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack : Bey
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack : Bey
     }
     public class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterFormatter : MemoryPackFormatter<OnDialogEnter>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnDialogEnter value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnDialogEnter value)
         {
             // A null peek gives back a null OnDialogEnter without creating a wrapper; any other
             // result reaches GetValue with a wrapper already in place.
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack value)
         {
             // If TryReadObjectHeader returns false the stored object was null, so value is set to
             // null and no instance is built.

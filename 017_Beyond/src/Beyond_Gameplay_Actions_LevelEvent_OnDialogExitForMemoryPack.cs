@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack : Beyo
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack : Beyo
     }
     public class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitFormatter : MemoryPackFormatter<OnDialogExit>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnDialogExit value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnDialogExit value)
         {
             if (reader.PeekIsNull())
             {
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack value)
         {
             // A false result means the stored object was null: value becomes null and no
             // OnDialogExit is created.

@@ -28,7 +28,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginFormatter
         : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
@@ -78,7 +78,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>();
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
     {
         value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
     }
@@ -89,7 +89,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
         : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();

@@ -33,7 +33,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndFormatter
         : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd value)
         {
             _ = reader.ReadArrayHeader();
             var endReason = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();
@@ -85,7 +85,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>();
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
     {
         value!.___endReason__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();
         value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
@@ -97,7 +97,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
         : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
         {
             _ = reader.ReadArrayHeader();
             var endReason = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();

@@ -28,7 +28,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedFormatter
         : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
@@ -78,7 +78,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>();
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
     {
         value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
     }
@@ -89,7 +89,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
         : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();

@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
 
     /// <summary>
     /// This formatter is for the event type itself, so code that asks MemoryPack for
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value) {}
     }
 
     /// <summary>
@@ -118,6 +118,6 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
     }
 }

@@ -95,14 +95,14 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
 
     /// <summary>
     /// This formatter is registered under the stop event type, so that type can be read directly.
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value) {}
     }
 
     /// <summary>
@@ -112,6 +112,6 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
     }
 }

@@ -58,14 +58,14 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
 
     /// <summary>
     /// This formatter lets the attack event type itself be read.
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack value) {}
     }
 
     /// <summary>
@@ -75,6 +75,6 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
     }
 }

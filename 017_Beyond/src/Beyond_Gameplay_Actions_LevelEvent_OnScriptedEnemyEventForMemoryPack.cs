@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPac
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack value)
     {
     }
 
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPac
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack value)
         {
             // A wrapper can be created here, unlike the live type, but a fresh one has no instance
             // yet, so the setters below would fail until InitInstance is called.
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPac
 
     public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventFormatter : MemoryPackFormatter<OnScriptedEnemyEvent>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnScriptedEnemyEvent value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnScriptedEnemyEvent value)
         {
             if (value == null)
             {

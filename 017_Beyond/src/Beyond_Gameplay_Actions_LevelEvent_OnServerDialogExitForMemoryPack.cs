@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack value)
     {
     }
 
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack value)
         {
             // A new wrapper has no instance, so property writes below throw unless InitInstance
             // was run first.
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitForMemoryPack 
 
     public class Beyond_Gameplay_Actions_LevelEvent_OnServerDialogExitFormatter : MemoryPackFormatter<OnServerDialogExit>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnServerDialogExit value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnServerDialogExit value)
         {
             if (value == null)
             {

@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack value)
     {
     }
 
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack value)
         {
             // A fresh wrapper lacks an instance, so the writes below need InitInstance to have run
             // first.
@@ -136,7 +136,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneForMemoryPack : B
 
     public class Beyond_Gameplay_Actions_LevelEvent_OnSetInSafeZoneFormatter : MemoryPackFormatter<OnSetInSafeZone>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnSetInSafeZone value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSetInSafeZone value)
         {
             if (value == null)
             {

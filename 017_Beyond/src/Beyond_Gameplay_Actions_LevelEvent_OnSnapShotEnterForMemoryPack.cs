@@ -64,12 +64,12 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack value) {
 		if (!Init()) return;
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterFormatter : MemoryPackFormatter<OnSnapShotEnter> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSnapShotEnter value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSnapShotEnter value) {
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack>();
 		}
 	}
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 	[Preserve]
 	sealed class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack value) {
 			// The header is read before the wrapper exists, so it is consumed even when value
 			// arrives null.
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterHeaderForMemoryPack>();

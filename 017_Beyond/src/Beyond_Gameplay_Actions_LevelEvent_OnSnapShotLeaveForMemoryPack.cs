@@ -64,12 +64,12 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack : B
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack value) {
 		if (!Init()) return;
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveFormatter : MemoryPackFormatter<OnSnapShotLeave> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSnapShotLeave value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSnapShotLeave value) {
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack>();
 		}
 	}
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack : B
 	[Preserve]
 	sealed class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack value) {
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveHeaderForMemoryPack>();
 			value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack();
 			// Keeps an instance given through InitInstance; a new OnSnapShotLeave is made only

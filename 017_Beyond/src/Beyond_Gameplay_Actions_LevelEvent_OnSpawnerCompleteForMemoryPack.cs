@@ -78,12 +78,12 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack value) {
 		if (!Init()) return;
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteFormatter : MemoryPackFormatter<OnSpawnerComplete> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerComplete value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerComplete value) {
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack>();
 		}
 	}
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 	[Preserve]
 	sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack value) {
 			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteHeaderForMemoryPack>();
 			value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack();
 			// Keeps an instance given through InitInstance; a new OnSpawnerComplete is made only

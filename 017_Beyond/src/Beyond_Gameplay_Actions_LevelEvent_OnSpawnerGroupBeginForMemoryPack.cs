@@ -83,18 +83,18 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginFormatter : MemoryPackFormatter<OnSpawnerGroupBegin> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerGroupBegin value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerGroupBegin value) {
 		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
 		}
 	}
 }

@@ -78,11 +78,11 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryP
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteFormatter : MemoryPackFormatter<OnSpawnerGroupComplete> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerGroupComplete value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerGroupComplete value) {
 		}
 	}
 
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryP
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
 		}
 	}
 }

@@ -81,18 +81,18 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack : Be
 	/// registered formatters.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseFormatter : MemoryPackFormatter<OnSpawnerPause> {
-		public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerPause value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerPause value) {
 		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack> {
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
 		}
 	}
 }

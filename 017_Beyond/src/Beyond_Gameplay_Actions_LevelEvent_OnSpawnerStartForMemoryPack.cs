@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack : Be
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack value)
     {
         value.Deserialize(ref reader);
     }
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack : Be
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack value)
         {
             value.Deserialize(ref reader);
         }
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack : Be
     #region MemoryPackFormattersOuter
     public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartFormatter : MemoryPackFormatter<OnSpawnerStart>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerStart value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerStart value)
         {
             // A fresh wrapper per call means each decoded trigger is a new object, never one
             // shared with an earlier read.

@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack : Bey
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack value)
     {
         value.Deserialize(ref reader);
     }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack : Bey
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack value)
         {
             value.Deserialize(ref reader);
         }
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack : Bey
     #region MemoryPackFormattersOuter
     public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopFormatter : MemoryPackFormatter<OnSpawnerStop>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerStop value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerStop value)
         {
             // The outer formatter turns the wrapper into the plain OnSpawnerStop, so callers never
             // see the wrapper type.

@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack 
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack value)
     {
         value.Deserialize(ref reader);
     }
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack 
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack value)
         {
             value.Deserialize(ref reader);
         }
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack 
     #region MemoryPackFormattersOuter
     public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginFormatter : MemoryPackFormatter<OnSpawnerWaveBegin>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnSpawnerWaveBegin value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerWaveBegin value)
         {
             // Each call builds a new wrapper and so a new trigger; the value passed in through ref
             // is overwritten, not filled in place.

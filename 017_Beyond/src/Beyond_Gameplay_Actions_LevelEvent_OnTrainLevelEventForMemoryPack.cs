@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Actions_LevelEvent_OnTrainLevelEventForMemo
         /// Fills the given value in place through a fresh wrapper. The value reference is left as
         /// passed.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnTrainLevelEvent value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnTrainLevelEvent value)
         {
             Beyond_Gameplay_Actions_LevelEvent_OnTrainLevelEventForMemoryPack t = new Beyond_Gameplay_Actions_LevelEvent_OnTrainLevelEventForMemoryPack();
             t.InitInstance(value);

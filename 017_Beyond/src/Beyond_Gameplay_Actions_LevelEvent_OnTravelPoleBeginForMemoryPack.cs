@@ -78,7 +78,7 @@ public partial class Beyond_Gameplay_Actions_LevelEvent_OnTravelPoleBeginForMemo
         /// A new wrapper is made on every call, and the passed-in value is filled in place without
         /// being reassigned.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnTravelPoleBegin value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnTravelPoleBegin value)
         {
             Beyond_Gameplay_Actions_LevelEvent_OnTravelPoleBeginForMemoryPack t = new Beyond_Gameplay_Actions_LevelEvent_OnTravelPoleBeginForMemoryPack();
             t.InitInstance(value);

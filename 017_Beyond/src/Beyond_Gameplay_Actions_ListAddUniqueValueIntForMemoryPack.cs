@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack : Beyond
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack value)
 	{
 		// A null object header yields a null wrapper, and no action is created.
 		if (!reader.TryReadObjectHeader(out var count))
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack : Beyond
 
 	public class Beyond_Gameplay_Actions_ListAddUniqueValueIntFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAddUniqueValueInt>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAddUniqueValueInt value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAddUniqueValueInt value)
 		{
 			Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack wrapper = null;
 			Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack : Beyond
 	private sealed class Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack.Deserialize(ref reader, ref value);
 		}

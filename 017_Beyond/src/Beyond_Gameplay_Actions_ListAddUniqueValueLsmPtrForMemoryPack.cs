@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack : Bey
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack value)
 	{
 		// A null object header gives a null wrapper, and no action is allocated.
 		if (!reader.TryReadObjectHeader(out var count))
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack : Bey
 
 	public class Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAddUniqueValueLsmPtr>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAddUniqueValueLsmPtr value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAddUniqueValueLsmPtr value)
 		{
 			Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack wrapper = null;
 			Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack : Bey
 	private sealed class Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack.Deserialize(ref reader, ref value);
 		}

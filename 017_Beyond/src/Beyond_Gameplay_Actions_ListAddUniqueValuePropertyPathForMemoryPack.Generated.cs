@@ -23,7 +23,7 @@ using MemoryPack.Internal;
         protected global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.PropertyPath> __instance { get => __realInstance; set => __realInstance = value; }
         public class Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_PropertyPath_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.PropertyPath>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.PropertyPath> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.PropertyPath> value)
             {
             }
         }
@@ -65,7 +65,7 @@ using MemoryPack.Internal;
             {
             };
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_PropertyPath_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_PropertyPath_ForMemoryPack value)
             {
             }
         }
@@ -111,7 +111,7 @@ using MemoryPack.Internal;
         }
         public class Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddUniqueValuePropertyPath>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAddUniqueValuePropertyPath value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddUniqueValuePropertyPath value)
             {
             }
         }
@@ -161,14 +161,14 @@ using MemoryPack.Internal;
         /// Leaves value and reader unchanged, so whatever value the caller passed in is kept.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
         {
         }
         [global::MemoryPack.Internal.Preserve]
         sealed class Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
             {
             }
         }

@@ -22,7 +22,7 @@ using MemoryPack.Internal;
         protected global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.Gameplay.Core.LevelScriptPtr> __instance { get => __realInstance; set => __realInstance = value; }
         public class Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.Gameplay.Core.LevelScriptPtr>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddUniqueValue<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
             {
             }
         }
@@ -71,7 +71,7 @@ using MemoryPack.Internal;
             {
             };
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
             {
             }
         }

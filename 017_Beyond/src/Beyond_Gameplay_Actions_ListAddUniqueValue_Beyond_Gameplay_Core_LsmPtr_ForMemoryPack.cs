@@ -85,7 +85,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay
 
 	public class Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAddUniqueValue<Beyond.Gameplay.Core.LsmPtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAddUniqueValue<Beyond.Gameplay.Core.LsmPtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAddUniqueValue<Beyond.Gameplay.Core.LsmPtr> value)
 		{
 			// Goes through the union formatter, so the concrete subclass's action is returned, or
 			// null for a null header.
@@ -101,7 +101,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay
 		/// </summary>
 		static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>(){{typeof(Beyond_Gameplay_Actions_ListAddUniqueValueLsmPtrForMemoryPack), 0}};
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
 		{
 			// A null union header means a null value, and the payload is not read.
 			if (!reader.TryReadUnionHeader(out var tag))

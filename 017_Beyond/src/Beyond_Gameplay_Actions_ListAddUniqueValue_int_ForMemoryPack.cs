@@ -86,7 +86,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_int_ForMemoryPa
 
 	public class Beyond_Gameplay_Actions_ListAddUniqueValue_int_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAddUniqueValue<int>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAddUniqueValue<int> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAddUniqueValue<int> value)
 		{
 			// ReadValue dispatches on the union tag, so this yields the concrete subclass's
 			// action, or null.
@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_int_ForMemoryPa
 		/// </summary>
 		static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>(){{typeof(Beyond_Gameplay_Actions_ListAddUniqueValueIntForMemoryPack), 0}};
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddUniqueValue_int_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddUniqueValue_int_ForMemoryPack value)
 		{
 			// A null union header means a null value, and nothing further is read.
 			if (!reader.TryReadUnionHeader(out var tag))

@@ -41,7 +41,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
         /// Reads the wrapper and hands back its wrapped action. A null wrapper gives a null action
         /// instead of an exception.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAddValue<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddValue<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
             global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack wrapper = null;
             reader.ReadValue(ref wrapper);
@@ -64,7 +64,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
             };
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
             // Reads nothing from the reader. It only makes sure a concrete wrapper exists, reusing
             // the caller's instance when one is passed in.
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
         /// <summary>
         /// Maps a serialized wrapper to its wrapped action. A null wrapper yields a null action.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr value)
         {
             global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack wrapper = null;
             reader.ReadValue(ref wrapper);
@@ -194,7 +194,7 @@ public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack value)
     {
         // Consumes no bytes from the reader. It only guarantees a non-null wrapper and keeps an
         // existing one.
@@ -207,7 +207,7 @@ public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
         : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack value)
         {
             // Same as the static Deserialize: no data is read, and a new wrapper is created only
             // when value is null.

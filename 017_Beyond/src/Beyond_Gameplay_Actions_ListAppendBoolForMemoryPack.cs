@@ -58,7 +58,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack : Beyon
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack value)
     {
         // The base step may leave value null, so the null check that follows has to stay after it.
         Beyond_Gameplay_Actions_ListAppend_bool_ForMemoryPack.Deserialize(ref reader, ref value);
@@ -78,7 +78,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack : Beyon
         /// Always deserializes into a new wrapper and then hands back only the game object it
         /// wraps.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppendBool value){
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppendBool value){
             var instance = new Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack();
             Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack.Deserialize(ref reader, ref instance);
             value = instance.GetValue();

@@ -16,7 +16,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     /// </summary>
     public class Beyond_Gameplay_Actions_ListAppendBuffFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppendBuff>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppendBuff value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppendBuff value)
         {
         }
     }
@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
         {
         }
     }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     /// because it is only called through the library.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
     {
     }
 

@@ -61,7 +61,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Ca
         static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack? value)
         {
         }
 
@@ -70,7 +70,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Ca
 
     public class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<ListAppend<Beyond.Gameplay.Core.CameraPosePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListAppend<Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppend<Beyond.Gameplay.Core.CameraPosePtr> value)
         {
         }
     }
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack? value)
         {
             // Both this formatter and the static Deserialize below hand the reader to the shared
             // DeSerialize, so both paths read the same way.
@@ -130,14 +130,14 @@ public class Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendCameraPosePtrForMemoryPack value)
     {
         DeSerialize(ref reader, ref value);
     }
 
     public class Beyond_Gameplay_Actions_ListAppendCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAppendCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppendCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppendCameraPosePtr value)
         {
         }
     }

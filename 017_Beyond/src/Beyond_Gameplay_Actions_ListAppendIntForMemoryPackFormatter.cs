@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
     /// </summary>
     public class Beyond_Gameplay_Actions_ListAppendIntFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppendInt>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppendInt value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppendInt value)
         {
         }
     }
@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
     private sealed class Beyond_Gameplay_Actions_ListAppendIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendIntForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
         {
         }
     }
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
     /// called by the library.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
     {
     }
 

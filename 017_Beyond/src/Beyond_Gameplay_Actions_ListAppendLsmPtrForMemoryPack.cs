@@ -65,7 +65,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack : Bey
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack value)
     {
         // The base Deserialize runs first and may leave value null, and the null check below
         // covers that.
@@ -87,7 +87,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack : Bey
         /// Always builds a new wrapper and ignores the incoming value, so a caller's existing
         /// instance is never filled in.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppendLsmPtr value){
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppendLsmPtr value){
             var instance = new Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack();
             Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack.Deserialize(ref reader, ref instance);
             value = instance.GetValue();

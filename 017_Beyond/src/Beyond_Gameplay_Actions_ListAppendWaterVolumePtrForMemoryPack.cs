@@ -61,7 +61,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Wa
         static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack? value)
         {
         }
 
@@ -70,7 +70,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Wa
 
     public class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<ListAppend<Beyond.Gameplay.Core.WaterVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListAppend<Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppend<Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
         }
     }
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack? value)
         {
             // Both this formatter and the static Deserialize below hand the reader to the shared
             // DeSerialize, so both paths read the same way.
@@ -130,14 +130,14 @@ public class Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack : Bey
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendWaterVolumePtrForMemoryPack value)
     {
         DeSerialize(ref reader, ref value);
     }
 
     public class Beyond_Gameplay_Actions_ListAppendWaterVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListAppendWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppendWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppendWaterVolumePtr value)
         {
         }
     }

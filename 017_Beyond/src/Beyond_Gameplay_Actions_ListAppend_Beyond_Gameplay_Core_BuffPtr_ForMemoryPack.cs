@@ -20,7 +20,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Bu
     /// </summary>
     public class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppend<global::Beyond.Gameplay.Core.BuffPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppend<global::Beyond.Gameplay.Core.BuffPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppend<global::Beyond.Gameplay.Core.BuffPtr> value)
         {
         }
     }
@@ -50,7 +50,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Bu
         /// type.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value)
         {
         }
     }

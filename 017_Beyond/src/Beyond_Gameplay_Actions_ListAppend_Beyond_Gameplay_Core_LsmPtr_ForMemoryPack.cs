@@ -97,7 +97,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay
     public class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_LsmPtr_Formatter: MemoryPackFormatter<Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.LsmPtr>>
     {
         #pragma warning disable CS8765
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.LsmPtr> value){
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.LsmPtr> value){
             // ReadUnionTag consumes the tag. Every tag falls to default, so value is left as it
             // was and nothing after the tag is read.
             var tag = reader.ReadUnionTag();

@@ -93,7 +93,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAppend_bool_ForMemoryP
     public class Beyond_Gameplay_Actions_ListAppend_bool_Formatter: MemoryPackFormatter<Beyond.Gameplay.Actions.ListAppend<bool>>
     {
         #pragma warning disable CS8765
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListAppend<bool> value){
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListAppend<bool> value){
             // The tag is consumed, but there are no case branches, so value is returned unchanged.
             var tag = reader.ReadUnionTag();
             switch(tag)

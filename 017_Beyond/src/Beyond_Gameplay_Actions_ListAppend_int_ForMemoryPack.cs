@@ -19,7 +19,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_Actions_ListAppend_int_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppend<int>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppend<int> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppend<int> value)
         {
         }
     }
@@ -44,7 +44,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack : Bey
 
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack value)
         {
         }
     }

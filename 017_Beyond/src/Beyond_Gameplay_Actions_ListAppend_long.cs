@@ -47,14 +47,14 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 #endregion
 #region Formatter
 		public class Beyond_Gameplay_Actions_ListAppendInt64Formatter : MemoryPackFormatter<ListAppendInt64> {
-			public override void Deserialize(ref MemoryPackReader reader, ref ListAppendInt64 value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendInt64 value) {
 			}
 		}
 
 		[MemoryPack.Internal.Preserve]
 		private sealed class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack> {
             [MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
 			}
 		}
 #endregion
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 	}
 
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
 	}
 }
 
@@ -121,7 +121,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_long_ForMemoryPack : Be
 
 #region Formatter
 		public class Beyond_Gameplay_Actions_ListAppend_long_Formatter : MemoryPackFormatter<ListAppend<long>> {
-			public override void Deserialize(ref MemoryPackReader reader, ref ListAppend<long> value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppend<long> value) {
 			}
 		}
 
@@ -139,7 +139,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_long_ForMemoryPack : Be
             /// formatter is found only by type.
             /// </summary>
             [MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_long_ForMemoryPack value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_long_ForMemoryPack value) {
 			}
 		}
 #endregion

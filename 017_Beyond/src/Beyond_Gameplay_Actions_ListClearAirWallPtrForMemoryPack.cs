@@ -107,7 +107,7 @@ using Bounds = UnityEngine.Bounds;
         /// Preserved against stripping because it is reached only through delegates and formatters.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack value)
         {
             // Empty input leaves value unchanged rather than clearing it.
             if (reader.Remaining == 0) return;
@@ -133,7 +133,7 @@ using Bounds = UnityEngine.Bounds;
             
         public class Beyond_Gameplay_Actions_ListClearAirWallPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearAirWallPtr>
         {
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClearAirWallPtr value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClearAirWallPtr value)
              {
                 if (reader.Remaining == 0) return;
                 // Uses this class's EmptyInit and Deserialize. The result is passed to
@@ -145,7 +145,7 @@ using Bounds = UnityEngine.Bounds;
         private sealed class Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack>
         {
             [Preserve]
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack value)
              {
                 // Shares the static Deserialize, including its empty-input check.
                 global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack.Deserialize(ref reader, ref value);

@@ -48,7 +48,7 @@ public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::B
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearEntityPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearEntityPtr value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>();
             value = wrapper?.GetValue();
@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::B
     {
 #pragma warning disable CS0109
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::B
         RegisterFormatter();
     }
 
-    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack value)
+    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack value)
     {
         // No object header means null was written, and the result is null.
         if (!reader.TryReadObjectHeader(out var count))
@@ -188,7 +188,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr> value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>();
             value = wrapper?.GetValue();
@@ -210,7 +210,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
 #pragma warning restore CS0109
             // A false result means a null union value.

@@ -49,7 +49,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearScriptTaskPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearScriptTaskPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearScriptTaskPtr value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>();
             value = wrapper?.GetValue();
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
     {
 #pragma warning disable CS0109
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
         RegisterFormatter();
     }
 
-    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
+    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
     {
         // A false header means a null object was written, so the result is null and nothing more
         // is read.
@@ -197,7 +197,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>();
             value = wrapper?.GetValue();
@@ -219,7 +219,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
 #pragma warning restore CS0109
             // A false result means a null union value was written.

@@ -113,7 +113,7 @@ using Bounds = UnityEngine.Bounds;
         /// it only by reference.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack value)
         {
             // With no bytes left, value and its instance stay exactly as they were.
             if (reader.Remaining == 0) return;
@@ -139,7 +139,7 @@ using Bounds = UnityEngine.Bounds;
             
         public class Beyond_Gameplay_Actions_ListClearSpawnerPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearSpawnerPtr>
         {
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClearSpawnerPtr value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClearSpawnerPtr value)
              {
                 if (reader.Remaining == 0) return;
                 // DeserializeValueI gets this class's EmptyInit and Deserialize. Its result is
@@ -151,7 +151,7 @@ using Bounds = UnityEngine.Bounds;
         private sealed class Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack>
         {
             [Preserve]
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack value)
              {
                 // Forwards to the static Deserialize, so both paths share the empty-input rule.
                 global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.Deserialize(ref reader, ref value);

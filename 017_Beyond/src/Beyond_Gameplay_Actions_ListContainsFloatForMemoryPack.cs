@@ -66,7 +66,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack :
     }
     
     public class Beyond_Gameplay_Actions_ListContains_float_Formatter : MemoryPackFormatter<ListContains<float>> {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContains<float> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<float> value) {
         }
     }
     
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack :
         }
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack value) {
             // A null marker ends the read here, so no union header follows it.
             if (reader.ReadIsNull()) {
                 value = null;
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     }
     
     public class Beyond_Gameplay_Actions_ListContainsFloatFormatter : MemoryPackFormatter<ListContainsFloat> {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContainsFloat value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContainsFloat value) {
         }
     }
     
@@ -175,7 +175,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack value) {
         value = new Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack();
         // The stream holds the single float first and the list after it. Swapping these two reads
         // would misread both fields.
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack value) {
             if (reader.ReadIsNull()) {
                 value = null;
                 return;

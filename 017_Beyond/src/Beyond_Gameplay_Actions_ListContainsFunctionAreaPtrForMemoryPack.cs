@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : 
     /// Called by the parent union formatter for tag 0. A nil header sets the ref to null.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out var memberCount))
         {
@@ -165,7 +165,7 @@ public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrFormatter : MemoryPackFormatter<ListContainsFunctionAreaPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContainsFunctionAreaPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContainsFunctionAreaPtr value)
         {
             value = new ListContainsFunctionAreaPtr();
         }
@@ -178,7 +178,7 @@ public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack value)
         {
             if (!reader.TryReadObjectHeader(out var memberCount))
             {

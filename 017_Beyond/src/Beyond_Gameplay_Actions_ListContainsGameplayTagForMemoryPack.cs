@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContainsGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContainsGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContainsGameplayTag value)
         {
         }
     }
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack? value)
         {
             Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack : Beyo
     /// the shared list and value members.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack value)
     {
         // Reuses an existing wrapper passed in by ref instead of allocating a new one.
         value ??= new Beyond_Gameplay_Actions_ListContainsGameplayTagForMemoryPack();

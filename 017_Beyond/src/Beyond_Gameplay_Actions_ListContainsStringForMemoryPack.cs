@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Ga
     /// null rather than an empty wrapper.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsStringForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsStringForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out var memberCount))
         {
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsStringFormatter : MemoryPackFormatter<ListContainsString>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContainsString value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContainsString value)
         {
             value = new ListContainsString();
         }
@@ -190,7 +190,7 @@ public class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_ListContainsStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsStringForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsStringForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsStringForMemoryPack value)
         {
             if (!reader.TryReadObjectHeader(out var memberCount))
             {

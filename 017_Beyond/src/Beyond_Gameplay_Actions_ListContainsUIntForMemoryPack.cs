@@ -66,7 +66,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_uint_ForMemoryPack : 
     }
     
     public class Beyond_Gameplay_Actions_ListContains_uint_Formatter : MemoryPackFormatter<ListContains<uint>> {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContains<uint> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<uint> value) {
         }
     }
     
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_uint_ForMemoryPack : 
         }
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_uint_ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_uint_ForMemoryPack value) {
             // A null marker ends the read here, so no union header follows it.
             if (reader.ReadIsNull()) {
                 value = null;
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack : Beyond_Game
     }
     
     public class Beyond_Gameplay_Actions_ListContainsUIntFormatter : MemoryPackFormatter<ListContainsUInt> {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContainsUInt value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContainsUInt value) {
         }
     }
     
@@ -175,7 +175,7 @@ public class Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack : Beyond_Game
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack value) {
         value = new Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack();
         // The stream holds the single value first and the list after it. Swapping these two reads
         // would misread both fields.
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack : Beyond_Game
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListContainsUIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack> {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack value) {
             if (reader.ReadIsNull()) {
                 value = null;
                 return;

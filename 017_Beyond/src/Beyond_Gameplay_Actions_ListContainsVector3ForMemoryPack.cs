@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack : Beyond_G
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsVector3Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContainsVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContainsVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContainsVector3 value)
         {
         }
     }
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack? value)
         {
             Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack : Beyond_G
     /// the shared list and value members.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack value)
     {
         // Reuses an existing wrapper passed in by ref instead of allocating a new one.
         value ??= new Beyond_Gameplay_Actions_ListContainsVector3ForMemoryPack();

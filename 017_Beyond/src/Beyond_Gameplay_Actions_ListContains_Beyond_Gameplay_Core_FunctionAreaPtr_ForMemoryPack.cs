@@ -127,7 +127,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : MemoryPackFormatter<ListContains<FunctionAreaPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContains<FunctionAreaPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<FunctionAreaPtr> value)
         {
             value = new ListContains<FunctionAreaPtr>();
         }
@@ -144,7 +144,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
             __typeToTag = new Dictionary<Type, ushort> { { typeof(Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack), 0 } };
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack value)
         {
             ushort tag;
             // A nil union header deserializes to null.

@@ -66,7 +66,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Core.GameplayTag>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Core.GameplayTag>? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Core.GameplayTag>? value)
         {
             // A null marker is consumed and yields null; the wrapper is never created for it.
             if (reader.PeekIsNull())
@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         };
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack? value)
         {
             // No union header means a null entry, so the result is null and nothing more is read.
             if (!reader.TryReadUnionHeader(out ushort tag))

@@ -65,7 +65,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_F
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContains<global::UnityEngine.Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContains<global::UnityEngine.Vector3>? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContains<global::UnityEngine.Vector3>? value)
         {
             // A null marker is consumed and yields null; the wrapper is never created for it.
             if (reader.PeekIsNull())
@@ -101,7 +101,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_F
         };
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_ForMemoryPack? value)
         {
             // No union header means a null entry, so the result is null and nothing more is read.
             if (!reader.TryReadUnionHeader(out ushort tag))

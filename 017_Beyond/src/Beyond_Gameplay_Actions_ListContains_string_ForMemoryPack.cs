@@ -127,7 +127,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_string_Formatter : MemoryPackFormatter<ListContains<string>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListContains<string> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<string> value)
         {
             value = new ListContains<string>();
         }
@@ -144,7 +144,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
             __typeToTag = new Dictionary<Type, ushort> { { typeof(Beyond_Gameplay_Actions_ListContainsStringForMemoryPack), 0 } };
         
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack value)
         {
             ushort tag;
             // A false result means the stored value is null, not an error.

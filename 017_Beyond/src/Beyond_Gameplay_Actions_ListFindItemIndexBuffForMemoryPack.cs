@@ -43,7 +43,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
    public static void
    Deserialize(
    ref global::MemoryPack.MemoryPackReader reader,
-   ref global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack value
+   scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack value
    ) {
 
             var __array1679__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
@@ -74,7 +74,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
         /// Same layout as the wrapper path, but it fills an existing ListFindItemIndexBuff directly
         /// and never touches the stamp or owner.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndexBuff value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexBuff value) {
 
             var __array1681__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
             MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1681__Formatter = null;
@@ -91,7 +91,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack> {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack value) {
             // Delegates to the static reader so the two paths share one field order.
             global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -71,7 +71,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack? value)
     {
         // The base RegisterFormatter has an empty body; calling it has no effect on the reads that
         // follow.
@@ -125,7 +125,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
     public class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr>
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr value)
         {
             Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack.RegisterFormatter();
 			var value_list__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>()!=null;
@@ -169,7 +169,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack value)
         {
             // Forwards to the static Deserialize so both paths share one sequence of reads.
             Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);

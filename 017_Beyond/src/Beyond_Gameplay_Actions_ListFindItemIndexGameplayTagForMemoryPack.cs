@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack value)
     {
         // Allocates a wrapper when the caller passes none, so the node read below always has a
         // target.
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack :
     public class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagFormatter : MemoryPackFormatter<ListFindItemIndexGameplayTag>
     {
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndexGameplayTag</param>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListFindItemIndexGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndexGameplayTag value)
         {
             // Starting from null makes Deserialize build a new wrapper, so GetValue below never
             // runs on a null reference.
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -41,7 +41,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
    public static void
    Deserialize(
    ref global::MemoryPack.MemoryPackReader reader,
-   ref global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack value
+   scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack value
    ) {
 
             // Each field here is read as a whole Param, so its formatter has to be registered
@@ -72,7 +72,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
         /// Direct reader for ListFindItemIndexInt; it expects a non-null target and leaves owner
         /// and stamp as they are.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndexInt value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexInt value) {
 
             var __array1684__ = default(global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>);
             MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>? __array1684__Formatter = null;
@@ -89,7 +89,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack> {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack value) {
             // Forwards to the static Deserialize so both entry points read the same fields in the
             // same order.
             global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack.Deserialize(ref reader, ref value);

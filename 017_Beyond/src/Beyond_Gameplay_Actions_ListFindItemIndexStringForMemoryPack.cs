@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack : Beyo
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack value)
     {
         // A null object header yields a null wrapper rather than an empty one.
         if (!reader.TryReadObjectHeader(out var count))

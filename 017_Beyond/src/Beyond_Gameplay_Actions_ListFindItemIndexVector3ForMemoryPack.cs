@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack : Bey
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack value)
     {
         // Allocates a wrapper when the caller passes none, which the union formatter does on the
         // first read or when its cast fails.
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack : Bey
     public class Beyond_Gameplay_Actions_ListFindItemIndexVector3Formatter : MemoryPackFormatter<ListFindItemIndexVector3>
     {
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndexVector3</param>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListFindItemIndexVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndexVector3 value)
         {
             // Starting from null makes Deserialize build a new wrapper, so GetValue below never
             // runs on a null reference.
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack value)
         {
             // Both formatters go through the static Deserialize so the null-allocation rule holds
             // on every path.

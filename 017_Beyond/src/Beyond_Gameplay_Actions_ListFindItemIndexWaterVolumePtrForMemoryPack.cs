@@ -66,7 +66,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMe
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack? value)
     {
         // The base RegisterFormatter has an empty body and does nothing here.
         Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack.RegisterFormatter();
@@ -94,7 +94,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMe
     public class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndexWaterVolumePtr>
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndexWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexWaterVolumePtr value)
         {
             Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack.RegisterFormatter();
 			reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.WaterVolumePtr>>>();
@@ -112,7 +112,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMe
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack value)
         {
             // Shares the static Deserialize so both entry points read the stream identically.
             Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);

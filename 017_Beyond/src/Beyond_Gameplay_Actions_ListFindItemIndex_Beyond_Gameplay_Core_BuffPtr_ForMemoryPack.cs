@@ -48,7 +48,7 @@ using Beyond.Gameplay.Core;
         /// Field order on the wire is list, then value, then the enabled flag; a stream written in
         /// another order would be misread.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr> value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr> value) {
 
             var __array1679__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
             MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1679__Formatter = null;
@@ -85,7 +85,7 @@ Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemory
    public override void
 Deserialize(
 ref global::MemoryPack.MemoryPackReader reader,
-ref global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value
+scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value
 ) {
       // Reads the two-byte union tag that comes before the variant's own fields.
       ushort tag = reader.ReadValue<ushort>();

@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
     public class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.CameraPosePtr>>
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
 			// Each parameter is read once here only to test for presence, and the read consumes
 			// it. The later reads below therefore take the next objects in the stream, not the
@@ -137,7 +137,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
                                                                         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
             // Strict union member order check: any recorded ordering info is treated as an error
             // and throws before anything is read.

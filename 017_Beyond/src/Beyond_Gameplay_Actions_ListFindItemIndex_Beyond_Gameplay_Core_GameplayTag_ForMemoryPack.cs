@@ -48,7 +48,7 @@ using Beyond.Gameplay.Core;
         /// Reads the list, then the single tag, then the enabled flag; this order must match the
         /// order used when writing.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag> value) {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag> value) {
 
             var __array1677__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>);
             MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>? __array1677__Formatter = null;
@@ -84,7 +84,7 @@ Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMe
    public override void
 Deserialize(
 ref global::MemoryPack.MemoryPackReader reader,
-ref global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value
+scoped ref global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value
 ) {
       // A two-byte tag at the front picks the concrete variant.
       ushort tag = reader.ReadValue<ushort>();

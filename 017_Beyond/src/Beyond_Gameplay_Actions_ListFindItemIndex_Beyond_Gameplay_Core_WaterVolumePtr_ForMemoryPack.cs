@@ -61,7 +61,7 @@ public partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_C
     public sealed class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.WaterVolumePtr>>
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
             // Both parameters are read and discarded to keep the stream position aligned; the
             // result never carries list or value.
@@ -92,7 +92,7 @@ public partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_C
         };
                                                                         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
             // Any recorded member ordering info is treated as an error, so this throws before
             // reading.

@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_PropertyP
     public class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_PropertyPath_Formatter : MemoryPackFormatter<ListFindItemIndex<PropertyPath>>
     {
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndex<Beyond.PropertyPath></param>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListFindItemIndex<PropertyPath> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndex<PropertyPath> value)
         {
             // MemoryPack writes byte 255 as the union header for null, so that case leaves value
             // untouched.
@@ -140,7 +140,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_PropertyP
 
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndex<Beyond.PropertyPath></param>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_PropertyPath_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_PropertyPath_ForMemoryPack value)
         {
             reader.ReadUnionHeader(out var tag);
             switch (tag)

@@ -96,7 +96,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_UnityEngine_Vect
     public class Beyond_Gameplay_Actions_ListFindItemIndex_UnityEngine_Vector3_Formatter : MemoryPackFormatter<ListFindItemIndex<Vector3>>
     {
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndex<UnityEngine.Vector3></param>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListFindItemIndex<Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndex<Vector3> value)
         {
             // MemoryPack writes byte 255 as the union header for null, so that case leaves value
             // untouched.
@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_UnityEngine_Vect
 
         /// <param name="value">Beyond.Gameplay.Actions.ListFindItemIndex<UnityEngine.Vector3></param>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndex_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_UnityEngine_Vector3_ForMemoryPack value)
         {
             reader.ReadUnionHeader(out var tag);
             switch (tag)

@@ -80,14 +80,14 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack value)
     {
         return;
     }
 
     public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr value)
         {
             return;
         }
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack
     private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack value)
         {
             return;
         }

@@ -75,14 +75,14 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryP
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack value)
     {
         return;
     }
 
     public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr value)
         {
             return;
         }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryP
     private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack value)
         {
             return;
         }

@@ -61,7 +61,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMe
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack value)
     {
         // Yields null if the stored value is some other type.
         value = reader.ReadValue<Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack>() as Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack;
@@ -89,7 +89,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMe
         /// <summary>
         /// Always throws, so the node type is not decoded on its own.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackwardSpawnerPtr value) =>
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackwardSpawnerPtr value) =>
             throw new Exception($"{nameof(Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack)} is manual be registered.");
     }
 }
@@ -103,7 +103,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMe
     private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack value)
                 => throw new Exception($"Should not be called {nameof(Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack)}.Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPackFormatter => Deserialize");
     }
 }

@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack : B
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
     public new static void Deserialize(
-        ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack value)
+        ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack value)
     {
     }
 }

@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardWaterVolumePtrForMemory
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
     public new static void Deserialize(
-        ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackwardWaterVolumePtrForMemoryPack value)
+        ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardWaterVolumePtrForMemoryPack value)
     {
     }
 }

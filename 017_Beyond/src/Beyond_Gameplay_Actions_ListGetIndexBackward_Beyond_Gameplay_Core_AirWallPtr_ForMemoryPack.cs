@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
 
     public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr>>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr> value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr> value)
         {
             return;
         }
@@ -113,7 +113,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         }
 
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
         {
             return;
         }

@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepla
         /// Always throws, so nothing decodes this node type on its own; it has to come through a
         /// wrapper.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackward<SpawnerPtr> value) =>
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackward<SpawnerPtr> value) =>
             throw new Exception($"{nameof(Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack)} is manual be registered.");
     }
 }
@@ -134,7 +134,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepla
         /// is read instead.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
             => throw new Exception($"Should not be called {nameof(Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack)}.Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPackFormatter => Deserialize");
     }
 }

@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
     /// Static entry for reading this type directly; Preserve keeps it in ahead-of-time builds.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
     {
     }
     /// <summary>
@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
     /// </summary>
     public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathFormatter : MemoryPackFormatter<ListGetLengthPropertyPath>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLengthPropertyPath value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLengthPropertyPath value)
         {
         }
     }
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
     private sealed class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
         {
         }
     }

@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack value)
     {
         // A null header means a null object and yields null.
         if (!reader.TryReadObjectHeader(out byte count))
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack :
         MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack value)
         {
             reader.ReadPackable(ref value);
         }
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack :
     public class Beyond_Gameplay_Actions_ListGetLengthFloatFormatter :
         MemoryPackFormatter<ListGetLengthFloat>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLengthFloat value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLengthFloat value)
         {
             var formatter = MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack>();
             // The wrapper gets a fresh runtime instance before reading, so the list read lands on

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack value)
     {
         // Null header, so the result is null.
         if (!reader.TryReadObjectHeader(out byte count))
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack :
         MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack value)
         {
             reader.ReadPackable(ref value);
         }
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack :
     public class Beyond_Gameplay_Actions_ListGetLengthLangKeyFormatter :
         MemoryPackFormatter<ListGetLengthLangKey>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLengthLangKey value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLengthLangKey value)
         {
             var formatter = MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack>();
             // The runtime instance is created and attached before reading so fields have a target.

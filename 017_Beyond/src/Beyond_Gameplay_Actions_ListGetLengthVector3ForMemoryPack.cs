@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack : Beyond_
     /// Static read entry, marked Preserve so ahead-of-time builds do not strip it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack value)
     {
     }
     /// <summary>
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_Actions_ListGetLengthVector3Formatter : MemoryPackFormatter<ListGetLengthVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLengthVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLengthVector3 value)
         {
         }
     }
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthVector3ForMemoryPack value)
         {
         }
     }

@@ -69,7 +69,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
     /// </summary>
     public class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<ListGetLength<LevelScriptPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLength<LevelScriptPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLength<LevelScriptPtr> value)
         {
         }
     }
@@ -85,7 +85,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
         {
         }
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
         {
         }
     }

@@ -65,7 +65,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_PropertyPath_
     }
     public class Beyond_Gameplay_Actions_ListGetLength_Beyond_PropertyPath_Formatter : MemoryPackFormatter<ListGetLength<PropertyPath>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLength<PropertyPath> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLength<PropertyPath> value)
         {
         }
     }
@@ -81,7 +81,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_PropertyPath_
         {
         }
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLength_Beyond_PropertyPath_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLength_Beyond_PropertyPath_ForMemoryPack value)
         {
         }
     }

@@ -138,7 +138,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack 
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack value)
         {
             // A null union header means a null object was written, so the result is null and
             // nothing more is read.
@@ -164,7 +164,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack 
     public class Beyond_Gameplay_Actions_ListGetLength_float_Formatter :
         MemoryPackFormatter<ListGetLength<float>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLength<float> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLength<float> value)
         {
             var formatter = MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack>();
             Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack ref_value = null;
@@ -302,7 +302,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack :
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack value)
         {
             // A null header gives a null result with no further reads.
             if (!reader.TryReadUnionHeader(out ushort tag))
@@ -325,7 +325,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack :
     public class Beyond_Gameplay_Actions_ListGetLength_uint_Formatter :
         MemoryPackFormatter<ListGetLength<uint>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetLength<uint> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLength<uint> value)
         {
             var formatter = MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack>();
             Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack ref_value = null;

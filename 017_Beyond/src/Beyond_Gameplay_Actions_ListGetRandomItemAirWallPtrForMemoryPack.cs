@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrFormatter : MemoryPackFormatter<ListGetRandomItemAirWallPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetRandomItemAirWallPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetRandomItemAirWallPtr value)
         {
             // Keeps the formatter usable even if the static constructor has not run yet; s_init
             // keeps it to one registration.
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack? value)
     {
         // A fresh wrapper is always created, whatever value held before, and the inner object is
         // read straight into its field.
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPackFormatter: MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack? value)
         {
             // Forwards to the static Deserialize so the registered formatter and direct calls
             // share one code path.

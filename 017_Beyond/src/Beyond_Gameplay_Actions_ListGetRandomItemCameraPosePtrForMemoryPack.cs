@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack
 
     public class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrFormatter : MemoryPackFormatter<ListGetRandomItemCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetRandomItemCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetRandomItemCameraPosePtr value)
         {
             // Repeated registration is harmless: after the first call the s_init check makes it a
             // no-op.
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack? value)
     {
         // A new wrapper replaces any incoming value, and the payload fills its private instance
         // field directly.
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack
     private sealed class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPackFormatter: MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack? value)
         {
             // Delegates to the static method so there is one deserialization routine for this
             // type.

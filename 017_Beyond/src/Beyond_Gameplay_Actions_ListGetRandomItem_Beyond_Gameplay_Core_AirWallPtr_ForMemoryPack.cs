@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
     
     public class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPackFormatter<ListGetRandomItem<AirWallPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetRandomItem<AirWallPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetRandomItem<AirWallPtr> value)
         {
             // Calling RegisterFormatter again is cheap because s_init short-circuits it after the
             // first run.
@@ -125,7 +125,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack? value)
         {
             unsafe
             {

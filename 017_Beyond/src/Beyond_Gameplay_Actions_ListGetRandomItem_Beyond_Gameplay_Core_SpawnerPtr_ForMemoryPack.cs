@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
     
     public class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_SpawnerPtr_Formatter : MemoryPackFormatter<ListGetRandomItem<SpawnerPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetRandomItem<SpawnerPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetRandomItem<SpawnerPtr> value)
         {
             // Registration is repeated here so the formatter works even when it was obtained
             // before the static constructor ran; s_init keeps it a single registration.
@@ -125,7 +125,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack? value)
         {
             unsafe
             {

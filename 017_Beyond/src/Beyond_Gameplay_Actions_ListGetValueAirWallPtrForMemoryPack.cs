@@ -89,7 +89,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
     
     public class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.AirWallPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.AirWallPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.AirWallPtr> value)
         {
         }
     }
@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
         {
         }
     }
@@ -204,13 +204,13 @@ public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack : Beyon
     }
     
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueAirWallPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetValueAirWallPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueAirWallPtr value)
         {
         }
     }
@@ -219,7 +219,7 @@ public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack value)
         {
         }
     }

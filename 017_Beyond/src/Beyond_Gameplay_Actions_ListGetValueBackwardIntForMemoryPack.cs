@@ -80,7 +80,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardIntForMemoryPac
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueBackwardIntForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardIntForMemoryPack value)
     {
     }
     

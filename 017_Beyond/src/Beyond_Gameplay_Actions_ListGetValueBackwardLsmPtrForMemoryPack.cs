@@ -80,7 +80,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemory
     }
     
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack value)
     {
     }
     

@@ -84,13 +84,13 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
     }
     
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetValueCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueCameraPosePtr value)
         {
         }
     }
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
     private sealed class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
         {
         }
     }

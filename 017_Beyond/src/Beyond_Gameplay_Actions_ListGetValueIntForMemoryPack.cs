@@ -53,5 +53,5 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
   /// Static entry point required by IMemoryPackable; preserved so IL2CPP does not strip it.
   /// </summary>
   [MemoryPack.Internal.Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) { }
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) { }
 }

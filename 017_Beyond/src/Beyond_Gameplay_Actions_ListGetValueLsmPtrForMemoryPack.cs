@@ -50,5 +50,5 @@ public partial class Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack : B
   /// Static deserialize hook required by IMemoryPackable; preserved against IL2CPP stripping.
   /// </summary>
   [MemoryPack.Internal.Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack value) { }
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack value) { }
 }

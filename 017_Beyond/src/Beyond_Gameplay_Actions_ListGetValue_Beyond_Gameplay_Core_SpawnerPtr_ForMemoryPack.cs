@@ -86,7 +86,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
     
     public class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_SpawnerPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.SpawnerPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.SpawnerPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.SpawnerPtr> value)
         {
         }
     }
@@ -106,7 +106,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
         {
         }
     }

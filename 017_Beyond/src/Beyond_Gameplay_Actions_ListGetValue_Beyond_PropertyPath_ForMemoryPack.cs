@@ -157,7 +157,7 @@ public class Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack : Bey
                 return;
             }
             [Preserve]
-            public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack value)
+            public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack value)
             {
                 // Creates the wrapper when the caller passes null, so the ref argument always
                 // holds an instance once this returns.
@@ -234,7 +234,7 @@ public class Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack : Beyond_G
                 return;
             }
             [Preserve]
-            public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack value)
+            public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack value)
             {
                 // Allocates the wrapper when none is passed in, so the caller always gets an
                 // instance back.

@@ -82,13 +82,13 @@ public class Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_ListIdenticalStringFormatter : MemoryPackFormatter<ListIdenticalString>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListIdenticalString value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdenticalString value)
         {
         }
     }
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
         {
         }
     }

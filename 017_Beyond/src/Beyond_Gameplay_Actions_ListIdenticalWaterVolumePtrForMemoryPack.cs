@@ -84,13 +84,13 @@ public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack : 
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrFormatter : MemoryPackFormatter<ListIdenticalWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListIdenticalWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdenticalWaterVolumePtr value)
         {
         }
     }
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
         {
         }
     }

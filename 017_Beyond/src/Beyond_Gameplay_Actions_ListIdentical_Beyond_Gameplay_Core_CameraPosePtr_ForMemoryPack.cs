@@ -98,7 +98,7 @@ public abstract class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core
 
     public class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<ListIdentical<CameraPosePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListIdentical<CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdentical<CameraPosePtr> value)
         {
         }
     }
@@ -118,7 +118,7 @@ public abstract class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core
         private static readonly Dictionary<Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
         }
     }

@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core
 
     public class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<ListIdentical<WaterVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListIdentical<WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdentical<WaterVolumePtr> value)
         {
         }
     }
@@ -101,7 +101,7 @@ public abstract class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core
     private sealed class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
         }
 

@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
     /// looking a formatter up.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
     {
     }
 
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_ListInsertEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListInsertEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsertEntityPtr value)
         {
         }
     }
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
         {
         }
     }

@@ -79,7 +79,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Wa
     /// </summary>
     public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<ListInsert<Beyond.Gameplay.Core.WaterVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListInsert<Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsert<Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
         }
     }
@@ -97,7 +97,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Wa
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag;
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
         }
         static Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter()
@@ -173,7 +173,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_string_ForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_ListInsert_string_Formatter : MemoryPackFormatter<ListInsert<string>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListInsert<string> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsert<string> value)
         {
         }
     }
@@ -191,7 +191,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_string_ForMemoryPack : 
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag;
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsert_string_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsert_string_ForMemoryPack value)
         {
         }
         static Beyond_Gameplay_Actions_ListInsert_string_ForMemoryPackFormatter()
@@ -257,12 +257,12 @@ public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack : Bey
     /// so that stripping does not remove it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrFormatter : MemoryPackFormatter<ListInsertWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListInsertWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsertWaterVolumePtr value)
         {
         }
     }
@@ -270,7 +270,7 @@ public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
         {
         }
     }
@@ -333,12 +333,12 @@ public class Beyond_Gameplay_Actions_ListInsertStringForMemoryPack : Beyond_Game
     /// so that stripping does not remove it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_ListInsertStringFormatter : MemoryPackFormatter<ListInsertString>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListInsertString value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsertString value)
         {
         }
     }
@@ -346,7 +346,7 @@ public class Beyond_Gameplay_Actions_ListInsertStringForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_Actions_ListInsertStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertStringForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
         {
         }
     }

@@ -80,7 +80,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_En
 
     public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.EntityPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.EntityPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.EntityPtr> value)
         {
         }
     }
@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_En
         // __typeToTag: Dictionary<Type, ushort>
         static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort> { { typeof(global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack), 0 } };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
         }
     }

@@ -90,7 +90,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Sc
     /// </summary>
     public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.ScriptTaskPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
         }
     }
@@ -106,7 +106,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Sc
         // __typeToTag: Dictionary<Type, ushort>
         static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort> { { typeof(global::Beyond_Gameplay_Actions_ListInsertScriptTaskPtrForMemoryPack), 0 } };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
         }
     }

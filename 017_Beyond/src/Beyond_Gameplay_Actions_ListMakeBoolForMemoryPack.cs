@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     /// </summary>
     public class Beyond_Gameplay_Actions_ListMakeBoolFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListMakeBool>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListMakeBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListMakeBool value)
         {
         }
     }
@@ -51,7 +51,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     /// visible callers.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
     {
     }
 
@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     sealed class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
         {
         }
     }

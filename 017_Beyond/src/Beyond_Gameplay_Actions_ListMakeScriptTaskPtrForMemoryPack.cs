@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack : Beyond
     /// </summary>
     public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListMakeScriptTaskPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListMakeScriptTaskPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListMakeScriptTaskPtr value)
         {
         }
     }
@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack : Beyond
     /// Static restore entry marked Preserve so IL2CPP keeps it despite having no direct references.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack value)
     {
     }
 
@@ -58,7 +58,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack : Beyond
     sealed class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack value)
         {
         }
     }

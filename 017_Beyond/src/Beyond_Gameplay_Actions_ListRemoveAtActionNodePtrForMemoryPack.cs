@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
     }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
     {
         new Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPackFormatter()
             .Deserialize(ref reader, ref value);
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
         MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack.Init())

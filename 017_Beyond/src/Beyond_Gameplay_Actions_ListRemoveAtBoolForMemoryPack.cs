@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
 
     public class Beyond_Gameplay_Actions_ListRemoveAtBoolFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtBool>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtBool value)
         {
             Gameplay.Core.Command command;
             Gameplay.Actions.ActionBase action;

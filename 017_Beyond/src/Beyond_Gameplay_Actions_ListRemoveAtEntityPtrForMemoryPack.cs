@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack : Beyond
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack value)
 	{
 		// Reads through IMemoryPackable and can overwrite an existing value passed by ref.
 		reader.DeserializePackable<Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack>(ref value);
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack : Beyond
 
 	public class Beyond_Gameplay_Actions_ListRemoveAtEntityPtrFormatter : MemoryPackFormatter<ListRemoveAtEntityPtr>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListRemoveAtEntityPtr value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtEntityPtr value)
 		{
 		}
 	}
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack : Beyond
 	private sealed class Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack value)
 		{
 		}
 	}

@@ -19,7 +19,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.EnvironmentVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
         {
         }
     }
@@ -32,7 +32,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
     private sealed class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
         {
         }
 
@@ -146,7 +146,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
 {
     public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtEnvironmentVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtEnvironmentVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtEnvironmentVolumePtr value)
         {
         }
     }
@@ -155,7 +155,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
     private sealed class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
         {
         }
     }
@@ -218,7 +218,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
     /// it directly.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
     {
     }
 }

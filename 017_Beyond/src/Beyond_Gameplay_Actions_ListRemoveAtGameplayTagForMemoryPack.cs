@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
 
     public new class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtGameplayTag value)
         {
         }
     }
@@ -113,14 +113,14 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
         {
         }
     }
 
 
     [global::MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
     {
     }
 

@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
     {
         new Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPackFormatter()
             .Deserialize(ref reader, ref value);
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
         MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack.Init())

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
 
     public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtLsmPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtLsmPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtLsmPtr value)
         {
             Gameplay.Core.Command command;
             Gameplay.Actions.ActionBase action;

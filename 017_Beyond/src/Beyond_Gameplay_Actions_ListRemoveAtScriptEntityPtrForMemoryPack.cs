@@ -10,7 +10,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gamepl
 {
     public partial class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.ScriptEntityPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.ScriptEntityPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.ScriptEntityPtr> value)
         {
         }
     }
@@ -30,7 +30,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gamepl
 
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack? value)
         {
 
         }
@@ -121,7 +121,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
 {
     public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtScriptEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtScriptEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtScriptEntityPtr value)
         {
         }
     }
@@ -130,7 +130,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
     private sealed partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
         {
         }
     }
@@ -199,7 +199,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
     {
     }
 }

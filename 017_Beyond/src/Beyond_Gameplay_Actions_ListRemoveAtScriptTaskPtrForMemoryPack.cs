@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
 	{
 		// Deserializes through this type's IMemoryPackable implementation, filling the existing
 		// value in place when one is given.
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 
 	public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrFormatter : MemoryPackFormatter<ListRemoveAtScriptTaskPtr>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListRemoveAtScriptTaskPtr value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtScriptTaskPtr value)
 		{
 		}
 	}
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 	private sealed class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
 		{
 		}
 	}

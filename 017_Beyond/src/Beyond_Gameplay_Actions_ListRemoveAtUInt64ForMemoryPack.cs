@@ -19,7 +19,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack :
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemoveAt_ulong_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<ulong>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<ulong> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<ulong> value)
         {
         }
     }
@@ -32,7 +32,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack value)
         {
         }
 
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
 {
     public class Beyond_Gameplay_Actions_ListRemoveAtUInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtUInt64>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtUInt64 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtUInt64 value)
         {
         }
     }
@@ -151,7 +151,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
         {
         }
     }
@@ -214,7 +214,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
     /// reflection-free lookup.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
     {
     }
 }

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
 
     public new class Beyond_Gameplay_Actions_ListRemoveAtVector3Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
         {
         }
     }
@@ -113,14 +113,14 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
     sealed class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
         {
         }
     }
 
 
     [global::MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
     {
     }
 

@@ -104,7 +104,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
 
     public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_Formatter :	MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>? value)
         {
             if (value == null)
                 return;
@@ -141,7 +141,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
         }
 
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack.Init())

@@ -89,7 +89,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 
 	public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EntityPtr_Formatter : MemoryPackFormatter<ListRemoveAt<EntityPtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListRemoveAt<EntityPtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAt<EntityPtr> value)
 		{
 		}
 	}
@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
 		{
 		}
 

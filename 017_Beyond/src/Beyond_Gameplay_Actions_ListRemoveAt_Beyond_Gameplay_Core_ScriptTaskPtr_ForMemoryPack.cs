@@ -91,7 +91,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 
 	public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : MemoryPackFormatter<ListRemoveAt<ScriptTaskPtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListRemoveAt<ScriptTaskPtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAt<ScriptTaskPtr> value)
 		{
 		}
 	}
@@ -104,7 +104,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
 		{
 		}
 

@@ -104,7 +104,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
 
     public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_Formatter :	MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey>? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey>? value)
         {
             if (value == null)
                 return;
@@ -141,7 +141,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
         }
 
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack.Init())

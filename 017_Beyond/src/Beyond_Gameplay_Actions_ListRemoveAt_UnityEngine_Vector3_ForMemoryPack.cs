@@ -108,7 +108,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_F
 
     public class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<UnityEngine.Vector3> value)
         {
         }
     }
@@ -138,7 +138,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_F
         };
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack value)
         {
 
         }

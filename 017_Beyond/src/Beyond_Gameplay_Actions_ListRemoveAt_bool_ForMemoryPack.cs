@@ -67,7 +67,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_ListRemoveAt_bool_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<bool>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAt<bool> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<bool> value)
         {
             Gameplay.Core.Command command;
             Gameplay.Core.Query? orderCondition;

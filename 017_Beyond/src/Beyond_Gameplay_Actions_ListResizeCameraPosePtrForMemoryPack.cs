@@ -74,13 +74,13 @@ public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyo
     /// for the same stripping reason.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResizeCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResizeCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResizeCameraPosePtr value)
         {
         }
     }
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
         {
         }
     }

@@ -10,7 +10,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListResize_long_ForMemoryP
 {
     public partial class Beyond_Gameplay_Actions_ListResize_long_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResize<long>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResize<long> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResize<long> value)
         {
         }
     }
@@ -30,7 +30,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListResize_long_ForMemoryP
 
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResize_long_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResize_long_ForMemoryPack? value)
         {
 
         }
@@ -128,7 +128,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
 {
     public partial class Beyond_Gameplay_Actions_ListResizeInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResizeInt64>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResizeInt64 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResizeInt64 value)
         {
         }
     }
@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
     private sealed partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
         {
         }
     }
@@ -202,7 +202,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
     {
     }
 }

@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_Ai
 
     public class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.AirWallPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.AirWallPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.AirWallPtr> value)
         {
         }
     }
@@ -120,7 +120,7 @@ public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_Ai
         private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
         {
         }
 

@@ -96,7 +96,7 @@ public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_Ca
 
     public class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.CameraPosePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.CameraPosePtr> value)
         {
         }
     }
@@ -114,7 +114,7 @@ public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_Ca
         private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
         }
 

@@ -67,18 +67,18 @@ public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack : B
   public static new void RegisterFormatter() {}
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {}
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {}
 
   public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrFormatter : MemoryPackFormatter<ListReverseFunctionAreaPtr>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListReverseFunctionAreaPtr value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseFunctionAreaPtr value) {}
   }
 
   [Preserve]
   private sealed class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {}
   }
 }
 
@@ -135,7 +135,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_F
 
   public class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : MemoryPackFormatter<ListReverse<FunctionAreaPtr>>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListReverse<FunctionAreaPtr> value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverse<FunctionAreaPtr> value) {}
   }
 
   [Preserve]
@@ -151,6 +151,6 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_F
     {}
 
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack value) {}
   }
 }

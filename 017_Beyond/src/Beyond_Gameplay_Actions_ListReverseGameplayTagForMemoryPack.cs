@@ -85,14 +85,14 @@ public class Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack : Beyon
     #endregion
     #region 序列化
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack value)
     {
         MemoryPackFormatterProvider.Get<Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack>().Deserialize(ref reader, ref value);
     }
     #endregion
     public class Beyond_Gameplay_Actions_ListReverseGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverseGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverseGameplayTag  value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverseGameplayTag  value)
         {
             Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack formtter;
             // A null target gets a new wrapper's instance as the result; a given target is filled
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack value)
         {
             // Reading as the abstract base routes through the union formatter, which dispatches on
             // runtime type.

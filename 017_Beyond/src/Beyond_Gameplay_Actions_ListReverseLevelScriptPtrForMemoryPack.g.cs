@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
         RegisterFormat();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
     {
         if (value == null)
             value = (Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack), true);
@@ -66,7 +66,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
     sealed class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
         {
             value = (Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack), true);
             Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref value);
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
     /// <summary>ListReverseLevelScriptPtr</summary>
     public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverseLevelScriptPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverseLevelScriptPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverseLevelScriptPtr value)
         {
             value = Beyond.Gameplay.Actions.ListReverseLevelScriptPtr.s_pool_.Dequeue();
             var wrapper = value.GetWrapper<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>();

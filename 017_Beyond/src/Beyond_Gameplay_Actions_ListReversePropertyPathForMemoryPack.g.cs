@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack : Beyo
         RegisterFormat();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack value)
     {
         if (value == null)
             value = (Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack), true);
@@ -66,7 +66,7 @@ public class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack value)
         {
             value = (Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack), true);
             Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack.Deserialize(ref reader, ref value);
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack : Beyo
     /// <summary>ListReversePropertyPath</summary>
     public class Beyond_Gameplay_Actions_ListReversePropertyPathFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReversePropertyPath>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReversePropertyPath value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReversePropertyPath value)
         {
             value = Beyond.Gameplay.Actions.ListReversePropertyPath.s_pool_.Dequeue();
             var wrapper = value.GetWrapper<Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack>();

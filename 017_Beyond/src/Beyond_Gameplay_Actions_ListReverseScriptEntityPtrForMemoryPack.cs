@@ -41,15 +41,15 @@ public class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack : g
     /// <summary>
     /// Static entry point that the IMemoryPackable contract expects on the implementing type.
     /// </summary>
-    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
+    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
     public class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr> {
-        public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr value){}
     }
     /// <summary>
     /// Preserve on the class and on Deserialize keeps the formatter from being stripped when only
     /// reflection reaches it.
     /// </summary>
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack>{
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
     }
 }

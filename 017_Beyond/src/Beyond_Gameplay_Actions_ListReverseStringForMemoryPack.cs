@@ -66,18 +66,18 @@ public class Beyond_Gameplay_Actions_ListReverseStringForMemoryPack : Beyond_Gam
   public static new void RegisterFormatter() {}
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
 
   public class Beyond_Gameplay_Actions_ListReverseStringFormatter : MemoryPackFormatter<ListReverseString>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListReverseString value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseString value) {}
   }
 
   [Preserve]
   private sealed class Beyond_Gameplay_Actions_ListReverseStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseStringForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
   }
 }
 
@@ -128,7 +128,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_string_ForMemoryPack :
 
   public class Beyond_Gameplay_Actions_ListReverse_string_Formatter : MemoryPackFormatter<ListReverse<string>>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListReverse<string> value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverse<string> value) {}
   }
 
   [Preserve]
@@ -144,6 +144,6 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_string_ForMemoryPack :
     {}
 
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_string_ForMemoryPack value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_string_ForMemoryPack value) {}
   }
 }

@@ -89,14 +89,14 @@ public class Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack : Beyond_Ga
     #endregion
     #region 序列化
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack value)
     {
         MemoryPackFormatterProvider.Get<Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack>().Deserialize(ref reader, ref value);
     }
     #endregion
     public class Beyond_Gameplay_Actions_ListReverseVector3Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverseVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverseVector3  value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverseVector3  value)
         {
             Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack formtter;
             // With no target, a new wrapper's own instance becomes the result; otherwise the given
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack value)
         {
             // Widening to the abstract base sends the read through the union formatter, which
             // picks the concrete reader by the runtime type.

@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_G
     #endregion
     public class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.GameplayTag>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.GameplayTag>  value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.GameplayTag>  value)
         {
             Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack formtter;
             // Always builds the concrete GameplayTag helper; a given target is filled in place
@@ -121,7 +121,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_G
             { typeof(Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack), 0 },
         };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
         {
             ushort num;
             // value must be non-null here, or GetType throws.

@@ -60,7 +60,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_L
     }
     public class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.LevelScriptPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
         {
             Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack wrapper = null;
             reader.ReadValue(ref wrapper);
@@ -75,7 +75,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_L
             { typeof(Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack), 0 },
         };
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {

@@ -52,7 +52,7 @@ using System;
     /// Formatter for the generic node type itself, registered by RegisterFormatter above.
     /// </summary>
     public class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.ScriptEntityPtr>> {
-        public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.ScriptEntityPtr> value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListReverse<global::Beyond.Gameplay.Core.ScriptEntityPtr> value){}
     }
     /// <summary>
     /// Formatter for the abstract wrapper. The tag map links concrete wrapper types to their union
@@ -61,6 +61,6 @@ using System;
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack>{
         private static readonly Dictionary<global::System.Type,ushort> __typeToTag;
         static Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPackFormatter(){}
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value){}
     }
 }

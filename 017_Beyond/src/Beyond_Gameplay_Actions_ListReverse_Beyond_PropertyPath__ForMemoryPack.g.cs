@@ -60,7 +60,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_Fo
     }
     public class Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<global::Beyond.PropertyPath>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.PropertyPath> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<global::Beyond.PropertyPath> value)
         {
             Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_ForMemoryPack wrapper = null;
             reader.ReadValue(ref wrapper);
@@ -75,7 +75,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_Fo
             { typeof(Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack), 0 },
         };
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {

@@ -95,7 +95,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_Fo
     #endregion
     public class Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<global::UnityEngine.Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<global::UnityEngine.Vector3>  value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<global::UnityEngine.Vector3>  value)
         {
             Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_ForMemoryPack formtter;
             // Always builds the concrete Vector3 helper, since the abstract type cannot be
@@ -124,7 +124,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_Fo
             { typeof(Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack), 0 },
         };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_ForMemoryPack value)
         {
             ushort num;
             // value must be non-null, or GetType throws; this formatter never creates a wrapper

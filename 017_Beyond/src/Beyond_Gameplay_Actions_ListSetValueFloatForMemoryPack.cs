@@ -53,7 +53,7 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
+    scoped ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
   {
   }
 
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
   public class Beyond_Gameplay_Actions_ListSetValueFloatFormatter :
     MemoryPackFormatter<ListSetValueFloat>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListSetValueFloat value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValueFloat value)
     {
     }
   }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
+      scoped ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
     {
     }
   }

@@ -38,15 +38,15 @@ public class Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack : global::Be
     /// <summary>
     /// Static deserialize hook required by IMemoryPackable on this type.
     /// </summary>
-    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
+    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
     public class Beyond_Gameplay_Actions_ListSetValueInt64Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListSetValueInt64> {
-        public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListSetValueInt64 value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListSetValueInt64 value){}
     }
     /// <summary>
     /// Preserve keeps the wrapper formatter alive in IL2CPP builds where it is reached only
     /// indirectly.
     /// </summary>
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack>{
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
     }
 }

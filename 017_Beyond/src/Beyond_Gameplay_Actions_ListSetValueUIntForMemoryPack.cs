@@ -53,7 +53,7 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
+    scoped ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
   {
   }
 
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
   public class Beyond_Gameplay_Actions_ListSetValueUIntFormatter :
     MemoryPackFormatter<ListSetValueUInt>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListSetValueUInt value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValueUInt value)
     {
     }
   }
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
+      scoped ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
     {
     }
   }

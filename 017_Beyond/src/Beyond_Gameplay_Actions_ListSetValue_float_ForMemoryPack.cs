@@ -79,7 +79,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_float_ForMemoryPack :
   public class Beyond_Gameplay_Actions_ListSetValue_float_Formatter :
     MemoryPackFormatter<ListSetValue<float>>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListSetValue<float> value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValue<float> value)
     {
     }
   }
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_float_ForMemoryPack :
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListSetValue_float_ForMemoryPack? value)
+      scoped ref Beyond_Gameplay_Actions_ListSetValue_float_ForMemoryPack? value)
     {
     }
   }

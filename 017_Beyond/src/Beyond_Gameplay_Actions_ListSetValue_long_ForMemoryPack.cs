@@ -51,7 +51,7 @@ using System;
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListSetValue_long_Formatter());
     }
     public class Beyond_Gameplay_Actions_ListSetValue_long_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListSetValue<long>> {
-        public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListSetValue<long> value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListSetValue<long> value){}
     }
     /// <summary>
     /// Formatter for the abstract wrapper. Its tag map resolves concrete wrapper types to union
@@ -60,6 +60,6 @@ using System;
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListSetValue_long_ForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListSetValue_long_ForMemoryPack>{
         private static readonly Dictionary<global::System.Type,ushort> __typeToTag;
         static Beyond_Gameplay_Actions_ListSetValue_long_ForMemoryPackFormatter(){}
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListSetValue_long_ForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValue_long_ForMemoryPack value){}
     }
 }

@@ -82,7 +82,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_uint_ForMemoryPack :
   public class Beyond_Gameplay_Actions_ListSetValue_uint_Formatter :
     MemoryPackFormatter<ListSetValue<uint>>
   {
-    public override void Deserialize(ref MemoryPackReader reader, ref ListSetValue<uint> value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValue<uint> value)
     {
     }
   }
@@ -107,7 +107,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_uint_ForMemoryPack :
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListSetValue_uint_ForMemoryPack? value)
+      scoped ref Beyond_Gameplay_Actions_ListSetValue_uint_ForMemoryPack? value)
     {
     }
   }

@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPac
     private sealed class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack value)
         {
             // The stream opens with the base-action payload, which yields the instance to fill;
             // when it is null, nothing further is read and value is left as passed in.
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPac
     /// </summary>
     public class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListShuffleEnvironmentVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListShuffleEnvironmentVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListShuffleEnvironmentVolumePtr value)
         {
             Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack t = new Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack();
             // Init cannot return false, so registration repeats and reading happens on every call.
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPac
     /// other would make the two disagree on the stream layout.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack value)
     {
         var total = reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ActionBaseForMemoryPack>();
 
@@ -213,7 +213,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_E
 
     public class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListShuffle<Beyond.Gameplay.Core.EnvironmentVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListShuffle<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListShuffle<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
         {
             // The abstract base is constructed as the concrete EnvironmentVolumePtr wrapper.
             Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack t = new Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack();
@@ -242,7 +242,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_E
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
         {
             var total = reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ActionBaseForMemoryPack>();
 

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
     /// 反序列化
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
     {
     }
     
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
         /// <summary>
         /// 反序列化
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListShuffleFloat value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListShuffleFloat value)
         {
         }
     }
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
         /// 反序列化
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
         {
         }
     }

@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack value)
         {
             // The base-action payload comes first in the stream and supplies the object whose list
             // is filled in; a null result leaves value untouched and reads nothing more.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Actions_ListShuffleUInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListShuffleUInt64>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListShuffleUInt64 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListShuffleUInt64 value)
         {
             Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack t = new Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack();
             // Init always returns true, so this branch always runs and re-registers formatters on
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack : Beyond_Gam
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack value)
     {
         var total = reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ActionBaseForMemoryPack>();
 
@@ -214,7 +214,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_ListShuffle_ulong_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListShuffle<ulong>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListShuffle<ulong> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListShuffle<ulong> value)
         {
             // Always builds the concrete UInt64 wrapper, since the abstract base cannot be
             // instantiated.
@@ -244,7 +244,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack : 
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack value)
         {
             var total = reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ActionBaseForMemoryPack>();
 

@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
     /// 反序列化
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
     {
     }
     
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
         /// <summary>
         /// 反序列化
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListShuffleUInt value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListShuffleUInt value)
         {
         }
     }
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
         /// 反序列化
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
         {
         }
     }

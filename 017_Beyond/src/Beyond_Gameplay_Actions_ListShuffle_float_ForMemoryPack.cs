@@ -121,7 +121,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_float_ForMemoryPack
         /// <summary>
         /// 反序列化
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ListShuffle<float> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListShuffle<float> value)
         {
         }
     }
@@ -149,7 +149,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_float_ForMemoryPack
         /// 反序列化
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListShuffle_float_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffle_float_ForMemoryPack value)
         {
         }
     }

@@ -90,13 +90,13 @@ public class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_Gameplay_
     private sealed class Beyond_Gameplay_Actions_MakeIntListForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MakeIntListForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MakeIntListForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeIntListForMemoryPack value)
         {
             Beyond_Gameplay_Actions_MakeIntListForMemoryPack._Deserialize(ref reader, ref value);
         }
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MakeIntListForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeIntListForMemoryPack value)
     {
         // Reads into the instance the wrapper already holds, then binds it again with InitInstance
         // so the node lookup sees the new data.
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_Gameplay_
     /// </summary>
     public class Beyond_Gameplay_Actions_MakeIntListFormatter :  MemoryPackFormatter<Beyond.Gameplay.Actions.MakeIntList>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.MakeIntList value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.MakeIntList value)
         {
             {
                 // The header must report exactly one member, the list. Any other count clears the

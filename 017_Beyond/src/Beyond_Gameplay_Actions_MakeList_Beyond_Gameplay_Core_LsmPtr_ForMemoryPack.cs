@@ -55,7 +55,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_LsmP
     /// </summary>
     public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.MakeList<Beyond.Gameplay.Core.LsmPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.MakeList<Beyond.Gameplay.Core.LsmPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.MakeList<Beyond.Gameplay.Core.LsmPtr> value)
         {
         }
     }
@@ -73,7 +73,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_LsmP
         };
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
         {
         }
     }

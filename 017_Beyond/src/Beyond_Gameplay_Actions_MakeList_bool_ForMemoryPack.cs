@@ -49,7 +49,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack : Beyo
 
     public class Beyond_Gameplay_Actions_MakeList_bool_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.MakeList<bool>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.MakeList<bool> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.MakeList<bool> value)
         {
         }
     }
@@ -67,7 +67,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack : Beyo
         };
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack value)
         {
         }
     }

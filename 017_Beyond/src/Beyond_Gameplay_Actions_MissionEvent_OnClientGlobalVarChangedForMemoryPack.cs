@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMem
     
     public class Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedFormatter : MemoryPackFormatter<MissionEvent.OnClientGlobalVarChanged>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MissionEvent.OnClientGlobalVarChanged value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MissionEvent.OnClientGlobalVarChanged value) {}
     }
 
     /// <summary>
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMem
     /// reason as RegisterFormatter.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPack value)
     {
     }
 
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMem
     private sealed class Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnClientGlobalVarChangedForMemoryPack value)
         {
         }
     }

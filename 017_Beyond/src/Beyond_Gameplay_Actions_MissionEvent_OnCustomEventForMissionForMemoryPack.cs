@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack value)
     {
         // A stream with four or fewer bytes left cannot hold the header and a member, so the
         // result is default (null for this class) and nothing is read.

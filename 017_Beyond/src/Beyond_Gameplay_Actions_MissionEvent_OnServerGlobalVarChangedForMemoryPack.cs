@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMem
     
     public class Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedFormatter : MemoryPackFormatter<MissionEvent.OnServerGlobalVarChanged>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MissionEvent.OnServerGlobalVarChanged value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MissionEvent.OnServerGlobalVarChanged value) {}
     }
 
     /// <summary>
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMem
     /// reason as RegisterFormatter.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPack value)
     {
     }
 
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMem
     private sealed class Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnServerGlobalVarChangedForMemoryPack value)
         {
         }
     }

@@ -56,11 +56,11 @@ public class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack : Beyond_Gamepl
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
 
     public class Beyond_Gameplay_Actions_MoveBambooLastFormatter : MemoryPackFormatter<MoveBambooLast>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MoveBambooLast value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MoveBambooLast value) { }
     }
 
     /// <summary>
@@ -71,6 +71,6 @@ public class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
     }
 }

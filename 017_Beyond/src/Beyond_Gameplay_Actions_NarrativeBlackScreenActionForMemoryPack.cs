@@ -141,7 +141,7 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 	/// the wrapper pointing at the result.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);

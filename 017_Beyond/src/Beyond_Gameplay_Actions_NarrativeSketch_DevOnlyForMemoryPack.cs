@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 	/// </summary>
 	public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyFormatter : MemoryPackFormatter<NarrativeSketch_DevOnly>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref NarrativeSketch_DevOnly value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref NarrativeSketch_DevOnly value)
 		{
 		}
 	}
@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 	private sealed class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
 		{
 		}
 	}
@@ -148,7 +148,7 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
 	{
 	}
 }

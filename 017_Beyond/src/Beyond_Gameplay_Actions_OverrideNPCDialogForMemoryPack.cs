@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Actions_OverrideNPCDialogFormatter : MemoryPackFormatter<OverrideNPCDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OverrideNPCDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideNPCDialog value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
         {
         }
     }

@@ -71,7 +71,7 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState> value) {}
 }
 
 /// <summary>
@@ -82,11 +82,11 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Bey
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
 }
 }

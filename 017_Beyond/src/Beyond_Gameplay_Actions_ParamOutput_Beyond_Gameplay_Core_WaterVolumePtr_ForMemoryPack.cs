@@ -67,12 +67,12 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolum
 	{
 	}
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
 	{
 	}
 	public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr> >
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr>? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr>? value)
 		{
 		}
 	}
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolum
 	private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
 	{
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack? value)
 		{
 		}
 	}

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
     /// </summary>
     public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_Formatter : MemoryPackFormatter<ParamOutput<CameraControlState>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ParamOutput<CameraControlState> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ParamOutput<CameraControlState> value)
         {
             Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value2 = null;
             reader.ReadValue(ref value2);
@@ -39,7 +39,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
     private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
     {
         byte count;
         // A null object header means null was written; the wrapper is then set to null and no

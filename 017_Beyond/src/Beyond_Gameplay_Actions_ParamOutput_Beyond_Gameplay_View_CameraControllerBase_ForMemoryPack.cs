@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack value)
     {
         MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
         /// Wraps the incoming value, reads through the wrapper, then unwraps it. A stored null
         /// leaves the wrapper null, so value becomes null.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.View.CameraControllerBase> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.View.CameraControllerBase> value)
         {
             var wrapper = new Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack();
             wrapper.InitInstance(value);
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
     private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack value)
         {
             // A false result means the stored object was null, so the caller's value is replaced
             // by null.

@@ -73,7 +73,7 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {}
 }
 
 /// <summary>
@@ -84,11 +84,11 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Bey
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
 }
 }

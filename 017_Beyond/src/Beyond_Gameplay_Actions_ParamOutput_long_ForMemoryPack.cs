@@ -64,12 +64,12 @@ public class Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack : IMemoryPac
 	{
 	}
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack value)
 	{
 	}
 	public class Beyond_Gameplay_Actions_ParamOutput_long_Formatter : MemoryPackFormatter<ParamOutput<long> >
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ParamOutput<long>? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ParamOutput<long>? value)
 		{
 		}
 	}
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack : IMemoryPac
 	private sealed class Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack>
 	{
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack? value)
 		{
 		}
 	}

@@ -70,7 +70,7 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_ParamOutput_object_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<object>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ParamOutput<object> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<object> value) {}
 }
 
 /// <summary>
@@ -81,11 +81,11 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Bey
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
 }
 }

@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_GEnums_CompareOperator
 
     public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_CompareOperator_Formatter : MemoryPackFormatter<Param<CompareOperator>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<Beyond.GEnums.CompareOperator> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Beyond.GEnums.CompareOperator> value)
         {
             // Stored order is path, parameter source, id reference, constant value, which is the
             // reverse of how the setters above are declared.

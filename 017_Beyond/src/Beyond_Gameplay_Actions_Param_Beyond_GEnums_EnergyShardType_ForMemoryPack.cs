@@ -71,12 +71,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemo
 	{
 	}
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack value)
 	{
 	}
 	public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_Formatter : MemoryPackFormatter<Param<Beyond.GEnums.EnergyShardType> >
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<Beyond.GEnums.EnergyShardType>? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Beyond.GEnums.EnergyShardType>? value)
 		{
 		}
 	}
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemo
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack>
 	{
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack? value)
 		{
 		}
 	}

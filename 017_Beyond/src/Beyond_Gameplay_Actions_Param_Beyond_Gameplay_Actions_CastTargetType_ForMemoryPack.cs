@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack value)
 	{
 		// A missing object header is read as null and clears the reference passed in.
 		bool flag = !reader.TryReadObjectHeader(out byte b);
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_Formatter : MemoryPackFormatter<Param<CastTargetType>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<CastTargetType> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<CastTargetType> value)
 		{
 			bool flag = !reader.TryReadObjectHeader(out byte b);
 			if (flag)
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 {
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_Formatter : MemoryPackFormatter<Param<ECharTutorialStepState>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<ECharTutorialStepState> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<ECharTutorialStepState> value)
 		{
 		}
 	}
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPack value)
 		{
 		}
 	}
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorialStepState_ForMemoryPack value)
 	{
 	}
 }

@@ -13,7 +13,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 {
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_Formatter : MemoryPackFormatter<Param<BoolComparer>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<BoolComparer> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<BoolComparer> value)
 		{
 		}
 	}
@@ -22,7 +22,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPack value)
 		{
 		}
 	}
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemoryPack value)
 	{
 	}
 }

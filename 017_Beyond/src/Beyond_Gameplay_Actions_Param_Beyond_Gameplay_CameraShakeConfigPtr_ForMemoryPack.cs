@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_
     /// </summary>
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_Formatter : MemoryPackFormatter<Param<CameraShakeConfigPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<CameraShakeConfigPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<CameraShakeConfigPtr> value)
         {
             Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack value2 = null;
             reader.ReadValue(ref value2);
@@ -35,7 +35,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_
     private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack value)
         {
             Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CameraShakeConfigPtr_ForMemoryPack value)
     {
         byte count;
         // On a null header the wrapper becomes null and nothing more is read.

@@ -12,7 +12,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Environm
 {
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<Param<EnvironmentVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<EnvironmentVolumePtr> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<EnvironmentVolumePtr> value) {
             // The Unsafe.As reinterprets the Param reference as the wrapper type with no
             // conversion or check, so the wrapper and Param must stay layout-compatible for this
             // cast to read and write the right fields.
@@ -24,7 +24,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Environm
     private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value) {
             // Forwards to the static Deserialize of this wrapper, so both formatters share one
             // decoding path.
             Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack.Deserialize(ref reader, ref value);

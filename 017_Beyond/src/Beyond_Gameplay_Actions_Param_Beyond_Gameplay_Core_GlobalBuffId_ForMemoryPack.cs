@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack value)
 	{
 		// A false header means a null object in the stream, so the caller's reference is replaced
 		// with null.
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_Formatter : MemoryPackFormatter<Param<GlobalBuffId>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<GlobalBuffId> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<GlobalBuffId> value)
 		{
 			bool flag = !reader.TryReadObjectHeader(out byte b);
 			if (flag)
@@ -146,7 +146,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -68,12 +68,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_
 	{
 	}
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack value)
 	{
 	}
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_Formatter : MemoryPackFormatter<Param<Beyond.Gameplay.Core.ScriptEndReason> >
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<Beyond.Gameplay.Core.ScriptEndReason>? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Beyond.Gameplay.Core.ScriptEndReason>? value)
 		{
 		}
 	}
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack>
 	{
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack? value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack? value)
 		{
 		}
 	}

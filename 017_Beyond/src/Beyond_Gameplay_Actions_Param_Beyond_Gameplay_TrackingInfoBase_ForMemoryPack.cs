@@ -90,7 +90,7 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase> value) {}
 }
 
 /// <summary>
@@ -101,11 +101,11 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Bey
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
 }
 }

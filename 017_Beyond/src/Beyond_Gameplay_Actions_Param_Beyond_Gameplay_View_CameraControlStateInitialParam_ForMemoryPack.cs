@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack value)
     {
         MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
         /// Wraps the incoming value, reads the stored members through the wrapper, and then unwraps
         /// it. A stored null leaves the wrapper null, so value becomes null.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlStateInitialParam> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlStateInitialParam> value)
         {
             var wrapper = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack();
             wrapper.InitInstance(value);
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
     private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack value)
         {
             // A false result means the stored object was null. The caller's value is dropped
             // rather than kept.

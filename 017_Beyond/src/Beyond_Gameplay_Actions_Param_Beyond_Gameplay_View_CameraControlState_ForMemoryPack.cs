@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
     {
         MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
         /// Wraps value, reads through the wrapper, and unwraps it. If the header marks a null
         /// object, value ends up null.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlState> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlState> value)
         {
             var wrapper = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack();
             wrapper.InitInstance(value);
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
     private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlState_ForMemoryPack value)
         {
             // A false result means the stored object was null, so value is set to null and nothing
             // further is read.

@@ -11,7 +11,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack 
 {
     public class Beyond_Gameplay_Actions_Param_Beyond_LangKey_Formatter : MemoryPackFormatter<Param<LangKey>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<LangKey> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<LangKey> value) {
             // Reinterprets the Param reference as this wrapper without checks, which relies on
             // both types keeping compatible layouts.
             Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<LangKey>, Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack>(ref value));
@@ -22,7 +22,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack value) {
             Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }

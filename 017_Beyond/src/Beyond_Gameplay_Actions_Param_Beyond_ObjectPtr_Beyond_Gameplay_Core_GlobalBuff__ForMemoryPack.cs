@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack value)
 	{
 		// A null marker in the stream yields a null wrapper instead of an empty one.
 		bool flag = !reader.TryReadObjectHeader(out byte b);
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 
 	public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__Formatter : MemoryPackFormatter<Param<ObjectPtr<GlobalBuff>>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<ObjectPtr<GlobalBuff>> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<ObjectPtr<GlobalBuff>> value)
 		{
 			bool flag = !reader.TryReadObjectHeader(out byte b);
 			if (flag)
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 	private sealed class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack.Deserialize(ref reader, ref value);
 		}

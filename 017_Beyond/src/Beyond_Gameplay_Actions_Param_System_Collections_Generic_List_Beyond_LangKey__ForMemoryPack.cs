@@ -12,7 +12,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
 {
     public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__Formatter : MemoryPackFormatter<Param<List<LangKey>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<List<LangKey>> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<List<LangKey>> value) {
             // Unsafe.As treats the Param reference as this wrapper with no runtime check; a layout
             // mismatch between the two would corrupt the value being read.
             Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<List<LangKey>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack>(ref value));
@@ -23,7 +23,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
     private sealed class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack value) {
             Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }

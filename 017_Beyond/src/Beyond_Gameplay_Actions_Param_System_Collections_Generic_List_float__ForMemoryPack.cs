@@ -12,7 +12,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
 {
     public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__Formatter : MemoryPackFormatter<Param<List<float>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<List<float>> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<List<float>> value) {
             // Reinterprets the Param reference as the wrapper without conversion, so both types
             // must keep compatible layouts for the shared Deserialize to fill the right fields.
             Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<List<float>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack>(ref value));
@@ -23,7 +23,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
     private sealed class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack value) {
             Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }

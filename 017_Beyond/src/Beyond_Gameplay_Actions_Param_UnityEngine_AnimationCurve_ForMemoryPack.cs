@@ -17,7 +17,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryP
     /// </summary>
     public class Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_Formatter : MemoryPackFormatter<Param<UnityEngine.AnimationCurve>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<UnityEngine.AnimationCurve> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<UnityEngine.AnimationCurve> value)
         {
             Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack value2 = null;
             reader.ReadValue(ref value2);
@@ -34,7 +34,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryP
     private sealed class Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack value)
         {
             Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryP
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack value)
     {
         byte count;
         // On a null header the wrapper becomes null and no fields are consumed.

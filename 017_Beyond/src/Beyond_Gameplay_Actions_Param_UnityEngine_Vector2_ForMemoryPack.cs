@@ -13,7 +13,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 {
 	public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_Formatter : MemoryPackFormatter<Param<Vector2>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<Vector2> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Vector2> value)
 		{
 		}
 	}
@@ -22,7 +22,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	private sealed class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack value)
 		{
 		}
 	}
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack value)
 	{
 	}
 }

@@ -90,7 +90,7 @@ public partial class Beyond_Gameplay_Actions_Param_int_ForMemoryPack : IMemoryPa
 
     public class Beyond_Gameplay_Actions_Param_int_Formatter : MemoryPackFormatter<Param<int>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Param<int> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<int> value)
         {
             // Stored order is path, parameter source, id reference, constant value. Every field
             // here is an int except the path.

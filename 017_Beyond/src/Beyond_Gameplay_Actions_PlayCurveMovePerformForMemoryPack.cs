@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack :
     /// The existing action, if any, is reused as the read target so data overwrites it in place.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack value)
     {
         var instance = value?.GetValue();
         reader.ReadValue(ref instance);

@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 	/// may be new.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);

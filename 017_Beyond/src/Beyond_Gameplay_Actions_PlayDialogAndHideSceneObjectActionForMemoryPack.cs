@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 	/// The formatter may swap the instance, so the result is assigned back to the wrapper.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);

@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
     {
     }
     /// <summary>
@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyFormatter : MemoryPackFormatter<PlayEffectOnNpcProxy>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref PlayEffectOnNpcProxy value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayEffectOnNpcProxy value)
         {
         }
     }
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
         {
         }
     }

@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 
 	// Token: 0x06009F35 RID: 40757 RVA: 0x0930B5A0 File Offset: 0x09309FA0
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
 	{
 	}
 
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 	public class Beyond_Gameplay_Actions_PlayRadioAndWaitFormatter : MemoryPackFormatter<PlayRadioAndWait>
 	{
 		// Token: 0x06009F36 RID: 40758 RVA: 0x0930BEF0 File Offset: 0x0930A8F0
-		public override void Deserialize(ref MemoryPackReader reader, ref PlayRadioAndWait value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRadioAndWait value)
 		{
 		}
 	}
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 	{
 		// Token: 0x06009F38 RID: 40760 RVA: 0x0930C250 File Offset: 0x0930AC50
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
 		{
 		}
 	}

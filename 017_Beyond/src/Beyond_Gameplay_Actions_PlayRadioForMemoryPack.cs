@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 
 	// Token: 0x06009F26 RID: 40742 RVA: 0x0930A380 File Offset: 0x09308D80
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
 	{
 	}
 
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 	public class Beyond_Gameplay_Actions_PlayRadioFormatter : MemoryPackFormatter<PlayRadio>
 	{
 		// Token: 0x06009F27 RID: 40743 RVA: 0x0930ACD0 File Offset: 0x093096D0
-		public override void Deserialize(ref MemoryPackReader reader, ref PlayRadio value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRadio value)
 		{
 		}
 	}
@@ -151,7 +151,7 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 	{
 		// Token: 0x06009F29 RID: 40745 RVA: 0x0930AF60 File Offset: 0x09309960
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
 		{
 		}
 	}

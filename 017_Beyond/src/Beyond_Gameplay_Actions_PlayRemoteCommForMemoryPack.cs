@@ -187,7 +187,7 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 
 	// Token: 0x06009F4D RID: 40781 RVA: 0x0930CD40 File Offset: 0x0930B740
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
 	{
 	}
 
@@ -201,7 +201,7 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 	public class Beyond_Gameplay_Actions_PlayRemoteCommFormatter : MemoryPackFormatter<PlayRemoteComm>
 	{
 		// Token: 0x06009F4E RID: 40782 RVA: 0x0930D990 File Offset: 0x0930C390
-		public override void Deserialize(ref MemoryPackReader reader, ref PlayRemoteComm value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRemoteComm value)
 		{
 		}
 	}
@@ -212,7 +212,7 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 	{
 		// Token: 0x06009F50 RID: 40784 RVA: 0x0930DC20 File Offset: 0x0930C620
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
 		{
 		}
 	}

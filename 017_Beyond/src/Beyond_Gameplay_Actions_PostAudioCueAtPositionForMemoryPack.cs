@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack : Beyon
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack value)
     {
         value = new Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack();
         var __instance = new Beyond.Gameplay.Actions.PostAudioCueAtPosition();
@@ -169,7 +169,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack value)
         {
             Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack : Beyon
     public class Beyond_Gameplay_Actions_PostAudioCueAtPositionFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.PostAudioCueAtPosition>
     {
 
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PostAudioCueAtPosition value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PostAudioCueAtPosition value)
         {
             Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack wrapper = null;
             Beyond_Gameplay_Actions_PostAudioCueAtPositionForMemoryPack.Deserialize(ref reader, ref wrapper);

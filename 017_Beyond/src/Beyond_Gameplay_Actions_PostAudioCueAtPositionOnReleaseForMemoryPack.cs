@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPac
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack value)
     {
         value = new Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack();
         var __instance = new Beyond.Gameplay.Actions.PostAudioCueAtPositionOnRelease();
@@ -171,7 +171,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPac
     private sealed class Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack value)
         {
             Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -199,7 +199,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPac
         /// <summary>
         /// Builds the action through the wrapper and hands back only the action.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PostAudioCueAtPositionOnRelease value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PostAudioCueAtPositionOnRelease value)
         {
             Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack wrapper = null;
             Beyond_Gameplay_Actions_PostAudioCueAtPositionOnReleaseForMemoryPack.Deserialize(ref reader, ref wrapper);

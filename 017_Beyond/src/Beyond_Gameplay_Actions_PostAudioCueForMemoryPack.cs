@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueForMemoryPack value)
     {
         // A new wrapper and action are always created, even when the stream holds a null object,
         // so callers never receive a null wrapper from here.
@@ -205,7 +205,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueForMemoryPack : Beyond_Gameplay
     private sealed class Beyond_Gameplay_Actions_PostAudioCueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PostAudioCueForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PostAudioCueForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PostAudioCueForMemoryPack value)
         {
             Beyond_Gameplay_Actions_PostAudioCueForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -234,7 +234,7 @@ public class Beyond_Gameplay_Actions_PostAudioCueForMemoryPack : Beyond_Gameplay
         /// Reads through the wrapper and returns only the built action; the wrapper itself is
         /// discarded.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PostAudioCue value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PostAudioCue value)
         {
             Beyond_Gameplay_Actions_PostAudioCueForMemoryPack wrapper = null;
             Beyond_Gameplay_Actions_PostAudioCueForMemoryPack.Deserialize(ref reader, ref wrapper);

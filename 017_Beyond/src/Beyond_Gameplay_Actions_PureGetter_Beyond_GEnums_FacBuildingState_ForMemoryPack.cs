@@ -88,7 +88,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildi
 
     public class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState> value)
         {
         }
     }
@@ -106,7 +106,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildi
         };
 
         [global::MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack? value)
         {
             // A null union header yields a null adapter rather than an exception.
             if (!reader.TryReadUnionHeader(out var tag))

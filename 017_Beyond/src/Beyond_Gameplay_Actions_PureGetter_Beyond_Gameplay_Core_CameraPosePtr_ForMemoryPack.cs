@@ -71,7 +71,7 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
         /// Formatter for the gameplay type itself, so a PureGetter of CameraPosePtr can be read
         /// where the graph holds it directly rather than through the wrapper.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
         }
     }
@@ -95,7 +95,7 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
         /// Reads the union tag first, then the body of the concrete wrapper chosen by that tag.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
         }
     }

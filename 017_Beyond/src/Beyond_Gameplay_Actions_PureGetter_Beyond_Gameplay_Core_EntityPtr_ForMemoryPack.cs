@@ -105,7 +105,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AB1B")]
         [Il2CppInspector.DLL.Address(RVA = "0x0941A2F0", Offset = "0x9418CF0", VA = "0x000000018941A2F0", Slot = "6")]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr> value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr> value)
         {
         }
     }
@@ -126,7 +126,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
         [Il2CppInspector.DLL.Token(Token = "0x0600AB1D")]
         [Il2CppInspector.DLL.Address(RVA = "0x0941A620", Offset = "0x9419020", VA = "0x000000018941A620", Slot = "6")]
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
         }
     }

@@ -58,7 +58,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
     // Formatter for the gameplay PureGetter type itself, so values typed that way can be read
     // through this wrapper.
     public class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>> {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> value) {
         }
     }
     [Preserve]
@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value) {
         }
     }
 }

@@ -71,7 +71,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_Sp
     // ref comes back unchanged.
     public class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_SpawnerPtr_Formatter : MemoryPackFormatter<PureGetter<SpawnerPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref PureGetter<SpawnerPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<SpawnerPtr> value)
         {
             
         }

@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     private sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_TrackingInfoBase__ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_TrackingInfoBase__ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_TrackingInfoBase__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_TrackingInfoBase__ForMemoryPack value)
         {
         }
 
@@ -98,7 +98,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     /// </summary>
     public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_TrackingInfoBase__Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<global::Beyond.Gameplay.TrackingInfoBase>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<global::Beyond.Gameplay.TrackingInfoBase>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<global::Beyond.Gameplay.TrackingInfoBase>> value)
         {
         }
     }

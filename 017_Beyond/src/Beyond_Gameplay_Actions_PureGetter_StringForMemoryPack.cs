@@ -94,7 +94,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 	{
 		[Token(Token = "0x0600AD5B")]
 		[Address(RVA = "0x09440C80", Offset = "0x943F680", VA = "0x0000000189440C80", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref PureGetter<List<EnvironmentVolumePtr>> value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<List<EnvironmentVolumePtr>> value) { }
 	}
 
 	// Formatter for the abstract wrapper itself. It must resolve the union tag to a concrete
@@ -119,6 +119,6 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 		[Token(Token = "0x0600AD5D")]
 		[Address(RVA = "0x09440FB0", Offset = "0x943F9B0", VA = "0x0000000189440FB0", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value) { }
 	}
 }

@@ -80,7 +80,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     /// </summary>
     public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.PureGetter<System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptEntityPtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.PureGetter<System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptEntityPtr>>? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.PureGetter<System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptEntityPtr>>? value)
         {
         }
     }
@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
         /// </summary>
         static readonly Dictionary<Type, ushort> __typeToTag = RegisterType<Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack>(0, ushort.MaxValue);
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack? value)
         {
         }
     }

@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPack : Be
 	/// <summary>Formatter of <see cref="Beyond.Gameplay.Actions.PureGetter{T}"/>.</summary>
 	public class Beyond_Gameplay_Actions_PureGetter_uint_Formatter : MemoryPackFormatter<PureGetter<uint>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref PureGetter<uint> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<uint> value)
 		{
 		}
 	}
@@ -111,7 +111,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPack : Be
 	private sealed class Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_uint_ForMemoryPack value)
 		{
 		}
 

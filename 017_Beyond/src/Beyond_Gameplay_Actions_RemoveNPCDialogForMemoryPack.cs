@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     /// </summary>
     public class Beyond_Gameplay_Actions_RemoveNPCDialogFormatter : MemoryPackFormatter<RemoveNPCDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref RemoveNPCDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref RemoveNPCDialog value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     private sealed class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
         {
         }
     }

@@ -79,20 +79,20 @@ public class Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack : Beyond_
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
     {
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
         {
         }
     }
     public class Beyond_Gameplay_Actions_RestoreCharacterGaitFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.RestoreCharacterGait>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.RestoreCharacterGait value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.RestoreCharacterGait value)
         {
         }
     }

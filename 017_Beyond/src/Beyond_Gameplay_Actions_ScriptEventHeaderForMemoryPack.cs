@@ -81,7 +81,7 @@ public abstract class Beyond_Gameplay_Actions_ScriptEventHeaderForMemoryPack : B
     // Formatter keyed on the runtime ScriptEventHeader type, not on the wrapper.
     public class Beyond_Gameplay_Actions_ScriptEventHeaderFormatter : MemoryPackFormatter<ScriptEventHeader>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ScriptEventHeader value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ScriptEventHeader value) {}
     }
 
     // Preserve stops IL2CPP stripping from removing this formatter, which is only created through
@@ -168,7 +168,7 @@ public abstract class Beyond_Gameplay_Actions_ScriptEventHeaderForMemoryPack : B
         }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEventHeaderForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEventHeaderForMemoryPack value)
         {
         }
 

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPac
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack value)
     {
         // Four or fewer remaining bytes cannot hold the four-byte header plus data, so the result
         // is default and the reader is left unmoved.

@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack :　
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack value)
     {
         // With four or fewer bytes left there is no room for the header and a member, so the value
         // becomes default and nothing is consumed.

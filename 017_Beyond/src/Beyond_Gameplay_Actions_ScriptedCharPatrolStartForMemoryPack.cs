@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack value)
     {
         // Three members must be present: the loop reads exactly this many member ids, whatever
         // order they arrive in.
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack : Beyo
 
     public class Beyond_Gameplay_Actions_ScriptedCharPatrolStartFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ScriptedCharPatrolStart>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ScriptedCharPatrolStart value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ScriptedCharPatrolStart value)
         {
             // A fresh action always replaces whatever the caller passed in, and the wrapper fills
             // that new object in place.
@@ -162,7 +162,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPatrolStartForMemoryPack value)
         {
         }
     }

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack : Beyon
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack value)
     {
         // Exactly one member id is read, and it must be 0. Any other id throws an invalid property
         // key exception.
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack : Beyon
 
     public class Beyond_Gameplay_Actions_ScriptedCharPatrolStopFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ScriptedCharPatrolStop>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ScriptedCharPatrolStop value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ScriptedCharPatrolStop value)
         {
             // The incoming value is discarded and a new action is filled through the wrapper.
             value = new Beyond.Gameplay.Actions.ScriptedCharPatrolStop();
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPatrolStopForMemoryPack value)
         {
         }
     }

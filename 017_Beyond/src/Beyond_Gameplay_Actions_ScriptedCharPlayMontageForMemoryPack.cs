@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack value)
     {
         // Seven member reads are expected. Ids 0 to 6 map to the members in alphabetical order of
         // their names, from duration to targetPos.
@@ -184,7 +184,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack : Beyo
 
     public class Beyond_Gameplay_Actions_ScriptedCharPlayMontageFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ScriptedCharPlayMontage>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ScriptedCharPlayMontage value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ScriptedCharPlayMontage value)
         {
             // The caller's value is always replaced by a new action.
             value = new Beyond.Gameplay.Actions.ScriptedCharPlayMontage();
@@ -202,7 +202,7 @@ public class Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptedCharPlayMontageForMemoryPack value)
         {
         }
     }

@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack : Beyond_Gamepla
     /// directly.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack value) {}
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack value) {}
 
     private static bool s_init;
 

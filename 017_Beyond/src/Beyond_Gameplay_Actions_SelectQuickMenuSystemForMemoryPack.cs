@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack : Beyond
     /// reached through MemoryPack.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack value) {}
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack value) {}
 
     private static bool s_init;
 

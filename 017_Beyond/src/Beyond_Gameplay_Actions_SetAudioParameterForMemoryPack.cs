@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	private sealed class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	
 	public class Beyond_Gameplay_Actions_SetAudioParameterFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetAudioParameter>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetAudioParameter value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetAudioParameter value)
 		{
 			// A new wrapper per call; if value is null the wrapper has no instance until
 			// Deserialize supplies one, and GetValue may then return null.

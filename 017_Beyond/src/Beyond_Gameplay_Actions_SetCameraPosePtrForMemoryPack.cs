@@ -108,7 +108,7 @@ using Beyond.Gameplay.Actions;
 
         public class Beyond_Gameplay_Actions_SetCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetCameraPosePtr>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetCameraPosePtr value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetCameraPosePtr value)
             {
                 // A null target is left null: nothing is read from the reader and no instance is
                 // created.
@@ -131,13 +131,13 @@ using Beyond.Gameplay.Actions;
         private sealed class Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPackFormatter: MemoryPackFormatter<Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack>
         {
             [global::MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack value)
             {
             }
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack value)
         {
             // A new formatter is made on each call instead of reusing the registered one; it holds
             // no state.

@@ -82,20 +82,20 @@ public class Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack : Beyond_Game
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
     {
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
         {
         }
     }
     public class Beyond_Gameplay_Actions_SetCharacterGaitFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetCharacterGait>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetCharacterGait value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetCharacterGait value)
         {
         }
     }

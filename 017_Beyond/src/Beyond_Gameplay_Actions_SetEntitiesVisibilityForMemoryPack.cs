@@ -103,13 +103,13 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_SetEntitiesVisibilityFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntitiesVisibility>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetEntitiesVisibility value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntitiesVisibility value)
         {
         }
     }
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
         {
         }
     }

@@ -84,13 +84,13 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_SetEntityEulerAnglesFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAngles>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetEntityEulerAngles value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAngles value)
         {
         }
     }
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
         {
         }
     }

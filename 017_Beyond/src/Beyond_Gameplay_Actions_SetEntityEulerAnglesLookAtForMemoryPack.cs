@@ -91,13 +91,13 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt value)
         {
         }
     }
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
         {
         }
     }

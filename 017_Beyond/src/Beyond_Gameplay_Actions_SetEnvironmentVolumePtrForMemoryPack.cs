@@ -67,7 +67,7 @@ public partial class Beyond_Gameplay_Actions_SetEnvironmentVolumePtrForMemoryPac
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEnvironmentVolumePtrForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEnvironmentVolumePtrForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_SetEnvironmentVolumePtrForMemoryPack();
         new Beyond_Gameplay_Actions_SetEnvironmentVolumePtrFormatter().Deserialize(ref reader, ref value.__realInstance);

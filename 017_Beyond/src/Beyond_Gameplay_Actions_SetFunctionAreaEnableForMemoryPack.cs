@@ -80,20 +80,20 @@ public class Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack : Beyond
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
     {
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
         {
         }
     }
     public class Beyond_Gameplay_Actions_SetFunctionAreaEnableFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetFunctionAreaEnable>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetFunctionAreaEnable value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetFunctionAreaEnable value)
         {
         }
     }

@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack 
     /// Preserve protects this otherwise unreferenced member from IL2CPP stripping.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack value) {}
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack value) {}
 
     private static bool s_init;
 

@@ -61,7 +61,7 @@ public partial class Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack : global
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count) || value == null)
         {
@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack : global
 
     public partial class Beyond_Gameplay_Actions_SetInSafeZoneFormatter : MemoryPackFormatter<SetInSafeZone>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref SetInSafeZone? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SetInSafeZone? value)
         {
             value = new SetInSafeZone();
             try
@@ -100,7 +100,7 @@ public partial class Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack : global
     private sealed partial class Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack? value)
         {
             value = new Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack();
             try

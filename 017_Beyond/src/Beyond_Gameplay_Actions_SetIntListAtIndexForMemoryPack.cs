@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack : Beyond_Gam
     /// Deserialize the <see cref="Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack"/> value using the specified reader.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack? value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack? value)
     {
     }
 
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack : Beyond_Gam
     // Always Generate By Generator In OnBeforeSerialize; But OnAfterDeserialize Force Generate Call To Keep The Ability To Update Instance
     public class Beyond_Gameplay_Actions_SetIntListAtIndexFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetIntListAtIndex?>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetIntListAtIndex? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetIntListAtIndex? value)
         {
             // Any value passed in is discarded, so this formatter always fills a new or
             // interface-supplied instance and never reuses the caller's object.
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack? value)
         {
             // Always starts from a new wrapper, and so from a new SetIntListAtIndex, before the
             // setters forward each field into it.

@@ -67,7 +67,7 @@ public class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListEnvironmentVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListEnvironmentVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListEnvironmentVolumePtr value)
         {
             var __v = new Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack();
             reader.ReadValue(ref __v);
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack value)
         {
             if (value is null)
             {
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack value)
     {
         if (value is null)
         {

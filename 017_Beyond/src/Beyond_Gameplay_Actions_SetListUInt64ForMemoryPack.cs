@@ -67,7 +67,7 @@ public class Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack : Beyond_Gamepla
 
     public class Beyond_Gameplay_Actions_SetListUInt64Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt64>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListUInt64 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListUInt64 value)
         {
             var __v = new Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack();
             reader.ReadValue(ref __v);
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack : Beyond_Gamepla
     private sealed class Beyond_Gameplay_Actions_SetListUInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack value)
         {
             if (value is null)
             {
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack : Beyond_Gamepla
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack value)
     {
         if (value is null)
         {

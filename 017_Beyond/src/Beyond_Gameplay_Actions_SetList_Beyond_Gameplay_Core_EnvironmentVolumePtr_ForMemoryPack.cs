@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_Envir
 
     public class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
         {
             Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack __v = null;
             reader.ReadValue(ref __v);
@@ -95,7 +95,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_Envir
         }
     
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var unionTag))
             {

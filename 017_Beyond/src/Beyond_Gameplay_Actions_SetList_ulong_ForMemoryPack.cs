@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack : Beyo
 
     public class Beyond_Gameplay_Actions_SetList_ulong_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<ulong>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<ulong> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<ulong> value)
         {
             Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack __v = null;
             reader.ReadValue(ref __v);
@@ -95,7 +95,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack : Beyo
         }
     
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var unionTag))
             {

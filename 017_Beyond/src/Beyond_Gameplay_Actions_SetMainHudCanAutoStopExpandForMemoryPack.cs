@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack : 
     /// MemoryPack.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack value) {}
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack value) {}
 
     private static bool s_init;
 

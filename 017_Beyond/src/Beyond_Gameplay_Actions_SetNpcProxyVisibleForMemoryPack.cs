@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_SetNpcProxyVisibleFormatter : MemoryPackFormatter<SetNpcProxyVisible>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref SetNpcProxyVisible value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SetNpcProxyVisible value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
         {
         }
     }

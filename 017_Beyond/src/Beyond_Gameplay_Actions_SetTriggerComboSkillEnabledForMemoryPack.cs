@@ -84,7 +84,7 @@ public partial class Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemor
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemoryPack value)
 	{
 		// A null marker in the stream consumes one byte and leaves value as it was, so a null
 		// entry never replaces an existing wrapper.

@@ -66,7 +66,7 @@ public partial class Beyond_Gameplay_Actions_SetUInt64ForMemoryPack : Beyond_Gam
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetUInt64ForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetUInt64ForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_SetUInt64ForMemoryPack();
         new Beyond_Gameplay_Actions_SetUInt64Formatter().Deserialize(ref reader, ref value.__realInstance);

@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryP
     /// </summary>
     public class Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Set<global::UnityEngine.Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Set<global::UnityEngine.Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Set<global::UnityEngine.Vector3> value)
         {
         }
     }
@@ -128,7 +128,7 @@ public abstract class Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryP
         }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryPack value)
         {
         }
     }
@@ -218,7 +218,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayT
 
     public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Set<global::Beyond.Gameplay.Core.GameplayTag>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Set<global::Beyond.Gameplay.Core.GameplayTag> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Set<global::Beyond.Gameplay.Core.GameplayTag> value)
         {
         }
     }
@@ -236,7 +236,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayT
         }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
         {
         }
     }
@@ -307,7 +307,7 @@ public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_A
     /// stripping.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack value)
     {
     }
 
@@ -317,7 +317,7 @@ public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_A
     /// </summary>
     public class Beyond_Gameplay_Actions_SetVector3Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetVector3 value)
         {
         }
     }
@@ -326,7 +326,7 @@ public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_A
     sealed class Beyond_Gameplay_Actions_SetVector3ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack value)
         {
         }
     }
@@ -397,7 +397,7 @@ public class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack : Beyond_Gamepl
     /// stripping.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack value)
     {
     }
 
@@ -407,7 +407,7 @@ public class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack : Beyond_Gamepl
     /// </summary>
     public class Beyond_Gameplay_Actions_SetGameplayTagFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetGameplayTag value)
         {
         }
     }
@@ -416,7 +416,7 @@ public class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack : Beyond_Gamepl
     sealed class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack value)
         {
         }
     }

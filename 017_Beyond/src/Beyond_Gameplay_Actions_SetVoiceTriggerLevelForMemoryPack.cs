@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	private sealed class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	
 	public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetVoiceTriggerLevel>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetVoiceTriggerLevel value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetVoiceTriggerLevel value)
 		{
 			// Binds the caller's action, fills it from the reader, then hands back whatever the
 			// wrapper holds.

@@ -104,7 +104,7 @@ using Beyond.MemoryPack;
 
         public class Beyond_Gameplay_Actions_SetWaterVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetWaterVolumePtr>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetWaterVolumePtr value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetWaterVolumePtr value)
             {
                 // Null input leaves the value null and reads nothing.
                 if(value == null) return;
@@ -126,13 +126,13 @@ using Beyond.MemoryPack;
         private sealed class Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack>
         {
             [global::MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack value)
             {
             }
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack value)
         {
             // A fresh stateless formatter is made on each call.
             Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack.Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPackFormatter formatter = new();

@@ -121,7 +121,7 @@ using Beyond.Gameplay.Core;
 
         public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.CameraPosePtr>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.CameraPosePtr> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.CameraPosePtr> value)
             {
                 // A null target is returned unchanged, with nothing read from the stream.
                 if(value == null) return;
@@ -153,7 +153,7 @@ using Beyond.Gameplay.Core;
             };
 
             [global::MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
             {
             }
         }

@@ -120,7 +120,7 @@ using Beyond.Gameplay.Core;
 
         public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.WaterVolumePtr>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.WaterVolumePtr> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.WaterVolumePtr> value)
             {
                 // A null target is returned as is and nothing is read.
                 if(value == null) return;
@@ -152,7 +152,7 @@ using Beyond.Gameplay.Core;
             };
 
             [global::MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
             {
             }
         }

@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyo
 
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack? value)
     {
         // A null target gets a fresh wrapper, so callers may pass null and still receive a filled
         // instance back through the ref.
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyo
     }
     public class Beyond_Gameplay_Actions_ShowCountdownUIFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowCountdownUI>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ShowCountdownUI value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowCountdownUI value)
         {
             //反序列化ShowCountdownUIForMemoryPack
             Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack realValue = null;
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyo
     sealed class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack value)
         {
             var baseValue = (Beyond_Gameplay_Actions_ActionBaseForMemoryPack)value;
             global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.Deserialize(ref reader, ref baseValue);

@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : g
 
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack? value)
     {
         // A null target is replaced with a new wrapper before reading starts, so the ref always
         // comes back non-null.
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : g
     }
     public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowDramaticPerformanceBag>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ShowDramaticPerformanceBag value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowDramaticPerformanceBag value)
         {
             //反序列化ShowDramaticPerformanceBagForMemoryPack
             Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack realValue = null;
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : g
     sealed class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack value)
         {
             var baseValue = (Beyond_Gameplay_Actions_ActionBaseForMemoryPack)value;
             // The base wrapper's Deserialize reads every stored member of this action, because

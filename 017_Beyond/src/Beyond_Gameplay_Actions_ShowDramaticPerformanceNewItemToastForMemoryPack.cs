@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemor
 
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack? value)
     {
         // Passing null is allowed; a new wrapper is created and returned through the ref.
         if (value == null)
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemor
     }
     public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowDramaticPerformanceNewItemToast>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ShowDramaticPerformanceNewItemToast value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowDramaticPerformanceNewItemToast value)
         {
             //反序列化ShowDramaticPerformanceNewItemToastForMemoryPack
             Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack realValue = null;
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemor
     sealed class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack value)
         {
             var baseValue = (Beyond_Gameplay_Actions_ActionBaseForMemoryPack)value;
             global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.Deserialize(ref reader, ref baseValue);

@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyo
 
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack? value)
     {
         // A null target is replaced with a fresh wrapper so that the formatter always receives an
         // object to fill.
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyo
     }
     public class Beyond_Gameplay_Actions_ShowEndingToastFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowEndingToast>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ShowEndingToast value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowEndingToast value)
         {
             //反序列化ShowEndingToastForMemoryPack
             Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack realValue = null;
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyo
     sealed class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack value)
         {
             var baseValue = (Beyond_Gameplay_Actions_ActionBaseForMemoryPack)value;
             // No member tags follow the base members for this action type, so reading ends as soon

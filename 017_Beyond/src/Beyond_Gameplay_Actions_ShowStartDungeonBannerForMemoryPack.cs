@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
     {
     }
 
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     /// </summary>
     public class Beyond_Gameplay_Actions_ShowStartDungeonBannerFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowStartDungeonBanner>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ShowStartDungeonBanner value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowStartDungeonBanner value)
         {
         }
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     private sealed class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
         {
         }
     }

@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
     {
     }
 
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     /// </summary>
     public class Beyond_Gameplay_Actions_StartContinuousDialogFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartContinuousDialog>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StartContinuousDialog value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartContinuousDialog value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     private sealed class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
         {
         }
     }

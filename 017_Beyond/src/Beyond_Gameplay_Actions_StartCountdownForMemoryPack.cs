@@ -61,7 +61,7 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
         /// Deserializes into the value passed in; if that value is null, the first setter call
         /// fails.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StartCountdown value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartCountdown value)
         {
             var formatter = global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_StartCountdownForMemoryPack>();
             Beyond_Gameplay_Actions_StartCountdownForMemoryPack? realValue = new Beyond_Gameplay_Actions_StartCountdownForMemoryPack();
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
 	[MemoryPack.Internal.Preserve()]
-	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack? value)
+	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack? value)
 	{
 		// Null in the stream gives a null wrapper, and nothing after the marker is read.
 		if (reader.ReadIsNull())
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
     private sealed class Beyond_Gameplay_Actions_StartCountdownForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack :
     /// result.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack value)
     {
         var instance = value?.GetValue();
         reader.ReadValue(ref instance);

@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack value)
     {
     }
 
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartLevelCustomPerformance>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StartLevelCustomPerformance value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartLevelCustomPerformance value)
         {
         }
     }
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack value)
         {
         }
     }

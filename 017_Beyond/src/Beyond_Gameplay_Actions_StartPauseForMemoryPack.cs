@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
         /// <summary>
         /// The caller's StartPause is filled in place; a null value makes the first setter fail.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StartPause value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartPause value)
         {
             var formatter = global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_StartPauseForMemoryPack>();
             Beyond_Gameplay_Actions_StartPauseForMemoryPack? realValue = new Beyond_Gameplay_Actions_StartPauseForMemoryPack();
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
 	[MemoryPack.Internal.Preserve()]
-	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartPauseForMemoryPack? value)
+	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartPauseForMemoryPack? value)
 	{
 		// A null marker yields a null wrapper and ends the read there.
 		if (reader.ReadIsNull())
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_StartPauseForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartPauseForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartPauseForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartPauseForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_StartPauseForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	private sealed class Beyond_Gameplay_Actions_StopAudioForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_StopAudioForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	
 	public class Beyond_Gameplay_Actions_StopAudioFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.StopAudio>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.StopAudio value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.StopAudio value)
 		{
 			// The result may be null if no instance was given and none was set while reading.
 			var wrapper = new Beyond_Gameplay_Actions_StopAudioForMemoryPack();

@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack :
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack value)
 	{
 		// A null marker consumes one byte and returns early, leaving value untouched.
 		if (reader.PeekIsNull())

@@ -43,7 +43,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Actions_StopPauseFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StopPause>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StopPause value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StopPause value)
         {
             var formatter = global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_StopPauseForMemoryPack>();
             Beyond_Gameplay_Actions_StopPauseForMemoryPack? realValue = new Beyond_Gameplay_Actions_StopPauseForMemoryPack();
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
 	[MemoryPack.Internal.Preserve()]
-	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StopPauseForMemoryPack? value)
+	public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StopPauseForMemoryPack? value)
 	{
 		// A null marker produces a null wrapper, and no further data is read.
 		if (reader.ReadIsNull())
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_StopPauseForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StopPauseForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StopPauseForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StopPauseForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_StopPauseForMemoryPack.Deserialize(ref reader, ref value);
         }

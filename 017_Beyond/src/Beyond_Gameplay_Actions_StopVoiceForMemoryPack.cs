@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopVoiceForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopVoiceForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	private sealed class Beyond_Gameplay_Actions_StopVoiceForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopVoiceForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopVoiceForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_StopVoiceForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	
 	public class Beyond_Gameplay_Actions_StopVoiceFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.StopVoice>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.StopVoice value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.StopVoice value)
 		{
 			// Wraps the caller's action, fills it from the reader and returns the bound instance.
 			var wrapper = new Beyond_Gameplay_Actions_StopVoiceForMemoryPack();

@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack();
         // The node is captured before the base read so that it can be put back if the base
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack : Beyond_G
 
     public class Beyond_Gameplay_Actions_StringIsNullOrEmptyFormatter : MemoryPackFormatter<StringIsNullOrEmpty>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref StringIsNullOrEmpty value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref StringIsNullOrEmpty value)
         {
             byte memberCount = 0;
             // A missing object header leaves value exactly as the caller passed it.
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack : Beyond_G
     sealed class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack();
             var __instance = value.__instance;

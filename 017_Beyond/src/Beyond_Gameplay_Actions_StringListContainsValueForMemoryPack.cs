@@ -92,13 +92,13 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack value)
         {
             Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack._Deserialize(ref reader, ref value);
         }
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack value)
     {
         // Loads into the held instance, then binds it through InitInstance so the node used by the
         // setters is the loaded one.
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Actions_StringListContainsValueFormatter :  MemoryPackFormatter<Beyond.Gameplay.Actions.StringListContainsValue>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.StringListContainsValue value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.StringListContainsValue value)
         {
             {
                 uint objectLength;

@@ -90,13 +90,13 @@ public class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_StringListGetValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListGetValueForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringListGetValueForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListGetValueForMemoryPack value)
         {
             Beyond_Gameplay_Actions_StringListGetValueForMemoryPack._Deserialize(ref reader, ref value);
         }
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_StringListGetValueForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListGetValueForMemoryPack value)
     {
         // Fills the existing instance, then binds it again through InitInstance so setters and
         // GetValue refer to the loaded node.
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_StringListGetValueFormatter :  MemoryPackFormatter<Beyond.Gameplay.Actions.StringListGetValue>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.StringListGetValue value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.StringListGetValue value)
         {
             {
                 uint objectLength;

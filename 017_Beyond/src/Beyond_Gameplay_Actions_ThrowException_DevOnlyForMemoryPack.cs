@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack : Beyon
 {
 	public class Beyond_Gameplay_Actions_ThrowException_DevOnlyFormatter : MemoryPackFormatter<ThrowException_DevOnly>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ThrowException_DevOnly value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ThrowException_DevOnly value)
 		{
 		}
 	}
@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack : Beyon
 	private sealed class Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack value)
 		{
 		}
 	}
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack : Beyon
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ThrowException_DevOnlyForMemoryPack value)
 	{
 	}
 }

@@ -56,7 +56,7 @@ public partial class Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack : g
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count) || value == null)
         {
@@ -68,7 +68,7 @@ public partial class Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack : g
 
     public partial class Beyond_Gameplay_Actions_ToggleDitherActionFormatter : MemoryPackFormatter<ToggleDitherAction>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ToggleDitherAction? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ToggleDitherAction? value)
         {
             value = new ToggleDitherAction();
             try
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack : g
     private sealed partial class Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack? value)
         {
             value = new Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack();
             try

@@ -84,13 +84,13 @@ public class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack._Deserialize(ref reader, ref value);
         }
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack value)
     {
         // Reads into the held instance, then binds it again with InitInstance.
         var realInstance = value.GetRealInstance();
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_ULongListGetLengthFormatter :  MemoryPackFormatter<Beyond.Gameplay.Actions.ULongListGetLength>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ULongListGetLength value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ULongListGetLength value)
         {
             {
                 uint objectLength;

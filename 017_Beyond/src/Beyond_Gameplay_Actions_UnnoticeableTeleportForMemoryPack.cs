@@ -84,7 +84,7 @@ public partial class Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack :
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack value)
 	{
 		// Consumes the one-byte null marker and leaves value as it was, without creating an
 		// action.

@@ -13,7 +13,7 @@ public class Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack : Be
 {
 	public class Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyFormatter : MemoryPackFormatter<UpdateDisplayText_DevOnly>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref UpdateDisplayText_DevOnly value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref UpdateDisplayText_DevOnly value)
 		{
 		}
 	}
@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack : Be
 	private sealed class Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack value)
 		{
 		}
 	}
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack : Be
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_UpdateDisplayText_DevOnlyForMemoryPack value)
 	{
 	}
 }

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_Vector3CompareForMemoryPack : Beyond_Gamepl
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3CompareForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3CompareForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3CompareForMemoryPack();
         // Node captured before the base read, so a replacement made by the base can be undone.
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_Vector3CompareForMemoryPack : Beyond_Gamepl
 
     public class Beyond_Gameplay_Actions_Vector3CompareFormatter : MemoryPackFormatter<Vector3Compare>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Vector3Compare value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3Compare value)
         {
             byte memberCount = 0;
             // No object header means nothing is read and value is left unchanged.
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_Vector3CompareForMemoryPack : Beyond_Gamepl
     sealed class Beyond_Gameplay_Actions_Vector3CompareForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3CompareForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3CompareForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3CompareForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_Vector3CompareForMemoryPack();
             var __instance = value.__instance;

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack : Beyond_Game
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack();
         // The node is held aside before the base read so that a replacement by the base can be
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack : Beyond_Game
 
     public class Beyond_Gameplay_Actions_Vector3ConstructFormatter : MemoryPackFormatter<Vector3Construct>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Vector3Construct value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3Construct value)
         {
             byte memberCount = 0;
             // Without an object header, nothing is read and value stays as passed in.
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack : Beyond_Game
     sealed class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack();
             var __instance = value.__instance;

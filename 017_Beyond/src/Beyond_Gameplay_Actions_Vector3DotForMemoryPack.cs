@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Actions_Vector3DotForMemoryPack : Beyond_Gameplay_A
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3DotForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3DotForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3DotForMemoryPack();
         // Keeps the current node so that it can be put back if the base read replaces it.
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_Vector3DotForMemoryPack : Beyond_Gameplay_A
 
     public class Beyond_Gameplay_Actions_Vector3DotFormatter : MemoryPackFormatter<Vector3Dot>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Vector3Dot value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3Dot value)
         {
             byte memberCount = 0;
             // A missing object header ends the read with value untouched.
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_Vector3DotForMemoryPack : Beyond_Gameplay_A
     sealed class Beyond_Gameplay_Actions_Vector3DotForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3DotForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3DotForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3DotForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Actions_Vector3DotForMemoryPack();
             var __instance = value.__instance;

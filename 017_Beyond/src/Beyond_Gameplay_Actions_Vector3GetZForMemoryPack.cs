@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_Vector3GetZForMemoryPack : Beyond_Gameplay_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3GetZForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3GetZForMemoryPack value)
     {
         if (value == null)
         {

@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack value)
     {
         // For a null target, only the null header is consumed. No fields are read, and the
         // caller's reference stays null.

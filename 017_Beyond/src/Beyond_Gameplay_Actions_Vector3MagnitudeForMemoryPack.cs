@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack : Beyond_Game
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack value)
     {
         // A null target only advances past the null header, and nothing is assigned.
         if (value == null)

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_Vector3MinusForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3MinusForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3MinusForMemoryPack value)
     {
         // A null target only consumes the null header. The caller's reference is left null.
         if (value == null)

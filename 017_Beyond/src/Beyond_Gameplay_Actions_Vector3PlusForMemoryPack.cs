@@ -100,7 +100,7 @@ using Beyond.Gameplay.Actions;
         }
 
         [PreserveAttribute]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3PlusForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3PlusForMemoryPack value)
         {
         }
 
@@ -109,7 +109,7 @@ using Beyond.Gameplay.Actions;
             MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3PlusForMemoryPack>
         {
             [PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3PlusForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3PlusForMemoryPack value)
             {
                 
             }
@@ -118,7 +118,7 @@ using Beyond.Gameplay.Actions;
         public class Beyond_Gameplay_Actions_Vector3PlusFormatter : 
             MemoryPackFormatter<Beyond.Gameplay.Actions.Vector3Plus>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Vector3Plus value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Vector3Plus value)
             {
                 
             }

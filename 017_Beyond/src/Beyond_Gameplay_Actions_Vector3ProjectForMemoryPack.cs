@@ -100,7 +100,7 @@ using Beyond.Gameplay.Actions;
 		}
 
 		[PreserveAttribute]
-		public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack value)
+		public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack value)
 		{
 		}
 
@@ -109,7 +109,7 @@ using Beyond.Gameplay.Actions;
 			MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack>
 		{
 			[PreserveAttribute]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack value)
 			{
 				
 			}
@@ -118,7 +118,7 @@ using Beyond.Gameplay.Actions;
 		public class Beyond_Gameplay_Actions_Vector3ProjectFormatter : 
 			MemoryPackFormatter<Beyond.Gameplay.Actions.Vector3Project>
 		{
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Vector3Project value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Vector3Project value)
 			{
 				
 			}

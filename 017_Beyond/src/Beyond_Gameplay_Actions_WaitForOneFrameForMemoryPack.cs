@@ -72,13 +72,13 @@ public class Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack : Beyond_Gamep
 		RegisterFormat();
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
 	{
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForOneFrameFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForOneFrame>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.WaitForOneFrame value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForOneFrame value)
 		{
 		}
 	}
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack : Beyond_Gamep
 	private sealed class Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
 		{
 		}
 	}

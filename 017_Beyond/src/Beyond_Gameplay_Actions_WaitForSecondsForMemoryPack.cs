@@ -78,13 +78,13 @@ public class Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack : Beyond_Gamepl
 		RegisterFormat();
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
 	{
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSeconds>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.WaitForSeconds value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSeconds value)
 		{
 		}
 	}
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack : Beyond_Gamepl
 	private sealed class Beyond_Gameplay_Actions_WaitForSecondsForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
 		{
 		}
 	}

@@ -84,13 +84,13 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack : Beyond_
 		RegisterFormat();
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
 	{
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsInAreaFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSecondsInArea>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.WaitForSecondsInArea value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSecondsInArea value)
 		{
 		}
 	}
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack : Beyond_
 	private sealed class Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
 		{
 		}
 	}

@@ -82,13 +82,13 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack 
 		RegisterFormat();
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
 	{
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume value)
 		{
 		}
 	}
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack 
 	private sealed class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
 		{
 		}
 	}

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack :
     /// </summary>
     public class Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightFormatter : MemoryPackFormatter<WaterVolumeInfiniteSetHeight>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref WaterVolumeInfiniteSetHeight value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref WaterVolumeInfiniteSetHeight value)
         {
 
         }
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack value)
         {
 
         }
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeInfiniteSetHeightForMemoryPack value)
     {
 
     }

@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack : Beyond_
 
     public class Beyond_Gameplay_Actions_WaterVolumeSetAmountFormatter : MemoryPackFormatter<WaterVolumeSetAmount>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref WaterVolumeSetAmount value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref WaterVolumeSetAmount value)
         {
 
         }
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack value)
         {
 
         }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeSetAmountForMemoryPack value)
     {
 
     }

@@ -66,7 +66,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionFormatter : MemoryPackFormatter<WaterVolumeSetFlowDirection>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref WaterVolumeSetFlowDirection value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref WaterVolumeSetFlowDirection value)
         {
 
         }
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack value)
         {
 
         }
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaterVolumeSetFlowDirectionForMemoryPack value)
     {
 
     }

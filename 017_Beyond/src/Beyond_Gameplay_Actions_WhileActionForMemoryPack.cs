@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WhileActionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WhileActionForMemoryPack value)
     {
         // A new formatter is built on every call instead of using the registered one.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>)(new Beyond_Gameplay_Actions_WhileActionForMemoryPack.Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter());

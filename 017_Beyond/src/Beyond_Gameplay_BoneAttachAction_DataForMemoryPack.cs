@@ -139,7 +139,7 @@ public class Beyond_Gameplay_BoneAttachAction_DataForMemoryPack : Beyond_Gamepla
 	}
 
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_BoneAttachAction_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_BoneAttachAction_DataForMemoryPack value)
 	{
 	}
 

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack : IMemoryPackDeSe
     /// </summary>
     public class Beyond_Gameplay_CameraShakeConfigPtrFormatter : MemoryPackFormatter<CameraShakeConfigPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CameraShakeConfigPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraShakeConfigPtr value)
         {
             Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack value2 = null;
             reader.ReadValue(ref value2);
@@ -35,7 +35,7 @@ public class Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack : IMemoryPackDeSe
     private sealed class Beyond_Gameplay_CameraShakeConfigPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack value)
         {
             Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack : IMemoryPackDeSe
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CameraShakeConfigPtrForMemoryPack value)
     {
         byte count;
         // On a null header the wrapper becomes null and nothing more is read from the stream.

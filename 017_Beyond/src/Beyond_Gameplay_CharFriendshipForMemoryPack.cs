@@ -87,7 +87,7 @@ public class Beyond_Gameplay_CharFriendshipForMemoryPack : Beyond_Gameplay_GameC
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipForMemoryPack value)
 	{
 	}
 
@@ -95,14 +95,14 @@ public class Beyond_Gameplay_CharFriendshipForMemoryPack : Beyond_Gameplay_GameC
 	private sealed class Beyond_Gameplay_CharFriendshipForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CharFriendshipForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipForMemoryPack value)
 		{
 		}
 	}
 
 	public class Beyond_Gameplay_CharFriendshipFormatter : MemoryPackFormatter<CharFriendship>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref CharFriendship value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref CharFriendship value)
 		{
 		}
 	}

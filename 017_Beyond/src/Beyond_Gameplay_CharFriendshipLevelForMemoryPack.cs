@@ -85,7 +85,7 @@ public class Beyond_Gameplay_CharFriendshipLevelForMemoryPack : Beyond_Gameplay_
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipLevelForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipLevelForMemoryPack value)
 	{
 	}
 
@@ -93,14 +93,14 @@ public class Beyond_Gameplay_CharFriendshipLevelForMemoryPack : Beyond_Gameplay_
 	private sealed class Beyond_Gameplay_CharFriendshipLevelForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CharFriendshipLevelForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipLevelForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipLevelForMemoryPack value)
 		{
 		}
 	}
 
 	public class Beyond_Gameplay_CharFriendshipLevelFormatter : MemoryPackFormatter<CharFriendshipLevel>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref CharFriendshipLevel value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref CharFriendshipLevel value)
 		{
 		}
 	}

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_CharFriendshipMaxForMemoryPack : Beyond_Gameplay_Ga
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipMaxForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipMaxForMemoryPack value)
 	{
 	}
 
@@ -86,14 +86,14 @@ public class Beyond_Gameplay_CharFriendshipMaxForMemoryPack : Beyond_Gameplay_Ga
 	private sealed class Beyond_Gameplay_CharFriendshipMaxForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CharFriendshipMaxForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharFriendshipMaxForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharFriendshipMaxForMemoryPack value)
 		{
 		}
 	}
 
 	public class Beyond_Gameplay_CharFriendshipMaxFormatter : MemoryPackFormatter<CharFriendshipMax>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref CharFriendshipMax value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref CharFriendshipMax value)
 		{
 		}
 	}

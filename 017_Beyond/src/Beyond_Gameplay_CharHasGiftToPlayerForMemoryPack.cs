@@ -83,7 +83,7 @@ public class Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack : Beyond_Gameplay_
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack value)
 	{
 	}
 
@@ -91,14 +91,14 @@ public class Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack : Beyond_Gameplay_
 	private sealed class Beyond_Gameplay_CharHasGiftToPlayerForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharHasGiftToPlayerForMemoryPack value)
 		{
 		}
 	}
 
 	public class Beyond_Gameplay_CharHasGiftToPlayerFormatter : MemoryPackFormatter<CharHasGiftToPlayer>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref CharHasGiftToPlayer value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref CharHasGiftToPlayer value)
 		{
 		}
 	}

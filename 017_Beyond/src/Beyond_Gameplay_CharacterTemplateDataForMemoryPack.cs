@@ -59,7 +59,7 @@ public class Beyond_Gameplay_CharacterTemplateDataForMemoryPack : Beyond_Gamepla
 		}
 	}
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharacterTemplateDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharacterTemplateDataForMemoryPack value)
 	{
 		// A null header yields null and leaves the reader right after that header.
 		if (!reader.TryReadObjectHeader(out var count))
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_CharacterTemplateDataForMemoryPack : Beyond_Gamepla
 	}
 	public class Beyond_Gameplay_CharacterTemplateDataFormatter : MemoryPackFormatter<Beyond.Gameplay.CharacterTemplateData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.CharacterTemplateData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.CharacterTemplateData value)
 		{
 			// Binds to the caller's template when one is given, so it is filled in place.
 			var wrapper = new Beyond_Gameplay_CharacterTemplateDataForMemoryPack();
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_CharacterTemplateDataForMemoryPack : Beyond_Gamepla
 	private sealed class Beyond_Gameplay_CharacterTemplateDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CharacterTemplateDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CharacterTemplateDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CharacterTemplateDataForMemoryPack value)
 		{
 			Beyond_Gameplay_CharacterTemplateDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -53,7 +53,7 @@ public class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack : Beyond
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.String>.ParamFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack value)
     {
         {
             // Only one field is stored for this type, so this single read consumes the whole
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack : Beyond
         /// The existing value is handed to InitInstance after the wrapper is read, so the wrapper
         /// ends up pointing at the caller's object.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckGameInstCompletionStatus value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckGameInstCompletionStatus value)
         {
             reader.ReadValue<Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack>().InitInstance(value);
         }
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack value)
         {
             Beyond.MemoryPack.MemoryPackValueDeSerializer.Deserialize(ref reader, ref value);
         }

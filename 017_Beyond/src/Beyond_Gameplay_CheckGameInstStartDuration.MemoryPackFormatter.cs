@@ -69,7 +69,7 @@ public class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack : Beyond_Ga
     /// a field shifts every later read.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack value)
     {
         {
             var item = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>();
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack : Beyond_Ga
         /// <summary>
         /// The wrapper is read, then bound to the caller's value through InitInstance.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckGameInstStartDuration value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckGameInstStartDuration value)
         {
             reader.ReadValue<Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack>().InitInstance(value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack value)
         {
             // Delegates to the shared deserializer, which is expected to reach the static
             // Deserialize above.

@@ -124,7 +124,7 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack value)
 	{
 		// Forwards to the wrapper formatter's shared Default instance.
 		Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack.Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPackFormatter.Default.Deserialize(ref reader, ref value);

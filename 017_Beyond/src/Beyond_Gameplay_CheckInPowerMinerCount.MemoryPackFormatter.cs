@@ -65,7 +65,7 @@ public class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack : Beyond_Gamepl
     /// changing it breaks existing saved data.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack value)
     {
         {
             var item = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>();
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack : Beyond_Gamepl
         /// <summary>
         /// Reads the wrapper from the stream and attaches it to the supplied value.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckInPowerMinerCount value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckInPowerMinerCount value)
         {
             reader.ReadValue<Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack>().InitInstance(value);
         }
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack value)
         {
             // Forwards to the shared deserializer for the wrapper type.
             Beyond.MemoryPack.MemoryPackValueDeSerializer.Deserialize(ref reader, ref value);

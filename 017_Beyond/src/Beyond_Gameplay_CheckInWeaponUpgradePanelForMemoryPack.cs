@@ -95,7 +95,7 @@ public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gam
     #region DeFormatter_Method
 
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack value)
     {
         // A null target gets a fresh wrapper; an existing one is filled in place.
         if (value == null) value = new Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack();
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_CheckInWeaponUpgradePanelFormatter : MemoryPackFormatter<Beyond.Gameplay.CheckInWeaponUpgradePanel>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.CheckInWeaponUpgradePanel value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckInWeaponUpgradePanel value)
         {
             if (value == null)
             {
@@ -145,7 +145,7 @@ public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gam
     sealed class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack value)
         {
             Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack.Deserialize(ref reader, ref value);
 

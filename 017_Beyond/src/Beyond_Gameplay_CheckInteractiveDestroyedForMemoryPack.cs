@@ -125,7 +125,7 @@ public partial class Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack : Be
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack value)
 	{
 		// Forwards to the wrapper formatter's shared Default instance.
 		Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack.Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPackFormatter.Default.Deserialize(ref reader, ref value);

@@ -126,7 +126,7 @@ public partial class Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack : 
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack value)
 	{
 		// Forwards to the wrapper formatter's shared Default instance.
 		Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack.Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPackFormatter.Default.Deserialize(ref reader, ref value);

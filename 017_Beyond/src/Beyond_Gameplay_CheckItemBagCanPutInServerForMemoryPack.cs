@@ -126,7 +126,7 @@ public partial class Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack : B
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack value)
 	{
 		// Forwards to the wrapper formatter's shared Default instance.
 		Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack.Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPackFormatter.Default.Deserialize(ref reader, ref value);

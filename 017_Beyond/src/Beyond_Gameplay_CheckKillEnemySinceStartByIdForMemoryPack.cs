@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_CheckKillEnemySinceStartByIdFormatter : MemoryPackFormatter<CheckKillEnemySinceStartById>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckKillEnemySinceStartById value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckKillEnemySinceStartById value)
         {
             var tmp = new Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack();
             // When the caller passes an existing instance, its fields are overwritten in place
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack value)
         {
             Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack : Beyond_
     /// 反序列化，只解析必要数据，需要和Serialize方法的序列化顺序保持一致
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack value)
     {
         reader.ReadObjectHeader(out var count);
         // A header with more than 12 members is rejected; fewer is not checked here, so the reads

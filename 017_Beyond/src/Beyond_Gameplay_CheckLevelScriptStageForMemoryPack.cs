@@ -119,7 +119,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageForMemoryPack : Beyond_Gamepla
     /// </summary>
     public class Beyond_Gameplay_CheckLevelScriptStageFormatter : MemoryPackFormatter<CheckLevelScriptStage>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckLevelScriptStage value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckLevelScriptStage value)
         {
             var tmp = new Beyond_Gameplay_CheckLevelScriptStageForMemoryPack();
             // An existing instance is filled in place; if none is passed, the setters run against
@@ -146,7 +146,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageForMemoryPack : Beyond_Gamepla
     private sealed class Beyond_Gameplay_CheckLevelScriptStageForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckLevelScriptStageForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckLevelScriptStageForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckLevelScriptStageForMemoryPack value)
         {
             Beyond_Gameplay_CheckLevelScriptStageForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -160,7 +160,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageForMemoryPack : Beyond_Gamepla
     /// 反序列化，只解析必要数据，需要和Serialize方法的序列化顺序保持一致
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckLevelScriptStageForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckLevelScriptStageForMemoryPack value)
     {
         reader.ReadObjectHeader(out var count);
         // Headers with more than 12 members throw; the four reads below then consume fields in a

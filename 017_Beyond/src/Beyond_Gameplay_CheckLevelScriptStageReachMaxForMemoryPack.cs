@@ -108,7 +108,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack : Beyond
     /// </summary>
     public class Beyond_Gameplay_CheckLevelScriptStageReachMaxFormatter : MemoryPackFormatter<CheckLevelScriptStageReachMax>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckLevelScriptStageReachMax value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckLevelScriptStageReachMax value)
         {
             var tmp = new Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack();
             // A caller-supplied instance is reused and overwritten; without one, the field writes
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack value)
         {
             Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack : Beyond
     /// 反序列化，只解析必要数据，需要和Serialize方法的序列化顺序保持一致
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack value)
     {
         reader.ReadObjectHeader(out var count);
         // The header may list at most 12 members; a larger count throws before any field is read.

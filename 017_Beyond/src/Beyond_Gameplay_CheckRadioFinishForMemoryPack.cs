@@ -107,7 +107,7 @@ public class Beyond_Gameplay_CheckRadioFinishForMemoryPack : Beyond_Gameplay_Gam
 	
 	[MemoryPack.Internal.PreserveAttribute]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckRadioFinishForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckRadioFinishForMemoryPack value)
 	{
 		try{
 			value = new Beyond_Gameplay_CheckRadioFinishForMemoryPack();
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_CheckRadioFinishForMemoryPack : Beyond_Gameplay_Gam
 	public class Beyond_Gameplay_CheckRadioFinishFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckRadioFinish>
 	{
 
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckRadioFinish value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckRadioFinish value)
 		{
 			try {
                 value = new global::Beyond.Gameplay.CheckRadioFinish();

@@ -70,7 +70,7 @@ public class Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack : Beyond_Gamepla
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack value)
     {
     }
 
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack : Beyond_Gamepla
     private sealed class Beyond_Gameplay_CheckRemoteCommFinishForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_CheckRemoteCommFinishForMemoryPack : Beyond_Gamepla
     /// </summary>
     public class Beyond_Gameplay_CheckRemoteCommFinishFormatter : MemoryPackFormatter<CheckRemoteCommFinish>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckRemoteCommFinish value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckRemoteCommFinish value)
         {
         }
     }

@@ -72,7 +72,7 @@ public class Beyond_Gameplay_CheckRepairBuildingForMemoryPack : Beyond_Gameplay_
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckRepairBuildingForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckRepairBuildingForMemoryPack value)
     {
     }
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_CheckRepairBuildingForMemoryPack : Beyond_Gameplay_
     private sealed class Beyond_Gameplay_CheckRepairBuildingForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckRepairBuildingForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckRepairBuildingForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckRepairBuildingForMemoryPack value)
         {
         }
     }
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_CheckRepairBuildingForMemoryPack : Beyond_Gameplay_
     /// </summary>
     public class Beyond_Gameplay_CheckRepairBuildingFormatter : MemoryPackFormatter<CheckRepairBuilding>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckRepairBuilding value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckRepairBuilding value)
         {
         }
     }

@@ -106,7 +106,7 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 	
 	[MemoryPack.Internal.PreserveAttribute]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckScanInteractiveForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckScanInteractiveForMemoryPack value)
 	{
 		try{
 			value = new Beyond_Gameplay_CheckScanInteractiveForMemoryPack();
@@ -145,7 +145,7 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 	public class Beyond_Gameplay_CheckScanInteractiveFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckScanInteractive>
 	{
 
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckScanInteractive value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckScanInteractive value)
 		{
 			try {
                 value = new global::Beyond.Gameplay.CheckScanInteractive();

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack : Beyond_Gam
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack value)
     {
     }
 
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack value)
         {
         }
     }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_CheckScriptTaskStateEqualForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_CheckScriptTaskStateEqualFormatter : MemoryPackFormatter<CheckScriptTaskStateEqual>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckScriptTaskStateEqual value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckScriptTaskStateEqual value)
         {
         }
     }

@@ -114,7 +114,7 @@ public class Beyond_Gameplay_CheckSettlementLevelForMemoryPack : Beyond_Gameplay
 	
 	[MemoryPack.Internal.PreserveAttribute]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckSettlementLevelForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSettlementLevelForMemoryPack value)
 	{
 		try{
 			value = new Beyond_Gameplay_CheckSettlementLevelForMemoryPack();
@@ -159,7 +159,7 @@ public class Beyond_Gameplay_CheckSettlementLevelForMemoryPack : Beyond_Gameplay
 	public class Beyond_Gameplay_CheckSettlementLevelFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckSettlementLevel>
 	{
 
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckSettlementLevel value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckSettlementLevel value)
 		{
 			try {
                 value = new global::Beyond.Gameplay.CheckSettlementLevel();

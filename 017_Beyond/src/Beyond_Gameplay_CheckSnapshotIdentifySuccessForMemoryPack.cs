@@ -102,7 +102,7 @@ public class Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack : Beyond_
 	
 	[MemoryPack.Internal.PreserveAttribute]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack value)
 	{
 		try{
 			value = new Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack();
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack : Beyond_
 	public class Beyond_Gameplay_CheckSnapshotIdentifySuccessFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckSnapshotIdentifySuccess>
 	{
 
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckSnapshotIdentifySuccess value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckSnapshotIdentifySuccess value)
 		{
 			try {
                 value = new global::Beyond.Gameplay.CheckSnapshotIdentifySuccess();

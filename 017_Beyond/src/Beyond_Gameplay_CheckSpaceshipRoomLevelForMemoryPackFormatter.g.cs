@@ -10,7 +10,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
 {
     public class Beyond_Gameplay_CheckSpaceshipRoomLevelFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomLevel>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomLevel value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomLevel value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack();
             wrapper.InitInstance(value);
@@ -24,7 +24,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
     private sealed class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
     {
         var __instance = value.__instance;
         

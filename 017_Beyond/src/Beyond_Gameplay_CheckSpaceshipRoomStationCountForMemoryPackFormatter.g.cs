@@ -10,7 +10,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
 {
     public class Beyond_Gameplay_CheckSpaceshipRoomStationCountFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomStationCount>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomStationCount value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomStationCount value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack();
             wrapper.InitInstance(value);
@@ -24,7 +24,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
     {
         var __instance = value.__instance;
         

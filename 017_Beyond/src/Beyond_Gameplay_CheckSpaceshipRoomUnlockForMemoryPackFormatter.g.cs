@@ -10,7 +10,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
 {
     public class Beyond_Gameplay_CheckSpaceshipRoomUnlockFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomUnlock>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomUnlock value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomUnlock value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack();
             wrapper.InitInstance(value);
@@ -24,7 +24,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
     {
         var __instance = value.__instance;
         

@@ -10,7 +10,7 @@ public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gamepla
 {
     public class Beyond_Gameplay_CheckTalkOptionFinishFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckTalkOptionFinish>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckTalkOptionFinish value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckTalkOptionFinish value)
         {
             var wrapper = new Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack();
             wrapper.InitInstance(value);
@@ -24,7 +24,7 @@ public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gamepla
     private sealed class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack value)
         {
             Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gamepla
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack value)
     {
         var __instance = value.__instance;
         

@@ -70,7 +70,7 @@ public class Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack value)
     {
     }
 
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack : Beyond_G
     /// </summary>
     public class Beyond_Gameplay_CheckTrunkFinishInCurDialogFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckTrunkFinishInCurDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckTrunkFinishInCurDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckTrunkFinishInCurDialog value)
         {
         }
     }
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckTrunkFinishInCurDialogForMemoryPack value)
         {
         }
     }

@@ -67,7 +67,7 @@ public class Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack : Beyond_Game
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack value)
     {
     }
 
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack : Beyond_Game
     /// </summary>
     public class Beyond_Gameplay_CheckWeaponGachaPoolOpenFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckWeaponGachaPoolOpen>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckWeaponGachaPoolOpen value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckWeaponGachaPoolOpen value)
         {
         }
     }
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckWeaponGachaPoolOpenForMemoryPack value)
         {
         }
     }

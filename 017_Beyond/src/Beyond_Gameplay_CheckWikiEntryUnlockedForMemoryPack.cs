@@ -67,7 +67,7 @@ public class Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack : Beyond_Gamepl
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack value)
     {
     }
 
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack : Beyond_Gamepl
     /// </summary>
     public class Beyond_Gameplay_CheckWikiEntryUnlockedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckWikiEntryUnlocked>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckWikiEntryUnlocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckWikiEntryUnlocked value)
         {
         }
     }
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CheckWikiEntryUnlockedForMemoryPack value)
         {
         }
     }

@@ -101,7 +101,7 @@ public class Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack : Beyond_Game
     }
     
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack value)
     {
         // Only base-class data is read via this upcast; the operator, reverse flag and
         // sub-conditions are not read in this method.
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack : Beyond_Game
     
     public class Beyond_Gameplay_CombinedConditionRuntimeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CombinedConditionRuntime>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CombinedConditionRuntime value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CombinedConditionRuntime value)
         {
             // Wraps the caller's object so the reader fills it in place.
             var wrapped = new Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack() { __instance = value };
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack : Beyond_Game
     sealed class Beyond_Gameplay_CombinedConditionRuntimeForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack value)
         {
             global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack.Deserialize(ref reader, ref value!);
         }

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : B
     #region DeFormatter_Method
 
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack value)
     {
         // Reuses the wrapper passed in, and creates one only when it is null.
         if (value == null) value = new Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack();
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : B
     /// </summary>
     public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeFormatter : MemoryPackFormatter<Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode value)
         {
             if (value == null)
             {
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : B
     sealed class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack.Deserialize(ref reader, ref value);
 

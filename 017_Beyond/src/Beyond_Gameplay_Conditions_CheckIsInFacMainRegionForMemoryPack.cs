@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Be
     #region DeFormatter_Method
 
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack value)
     {
         // A non-null target is filled in place instead of replaced.
         if (value == null) value = new Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack();
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Be
     /// </summary>
     public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionFormatter : MemoryPackFormatter<Beyond.Gameplay.Conditions.CheckIsInFacMainRegion>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.CheckIsInFacMainRegion value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.CheckIsInFacMainRegion value)
         {
             if (value == null)
             {
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Be
     sealed class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack.Deserialize(ref reader, ref value);
 

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack : Beyo
     #region DeFormatter_Method
 
     [MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack value)
     {
         // Creates a wrapper only when none was supplied.
         if (value == null) value = new Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack();
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeFormatter : MemoryPackFormatter<Beyond.Gameplay.Conditions.CheckIsInFactoryMode>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.CheckIsInFactoryMode value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.CheckIsInFactoryMode value)
         {
             if (value == null)
             {
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack.Deserialize(ref reader, ref value);
 

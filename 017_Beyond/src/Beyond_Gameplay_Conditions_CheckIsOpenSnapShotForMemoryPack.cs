@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack : Beyon
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack value)
     {
         reader.ReadValue(ref value);
     }
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack value)
         {
             // A fresh wrapper is always created, so any object passed in through value is
             // discarded.

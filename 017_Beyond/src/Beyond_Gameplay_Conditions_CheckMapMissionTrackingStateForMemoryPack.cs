@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPac
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack value)
     {
         reader.ReadValue(ref value);
     }
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPac
     private sealed class Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack value)
         {
             // The reader always starts from a new wrapper and ignores the incoming value.
             value = new Beyond_Gameplay_Conditions_CheckMapMissionTrackingStateForMemoryPack();

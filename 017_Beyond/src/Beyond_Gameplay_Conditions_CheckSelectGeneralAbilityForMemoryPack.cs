@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack value)
     {
         reader.ReadValue(ref value);
     }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack :
     private sealed class Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack value)
         {
             // The incoming value is replaced by a new wrapper on every call.
             value = new Beyond_Gameplay_Conditions_CheckSelectGeneralAbilityForMemoryPack();

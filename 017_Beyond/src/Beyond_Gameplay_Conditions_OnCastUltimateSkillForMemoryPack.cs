@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack : Beyon
 {
     public class Beyond_Gameplay_Conditions_OnCastUltimateSkillFormatter : MemoryPackFormatter<OnCastUltimateSkill>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnCastUltimateSkill value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnCastUltimateSkill value)
         {
         }
     }
@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack : Beyon
         /// through the formatter provider.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack : Beyon
 
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCastUltimateSkillForMemoryPack value)
     {
         // Replaces the instance on the caller's wrapper with the one from a freshly read wrapper;
         // the wrapper passed in by ref must not be null.

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack : Beyo
 {
     public class Beyond_Gameplay_Conditions_OnCharBreakPanelOpenFormatter : MemoryPackFormatter<OnCharBreakPanelOpen>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnCharBreakPanelOpen value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnCharBreakPanelOpen value)
         {
         }
     }
@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack : Beyo
         /// through the formatter provider.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack : Beyo
 
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCharBreakPanelOpenForMemoryPack value)
     {
         // Replaces the instance on the caller's wrapper with the one from a freshly read wrapper;
         // the wrapper passed in by ref must not be null.

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack :
 {
     public class Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishFormatter : MemoryPackFormatter<OnCharInfoModelInitFinish>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnCharInfoModelInitFinish value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnCharInfoModelInitFinish value)
         {
         }
     }
@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack :
         /// through the formatter provider.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack :
 
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnCharInfoModelInitFinishForMemoryPack value)
     {
         // Replaces the instance on the caller's wrapper with the one from a freshly read wrapper;
         // the wrapper passed in by ref must not be null.

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack : Beyond_
 {
     public class Beyond_Gameplay_Conditions_OnComboSkillReadyFormatter : MemoryPackFormatter<OnComboSkillReady>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnComboSkillReady value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnComboSkillReady value)
         {
         }
     }
@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack : Beyond_
         /// through the formatter provider.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack : Beyond_
 
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnComboSkillReadyForMemoryPack value)
     {
         // Replaces the instance on the caller's wrapper with the one from a freshly read wrapper;
         // the wrapper passed in by ref must not be null.

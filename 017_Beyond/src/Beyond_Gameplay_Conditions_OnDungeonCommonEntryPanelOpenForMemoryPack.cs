@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     /// would misalign every value that follows in the stream.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack value)
     {
         (value.__instance as OnDungeonCommonEntryPanelOpen).___dungeonSeriesId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
         (value.__instance as OnDungeonCommonEntryPanelOpen).___needWaitAnimation__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     /// </summary>
     public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen value)
         {
             Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen, global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack>(ref value));
         }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     private sealed class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -62,7 +62,7 @@ public class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack : Beyond_Gam
     /// Empty on purpose: the condition has no fields here, so nothing is consumed from the reader.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack value)
     {
     }
 
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Conditions_OnEnterMainHudFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnEnterMainHud>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Conditions.OnEnterMainHud value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnEnterMainHud value)
         {
             Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnEnterMainHud, global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack>(ref value));
         }
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     /// point.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack value)
     {
         (value.__instance as OnFacChooseItemInUnloader).___itemId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
     }
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     /// </summary>
     public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader value)
         {
             Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader, global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack>(ref value));
         }
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     private sealed class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     /// Read order is isEndPoint then position; this must match the order the data was written in.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack value)
     {
         (value.__instance as OnFacConveyorOperated).___isEndPoint__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
         (value.__instance as OnFacConveyorOperated).___position__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector2Int>>();
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacConveyorOperated>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Conditions.OnFacConveyorOperated value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacConveyorOperated value)
         {
             Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacConveyorOperated, global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack>(ref value));
         }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack.Deserialize(ref reader, ref value);
         }

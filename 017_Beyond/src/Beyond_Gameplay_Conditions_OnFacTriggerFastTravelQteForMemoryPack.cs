@@ -33,10 +33,10 @@ public class Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack :
     [Preserve]
     public static void RegisterFormatter() { }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack value) { }
     public class Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteFormatter : MemoryPackFormatter<OnFacTriggerFastTravelQte>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnFacTriggerFastTravelQte value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnFacTriggerFastTravelQte value) { }
     }
 
     /// <summary>
@@ -46,6 +46,6 @@ public class Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack :
     sealed class Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacTriggerFastTravelQteForMemoryPack value) { }
     }
 }

@@ -32,10 +32,10 @@ public class Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack : Beyond_Gam
     [Preserve]
     public static void RegisterFormatter() { }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack value) { }
     public class Beyond_Gameplay_Conditions_OnFacZeroPowerFormatter : MemoryPackFormatter<OnFacZeroPower>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnFacZeroPower value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnFacZeroPower value) { }
     }
 
     /// <summary>
@@ -45,6 +45,6 @@ public class Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack : Beyond_Gam
     sealed class Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacZeroPowerForMemoryPack value) { }
     }
 }

@@ -41,16 +41,16 @@ public class Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack : Bey
     [Preserve]
     public static void RegisterFormatter() { }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack value) { }
     public class Beyond_Gameplay_Conditions_OnGeneralAbilityHoverFormatter : MemoryPackFormatter<OnGeneralAbilityHover>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnGeneralAbilityHover value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnGeneralAbilityHover value) { }
     }
 
     [Preserve]
     sealed class Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnGeneralAbilityHoverForMemoryPack value) { }
     }
 }

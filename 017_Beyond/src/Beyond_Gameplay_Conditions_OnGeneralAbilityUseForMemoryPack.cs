@@ -32,10 +32,10 @@ public class Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack : Beyon
     [Preserve]
     public static void RegisterFormatter() { }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack value) { }
     public class Beyond_Gameplay_Conditions_OnGeneralAbilityUseFormatter : MemoryPackFormatter<OnGeneralAbilityUse>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnGeneralAbilityUse value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnGeneralAbilityUse value) { }
     }
 
     /// <summary>
@@ -46,6 +46,6 @@ public class Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack : Beyon
     sealed class Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnGeneralAbilityUseForMemoryPack value) { }
     }
 }

@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack 
 
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack value)
     {
         // A leading non-zero byte marks a null entry: nothing more is read and value is left as
         // passed in, null or not.
@@ -158,7 +158,7 @@ public class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack 
         /// <summary>
         /// Reads no bytes from the stream; it only makes sure a non-null object exists.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.OnLiquidInteractInDumpMode value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.OnLiquidInteractInDumpMode value)
         {
             if (value == null)
             {            
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack 
     private sealed class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack : Beyond_
 
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack value)
     {
         // A non-zero first byte means the entry is null, so the method returns without reading the
         // body.
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack : Beyond_
         /// <summary>
         /// Consumes no bytes; it only supplies an object when none was given.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.OnMailHasLostItem value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.OnMailHasLostItem value)
         {
             if (value == null)
             {            
@@ -166,7 +166,7 @@ public class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack : B
 
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack value)
     {
         // A non-zero byte marks null; then the body, including the interrupt param, is not read.
         byte isNull = 0;
@@ -166,7 +166,7 @@ public class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack : B
 
     public class Beyond_Gameplay_Conditions_OnMainHudActionFinishedFormatter : MemoryPackFormatter<Beyond.Gameplay.Conditions.OnMainHudActionFinished>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.OnMainHudActionFinished value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.OnMainHudActionFinished value)
         {
             if (value == null)
             {            
@@ -185,7 +185,7 @@ public class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack : B
     private sealed class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack.Deserialize(ref reader, ref value);
         }

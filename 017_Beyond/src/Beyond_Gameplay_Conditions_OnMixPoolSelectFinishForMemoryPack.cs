@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack : Bey
 
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack value)
     {
         // A non-zero leading byte means null, and the method returns before reading the instance.
         byte isNull = 0;
@@ -146,7 +146,7 @@ public class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack : Bey
         /// <summary>
         /// Reads nothing from the stream; the condition has no serialized fields.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Conditions.OnMixPoolSelectFinish value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Conditions.OnMixPoolSelectFinish value)
         {
             if (value == null)
             {            
@@ -160,7 +160,7 @@ public class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack value)
         {
             Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack.Deserialize(ref reader, ref value);
         }

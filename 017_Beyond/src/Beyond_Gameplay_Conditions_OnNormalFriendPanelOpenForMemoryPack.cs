@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : g
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack? value)
+    public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack? value)
     {
         // A null header yields a null value and reads nothing more.
         if (!reader.TryReadObjectHeader(out var count))

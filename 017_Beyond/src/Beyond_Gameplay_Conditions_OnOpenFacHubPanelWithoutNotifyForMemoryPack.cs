@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryP
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack? value)
+    public static new void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack? value)
     {
         // A null header yields a null value and reads nothing more.
         if (!reader.TryReadObjectHeader(out var count))

@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_Core_Abilities_Condition_CheckAttributeForM
 
     public class Beyond_Gameplay_Core_Abilities_Condition_CheckAttributeFormatter : MemoryPackFormatter<CheckAttribute>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckAttribute value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckAttribute value)
         {
             // Fields are restored in stored order: attribute type, compare type, value. Each is
             // preceded by its own object header.

@@ -87,7 +87,7 @@ public partial class Beyond_Gameplay_Core_Abilities_Condition_CheckCurHpRatioFor
 
     public class Beyond_Gameplay_Core_Abilities_Condition_CheckCurHpRatioFormatter : MemoryPackFormatter<CheckCurHpRatio>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CheckCurHpRatio value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckCurHpRatio value)
         {
             // Fields are restored in stored order: compare type, then value. The first header and
             // field are read even when the count is zero.

@@ -117,7 +117,7 @@ public partial class Beyond_Gameplay_Core_AbilityDataForMemoryPack : Beyond.Memo
     /// </summary>
     public class Beyond_Gameplay_Core_AbilityDataFormatter: MemoryPackFormatter<Beyond.Gameplay.Core.AbilityData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.AbilityData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.AbilityData value)
         {
             Beyond_Gameplay_Core_AbilityDataForMemoryPack rentValue = new Beyond_Gameplay_Core_AbilityDataForMemoryPack(); 
           reader.ReadValue(ref rentValue);
@@ -130,7 +130,7 @@ public partial class Beyond_Gameplay_Core_AbilityDataForMemoryPack : Beyond.Memo
     sealed class Beyond_Gameplay_Core_AbilityDataForMemoryPackFormatter: MemoryPackFormatter<Beyond_Gameplay_Core_AbilityDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilityDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilityDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_AbilityDataForMemoryPack.Deserialize(ref reader, ref value);
         }

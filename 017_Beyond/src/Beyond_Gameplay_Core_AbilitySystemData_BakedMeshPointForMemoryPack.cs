@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack? value)
     {
         // Dispatch on the next sequence type: registered formatter, polymorphic lookup by stored
         // type, or in-place fill.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack 
 
     public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointFormatter : MemoryPackFormatter<AbilitySystemData.BakedMeshPoint>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref AbilitySystemData.BakedMeshPoint? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AbilitySystemData.BakedMeshPoint? value)
         {
             var lengthAndTag = reader.ReadSequenceStartHeader(out int length);
 
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack 
     private sealed class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack? value)
         {
             Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
     /// 被框架回调，由 RegisterFormatter 注册的 Formatter 回调到
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ActionGroupDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ActionGroupDataForMemoryPack value)
     {
         // Reading is left to the ActionGroupData formatter; the wrapper only stores the result.
         value.InitInstance(reader.DeserializePackable<ActionGroupData>());
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
         /// <summary>
         /// 核心反序列化方法
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref ActionGroupData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ActionGroupData value)
         {
             // Header 0 builds an empty group, -1 goes to AttemptError, and anything else reads
             // both lists.
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
     private sealed class Beyond_Gameplay_Core_ActionGroupDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ActionGroupDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ActionGroupDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ActionGroupDataForMemoryPack value)
         {
             // Each read starts from a new wrapper instance.
             value = new Beyond_Gameplay_Core_ActionGroupDataForMemoryPack();

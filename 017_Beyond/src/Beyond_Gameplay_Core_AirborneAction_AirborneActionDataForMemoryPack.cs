@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack
     [Preserve]
     public static void RegisterFormatter(){}
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader,ref Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack value){}
+    public static void Deserialize(ref MemoryPackReader reader,scoped ref Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack value){}
 
     /// <summary>
     /// Formatter for the live AirborneActionData type, reached through the Nino alias; it is kept
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataFormatter : MemoryPackFormatter<Nino.AirborneActionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Nino.AirborneActionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Nino.AirborneActionData value)
         {
             return;
         }
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack
     private sealed class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack value)
         {
         }
     }

@@ -38,14 +38,14 @@ public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_
     [Preserve]
     public static void RegisterFormatter(){}
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader,ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value){}
+    public static void Deserialize(ref MemoryPackReader reader,scoped ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value){}
 
     /// <summary>
     /// Formatter for the live Data type, reached through the Nino alias.
     /// </summary>
     public class Beyond_Gameplay_Core_AllowNextSkillAction_DataFormatter : MemoryPackFormatter<Nino.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Nino.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Nino.Data value)
         {
             return;
         }
@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_
     private sealed class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value)
         {
         }
     }

@@ -35,7 +35,7 @@ public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMem
     [Preserve]
     public static void RegisterFormatter(){}
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader,ref Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack value){}
+    public static void Deserialize(ref MemoryPackReader reader,scoped ref Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack value){}
 
     /// <summary>
     /// Formatter for the live Data type, reached through the Nino alias; it is kept apart from the
@@ -43,7 +43,7 @@ public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMem
     /// </summary>
     public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataFormatter : MemoryPackFormatter<Nino.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Nino.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Nino.Data value)
         {
             return;
         }
@@ -55,7 +55,7 @@ public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMem
     private sealed class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack value)
         {
         }
     }

@@ -70,7 +70,7 @@ public partial class Beyond_Gameplay_Core_AnimatorParamActionForMemoryPack : IMe
     private sealed class Beyond_Gameplay_Core_AnimatorParamActionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AnimatorParamActionForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AnimatorParamActionForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AnimatorParamActionForMemoryPack value)
         {
 
             // Fills the existing wrapper through its write-only setters instead of building a new
@@ -81,7 +81,7 @@ public partial class Beyond_Gameplay_Core_AnimatorParamActionForMemoryPack : IMe
 
     public class Beyond_Gameplay_Core_AnimatorParamActionFormatter : MemoryPackFormatter<AnimatorParamAction>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref AnimatorParamAction value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimatorParamAction value)
         {
 
             // Tag 0 keeps the current value; any other tag throws InvalidOperationException.

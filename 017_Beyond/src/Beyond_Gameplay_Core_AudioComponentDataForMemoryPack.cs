@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Core_AudioComponentDataForMemoryPack : Beyond_Gamep
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack value)
 	{
 		value = new Beyond_Gameplay_Core_AudioComponentDataForMemoryPack();
 		value.GetValue();
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Core_AudioComponentDataForMemoryPack : Beyond_Gamep
 
 	public class Beyond_Gameplay_Core_AudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AudioComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.AudioComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.AudioComponentData value)
 		{
 			// If the ring-checked read fails, value is left exactly as the caller passed it.
 			if (reader.ReadUnmanagedWithRingCheck(out global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack _detergent))
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Core_AudioComponentDataForMemoryPack : Beyond_Gamep
 	private sealed class Beyond_Gameplay_Core_AudioComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack value)
 		{
 			value = new global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack();
 			Beyond_Gameplay_Core_AudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack : Beyond_Bl
     /// read, so no field from the base wrapper is filled in.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack value)
     {
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_Core_BlackboardImpactValueFormatter>();
         value = new Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack();

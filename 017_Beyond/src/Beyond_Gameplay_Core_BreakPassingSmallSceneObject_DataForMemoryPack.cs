@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Core_BreakPassingSmallSceneObject_DataForMemoryPack
 	/// receive a new one.
 	/// </summary>
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BreakPassingSmallSceneObject_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BreakPassingSmallSceneObject_DataForMemoryPack value)
 	{
 	}
 

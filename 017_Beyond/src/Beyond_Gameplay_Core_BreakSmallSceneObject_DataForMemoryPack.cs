@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_BreakSmallSceneObject_DataForMemoryPack : Beyo
 	}
 
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BreakSmallSceneObject_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BreakSmallSceneObject_DataForMemoryPack value)
 	{
 	}
 

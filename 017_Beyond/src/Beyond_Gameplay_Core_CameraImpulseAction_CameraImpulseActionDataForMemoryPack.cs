@@ -257,7 +257,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::MemoryPack.Internal.PreserveAttribute]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x6003E69")]
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0DA0", Offset = "0x8CBF7A0", VA = "0x8CC0DA0")]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack value)
     {
     }
 

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionD
     private sealed class Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionDataForMemoryPack value)
         {
 
             // Delegates to the wrapper's own static Deserialize, which fills an existing wrapper's
@@ -87,7 +87,7 @@ public partial class Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionD
 
     public class Beyond_Gameplay_Core_CameraImpulseAction_ImpulseDefinitionDataFormatter : MemoryPackFormatter<ImpulseDefinitionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ImpulseDefinitionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ImpulseDefinitionData value)
         {
 
             // Only union tag 0 is accepted, and it keeps the existing value unchanged; any other

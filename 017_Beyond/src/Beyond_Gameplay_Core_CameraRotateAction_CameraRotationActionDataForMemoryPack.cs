@@ -236,7 +236,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::MemoryPack.Internal.PreserveAttribute]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x6003E7E")]
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC2500", Offset = "0x8CC0F00", VA = "0x8CC2500")]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
     {
     }
 

@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack : Bey
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack value)
 	{
 		value = new Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack();
 		value.GetValue();
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack : Bey
 
 	public class Beyond_Gameplay_Core_CharacterAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.CharacterAudioComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.CharacterAudioComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.CharacterAudioComponentData value)
 		{
 			// When the ring-checked read returns false, MemberSerialize is skipped and value stays
 			// unchanged.
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack : Bey
 	private sealed class Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack value)
 		{
 			value = new global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack();
 			Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);

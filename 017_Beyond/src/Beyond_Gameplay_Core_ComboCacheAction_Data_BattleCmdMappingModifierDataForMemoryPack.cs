@@ -53,7 +53,7 @@ public class Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifier
 	public class Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifierDataFormatter : MemoryPackFormatter<BattleCmdMappingModifierData>
 	{
 
-		public override void Deserialize (ref MemoryPackReader reader, ref BattleCmdMappingModifierData value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref BattleCmdMappingModifierData value) 
 		{
 		}
 	}
@@ -66,7 +66,7 @@ public class Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifier
 	{
 
 		[Preserve]
-		public override void Deserialize (ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifierDataForMemoryPack value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifierDataForMemoryPack value) 
 		{
 		}
 	}
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifier
 	/// replaced with a new wrapper.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifierDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ComboCacheAction_Data_BattleCmdMappingModifierDataForMemoryPack value)
 	{
 	}
 }

@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack : Bey
 	/// instance or receive a new one.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack value)
 	{
 	}
 
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack : Bey
 	/// </summary>
 	public class Beyond_Gameplay_Core_Conditions_BlackboardBuffIdFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.Conditions.BlackboardBuffId>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.Conditions.BlackboardBuffId value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.Conditions.BlackboardBuffId value)
 		{
 		}
 	}
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack : Bey
 	private sealed class Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Conditions_BlackboardBuffIdForMemoryPack value)
 		{
 		}
 	}

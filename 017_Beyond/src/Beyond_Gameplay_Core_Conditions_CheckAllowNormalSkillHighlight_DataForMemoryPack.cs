@@ -66,7 +66,7 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack? value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack? value)
 	{
 		// A header that cannot be read ends the read without creating an object.
 		if (!reader.TryReadObjectHeader(out var __count))
@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
         /// Reads the wrapper, swaps in the caller's object, runs the hooks, and hands back that
         /// same object. A null value becomes the target as passed.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.Conditions.CheckAllowNormalSkillHighlight.Data? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.Conditions.CheckAllowNormalSkillHighlight.Data? value)
         {
             /* 数据读取 */
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack>();
@@ -115,7 +115,7 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
     private sealed class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack>
     {
         [PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack? value)
         {
             // Delegates so both registration paths share the same checks.
             Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack.Deserialize(ref reader, ref value);

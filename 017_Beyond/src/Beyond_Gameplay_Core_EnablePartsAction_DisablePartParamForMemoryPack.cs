@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPac
     /// even if Init never ran.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack value)
     {
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamFormatter>();
         // Each call replaces the caller's value with a fresh wrapper rather than filling in the

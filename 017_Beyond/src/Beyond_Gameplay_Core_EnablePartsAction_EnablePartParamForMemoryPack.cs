@@ -146,7 +146,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack
     /// to use.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack value)
     {
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamFormatter>();
         value = new Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack();

@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack : Beyond_
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack value)
 	{
 		value = new Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack();
 		value.GetValue();
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack : Beyond_
 
 	public class Beyond_Gameplay_Core_EnemyAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EnemyAudioComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.EnemyAudioComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.EnemyAudioComponentData value)
 		{
 			// A failed ring-checked read leaves value untouched.
 			if (reader.ReadUnmanagedWithRingCheck(out global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack _detergent))
@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack : Beyond_
 	private sealed class Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack value)
 		{
 			value = new global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack();
 			Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);

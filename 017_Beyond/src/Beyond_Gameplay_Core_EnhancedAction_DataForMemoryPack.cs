@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack : Beyond_Game
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack? value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack? value)
         {
             // Requires a count of exactly 1, although the vulnerable wrapper on the same base
             // requires 3.
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack : Beyond_Game
             /// <summary>
             /// Accepts only a count of 1; value is returned unchanged.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref EnhancedAction.Data? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref EnhancedAction.Data? value)
             {
                 reader.ReadObjectHeader(out var count);
                 switch (count)
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack : Beyond_Game
         private sealed class Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack? value)
             {
                 // Returns on a count of 1; every other count throws.
                 reader.ReadObjectHeader(out var count);

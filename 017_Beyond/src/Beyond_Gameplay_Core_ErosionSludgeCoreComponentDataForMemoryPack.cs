@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value) {
         // The base part is always read first because it comes first in the stream. Reading this
         // type's fields before it would shift every later field.
         global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData __valueInstance;
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
 
     public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData value)
         {
             // A null marker takes one byte. It is skipped and value is left as it was, not set to
             // null.
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
         /// reuse rules.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

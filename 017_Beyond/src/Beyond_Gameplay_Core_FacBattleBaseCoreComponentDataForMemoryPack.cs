@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack value) {
         // The base part is always read first because it comes first in the stream. Reading this
         // type's fields before it would shift every later field.
         global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData __valueInstance;
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : 
 
     public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData value)
         {
             // A null marker takes one byte. It is skipped and value is left as it was, not set to
             // null.
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : 
         /// reuse rules.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value) {
         // The base part is always read first because it comes first in the stream. Reading this
         // type's fields before it would shift every later field.
         global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData __valueInstance;
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
 
     public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData value)
         {
             // A null marker takes one byte. It is skipped and value is left as it was, not set to
             // null.
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
         /// reuse rules.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -51,7 +51,7 @@ public class Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack : IMemoryPackDeSe
 	public class Beyond_Gameplay_Core_GlobalBuffInputFormatter : MemoryPackFormatter<GlobalBuffInput>
 	{
 
-		public override void Deserialize (ref MemoryPackReader reader, ref GlobalBuffInput value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref GlobalBuffInput value) 
 		{
 		}
 	}
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack : IMemoryPackDeSe
 	{
 
 		[Preserve]
-		public override void Deserialize (ref MemoryPackReader reader, ref Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack value) 
 		{
 		}
 	}
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack : IMemoryPackDeSe
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GlobalBuffInputForMemoryPack value)
 	{
 	}
 }

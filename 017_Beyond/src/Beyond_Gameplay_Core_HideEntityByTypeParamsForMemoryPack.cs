@@ -93,14 +93,14 @@ public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
 	{
 		reader.ReadValue(ref value.__instance);
 	}
 
 	public class Beyond_Gameplay_Core_HideEntityByTypeParamsFormatter : MemoryPackFormatter<HideEntityByTypeParams>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref HideEntityByTypeParams value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref HideEntityByTypeParams value)
 		{
 			// A new wrapper per call keeps deserialization reentrant; nested reads of the same
 			// type do not share state.
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::
 	private sealed class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
 		{
 			Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -82,7 +82,7 @@ public partial class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponent
     /// </summary>
     public class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataFormatter : MemoryPackFormatter<IntCoreTwoStateElectricManualComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref IntCoreTwoStateElectricManualComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref IntCoreTwoStateElectricManualComponentData value)
         {
             Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack tmp = new Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack();
             // The stream is read into the temporary wrapper before the target is touched, so a
@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponent
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack value)
     {
       // Gives the caller a non-null wrapper even when it passed null.
       value ??= new Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack();
@@ -119,7 +119,7 @@ public partial class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponent
     sealed class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack value)
         {
           Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

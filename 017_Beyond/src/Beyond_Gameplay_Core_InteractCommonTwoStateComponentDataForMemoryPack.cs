@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_InteractCommonTwoStateComponentDataForMemoryPa
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractCommonTwoStateComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractCommonTwoStateComponentDataForMemoryPack value)
 	{
 	}
 }

@@ -59,7 +59,7 @@ public partial class Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemory
     }
     public class Beyond_Gameplay_Core_InteractiveAudioComponentDataFormatter : MemoryPackFormatter<InteractiveAudioComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveAudioComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveAudioComponentData value)
         {
             // Consumes the version header first, so the field reads that follow start at the right
             // place.
@@ -82,8 +82,8 @@ public partial class Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemory
     private sealed class Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);
 }

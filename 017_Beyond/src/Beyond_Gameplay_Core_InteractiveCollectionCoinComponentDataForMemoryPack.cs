@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_InteractiveCollectionCoinComponentDataForMemor
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCollectionCoinComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCollectionCoinComponentDataForMemoryPack value)
 	{
 	}
 }

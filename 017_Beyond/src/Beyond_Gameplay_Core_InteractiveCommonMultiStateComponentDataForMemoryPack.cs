@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_InteractiveCommonMultiStateComponentDataForMem
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCommonMultiStateComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCommonMultiStateComponentDataForMemoryPack value)
 	{
 	}
 }

@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_InteractiveCommonPerformComponentDataForMemory
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCommonPerformComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCommonPerformComponentDataForMemoryPack value)
 	{
 	}
 }

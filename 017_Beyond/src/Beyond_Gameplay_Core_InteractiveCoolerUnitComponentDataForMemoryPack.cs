@@ -62,7 +62,7 @@ public class Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPac
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPack value)
 	{
 	}
 
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPac
 	/// </summary>
 	public class Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataFormatter : MemoryPackFormatter<InteractiveCoolerUnitComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref InteractiveCoolerUnitComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveCoolerUnitComponentData value)
 		{
 		}
 	}
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPac
 	private sealed class Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCoolerUnitComponentDataForMemoryPack value)
 		{
 		}
 	}

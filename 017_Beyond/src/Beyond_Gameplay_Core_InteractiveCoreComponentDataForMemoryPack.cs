@@ -166,7 +166,7 @@ public abstract class Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemory
 	// the wrapper.
 	public class Beyond_Gameplay_Core_InteractiveCoreComponentDataFormatter : MemoryPackFormatter<InteractiveCoreComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref InteractiveCoreComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveCoreComponentData value)
 		{
 		}
 	}
@@ -181,7 +181,7 @@ public abstract class Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemory
 		/// IL2CPP, where it is reached only through registration and would otherwise look unused.
 		/// </summary>
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack value)
 		{
 		}
 

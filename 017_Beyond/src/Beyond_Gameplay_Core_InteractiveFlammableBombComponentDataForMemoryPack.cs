@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemory
     /// Reads the wrapper from the reader into value, which is passed by ref.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPack value)
     {
     }
 
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemory
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataFormatter : MemoryPackFormatter<InteractiveFlammableBombComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveFlammableBombComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveFlammableBombComponentData value)
         {
         }
     }
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemory
     private sealed class Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveFlammableBombComponentDataForMemoryPack value)
         {
         }
     }

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPa
     /// Reads the wrapper from the reader into value, which is passed by ref.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPack value)
     {
     }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPa
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveHintPerformComponentDataFormatter : MemoryPackFormatter<InteractiveHintPerformComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveHintPerformComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveHintPerformComponentData value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPa
     private sealed class Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveHintPerformComponentDataForMemoryPack value)
         {
         }
     }

@@ -81,14 +81,14 @@ public class Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack
     [Preserve]
     public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack? value)
+    scoped ref Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack? value)
     {
         var instance = value.GetValue();
     }
 
     public class Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveLogicBaseComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.InteractiveLogicBaseComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveLogicBaseComponentData? value)
         {
             if (value != null)
             {
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack
     private sealed class Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPackFormatter : MemoryPackFormatter< Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack? value)
         {
             if (value != null)
             {

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemo
     [Preserve]
     public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack? value)
+    scoped ref Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack? value)
     {
         // Dereferences value without a check, so a null value throws here.
         var instance = value.GetValue();
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemo
 
     public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveLogicControllerComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.InteractiveLogicControllerComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveLogicControllerComponentData? value)
         {
             if (value != null)
             {
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemo
     private sealed class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPackFormatter : MemoryPackFormatter< Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack? value)
         {
             if (value != null)
             {

@@ -79,14 +79,14 @@ public class Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataF
     [Preserve]
     public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack? value)
+    scoped ref Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack? value)
     {
         var instance = value.GetValue();
     }
 
     public class Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveLogicHaveElectricBaseComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.InteractiveLogicHaveElectricBaseComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveLogicHaveElectricBaseComponentData? value)
         {
             if (value != null)
             {
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataF
     private sealed class Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPackFormatter : MemoryPackFormatter< Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack? value)
         {
             if (value != null)
             {

@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForM
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataFormatter : MemoryPackFormatter<InteractiveManualMovePlatformComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveManualMovePlatformComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveManualMovePlatformComponentData value)
         {
             
         }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForM
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForMemoryPack value)
         {
             
         }
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForM
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractiveManualMovePlatformComponentDataForMemoryPack value)
     {
         
     }

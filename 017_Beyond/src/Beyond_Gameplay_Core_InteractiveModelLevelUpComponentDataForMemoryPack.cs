@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryP
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataFormatter : MemoryPackFormatter<InteractiveModelLevelUpComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveModelLevelUpComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveModelLevelUpComponentData value)
         {
             
         }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryP
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryPack value)
         {
             
         }
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryP
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_InteractiveModelLevelUpComponentDataForMemoryPack value)
     {
         
     }

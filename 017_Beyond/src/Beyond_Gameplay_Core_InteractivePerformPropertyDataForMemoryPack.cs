@@ -48,7 +48,7 @@ public partial class Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemor
     }
     public class Beyond_Gameplay_Core_InteractivePerformPropertyDataFormatter : MemoryPackFormatter<InteractivePerformPropertyData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractivePerformPropertyData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractivePerformPropertyData value)
         {
             // Reads the version header before any field, keeping the reader aligned with the
             // stored layout.
@@ -67,8 +67,8 @@ public partial class Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemor
     private sealed class Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack.Deserialize(ref reader, ref value);
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack.Deserialize(ref reader, ref value);
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack.Deserialize(ref reader, ref value);
 }

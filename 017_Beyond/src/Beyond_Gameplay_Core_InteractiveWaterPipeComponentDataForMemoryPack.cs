@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack
     /// because nothing references it directly in compiled code.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack value)
     {
     }
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataFormatter : MemoryPackFormatter<InteractiveWaterPipeComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveWaterPipeComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveWaterPipeComponentData value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack
     private sealed class Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterPipeComponentDataForMemoryPack value)
         {
         }
     }

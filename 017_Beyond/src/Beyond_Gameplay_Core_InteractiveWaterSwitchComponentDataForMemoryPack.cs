@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPa
     /// see being referenced.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPack value)
     {
     }
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPa
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataFormatter : MemoryPackFormatter<InteractiveWaterSwitchComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveWaterSwitchComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveWaterSwitchComponentData value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPa
     private sealed class Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterSwitchComponentDataForMemoryPack value)
         {
         }
     }

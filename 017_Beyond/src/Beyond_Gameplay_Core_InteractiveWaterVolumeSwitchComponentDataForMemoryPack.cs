@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMe
     /// would otherwise be removed.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPack value)
     {
     }
 
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMe
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataFormatter : MemoryPackFormatter<InteractiveWaterVolumeSwitchComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveWaterVolumeSwitchComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveWaterVolumeSwitchComponentData value)
         {
         }
     }
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMe
     private sealed class Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterVolumeSwitchComponentDataForMemoryPack value)
         {
         }
     }

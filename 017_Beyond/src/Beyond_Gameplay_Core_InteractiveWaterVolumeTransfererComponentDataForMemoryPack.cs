@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataF
     /// reference.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPack value)
     {
     }
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataF
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataFormatter : MemoryPackFormatter<InteractiveWaterVolumeTransfererComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveWaterVolumeTransfererComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveWaterVolumeTransfererComponentData value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataF
     private sealed class Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWaterVolumeTransfererComponentDataForMemoryPack value)
         {
         }
     }

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMem
     /// </summary>
     public class Beyond_Gameplay_Core_JumpMachineElectricComponentDataFormatter : MemoryPackFormatter<JumpMachineElectricComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref JumpMachineElectricComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineElectricComponentData value)
         {
             Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack tmp = new Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack();
             tmp.Deserialize(ref reader);
@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMem
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack value)
     {
       // The wrapper is never left null for the caller.
       value ??= new Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack();
@@ -110,7 +110,7 @@ public partial class Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMem
     sealed class Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack value)
         {
           Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack :
     /// </summary>
     public class Beyond_Gameplay_Core_LifterCoreComponentDataFormatter : MemoryPackFormatter<LifterCoreComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LifterCoreComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LifterCoreComponentData value)
         {
             Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack tmp = new Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack();
             tmp.Deserialize(ref reader);
@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack :
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack value)
     {
       // Guarantees a non-null wrapper for the caller.
       value ??= new Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack();
@@ -109,7 +109,7 @@ public partial class Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack :
     sealed class Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack value)
         {
           Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

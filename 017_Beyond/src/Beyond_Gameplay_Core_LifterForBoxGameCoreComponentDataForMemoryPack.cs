@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMe
     /// </summary>
     public class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataFormatter : MemoryPackFormatter<LifterForBoxGameCoreComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LifterForBoxGameCoreComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LifterForBoxGameCoreComponentData value)
         {
             Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack tmp = new Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack();
             tmp.Deserialize(ref reader);
@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMe
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack value)
     {
       // The wrapper is never handed back null.
       value ??= new Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack();
@@ -110,7 +110,7 @@ public partial class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMe
     sealed class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack value)
         {
           Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFor
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { }
 
     static Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack() { }
     /// <summary>
@@ -111,10 +111,10 @@ public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFor
     /// </summary>
     private Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData __realInstance;
     public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData>
-    { public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData value) { } }
+    { public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData value) { } }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>
-    { [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { } }
+    { [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { } }
     /// <summary>
     /// Not read or written by any shown member.
     /// </summary>

@@ -99,7 +99,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
 
     public class Beyond_Gameplay_Core_ModeDataFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModeData>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.ModeData value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.ModeData value)
         {
             Beyond_Gameplay_Core_ModeDataForMemoryPack __instanceT = new Beyond_Gameplay_Core_ModeDataForMemoryPack();
             Beyond_Gameplay_Core_ModeDataForMemoryPack.Deserialize(ref reader, ref __instanceT);
@@ -111,7 +111,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     sealed class Beyond_Gameplay_Core_ModeDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModeDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModeDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_ModeDataForMemoryPack.Deserialize(ref reader, ref value);
         }

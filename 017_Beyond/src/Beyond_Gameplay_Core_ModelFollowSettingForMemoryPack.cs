@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack : IMemoryPackD
     public static void RegisterFormatter() { MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ModelFollowSettingFormatter()); }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack value)
     {
         // The setting object is created and attached before any field is read. GetValue therefore
         // returns a non-null object even when the stream holds no fields.
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack : IMemoryPackD
     /// </summary>
     public class Beyond_Gameplay_Core_ModelFollowSettingFormatter : MemoryPackFormatter<ModelFollowSetting>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ModelFollowSetting value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ModelFollowSetting value)
         {
             // A fresh wrapper per call, so no state is shared between reads.
             var data = new Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack();
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack : IMemoryPackD
     private sealed class Beyond_Gameplay_Core_ModelFollowSettingForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack value)
         {
             Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionData
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack value)
     {
         if (value == null)
             MemoryPackFormatterProvider.Create<Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack>();

@@ -172,14 +172,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBeha
     /// Replaces value with a new, empty wrapper. No instance is attached to it here.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack value)
     {
         value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack();
     }
 
     public unsafe class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataFormatter : MemoryPackFormatter<MVSCAudioPositionBehaviourData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MVSCAudioPositionBehaviourData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCAudioPositionBehaviourData value)
         {
             // Builds a wrapper, lets the static Deserialize fill it, then hands back the wrapped
             // data object.
@@ -193,7 +193,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBeha
     private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioPositionBehaviourDataForMemoryPack value)
         {
         }
     }

@@ -172,14 +172,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviou
     /// Replaces value with a new wrapper that has no instance attached.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack value)
     {
         value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack();
     }
 
     public unsafe class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataFormatter : MemoryPackFormatter<MVSCAudioRTPCBehaviourData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MVSCAudioRTPCBehaviourData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCAudioRTPCBehaviourData value)
         {
             // Reads through a new wrapper and returns what GetValue yields.
             var obj = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack();
@@ -192,7 +192,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviou
     private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioRTPCBehaviourDataForMemoryPack value)
         {
         }
     }

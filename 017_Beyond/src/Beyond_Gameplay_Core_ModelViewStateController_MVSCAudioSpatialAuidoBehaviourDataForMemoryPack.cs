@@ -143,14 +143,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuido
     /// Replaces value with a new wrapper that has no instance attached.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack value)
     {
         value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack();
     }
 
     public unsafe class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataFormatter : MemoryPackFormatter<MVSCAudioSpatialAuidoBehaviourData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref MVSCAudioSpatialAuidoBehaviourData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCAudioSpatialAuidoBehaviourData value)
         {
             // Reads through a new wrapper and returns its wrapped value.
             var obj = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack();
@@ -163,7 +163,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuido
     private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAudioSpatialAuidoBehaviourDataForMemoryPack value)
         {
         }
     }

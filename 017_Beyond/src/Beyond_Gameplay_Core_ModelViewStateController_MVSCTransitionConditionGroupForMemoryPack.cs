@@ -75,14 +75,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     /// bytes.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
         => Init();
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupFormatter
         : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
+                                         scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
         {
         }
     }
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
+                                         scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
         {
         }
     }

@@ -83,14 +83,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
     /// Deserializing this wrapper only ensures registration. The reader is left untouched.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
         => Init();
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingFormatter
         : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting value)
+                                         scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting value)
         {
         }
     }
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
+                                         scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
         {
         }
     }

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack : Beyond_Game
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack value)
 	{
 		reader.ReadObjectHeader(out var memberCount);
 		// Base members are read first, so the gait fields always follow them in the stream.
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack : Beyond_Game
 	public class Beyond_Gameplay_Core_MoveGaitAction_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.MoveGaitAction.Data>
 	{
 		/// <inheritdoc/>
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.MoveGaitAction.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.MoveGaitAction.Data value)
 		{
 			if (value is null)
 			{
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack : Beyond_Game
 	sealed class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack value)
 		{
 			Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack : Beyond_Game
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack value)
 	{
 		reader.ReadObjectHeader(out var memberCount);
 		// Base members come first in the stream; the three move-tick fields follow them.
@@ -153,7 +153,7 @@ public class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack : Beyond_Game
 	public class Beyond_Gameplay_Core_MoveTickAction_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.MoveTickAction.Data>
 	{
 		/// <inheritdoc/>
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.MoveTickAction.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.MoveTickAction.Data value)
 		{
 			if (value is null)
 			{
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack : Beyond_Game
 	sealed class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack value)
 		{
 			Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack.Deserialize(ref reader, ref value);
 		}

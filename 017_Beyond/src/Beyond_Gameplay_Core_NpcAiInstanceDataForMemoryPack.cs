@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack : IMemoryPackDe
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack value)
     {
         // Leading member-count byte of the wrapper is consumed and ignored; the wrapper always
         // reads exactly one member.
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack : IMemoryPackDe
     sealed class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack value)
         {
             reader.ReadUnmanaged<byte>();
             if (value == null)
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack : IMemoryPackDe
 
     public class Beyond_Gameplay_Core_NpcAiInstanceDataFormatter : MemoryPackFormatter<NpcAiInstanceData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref NpcAiInstanceData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref NpcAiInstanceData value)
         {
             // The low seven bits give how many members the payload holds; the top bit is masked
             // off and not used for the count.

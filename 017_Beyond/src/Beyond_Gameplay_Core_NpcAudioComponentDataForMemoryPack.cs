@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack : Beyond_Ga
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack value)
 	{
 		value = new Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack();
 		value.GetValue();
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack : Beyond_Ga
 
 	public class Beyond_Gameplay_Core_NpcAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.NpcAudioComponentData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.NpcAudioComponentData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.NpcAudioComponentData value)
 		{
 			// The data is filled only when the ring-checked read succeeds. Otherwise value is
 			// returned unchanged.
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack : Beyond_Ga
 	private sealed class Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack value)
 		{
 			value = new global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack();
 			Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack.Deserialize(ref reader, ref value);

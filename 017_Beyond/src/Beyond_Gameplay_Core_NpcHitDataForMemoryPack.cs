@@ -144,7 +144,7 @@ public partial class Beyond_Gameplay_Core_NpcHitDataForMemoryPack : Beyond.Memor
     /// </summary>
     public class Beyond_Gameplay_Core_NpcHitDataFormatter: MemoryPackFormatter<Beyond.Gameplay.Core.NpcHitData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.NpcHitData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.NpcHitData value)
         {
             Beyond_Gameplay_Core_NpcHitDataForMemoryPack rentValue = new Beyond_Gameplay_Core_NpcHitDataForMemoryPack(); 
           reader.ReadValue(ref rentValue);
@@ -157,7 +157,7 @@ public partial class Beyond_Gameplay_Core_NpcHitDataForMemoryPack : Beyond.Memor
     sealed class Beyond_Gameplay_Core_NpcHitDataForMemoryPackFormatter: MemoryPackFormatter<Beyond_Gameplay_Core_NpcHitDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcHitDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcHitDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_NpcHitDataForMemoryPack.Deserialize(ref reader, ref value);
         }

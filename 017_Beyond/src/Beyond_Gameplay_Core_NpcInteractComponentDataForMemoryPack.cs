@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack : Beyond
         /// Fills an existing instance in place and never creates one, so a null target returns
         /// before the member count is read and the stream stays unconsumed.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref NpcInteractComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref NpcInteractComponentData? value)
         {
             if (value == null) { return; }
             
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack? value)
         {
             reader.ReadValue(out byte __memberCount);
             // Adds one to the offset from the expected count, so any count of 7 or more continues.
@@ -151,7 +151,7 @@ public class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack : Beyond
 	}
 	
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack value)
 	{
         // Mirrors the nested formatter, but writes through the wrapper's __instance and lets the
         // base wrapper read its own members first.

@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack : Beyond_Gam
 
     public class Beyond_Gameplay_Core_NpcRootComponentDataFormatter : MemoryPackFormatter<NpcRootComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref NpcRootComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref NpcRootComponentData? value)
         {
             if (value == null) { return; }
             
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack? value)
         {
             reader.ReadValue(out byte __memberCount);
             // With the +1, any count of 4 or more proceeds; for example, 3 gives 0 and returns
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack : Beyond_Gam
 	}
 	
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcRootComponentDataForMemoryPack value)
 	{
         // Null targets are skipped before the count byte is read, so the reader position does not
         // advance.

@@ -47,7 +47,7 @@ public class Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack : IMemoryPackDeSer
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack value)
     {
         // Consumes the wrapper's own count byte before reading the single wrapped value.
         reader.ReadUnmanaged<byte>();
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack : IMemoryPackDeSer
     sealed class Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack value)
         {
             reader.ReadUnmanaged<byte>();
             if (value == null)
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack : IMemoryPackDeSer
 
     public class Beyond_Gameplay_Core_NpcRuntimeDataFormatter : MemoryPackFormatter<NpcRuntimeData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref NpcRuntimeData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref NpcRuntimeData value)
         {
             // Same versioned layout as the AI data reader: the member count sits in the low seven
             // bits and missing trailing members take defaults.

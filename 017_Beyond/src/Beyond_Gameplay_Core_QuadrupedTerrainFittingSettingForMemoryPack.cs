@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack : 
     public static void RegisterFormatter() { MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingFormatter()); }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack value)
     {
         // The target object exists before reading starts, so GetValue never returns null after
         // this method runs.
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingFormatter : MemoryPackFormatter<QuadrupedTerrainFittingSetting>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref QuadrupedTerrainFittingSetting value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref QuadrupedTerrainFittingSetting value)
         {
             var data = new Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack();
             Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack.Deserialize(ref reader, ref data);
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack : 
         MemoryPackFormatter<Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack value)
         {
             Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack.Deserialize(ref reader, ref value);
         }

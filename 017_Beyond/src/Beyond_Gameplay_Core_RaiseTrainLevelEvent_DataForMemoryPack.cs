@@ -89,13 +89,13 @@ public class Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack : Beyon
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack value)
 	{
 	}
 
 	public class Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataFormatter : MemoryPackFormatter<RaiseTrainLevelEvent.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref RaiseTrainLevelEvent.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref RaiseTrainLevelEvent.Data value)
 		{
 		}
 	}
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack : Beyon
 	private sealed class Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RaiseTrainLevelEvent_DataForMemoryPack value)
 		{
 		}
 	}

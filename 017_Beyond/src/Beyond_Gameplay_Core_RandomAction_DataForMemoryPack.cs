@@ -108,13 +108,13 @@ public class Beyond_Gameplay_Core_RandomAction_DataForMemoryPack : Beyond_Gamepl
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RandomAction_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RandomAction_DataForMemoryPack value)
 	{
 	}
 
 	public class Beyond_Gameplay_Core_RandomAction_DataFormatter : MemoryPackFormatter<RandomAction.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref RandomAction.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref RandomAction.Data value)
 		{
 		}
 	}
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_RandomAction_DataForMemoryPack : Beyond_Gamepl
 	private sealed class Beyond_Gameplay_Core_RandomAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_RandomAction_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RandomAction_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RandomAction_DataForMemoryPack value)
 		{
 		}
 	}

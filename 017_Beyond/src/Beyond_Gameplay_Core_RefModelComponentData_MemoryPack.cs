@@ -13,7 +13,7 @@ public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack 
 {
     public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.AllowTeammateAssistComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.AllowTeammateAssistComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.AllowTeammateAssistComponentData value)
         {
             // Builds an empty data object and reads no bytes from the reader, so the stream
             // position is left unchanged.
@@ -24,7 +24,7 @@ public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack 
     private sealed class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack value)
         {
             // Forwards to the static Deserialize, which also handles a null value.
             Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack.Deserialize(ref reader, ref value);
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack 
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack value)
     {
         // Creates a wrapper when the caller passes none, so the base read always has an object to
         // fill.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond
 {
     public class Beyond_Gameplay_Core_ArtRefModelComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.ArtRefModelComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.ArtRefModelComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.ArtRefModelComponentData value)
         {
             // Builds an empty data object and reads no bytes from the reader, so the stream
             // position is left unchanged.
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -181,7 +181,7 @@ public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack value)
     {
         // Creates a wrapper when the caller passes none, so the base read always has an object to
         // fill.
@@ -199,7 +199,7 @@ public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack 
 {
     public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.AttackTriggerComponentForIntData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.AttackTriggerComponentForIntData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.AttackTriggerComponentForIntData value)
         {
             // Builds an empty data object and reads no bytes from the reader, so the stream
             // position is left unchanged.
@@ -210,7 +210,7 @@ public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack 
     private sealed class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -268,7 +268,7 @@ public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack 
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack value)
     {
         // Creates a wrapper when the caller passes none, so the base read always has an object to
         // fill.
@@ -286,7 +286,7 @@ public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack : 
 {
     public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.BaseTriggerComponentForIntData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.BaseTriggerComponentForIntData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BaseTriggerComponentForIntData value)
         {
             // Builds an empty data object and reads no bytes from the reader, so the stream
             // position is left unchanged.
@@ -297,7 +297,7 @@ public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack : 
     private sealed class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -372,7 +372,7 @@ public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack : 
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack value)
     {
         // Creates a wrapper when the caller passes none, so the base read always has an object to
         // fill.

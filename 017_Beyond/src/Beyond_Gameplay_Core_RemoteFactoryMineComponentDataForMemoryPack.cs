@@ -51,7 +51,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack : 
 
     public class Beyond_Gameplay_Core_RemoteFactoryMineComponentDataFormatter : MemoryPackFormatter<RemoteFactoryMineComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref RemoteFactoryMineComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref RemoteFactoryMineComponentData? value)
         {
             if (value == null) { return; }
             
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack : 
     private sealed class Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack? value)
         {
             reader.ReadValue(out byte __memberCount);
             // The expected count of one cancels the +1, so the result equals the raw count, and
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack : 
 	}
 	
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RemoteFactoryMineComponentDataForMemoryPack value)
 	{
         // Null targets are skipped before the count byte is read, so the stream position stays
         // put.

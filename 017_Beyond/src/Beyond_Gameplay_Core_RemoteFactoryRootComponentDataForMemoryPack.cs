@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack : 
 
     public class Beyond_Gameplay_Core_RemoteFactoryRootComponentDataFormatter : MemoryPackFormatter<RemoteFactoryRootComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref RemoteFactoryRootComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref RemoteFactoryRootComponentData? value)
         {
             if (value == null) { return; }
             
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack : 
     private sealed class Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack? value)
         {
             reader.ReadValue(out byte __memberCount);
             // A count of 2 or more proceeds; a count of 0 or 1 gives at most 0 and returns, so
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack : 
 	}
 	
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_RemoteFactoryRootComponentDataForMemoryPack value)
 	{
         // Null targets are skipped before the count byte is read, so the stream position stays
         // put.

@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack : Beyond_Game
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack value)
     {
         Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPackFormatter formatter = new Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPackFormatter();
         formatter.Deserialize(ref reader, ref value);

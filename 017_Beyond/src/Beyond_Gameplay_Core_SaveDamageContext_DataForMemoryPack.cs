@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack value)
     {
         Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPackFormatter formatter = new Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPackFormatter();
         formatter.Deserialize(ref reader, ref value);

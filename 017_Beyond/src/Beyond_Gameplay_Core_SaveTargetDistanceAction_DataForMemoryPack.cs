@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack value)
     {
         Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPackFormatter formatter = new Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPackFormatter();
         formatter.Deserialize(ref reader, ref value);

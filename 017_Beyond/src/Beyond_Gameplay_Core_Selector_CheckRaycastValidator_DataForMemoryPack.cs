@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPa
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPack value)
+    scoped ref Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPack value)
   {
   }
 
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPa
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref CheckRaycastValidator.Data value)
+      scoped ref CheckRaycastValidator.Data value)
     {
     }
   }
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPa
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPack value)
+      scoped ref Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPack value)
     {
     }
   }

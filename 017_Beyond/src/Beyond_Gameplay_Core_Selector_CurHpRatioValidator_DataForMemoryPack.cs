@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack value)
+    scoped ref Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack value)
   {
   }
 
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref CurHpRatioValidator.Data value)
+      scoped ref CurHpRatioValidator.Data value)
     {
     }
   }
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack value)
+      scoped ref Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack value)
     {
     }
   }

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPa
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPack value)
+    scoped ref Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPack value)
   {
   }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPa
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref ExcludeOwnerValidator.Data value)
+      scoped ref ExcludeOwnerValidator.Data value)
     {
     }
   }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPa
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPack value)
+      scoped ref Beyond_Gameplay_Core_Selector_ExcludeOwnerValidator_DataForMemoryPack value)
     {
     }
   }

@@ -73,7 +73,7 @@ public abstract class Beyond_Gameplay_Core_Selector_Finder_DataForMemoryPack : g
 	// Formatter for the Data type itself, as distinct from its wrapper.
 	public class Beyond_Gameplay_Core_Selector_Finder_DataFormatter : MemoryPackFormatter<Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Data value)
 		{
 		}
 	}
@@ -91,7 +91,7 @@ public abstract class Beyond_Gameplay_Core_Selector_Finder_DataForMemoryPack : g
 		/// Reads the tag first and then only the fields of the subclass it selects.
 		/// </summary>
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_Finder_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_Finder_DataForMemoryPack value)
 		{
 		}
 	}

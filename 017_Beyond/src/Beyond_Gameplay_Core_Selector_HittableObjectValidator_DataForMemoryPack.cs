@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemory
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemoryPack value)
+    scoped ref Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemoryPack value)
   {
   }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemory
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref HittableObjectValidator.Data value)
+      scoped ref HittableObjectValidator.Data value)
     {
     }
   }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemory
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemoryPack value)
+      scoped ref Beyond_Gameplay_Core_Selector_HittableObjectValidator_DataForMemoryPack value)
     {
     }
   }

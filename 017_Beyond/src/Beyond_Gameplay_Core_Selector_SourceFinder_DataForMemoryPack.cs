@@ -75,14 +75,14 @@ public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
     /// here.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack value)
         => Init();
 
     public class Beyond_Gameplay_Core_Selector_SourceFinder_DataFormatter
         : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.Selector.SourceFinder.Data>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond.Gameplay.Core.Selector.SourceFinder.Data value)
+                                         scoped ref Beyond.Gameplay.Core.Selector.SourceFinder.Data value)
         {
         }
     }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack value)
+                                         scoped ref Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack value)
         {
         }
     }

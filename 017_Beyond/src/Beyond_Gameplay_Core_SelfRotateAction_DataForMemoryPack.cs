@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack : Beyond_Ga
 		RegisterFormat();
 	}
 	[MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack value)
 	{
 		// A null object header makes the result null and reads no fields, even if the caller
 		// passed in an existing instance.
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack : Beyond_Ga
 	/// </summary>
 	public class Beyond_Gameplay_Core_SelfRotateAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SelfRotateAction.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SelfRotateAction.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SelfRotateAction.Data value)
 		{
 			var wrapper = new global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack();
 			wrapper.InitInstance(value);
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack : Beyond_Ga
 	sealed class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack>
 	{
 		[MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack value)
 		{
 			global::Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack : Be
 		RegisterFormat();
 	}
 	[MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack value)
 	{
 		// With a null header, value becomes null and no fields are read.
 		if (!reader.TryReadObjectHeader(out _))
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack : Be
 	/// </summary>
 	public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SendBattleSignalToLevel.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SendBattleSignalToLevel.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SendBattleSignalToLevel.Data value)
 		{
 			var wrapper = new global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack();
 			wrapper.InitInstance(value);
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack : Be
 	sealed class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack>
 	{
 		[MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack value)
 		{
 			global::Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack.Deserialize(ref reader, ref value);
 		}

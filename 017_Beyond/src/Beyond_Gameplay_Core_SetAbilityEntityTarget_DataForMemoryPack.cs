@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack : Bey
 		RegisterFormat();
 	}
 	[MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack value)
 	{
 		// A null header gives a null result, and nothing more is read.
 		if (!reader.TryReadObjectHeader(out _))
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack : Bey
 	/// </summary>
 	public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SetAbilityEntityTarget.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SetAbilityEntityTarget.Data value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SetAbilityEntityTarget.Data value)
 		{
 			var wrapper = new global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack();
 			wrapper.InitInstance(value);
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack : Bey
 	sealed class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack>
 	{
 		[MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack value)
 		{
 			global::Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack.Deserialize(ref reader, ref value);
 		}

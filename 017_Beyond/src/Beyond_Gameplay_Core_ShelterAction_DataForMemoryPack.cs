@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack : Beyond_Gamep
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack? value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack? value)
         {
             // Only a header count of 1 is accepted; any other value falls through to the
             // exception.
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack : Beyond_Gamep
             /// <summary>
             /// Same rule for the raw data: count 1 returns with value unchanged, others throw.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref ShelterAction.Data? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref ShelterAction.Data? value)
             {
                 reader.ReadObjectHeader(out var count);
                 switch (count)
@@ -150,7 +150,7 @@ public class Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack : Beyond_Gamep
         private sealed class Beyond_Gameplay_Core_ShelterAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack? value)
             {
                 // A count of 1 returns at once; anything else throws.
                 reader.ReadObjectHeader(out var count);

@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Core_SlowAction_DataForMemoryPack : Beyond_Gameplay
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SlowAction_DataForMemoryPack? value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SlowAction_DataForMemoryPack? value)
         {
             // The header count must be exactly 1; any other count, including one from a
             // differently shaped base class, ends in the exception below.
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_SlowAction_DataForMemoryPack : Beyond_Gameplay
             /// <summary>
             /// Same count rule as the wrapper: only 1 is accepted, value is left untouched.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref SlowAction.Data? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref SlowAction.Data? value)
             {
                 reader.ReadObjectHeader(out var count);
                 switch (count)
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_Core_SlowAction_DataForMemoryPack : Beyond_Gameplay
         private sealed class Beyond_Gameplay_Core_SlowAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SlowAction_DataForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SlowAction_DataForMemoryPack? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SlowAction_DataForMemoryPack? value)
             {
                 // Accepts a count of 1 and returns; every other count throws.
                 reader.ReadObjectHeader(out var count);

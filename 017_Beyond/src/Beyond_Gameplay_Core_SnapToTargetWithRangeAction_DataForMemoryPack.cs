@@ -235,7 +235,7 @@ public class Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack 
         /// This fills the caller's existing Data in place when value is non-null, and otherwise a
         /// new Data. value is reassigned either way.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.SnapToTargetWithRangeAction.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SnapToTargetWithRangeAction.Data value)
         {
             var wrapper = new Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack();
             wrapper.InitInstance(value);
@@ -248,14 +248,14 @@ public class Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack 
     private sealed class Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack value)
         {
             Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SnapToTargetWithRangeAction_DataForMemoryPack value)
     {
         // A null target gets a new wrapper, so the reads below always have an instance to write
         // into.

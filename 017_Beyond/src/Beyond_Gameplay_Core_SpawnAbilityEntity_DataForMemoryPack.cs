@@ -282,7 +282,7 @@ public class Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack : Beyond_
         /// When value is non-null, this fills that Data in place; when value is null, it fills a
         /// fresh Data. In both cases value is set to the result.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.SpawnAbilityEntity.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SpawnAbilityEntity.Data value)
         {
             var wrapper = new Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack();
             wrapper.InitInstance(value);
@@ -295,14 +295,14 @@ public class Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack value)
         {
             Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack value)
     {
         // A null wrapper is replaced with a new one whose default Data receives the fields.
         if (value == null) value = new Beyond_Gameplay_Core_SpawnAbilityEntity_DataForMemoryPack();

@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : Bey
     public class Beyond_Gameplay_Core_TakeDownAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.TakeDownAction.Data>
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.TakeDownAction.Data? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.TakeDownAction.Data? value)
         {
             global::Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack formatterValue = default;
             reader.ReadValue(ref global::Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack.s_typeInfo.Formatter, ref formatterValue!);
@@ -135,7 +135,7 @@ public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : glo
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack? value)
         {
             // Always starts from a new wrapper, ignoring any value passed in, so no state carries
             // over between reads.
@@ -145,7 +145,7 @@ public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : glo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack value)
     {
     }
 }

@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Core_TargetEntityConfigForMemoryPack : Beyo
     
     public class Beyond_Gameplay_Core_TargetEntityConfigFormatter : MemoryPackFormatter<TargetEntityConfig>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref TargetEntityConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref TargetEntityConfig value)
         {
             // A fresh intermediate is passed in so the reader fills this object; the setters
             // forward each field straight onto the wrapped instance rather than storing it here.

@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemor
     public class Beyond_Gameplay_Core_TargetPostProcessorAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.TargetPostProcessorAction.Data>
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.TargetPostProcessorAction.Data? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.TargetPostProcessorAction.Data? value)
         {
             global::Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack formatterValue = default;
             reader.ReadValue(ref global::Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack.s_typeInfo.Formatter, ref formatterValue!);
@@ -133,7 +133,7 @@ public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemor
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack? value)
         {
             // A new wrapper is made for every read, so its lazily built Data is also new each
             // time.
@@ -143,7 +143,7 @@ public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemor
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack value)
     {
     }
 }

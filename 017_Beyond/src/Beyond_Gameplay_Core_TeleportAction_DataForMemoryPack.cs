@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : Bey
     public class Beyond_Gameplay_Core_TeleportAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.TeleportAction.Data>
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.TeleportAction.Data? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.TeleportAction.Data? value)
         {
             global::Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack formatterValue = default;
             reader.ReadValue(ref global::Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack.s_typeInfo.Formatter, ref formatterValue!);
@@ -131,7 +131,7 @@ public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : glo
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack? value)
         {
             // Replaces any incoming value with a new wrapper before the static Deserialize runs on
             // it.
@@ -141,7 +141,7 @@ public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : glo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack value)
     {
     }
 }

@@ -54,7 +54,7 @@ public partial class Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack : IM
     }
     public class Beyond_Gameplay_Core_TriggerBehaviourBaseFormatter : MemoryPackFormatter<TriggerBehaviourBase>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref TriggerBehaviourBase value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref TriggerBehaviourBase value)
         {
             // The version must be read before the fields, or the reader would start the fields at
             // the wrong offset.
@@ -79,8 +79,8 @@ public partial class Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack : IM
     private sealed class Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.Deserialize(ref reader, ref value);
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.Deserialize(ref reader, ref value);
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack value) => global::MemoryPack.MemoryPackGenerator_YP_YP_YP_YP_Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.Deserialize(ref reader, ref value);
 }

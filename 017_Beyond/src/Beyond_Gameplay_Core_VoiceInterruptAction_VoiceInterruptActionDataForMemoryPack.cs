@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack? value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack? value)
 	{
 		// A header that cannot be read ends the read at once; nothing is created or changed.
 		if (!reader.TryReadObjectHeader(out var __count))
@@ -102,7 +102,7 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
         /// Reads the wrapper, points it at the caller's object, runs the hooks on it, then returns
         /// that object. If value was null, a null target is handed to InitInstance.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.VoiceInterruptAction.VoiceInterruptActionData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VoiceInterruptAction.VoiceInterruptActionData? value)
         {
             /* 数据读取 */
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack>();
@@ -124,7 +124,7 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
     private sealed class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack>
     {
         [PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack? value)
         {
             // Forwards to the static reader so both formatter paths apply the same length checks.
             Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack.Deserialize(ref reader, ref value);

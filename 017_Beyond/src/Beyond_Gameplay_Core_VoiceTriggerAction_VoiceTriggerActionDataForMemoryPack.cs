@@ -80,7 +80,7 @@ public partial class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionD
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack? value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack? value)
 	{
 		// A header that cannot be read ends the read; value is left as it was.
 		if (!reader.TryReadObjectHeader(out var __count))
@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionD
         /// Points the wrapper at the caller's object before the hooks run, so the fields land in
         /// that object and it is what comes back.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.VoiceTriggerAction.VoiceTriggerActionData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VoiceTriggerAction.VoiceTriggerActionData? value)
         {
             /* 数据读取 */
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack>();
@@ -130,7 +130,7 @@ public partial class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionD
     private sealed class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack>
     {
         [PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack? value)
         {
             // Forwards to the static reader so the length checks apply on both paths.
             Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack.Deserialize(ref reader, ref value);

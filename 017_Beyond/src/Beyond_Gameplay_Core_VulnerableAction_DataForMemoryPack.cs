@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack : Beyond_Ga
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack? value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack? value)
         {
             // This type expects a count of 3; data written with any other count, such as 1, throws
             // below.
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack : Beyond_Ga
             /// <summary>
             /// Also requires exactly 3 members; value is left as passed in.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref VulnerableAction.Data? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref VulnerableAction.Data? value)
             {
                 reader.ReadObjectHeader(out var count);
                 switch (count)
@@ -143,7 +143,7 @@ public class Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack : Beyond_Ga
         private sealed class Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack? value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack? value)
             {
                 // Count 3 returns; any other count throws.
                 reader.ReadObjectHeader(out var count);

@@ -105,7 +105,7 @@ public class Beyond_Gameplay_DepotHasItemForMemoryPack : Beyond_Gameplay_GameCon
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_DepotHasItemForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_DepotHasItemForMemoryPack value)
     {
     }
 

@@ -87,7 +87,7 @@ public partial class Beyond_Gameplay_EntityToIntForMemoryPack: global::Beyond_Ga
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_EntityToIntForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_EntityToIntForMemoryPack? value)
     {
         // A null marker means nothing is created and the passed reference is kept.
         if (reader.ReadIsNull()) {

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_EntityTrackingInfoForMemoryPack : Beyond_Gameplay_T
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_EntityTrackingInfoForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EntityTrackingInfoForMemoryPack value)
 	{
 	}
 
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_EntityTrackingInfoForMemoryPack : Beyond_Gameplay_T
 	/// </summary>
 	public class Beyond_Gameplay_EntityTrackingInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.EntityTrackingInfo>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.EntityTrackingInfo value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.EntityTrackingInfo value)
 		{
 		}
 	}
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_EntityTrackingInfoForMemoryPack : Beyond_Gameplay_T
 	private sealed class Beyond_Gameplay_EntityTrackingInfoForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_EntityTrackingInfoForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_EntityTrackingInfoForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EntityTrackingInfoForMemoryPack value)
 		{
 		}
 	}

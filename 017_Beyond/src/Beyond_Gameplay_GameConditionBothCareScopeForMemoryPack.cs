@@ -80,7 +80,7 @@ public abstract class Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack : 
         /// The body is empty, so value is left exactly as passed in and nothing is read from the
         /// reader.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.GameConditionBothCareScope value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.GameConditionBothCareScope value) { }
     }
 
     [MemoryPack.Internal.Preserve]
@@ -112,6 +112,6 @@ public abstract class Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack : 
         }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack value) { }
     }
 }

@@ -203,7 +203,7 @@ public abstract class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_
     // This formatter targets the live GameConditionClient type itself rather than the wrapper.
     public class Beyond_Gameplay_GameConditionClientFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.GameConditionClient>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.GameConditionClient value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.GameConditionClient value)
         {
 
         }
@@ -226,7 +226,7 @@ public abstract class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_
         /// the class.
         /// </summary>
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_GameConditionClientForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_GameConditionClientForMemoryPack value)
         {
 
         }

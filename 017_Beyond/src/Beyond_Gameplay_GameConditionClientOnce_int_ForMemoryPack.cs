@@ -109,7 +109,7 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_int_ForMemoryPack 
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_GameConditionClientOnce_int_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GameConditionClientOnce_int_ForMemoryPack value)
         {
             // The tag chooses which concrete condition to read. Tags other than 0 to 2 throw below
             // instead of being skipped.

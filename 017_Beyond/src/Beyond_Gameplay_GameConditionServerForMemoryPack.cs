@@ -168,7 +168,7 @@ public abstract class Beyond_Gameplay_GameConditionServerForMemoryPack : Beyond_
 	// that ask for the game type find a formatter too.
 	public class Beyond_Gameplay_GameConditionServerFormatter : MemoryPackFormatter<Beyond.Gameplay.GameConditionServer>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.GameConditionServer value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.GameConditionServer value)
 		{
 		}
 	}
@@ -195,7 +195,7 @@ public abstract class Beyond_Gameplay_GameConditionServerForMemoryPack : Beyond_
 		/// since this abstract class cannot be created itself.
 		/// </summary>
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_GameConditionServerForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GameConditionServerForMemoryPack value)
 		{
 		}
 	}

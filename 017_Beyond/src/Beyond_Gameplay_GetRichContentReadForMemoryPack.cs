@@ -79,7 +79,7 @@ public class Beyond_Gameplay_GetRichContentReadForMemoryPack : Beyond_Gameplay_A
     /// Static read entry, marked Preserve so IL2CPP stripping keeps it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_GetRichContentReadForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GetRichContentReadForMemoryPack value)
     {
     }
 
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_GetRichContentReadForMemoryPack : Beyond_Gameplay_A
     /// </summary>
     public class Beyond_Gameplay_GetRichContentReadFormatter : MemoryPackFormatter<global::Beyond.Gameplay.GetRichContentRead>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.GetRichContentRead value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.GetRichContentRead value)
         {
         }
     }
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_GetRichContentReadForMemoryPack : Beyond_Gameplay_A
     private sealed class Beyond_Gameplay_GetRichContentReadForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_GetRichContentReadForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_GetRichContentReadForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GetRichContentReadForMemoryPack value)
         {
         }
     }

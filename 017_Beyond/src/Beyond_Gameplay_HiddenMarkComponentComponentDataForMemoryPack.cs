@@ -89,7 +89,7 @@ public class Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack : Bey
     /// Reads the wrapper from the reader into value, which is passed by ref.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack value)
     {
     }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_HiddenMarkComponentComponentDataFormatter : MemoryPackFormatter<HiddenMarkComponentComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref HiddenMarkComponentComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref HiddenMarkComponentComponentData value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack : Bey
     private sealed class Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_HiddenMarkComponentComponentDataForMemoryPack value)
         {
         }
     }

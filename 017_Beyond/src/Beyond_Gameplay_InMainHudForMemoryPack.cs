@@ -61,7 +61,7 @@ public class Beyond_Gameplay_InMainHudForMemoryPack : Beyond_Gameplay_GameCondit
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_InMainHudForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InMainHudForMemoryPack value)
     {
     }
 
@@ -70,7 +70,7 @@ public class Beyond_Gameplay_InMainHudForMemoryPack : Beyond_Gameplay_GameCondit
     /// </summary>
     public class Beyond_Gameplay_InMainHudFormatter : MemoryPackFormatter<global::Beyond.Gameplay.InMainHud>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.InMainHud value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InMainHud value)
         {
         }
     }
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_InMainHudForMemoryPack : Beyond_Gameplay_GameCondit
     private sealed class Beyond_Gameplay_InMainHudForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_InMainHudForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_InMainHudForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InMainHudForMemoryPack value)
         {
         }
     }

@@ -106,13 +106,13 @@ public class Beyond_Gameplay_InteractiveCheckBoolForMemoryPack : Beyond_Gameplay
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveCheckBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveCheckBoolForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_InteractiveCheckBoolFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveCheckBool>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveCheckBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveCheckBool value)
         {
             
         }
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_InteractiveCheckBoolForMemoryPack : Beyond_Gameplay
     private sealed class Beyond_Gameplay_InteractiveCheckBoolForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveCheckBoolForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveCheckBoolForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveCheckBoolForMemoryPack value)
         {
         }
     }

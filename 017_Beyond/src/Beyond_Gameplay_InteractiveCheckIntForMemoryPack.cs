@@ -112,13 +112,13 @@ public class Beyond_Gameplay_InteractiveCheckIntForMemoryPack : Beyond_Gameplay_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveCheckIntForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveCheckIntForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_InteractiveCheckIntFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveCheckInt>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveCheckInt value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveCheckInt value)
         {
             
         }
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_InteractiveCheckIntForMemoryPack : Beyond_Gameplay_
     private sealed class Beyond_Gameplay_InteractiveCheckIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveCheckIntForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveCheckIntForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveCheckIntForMemoryPack value)
         {
         }
     }

@@ -70,7 +70,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack : Beyond_
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack value)
     {
         // A null header yields a null wrapper and no fields are read.
         if (!reader.TryReadObjectHeader(out var count))
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_InteractiveEvent_AttachSkillFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveEvent.AttachSkill>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveEvent.AttachSkill value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveEvent.AttachSkill value)
         {
             Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack wrapper = null;
             Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack value)
         {
             Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack.Deserialize(ref reader, ref value);
         }

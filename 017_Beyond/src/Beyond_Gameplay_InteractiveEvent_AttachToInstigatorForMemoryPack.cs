@@ -73,7 +73,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack : 
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack value)
     {
         // A null header leaves the wrapper null and reads no fields.
         if (!reader.TryReadObjectHeader(out var count))
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_InteractiveEvent_AttachToInstigatorFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveEvent.AttachToInstigator>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveEvent.AttachToInstigator value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveEvent.AttachToInstigator value)
         {
             Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack wrapper = null;
             Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack : 
     private sealed class Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack value)
         {
             Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -76,7 +76,7 @@ public class Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack : Bey
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack value)
     {
         // A null object header yields a null wrapper, which the event formatter turns into a null
         // event.
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_InteractiveEvent_ClearInstigatorFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveEvent.ClearInstigator>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveEvent.ClearInstigator value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveEvent.ClearInstigator value)
         {
             Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack wrapper = null;
             Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack : Bey
     private sealed class Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack value)
         {
             Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack.Deserialize(ref reader, ref value);
         }

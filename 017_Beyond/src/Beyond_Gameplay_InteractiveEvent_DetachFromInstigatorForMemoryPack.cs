@@ -71,7 +71,7 @@ public class Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack 
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack value)
     {
         // A null header gives a null wrapper and so a null event.
         if (!reader.TryReadObjectHeader(out var count))
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack 
     /// </summary>
     public class Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorFormatter : MemoryPackFormatter<Beyond.Gameplay.InteractiveEvent.DetachFromInstigator>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.InteractiveEvent.DetachFromInstigator value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.InteractiveEvent.DetachFromInstigator value)
         {
             Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack wrapper = null;
             Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack.Deserialize(ref reader, ref wrapper);
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack 
     private sealed class Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack value)
         {
             Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack.Deserialize(ref reader, ref value);
         }

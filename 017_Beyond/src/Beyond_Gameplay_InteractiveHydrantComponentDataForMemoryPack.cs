@@ -89,7 +89,7 @@ public class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack : Beyo
     /// Reads the wrapper from the reader into value, which is passed by ref.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
     {
     }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_InteractiveHydrantComponentDataFormatter : MemoryPackFormatter<InteractiveHydrantComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveHydrantComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveHydrantComponentData value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack : Beyo
     private sealed class Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveHydrantComponentDataForMemoryPack value)
         {
         }
     }

@@ -83,7 +83,7 @@ public class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPac
     [Preserve]
     public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack? value)
+    scoped ref Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack? value)
     {
         // Throws if value is null, since GetValue is called on it directly.
         var instance = value.GetValue();
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPac
 
     public class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataFormatter : MemoryPackFormatter<InteractiveLeaderButterflyComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveLeaderButterflyComponentData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveLeaderButterflyComponentData? value)
         {
             if (value != null)
             {
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPac
     private sealed class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPackFormatter : MemoryPackFormatter< Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack? value)
         {
             if (value != null)
             {

@@ -57,7 +57,7 @@ public class Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemor
     /// </summary>
     public class Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataFormatter : MemoryPackFormatter<InteractiveLsmControlledSwitchComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveLsmControlledSwitchComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveLsmControlledSwitchComponentData value)
         {
             
         }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemor
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemoryPack value)
         {
             
         }
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemor
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_InteractiveLsmControlledSwitchComponentDataForMemoryPack value)
     {
         
     }

@@ -55,7 +55,7 @@ public class Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemo
     /// </summary>
     public class Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataFormatter : MemoryPackFormatter<InteractiveMovingPlatClientOnlyComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref InteractiveMovingPlatClientOnlyComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref InteractiveMovingPlatClientOnlyComponentData value)
         {
             
         }
@@ -73,7 +73,7 @@ public class Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemo
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemoryPack value)
         {
             
         }
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemo
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_InteractiveMovingPlatClientOnlyComponentDataForMemoryPack value)
     {
         
     }

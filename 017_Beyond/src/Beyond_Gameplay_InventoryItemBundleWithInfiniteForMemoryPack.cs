@@ -102,7 +102,7 @@ public class Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack : Beyo
     }
     
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack value)
     {
         // Upcast copy so the base Deserialize can take it by ref; only base fields are read, and
         // this type's own field is not read here.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack : Beyo
     
     public class Beyond_Gameplay_InventoryItemBundleWithInfiniteFormatter : MemoryPackFormatter<global::Beyond.Gameplay.InventoryItemBundleWithInfinite>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.InventoryItemBundleWithInfinite value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InventoryItemBundleWithInfinite value)
         {
             // Wraps the caller's existing object so reads go into it rather than into a new
             // instance.
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack : Beyo
     sealed class Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack value)
         {
             global::Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack.Deserialize(ref reader, ref value!);
         }

@@ -72,7 +72,7 @@ public class Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack :
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack value)
     {
         if (value == null)
             MemoryPackFormatterProvider.Create<Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack>();

@@ -143,7 +143,7 @@ public class Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack : Beyond_Gameplay
 	[Token(Token = "0x0600FE7A")]
 	[Address(RVA = "0x099E39D0", Offset = "0x99E23D0", VA = "0x00000001899E39D0")]
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack value)
 	{
 	}
 
@@ -154,7 +154,7 @@ public class Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack : Beyond_Gameplay
 		// Token: 0x0600FE7B RID: 65147 RVA: 0x099E3FF0 Offset: 0x99E29F0 VA: 0x00000001899E3FF0 Slot: 6
 		[Token(Token = "0x0600FE7B")]
 		[Address(RVA = "0x099E3FF0", Offset = "0x99E29F0", VA = "0x00000001899E3FF0", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.JumpToUITrackingInfo value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.JumpToUITrackingInfo value)
 		{
 		}
 	}
@@ -168,7 +168,7 @@ public class Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack : Beyond_Gameplay
 		[Token(Token = "0x0600FE7D")]
 		[Address(RVA = "0x099E4280", Offset = "0x99E2C80", VA = "0x00000001899E4280", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_JumpToUITrackingInfoForMemoryPack value)
 		{
 		}
 	}

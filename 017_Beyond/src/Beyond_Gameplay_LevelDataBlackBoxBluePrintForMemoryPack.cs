@@ -72,7 +72,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.Me
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack value)
     {
     }
 

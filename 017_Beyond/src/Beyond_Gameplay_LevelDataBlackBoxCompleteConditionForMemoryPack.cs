@@ -72,7 +72,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemory
 	private sealed class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack>
 	{
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack value)
 		{
 			{
 				// A new condition is built for every read, so a wrapper that is read twice never
@@ -120,7 +120,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemory
 	/// 使得 Formatter 不为被 il2cpp，反射等等环境自动化机制剥离
 	/// </summary>
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack value)
 	{
 		// A null target is replaced with a fresh wrapper before reading, so the ref argument
 		// always leaves this method non-null.

@@ -48,7 +48,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : 
 	private sealed class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack>
 	{
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack value)
 		{
 			{
 				// Each read builds a new object, so one wrapper used twice ends up holding only
@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : 
 	/// 使得 Formatter 不为被 il2cpp，反射等等环境自动化机制剥离
 	/// </summary>
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack value)
 	{
 		// The ref argument comes back non-null even when the caller passes null.
 		value ??= new Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack();

@@ -71,7 +71,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.M
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack value)
     {
     }
 

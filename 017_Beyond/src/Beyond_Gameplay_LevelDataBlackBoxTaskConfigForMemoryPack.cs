@@ -56,7 +56,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	private sealed class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>
 	{
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
 		{
 			{
 				// A new config is made on every read, so no values linger from an earlier payload.
@@ -101,7 +101,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	/// 使得 Formatter 不为被 il2cpp，反射等等环境自动化机制剥离
 	/// </summary>
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
 	{
 		// A null wrapper is replaced with a new one before the read.
 		value ??= new Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack();

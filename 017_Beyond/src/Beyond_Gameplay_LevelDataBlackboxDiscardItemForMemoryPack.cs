@@ -59,7 +59,7 @@ public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack :
 	private sealed class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack>
 	{
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack value)
 		{
 			{
 				// A new item is created on every read, so state never carries over from a previous
@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack :
 	/// 使得 Formatter 不为被 il2cpp，反射等等环境自动化机制剥离
 	/// </summary>
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack value)
 	{
 		// A null wrapper is created here so the serializer always has a target to fill.
 		value ??= new Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack();

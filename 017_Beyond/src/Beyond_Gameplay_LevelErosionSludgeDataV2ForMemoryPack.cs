@@ -87,7 +87,7 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
     {
     }
 
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
     /// </summary>
     public class Beyond_Gameplay_LevelErosionSludgeDataV2Formatter : MemoryPackFormatter<LevelErosionSludgeDataV2>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelErosionSludgeDataV2 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelErosionSludgeDataV2 value)
         {
         }
     }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
     private sealed class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
         {
         }
     }

@@ -99,7 +99,7 @@ public partial class Beyond_Gameplay_LevelFactoryRegionGridPathDataForMemoryPack
     /// not change.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactoryRegionGridPathDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionGridPathDataForMemoryPack value)
     {
         int initialFace = reader.ReadUnmanaged<int>();
         // The segments list can come back null if it was written as null.
@@ -126,7 +126,7 @@ public partial class Beyond_Gameplay_LevelFactoryRegionGridPathDataForMemoryPack
         /// </summary>
         /// <param name="reader">内存包读取器</param>
         /// <param name="value">要反序列化到的LevelFactoryRegionGridPathData实例</param>
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelFactoryRegionGridPathData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelFactoryRegionGridPathData value)
         {
             int initialFace = reader.ReadUnmanaged<int>();
             List<UnityEngine.Vector2Int> segments = reader.ReadValue(ListFormatter<UnityEngine.Vector2Int>.Instance);

@@ -112,7 +112,7 @@ public partial class Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMem
     /// written bytes exactly or every later read is misaligned.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMemoryPack value)
     {
         bool broken = reader.ReadUnmanaged<bool>();
         string buildingDataId = reader.ReadValue(StringFormatter.Instance);
@@ -141,7 +141,7 @@ public partial class Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMem
         /// </summary>
         /// <param name="reader">内存包读取器</param>
         /// <param name="value">要反序列化到的LevelFactoryRegionInitialBuildingData实例</param>
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelFactoryRegionInitialBuildingData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelFactoryRegionInitialBuildingData value)
         {
             bool broken = reader.ReadUnmanaged<bool>();
             string buildingDataId = reader.ReadValue(StringFormatter.Instance);

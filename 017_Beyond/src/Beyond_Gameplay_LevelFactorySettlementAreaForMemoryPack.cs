@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack: IM
     /// Reads areaId, then areas, in the stored order; swapping them would misread the stream.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack value)
     {
         string areaId = reader.ReadValue(StringFormatter.Instance);
         // Either value may be null when stored as null; no check is made here.
@@ -116,7 +116,7 @@ public partial class Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack: IM
         /// </summary>
         /// <param name="reader">内存包读取器</param>
         /// <param name="value">要反序列化到的LevelFactorySettlementArea实例</param>
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelFactorySettlementArea value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelFactorySettlementArea value)
         {
             string areaId = reader.ReadValue(StringFormatter.Instance);
             List<Beyond.Gameplay.LevelFactoryRegionAreaBound> areas = reader.ReadValue(ListFormatter<Beyond.Gameplay.LevelFactoryRegionAreaBound>.Instance);

@@ -84,7 +84,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : 
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack value)
 	{
 		reader.ReadValue(ref value.__instance);
 	}
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : 
 		/// Passes the caller's object through the wrapper so data lands on it, then hands back
 		/// whatever the reader left, which may be a different instance.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref ConditionData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ConditionData value)
 		{
 			var __self = new Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack();
 			__self.___instance = value;
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : 
 	private sealed class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack value)
 		{
 			Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -110,7 +110,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemory
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack value)
 	{
 		// Reads into the wrapped field by ref, so an existing instance is updated and a null one
 		// is allocated by the reader.
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemory
 
 	public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataFormatter : MemoryPackFormatter<RadioTriggerZoneData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref RadioTriggerZoneData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref RadioTriggerZoneData value)
 		{
 			// The wrapper owns no state beyond __instance, so throwing it away after the copy-back
 			// loses nothing.
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemory
 	private sealed class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack value)
 		{
 			Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

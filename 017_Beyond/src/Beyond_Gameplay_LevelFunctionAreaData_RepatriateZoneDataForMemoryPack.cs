@@ -83,7 +83,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPa
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack value)
 	{
 		reader.ReadValue(ref value.__instance);
 	}
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPa
 		/// Wraps the ref target, reads, and writes back so the caller sees the updated or newly
 		/// created object.
 		/// </summary>
-		public override void Deserialize(ref MemoryPackReader reader, ref RepatriateZoneData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref RepatriateZoneData value)
 		{
 			var __self = new Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack();
 			__self.___instance = value;
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPa
 	private sealed class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack value)
 		{
 			// Forwards to the shared static Deserialize so wrapper and data formatters read the
 			// same layout.

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 {
 	public class Beyond_Gameplay_LevelInteractiveDataFormatter : MemoryPackFormatter<LevelInteractiveData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref LevelInteractiveData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelInteractiveData value)
 		{
 		}
 	}
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 	private sealed class Beyond_Gameplay_LevelInteractiveDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelInteractiveDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
 		{
 		}
 	}
@@ -151,7 +151,7 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
 	{
 	}
 }

@@ -73,7 +73,7 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
     {
     }
 
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
     /// </summary>
     public class Beyond_Gameplay_LevelSafeZoneDataFormatter : MemoryPackFormatter<LevelSafeZoneData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelSafeZoneData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelSafeZoneData value)
         {
         }
     }
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
     private sealed class Beyond_Gameplay_LevelSafeZoneDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelSafeZoneDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
         {
         }
     }

@@ -60,7 +60,7 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
     {
     }
 
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
         MemoryPackFormatter<LevelScriptTaskData.TaskConditionData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref LevelScriptTaskData.TaskConditionData value)
+            scoped ref LevelScriptTaskData.TaskConditionData value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
         {
         }
     }

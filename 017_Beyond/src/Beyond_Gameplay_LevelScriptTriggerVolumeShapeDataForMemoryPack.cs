@@ -79,7 +79,7 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
     {
     }
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
         MemoryPackFormatter<LevelScriptTriggerVolumeShapeData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref LevelScriptTriggerVolumeShapeData value)
+            scoped ref LevelScriptTriggerVolumeShapeData value)
         {
         }
     }
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
         {
         }
     }

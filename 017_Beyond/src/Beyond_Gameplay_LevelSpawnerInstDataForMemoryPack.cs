@@ -97,7 +97,7 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
     {
     }
 
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
     /// </summary>
     public class Beyond_Gameplay_LevelSpawnerInstDataFormatter : MemoryPackFormatter<LevelSpawnerInstData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelSpawnerInstData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelSpawnerInstData value)
         {
         }
     }
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
     private sealed class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
         {
         }
     }

@@ -67,7 +67,7 @@ public abstract class Beyond_Gameplay_LevelSpecificDataForMemoryPack : IMemoryPa
 
     public class Beyond_Gameplay_LevelSpecificDataFormatter : MemoryPackFormatter<LevelSpecificData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelSpecificData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelSpecificData value)
         {
         }
     }
@@ -86,7 +86,7 @@ public abstract class Beyond_Gameplay_LevelSpecificDataForMemoryPack : IMemoryPa
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelSpecificDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSpecificDataForMemoryPack value)
         {
         }
     }

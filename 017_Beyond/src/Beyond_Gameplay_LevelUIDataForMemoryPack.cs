@@ -13,7 +13,7 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 {
 	public class Beyond_Gameplay_LevelUIDataFormatter : MemoryPackFormatter<LevelUIData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref LevelUIData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelUIData value)
 		{
 		}
 	}
@@ -22,7 +22,7 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 	private sealed class Beyond_Gameplay_LevelUIDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelUIDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
 		{
 		}
 	}
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 	/// calls it.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
 	{
 	}
 }

@@ -15,7 +15,7 @@ public abstract class Beyond_Gameplay_LevelWideConfigForMemoryPack : IMemoryPack
 {
 	public class Beyond_Gameplay_LevelWideConfigFormatter : MemoryPackFormatter<LevelWideConfig>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref LevelWideConfig value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelWideConfig value)
 		{
 		}
 	}
@@ -34,7 +34,7 @@ public abstract class Beyond_Gameplay_LevelWideConfigForMemoryPack : IMemoryPack
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelWideConfigForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelWideConfigForMemoryPack value)
 		{
 		}
 	}

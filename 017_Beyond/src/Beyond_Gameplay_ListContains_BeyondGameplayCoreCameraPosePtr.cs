@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Be
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack value)
     {
         // A null object header ends the read with value set to null and no action created.
         if (!reader.TryReadObjectHeader(out byte memberCount))
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Be
 
     public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContainsCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContainsCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContainsCameraPosePtr value)
         {
             // Reads through the wrapper and unwraps it; a null wrapper yields a null action.
             var wrapper = reader.ReadValue<Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack>();
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Be
     private sealed class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -181,7 +181,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
 
     public class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr> value)
         {
             var wrapper = reader.ReadValue<Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack>();
             value = wrapper?.GetValue();
@@ -197,7 +197,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         };
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
             // A null union header ends the read with value set to null.
             if (!reader.TryReadUnionHeader(out System.UInt16 tag))

@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : B
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack value)
     {
         // A null object header gives a null result and creates no action.
         if (!reader.TryReadObjectHeader(out byte memberCount))
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : B
 
     public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContainsWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContainsWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContainsWaterVolumePtr value)
         {
             // Unwraps the wrapper; when the wrapper is null the action is null.
             var wrapper = reader.ReadValue<Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack>();
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -176,7 +176,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
 
     public class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
             var wrapper = reader.ReadValue<Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>();
             value = wrapper?.GetValue();
@@ -192,7 +192,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         };
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
             // A null union header sets value to null and stops.
             if (!reader.TryReadUnionHeader(out System.UInt16 tag))

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_MapBriefInfoForMemoryPack : IMemoryPackDeSerializeW
     /// 被框架回调，由 RegisterFormatter 注册的 Formatter 回调到
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MapBriefInfoForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MapBriefInfoForMemoryPack value)
     {
         // The inner instance comes from the MapBriefInfo formatter, so the wrapper never reads
         // fields itself.
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_MapBriefInfoForMemoryPack : IMemoryPackDeSerializeW
         /// <summary>
         /// 核心反序列化方法
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref MapBriefInfo value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MapBriefInfo value)
         {
             // Header 0 yields a fresh default instance; -1 goes to AttemptError; any other value
             // means the fields follow in stream order.
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_MapBriefInfoForMemoryPack : IMemoryPackDeSerializeW
     private sealed class Beyond_Gameplay_MapBriefInfoForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_MapBriefInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MapBriefInfoForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MapBriefInfoForMemoryPack value)
         {
             // A new wrapper is created for each read, so no state carries over between
             // deserializations.

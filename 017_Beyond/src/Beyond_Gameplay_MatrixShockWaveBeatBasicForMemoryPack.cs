@@ -84,7 +84,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack : IMemoryPack
     /// 被框架回调，由 RegisterFormatter 注册的 Formatter 回调到
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack value)
     {
         // Delegates field reading to the MatrixShockWaveBeatBasic formatter and keeps the result.
         value.InitInstance(reader.DeserializePackable<MatrixShockWaveBeatBasic>());
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack : IMemoryPack
         /// <summary>
         /// 核心反序列化方法
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref MatrixShockWaveBeatBasic value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MatrixShockWaveBeatBasic value)
         {
             // Header 0 means an empty object, -1 an error path, anything else a full field list.
             int header = reader.DeserializeObjectHeader();
@@ -140,7 +140,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack : IMemoryPack
     private sealed class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack value)
         {
             // Each read gets a fresh wrapper before the static Deserialize fills it.
             value = new Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack();

@@ -91,7 +91,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
     /// 被框架回调，由 RegisterFormatter 注册的 Formatter 回调到
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack value)
     {
         // The wrapped value is whatever the MatrixShockWaveBeatConfig formatter produced.
         value.InitInstance(reader.DeserializePackable<MatrixShockWaveBeatConfig>());
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
         /// <summary>
         /// 核心反序列化方法
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref MatrixShockWaveBeatConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MatrixShockWaveBeatConfig value)
         {
             // 0 gives a default config, -1 goes to AttemptError, other values mean the fields are
             // present.
@@ -145,7 +145,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
     private sealed class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack value)
         {
             // A new wrapper per read keeps earlier results from leaking into this one.
             value = new Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack();

@@ -73,7 +73,7 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
 	{
 	}
 
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 	/// </summary>
 	public class Beyond_Gameplay_NPCTrackingInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.NPCTrackingInfo>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.NPCTrackingInfo value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.NPCTrackingInfo value)
 		{
 		}
 	}
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 	private sealed class Beyond_Gameplay_NPCTrackingInfoForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_NPCTrackingInfoForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
 		{
 		}
 	}

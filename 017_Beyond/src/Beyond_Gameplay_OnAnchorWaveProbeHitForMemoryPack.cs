@@ -94,7 +94,7 @@ public class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_Gameplay
 	/// </summary>
 	[Preserve]
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack value)
+	public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack value)
 	{
 	}
 
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_Gameplay
 	public class Beyond_Gameplay_OnAnchorWaveProbeHitFormatter : MemoryPackFormatter<Beyond.Gameplay.OnAnchorWaveProbeHit>
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.OnAnchorWaveProbeHit value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.OnAnchorWaveProbeHit value)
 		{
 		}
 	}
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_Gameplay
 	{
 		[Preserve]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack value)
 		{
 		}
 	}

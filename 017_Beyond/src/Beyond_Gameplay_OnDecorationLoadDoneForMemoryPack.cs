@@ -79,7 +79,7 @@ public class Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack : Beyond_Gameplay
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_OnDecorationLoadDoneForMemoryPackFormatter());
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack : Beyond_Gameplay
     }
     public class Beyond_Gameplay_OnDecorationLoadDoneFormatter : MemoryPackFormatter<OnDecorationLoadDone>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OnDecorationLoadDone value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OnDecorationLoadDone value)
         {
             if (reader.PeekIsNull())
             {
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack : Beyond_Gameplay
     private sealed class Beyond_Gameplay_OnDecorationLoadDoneForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnDecorationLoadDoneForMemoryPack value)
         {
             // A false header means a null object was written; in that case nothing is created and
             // value is left null.

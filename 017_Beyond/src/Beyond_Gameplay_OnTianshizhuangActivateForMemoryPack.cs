@@ -77,7 +77,7 @@ public partial class Beyond_Gameplay_OnTianshizhuangActivateForMemoryPack : Beyo
         /// Fills the existing value in place through a new wrapper. The value reference itself is
         /// never reassigned here.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.OnTianshizhuangActivate value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.OnTianshizhuangActivate value)
         {
             Beyond_Gameplay_OnTianshizhuangActivateForMemoryPack t = new Beyond_Gameplay_OnTianshizhuangActivateForMemoryPack();
             t.InitInstance(value);

@@ -77,7 +77,7 @@ public partial class Beyond_Gameplay_OnTianshizhuangFinishForMemoryPack : Beyond
         /// A new wrapper is made for each call, and the passed-in value is filled in place and
         /// never replaced.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.OnTianshizhuangFinish value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.OnTianshizhuangFinish value)
         {
             Beyond_Gameplay_OnTianshizhuangFinishForMemoryPack t = new Beyond_Gameplay_OnTianshizhuangFinishForMemoryPack();
             t.InitInstance(value);

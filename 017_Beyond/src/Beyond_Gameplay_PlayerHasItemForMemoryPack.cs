@@ -106,7 +106,7 @@ public class Beyond_Gameplay_PlayerHasItemForMemoryPack : Beyond_Gameplay_GameCo
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_PlayerHasItemForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_PlayerHasItemForMemoryPack value)
     {
     }
 

@@ -107,7 +107,7 @@ public class Beyond_Gameplay_PlayerHasItemInItemBagForMemoryPack : Beyond_Gamepl
 
 
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_PlayerHasItemInItemBagForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_PlayerHasItemInItemBagForMemoryPack value)
     {
     }
 

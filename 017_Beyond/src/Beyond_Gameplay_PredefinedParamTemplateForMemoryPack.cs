@@ -77,7 +77,7 @@ public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.Memor
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_PredefinedParamTemplateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_PredefinedParamTemplateForMemoryPack value)
     {
     }
 

@@ -93,13 +93,13 @@ public class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack : Be
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupFormatter : MemoryPackFormatter<Beyond.Gameplay.SettlementCheckExpEnoughToLevelup>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SettlementCheckExpEnoughToLevelup value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SettlementCheckExpEnoughToLevelup value)
         {
             
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack : Be
     private sealed class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack value)
         {
         }
     }

@@ -95,7 +95,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemo
     private sealed class Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack value)
         {
             Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemo
     /// Reads a single ulong entity id; the wire layout is that one field and nothing more.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack value)
     {
         ulong __entityId__ = 0uL;
         reader.ReadValueRef(out __entityId__);

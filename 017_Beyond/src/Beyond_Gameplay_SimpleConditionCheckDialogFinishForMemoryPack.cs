@@ -99,7 +99,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack : Bey
     private sealed class Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack value)
         {
             Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack : Bey
     /// saved data.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack value)
     {
         // A null string read from the stream is passed through to dialogId unchanged.
         string __dialogId__ = default(string);

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack : B
     private sealed class Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack value)
         {
             Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack : B
     /// Reads one ulong entity id into an instance set up earlier by InitInstance.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack value)
     {
         ulong __entityId__ = 0uL;
         reader.ReadValueRef(out __entityId__);

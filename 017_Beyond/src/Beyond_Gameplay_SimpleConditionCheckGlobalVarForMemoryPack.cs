@@ -107,7 +107,7 @@ public class Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack value)
         {
             Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack : Beyond
     /// exactly, since fields carry no tags.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack value)
     {
         // The enum is read as its underlying value without a range check, so an unknown number is
         // stored as is.

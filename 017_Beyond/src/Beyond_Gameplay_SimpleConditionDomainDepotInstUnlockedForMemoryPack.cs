@@ -64,7 +64,7 @@ public class Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack value)
     {
     }
 
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedFormatter : MemoryPackFormatter<Beyond.Gameplay.SimpleConditionDomainDepotInstUnlocked>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SimpleConditionDomainDepotInstUnlocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SimpleConditionDomainDepotInstUnlocked value)
         {
         }
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack
     private sealed class Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionDomainDepotInstUnlockedForMemoryPack value)
         {
         }
     }

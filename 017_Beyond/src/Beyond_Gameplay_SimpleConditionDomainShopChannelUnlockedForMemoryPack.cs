@@ -64,7 +64,7 @@ public class Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPa
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPack value)
     {
     }
 
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPa
     /// </summary>
     public class Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedFormatter : MemoryPackFormatter<Beyond.Gameplay.SimpleConditionDomainShopChannelUnlocked>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SimpleConditionDomainShopChannelUnlocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SimpleConditionDomainShopChannelUnlocked value)
         {
         }
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPa
     private sealed class Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionDomainShopChannelUnlockedForMemoryPack value)
         {
         }
     }

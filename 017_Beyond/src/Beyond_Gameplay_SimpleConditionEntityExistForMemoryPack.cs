@@ -85,7 +85,7 @@ public class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Ga
     }
     public class Beyond_Gameplay_SimpleConditionEntityExistFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionEntityExist>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SimpleConditionEntityExist value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionEntityExist value)
         {
             base.Deserialize(ref reader, ref value);
         }
@@ -94,13 +94,13 @@ public class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack value)
         {
             global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack value)
     {
         // An existing wrapped condition is reused so the read fills it in place; a fresh condition
         // is created only when value or its inner condition is null.

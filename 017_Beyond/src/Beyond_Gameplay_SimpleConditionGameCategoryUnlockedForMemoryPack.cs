@@ -89,7 +89,7 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
     }
     public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked value)
         {
             base.Deserialize(ref reader, ref value);
         }
@@ -98,13 +98,13 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
     private sealed class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
         {
             global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
     {
         // Reuses the condition already inside value so loading updates it in place; a new empty
         // condition is made only when value or its inner condition is null.

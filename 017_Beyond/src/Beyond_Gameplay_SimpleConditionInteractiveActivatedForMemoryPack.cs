@@ -90,7 +90,7 @@ public class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : 
     }
     public class Beyond_Gameplay_SimpleConditionInteractiveActivatedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionInteractiveActivated>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SimpleConditionInteractiveActivated value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionInteractiveActivated value)
         {
             base.Deserialize(ref reader, ref value);
         }
@@ -99,13 +99,13 @@ public class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : 
     private sealed class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack value)
         {
             global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack value)
     {
         // An existing inner condition is kept and filled in place; only a null value or null inner
         // condition leads to a fresh default instance.

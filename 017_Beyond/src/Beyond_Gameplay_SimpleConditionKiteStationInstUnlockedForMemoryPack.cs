@@ -64,7 +64,7 @@ public class Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack value)
     {
     }
 
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack
     /// </summary>
     public class Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedFormatter : MemoryPackFormatter<Beyond.Gameplay.SimpleConditionKiteStationInstUnlocked>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SimpleConditionKiteStationInstUnlocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SimpleConditionKiteStationInstUnlocked value)
         {
         }
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack
     private sealed class Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionKiteStationInstUnlockedForMemoryPack value)
         {
         }
     }

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack :
     }
     public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames value)
         {
             base.Deserialize(ref reader, ref value);
         }
@@ -99,13 +99,13 @@ public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack :
     private sealed class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack value)
         {
             global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack value)
     {
         // Reuses the caller's inner condition when there is one so its state is overwritten in
         // place; otherwise a default condition is created.

@@ -17,7 +17,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
     {
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value) 
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value) 
         {
             // Passes the caller's wrapper by reference, so an existing wrapper is filled in place
             // and a null header clears it.

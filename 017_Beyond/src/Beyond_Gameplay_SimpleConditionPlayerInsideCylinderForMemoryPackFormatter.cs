@@ -17,7 +17,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
     {
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value) 
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value) 
         {
             // A null header sets the reference to null; otherwise an existing wrapper is reused
             // and only the fields the header count covers are set.

@@ -17,7 +17,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
     {
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value) 
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value) 
         {
             // The wrapper has no fields, so this only checks for a null header and keeps or
             // creates the wrapper.

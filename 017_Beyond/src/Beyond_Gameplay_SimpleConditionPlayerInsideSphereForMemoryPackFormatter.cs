@@ -17,7 +17,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryP
     {
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value) 
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value) 
         {
             // A null header sets the reference to null; otherwise only fields within the header
             // count are set, starting with the level id.

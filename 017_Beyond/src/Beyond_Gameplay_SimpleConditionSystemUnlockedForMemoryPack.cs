@@ -75,7 +75,7 @@ public class Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack : Beyond
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack value)
     {
     }
 
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack : Beyond
     /// </summary>
     public class Beyond_Gameplay_SimpleConditionSystemUnlockedFormatter : MemoryPackFormatter<Beyond.Gameplay.SimpleConditionSystemUnlocked>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SimpleConditionSystemUnlocked value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SimpleConditionSystemUnlocked value)
         {
         }
     }
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack : Beyond
     private sealed class Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionSystemUnlockedForMemoryPack value)
         {
         }
     }

@@ -51,7 +51,7 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
     {
     }
 
@@ -61,7 +61,7 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
     /// </summary>
     public class Beyond_Gameplay_SpawnerBuffInstFormatter : MemoryPackFormatter<Beyond.Gameplay.SpawnerBuffInst>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.SpawnerBuffInst value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerBuffInst value)
         {
         }
     }
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
+            scoped ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
         {
         }
     }

@@ -83,7 +83,7 @@ public abstract class Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack : Beyond
 
 	public class Beyond_Gameplay_StaticWeaponDataBaseFormatter : MemoryPackFormatter<StaticWeaponDataBase>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref StaticWeaponDataBase value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref StaticWeaponDataBase value)
 		{
 			Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack value2 = null;
 			// Dispatches to the registered union formatter for the abstract wrapper. A null
@@ -114,7 +114,7 @@ public abstract class Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack : Beyond
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack value)
 		{
 			// When there is no union header, the stored value is null. A tag other than 0 or 1
 			// leaves value as it was passed in.

@@ -134,7 +134,7 @@ public class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_Sta
 	}
 
 	[Preserve]
-	public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_StaticWeaponDataForMemoryPack value)
+	public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_StaticWeaponDataForMemoryPack value)
 	{
 		// Uses the same reader version as the WeaponData wrapper before reading any field.
 		reader.DeserializeVersion = 5000;
@@ -153,7 +153,7 @@ public class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_Sta
 
 	public class Beyond_Gameplay_StaticWeaponDataFormatter : MemoryPackFormatter<StaticWeaponData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref StaticWeaponData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref StaticWeaponData value)
 		{
 			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_StaticWeaponDataForMemoryPack()).Deserialize(ref reader, out var value2);
 			// Returns the unwrapped StaticWeaponData rather than the wrapper.
@@ -165,7 +165,7 @@ public class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_Sta
 	private sealed class Beyond_Gameplay_StaticWeaponDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_StaticWeaponDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_StaticWeaponDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_StaticWeaponDataForMemoryPack value)
 		{
 			Beyond_Gameplay_StaticWeaponDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -71,7 +71,7 @@ public class Beyond_Gameplay_TerrainEffectDataForMemoryPack : IMemoryPackDeSeria
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_TerrainEffectDataForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_TerrainEffectDataForMemoryPack? value)
     {
         // Three read paths: registered formatter, type resolved from the stream, or direct fill of
         // the wrapped object.
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_TerrainEffectDataForMemoryPack : IMemoryPackDeSeria
 
     public class Beyond_Gameplay_TerrainEffectDataFormatter : MemoryPackFormatter<TerrainEffectData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref TerrainEffectData? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref TerrainEffectData? value)
         {
             var lengthAndTag = reader.ReadSequenceStartHeader(out int length);
 
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_TerrainEffectDataForMemoryPack : IMemoryPackDeSeria
     private sealed class Beyond_Gameplay_TerrainEffectDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_TerrainEffectDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_TerrainEffectDataForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_TerrainEffectDataForMemoryPack? value)
         {
             Beyond_Gameplay_TerrainEffectDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -34,7 +34,7 @@ public class Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack : Beyond_Game
 
 	[Preserve] public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPackFormatter());
 
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack value)
 	{
 		value?.__Wrap__?.DeSerializeImp(ref reader);
 	}
@@ -56,7 +56,7 @@ public class Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack : Beyond_Game
 	private sealed class Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack>
 	{
 	    [Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack value)
 		{
 			// A null value is only replaced when the next byte is not the null marker; a null
 			// marker is consumed with Advance(1) and value stays null.
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack : Beyond_Game
 
 	public class Beyond_Gameplay_UnfreezeSingleAnchorWaveFormatter : MemoryPackFormatter<global::Beyond.Gameplay.UnfreezeSingleAnchorWave>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.UnfreezeSingleAnchorWave value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.UnfreezeSingleAnchorWave value)
 		{
 			if (value == null)
 			{

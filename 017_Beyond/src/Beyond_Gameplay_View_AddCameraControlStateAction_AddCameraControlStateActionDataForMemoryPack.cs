@@ -252,7 +252,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPackFormatter());
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack value)
     {
         Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack cameraControlStatedataForMemoryPack = new Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack();
         // Fields are read in this fixed order, which must match the order they were written in. It
@@ -293,7 +293,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     /// </summary>
     public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataFormatter : MemoryPackFormatter<Beyond.Gameplay.View.AddCameraControlStateAction.AddCameraControlStateActionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.View.AddCameraControlStateAction.AddCameraControlStateActionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.AddCameraControlStateAction.AddCameraControlStateActionData value)
         {
             Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack wrapper = new Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack();
             // The wrapper passed in is non-null, so Deserialize takes its else branch. The freshly
@@ -311,7 +311,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     private sealed class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack value)
         {
             Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack.Deserialize(ref reader, ref value);
         }

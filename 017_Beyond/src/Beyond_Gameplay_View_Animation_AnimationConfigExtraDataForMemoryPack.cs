@@ -21,7 +21,7 @@ public abstract class Beyond_Gameplay_View_Animation_AnimationConfigExtraDataFor
         /// A new instance is always created and assigned to value, so any instance the caller
         /// passed in is replaced, never filled.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref AnimationConfigExtraData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationConfigExtraData value)
         {
             AnimationConfigExtraData tobj = (value = new AnimationConfigExtraData());
             // Fields are read strictly in this order, three configs and then three flags. The
@@ -145,7 +145,7 @@ public abstract class Beyond_Gameplay_View_Animation_AnimationConfigExtraDataFor
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AnimationConfigExtraDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AnimationConfigExtraDataForMemoryPack value)
         {
         }
     }

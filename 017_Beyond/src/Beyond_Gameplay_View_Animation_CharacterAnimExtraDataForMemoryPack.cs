@@ -254,7 +254,7 @@ public partial class Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMem
     public class Beyond_Gameplay_View_Animation_CharacterAnimExtraDataFormatter : MemoryPackFormatter<CharacterAnimExtraData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref CharacterAnimExtraData value)
+            scoped ref CharacterAnimExtraData value)
         {
             
             value = new CharacterAnimExtraData();
@@ -277,7 +277,7 @@ public partial class Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMem
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack value)
         {
             value = new Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack();
             Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack.Deserialize(ref reader, ref value);

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
     /// classes.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
     {
     }
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
     /// </summary>
     public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryFormatter : MemoryPackFormatter<CharacterSpecialDashEntry>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref CharacterSpecialDashEntry value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CharacterSpecialDashEntry value)
         {
         }
     }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
     private sealed class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
         {
         }
     }

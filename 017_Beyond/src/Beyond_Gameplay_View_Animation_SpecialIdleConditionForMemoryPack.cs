@@ -75,7 +75,7 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
         : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.Animation.SpecialIdleCondition>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond.Gameplay.View.Animation.SpecialIdleCondition value)
+                                         scoped ref Beyond.Gameplay.View.Animation.SpecialIdleCondition value)
         {
         }
     }
@@ -108,7 +108,7 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
 
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack value)
+                                         scoped ref Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack value)
         {
         }
     }

@@ -148,7 +148,7 @@ using Beyond.MemoryPack;
 			/// Any incoming value is discarded; a new config is created and filled through a
 			/// wrapper bound to it.
 			/// </summary>
-			public override void Deserialize(ref MemoryPackReader reader, ref CameraControlAutoPitchConfig value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraControlAutoPitchConfig value)
 			{
 				value = new CameraControlAutoPitchConfig();
 				var wrapper = new Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack();
@@ -164,14 +164,14 @@ using Beyond.MemoryPack;
 		sealed class Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack>
 		{
 			[global::MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack value)
 			{
 				Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack.Deserialize(ref reader, ref value);
 			}
 		}
 
 		[global::MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack value)
 		{
 			return;
 		}

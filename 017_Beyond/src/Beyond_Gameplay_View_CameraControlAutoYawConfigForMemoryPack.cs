@@ -118,7 +118,7 @@ using Beyond.MemoryPack;
 			/// <summary>
 			/// Always builds a fresh config; a caller-supplied instance is replaced, not updated.
 			/// </summary>
-			public override void Deserialize(ref MemoryPackReader reader, ref CameraControlAutoYawConfig value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraControlAutoYawConfig value)
 			{
 				value = new CameraControlAutoYawConfig();
 				var wrapper = new Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack();
@@ -133,14 +133,14 @@ using Beyond.MemoryPack;
 		sealed class Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack>
 		{
 			[global::MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack value)
 			{
 				Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack.Deserialize(ref reader, ref value);
 			}
 		}
 
 		[global::MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack value)
 		{
 			return;
 		}

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack : Beyond
     }
 
     [Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack value)
     {
         if (value == null)
             MemoryPackFormatterProvider.Create<Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack>();

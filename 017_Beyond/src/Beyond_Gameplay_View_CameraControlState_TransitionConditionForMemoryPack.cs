@@ -122,7 +122,7 @@ using TransitionCondition = Beyond.Gameplay.View.CameraControlState.TransitionCo
 			/// Always replaces the incoming value with a fresh condition, so a value passed in by
 			/// ref is never reused or merged into.
 			/// </summary>
-			public override void Deserialize(ref MemoryPackReader reader, ref TransitionCondition value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref TransitionCondition value)
 			{
 				value = new TransitionCondition();
 				var wrapper = new Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack();
@@ -138,14 +138,14 @@ using TransitionCondition = Beyond.Gameplay.View.CameraControlState.TransitionCo
 		sealed class Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack>
 		{
 			[global::MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack value)
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack value)
 			{
 				Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack.Deserialize(ref reader, ref value);
 			}
 		}
 
 		[global::MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_View_CameraControlState_TransitionConditionForMemoryPack value)
 		{
 			return;
 		}

@@ -68,7 +68,7 @@ public class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack : Bey
         MemoryPackFormatter<Beyond.Gameplay.View.EnemyAnimationComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.View.EnemyAnimationComponentData value)
+            scoped ref Beyond.Gameplay.View.EnemyAnimationComponentData value)
         {
         }
     }
@@ -77,14 +77,14 @@ public class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack : Bey
     private sealed class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
         {
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
     {
     }
 }

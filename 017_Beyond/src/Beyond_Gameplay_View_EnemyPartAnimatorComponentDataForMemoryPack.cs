@@ -69,7 +69,7 @@ public class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack : 
         MemoryPackFormatter<Beyond.Gameplay.View.EnemyPartAnimatorComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.View.EnemyPartAnimatorComponentData value)
+            scoped ref Beyond.Gameplay.View.EnemyPartAnimatorComponentData value)
         {
         }
     }
@@ -78,14 +78,14 @@ public class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack : 
     private sealed class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
         {
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
     {
     }
 }

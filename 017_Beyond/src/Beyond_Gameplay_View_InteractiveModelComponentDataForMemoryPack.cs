@@ -69,7 +69,7 @@ public class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack : B
         MemoryPackFormatter<Beyond.Gameplay.View.InteractiveModelComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.View.InteractiveModelComponentData value)
+            scoped ref Beyond.Gameplay.View.InteractiveModelComponentData value)
         {
         }
     }
@@ -78,14 +78,14 @@ public class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack : B
     private sealed class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
         {
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
     {
     }
 }

@@ -67,7 +67,7 @@ public class Beyond_Gameplay_View_LookAtComponentDataForMemoryPack : Beyond_Game
         MemoryPackFormatter<Beyond.Gameplay.View.LookAtComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.View.LookAtComponentData value)
+            scoped ref Beyond.Gameplay.View.LookAtComponentData value)
         {
         }
     }
@@ -76,14 +76,14 @@ public class Beyond_Gameplay_View_LookAtComponentDataForMemoryPack : Beyond_Game
     private sealed class Beyond_Gameplay_View_LookAtComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_LookAtComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
         {
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
     {
     }
 }

@@ -57,7 +57,7 @@ public partial class Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack : Bey
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack? value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack? value)
 	{
 		if (!reader.TryReadObjectHeader(out var __count))
 		{
@@ -82,7 +82,7 @@ public partial class Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack : Bey
         /// The target is swapped in before the hooks run, so what they read lands in the caller's
         /// object.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.WaterDroneHitAction.Data? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.WaterDroneHitAction.Data? value)
         {
             /* 数据读取 */
             var wrapper = reader.ReadValue<Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack>();
@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack : Bey
     private sealed class Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack>
     {
         [PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack? value)
         {
             // Delegates so this path keeps the same header and length checks.
             Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack.Deserialize(ref reader, ref value);

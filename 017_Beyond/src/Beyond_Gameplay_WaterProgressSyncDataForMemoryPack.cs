@@ -77,7 +77,7 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
     {
     }
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     /// </summary>
     public class Beyond_Gameplay_WaterProgressSyncDataFormatter : MemoryPackFormatter<WaterProgressSyncData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref WaterProgressSyncData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref WaterProgressSyncData value)
         {
         }
     }
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
+            scoped ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
         {
         }
     }

@@ -139,7 +139,7 @@ public class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWe
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WeaponDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WeaponDataForMemoryPack value)
 	{
 		// The version is set on the reader before any field is read.
 		reader.DeserializeVersion = 5000;
@@ -158,7 +158,7 @@ public class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWe
 
 	public class Beyond_Gameplay_WeaponDataFormatter : MemoryPackFormatter<WeaponData>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref WeaponData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref WeaponData value)
 		{
 			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_WeaponDataForMemoryPack()).Deserialize(ref reader, out var value2);
 			// Hands back the unwrapped WeaponData, not the wrapper, so callers of this formatter
@@ -171,7 +171,7 @@ public class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWe
 	private sealed class Beyond_Gameplay_WeaponDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_WeaponDataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WeaponDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WeaponDataForMemoryPack value)
 		{
 			Beyond_Gameplay_WeaponDataForMemoryPack.Deserialize(ref reader, ref value);
 		}

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack : IMemoryPackD
 	public class Beyond_Gameplay_WeaponVFXOverrideConfigFormatter : MemoryPackFormatter<WeaponVFXOverrideConfig>
 	{
 
-		public override void Deserialize (ref MemoryPackReader reader, ref WeaponVFXOverrideConfig value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref WeaponVFXOverrideConfig value) 
 		{
 		}
 	}
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack : IMemoryPackD
 	{
 
 		[Preserve]
-		public override void Deserialize (ref MemoryPackReader reader, ref Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack value) 
+		public override void Deserialize (ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack value) 
 		{
 		}
 	}
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack : IMemoryPackD
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WeaponVFXOverrideConfigForMemoryPack value)
 	{
 	}
 }

@@ -66,7 +66,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
     
     public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.ScriptTaskPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackward<Beyond.Gameplay.Core.ScriptTaskPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackward<Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
         }
     }
@@ -84,7 +84,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
         }
     }
@@ -157,13 +157,13 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackwardEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackwardEntityPtr value)
         {
             // The ListGetIndexBackwardEntityPtr instance is created before reading, so the wrapper
             // fills an existing node instead of leaving __instance null.
@@ -186,7 +186,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardEntityPtrForMemoryPack value)
         {
         }
     }
@@ -252,7 +252,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
     
     public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_EntityPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.EntityPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackward<Beyond.Gameplay.Core.EntityPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackward<Beyond.Gameplay.Core.EntityPtr> value)
         {
         }
     }
@@ -270,7 +270,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
         }
     }
@@ -336,13 +336,13 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemor
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPack value)
     {
     }
     
     public class Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardScriptEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListGetIndexBackwardScriptEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackwardScriptEntityPtr value)
         {
             // Same pattern as the EntityPtr formatter. The ListGetIndexBackwardScriptEntityPtr
             // instance exists before reading so the wrapper has a node to fill.
@@ -361,7 +361,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemor
     private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardScriptEntityPtrForMemoryPack value)
         {
         }
     }

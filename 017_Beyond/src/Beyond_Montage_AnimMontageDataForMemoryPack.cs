@@ -21,7 +21,7 @@ public abstract class Beyond_Montage_AnimMontageDataForMemoryPack : IMemoryPackD
         /// The object is created fresh and assigned to value before any field is read, so a
         /// caller's existing instance is discarded.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref AnimMontageData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimMontageData value)
         {
             AnimMontageData tobj = (value = new AnimMontageData());
             // Read order is the on-disk layout. It mostly follows field names alphabetically, with
@@ -218,7 +218,7 @@ public abstract class Beyond_Montage_AnimMontageDataForMemoryPack : IMemoryPackD
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Montage_AnimMontageDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Montage_AnimMontageDataForMemoryPack value)
         {
         }
     }

@@ -174,7 +174,7 @@ public partial class Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack 
     public class Beyond_Montage_FMontageTransitionOverrideInfoFormatter : MemoryPackFormatter<FMontageTransitionOverrideInfo>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref FMontageTransitionOverrideInfo value)
+            scoped ref FMontageTransitionOverrideInfo value)
         {
             
             // Any incoming value is discarded; every read starts from a new object.
@@ -199,7 +199,7 @@ public partial class Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack 
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack value)
+            scoped ref Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack value)
         {
             value = new Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack();
             Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack.Deserialize(ref reader, ref value);

@@ -189,7 +189,7 @@ public partial class Beyond_NPC_Avatar_SubMeshInfoForMemoryPack : IMemoryPackDeS
     public class Beyond_NPC_Avatar_SubMeshInfoFormatter : MemoryPackFormatter<SubMeshInfo>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref SubMeshInfo value)
+            scoped ref SubMeshInfo value)
         {
             
             value = new SubMeshInfo();
@@ -212,7 +212,7 @@ public partial class Beyond_NPC_Avatar_SubMeshInfoForMemoryPack : IMemoryPackDeS
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_NPC_Avatar_SubMeshInfoForMemoryPack value)
+            scoped ref Beyond_NPC_Avatar_SubMeshInfoForMemoryPack value)
         {
             value = new Beyond_NPC_Avatar_SubMeshInfoForMemoryPack();
             Beyond_NPC_Avatar_SubMeshInfoForMemoryPack.Deserialize(ref reader, ref value);

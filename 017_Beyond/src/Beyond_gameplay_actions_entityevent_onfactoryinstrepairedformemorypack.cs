@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryP
 
 	// Token: 0x0600EF41 RID: 61249 RVA: 0x0988FA20 File Offset: 0x0988E420
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack value)
 	{
 		// The current event, created on demand, is handed to the reader by ref. The reader may
 		// replace it, and the result is stored back.
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryP
 	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired>
 	{
 		// Token: 0x0600EF42 RID: 61250 RVA: 0x09890780 File Offset: 0x0988F180
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);
@@ -180,7 +180,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryP
 	{
 		// Token: 0x0600EF44 RID: 61252 RVA: 0x09890A10 File Offset: 0x0988F410
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);

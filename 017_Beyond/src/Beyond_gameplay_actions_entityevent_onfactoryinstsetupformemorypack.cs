@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack
 
 	// Token: 0x0600EF53 RID: 61267 RVA: 0x098913E0 File Offset: 0x0988FDE0
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack value)
 	{
 		// The reader may swap the object handed to it by ref. Storing it back keeps the wrapper
 		// pointing at the event that was read.
@@ -158,7 +158,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack
 	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup>
 	{
 		// Token: 0x0600EF54 RID: 61268 RVA: 0x09892290 File Offset: 0x0988FC90
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);
@@ -200,7 +200,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack
 	{
 		// Token: 0x0600EF56 RID: 61270 RVA: 0x09892520 File Offset: 0x0988FF20
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);

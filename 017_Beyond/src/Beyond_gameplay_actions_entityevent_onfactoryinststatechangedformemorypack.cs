@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMem
 
 	// Token: 0x0600EF65 RID: 61285 RVA: 0x09892EF0 File Offset: 0x098918F0
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack value)
 	{
 		// The reader may replace the instance it is given by ref. The result is written back so
 		// that the wrapper holds the event that was read.
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMem
 	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged>
 	{
 		// Token: 0x0600EF66 RID: 61286 RVA: 0x09893D80 File Offset: 0x09892780
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMem
 	{
 		// Token: 0x0600EF68 RID: 61288 RVA: 0x09894010 File Offset: 0x09892A10
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack value)
 		{
 			global::System.Int32 num;
 			reader.ReadUnmanagedArrayHeader(out num);

@@ -56,11 +56,11 @@ public class Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack : 
 	public static void RegisterFormatter() { }
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack value) { }
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack value) { }
 
 	public class Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.Selector.OwnerPartsFinder.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.Selector.OwnerPartsFinder.Data value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.OwnerPartsFinder.Data value) { }
 	}
 
 	/// <summary>
@@ -70,7 +70,7 @@ public class Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack : 
 	private sealed class Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_OwnerPartsFinder_DataForMemoryPack value) { }
 	}
 }
 
@@ -120,18 +120,18 @@ public class Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemor
 	public static void RegisterFormatter() { }
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPack value) { }
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPack value) { }
 
 	public class Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.Selector.OwnerSpawnedEntityFinder.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.Selector.OwnerSpawnedEntityFinder.Data value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.OwnerSpawnedEntityFinder.Data value) { }
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_OwnerSpawnedEntityFinder_DataForMemoryPack value) { }
 	}
 }
 
@@ -192,7 +192,7 @@ public class Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack : Beyon
 	public static void RegisterFormatter() { }
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack value) { }
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack value) { }
 
 	/// <summary>
 	/// This formatter targets the real PointFinder.Data type, while the nested private formatter
@@ -200,13 +200,13 @@ public class Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack : Beyon
 	/// </summary>
 	public class Beyond_Gameplay_Core_Selector_PointFinder_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.Selector.PointFinder.Data>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.Selector.PointFinder.Data value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.PointFinder.Data value) { }
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_PointFinder_DataForMemoryPack value) { }
 	}
 }

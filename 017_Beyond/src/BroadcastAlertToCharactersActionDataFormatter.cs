@@ -246,7 +246,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
     [global::MemoryPack.Internal.PreserveAttribute]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x6003E52")]
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF820", Offset = "0x8CBE220", VA = "0x8CBF820")]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack value)
     {
     }
 

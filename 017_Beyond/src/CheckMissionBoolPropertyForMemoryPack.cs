@@ -79,7 +79,7 @@ public static void RegisterFormatter()
     Init();
 }
 [global::MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPack value)
+public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPack value)
 {
     if (value == null)
     {
@@ -100,7 +100,7 @@ public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_
 }
 public class Beyond_Gameplay_CheckMissionBoolPropertyFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckMissionBoolProperty>
 {
-    public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckMissionBoolProperty value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckMissionBoolProperty value)
     {
         if (reader.TryReadObjectHeader(out byte memberCount))
         {
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_CheckMissionBoolPropertyFormatter : MemoryPackForma
 private sealed class Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPack>
 {
     [global::MemoryPack.Internal.Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPack value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionBoolPropertyForMemoryPack value)
     {
         // The member count is ignored here; only a null header is treated specially.
         if (!reader.TryReadObjectHeader(out _))

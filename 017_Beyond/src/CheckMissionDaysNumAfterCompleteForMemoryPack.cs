@@ -70,7 +70,7 @@ public static void RegisterFormatter()
     Init();
 }
 [global::MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)
+public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)
 {
     if (value == null)
     {
@@ -87,7 +87,7 @@ public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_
 }
 public class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckMissionDaysNumAfterComplete>
 {
-    public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckMissionDaysNumAfterComplete value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckMissionDaysNumAfterComplete value)
     {
         if (reader.TryReadObjectHeader(out byte memberCount))
         {
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteFormatter : MemoryP
 private sealed class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack>
 {
     [global::MemoryPack.Internal.Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)
     {
         // Any member count is accepted; this path relies on the typed formatter to validate it.
         if (!reader.TryReadObjectHeader(out _))

@@ -78,7 +78,7 @@ public static void RegisterFormatter()
     Init();
 }
 [global::MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionIntPropertyForMemoryPack value)
+public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionIntPropertyForMemoryPack value)
 {
     if (value == null)
     {
@@ -98,7 +98,7 @@ public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_
 }
 public class Beyond_Gameplay_CheckMissionIntPropertyFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckMissionIntProperty>
 {
-    public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.CheckMissionIntProperty value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckMissionIntProperty value)
     {
         if (reader.TryReadObjectHeader(out byte memberCount))
         {
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_CheckMissionIntPropertyFormatter : MemoryPackFormat
 private sealed class Beyond_Gameplay_CheckMissionIntPropertyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckMissionIntPropertyForMemoryPack>
 {
     [global::MemoryPack.Internal.Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CheckMissionIntPropertyForMemoryPack value)
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionIntPropertyForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {

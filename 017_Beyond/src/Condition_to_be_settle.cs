@@ -90,7 +90,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__ForMemoryPack value)
         {
         }
     }
@@ -98,7 +98,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__Formatter : MemoryPackFormatter<GetInteractiveProperty<List<BuffPtr>>>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref GetInteractiveProperty<List<BuffPtr>> value)
+            scoped ref GetInteractiveProperty<List<BuffPtr>> value)
         {
         }
     }

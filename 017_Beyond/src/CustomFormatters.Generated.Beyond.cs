@@ -86,7 +86,7 @@ public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMe
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Simple2DBVHTreeForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Simple2DBVHTreeForMemoryPack value)
     {
         // This tree has no flags byte and no constructor path: it is always created uninitialized,
         // and only the root node is read, so every other member keeps its zero or null default.
@@ -180,7 +180,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack value)
     {
         byte flags__;
         reader.ReadUnmanaged(out flags__);
@@ -283,7 +283,7 @@ public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack value)
     {
         byte flags__;
         reader.ReadUnmanaged(out flags__);
@@ -389,7 +389,7 @@ public class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack : global::B
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack value)
     {
         byte flags__;
         reader.ReadUnmanaged(out flags__);

@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     /// read.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack value)
     {
         if (!reader.TryReadArraySize(out int num))
         {

@@ -69,7 +69,7 @@ public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack value)
     {
         // A member count other than 1 throws before any object data is read.
         if (!reader.TryReadArraySize(out int num))

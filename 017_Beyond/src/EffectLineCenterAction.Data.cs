@@ -12,7 +12,7 @@ public class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack: Beyond_Ga
 {
     public class Beyond_Gameplay_EffectLineCenterAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.EffectLineCenterAction.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.EffectLineCenterAction.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.EffectLineCenterAction.Data value)
         {
             // A missing object header yields default instead of reading members, so a null entry
             // in the stream stays null.
@@ -25,7 +25,7 @@ public class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack: Beyond_Ga
     private sealed class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack value) => global::Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack value) => global::Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack.Deserialize(ref reader, ref value);
     }
 	[global::MemoryPack.MemoryPackAllowSerializeAttribute]
 	public global::Beyond.Gameplay.Core.TargetSettings __effectCenter__ {
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack: Beyond_Ga
 			global::Beyond.Gameplay.EffectLineCenterAction.Data.Formatter = new Beyond_Gameplay_EffectLineCenterAction_DataFormatter();
 		}
 	}
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack value)
 	{
 		if (reader.TryReadObjectHeader(out byte memberCount) == false) { value = default; return; }
 		// Reads members into the wrapped instance by reference, so an existing instance is filled

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack: Beyond_
 {
     public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data value)
         {
             // Returns default when no object header is present, which leaves the caller's value
             // null for a null record.
@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack: Beyond_
     private sealed class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack value) => global::Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack value) => global::Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack.Deserialize(ref reader, ref value);
     }
 	[global::MemoryPack.MemoryPackAllowSerializeAttribute]
 	public global::Beyond.Blackboard.BlackboardDouble __duration__ {
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack: Beyond_
 			global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data.Formatter = new Beyond_Gameplay_Core_EliteBackSwingBeHit_DataFormatter();
 		}
 	}
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack value)
 	{
 		if (reader.TryReadObjectHeader(out byte memberCount) == false) { value = default; return; }
 		// Member count from the header is passed on so the data formatter knows how many members

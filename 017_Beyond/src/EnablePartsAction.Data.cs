@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack: Beyond_Ga
 {
     public class Beyond_Gameplay_Core_EnablePartsAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EnablePartsAction.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.EnablePartsAction.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.EnablePartsAction.Data value)
         {
             // A false header read means a null object was stored; the value becomes default and no
             // members are read.
@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack: Beyond_Ga
     private sealed class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack value) => global::Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack.Deserialize(ref reader, ref value);
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack value) => global::Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack.Deserialize(ref reader, ref value);
     }
 	public bool __enabled__ {
 		set
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack: Beyond_Ga
 			global::Beyond.Gameplay.Core.EnablePartsAction.Data.Formatter = new Beyond_Gameplay_Core_EnablePartsAction_DataFormatter();
 		}
 	}
-	[Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack value)
+	[Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack value)
 	{
 		if (reader.TryReadObjectHeader(out byte memberCount) == false) { value = default; return; }
 		// Fills the wrapped instance through a ref, so a fresh or existing Data object ends up in

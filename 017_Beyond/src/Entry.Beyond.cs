@@ -61,7 +61,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_Sc
 
     public class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : MemoryPackFormatter<PureGetter<ScriptEntityPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref PureGetter<ScriptEntityPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<ScriptEntityPtr> value)
         {
         }
     }
@@ -84,7 +84,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_Sc
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value)
         {
         }
     }
@@ -139,13 +139,13 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrFo
     /// and the Preserve attribute keeps it from being stripped under IL2CPP.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrFormatter : MemoryPackFormatter<GetInteractivePropertyListScriptEntityPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetInteractivePropertyListScriptEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyListScriptEntityPtr value)
         {
         }
     }
@@ -154,7 +154,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrFo
     private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListScriptEntityPtrForMemoryPack value)
         {
         }
     }
@@ -231,7 +231,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 
     public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__Formatter : MemoryPackFormatter<GetInteractiveProperty<List<ScriptEntityPtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetInteractiveProperty<List<ScriptEntityPtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractiveProperty<List<ScriptEntityPtr>> value)
         {
         }
     }
@@ -250,7 +250,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack value)
         {
         }
     }

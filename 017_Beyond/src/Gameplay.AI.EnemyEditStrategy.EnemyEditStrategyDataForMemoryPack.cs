@@ -107,7 +107,7 @@ public partial class Beyond_Gameplay_AI_EnemyEditStrategy_EnemyEditStrategyDataF
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_EnemyEditStrategy_EnemyEditStrategyDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EnemyEditStrategy_EnemyEditStrategyDataForMemoryPack value)
     {
         // A nil marker yields a null wrapper and reads nothing more.
         if (reader.TryReadNil())

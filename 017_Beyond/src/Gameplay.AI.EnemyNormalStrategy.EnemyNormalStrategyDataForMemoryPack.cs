@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_AI_EnemyNormalStrategy_EnemyNormalStrategyD
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_EnemyNormalStrategy_EnemyNormalStrategyDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EnemyNormalStrategy_EnemyNormalStrategyDataForMemoryPack value)
     {
         // A nil marker yields a null wrapper and reads nothing more.
         if (reader.TryReadNil())

@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTrig
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack value)
     {
         // A nil marker yields a null wrapper and reads nothing more.
         if (reader.TryReadNil())

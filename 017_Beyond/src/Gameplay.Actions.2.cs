@@ -87,12 +87,12 @@ public class Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack : Beyon
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_KeepSquadInFightRevertFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.KeepSquadInFightRevert>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.KeepSquadInFightRevert value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.KeepSquadInFightRevert value)
         {
         }
     }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack : Beyon
     private sealed class Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack value)
         {
         }
     }
@@ -175,12 +175,12 @@ public class Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack : Beyond_Gam
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_KillMainCharacterFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.KillMainCharacter>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.KillMainCharacter value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.KillMainCharacter value)
         {
         }
     }
@@ -188,7 +188,7 @@ public class Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_KillMainCharacterForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack value)
         {
         }
     }
@@ -259,12 +259,12 @@ public class Beyond_Gameplay_Actions_KillSquadForMemoryPack : Beyond_Gameplay_Ac
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KillSquadForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KillSquadForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_KillSquadFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.KillSquad>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.KillSquad value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.KillSquad value)
         {
         }
     }
@@ -272,7 +272,7 @@ public class Beyond_Gameplay_Actions_KillSquadForMemoryPack : Beyond_Gameplay_Ac
     private sealed class Beyond_Gameplay_Actions_KillSquadForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_KillSquadForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_KillSquadForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_KillSquadForMemoryPack value)
         {
         }
     }
@@ -366,12 +366,12 @@ public class Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack : Beyond_
     {
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack value)
     {
     }
     public class Beyond_Gameplay_Actions_RefreshSkillCooldownFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.RefreshSkillCooldown>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.RefreshSkillCooldown value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.RefreshSkillCooldown value)
         {
         }
     }
@@ -379,7 +379,7 @@ public class Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack value)
         {
         }
     }

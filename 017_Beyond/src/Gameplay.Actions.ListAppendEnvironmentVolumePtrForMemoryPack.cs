@@ -59,7 +59,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
             Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr value)
+            scoped ref Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr value)
         {
         }
     }
@@ -83,7 +83,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
     {
     }
 
@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
         /// </summary>
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
         {
         }
     }

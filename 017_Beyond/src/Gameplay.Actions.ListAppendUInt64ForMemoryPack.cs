@@ -55,7 +55,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
             Beyond.Gameplay.Actions.ListAppendUInt64>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Actions.ListAppendUInt64 value)
+            scoped ref Beyond.Gameplay.Actions.ListAppendUInt64 value)
         {
         }
     }
@@ -83,7 +83,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
     {
     }
 
@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
         /// </summary>
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
         {
         }
     }

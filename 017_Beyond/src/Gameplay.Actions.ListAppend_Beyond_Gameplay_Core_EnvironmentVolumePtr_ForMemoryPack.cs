@@ -75,7 +75,7 @@ public abstract partial class
             Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.EnvironmentVolumePtr>>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
+            scoped ref Beyond.Gameplay.Actions.ListAppend<Beyond.Gameplay.Core.EnvironmentVolumePtr> value)
         {
         }
     }
@@ -142,7 +142,7 @@ public abstract partial class
         /// </summary>
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
         {
         }
     }

@@ -71,7 +71,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAppend_ulong_ForMemory
             Beyond.Gameplay.Actions.ListAppend<ulong>>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond.Gameplay.Actions.ListAppend<ulong> value)
+            scoped ref Beyond.Gameplay.Actions.ListAppend<ulong> value)
         {
         }
     }
@@ -123,7 +123,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAppend_ulong_ForMemory
 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_ListAppend_ulong_ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_ListAppend_ulong_ForMemoryPack value)
         {
         }
     }

@@ -90,7 +90,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGamepl
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack value)
     {
         // A null header in the data yields a null value, not an exception.
         if (!reader.TryReadObjectHeader(out var count))

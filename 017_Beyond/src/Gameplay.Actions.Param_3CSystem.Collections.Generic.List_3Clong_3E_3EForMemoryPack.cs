@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long_
     private sealed class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPack? value)
         {
             // A null object header yields a null wrapper, and no instance is read.
             if (reader.TryReadObjectHeader(out var count) == false)
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long_
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_long__ForMemoryPack? value)
     {
         if (reader.TryReadObjectHeader(out var count) == false)
         {

@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     /// Deserializes an instance of MemoryPackFormatter.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack? value) =>
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack? value) =>
         reader.ReadValue(ref value.__realInstance);
 
     /// <summary>

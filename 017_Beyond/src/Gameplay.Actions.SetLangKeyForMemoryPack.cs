@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     /// Deserializes an instance of MemoryPackFormatter.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetLangKeyForMemoryPack? value) =>
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetLangKeyForMemoryPack? value) =>
         reader.ReadValue(ref value.__realInstance);
 
     /// <summary>

@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
+    scoped ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
   {
   }
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond.Gameplay.Actions.ListInsertScriptEntityPtr value)
+      scoped ref global::Beyond.Gameplay.Actions.ListInsertScriptEntityPtr value)
     {
     }
   }
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
     {
     }
   }

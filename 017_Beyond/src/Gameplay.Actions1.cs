@@ -104,7 +104,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Sc
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond.Gameplay.Actions.ListInsert<ScriptEntityPtr> value)
+      scoped ref global::Beyond.Gameplay.Actions.ListInsert<ScriptEntityPtr> value)
     {
     }
   }
@@ -124,7 +124,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Sc
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value)
     {
     }
   }

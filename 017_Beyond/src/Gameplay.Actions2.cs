@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
   [Preserve]
   public static void Deserialize(
     ref MemoryPackReader reader,
-    ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
+    scoped ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
   {
   }
 
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond.Gameplay.Actions.ListRemoveInt64 value)
+      scoped ref global::Beyond.Gameplay.Actions.ListRemoveInt64 value)
     {
     }
   }
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
     {
     }
   }

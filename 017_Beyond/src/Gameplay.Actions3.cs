@@ -96,7 +96,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemove_long_ForMemoryPack :
   {
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond.Gameplay.Actions.ListRemove<long> value)
+      scoped ref global::Beyond.Gameplay.Actions.ListRemove<long> value)
     {
     }
   }
@@ -116,7 +116,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemove_long_ForMemoryPack :
     [Preserve]
     public override void Deserialize(
       ref MemoryPackReader reader,
-      ref Beyond_Gameplay_Actions_ListRemove_long_ForMemoryPack value)
+      scoped ref Beyond_Gameplay_Actions_ListRemove_long_ForMemoryPack value)
     {
     }
   }

@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack : Beyond_Ga
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack value)
     {
         if (value == null)
             value = new Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack();
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack : Beyond
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack value)
     {
         if (value == null)
             value = new Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack();
@@ -282,7 +282,7 @@ public class Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack : Beyond_
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack value)
     {
         if (value == null)
             value = new Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack();
@@ -380,7 +380,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack : B
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack value)
     {
         if (value == null)
             value = new Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack();

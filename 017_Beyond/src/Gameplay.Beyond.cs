@@ -94,7 +94,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Camera
 
     public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.CameraPosePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
 
         }
@@ -130,7 +130,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Camera
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
 
         }
@@ -207,7 +207,7 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
     {
 
     }
@@ -228,7 +228,7 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
 
     public class Beyond_Gameplay_Actions_GetterCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetterCameraPosePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetterCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetterCameraPosePtr value)
         {
 
         }
@@ -238,7 +238,7 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
         {
 
         }
@@ -321,7 +321,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterV
 
     public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.WaterVolumePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
 
         }
@@ -351,7 +351,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterV
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
 
         }
@@ -423,7 +423,7 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
     {
 
     }
@@ -444,7 +444,7 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
 
     public class Beyond_Gameplay_Actions_GetterWaterVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetterWaterVolumePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetterWaterVolumePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetterWaterVolumePtr value)
         {
 
         }
@@ -454,7 +454,7 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
         {
 
         }

@@ -83,7 +83,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Entity
 	/// </summary>
 	public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EntityPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.EntityPtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.EntityPtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.EntityPtr> value)
 		{
 			var value1 = new global::Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack();
 			global::Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack.Deserialize(ref reader, ref value1);
@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Entity
 		}
 
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
 		{
 			// The as cast gives null when value is absent or is not the subtype. Deserialize then
 			// receives null by ref and may assign a new wrapper.
@@ -173,7 +173,7 @@ public class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack : Beyond_Gamep
 	}
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack value)
     {
     }
 	
@@ -183,7 +183,7 @@ public class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack : Beyond_Gamep
 	/// </summary>
 	public class Beyond_Gameplay_Actions_GetterEntityPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetterEntityPtr>
 	{
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetterEntityPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterEntityPtr value)
 		{
 			var value1 = new Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack();
 			Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack.Deserialize(ref reader, ref value1);
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack : Beyond_Gamep
     private sealed class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack>
 	{
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack.Deserialize(ref reader,ref value);
 		}

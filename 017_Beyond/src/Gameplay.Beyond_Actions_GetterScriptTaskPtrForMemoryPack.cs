@@ -83,7 +83,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Script
 	/// </summary>
 	public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.ScriptTaskPtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
 		{
 			var value1 = new global::Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack();
 			global::Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value1);
@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Script
 		}
 
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
 		{
 			// The as cast gives null when value is absent or is not the subtype. Deserialize then
 			// receives null by ref and may assign a new wrapper.
@@ -173,7 +173,7 @@ public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_G
 	}
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack value)
     {
     }
 	
@@ -183,7 +183,7 @@ public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_G
 	/// </summary>
 	public class Beyond_Gameplay_Actions_GetterScriptTaskPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetterScriptTaskPtr>
 	{
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetterScriptTaskPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterScriptTaskPtr value)
 		{
 			var value1 = new Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack();
 			Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value1);
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack>
 	{
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack.Deserialize(ref reader,ref value);
 		}

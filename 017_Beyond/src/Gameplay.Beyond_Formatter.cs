@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack : Beyond_Gamep
         return this.__instance;
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack value)
     {
     }
     /// <summary>
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack : Beyond_Gamep
     /// </summary>
     public class Beyond_Gameplay_Core_HitStopAction_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.HitStopAction.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.HitStopAction.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.HitStopAction.Data value)
         {
         }
     }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack : Beyond_Gamep
     sealed class Beyond_Gameplay_Core_HitStopAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HitStopAction_DataForMemoryPack value)
         {
         }
     }
@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack : Beyond_Game
         return this.__instance;
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack value)
     {
     }
     public new static bool EmptyInit()
@@ -160,7 +160,7 @@ public class Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack : Beyond_Game
     }
     public class Beyond_Gameplay_Core_HurtAnimAction_DataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.HurtAnimAction.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.HurtAnimAction.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.HurtAnimAction.Data value)
         {
         }
     }
@@ -169,7 +169,7 @@ public class Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack : Beyond_Game
     sealed class Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HurtAnimAction_DataForMemoryPack value)
         {
         }
     }
@@ -214,7 +214,7 @@ public class Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack : B
         return this.__instance;
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack value)
     {
     }
     public new static bool EmptyInit()
@@ -237,7 +237,7 @@ public class Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack : B
     }
     public class Beyond_Gameplay_Core_IfElseAction_IfElseActionDataFormatter : MemoryPackFormatter<IfElseAction.IfElseActionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref IfElseAction.IfElseActionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref IfElseAction.IfElseActionData value)
         {
         }
     }
@@ -245,7 +245,7 @@ public class Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack : B
     sealed class Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_IfElseAction_IfElseActionDataForMemoryPack value)
         {
         }
     }

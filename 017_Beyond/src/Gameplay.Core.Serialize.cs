@@ -126,7 +126,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -142,7 +142,7 @@ using Beyond.Gameplay.Core;
 
 		public class Beyond_Gameplay_Core_CastDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.CastData>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.CastData value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.CastData value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -269,7 +269,7 @@ using Beyond.Gameplay.Core;
 		sealed class Beyond_Gameplay_Core_CastDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_CastDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -355,7 +355,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -371,7 +371,7 @@ using Beyond.Gameplay.Core;
 
 		public class Beyond_Gameplay_Core_SequenceActionDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.SequenceActionData>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.SequenceActionData value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SequenceActionData value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -459,7 +459,7 @@ using Beyond.Gameplay.Core;
 		sealed class Beyond_Gameplay_Core_SequenceActionDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -532,7 +532,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -548,7 +548,7 @@ using Beyond.Gameplay.Core;
 
 		public class Beyond_Gameplay_Core_GameplayTagListFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.GameplayTagList>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.GameplayTagList value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.GameplayTagList value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -632,7 +632,7 @@ using Beyond.Gameplay.Core;
 		sealed class Beyond_Gameplay_Core_GameplayTagListForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagListForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -706,7 +706,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -722,7 +722,7 @@ using Beyond.Gameplay.Core;
 
 		public class Beyond_Gameplay_Core_BuffIdFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.BuffId>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.BuffId value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BuffId value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -809,7 +809,7 @@ using Beyond.Gameplay.Core;
 		sealed class Beyond_Gameplay_Core_BuffIdForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_BuffIdForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				

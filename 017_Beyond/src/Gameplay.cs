@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack
 
     public class Beyond_Gameplay_Core_TreasureComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.TreasureComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.TreasureComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.TreasureComponentData value)
         {
             return;
         }
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack value)
     {
         // The incoming ref may be null. A wrapper is created so there is somewhere to store the
         // read instance.
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack
     private sealed class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack value)
         {
             // This is set before the try, so both the success path and the catch path see a
             // non-null wrapper.
@@ -257,7 +257,7 @@ public class Beyond_Gameplay_UnrealWallComponentDataForMemoryPack
 
     public class Beyond_Gameplay_UnrealWallComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.UnrealWallComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.UnrealWallComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.UnrealWallComponentData value)
         {
             return;
         }
@@ -276,7 +276,7 @@ public class Beyond_Gameplay_UnrealWallComponentDataForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_UnrealWallComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_UnrealWallComponentDataForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_UnrealWallComponentDataForMemoryPack();
         // The property is copied to a local because it cannot be passed by ref, and the read
@@ -290,7 +290,7 @@ public class Beyond_Gameplay_UnrealWallComponentDataForMemoryPack
     private sealed class Beyond_Gameplay_UnrealWallComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_UnrealWallComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_UnrealWallComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_UnrealWallComponentDataForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_UnrealWallComponentDataForMemoryPack();
             var __curPoint = reader.GetReaderPoint();
@@ -392,7 +392,7 @@ public class Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack
 
     public class Beyond_Gameplay_Core_VendingMachineComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.VendingMachineComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.VendingMachineComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VendingMachineComponentData value)
         {
             return;
         }
@@ -410,7 +410,7 @@ public class Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack();
         var instance = value.__instance;
@@ -422,7 +422,7 @@ public class Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack
     private sealed class Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack();
             var __curPoint = reader.GetReaderPoint();
@@ -524,7 +524,7 @@ public class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryP
 
     public class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.InteractiveWeekRaidMineComponentData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.InteractiveWeekRaidMineComponentData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.InteractiveWeekRaidMineComponentData value)
         {
             return;
         }
@@ -542,7 +542,7 @@ public class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryP
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack();
         var instance = value.__instance;
@@ -554,7 +554,7 @@ public class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryP
     private sealed class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack value)
         {
             value ??= new Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack();
             var __curPoint = reader.GetReaderPoint();

@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Core_WaterAbsorbedImpactComponentDataForMemoryPack 
     /// through 'value' is replaced, not filled in. If the inner formatter leaves 'instance' as
     /// null, the wrapper holds null and GetValue returns null.
     /// </summary>
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_WaterAbsorbedImpactComponentDataForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_WaterAbsorbedImpactComponentDataForMemoryPack value)
     {
         WaterAbsorbedImpactComponentData instance = null;
         // Looking up the formatter through the reader means the one found is whatever is
@@ -150,7 +150,7 @@ public class Beyond_Gameplay_Core_WaterProgressComponentDataForMemoryPack : Beyo
     /// <summary>
     /// Builds a new wrapper around whatever the inner formatter produced, null included.
     /// </summary>
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_WaterProgressComponentDataForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_WaterProgressComponentDataForMemoryPack value)
     {
         WaterProgressComponentData instance = null;
         reader.GetFormatter<WaterProgressComponentData>().Deserialize(ref reader, ref instance);
@@ -217,7 +217,7 @@ public class Beyond_Gameplay_Core_WaterProgressDriveCurveMovementComponentDataFo
     /// <summary>
     /// The incoming 'value' is always replaced by a new wrapper.
     /// </summary>
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_WaterProgressDriveCurveMovementComponentDataForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_WaterProgressDriveCurveMovementComponentDataForMemoryPack value)
     {
         WaterProgressDriveCurveMovementComponentData instance = null;
         reader.GetFormatter<WaterProgressDriveCurveMovementComponentData>().Deserialize(ref reader, ref instance);
@@ -286,7 +286,7 @@ public class Beyond_Gameplay_Core_WeekRaidEntrySystemComponentDataForMemoryPack 
     /// The result wraps the inner formatter's output as is. A null read stays null inside the
     /// wrapper.
     /// </summary>
-    [Preserve]public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_WeekRaidEntrySystemComponentDataForMemoryPack value)
+    [Preserve]public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_WeekRaidEntrySystemComponentDataForMemoryPack value)
     {
         WeekRaidEntrySystemComponentData instance = null;
         reader.GetFormatter<WeekRaidEntrySystemComponentData>().Deserialize(ref reader, ref instance);

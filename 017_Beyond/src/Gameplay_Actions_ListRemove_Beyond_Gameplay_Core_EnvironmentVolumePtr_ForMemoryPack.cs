@@ -187,7 +187,7 @@ public class Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack value)
     {
         // A null header gives a null wrapper and leaves the remaining stream unread for this
         // object.

@@ -184,7 +184,7 @@ public class Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack : Beyond_Game
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack value)
     {
         // A null object header stands for a null action, so no members are read.
         if (!reader.TryReadObjectHeader(out byte memberCount))

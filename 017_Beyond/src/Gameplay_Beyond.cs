@@ -116,7 +116,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value)
     {
         // A null header yields a null wrapper and reads no fields.
         if (!reader.TryReadObjectHeader(out var count))
@@ -205,7 +205,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -284,7 +284,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value)
     {
         // The field count is ignored: any non-null header yields a wrapper and reads no field
         // data.
@@ -364,7 +364,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

@@ -65,7 +65,7 @@ public class Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack
         /// hand back a different one.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader,
-            ref global::Beyond.Gameplay.InteractivePressureSwitchComponentData value)
+            scoped ref global::Beyond.Gameplay.InteractivePressureSwitchComponentData value)
         {
         }
     }
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack
         /// </summary>
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref
+            scoped ref
             global::Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack value)
         {
         }
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_InteractivePressureSwitchComponentDataForMemoryPack value)
     {
     }
 
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack
         MemoryPackFormatter<global::Beyond.Gameplay.InteractiveSmallButterflyComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref global::Beyond.Gameplay.InteractiveSmallButterflyComponentData value)
+            scoped ref global::Beyond.Gameplay.InteractiveSmallButterflyComponentData value)
         {
         }
     }
@@ -191,7 +191,7 @@ public class Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref
+            scoped ref
             global::Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack value)
         {
         }
@@ -206,7 +206,7 @@ public class Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_InteractiveSmallButterflyComponentDataForMemoryPack value)
     {
     }
 
@@ -259,7 +259,7 @@ public class Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryP
         MemoryPackFormatter<global::Beyond.Gameplay.Core.InteractiveSpecialSightComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref global::Beyond.Gameplay.Core.InteractiveSpecialSightComponentData value)
+            scoped ref global::Beyond.Gameplay.Core.InteractiveSpecialSightComponentData value)
         {
         }
     }
@@ -278,7 +278,7 @@ public class Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryP
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref
+            scoped ref
             global::Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryPack value)
         {
         }
@@ -293,7 +293,7 @@ public class Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryP
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryPack value)
     {
     }
 
@@ -356,7 +356,7 @@ public class Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack :
         MemoryPackFormatter<global::Beyond.Gameplay.InteractiveStainComponentData>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref global::Beyond.Gameplay.InteractiveStainComponentData value)
+            scoped ref global::Beyond.Gameplay.InteractiveStainComponentData value)
         {
         }
     }
@@ -375,7 +375,7 @@ public class Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack :
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref
+            scoped ref
             global::Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack value)
         {
         }
@@ -390,7 +390,7 @@ public class Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack :
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack value)
     {
     }
 

@@ -78,7 +78,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMem
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListContains<global::Beyond.LangKey>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListContains<global::Beyond.LangKey> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContains<global::Beyond.LangKey> value)
         {
         }
     }
@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMem
         static readonly Dictionary<Type, ushort> __typeToTag;
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMemoryPack value)
         {
         }
 
@@ -147,7 +147,7 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
     {
     }
 
@@ -156,7 +156,7 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsLangKeyFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListContainsLangKey>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListContainsLangKey value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContainsLangKey value)
         {
         }
     }
@@ -168,7 +168,7 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
     private sealed class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
         {
         }
     }
@@ -239,7 +239,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actio
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actions_ActionNodePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Actions.ActionNodePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Actions.ActionNodePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContains<global::Beyond.Gameplay.Actions.ActionNodePtr> value)
         {
         }
     }
@@ -253,7 +253,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actio
         static readonly Dictionary<Type, ushort> __typeToTag;
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
         {
         }
 
@@ -308,7 +308,7 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
     {
     }
 
@@ -317,7 +317,7 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
     /// </summary>
     public class Beyond_Gameplay_Actions_ListContainsActionNodePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListContainsActionNodePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListContainsActionNodePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContainsActionNodePtr value)
         {
         }
     }
@@ -329,7 +329,7 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
     private sealed class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
         {
         }
     }

@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     /// </summary>
     public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__Formatter : MemoryPackFormatter<GetInteractiveProperty<List<SpawnerPtr>>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetInteractiveProperty<List<SpawnerPtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractiveProperty<List<SpawnerPtr>> value)
         {
             
         }
@@ -174,7 +174,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
 
     public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrFormatter : MemoryPackFormatter<GetInteractivePropertyListSpawnerPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetInteractivePropertyListSpawnerPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyListSpawnerPtr value)
         {
             
         }
@@ -207,7 +207,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
     /// into value.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack value)
     {
         
     }

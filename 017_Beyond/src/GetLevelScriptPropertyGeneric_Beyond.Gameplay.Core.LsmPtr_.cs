@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
 
 	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_Formatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr>>
 	{
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr>? value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr>? value)
 		{
 			reader.DeserializePackable(ref value);
 		}
@@ -132,7 +132,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
 		}
 
       [global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
 		{
 			// A null marker takes one byte; skip it and leave value null instead of reading an
 			// instance.

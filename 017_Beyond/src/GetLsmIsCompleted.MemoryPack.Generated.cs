@@ -114,7 +114,7 @@ using global::MemoryPack.Internal;
 		/// </summary>
 		public class Beyond_Gameplay_Actions_GetLsmIsCompletedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsCompleted>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLsmIsCompleted? value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLsmIsCompleted? value)
 			{
 				global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? wrapper = null;
 				if (value is not null)
@@ -131,7 +131,7 @@ using global::MemoryPack.Internal;
         private sealed class Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? value)
+            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? value)
             {
                 global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -142,7 +142,7 @@ using global::MemoryPack.Internal;
     	/// built. Swapping the two reads would misread old saves.
     	/// </summary>
     	[global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? value)
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? value)
 		{
 			byte header;
 			if(!reader.TryReadObjectHeader(out header))

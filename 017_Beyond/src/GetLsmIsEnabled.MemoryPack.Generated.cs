@@ -110,7 +110,7 @@ using global::MemoryPack.Internal;
 		/// </summary>
 		public class Beyond_Gameplay_Actions_GetLsmIsEnabledFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsEnabled>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetLsmIsEnabled? value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLsmIsEnabled? value)
 			{
 				global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? wrapper = null;
 				if (value is not null)
@@ -127,7 +127,7 @@ using global::MemoryPack.Internal;
         private sealed class Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? value)
+            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? value)
             {
                 global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -138,7 +138,7 @@ using global::MemoryPack.Internal;
     	/// must match the saved layout.
     	/// </summary>
     	[global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? value)
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? value)
 		{
 			byte header;
 			if(!reader.TryReadObjectHeader(out header))

@@ -110,7 +110,7 @@ using global::MemoryPack.Internal;
 		/// </summary>
 		public class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted? value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted? value)
 			{
 				global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? wrapper = null;
 				if (value is not null)
@@ -127,7 +127,7 @@ using global::MemoryPack.Internal;
         private sealed class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? value)
+            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? value)
             {
                 global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -138,7 +138,7 @@ using global::MemoryPack.Internal;
     	/// order must match the saved layout.
     	/// </summary>
     	[global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? value)
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? value)
 		{
 			byte header;
 			if(!reader.TryReadObjectHeader(out header))

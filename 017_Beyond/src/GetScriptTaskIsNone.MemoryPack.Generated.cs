@@ -110,7 +110,7 @@ using global::MemoryPack.Internal;
 		/// </summary>
 		public class Beyond_Gameplay_Actions_GetScriptTaskIsNoneFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetScriptTaskIsNone>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetScriptTaskIsNone? value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetScriptTaskIsNone? value)
 			{
 				global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack? wrapper = null;
 				if (value is not null)
@@ -127,7 +127,7 @@ using global::MemoryPack.Internal;
         private sealed class Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack? value)
+            public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack? value)
             {
                 global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -138,7 +138,7 @@ using global::MemoryPack.Internal;
     	/// order must match the saved layout.
     	/// </summary>
     	[global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack? value)
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetScriptTaskIsNoneForMemoryPack? value)
 		{
 			byte header;
 			if(!reader.TryReadObjectHeader(out header))

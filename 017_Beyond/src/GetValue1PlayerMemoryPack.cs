@@ -58,7 +58,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__Formatter : MemoryPackFormatter<PureGetter<List<BuffPtr>>>
     {
         public override void Deserialize(ref MemoryPackReader reader,
-            ref PureGetter<List<BuffPtr>> value)
+            scoped ref PureGetter<List<BuffPtr>> value)
         {
         }
     }
@@ -89,7 +89,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__ForMemoryPack value)
         {
         }
     }

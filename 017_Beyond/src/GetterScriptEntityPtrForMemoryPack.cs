@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack : Beyond
 		/// Formatter for the game type itself, separate from the formatter for this wrapper.
 		/// </summary>
 		public class Beyond_Gameplay_Actions_GetterScriptEntityPtrFormatter : MemoryPackFormatter<GetterScriptEntityPtr> {
-			public override void Deserialize(ref MemoryPackReader reader, ref GetterScriptEntityPtr value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterScriptEntityPtr value) {
 			}
 		}
 
@@ -61,7 +61,7 @@ public class Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack : Beyond
 		[MemoryPack.Internal.Preserve]
 		private sealed class Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack> {
             [MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack value) {
 			}
 		}
 #endregion
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack : Beyond
 	/// called without a formatter instance.
 	/// </summary>
 	[MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterScriptEntityPtrForMemoryPack value) {
 	}
 }
 
@@ -128,7 +128,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Script
 
 #region Formatter
 		public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : MemoryPackFormatter<Getter<ScriptEntityPtr>> {
-			public override void Deserialize(ref MemoryPackReader reader, ref Getter<ScriptEntityPtr> value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Getter<ScriptEntityPtr> value) {
 			}
 		}
 
@@ -143,7 +143,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Script
 			static Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPackFormatter() {}
 
             [MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value) {
+			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack value) {
 			}
 		}
 #endregion

@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemo
     public class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_Formatter :
         MemoryPackFormatter<Getter<Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Getter<Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Getter<Vector3> value)
         {
         }
     }
@@ -149,7 +149,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemo
 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPack value)
         {
             // Nothing is read here, so the abstract wrapper itself carries no payload.
             return;
@@ -217,7 +217,7 @@ public class Beyond_Gameplay_Actions_GetterVector3ForMemoryPack : Beyond_Gamepla
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterVector3ForMemoryPack value)
     {
         return;
     }
@@ -225,7 +225,7 @@ public class Beyond_Gameplay_Actions_GetterVector3ForMemoryPack : Beyond_Gamepla
     public class Beyond_Gameplay_Actions_GetterVector3Formatter :
         MemoryPackFormatter<GetterVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref GetterVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterVector3 value)
         {
             // A new getter is always created, so any value passed in is replaced, not filled.
             value = new GetterVector3();
@@ -238,7 +238,7 @@ public class Beyond_Gameplay_Actions_GetterVector3ForMemoryPack : Beyond_Gamepla
         MemoryPackFormatter<Beyond_Gameplay_Actions_GetterVector3ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetterVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterVector3ForMemoryPack value)
         {
             // This forwards to the static Deserialize, which reads nothing and leaves the value as
             // given.

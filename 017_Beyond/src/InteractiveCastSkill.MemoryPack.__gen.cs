@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
     {
         // A null header gives a null wrapper and stops without reading.
         if (!reader.TryReadObjectHeader(out var count))
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
 
     public class Beyond_Gameplay_Actions_InteractiveCastSkillFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveCastSkill>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveCastSkill value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveCastSkill value)
         {
             // A null marker takes one byte, and Advance(1) steps over it.
             if (reader.PeekIsNull())
@@ -150,7 +150,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
     private sealed class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack value)
     {
         // A null object header sets value to null and leaves the remaining bytes unread.
         if (!reader.TryReadObjectHeader(out var count))
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global
 
     public class Beyond_Gameplay_Actions_InteractiveSetVisibleFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveSetVisible>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveSetVisible value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveSetVisible value)
         {
             // The null marker is consumed so that the next read starts at the right byte.
             if (reader.PeekIsNull())
@@ -167,7 +167,7 @@ public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global
     private sealed class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack.Deserialize(ref reader, ref value);
         }

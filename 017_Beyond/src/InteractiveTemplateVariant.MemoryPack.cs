@@ -145,7 +145,7 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack value)
     {
         // Twelve members are read in a fixed order, which must match the order the data was
         // written in; the member count from the header is not used to skip or stop early.
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Core_InteractiveTemplateVariantFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.InteractiveTemplateVariant>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.InteractiveTemplateVariant value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveTemplateVariant value)
         {
             var wrapper = new Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack();
             wrapper.InitInstance(value);
@@ -190,7 +190,7 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
 #nullable disable
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack value)
         {
             Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack.Deserialize(ref reader, ref value);
         }

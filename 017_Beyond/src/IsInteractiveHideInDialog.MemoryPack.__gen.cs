@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack value)
     {
         // For a null object header, value is set to null and the member reads are skipped.
         if (!reader.TryReadObjectHeader(out var count))
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : gl
 
     public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog value)
         {
             // The one-byte null marker is skipped, and the result is null.
             if (reader.PeekIsNull())
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : gl
     private sealed class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack.Deserialize(ref reader, ref value);
         }

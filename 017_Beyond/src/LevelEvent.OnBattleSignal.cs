@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Be
    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack>
    {
        [MemoryPack.Internal.Preserve]
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack value)
        {
            Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack.Deserialize(ref reader, ref value);
        }
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Be
    }
    public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.LevelEvent.OnBattleSignal>
    {
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.LevelEvent.OnBattleSignal value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.LevelEvent.OnBattleSignal value)
        {
            // The read happens in place on the incoming value. A null value throws at the first
            // property write.
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Be
    }
    
    [MemoryPack.Internal.Preserve]
-   public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack value)
+   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack value)
    {
        // floatValue comes first as raw unmanaged bytes, and signalId follows. This order must
        // match the writer.

@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPa
    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack>
    {
        [MemoryPack.Internal.Preserve]
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack value)
        {
            Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack.Deserialize(ref reader, ref value);
        }
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPa
    }
    public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.LevelEvent.OnBattlerStageChanged>
    {
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.LevelEvent.OnBattlerStageChanged value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.LevelEvent.OnBattlerStageChanged value)
        {
            // Reads into the caller's existing object instead of creating a new one. If value is
            // null on entry, the first setter throws.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPa
    }
    
    [MemoryPack.Internal.Preserve]
-   public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack value)
+   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack value)
    {
        // Fields are read in this fixed order with no tags or length prefix. Reordering, adding or
        // removing a read desynchronizes every field after it.

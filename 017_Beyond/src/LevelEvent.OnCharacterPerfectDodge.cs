@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemory
    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack>
    {
        [MemoryPack.Internal.Preserve]
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack value)
        {
            Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack.Deserialize(ref reader, ref value);
        }
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemory
    }
    public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.LevelEvent.OnCharacterPerfectDodge>
    {
-       public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.LevelEvent.OnCharacterPerfectDodge value)
+       public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.LevelEvent.OnCharacterPerfectDodge value)
        {
            // The target event is supplied by the caller and mutated in place. The formatter never
            // allocates the event itself.
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemory
    }
    
    [MemoryPack.Internal.Preserve]
-   public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack value)
+   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack value)
    {
        // The stream order is entity, entityFilter, sourceIsMainCharacterFilter, useEntityFilter.
        // There are no field tags, so this order is the format.

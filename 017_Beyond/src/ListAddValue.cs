@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack : Beyo
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack value)
     {
         return;
     }
@@ -268,7 +268,7 @@ public class Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack : Beyond_G
     }
 
     [Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack value)
     {
         return;
     }

@@ -123,7 +123,7 @@ using Bounds = UnityEngine.Bounds;
             
         public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr>>
         {
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr> value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr> value)
              {
                 if (reader.Remaining == 0) return;
                 // Reads through the derived ListClearAirWallPtr wrapper's Deserialize, so the
@@ -143,7 +143,7 @@ using Bounds = UnityEngine.Bounds;
                  { typeof(global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack), (ushort)0 },
             };
             [Preserve]
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
              {
                 // The factory discards its argument and always builds the single known subtype,
                 // which the derived Deserialize then fills.

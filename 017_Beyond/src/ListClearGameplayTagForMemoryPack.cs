@@ -97,7 +97,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Gam
     }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
         {
             // A null marker yields a null result without reading a union tag.
             if (reader.PeekIsNull())
@@ -125,7 +125,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Gam
 
     public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<ListClear<GameplayTag>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListClear<GameplayTag> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListClear<GameplayTag> value)
         {
             var wrapper = value as IMemoryPackDeSerializeWrapper;
             // The instance id is read before either branch, so the stream always advances by one
@@ -211,7 +211,7 @@ public class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack : Beyond_
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack value)
+		public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack value)
 		{
 			// Nothing is read when value is null, so the list bytes stay in the stream for the
 			// caller.
@@ -228,7 +228,7 @@ public class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack : Beyond_
 			private sealed class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack>
 			{
 				[MemoryPack.Internal.Preserve]
-				public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack value)
+				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack value)
 				{
 					// Skips one byte for a null target and returns without reading an id or list.
 					if (value == null) 
@@ -246,7 +246,7 @@ public class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack : Beyond_
 
 	public class Beyond_Gameplay_Actions_ListClearGameplayTagFormatter : MemoryPackFormatter<ListClearGameplayTag>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListClearGameplayTag value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListClearGameplayTag value)
 		{
 			var wrapper = value as IMemoryPackDeSerializeWrapper;
 			// Read before the wrapper check so both paths consume the same id bytes.

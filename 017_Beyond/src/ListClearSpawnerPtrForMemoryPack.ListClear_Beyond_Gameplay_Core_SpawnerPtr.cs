@@ -127,7 +127,7 @@ using Bounds = UnityEngine.Bounds;
             
         public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr>>
         {
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr> value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr> value)
              {
                 if (reader.Remaining == 0) return;
                 // Decodes through the derived wrapper's Deserialize while using this base's
@@ -148,7 +148,7 @@ using Bounds = UnityEngine.Bounds;
                  { typeof(global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack), (ushort)0 },
             };
             [Preserve]
-             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
+             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
              {
                 // The factory ignores its argument and always creates the one known subtype. The
                 // derived Deserialize then fills in its instance.

@@ -97,7 +97,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_UnityEngine_Vector3_ForM
     }
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClear_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClear_UnityEngine_Vector3_ForMemoryPack value)
         {
             // A null marker yields a null result without reading a union tag.
             if (reader.PeekIsNull())
@@ -127,7 +127,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_UnityEngine_Vector3_ForM
 
     public class Beyond_Gameplay_Actions_ListClear_UnityEngine_Vector3_Formatter : MemoryPackFormatter<ListClear<Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref ListClear<Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListClear<Vector3> value)
         {
             // Only a value that also implements the wrapper interface takes the InitInstance path.
             var wrapper = value as IMemoryPackDeSerializeWrapper;
@@ -214,7 +214,7 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack value)
+		public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack value)
 		{
 			// Nothing is read when value is null, so the list bytes stay in the stream for the
 			// caller.
@@ -231,7 +231,7 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 			private sealed class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack>
 			{
 				[MemoryPack.Internal.Preserve]
-				public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack value)
+				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack value)
 				{
 					// Skips one byte for a null target and returns without reading an id or list.
 					if (value == null) 
@@ -249,7 +249,7 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 
 	public class Beyond_Gameplay_Actions_ListClearVector3Formatter : MemoryPackFormatter<ListClearVector3>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListClearVector3 value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListClearVector3 value)
 		{
 			var wrapper = value as IMemoryPackDeSerializeWrapper;
 			// Read before the wrapper check so both paths consume the same id bytes.

@@ -190,7 +190,7 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack value)
     {
         // A false header means the reader found no object, so the wrapper is left as it was and
         // neither Param is read.

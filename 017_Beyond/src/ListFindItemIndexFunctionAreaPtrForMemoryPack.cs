@@ -87,7 +87,7 @@ public class
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack value)
+        scoped ref Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack value)
     {
         // A null header means the wrapper itself was written as null, so the caller's value is
         // cleared and nothing more is read.

@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack 
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

@@ -19,7 +19,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Bey
 
     public class Beyond_Gameplay_Actions_ListRemoveAtBuffFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAtBuff>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAtBuff value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAtBuff value)
         {
         }
     }
@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Bey
     private sealed class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack value)
         {
         }
     }
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Bey
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack value)
     {
         // A fresh action is created before reading, so values from an earlier call on the same
         // wrapper never carry over.

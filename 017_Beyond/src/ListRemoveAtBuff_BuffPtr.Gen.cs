@@ -24,7 +24,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
     }
     public class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_BuffPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.BuffPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.BuffPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<global::Beyond.Gameplay.Core.BuffPtr> value)
         {
         }
     }
@@ -42,7 +42,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
         };
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack value)
         {
         }
     }

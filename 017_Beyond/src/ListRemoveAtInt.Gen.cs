@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyo
     }
     public class Beyond_Gameplay_Actions_ListRemoveAtIntFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAtInt>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAtInt value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAtInt value)
         {
         }
     }
@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyo
     private sealed class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack value)
         {
         }
     }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyo
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack value)
     {
         // A new action per call, so a wrapper reused for several reads never mixes old and new
         // values.

@@ -24,7 +24,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack : g
     }
     public class Beyond_Gameplay_Actions_ListRemoveAt_int_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAt<int>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListRemoveAt<int> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<int> value)
         {
         }
     }
@@ -42,7 +42,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack : g
         };
 
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack value)
         {
         }
     }

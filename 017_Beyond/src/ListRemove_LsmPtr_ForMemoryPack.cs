@@ -24,7 +24,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemove<Beyond.Gameplay.Core.LsmPtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemove<Beyond.Gameplay.Core.LsmPtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemove<Beyond.Gameplay.Core.LsmPtr> value)
         {
         }
     }
@@ -44,7 +44,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
         {
         };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack? value)
         {
             // Forwards to a static Deserialize looked up from the wrapper type; the concrete
             // subclass declares one with its own value type.
@@ -161,7 +161,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemoveLsmPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveLsmPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveLsmPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveLsmPtr value)
         {
         }
     }
@@ -173,7 +173,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     sealed class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack? value)
         {
             // Resolves to the new static Deserialize declared at the end of this class, not the
             // base one.
@@ -250,7 +250,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     /// Beyond.Gameplay.Actions.ListRemoveLsmPtr
     /// </summary>
     [Preserve]
-    new public static  void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack? value)
+    new public static  void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack? value)
     {
     }
 }

@@ -23,7 +23,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_bool_ForMemoryP
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemove_bool_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemove<bool>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemove<bool> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemove<bool> value)
         {
         }
     }
@@ -42,7 +42,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_bool_ForMemoryP
         {
         };
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemove_bool_ForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemove_bool_ForMemoryPack? value)
         {
             // Calls the static Deserialize found by name on the wrapper type; the concrete
             // subclass declares its own.
@@ -153,7 +153,7 @@ public class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack : Beyond_Gamepl
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemoveBoolFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveBool>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveBool value)
         {
         }
     }
@@ -162,7 +162,7 @@ public class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack : Beyond_Gamepl
     sealed class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack? value)
         {
             // Binds to the new static Deserialize at the end of this class.
             Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack.Deserialize(ref reader, ref value);
@@ -237,7 +237,7 @@ public class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack : Beyond_Gamepl
     /// Beyond.Gameplay.Actions.ListRemoveBool
     /// </summary>
     [Preserve]
-    new public static  void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack? value)
+    new public static  void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack? value)
     {
     }
 }

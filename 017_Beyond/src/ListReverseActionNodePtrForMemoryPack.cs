@@ -86,7 +86,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Action
 	private static bool s_init;
 	public class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Actions_ActionNodePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<Beyond.Gameplay.Actions.ActionNodePtr>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<Beyond.Gameplay.Actions.ActionNodePtr> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<Beyond.Gameplay.Actions.ActionNodePtr> value)
 		{
 			if (!reader.TryReadObjectHeader(out var _))
 		{
@@ -113,7 +113,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Action
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
 		{
 			// A null union header yields a null value, and no subtype read happens.
 			if (!reader.TryReadUnionHeader(out var _tag))

@@ -88,7 +88,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_LangKey_ForMemo
 	private static bool s_init;
 	public class Beyond_Gameplay_Actions_ListReverse_Beyond_LangKey_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverse<Beyond.LangKey>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverse<Beyond.LangKey> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverse<Beyond.LangKey> value)
 		{
 			if (!reader.TryReadObjectHeader(out var _))
 		{
@@ -114,7 +114,7 @@ public abstract class Beyond_Gameplay_Actions_ListReverse_Beyond_LangKey_ForMemo
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverse_Beyond_LangKey_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverse_Beyond_LangKey_ForMemoryPack value)
 		{
 			// A null union header yields a null value, and no subtype is read.
 			if (!reader.TryReadUnionHeader(out var _tag))

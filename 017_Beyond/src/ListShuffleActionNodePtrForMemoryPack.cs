@@ -76,7 +76,7 @@ public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack value)
     {
         // A null object header gives a null wrapper, and so a null node.
         if (!reader.TryReadObjectHeader(out var count))
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
 
     public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr value)
         {
             // The wrapper starts as null on purpose, so each read gives a fresh node. The incoming
             // value is ignored.
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
     private sealed class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -186,7 +186,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Action
 
     public class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.Gameplay.Actions.ActionNodePtr>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.Gameplay.Actions.ActionNodePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.Gameplay.Actions.ActionNodePtr> value)
         {
             global::Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack wrapper = null;
             // The union formatter picks the concrete wrapper by its tag. Its node is returned
@@ -211,7 +211,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Action
 
         }
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
         {
             // A null union header yields a null value with no subtype built.
             if (!reader.TryReadUnionHeader(out var tag))

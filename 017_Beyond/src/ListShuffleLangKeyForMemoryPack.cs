@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack value)
     {
         // A null object header yields a null wrapper, and the formatters above pass that null on
         // as a null node.
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::B
 
     public class Beyond_Gameplay_Actions_ListShuffleLangKeyFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListShuffleLangKey>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListShuffleLangKey value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListShuffleLangKey value)
         {
             // The wrapper always starts as null, so every call builds a new node. Any value the
             // caller passed in is not reused.
@@ -117,7 +117,7 @@ public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::B
     private sealed class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -191,7 +191,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemo
 
     public class Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.LangKey>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.LangKey> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListShuffle<global::Beyond.LangKey> value)
         {
             global::Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemoryPack wrapper = null;
             // Reading through the union formatter resolves the tag to the concrete subtype. Then
@@ -216,7 +216,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemo
 
         }
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemoryPack value)
         {
             // A null union header gives a null value, so no subtype is made.
             if (!reader.TryReadUnionHeader(out var tag))

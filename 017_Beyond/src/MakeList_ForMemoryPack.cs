@@ -63,7 +63,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
     {
     }
     public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr>>{
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
     // A null target is left untouched and nothing is consumed from the reader.
     if (value == null) return;
@@ -117,7 +117,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
         /// </summary>
         private readonly static global::System.Collections.Generic.Dictionary<global::System.Type,ushort> __typeToTag=new() {{typeof(global::Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack),0}};
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
     if (value == null)
     {
@@ -179,12 +179,12 @@ public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyo
     /// deserialize for MemoryPack
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack value)
     {
     throw new global::System.Exception("Hotfix Disable");
 }
     public class Beyond_Gameplay_Actions_ListMakeEntityPtrFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeEntityPtr>{
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListMakeEntityPtr value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListMakeEntityPtr value)
         {
     // A fresh wrapper is built per call around the caller's object. value is reassigned from
     // GetValue afterwards, so the same reference comes back.
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyo
     [global::MemoryPack.Internal.Preserve]
     sealed class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack>{
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack value)
         {
     global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack.Deserialize(ref reader,ref value);
 }
@@ -258,7 +258,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
     {
     }
     public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_Formatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr>>{
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr> value)
         {
     // Same in-place rules as the ScriptTaskPtr formatter. A null target and a missing header both
     // leave the list unchanged.
@@ -300,7 +300,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
         /// </summary>
         private readonly static global::System.Collections.Generic.Dictionary<global::System.Type,ushort> __typeToTag=new() {{typeof(global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack),0},{typeof(global::Beyond_Gameplay_Actions_MakeEntityListForMemoryPack),1}};
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
     if (value == null)
     {
@@ -361,12 +361,12 @@ public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global
     /// deserialize for MemoryPack
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack value)
     {
     throw new global::System.Exception("Hotfix Disable");
 }
     public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr>{
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,ref global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr value)
         {
     // The wrapper only carries the caller's instance in and back out. The static Deserialize it
     // calls always throws.
@@ -379,7 +379,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global
     [global::MemoryPack.Internal.Preserve]
     sealed class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack>{
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack value)
         {
     // This delegates to the static Deserialize, which always throws.
     global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack.Deserialize(ref reader,ref value);

@@ -111,7 +111,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_
 
     public class Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetLength<UnityEngine.Vector3>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetLength<UnityEngine.Vector3> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetLength<UnityEngine.Vector3> value)
         {
             // The abstract wrapper is resolved through its union formatter, and only the node
             // inside is handed back. A null wrapper gives a null node.
@@ -132,7 +132,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_
         }
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_ForMemoryPack value)
         {
             // A missing union header stands for a written null, so the result is null rather than
             // an error.
@@ -242,7 +242,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack : glo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack value)
     {
         // A missing object header means a null was written, so the wrapper becomes null and the
         // caller receives a null node. Any header other than exactly one property throws, because
@@ -280,7 +280,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack : glo
 
     public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetLengthGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListGetLengthGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetLengthGameplayTag value)
         {
             // When the caller already holds a node, it is wrapped so the shared Deserialize fills
             // that same object instead of replacing it. With a null value the wrapper starts null
@@ -302,7 +302,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack : glo
     private sealed class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -404,7 +404,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
 
     public class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetLength<global::Beyond.Gameplay.Core.GameplayTag>>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListGetLength<global::Beyond.Gameplay.Core.GameplayTag> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetLength<global::Beyond.Gameplay.Core.GameplayTag> value)
         {
             // The union formatter picks the concrete wrapper, and only the node it carries is
             // returned. A null wrapper yields a null node.
@@ -417,7 +417,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
     private sealed class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
         {
             // No union header means null was written, and the result is null.
             if (!reader.TryReadUnionHeader(out ushort tag))
@@ -503,7 +503,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack : global::Be
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack value)
     {
         // A missing object header yields null. A property count other than one throws, since only
         // the list parameter is written for this node.
@@ -566,7 +566,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack : global::Be
 
     public class Beyond_Gameplay_Actions_ListGetLengthBuffFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetLengthBuff>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetLengthBuff value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetLengthBuff value)
         {
             // Wrapping an existing node lets the shared Deserialize update it in place. A null
             // input leaves the wrapper null so both objects get created.
@@ -585,7 +585,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack : global::Be
     private sealed class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -131,7 +131,7 @@ IMemoryPackable<Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack>,IMe
     
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack value)
+        scoped ref Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack value)
     {
           
         #region __attachedGemInstId__
@@ -236,7 +236,7 @@ IMemoryPackable<Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack>,IMe
     public class Beyond_Gameplay_InventorySystem_WeaponInstDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.InventorySystem.WeaponInstData>
     {
 
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.InventorySystem.WeaponInstData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InventorySystem.WeaponInstData value)
         {
             {
                 Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack inst;
@@ -260,7 +260,7 @@ IMemoryPackable<Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack>,IMe
         
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InventorySystem_WeaponInstDataForMemoryPack value)
         {
             // This formatter only makes sure an adapter exists. It creates a new one when none is
             // supplied and reads no bytes from the stream.
@@ -356,7 +356,7 @@ IMemoryPackable<Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack>,IMemor
     
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack value)
     {
           
         #region __events__
@@ -404,7 +404,7 @@ IMemoryPackable<Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack>,IMemor
     public class Beyond_Gameplay_Core_GameEventsUpdateConfigFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.GameEventsUpdateConfig>
     {
 
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.GameEventsUpdateConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.GameEventsUpdateConfig value)
         {
             {
                 Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack inst;
@@ -428,7 +428,7 @@ IMemoryPackable<Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack>,IMemor
         
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_GameEventsUpdateConfigForMemoryPack value)
         {
             // This formatter only makes sure an adapter exists. It creates a new one when none is
             // supplied and reads no bytes from the stream.
@@ -519,7 +519,7 @@ IMemoryPackable<Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack>,IMemoryPack
     
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack value)
     {
           
         #region __isEnabled__
@@ -544,7 +544,7 @@ IMemoryPackable<Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack>,IMemoryPack
     public class Beyond_Gameplay_Core_LevelEntityConfigFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.LevelEntityConfig>
     {
 
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.LevelEntityConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.LevelEntityConfig value)
         {
             {
                 Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack inst;
@@ -568,7 +568,7 @@ IMemoryPackable<Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack>,IMemoryPack
         
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LevelEntityConfigForMemoryPack value)
         {
             // This formatter only makes sure an adapter exists. It creates a new one when none is
             // supplied and reads no bytes from the stream.
@@ -659,7 +659,7 @@ IMemoryPackable<Beyond_Gameplay_Core_NoUseConfigForMemoryPack>,IMemoryPackFormat
     
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
-        ref Beyond_Gameplay_Core_NoUseConfigForMemoryPack value)
+        scoped ref Beyond_Gameplay_Core_NoUseConfigForMemoryPack value)
     {
           
         #region __isUnlock__
@@ -684,7 +684,7 @@ IMemoryPackable<Beyond_Gameplay_Core_NoUseConfigForMemoryPack>,IMemoryPackFormat
     public class Beyond_Gameplay_Core_NoUseConfigFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.NoUseConfig>
     {
 
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Core.NoUseConfig value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.NoUseConfig value)
         {
             {
                 Beyond_Gameplay_Core_NoUseConfigForMemoryPack inst;
@@ -708,7 +708,7 @@ IMemoryPackable<Beyond_Gameplay_Core_NoUseConfigForMemoryPack>,IMemoryPackFormat
         
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_NoUseConfigForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NoUseConfigForMemoryPack value)
         {
             // This formatter only makes sure an adapter exists. It creates a new one when none is
             // supplied and reads no bytes from the stream.

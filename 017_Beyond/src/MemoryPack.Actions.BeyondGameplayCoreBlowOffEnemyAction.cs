@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Core_BlowOffEnemyAction_DataForMemoryPack : Beyond_
     /// <summary>
     /// Reads a whole Data through its registered formatter and stores it as the wrapped instance.
     /// </summary>
-    [Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BlowOffEnemyAction_DataForMemoryPack value) => value.__instance = reader.ReadValue<global::Beyond.Gameplay.Core.BlowOffEnemyAction.Data>();
+    [Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BlowOffEnemyAction_DataForMemoryPack value) => value.__instance = reader.ReadValue<global::Beyond.Gameplay.Core.BlowOffEnemyAction.Data>();
 
     public class Beyond_Gameplay_Core_BlowOffEnemyAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.BlowOffEnemyAction.Data>
     {

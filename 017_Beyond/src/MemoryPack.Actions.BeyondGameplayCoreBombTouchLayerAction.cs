@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_BombTouchLayerAction_DataForMemoryPack : globa
     /// <summary>
     /// Replaces the wrapped instance with a freshly read Data rather than filling the existing one.
     /// </summary>
-    [Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_BombTouchLayerAction_DataForMemoryPack value) => value.__instance = reader.ReadValue<global::Beyond.Gameplay.Core.BombTouchLayerAction.Data>();
+    [Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BombTouchLayerAction_DataForMemoryPack value) => value.__instance = reader.ReadValue<global::Beyond.Gameplay.Core.BombTouchLayerAction.Data>();
 
     public class Beyond_Gameplay_Core_BombTouchLayerAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.BombTouchLayerAction.Data>
     {

@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Actions.ActionNodePtr>>>
     {
         // Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Actions.ActionNodePtr>>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Actions.ActionNodePtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Actions.ActionNodePtr>> value)
         {
             // A null marker takes one byte, and so does the header on the non-null path. Advancing
             // by one on both paths keeps the reader aligned with the next field.
@@ -36,7 +36,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     {
         [MemoryPack.Internal.Preserve]
         // Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__ForMemoryPack
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__ForMemoryPack value)
         {
             if (reader.PeekIsNull())
             {
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     #endregion
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_ActionNodePtr__ForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {
@@ -177,7 +177,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.ActionNodePtr>>
     {
         // Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.ActionNodePtr>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.ActionNodePtr> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.ActionNodePtr> value)
         {
             // Exactly one byte is consumed whether the value is null or not.
             if (reader.PeekIsNull())
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr
     {
         [MemoryPack.Internal.Preserve]
         // Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
         {
             if (reader.PeekIsNull())
             {
@@ -249,7 +249,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr
     #endregion
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {
@@ -325,7 +325,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.SpawnerPtr>>>
     {
         // Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.SpawnerPtr>>
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.SpawnerPtr>> value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.SpawnerPtr>> value)
         {
             // Exactly one byte is consumed whether the value is null or not.
             if (reader.PeekIsNull())
@@ -344,7 +344,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     {
         [MemoryPack.Internal.Preserve]
         // Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack value)
         {
             if (reader.PeekIsNull())
             {
@@ -396,7 +396,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     #endregion
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack value)
     {
         if (reader.PeekIsNull())
         {

@@ -88,7 +88,7 @@ public class Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack : IMem
 
     public class Beyond_Gameplay_LevelFactoryRegionGridTransformFormatter : MemoryPackFormatter<LevelFactoryRegionGridTransform>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.LevelFactoryRegionGridTransform value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionGridTransform value)
         {
         }
 
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack : IMem
     private sealed class Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack value)
         {
         }
     }
@@ -177,7 +177,7 @@ public class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack : 
 
     public class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateFormatter : MemoryPackFormatter<LevelFactoryPredefineData.PowerGate>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.LevelFactoryPredefineData.PowerGate value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryPredefineData.PowerGate value)
         {
         }
     }
@@ -186,7 +186,7 @@ public class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack : 
     private sealed class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack value)
         {
         }
     }
@@ -269,7 +269,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack : IMemoryPa
 
     public class Beyond_Gameplay_LevelFactoryRegionAreaDataFormatter : MemoryPackFormatter<LevelFactoryRegionAreaData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.LevelFactoryRegionAreaData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionAreaData value)
         {
         }
     }
@@ -278,7 +278,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack : IMemoryPa
     private sealed class Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack value)
         {
         }
     }

@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack value)
     {
         // A new formatter is built per call; it holds no state, so this matches what the
         // registered instance would do.
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_Core_MeshAdjustComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.MeshAdjustComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.MeshAdjustComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.MeshAdjustComponentData value)
         {
             // A caller may pass an existing settings object to fill in place. Only when none is
             // given is a fresh one created.
@@ -148,7 +148,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
     sealed class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack value)
         {
             // The leading count must be consumed before any field so the reader is positioned at
             // the first member. Only the value is read past here; the fields that follow are
@@ -278,14 +278,14 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack value)
     {
         new Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }
 
     public class Beyond_Gameplay_Core_CharacterMovementComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CharacterMovementComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.CharacterMovementComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.CharacterMovementComponentData value)
         {
             // An existing settings object is filled in place. A new one is made only when none is
             // passed.
@@ -306,7 +306,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     sealed class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack value)
         {
             // The leading count must be consumed before the four fields so the reader lands on the
             // first one.
@@ -418,14 +418,14 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack value)
     {
         new Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }
 
     public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData value)
         {
             // A passed-in object is filled in place. Otherwise a new one is created.
             if (value == null)
@@ -443,7 +443,7 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack value)
         {
             // The count precedes the fields and must be read first to keep the reader aligned.
             var count = reader.ReadVarInt();

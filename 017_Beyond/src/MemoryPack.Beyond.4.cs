@@ -166,7 +166,7 @@ public class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack : B
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack value)
     {
         // A ref argument cannot bind to a property, so the wrapped instance is copied into a
         // local, passed by ref, and then written back. The formatter may replace or create the
@@ -178,7 +178,7 @@ public class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack : B
 
     public class Beyond_Gameplay_Core_EffectAction_EffectActionDataFormatter : MemoryPackFormatter<EffectActionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref EffectActionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref EffectActionData value)
         {
         }
     }
@@ -187,7 +187,7 @@ public class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack : B
     private sealed class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack value)
         {
         }
     }
@@ -277,7 +277,7 @@ public class Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataFor
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPack value)
     {
         // Copying to a local and writing back lets the formatter swap the instance behind the
         // property.
@@ -288,7 +288,7 @@ public class Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataFor
 
     public class Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataFormatter : MemoryPackFormatter<EffectControlActionData>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref EffectControlActionData value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref EffectControlActionData value)
         {
         }
     }
@@ -297,7 +297,7 @@ public class Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataFor
     private sealed class Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectControlAction_EffectControlActionDataForMemoryPack value)
         {
         }
     }
@@ -369,7 +369,7 @@ public class Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack : Bey
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack value)
     {
         // The write-back keeps any instance that the formatter creates or replaces.
         var instance = value.__instance;
@@ -379,7 +379,7 @@ public class Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack : Bey
 
     public class Beyond_Gameplay_Core_EffectFindTargetAction_DataFormatter : MemoryPackFormatter<Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Data value)
         {
         }
     }
@@ -388,7 +388,7 @@ public class Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack : Bey
     private sealed class Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EffectFindTargetAction_DataForMemoryPack value)
         {
         }
     }

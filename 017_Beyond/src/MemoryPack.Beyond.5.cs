@@ -104,7 +104,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_PosRotForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_PosRotForMemoryPack value)
     {
         // A nil object header in the stream sets the wrapper reference to null and reads no
         // fields, so callers must expect value to come back null.
@@ -130,7 +130,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
 
     public class Beyond_PosRotFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.PosRot>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.PosRot value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.PosRot value)
         {
             var wrapper = new Beyond_PosRotForMemoryPack();
             // An existing PosRot is reused and filled in place. A new one is created only when the
@@ -149,7 +149,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
     private sealed class Beyond_PosRotForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_PosRotForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_PosRotForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_PosRotForMemoryPack value)
         {
             Beyond_PosRotForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -222,7 +222,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -241,7 +241,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
 
     public class Beyond_Gameplay_Core_FunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FunctionAreaPtr>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
         {
             var wrapper = new Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack();
             // An incoming FunctionAreaPtr is filled in place, and a new one is built only for a
@@ -257,7 +257,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
     private sealed class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
         {
             Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -340,7 +340,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -377,7 +377,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData value)
         {
             var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack();
             // An existing state data object is reused, so its fields are overwritten in place. It
@@ -393,7 +393,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
     private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -468,7 +468,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Montage_EventInfoForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Montage_EventInfoForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -489,7 +489,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
 
     public class Beyond_Montage_EventInfoFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Montage.EventInfo>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Montage.EventInfo value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Montage.EventInfo value)
         {
             var wrapper = new Beyond_Montage_EventInfoForMemoryPack();
             // A non-null EventInfo passed in is filled in place, and a null one is replaced with a
@@ -505,7 +505,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
     private sealed class Beyond_Montage_EventInfoForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Montage_EventInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Montage_EventInfoForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Montage_EventInfoForMemoryPack value)
         {
             Beyond_Montage_EventInfoForMemoryPack.Deserialize(ref reader, ref value);
         }

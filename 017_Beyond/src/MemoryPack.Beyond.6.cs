@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_G
         MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack>(new global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack.Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static new void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack value)
+    public static new void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack value)
     {
         if (value is null) throw new InvalidOperationException("Can not deserialize in null instance, if object is field, instantiate class on constructor.");
         // Reads into the backing field by ref, so the wrapped object is replaced by whatever the
@@ -172,7 +172,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack : Beyo
         MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack>(new global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack.Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static new void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack value)
+    public static new void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack value)
     {
         if (value is null) throw new InvalidOperationException("Can not deserialize in null instance, if object is field, instantiate class on constructor.");
         // Same as the box wrapper: the wrapped capsule is replaced by the result of the registered
@@ -270,7 +270,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
         MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack>(new global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack.Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack value)
     {
         if (value is null) throw new InvalidOperationException("Can not deserialize in null instance, if object is field, instantiate class on constructor.");
         if (!reader.ReadPackableArray(out Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint[] __pointList__0)) throw new InvalidOperationException("Can not read item: Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint[]");
@@ -368,7 +368,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack 
         MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack>(new global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack.Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPackFormatter());
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack value)
     {
         if (value is null) throw new InvalidOperationException("Can not deserialize in null instance, if object is field, instantiate class on constructor.");
         // Field order in the stream is fixed: the bool flag comes first, then the mount point, and

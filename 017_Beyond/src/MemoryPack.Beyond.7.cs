@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Core_ProjectileComponentData_MoveModeDataForMemoryP
 	public static void RegisterFormatter() { }
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ProjectileComponentData_MoveModeDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ProjectileComponentData_MoveModeDataForMemoryPack value)
 	{
 		Beyond.Gameplay.Core.ProjectileComponentData.MoveModeData obj;
 		// Called again here so formatters are registered even if this static method runs before
@@ -259,7 +259,7 @@ public class Beyond_Gameplay_Core_ProjectileComponentData_MoveSegmentForMemoryPa
 	public static void RegisterFormatter() { }
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ProjectileComponentData_MoveSegmentForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ProjectileComponentData_MoveSegmentForMemoryPack value)
 	{
 		Beyond.Gameplay.Core.ProjectileComponentData.MoveSegment obj;
 		Init();

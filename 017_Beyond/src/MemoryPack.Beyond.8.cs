@@ -102,7 +102,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
     {
         global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack.Init();
         // Registers the wrapper formatter unconditionally, even when Init has already done so, so
@@ -113,7 +113,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
 
     public class Beyond_Gameplay_Actions_EnterSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EnterSplineMove>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EnterSplineMove value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EnterSplineMove value)
         {
             // The formatter always builds a fresh instance and ignores any value passed in.
             value = new Beyond.Gameplay.Actions.EnterSplineMove();
@@ -143,7 +143,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
     private sealed class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
         {
             global::Beyond.Gameplay.Actions.EnterSplineMove innerValue;
             reader.ReadValue(out innerValue);
@@ -239,7 +239,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
     {
         // Init and the Register call that follows both target the wrapper type, so the wrapper
         // formatter is in place before ReadValue.
@@ -251,7 +251,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
 
     public class Beyond_Gameplay_Core_LeaveSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.LeaveSplineMove>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.LeaveSplineMove value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.LeaveSplineMove value)
         {
             // A new LeaveSplineMove replaces whatever value held on entry.
             value = new Beyond.Gameplay.Core.LeaveSplineMove();
@@ -275,7 +275,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
     private sealed class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
         {
             global::Beyond.Gameplay.Core.LeaveSplineMove innerValue;
             reader.ReadValue(out innerValue);
@@ -375,7 +375,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
     {
         global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack.Init();
         // Registers the wrapper formatter unconditionally before reading.
@@ -385,7 +385,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
 
     public class Beyond_Gameplay_Core_SwitchMovementSettingFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchMovementSetting>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SwitchMovementSetting value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SwitchMovementSetting value)
         {
             value = new Beyond.Gameplay.Core.SwitchMovementSetting();
             long actionEvent_id;
@@ -412,7 +412,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
     private sealed class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
         {
             global::Beyond.Gameplay.Core.SwitchMovementSetting innerValue;
             reader.ReadValue(out innerValue);

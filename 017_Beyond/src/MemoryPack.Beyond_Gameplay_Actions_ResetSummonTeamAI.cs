@@ -19,7 +19,7 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 {
 	public class Beyond_Gameplay_Actions_ResetSummonTeamAIFormatter : MemoryPackFormatter<ResetSummonTeamAI>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ResetSummonTeamAI value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ResetSummonTeamAI value)
 		{
 		}
 	}
@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 	private sealed class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
 		{
 		}
 	}
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
 	{
 	}
 }

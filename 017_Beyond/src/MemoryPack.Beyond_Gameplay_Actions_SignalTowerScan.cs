@@ -20,7 +20,7 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 {
 	public class Beyond_Gameplay_Actions_SignalTowerScanFormatter : MemoryPackFormatter<SignalTowerScan>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref SignalTowerScan value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref SignalTowerScan value)
 		{
 		}
 	}
@@ -29,7 +29,7 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 	private sealed class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
 		{
 		}
 	}
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
 	{
 	}
 }

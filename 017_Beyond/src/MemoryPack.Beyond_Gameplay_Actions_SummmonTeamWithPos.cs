@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 {
 	public class Beyond_Gameplay_Actions_SummmonTeamWithPosFormatter : MemoryPackFormatter<SummmonTeamWithPos>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref SummmonTeamWithPos value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref SummmonTeamWithPos value)
 		{
 		}
 	}
@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 	private sealed class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
 		{
 		}
 	}
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
 	{
 	}
 }

@@ -115,13 +115,13 @@ public class Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack : B
     /// reader here.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AbilitySystemForEnemyPartData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.AbilitySystemForEnemyPartData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.AbilitySystemForEnemyPartData value)
         {
             // A null wrapper from the reader yields null here rather than an exception, so callers
             // must handle a null AbilitySystemForEnemyPartData.
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack : B
     private sealed class Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_AbilitySystemForEnemyPartDataForMemoryPack.Deserialize(ref reader, ref value);
         }

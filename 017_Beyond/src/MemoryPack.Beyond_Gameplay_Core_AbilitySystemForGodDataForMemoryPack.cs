@@ -64,13 +64,13 @@ public class Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Core_AbilitySystemForGodDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AbilitySystemForGodData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.AbilitySystemForGodData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.AbilitySystemForGodData value)
         {
             // When the reader returns null, value becomes null instead of throwing.
             value = reader.ReadPackable<Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack>()?.GetValue();
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_AbilitySystemForGodDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -83,13 +83,13 @@ public class Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Core_AbilitySystemForIntDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AbilitySystemForIntData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.AbilitySystemForIntData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.AbilitySystemForIntData value)
         {
             // A null wrapper gives a null AbilitySystemForIntData, so callers need a null check.
             value = reader.ReadPackable<Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack>()?.GetValue();
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_AbilitySystemForIntDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -21,7 +21,7 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 {
 	public class Beyond_Gameplay_TemporarilyHideInteractOptionsFormatter : MemoryPackFormatter<TemporarilyHideInteractOptions>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref TemporarilyHideInteractOptions value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref TemporarilyHideInteractOptions value)
 		{
 		}
 	}
@@ -30,7 +30,7 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 	private sealed class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack>
 	{
 		[PreserveAttribute]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
 		{
 		}
 	}
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 	}
 
 	[PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
 	{
 	}
 }

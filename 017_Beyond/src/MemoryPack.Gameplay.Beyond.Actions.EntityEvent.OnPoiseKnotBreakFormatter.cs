@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack :
     [Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack value)
+      scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack value)
     {
       // The string array comes first in the stream and its first entry becomes __inputUniqueID, so
       // an empty array fails here with an index error before any parameter is read.
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack :
     {
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseKnotBreak value)
+        scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseKnotBreak value)
       {
         // Same read order as the wrapper's Deserialize; the two must stay in step or data written
         // for one will be misread by the other.
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack :
       [Preserve]
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack value)
       {
         global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack.Deserialize(ref reader, ref value);
       }

@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack : glob
     [Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack value)
+      scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack value)
     {
       // variables[0] is taken as the input ID, so the stored array must hold at least one entry.
       value.variables = reader.ReadValue<string[]>();
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack : glob
     {
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseZero value)
+        scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseZero value)
       {
         // Must keep the same field order as the wrapper's Deserialize above, since both read the
         // same layout.
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack : glob
       [Preserve]
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack value)
       {
         global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack.Deserialize(ref reader, ref value);
       }

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryP
     [Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack value)
+      scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack value)
     {
       // The first array entry becomes __inputUniqueID, so at least one string must be stored.
       value.variables = reader.ReadValue<string[]>();
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryP
     {
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond.Gameplay.Actions.EntityEvent.OnSavePropertyChanged value)
+        scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnSavePropertyChanged value)
       {
         // Mirrors the wrapper's read order; a change to one layout must be made in both.
         value.variables = reader.ReadValue<string[]>();
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryP
       [Preserve]
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack value)
       {
         global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack.Deserialize(ref reader, ref value);
       }

@@ -67,7 +67,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack :
     [Preserve]
     public static void Deserialize(
       ref MemoryPackReader reader,
-      ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack value)
+      scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack value)
     {
       // The first string in the array becomes the input ID; an empty array makes the next line
       // throw.
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack :
     {
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond.Gameplay.Actions.EntityEvent.OnSavepointReach value)
+        scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnSavepointReach value)
       {
         value.variables = reader.ReadValue<string[]>();
         // Reads the same layout as the wrapper's Deserialize; change both together.
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack :
       [Preserve]
       public override void Deserialize(
         ref MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack value)
       {
         global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack.Deserialize(ref reader, ref value);
       }

@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
   #region "MemoryPack Formatter"
     public class Beyond_Gameplay_Actions_SetListUIntFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListUInt value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListUInt value)
         {
             value = new global::Beyond.Gameplay.Actions.SetListUInt();
         }
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
         {
             value = new global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack();
             global::Beyond.Gameplay.Actions.SetListUInt __value_0 = null;
@@ -136,7 +136,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
 
     #region "不支持整体序列化对象"
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
     {
         throw new global::System.NotSupportedException();
     }
@@ -261,7 +261,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
 
     public class Beyond_Gameplay_Actions_SetList_uint_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<uint>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<uint> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<uint> value)
         {
             value = new global::Beyond.Gameplay.Actions.SetList<uint>();
         }
@@ -281,7 +281,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {
@@ -405,7 +405,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
   #region "MemoryPack Formatter"
     public class Beyond_Gameplay_Actions_SetListFloatFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListFloat>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListFloat value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListFloat value)
         {
             value = new global::Beyond.Gameplay.Actions.SetListFloat();
         }
@@ -420,7 +420,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
         {
             value = new global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack();
             global::Beyond.Gameplay.Actions.SetListFloat __value_0 = null;
@@ -432,7 +432,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
 
     #region "不支持整体序列化对象"
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
     {
         throw new global::System.NotSupportedException();
     }
@@ -557,7 +557,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
 
     public class Beyond_Gameplay_Actions_SetList_float_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<float>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<float> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<float> value)
         {
             value = new global::Beyond.Gameplay.Actions.SetList<float>();
         }
@@ -577,7 +577,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {

@@ -201,7 +201,7 @@ public partial class Beyond_Gameplay_Actions_SaveFloatForMemoryPack
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SaveFloatForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SaveFloatForMemoryPack value)
 	{
 		// A missing object header (the null marker) yields null rather than a wrapper, so callers
 		// must handle a null result.
@@ -436,7 +436,7 @@ public partial class Beyond_Gameplay_Actions_SaveIntForMemoryPack
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SaveIntForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SaveIntForMemoryPack value)
 	{
 		if (!reader.TryReadObjectHeader(out var count))
 		{

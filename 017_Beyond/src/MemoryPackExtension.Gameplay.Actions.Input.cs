@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelCameraSetParamFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelCameraSetParam>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelCameraSetParam value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelCameraSetParam value) {}
     }
 
     /// <summary>
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
     }
 
     /// <summary>
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// Reads into the wrapper passed by reference.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
     {
     }
 }
@@ -179,7 +179,7 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     }
     public class Beyond_Gameplay_Actions_OverrideCameraParamsFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.OverrideCameraParams>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OverrideCameraParams value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideCameraParams value) {}
     }
 
     /// <summary>
@@ -189,7 +189,7 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
     }
 
     [Preserve]
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
     {
     }
 }

@@ -85,7 +85,7 @@ public class Beyond_Gameplay_CommonItemBundleForMemoryPack : IMemoryPackDeSerial
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_CommonItemBundleForMemoryPack>(new Beyond_Gameplay_CommonItemBundleForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_CommonItemBundleForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CommonItemBundleForMemoryPack value)
     {
         Beyond.Gameplay.CommonItemBundle _v;
         reader.ReadUnmanagedWithFormatter(out _v); 
@@ -189,7 +189,7 @@ public class Beyond_Gameplay_SocialBuildingConfigForMemoryPack : IMemoryPackDeSe
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_SocialBuildingConfigForMemoryPack>(new Beyond_Gameplay_SocialBuildingConfigForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SocialBuildingConfigForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SocialBuildingConfigForMemoryPack value)
     {
         Beyond.Gameplay.SocialBuildingConfig _v;
         reader.ReadUnmanagedWithFormatter(out _v); 
@@ -287,7 +287,7 @@ public class Beyond_Gameplay_HUBSelectorPortForMemoryPack : IMemoryPackDeSeriali
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_HUBSelectorPortForMemoryPack>(new Beyond_Gameplay_HUBSelectorPortForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_HUBSelectorPortForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_HUBSelectorPortForMemoryPack value)
     {
         Beyond.Gameplay.HUBSelectorPort _v;
         reader.ReadUnmanagedWithFormatter(out _v); 
@@ -388,7 +388,7 @@ public class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack : IMemoryPa
         MemoryPackFormatterProvider.Register<Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack>(new Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPackFormatter());
     }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack value)
     {
         Beyond.Gameplay.EncounterData.OperaSegment _v;
         reader.ReadUnmanagedWithFormatter(out _v); 

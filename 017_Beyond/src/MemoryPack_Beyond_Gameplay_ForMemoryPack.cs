@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemo
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader,
-		ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemoryPack value)
+		scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemoryPack value)
 	{
 		// Init registers the formatter for the wrapped Param type, not the wrapper; the static
 		// constructor registers only the wrapper formatter. Without this check, a lookup of
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemo
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_Formatter
 		: MemoryPackFormatter<Param<SkillTypeMask>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Param<SkillTypeMask> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<SkillTypeMask> value)
 		{
 			// A null target gets a fresh Param so the wrapper's setters have an object to write
 			// into; every setter dereferences ___instance with no null check.
@@ -151,7 +151,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemo
 	{
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader,
-			ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemoryPack value)
+			scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_SkillTypeMask_ForMemoryPack value)
 		{
 			// Reached only when a caller passes no wrapper; such a wrapper has no bound instance,
 			// so the first property setter would throw on a null ___instance.
@@ -257,7 +257,7 @@ public class Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinitio
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader,
-		ref Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinition_Style_ForMemoryPack value)
+		scoped ref Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinition_Style_ForMemoryPack value)
 	{
 		// As with the SkillTypeMask wrapper, this registers the Param formatter lazily, on the
 		// first wrapper read.
@@ -271,7 +271,7 @@ public class Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinitio
 		: MemoryPackFormatter<Param<Cinemachine.CinemachineBlendDefinition.Style>>
 	{
 		public override void Deserialize(ref MemoryPackReader reader,
-			ref Param<Cinemachine.CinemachineBlendDefinition.Style> value)
+			scoped ref Param<Cinemachine.CinemachineBlendDefinition.Style> value)
 		{
 			// A null target gets a fresh Param so the setters below never write through a null
 			// instance.
@@ -298,7 +298,7 @@ public class Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinitio
 	{
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader,
-			ref
+			scoped ref
 				Beyond_Gameplay_Actions_Param_Cinemachine_CinemachineBlendDefinition_Style_ForMemoryPack value)
 		{
 			if (value is null)
@@ -497,7 +497,7 @@ public class Beyond_Gameplay_View_CameraControlStateForMemoryPack
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader,
-		ref Beyond_Gameplay_View_CameraControlStateForMemoryPack value)
+		scoped ref Beyond_Gameplay_View_CameraControlStateForMemoryPack value)
 	{
 		// Registers the CameraControlState formatter on first read, so nested CameraControlState
 		// fields in other types route through this wrapper.
@@ -509,7 +509,7 @@ public class Beyond_Gameplay_View_CameraControlStateForMemoryPack
 	public class Beyond_Gameplay_View_CameraControlStateFormatter
 		: MemoryPack.MemoryPackFormatter<CameraControlState>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref CameraControlState value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraControlState value)
 		{
 			// A null target gets a fresh CameraControlState. The fields the stream does not assign
 			// keep that object's defaults, which for an existing object means its current values.
@@ -532,7 +532,7 @@ public class Beyond_Gameplay_View_CameraControlStateForMemoryPack
 	{
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader,
-			ref Beyond_Gameplay_View_CameraControlStateForMemoryPack value)
+			scoped ref Beyond_Gameplay_View_CameraControlStateForMemoryPack value)
 		{
 			// An unbound wrapper would throw on the first setter; this path works only if an
 			// instance is bound before the generated reader runs.

@@ -79,13 +79,13 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 	/// passed by reference.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
 	{
 	}
 
 	public class Beyond_Gameplay_Actions_ListAppendVector3Formatter : MemoryPackFormatter<ListAppendVector3>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListAppendVector3 value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendVector3 value)
 		{
 		}
 	}
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 	private sealed class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
 		{
 		}
 	}
@@ -187,7 +187,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_UnityEngine_Vector3_For
 
 	public class Beyond_Gameplay_Actions_ListAppend_UnityEngine_Vector3_Formatter : MemoryPackFormatter<ListAppend<Vector3>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListAppend<Vector3> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppend<Vector3> value)
 		{
 		}
 	}
@@ -210,7 +210,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_UnityEngine_Vector3_For
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_UnityEngine_Vector3_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_UnityEngine_Vector3_ForMemoryPack value)
 		{
 		}
 	}
@@ -274,13 +274,13 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 	}
 
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
 	{
 	}
 
 	public class Beyond_Gameplay_Actions_ListAppendGameplayTagFormatter : MemoryPackFormatter<ListAppendGameplayTag>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListAppendGameplayTag value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendGameplayTag value)
 		{
 		}
 	}
@@ -289,7 +289,7 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 	private sealed class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack>
 	{
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
 		{
 		}
 	}
@@ -375,7 +375,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Ga
 
 	public class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_GameplayTag_Formatter : MemoryPackFormatter<ListAppend<GameplayTag>>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref ListAppend<GameplayTag> value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppend<GameplayTag> value)
 		{
 		}
 	}
@@ -394,7 +394,7 @@ public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_Ga
 		}
 
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
 		{
 		}
 	}

@@ -133,7 +133,7 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 	[Token(Token = "0x0600FE8B")]
 	[Address(RVA = "0x099E46B0", Offset = "0x99E30B0", VA = "0x00000001899E46B0")]
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
 	{
 	}
 
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 		// Token: 0x0600FE8C RID: 65164 RVA: 0x099E4910 Offset: 0x99E3310 VA: 0x00000001899E4910 Slot: 6
 		[Token(Token = "0x0600FE8C")]
 		[Address(RVA = "0x099E4910", Offset = "0x99E3310", VA = "0x00000001899E4910", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref MissionAcceptMode.EnterAreaInfo.MissionArea value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref MissionAcceptMode.EnterAreaInfo.MissionArea value)
 		{
 		}
 	}
@@ -158,7 +158,7 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 		[Token(Token = "0x0600FE8E")]
 		[Address(RVA = "0x099E4B40", Offset = "0x99E3540", VA = "0x00000001899E4B40", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
 		{
 		}
 	}

@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
 
     public class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData value)
         {
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack __instanceT = new Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack();
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack.Deserialize(ref reader, ref __instanceT);
@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     sealed class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack.Deserialize(ref reader, ref value);
         }

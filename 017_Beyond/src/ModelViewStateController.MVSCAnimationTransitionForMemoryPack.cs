@@ -163,7 +163,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 	[Token(Token = "0x0600FEB3")]
 	[Address(RVA = "0x099E5DA0", Offset = "0x99E47A0", VA = "0x00000001899E5DA0")]
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
 	{
 	}
 
@@ -174,7 +174,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 		// Token: 0x0600FEB4 RID: 65204 RVA: 0x099E6210 Offset: 0x99E4C10 VA: 0x00000001899E6210 Slot: 6
 		[Token(Token = "0x0600FEB4")]
 		[Address(RVA = "0x099E6210", Offset = "0x99E4C10", VA = "0x00000001899E6210", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref MVSCAnimationTransition value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCAnimationTransition value)
 		{
 		}
 	}
@@ -188,7 +188,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 		[Token(Token = "0x0600FEB6")]
 		[Address(RVA = "0x099E64A0", Offset = "0x99E4EA0", VA = "0x00000001899E64A0", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
 		{
 		}
 	}

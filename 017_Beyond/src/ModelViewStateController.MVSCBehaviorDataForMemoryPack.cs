@@ -188,7 +188,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 	[Token(Token = "0x0600FEA0")]
 	[Address(RVA = "0x099E50E0", Offset = "0x99E3AE0", VA = "0x00000001899E50E0")]
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
 	{
 	}
 
@@ -199,7 +199,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 		// Token: 0x0600FEA1 RID: 65185 RVA: 0x099E5650 Offset: 0x99E4050 VA: 0x00000001899E5650 Slot: 6
 		[Token(Token = "0x0600FEA1")]
 		[Address(RVA = "0x099E5650", Offset = "0x99E4050", VA = "0x00000001899E5650", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, ref MVSCBehaviorData value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCBehaviorData value)
 		{
 		}
 	}
@@ -213,7 +213,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 		[Token(Token = "0x0600FEA3")]
 		[Address(RVA = "0x099E58E0", Offset = "0x99E42E0", VA = "0x00000001899E58E0", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
 		{
 		}
 	}

@@ -86,7 +86,7 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_NameMountPointDefForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_NameMountPointDefForMemoryPack value)
     {
         // The header is read for its member count, but the count is never checked, so both fields
         // are always read in this order: mountPoint, then name.
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
     /// </summary>
     public class Beyond_Gameplay_View_NameMountPointDefFormatter : MemoryPackFormatter<Beyond.Gameplay.View.NameMountPointDef>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.View.NameMountPointDef value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.NameMountPointDef value)
         {
             var wrapper = new Beyond_Gameplay_View_NameMountPointDefForMemoryPack();
             wrapper.InitInstance(value);
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
 #nullable disable
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_NameMountPointDefForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_NameMountPointDefForMemoryPack value)
         {
             Beyond_Gameplay_View_NameMountPointDefForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Bey
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack value)
     {
         // A false result means the stream holds a null object, so value becomes null and no fields
         // are read.
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Bey
 
     public class Beyond_Gameplay_Actions_PlayBehitPerformFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PlayBehitPerform>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.PlayBehitPerform value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PlayBehitPerform value)
         {
             // The null marker is consumed here, so the reader stays aligned for the value that
             // follows.
@@ -173,7 +173,7 @@ public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Bey
     private sealed class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -54,7 +54,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     /// through this wrapper.
     /// </summary>
     public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>> {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>> value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>> value) {
         }
     }
     [Preserve]
@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         /// formatter registry.
         /// </summary>
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value) {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value) {
         }
     }
 }

@@ -180,7 +180,7 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack value)
     {
         // Allocates a wrapper only if none was passed; otherwise the existing one is filled in
         // place.

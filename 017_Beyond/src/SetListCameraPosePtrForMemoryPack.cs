@@ -233,7 +233,7 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     [Preserve]
     public static void Deserialize(
         ref global::MemoryPack.MemoryPackReader reader,
-        ref global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack value)
+        scoped ref global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack value)
     {
         // The payload is the real SetListCameraPosePtr itself, not the wrapper, so the wrapper is
         // rebuilt around whatever the reader returns, null included.

@@ -194,7 +194,7 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack value)
     {
         // Creates a wrapper when the caller passes none; an existing instance is reused and its
         // field is overwritten.

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_ThreeDimRangeForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_ThreeDimRangeForMemoryPack value)
     {
         // The header's member count is ignored; exactly two Vector3 values are always read, center
         // and then size, so swapping the order would mix up the two fields.
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
     /// </summary>
     public class Beyond_Gameplay_ThreeDimRangeFormatter : MemoryPackFormatter<Beyond.Gameplay.ThreeDimRange>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.ThreeDimRange value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.ThreeDimRange value)
         {
             var wrapper = new Beyond_Gameplay_ThreeDimRangeForMemoryPack();
             wrapper.InitInstance(value);
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
 #nullable disable
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_ThreeDimRangeForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_ThreeDimRangeForMemoryPack value)
         {
             Beyond_Gameplay_ThreeDimRangeForMemoryPack.Deserialize(ref reader, ref value);
         }

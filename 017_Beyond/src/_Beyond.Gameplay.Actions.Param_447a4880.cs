@@ -70,7 +70,7 @@ using System.Collections.Generic;
         }
         
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack value)
         {
             // A false header means the object was written as null. The wrapped Param is then left
             // exactly as it was, and nothing else is consumed from the reader.
@@ -92,7 +92,7 @@ using System.Collections.Generic;
             /// This fills the caller's existing Param rather than creating a new one. A null value
             /// reaches the wrapper's setters unchanged unless the header marks the object as null.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<Beyond.PropertyPath> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.PropertyPath> value)
             {
                 // A fresh wrapper per call keeps nested or concurrent deserializations from
                 // sharing a bound instance.
@@ -106,7 +106,7 @@ using System.Collections.Generic;
         private sealed class Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack value)
             {
                 Beyond_Gameplay_Actions_Param_Beyond_PropertyPath_ForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -166,7 +166,7 @@ using System.Collections.Generic;
         }
         
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value)
         {
             // A null object header leaves the wrapped Param untouched.
             if (!reader.TryReadObjectHeader(out var count))
@@ -187,7 +187,7 @@ using System.Collections.Generic;
             /// This populates the caller's Param in place. The Param must be non-null unless the
             /// data marks the object as null.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<UnityEngine.Vector3>> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<UnityEngine.Vector3>> value)
             {
                 var body = new Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack();
                 body.InitInstance(value);
@@ -199,7 +199,7 @@ using System.Collections.Generic;
         private sealed class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack value)
             {
                 Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack.Deserialize(ref reader, ref value);
             }
@@ -259,7 +259,7 @@ using System.Collections.Generic;
         }
         
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value)
         {
             // A null object header leaves the wrapped Param untouched.
             if (!reader.TryReadObjectHeader(out var count))
@@ -279,7 +279,7 @@ using System.Collections.Generic;
             /// This populates the caller's Param in place. The Param must be non-null unless the
             /// data marks the object as null.
             /// </summary>
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.GameplayTag>> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.GameplayTag>> value)
             {
                 var body = new Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack();
                 body.InitInstance(value);
@@ -291,7 +291,7 @@ using System.Collections.Generic;
         private sealed class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value)
             {
                 Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack.Deserialize(ref reader, ref value);
             }

@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond
     public Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack value)
     {
         // A wrapper passed in non-null keeps its existing action instance and is filled in place.
         // Only a null wrapper gets a fresh wrapper and a fresh action.
@@ -186,7 +186,7 @@ public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Be
     public Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack value)
     {
         if (value == null)
         {
@@ -268,7 +268,7 @@ public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack :
     public Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack value)
     {
         if (value == null)
         {
@@ -350,7 +350,7 @@ public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack :
     public Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack value)
     {
         if (value == null)
         {

@@ -48,7 +48,7 @@ namespace Beyond
         public static void RegisterFormatter() { }
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack value) { }
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack value) { }
 
         /// <summary>
         /// Formatter registered for Shape itself. The nested type name is reached through the
@@ -56,7 +56,7 @@ namespace Beyond
         /// </summary>
         public class Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeFormatter : MemoryPackFormatter<CharacterMovementComponentData.Shape>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref CharacterMovementComponentData.Shape value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref CharacterMovementComponentData.Shape value) { }
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Beyond
         sealed class Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack value) { }
         }
     }
 }

@@ -58,14 +58,14 @@ namespace Beyond
         public static void RegisterFormatter() { }
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
 
         /// <summary>
         /// Formatter for DirtyBlockData itself.
         /// </summary>
         public class Beyond_Gameplay_Core_DirtyBlockDataFormatter : MemoryPackFormatter<DirtyBlockData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref DirtyBlockData value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref DirtyBlockData value) { }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Beyond
         sealed class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
         }
     }
 }

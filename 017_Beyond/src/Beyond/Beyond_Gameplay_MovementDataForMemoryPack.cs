@@ -50,7 +50,7 @@ namespace Beyond
         public static void RegisterFormatter() { }
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_MovementDataForMemoryPack value) { }
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_MovementDataForMemoryPack value) { }
 
         /// <summary>
         /// Formatter for the wrapped MovementData type, separate from the wrapper's own formatter
@@ -58,7 +58,7 @@ namespace Beyond
         /// </summary>
         public class Beyond_Gameplay_MovementDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.MovementData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.MovementData value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.MovementData value) { }
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Beyond
         sealed class Beyond_Gameplay_MovementDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.Beyond_Gameplay_MovementDataForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_MovementDataForMemoryPack value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_MovementDataForMemoryPack value) { }
         }
     }
 }

@@ -45,21 +45,21 @@ namespace Beyond
         public static void RegisterFormatter() { }
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_WeaponConfigForMemoryPack value) { }
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_WeaponConfigForMemoryPack value) { }
 
         /// <summary>
         /// Formatter for WeaponConfig, kept apart from the wrapper's formatter below.
         /// </summary>
         public class Beyond_Gameplay_WeaponConfigFormatter : MemoryPackFormatter<WeaponConfig>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref WeaponConfig value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref WeaponConfig value) { }
         }
 
         [global::MemoryPack.Internal.PreserveAttribute]
         sealed class Beyond_Gameplay_WeaponConfigForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.Beyond_Gameplay_WeaponConfigForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_WeaponConfigForMemoryPack value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_WeaponConfigForMemoryPack value) { }
         }
     }
 }

@@ -86,7 +86,7 @@ namespace Beyond.Gameplay
         /// </summary>
         public class Beyond_Gameplay_LevelScriptModuleDataFormatter : MemoryPackFormatter<LevelScriptModuleData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref LevelScriptModuleData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptModuleData value)
             {
             }
         }
@@ -101,7 +101,7 @@ namespace Beyond.Gameplay
             {
             }
             [MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptModuleDataForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptModuleDataForMemoryPack value)
             {
             }
         }

@@ -88,7 +88,7 @@ namespace Beyond.Gameplay
         /// same wrapper type.
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
         {
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace Beyond.Gameplay
         /// </summary>
         public class Beyond_Gameplay_LevelScriptTaskDataFormatter : MemoryPackFormatter<LevelScriptTaskData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref LevelScriptTaskData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptTaskData value)
             {
             }
         }
@@ -105,7 +105,7 @@ namespace Beyond.Gameplay
         private sealed class Beyond_Gameplay_LevelScriptTaskDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptTaskDataForMemoryPack>
         {
             [MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
             {
             }
         }

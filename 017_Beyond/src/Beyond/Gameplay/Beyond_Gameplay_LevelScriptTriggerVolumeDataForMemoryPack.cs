@@ -106,7 +106,7 @@ namespace Beyond.Gameplay
         {
         }
         [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
         {
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace Beyond.Gameplay
         /// </summary>
         public class Beyond_Gameplay_LevelScriptTriggerVolumeDataFormatter : MemoryPackFormatter<LevelScriptTriggerVolumeData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref LevelScriptTriggerVolumeData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptTriggerVolumeData value)
             {
             }
         }
@@ -127,7 +127,7 @@ namespace Beyond.Gameplay
         private sealed class Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack>
         {
             [MemoryPack.Internal.Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
             {
             }
         }

@@ -86,7 +86,7 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_EntityAttractDataForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EntityAttractDataForMemoryPack value)
         {
         }
 
@@ -97,7 +97,7 @@ namespace Beyond.MemoryPack
         public class Beyond_Gameplay_AI_EntityAttractDataFormatter : MemoryPackFormatter<Beyond.Gameplay.AI.EntityAttractData>
         {
             // Returns: void
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.AI.EntityAttractData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.AI.EntityAttractData value)
             {
             }
         }
@@ -109,7 +109,7 @@ namespace Beyond.MemoryPack
             /// Consumes nothing from reader and leaves value unchanged.
             /// </summary>
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_AI_EntityAttractDataForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EntityAttractDataForMemoryPack value)
             {
             }
         }

@@ -21,7 +21,7 @@ namespace Beyond.MemoryPack
         /// </summary>
         public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState> value)
             {
                 // The reference id is taken before the body is read and stored only after it, so
                 // the id is recorded against a fully read value.
@@ -41,7 +41,7 @@ namespace Beyond.MemoryPack
         private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack value)
             {
                 var __objectId = reader.GetReferenceId(0, out var dummyForIf, out var dummyForWhile);
                 global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack.Deserialize(ref reader, ref value);
@@ -105,7 +105,7 @@ namespace Beyond.MemoryPack
         /// Static entry point that both nested formatters call to read the wrapper from the stream.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack value)
         {
         }
     }

@@ -21,7 +21,7 @@ namespace Beyond.MemoryPack
         /// </summary>
         public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason> value)
             {
                 // The reference id is read first and stored only once the value is fully read, and
                 // this order must be kept.
@@ -39,7 +39,7 @@ namespace Beyond.MemoryPack
         private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack value)
             {
                 var __objectId = reader.GetReferenceId(0, out var dummyForIf, out var dummyForWhile);
                 global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack.Deserialize(ref reader, ref value);
@@ -99,7 +99,7 @@ namespace Beyond.MemoryPack
         /// Static read routine shared by both nested formatters of this wrapper.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack value)
         {
         }
     }

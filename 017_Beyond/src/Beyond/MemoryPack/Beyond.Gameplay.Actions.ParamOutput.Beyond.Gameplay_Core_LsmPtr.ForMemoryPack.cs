@@ -21,7 +21,7 @@ namespace Beyond.MemoryPack
         /// </summary>
         public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr> value)
             {
                 // The id is fetched before the body and stored after it, so the id always pairs
                 // with a completely read value.
@@ -39,7 +39,7 @@ namespace Beyond.MemoryPack
         private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
             {
                 // Same order as above: get the reference id, read the wrapper, then store the id.
                 var __objectId = reader.GetReferenceId(0, out var dummyForIf, out var dummyForWhile);
@@ -96,7 +96,7 @@ namespace Beyond.MemoryPack
         /// Shared read routine called by both nested formatters for this wrapper.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)
         {
         }
     }

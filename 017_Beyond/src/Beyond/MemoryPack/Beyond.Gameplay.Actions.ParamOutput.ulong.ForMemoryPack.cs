@@ -21,7 +21,7 @@ namespace Beyond.MemoryPack
         /// </summary>
         public class Beyond_Gameplay_Actions_ParamOutput_ulong_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<ulong>>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ParamOutput<ulong> value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<ulong> value)
             {
                 // The id is taken before the read and stored after it, so it is tied to a finished
                 // value.
@@ -38,7 +38,7 @@ namespace Beyond.MemoryPack
         private sealed class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack value)
             {
                 var __objectId = reader.GetReferenceId(0, out var dummyForIf, out var dummyForWhile);
                 global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack.Deserialize(ref reader, ref value);
@@ -93,7 +93,7 @@ namespace Beyond.MemoryPack
         /// Shared read routine called by both nested formatters of this wrapper.
         /// </summary>
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack value)
         {
         }
     }

@@ -88,7 +88,7 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemForNpcData_NpcDataForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemForNpcData_NpcDataForMemoryPack value)
         {
         }
 
@@ -99,7 +99,7 @@ namespace Beyond.MemoryPack
         public class Beyond_Gameplay_Core_AbilitySystemForNpcData_NpcDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.AbilitySystemForNpcData.NpcData>
         {
             // Returns: void
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Core.AbilitySystemForNpcData.NpcData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.AbilitySystemForNpcData.NpcData value)
             {
             }
         }
@@ -112,7 +112,7 @@ namespace Beyond.MemoryPack
             /// not advance.
             /// </summary>
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AbilitySystemForNpcData_NpcDataForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AbilitySystemForNpcData_NpcDataForMemoryPack value)
             {
             }
         }

@@ -86,7 +86,7 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPack value)
         {
         }
 
@@ -97,7 +97,7 @@ namespace Beyond.MemoryPack
         public class Beyond_Gameplay_View_Animation_AlphaBlendFormatter : MemoryPackFormatter<Beyond.Gameplay.View.Animation.AlphaBlend>
         {
             // Returns: void
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.View.Animation.AlphaBlend value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.Animation.AlphaBlend value)
             {
             }
         }
@@ -106,7 +106,7 @@ namespace Beyond.MemoryPack
         private sealed class Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPack>
         {
             [Preserve]
-            public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPack value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AlphaBlendForMemoryPack value)
             {
             }
         }

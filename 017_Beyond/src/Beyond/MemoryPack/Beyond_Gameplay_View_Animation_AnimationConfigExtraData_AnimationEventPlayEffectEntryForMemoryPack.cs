@@ -91,13 +91,13 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPack value)
         {
         }
     
         public class Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryFormatter : MemoryPackFormatter<AnimationEventPlayEffectEntry>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref AnimationEventPlayEffectEntry value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationEventPlayEffectEntry value)
             {
             }
         }
@@ -109,7 +109,7 @@ namespace Beyond.MemoryPack
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader,
-                ref
+                scoped ref
                     Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPack
                     value)
             {

@@ -71,13 +71,13 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPack value)
         {
         }
     
         public class Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryFormatter : MemoryPackFormatter<AnimationEventRendererVisibilityEntry>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref AnimationEventRendererVisibilityEntry value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationEventRendererVisibilityEntry value)
             {
             }
         }
@@ -89,7 +89,7 @@ namespace Beyond.MemoryPack
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader,
-                ref
+                scoped ref
                     Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPack
                     value)
             {

@@ -81,13 +81,13 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPack value)
         {
         }
     
         public class Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryFormatter : MemoryPackFormatter<ShaderPropertyEntry>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref ShaderPropertyEntry value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref ShaderPropertyEntry value)
             {
             }
         }
@@ -99,7 +99,7 @@ namespace Beyond.MemoryPack
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader,
-                ref
+                scoped ref
                     Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPack
                     value)
             {

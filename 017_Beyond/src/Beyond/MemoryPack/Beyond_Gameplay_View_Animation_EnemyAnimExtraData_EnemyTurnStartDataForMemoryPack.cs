@@ -76,13 +76,13 @@ namespace Beyond.MemoryPack
         }
 
         [Preserve]
-        public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPack value)
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPack value)
         {
         }
     
         public class Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataFormatter : MemoryPackFormatter<EnemyTurnStartData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref EnemyTurnStartData value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref EnemyTurnStartData value)
             {
             }
         }
@@ -94,7 +94,7 @@ namespace Beyond.MemoryPack
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader,
-                ref
+                scoped ref
                     Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPack
                     value)
             {

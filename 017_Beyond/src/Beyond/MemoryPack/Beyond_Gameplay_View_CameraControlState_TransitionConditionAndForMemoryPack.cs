@@ -94,7 +94,7 @@ namespace Beyond.MemoryPack
         }
 
         [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack value)
+        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack value)
         {
         }
 

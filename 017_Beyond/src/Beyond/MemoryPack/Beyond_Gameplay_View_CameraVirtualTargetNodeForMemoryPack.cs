@@ -110,7 +110,7 @@ namespace Beyond.MemoryPack
         }
 
         [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack value)
+        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack value)
         {
         }
 

@@ -89,7 +89,7 @@ namespace Beyond.MemoryPack
         }
 
         [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack value)
+        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack value)
         {
         }
 

@@ -122,7 +122,7 @@ public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackD
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack? value)
     {
         global::MemoryPack.MemoryPackFormatterProvider.GetNullableFormatter<Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackD
     /// </summary>
     public class Beyond_Gameplay_SpawnerEnemyLibraryItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerEnemyLibraryItem>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SpawnerEnemyLibraryItem? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerEnemyLibraryItem? value)
         {
             var t = reader.ReadFormatterWrapper<Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack>();
             value = t.GetValue();
@@ -144,7 +144,7 @@ public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackD
     private sealed class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack? value)
         {
             value ??= new global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack();
 

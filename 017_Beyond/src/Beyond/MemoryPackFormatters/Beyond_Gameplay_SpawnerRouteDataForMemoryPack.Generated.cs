@@ -77,14 +77,14 @@ public class Beyond_Gameplay_SpawnerRouteDataForMemoryPack : IMemoryPackDeSerial
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_SpawnerRouteDataForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerRouteDataForMemoryPack? value)
     {
         global::MemoryPack.MemoryPackFormatterProvider.GetNullableFormatter<Beyond_Gameplay_SpawnerRouteDataForMemoryPack>().Deserialize(ref reader, ref value);
     }
 
     public class Beyond_Gameplay_SpawnerRouteDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerRouteData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SpawnerRouteData? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerRouteData? value)
         {
             var t = reader.ReadFormatterWrapper<Beyond_Gameplay_SpawnerRouteDataForMemoryPack>();
             value = t.GetValue();
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_SpawnerRouteDataForMemoryPack : IMemoryPackDeSerial
     private sealed class Beyond_Gameplay_SpawnerRouteDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerRouteDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerRouteDataForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerRouteDataForMemoryPack? value)
         {
             value ??= new global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerRouteDataForMemoryPack();
 

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
     {
         global::MemoryPack.MemoryPackFormatterProvider.GetNullableFormatter<Beyond_Gameplay_SpawnerSettingsForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     /// </summary>
     public class Beyond_Gameplay_SpawnerSettingsFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerSettings>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SpawnerSettings? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerSettings? value)
         {
             var t = reader.ReadFormatterWrapper<Beyond_Gameplay_SpawnerSettingsForMemoryPack>();
             value = t.GetValue();
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     private sealed class Beyond_Gameplay_SpawnerSettingsForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
         {
             value ??= new global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack();
 

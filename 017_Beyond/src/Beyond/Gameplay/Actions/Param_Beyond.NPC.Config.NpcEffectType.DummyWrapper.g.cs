@@ -126,7 +126,7 @@ namespace Beyond.Gameplay.Actions
         [MemoryPack.Internal.Preserve]
         public static void Deserialize(
             ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_Param_Beyond_NPC_Config_NpcEffectType_ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_Param_Beyond_NPC_Config_NpcEffectType_ForMemoryPack value)
         {
             // 从二进制流中读取Param类型的数据
             value.___instance = reader.ReadValue<

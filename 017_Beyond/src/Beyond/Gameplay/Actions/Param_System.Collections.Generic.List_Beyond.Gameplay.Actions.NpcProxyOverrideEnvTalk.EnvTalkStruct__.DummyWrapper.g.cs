@@ -128,7 +128,7 @@ namespace Beyond.Gameplay.Actions
         [MemoryPack.Internal.Preserve]
         public static void Deserialize(
             ref MemoryPackReader reader,
-            ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_NpcProxyOverrideEnvTalk_EnvTalkStruct__ForMemoryPack value)
+            scoped ref Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_Gameplay_Actions_NpcProxyOverrideEnvTalk_EnvTalkStruct__ForMemoryPack value)
         {
             // 从二进制流中读取Param类型的数据
             value.___instance = reader.ReadValue<

@@ -116,7 +116,7 @@ namespace Beyond.Gameplay.AI.Config
         [MemoryPack.Internal.Preserve]
         public static void Deserialize(
             ref MemoryPackReader reader,
-            ref Beyond_Gameplay_AI_Config_NpcBehaviorTagForMemoryPack value)
+            scoped ref Beyond_Gameplay_AI_Config_NpcBehaviorTagForMemoryPack value)
         {
             // 从二进制流中读取NpcBehaviorTag类型的数据
             value.___instance = reader.ReadValue<

@@ -1,0 +1,14 @@
+// Stands in for the formatter base class of the MemoryPack fork (1.9 line) that 017's hand-written
+// formatters were written against: a deserializing formatter there needs no Serialize override.
+// It derives from MemoryPack.Core 1.22.0's MemoryPackFormatter<T>, so the provider takes it as is.
+// Global namespace on purpose: it is found before `using MemoryPack;` binds the 1.22.0 class.
+using System;
+using MemoryPack;
+
+public abstract class MemoryPackFormatter<T> : global::MemoryPack.MemoryPackFormatter<T>
+{
+    public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T value)
+    {
+        throw new NotSupportedException($"{GetType().Name} only deserializes {typeof(T).Name}.");
+    }
+}
