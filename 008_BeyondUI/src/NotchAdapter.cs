@@ -205,7 +205,7 @@ namespace Beyond.UI
 		private void _TraverseUI(RectTransform root)
 		{
 			CustomNotchAdapt component = root.GetComponent<CustomNotchAdapt>();
-			if (component == null || component.enableValue)
+			if (component == null || component.enabled)
 			{
 				this._TryAddToSideUI(root, component);
 			}
@@ -232,10 +232,10 @@ namespace Beyond.UI
 			bool flag4 = false;
 			if (custom != null)
 			{
-				flag = custom.isNeedNotchByLeft;
-				flag2 = custom.isNeedNotchByRight;
-				flag3 = custom.isNeedNotchByBottom;
-				flag4 = custom.isHorizontalStretch;
+				flag = custom.isLeft;
+				flag2 = custom.isRight;
+				flag3 = custom.isBottom;
+				flag4 = custom.isFullHorizontalStretch;
 			}
 			Vector2 axis = Extensions.GetAxis(rect);
 			Vector2 vector = new Vector2(1f, 1f);

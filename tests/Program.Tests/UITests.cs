@@ -118,5 +118,67 @@ namespace Program.Tests
             Assert.Equal(new Vector4(1f, 1f, 0f, 0f), material.GetVector(Shader.PropertyToID("_SoftMaskTex_ST")));
             Assert.Equal(0f, material.GetFloat("_SpriteSlicedFlag"));
         }
+
+        // Transforms are IEnumerable (their children), so list checks compare by reference.
+        private static RectTransform NewRect(string name, Transform parent, Vector2 anchorMin, Vector2 anchorMax)
+        {
+            var rect = (RectTransform)new GameObject(name, typeof(RectTransform)).transform;
+            rect.SetParent(parent, false);
+            rect.anchorMin = anchorMin;
+            rect.anchorMax = anchorMax;
+            return rect;
+        }
+
+        private static NotchAdapter NewNotchAdapter(GameObject canvas)
+        {
+            var adapter = new GameObject("NotchAdapter", typeof(RectTransform));
+            adapter.transform.SetParent(canvas.transform, false);
+            canvas.SetActive(true);
+            return adapter.AddComponent<NotchAdapter>();
+        }
+
+        private static GameObject NewCanvas()
+        {
+            var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler));
+            canvas.SetActive(false);
+            ((RectTransform)canvas.transform).anchorMin = ((RectTransform)canvas.transform).anchorMax = Vector2.zero;
+            return canvas;
+        }
+
+        [Fact]
+        public void NotchAdapter_SortsTheCanvasRectsByTheScreenSideTheyHold()
+        {
+            var canvas = NewCanvas();
+            var left = NewRect("Left", canvas.transform, new Vector2(0f, 0.5f), new Vector2(0f, 0.5f));
+            var right = NewRect("Right", canvas.transform, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            var bar = NewRect("Bar", canvas.transform, new Vector2(0f, 0f), new Vector2(1f, 0f));
+            var middle = NewRect("Middle", canvas.transform, new Vector2(0.2f, 0f), new Vector2(0.8f, 0f));
+            var adapter = NewNotchAdapter(canvas);
+            Assert.Contains(adapter.leftSideUIList, r => r == left);
+            Assert.DoesNotContain(adapter.rightSideUIList, r => r == left);
+            Assert.Contains(adapter.rightSideUIList, r => r == right);
+            Assert.Contains(adapter.leftSideUIList, r => r == bar);
+            Assert.Contains(adapter.rightSideUIList, r => r == bar);
+            Assert.Contains(adapter.bottomSideUIList, r => r == middle);
+            Assert.DoesNotContain(adapter.bottomSideUIList, r => r == bar);
+            Assert.False(canvas.GetComponent<UICanvasScaleHelper>().isSafeAreaDefault);
+        }
+
+        [Fact]
+        public void NotchAdapter_MirroredRectSwapsSides_AndADisabledCustomAdaptSkipsOnlyItsNode()
+        {
+            var canvas = NewCanvas();
+            var mirrored = NewRect("Mirrored", canvas.transform, new Vector2(0f, 0.5f), new Vector2(0f, 0.5f));
+            mirrored.localScale = new Vector3(-1f, 1f, 1f);
+            var skipped = NewRect("Skipped", canvas.transform, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            skipped.gameObject.AddComponent<CustomNotchAdapt>().enabled = false;
+            var child = NewRect("Child", skipped, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            var adapter = NewNotchAdapter(canvas);
+
+            Assert.Contains(adapter.rightSideUIList, r => r == mirrored);
+            Assert.DoesNotContain(adapter.leftSideUIList, r => r == mirrored);
+            Assert.DoesNotContain(adapter.rightSideUIList, r => r == skipped);
+            Assert.Contains(adapter.rightSideUIList, r => r == child);
+        }
     }
 }
