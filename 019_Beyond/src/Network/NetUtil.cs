@@ -273,7 +273,7 @@ namespace Beyond.Network
         private static void _ForeachMessageHandlers(object target, Action<Type, MethodInfo> doFunc)
         {
             var type = target.GetType();
-            foreach (var methodInfo in type.GetMethods())
+            foreach (var methodInfo in type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
             {
                 var atts = methodInfo.GetCustomAttributes(inherit: false);
                 if (atts.Any())
