@@ -11,7 +11,7 @@ using global::MemoryPack.Internal;
 /// <summary>
 /// Serialization Proxy Class
 /// </summary>
-public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Guards RegisterFormatter so the static constructor and any direct call register the proxy
@@ -190,7 +190,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
     /// <summary>
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond.Gameplay.Actions.ScrollToItemBagTargetItem]
     /// </summary>
-    public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScrollToItemBagTargetItem>
+    public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScrollToItemBagTargetItem>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond.Gameplay.Actions.ScrollToItemBagTargetItem Deserialize(MemoryPackReader&amp; reader)]
@@ -205,7 +205,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack]
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack Deserialize(MemoryPackReader&amp; reader)]
@@ -222,7 +222,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
 /// <summary>
 /// Serialization Proxy Class
 /// </summary>
-public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Guards RegisterFormatter for this proxy type. Each proxy class keeps its own flag, so
@@ -330,7 +330,7 @@ public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_
     /// <summary>
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond.Gameplay.Actions.SendLuaEvent]
     /// </summary>
-    public class Beyond_Gameplay_Actions_SendLuaEventFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SendLuaEvent>
+    public class Beyond_Gameplay_Actions_SendLuaEventFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SendLuaEvent>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond.Gameplay.Actions.SendLuaEvent Deserialize(MemoryPackReader&amp; reader)]
@@ -345,7 +345,7 @@ public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond_Gameplay_Actions_SendLuaEventForMemoryPack]
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_SendLuaEventForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SendLuaEventForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SendLuaEventForMemoryPack>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond_Gameplay_Actions_SendLuaEventForMemoryPack Deserialize(MemoryPackReader&amp; reader)]
@@ -362,7 +362,7 @@ public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_
 /// <summary>
 /// Serialization Proxy Class
 /// </summary>
-public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetForbidForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetForbidForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Guards RegisterFormatter for the forbid proxy. A second call, including the one from the
@@ -498,7 +498,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
     /// <summary>
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond.Gameplay.Actions.SetForbid]
     /// </summary>
-    public class Beyond_Gameplay_Actions_SetForbidFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetForbid>
+    public class Beyond_Gameplay_Actions_SetForbidFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetForbid>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond.Gameplay.Actions.SetForbid Deserialize(MemoryPackReader&amp; reader)]
@@ -513,7 +513,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
     /// MemoryPack Serialization Source Code Generated Formatter [Beyond_Gameplay_Actions_SetForbidForMemoryPack]
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_SetForbidForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetForbidForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetForbidForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetForbidForMemoryPack>
     {
         /// <summary>
         /// MemoryPack Serialization Source Code Generated Method [Beyond_Gameplay_Actions_SetForbidForMemoryPack Deserialize(MemoryPackReader&amp; reader)]

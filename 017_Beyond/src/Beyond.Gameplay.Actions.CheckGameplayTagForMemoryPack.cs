@@ -7,7 +7,7 @@ using Object = global::UnityEngine.Object;
 /// Wrapper that holds a CheckGameplayTag instance for MemoryPack, exposing the tag owner and tag
 /// query as members.
 /// </summary>
-public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.CheckGameplayTag __realInstance;
     protected global::Beyond.Gameplay.Actions.CheckGameplayTag __instance { get { return __realInstance; } set { __realInstance = value; } }

@@ -7,7 +7,7 @@ using Object = global::UnityEngine.Object;
 /// Wrapper that holds a CheckLevelScriptState instance for MemoryPack, exposing the comparer,
 /// script and state value as members.
 /// </summary>
-public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.CheckLevelScriptState __realInstance;
     protected global::Beyond.Gameplay.Actions.CheckLevelScriptState __instance { get { return __realInstance; } set { __realInstance = value; } }

@@ -7,7 +7,7 @@ using Object = global::UnityEngine.Object;
 /// Wrapper that holds an IsEndminGender instance for MemoryPack; it starts out holding nothing
 /// until InitInstance is called.
 /// </summary>
-public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.IsEndminGender __realInstance;
     protected global::Beyond.Gameplay.Actions.IsEndminGender __instance { get { return __realInstance; } set { __realInstance = value; } }

@@ -7,7 +7,7 @@ using Object = global::UnityEngine.Object;
 /// Wrapper that holds an IsMainCharacterCanPickup instance for MemoryPack and declares no extra
 /// serializable members.
 /// </summary>
-public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup __realInstance;
     protected global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup __instance { get { return __realInstance; } set { __realInstance = value; } }

@@ -6,7 +6,7 @@ using Beyond.MemoryPack;
 /// Stored form of the level-script-reference clear action. It is the only case of the abstract
 /// base's union, under tag 0.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public void InitInstance(Beyond.Gameplay.Actions.ListClearLevelScriptPtr instance)
     {

@@ -7,7 +7,7 @@ using Beyond;
 /// Stored form of the property-path clear action. It is the only case of its abstract base's union,
 /// under tag 0.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_PropertyPath_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public void InitInstance(Beyond.Gameplay.Actions.ListClearPropertyPath instance)
     {

@@ -67,12 +67,12 @@ public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gamepl
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_Formatter());
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.Gameplay.Core.LevelScriptPtr>>
+    public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.Gameplay.Core.LevelScriptPtr>>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>
     {
         /// <summary>
         /// Must agree with the MemoryPackUnion attribute on the class: the same type under the same

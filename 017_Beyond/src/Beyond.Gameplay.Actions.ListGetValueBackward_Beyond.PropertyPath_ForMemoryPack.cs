@@ -66,12 +66,12 @@ public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Proper
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter());
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.PropertyPath>>
+    public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.PropertyPath>>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack>
     {
         /// <summary>
         /// Must match the MemoryPackUnion attribute: the same concrete type under tag 0.

@@ -98,7 +98,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay
     return s_init;
   }
 
-  public partial class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResize<global::Beyond.Gameplay.Core.FunctionAreaPtr>>
+  public partial class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResize<global::Beyond.Gameplay.Core.FunctionAreaPtr>>
   {
   }
 }
@@ -164,7 +164,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeFunctionAreaPtrForMemoryP
     return s_init;
   }
 
-  public partial class Beyond_Gameplay_Actions_ListResizeFunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResizeFunctionAreaPtr>
+  public partial class Beyond_Gameplay_Actions_ListResizeFunctionAreaPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResizeFunctionAreaPtr>
   {
   }
 }

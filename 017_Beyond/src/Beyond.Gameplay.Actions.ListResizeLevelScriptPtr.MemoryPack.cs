@@ -69,7 +69,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeLevelScriptPtrForMemoryPa
     return s_init;
   }
 
-  public partial class Beyond_Gameplay_Actions_ListResizeLevelScriptPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResizeLevelScriptPtr>
+  public partial class Beyond_Gameplay_Actions_ListResizeLevelScriptPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListResizeLevelScriptPtr>
   {
   }
 }

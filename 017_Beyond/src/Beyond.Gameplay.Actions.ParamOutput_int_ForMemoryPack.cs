@@ -60,7 +60,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack
 
 
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Preview", "CS9184:Interceptor is using Preview features.", Justification = "MemoryPack Interceptor")]
-partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack : global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack : global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public static bool EmptyInit()
     {
@@ -121,7 +121,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack : global::Me
 partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack
 {
 
-    public class Beyond_Gameplay_Actions_ParamOutput_int_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<int>>
+    public class Beyond_Gameplay_Actions_ParamOutput_int_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<int>>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]
@@ -137,7 +137,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_int_ForMemoryPack>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]

@@ -60,7 +60,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack
 
 
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Preview", "CS9184:Interceptor is using Preview features.", Justification = "MemoryPack Interceptor")]
-partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack : global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack : global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public static bool EmptyInit()
     {
@@ -121,7 +121,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack : global::M
 partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack
 {
 
-    public class Beyond_Gameplay_Actions_ParamOutput_uint_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<uint>>
+    public class Beyond_Gameplay_Actions_ParamOutput_uint_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<uint>>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]
@@ -137,7 +137,7 @@ partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]

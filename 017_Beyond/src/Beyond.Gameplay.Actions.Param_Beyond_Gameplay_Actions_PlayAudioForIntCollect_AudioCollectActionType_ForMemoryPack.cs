@@ -70,7 +70,7 @@ partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioFor
 
 
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Preview", "CS9184:Interceptor is using Preview features.", Justification = "MemoryPack Interceptor")]
-partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack : global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack : global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public static bool EmptyInit()
     {
@@ -131,7 +131,7 @@ partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioFor
 partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack
 {
 
-    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.PlayAudioForIntCollect.AudioCollectActionType>>
+    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.PlayAudioForIntCollect.AudioCollectActionType>>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]
@@ -147,7 +147,7 @@ partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioFor
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack>
     {
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Reader is used only for type inference")]

@@ -9,7 +9,7 @@ using Beyond.Gameplay.Actions;
 /// Deserialization-only wrapper for SetBool. It mirrors the LsmPtr wrapper, with Param&lt;bool&gt;
 /// for both the key and the value.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetBoolForMemoryPack : Beyond_Gameplay_Actions_Set_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetBoolForMemoryPack : Beyond_Gameplay_Actions_Set_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.SetBool? __realInstance;
     protected Beyond.Gameplay.Actions.SetBool? __instance { get => __realInstance; set => __realInstance = value; }

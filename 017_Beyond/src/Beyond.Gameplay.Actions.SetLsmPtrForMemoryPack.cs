@@ -9,7 +9,7 @@ using Beyond.Gameplay.Actions;
 /// Deserialization-only wrapper for SetLsmPtr. It rebuilds the key and value params from MemoryPack
 /// data and keeps the game action it stands for in a private field.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.SetLsmPtr? __realInstance;
     protected Beyond.Gameplay.Actions.SetLsmPtr? __instance { get => __realInstance; set => __realInstance = value; }

@@ -3,7 +3,7 @@ using MemoryPack.Formatters;
 using UnityEngine;
 
 public partial class Beyond_Gameplay_LevelCameraPoseDataForMemoryPack :
-Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelCameraPoseDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelCameraPoseDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Reads LevelCameraPoseData through the wrapper. A null value gets a new object, and a

@@ -3,7 +3,7 @@ using MemoryPack.Formatters;
 using UnityEngine;
 
 public partial class Beyond_Gameplay_LevelDataBlackboxForMemoryPack :
-Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackboxForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackboxForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Reads LevelDataBlackbox data through the wrapper. A null value gets a fresh

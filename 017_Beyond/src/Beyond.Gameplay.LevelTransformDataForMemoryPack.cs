@@ -3,7 +3,7 @@ using MemoryPack.Formatters;
 using UnityEngine;
 
 public partial class Beyond_Gameplay_LevelTransformDataForMemoryPack :
-Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelTransformDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelTransformDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Lets the game's LevelTransformData be read directly: the caller's value is handed to a

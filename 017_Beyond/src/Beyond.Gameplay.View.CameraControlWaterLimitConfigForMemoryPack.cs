@@ -1,7 +1,7 @@
 using MemoryPack;
 using MemoryPack.Internal;
 
-public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Wrapped config instance; __instance, InitInstance and GetValue all read or write this same
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : B
     /// Formatter for the wrapped config type itself, alongside the private one for this wrapper
     /// below.
     /// </summary>
-    public class Beyond_Gameplay_View_CameraControlWaterLimitConfigFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.CameraControlWaterLimitConfig>
+    public class Beyond_Gameplay_View_CameraControlWaterLimitConfigFormatter : global::MemoryPackFormatter<Beyond.Gameplay.View.CameraControlWaterLimitConfig>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.View.CameraControlWaterLimitConfig value)
         {
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : B
     /// Private formatter for the wrapper type; Preserve keeps it from being stripped.
     /// </summary>
     [Preserve]
-    private sealed class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>
+    private sealed class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack value)

@@ -246,7 +246,7 @@ partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
 
 public partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
 {
-    public class Beyond_Gameplay_AI_AttractPointInEditorDataFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.AI.AttractPointInEditorData>
+    public class Beyond_Gameplay_AI_AttractPointInEditorDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.AI.AttractPointInEditorData>
     {
         /// <summary>
         /// Fields are read in a fixed positional order with no names or tags in the stream. Adding,
@@ -329,7 +329,7 @@ partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
     /// This class is declared but is not among the formatters that RegisterFormatter registers.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack>
+    private sealed class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack value)

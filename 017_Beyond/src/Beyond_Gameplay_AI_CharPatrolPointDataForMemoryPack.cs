@@ -9,7 +9,7 @@ using UnityEngine;
 #pragma warning disable
 #nullable enable
 
-public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.AI.CharPatrolPointData __instance;
     private static bool s_init;
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
     {
     }
 
-    public class Beyond_Gameplay_AI_CharPatrolPointDataFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.AI.CharPatrolPointData>
+    public class Beyond_Gameplay_AI_CharPatrolPointDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.AI.CharPatrolPointData>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.AI.CharPatrolPointData value)
         {
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack>
+        global::MemoryPackFormatter<Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack value)

@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// 序列化类
 /// </summary>
-public partial class Beyond_Gameplay_AI_CharacterAIComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_AI_CharacterAIComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_AI_CharacterAIComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_AI_CharacterAIComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
   private CharacterAIComponentData __realInstance;
   private static bool s_init;

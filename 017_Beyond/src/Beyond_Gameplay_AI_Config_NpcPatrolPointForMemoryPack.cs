@@ -10,7 +10,7 @@ using UnityEngine;
 /// Wraps an existing NpcPatrolPoint for in-place loading; InitInstance must supply the instance
 /// first.
 /// </summary>
-public class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.AI.Config.NpcPatrolPoint __instance;
     private static bool s_init;
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack : Beyond.Memo
     /// Direct formatter for NpcPatrolPoint with the same two-field layout; it does nothing for a
     /// null value.
     /// </summary>
-    public class Beyond_Gameplay_AI_Config_NpcPatrolPointFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.AI.Config.NpcPatrolPoint>
+    public class Beyond_Gameplay_AI_Config_NpcPatrolPointFormatter : global::MemoryPackFormatter<Beyond.Gameplay.AI.Config.NpcPatrolPoint>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.AI.Config.NpcPatrolPoint value)
         {
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack : Beyond.Memo
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack>
+    private sealed class Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_Config_NpcPatrolPointForMemoryPack value)

@@ -10,7 +10,7 @@ using Beyond.Gameplay.Core;
 /// Wrapper that lets MemoryPack read an AddBuffsToTargetSelves action, keeping the live action in
 /// __realInstance.
 /// </summary>
-public class Beyond_Gameplay_Actions_AddBuffsToTargetSelvesForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_AddBuffsToTargetSelvesForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_AddBuffsToTargetSelvesForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_AddBuffsToTargetSelvesForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_AddBuffsToTargetSelvesFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddBuffsToTargetSelves>
 	{

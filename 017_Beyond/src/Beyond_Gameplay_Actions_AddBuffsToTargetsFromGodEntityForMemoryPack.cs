@@ -10,7 +10,7 @@ using Beyond.Gameplay.Core;
 /// Wrapper that lets MemoryPack read an AddBuffsToTargetsFromGodEntity action, holding the live
 /// action in __realInstance.
 /// </summary>
-public class Beyond_Gameplay_Actions_AddBuffsToTargetsFromGodEntityForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_AddBuffsToTargetsFromGodEntityForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_AddBuffsToTargetsFromGodEntityForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_AddBuffsToTargetsFromGodEntityForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_AddBuffsToTargetsFromGodEntityFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddBuffsToTargetsFromGodEntity>
 	{

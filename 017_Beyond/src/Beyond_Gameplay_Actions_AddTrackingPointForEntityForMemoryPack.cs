@@ -36,7 +36,7 @@ using Beyond.MemoryPack;
 /// Wraps an AddTrackingPointForEntity for MemoryPack loading; it targets an entity pointer instead
 /// of the building key, logic id and position used by AddTrackingPoint.
 /// </summary>
-public class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.AddTrackingPointForEntity __realInstance;
     /// <summary>
@@ -199,7 +199,7 @@ public class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack : gl
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack? value)
@@ -211,7 +211,7 @@ public class Beyond_Gameplay_Actions_AddTrackingPointForEntityForMemoryPack : gl
     /// Fills an existing AddTrackingPointForEntity in place when one is supplied; otherwise it
     /// creates one.
     /// </summary>
-    public class Beyond_Gameplay_Actions_AddTrackingPointForEntityFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddTrackingPointForEntity>
+    public class Beyond_Gameplay_Actions_AddTrackingPointForEntityFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddTrackingPointForEntity>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.AddTrackingPointForEntity? value)
         {

@@ -36,7 +36,7 @@ using Beyond.MemoryPack;
 /// Wraps an AddTrackingPoint so MemoryPack can fill it from binary data; the wrapped instance is
 /// the value that callers read back through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.AddTrackingPoint __realInstance;
     /// <summary>
@@ -236,7 +236,7 @@ public class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack : global::Bey
     /// Routes wrapper-typed deserialization to the static Deserialize above.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack? value)
@@ -248,7 +248,7 @@ public class Beyond_Gameplay_Actions_AddTrackingPointForMemoryPack : global::Bey
     /// Deserializes AddTrackingPoint directly and reuses the passed instance when one is given,
     /// unlike the wrapper path, which always allocates a new one.
     /// </summary>
-    public class Beyond_Gameplay_Actions_AddTrackingPointFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddTrackingPoint>
+    public class Beyond_Gameplay_Actions_AddTrackingPointFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.AddTrackingPoint>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.AddTrackingPoint? value)
         {

@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>
     {
     }
     public static bool EmptyInit()

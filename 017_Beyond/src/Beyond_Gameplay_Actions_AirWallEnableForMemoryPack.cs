@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>
     {
     }
     public static bool EmptyInit()

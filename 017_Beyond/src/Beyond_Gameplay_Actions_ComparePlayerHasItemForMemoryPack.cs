@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack : Beyond_
         }
     }
     
-    public class Beyond_Gameplay_Actions_ComparePlayerHasItemFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ComparePlayerHasItem>
+    public class Beyond_Gameplay_Actions_ComparePlayerHasItemFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ComparePlayerHasItem>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ComparePlayerHasItem value)
         {
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack : Beyond_
     /// above.
     /// </summary>
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack value)

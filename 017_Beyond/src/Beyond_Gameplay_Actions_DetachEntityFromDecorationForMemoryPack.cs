@@ -19,7 +19,7 @@ using Beyond.MemoryPack;
 /// Wraps a DetachEntityFromDecoration so MemoryPack can fill it; each decoded field is pushed
 /// through a write-only property onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.DetachEntityFromDecoration __realInstance;
 

@@ -19,7 +19,7 @@ using Beyond.MemoryPack;
 /// Wraps a DisableSpecialSightState so MemoryPack can fill it; the one decoded field is copied onto
 /// the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.DisableSpecialSightState __realInstance;
 

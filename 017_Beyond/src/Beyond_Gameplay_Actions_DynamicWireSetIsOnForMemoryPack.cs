@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack>
     {
     }
     public static bool EmptyInit()

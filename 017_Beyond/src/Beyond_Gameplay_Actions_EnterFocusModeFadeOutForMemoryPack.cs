@@ -19,7 +19,7 @@ using Beyond.MemoryPack;
 /// Wraps an EnterFocusModeFadeOut; it has no fields of its own, so only the base fields are
 /// decoded.
 /// </summary>
-public class Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.EnterFocusModeFadeOut __realInstance;
 

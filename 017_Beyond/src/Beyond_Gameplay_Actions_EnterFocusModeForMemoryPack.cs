@@ -18,7 +18,7 @@ using Beyond.MemoryPack;
 /// <summary>
 /// Wraps an EnterFocusMode so MemoryPack can fill it; instId is copied onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.EnterFocusMode __realInstance;
 

@@ -3,7 +3,7 @@
 /// getter, so it sits under the bool getter wrapper rather than the entity-returning one.
 /// </summary>
 [Il2CppInspector.DLL.Token(Token = "0x02001D15")]
-public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityCompareForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityCompareForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     [Il2CppInspector.DLL.FieldOffset(Offset = "0x28")]
     [Il2CppInspector.DLL.Token(Token = "0x040014BA")]
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
     }
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D16")]
-    public class Beyond_Gameplay_Actions_EntityCompareFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.EntityCompare>
+    public class Beyond_Gameplay_Actions_EntityCompareFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.EntityCompare>
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFD")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418A80", Offset = "0x9417480", VA = "0x0000000189418A80", Slot = "6")]
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D17")]
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_EntityCompareForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityCompareForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_EntityCompareForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityCompareForMemoryPack>
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFF")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418D10", Offset = "0x9417710", VA = "0x0000000189418D10", Slot = "6")]

@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wraps OnAbandonPackInteract so MemoryPack can read it. Shared header fields come from the base
 /// class; only this event's own parameters are declared here.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private  global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract __realInstance;
 
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryP
 	/// Formatter for the real event type, so fields typed as OnAbandonPackInteract can be read
 	/// without going through the wrapper.
 	/// </summary>
-	public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract>
 	{
 
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnAbandonPackInteract value)
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryP
 	/// through registration.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnAbandonPackInteractForMemoryPack>
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]

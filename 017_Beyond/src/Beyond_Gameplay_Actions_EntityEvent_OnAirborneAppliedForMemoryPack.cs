@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wraps OnAirborneApplied for MemoryPack. The base class supplies the shared entity event header,
 /// and this class adds only the affected entity's parameter.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private  global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied __realInstance;
 
@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack 
 	/// Handles the real OnAirborneApplied type. The nested formatter below handles the wrapper
 	/// type.
 	/// </summary>
-	public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied>
 	{
 
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnAirborneApplied value)
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack 
 	/// Private and sealed, so it is reached only through formatter registration.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnAirborneAppliedForMemoryPack>
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]

@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wraps OnBBVariableChanged for MemoryPack. It carries the variable key and both the old and the
 /// new value.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private  global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged __realInstance;
 
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	/// Formatter for the real OnBBVariableChanged type, separate from the wrapper's own formatter
 	/// below.
 	/// </summary>
-	public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged>
 	{
 
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged value)
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	/// Private and sealed, reached only through registration.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]

@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wraps OnBeingBombed for MemoryPack. It declares no serializable members of its own, so only the
 /// shared header from the base class is carried.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private  global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed __realInstance;
 
@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Be
 	/// <summary>
 	/// Formatter for the real OnBeingBombed type.
 	/// </summary>
-	public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed>
 	{
 
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnBeingBombed value)
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack : Be
 	/// Formatter for the wrapper. Being private and sealed, it can only be reached by registration.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBeingBombedForMemoryPack>
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a pooled OnComboSkillActivated from packed data; MemoryPack writes into the
 /// setter-only properties below, which forward each value onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 
 {
     private Beyond.Gameplay.Actions.EntityEvent.OnComboSkillActivated __realInstance;

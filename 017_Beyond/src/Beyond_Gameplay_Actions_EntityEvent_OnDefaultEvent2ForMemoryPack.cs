@@ -7,7 +7,7 @@ using global::MemoryPack;
 /// Wraps an OnDefaultEvent2 for MemoryPack; same pattern as the OnDefaultEvent wrapper but with a
 /// 5-member record.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     #region Ctor
 
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack : 
         reader.ReadValue(ref value);
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnDefaultEvent2ForMemoryPack? value)

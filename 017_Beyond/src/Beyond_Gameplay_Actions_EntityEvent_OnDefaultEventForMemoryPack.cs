@@ -7,7 +7,7 @@ using global::MemoryPack;
 /// Wraps an OnDefaultEvent so MemoryPack can fill it from stored binary data; the wrapped action is
 /// reached through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     #region Ctor
 
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack : B
         reader.ReadValue(ref value);
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack? value)

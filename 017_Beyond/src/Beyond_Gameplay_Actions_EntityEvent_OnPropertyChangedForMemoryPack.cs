@@ -9,7 +9,7 @@ using global::Beyond;
 /// Wraps an OnPropertyChanged for MemoryPack and exposes write-only setters for its old value,
 /// property path and new value.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     #region Ctor
 
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack 
         reader.ReadValue(ref value);
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnPropertyChangedForMemoryPack? value)

@@ -8,7 +8,7 @@ using global::Beyond.Gameplay.Actions;
 /// Wraps an OnUIFunction for MemoryPack and exposes a setter for the index of the UI function it
 /// reacts to.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     #region Ctor
 
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack : Bey
         reader.ReadValue(ref value);
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnUIFunctionForMemoryPack? value)

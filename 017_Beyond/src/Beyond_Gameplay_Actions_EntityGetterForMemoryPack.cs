@@ -3,7 +3,7 @@
 /// below it has tag 0.
 /// </summary>
 [Il2CppInspector.DLL.Token(Token = "0x02001D18")]
-public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityGetterForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_EntityGetterForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     [Il2CppInspector.DLL.FieldOffset(Offset = "0x28")]
     [Il2CppInspector.DLL.Token(Token = "0x040014BC")]
@@ -101,7 +101,7 @@ public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay
     }
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D19")]
-    public class Beyond_Gameplay_Actions_EntityGetterFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.EntityGetter>
+    public class Beyond_Gameplay_Actions_EntityGetterFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.EntityGetter>
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AB0D")]
         [Il2CppInspector.DLL.Address(RVA = "0x09419AE0", Offset = "0x94184E0", VA = "0x0000000189419AE0", Slot = "6")]
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Actions_EntityGetterForMemoryPack : Beyond_Gameplay
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D1A")]
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_EntityGetterForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityGetterForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_EntityGetterForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityGetterForMemoryPack>
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AB0F")]
         [Il2CppInspector.DLL.Address(RVA = "0x09419D70", Offset = "0x9418770", VA = "0x0000000189419D70", Slot = "6")]

@@ -4,7 +4,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 [MemoryPackable]
-public partial class Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The node is held in an untyped-looking backing field and cast on read, so the wrapper fills

@@ -5,7 +5,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 [MemoryPackable]
-public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityListGetValue __instance

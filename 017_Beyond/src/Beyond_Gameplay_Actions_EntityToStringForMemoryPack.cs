@@ -3,7 +3,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 [MemoryPackable]
-public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityToString __instance

@@ -20,7 +20,7 @@ using UnityEngine;
 /// Wraps a FacIntGetBuildingState so MemoryPack can rebuild it. Packed members are written straight
 /// into the wrapped getter through write-only setters.
 /// </summary>
-public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.FacIntGetBuildingState __realInstance;
     private static bool s_init;
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
         value.DeSerialize();
     }
 
-    public class Beyond_Gameplay_Actions_FacIntGetBuildingStateFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetBuildingState>
+    public class Beyond_Gameplay_Actions_FacIntGetBuildingStateFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetBuildingState>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacIntGetBuildingState? value)
         {
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
     }
 
     [global::MemoryPack.Internal.Preserve()]
-    sealed class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack? value)

@@ -17,7 +17,7 @@ using UnityEngine;
 /// Wraps a FacIntGetDpInstKey, the getter that returns a string key. It has the same layout as the
 /// building-state adapter.
 /// </summary>
-public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.FacIntGetDpInstKey __realInstance;
     private static bool s_init;
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
         value.DeSerialize();
     }
 
-    public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetDpInstKey>
+    public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetDpInstKey>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacIntGetDpInstKey? value)
         {
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
     }
 
     [global::MemoryPack.Internal.Preserve()]
-    sealed class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)

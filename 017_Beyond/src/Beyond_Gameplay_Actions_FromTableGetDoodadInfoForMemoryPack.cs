@@ -8,7 +8,7 @@ using System.Buffers;
 using MemoryPack;
 using MemoryPack.Internal;
 
-public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The setter writes straight into the wrapped action, so the action must be assigned before
@@ -85,7 +85,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack
     }
     
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetDoodadInfoForMemoryPack? value)

@@ -8,7 +8,7 @@ using System.Buffers;
 using MemoryPack;
 using MemoryPack.Internal;
 
-public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Assigning this before InitInstance or a deserialize that sets the instance throws, because
@@ -82,7 +82,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack :
     }
     
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack? value)

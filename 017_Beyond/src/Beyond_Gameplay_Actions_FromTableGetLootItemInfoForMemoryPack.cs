@@ -8,7 +8,7 @@ using System.Buffers;
 using MemoryPack;
 using MemoryPack.Internal;
 
-public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The setter forwards into the wrapped action, which must already be set or the assignment
@@ -83,7 +83,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
     }
     
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)

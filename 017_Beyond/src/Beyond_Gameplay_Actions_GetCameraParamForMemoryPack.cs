@@ -15,7 +15,7 @@ using Beyond.Gameplay.View;
 /// Wrapper that restores a GetCameraParam action from MemoryPack data and writes each field
 /// straight into the wrapped instance.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetCameraParamForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetCameraParamForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_GetCameraParamFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetCameraParam>
 	{

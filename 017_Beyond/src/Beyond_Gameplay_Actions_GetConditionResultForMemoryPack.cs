@@ -18,7 +18,7 @@ using UnityEngine;
 /// <summary>
 /// Wraps a GetConditionResult, the bool getter that reports whether a GameCondition holds.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.GetConditionResult __realInstance;
     private static bool s_init;
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
         value.DeSerialize();
     }
 
-    public class Beyond_Gameplay_Actions_GetConditionResultFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetConditionResult>
+    public class Beyond_Gameplay_Actions_GetConditionResultFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetConditionResult>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetConditionResult? value)
         {
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
     }
 
     [global::MemoryPack.Internal.Preserve()]
-    sealed class Beyond_Gameplay_Actions_GetConditionResultForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_GetConditionResultForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetConditionResultForMemoryPack? value)

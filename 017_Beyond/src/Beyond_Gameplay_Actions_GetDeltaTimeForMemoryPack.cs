@@ -6,7 +6,7 @@ using Beyond.Gameplay.Actions;
 /// Wraps a GetDeltaTime action so MemoryPack can fill its parameters in place; the wrapper never
 /// creates the action itself.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.Actions.GetDeltaTime __realInstance;
 	/// <summary>
@@ -55,7 +55,7 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
 	#pragma warning disable CS0219
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
-    public class Beyond_Gameplay_Actions_GetDeltaTimeFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetDeltaTime>
+    public class Beyond_Gameplay_Actions_GetDeltaTimeFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetDeltaTime>
     {
         /// <summary>
         /// Reads into the caller's existing object: the incoming value is wrapped and filled, and
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
 	#pragma warning restore CS0414
 	#pragma warning restore CS1998
 	[MemoryPack.Internal.Preserve()]
-    private sealed class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack value)

@@ -2,7 +2,7 @@
 /// This is a concrete, packable wrapper. Unlike the abstract wrappers it has a public constructor,
 /// so MemoryPack can create it when deserializing.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field shadows the base wrapper's instance with the concrete FunctionAreaPtr action
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     {
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack value)
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
             return;
         }
     }
-    public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr>
+    public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr value)
         {

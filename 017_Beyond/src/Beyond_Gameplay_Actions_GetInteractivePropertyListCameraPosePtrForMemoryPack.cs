@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 #pragma warning disable CS0612
 
 // Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack
-public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Concrete gameplay getter that produces a list of camera poses from an interactive property.

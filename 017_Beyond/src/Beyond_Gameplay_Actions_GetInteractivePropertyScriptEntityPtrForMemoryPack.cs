@@ -5,7 +5,7 @@ using System;
 /// <summary>
 /// Generated Type.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMem
     /// <summary>
     /// Generated Formatter.
     /// </summary>
-    public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyScriptEntityPtr>
+    public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyScriptEntityPtr>
     {
         /// <summary>
         /// Formatter for the plain gameplay action type, letting it be read directly without the
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMem
     /// Generated Formatter.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    sealed class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack>
     {
         /// <summary>
         /// Wrapper formatter that the union formatter of the parent type calls after reading tag 0.

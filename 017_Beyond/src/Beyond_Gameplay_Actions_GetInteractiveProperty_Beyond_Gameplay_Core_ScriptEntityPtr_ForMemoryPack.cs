@@ -76,7 +76,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Game
     /// <summary>
     /// Generated Formatter.
     /// </summary>
-    public class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::Beyond.Gameplay.Core.ScriptEntityPtr>>
+    public class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::Beyond.Gameplay.Core.ScriptEntityPtr>>
     {
         /// <summary>
         /// Formatter for the generic gameplay action type itself.
@@ -90,7 +90,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Game
     /// Generated Formatter.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    sealed class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack>
     {
         /// <summary>
         /// Holds the type-to-tag map for this union, which has only one variant, tag 0; a new

@@ -2,7 +2,7 @@ using Beyond;
 using Beyond.MemoryPack;
 
 
-public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_LsmPtr__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_LsmPtr__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
 
@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLs
 	}
 
 
-	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr>
+	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr>
 	{
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListLsmPtr? value)
 		{
@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLs
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack>
 	{
       [global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListLsmPtrForMemoryPack value)

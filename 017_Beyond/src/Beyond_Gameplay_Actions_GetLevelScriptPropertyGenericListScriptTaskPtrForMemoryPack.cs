@@ -6,7 +6,7 @@ using Beyond.MemoryPack;
 using Beyond.Gameplay.Core;
 
 /// <summary>Auto Generated MemoryPackable partial class.</summary>
-public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptTaskPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptTaskPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Stays null until InitInstance or the protected setter assigns it; this class declares no

@@ -2,7 +2,7 @@ using Beyond;
 using Beyond.MemoryPack;
 
 
-public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
 
@@ -92,7 +92,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtr
 	}
 
 
-	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr>
+	public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr>
 	{
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLsmPtr? value)
 		{
@@ -101,7 +101,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtr
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack>
 	{
       [global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack value)

@@ -16,7 +16,7 @@ using MemoryPack.Internal;
 #pragma warning disable CS8767
 #pragma warning disable CS9074
 
-public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_Gameplay_Actions_Getter_long_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_Gameplay_Actions_Getter_long_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.GetterInt64 __realInstance;
 

@@ -96,7 +96,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack 
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCheckStateForMemoryPack>
     {
         /// <summary>
         /// The Preserve marker keeps this override from being stripped in IL2CPP builds, where no

@@ -87,7 +87,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetIsLockedForMemoryPack value)

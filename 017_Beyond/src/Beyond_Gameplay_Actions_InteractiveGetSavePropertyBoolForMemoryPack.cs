@@ -89,7 +89,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMe
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyBoolForMemoryPack value)

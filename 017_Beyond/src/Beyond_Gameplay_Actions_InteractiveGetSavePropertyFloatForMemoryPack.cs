@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForM
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveGetSavePropertyFloatForMemoryPack value)

@@ -14,7 +14,7 @@ using Beyond.Gameplay.Actions;
 /// Wrapper that restores an IsLookAtPointInScreen action, forwarding each field to the wrapped
 /// instance as it is read.
 /// </summary>
-public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_IsLookAtPointInScreenFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.IsLookAtPointInScreen>
 	{

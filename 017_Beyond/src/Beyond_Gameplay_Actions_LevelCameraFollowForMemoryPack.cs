@@ -14,7 +14,7 @@ using Beyond.Gameplay.View;
 /// Wrapper that restores a LevelCameraFollow action, which takes two follow targets and a blend
 /// value.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_LevelCameraFollowFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.LevelCameraFollow>
 	{

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a pooled OnCountdownFinish; the setter-only properties route the filter and
 /// output parameters onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 
 {
     private Beyond.Gameplay.Actions.LevelEvent.OnCountdownFinish __realInstance;

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a pooled OnCustomEvent; eventKey and eventArgsPtr are forwarded through
 /// setter-only properties to the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 
 {
     private Beyond.Gameplay.Actions.LevelEvent.OnCustomEvent __realInstance;

@@ -3,7 +3,7 @@ public class
 Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
     : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
       global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>,
+      global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>,
       global::MemoryPack.IMemoryPackFormatterRegister
 {
 
@@ -26,7 +26,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
     }
     public Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack() { }
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin value)
         {
@@ -86,7 +86,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)

@@ -3,7 +3,7 @@ public class
 Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
     : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
       global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>,
+      global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>,
       global::MemoryPack.IMemoryPackFormatterRegister
 {
 
@@ -31,7 +31,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
     }
     public Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack() { }
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd value)
         {
@@ -94,7 +94,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)

@@ -3,7 +3,7 @@ public class
 Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
     : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
       global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>,
+      global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>,
       global::MemoryPack.IMemoryPackFormatterRegister
 {
 
@@ -26,7 +26,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
     }
     public Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack() { }
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterCompleted value)
         {
@@ -86,7 +86,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterCompletedForMemoryPack value)

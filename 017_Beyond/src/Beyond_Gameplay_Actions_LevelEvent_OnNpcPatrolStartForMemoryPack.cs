@@ -3,7 +3,7 @@
 /// output parameters, and it carries the formatters that rebuild the event from the binary save
 /// format.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This is the event object that the adapter fills in. InitInstance supplies it, and GetValue
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     /// This formatter is for the event type itself, so code that asks MemoryPack for
     /// OnNpcPatrolStart can read it.
     /// </summary>
-    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart>
+    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value) {}
     }
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     /// uses it.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}

@@ -2,7 +2,7 @@
 /// Adapter for the OnNpcPatrolStop event. Its parameter list matches the start adapter's, so both
 /// events can be saved with the same layout.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This is the stop event that receives the deserialized values. InitInstance sets it and
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     /// <summary>
     /// This formatter is registered under the stop event type, so that type can be read directly.
     /// </summary>
-    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop>
+    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value) {}
     }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     /// This private formatter is for the adapter type itself.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}

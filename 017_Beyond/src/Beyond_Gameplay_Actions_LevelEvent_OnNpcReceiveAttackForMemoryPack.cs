@@ -2,7 +2,7 @@
 /// Adapter for the OnNpcReceiveAttack event. It has no filters, only two outputs: the attacker and
 /// the NPC that was hit.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This is the attack event that the adapter fills. InitInstance sets it and GetValue returns
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     /// <summary>
     /// This formatter lets the attack event type itself be read.
     /// </summary>
-    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack>
+    public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack value) {}
     }
@@ -72,7 +72,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     /// This private formatter is for the adapter type.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack : Beyond_
         }
     }
     
-    public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.LinkWireGetIsLinking>
+    public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.LinkWireGetIsLinking>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.LinkWireGetIsLinking value)
         {
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack : Beyond_
     /// above.
     /// </summary>
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack value)

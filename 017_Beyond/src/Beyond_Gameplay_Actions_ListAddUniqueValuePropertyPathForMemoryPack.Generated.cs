@@ -89,7 +89,7 @@ using MemoryPack.Internal;
     /// Concrete wrapper for ListAddUniqueValuePropertyPath; it is the only type the base union can
     /// produce, and it has a public parameterless constructor so it can be created when read.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack : global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_PropertyPath_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack : global::Beyond_Gameplay_Actions_ListAddUniqueValue_Beyond_PropertyPath_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// This field and __instance hide the base members of the same name, so InitInstance and

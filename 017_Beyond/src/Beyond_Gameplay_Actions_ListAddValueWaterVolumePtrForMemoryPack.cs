@@ -35,7 +35,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
     
     #nullable disable
     public class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_Formatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddValue<global::Beyond.Gameplay.Core.WaterVolumePtr>>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddValue<global::Beyond.Gameplay.Core.WaterVolumePtr>>
     {
         /// <summary>
         /// Reads the wrapper and hands back its wrapped action. A null wrapper gives a null action
@@ -51,7 +51,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter 
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
     {
         /// <summary>
         /// Must agree with the union attribute on the class: the concrete wrapper type maps to tag
@@ -125,9 +125,9 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
 /// ListAddValueWaterVolumePtr action in its own field, separate from the base field.
 /// </summary>
 public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
-    : global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    : global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr>
+    public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr>
     {
         /// <summary>
         /// Maps a serialized wrapper to its wrapped action. A null wrapper yields a null action.
@@ -204,7 +204,7 @@ public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
     [global::MemoryPack.Internal.PreserveAttribute]
     #nullable disable
     private sealed class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack value)

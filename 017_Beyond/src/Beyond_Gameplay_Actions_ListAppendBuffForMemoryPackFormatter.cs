@@ -8,7 +8,7 @@ using Beyond.Gameplay.Core;
 /// Concrete union case 0 of the ListAppend&lt;BuffPtr&gt; wrapper. It wraps the non-generic
 /// ListAppendBuff action.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>

@@ -7,7 +7,7 @@ using Beyond.Gameplay.Core;
 /// <summary>
 /// Concrete union case 0 of the ListAppend&lt;int&gt; wrapper. It wraps the ListAppendInt action.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>

@@ -21,7 +21,7 @@ using Bounds = UnityEngine.Bounds;
     /// Wrapper that rebuilds a ListClearAirWallPtr from MemoryPack data. As union tag 0 of its
     /// abstract base, it is what base-typed data decodes into.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Runs before first use, so formatters are registered before any Deserialize. It also sets
@@ -131,7 +131,7 @@ using Bounds = UnityEngine.Bounds;
             return true;
         }
             
-        public class Beyond_Gameplay_Actions_ListClearAirWallPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearAirWallPtr>
+        public class Beyond_Gameplay_Actions_ListClearAirWallPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearAirWallPtr>
         {
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClearAirWallPtr value)
              {
@@ -142,7 +142,7 @@ using Bounds = UnityEngine.Bounds;
              }
         }
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack>
         {
             [Preserve]
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack value)

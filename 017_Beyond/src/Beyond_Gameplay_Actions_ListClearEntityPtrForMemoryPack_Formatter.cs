@@ -8,7 +8,7 @@ using Beyond.Gameplay.Core;
 /// Wrapper that rebuilds a ListClearEntityPtr from MemoryPack data. It mirrors the ScriptTaskPtr
 /// wrapper, with EntityPtr as the list element type.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The base class keeps its own __realInstance, so both levels must be given the same
@@ -186,7 +186,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
     /// <summary>
     /// Reads the abstract wrapper and unwraps it, passing null through as null.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr>>
+    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr> value)
         {
@@ -196,7 +196,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
     {
 #pragma warning disable CS0109
         private static readonly System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag;

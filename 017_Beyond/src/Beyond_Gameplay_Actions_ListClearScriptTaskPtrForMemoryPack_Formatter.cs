@@ -8,7 +8,7 @@ using Beyond.Gameplay.Actions;
 /// Wrapper that rebuilds a ListClearScriptTaskPtr from MemoryPack data. It implements
 /// IMemoryPackable so that MemoryPack dispatches to the static Deserialize below.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field belongs to the derived level. The base class keeps its own __realInstance, so
@@ -195,7 +195,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     /// Reads the abstract wrapper through its union header and unwraps it. A null wrapper yields
     /// null.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr>>
+    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
@@ -205,7 +205,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
     {
 #pragma warning disable CS0109
         private static readonly System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag;

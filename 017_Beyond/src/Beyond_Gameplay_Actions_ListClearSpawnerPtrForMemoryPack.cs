@@ -21,7 +21,7 @@ using Bounds = UnityEngine.Bounds;
     /// Wrapper that rebuilds a ListClearSpawnerPtr from MemoryPack data. It is registered as union
     /// tag 0 of its abstract base, so base-typed data decodes into this type.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Runs before any static member is used, so both formatters exist before the first
@@ -137,7 +137,7 @@ using Bounds = UnityEngine.Bounds;
             return true;
         }
             
-        public class Beyond_Gameplay_Actions_ListClearSpawnerPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearSpawnerPtr>
+        public class Beyond_Gameplay_Actions_ListClearSpawnerPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClearSpawnerPtr>
         {
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClearSpawnerPtr value)
              {
@@ -148,7 +148,7 @@ using Bounds = UnityEngine.Bounds;
              }
         }
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack>
         {
             [Preserve]
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack value)

@@ -12,7 +12,7 @@ public class
 Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack :
 global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack,
 global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack>,
+global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack>,
 global::MemoryPack.IMemoryPackFormatterRegister {
    private global::Beyond.Gameplay.Actions.ListFindItemIndexBuff __realInstance;
    private static bool s_init = Init();

@@ -11,7 +11,7 @@ public class
 Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack :
 global::Beyond_Gameplay_Actions_ListFindItemIndex_int_ForMemoryPack,
 global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack>,
+global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack>,
 global::MemoryPack.IMemoryPackFormatterRegister {
    private global::Beyond.Gameplay.Actions.ListFindItemIndexInt __realInstance;
    private static bool s_init = Init();

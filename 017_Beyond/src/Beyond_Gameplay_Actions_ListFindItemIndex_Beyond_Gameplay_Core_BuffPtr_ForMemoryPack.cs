@@ -67,7 +67,7 @@ using Beyond.Gameplay.Core;
    [global::MemoryPack.Internal.Preserve]
    private sealed class
 Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPackFormatter
-: global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack> {
+: global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack> {
     /// <summary>
     /// Type-to-tag map with a single entry; Deserialize dispatches on the tag alone and does not
     /// consult it.

@@ -67,7 +67,7 @@ using Beyond.Gameplay.Core;
    [global::MemoryPack.Internal.Preserve]
    private sealed class
 Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter
-: global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack> {
+: global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack> {
     /// <summary>
     /// Records which subclass owns each tag; at present only one entry, mapped to 0.
     /// </summary>

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 
 public class Beyond_Gameplay_Actions_ListGetIndexBackwardActionNodePtrForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, 
     Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, 
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardActionNodePtrForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardActionNodePtrForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     private ListGetIndexBackwardActionNodePtr __realInstance;

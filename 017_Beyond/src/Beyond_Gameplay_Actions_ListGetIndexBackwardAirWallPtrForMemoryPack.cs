@@ -5,7 +5,7 @@ using Beyond.MemoryPack;
 /// Wraps a ListGetIndexBackwardAirWallPtr step so its saved data can be read back through
 /// MemoryPack; the base class holds the list and index parameters.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init;
 
@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack
         return;
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackwardAirWallPtr value)
         {
@@ -94,7 +94,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardAirWallPtrForMemoryPack value)

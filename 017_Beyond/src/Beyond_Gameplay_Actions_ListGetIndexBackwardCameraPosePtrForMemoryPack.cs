@@ -5,7 +5,7 @@ using Beyond.MemoryPack;
 /// Same wrapper as the AirWallPtr one but for camera pose lists; the list and index parameters come
 /// from the CameraPosePtr base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init;
 
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryP
         return;
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackwardCameraPosePtr value)
         {
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryP
     /// only reach it through registration.
     /// </summary>
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack value)

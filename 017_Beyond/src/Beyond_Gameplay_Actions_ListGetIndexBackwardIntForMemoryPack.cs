@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Concrete integer subtype of the int union, registered there as tag 0.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack :Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack :Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private ListGetIndexBackwardInt __realInstance;
     private static bool s_init;
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack :Beyon
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack? value)
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack :Beyon
         
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardInt>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackwardIntFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardInt>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetIndexBackwardInt? value)
         {

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 
 public class Beyond_Gameplay_Actions_ListGetIndexBackwardLangKeyForMemoryPack : Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_LangKey_ForMemoryPack, 
     Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, 
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardLangKeyForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetIndexBackwardLangKeyForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     private ListGetIndexBackwardLangKey __realInstance;

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Concrete state-machine reference subtype of its generic union base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack :Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack :Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private ListGetIndexBackwardLsmPtr __realInstance;
     private static bool s_init;
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack :Be
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack? value)
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrForMemoryPack :Be
         
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardLsmPtr>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackwardLsmPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackwardLsmPtr>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetIndexBackwardLsmPtr? value)
         {

@@ -90,7 +90,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         return;
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr>>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr>>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr> value)
         {
@@ -99,7 +99,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its union tag, matching the MemoryPackUnion attribute

@@ -91,7 +91,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack>
     {
         /// <summary>
         /// Tag 0 is the only concrete subtype; adding a subtype needs a matching entry here and in
@@ -156,7 +156,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
         }
     }
     
-    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<global::Beyond.Gameplay.Core.BuffPtr>>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<global::Beyond.Gameplay.Core.BuffPtr>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetIndexBackward<global::Beyond.Gameplay.Core.BuffPtr>? value)
         {

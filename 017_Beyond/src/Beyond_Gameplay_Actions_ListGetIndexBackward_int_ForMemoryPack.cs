@@ -83,7 +83,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack>
     {
         /// <summary>
         /// Maps the only concrete subtype to tag 0; the tag read from data must equal this entry.
@@ -145,7 +145,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
         }
     }
     
-    public class Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<int>>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetIndexBackward<int>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetIndexBackward<int>? value)
         {

@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Fu
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter());
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPackFormatter());
     }
-    public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.FunctionAreaPtr>>
+    public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.FunctionAreaPtr>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.FunctionAreaPtr> value)
         {
@@ -122,7 +122,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Fu
     /// from the stored tag.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its union tag; the only tag declared on this class is
@@ -144,7 +144,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Fu
 /// Concrete wrapper for the area-pointer insert node, and union case 0 of the abstract wrapper
 /// above.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     global::Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr __realInstance;
     /// <summary>
@@ -210,7 +210,7 @@ public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack : Be
     /// <summary>
     /// MemoryPackFormatter for Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr>
+    public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr value)
         {
@@ -220,7 +220,7 @@ public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack : Be
     /// MemoryPackFormatter for Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack value)

@@ -65,7 +65,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Le
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_Formatter());
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter());
     }
-    public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.LevelScriptPtr>>
+    public class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.LevelScriptPtr>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsert<global::Beyond.Gameplay.Core.LevelScriptPtr> value)
         {
@@ -77,7 +77,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Le
     /// the data.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
@@ -116,7 +116,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Le
 /// <summary>
 /// Concrete wrapper for the level-script insert node, and union case 0 of the abstract wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr __realInstance;
     /// <summary>
@@ -179,7 +179,7 @@ public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack : Bey
     /// <summary>
     /// MemoryPackFormatter for Beyond.Gameplay.Actions.ListInsertLevelScriptPtr.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr>
+    public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr value)
         {
@@ -189,7 +189,7 @@ public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack : Bey
     /// MemoryPackFormatter for Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack value)

@@ -6,7 +6,7 @@ using Beyond.Gameplay.Actions;
 /// Concrete wrapper for the boolean list action; it is the tag-0 subtype of the generic bool list
 /// wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init = false;
     ListMakeBool __realInstance;

@@ -6,7 +6,7 @@ using Beyond.Gameplay.Core;
 /// Concrete wrapper for the script task reference list action, derived from the generic
 /// ScriptTaskPtr list wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListMakeScriptTaskPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init = false;
     Beyond.Gameplay.Actions.ListMakeScriptTaskPtr __realInstance;

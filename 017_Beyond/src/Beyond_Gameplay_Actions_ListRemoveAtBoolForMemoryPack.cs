@@ -3,7 +3,7 @@ using MemoryPack;
 using Gameplay = Beyond.Gameplay;
 using Node = Beyond.Node;
 
-public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListRemoveAtBool __realInstance;
     protected new Beyond.Gameplay.Actions.ListRemoveAtBool __instance
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
         }
     }
 
-    public class Beyond_Gameplay_Actions_ListRemoveAtBoolFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtBool>
+    public class Beyond_Gameplay_Actions_ListRemoveAtBoolFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtBool>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtBool value)
         {
@@ -168,7 +168,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack value)

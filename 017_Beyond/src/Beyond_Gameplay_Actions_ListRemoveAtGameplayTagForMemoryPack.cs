@@ -16,7 +16,7 @@ using Beyond.Gameplay.Core;
 /// Concrete case for union tag 0 of the GameplayTag base; its own static constructor registers its
 /// formatters separately from the base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the base field of the same name, so the inherited setters write through the

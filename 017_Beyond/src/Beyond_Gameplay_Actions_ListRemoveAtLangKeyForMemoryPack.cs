@@ -15,7 +15,7 @@ using Beyond.Gameplay;
 #pragma warning disable CS8625
 #pragma warning disable CS8632
 #pragma warning disable CS8634
-public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListRemoveAtLangKey __realInstance;
 

@@ -3,7 +3,7 @@ using MemoryPack;
 using Gameplay = Beyond.Gameplay;
 using Node = Beyond.Node;
 
-public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListRemoveAtLsmPtr __realInstance;
     protected new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr __instance
@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
         }
     }
 
-    public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtLsmPtr>
+    public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtLsmPtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtLsmPtr value)
         {
@@ -168,7 +168,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
 
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack value)

@@ -16,7 +16,7 @@ using UnityEngine;
 /// Concrete case for union tag 0 of the Vector3 base; its own static constructor registers its
 /// formatters separately from the base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the base field of the same name, so the inherited setters write through the

@@ -65,7 +65,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : 
         RegisterFormat();
     }
 
-    public class Beyond_Gameplay_Actions_ListRemoveAt_bool_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<bool>>
+    public class Beyond_Gameplay_Actions_ListRemoveAt_bool_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAt<bool>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<bool> value)
         {
@@ -117,7 +117,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : 
         }
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack>
     {
         private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
         

@@ -16,7 +16,7 @@ using Beyond.MemoryPack;
 
 #pragma warning disable CS0618
 
-public class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListReverse_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListReversePropertyPathForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     Beyond.Gameplay.Actions.ListReversePropertyPath __realInstance;

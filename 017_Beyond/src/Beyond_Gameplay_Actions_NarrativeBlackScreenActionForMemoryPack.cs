@@ -148,10 +148,10 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter : global::MemoryPack.MemoryPackFormatter<NarrativeBlackScreenAction> {
+	public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter : global::MemoryPackFormatter<NarrativeBlackScreenAction> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
 	}
 }

@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries an OverrideNPCDialog action through MemoryPack. The dialog id and proxy id
 /// are the fields written to the binary form.
 /// </summary>
-public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private OverrideNPCDialog __realInstance;
     protected OverrideNPCDialog __instance { get; set; }

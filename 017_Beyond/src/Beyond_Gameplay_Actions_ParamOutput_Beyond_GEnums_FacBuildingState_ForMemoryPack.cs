@@ -17,7 +17,7 @@ Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack
 :
 Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 ,
-MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
+global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
 ,
 MemoryPack.IMemoryPackFormatterRegister
 {
@@ -69,7 +69,7 @@ public static void RegisterFormat() {}
 
 public static bool Init() { bool c = false; return c; }
 
-public class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>>
+public class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>>
 {
 public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState> value) {}
 }
@@ -85,7 +85,7 @@ public static void RegisterFormatter() {}
 public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
-private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
+private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
 {
 [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
 }

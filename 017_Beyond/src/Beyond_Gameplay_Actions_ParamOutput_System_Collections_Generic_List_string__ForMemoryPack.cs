@@ -18,7 +18,7 @@ Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForM
 :
 Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 ,
-MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
+global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
 ,
 MemoryPack.IMemoryPackFormatterRegister
 {
@@ -71,7 +71,7 @@ public static void RegisterFormat() {}
 
 public static bool Init() { bool c = false; return c; }
 
-public class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>>
+public class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>>
 {
 public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {}
 }
@@ -87,7 +87,7 @@ public static void RegisterFormatter() {}
 public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
-private sealed class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
+private sealed class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
 {
 [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
 }

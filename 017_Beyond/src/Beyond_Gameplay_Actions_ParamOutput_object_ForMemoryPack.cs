@@ -16,7 +16,7 @@ Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack
 :
 Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 ,
-MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack>
+global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack>
 ,
 MemoryPack.IMemoryPackFormatterRegister
 {
@@ -68,7 +68,7 @@ public static void RegisterFormat() {}
 
 public static bool Init() { bool c = false; return c; }
 
-public class Beyond_Gameplay_Actions_ParamOutput_object_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<object>>
+public class Beyond_Gameplay_Actions_ParamOutput_object_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<object>>
 {
 public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<object> value) {}
 }
@@ -84,7 +84,7 @@ public static void RegisterFormatter() {}
 public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
-private sealed class Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack>
+private sealed class Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack>
 {
 [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_object_ForMemoryPack value) {}
 }

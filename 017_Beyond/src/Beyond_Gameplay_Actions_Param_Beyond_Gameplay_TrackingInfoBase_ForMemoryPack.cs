@@ -18,7 +18,7 @@ Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack
 :
 Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 ,
-MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
+global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
 ,
 MemoryPack.IMemoryPackFormatterRegister
 {
@@ -88,7 +88,7 @@ public static void RegisterFormat() {}
 
 public static bool Init() { bool c = false; return c; }
 
-public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>>
+public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>>
 {
 public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase> value) {}
 }
@@ -104,7 +104,7 @@ public static void RegisterFormatter() {}
 public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
 
 [MemoryPack.Internal.Preserve]
-private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
+private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
 {
 [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
 }

@@ -111,10 +111,10 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPack.MemoryPackFormatter<PlayDecorationAnimation> {
+	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPackFormatter<PlayDecorationAnimation> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
 	}
 }

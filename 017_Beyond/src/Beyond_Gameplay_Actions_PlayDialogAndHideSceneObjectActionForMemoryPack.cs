@@ -86,10 +86,10 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter : global::MemoryPack.MemoryPackFormatter<PlayDialogAndHideSceneObjectAction> {
+	public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter : global::MemoryPackFormatter<PlayDialogAndHideSceneObjectAction> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
 	}
 }

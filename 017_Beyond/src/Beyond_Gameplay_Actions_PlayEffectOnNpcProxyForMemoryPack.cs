@@ -5,7 +5,7 @@ using global::System.Reflection;
 using global::MemoryPack;
 using global::MemoryPack.Internal;
 
-public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private PlayEffectOnNpcProxy __realInstance;
     protected PlayEffectOnNpcProxy __instance { get; set; }

@@ -86,7 +86,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildi
         _ = Init();
     }
 
-    public class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState>>
+    public class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.GEnums.FacBuildingState> value)
         {
@@ -94,7 +94,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildi
     }
 
     [global::MemoryPack.Internal.Preserve()]
-    sealed class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_GEnums_FacBuildingState_ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete adapter type to its tag. The capacity of 1 matches the single union

@@ -101,7 +101,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
     }
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D1C")]
-    public class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr>>
+    public class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr>>
     {
         [Il2CppInspector.DLL.Token(Token = "0x0600AB1B")]
         [Il2CppInspector.DLL.Address(RVA = "0x0941A2F0", Offset = "0x9418CF0", VA = "0x000000018941A2F0", Slot = "6")]
@@ -112,7 +112,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_En
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D1D")]
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
     {
         [Il2CppInspector.DLL.StaticFieldOffset(ThreadStatic = false, Offset = "0x00")]
         [Il2CppInspector.DLL.Token(Token = "0x040014C0")]

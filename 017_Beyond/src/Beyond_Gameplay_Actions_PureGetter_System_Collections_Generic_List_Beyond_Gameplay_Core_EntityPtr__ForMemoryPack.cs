@@ -74,7 +74,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     /// <summary>
     /// Generated Formatter.
     /// </summary>
-    public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EntityPtr>>>
+    public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EntityPtr>>>
     {
         /// <summary>
         /// Formatter for the wrapped action type itself, so a PureGetter of an entity list can be
@@ -89,7 +89,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     /// Generated Formatter.
     /// </summary>
     [global::MemoryPack.Internal.PreserveAttribute]
-    sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its union tag for writing; the tags must stay as

@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries a RemoveNPCDialog action through MemoryPack. It stores the same two ids as
 /// the override wrapper, the dialog id and the proxy id.
 /// </summary>
-public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private RemoveNPCDialog __realInstance;
     protected RemoveNPCDialog __instance { get; set; }

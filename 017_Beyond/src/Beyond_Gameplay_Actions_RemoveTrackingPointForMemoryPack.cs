@@ -35,7 +35,7 @@ using Beyond.MemoryPack;
 /// <summary>
 /// Wraps a RemoveTrackingPoint, whose only field of its own is the id of the marker to remove.
 /// </summary>
-public class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.RemoveTrackingPoint __realInstance;
     /// <summary>
@@ -173,7 +173,7 @@ public class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack : global::
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack? value)
@@ -185,7 +185,7 @@ public class Beyond_Gameplay_Actions_RemoveTrackingPointForMemoryPack : global::
     /// Reuses a supplied RemoveTrackingPoint instead of allocating, so the target object is mutated
     /// in place.
     /// </summary>
-    public class Beyond_Gameplay_Actions_RemoveTrackingPointFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.RemoveTrackingPoint>
+    public class Beyond_Gameplay_Actions_RemoveTrackingPointFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.RemoveTrackingPoint>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.RemoveTrackingPoint? value)
         {

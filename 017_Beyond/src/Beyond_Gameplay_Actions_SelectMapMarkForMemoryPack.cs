@@ -19,7 +19,7 @@ using BeyondFramework.Common;
 /// Wraps a SelectMapMark action for MemoryPack. The wrapped action is held in __realInstance and
 /// returned by GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.SelectMapMark __realInstance;
     protected Beyond.Gameplay.Actions.SelectMapMark __instance 
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack : Beyond_Gamepla
     /// <summary>
     /// 自定义 SelectMapMark 序列化类型,不扫描全类型
     /// </summary>
-    public class Beyond_Gameplay_Actions_SelectMapMarkFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SelectMapMark>
+    public class Beyond_Gameplay_Actions_SelectMapMarkFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SelectMapMark>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SelectMapMark value)
         {
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack : Beyond_Gamepla
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SelectMapMarkForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SelectMapMarkForMemoryPack value)

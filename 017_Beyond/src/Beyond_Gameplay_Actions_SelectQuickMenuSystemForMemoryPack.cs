@@ -19,7 +19,7 @@ using BeyondFramework.Common;
 /// Wraps a SelectQuickMenuSystem action so MemoryPack can handle it. The wrapped action is held in
 /// __realInstance and handed out through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Stays null until InitInstance is called. The wrapper never creates the action itself.
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack : Beyond
     /// <summary>
     /// 自定义 SelectQuickMenuSystem 序列化类型,不扫描全类型
     /// </summary>
-    public class Beyond_Gameplay_Actions_SelectQuickMenuSystemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SelectQuickMenuSystem>
+    public class Beyond_Gameplay_Actions_SelectQuickMenuSystemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SelectQuickMenuSystem>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SelectQuickMenuSystem value)
         {
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack : Beyond
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SelectQuickMenuSystemForMemoryPack value)

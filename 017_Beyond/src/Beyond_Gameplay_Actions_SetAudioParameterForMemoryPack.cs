@@ -9,7 +9,7 @@ using Beyond.Gameplay.Actions;
 /// </summary>
 public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.SetAudioParameter __instance
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)

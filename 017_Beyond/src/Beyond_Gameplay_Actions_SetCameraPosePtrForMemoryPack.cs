@@ -7,7 +7,7 @@ using Beyond.Gameplay.Actions;
     /// 仅保证Beyond.Gameplay.Actions.SetCameraPosePtr实例下对象的序列化与反序列化结果是完全一致的。
     /// </para>
     /// </summary>
-    public class Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack>,global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetCameraPosePtrForMemoryPack>,global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Guards the one-time registration; Init sets it on the first call, so later

@@ -8,7 +8,7 @@ using Beyond.MemoryPack;
 /// Wrapper that fills a SetEntitiesVisibility action while saved data is read; each property writes
 /// straight through to the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Setter-only: the wrapper is written into during reading and never read back through these
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
     {
     }
 
-    public class Beyond_Gameplay_Actions_SetEntitiesVisibilityFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntitiesVisibility>
+    public class Beyond_Gameplay_Actions_SetEntitiesVisibilityFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntitiesVisibility>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntitiesVisibility value)
         {
@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
     /// through the serializer.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)

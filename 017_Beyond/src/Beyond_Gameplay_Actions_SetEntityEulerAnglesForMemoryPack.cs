@@ -9,7 +9,7 @@ using UnityEngine;
 /// Wrapper that fills a SetEntityEulerAngles action while saved data is read; the angles and the
 /// target entity are forwarded unchanged.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> ___eulerAngles__
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
     {
     }
 
-    public class Beyond_Gameplay_Actions_SetEntityEulerAnglesFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAngles>
+    public class Beyond_Gameplay_Actions_SetEntityEulerAnglesFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAngles>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAngles value)
         {
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
     /// IL2CPP.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)

@@ -8,7 +8,7 @@ using Beyond.MemoryPack;
 /// Wrapper that fills a SetEntityEulerAnglesLookAt action while saved data is read: the entity to
 /// turn, the entity to face, and whether only yaw changes.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Both entity fields share the type EntityPtr, so they are told apart only by name; swapping
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
     {
     }
 
-    public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt>
+    public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt value)
         {
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
     /// IL2CPP.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)

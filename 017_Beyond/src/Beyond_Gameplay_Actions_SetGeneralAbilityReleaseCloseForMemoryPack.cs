@@ -19,7 +19,7 @@ using BeyondFramework.Common;
 /// Wraps a SetGeneralAbilityReleaseClose action for MemoryPack. The wrapper holds the action but
 /// never constructs it.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Set only by InitInstance. It is null on a freshly constructed wrapper.
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack 
     /// <summary>
     /// 自定义 SetGeneralAbilityReleaseClose 序列化类型,不扫描全类型
     /// </summary>
-    public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetGeneralAbilityReleaseClose>
+    public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetGeneralAbilityReleaseClose>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetGeneralAbilityReleaseClose value)
         {
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetGeneralAbilityReleaseCloseForMemoryPack value)

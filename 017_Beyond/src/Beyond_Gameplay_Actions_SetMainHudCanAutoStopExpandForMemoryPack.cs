@@ -19,7 +19,7 @@ using BeyondFramework.Common;
 /// Wraps a SetMainHudCanAutoStopExpand action for MemoryPack. The action is stored in
 /// __realInstance and returned by GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Null until InitInstance runs. No other member shown here assigns it.
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack : 
     /// <summary>
     /// 自定义 SetMainHudCanAutoStopExpand 序列化类型,不扫描全类型
     /// </summary>
-    public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetMainHudCanAutoStopExpand>
+    public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetMainHudCanAutoStopExpand>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetMainHudCanAutoStopExpand value)
         {
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetMainHudCanAutoStopExpandForMemoryPack value)

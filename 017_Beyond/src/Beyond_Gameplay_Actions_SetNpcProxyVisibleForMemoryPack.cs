@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries a SetNpcProxyVisible action through MemoryPack. It stores the proxy id and
 /// the target visibility.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private SetNpcProxyVisible __realInstance;
     protected SetNpcProxyVisible __instance { get; set; }

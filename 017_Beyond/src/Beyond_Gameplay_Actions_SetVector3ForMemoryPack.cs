@@ -242,7 +242,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayT
     }
 }
 
-public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_Actions_Set_UnityEngine_Vector3_ForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetVector3ForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Hides the base class field of the same name with the concrete SetVector3 type, so each level
@@ -332,7 +332,7 @@ public class Beyond_Gameplay_Actions_SetVector3ForMemoryPack : Beyond_Gameplay_A
     }
 }
 
-public class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetGameplayTagForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Hides the base class field of the same name with the concrete SetGameplayTag type, so each

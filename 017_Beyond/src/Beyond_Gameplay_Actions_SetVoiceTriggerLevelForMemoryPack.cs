@@ -10,7 +10,7 @@ using Beyond.Gameplay.MemoryPackFormatters;
 /// </summary>
 public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.SetVoiceTriggerLevel __instance
@@ -102,7 +102,7 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack value)

@@ -8,7 +8,7 @@ using Beyond.MemoryPack;
     /// 仅保证Beyond.Gameplay.Actions.SetWaterVolumePtr实例下对象的序列化与反序列化结果是完全一致的。
     /// </para>
     /// </summary>
-    public class Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack>,global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetWaterVolumePtrForMemoryPack>,global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Guards one-time registration for this wrapper; the base type has its own separate flag.

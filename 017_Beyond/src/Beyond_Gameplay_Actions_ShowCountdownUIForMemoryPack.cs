@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// Wraps a ShowCountdownUI action so MemoryPack can rebuild it from stored data; the inherited
 /// action fields are read by the base wrapper before this type's own members.
 /// </summary>
-public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ShowCountdownUI __realInstance;
 

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Wrapper for ShowDramaticPerformanceBag, which adds no members of its own; reading it only
 /// restores the fields inherited from the base action.
 /// </summary>
-public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ShowDramaticPerformanceBag __realInstance;
 

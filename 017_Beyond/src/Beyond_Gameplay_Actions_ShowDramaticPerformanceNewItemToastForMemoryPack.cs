@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// Wrapper for ShowDramaticPerformanceNewItemToast; it rebuilds the base action fields first and
 /// then reads the item id under tag 4.
 /// </summary>
-public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ShowDramaticPerformanceNewItemToast __realInstance;
 

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Wrapper for ShowEndingToast, which has no members of its own; only the fields inherited from the
 /// base action are restored.
 /// </summary>
-public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ShowEndingToast __realInstance;
 

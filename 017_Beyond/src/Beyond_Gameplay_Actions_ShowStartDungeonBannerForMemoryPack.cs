@@ -11,7 +11,7 @@ using UnityEngine;
 /// Wraps a live ShowStartDungeonBanner so the serializer can reach it. The wrapper holds no banner
 /// data of its own, only the instance passed to InitInstance.
 /// </summary>
-public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
     [global::MemoryPack.Internal.PreserveAttribute]
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     /// Reader for the live action type itself, as opposed to the private reader for the wrapper
     /// below.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ShowStartDungeonBannerFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowStartDungeonBanner>
+    public class Beyond_Gameplay_Actions_ShowStartDungeonBannerFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ShowStartDungeonBanner>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowStartDungeonBanner value)
         {

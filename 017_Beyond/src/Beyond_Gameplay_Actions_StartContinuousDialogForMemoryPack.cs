@@ -11,7 +11,7 @@ using UnityEngine;
 /// Wraps a live StartContinuousDialog and links its three saved parameters to it. The parameter
 /// properties only forward to the wrapped instance and keep nothing on the wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
     [global::MemoryPack.Internal.PreserveAttribute]
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     /// Reader for the StartContinuousDialog action itself. The wrapper type has its own private
     /// reader below.
     /// </summary>
-    public class Beyond_Gameplay_Actions_StartContinuousDialogFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartContinuousDialog>
+    public class Beyond_Gameplay_Actions_StartContinuousDialogFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartContinuousDialog>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartContinuousDialog value)
         {

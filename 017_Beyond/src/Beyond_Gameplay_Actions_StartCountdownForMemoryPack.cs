@@ -5,7 +5,7 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// Wrapper that lets MemoryPack fill an existing StartCountdown action in place.
 /// </summary>
-public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StartCountdownForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_StartCountdownForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.Actions.StartCountdown __realInstance;
 	protected new global::Beyond.Gameplay.Actions.StartCountdown __instance
@@ -55,7 +55,7 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
 	#pragma warning disable CS0219
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
-    public class Beyond_Gameplay_Actions_StartCountdownFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartCountdown>
+    public class Beyond_Gameplay_Actions_StartCountdownFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartCountdown>
     {
         /// <summary>
         /// Deserializes into the value passed in; if that value is null, the first setter call
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
 	#pragma warning restore CS0414
 	#pragma warning restore CS1998
 	[MemoryPack.Internal.Preserve()]
-    private sealed class Beyond_Gameplay_Actions_StartCountdownForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_StartCountdownForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartCountdownForMemoryPack value)

@@ -11,7 +11,7 @@ using UnityEngine;
 /// Wraps a live StartLevelCustomPerformance. Its only saved member is the output handle, which is
 /// linked back to the wrapped action when it is assigned.
 /// </summary>
-public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
     [global::MemoryPack.Internal.PreserveAttribute]
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceForMemoryPack : 
     /// Reader for the StartLevelCustomPerformance action itself. It is public, unlike the wrapper's
     /// reader below.
     /// </summary>
-    public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartLevelCustomPerformance>
+    public class Beyond_Gameplay_Actions_StartLevelCustomPerformanceFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartLevelCustomPerformance>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartLevelCustomPerformance value)
         {

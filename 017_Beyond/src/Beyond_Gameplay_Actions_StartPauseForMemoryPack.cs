@@ -5,7 +5,7 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// Wrapper that lets MemoryPack fill an existing StartPause action in place.
 /// </summary>
-public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StartPauseForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_StartPauseForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.Actions.StartPause __realInstance;
 	protected new global::Beyond.Gameplay.Actions.StartPause __instance
@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
 	#pragma warning disable CS0219
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
-    public class Beyond_Gameplay_Actions_StartPauseFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartPause>
+    public class Beyond_Gameplay_Actions_StartPauseFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartPause>
     {
         /// <summary>
         /// The caller's StartPause is filled in place; a null value makes the first setter fail.
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
 	#pragma warning restore CS0414
 	#pragma warning restore CS1998
 	[MemoryPack.Internal.Preserve()]
-    private sealed class Beyond_Gameplay_Actions_StartPauseForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartPauseForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_StartPauseForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartPauseForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartPauseForMemoryPack value)

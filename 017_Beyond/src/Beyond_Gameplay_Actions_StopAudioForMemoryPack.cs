@@ -10,7 +10,7 @@ using Beyond.Gameplay.MemoryPackFormatters;
 /// </summary>
 public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.StopAudio __instance
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_StopAudioForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_StopAudioForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)

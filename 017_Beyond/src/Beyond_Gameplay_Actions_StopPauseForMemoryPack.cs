@@ -6,7 +6,7 @@ using Beyond.Gameplay.Actions;
 /// Wrapper for StopPause. It has no parameter setters, so reading fills nothing on the wrapped
 /// action beyond what the base type handles.
 /// </summary>
-public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StopPauseForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_StopPauseForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.Actions.StopPause __realInstance;
 	protected new global::Beyond.Gameplay.Actions.StopPause __instance
@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
     /// <summary>
     /// Wraps the caller's StopPause and reads into it in place, without replacing the reference.
     /// </summary>
-    public class Beyond_Gameplay_Actions_StopPauseFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StopPause>
+    public class Beyond_Gameplay_Actions_StopPauseFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StopPause>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StopPause value)
         {
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 	#pragma warning restore CS0414
 	#pragma warning restore CS1998
 	[MemoryPack.Internal.Preserve()]
-    private sealed class Beyond_Gameplay_Actions_StopPauseForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_StopPauseForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_StopPauseForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_StopPauseForMemoryPack>
     {
         [MemoryPack.Internal.Preserve()]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StopPauseForMemoryPack value)

@@ -9,7 +9,7 @@ using Beyond.Gameplay.MemoryPackFormatters;
 /// </summary>
 public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.StopVoice __instance
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_StopVoiceForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_StopVoiceForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopVoiceForMemoryPack value)

@@ -9,7 +9,7 @@ using UnityEngine;
 /// Wrapper that lets MemoryPack read a Vector3Extract action; the live action is kept in
 /// __realInstance and exposed through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_Vector3ExtractForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_Vector3ExtractForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_Vector3ExtractForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_Vector3ExtractForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	public class Beyond_Gameplay_Actions_Vector3ExtractFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Vector3Extract>
 	{

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>
     {
     }
     public static bool EmptyInit()

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// 序列化类
 /// </summary>
-public partial class Beyond_Gameplay_AdditionalBattleShapeComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_AdditionalBattleShapeComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_AdditionalBattleShapeComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_AdditionalBattleShapeComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
   private AdditionalBattleShapeComponentData __realInstance;
   private static bool s_init;

@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// Wraps one ButterflyScatterSerializeInfo record so the serializer can read its index, entity list
 /// and volume id.
 /// </summary>
-public class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.ButterflyScatterSerializeInfo __instance;
     protected Beyond.Gameplay.ButterflyScatterSerializeInfo ___instance
@@ -49,7 +49,7 @@ public class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack : Beyond
     /// registration is its only reference.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack>
+    sealed class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack value)
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_ButterflyScatterSerializeInfoForMemoryPack : Beyond
     /// <summary>
     /// Formatter for the wrapped record type, registered alongside the wrapper formatter.
     /// </summary>
-    public class Beyond_Gameplay_ButterflyScatterSerializeInfoFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.ButterflyScatterSerializeInfo>
+    public class Beyond_Gameplay_ButterflyScatterSerializeInfoFormatter : global::MemoryPackFormatter<Beyond.Gameplay.ButterflyScatterSerializeInfo>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.ButterflyScatterSerializeInfo value)
         {

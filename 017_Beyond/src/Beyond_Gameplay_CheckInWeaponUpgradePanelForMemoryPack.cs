@@ -6,7 +6,7 @@ using MemoryPack;
 /// 判断玩家是否在升级武器界面
 ///
 /// </summary>
-public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
 

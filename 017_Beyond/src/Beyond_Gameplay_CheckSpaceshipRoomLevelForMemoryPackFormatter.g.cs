@@ -6,9 +6,9 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomLevelForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomLevelFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomLevel>
+    public class Beyond_Gameplay_CheckSpaceshipRoomLevelFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomLevel>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomLevel value)
         {
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)

@@ -6,9 +6,9 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomStationCountForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomStationCountFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomStationCount>
+    public class Beyond_Gameplay_CheckSpaceshipRoomStationCountFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomStationCount>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomStationCount value)
         {
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)

@@ -6,9 +6,9 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomUnlockForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomUnlockFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomUnlock>
+    public class Beyond_Gameplay_CheckSpaceshipRoomUnlockFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomUnlock>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomUnlock value)
         {
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)

@@ -6,9 +6,9 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckTalkOptionFinishForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gameplay_GameConditionBothForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gameplay_GameConditionBothForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckTalkOptionFinishFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckTalkOptionFinish>
+    public class Beyond_Gameplay_CheckTalkOptionFinishFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckTalkOptionFinish>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckTalkOptionFinish value)
         {
@@ -21,7 +21,7 @@ public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gamepla
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack value)

@@ -7,7 +7,7 @@ using MemoryPack;
 /// 工厂链接模式
 ///
 /// </summary>
-public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
 

@@ -7,7 +7,7 @@ using MemoryPack;
 /// 判断当前是否在工厂主区域
 ///
 /// </summary>
-public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack,  Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
 

@@ -14,7 +14,7 @@ using Beyond.Gameplay.Actions;
 自动生成
 *******************************************************************/
 public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack>
+, global::IMemoryPackable<Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack>
 , global::MemoryPack.IMemoryPackFormatterRegister //动态实现
 {
     /// <summary>
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyo
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPackFormatter : 
-    global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack>
+    global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack>
     {
         /// <summary>
         /// Forwards to the static Deserialize, so this class's reading logic lives in one place.
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyo
         }
     }
 
-    public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem>
+    public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem value)
         {

@@ -13,7 +13,7 @@ using UnityEngine;
 自动生成
 *******************************************************************/
 public class Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack>
+, global::IMemoryPackable<Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack>
 , global::MemoryPack.IMemoryPackFormatterRegister //动态实现
 {
     /// <summary>
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack : Beyo
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPackFormatter : 
-    global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack>
+    global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack>
     {
         /// <summary>
         /// Thin forwarder to the static Deserialize above.
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Conditions_OnFacReachFastTravelForMemoryPack : Beyo
         }
     }
 
-    public class Beyond_Gameplay_Conditions_OnFacReachFastTravelFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacReachFastTravel>
+    public class Beyond_Gameplay_Conditions_OnFacReachFastTravelFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacReachFastTravel>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacReachFastTravel value)
         {

@@ -13,7 +13,7 @@ using UnityEngine;
 自动生成
 *******************************************************************/
 public class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack>
+, global::IMemoryPackable<Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack>
 , global::MemoryPack.IMemoryPackFormatterRegister //动态实现
 {
     /// <summary>
@@ -114,7 +114,7 @@ public class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack : B
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPackFormatter : 
-    global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack>
+    global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack>
     {
         /// <summary>
         /// Forwards to the static Deserialize, keeping one reading path.
@@ -126,7 +126,7 @@ public class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteForMemoryPack : B
         }
     }
 
-    public class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacStartFastTravelQte>
+    public class Beyond_Gameplay_Conditions_OnFacStartFastTravelQteFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnFacStartFastTravelQte>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacStartFastTravelQte value)
         {

@@ -15,7 +15,7 @@ using global::MemoryPack.Internal;
 /// Wraps an OnNormalFriendPanelOpen condition so MemoryPack can restore it; the base wrapper reads
 /// all serialized state.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped condition; stays null until InitInstance runs, and GetValue returns whatever is
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : g
             reader.Depth--;
         }
     }
-    public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen>
+    public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen>
     {
         
         /// <summary>
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : g
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen value) => global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen, global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>
+    private sealed class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack? value) => global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack.Deserialize(ref reader, ref value);

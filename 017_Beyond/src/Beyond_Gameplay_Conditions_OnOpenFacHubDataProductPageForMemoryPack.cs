@@ -16,7 +16,7 @@ using global::MemoryPack.Internal;
 /// Wraps an OnOpenFacHubDataProductPage condition for MemoryPack; the base wrapper reads all
 /// serialized state.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped condition; stays null until InitInstance runs, and GetValue returns whatever is
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack
             reader.Depth--;
         }
     }
-    public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage>
+    public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage>
     {
         
         /// <summary>
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage, global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>
+    private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack? value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack.Deserialize(ref reader, ref value);

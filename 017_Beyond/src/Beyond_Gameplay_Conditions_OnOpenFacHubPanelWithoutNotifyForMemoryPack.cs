@@ -15,7 +15,7 @@ using global::MemoryPack.Internal;
 /// Wraps an OnOpenFacHubPanelWithoutNotify condition for MemoryPack; the base wrapper reads all
 /// serialized state.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped condition; stays null until InitInstance runs, and GetValue returns whatever is
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryP
             reader.Depth--;
         }
     }
-    public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify>
+    public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify>
     {
         
         /// <summary>
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryP
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify, global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>
+    private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack? value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref value);

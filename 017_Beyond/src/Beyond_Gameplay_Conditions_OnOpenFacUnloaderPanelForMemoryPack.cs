@@ -18,7 +18,7 @@ using global::MemoryPack.Internal;
 /// Wraps an OnOpenFacUnloaderPanel condition; unlike the other condition wrappers it reads one
 /// member of its own before the base state.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped condition; stays null until InitInstance runs, and GetValue returns whatever is
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : gl
             reader.Depth--;
         }
     }
-    public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel>
+    public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel>
     {
         
         /// <summary>
@@ -145,7 +145,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : gl
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel value) => global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel, global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>
+    private sealed class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack? value) => global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack.Deserialize(ref reader, ref value);

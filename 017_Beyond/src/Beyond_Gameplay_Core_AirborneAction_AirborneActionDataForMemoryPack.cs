@@ -9,7 +9,7 @@ using Nino = Beyond.Gameplay.Core.AirborneAction;
 /// Wrapper that reads stored airborne-action settings through MemoryPack and exposes them as an
 /// AirborneActionData via GetValue; it inherits the shared ability-action wrapper.
 /// </summary>
-public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_AirborneAction_AirborneActionDataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// MemoryPackAllowSerialize lets MemoryPack accept a member whose type carries no

@@ -10,7 +10,7 @@ using Nino = Beyond.Gameplay.Core.AllowNextSkillAction;
 /// Wrapper for AllowNextSkillAction.Data, following the same pattern as the other ability-action
 /// wrappers: read the stored data, then return the live object from GetValue.
 /// </summary>
-public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     
     /// <summary>

@@ -9,7 +9,7 @@ using Nino = Beyond.Gameplay.Core.AnchorWaveOriginiumSlugShieldAction;
 /// Wrapper for AnchorWaveOriginiumSlugShieldAction.Data. It declares no serialized members of its
 /// own, so the only stored settings it reads are those of the shared ability-action base.
 /// </summary>
-public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_AnchorWaveOriginiumSlugShieldAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Core.AnchorWaveOriginiumSlugShieldAction.Data __realInstance;
     /// <summary>

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// 序列化类
 /// </summary>
-public partial class Beyond_Gameplay_Core_BaseRootComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_BaseRootComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_BaseRootComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_BaseRootComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
   private BaseRootComponentData __realInstance;
   private static bool s_init;

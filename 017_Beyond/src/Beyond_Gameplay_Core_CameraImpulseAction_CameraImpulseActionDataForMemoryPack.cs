@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
 :
     global::Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -235,7 +235,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A53")]
     public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraImpulseAction.CameraImpulseActionData>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraImpulseAction.CameraImpulseActionData>
     {
     }
 
@@ -246,7 +246,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A54")]
     sealed class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPackFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>
     {
     }
 

@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
 :
     global::Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -214,7 +214,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A56")]
     public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData>
     {
     }
 
@@ -225,7 +225,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A57")]
     sealed class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPackFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>
     {
     }
 

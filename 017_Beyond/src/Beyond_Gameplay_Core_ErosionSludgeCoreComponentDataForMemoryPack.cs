@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved ErosionSludgeCoreComponentData and the interactive-core base part
 /// in front of it, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData __realInstance;
     private static bool s_init = false;
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     public Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData>
+    public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData value)
         {
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same

@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved FacBattleBaseCoreComponentData after its dynamic-property base
 /// part, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData __realInstance;
     private static bool s_init = false;
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : 
     public Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData>
+    public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacBattleBaseCoreComponentData value)
         {
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FacBattleBaseCoreComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same

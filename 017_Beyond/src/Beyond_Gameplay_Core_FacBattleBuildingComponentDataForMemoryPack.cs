@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved FacBattleBuildingComponentData after its dynamic-property base
 /// part, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack : global::Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack : global::Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.FacBattleBuildingComponentData __realInstance;
     private static bool s_init = false;
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack : 
     public Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacBattleBuildingComponentData>
+    public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FacBattleBuildingComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacBattleBuildingComponentData value)
         {
@@ -133,7 +133,7 @@ public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same

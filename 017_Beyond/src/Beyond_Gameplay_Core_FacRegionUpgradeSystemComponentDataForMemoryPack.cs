@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved FacRegionUpgradeSystemComponentData after its system-layer
 /// interactive base part, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack : global::Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack : global::Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData __realInstance;
     private static bool s_init = false;
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     public Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData>
+    public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData value)
         {
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same

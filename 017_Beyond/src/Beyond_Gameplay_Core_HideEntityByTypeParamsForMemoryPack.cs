@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Reads HideEntityByTypeParams into an object supplied by the caller rather than building a fresh
 /// one, keeping fields the data does not cover.
 /// </summary>
-public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.Core.HideEntityByTypeParams __instance;
 

@@ -8,7 +8,7 @@ using UnityEngine;
 /// forwards one decoded value straight onto the wrapped object, so nothing is stored on this class
 /// itself.
 /// </summary>
-public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Assigning here replaces the wrapped object rather than copying into it; values written

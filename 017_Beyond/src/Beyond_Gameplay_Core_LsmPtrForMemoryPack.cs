@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// Wraps one Core.LsmPtr record for MemoryPack reading, following the same layout as the other
 /// wrappers.
 /// </summary>
-public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_LsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_LsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Core.LsmPtr __instance;
     protected Beyond.Gameplay.Core.LsmPtr ___instance
@@ -43,7 +43,7 @@ public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemor
     /// through registration.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_LsmPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_LsmPtrForMemoryPack>
+    sealed class Beyond_Gameplay_Core_LsmPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_LsmPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LsmPtrForMemoryPack value)
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemor
     /// <summary>
     /// Formatter for the LsmPtr type itself, as opposed to the wrapper formatter above.
     /// </summary>
-    public class Beyond_Gameplay_Core_LsmPtrFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.LsmPtr>
+    public class Beyond_Gameplay_Core_LsmPtrFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Core.LsmPtr>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.LsmPtr value)
         {

@@ -15,7 +15,7 @@ using global::Beyond.MemoryPack;
 /// Wraps a MainCharacterInterestComponentData so the shared MemoryPack loader can deserialize it;
 /// the wrapped instance is exposed through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPack>
+public class Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, global::IMemoryPackable<Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPack>
 {
     static bool s_init;
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

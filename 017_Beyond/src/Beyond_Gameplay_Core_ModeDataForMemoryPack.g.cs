@@ -27,7 +27,7 @@ using System.Collections.Generic;
 /// __parentModeId__ String
 /// __rotateRate__ Single
 /// </summary>
-public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_ModeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     Beyond.Gameplay.Core.ModeData __instance;
@@ -97,7 +97,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
         return this.___instance;
     }
 
-    public class Beyond_Gameplay_Core_ModeDataFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModeData>
+    public class Beyond_Gameplay_Core_ModeDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Core.ModeData>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.ModeData value)
         {
@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     }
 
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_ModeDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModeDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_ModeDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_ModeDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModeDataForMemoryPack value)

@@ -15,7 +15,7 @@ using global::Beyond.MemoryPack;
 /// Wraps a ModelScalerComponentData for the shared MemoryPack loader; GetValue returns the wrapped
 /// instance.
 /// </summary>
-public class Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack>
+public class Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, global::IMemoryPackable<Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack>
 {
     static bool s_init;
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -4,7 +4,7 @@ using Beyond.Gameplay.Core.MemoryPack;
 // class for serialize Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup
 public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack
     : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>,
+      global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>,
       MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
         => Init();
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup>
+        : global::MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     [global::MemoryPack.Internal.Preserve]
     private sealed class
         Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPackFormatter
-            : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>
+            : global::MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,

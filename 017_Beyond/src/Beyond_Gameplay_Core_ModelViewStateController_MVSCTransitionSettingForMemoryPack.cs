@@ -4,7 +4,7 @@ using Beyond.Gameplay.Core.MemoryPack;
 // class for serialize Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting
 public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack
     : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>,
+      global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>,
       MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
         => Init();
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting>
+        : global::MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting value)
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
     [global::MemoryPack.Internal.Preserve]
     private sealed class
         Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPackFormatter
-            : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>
+            : global::MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,

@@ -15,7 +15,7 @@ using global::Beyond.MemoryPack;
 /// Wraps a MoveControlLogicComponentData for the shared MemoryPack loader; GetValue hands back the
 /// wrapped instance.
 /// </summary>
-public class Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack>
+public class Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, global::IMemoryPackable<Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack>
 {
     static bool s_init;
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -15,7 +15,7 @@ using global::Beyond.MemoryPack;
 /// Wraps a NavmeshDynamicBakeAreaComponentData so the shared MemoryPack loader can rebuild it;
 /// GetValue exposes the result.
 /// </summary>
-public class Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack>
+public class Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister, global::IMemoryPackable<Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack>
 {
     static bool s_init;
     [MethodImpl(MethodImplOptions.AggressiveInlining)]

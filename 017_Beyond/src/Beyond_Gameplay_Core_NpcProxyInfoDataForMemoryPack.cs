@@ -10,7 +10,7 @@ using UnityEngine;
 /// Wraps an existing NpcProxyInfoData for in-place loading; the wrapped instance must be set before
 /// any setter or Deserialize call.
 /// </summary>
-public class Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Core.NpcProxyInfoData __instance;
     private static bool s_init;

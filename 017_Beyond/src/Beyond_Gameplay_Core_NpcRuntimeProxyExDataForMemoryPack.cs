@@ -11,7 +11,7 @@ using UnityEngine;
 /// Wraps an existing NpcRuntimeProxyExData so its dialog and mission extras can be filled in place;
 /// InitInstance must run first.
 /// </summary>
-public class Beyond_Gameplay_Core_NpcRuntimeProxyExDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_NpcRuntimeProxyExDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_NpcRuntimeProxyExDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_NpcRuntimeProxyExDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Core.NpcRuntimeProxyExData __instance;
     private static bool s_init;

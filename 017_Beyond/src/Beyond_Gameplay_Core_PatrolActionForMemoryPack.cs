@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wrapper that lets the serializer fill a PatrolAction by setting its write-only properties, each
 /// of which writes one field straight through to the wrapped instance.
 /// </summary>
-public class Beyond_Gameplay_Core_PatrolActionForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_PatrolActionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_PatrolActionForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_PatrolActionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.Core.PatrolAction __instance;
 	private static bool s_init;
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_PatrolActionForMemoryPack : global::Beyond.Mem
 	{
 		RegisterFormatter();
 	}
-	public class Beyond_Gameplay_Core_PatrolActionFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.PatrolAction>
+	public class Beyond_Gameplay_Core_PatrolActionFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.PatrolAction>
 	{
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.PatrolAction value)
 		{
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Core_PatrolActionForMemoryPack : global::Beyond.Mem
 		}
 	}
 	[Preserve]
-	private sealed class Beyond_Gameplay_Core_PatrolActionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_PatrolActionForMemoryPack>
+	private sealed class Beyond_Gameplay_Core_PatrolActionForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_PatrolActionForMemoryPack>
 	{
 		[Preserve]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_PatrolActionForMemoryPack value)

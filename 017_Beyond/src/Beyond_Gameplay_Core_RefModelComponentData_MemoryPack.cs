@@ -9,7 +9,7 @@ using Beyond;
 using Beyond.Gameplay.RView;
 using UnityEngine;
 using MemoryPackAttribute = MemoryPack.MemoryPackableAttribute;
-public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.AllowTeammateAssistComponentData>
     {
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Core_AllowTeammateAssistComponentDataForMemoryPack 
         Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack.Deserialize(ref reader, ref baseValue);
     }
 }
-public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public class Beyond_Gameplay_Core_ArtRefModelComponentDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.ArtRefModelComponentData>
     {
@@ -195,7 +195,7 @@ public class Beyond_Gameplay_Core_ArtRefModelComponentDataForMemoryPack : Beyond
         Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack.Deserialize(ref reader, ref baseValue);
     }
 }
-public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack : Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack : Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.AttackTriggerComponentForIntData>
     {
@@ -282,7 +282,7 @@ public class Beyond_Gameplay_Core_AttackTriggerComponentForIntDataForMemoryPack 
         Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack.Deserialize(ref reader, ref baseValue);
     }
 }
-public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_BaseTriggerComponentForIntDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public class Beyond_Gameplay_Core_BaseTriggerComponentForIntDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.BaseTriggerComponentForIntData>
     {

@@ -6,7 +6,7 @@ using Beyond.Gameplay.Core;
 /// Wraps a SaveCharTypeId.Data so MemoryPack can rebuild it; the record is kept both here and in
 /// the base wrapper's __instance.
 /// </summary>
-public class Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
     Beyond.Gameplay.Core.SaveCharTypeId.Data __realInstance = null;

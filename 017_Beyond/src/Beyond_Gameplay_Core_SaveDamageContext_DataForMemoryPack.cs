@@ -8,7 +8,7 @@ using static Beyond.Gameplay.Core.SaveDamageContext;
 /// Wraps a SaveDamageContext.Data for MemoryPack reads, keeping one record shared with the base
 /// wrapper.
 /// </summary>
-public class Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
     Beyond.Gameplay.Core.SaveDamageContext.Data __realInstance = null;

@@ -6,7 +6,7 @@ using Beyond.Gameplay.Core;
 /// Wraps a SaveTargetDistanceAction.Data, which holds a source and a target, so MemoryPack can
 /// rebuild it.
 /// </summary>
-public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
     Beyond.Gameplay.Core.SaveTargetDistanceAction.Data __realInstance = null;

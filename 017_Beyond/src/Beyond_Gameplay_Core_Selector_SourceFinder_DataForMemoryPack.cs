@@ -5,7 +5,7 @@ using Beyond.Gameplay.Core.MemoryPack;
 public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
     : Beyond_Gameplay_Core_Selector_Finder_DataForMemoryPack,
       Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack>,
+      global::IMemoryPackable<Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack>,
       MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
         => Init();
 
     public class Beyond_Gameplay_Core_Selector_SourceFinder_DataFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.Selector.SourceFinder.Data>
+        : global::MemoryPackFormatter<Beyond.Gameplay.Core.Selector.SourceFinder.Data>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.Core.Selector.SourceFinder.Data value)
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPackFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack>
+        : global::MemoryPackFormatter<Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,

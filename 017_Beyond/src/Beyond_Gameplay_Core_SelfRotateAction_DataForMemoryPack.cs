@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a SelfRotateAction.Data from a MemoryPack stream. Each write-only property
 /// forwards straight to the wrapped data, so reading the stream changes that object in place.
 /// </summary>
-public class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack>
+public class Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_SelfRotateAction_DataForMemoryPack>
 {
 	private global::Beyond.Gameplay.Core.SelfRotateAction.Data __realInstance;
 	private static bool s_init;

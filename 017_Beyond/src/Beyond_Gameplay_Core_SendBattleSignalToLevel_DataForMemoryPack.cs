@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a SendBattleSignalToLevel.Data from a MemoryPack stream. Its setters write
 /// through to the wrapped data.
 /// </summary>
-public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack>
+public class Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_SendBattleSignalToLevel_DataForMemoryPack>
 {
 	private global::Beyond.Gameplay.Core.SendBattleSignalToLevel.Data __realInstance;
 	private static bool s_init;

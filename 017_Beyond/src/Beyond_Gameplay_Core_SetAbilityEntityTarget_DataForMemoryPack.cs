@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a SetAbilityEntityTarget.Data from a MemoryPack stream. It has one field,
 /// targetSettings, which is written through to the wrapped data.
 /// </summary>
-public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack>
+public class Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, MemoryPack.IMemoryPackFormatterRegister, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_SetAbilityEntityTarget_DataForMemoryPack>
 {
 	private global::Beyond.Gameplay.Core.SetAbilityEntityTarget.Data __realInstance;
 	private static bool s_init;

@@ -26,7 +26,7 @@ public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : Bey
 
 }
 
-public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The getter creates a default Data on first access, so every write-only setter below can

@@ -25,7 +25,7 @@ public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemor
 
 }
 
-public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Creates the settings object on first access so the write-only setters always have a target;

@@ -25,7 +25,7 @@ public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : Bey
 
 }
 
-public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Lazy creation on get means the order of setter calls does not matter; the first one creates

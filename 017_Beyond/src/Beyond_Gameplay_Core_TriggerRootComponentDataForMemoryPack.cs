@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// 序列化类
 /// </summary>
-public partial class Beyond_Gameplay_Core_TriggerRootComponentDataForMemoryPack : Beyond_Gameplay_Core_RootComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_TriggerRootComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_TriggerRootComponentDataForMemoryPack : Beyond_Gameplay_Core_RootComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_TriggerRootComponentDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
   /// <summary>
   /// Holds the wrapped data object; GetValue returns it and InitInstance replaces it, never leaving

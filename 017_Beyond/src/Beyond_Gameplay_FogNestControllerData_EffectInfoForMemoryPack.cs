@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// Wraps one FogNestControllerData.EffectInfo so the state serializer can read it through
 /// MemoryPack. Two formatters are nested: one for this wrapper and one for the wrapped record type.
 /// </summary>
-public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Holds the wrapped record that InitInstance and GetValue refer to.
@@ -61,7 +61,7 @@ public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Bey
     /// they are reached only through registration.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack>
+    sealed class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack value)
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Bey
     /// <summary>
     /// Formatter for the wrapped EffectInfo type itself, separate from the wrapper formatter above.
     /// </summary>
-    public class Beyond_Gameplay_FogNestControllerData_EffectInfoFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.FogNestControllerData.EffectInfo>
+    public class Beyond_Gameplay_FogNestControllerData_EffectInfoFormatter : global::MemoryPackFormatter<Beyond.Gameplay.FogNestControllerData.EffectInfo>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.FogNestControllerData.EffectInfo value)
         {

@@ -201,7 +201,7 @@ public abstract class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_
     }
 
     // This formatter targets the live GameConditionClient type itself rather than the wrapper.
-    public class Beyond_Gameplay_GameConditionClientFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.GameConditionClient>
+    public class Beyond_Gameplay_GameConditionClientFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.GameConditionClient>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.GameConditionClient value)
         {
@@ -213,7 +213,7 @@ public abstract class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_
     // reached through formatter registration rather than through a direct call the linker could
     // see.
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_GameConditionClientForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_GameConditionClientForMemoryPack>
+    private sealed class Beyond_Gameplay_GameConditionClientForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_GameConditionClientForMemoryPack>
     {
         /// <summary>
         /// This maps each concrete wrapper type to its ushort union tag. The entries must match the

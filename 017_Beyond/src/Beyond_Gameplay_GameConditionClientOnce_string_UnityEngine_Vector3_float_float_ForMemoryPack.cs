@@ -21,7 +21,7 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine
     /// Reads the game's own condition type by routing through this adapter, so the adapter's
     /// reading logic is the one that runs for this generic condition.
     /// </summary>
-    public class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.GameConditionClientOnce<string, UnityEngine.Vector3, float, float>>
+    public class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.GameConditionClientOnce<string, UnityEngine.Vector3, float, float>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.GameConditionClientOnce<string, UnityEngine.Vector3, float, float> value)
         {
@@ -127,7 +127,7 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPackFormatter :
-     global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack>
+     global::MemoryPackFormatter<global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack? value)

@@ -97,7 +97,7 @@ public class Beyond_Gameplay_GetClientGlobalVarForMemoryPack : Beyond_Gameplay_A
         }
     }
     
-    public class Beyond_Gameplay_GetClientGlobalVarFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.GetClientGlobalVar>
+    public class Beyond_Gameplay_GetClientGlobalVarFormatter : global::MemoryPackFormatter<Beyond.Gameplay.GetClientGlobalVar>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.GetClientGlobalVar value)
         {
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_GetClientGlobalVarForMemoryPack : Beyond_Gameplay_A
     /// above.
     /// </summary>
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_GetClientGlobalVarForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_GetClientGlobalVarForMemoryPack>
+    private sealed class Beyond_Gameplay_GetClientGlobalVarForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_GetClientGlobalVarForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_GetClientGlobalVarForMemoryPack value)

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_GetServerGlobalVarForMemoryPack : Beyond_Gameplay_A
         }
     }
     
-    public class Beyond_Gameplay_GetServerGlobalVarFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.GetServerGlobalVar>
+    public class Beyond_Gameplay_GetServerGlobalVarFormatter : global::MemoryPackFormatter<Beyond.Gameplay.GetServerGlobalVar>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.GetServerGlobalVar value)
         {
@@ -105,7 +105,7 @@ public class Beyond_Gameplay_GetServerGlobalVarForMemoryPack : Beyond_Gameplay_A
     /// above.
     /// </summary>
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_GetServerGlobalVarForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_GetServerGlobalVarForMemoryPack>
+    private sealed class Beyond_Gameplay_GetServerGlobalVarForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_GetServerGlobalVarForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_GetServerGlobalVarForMemoryPack value)

@@ -7,7 +7,7 @@ using Beyond.Gameplay;
 #pragma warning disable
 #nullable enable
 
-public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.LevelDataBlackBoxBluePrint __instance;
     private static bool s_init;
@@ -76,7 +76,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.Me
     {
     }
 
-    public class Beyond_Gameplay_LevelDataBlackBoxBluePrintFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxBluePrint>
+    public class Beyond_Gameplay_LevelDataBlackBoxBluePrintFormatter : global::MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxBluePrint>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackBoxBluePrint value)
         {
@@ -85,7 +85,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.Me
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack>
+        global::MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack value)

@@ -2,7 +2,7 @@ using System;
 using MemoryPack;
 using Beyond.Gameplay;
 
-public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	/// <summary>
 	/// The static constructor is empty, so loading the type registers nothing; registration happens
@@ -131,7 +131,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemory
 	}
 
 	private static bool s_init = false;
-	public class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxCompleteCondition>
+	public class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxCompleteCondition>
 	{
 	}
 }

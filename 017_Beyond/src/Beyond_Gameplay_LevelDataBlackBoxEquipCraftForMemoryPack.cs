@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using MemoryPack;
 using Beyond.Gameplay;
 
-public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack()
 	{
@@ -102,7 +102,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : 
 	}
 
 	private static bool s_init = false;
-	public class Beyond_Gameplay_LevelDataBlackBoxEquipCraftFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxEquipCraft>
+	public class Beyond_Gameplay_LevelDataBlackBoxEquipCraftFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxEquipCraft>
 	{
 	}
 }

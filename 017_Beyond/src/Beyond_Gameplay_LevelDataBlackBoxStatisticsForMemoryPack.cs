@@ -7,7 +7,7 @@ using Beyond.Gameplay;
 #pragma warning disable
 #nullable enable
 
-public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.LevelDataBlackBoxStatistics __instance;
     private static bool s_init;
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.M
     {
     }
 
-    public class Beyond_Gameplay_LevelDataBlackBoxStatisticsFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxStatistics>
+    public class Beyond_Gameplay_LevelDataBlackBoxStatisticsFormatter : global::MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxStatistics>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackBoxStatistics value)
         {
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.M
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack>
+        global::MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack value)

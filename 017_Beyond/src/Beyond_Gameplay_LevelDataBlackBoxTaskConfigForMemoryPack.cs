@@ -2,7 +2,7 @@ using System;
 using MemoryPack;
 using Beyond.Gameplay;
 
-public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack()
 	{
@@ -111,7 +111,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	}
 
 	private static bool s_init = false;
-	public class Beyond_Gameplay_LevelDataBlackBoxTaskConfigFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig>
+	public class Beyond_Gameplay_LevelDataBlackBoxTaskConfigFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig>
 	{
 	}
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using MemoryPack;
 using Beyond.Gameplay;
 
-public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack()
 	{
@@ -114,7 +114,7 @@ public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack :
 	}
 
 	private static bool s_init = false;
-	public class Beyond_Gameplay_LevelDataBlackboxDiscardItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackboxDiscardItem>
+	public class Beyond_Gameplay_LevelDataBlackboxDiscardItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackboxDiscardItem>
 	{
 	}
 }

@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// Wraps an existing ConditionData so MemoryPack can fill it in place; the write-only properties
 /// let the reader assign fields straight onto the wrapped object.
 /// </summary>
-public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.LevelFunctionAreaData.ConditionData __instance;
 

@@ -6,7 +6,7 @@ using MemoryPack.Internal;
 /// Adapter for RadioTriggerZoneData; the three mission-id strings, prtsId and radioId are assigned
 /// as read, including null.
 /// </summary>
-public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_RadioTriggerZoneDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.LevelFunctionAreaData.RadioTriggerZoneData __instance;
 

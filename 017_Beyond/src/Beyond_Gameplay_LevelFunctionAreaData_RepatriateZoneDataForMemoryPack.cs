@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Adapter for RepatriateZoneData; __instance must be non-null before any setter runs.
 /// </summary>
-public class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelFunctionAreaData_RepatriateZoneDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.LevelFunctionAreaData.RepatriateZoneData __instance;
 

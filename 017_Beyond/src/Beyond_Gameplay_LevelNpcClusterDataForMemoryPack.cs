@@ -110,7 +110,7 @@ partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
 
 public partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
 {
-    public class Beyond_Gameplay_LevelNpcClusterDataFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.LevelNpcClusterData>
+    public class Beyond_Gameplay_LevelNpcClusterDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.LevelNpcClusterData>
     {
         /// <summary>
         /// The stream layout is the cluster id followed by the npc list, read in that fixed order.
@@ -146,7 +146,7 @@ partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
     /// This formatter is not registered by RegisterFormatter above.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_LevelNpcClusterDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_LevelNpcClusterDataForMemoryPack>
+    private sealed class Beyond_Gameplay_LevelNpcClusterDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_LevelNpcClusterDataForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelNpcClusterDataForMemoryPack value)

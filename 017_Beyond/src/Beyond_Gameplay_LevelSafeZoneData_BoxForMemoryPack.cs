@@ -4,7 +4,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Wrapper that fills a LevelSafeZoneData.Box from serialized center, extents and rotation vectors.
 /// </summary>
-public class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.LevelSafeZoneData.Box __instance;
 	private static bool s_init;
@@ -113,7 +113,7 @@ public class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack : global::Beyond
 	{
 		RegisterFormatter();
 	}
-	public class Beyond_Gameplay_LevelSafeZoneData_BoxFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelSafeZoneData.Box>
+	public class Beyond_Gameplay_LevelSafeZoneData_BoxFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelSafeZoneData.Box>
 	{
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelSafeZoneData.Box value)
 		{
@@ -130,7 +130,7 @@ public class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack : global::Beyond
 		}
 	}
 	[Preserve]
-	private sealed class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack>
+	private sealed class Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack>
 	{
 		[Preserve]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelSafeZoneData_BoxForMemoryPack value)

@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// Wrapper that MemoryPack fills in place of ListContainsCameraPosePtr; it owns the real action,
 /// and GetValue hands that action out once the wrapper's members are set.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListContainsCameraPosePtr __realInstance = null;
     private static bool s_init;

@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// Wrapper that MemoryPack fills in place of ListContainsWaterVolumePtr; it owns the real action,
 /// and GetValue hands that action out once the members are set.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListContainsWaterVolumePtr __realInstance = null;
     private static bool s_init;

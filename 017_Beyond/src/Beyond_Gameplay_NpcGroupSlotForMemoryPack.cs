@@ -10,7 +10,7 @@ using UnityEngine;
 /// Wraps an existing NpcGroupSlot so MemoryPack can fill its fields in place; the wrapper never
 /// creates the slot, so InitInstance must run before Deserialize.
 /// </summary>
-public class Beyond_Gameplay_NpcGroupSlotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_NpcGroupSlotForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_NpcGroupSlotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_NpcGroupSlotForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.NpcGroupSlot __instance;
     private static bool s_init;
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_NpcGroupSlotForMemoryPack : Beyond.MemoryPack.IMemo
     /// Same read order and limits as the static Deserialize, but it works on the slot directly, so
     /// it needs no wrapper.
     /// </summary>
-    public class Beyond_Gameplay_NpcGroupSlotFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.NpcGroupSlot>
+    public class Beyond_Gameplay_NpcGroupSlotFormatter : global::MemoryPackFormatter<Beyond.Gameplay.NpcGroupSlot>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.NpcGroupSlot value)
         {
@@ -158,7 +158,7 @@ public class Beyond_Gameplay_NpcGroupSlotForMemoryPack : Beyond.MemoryPack.IMemo
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_NpcGroupSlotForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_NpcGroupSlotForMemoryPack>
+    private sealed class Beyond_Gameplay_NpcGroupSlotForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_NpcGroupSlotForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_NpcGroupSlotForMemoryPack value)

@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wrapper for PredefinedParam in which each property routes a deserialized value into the matching
 /// component slot of the wrapped instance.
 /// </summary>
-public class Beyond_Gameplay_PredefinedParamForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_PredefinedParamForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_PredefinedParamForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_PredefinedParamForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private global::Beyond.Gameplay.PredefinedParam __instance;
 	private static bool s_init;
@@ -223,7 +223,7 @@ public class Beyond_Gameplay_PredefinedParamForMemoryPack : global::Beyond.Memor
 	{
 		RegisterFormatter();
 	}
-	public class Beyond_Gameplay_PredefinedParamFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.PredefinedParam>
+	public class Beyond_Gameplay_PredefinedParamFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.PredefinedParam>
 	{
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.PredefinedParam value)
 		{
@@ -241,7 +241,7 @@ public class Beyond_Gameplay_PredefinedParamForMemoryPack : global::Beyond.Memor
 		}
 	}
 	[Preserve]
-	private sealed class Beyond_Gameplay_PredefinedParamForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_PredefinedParamForMemoryPack>
+	private sealed class Beyond_Gameplay_PredefinedParamForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_PredefinedParamForMemoryPack>
 	{
 		[Preserve]
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_PredefinedParamForMemoryPack value)

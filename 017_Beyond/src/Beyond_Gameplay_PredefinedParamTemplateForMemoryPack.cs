@@ -7,7 +7,7 @@ using Beyond.Gameplay;
 #pragma warning disable
 #nullable enable
 
-public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_PredefinedParamTemplateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_PredefinedParamTemplateForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.PredefinedParamTemplate __instance;
     private static bool s_init;
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.Memor
     {
     }
 
-    public class Beyond_Gameplay_PredefinedParamTemplateFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.PredefinedParamTemplate>
+    public class Beyond_Gameplay_PredefinedParamTemplateFormatter : global::MemoryPackFormatter<Beyond.Gameplay.PredefinedParamTemplate>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.PredefinedParamTemplate value)
         {
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.Memor
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_PredefinedParamTemplateForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_PredefinedParamTemplateForMemoryPack>
+        global::MemoryPackFormatter<Beyond_Gameplay_PredefinedParamTemplateForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_PredefinedParamTemplateForMemoryPack value)

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 /// <summary>
 /// Wraps one SpawnerBlackboardKVPair record, a key paired with either a string or a float value.
 /// </summary>
-public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.SpawnerBlackboardKVPair __instance;
     protected Beyond.Gameplay.SpawnerBlackboardKVPair ___instance
@@ -47,7 +47,7 @@ public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.Memor
     /// Preserve keeps this formatter from being stripped under IL2CPP.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack>
+    sealed class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack value)
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.Memor
     /// Formatter for the SpawnerBlackboardKVPair type itself, as opposed to the wrapper formatter
     /// above.
     /// </summary>
-    public class Beyond_Gameplay_SpawnerBlackboardKVPairFormatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.SpawnerBlackboardKVPair>
+    public class Beyond_Gameplay_SpawnerBlackboardKVPairFormatter : global::MemoryPackFormatter<Beyond.Gameplay.SpawnerBlackboardKVPair>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerBlackboardKVPair value)
         {

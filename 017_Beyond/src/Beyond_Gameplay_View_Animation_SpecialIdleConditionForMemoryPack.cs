@@ -72,7 +72,7 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
     public static void RegisterFormatter() => RegisterFormat();
 
     public class Beyond_Gameplay_View_Animation_SpecialIdleConditionFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.Animation.SpecialIdleCondition>
+        : global::MemoryPackFormatter<Beyond.Gameplay.View.Animation.SpecialIdleCondition>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.View.Animation.SpecialIdleCondition value)
@@ -83,7 +83,7 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
     [global::MemoryPack.Internal.Preserve]
     private sealed class
         Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPackFormatter
-            : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack>
+            : global::MemoryPackFormatter<Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its union tag. Adding a condition type requires

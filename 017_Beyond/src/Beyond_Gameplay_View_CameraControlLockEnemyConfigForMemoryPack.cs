@@ -21,7 +21,7 @@ using Cinemachine;
 /// </summary>
 public class Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack : Beyond_Gameplay_View_CameraControlLockAimConfigForMemoryPack,
     IMemoryPackDeSerializeWrapper,
-    MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack>,
     MemoryPack.IMemoryPackFormatterRegister
 {
     

@@ -21,7 +21,7 @@ using Cinemachine;
 /// </summary>
 public class Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack : Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack,
     IMemoryPackDeSerializeWrapper,
-    MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack>,
     MemoryPack.IMemoryPackFormatterRegister
 {
     

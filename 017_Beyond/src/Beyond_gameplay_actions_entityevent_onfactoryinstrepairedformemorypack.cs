@@ -19,7 +19,7 @@ using uint32_t = System.UInt32;
 using uint64_t = System.UInt64;
 using uint8_t = System.Byte;
 // Token: 0x020029ED RID: 10733
-public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	// Token: 0x17002BA3 RID: 11171
 	// (set) Token: 0x0600EF3B RID: 61243 RVA: 0x0988F3F0 File Offset: 0x0988DDF0
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryP
 	private static bool s_init;
 
 	// Token: 0x020029EE RID: 10734
-	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired>
 	{
 		// Token: 0x0600EF42 RID: 61250 RVA: 0x09890780 File Offset: 0x0988F180
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstRepaired value)
@@ -176,7 +176,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryP
 
 	// Token: 0x020029EF RID: 10735
 	[global::MemoryPack.Internal.Preserve]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstRepairedForMemoryPack>
 	{
 		// Token: 0x0600EF44 RID: 61252 RVA: 0x09890A10 File Offset: 0x0988F410
 		[global::MemoryPack.Internal.Preserve]

@@ -19,7 +19,7 @@ using uint32_t = System.UInt32;
 using uint64_t = System.UInt64;
 using uint8_t = System.Byte;
 // Token: 0x020029F0 RID: 10736
-public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	// Token: 0x17002BA5 RID: 11173
 	// (set) Token: 0x0600EF4B RID: 61259 RVA: 0x09890C60 File Offset: 0x0988F660
@@ -155,7 +155,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack
 	private static bool s_init;
 
 	// Token: 0x020029F1 RID: 10737
-	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup>
 	{
 		// Token: 0x0600EF54 RID: 61268 RVA: 0x09892290 File Offset: 0x0988FC90
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstSetup value)
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack
 
 	// Token: 0x020029F2 RID: 10738
 	[global::MemoryPack.Internal.Preserve]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstSetupForMemoryPack>
 	{
 		// Token: 0x0600EF56 RID: 61270 RVA: 0x09892520 File Offset: 0x0988FF20
 		[global::MemoryPack.Internal.Preserve]

@@ -19,7 +19,7 @@ using uint32_t = System.UInt32;
 using uint64_t = System.UInt64;
 using uint8_t = System.Byte;
 // Token: 0x020029F3 RID: 10739
-public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	// Token: 0x17002BA9 RID: 11177
 	// (set) Token: 0x0600EF5D RID: 61277 RVA: 0x09892770 File Offset: 0x09891170
@@ -153,7 +153,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMem
 	private static bool s_init;
 
 	// Token: 0x020029F4 RID: 10740
-	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged>
 	{
 		// Token: 0x0600EF66 RID: 61286 RVA: 0x09893D80 File Offset: 0x09892780
 		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnFactoryInstStateChanged value)
@@ -192,7 +192,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMem
 
 	// Token: 0x020029F5 RID: 10741
 	[global::MemoryPack.Internal.Preserve]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_EntityEvent_OnFactoryInstStateChangedForMemoryPack>
 	{
 		// Token: 0x0600EF68 RID: 61288 RVA: 0x09894010 File Offset: 0x09892A10
 		[global::MemoryPack.Internal.Preserve]

@@ -22,7 +22,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
 :
     global::Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -223,7 +223,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A50")]
     public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.BroadcastAlertToCharactersAction.BroadcastAlertToCharactersActionData>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Core.BroadcastAlertToCharactersAction.BroadcastAlertToCharactersActionData>
     {
     }
 
@@ -235,7 +235,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A51")]
     sealed class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPackFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAlertToCharactersActionDataForMemoryPack>
     {
     }
 

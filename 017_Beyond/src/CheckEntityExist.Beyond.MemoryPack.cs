@@ -11,7 +11,7 @@ using global::UnityEngine;
 #pragma warning disable CS0612
 #pragma warning disable CS1591
 
-public partial class Beyond_Gameplay_CheckEntityExistForMemoryPack : global::Beyond_Gameplay_GameConditionClientForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_CheckEntityExistForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_CheckEntityExistForMemoryPack : global::Beyond_Gameplay_GameConditionClientForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_CheckEntityExistForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Static initializer runs Init once per type, so the wrapper formatter is registered before

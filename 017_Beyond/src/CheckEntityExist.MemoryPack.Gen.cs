@@ -8,7 +8,7 @@ using global::MemoryPack.Internal;
 
 partial class Beyond_Gameplay_CheckEntityExistForMemoryPack
 {
-    public partial class Beyond_Gameplay_CheckEntityExistFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.CheckEntityExist>
+    public partial class Beyond_Gameplay_CheckEntityExistFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.CheckEntityExist>
     {
     }
 
@@ -17,7 +17,7 @@ partial class Beyond_Gameplay_CheckEntityExistForMemoryPack
     /// the work is passed to the wrapper's static Deserialize.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckEntityExistForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_CheckEntityExistForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckEntityExistForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_CheckEntityExistForMemoryPack>
     {
         /// <summary>
         /// Preserve keeps this override from being stripped under IL2CPP, where nothing else may

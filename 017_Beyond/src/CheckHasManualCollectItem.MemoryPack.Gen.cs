@@ -8,7 +8,7 @@ using global::MemoryPack.Internal;
 
 partial class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack
 {
-    public partial class Beyond_Gameplay_CheckHasManualCollectItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.CheckHasManualCollectItem>
+    public partial class Beyond_Gameplay_CheckHasManualCollectItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.CheckHasManualCollectItem>
     {
     }
 
@@ -17,7 +17,7 @@ partial class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack
     /// Deserialize.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack>
     {
         /// <summary>
         /// Preserve keeps this override through IL2CPP stripping.

@@ -8,7 +8,7 @@ using global::MemoryPack.Internal;
 
 partial class Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack
 {
-    public partial class Beyond_Gameplay_CheckInCharInfoUpgradePanelFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.CheckInCharInfoUpgradePanel>
+    public partial class Beyond_Gameplay_CheckInCharInfoUpgradePanelFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.CheckInCharInfoUpgradePanel>
     {
     }
 
@@ -16,7 +16,7 @@ partial class Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack
     /// Registered for the wrapper type and hands work to the wrapper's static Deserialize.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack>
     {
         /// <summary>
         /// Preserve keeps this override through IL2CPP stripping.

@@ -8,7 +8,7 @@ using global::MemoryPack.Internal;
 
 partial class Beyond_Gameplay_CheckInRangeForMemoryPack
 {
-    public partial class Beyond_Gameplay_CheckInRangeFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.CheckInRange>
+    public partial class Beyond_Gameplay_CheckInRangeFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.CheckInRange>
     {
     }
 
@@ -16,7 +16,7 @@ partial class Beyond_Gameplay_CheckInRangeForMemoryPack
     /// Registered for the wrapper type; deserialization goes to the wrapper's static Deserialize.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckInRangeForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_CheckInRangeForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckInRangeForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_CheckInRangeForMemoryPack>
     {
         /// <summary>
         /// Preserve keeps this override through IL2CPP stripping.

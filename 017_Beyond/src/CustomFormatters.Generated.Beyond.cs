@@ -1,4 +1,4 @@
-public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Simple2DBVHTreeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Simple2DBVHTreeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     protected global::Beyond.Simple2DBVHTree ___instance { get => this.__instance; set => this.__instance = value; }
 
@@ -57,7 +57,7 @@ public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMe
         return true;
     }
 
-    public class Beyond_Simple2DBVHTreeFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Simple2DBVHTree>
+    public class Beyond_Simple2DBVHTreeFormatter : global::MemoryPackFormatter<global::Beyond.Simple2DBVHTree>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Simple2DBVHTree? value)
         {
@@ -95,7 +95,7 @@ public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMe
     }
 
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Simple2DBVHTreeForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Simple2DBVHTreeForMemoryPack>
+    sealed class Beyond_Simple2DBVHTreeForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Simple2DBVHTreeForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Simple2DBVHTreeForMemoryPack? value)
@@ -108,7 +108,7 @@ public class Beyond_Simple2DBVHTreeForMemoryPack : global::Beyond.MemoryPack.IMe
     }
 }
 
-public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     protected global::Beyond.Gameplay.LevelFactoryRegionAreaSingleLevel ___instance { get => this.__instance; set => this.__instance = value; }
 
@@ -159,7 +159,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : gl
         return true;
     }
 
-    public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelFactoryRegionAreaSingleLevel>
+    public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelFactoryRegionAreaSingleLevel>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionAreaSingleLevel? value)
         {
@@ -202,7 +202,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack>
+    sealed class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack? value)
@@ -213,7 +213,7 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaSingleLevelForMemoryPack : gl
     }
 }
 
-public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     protected global::Beyond.Gameplay.LevelFactoryRegionBuildableRangeMaskEntry ___instance { get => this.__instance; set => this.__instance = value; }
 
@@ -265,7 +265,7 @@ public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryP
         return true;
     }
 
-    public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelFactoryRegionBuildableRangeMaskEntry>
+    public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelFactoryRegionBuildableRangeMaskEntry>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionBuildableRangeMaskEntry? value)
         {
@@ -300,7 +300,7 @@ public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack>
+    sealed class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryPack? value)
@@ -311,7 +311,7 @@ public class Beyond_Gameplay_LevelFactoryRegionBuildableRangeMaskEntryForMemoryP
     }
 }
 
-public class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     protected global::Beyond.Gameplay.InventorySystem.ItemBundle ___instance { get => this.__instance; set => this.__instance = value; }
 
@@ -371,7 +371,7 @@ public class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack : global::B
         return true;
     }
 
-    public class Beyond_Gameplay_InventorySystem_ItemBundleFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.InventorySystem.ItemBundle>
+    public class Beyond_Gameplay_InventorySystem_ItemBundleFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.InventorySystem.ItemBundle>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InventorySystem.ItemBundle? value)
         {
@@ -412,7 +412,7 @@ public class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack : global::B
     }
 
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack>
+    sealed class Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_InventorySystem_ItemBundleForMemoryPack? value)

@@ -89,7 +89,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : g
     }
     // Adapter that lets MemoryPack read a PureGetter<ulong> directly. It reads the wrapper through
     // the union formatter, then unwraps it.
-    public class Beyond_Gameplay_Actions_PureGetter_ulong_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<ulong>>
+    public class Beyond_Gameplay_Actions_PureGetter_ulong_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<ulong>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<ulong> value)
         {
@@ -105,7 +105,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : g
     // Preserve keeps the formatter from being stripped in an IL2CPP build, where it is only
     // reached through reflection-free registration.
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its wire tag. ReadUnionTagUnsafe needs this map.
@@ -227,7 +227,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : g
     }
 }
 
-public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_EntityToUlongForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_EntityToUlongForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped EntityToUlong. It stays null until InitInstance(instance) attaches one.
@@ -300,7 +300,7 @@ public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond
     /// <summary>
     /// Adapter for reading EntityToUlong directly. A null object in the stream yields null.
     /// </summary>
-    public class Beyond_Gameplay_EntityToUlongFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.EntityToUlong>
+    public class Beyond_Gameplay_EntityToUlongFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.EntityToUlong>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.EntityToUlong value)
         {
@@ -310,7 +310,7 @@ public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_EntityToUlongForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>
+    sealed class Beyond_Gameplay_EntityToUlongForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_EntityToUlongForMemoryPack? value)

@@ -12,7 +12,7 @@ using global::System.Buffers;
 #pragma warning disable CS0169
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming
-public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -116,12 +116,12 @@ public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPac
         }
     }
 
-    public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishCameraWorldEffect>
+    public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishCameraWorldEffect>
     {
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack>
     {
     }
 

@@ -12,7 +12,7 @@ using global::System.Buffers;
 #pragma warning disable CS0169
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming
-public partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FinishEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FinishEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -107,12 +107,12 @@ public partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPack : global:
         }
     }
 
-    public partial class Beyond_Gameplay_Actions_FinishEffectFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishEffect>
+    public partial class Beyond_Gameplay_Actions_FinishEffectFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishEffect>
     {
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishEffectForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishEffectForMemoryPack>
     {
     }
 

@@ -12,7 +12,7 @@ using global::System.Buffers;
 #pragma warning disable CS0169
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming
-public partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -116,12 +116,12 @@ public partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack : gl
         }
     }
 
-    public partial class Beyond_Gameplay_Actions_FinishSceneEffectFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishSceneEffect>
+    public partial class Beyond_Gameplay_Actions_FinishSceneEffectFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FinishSceneEffect>
     {
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack>
     {
     }
 

@@ -7,7 +7,7 @@ using Beyond.MemoryPack;
 /// Wraps a Param holding a list of unsigned 64-bit values so it can be read back through
 /// MemoryPack; its fields are filled through write-only setters.
 /// </summary>
-public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_ulong__ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_ulong__ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_ulong__ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_ulong__ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Running registration here means the wrapper's formatter is registered before any static

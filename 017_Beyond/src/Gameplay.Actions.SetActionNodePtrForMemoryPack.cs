@@ -7,7 +7,7 @@ using MemoryPack;
 public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>

@@ -7,7 +7,7 @@ using MemoryPack;
 public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     Beyond_Gameplay_Actions_Set_Beyond_LangKey_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetLangKeyForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_SetLangKeyForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>

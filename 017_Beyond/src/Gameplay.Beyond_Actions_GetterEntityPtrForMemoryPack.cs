@@ -124,7 +124,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Entity
 /// <summary>
 /// Supported: <see cref="GetterEntityPtr"/>
 /// </summary>
-public class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack : Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack : Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {		
 	private Beyond.Gameplay.Actions.GetterEntityPtr __realInstance;
 	/// <summary>

@@ -124,7 +124,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Script
 /// <summary>
 /// Supported: <see cref="GetterScriptTaskPtr"/>
 /// </summary>
-public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {		
 	private Beyond.Gameplay.Actions.GetterScriptTaskPtr __realInstance;
 	/// <summary>

@@ -11,7 +11,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_CastDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_CastDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_CastDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_CastDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.CastData __instance = null;
@@ -140,7 +140,7 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_CastDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.CastData>
+		public class Beyond_Gameplay_Core_CastDataFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.CastData>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.CastData value)
 			{
@@ -266,7 +266,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_CastDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_CastDataForMemoryPack>
+		sealed class Beyond_Gameplay_Core_CastDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_CastDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
@@ -288,7 +288,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_SequenceActionDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_SequenceActionDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.SequenceActionData __instance = null;
@@ -369,7 +369,7 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_SequenceActionDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.SequenceActionData>
+		public class Beyond_Gameplay_Core_SequenceActionDataFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.SequenceActionData>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SequenceActionData value)
 			{
@@ -456,7 +456,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_SequenceActionDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack>
+		sealed class Beyond_Gameplay_Core_SequenceActionDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
@@ -478,7 +478,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_GameplayTagListForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_GameplayTagListForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_GameplayTagListForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_GameplayTagListForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.GameplayTagList __instance = null;
@@ -546,7 +546,7 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_GameplayTagListFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.GameplayTagList>
+		public class Beyond_Gameplay_Core_GameplayTagListFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.GameplayTagList>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.GameplayTagList value)
 			{
@@ -629,7 +629,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_GameplayTagListForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagListForMemoryPack>
+		sealed class Beyond_Gameplay_Core_GameplayTagListForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagListForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
@@ -651,7 +651,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_BuffIdForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_BuffIdForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_BuffIdForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_BuffIdForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.BuffId __instance = null;
@@ -720,7 +720,7 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_BuffIdFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.BuffId>
+		public class Beyond_Gameplay_Core_BuffIdFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.BuffId>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BuffId value)
 			{
@@ -806,7 +806,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_BuffIdForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_BuffIdForMemoryPack>
+		sealed class Beyond_Gameplay_Core_BuffIdForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_BuffIdForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)

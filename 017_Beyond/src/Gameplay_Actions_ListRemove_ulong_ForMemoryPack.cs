@@ -132,7 +132,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemove_ulong_ForMemoryPack : B
 }
 
 [Preserve]
-public class Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack : Beyond_Gameplay_Actions_ListRemove_ulong_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack : Beyond_Gameplay_Actions_ListRemove_ulong_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     public new static bool EmptyInit()

@@ -11,7 +11,7 @@ using System.Buffers;
 #pragma warning disable CS8652 // Internal Experimental
 #pragma warning disable CS1591
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack>
     {
     /// <summary>
     /// Set by the first Init call so later calls return false and skip the base-class Init.
@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack>
     {
     static bool s_init;
 
@@ -221,7 +221,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack>
     {
     static bool s_init;
 
@@ -298,7 +298,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack>
     {
     static bool s_init;
 

@@ -102,7 +102,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMem
     }
 }
 
-public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListContains_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListContainsLangKey __realInstance;
 
@@ -263,7 +263,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actio
     }
 }
 
-public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : global::Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : global::Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListContainsActionNodePtr __realInstance;
 

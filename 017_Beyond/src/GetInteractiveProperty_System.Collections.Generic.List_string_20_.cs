@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     /// here because they are reached only through registration, not by direct calls.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack value)
@@ -108,7 +108,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         {
         }
     }
-    public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>>>
+    public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>>>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>> value)
         {

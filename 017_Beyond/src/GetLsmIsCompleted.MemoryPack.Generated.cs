@@ -32,7 +32,7 @@ using global::MemoryPack.Internal;
     /// Wraps a GetLsmIsCompleted so MemoryPack can rebuild it from saved bytes; the real object
     /// lives in __realInstance and this class only routes reads into it.
     /// </summary>
-    public class Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
 		/// real instance is <see cref="global::Beyond.Gameplay.Actions.GetLsmIsCompleted"/>
@@ -112,7 +112,7 @@ using global::MemoryPack.Internal;
 		/// Lets MemoryPack read a plain GetLsmIsCompleted: an existing value is wrapped so it is
 		/// filled in place, and a null result from the stream leaves value null.
 		/// </summary>
-		public class Beyond_Gameplay_Actions_GetLsmIsCompletedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsCompleted>
+		public class Beyond_Gameplay_Actions_GetLsmIsCompletedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsCompleted>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLsmIsCompleted? value)
 			{
@@ -128,7 +128,7 @@ using global::MemoryPack.Internal;
 		}
 	    
 	    [global::MemoryPack.Internal.PreserveAttribute]
-        private sealed class Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsCompletedForMemoryPack? value)

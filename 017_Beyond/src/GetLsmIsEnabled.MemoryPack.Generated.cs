@@ -32,7 +32,7 @@ using global::MemoryPack.Internal;
     /// Wraps a GetLsmIsEnabled so MemoryPack can rebuild it from saved bytes; the real object lives
     /// in __realInstance and this class only routes reads into it.
     /// </summary>
-    public class Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
 		/// real instance is <see cref="global::Beyond.Gameplay.Actions.GetLsmIsEnabled"/>
@@ -108,7 +108,7 @@ using global::MemoryPack.Internal;
 		/// Lets MemoryPack read a plain GetLsmIsEnabled: an existing value is wrapped so it is
 		/// filled in place, and a null result from the stream leaves value null.
 		/// </summary>
-		public class Beyond_Gameplay_Actions_GetLsmIsEnabledFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsEnabled>
+		public class Beyond_Gameplay_Actions_GetLsmIsEnabledFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLsmIsEnabled>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLsmIsEnabled? value)
 			{
@@ -124,7 +124,7 @@ using global::MemoryPack.Internal;
 		}
 	    
 	    [global::MemoryPack.Internal.PreserveAttribute]
-        private sealed class Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLsmIsEnabledForMemoryPack? value)

@@ -32,7 +32,7 @@ using global::MemoryPack.Internal;
     /// Wraps a GetScriptTaskIsCompleted so MemoryPack can rebuild it from saved bytes; the real
     /// object lives in __realInstance and this class only routes reads into it.
     /// </summary>
-    public class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
 		/// real instance is <see cref="global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted"/>
@@ -108,7 +108,7 @@ using global::MemoryPack.Internal;
 		/// Lets MemoryPack read a plain GetScriptTaskIsCompleted: an existing value is wrapped so
 		/// it is filled in place, and a null result from the stream leaves value null.
 		/// </summary>
-		public class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted>
+		public class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted>
 		{
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetScriptTaskIsCompleted? value)
 			{
@@ -124,7 +124,7 @@ using global::MemoryPack.Internal;
 		}
 	    
 	    [global::MemoryPack.Internal.PreserveAttribute]
-        private sealed class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
             public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetScriptTaskIsCompletedForMemoryPack? value)

@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Deserialization-only wrapper for InteractiveCastSkill, with one positional stream field, entity.
 /// </summary>
-public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.InteractiveCastSkill __realInstance;
 
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
         }
     }
 
-    public class Beyond_Gameplay_Actions_InteractiveCastSkillFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveCastSkill>
+    public class Beyond_Gameplay_Actions_InteractiveCastSkillFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveCastSkill>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveCastSkill value)
         {
@@ -147,7 +147,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Deserialization-only wrapper for InteractiveSetVisible, with stream fields _entity at position 0
 /// and _value at position 1.
 /// </summary>
-public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.InteractiveSetVisible __realInstance;
 
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global
         }
     }
 
-    public class Beyond_Gameplay_Actions_InteractiveSetVisibleFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveSetVisible>
+    public class Beyond_Gameplay_Actions_InteractiveSetVisibleFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveSetVisible>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveSetVisible value)
         {
@@ -164,7 +164,7 @@ public class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack : global
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveSetVisibleForMemoryPack value)

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Deserialization-only wrapper for IsInteractiveHideInDialog, with one positional stream field,
 /// _target.
 /// </summary>
-public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog __realInstance;
 
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : gl
         }
     }
 
-    public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog>
+    public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsInteractiveHideInDialog value)
         {
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack : gl
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_IsInteractiveHideInDialogForMemoryPack value)

@@ -264,7 +264,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Buf
 /// </summary>
 
 
-public class Beyond_Gameplay_Actions_ListClearBuffForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearBuffForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearBuffForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearBuffForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the parent's __realInstance of the same name. Each level of the hierarchy
@@ -372,7 +372,7 @@ public class Beyond_Gameplay_Actions_ListClearBuffForMemoryPack : Beyond_Gamepla
     }
 }
 
-public class Beyond_Gameplay_Actions_ListClearIntForMemoryPack : Beyond_Gameplay_Actions_ListClear_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearIntForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearIntForMemoryPack : Beyond_Gameplay_Actions_ListClear_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearIntForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the parent's __realInstance of the same name. Each level of the hierarchy

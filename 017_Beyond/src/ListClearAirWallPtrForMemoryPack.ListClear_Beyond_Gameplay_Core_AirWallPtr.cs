@@ -121,7 +121,7 @@ using Bounds = UnityEngine.Bounds;
             if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter>()) MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter());
         }
             
-        public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr>>
+        public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr>>
         {
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.AirWallPtr> value)
              {
@@ -132,7 +132,7 @@ using Bounds = UnityEngine.Bounds;
              }
         }
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
         {
             /// <summary>
             /// Type-to-tag map. It must be kept in step with the MemoryPackUnion attributes when

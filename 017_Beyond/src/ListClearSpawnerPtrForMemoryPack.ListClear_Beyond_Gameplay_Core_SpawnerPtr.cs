@@ -125,7 +125,7 @@ using Bounds = UnityEngine.Bounds;
             if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPackFormatter>()) MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPackFormatter());
         }
             
-        public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr>>
+        public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr>>
         {
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr> value)
              {
@@ -137,7 +137,7 @@ using Bounds = UnityEngine.Bounds;
              }
         }
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack>
         {
             /// <summary>
             /// Maps each concrete wrapper type to its union tag. A new subtype needs an entry here

@@ -7,7 +7,7 @@ using UnityEngine;
 /// Wrapper that rebuilds a ListRemoveAtBuff action; the rebuilt action is held privately and handed
 /// out through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     [MemoryPack.Internal.Preserve]

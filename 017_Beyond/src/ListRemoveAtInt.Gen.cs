@@ -7,7 +7,7 @@ using UnityEngine;
 /// Wrapper that rebuilds a ListRemoveAtInt action; GetValue returns the action built by the last
 /// Deserialize or InitInstance.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     [MemoryPack.Internal.Preserve]

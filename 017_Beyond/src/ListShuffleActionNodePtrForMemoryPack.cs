@@ -14,7 +14,7 @@ using UnityEngine;
 /// the list member into it.
 /// </summary>
 public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
-: global::Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+: global::Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr __realInstance;
     private static bool s_init;

@@ -13,7 +13,7 @@ using UnityEngine;
 /// Wraps a ListShuffleLangKey node so MemoryPack can fill it. Fields read from the stream are
 /// written through the base class setters into the wrapped node, and GetValue hands that node back.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListShuffle_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListShuffleLangKey __realInstance;
     private static bool s_init;

@@ -62,7 +62,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
     public static void RegisterFormatter()
     {
     }
-    public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr>>{
+    public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter:global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr>>{
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
     // A null target is left untouched and nothing is consumed from the reader.
@@ -110,7 +110,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
 }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>{
+    sealed class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter:global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>{
         /// <summary>
         /// These tags must match the MemoryPackUnion attributes on this class; the stored tag is
         /// checked against this map.
@@ -134,7 +134,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
 }
     }
 }
-public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack,global::MemoryPack.IMemoryPackFormatterRegister,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack>,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper{
+public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack,global::MemoryPack.IMemoryPackFormatterRegister,global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack>,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper{
     private global::Beyond.Gameplay.Actions.ListMakeEntityPtr __realInstance;
     private static bool s_init;
     protected global::Beyond.Gameplay.Actions.ListMakeEntityPtr __instance
@@ -183,7 +183,7 @@ public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyo
     {
     throw new global::System.Exception("Hotfix Disable");
 }
-    public class Beyond_Gameplay_Actions_ListMakeEntityPtrFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeEntityPtr>{
+    public class Beyond_Gameplay_Actions_ListMakeEntityPtrFormatter:global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeEntityPtr>{
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListMakeEntityPtr value)
         {
     // A fresh wrapper is built per call around the caller's object. value is reassigned from
@@ -196,7 +196,7 @@ public class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack:global::Beyo
 }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack>{
+    sealed class Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPackFormatter:global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack>{
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack value)
         {
@@ -257,7 +257,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
     public static void RegisterFormatter()
     {
     }
-    public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_Formatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr>>{
+    public class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_Formatter:global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr>>{
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.MakeList<global::Beyond.Gameplay.Core.EntityPtr> value)
         {
     // Same in-place rules as the ScriptTaskPtr formatter. A null target and a missing header both
@@ -294,7 +294,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
 }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>{
+    sealed class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter:global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>{
         /// <summary>
         /// The tags must agree with the MemoryPackUnion attributes on the enclosing class.
         /// </summary>
@@ -316,7 +316,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
 }
     }
 }
-public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack,global::MemoryPack.IMemoryPackFormatterRegister,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack>,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper{
+public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack,global::MemoryPack.IMemoryPackFormatterRegister,global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack>,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper{
     private global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr __realInstance;
     private static bool s_init;
     protected global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr __instance
@@ -365,7 +365,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global
     {
     throw new global::System.Exception("Hotfix Disable");
 }
-    public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr>{
+    public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrFormatter:global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr>{
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListMakeScriptEntityPtr value)
         {
     // The wrapper only carries the caller's instance in and back out. The static Deserialize it
@@ -377,7 +377,7 @@ public class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack:global
 }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPackFormatter:global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack>{
+    sealed class Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPackFormatter:global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack>{
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack value)
         {

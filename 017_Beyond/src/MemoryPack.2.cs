@@ -157,7 +157,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_UnityEngine_Vector3_
     }
 }
 
-public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack : global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack : global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public Beyond_Gameplay_Actions_ListGetLengthGameplayTagForMemoryPack()
     {
@@ -449,7 +449,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
     }
 }
 
-public class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack : global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack : global::Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public static void RegisterFormat()
     {

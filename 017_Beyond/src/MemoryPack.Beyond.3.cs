@@ -5,7 +5,7 @@ using UnityEngine;
 using Beyond;
 using MemoryPack;
 
-public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.MeshAdjustComponentData __realInstance = default;
     /// <summary>
@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
     /// <summary>
     /// Restores the settings object itself, without the wrapper, and without a leading count.
     /// </summary>
-    public class Beyond_Gameplay_Core_MeshAdjustComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.MeshAdjustComponentData>
+    public class Beyond_Gameplay_Core_MeshAdjustComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.MeshAdjustComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.MeshAdjustComponentData value)
         {
@@ -145,7 +145,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
     /// count.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack value)
@@ -168,7 +168,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
 }
 
 
-public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.CharacterMovementComponentData __realInstance = default;
     protected new global::Beyond.Gameplay.Core.CharacterMovementComponentData __instance
@@ -283,7 +283,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
         new Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }
 
-    public class Beyond_Gameplay_Core_CharacterMovementComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CharacterMovementComponentData>
+    public class Beyond_Gameplay_Core_CharacterMovementComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CharacterMovementComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.CharacterMovementComponentData value)
         {
@@ -303,7 +303,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     }
     
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack value)
@@ -327,7 +327,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
 }
 
 
-public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyond_Gameplay_BaseComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData __realInstance = default;
     protected new global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData __instance
@@ -423,7 +423,7 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
         new Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPackFormatter().Deserialize(ref reader, ref value);
     }
 
-    public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData>
+    public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData value)
         {
@@ -440,7 +440,7 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
     }
     
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack value)

@@ -11,7 +11,7 @@ using UnityEngine;
 /// properties. Every method here that touches fields needs InitInstance to have run first, or the
 /// setters throw on a null instance.
 /// </summary>
-public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_PosRotForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_PosRotForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Only the setters exist. The wrapper writes into the wrapped PosRot and never reads back
@@ -128,7 +128,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
         value.__position__ = reader.ReadUnmanaged<global::UnityEngine.Vector3>();
     }
 
-    public class Beyond_PosRotFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.PosRot>
+    public class Beyond_PosRotFormatter : global::MemoryPackFormatter<global::Beyond.PosRot>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.PosRot value)
         {
@@ -146,7 +146,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_PosRotForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_PosRotForMemoryPack>
+    private sealed class Beyond_PosRotForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_PosRotForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_PosRotForMemoryPack value)
@@ -156,7 +156,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
     }
 }
 
-public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public ulong __id__ { set => ___instance.id = value; }
     
@@ -239,7 +239,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
         value.__id__ = reader.ReadUnmanaged<ulong>();
     }
 
-    public class Beyond_Gameplay_Core_FunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FunctionAreaPtr>
+    public class Beyond_Gameplay_Core_FunctionAreaPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FunctionAreaPtr>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
         {
@@ -254,7 +254,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
@@ -264,7 +264,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
     }
 }
 
-public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public string __animationClipName__ { set => ___instance.animationClipName = value; }
     public string __basedParamKey__ { set => ___instance.basedParamKey = value; }
@@ -375,7 +375,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
         value.__transitions__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationTransition>>();
     }
 
-    public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData>
+    public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData value)
         {
@@ -390,7 +390,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
@@ -400,7 +400,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
     }
 }
 
-public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Montage_EventInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Montage_EventInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public global::Beyond.Montage.NPCMontageAnim.EMontageStateType __stateType__ { set => ___instance.stateType = value; }
     public float __time__ { set => ___instance.time = value; }
@@ -487,7 +487,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
         value.__trigger__ = reader.ReadUnmanaged<bool>();
     }
 
-    public class Beyond_Montage_EventInfoFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Montage.EventInfo>
+    public class Beyond_Montage_EventInfoFormatter : global::MemoryPackFormatter<global::Beyond.Montage.EventInfo>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Montage.EventInfo value)
         {
@@ -502,7 +502,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Montage_EventInfoForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Montage_EventInfoForMemoryPack>
+    private sealed class Beyond_Montage_EventInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Montage_EventInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Montage_EventInfoForMemoryPack value)

@@ -17,7 +17,7 @@ using UnityEngine;
 using Beyond.Gameplay.Core;
 
 #pragma warning disable CS0108
-public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     Beyond.Gameplay.Core.NavMeshObstacleBoxData __realInstance;
     /// <summary>
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_G
         }
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_G
 }
 #pragma warning restore CS0108
 #pragma warning disable CS0108
-public class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack : Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack : Beyond_Gameplay_Core_NavMeshObstacleShapeDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     Beyond.Gameplay.Core.NavMeshObstacleCapsuleData __realInstance;
     protected Beyond.Gameplay.Core.NavMeshObstacleCapsuleData __instance { get => __realInstance; set => __realInstance = value; }
@@ -188,7 +188,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack : Beyo
         }
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -210,7 +210,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleCapsuleDataForMemoryPack : Beyo
 }
 #pragma warning restore CS0108
 #pragma warning disable CS0108
-public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPointList __instance;
     /// <summary>
@@ -287,7 +287,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
         }
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -310,7 +310,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
 }
 #pragma warning restore CS0108
 #pragma warning disable CS0108
-public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     Beyond.Gameplay.Core.AbilitySystemData.BattleRootData __instance;
     protected Beyond.Gameplay.Core.AbilitySystemData.BattleRootData ___instance { get => __instance; set => __instance = value; }
@@ -389,7 +389,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack 
         }
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -13,7 +13,7 @@ using UnityEngine;
 #pragma warning disable CS8618
 
 /// <summary>Wrapper of Beyond.Gameplay.Actions.EnterSplineMove</summary>
-public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Write-only; the value goes straight into the wrapped action, so __instance must be set first
@@ -111,7 +111,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Actions_EnterSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EnterSplineMove>
+    public class Beyond_Gameplay_Actions_EnterSplineMoveFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EnterSplineMove>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EnterSplineMove value)
         {
@@ -140,7 +140,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
@@ -165,7 +165,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
 
 
 /// <summary>Wrapper of Beyond.Gameplay.Core.LeaveSplineMove</summary>
-public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>real instance of Beyond.Gameplay.Core.LeaveSplineMove</summary>
@@ -249,7 +249,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Core_LeaveSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.LeaveSplineMove>
+    public class Beyond_Gameplay_Core_LeaveSplineMoveFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.LeaveSplineMove>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.LeaveSplineMove value)
         {
@@ -272,7 +272,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
@@ -294,7 +294,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
 
 
 /// <summary>Wrapper of Beyond.Gameplay.Core.SwitchMovementSetting</summary>
-public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Write-only; the value goes to the wrapped action, which must be set before this setter is
@@ -383,7 +383,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Core_SwitchMovementSettingFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchMovementSetting>
+    public class Beyond_Gameplay_Core_SwitchMovementSettingFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchMovementSetting>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SwitchMovementSetting value)
         {
@@ -409,7 +409,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)

@@ -13,7 +13,7 @@ using UnityEngine;
 /// properties that store straight into it, so InitInstance must be called before any property is
 /// assigned.
 /// </summary>
-public class Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack : IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Guards the static constructor so that Init runs at most once for this type.
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack : IMem
 /// Adapter for LevelDataBlackBoxIntroEffectConfig. It follows the same pattern as the fail-task
 /// adapter: call InitInstance first, and the setters then write into that record.
 /// </summary>
-public class Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack : IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
 
@@ -238,7 +238,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack : I
 /// <summary>
 /// Adapter for InventoryContentInfo, which describes bag and depot contents.
 /// </summary>
-public class Beyond_Gameplay_InventoryContentInfoForMemoryPack : IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_InventoryContentInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_InventoryContentInfoForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_InventoryContentInfoForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
 
@@ -343,7 +343,7 @@ public class Beyond_Gameplay_InventoryContentInfoForMemoryPack : IMemoryPackDeSe
 /// <summary>
 /// Adapter for LevelDataBlackBoxManualCraft, which holds a single list of craft ids.
 /// </summary>
-public class Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack : IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
 

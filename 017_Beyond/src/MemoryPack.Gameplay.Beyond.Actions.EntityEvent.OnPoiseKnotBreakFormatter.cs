@@ -13,7 +13,7 @@ using UnityEngine;
 /// Wraps an OnPoiseKnotBreak action so it can be rebuilt from saved graph data; the restored action
 /// is held in __realInstance and returned by GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack>, IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack>, IMemoryPackFormatterRegister
   {
     private global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseKnotBreak __realInstance;
     private static bool s_init;

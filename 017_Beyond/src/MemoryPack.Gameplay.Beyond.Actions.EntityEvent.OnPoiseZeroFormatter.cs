@@ -13,7 +13,7 @@ using UnityEngine;
 /// Wraps an OnPoiseZero action for rebuilding from saved graph data; GetValue returns the action
 /// restored by the last Deserialize.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack>, IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseZeroForMemoryPack>, IMemoryPackFormatterRegister
   {
     private global::Beyond.Gameplay.Actions.EntityEvent.OnPoiseZero __realInstance;
     private static bool s_init;

@@ -13,7 +13,7 @@ using UnityEngine;
 /// Wraps an OnSavePropertyChanged action for rebuilding from saved graph data; the property key and
 /// the old and new values can also be set through the wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack>, IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnSavePropertyChangedForMemoryPack>, IMemoryPackFormatterRegister
   {
     private global::Beyond.Gameplay.Actions.EntityEvent.OnSavePropertyChanged __realInstance;
     private static bool s_init;

@@ -13,7 +13,7 @@ using UnityEngine;
 /// Wraps an OnSavepointReach action for rebuilding from saved graph data; only the source output is
 /// exposed for setting.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack>, IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack : global::Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnSavepointReachForMemoryPack>, IMemoryPackFormatterRegister
   {
     private global::Beyond.Gameplay.Actions.EntityEvent.OnSavepointReach __realInstance;
     private static bool s_init;

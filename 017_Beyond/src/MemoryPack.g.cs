@@ -5,7 +5,7 @@
 #pragma warning disable CS0109
 #nullable enable
 
-public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
 
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
     }
 
   #region "MemoryPack Formatter"
-    public class Beyond_Gameplay_Actions_SetListUIntFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt>
+    public class Beyond_Gameplay_Actions_SetListUIntFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListUInt value)
         {
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetListUIntForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetListUIntForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack>
     {
         /// <summary>
          /// 反序列化
@@ -259,7 +259,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 
-    public class Beyond_Gameplay_Actions_SetList_uint_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<uint>>
+    public class Beyond_Gameplay_Actions_SetList_uint_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<uint>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<uint> value)
         {
@@ -268,7 +268,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack>
     {
         private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new global::System.Collections.Generic.Dictionary<global::System.Type, ushort>(1)
         {
@@ -301,7 +301,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     }
     #endregion
 }
-public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
 
@@ -403,7 +403,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
     }
 
   #region "MemoryPack Formatter"
-    public class Beyond_Gameplay_Actions_SetListFloatFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListFloat>
+    public class Beyond_Gameplay_Actions_SetListFloatFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListFloat>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListFloat value)
         {
@@ -412,7 +412,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetListFloatForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetListFloatForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack>
     {
         /// <summary>
          /// 反序列化
@@ -555,7 +555,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 
-    public class Beyond_Gameplay_Actions_SetList_float_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<float>>
+    public class Beyond_Gameplay_Actions_SetList_float_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<float>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<float> value)
         {
@@ -564,7 +564,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetList_float_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetList_float_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack>
     {
         private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new global::System.Collections.Generic.Dictionary<global::System.Type, ushort>(1)
         {

@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// through registration rather than direct calls.
     /// </summary>
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
@@ -186,7 +186,7 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     /// Marked Preserve for the same stripping reason as the formatter in the class above.
     /// </summary>
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }

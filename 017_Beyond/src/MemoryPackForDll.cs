@@ -98,7 +98,7 @@ public class Beyond_Gameplay_CommonItemBundleForMemoryPack : IMemoryPackDeSerial
         value.__id__ = __id__;
     }
 
-    public class Beyond_Gameplay_CommonItemBundleFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CommonItemBundle>
+    public class Beyond_Gameplay_CommonItemBundleFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CommonItemBundle>
     {
         /// <summary>
         /// Reads only count then id into an existing bundle, the same layout the wrapper reads
@@ -120,7 +120,7 @@ public class Beyond_Gameplay_CommonItemBundleForMemoryPack : IMemoryPackDeSerial
     /// place defining the wrapper's read order.
     /// </summary>
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CommonItemBundleForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CommonItemBundleForMemoryPack>
+    private sealed class Beyond_Gameplay_CommonItemBundleForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CommonItemBundleForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CommonItemBundleForMemoryPack value)
@@ -202,7 +202,7 @@ public class Beyond_Gameplay_SocialBuildingConfigForMemoryPack : IMemoryPackDeSe
         value.__ownerId__ = __ownerId__;
     }
 
-    public class Beyond_Gameplay_SocialBuildingConfigFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.SocialBuildingConfig>
+    public class Beyond_Gameplay_SocialBuildingConfigFormatter : global::MemoryPackFormatter<Beyond.Gameplay.SocialBuildingConfig>
     {
         /// <summary>
         /// Mirrors the wrapper's field order after its leading instance read: like, then ownerId.
@@ -218,7 +218,7 @@ public class Beyond_Gameplay_SocialBuildingConfigForMemoryPack : IMemoryPackDeSe
 
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_SocialBuildingConfigForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_SocialBuildingConfigForMemoryPack>
+    private sealed class Beyond_Gameplay_SocialBuildingConfigForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_SocialBuildingConfigForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SocialBuildingConfigForMemoryPack value)
@@ -302,7 +302,7 @@ public class Beyond_Gameplay_HUBSelectorPortForMemoryPack : IMemoryPackDeSeriali
         value.__lockSelectedItemId__ = __lockSelectedItemId__;
     }
 
-    public class Beyond_Gameplay_HUBSelectorPortFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.HUBSelectorPort>
+    public class Beyond_Gameplay_HUBSelectorPortFormatter : global::MemoryPackFormatter<Beyond.Gameplay.HUBSelectorPort>
     {
         /// <summary>
         /// Same three fields in the same order as the wrapper, minus the leading instance read.
@@ -320,7 +320,7 @@ public class Beyond_Gameplay_HUBSelectorPortForMemoryPack : IMemoryPackDeSeriali
 
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_HUBSelectorPortForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_HUBSelectorPortForMemoryPack>
+    private sealed class Beyond_Gameplay_HUBSelectorPortForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_HUBSelectorPortForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_HUBSelectorPortForMemoryPack value)
@@ -402,7 +402,7 @@ public class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack : IMemoryPa
         value.__parameters__ = __parameters__;
     }
 
-    public class Beyond_Gameplay_EncounterData_OperaSegmentFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.EncounterData.OperaSegment>
+    public class Beyond_Gameplay_EncounterData_OperaSegmentFormatter : global::MemoryPackFormatter<Beyond.Gameplay.EncounterData.OperaSegment>
     {
         /// <summary>
         /// Reads the opera type, then the parameters, matching the wrapper's order after its
@@ -419,7 +419,7 @@ public class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack : IMemoryPa
 
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack>
+    private sealed class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack value)

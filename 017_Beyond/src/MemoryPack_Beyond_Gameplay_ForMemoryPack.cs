@@ -507,7 +507,7 @@ public class Beyond_Gameplay_View_CameraControlStateForMemoryPack
 	}
 
 	public class Beyond_Gameplay_View_CameraControlStateFormatter
-		: MemoryPack.MemoryPackFormatter<CameraControlState>
+		: global::MemoryPackFormatter<CameraControlState>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraControlState value)
 		{

@@ -24,7 +24,7 @@ using System;
 /// __size__ BlackboardVector3
 /// __useDirection__ Boolean
 /// </summary>
-public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData __instance;
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
         return this.___instance;
     }
 
-    public class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData>
+    public class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData value)
         {
@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     }
 
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack value)

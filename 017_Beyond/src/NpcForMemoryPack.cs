@@ -7,7 +7,7 @@ using global::System.Collections.Generic;
 using global::System;
 using global::MemoryPack.Internal;
 
-public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped NpcIdGetter. It stays null until InitInstance(instance) attaches one.
@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
     /// Reads an NpcIdGetter straight from the stream through its wrapper. A null object in the
     /// stream gives null.
     /// </summary>
-    public class Beyond_Gameplay_Actions_NpcIdGetterFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.NpcIdGetter>
+    public class Beyond_Gameplay_Actions_NpcIdGetterFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.NpcIdGetter>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.NpcIdGetter value)
         {
@@ -98,7 +98,7 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack? value)
@@ -133,7 +133,7 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
     }
 }
 
-public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The wrapped NpcProxyGetter. It stays null until InitInstance(instance) attaches one.
@@ -205,7 +205,7 @@ public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : globa
     /// Reads an NpcProxyGetter directly by unwrapping its deserialized wrapper. A null object in
     /// the stream gives null.
     /// </summary>
-    public class Beyond_Gameplay_Actions_NpcProxyGetterFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.NpcProxyGetter>
+    public class Beyond_Gameplay_Actions_NpcProxyGetterFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.NpcProxyGetter>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.NpcProxyGetter value)
         {
@@ -215,7 +215,7 @@ public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : globa
         }
     }
     [global::MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack? value)

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Deserialization-only wrapper for PlayBehitPerform. Its properties have setters only, so stream
 /// values pass straight into the wrapped action and the wrapper keeps no state of its own.
 /// </summary>
-public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.PlayBehitPerform __realInstance;
 
@@ -147,7 +147,7 @@ public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Bey
         }
     }
 
-    public class Beyond_Gameplay_Actions_PlayBehitPerformFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PlayBehitPerform>
+    public class Beyond_Gameplay_Actions_PlayBehitPerformFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PlayBehitPerform>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PlayBehitPerform value)
         {
@@ -170,7 +170,7 @@ public class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack : global::Bey
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PlayBehitPerformForMemoryPack value)

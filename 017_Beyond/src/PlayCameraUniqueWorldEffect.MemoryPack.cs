@@ -12,7 +12,7 @@ using global::System.Buffers;
 #pragma warning disable CS0169
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming
-public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -114,12 +114,12 @@ public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemor
         }
     }
 
-    public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect>
+    public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect>
     {
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    private sealed partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack>
     {
     }
 

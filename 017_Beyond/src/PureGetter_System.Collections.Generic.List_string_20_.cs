@@ -75,7 +75,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     // Preserve keeps this formatter alive through IL2CPP stripping, since it is only ever created
     // by reflection-free registration in Init.
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack value)
@@ -90,7 +90,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
         {
         }
     }
-    public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>>
+    public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>> value)
         {

@@ -8,7 +8,7 @@ using UnityEngine;
 /// deserialize-wrapper contract and MemoryPack's IMemoryPackable and formatter-register hooks, so
 /// one type serves both reading paths.
 /// </summary>
-public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.CommonTrackingPointStyleType> __instance;
 
@@ -84,7 +84,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointSt
     /// Param&lt;CommonTrackingPointStyleType&gt; stored outside this wrapper can then still be read
     /// once it is registered.
     /// </summary>
-    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_Formatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.CommonTrackingPointStyleType>>
+    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.CommonTrackingPointStyleType>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.CommonTrackingPointStyleType> value)
         {
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointSt
     /// registration.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointStyleType_ForMemoryPack value)
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingPointSt
 /// Same layout as the tracking-point style wrapper, for Param&lt;CommonTrackingType&gt;. Keep the
 /// two in step when the set of members changes.
 /// </summary>
-public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.CommonTrackingType> __instance;
 
@@ -180,7 +180,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_Fo
     /// <summary>
     /// Formatter for a bare Param&lt;CommonTrackingType&gt;, independent of the wrapper.
     /// </summary>
-    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_Formatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.CommonTrackingType>>
+    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.CommonTrackingType>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.CommonTrackingType> value)
         {
@@ -192,7 +192,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_Fo
     /// Private sealed formatter for the wrapper, kept through stripping by Preserve.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_ForMemoryPack value)
@@ -205,7 +205,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_CommonTrackingType_Fo
 /// Same layout again, for Param&lt;DynamicTriggerCreate.Shape&gt;. Shape is a type nested inside
 /// DynamicTriggerCreate, which is why the dotted path appears in the generated name.
 /// </summary>
-public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.DynamicTriggerCreate.Shape> __instance;
 
@@ -274,7 +274,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTrigge
     /// <summary>
     /// Formatter for a bare Param&lt;DynamicTriggerCreate.Shape&gt;, independent of the wrapper.
     /// </summary>
-    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_Formatter : global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.DynamicTriggerCreate.Shape>>
+    public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.DynamicTriggerCreate.Shape>>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.DynamicTriggerCreate.Shape> value)
         {
@@ -286,7 +286,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTrigge
     /// Private sealed formatter for the wrapper, kept through stripping by Preserve.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_DynamicTriggerCreate_Shape_ForMemoryPack value)

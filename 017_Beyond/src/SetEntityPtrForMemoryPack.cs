@@ -99,12 +99,12 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter());
     }
 
-    public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPack.MemoryPackFormatter<Set<EntityPtr>>
+    public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_Formatter : global::MemoryPackFormatter<Set<EntityPtr>>
     {
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>
     {
         /// <summary>
         /// Tag 0 has to match the MemoryPackUnion entry above for the subtype to be read back.
@@ -124,7 +124,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr
 /// <summary>
 /// 设置实体指针
 /// </summary>
-public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack , global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack , global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     SetEntityPtr __realInstance;
     /// <summary>
@@ -189,12 +189,12 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
         reader.ReadValue(ref value.__realInstance);
     }
 
-    public class Beyond_Gameplay_Actions_SetEntityPtrFormatter : global::MemoryPack.MemoryPackFormatter<SetEntityPtr>
+    public class Beyond_Gameplay_Actions_SetEntityPtrFormatter : global::MemoryPackFormatter<SetEntityPtr>
     {
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack>
     {
     }
 }

@@ -111,7 +111,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
     }
 
     public partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_Formatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.CameraPosePtr>>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.CameraPosePtr>>
     {
     }
 
@@ -120,7 +120,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
     /// </summary>
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack>
     {
         /// <summary>
         /// Tag 0 here must match the MemoryPackUnion(0, ...) tag on this class. With one entry, the
@@ -139,7 +139,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
 public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.SetListCameraPosePtr __realInstance;
@@ -244,7 +244,7 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     }
 
     public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListCameraPosePtr>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListCameraPosePtr>
     {
     }
 
@@ -253,7 +253,7 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     /// </summary>
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack>
     {
     }
 }

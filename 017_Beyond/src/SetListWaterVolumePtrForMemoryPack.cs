@@ -111,7 +111,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
     }
 
     public partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_Formatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.WaterVolumePtr>>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.WaterVolumePtr>>
     {
     }
 
@@ -120,7 +120,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
     /// </summary>
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack>
     {
         /// <summary>
         /// Tag 0 here must match the MemoryPackUnion(0, ...) tag on this class. With one entry, the
@@ -139,7 +139,7 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
 public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack :
     global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.SetListWaterVolumePtr __realInstance;
@@ -244,7 +244,7 @@ public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack 
     }
 
     public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListWaterVolumePtr>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListWaterVolumePtr>
     {
     }
 
@@ -253,7 +253,7 @@ public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack 
     /// </summary>
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPackFormatter :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack>
     {
     }
 }

@@ -108,12 +108,12 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter());
     }
 
-    public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPack.MemoryPackFormatter<Set<ScriptTaskPtr>>
+    public class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPackFormatter<Set<ScriptTaskPtr>>
     {
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
     {
         /// <summary>
         /// Tag 0 must match the MemoryPackUnion attribute on this class, or the subtype would be
@@ -134,7 +134,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
 /// <summary>
 /// 设置脚本任务指针
 /// </summary>
-public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack , global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack , global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Hides the base field of the same name; Deserialize fills only this one.
@@ -203,12 +203,12 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
         reader.ReadValue(ref value.__realInstance);
     }
 
-    public class Beyond_Gameplay_Actions_SetScriptTaskPtrFormatter : global::MemoryPack.MemoryPackFormatter<SetScriptTaskPtr>
+    public class Beyond_Gameplay_Actions_SetScriptTaskPtrFormatter : global::MemoryPackFormatter<SetScriptTaskPtr>
     {
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>
     {
     }
 }

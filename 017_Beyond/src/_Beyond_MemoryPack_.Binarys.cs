@@ -3,7 +3,7 @@ using System;
 using Beyond;
 using MemoryPack.Internal;
 
-public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ToggleBuildingPosHint __realInstance;
 
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond
     }
 }
 
-public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleEnterTravelMode __realInstance;
 
@@ -230,7 +230,7 @@ public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Be
 /// This action has no fields of its own. Its own array header is still read after the base fields,
 /// because the stream holds one.
 /// </summary>
-public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleFastExitTravelMode __realInstance;
 
@@ -306,7 +306,7 @@ public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack :
     }
 }
 
-public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleHandoverToCutscene __realInstance;
 

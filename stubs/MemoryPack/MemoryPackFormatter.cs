@@ -1,5 +1,6 @@
 // Stands in for the formatter base class of the MemoryPack fork (1.9 line) that 017's hand-written
-// formatters were written against: a deserializing formatter there needs no Serialize override.
+// formatters were written against: a formatter there overrides only what it does (most only
+// Deserialize); what it leaves out answers NotSupportedException.
 // It derives from MemoryPack.Core 1.22.0's MemoryPackFormatter<T>, so the provider takes it as is.
 // Global namespace on purpose: it is found before `using MemoryPack;` binds the 1.22.0 class.
 using System;
@@ -10,5 +11,10 @@ public abstract class MemoryPackFormatter<T> : global::MemoryPack.MemoryPackForm
     public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T value)
     {
         throw new NotSupportedException($"{GetType().Name} only deserializes {typeof(T).Name}.");
+    }
+
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref T value)
+    {
+        throw new NotSupportedException($"{GetType().Name} has no reader for {typeof(T).Name}.");
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond
     /// Concrete wrapper for ListResizeBuff. It derives from the ListResize of BuffPtr wrapper and
     /// relies on that parent's union registration.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private static bool s_init;
         /// <summary>

@@ -6,7 +6,7 @@ namespace Beyond
     /// Concrete wrapper for ListResizeGameplayTag. Its parent declares it as union tag 0, so keep
     /// that tag stable or stored data will resolve to another type.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private static bool s_init;
         /// <summary>

@@ -9,7 +9,7 @@ namespace Beyond
     /// Wraps a CharacterMovementComponentData.Shape, the nested collision-shape type, so a binary
     /// deserializer can fill it. It carries only a height and a radius.
     /// </summary>
-    public class Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_CharacterMovementComponentData_ShapeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private global::Beyond.Gameplay.Core.CharacterMovementComponentData.Shape __instance;
 

@@ -11,7 +11,7 @@ namespace Beyond
     /// it. It covers the effect key, liquid id, mount point, offset, radius and the liquid volume
     /// needed.
     /// </summary>
-    public class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private global::Beyond.Gameplay.Core.DirtyBlockData __instance;
 

@@ -8,7 +8,7 @@ namespace Beyond
     /// Wraps a MovementData so a binary deserializer can fill it. The wrapper itself is also
     /// registered as a packable type with its own formatter.
     /// </summary>
-    public class Beyond_Gameplay_MovementDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_MovementDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_MovementDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_MovementDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private global::Beyond.Gameplay.MovementData __instance;
 

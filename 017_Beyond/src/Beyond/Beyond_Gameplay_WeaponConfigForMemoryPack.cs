@@ -9,7 +9,7 @@ namespace Beyond
     /// Wraps a WeaponConfig, whose only member here is a list of WeaponDataWrapper entries, so a
     /// binary deserializer can fill it.
     /// </summary>
-    public class Beyond_Gameplay_WeaponConfigForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_WeaponConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_WeaponConfigForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_WeaponConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private global::Beyond.Gameplay.WeaponConfig __instance;
 

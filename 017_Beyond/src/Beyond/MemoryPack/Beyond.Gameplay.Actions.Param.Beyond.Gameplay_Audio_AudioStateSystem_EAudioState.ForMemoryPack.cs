@@ -13,7 +13,7 @@ namespace Beyond.MemoryPack
     using global::MemoryPack;
     using global::MemoryPack.Internal;
     
-    public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Formatter for the bare Param value, so the serializer can rebuild a

@@ -13,7 +13,7 @@ namespace Beyond.MemoryPack
     using global::MemoryPack;
     using global::MemoryPack.Internal;
     
-    public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Formatter for the bare Param&lt;BattlePartEndReason&gt;, used when that type appears as

@@ -13,7 +13,7 @@ namespace Beyond.MemoryPack
     using global::MemoryPack;
     using global::MemoryPack.Internal;
     
-    public partial class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public partial class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Formatter for the bare ParamOutput&lt;LsmPtr&gt;, so fields of that type can be read

@@ -13,7 +13,7 @@ namespace Beyond.MemoryPack
     using global::MemoryPack;
     using global::MemoryPack.Internal;
     
-    public partial class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public partial class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// Formatter for the bare ParamOutput&lt;ulong&gt;, so a 64-bit output field can be read

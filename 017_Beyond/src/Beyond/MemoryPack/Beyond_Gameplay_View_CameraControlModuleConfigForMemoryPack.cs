@@ -113,7 +113,7 @@ namespace Beyond.MemoryPack
             s_init = true;
         }
 
-        public class Beyond_Gameplay_View_CameraControlModuleConfigFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.CameraControlModuleConfig>
+        public class Beyond_Gameplay_View_CameraControlModuleConfigFormatter : global::MemoryPackFormatter<Beyond.Gameplay.View.CameraControlModuleConfig>
         {
         }
 
@@ -121,7 +121,7 @@ namespace Beyond.MemoryPack
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraControlModuleConfig
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        private sealed class Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack>
+        private sealed class Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack>
         {
             /// <summary>
             /// Each tag must match the tag on the MemoryPackUnion attribute for the same variant,

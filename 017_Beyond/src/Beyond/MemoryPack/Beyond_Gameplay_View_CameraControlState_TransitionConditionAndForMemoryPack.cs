@@ -12,7 +12,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd
     /// </summary>
-    public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// The protected property and the private field both hold the wrapped value; GetValue and
@@ -102,7 +102,7 @@ namespace Beyond.MemoryPack
         /// This formatter is for the wrapped game type, not the wrapper; RegisterFormat registers
         /// it under that type.
         /// </summary>
-        public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd>
+        public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndFormatter : global::MemoryPackFormatter<Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd>
         {
         }
 
@@ -110,7 +110,7 @@ namespace Beyond.MemoryPack
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        private sealed class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>
+        private sealed class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>
         {
         }
     }

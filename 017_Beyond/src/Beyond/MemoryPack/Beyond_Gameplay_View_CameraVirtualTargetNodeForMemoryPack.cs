@@ -11,7 +11,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - Beyond.Gameplay.View.CameraVirtualTargetNode
     /// </summary>
-    public class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
     {
         protected Beyond.Gameplay.View.CameraVirtualTargetNode ___instance { get { return __instance; } set { __instance = value; } }
 
@@ -118,7 +118,7 @@ namespace Beyond.MemoryPack
         /// Formats the node type itself; the nested private formatter below is typed on the wrapper
         /// instead.
         /// </summary>
-        public class Beyond_Gameplay_View_CameraVirtualTargetNodeFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.View.CameraVirtualTargetNode>
+        public class Beyond_Gameplay_View_CameraVirtualTargetNodeFormatter : global::MemoryPackFormatter<Beyond.Gameplay.View.CameraVirtualTargetNode>
         {
         }
 
@@ -126,7 +126,7 @@ namespace Beyond.MemoryPack
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraVirtualTargetNode
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>
+        private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>
         {
         }
     }

@@ -12,7 +12,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - System.Nullable&lt;Beyond.Gameplay.View.CameraVirtualTargetNode&gt;
     /// </summary>
-    public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// The wrapper holds the nullable form, so a missing node is carried as a null value rather
@@ -97,7 +97,7 @@ namespace Beyond.MemoryPack
         /// Handles the nullable node type, which is registered separately from the formatter for
         /// the non-nullable node.
         /// </summary>
-        public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableFormatter : MemoryPack.MemoryPackFormatter<System.Nullable<Beyond.Gameplay.View.CameraVirtualTargetNode>>
+        public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableFormatter : global::MemoryPackFormatter<System.Nullable<Beyond.Gameplay.View.CameraVirtualTargetNode>>
         {
         }
 
@@ -105,7 +105,7 @@ namespace Beyond.MemoryPack
         /// 运行时MemoryPackFormatter - System.Nullable&lt;Beyond.Gameplay.View.CameraVirtualTargetNode&gt;
         /// </summary>
         [MemoryPack.Internal.Preserve]
-        private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>
+        private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>
         {
         }
     }

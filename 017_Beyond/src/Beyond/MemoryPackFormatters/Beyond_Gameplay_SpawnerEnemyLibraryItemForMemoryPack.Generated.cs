@@ -12,7 +12,7 @@ namespace Beyond.MemoryPackFormatters;
 /// Wraps one SpawnerEnemyLibraryItem so MemoryPack can fill it through write-only setters; GetValue
 /// hands the filled instance back to the caller.
 /// </summary>
-public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SpawnerEnemyLibraryItem __instance;
 
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_SpawnerEnemyLibraryItemForMemoryPack : IMemoryPackD
     /// Formatter for the game type itself: it reads a wrapper and unwraps it, so any read of
     /// SpawnerEnemyLibraryItem goes through the wrapper's layout below.
     /// </summary>
-    public class Beyond_Gameplay_SpawnerEnemyLibraryItemFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerEnemyLibraryItem>
+    public class Beyond_Gameplay_SpawnerEnemyLibraryItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SpawnerEnemyLibraryItem>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerEnemyLibraryItem? value)
         {

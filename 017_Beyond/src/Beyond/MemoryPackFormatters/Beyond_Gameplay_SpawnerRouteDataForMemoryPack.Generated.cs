@@ -12,7 +12,7 @@ namespace Beyond.MemoryPackFormatters;
 /// Wrapper for SpawnerRouteData with the same layout as the other spawner wrappers: two members on
 /// the wire, patrol data first and then the route id.
 /// </summary>
-public class Beyond_Gameplay_SpawnerRouteDataForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_SpawnerRouteDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SpawnerRouteDataForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SpawnerRouteDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SpawnerRouteData __instance;
 
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_SpawnerRouteDataForMemoryPack : IMemoryPackDeSerial
         global::MemoryPack.MemoryPackFormatterProvider.GetNullableFormatter<Beyond_Gameplay_SpawnerRouteDataForMemoryPack>().Deserialize(ref reader, ref value);
     }
 
-    public class Beyond_Gameplay_SpawnerRouteDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerRouteData>
+    public class Beyond_Gameplay_SpawnerRouteDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SpawnerRouteData>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerRouteData? value)
         {

@@ -12,7 +12,7 @@ namespace Beyond.MemoryPackFormatters;
 /// Wrapper for SpawnerSettings with five members in alphabetical wire order: four flags and the
 /// list of preload effect keys.
 /// </summary>
-public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_SpawnerSettingsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SpawnerSettingsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SpawnerSettings __instance;
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     /// Deserializing SpawnerSettings anywhere goes through the wrapper, so the settings layout is
     /// defined by the wrapper formatter below.
     /// </summary>
-    public class Beyond_Gameplay_SpawnerSettingsFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerSettings>
+    public class Beyond_Gameplay_SpawnerSettingsFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SpawnerSettings>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerSettings? value)
         {

@@ -1,0 +1,38 @@
+// Stands in for the registration calls of MemoryPackFormatterProvider that the MemoryPack fork
+// (1.9 line) had and MemoryPack.Core 1.22.0 lacks; they work over 1.22.0's Register/IsRegistered.
+using System;
+using System.Reflection;
+
+namespace MemoryPack
+{
+    public static class MemoryPackFormatterProviderExtensions
+    {
+        extension(MemoryPackFormatterProvider)
+        {
+            /// <summary>Registers the formatter unless T already has one; true when it did.</summary>
+            public static bool TryRegister<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
+            {
+                if (MemoryPackFormatterProvider.IsRegistered<T>()) return false;
+                MemoryPackFormatterProvider.Register(formatter);
+                return true;
+            }
+
+            /// <summary>
+            /// Registers the formatters of T through its wrapper, the class named after T's full name
+            /// with '.' and '+' as '_' and "ForMemoryPack" appended (Beyond.X.Y -> Beyond_X_YForMemoryPack),
+            /// by calling the wrapper's static RegisterFormatter. Throws when T has no wrapper.
+            /// </summary>
+            public static void RegisterObject<T>()
+            {
+                if (MemoryPackFormatterProvider.IsRegistered<T>()) return;
+                var t = typeof(T);
+                var name = t.FullName.Replace('.', '_').Replace('+', '_') + "ForMemoryPack";
+                var wrapper = t.Assembly.GetType(name);
+                var register = wrapper?.GetMethod("RegisterFormatter", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+                if (register == null)
+                    MemoryPackSerializationException.ThrowNotRegisteredInProvider(t);
+                register.Invoke(null, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+// Stands in for reader calls of the MemoryPack fork (1.9 line) that MemoryPack.Core 1.22.0's
+// MemoryPackReader lacks; each works over 1.22.0's own reading methods and wire format
+// (object header: member count byte, 255 = null; union header: tag byte, 250 = wide tag, 255 = null).
+using System;
+
+namespace MemoryPack
+{
+    public static class MemoryPackReaderExtensions
+    {
+        [ThreadStatic] static int t_depth;
+
+        extension(ref MemoryPackReader reader)
+        {
+            /// <summary>Nesting depth that formatters count up and down around nested reads.</summary>
+            public int Depth
+            {
+                get => t_depth;
+                set => t_depth = value;
+            }
+
+            public long RemainingLength => reader.Remaining;
+        }
+
+        public static void IncrementDepth(ref this MemoryPackReader reader) => t_depth++;
+
+        public static void DecrementDepth(ref this MemoryPackReader reader) => t_depth--;
+
+        /// <summary>Reads an object header that must not be null; returns its member count.</summary>
+        public static byte ReadObjectHeader(ref this MemoryPackReader reader)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+                MemoryPackSerializationException.ThrowDeserializeObjectIsNull("object header");
+            return count;
+        }
+
+        /// <summary>Reads an object header; false (count 0) for a null object.</summary>
+        public static bool ReadObjectHeader(ref this MemoryPackReader reader, out byte count)
+            => reader.TryReadObjectHeader(out count);
+
+        /// <summary>Reads a non-null object header whose member count must equal <paramref name="expected"/>.</summary>
+        public static bool ReadObjectHeader(ref this MemoryPackReader reader, byte expected, out byte memberCount)
+        {
+            if (!reader.TryReadObjectHeader(out memberCount)) return false;
+            if (memberCount != expected)
+                MemoryPackSerializationException.ThrowInvalidPropertyCount(expected, memberCount);
+            return true;
+        }
+
+        /// <summary>Reads the null object header (255) that stands for a member left null.</summary>
+        public static void ReadNullObjectHeader(ref this MemoryPackReader reader)
+        {
+            if (reader.TryReadObjectHeader(out var count))
+                MemoryPackSerializationException.ThrowMessage($"Expected a null object header, got member count {count}.");
+        }
+
+        /// <summary>True and the null marker consumed when the next value is null.</summary>
+        public static bool ReadIsNull(ref this MemoryPackReader reader)
+        {
+            if (!reader.PeekIsNull()) return false;
+            reader.Advance(1);
+            return true;
+        }
+
+        /// <summary>Same as ReadIsNull, under the fork's other name.</summary>
+        public static bool TryReadNil(ref this MemoryPackReader reader) => reader.ReadIsNull();
+
+        /// <summary>Reads a union header with a one-byte tag.</summary>
+        public static bool TryReadUnionHeader(ref this MemoryPackReader reader, out byte tag)
+        {
+            var read = reader.TryReadUnionHeader(out ushort wide);
+            tag = (byte)wide;
+            return read;
+        }
+
+        /// <summary>Reads a union header that must not be null; returns its tag.</summary>
+        public static ushort ReadUnionHeader(ref this MemoryPackReader reader)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+                MemoryPackSerializationException.ThrowDeserializeObjectIsNull("union header");
+            return tag;
+        }
+
+        public static bool ReadUnionHeader(ref this MemoryPackReader reader, out ushort tag)
+            => reader.TryReadUnionHeader(out tag);
+
+        /// <summary>Reads a collection length header; -1 for a null collection.</summary>
+        public static int ReadArrayHeader(ref this MemoryPackReader reader)
+            => reader.TryReadCollectionHeader(out var length) ? length : -1;
+
+        /// <summary>Throws when nothing is left to read.</summary>
+        public static void ThrowInsufficientBufferUnless(ref this MemoryPackReader reader)
+        {
+            if (reader.Remaining <= 0)
+                MemoryPackSerializationException.ThrowSequenceReachedEnd();
+        }
+
+        public static T ReadObject<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
+
+        public static T ReadMemoryPackable<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
+
+        public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
+
+        public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+        public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+    }
+}
