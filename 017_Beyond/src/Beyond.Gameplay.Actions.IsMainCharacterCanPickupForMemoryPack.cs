@@ -7,7 +7,7 @@ using Object = global::UnityEngine.Object;
 /// Wrapper that holds an IsMainCharacterCanPickup instance for MemoryPack and declares no extra
 /// serializable members.
 /// </summary>
-public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup __realInstance;
     protected global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup __instance { get { return __realInstance; } set { __realInstance = value; } }
@@ -81,13 +81,13 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
     {
     }
 
     public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup value)
         {
         }
     }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
     sealed class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
         {
         }
     }

@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>
     {
     }
     public static bool EmptyInit()
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack value)
     {
         // The value is passed by ref so the formatter can fill or replace it.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>)(new Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack.Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter());

@@ -65,7 +65,7 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack>
     {
     }
     public static bool EmptyInit()
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack value)
     {
         // Builds a fresh formatter for each call and fills the given value in place through the
         // ref argument.

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a pooled OnComboSkillActivated from packed data; MemoryPack writes into the
 /// setter-only properties below, which forward each value onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 
 {
     private Beyond.Gameplay.Actions.EntityEvent.OnComboSkillActivated __realInstance;
@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EntityEvent_OnComboSkillActivatedForMemoryPack value)
     {
         // Lazy registration on first read, in case Init was never called up front.
         if (s_init == false)  { Init(); }

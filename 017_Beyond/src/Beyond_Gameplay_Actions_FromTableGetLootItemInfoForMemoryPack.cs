@@ -8,7 +8,7 @@ using System.Buffers;
 using MemoryPack;
 using MemoryPack.Internal;
 
-public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The setter forwards into the wrapped action, which must already be set or the assignment
@@ -75,7 +75,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
     {
         // Any existing value is dropped and a new adapter is filled from the reader.
         value=new ();
@@ -83,10 +83,10 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
     }
     
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPack? value)
         {
             value=new ();
             value.Deserialize(ref reader);
@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
 
     public class Beyond_Gameplay_Actions_FromTableGetLootItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo? value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo? value)
          {
             value=new ();
             // Reads must follow the stream layout exactly: count, item id, then the input id.

@@ -3,7 +3,7 @@ public class
 Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
     : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
       global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>,
+      global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>,
       global::MemoryPack.IMemoryPackFormatterRegister
 {
 
@@ -26,9 +26,9 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
     }
     public Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack() { }
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
@@ -78,7 +78,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>();
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
     {
         value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
     }
@@ -86,10 +86,10 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack value)
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();

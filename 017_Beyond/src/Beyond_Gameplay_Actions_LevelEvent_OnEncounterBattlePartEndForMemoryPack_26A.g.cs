@@ -3,7 +3,7 @@ public class
 Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
     : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack,
       global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>,
+      global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>,
       global::MemoryPack.IMemoryPackFormatterRegister
 {
 
@@ -31,9 +31,9 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
     }
     public Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack() { }
     public class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd>
+        : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartEnd value)
         {
             _ = reader.ReadArrayHeader();
             var endReason = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();
@@ -85,7 +85,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnion<Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>();
     }
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
     {
         value!.___endReason__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();
         value!.___lsvPtr__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
@@ -94,10 +94,10 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack
 
     [global::MemoryPack.Internal.PreserveAttribute]
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPackFormatter
-        : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>
+        : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartEndForMemoryPack value)
         {
             _ = reader.ReadArrayHeader();
             var endReason = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>();

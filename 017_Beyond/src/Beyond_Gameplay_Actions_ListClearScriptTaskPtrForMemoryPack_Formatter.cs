@@ -8,7 +8,7 @@ using Beyond.Gameplay.Actions;
 /// Wrapper that rebuilds a ListClearScriptTaskPtr from MemoryPack data. It implements
 /// IMemoryPackable so that MemoryPack dispatches to the static Deserialize below.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field belongs to the derived level. The base class keeps its own __realInstance, so
@@ -49,7 +49,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearScriptTaskPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearScriptTaskPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearScriptTaskPtr value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>();
             value = wrapper?.GetValue();
@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
     {
 #pragma warning disable CS0109
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
         {
             Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -104,7 +104,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
         RegisterFormatter();
     }
 
-    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
+    [global::MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack value)
     {
         // A false header means a null object was written, so the result is null and nothing more
         // is read.
@@ -195,9 +195,9 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     /// Reads the abstract wrapper through its union header and unwraps it. A null wrapper yields
     /// null.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr>>
+    public class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> value)
         {
             var wrapper = reader.ReadValue<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>();
             value = wrapper?.GetValue();
@@ -205,7 +205,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>
     {
 #pragma warning disable CS0109
         private static readonly System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag;
@@ -219,7 +219,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
         }
 
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
 #pragma warning restore CS0109
             // A false result means a null union value was written.

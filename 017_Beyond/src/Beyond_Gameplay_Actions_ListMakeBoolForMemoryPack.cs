@@ -6,7 +6,7 @@ using Beyond.Gameplay.Actions;
 /// Concrete wrapper for the boolean list action; it is the tag-0 subtype of the generic bool list
 /// wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init = false;
     ListMakeBool __realInstance;
@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     /// </summary>
     public class Beyond_Gameplay_Actions_ListMakeBoolFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListMakeBool>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListMakeBool value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListMakeBool value)
         {
         }
     }
@@ -51,7 +51,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     /// visible callers.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
     {
     }
 
@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     sealed class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
         {
         }
     }

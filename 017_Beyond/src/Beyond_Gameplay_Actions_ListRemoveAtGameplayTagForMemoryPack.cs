@@ -16,7 +16,7 @@ using Beyond.Gameplay.Core;
 /// Concrete case for union tag 0 of the GameplayTag base; its own static constructor registers its
 /// formatters separately from the base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the base field of the same name, so the inherited setters write through the
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
 
     public new class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtGameplayTag value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtGameplayTag value)
         {
         }
     }
@@ -113,14 +113,14 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
         {
         }
     }
 
 
     [global::MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
     {
     }
 

@@ -15,7 +15,7 @@ using Beyond.Gameplay;
 #pragma warning disable CS8625
 #pragma warning disable CS8632
 #pragma warning disable CS8634
-public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListRemoveAtLangKey __realInstance;
 
@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
     }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
     {
         new Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPackFormatter()
             .Deserialize(ref reader, ref value);
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
         MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack.Init())

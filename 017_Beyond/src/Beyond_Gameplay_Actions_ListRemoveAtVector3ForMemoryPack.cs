@@ -16,7 +16,7 @@ using UnityEngine;
 /// Concrete case for union tag 0 of the Vector3 base; its own static constructor registers its
 /// formatters separately from the base.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// This field hides the base field of the same name, so the inherited setters write through the
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
 
     public new class Beyond_Gameplay_Actions_ListRemoveAtVector3Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveAtVector3>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
         {
         }
     }
@@ -113,14 +113,14 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
     sealed class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
         {
         }
     }
 
 
     [global::MemoryPack.Internal.Preserve]
-    public new static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
     {
     }
 

@@ -141,17 +141,17 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 	/// the wrapper pointing at the result.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter : global::MemoryPack.MemoryPackFormatter<NarrativeBlackScreenAction> {
+	public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter : global::MemoryPackFormatter<NarrativeBlackScreenAction> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
 	}
 }

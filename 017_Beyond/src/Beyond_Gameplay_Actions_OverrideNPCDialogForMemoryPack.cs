@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries an OverrideNPCDialog action through MemoryPack. The dialog id and proxy id
 /// are the fields written to the binary form.
 /// </summary>
-public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private OverrideNPCDialog __realInstance;
     protected OverrideNPCDialog __instance { get; set; }
@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     /// </summary>
     public class Beyond_Gameplay_Actions_OverrideNPCDialogFormatter : MemoryPackFormatter<OverrideNPCDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OverrideNPCDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideNPCDialog value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack : Beyond_Gam
     private sealed class Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideNPCDialogForMemoryPack value)
         {
         }
     }

@@ -104,17 +104,17 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 	/// may be new.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPack.MemoryPackFormatter<PlayDecorationAnimation> {
+	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPackFormatter<PlayDecorationAnimation> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
 	}
 }

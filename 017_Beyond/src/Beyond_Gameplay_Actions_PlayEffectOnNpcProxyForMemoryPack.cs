@@ -5,7 +5,7 @@ using global::System.Reflection;
 using global::MemoryPack;
 using global::MemoryPack.Internal;
 
-public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private PlayEffectOnNpcProxy __realInstance;
     protected PlayEffectOnNpcProxy __instance { get; set; }
@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
     {
     }
     /// <summary>
@@ -59,7 +59,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     /// </summary>
     public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyFormatter : MemoryPackFormatter<PlayEffectOnNpcProxy>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref PlayEffectOnNpcProxy value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayEffectOnNpcProxy value)
         {
         }
     }
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
         {
         }
     }

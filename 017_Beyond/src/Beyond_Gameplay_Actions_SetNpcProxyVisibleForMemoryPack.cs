@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries a SetNpcProxyVisible action through MemoryPack. It stores the proxy id and
 /// the target visibility.
 /// </summary>
-public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private SetNpcProxyVisible __realInstance;
     protected SetNpcProxyVisible __instance { get; set; }
@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     /// </summary>
     public class Beyond_Gameplay_Actions_SetNpcProxyVisibleFormatter : MemoryPackFormatter<SetNpcProxyVisible>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref SetNpcProxyVisible value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SetNpcProxyVisible value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack : Beyond_Ga
     private sealed class Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetNpcProxyVisibleForMemoryPack value)
         {
         }
     }

@@ -6,11 +6,11 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomStationCountForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomStationCountFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomStationCount>
+    public class Beyond_Gameplay_CheckSpaceshipRoomStationCountFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomStationCount>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomStationCount value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomStationCount value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack();
             wrapper.InitInstance(value);
@@ -21,10 +21,10 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack : Beyon
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomStationCountForMemoryPack value)
     {
         var __instance = value.__instance;
         

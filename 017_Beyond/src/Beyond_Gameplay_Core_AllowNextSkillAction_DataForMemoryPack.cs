@@ -10,7 +10,7 @@ using Nino = Beyond.Gameplay.Core.AllowNextSkillAction;
 /// Wrapper for AllowNextSkillAction.Data, following the same pattern as the other ability-action
 /// wrappers: read the stored data, then return the live object from GetValue.
 /// </summary>
-public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>,MemoryPack.IMemoryPackFormatterRegister
 {
     
     /// <summary>
@@ -38,14 +38,14 @@ public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_
     [Preserve]
     public static void RegisterFormatter(){}
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader,ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value){}
+    public static void Deserialize(ref MemoryPackReader reader,scoped ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value){}
 
     /// <summary>
     /// Formatter for the live Data type, reached through the Nino alias.
     /// </summary>
     public class Beyond_Gameplay_Core_AllowNextSkillAction_DataFormatter : MemoryPackFormatter<Nino.Data>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Nino.Data value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Nino.Data value)
         {
             return;
         }
@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack:Beyond_
     private sealed class Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_AllowNextSkillAction_DataForMemoryPack value)
         {
         }
     }

@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
 :
     global::Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -235,7 +235,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A53")]
     public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraImpulseAction.CameraImpulseActionData>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraImpulseAction.CameraImpulseActionData>
     {
     }
 
@@ -246,7 +246,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A54")]
     sealed class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPackFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack>
     {
     }
 
@@ -257,7 +257,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
     [global::MemoryPack.Internal.PreserveAttribute]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x6003E69")]
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0DA0", Offset = "0x8CBF7A0", VA = "0x8CC0DA0")]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataForMemoryPack value)
     {
     }
 

@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved ErosionSludgeCoreComponentData and the interactive-core base part
 /// in front of it, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : global::Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData __realInstance;
     private static bool s_init = false;
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value) {
         // The base part is always read first because it comes first in the stream. Reading this
         // type's fields before it would shift every later field.
         global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData __valueInstance;
@@ -115,9 +115,9 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     public Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData>
+    public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ErosionSludgeCoreComponentData value)
         {
             // A null marker takes one byte. It is skipped and value is left as it was, not set to
             // null.
@@ -133,14 +133,14 @@ public class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same
         /// reuse rules.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_ErosionSludgeCoreComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

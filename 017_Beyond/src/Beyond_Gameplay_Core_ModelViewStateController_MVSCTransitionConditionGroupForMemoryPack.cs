@@ -4,7 +4,7 @@ using Beyond.Gameplay.Core.MemoryPack;
 // class for serialize Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup
 public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack
     : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-      MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>,
+      global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>,
       MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -75,14 +75,14 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     /// bytes.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
         => Init();
 
     public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupFormatter
-        : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup>
+        : global::MemoryPackFormatter<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
+                                         scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
         {
         }
     }
@@ -90,11 +90,11 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     [global::MemoryPack.Internal.Preserve]
     private sealed class
         Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPackFormatter
-            : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>
+            : global::MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
-                                         ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
+                                         scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
         {
         }
     }

@@ -11,7 +11,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_CastDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_CastDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_CastDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_CastDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.CastData __instance = null;
@@ -126,7 +126,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -140,9 +140,9 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_CastDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.CastData>
+		public class Beyond_Gameplay_Core_CastDataFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.CastData>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.CastData value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.CastData value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -266,10 +266,10 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_CastDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_CastDataForMemoryPack>
+		sealed class Beyond_Gameplay_Core_CastDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_CastDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CastDataForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -288,7 +288,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_SequenceActionDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_SequenceActionDataForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.SequenceActionData __instance = null;
@@ -355,7 +355,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -369,9 +369,9 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_SequenceActionDataFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.SequenceActionData>
+		public class Beyond_Gameplay_Core_SequenceActionDataFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.SequenceActionData>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.SequenceActionData value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SequenceActionData value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -456,10 +456,10 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_SequenceActionDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack>
+		sealed class Beyond_Gameplay_Core_SequenceActionDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_SequenceActionDataForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SequenceActionDataForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -478,7 +478,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_GameplayTagListForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_GameplayTagListForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_GameplayTagListForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_GameplayTagListForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.GameplayTagList __instance = null;
@@ -532,7 +532,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -546,9 +546,9 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_GameplayTagListFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.GameplayTagList>
+		public class Beyond_Gameplay_Core_GameplayTagListFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.GameplayTagList>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.GameplayTagList value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.GameplayTagList value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -629,10 +629,10 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_GameplayTagListForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagListForMemoryPack>
+		sealed class Beyond_Gameplay_Core_GameplayTagListForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_GameplayTagListForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagListForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				
@@ -651,7 +651,7 @@ using Beyond.Gameplay.Core;
 	/// 有预编译，而未预编译的类型用到AOT序列化会导致运行报错。
 	/// 为了解安卓IL2CPP代码裁剪的问题，引入这个包装类作为序列化后的单例类型，用于调用这些类型预编译。
 	/// </summary>
-	public class Beyond_Gameplay_Core_BuffIdForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_BuffIdForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
+	public class Beyond_Gameplay_Core_BuffIdForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_BuffIdForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
 		private Beyond.Gameplay.Core.BuffId __instance = null;
@@ -706,7 +706,7 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
+		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
 				if(value.___instance == null && !s_init){
@@ -720,9 +720,9 @@ using Beyond.Gameplay.Core;
 		}
 
 
-		public class Beyond_Gameplay_Core_BuffIdFormatter:MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.BuffId>
+		public class Beyond_Gameplay_Core_BuffIdFormatter:global::MemoryPackFormatter<Beyond.Gameplay.Core.BuffId>
 		{
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.BuffId value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BuffId value)
 			{
 				ref var deserializeInstance = ref value;
 				if(value == null){
@@ -806,10 +806,10 @@ using Beyond.Gameplay.Core;
 		}
 
 		[MemoryPack.Internal.Preserve]
-		sealed class Beyond_Gameplay_Core_BuffIdForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_BuffIdForMemoryPack>
+		sealed class Beyond_Gameplay_Core_BuffIdForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_BuffIdForMemoryPack>
 		{
 			[MemoryPack.Internal.Preserve]
-			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
+			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
 			{
 			ref var deserializeInstance = ref value.__instance;
 				

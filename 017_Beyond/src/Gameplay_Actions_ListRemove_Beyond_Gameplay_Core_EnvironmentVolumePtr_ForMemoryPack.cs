@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_En
 }
 
 [Preserve]
-public class Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack : Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack : Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     public new static bool EmptyInit()
@@ -187,7 +187,7 @@ public class Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack value)
     {
         // A null header gives a null wrapper and leaves the remaining stream unread for this
         // object.

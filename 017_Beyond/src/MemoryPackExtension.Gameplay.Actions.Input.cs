@@ -73,7 +73,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelCameraSetParamFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelCameraSetParam>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref LevelCameraSetParam value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelCameraSetParam value) {}
     }
 
     /// <summary>
@@ -81,10 +81,10 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// through registration rather than direct calls.
     /// </summary>
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
     }
 
     /// <summary>
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// Reads into the wrapper passed by reference.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
     {
     }
 }
@@ -179,17 +179,17 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     }
     public class Beyond_Gameplay_Actions_OverrideCameraParamsFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.OverrideCameraParams>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref OverrideCameraParams value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideCameraParams value) {}
     }
 
     /// <summary>
     /// Marked Preserve for the same stripping reason as the formatter in the class above.
     /// </summary>
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
     }
 
     [Preserve]
@@ -198,7 +198,7 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
     {
     }
 }
