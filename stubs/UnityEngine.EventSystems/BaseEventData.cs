@@ -1,14 +1,6 @@
 // Stand-in for UnityEngine.EventSystems.BaseEventData (uGUI): event data passed to handlers.
 namespace UnityEngine.EventSystems
 {
-    public abstract partial class AbstractEventData
-    {
-        protected bool m_Used;
-        public virtual void Use() => m_Used = true;
-        public virtual void Reset() => m_Used = false;
-        public virtual bool used => m_Used;
-    }
-
     public partial class BaseEventData : AbstractEventData
     {
         private readonly EventSystem m_EventSystem;

@@ -2,6 +2,7 @@ using System.Reflection;
 using Beyond.Input;
 using Beyond.UI;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -179,6 +180,45 @@ namespace Program.Tests
             Assert.DoesNotContain(adapter.leftSideUIList, r => r == mirrored);
             Assert.DoesNotContain(adapter.rightSideUIList, r => r == skipped);
             Assert.Contains(adapter.rightSideUIList, r => r == child);
+        }
+
+        private static (UIDrag drag, RectTransform area) NewDraggablePanel()
+        {
+            var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas));
+            var area = (RectTransform)new GameObject("DragArea", typeof(RectTransform)).transform;
+            area.SetParent(canvas.transform, false);
+            area.sizeDelta = new Vector2(400f, 200f);
+            var panel = new GameObject("Panel", typeof(RectTransform));
+            panel.transform.SetParent(canvas.transform, false);
+            panel.SetActive(false);
+            var drag = panel.AddComponent<UIDrag>();
+            typeof(UIDrag).GetField("_dragArea", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(drag, area);
+            panel.SetActive(true);
+            return (drag, area);
+        }
+
+        private static PointerEventData Pointer(float x, float y) => new PointerEventData(null) { position = new Vector2(x, y) };
+
+        [Fact]
+        public void Drag_MovesThePanelWithThePointer_ClampedToTheDragArea()
+        {
+            var (drag, _) = NewDraggablePanel();
+            drag.OnBeginDrag(Pointer(20f, 10f));
+            drag.OnDrag(Pointer(50f, 50f));
+            Assert.Equal(new Vector3(30f, 40f, 0f), drag.transform.position);
+
+            drag.OnDrag(Pointer(1000f, -500f));
+            Assert.Equal(new Vector3(200f, -100f, 0f), drag.transform.position);
+        }
+
+        [Fact]
+        public void Drag_RereadsADragAreaThatMovedAtTheNextBeginDrag()
+        {
+            var (drag, area) = NewDraggablePanel();
+            area.anchoredPosition = new Vector2(300f, 0f);
+            drag.OnBeginDrag(Pointer(0f, 0f));
+            drag.OnDrag(Pointer(0f, 0f));
+            Assert.Equal(new Vector3(100f, 0f, 0f), drag.transform.position);
         }
     }
 }
