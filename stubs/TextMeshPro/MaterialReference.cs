@@ -6,7 +6,6 @@ namespace TMPro
     public partial struct MaterialReference
     {
         public int index;
-        public TMP_FontAsset fontAsset;
         public Material material;
     }
 }

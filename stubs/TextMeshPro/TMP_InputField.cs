@@ -14,12 +14,10 @@ namespace TMPro
 
         [UnityEngine.SerializeField] protected string m_Text = "";
         public SubmitEvent onEndEdit = new SubmitEvent();
-        public SubmitEvent onSubmit = new SubmitEvent();
         public OnChangeEvent onValueChanged = new OnChangeEvent();
         public SelectionEvent onSelect = new SelectionEvent();
         public SelectionEvent onDeselect = new SelectionEvent();
         public TMP_Text textComponent { get; set; }
-        public int characterLimit { get; set; }
         public bool isFocused { get; private set; }
         public string text { get => m_Text; set { m_Text = value ?? ""; onValueChanged.Invoke(m_Text); } }
 

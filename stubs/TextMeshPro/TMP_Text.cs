@@ -17,11 +17,8 @@ namespace TMPro
         public virtual TMP_FontAsset m_fontAsset { get => m_FontAssetValue; set => m_FontAssetValue = value; }
         public TMP_FontAsset font { get => m_fontAsset; set => m_fontAsset = value; }
         public virtual Material fontSharedMaterial { get => m_sharedMaterial; set => SetSharedMaterial(value); }
-        public float fontSize { get => m_fontSize; set => m_fontSize = value; }
         public int maxVisibleCharacters { get; set; } = 99999;
-        public HorizontalAlignmentOptions horizontalAlignment { get; set; } = HorizontalAlignmentOptions.Left;
         public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
-        public bool richText { get; set; } = true;
         public TMP_TextInfo textInfo => m_textInfo;
         public virtual float preferredWidth => m_fontSize * 0.5f * m_text.Length;
         public virtual float preferredHeight => m_text.Length == 0 ? 0f : m_fontSize;

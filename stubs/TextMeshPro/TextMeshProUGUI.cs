@@ -6,7 +6,6 @@ namespace TMPro
 {
     public partial class TextMeshProUGUI : TMP_Text
     {
-        public event Action<TMP_TextInfo> OnPreRenderText;
         protected virtual TMP_SubMeshUI AddSubTextObject(TextMeshProUGUI textComponent, MaterialReference materialReference) => null;
     }
 }

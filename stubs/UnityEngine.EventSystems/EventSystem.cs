@@ -8,7 +8,6 @@ namespace UnityEngine.EventSystems
         public static EventSystem current { get; set; }
         private GameObject m_CurrentSelected;
         public GameObject currentSelectedGameObject => m_CurrentSelected;
-        public bool alreadySelecting { get; private set; }
         public void SetSelectedGameObject(GameObject selected) => m_CurrentSelected = selected;
         public void SetSelectedGameObject(GameObject selected, BaseEventData pointer) => m_CurrentSelected = selected;
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults) => raycastResults.Clear();

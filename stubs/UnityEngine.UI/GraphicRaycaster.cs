@@ -6,7 +6,6 @@ namespace UnityEngine.UI
 {
     public partial class GraphicRaycaster : BaseRaycaster
     {
-        public bool ignoreReversedGraphics { get; set; } = true;
         public override Camera eventCamera => null;
         public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
     }

@@ -5,10 +5,6 @@ namespace UnityEngine.UI
     {
         [SerializeField] protected float m_Spacing;
         public float spacing { get => m_Spacing; set { m_Spacing = value; SetDirty(); } }
-        public bool childForceExpandWidth { get; set; } = true;
-        public bool childForceExpandHeight { get; set; } = true;
-        public bool childControlWidth { get; set; } = true;
-        public bool childControlHeight { get; set; } = true;
         public bool reverseArrangement { get; set; }
     }
 }

@@ -8,13 +8,8 @@ namespace UnityEngine.UI
 
         [SerializeField] private Sprite m_Sprite;
         public Sprite sprite { get => m_Sprite; set { m_Sprite = value; SetAllDirty(); } }
-        public Sprite overrideSprite { get; set; }
         public Type type { get; set; }
-        public FillMethod fillMethod { get; set; }
         public float fillAmount { get; set; } = 1f;
-        public bool fillClockwise { get; set; } = true;
-        public int fillOrigin { get; set; }
-        public bool preserveAspect { get; set; }
         public override Texture mainTexture => m_Sprite?.texture;
         public bool hasBorder => m_Sprite != null && m_Sprite.border.sqrMagnitude > 0f;
         public float pixelsPerUnit => m_Sprite != null ? m_Sprite.pixelsPerUnit : 100f;

@@ -5,7 +5,6 @@ namespace UnityEngine.UI
 {
     public partial class LayoutElement : UIBehaviour, ILayoutElement
     {
-        public virtual bool ignoreLayout { get; set; }
         public virtual float minWidth { get; set; } = -1f;
         public virtual float minHeight { get; set; } = -1f;
         public virtual float preferredWidth { get; set; } = -1f;

@@ -6,7 +6,5 @@ namespace UnityEngine.UI
         [SerializeField] private bool m_Maskable = true;
         public bool maskable { get => m_Maskable; set => m_Maskable = value; }
         public virtual Material GetModifiedMaterial(Material baseMaterial) => baseMaterial;
-        public virtual void RecalculateMasking() { }
-        public virtual void RecalculateClipping() { }
     }
 }

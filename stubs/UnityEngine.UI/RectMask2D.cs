@@ -6,7 +6,5 @@ namespace UnityEngine.UI
     public partial class RectMask2D : UIBehaviour
     {
         public Vector4 padding { get; set; }
-        public Vector2Int softness { get; set; }
-        public Rect canvasRect => (transform as RectTransform)?.rect ?? default;
     }
 }

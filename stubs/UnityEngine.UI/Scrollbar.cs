@@ -13,7 +13,6 @@ namespace UnityEngine.UI
         public ScrollEvent onValueChanged = new ScrollEvent();
         public RectTransform handleRect { get; set; }
         public Direction direction { get; set; }
-        public int numberOfSteps { get; set; }
         public float value { get => m_Value; set { float v = Mathf.Clamp01(value); if (m_Value == v) return; m_Value = v; onValueChanged.Invoke(v); } }
         public float size { get => m_Size; set => m_Size = Mathf.Clamp01(value); }
         public virtual void SetValueWithoutNotify(float input) => m_Value = Mathf.Clamp01(input);

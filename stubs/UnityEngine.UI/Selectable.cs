@@ -18,10 +18,7 @@ namespace UnityEngine.UI
             get => m_Interactable;
             set { if (m_Interactable == value) return; m_Interactable = value; OnInteractableChanged(); }
         }
-        public Graphic targetGraphic { get => m_TargetGraphic; set => m_TargetGraphic = value; }
         public Image image { get => m_TargetGraphic as Image; set => m_TargetGraphic = value; }
-        public bool isPointerInside => m_IsPointerInside;
-        public bool isPointerDown => m_IsPointerDown;
         protected SelectionState currentSelectionState =>
             !IsInteractable() ? SelectionState.Disabled : m_IsPointerDown ? SelectionState.Pressed :
             m_HasSelection ? SelectionState.Selected : m_IsPointerInside ? SelectionState.Highlighted : SelectionState.Normal;

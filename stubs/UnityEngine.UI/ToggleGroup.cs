@@ -8,7 +8,6 @@ namespace UnityEngine.UI
     {
         [SerializeField] private bool m_AllowSwitchOff;
         protected List<Toggle> m_Toggles = new List<Toggle>();
-        public bool allowSwitchOff { get => m_AllowSwitchOff; set => m_AllowSwitchOff = value; }
 
         public void RegisterToggle(Toggle toggle) { if (!m_Toggles.Contains(toggle)) m_Toggles.Add(toggle); }
         public void UnregisterToggle(Toggle toggle) => m_Toggles.Remove(toggle);
@@ -16,8 +15,6 @@ namespace UnityEngine.UI
         {
             foreach (var t in m_Toggles) if (t != toggle) { if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false); }
         }
-        public bool AnyTogglesOn() { foreach (var t in m_Toggles) if (t.isOn) return true; return false; }
-        public IEnumerable<Toggle> ActiveToggles() { foreach (var t in m_Toggles) if (t.isOn) yield return t; }
         public void SetAllTogglesOff(bool sendCallback = true)
         {
             foreach (var t in m_Toggles) if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false);

@@ -11,7 +11,6 @@ namespace UnityEngine
         private AnimationState m_Playing;
 
         public AnimationClip clip { get; set; }
-        public bool playAutomatically { get; set; } = true;
         public WrapMode wrapMode { get; set; }
         public bool isPlaying => m_Playing != null && m_Playing.enabled;
         public AnimationState this[string name] => m_States.TryGetValue(name, out var s) ? s : null;

@@ -4,15 +4,12 @@ namespace UnityEngine
     public sealed partial class CanvasRenderer : Component
     {
         public bool cull { get; set; }
-        public int materialCount { get; set; }
         public void SetColor(Color color) { }
         public Color GetColor() => Color.white;
         public void SetAlpha(float alpha) { }
-        public float GetAlpha() => 1f;
         public void SetMaterial(Material material, int index) { }
         public void SetMaterial(Material material, Texture texture) { }
         public void SetTexture(Texture texture) { }
-        public void SetMesh(Mesh mesh) { }
         public void Clear() { }
     }
 }

@@ -6,6 +6,5 @@ namespace UnityEngine
         public static int width { get; set; } = 1920;
         public static int height { get; set; } = 1080;
         public static Rect safeArea { get; set; } = new Rect(0f, 0f, 1920f, 1080f);
-        public static float dpi { get; set; } = 96f;
     }
 }
