@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core;
 using Beyond.GEnums;
 using Il2CppInspector.DLL;

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Cfg;
 using Beyond.GEnums;
 using Il2CppInspector.DLL;

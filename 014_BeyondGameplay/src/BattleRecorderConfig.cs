@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Blackboard.BlackboardModifier;
 using Beyond.Unsafe.Collections;
 using Il2CppInspector.DLL;

@@ -1,6 +1,6 @@
 using System;
 using Sirenix.OdinInspector;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Data;
 using Beyond.Game;
 using Beyond.Rendering;
