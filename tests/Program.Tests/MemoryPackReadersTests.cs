@@ -1,6 +1,9 @@
+using System.Buffers;
 using System.IO;
+using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
 using MemoryPack;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
@@ -43,6 +46,63 @@ namespace Program.Tests
             var bytes = QuadrupedSettingBytes()[..^3];
 
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<QuadrupedTerrainFittingSetting>(bytes));
+        }
+    
+        // Reads the null object header that stands for an absent curve (the curve's own formatter
+        // lives outside 017).
+        sealed class NullCurveFormatter : MemoryPackFormatter<AnimationCurve>
+        {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationCurve value)
+            {
+                reader.TryReadObjectHeader(out _);
+                value = null;
+            }
+        }
+
+        static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+            writer = body(writer);
+            writer.Flush();
+            return buffer.WrittenSpan.ToArray();
+        }
+
+        [Fact]
+        public void ParamWrapper_FillsTheParamsMembers_InWrittenOrder()
+        {
+            MemoryPackFormatterProvider.Register(new NullCurveFormatter());
+            Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack.Init();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(4);
+                w.WriteNullObjectHeader();
+                w.WriteUnmanaged(7);
+                w.WriteUnmanaged(2);
+                w.WriteString("level.curve");
+                return w;
+            });
+
+            var param = MemoryPackSerializer.Deserialize<Param<AnimationCurve>>(bytes);
+
+            Assert.Null(param.constValue);
+            Assert.Equal(7, param.idRef);
+            Assert.Equal(2, param.paramSource);
+            Assert.Equal("level.curve", param.path);
+        }
+
+        [Fact]
+        public void ParamWrapper_NullObjectHeader_GivesNull_AndReadsNothingMore()
+        {
+            Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack.Init();
+            var bytes = new byte[] { MemoryPackCode.NullObject, 42 };
+
+            Param<AnimationCurve> param = new Param<AnimationCurve>();
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref param);
+
+            Assert.Null(param);
+            Assert.Equal(1, consumed);
         }
     }
 }
