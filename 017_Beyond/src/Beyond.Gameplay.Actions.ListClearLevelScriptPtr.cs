@@ -6,7 +6,7 @@ using Beyond.MemoryPack;
 /// Stored form of the level-script-reference clear action. It is the only case of the abstract
 /// base's union, under tag 0.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     public void InitInstance(Beyond.Gameplay.Actions.ListClearLevelScriptPtr instance)
     {
@@ -57,7 +57,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     sealed class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack>
     {
         [Preserve()]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
         {
         }
     }
@@ -68,7 +68,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     /// </summary>
     public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearLevelScriptPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
         {
         }
     }
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     }
 
     [Preserve()]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
     {
     }
 

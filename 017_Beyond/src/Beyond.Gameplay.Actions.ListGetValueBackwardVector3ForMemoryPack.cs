@@ -1,4 +1,4 @@
-public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The action that loaded data fills; reached through GetValue and replaced through
@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : 
     }
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack value)
     {
         // An existing wrapper hands its action over to be filled in place; without one, null goes
         // in and the Vector3 formatter builds the action.
@@ -69,12 +69,12 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : 
         value.InitInstance(instance);
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardVector3>
+    public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardVector3>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>
     {
     }
 }

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>
     {
     }
     public static bool EmptyInit()
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_AirWallEnableForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallEnableForMemoryPack value)
     {
         // Uses a new formatter instance rather than looking one up from the provider.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>)(new Beyond_Gameplay_Actions_AirWallEnableForMemoryPack.Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter());

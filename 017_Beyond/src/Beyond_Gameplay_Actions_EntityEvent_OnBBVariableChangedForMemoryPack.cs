@@ -5,7 +5,7 @@ using MemoryPack.Internal;
 /// Wraps OnBBVariableChanged for MemoryPack. It carries the variable key and both the old and the
 /// new value.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	private  global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged __realInstance;
 
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	}
 
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
 	{
 	}
 
@@ -86,10 +86,10 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	/// Formatter for the real OnBBVariableChanged type, separate from the wrapper's own formatter
 	/// below.
 	/// </summary>
-	public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged>
+	public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged>
 	{
 
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EntityEvent.OnBBVariableChanged value)
 		{
 		}
 	}
@@ -98,11 +98,11 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPac
 	/// Private and sealed, reached only through registration.
 	/// </summary>
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack>
 	{
 
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnBBVariableChangedForMemoryPack value)
 		{
 		}
 	}

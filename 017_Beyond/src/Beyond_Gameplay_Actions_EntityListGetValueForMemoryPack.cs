@@ -5,7 +5,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 [MemoryPackable]
-public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityListGetValue __instance
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack? value)
     {
         // On a null marker the reference passed in is left unchanged rather than cleared.
         if (reader.ReadIsNull()) {

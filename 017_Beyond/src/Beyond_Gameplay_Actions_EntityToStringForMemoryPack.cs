@@ -3,7 +3,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 [MemoryPackable]
-public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityToString __instance
@@ -88,7 +88,7 @@ public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global
     /// read.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_EntityToStringForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityToStringForMemoryPack? value)
     {
         if (reader.ReadIsNull()) {
             return;

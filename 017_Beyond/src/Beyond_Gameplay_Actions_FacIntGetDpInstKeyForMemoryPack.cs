@@ -17,7 +17,7 @@ using UnityEngine;
 /// Wraps a FacIntGetDpInstKey, the getter that returns a string key. It has the same layout as the
 /// building-state adapter.
 /// </summary>
-public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.FacIntGetDpInstKey __realInstance;
     private static bool s_init;
@@ -77,7 +77,7 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
         _ = Init();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
     {
         if (value == null)
         {
@@ -89,18 +89,18 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
         value.DeSerialize();
     }
 
-    public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetDpInstKey>
+    public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.FacIntGetDpInstKey>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.FacIntGetDpInstKey? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FacIntGetDpInstKey? value)
         {
         }
     }
 
     [global::MemoryPack.Internal.Preserve()]
-    sealed class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>
+    sealed class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack? value)
         {
             if (value == null)
             {

@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 #pragma warning disable CS0612
 
 // Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack
-public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack : global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Concrete gameplay getter that produces a list of camera poses from an interactive property.
@@ -64,7 +64,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
     /// type.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
     {
     }
 
@@ -74,7 +74,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         /// Formatter for the gameplay class itself, so it can be read wherever the graph holds it
         /// directly.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr value)
         {
         }
     }
@@ -86,7 +86,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         /// Formatter for the wrapper class; it is the one picked when the parent union reads tag 0.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
         {
         }
     }

@@ -16,7 +16,7 @@ using MemoryPack.Internal;
 #pragma warning disable CS8767
 #pragma warning disable CS9074
 
-public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack : global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptEntityPtr __realInstance;
 
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEnti
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack value)
     {
         {
             // A null object header yields a null wrapper, which callers turn into a null node.

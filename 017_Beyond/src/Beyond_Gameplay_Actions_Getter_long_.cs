@@ -16,7 +16,7 @@ using MemoryPack.Internal;
 #pragma warning disable CS8767
 #pragma warning disable CS9074
 
-public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_Gameplay_Actions_Getter_long_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_Gameplay_Actions_Getter_long_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.GetterInt64 __realInstance;
 
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_G
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack value)
     {
         {
             // A null object header gives a null wrapper.

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Wrapper that fills a pooled OnCountdownFinish; the setter-only properties route the filter and
 /// output parameters onto the wrapped action.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack : global::Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 
 {
     private Beyond.Gameplay.Actions.LevelEvent.OnCountdownFinish __realInstance;
@@ -69,7 +69,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack :
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnCountdownFinishForMemoryPack value)
     {
         // First deserialize triggers registration if nothing called Init.
         if (s_init == false)  { Init(); }

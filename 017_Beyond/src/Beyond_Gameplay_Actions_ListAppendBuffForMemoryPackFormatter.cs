@@ -8,7 +8,7 @@ using Beyond.Gameplay.Core;
 /// Concrete union case 0 of the ListAppend&lt;BuffPtr&gt; wrapper. It wraps the non-generic
 /// ListAppendBuff action.
 /// </summary>
-public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>
@@ -16,7 +16,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     /// </summary>
     public class Beyond_Gameplay_Actions_ListAppendBuffFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListAppendBuff>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.ListAppendBuff value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppendBuff value)
         {
         }
     }
@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
         {
         }
     }
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack : Beyond_Gamepl
     /// because it is only called through the library.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack value)
     {
     }
 

@@ -90,16 +90,16 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         return;
     }
 
-    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_Formatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr>>
+    public class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr>>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr> value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetIndexBackward<Beyond.Gameplay.Core.AirWallPtr> value)
         {
             return;
         }
     }
 
     [MemoryPack.Internal.PreserveAttribute]
-    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack>
     {
         /// <summary>
         /// Maps each concrete wrapper type to its union tag, matching the MemoryPackUnion attribute
@@ -113,7 +113,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         }
 
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
         {
             return;
         }

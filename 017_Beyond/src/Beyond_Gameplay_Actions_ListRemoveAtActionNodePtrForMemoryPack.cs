@@ -15,7 +15,7 @@ using Beyond.Gameplay;
 #pragma warning disable CS8625
 #pragma warning disable CS8632
 #pragma warning disable CS8634
-public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack : global::Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr __realInstance;
 
@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
     }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
     {
         new Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPackFormatter()
             .Deserialize(ref reader, ref value);
@@ -94,7 +94,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
         MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack? value)
         {
             if (global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack.s_init ||
                 global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack.Init())

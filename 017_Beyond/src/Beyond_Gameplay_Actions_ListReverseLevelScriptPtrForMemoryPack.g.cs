@@ -16,7 +16,7 @@ using Beyond.MemoryPack;
 
 #pragma warning disable CS0618
 
-public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     Beyond.Gameplay.Actions.ListReverseLevelScriptPtr __realInstance;
@@ -56,7 +56,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
         RegisterFormat();
     }
     [global::MemoryPack.Internal.Preserve]
-    public static new void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
+    public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
     {
         if (value == null)
             value = (Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack), true);
@@ -66,7 +66,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
     sealed class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack value)
         {
             value = (Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack)Activator.CreateInstance(typeof(Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack), true);
             Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref value);
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack : Be
     /// <summary>ListReverseLevelScriptPtr</summary>
     public class Beyond_Gameplay_Actions_ListReverseLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListReverseLevelScriptPtr>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.ListReverseLevelScriptPtr value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListReverseLevelScriptPtr value)
         {
             value = Beyond.Gameplay.Actions.ListReverseLevelScriptPtr.s_pool_.Dequeue();
             var wrapper = value.GetWrapper<Beyond_Gameplay_Actions_ListReverseLevelScriptPtrForMemoryPack>();

@@ -79,17 +79,17 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 	/// The formatter may swap the instance, so the result is assigned back to the wrapper.
 	/// </summary>
 	[Preserve]
-	public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value) {
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value) {
 		var formatter = new Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter();
 		var instance = value.__instance;
 		formatter.Deserialize(ref reader, ref instance);
 		value.__instance = instance;
 	}
 
-	public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter : global::MemoryPack.MemoryPackFormatter<PlayDialogAndHideSceneObjectAction> {
+	public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter : global::MemoryPackFormatter<PlayDialogAndHideSceneObjectAction> {
 	}
 
 	[Preserve]
-	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
+	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
 	}
 }

@@ -9,7 +9,7 @@ using global::MemoryPack.Internal;
 /// Wrapper that carries a RemoveNPCDialog action through MemoryPack. It stores the same two ids as
 /// the override wrapper, the dialog id and the proxy id.
 /// </summary>
-public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private RemoveNPCDialog __realInstance;
     protected RemoveNPCDialog __instance { get; set; }
@@ -54,7 +54,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     {
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
     {
     }
     /// <summary>
@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     /// </summary>
     public class Beyond_Gameplay_Actions_RemoveNPCDialogFormatter : MemoryPackFormatter<RemoveNPCDialog>
     {
-        public override void Deserialize(ref MemoryPackReader reader, ref RemoveNPCDialog value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref RemoveNPCDialog value)
         {
         }
     }
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     private sealed class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
         {
         }
     }

@@ -9,7 +9,7 @@ using Beyond.Gameplay.Actions;
 /// </summary>
 public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.SetAudioParameter __instance
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -120,10 +120,10 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	
 	public class Beyond_Gameplay_Actions_SetAudioParameterFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetAudioParameter>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.SetAudioParameter value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetAudioParameter value)
 		{
 			// A new wrapper per call; if value is null the wrapper has no instance until
 			// Deserialize supplies one, and GetValue may then return null.

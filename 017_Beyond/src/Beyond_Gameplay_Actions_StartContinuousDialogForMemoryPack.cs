@@ -11,7 +11,7 @@ using UnityEngine;
 /// Wraps a live StartContinuousDialog and links its three saved parameters to it. The parameter
 /// properties only forward to the wrapped instance and keep nothing on the wrapper.
 /// </summary>
-public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
     [global::MemoryPack.Internal.PreserveAttribute]
@@ -92,7 +92,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
     {
     }
 
@@ -100,9 +100,9 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     /// Reader for the StartContinuousDialog action itself. The wrapper type has its own private
     /// reader below.
     /// </summary>
-    public class Beyond_Gameplay_Actions_StartContinuousDialogFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartContinuousDialog>
+    public class Beyond_Gameplay_Actions_StartContinuousDialogFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StartContinuousDialog>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.StartContinuousDialog value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.StartContinuousDialog value)
         {
         }
     }
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack : global
     private sealed class Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack>
     {
         [MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_StartContinuousDialogForMemoryPack value)
         {
         }
     }

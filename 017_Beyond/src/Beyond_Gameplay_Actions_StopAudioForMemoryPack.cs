@@ -10,7 +10,7 @@ using Beyond.Gameplay.MemoryPackFormatters;
 /// </summary>
 public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
    ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
-   ,global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
+   ,global::IMemoryPackable<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
    ,global::MemoryPack.IMemoryPackFormatterRegister
 {
 	protected Beyond.Gameplay.Actions.StopAudio __instance
@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	}
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
 	{
 		if (value == null)
 		{
@@ -110,10 +110,10 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	
 	
 	[global::MemoryPack.Internal.PreserveAttribute]
-	private sealed class Beyond_Gameplay_Actions_StopAudioForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
+	private sealed class Beyond_Gameplay_Actions_StopAudioForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_StopAudioForMemoryPack>
 	{
 		[global::MemoryPack.Internal.PreserveAttribute]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopAudioForMemoryPack value)
 		{
 			Beyond_Gameplay_Actions_StopAudioForMemoryPack.Deserialize(ref reader, ref value);
 		}
@@ -122,7 +122,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	
 	public class Beyond_Gameplay_Actions_StopAudioFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.StopAudio>
 	{
-		public override void Deserialize(ref MemoryPackReader reader, ref Beyond.Gameplay.Actions.StopAudio value)
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.StopAudio value)
 		{
 			// The result may be null if no instance was given and none was set while reading.
 			var wrapper = new Beyond_Gameplay_Actions_StopAudioForMemoryPack();

@@ -64,7 +64,7 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
     static bool s_init = false;
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>
     {
     }
     public static bool EmptyInit()
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Actions_WhileActionForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WhileActionForMemoryPack value)
     {
         // A new formatter is built on every call instead of using the registered one.
         var formatter = (MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>)(new Beyond_Gameplay_Actions_WhileActionForMemoryPack.Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter());

@@ -6,11 +6,11 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomLevelForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomLevelFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomLevel>
+    public class Beyond_Gameplay_CheckSpaceshipRoomLevelFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomLevel>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomLevel value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomLevel value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack();
             wrapper.InitInstance(value);
@@ -21,10 +21,10 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack : Beyond_Gamep
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomLevelForMemoryPack value)
     {
         var __instance = value.__instance;
         

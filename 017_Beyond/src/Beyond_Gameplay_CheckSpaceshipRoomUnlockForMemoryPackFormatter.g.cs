@@ -6,11 +6,11 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomUnlockForMemoryPack
 /// </summary>
-public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Gameplay_GameConditionBothCareScopeForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_CheckSpaceshipRoomUnlockFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomUnlock>
+    public class Beyond_Gameplay_CheckSpaceshipRoomUnlockFormatter : global::MemoryPackFormatter<Beyond.Gameplay.CheckSpaceshipRoomUnlock>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.CheckSpaceshipRoomUnlock value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.CheckSpaceshipRoomUnlock value)
         {
             var wrapper = new Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack();
             wrapper.InitInstance(value);
@@ -21,10 +21,10 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>
+    private sealed class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
         {
             Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -100,7 +100,7 @@ public class Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack : Beyond_Game
     }
     
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipRoomUnlockForMemoryPack value)
     {
         var __instance = value.__instance;
         

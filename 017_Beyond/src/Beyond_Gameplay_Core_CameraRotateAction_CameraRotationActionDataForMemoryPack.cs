@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
 :
     global::Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>,
+    global::IMemoryPackable<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -214,7 +214,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A56")]
     public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData>
+        global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData>
     {
     }
 
@@ -225,7 +225,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x2000A57")]
     sealed class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPackFormatter
     :
-        global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>
+        global::MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>
     {
     }
 
@@ -236,7 +236,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::MemoryPack.Internal.PreserveAttribute]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x6003E7E")]
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC2500", Offset = "0x8CC0F00", VA = "0x8CC2500")]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
     {
     }
 

@@ -14,7 +14,7 @@ using Beyond.Proto.Common;
 /// Wrapper that reads the saved FacRegionUpgradeSystemComponentData after its system-layer
 /// interactive base part, and holds the live data object it fills or replaces.
 /// </summary>
-public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack : global::Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack : global::Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData __realInstance;
     private static bool s_init = false;
@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value) {
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value) {
         // The base part is always read first because it comes first in the stream. Reading this
         // type's fields before it would shift every later field.
         global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData __valueInstance;
@@ -116,9 +116,9 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     public Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack() {
     }
 
-    public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData>
+    public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FacRegionUpgradeSystemComponentData value)
         {
             // A null marker takes one byte. It is skipped and value is left as it was, not set to
             // null.
@@ -134,14 +134,14 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack>
     {
         /// <summary>
         /// Routes the registered formatter to the static Deserialize so both paths share the same
         /// reuse rules.
         /// </summary>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack value)
         {
             global::Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -6,7 +6,7 @@ using Beyond.Gameplay.Core;
 /// Wraps a SaveTargetDistanceAction.Data, which holds a source and a target, so MemoryPack can
 /// rebuild it.
 /// </summary>
-public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack , Beyond.MemoryPack.IMemoryPackDeSerializeWrapper , global::IMemoryPackable<Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
 
     Beyond.Gameplay.Core.SaveTargetDistanceAction.Data __realInstance = null;
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : B
     }
 
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack value)
     {
         Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPackFormatter formatter = new Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPackFormatter();
         formatter.Deserialize(ref reader, ref value);

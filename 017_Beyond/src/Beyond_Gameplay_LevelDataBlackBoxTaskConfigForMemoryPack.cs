@@ -2,7 +2,7 @@ using System;
 using MemoryPack;
 using Beyond.Gameplay;
 
-public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack()
 	{
@@ -56,7 +56,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	private sealed class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack>
 	{
 		[global::MemoryPack.Internal.Preserve]
-		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
 		{
 			{
 				// A new config is made on every read, so no values linger from an earlier payload.
@@ -101,7 +101,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	/// 使得 Formatter 不为被 il2cpp，反射等等环境自动化机制剥离
 	/// </summary>
 	[global::MemoryPack.Internal.Preserve]
-	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
+	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack value)
 	{
 		// A null wrapper is replaced with a new one before the read.
 		value ??= new Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack();
@@ -111,7 +111,7 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	}
 
 	private static bool s_init = false;
-	public class Beyond_Gameplay_LevelDataBlackBoxTaskConfigFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig>
+	public class Beyond_Gameplay_LevelDataBlackBoxTaskConfigFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig>
 	{
 	}
 }

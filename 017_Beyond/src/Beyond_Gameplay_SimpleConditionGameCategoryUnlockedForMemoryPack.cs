@@ -18,7 +18,7 @@ using global::Entry.Beyond;
 /// Wraps a SimpleConditionGameCategoryUnlocked for save and load, forwarding the category string to
 /// the wrapped condition.
 /// </summary>
-public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked __realInstance;
     protected global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked __instance
@@ -87,9 +87,9 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
     {
         global::CSSerializationRegistry.CSSerializationRegistryCenter.TryRegister<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked, global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>(global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack.Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter.Instance);
     }
-    public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked>
+    public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked value)
         {
             base.Deserialize(ref reader, ref value);
         }
@@ -98,13 +98,13 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
     private sealed class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
         {
             global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)
     {
         // Reuses the condition already inside value so loading updates it in place; a new empty
         // condition is made only when value or its inner condition is null.

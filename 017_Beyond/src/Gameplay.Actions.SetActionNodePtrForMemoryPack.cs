@@ -7,7 +7,7 @@ using MemoryPack;
 public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     /// Deserializes an instance of MemoryPackFormatter.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack? value) =>
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack? value) =>
         reader.ReadValue(ref value.__realInstance);
 
     /// <summary>

@@ -7,7 +7,7 @@ using MemoryPack;
 public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     Beyond_Gameplay_Actions_Set_Beyond_LangKey_ForMemoryPack,
     global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,
-    global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_SetLangKeyForMemoryPack>,
+    global::IMemoryPackable<Beyond_Gameplay_Actions_SetLangKeyForMemoryPack>,
     global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     /// Deserializes an instance of MemoryPackFormatter.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Actions_SetLangKeyForMemoryPack? value) =>
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetLangKeyForMemoryPack? value) =>
         reader.ReadValue(ref value.__realInstance);
 
     /// <summary>

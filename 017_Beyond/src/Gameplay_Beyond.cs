@@ -11,7 +11,7 @@ using System.Buffers;
 #pragma warning disable CS8652 // Internal Experimental
 #pragma warning disable CS1591
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack>
     {
     /// <summary>
     /// Set by the first Init call so later calls return false and skip the base-class Init.
@@ -116,7 +116,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack? value)
     {
         // A null header yields a null wrapper and reads no fields.
         if (!reader.TryReadObjectHeader(out var count))
@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack>
     {
     static bool s_init;
 
@@ -205,7 +205,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -221,7 +221,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack>
     {
     static bool s_init;
 
@@ -284,7 +284,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack? value)
     {
         // The field count is ignored: any non-null header yields a wrapper and reads no field
         // data.
@@ -298,7 +298,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
     }
 }
 
-public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack>
+public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack : global::Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::MemoryPack.IMemoryPackFormatterRegister, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack>
     {
     static bool s_init;
 
@@ -364,7 +364,7 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryP
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value)
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack? value)
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

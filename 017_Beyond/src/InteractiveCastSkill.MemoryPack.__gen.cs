@@ -7,7 +7,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Deserialization-only wrapper for InteractiveCastSkill, with one positional stream field, entity.
 /// </summary>
-public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.InteractiveCastSkill __realInstance;
 
@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
     {
         // A null header gives a null wrapper and stops without reading.
         if (!reader.TryReadObjectHeader(out var count))
@@ -125,9 +125,9 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
         }
     }
 
-    public class Beyond_Gameplay_Actions_InteractiveCastSkillFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveCastSkill>
+    public class Beyond_Gameplay_Actions_InteractiveCastSkillFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.InteractiveCastSkill>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.InteractiveCastSkill value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.InteractiveCastSkill value)
         {
             // A null marker takes one byte, and Advance(1) steps over it.
             if (reader.PeekIsNull())
@@ -147,10 +147,10 @@ public class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack : global:
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack value)
         {
             global::Beyond_Gameplay_Actions_InteractiveCastSkillForMemoryPack.Deserialize(ref reader, ref value);
         }

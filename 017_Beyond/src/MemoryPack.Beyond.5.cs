@@ -11,7 +11,7 @@ using UnityEngine;
 /// properties. Every method here that touches fields needs InitInstance to have run first, or the
 /// setters throw on a null instance.
 /// </summary>
-public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_PosRotForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_PosRotForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Only the setters exist. The wrapper writes into the wrapped PosRot and never reads back
@@ -104,7 +104,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_PosRotForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_PosRotForMemoryPack value)
     {
         // A nil object header in the stream sets the wrapper reference to null and reads no
         // fields, so callers must expect value to come back null.
@@ -128,9 +128,9 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
         value.__position__ = reader.ReadUnmanaged<global::UnityEngine.Vector3>();
     }
 
-    public class Beyond_PosRotFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.PosRot>
+    public class Beyond_PosRotFormatter : global::MemoryPackFormatter<global::Beyond.PosRot>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.PosRot value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.PosRot value)
         {
             var wrapper = new Beyond_PosRotForMemoryPack();
             // An existing PosRot is reused and filled in place. A new one is created only when the
@@ -146,17 +146,17 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_PosRotForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_PosRotForMemoryPack>
+    private sealed class Beyond_PosRotForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_PosRotForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_PosRotForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_PosRotForMemoryPack value)
         {
             Beyond_PosRotForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
 
-public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public ulong __id__ { set => ___instance.id = value; }
     
@@ -222,7 +222,7 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -239,9 +239,9 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
         value.__id__ = reader.ReadUnmanaged<ulong>();
     }
 
-    public class Beyond_Gameplay_Core_FunctionAreaPtrFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.FunctionAreaPtr>
+    public class Beyond_Gameplay_Core_FunctionAreaPtrFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.FunctionAreaPtr>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
         {
             var wrapper = new Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack();
             // An incoming FunctionAreaPtr is filled in place, and a new one is built only for a
@@ -254,17 +254,17 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack value)
         {
             Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
 
-public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public string __animationClipName__ { set => ___instance.animationClipName = value; }
     public string __basedParamKey__ { set => ___instance.basedParamKey = value; }
@@ -340,7 +340,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -375,9 +375,9 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
         value.__transitions__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationTransition>>();
     }
 
-    public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData>
+    public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData value)
         {
             var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack();
             // An existing state data object is reused, so its fields are overwritten in place. It
@@ -390,17 +390,17 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
 
-public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Montage_EventInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Montage_EventInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     public global::Beyond.Montage.NPCMontageAnim.EMontageStateType __stateType__ { set => ___instance.stateType = value; }
     public float __time__ { set => ___instance.time = value; }
@@ -468,7 +468,7 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
         Init();
     }
     [MemoryPack.Internal.PreserveAttribute]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Montage_EventInfoForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Montage_EventInfoForMemoryPack value)
     {
         if (!reader.TryReadObjectHeader(out _))
         {
@@ -487,9 +487,9 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
         value.__trigger__ = reader.ReadUnmanaged<bool>();
     }
 
-    public class Beyond_Montage_EventInfoFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Montage.EventInfo>
+    public class Beyond_Montage_EventInfoFormatter : global::MemoryPackFormatter<global::Beyond.Montage.EventInfo>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Montage.EventInfo value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Montage.EventInfo value)
         {
             var wrapper = new Beyond_Montage_EventInfoForMemoryPack();
             // A non-null EventInfo passed in is filled in place, and a null one is replaced with a
@@ -502,10 +502,10 @@ public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPa
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Montage_EventInfoForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<global::Beyond_Montage_EventInfoForMemoryPack>
+    private sealed class Beyond_Montage_EventInfoForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Montage_EventInfoForMemoryPack>
     {
         [global::MemoryPack.Internal.PreserveAttribute]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref global::Beyond_Montage_EventInfoForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Montage_EventInfoForMemoryPack value)
         {
             Beyond_Montage_EventInfoForMemoryPack.Deserialize(ref reader, ref value);
         }

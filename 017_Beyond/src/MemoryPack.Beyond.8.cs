@@ -13,7 +13,7 @@ using UnityEngine;
 #pragma warning disable CS8618
 
 /// <summary>Wrapper of Beyond.Gameplay.Actions.EnterSplineMove</summary>
-public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Write-only; the value goes straight into the wrapped action, so __instance must be set first
@@ -102,7 +102,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
     {
         global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack.Init();
         // Registers the wrapper formatter unconditionally, even when Init has already done so, so
@@ -111,9 +111,9 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Actions_EnterSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.EnterSplineMove>
+    public class Beyond_Gameplay_Actions_EnterSplineMoveFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.EnterSplineMove>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.EnterSplineMove value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.EnterSplineMove value)
         {
             // The formatter always builds a fresh instance and ignores any value passed in.
             value = new Beyond.Gameplay.Actions.EnterSplineMove();
@@ -140,10 +140,10 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack value)
         {
             global::Beyond.Gameplay.Actions.EnterSplineMove innerValue;
             reader.ReadValue(out innerValue);
@@ -165,7 +165,7 @@ public unsafe class Beyond_Gameplay_Actions_EnterSplineMoveForMemoryPack : globa
 
 
 /// <summary>Wrapper of Beyond.Gameplay.Core.LeaveSplineMove</summary>
-public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
 
     /// <summary>real instance of Beyond.Gameplay.Core.LeaveSplineMove</summary>
@@ -239,7 +239,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
     {
         // Init and the Register call that follows both target the wrapper type, so the wrapper
         // formatter is in place before ReadValue.
@@ -249,9 +249,9 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Core_LeaveSplineMoveFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.LeaveSplineMove>
+    public class Beyond_Gameplay_Core_LeaveSplineMoveFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.LeaveSplineMove>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.LeaveSplineMove value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.LeaveSplineMove value)
         {
             // A new LeaveSplineMove replaces whatever value held on entry.
             value = new Beyond.Gameplay.Core.LeaveSplineMove();
@@ -272,10 +272,10 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack value)
         {
             global::Beyond.Gameplay.Core.LeaveSplineMove innerValue;
             reader.ReadValue(out innerValue);
@@ -294,7 +294,7 @@ public unsafe class Beyond_Gameplay_Core_LeaveSplineMoveForMemoryPack : global::
 
 
 /// <summary>Wrapper of Beyond.Gameplay.Core.SwitchMovementSetting</summary>
-public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Write-only; the value goes to the wrapped action, which must be set before this setter is
@@ -375,7 +375,7 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
     {
         global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack.Init();
         // Registers the wrapper formatter unconditionally before reading.
@@ -383,9 +383,9 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
         reader.ReadValue(out value);
     }
 
-    public class Beyond_Gameplay_Core_SwitchMovementSettingFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchMovementSetting>
+    public class Beyond_Gameplay_Core_SwitchMovementSettingFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Core.SwitchMovementSetting>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Core.SwitchMovementSetting value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SwitchMovementSetting value)
         {
             value = new Beyond.Gameplay.Core.SwitchMovementSetting();
             long actionEvent_id;
@@ -409,10 +409,10 @@ public unsafe class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>
+    private sealed class Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_SwitchMovementSettingForMemoryPack value)
         {
             global::Beyond.Gameplay.Core.SwitchMovementSetting innerValue;
             reader.ReadValue(out innerValue);

@@ -5,7 +5,7 @@
 #pragma warning disable CS0109
 #nullable enable
 
-public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
 
@@ -107,16 +107,16 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
     }
 
   #region "MemoryPack Formatter"
-    public class Beyond_Gameplay_Actions_SetListUIntFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt>
+    public class Beyond_Gameplay_Actions_SetListUIntFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListUInt>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListUInt value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListUInt value)
         {
             value = new global::Beyond.Gameplay.Actions.SetListUInt();
         }
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetListUIntForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetListUIntForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack>
     {
         /// <summary>
          /// 反序列化
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
         {
             value = new global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack();
             global::Beyond.Gameplay.Actions.SetListUInt __value_0 = null;
@@ -136,7 +136,7 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
 
     #region "不支持整体序列化对象"
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListUIntForMemoryPack value)
     {
         throw new global::System.NotSupportedException();
     }
@@ -259,16 +259,16 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 
-    public class Beyond_Gameplay_Actions_SetList_uint_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<uint>>
+    public class Beyond_Gameplay_Actions_SetList_uint_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<uint>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<uint> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<uint> value)
         {
             value = new global::Beyond.Gameplay.Actions.SetList<uint>();
         }
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack>
     {
         private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new global::System.Collections.Generic.Dictionary<global::System.Type, ushort>(1)
         {
@@ -281,7 +281,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {
@@ -301,7 +301,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     }
     #endregion
 }
-public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::MemoryPack.IMemoryPackable<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack ,global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper ,global::IMemoryPackable<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack> ,global::MemoryPack.IMemoryPackFormatterRegister
 {
     private static bool s_init = false;
 
@@ -403,16 +403,16 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
     }
 
   #region "MemoryPack Formatter"
-    public class Beyond_Gameplay_Actions_SetListFloatFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListFloat>
+    public class Beyond_Gameplay_Actions_SetListFloatFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListFloat>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetListFloat value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListFloat value)
         {
             value = new global::Beyond.Gameplay.Actions.SetListFloat();
         }
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetListFloatForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetListFloatForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack>
     {
         /// <summary>
          /// 反序列化
@@ -420,7 +420,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
         {
             value = new global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack();
             global::Beyond.Gameplay.Actions.SetListFloat __value_0 = null;
@@ -432,7 +432,7 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
 
     #region "不支持整体序列化对象"
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListFloatForMemoryPack value)
     {
         throw new global::System.NotSupportedException();
     }
@@ -555,16 +555,16 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 
-    public class Beyond_Gameplay_Actions_SetList_float_Formatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<float>>
+    public class Beyond_Gameplay_Actions_SetList_float_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetList<float>>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.Actions.SetList<float> value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<float> value)
         {
             value = new global::Beyond.Gameplay.Actions.SetList<float>();
         }
     }
 
     [global::MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_SetList_float_ForMemoryPackFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack>
+    private sealed class Beyond_Gameplay_Actions_SetList_float_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack>
     {
         private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new global::System.Collections.Generic.Dictionary<global::System.Type, ushort>(1)
         {
@@ -577,7 +577,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
         /// <param name="reader">MemoryPack读取Wrapper</param>
         /// <param name="value">Wrapper</param>
         [MemoryPack.Internal.Preserve()]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack value)
         {
             if (!reader.TryReadUnionHeader(out var tag))
             {

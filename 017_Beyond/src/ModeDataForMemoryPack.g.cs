@@ -24,7 +24,7 @@ using System;
 /// __size__ BlackboardVector3
 /// __useDirection__ Boolean
 /// </summary>
-public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
     Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData __instance;
@@ -94,9 +94,9 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
         return this.___instance;
     }
 
-    public class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataFormatter : MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData>
+    public class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Selector.HitBoxFinder.ShapeData value)
         {
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack __instanceT = new Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack();
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack.Deserialize(ref reader, ref __instanceT);
@@ -105,10 +105,10 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     }
 
     [MemoryPack.Internal.Preserve]
-    sealed class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPackFormatter : MemoryPack.MemoryPackFormatter<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>
+    sealed class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack value)
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack value)
         {
             Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -3,7 +3,7 @@ using System;
 using Beyond;
 using MemoryPack.Internal;
 
-public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.ToggleBuildingPosHint __realInstance;
 
@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond
     public Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack value)
     {
         // A wrapper passed in non-null keeps its existing action instance and is filled in place.
         // Only a null wrapper gets a fresh wrapper and a fresh action.
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond
     }
 }
 
-public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleEnterTravelMode __realInstance;
 
@@ -186,7 +186,7 @@ public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Be
     public Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack value)
     {
         if (value == null)
         {
@@ -230,7 +230,7 @@ public class Beyond_Gameplay_Actions_TravelPoleEnterTravelModeForMemoryPack : Be
 /// This action has no fields of its own. Its own array header is still read after the base fields,
 /// because the stream holds one.
 /// </summary>
-public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleFastExitTravelMode __realInstance;
 
@@ -268,7 +268,7 @@ public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack :
     public Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack value)
     {
         if (value == null)
         {
@@ -306,7 +306,7 @@ public class Beyond_Gameplay_Actions_TravelPoleFastExitTravelModeForMemoryPack :
     }
 }
 
-public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.TravelPoleHandoverToCutscene __realInstance;
 
@@ -350,7 +350,7 @@ public class Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack :
     public Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack() { }
 
     [Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_TravelPoleHandoverToCutsceneForMemoryPack value)
     {
         if (value == null)
         {

@@ -1,6 +1,6 @@
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.MinePrototypeTable;
+using static Beyond.Gameplay.MinePrototypeTable;
 using Beyond.Gameplay.Factory.BaseComponent;
 using Beyond.Gameplay.Factory;
 using UnityEngine;
@@ -17,7 +17,7 @@ using Beyond.Core;
 using Beyond.Pool;
 using Beyond.Common;
 using Beyond.Gameplay.BeyondPerformance;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 
 namespace Beyond.Gameplay.RemoteFactory

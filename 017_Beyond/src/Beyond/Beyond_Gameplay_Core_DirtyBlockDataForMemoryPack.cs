@@ -11,7 +11,7 @@ namespace Beyond
     /// it. It covers the effect key, liquid id, mount point, offset, radius and the liquid volume
     /// needed.
     /// </summary>
-    public class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private global::Beyond.Gameplay.Core.DirtyBlockData __instance;
 
@@ -58,14 +58,14 @@ namespace Beyond
         public static void RegisterFormatter() { }
 
         [global::MemoryPack.Internal.PreserveAttribute]
-        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
 
         /// <summary>
         /// Formatter for DirtyBlockData itself.
         /// </summary>
         public class Beyond_Gameplay_Core_DirtyBlockDataFormatter : MemoryPackFormatter<DirtyBlockData>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref DirtyBlockData value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref DirtyBlockData value) { }
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Beyond
         sealed class Beyond_Gameplay_Core_DirtyBlockDataForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack>
         {
             [global::MemoryPack.Internal.PreserveAttribute]
-            public override void Deserialize(ref MemoryPackReader reader, ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Beyond_Gameplay_Core_DirtyBlockDataForMemoryPack value) { }
         }
     }
 }

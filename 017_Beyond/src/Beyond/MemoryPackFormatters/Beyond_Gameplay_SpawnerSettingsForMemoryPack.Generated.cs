@@ -12,7 +12,7 @@ namespace Beyond.MemoryPackFormatters;
 /// Wrapper for SpawnerSettings with five members in alphabetical wire order: four flags and the
 /// list of preload effect keys.
 /// </summary>
-public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_SpawnerSettingsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SpawnerSettingsForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SpawnerSettings __instance;
 
@@ -90,7 +90,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
+    public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
     {
         global::MemoryPack.MemoryPackFormatterProvider.GetNullableFormatter<Beyond_Gameplay_SpawnerSettingsForMemoryPack>().Deserialize(ref reader, ref value);
     }
@@ -99,9 +99,9 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     /// Deserializing SpawnerSettings anywhere goes through the wrapper, so the settings layout is
     /// defined by the wrapper formatter below.
     /// </summary>
-    public class Beyond_Gameplay_SpawnerSettingsFormatter : global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.SpawnerSettings>
+    public class Beyond_Gameplay_SpawnerSettingsFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SpawnerSettings>
     {
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.Gameplay.SpawnerSettings? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SpawnerSettings? value)
         {
             var t = reader.ReadFormatterWrapper<Beyond_Gameplay_SpawnerSettingsForMemoryPack>();
             value = t.GetValue();
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_SpawnerSettingsForMemoryPack : IMemoryPackDeSeriali
     private sealed class Beyond_Gameplay_SpawnerSettingsForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack>
     {
         [global::MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack? value)
         {
             value ??= new global::Beyond.MemoryPackFormatters.Beyond_Gameplay_SpawnerSettingsForMemoryPack();
 
