@@ -33,6 +33,14 @@ namespace MemoryPack
                     MemoryPackSerializationException.ThrowNotRegisteredInProvider(t);
                 register.Invoke(null, null);
             }
+
+            /// <summary>Registers a formatter of a type read as raw memory; 1.22.0 registers it as any other.</summary>
+            public static void RegisterUnsafe<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
+                => MemoryPackFormatterProvider.Register(formatter);
+
+            /// <summary>Registers a new TFormatter for the wrapper type T.</summary>
+            public static void CustomRegister<T, TFormatter>() where TFormatter : global::MemoryPack.MemoryPackFormatter<T>, new()
+                => MemoryPackFormatterProvider.Register(new TFormatter());
         }
     }
 }

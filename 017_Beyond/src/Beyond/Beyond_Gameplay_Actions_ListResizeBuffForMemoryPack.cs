@@ -77,7 +77,7 @@ namespace Beyond
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
             MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack.Beyond_Gameplay_Actions_ListResizeBuffFormatter>();
@@ -86,7 +86,7 @@ namespace Beyond
         /// <summary>
         /// Static IMemoryPackable entry point. Preserve keeps it from IL2CPP stripping.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack value)
         {
         }
@@ -102,10 +102,10 @@ namespace Beyond
         /// Private formatter for the wrapper type itself. The nested public formatter handles the
         /// wrapped ListResizeBuff.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>
         {
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack value)
             {
             }

@@ -79,7 +79,7 @@ namespace Beyond
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
             MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack.Beyond_Gameplay_Actions_ListResizeGameplayTagFormatter>();
@@ -89,7 +89,7 @@ namespace Beyond
         /// Static entry point with the signature IMemoryPackable expects. Preserve keeps it through
         /// IL2CPP stripping.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack value)
         {
         }
@@ -105,10 +105,10 @@ namespace Beyond
         /// Private formatter for this wrapper type. It is separate from the public formatter for
         /// the wrapped action.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack>
         {
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeGameplayTagForMemoryPack value)
             {
             }

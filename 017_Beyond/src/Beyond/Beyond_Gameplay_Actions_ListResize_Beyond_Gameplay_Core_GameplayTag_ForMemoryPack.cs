@@ -112,7 +112,7 @@ namespace Beyond
         /// Preserve keeps this method through IL2CPP code stripping, because it may be reached only
         /// by reflection.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
             MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack.Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter>();
@@ -131,7 +131,7 @@ namespace Beyond
         /// <summary>
         /// Union formatter for the abstract wrapper. It resolves the concrete type by tag.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack>
         {
             /// <summary>
@@ -144,7 +144,7 @@ namespace Beyond
             {
             }
 
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
             {
             }

@@ -122,7 +122,7 @@ namespace Beyond
         /// Preserve keeps this entry point from being stripped under IL2CPP, where it may be
         /// reached only by reflection.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
             MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListResize_UnityEngine_Vector3_ForMemoryPack.Beyond_Gameplay_Actions_ListResize_UnityEngine_Vector3_ForMemoryPackFormatter>();
@@ -141,7 +141,7 @@ namespace Beyond
         /// <summary>
         /// Formatter for the abstract wrapper. Union tag 0 selects the Vector3 ListResize wrapper.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_Actions_ListResize_UnityEngine_Vector3_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResize_UnityEngine_Vector3_ForMemoryPack>
         {
             /// <summary>
@@ -154,7 +154,7 @@ namespace Beyond
             {
             }
 
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResize_UnityEngine_Vector3_ForMemoryPack value)
             {
             }

@@ -76,7 +76,7 @@ namespace Beyond.Gameplay
             bool result = default(bool);
             return result;
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
@@ -90,7 +90,7 @@ namespace Beyond.Gameplay
             {
             }
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptModuleDataForMemoryPack>
         {
             /// <summary>
@@ -100,7 +100,7 @@ namespace Beyond.Gameplay
             static Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter()
             {
             }
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptModuleDataForMemoryPack value)
             {
             }

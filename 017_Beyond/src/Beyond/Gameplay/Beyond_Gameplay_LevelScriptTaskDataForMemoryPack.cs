@@ -79,7 +79,7 @@ namespace Beyond.Gameplay
             bool result = default(bool);
             return result;
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
@@ -87,7 +87,7 @@ namespace Beyond.Gameplay
         /// Static entry point required by IMemoryPackable. The nested formatter classes read the
         /// same wrapper type.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
         {
         }
@@ -101,10 +101,10 @@ namespace Beyond.Gameplay
             {
             }
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_LevelScriptTaskDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptTaskDataForMemoryPack>
         {
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskDataForMemoryPack value)
             {
             }

@@ -101,11 +101,11 @@ namespace Beyond.Gameplay
             bool result = default(bool);
             return result;
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
         {
         }
@@ -123,10 +123,10 @@ namespace Beyond.Gameplay
         /// Preserve keeps the formatter from being stripped under IL2CPP, where it is reached only
         /// through registration.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack>
         {
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack value)
             {
             }

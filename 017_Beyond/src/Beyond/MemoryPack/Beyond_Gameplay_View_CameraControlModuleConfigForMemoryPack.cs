@@ -13,18 +13,18 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - Beyond.Gameplay.View.CameraControlModuleConfig
     /// </summary>
-    [MemoryPack.MemoryPackUnion(7, typeof(Beyond_Gameplay_View_CameraControlRangedAutoOrbitConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(1, typeof(Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(4, typeof(Beyond_Gameplay_View_CameraControlLockAimConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(5, typeof(Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(6, typeof(Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(2, typeof(Beyond_Gameplay_View_CameraControlAutoZoomConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(3, typeof(Beyond_Gameplay_View_CameraControlFightOrbitConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(9, typeof(Beyond_Gameplay_View_CameraControlWaterDroneConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(10, typeof(Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack))]
-    [MemoryPack.MemoryPackUnion(8, typeof(Beyond_Gameplay_View_CameraControlRangedOrbitConfigForMemoryPack))]
-    public abstract class Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
+    [global::MemoryPack.MemoryPackUnion(7, typeof(Beyond_Gameplay_View_CameraControlRangedAutoOrbitConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(1, typeof(Beyond_Gameplay_View_CameraControlAutoYawConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_View_CameraControlAutoPitchConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(4, typeof(Beyond_Gameplay_View_CameraControlLockAimConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(5, typeof(Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(6, typeof(Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(2, typeof(Beyond_Gameplay_View_CameraControlAutoZoomConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(3, typeof(Beyond_Gameplay_View_CameraControlFightOrbitConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(9, typeof(Beyond_Gameplay_View_CameraControlWaterDroneConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(10, typeof(Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack))]
+    [global::MemoryPack.MemoryPackUnion(8, typeof(Beyond_Gameplay_View_CameraControlRangedOrbitConfigForMemoryPack))]
+    public abstract class Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// All four flags discard their value; these setters exist only as serialized member names.
@@ -68,7 +68,7 @@ namespace Beyond.MemoryPack
         {
             // This registers a formatter for the abstract config type, which the union tags below
             // resolve to concrete variants.
-            MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraControlModuleConfigFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraControlModuleConfigFormatter());
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Beyond.MemoryPack
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
@@ -120,7 +120,7 @@ namespace Beyond.MemoryPack
         /// <summary>
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraControlModuleConfig
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack>
         {
             /// <summary>

@@ -12,7 +12,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd
     /// </summary>
-    public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// The protected property and the private field both hold the wrapped value; GetValue and
@@ -75,7 +75,7 @@ namespace Beyond.MemoryPack
         {
             // Every call registers a fresh formatter instance, so callers go through the s_init
             // guard rather than calling this directly.
-            MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraControlState_TransitionConditionAndFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraControlState_TransitionConditionAndFormatter());
         }
 
         /// <summary>
@@ -88,13 +88,13 @@ namespace Beyond.MemoryPack
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
 
-        [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack value)
+        [global::MemoryPack.Internal.Preserve]
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack value)
         {
         }
 
@@ -109,7 +109,7 @@ namespace Beyond.MemoryPack
         /// <summary>
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraControlState.TransitionConditionAnd
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraControlState_TransitionConditionAndForMemoryPack>
         {
         }

@@ -11,7 +11,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - Beyond.Gameplay.View.CameraVirtualTargetNode
     /// </summary>
-    public class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         protected Beyond.Gameplay.View.CameraVirtualTargetNode ___instance { get { return __instance; } set { __instance = value; } }
 
@@ -19,10 +19,10 @@ namespace Beyond.MemoryPack
         /// MemoryPackAllowSerialize lets the serializer accept Unity types such as Vector3 and
         /// Transform as members.
         /// </summary>
-        [MemoryPack.MemoryPackAllowSerialize]
+        [global::MemoryPack.MemoryPackAllowSerialize]
         public UnityEngine.Vector3 __direction__ { set { } }
 
-        [MemoryPack.MemoryPackAllowSerialize]
+        [global::MemoryPack.MemoryPackAllowSerialize]
         public UnityEngine.Vector3 __position__ { set { } }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Beyond.MemoryPack
         /// Transform is a Unity object reference, so the serializer needs this attribute to allow
         /// it as a member.
         /// </summary>
-        [MemoryPack.MemoryPackAllowSerialize]
+        [global::MemoryPack.MemoryPackAllowSerialize]
         public UnityEngine.Transform __transform__ { set { } }
 
         public Beyond.Gameplay.View.CameraVirtualTargetType __type__ { set { } }
@@ -91,7 +91,7 @@ namespace Beyond.MemoryPack
         {
             // Registers a fresh formatter for the wrapped node type each time it is called; the
             // s_init guard limits it to once.
-            MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraVirtualTargetNodeFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraVirtualTargetNodeFormatter());
         }
 
         /// <summary>
@@ -104,13 +104,13 @@ namespace Beyond.MemoryPack
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
 
-        [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack value)
+        [global::MemoryPack.Internal.Preserve]
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack value)
         {
         }
 
@@ -125,7 +125,7 @@ namespace Beyond.MemoryPack
         /// <summary>
         /// 运行时MemoryPackFormatter - Beyond.Gameplay.View.CameraVirtualTargetNode
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodeForMemoryPack>
         {
         }

@@ -12,7 +12,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// MemoryPack序列化器 - System.Nullable&lt;Beyond.Gameplay.View.CameraVirtualTargetNode&gt;
     /// </summary>
-    public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         /// <summary>
         /// The wrapper holds the nullable form, so a missing node is carried as a null value rather
@@ -70,7 +70,7 @@ namespace Beyond.MemoryPack
         {
             // This formatter is keyed on Nullable of the node, so it is registered apart from the
             // formatter for the plain node type.
-            MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraVirtualTargetNodenullableFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_CameraVirtualTargetNodenullableFormatter());
         }
 
         /// <summary>
@@ -83,13 +83,13 @@ namespace Beyond.MemoryPack
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
         }
 
-        [MemoryPack.Internal.Preserve]
-        public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack value)
+        [global::MemoryPack.Internal.Preserve]
+        public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack value)
         {
         }
 
@@ -104,7 +104,7 @@ namespace Beyond.MemoryPack
         /// <summary>
         /// 运行时MemoryPackFormatter - System.Nullable&lt;Beyond.Gameplay.View.CameraVirtualTargetNode&gt;
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_View_CameraVirtualTargetNodenullableForMemoryPack>
         {
         }

@@ -5,13 +5,13 @@ using Common.Beyond;
 
 namespace Beyond.Gameplay.Actions;
 
-[MemoryPack.MemoryPackable]
+[global::MemoryPack.MemoryPackable]
 public partial class NpcProxyResetEnvTalk
 {
     /// <summary>
     /// MemoryPack reads members by this order index, so renumbering or reusing it breaks previously
     /// serialized action data.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(0)]
+    [global::MemoryPack.MemoryPackOrder(0)]
     public Beyond.Gameplay.Actions.Param<string> npcProxyId { get; set; }
 }

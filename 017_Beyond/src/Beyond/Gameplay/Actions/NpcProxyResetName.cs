@@ -5,19 +5,19 @@ using Common.Beyond;
 
 namespace Beyond.Gameplay.Actions;
 
-[MemoryPack.MemoryPackable]
+[global::MemoryPack.MemoryPackable]
 public partial class NpcProxyResetName
 {
     /// <summary>
     /// Order indices fix the binary layout; add new members with the next index rather than
     /// reordering.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(0)]
+    [global::MemoryPack.MemoryPackOrder(0)]
     public Beyond.Gameplay.Actions.Param<Beyond.LangKey> nameId { get; set; }
 
     /// <summary>
     /// Index 1 follows nameId in the stream, so swapping the two orders would misread stored data.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(1)]
+    [global::MemoryPack.MemoryPackOrder(1)]
     public Beyond.Gameplay.Actions.Param<string> proxyId { get; set; }
 }

@@ -6,22 +6,22 @@ using Beyond.Gameplay.Core;
 
 namespace Beyond.Gameplay.Actions;
 
-[MemoryPack.MemoryPackable]
+[global::MemoryPack.MemoryPackable]
 public partial class NpcProxyResumeMontage
 {
     /// <summary>
     /// Each order index pins a member's position in the MemoryPack stream; keep indices stable
     /// across changes.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(0)]
+    [global::MemoryPack.MemoryPackOrder(0)]
     public Beyond.Gameplay.Actions.Param<string> npcProxyId { get; set; }
 
-    [MemoryPack.MemoryPackOrder(1)]
+    [global::MemoryPack.MemoryPackOrder(1)]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.GameplayTag> montageTag { get; set; }
 
     /// <summary>
     /// Index 2 comes after montageTag; inserting a member before it shifts every later field.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(2)]
+    [global::MemoryPack.MemoryPackOrder(2)]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.GameplayTag> rawMontageTag { get; set; }
 }

@@ -6,16 +6,16 @@ using Beyond.NPC.Animation;
 
 namespace Beyond.Gameplay.Actions;
 
-[MemoryPack.MemoryPackable]
+[global::MemoryPack.MemoryPackable]
 public partial class NpcProxyStopCurMontage
 {
     /// <summary>
     /// The mask type is serialized first at index 0, ahead of the proxy id, unlike the other proxy
     /// actions.
     /// </summary>
-    [MemoryPack.MemoryPackOrder(0)]
+    [global::MemoryPack.MemoryPackOrder(0)]
     public Beyond.Gameplay.Actions.Param<Beyond.NPC.Animation.ENPCAnimationAvatarMaskType> montageMaskType { get; set; }
 
-    [MemoryPack.MemoryPackOrder(1)]
+    [global::MemoryPack.MemoryPackOrder(1)]
     public Beyond.Gameplay.Actions.Param<string> npcProxyId { get; set; }
 }

@@ -109,7 +109,7 @@ namespace Beyond.Gameplay.Actions
         /// 静态构造函数等效方法：MemoryPack会在预注册阶段调用此方法
         /// [Preserve]特性：防止自动代码剥离（AOT编译场景关键措施）
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter() {
             // 强制触发类型静态构造函数，确保序列化格式正确注册
 
@@ -123,7 +123,7 @@ namespace Beyond.Gameplay.Actions
         ///   reader - MemoryPack提供的二进制数据读取器
         ///   value - 需要被反序列化的目标对象
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(
             ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_Param_Beyond_NPC_Config_NpcEffectType_ForMemoryPack value)

@@ -99,7 +99,7 @@ namespace Beyond.Gameplay.AI.Config
         /// 静态构造函数等效方法：MemoryPack会在预注册阶段调用此方法
         /// [Preserve]特性：防止自动代码剥离（AOT编译场景关键措施）
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter() {
             // 强制触发类型静态构造函数，确保序列化格式正确注册
 
@@ -113,7 +113,7 @@ namespace Beyond.Gameplay.AI.Config
         ///   reader - MemoryPack提供的二进制数据读取器
         ///   value - 需要被反序列化的目标对象
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(
             ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_AI_Config_NpcBehaviorTagForMemoryPack value)
