@@ -79,7 +79,7 @@ namespace Beyond.Gameplay.Actions
 		}
 	}
 	[Serializable]
-	public class NpcProxyResetEnvTalk : ActionBase
+	public partial class NpcProxyResetEnvTalk : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcProxyId;
@@ -104,7 +104,7 @@ namespace Beyond.Gameplay.Actions
 		}
 	}
 	[Serializable]
-	public class NpcProxyResetName : ActionBase
+	public partial class NpcProxyResetName : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _proxyId;
@@ -129,7 +129,7 @@ namespace Beyond.Gameplay.Actions
 	}
 	[Serializable]
 	[HelpURL("https://wiki.example/docx/npc-proxy-montage")]
-	public class NpcProxyResumeMontage : ActionBase
+	public partial class NpcProxyResumeMontage : ActionBase
 	{
 
 		private bool isProxyIdConst
@@ -176,7 +176,7 @@ namespace Beyond.Gameplay.Actions
 	}
 	[Serializable]
 	[HelpURL("https://wiki.example/docx/npc-proxy-montage")]
-	public class NpcProxyStopCurMontage : ActionBase
+	public partial class NpcProxyStopCurMontage : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcProxyId;
