@@ -1,0 +1,8 @@
+// Stand-in for NodeCanvas.Framework.GraphOwner (the component that runs a graph on its game object).
+namespace NodeCanvas.Framework
+{
+    public abstract class GraphOwner : UnityEngine.MonoBehaviour
+    {
+        public Graph graph { get; set; }
+    }
+}
