@@ -15,4 +15,12 @@ public class SpaceObject<T, U>
 
 	[SerializeField]
 	public U range; // 0x0
+
+	public SpaceObject() { }
+
+	public SpaceObject(T obj, U range)
+	{
+		this.obj = obj;
+		this.range = range;
+	}
 }
