@@ -20,10 +20,10 @@ namespace Beyond
         /// Queue of adds and removes made during dispatch, applied in call order once the outermost
         /// dispatch ends.
         /// </summary>
-        private List<PendingInfo> m_pendingOperator;
+        private List<PendingInfo> m_pendingOperator = new List<PendingInfo>();
 
         private readonly T m_key;
-        private List<EventHandlerInfo> m_handlers;
+        private List<EventHandlerInfo> m_handlers = new List<EventHandlerInfo>();
 
         /// <summary>
         /// 事件Key，唯一标识一个事件
@@ -268,7 +268,6 @@ namespace Beyond
         {
             if (m_iterCounter > 0)
             {
-                // m_pendingOperator is dereferenced with no null check here.
                 m_pendingOperator.Add(new PendingInfo(PendingInfo.Operator.Add, inHandler, eventLifeScope));
             }
             else
@@ -392,7 +391,7 @@ namespace Beyond
         /// <summary>
         /// 事件绑定表
         /// </summary>
-        private readonly Dictionary<TEventKey, EventBinding<TEventKey>> m_evtBindings;
+        private readonly Dictionary<TEventKey, EventBinding<TEventKey>> m_evtBindings = new Dictionary<TEventKey, EventBinding<TEventKey>>();
 
         /// <summary>
         /// 绑定事件处理器

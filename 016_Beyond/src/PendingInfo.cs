@@ -6,7 +6,7 @@ namespace Beyond
     /// An event subscription change queued until it can be applied; m_addDelegate true adds, false
     /// removes.
     /// </summary>
-    internal struct PendingInfo
+    internal partial struct PendingInfo
     {
         public Delegate m_delegate;
         public EventLifeScope m_eventLifeScope;

@@ -12,14 +12,15 @@ namespace Unity.Collections
         public NativeArray(int length, Allocator allocator)
         {
             if (length < 0) throw new ArgumentOutOfRangeException(nameof(length), "Length must be >= 0");
-            m_Buffer = new T[length];
+            m_Buffer = NewBuffer(length);
             m_AllocatorLabel = allocator;
         }
 
         public NativeArray(T[] array, Allocator allocator)
         {
             if (array == null) throw new ArgumentNullException(nameof(array));
-            m_Buffer = (T[])array.Clone();
+            m_Buffer = NewBuffer(array.Length);
+            Array.Copy(array, m_Buffer, array.Length);
             m_AllocatorLabel = allocator;
         }
 
@@ -66,5 +67,10 @@ namespace Unity.Collections
             Array.Copy(m_Buffer, start, sub.m_Buffer, 0, length);
             return sub;
         }
+
+        // Native memory does not move: arrays of plain values go on the pinned heap, so pointers
+        // and spans taken from them (NativeArrayUnsafeUtility.GetUnsafePtr) stay valid.
+        private static T[] NewBuffer(int length) =>
+            System.Runtime.CompilerServices.RuntimeHelpers.IsReferenceOrContainsReferences<T>() ? new T[length] : GC.AllocateArray<T>(length, pinned: true);
     }
 }

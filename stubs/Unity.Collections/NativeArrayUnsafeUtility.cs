@@ -18,5 +18,13 @@ namespace Unity.Collections.LowLevel.Unsafe
             }
             return array;
         }
+
+        // The stand-in's array of plain values sits on the pinned heap, so its address is stable
+        // until Dispose, like the engine's native buffer.
+        public static void* GetUnsafePtr<T>(this NativeArray<T> nativeArray) where T : struct
+        {
+            if (nativeArray.m_Buffer == null) throw new ObjectDisposedException("The NativeArray has been disposed or was never created.");
+            return System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetArrayDataReference(nativeArray.m_Buffer));
+        }
     }
 }

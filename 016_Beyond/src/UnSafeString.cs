@@ -1,0 +1,76 @@
+using System;
+using System.Buffers.Binary;
+using System.Runtime.InteropServices;
+using System.Text;
+
+namespace Beyond
+{
+    /// <summary>
+    /// A string kept as bytes in a buffer that does not move (only the members called): m_buffer
+    /// over the bytes and m_length characters. Strings it translates itself are held in a pinned
+    /// array with the custom head of <see cref="CustomDataManager"/>; Clear lets the array go.
+    /// </summary>
+    public class UnSafeString
+    {
+        public ByteString_Unsafe m_buffer;
+
+        public int m_length;
+
+        private byte[] m_chunks;
+        private GCHandle m_pin;
+        private int m_start;
+
+        /// <summary>
+        /// Bytes in the custom form with its head (CustomDataManager.TranslateStringToCustomBytes
+        /// with the head); setting them pins them and points m_buffer and m_length at them.
+        /// </summary>
+        public byte[] chunks
+        {
+            get => m_chunks;
+            set
+            {
+                if (value == null)
+                {
+                    Clear();
+                    return;
+                }
+                _Hold(value, CustomDataManager.HeadSize, BinaryPrimitives.ReadInt32LittleEndian(value.AsSpan(sizeof(int))));
+            }
+        }
+
+        public void Translate(string str, bool withHead)
+        {
+            byte[] bytes = CustomDataManager.TranslateStringToCustomBytes(str, withHead);
+            _Hold(bytes, withHead ? CustomDataManager.HeadSize : 0, str?.Length ?? 0);
+        }
+
+        private void _Hold(byte[] bytes, int start, int length)
+        {
+            Clear();
+            m_chunks = bytes;
+            m_pin = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+            m_buffer.buffer = bytes;
+            m_start = start;
+            m_length = length;
+        }
+
+        public void Clear()
+        {
+            if (m_pin.IsAllocated)
+            {
+                m_pin.Free();
+            }
+            m_chunks = null;
+            m_buffer = default;
+            m_length = 0;
+            m_start = 0;
+        }
+
+        public override string ToString()
+        {
+            Span<byte> bytes = m_buffer.buffer;
+            int count = Math.Min(m_length * sizeof(char), Math.Max(0, bytes.Length - m_start));
+            return Encoding.Unicode.GetString(bytes.Slice(m_start, count));
+        }
+    }
+}
