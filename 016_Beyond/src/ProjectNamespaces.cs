@@ -2,6 +2,7 @@
 // types are not in the first commit. Declaring them lets those directives resolve; they hold no
 // types here.
 namespace Beyond.Gen { }
+namespace Beyond.Architecture { }
 namespace Beyond.Dlogger.Runtime { }
 namespace Beyond.Logic.GameCore.Character { }
 namespace Beyond.Resource.Runtime.Operation { }
