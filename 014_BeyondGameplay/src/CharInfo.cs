@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 using UnityEngine;
 using ZSimpleJSON;
 using Proto;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using Beyond.Gameplay.View;
 using Beyond.GEnums;
 using UnityEngine;

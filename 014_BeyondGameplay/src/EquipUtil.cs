@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.Attributes;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.InventorySystem;
 using Beyond.GEnums;
 using FactoryUnsafe.Gameplay.Beyond;
 

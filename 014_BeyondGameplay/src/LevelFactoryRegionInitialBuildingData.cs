@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 
 namespace Beyond.Gameplay
 {

@@ -1,4 +1,4 @@
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using Beyond.GEnums;
 using Beyond.MemoryPack;
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 
 namespace Beyond.Gameplay;
 

@@ -1,5 +1,5 @@
 using Beyond.GEnums;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 using Beyond.Gameplay.Core;
 using Proto;
 

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Sirenix.OdinInspector;
 using System;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 
 namespace Beyond.Gameplay
 {
