@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Collider (Unity engine): a physics shape on a game object.
+namespace UnityEngine
+{
+    public class Collider : Component
+    {
+        public bool enabled { get; set; } = true;
+        public bool isTrigger { get; set; }
+        public Bounds bounds { get; set; }
+    }
+}
