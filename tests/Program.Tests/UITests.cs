@@ -2,6 +2,7 @@ using System.Reflection;
 using Beyond.Input;
 using Beyond.UI;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
@@ -117,6 +118,107 @@ namespace Program.Tests
             Assert.Equal(new Vector4(0f, 0f, 1f, 1f), material.GetVector(Shader.PropertyToID("_InnerSoftMask")));
             Assert.Equal(new Vector4(1f, 1f, 0f, 0f), material.GetVector(Shader.PropertyToID("_SoftMaskTex_ST")));
             Assert.Equal(0f, material.GetFloat("_SpriteSlicedFlag"));
+        }
+
+        // Transforms are IEnumerable (their children), so list checks compare by reference.
+        private static RectTransform NewRect(string name, Transform parent, Vector2 anchorMin, Vector2 anchorMax)
+        {
+            var rect = (RectTransform)new GameObject(name, typeof(RectTransform)).transform;
+            rect.SetParent(parent, false);
+            rect.anchorMin = anchorMin;
+            rect.anchorMax = anchorMax;
+            return rect;
+        }
+
+        private static NotchAdapter NewNotchAdapter(GameObject canvas)
+        {
+            var adapter = new GameObject("NotchAdapter", typeof(RectTransform));
+            adapter.transform.SetParent(canvas.transform, false);
+            canvas.SetActive(true);
+            return adapter.AddComponent<NotchAdapter>();
+        }
+
+        private static GameObject NewCanvas()
+        {
+            var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler));
+            canvas.SetActive(false);
+            ((RectTransform)canvas.transform).anchorMin = ((RectTransform)canvas.transform).anchorMax = Vector2.zero;
+            return canvas;
+        }
+
+        [Fact]
+        public void NotchAdapter_SortsTheCanvasRectsByTheScreenSideTheyHold()
+        {
+            var canvas = NewCanvas();
+            var left = NewRect("Left", canvas.transform, new Vector2(0f, 0.5f), new Vector2(0f, 0.5f));
+            var right = NewRect("Right", canvas.transform, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            var bar = NewRect("Bar", canvas.transform, new Vector2(0f, 0f), new Vector2(1f, 0f));
+            var middle = NewRect("Middle", canvas.transform, new Vector2(0.2f, 0f), new Vector2(0.8f, 0f));
+            var adapter = NewNotchAdapter(canvas);
+            Assert.Contains(adapter.leftSideUIList, r => r == left);
+            Assert.DoesNotContain(adapter.rightSideUIList, r => r == left);
+            Assert.Contains(adapter.rightSideUIList, r => r == right);
+            Assert.Contains(adapter.leftSideUIList, r => r == bar);
+            Assert.Contains(adapter.rightSideUIList, r => r == bar);
+            Assert.Contains(adapter.bottomSideUIList, r => r == middle);
+            Assert.DoesNotContain(adapter.bottomSideUIList, r => r == bar);
+            Assert.False(canvas.GetComponent<UICanvasScaleHelper>().isSafeAreaDefault);
+        }
+
+        [Fact]
+        public void NotchAdapter_MirroredRectSwapsSides_AndADisabledCustomAdaptSkipsOnlyItsNode()
+        {
+            var canvas = NewCanvas();
+            var mirrored = NewRect("Mirrored", canvas.transform, new Vector2(0f, 0.5f), new Vector2(0f, 0.5f));
+            mirrored.localScale = new Vector3(-1f, 1f, 1f);
+            var skipped = NewRect("Skipped", canvas.transform, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            skipped.gameObject.AddComponent<CustomNotchAdapt>().enabled = false;
+            var child = NewRect("Child", skipped, new Vector2(1f, 0.5f), new Vector2(1f, 0.5f));
+            var adapter = NewNotchAdapter(canvas);
+
+            Assert.Contains(adapter.rightSideUIList, r => r == mirrored);
+            Assert.DoesNotContain(adapter.leftSideUIList, r => r == mirrored);
+            Assert.DoesNotContain(adapter.rightSideUIList, r => r == skipped);
+            Assert.Contains(adapter.rightSideUIList, r => r == child);
+        }
+
+        private static (UIDrag drag, RectTransform area) NewDraggablePanel()
+        {
+            var canvas = new GameObject("Canvas", typeof(RectTransform), typeof(Canvas));
+            var area = (RectTransform)new GameObject("DragArea", typeof(RectTransform)).transform;
+            area.SetParent(canvas.transform, false);
+            area.sizeDelta = new Vector2(400f, 200f);
+            var panel = new GameObject("Panel", typeof(RectTransform));
+            panel.transform.SetParent(canvas.transform, false);
+            panel.SetActive(false);
+            var drag = panel.AddComponent<UIDrag>();
+            typeof(UIDrag).GetField("_dragArea", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(drag, area);
+            panel.SetActive(true);
+            return (drag, area);
+        }
+
+        private static PointerEventData Pointer(float x, float y) => new PointerEventData(null) { position = new Vector2(x, y) };
+
+        [Fact]
+        public void Drag_MovesThePanelWithThePointer_ClampedToTheDragArea()
+        {
+            var (drag, _) = NewDraggablePanel();
+            drag.OnBeginDrag(Pointer(20f, 10f));
+            drag.OnDrag(Pointer(50f, 50f));
+            Assert.Equal(new Vector3(30f, 40f, 0f), drag.transform.position);
+
+            drag.OnDrag(Pointer(1000f, -500f));
+            Assert.Equal(new Vector3(200f, -100f, 0f), drag.transform.position);
+        }
+
+        [Fact]
+        public void Drag_RereadsADragAreaThatMovedAtTheNextBeginDrag()
+        {
+            var (drag, area) = NewDraggablePanel();
+            area.anchoredPosition = new Vector2(300f, 0f);
+            drag.OnBeginDrag(Pointer(0f, 0f));
+            drag.OnDrag(Pointer(0f, 0f));
+            Assert.Equal(new Vector3(100f, 0f, 0f), drag.transform.position);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond
     /// Concrete wrapper for ListResizeBuff. It derives from the ListResize of BuffPtr wrapper and
     /// relies on that parent's union registration.
     /// </summary>
-    public class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackable<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+    public class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack : Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
     {
         private static bool s_init;
         /// <summary>
@@ -77,7 +77,7 @@ namespace Beyond
             return true;
         }
 
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
             MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack.Beyond_Gameplay_Actions_ListResizeBuffFormatter>();
@@ -86,7 +86,7 @@ namespace Beyond
         /// <summary>
         /// Static IMemoryPackable entry point. Preserve keeps it from IL2CPP stripping.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack value)
         {
         }
@@ -102,10 +102,10 @@ namespace Beyond
         /// Private formatter for the wrapper type itself. The nested public formatter handles the
         /// wrapped ListResizeBuff.
         /// </summary>
-        [MemoryPack.Internal.Preserve]
+        [global::MemoryPack.Internal.Preserve]
         private sealed class Beyond_Gameplay_Actions_ListResizeBuffForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack>
         {
-            [MemoryPack.Internal.Preserve]
+            [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack value)
             {
             }
