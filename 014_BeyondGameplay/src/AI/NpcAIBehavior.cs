@@ -1,0 +1,33 @@
+using System;
+using NodeCanvas.Framework;
+
+namespace Beyond.Gameplay.AI
+{
+    /// <summary>
+    /// Base of the NPC behaviours (escape, sit, play animation, attract, ...), the NPC branch
+    /// beside <see cref="EnemyAIBehavior"/> and <see cref="CharacterAIBehavior"/>.
+    /// </summary>
+    [Serializable]
+    public abstract class NpcAIBehavior : AIBehavior
+    {
+        protected NpcAIBehavior() { }
+
+        protected override void LoadBehavior(Graph behaviorGraph = null) { }
+
+        [Serializable]
+        public abstract class NpcAIBehaviorData : AIBehaviorData
+        {
+            protected NpcAIBehaviorData() { }
+        }
+    }
+
+    /// <summary>An NPC behaviour with its own serialized data type.</summary>
+    public abstract class NpcAIBehavior<T> : NpcAIBehavior where T : NpcAIBehavior.NpcAIBehaviorData
+    {
+        protected T m_data;
+
+        protected NpcAIBehavior() { }
+
+        public override void AssignData(AIBehavior.AIBehaviorData data) { }
+    }
+}
