@@ -4,5 +4,10 @@ namespace NodeCanvas.Framework
     public abstract class GraphOwner : UnityEngine.MonoBehaviour
     {
         public Graph graph { get; set; }
+
+        protected virtual void Awake() { }
+        protected virtual void OnEnable() { }
+        protected virtual void Start() { }
+        protected virtual void OnDisable() { }
     }
 }
