@@ -5,4 +5,3 @@
 namespace StarkTools { }
 namespace Beyond.Common.HGPostprocessingLib { }
 namespace Beyond.Framework.Utilities { }
-namespace Beyond.Gameplay.Core { }

@@ -11,5 +11,4 @@ namespace Common.Beyond.XXEnc { }
 namespace Common.Beyond.Resource { }
 namespace Common.Beyond.Extensions { }
 namespace Common.Utils { }
-namespace Base.Beyond { }
 namespace Unity.Beyond.ListPool { }

@@ -1,4 +1,3 @@
 // Namespaces of the project that files of this part import but in which no file of the build
 // declares a type yet. Declared here, empty, so that those imports resolve; a type landing in one
 // of them needs no change here.
-namespace Beyond.Common { }

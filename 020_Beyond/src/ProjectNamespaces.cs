@@ -16,7 +16,6 @@ namespace Beyond.TablePB.LocalTable.Beyond { }
 namespace DataReport { }
 namespace DBProto { }
 namespace Framework { }
-namespace Gameplay { }
 namespace Input { }
 namespace Misc { }
 namespace RuleConfig { }
