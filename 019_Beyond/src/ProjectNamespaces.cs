@@ -1,3 +1,0 @@
-// Namespaces of the project that files of this part import but in which no file of the build
-// declares a type yet. Declared here, empty, so that those imports resolve; a type landing in one
-// of them needs no change here.
