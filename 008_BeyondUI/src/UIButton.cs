@@ -139,6 +139,9 @@ namespace Beyond.UI
             get { return m_triggeredLongPress; }
         }
 
+        /// <summary>Whether the press held now has turned into a long press.</summary>
+        public bool isLongPressing => m_triggeredLongPress;
+
         public bool noTextBtn = false;
         UIText m_autoFindLabel;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine.Events;
 
 namespace Beyond.Input
@@ -10,5 +11,27 @@ namespace Beyond.Input
     [Serializable]
     public class UIEvent<T0> : UnityEvent<T0>
     {
+        private readonly List<UnityAction<T0>> m_calls = new List<UnityAction<T0>>();
+
+        /// <summary>Whether anything listens, so that a widget can skip the work of an unheard event.</summary>
+        public bool isActualUsed => m_calls.Count > 0;
+
+        public new void AddListener(UnityAction<T0> call)
+        {
+            base.AddListener(call);
+            m_calls.Add(call);
+        }
+
+        public new void RemoveListener(UnityAction<T0> call)
+        {
+            base.RemoveListener(call);
+            m_calls.Remove(call);
+        }
+
+        public new void RemoveAllListeners()
+        {
+            base.RemoveAllListeners();
+            m_calls.Clear();
+        }
     }
 }

@@ -7,5 +7,16 @@ namespace Beyond.UI
     /// </summary>
     public class UIImage : Image
     {
+        /// <summary>The alpha of the image's colour.</summary>
+        public float alpha
+        {
+            get => color.a;
+            set
+            {
+                var c = color;
+                c.a = value;
+                color = c;
+            }
+        }
     }
 }

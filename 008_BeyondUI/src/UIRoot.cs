@@ -24,6 +24,9 @@ namespace Beyond.UI
 
         public static readonly CanvasChangedEvent onPostCanvasChanged = new CanvasChangedEvent();
 
+        /// <summary>The UI root of the scene, null when there is none.</summary>
+        public static UIRoot instance => s_instance;
+
         /// <summary>Whether a UI root exists.</summary>
         public static bool isAlive => s_instance != null;
 

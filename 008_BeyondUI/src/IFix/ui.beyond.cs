@@ -179,6 +179,8 @@ namespace Beyond.UI {
         KeyboardAndController = 5,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040000BD")]
         TouchAndController = 6,
+        /// <summary>The HUD's usual case: valid for every input.</summary>
+        Normal = All,
     }
     /// <summary>
     /// Bit flags. Keyboard is 2, Touch is 4 and Controller is 8, so they can be OR'd together. All
@@ -210,6 +212,10 @@ namespace Beyond.UI.UIState {
         StartAnimation = 0,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400071C")]
         StopAnimation = 1,
+        /// <summary>Leaves the animation as it is; appended after the dumped members so saved values keep their meaning.</summary>
+        DoNothing = 2,
+        /// <summary>Poses the target on the clip's last frame at once (see StateDescription.ApplyAnimation).</summary>
+        Sample = 3,
     }
     /// <summary>
     /// Setting a bool is split into SetBoolTrue and SetBoolFalse, so the target value is part of
@@ -229,6 +235,7 @@ namespace Beyond.UI.UIState {
         SetInteger = 4,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000775")]
         SetFloat = 5,
+        DoNothing = 6,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000107")]
     public enum CanvasGroupImpactType {
@@ -238,6 +245,7 @@ namespace Beyond.UI.UIState {
         SetInteractable = 1,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000779")]
         SetColor = 2,
+        DoNothing = 3,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000109")]
     public enum GridLayoutGroupImpactType {
@@ -249,6 +257,12 @@ namespace Beyond.UI.UIState {
         CellSize = 2,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400078E")]
         ConstraintCount = 3,
+        SetPadding = Padding,
+        SetSpacing = Spacing,
+        SetCellSize = CellSize,
+        SetConstraintCount = ConstraintCount,
+        SetChildAlignment = 4,
+        DoNothing = 5,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x0200010A")]
     public enum ImageImpactType {
@@ -260,6 +274,8 @@ namespace Beyond.UI.UIState {
         SetColor = 2,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000793")]
         SetMaterialFloatValue = 3,
+        SetMaterialFloatParam = SetMaterialFloatValue,
+        DoNothing = 4,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x0200010B")]
     public enum LayoutElementImpactType {
@@ -275,6 +291,13 @@ namespace Beyond.UI.UIState {
         LayoutElementFlexibleWidth = 4,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400079A")]
         LayoutElementFlexibleHeight = 5,
+        /// <summary>Writes the preferred width and height as a pair.</summary>
+        SetPreferredSize = 6,
+        /// <summary>Writes the minimum width and height as a pair.</summary>
+        SetMinSize = 7,
+        /// <summary>Writes the flexible width and height as a pair.</summary>
+        SetFlexibleSize = 8,
+        DoNothing = 9,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x0200010C")]
     public enum LayoutGroupImpactType {
@@ -286,11 +309,21 @@ namespace Beyond.UI.UIState {
         ChildAlignment = 2,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400079F")]
         ReverseArrangement = 3,
+        SetPadding = Padding,
+        SetSpacing = Spacing,
+        SetChildAlignment = ChildAlignment,
+        SetReverseArrangement = ReverseArrangement,
+        DoNothing = 4,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x0200010E")]
     public enum ScrollListImpactType {
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040007B0")]
         Padding = 0,
+        /// <summary>Sets the list's data from the padding entry.</summary>
+        SetData = 1,
+        /// <summary>Jumps the list back to its start.</summary>
+        JumpToStart = 2,
+        DoNothing = 3,
     }
     /// <summary>
     /// Values run without gaps from 0 to 14. If these numbers are stored in assets, inserting a
@@ -329,6 +362,8 @@ namespace Beyond.UI.UIState {
         ScrollList = 13,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000789")]
         GridLayoutGroup = 14,
+        /// <summary>The component's own enabled flag (the Component target).</summary>
+        Behaviour = Component,
     }
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x0200010F")]
     public enum TextImpactType {
@@ -342,5 +377,9 @@ namespace Beyond.UI.UIState {
         SetHorizontalAlignment = 3,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040007B6")]
         SetMaxFontSize = 4,
+        SetId = SetTextById,
+        /// <summary>Shrinks the font so the text fits, up to the max font size.</summary>
+        ShrinkToFit = SetMaxFontSize,
+        DoNothing = 5,
     }
 }

@@ -8,6 +8,9 @@ public class StateReference
 {
     public string stateName;
 
+    /// <summary>The name the controller looks the state up by.</summary>
+    public string Name => stateName;
+
     public List<StateDescription> descriptions;
 
     private List<StateAnimationInfo> m_scheduledForPlaying;

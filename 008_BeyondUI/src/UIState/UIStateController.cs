@@ -103,6 +103,14 @@ namespace Beyond.UI.UIState
             }
         }
 
+        /// <summary>
+        /// Plays a queued entry of a state: it applies the entry's inner controller state.
+        /// </summary>
+        public void AnimateInnerState(StateDescription description)
+        {
+            description?.ApplyInnerState();
+        }
+
         public void OnStateProgress(float progress)
         {
         }
