@@ -379,6 +379,16 @@ namespace Beyond.UI
             animationLoopSample.enabled = false;
         }
 
+        /// <summary>Stops what plays: the clip animation and the running tween, without its completion.</summary>
+        public void Stop()
+        {
+            ClearTween(false);
+            if (m_animation != null)
+            {
+                m_animation.Stop();
+            }
+        }
+
         public void SampleToInAnimationBegin()
         {
             // Easing takes precedence over in, because it is the first segment played.

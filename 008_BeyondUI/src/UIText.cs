@@ -17,7 +17,7 @@ using XLua;
 namespace Beyond.UI
 {
 	[AddComponentMenu("UI/UIText", 100)]
-	public class UIText : TextMeshProUGUI, IPointerClickHandler, IEventSystemHandler, IUIClearable, ILuaCallCSharp, ISerializationCallbackReceiver, IPointerEnterHandler, IPointerExitHandler
+	public partial class UIText : TextMeshProUGUI, IPointerClickHandler, IEventSystemHandler, IUIClearable, ILuaCallCSharp, ISerializationCallbackReceiver, IPointerEnterHandler, IPointerExitHandler
 	{
 		private class InlineImageInfo : RichTextInfo
 		{
