@@ -24,5 +24,23 @@ namespace Beyond.UI
         public event Action onAnimationInEnd;
 
         public void MonoInformAnimationInEnd() => onAnimationInEnd?.Invoke();
+
+        /// <summary>The panel's named components.</summary>
+        public UIScriptBindings scriptBindings = new UIScriptBindings();
+
+        /// <summary>The navigation overrides of the panel's widgets.</summary>
+        public NaviOverrider uiOverrider = new NaviOverrider();
+
+        /// <summary>Whether the panel is open (shown, not closed or closing).</summary>
+        public bool isOpened => gameObject.activeInHierarchy;
+
+        /// <summary>The panel's canvas group, which takes its input on and off.</summary>
+        public CanvasGroup CanvasGroup => GetComponent<CanvasGroup>();
+
+        /// <summary>Whether <paramref name="go"/> is this panel's object or lies under it.</summary>
+        public bool IsChildUIGameObject(GameObject go)
+        {
+            return go != null && go.transform.IsChildOf(transform);
+        }
     }
 }

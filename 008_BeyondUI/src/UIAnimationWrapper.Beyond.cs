@@ -379,6 +379,28 @@ namespace Beyond.UI
             animationLoopSample.enabled = false;
         }
 
+        /// <summary>Plays the in-animation of a list cell that comes into view.</summary>
+        public void StartPlayAppearAnimation()
+        {
+            if (_animationIn != null || _animationInEasing != null)
+            {
+                PlayInAnimation();
+            }
+        }
+
+        /// <summary>
+        /// Puts the wrapper back to before its in-animation (a list cell going back to the pool), so
+        /// that it appears afresh when shown again.
+        /// </summary>
+        public void ResetAnimationState()
+        {
+            ClearTween(false);
+            if (m_animation != null && (_animationIn != null || _animationInEasing != null))
+            {
+                SampleToInAnimationBegin();
+            }
+        }
+
         /// <summary>Stops what plays: the clip animation and the running tween, without its completion.</summary>
         public void Stop()
         {

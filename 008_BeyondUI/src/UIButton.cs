@@ -139,6 +139,13 @@ namespace Beyond.UI
             get { return m_triggeredLongPress; }
         }
 
+        /// <summary>Whether the button takes input (the selectable's interactable).</summary>
+        public bool Interactable
+        {
+            get => interactable;
+            set => interactable = value;
+        }
+
         /// <summary>Whether the press held now has turned into a long press.</summary>
         public bool isLongPressing => m_triggeredLongPress;
 

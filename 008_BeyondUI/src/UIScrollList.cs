@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using UnityEngine.Pool;
 using Beyond.Input;
 using DG.Tweening;
 using UnityEngine;
@@ -39,7 +40,7 @@ namespace Beyond.UI
             RightOrBottom
         }
 
-        public class Cell
+        public partial class Cell
         {
             public GameObject gameObject;
             public RectTransform rectTransform;

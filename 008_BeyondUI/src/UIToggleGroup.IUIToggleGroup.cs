@@ -9,6 +9,9 @@ namespace Beyond.UI
         public interface IUIToggleGroup
         {
             void SetSelected(bool isSelected, bool needNotify, UIScrollList scrollList);
+
+            /// <summary>The object of the cell that is the toggle.</summary>
+            UnityEngine.GameObject gameObject { get; }
         }
     }
 }

@@ -29,5 +29,13 @@ namespace TMPro
         protected virtual Material LoadMaterial(string materialName) => null;
         protected virtual void SetSharedMaterial(Material mat) => m_sharedMaterial = mat;
         public void SetText(string sourceText) => text = sourceText;
+
+        public float fontSize { get => m_fontSize; set { m_fontSize = value; SetVerticesDirty(); } }
+        // The horizontal part of the alignment: its low byte (TopLeft = Top 256 | Left 1).
+        public HorizontalAlignmentOptions horizontalAlignment
+        {
+            get => (HorizontalAlignmentOptions)((int)alignment & 0xFF);
+            set => alignment = (TextAlignmentOptions)(((int)alignment & ~0xFF) | (int)value);
+        }
     }
 }

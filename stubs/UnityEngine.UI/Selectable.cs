@@ -42,5 +42,18 @@ namespace UnityEngine.UI
         public virtual void OnSelect(BaseEventData eventData) { m_HasSelection = true; }
         public virtual void OnDeselect(BaseEventData eventData) { m_HasSelection = false; }
         public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+
+        // The customised uGUI names the navigation property Navigation, tells the selectable selected
+        // now, and raises onValueChanged when the selectable's value changes.
+        public Navigation Navigation { get; set; }
+        public Selectable currentSelect
+        {
+            get
+            {
+                var selected = EventSystem.current != null ? EventSystem.current.currentSelectedGameObject : null;
+                return selected != null ? selected.GetComponent<Selectable>() : null;
+            }
+        }
+        public UnityEngine.Events.UnityEvent onValueChanged { get; } = new UnityEngine.Events.UnityEvent();
     }
 }

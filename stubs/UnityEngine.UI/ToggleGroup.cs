@@ -19,5 +19,8 @@ namespace UnityEngine.UI
         {
             foreach (var t in m_Toggles) if (sendCallback) t.isOn = false; else t.SetIsOnWithoutNotify(false);
         }
+
+        // The customised uGUI raises this when the group's choice changes.
+        public UnityEngine.Events.UnityEvent onValueChanged { get; } = new UnityEngine.Events.UnityEvent();
     }
 }

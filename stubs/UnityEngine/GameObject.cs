@@ -73,5 +73,10 @@ namespace UnityEngine
             foreach (var o in StandIn.Player.LiveObjects()) if (o is GameObject g && g.name == name && g.activeInHierarchy) return g;
             return null;
         }
+        public static GameObject FindWithTag(string tag)
+        {
+            foreach (var o in StandIn.Player.LiveObjects()) if (o is GameObject g && g.tag == tag && g.activeInHierarchy) return g;
+            return null;
+        }
     }
 }

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.InputSystem.Controls.Vector2Control (Unity Input System package): a
+// two-axis control of a device, read with ReadValue.
+namespace UnityEngine.InputSystem.Controls
+{
+    public partial class Vector2Control
+    {
+        private Vector2 m_value;
+        public Vector2 ReadValue() => m_value;
+    }
+}
