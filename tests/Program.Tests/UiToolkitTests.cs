@@ -1,13 +1,18 @@
+using System.Collections.Generic;
 using System.Reflection;
 using Beyond.Input;
 using Beyond.UI;
+using Beyond.UI.UIState;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>The typewriter dialog text (UIDialogText on UIText) and the button's press events (UIButton).</summary>
+    /// <summary>
+    /// The typewriter dialog text (UIDialogText on UIText), the button's press events (UIButton),
+    /// the list's gamepad navigation (UIScrollList) and the UI state system (UIState).
+    /// </summary>
     public class UiToolkitTests
     {
         private static void Set(object target, string field, object value) =>
@@ -109,6 +114,96 @@ namespace Program.Tests
             button.interactable = false;
             button.OnPointerDown(press);
             Assert.Equal(0, starts);
+        }
+
+        private static UIScrollList NewList(int count, int countPerLine, bool loop)
+        {
+            var list = new GameObject("List", typeof(RectTransform)).AddComponent<UIScrollList>();
+            typeof(UIScrollList).GetProperty("count").SetValue(list, count);
+            Set(list, "m_countPerLine", countPerLine);
+            Set(list, "_enableNavigationLoop", loop);
+            return list;
+        }
+
+        [Fact]
+        public void ScrollList_Navigation_MovesByCellOrLine_WrapsWhenLooping_ElseStopsAtTheEdge()
+        {
+            var grid = NewList(count: 10, countPerLine: 3, loop: false);
+            Assert.Equal(7, grid.GetNaviNewIndex(4, NaviDirection.Down));
+            Assert.Equal(5, grid.GetNaviNewIndex(4, NaviDirection.Right));
+            Assert.Equal(9, grid.GetNaviNewIndex(8, NaviDirection.Down));
+            Assert.Equal(0, grid.GetNaviNewIndex(0, NaviDirection.Previous));
+            Assert.Equal(4, grid.GetNaviNewIndex(4, NaviDirection.None));
+
+            var looping = NewList(count: 5, countPerLine: 1, loop: true);
+            Assert.Equal(4, looping.GetNaviNewIndex(0, NaviDirection.Left));
+            Assert.Equal(0, looping.GetNaviNewIndex(4, NaviDirection.Next));
+
+            var empty = NewList(count: 0, countPerLine: 1, loop: true);
+            Assert.Equal(2, empty.GetNaviNewIndex(2, NaviDirection.Next));
+        }
+
+        private static UIStateController NewController(string name, params string[] stateNames)
+        {
+            var controller = new GameObject(name, typeof(RectTransform)).AddComponent<UIStateController>();
+            controller.states = new List<StateReference>();
+            foreach (var stateName in stateNames)
+            {
+                controller.states.Add(new StateReference { stateName = stateName, descriptions = new List<StateDescription>() });
+            }
+
+            return controller;
+        }
+
+        [Fact]
+        public void StateController_SetState_KnownStateBecomesCurrent_UnknownOrRepeatedChangesNothing()
+        {
+            var controller = NewController("Tab", "Normal", "Selected");
+            Assert.True(controller.SetState("Selected") > 0f);
+            Assert.Equal("Selected", controller.currentStateName);
+
+            Assert.Equal(0f, controller.SetState("Missing"));
+            Assert.Equal("Selected", controller.currentStateName);
+
+            Assert.Equal(0f, controller.SetState("Selected", forceUpdate: false));
+        }
+
+        [Fact]
+        public void StateReference_QueuedPlay_AppliesTheInnerControllersState_Once()
+        {
+            var outer = NewController("Outer", "Open");
+            var inner = NewController("Inner", "Shown", "Hidden");
+            var entry = new StateDescription { uiStateController = inner, stateName = "Shown" };
+            var state = outer.states[0];
+            state.SetController(outer);
+            state.ScheduleForPlaying(new StateAnimationInfo { state = entry });
+
+            state.HandleScheduledStates();
+            Assert.Equal("Shown", inner.currentStateName);
+
+            inner.SetState("Hidden");
+            state.HandleScheduledStates();
+            Assert.Equal("Hidden", inner.currentStateName);
+        }
+
+        [Fact]
+        public void StateDescription_EdgeOffsets_AreInwardDistances_AndDoNothingLeavesTheRect()
+        {
+            var rect = (RectTransform)new GameObject("Rect", typeof(RectTransform)).transform;
+            var entry = new StateDescription
+            {
+                rectTransform = rect,
+                rectTransformImpactType = RectTransformImpactType.SetLeftTopRightBottom,
+                rectTransformLeft = 4f, rectTransformTop = 5f, rectTransformRight = 10f, rectTransformBottom = 2f,
+            };
+            entry.ApplyRectTransform();
+            Assert.Equal(new Vector2(4f, 2f), rect.offsetMin);
+            Assert.Equal(new Vector2(-10f, -5f), rect.offsetMax);
+
+            entry.rectTransformImpactType = RectTransformImpactType.DoNothing;
+            entry.rectTransformLeft = 50f;
+            entry.ApplyRectTransform();
+            Assert.Equal(new Vector2(4f, 2f), rect.offsetMin);
         }
     }
 }
