@@ -27,5 +27,9 @@ namespace TMPro
         public virtual void DeactivateInputField(bool clearSelection = false) { if (!isFocused) return; isFocused = false; SendOnFocusLost(); onEndEdit.Invoke(m_Text); }
         public override void OnSelect(BaseEventData eventData) { base.OnSelect(eventData); ActivateInputField(); }
         public override void OnDeselect(BaseEventData eventData) { DeactivateInputField(); base.OnDeselect(eventData); }
+        public enum CharacterValidation { }
+        public enum ContentType { }
+        public enum InputType { }
+        public enum LineType { }
     }
 }

@@ -19,5 +19,6 @@ namespace UnityEngine.EventSystems
         public RaycastResult pointerCurrentRaycast { get; set; }
         public RaycastResult pointerPressRaycast { get; set; }
         public Camera pressEventCamera => pointerPressRaycast.module?.eventCamera;
+        public enum FramePressState { }
     }
 }

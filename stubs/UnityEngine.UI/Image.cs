@@ -13,5 +13,10 @@ namespace UnityEngine.UI
         public override Texture mainTexture => m_Sprite?.texture;
         public bool hasBorder => m_Sprite != null && m_Sprite.border.sqrMagnitude > 0f;
         public float pixelsPerUnit => m_Sprite != null ? m_Sprite.pixelsPerUnit : 100f;
+        public enum OriginHorizontal { }
+        public enum OriginVertical { }
+        public enum Origin90 { }
+        public enum Origin180 { }
+        public enum Origin360 { }
     }
 }

@@ -42,5 +42,6 @@ namespace UnityEngine.UI
         public virtual void OnSelect(BaseEventData eventData) { m_HasSelection = true; }
         public virtual void OnDeselect(BaseEventData eventData) { m_HasSelection = false; }
         public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+        public enum Transition { }
     }
 }

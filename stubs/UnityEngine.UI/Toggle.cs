@@ -38,5 +38,6 @@ namespace UnityEngine.UI
             InternalToggle();
         }
         public virtual void OnSubmit(BaseEventData eventData) => InternalToggle();
+        public enum ToggleTransition { }
     }
 }

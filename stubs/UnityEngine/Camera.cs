@@ -4,5 +4,9 @@ namespace UnityEngine
     public partial class Camera : Behaviour
     {
         public static Camera main { get; set; }
+        public enum MonoOrStereoscopicEye { }
+        public enum RenderRequestMode { }
+        public enum RenderRequestOutputSpace { }
+        public enum StereoscopicEye { }
     }
 }

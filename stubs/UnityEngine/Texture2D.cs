@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public partial class Texture2D : Texture
     {
+        [System.Flags] public enum EXRFlags { }
     }
 }

@@ -24,6 +24,13 @@ namespace XLua.LuaDLL
         public static void lua_pushboolean(IntPtr L, bool value) => S(L).PushBoolean(value);
         public static void lua_pushstring(IntPtr L, string value) => S(L).PushString(value);
 
+        /// <summary>
+        /// The native type tag of the value at index, as C's lua_type gives it: LUA_TNONE (-1) for
+        /// an index with no slot, else LUA_TNIL 0 ... LUA_TTHREAD 8. xLua declares it with its
+        /// LuaTypes enum, which this runtime's callers declare in their own assembly
+        /// (XLua.LuaAPI.lua_type there gives the tag as that enum).
+        /// </summary>
+        public static int lua_type(IntPtr L, int index) => (int)S(L).Type(index);
         public static bool lua_isnil(IntPtr L, int index) => S(L).IsNil(index);
         public static bool lua_isnumber(IntPtr L, int index) => S(L).IsNumber(index);
         /// <summary>xLua reads a Lua integer as a 32-bit int; lua_toint64 gives all 64 bits.</summary>

@@ -1,0 +1,7 @@
+// Stand-in for TMPro.TMP_VertexDataUpdateFlags (TextMeshPro): which vertex data of a text mesh to upload.
+namespace TMPro
+{
+    public enum TMP_VertexDataUpdateFlags
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for TMPro.VerticalAlignmentOptions (TextMeshPro): the vertical alignment of a text.
+namespace TMPro
+{
+    public enum VerticalAlignmentOptions
+    {
+    }
+}
