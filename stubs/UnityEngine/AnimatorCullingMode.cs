@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.AnimatorCullingMode (Unity engine): when an off-screen Animator still animates.
+namespace UnityEngine
+{
+    public enum AnimatorCullingMode
+    {
+    }
+}
