@@ -42,6 +42,12 @@ namespace XLua.LuaDLL
         public static bool lua_toboolean(IntPtr L, int index) => S(L).ToBoolean(index);
         public static string lua_tostring(IntPtr L, int index) => S(L).ToString(index, false);
         public static IntPtr lua_touserdata(IntPtr L, int index) => S(L).ToUserData(index);
+        /// <summary>The block of the userdata at index, boxed; null for any other Lua value.</summary>
+        public static object xlua_tovalue(IntPtr L, int index)
+        {
+            IntPtr block = S(L).Type(index) == KeraLua.LuaType.UserData ? S(L).ToUserData(index) : IntPtr.Zero;
+            return block == IntPtr.Zero ? null : (object)block;
+        }
 
         /// <summary>Sets t[n] = v, t at index, v on top; pops v.</summary>
         public static void lua_seti(IntPtr L, int index, long n) => S(L).SetInteger(index, n);

@@ -15,6 +15,8 @@ namespace XLua
 
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
+            objectPool = new SharpObjectPool(this);
+            lock (ofState) ofState[L] = this;
         }
 
         public static void report(string message)
@@ -36,10 +38,7 @@ namespace XLua
                 case float or double or decimal: s.PushNumber(Convert.ToDouble(o)); return;
                 case Enum e: s.PushInteger(Convert.ToInt64(e)); return;
             }
-            int slot = heldObjects.Count;
-            heldObjects.Add(o);
-            IntPtr block = s.NewUserData(sizeof(int));
-            Marshal.WriteInt32(block, slot);
+            PushHeld(L, o);
         }
 
         public void PushAny(IntPtr L, object o) => Push(L, o);
@@ -104,6 +103,63 @@ namespace XLua
             int at = s.AbsIndex(index);
             Push(L, val);
             s.Replace(at);
+        }
+
+        /// <summary>The C# object that the userdata at index stands for; null for any other Lua value.</summary>
+        public object FastGetCSObj(IntPtr L, int index)
+        {
+            return KeraLua.Lua.FromIntPtr(L).Type(index) == LuaType.UserData ? getObject(L, index) : null;
+        }
+
+        /// <summary>Raises the error of a Lua value that cannot be written back as type.</summary>
+        public void ThrowInvalidCastException(IntPtr L, Type type)
+        {
+            throw new InvalidCastException("cannot convert the Lua value to " + type);
+        }
+
+        private static readonly Dictionary<IntPtr, ObjectTranslator> ofState = new Dictionary<IntPtr, ObjectTranslator>();
+
+        /// <summary>The boxed values the glue hands to Lua as userdata (enums included).</summary>
+        public readonly SharpObjectPool objectPool;
+
+        /// <summary>The translator made for the Lua state L; null when none was.</summary>
+        internal static ObjectTranslator OfState(IntPtr L)
+        {
+            lock (ofState) return ofState.TryGetValue(L, out ObjectTranslator t) ? t : null;
+        }
+
+        /// <summary>Holds o here and pushes a userdata carrying its slot number.</summary>
+        internal void PushHeld(IntPtr L, object o)
+        {
+            int slot = heldObjects.Count;
+            heldObjects.Add(o);
+            IntPtr block = KeraLua.Lua.FromIntPtr(L).NewUserData(sizeof(int));
+            Marshal.WriteInt32(block, slot);
+        }
+
+        /// <summary>As FastGetCSObj.</summary>
+        public object SafeGetCSObj(IntPtr L, int index) => FastGetCSObj(L, index);
+
+        /// <summary>Whether the value at index can be read as T (nil only for a reference type).</summary>
+        public bool Assignable<T>(IntPtr L, int index)
+        {
+            if (KeraLua.Lua.FromIntPtr(L).IsNil(index)) return !typeof(T).IsValueType;
+            return GetObject(L, index, typeof(T)) != null;
+        }
+
+        /// <summary>Makes the userdata at index stand for obj from now on.</summary>
+        public void Update(IntPtr L, int index, object obj)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            if (s.Type(index) != LuaType.UserData) throw new InvalidCastException("no C# object at index " + index);
+            heldObjects[Marshal.ReadInt32(s.ToUserData(index))] = obj;
+        }
+
+        /// <summary>Raises the error of the value at index, which could not be read or written back.</summary>
+        public void ThrowExceptionFromError(IntPtr L, int index)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            throw new InvalidCastException("invalid " + s.TypeName(s.Type(index)) + " at index " + index);
         }
     }
 }

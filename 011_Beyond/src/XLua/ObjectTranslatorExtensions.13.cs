@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 using Beyond;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Beyond.Montage;
 using Beyond.Network;
