@@ -24,6 +24,7 @@ namespace XLua
         public void Dispose()
         {
             if (state == null) return;
+            ObjectTranslator.ForgetState(L);
             state.Dispose();
             state = null;
             L = IntPtr.Zero;

@@ -128,6 +128,12 @@ namespace XLua
             lock (ofState) return ofState.TryGetValue(L, out ObjectTranslator t) ? t : null;
         }
 
+        /// <summary>Drops the translator made for the Lua state L, which is being closed.</summary>
+        internal static void ForgetState(IntPtr L)
+        {
+            lock (ofState) ofState.Remove(L);
+        }
+
         /// <summary>Holds o here and pushes a userdata carrying its slot number.</summary>
         internal void PushHeld(IntPtr L, object o)
         {
