@@ -42,6 +42,7 @@ namespace UnityEngine.UI
         public virtual void OnSelect(BaseEventData eventData) { m_HasSelection = true; }
         public virtual void OnDeselect(BaseEventData eventData) { m_HasSelection = false; }
         public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+        public enum Transition { }
 
         // The customised uGUI names the navigation property Navigation, tells the selectable selected
         // now, and raises onValueChanged when the selectable's value changes.
