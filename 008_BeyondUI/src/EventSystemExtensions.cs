@@ -5,13 +5,10 @@ namespace Beyond.UI
 {
     public static class EventSystemExtensions
     {
-        /// <summary>
-        /// The camera the UI is rendered with: the world camera of the canvas under the UI root, or
-        /// null for a screen-space overlay UI (screen points then equal world points).
-        /// </summary>
+        /// <summary>The camera the UI the event system serves is rendered with (<see cref="UIManager.uiCamera"/>).</summary>
         public static Camera RenderCamera(this EventSystem eventSystem)
         {
-            return UIRoot.instance != null ? UIRoot.instance.GetComponentInChildren<Canvas>()?.worldCamera : null;
+            return UIManager.uiCamera;
         }
     }
 }

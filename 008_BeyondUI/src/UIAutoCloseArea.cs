@@ -8,7 +8,7 @@ using XLua;
 
 namespace Beyond.UI
 {
-    public class UIAutoCloseArea : TickableUIMono, IUIClearable, ILuaCallCSharp, IBindingGroupTarget
+    public partial class UIAutoCloseArea : TickableUIMono, IUIClearable, ILuaCallCSharp, IBindingGroupTarget
     {
         static UIAutoCloseArea()
         {

@@ -205,5 +205,47 @@ namespace Program.Tests
             entry.ApplyRectTransform();
             Assert.Equal(new Vector2(4f, 2f), rect.offsetMin);
         }
+
+        private static UIAutoCloseArea NewAutoCloseArea(string name, Transform parent = null)
+        {
+            var go = new GameObject(name, typeof(RectTransform));
+            if (parent != null)
+            {
+                go.transform.SetParent(parent, false);
+            }
+
+            var area = go.AddComponent<UIAutoCloseArea>();
+            area.includeInAutoCloseLayer = true;
+            UIAutoCloseArea.AddToAutoCloseLayer(go);
+            return area;
+        }
+
+        [Fact]
+        public void AutoCloseLayer_LastAddedIsOnTop_ClosingAWindowTakesItsChildWindowsOut()
+        {
+            var menu = NewAutoCloseArea("Menu");
+            var submenu = NewAutoCloseArea("Submenu", menu.transform);
+            Assert.True(UIAutoCloseArea.IsTopAutoCloseLayer(submenu.gameObject));
+
+            UIAutoCloseArea.AddToAutoCloseLayer(menu.gameObject);
+            Assert.True(UIAutoCloseArea.IsTopAutoCloseLayer(menu.gameObject));
+
+            XUI.CloseWindow(menu.gameObject, alsoCloseChild: true);
+            Assert.False(UIAutoCloseArea.IsTopAutoCloseLayer(menu.gameObject));
+            Assert.False(UIAutoCloseArea.IsTopAutoCloseLayer(submenu.gameObject));
+        }
+
+        [Fact]
+        public void AutoCloseArea_AbortStopsOneClose_TheNextOneCloses()
+        {
+            var area = new GameObject("Tips", typeof(RectTransform)).AddComponent<UIAutoCloseArea>();
+            XUIUtil.abort = true;
+            area.CloseSelf();
+            Assert.True(area.gameObject.activeSelf);
+            Assert.False(XUIUtil.abort);
+
+            area.CloseSelf();
+            Assert.False(area.gameObject.activeSelf);
+        }
     }
 }

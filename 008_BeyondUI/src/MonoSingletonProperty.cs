@@ -1,0 +1,16 @@
+namespace Beyond
+{
+    /// <summary>
+    /// Holds the one instance of <typeparamref name="T"/>, made on first use: the singleton behind
+    /// managers reached as T.instance and as MonoSingletonProperty&lt;T&gt;.Instance alike.
+    /// </summary>
+    public static class MonoSingletonProperty<T> where T : class, new()
+    {
+        private static T s_instance;
+
+        public static T Instance => s_instance ??= new T();
+
+        /// <summary>Whether the instance has been made, without making it.</summary>
+        public static bool HasInstance => s_instance != null;
+    }
+}
