@@ -25,6 +25,9 @@ namespace Beyond.UI
 
         public void MonoInformAnimationInEnd() => onAnimationInEnd?.Invoke();
 
+        /// <summary>The rect the panel highlights now (the area a guide or a layout edit is confined to), null when none.</summary>
+        public RectTransform highlightRect;
+
         /// <summary>The panel's named components.</summary>
         public UIScriptBindings scriptBindings = new UIScriptBindings();
 

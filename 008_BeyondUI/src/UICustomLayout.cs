@@ -22,6 +22,12 @@ namespace Beyond.UI
 
         public List<UICustomLayoutElement> layoutElements = new List<UICustomLayoutElement>();
 
+        /// <summary>
+        /// The area the elements may be dragged in (with its margin); the handles set its corners
+        /// to the area in force.
+        /// </summary>
+        public RectTransform negativeSpaceRect;
+
         public static int GetLayoutVerNum(string elementKey)
             => elementKey != null && layoutVerNums.TryGetValue(elementKey, out int verNum) ? verNum : 1;
     }

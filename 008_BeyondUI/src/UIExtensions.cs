@@ -38,6 +38,33 @@ namespace Beyond.UI
             return -1;
         }
 
+        public static Vector3 ToVector3(this Vector2 vector)
+        {
+            return new Vector3(vector.x, vector.y, 0f);
+        }
+
+        /// <summary>
+        /// Moves and sizes the rect so that its world corners are <paramref name="worldCorners"/>
+        /// (bottom-left, top-left, top-right, bottom-right, as GetWorldCorners gives them). The
+        /// rect's anchors are made a point first (their lower corner), so that its size is its
+        /// sizeDelta.
+        /// </summary>
+        public static void SetWorldCorners(this RectTransform rectTransform, Vector3[] worldCorners)
+        {
+            Vector3 bottomLeft = worldCorners[0];
+            Vector3 topRight = worldCorners[2];
+            rectTransform.anchorMax = rectTransform.anchorMin;
+            Vector3 scale = rectTransform.lossyScale;
+            rectTransform.sizeDelta = new Vector2(
+                scale.x != 0f ? (topRight.x - bottomLeft.x) / scale.x : 0f,
+                scale.y != 0f ? (topRight.y - bottomLeft.y) / scale.y : 0f);
+            Vector2 pivot = rectTransform.pivot;
+            rectTransform.position = new Vector3(
+                bottomLeft.x + (topRight.x - bottomLeft.x) * pivot.x,
+                bottomLeft.y + (topRight.y - bottomLeft.y) * pivot.y,
+                bottomLeft.z);
+        }
+
         /// <summary>Destroys every child of this transform.</summary>
         public static void DestroyChildren(this Transform transform)
         {
