@@ -21,7 +21,7 @@ namespace Beyond
         /// </summary>
         public ByteString_Unsafe(Span<byte> span, out GCHandle handle)
         {
-            m_ptr = (byte*)Unsafe.AsPointer(ref MemoryMarshal.GetReference(span));
+            m_ptr = (byte*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref MemoryMarshal.GetReference(span));
             m_size = span.Length;
             handle = GCHandle.Alloc(Array.Empty<byte>(), GCHandleType.Pinned);
         }
@@ -31,7 +31,7 @@ namespace Beyond
             get => m_ptr == null ? Span<byte>.Empty : new Span<byte>(m_ptr, m_size);
             set
             {
-                m_ptr = (byte*)Unsafe.AsPointer(ref MemoryMarshal.GetReference(value));
+                m_ptr = (byte*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref MemoryMarshal.GetReference(value));
                 m_size = value.Length;
             }
         }

@@ -12,3 +12,4 @@ namespace Common.Beyond.Resource { }
 namespace Common.Beyond.Extensions { }
 namespace Common.Utils { }
 namespace Unity.Beyond.ListPool { }
+namespace Unsafe.Beyond { }

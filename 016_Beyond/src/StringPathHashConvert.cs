@@ -5,7 +5,7 @@ using Beyond.Resource;
 namespace Beyond
 {
     /// <summary>
-    /// Written as a JSON string from ToUInt64String and read back through ReadAsULong.
+    /// Written as a JSON string from ToUInt64String and read back from the token the reader stands on.
     /// </summary>
     public class StringPathHashConvert : JsonConverter<StringPathHash>
     {
@@ -16,7 +16,7 @@ namespace Beyond
 
         public override StringPathHash ReadJson(JsonReader reader, Type objectType, StringPathHash existingValue, bool hasExistingValue, JsonSerializer serializer)
         {
-            ulong? readAsULong = reader.ReadAsULong();
+            ulong? readAsULong = ulong.TryParse(reader.Value?.ToString(), out ulong parsed) ? parsed : null;
 
             // Null, or text that does not parse as ulong, gives default(StringPathHash).
             if (!readAsULong.HasValue)

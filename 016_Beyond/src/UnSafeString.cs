@@ -20,6 +20,15 @@ namespace Beyond
         private GCHandle m_pin;
         private int m_start;
 
+        public UnSafeString()
+        {
+        }
+
+        /// <summary>An empty string; capacity is the number of characters it is expected to take.</summary>
+        public UnSafeString(int capacity)
+        {
+        }
+
         /// <summary>
         /// Bytes in the custom form with its head (CustomDataManager.TranslateStringToCustomBytes
         /// with the head); setting them pins them and points m_buffer and m_length at them.
@@ -52,6 +61,15 @@ namespace Beyond
             m_buffer.buffer = bytes;
             m_start = start;
             m_length = length;
+        }
+
+        /// <summary>
+        /// Takes the string stored at basePtr + offset in loaded binary data (a byte count, then
+        /// UTF-8 bytes; see UTF8StringHelper).
+        /// </summary>
+        public unsafe void Set(long offset, nint basePtr)
+        {
+            Translate(UTF8StringHelper.ReadUTF8StringWithLengthByPtr((byte*)(basePtr + (nint)offset)), false);
         }
 
         public void Clear()

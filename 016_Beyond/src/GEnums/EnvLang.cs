@@ -23,6 +23,12 @@ namespace Beyond.GEnums
         // Token: 0x04002693 RID: 9875
         MAX,
         // Token: 0x04002694 RID: 9876
-        ALL = 99
+        ALL = 99,
+        /// <summary>
+        /// The names the SDK bridge (SDKUtils) gives the two Chinese languages: ZH is CN
+        /// (simplified), TW is TC (traditional).
+        /// </summary>
+        ZH = CN,
+        TW = TC
     }
 }

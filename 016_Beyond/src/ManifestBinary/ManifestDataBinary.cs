@@ -12,7 +12,7 @@ using UnityEngine;
 
 namespace Beyond.ManifestBinary
 {
-    public class ManifestDataBinary
+    public partial class ManifestDataBinary
     {
         [BurstCompile]
         private static class HashCodeEx
@@ -316,7 +316,7 @@ namespace Beyond.ManifestBinary
         /// declared field.
         /// </summary>
         [StructLayout(LayoutKind.Explicit,Pack=1,Size=16)]
-        public struct MappingStr : IEquatable<ManifestDataBinary.MappingStr>
+        public partial struct MappingStr : IEquatable<ManifestDataBinary.MappingStr>
         {
             public RefValue<RefString> path
             {

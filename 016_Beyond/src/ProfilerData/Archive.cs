@@ -22,7 +22,7 @@ namespace Beyond.ProfilerData
 
 		public Archive Write<T>(T value) where T : struct
 		{
-			int size = Unsafe.SizeOf<T>();
+			int size = global::System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
 			// Doubles until the value fits, so a single large write may expand several times.
 			while (m_len + size > m_buffer.Length)
 			{

@@ -17,5 +17,14 @@ public enum EResourceRequestPriority : uint
 	/// <summary>
 	/// UI_FullPanel stands far from the rest at 1000.
 	/// </summary>
-	UI_FullPanel = 1000u
+	UI_FullPanel = 1000u,
+	/// <summary>
+	/// Names the loaders give as their default priority: Normal and Medium are the default level,
+	/// LowerFromRender sits just below the render-side streaming level, Level3 (NPC animation
+	/// assets) between Animation and NpcAnimation.
+	/// </summary>
+	Normal = Default,
+	Medium = Default,
+	LowerFromRender = 14u,
+	Level3 = 25u
 }

@@ -22,7 +22,7 @@ public interface IAssetLoader : global::System.IDisposable, Beyond.ILuaCallCShar
 	/// every async overload here.
 	/// </summary>
 	[Token(Token = "0x06000CF0")]
-	Beyond.Resource.FAssetProxyLoaderHandle LoadAsync<T>(Beyond.Resource.StringPathHash path, [Optional, DefaultParameterValue(10u)][MetadataOffset(Offset = "0x01EC9868")] Beyond.Resource.EResourceRequestPriority priority) where T : global::UnityEngine.Object;
+	Beyond.Resource.FAssetProxyLoaderHandle LoadAsync<T>(Beyond.Resource.StringPathHash path, [Optional, DefaultParameterValue((Beyond.Resource.EResourceRequestPriority)10u)][MetadataOffset(Offset = "0x01EC9868")] Beyond.Resource.EResourceRequestPriority priority) where T : global::UnityEngine.Object;
 
 	/// <summary>
 	/// The Try forms report success as a bool and hand back the handle through an out parameter,
@@ -36,7 +36,7 @@ public interface IAssetLoader : global::System.IDisposable, Beyond.ILuaCallCShar
 	/// before using the handle.
 	/// </summary>
 	[Token(Token = "0x06000CF2")]
-	void LoadAsync(Beyond.Resource.StringPathHash path, global::System.Type type, global::System.Action<bool, Beyond.Resource.FAssetProxyLoaderHandle> cb, [Optional, DefaultParameterValue(10u)][MetadataOffset(Offset = "0x01EC9869")] Beyond.Resource.EResourceRequestPriority priority);
+	void LoadAsync(Beyond.Resource.StringPathHash path, global::System.Type type, global::System.Action<bool, Beyond.Resource.FAssetProxyLoaderHandle> cb, [Optional, DefaultParameterValue((Beyond.Resource.EResourceRequestPriority)10u)][MetadataOffset(Offset = "0x01EC9869")] Beyond.Resource.EResourceRequestPriority priority);
 
 	[Token(Token = "0x06000CF3")]
 	bool TryLoad(Beyond.Resource.StringPathHash path, global::System.Type type, out Beyond.Resource.FAssetProxyLoaderHandle obj);
@@ -55,10 +55,10 @@ public interface IAssetLoader : global::System.IDisposable, Beyond.ILuaCallCShar
 	Beyond.Resource.FAssetProxyLoaderHandle LoadSubAsset(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type);
 
 	[Token(Token = "0x06000CF7")]
-	Beyond.Resource.FAssetProxyLoaderHandle LoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, [Optional, DefaultParameterValue(10u)][MetadataOffset(Offset = "0x01EC986A")] Beyond.Resource.EResourceRequestPriority priority);
+	Beyond.Resource.FAssetProxyLoaderHandle LoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, [Optional, DefaultParameterValue((Beyond.Resource.EResourceRequestPriority)10u)][MetadataOffset(Offset = "0x01EC986A")] Beyond.Resource.EResourceRequestPriority priority);
 
 	[Token(Token = "0x06000CF8")]
-	void LoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, global::System.Action<bool, Beyond.Resource.FAssetProxyLoaderHandle> handle, [Optional, DefaultParameterValue(10u)][MetadataOffset(Offset = "0x01EC986B")] Beyond.Resource.EResourceRequestPriority priority);
+	void LoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, global::System.Action<bool, Beyond.Resource.FAssetProxyLoaderHandle> handle, [Optional, DefaultParameterValue((Beyond.Resource.EResourceRequestPriority)10u)][MetadataOffset(Offset = "0x01EC986B")] Beyond.Resource.EResourceRequestPriority priority);
 
 	[Token(Token = "0x06000CF9")]
 	bool TryLoadSubAsset<T>(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, out Beyond.Resource.FAssetProxyLoaderHandle obj) where T : global::UnityEngine.Object;
@@ -71,7 +71,7 @@ public interface IAssetLoader : global::System.IDisposable, Beyond.ILuaCallCShar
 	/// asset has finished loading.
 	/// </summary>
 	[Token(Token = "0x06000CFB")]
-	bool TryLoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, out Beyond.Resource.FAssetProxyLoaderHandle asset, [Optional, DefaultParameterValue(10u)][MetadataOffset(Offset = "0x01EC986C")] Beyond.Resource.EResourceRequestPriority priority);
+	bool TryLoadSubAssetAsync(Beyond.Resource.ManifestData.GUIDProxy guid, global::System.Int32 nameHash, global::System.Type type, out Beyond.Resource.FAssetProxyLoaderHandle asset, [Optional, DefaultParameterValue((Beyond.Resource.EResourceRequestPriority)10u)][MetadataOffset(Offset = "0x01EC986C")] Beyond.Resource.EResourceRequestPriority priority);
 
 	/// <summary>
 	/// useBeyondInstantiate defaults to true, so callers opt out of it rather than opt in.

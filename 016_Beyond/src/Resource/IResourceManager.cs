@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using Beyond.Resource.Runtime;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -34,6 +34,22 @@ namespace Beyond.Resource
         /// so code that sizes arrays or loops by category can use this value.
         /// </summary>
         E_Num        = 2, // 枚举数量
+
+        /// <summary>
+        /// Names that the loaders and the bundle roots use for the categories above: Default and
+        /// DYNAMIC_BUNDLE are the main root, BUILT_IN_BUNDLE the initial one (ResourceOptions maps
+        /// them to its main and initial folders). The others come after E_Num, so sizing by E_Num
+        /// still counts only the two real roots.
+        /// </summary>
+        Default = Main,
+        DYNAMIC_BUNDLE = Main,
+        BUILT_IN_BUNDLE = Initial,
+        MUSIC_BUNDLE = 3,
+        FMOD_BUNDLE = 4,
+        GlobalResources = 5,
+        Object = 6,
+        Scene = 7,
+        Bundle = 8,
     }
 
     /// <summary>

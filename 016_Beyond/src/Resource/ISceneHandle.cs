@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using UnityEngine.SceneManagement;
 
 namespace Beyond.Resource

@@ -12,7 +12,7 @@ namespace Beyond.Resource
     /// 用于加速AssetBundle的加载速度，避免重复计算Hash
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Pack = 1, Size = 8)]
-    public struct StringPathHash : IEquatable<StringPathHash>
+    public partial struct StringPathHash : IEquatable<StringPathHash>
     {
         [JsonIgnore]
         [FieldOffset(0)]
@@ -154,13 +154,13 @@ namespace Beyond.Resource
         }
     }
 
-    public class StringPathHashFormatter : MemoryPackFormatter<StringPathHash>
+    public partial class StringPathHashFormatter : MemoryPackFormatter<StringPathHash>
     {
         /// <summary>
         /// Reads a raw 8-byte long and wraps it without rehashing, so the hash written is the hash
         /// restored.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, ref StringPathHash value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref StringPathHash value)
         {
             long id = 0;
             reader.ReadUnmanaged<long>(out id);

@@ -59,11 +59,11 @@ namespace Beyond.Resource.HotUpdate
         public string rebootVersion;
 
         /// <summary>
-        /// Returns null, so callers must handle a missing diff.
+        /// Returns the empty (default) diff, so callers must handle a diff that lists nothing.
         /// </summary>
         public FResourceDiff CalculateDiff(string curOnlineVersion, LocalResPref localRes, ResourceIndex streamingIndex, string patchUrl, string fileUrl, string rootUrl)
         {
-            return null;
+            return default;
         }
 
         public Dictionary<string, HotUpdateFile> CreateFileMap()

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using Beyond;
+using Beyond.GEnums;
+using Beyond.Resource;
+using MemoryPack;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>Part 016's resource keys and handles: path hashes, their JSON and MemoryPack forms, handles of loaded assets.</summary>
+    public class Beyond016ResourceTests
+    {
+        [Fact]
+        public void StringPathHash_OnePathInAnyCase_GivesOneHash_AndGivesThePathBack()
+        {
+            StringPathHash hash = "Assets/UI/Panels/MainPanel.prefab";
+            StringPathHash lower = StringPathHash.CreateStringPathHash("assets/ui/panels/mainpanel.prefab");
+
+            Assert.Equal(hash, lower);
+            Assert.NotEqual(hash, (StringPathHash)"Assets/UI/Panels/MainPanel2.prefab");
+            Assert.Equal("Assets/UI/Panels/MainPanel.prefab", hash.ToString());
+            Assert.Equal(0L, (long)(StringPathHash)"");
+        }
+
+        [Fact]
+        public void StringPathHash_RoundTripsThroughJsonAndMemoryPack()
+        {
+            StringPathHash hash = "Data/Tables/Item.json";
+
+            var json = JsonConvert.SerializeObject(hash, new StringPathHashConvert());
+            Assert.Equal("\"" + ((ulong)hash.hash).ToString() + "\"", json);
+            Assert.Equal(hash, JsonConvert.DeserializeObject<StringPathHash>(json, new StringPathHashConvert()));
+
+            StringPathHashFormatter.Register();
+            var bytes = MemoryPackSerializer.Serialize(hash);
+            Assert.Equal(8, bytes.Length);
+            Assert.Equal(hash, MemoryPackSerializer.Deserialize<StringPathHash>(bytes));
+        }
+
+        [Fact]
+        public void ObjectHandle_ResolvesUntilReleased()
+        {
+            var obj = new object();
+            FObjectHandle handle = ObjectHandle.Alloc(obj);
+
+            Assert.Same(obj, ObjectHandle.Get<object>(handle));
+            Assert.Null(ObjectHandle.Get<string>(handle));
+            Assert.True(ObjectHandle.IsAlive(handle));
+
+            Assert.Equal(default, ObjectHandle.Release(handle));
+            Assert.False(ObjectHandle.IsAlive(handle));
+            Assert.Null(ObjectHandle.GetObject(handle));
+            Assert.False(ObjectHandle.IsAlive(default));
+        }
+
+        [Fact]
+        public void FAssetProxyHandle_RetainsItsProxy_AndGivesTheIdBackOnce()
+        {
+            var proxy = new FakeProxy();
+            var handle = FAssetProxyHandle.Create("Assets/a.prefab", proxy);
+            Assert.Single(proxy.held);
+            Assert.True(handle.isValid);
+            Assert.False(handle.isDone);
+            Assert.True(((System.Collections.IEnumerator)handle).MoveNext());
+
+            FAssetProxyUntrackedHandle completed = default;
+            handle.AddOnProxyCompleted(ELogChannel.Default, h => completed = h);
+            proxy.Complete();
+            Assert.Same(proxy, completed.proxy);
+            Assert.True(handle.isDone);
+            Assert.False(((System.Collections.IEnumerator)handle).MoveNext());
+
+            handle.Dispose();
+            handle.Release();
+            Assert.Empty(proxy.held);
+            Assert.Equal(1, proxy.releases);
+            Assert.False(handle.isValid);
+            Assert.Null(handle.Get());
+        }
+
+        [Fact]
+        public void EnumNamesAddedForCallers_KeepTheNamesOfTheirValues()
+        {
+            Assert.Equal(EnvLang.CN, EnvLang.ZH);
+            Assert.Equal(EnvLang.TC, EnvLang.TW);
+            Assert.Equal(RootCategory.Main, RootCategory.DYNAMIC_BUNDLE);
+            Assert.Equal(RootCategory.Initial, RootCategory.BUILT_IN_BUNDLE);
+            Assert.Equal(EResourceRequestPriority.Default, EResourceRequestPriority.Normal);
+        }
+
+        private sealed class FakeProxy : IAssetProxy
+        {
+            public readonly HashSet<int> held = new HashSet<int>();
+            public int releases;
+            private int m_nextID;
+            private bool m_done;
+            private readonly List<(FAssetProxyUntrackedHandle, Action<FAssetProxyUntrackedHandle>)> m_onCompleted = new();
+
+            public void Complete()
+            {
+                m_done = true;
+                foreach (var (h, cb) in m_onCompleted) cb(h);
+                m_onCompleted.Clear();
+            }
+
+            public FAssetObjectID objectID => new FAssetObjectID(1);
+            public bool isDone => m_done;
+            public float progress => m_done ? 1f : 0f;
+            public bool hasError => false;
+            public string errorCode => null;
+            public bool isSubAsset => false;
+            public bool hasErrorOrUnloaded => false;
+            public bool isUnloaded => false;
+            public int size => 0;
+            public string GetLogName() => "fake";
+            public T Get<T>() where T : UnityEngine.Object => null;
+            public UnityEngine.Object Get() => null;
+            public void Release() { }
+            public bool ContainHandle(int handleID) => held.Contains(handleID);
+            public int RetainHandle() { held.Add(++m_nextID); return m_nextID; }
+            public void ReleaseHandle(int handleID) { releases++; held.Remove(handleID); }
+            public void LoadImmediate() => Complete();
+            public void AddOnCompleted(FAssetProxyUntrackedHandle handle, Action<FAssetProxyUntrackedHandle> onCompleted)
+            {
+                if (m_done) onCompleted(handle);
+                else m_onCompleted.Add((handle, onCompleted));
+            }
+        }
+    }
+}
