@@ -84,6 +84,8 @@ namespace Program.Tests
         public void EnumNamesAddedForCallers_KeepTheNamesOfTheirValues()
         {
             Assert.Equal(EnvLang.CN, EnvLang.ZH);
+            Assert.Equal("CN", EnvLang.CN.ToString());
+            Assert.Equal("TC", EnvLang.TC.ToString());
             Assert.Equal(EnvLang.TC, EnvLang.TW);
             Assert.Equal(RootCategory.Main, RootCategory.DYNAMIC_BUNDLE);
             Assert.Equal(RootCategory.Initial, RootCategory.BUILT_IN_BUNDLE);

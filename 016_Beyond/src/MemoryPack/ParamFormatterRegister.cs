@@ -23,11 +23,11 @@ namespace Beyond.MemoryPack
             Register();
         }
 
-        public override void Serialize(ref MemoryPackWriter writer, ref T parameters)
+        public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T parameters)
         {
         }
 
-        public override void Deserialize(ref MemoryPackReader reader, ref T value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref T value)
         {
             
         }

@@ -29,6 +29,14 @@ namespace Beyond.VFS
             return new VFSMappedFile(path, File.ReadAllBytes(fullPath));
         }
 
+        /// <summary>
+        /// Checks the blocks of the file system against their recorded sizes and hashes (the
+        /// resource checker passes one along; no member of it is called yet).
+        /// </summary>
+        public class BlockValidator
+        {
+        }
+
         private string _FullPath(string path)
         {
             return Path.Combine(rootPath_, path.Replace('\\', '/').TrimStart('/'));
