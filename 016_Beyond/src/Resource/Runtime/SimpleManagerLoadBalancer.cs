@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 namespace Beyond.Resource.Runtime
 {
-    public class SimpleManagerLoadBalancer
+    public partial class SimpleManagerLoadBalancer
     {
         /// <summary>
         /// Backed by byte, so each mode takes one byte; values run 0 to 2 in order of rising time
@@ -20,7 +20,7 @@ namespace Beyond.Resource.Runtime
         /// All thresholds are milliseconds per frame; only the update budget has a busy variant,
         /// unload and callback have normal and burst only.
         /// </summary>
-        public class LoadBalanceConfig
+        public partial class LoadBalanceConfig
         {
             public float normalMaxUpdateTimeInMsThreshold;
             public float busyMaxUpdateTimeInMsThreshold;
