@@ -25,6 +25,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HashStringPathProcessor_ComparesPathsWithoutCase_AndHashesBothSeparators()
+        {
+            Assert.True(HashStringPathProcessor.CheckPathEqualsWithoutCase("Assets/Maps/A.prefab", "assets/maps/a.PREFAB"));
+            Assert.False(HashStringPathProcessor.CheckPathEqualsWithoutCase("Assets/Maps/A.prefab", "Assets/Maps/B.prefab"));
+            Assert.False(HashStringPathProcessor.CheckPathEqualsWithoutCase("Assets/A", "Assets/AB"));
+
+            Assert.Equal(HashStringPathProcessor.GetABStringPathHash("assets/maps/a.prefab"),
+                HashStringPathProcessor.GetVFSStringPathHash("Assets\\Maps\\A.prefab"));
+        }
+
+        [Fact]
         public void StringPathHash_RoundTripsThroughJsonAndMemoryPack()
         {
             StringPathHash hash = "Data/Tables/Item.json";
