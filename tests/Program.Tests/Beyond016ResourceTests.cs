@@ -103,6 +103,14 @@ namespace Program.Tests
             Assert.Equal(EResourceRequestPriority.Default, EResourceRequestPriority.Normal);
         }
 
+        [Fact]
+        public void TypeExtend_NamesGenericTypesWithoutArity()
+        {
+            Assert.Equal("Dictionary<String,List<Int32[]>>", typeof(Dictionary<string, List<int[]>>).GetShortName());
+            Assert.Equal("List<Int32>[]", typeof(List<int>[]).GetShortName());
+            Assert.Equal("System.Collections.Generic.List", typeof(List<int>).GetFullName());
+        }
+
         private sealed class FakeProxy : IAssetProxy
         {
             public readonly HashSet<int> held = new HashSet<int>();

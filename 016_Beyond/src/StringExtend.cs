@@ -1,0 +1,26 @@
+using System.Globalization;
+using System.Text;
+
+namespace Beyond
+{
+    /// <summary>
+    /// Conversions of strings that the utilities call as extensions (TypeExtend, UI number text).
+    /// </summary>
+    public static class StringExtend
+    {
+        /// <summary>
+        /// The whole string read as a decimal integer (invariant culture, surrounding white space
+        /// allowed); 0 for null or for text that is not one.
+        /// </summary>
+        public static int ToInt(this string str)
+        {
+            return int.TryParse(str, NumberStyles.Integer, CultureInfo.InvariantCulture, out int value) ? value : 0;
+        }
+
+        /// <summary>A new builder that starts with str.</summary>
+        public static StringBuilder ToStringBuilder(this string str)
+        {
+            return new StringBuilder(str);
+        }
+    }
+}
