@@ -111,6 +111,24 @@ namespace Program.Tests
             Assert.Equal("System.Collections.Generic.List", typeof(List<int>).GetFullName());
         }
 
+        [Fact]
+        public void LocalFileStorage_WritesThenReadsBack_EachStorageServingOneCall()
+        {
+            var name = "s016-test-" + Guid.NewGuid().ToString("N") + ".txt";
+            var writer = LocalFileStorage.QueryStorage(name, LocalFileStorage.ESaveMode.Local);
+            Assert.Equal(LocalFileStorage.EOptStatus.Ok, writer.WriteData("hello"));
+            Assert.Equal(LocalFileStorage.EOptStatus.AlreadyDisposed, writer.WriteData("again"));
+
+            string read = null;
+            var reader = LocalFileStorage.QueryStorage(name, LocalFileStorage.ESaveMode.Local);
+            Assert.Equal(LocalFileStorage.EOptStatus.Ok, reader.ReadData(text => read = text));
+            Assert.Equal("hello", read);
+
+            var missing = LocalFileStorage.QueryStorage(name + ".none", LocalFileStorage.ESaveMode.Local);
+            Assert.Equal(LocalFileStorage.EOptStatus.IOException, missing.ReadData(_ => { }));
+            System.IO.File.Delete(System.IO.Path.Combine(PathUtils.persistentDataPath, "local", name));
+        }
+
         private sealed class FakeProxy : IAssetProxy
         {
             public readonly HashSet<int> held = new HashSet<int>();
