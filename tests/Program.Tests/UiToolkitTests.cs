@@ -247,5 +247,62 @@ namespace Program.Tests
             area.CloseSelf();
             Assert.False(area.gameObject.activeSelf);
         }
+
+        private static UIDropdown NewDropdown(out List<int> selections)
+        {
+            var go = new GameObject("Dropdown", typeof(RectTransform));
+            go.SetActive(false);
+            var list = new GameObject("List", typeof(RectTransform));
+            list.transform.SetParent(go.transform, false);
+            var content = new GameObject("Content", typeof(RectTransform));
+            content.transform.SetParent(list.transform, false);
+            var rows = new List<UIDropdownOption>();
+            for (int i = 0; i < 3; i++)
+            {
+                var row = new GameObject("Option" + i, typeof(RectTransform));
+                row.transform.SetParent(content.transform, false);
+                var option = row.AddComponent<UIDropdownOption>();
+                option.selectedNode = new GameObject("Selected");
+                option.notSelectedNode = new GameObject("NotSelected");
+                rows.Add(option);
+            }
+
+            var dropdown = go.AddComponent<UIDropdown>();
+            Set(dropdown, "m_options", rows);
+            Set(dropdown, "_listContainer", (RectTransform)list.transform);
+            dropdown.onSelectCell = new UnityEngine.Events.UnityEvent<int>();
+            dropdown.onUpdateCell = new UnityEngine.Events.UnityEvent<int, UIDropdownOption, bool>();
+            dropdown.onUpdateCaption = new UnityEngine.Events.UnityEvent<int, UIDropdown>();
+            dropdown.onToggleOptList = new UnityEngine.Events.UnityEvent<bool>();
+            var picked = new List<int>();
+            dropdown.onSelectCell.AddListener(picked.Add);
+            selections = picked;
+            go.SetActive(true);
+            return dropdown;
+        }
+
+        [Fact]
+        public void Dropdown_RefreshShowsPooledRowsAndSelectsTheFirst_TheValidatorCanRefuseAChoice()
+        {
+            var dropdown = NewDropdown(out var selections);
+            // the rows come from the pool (no template to clone): asking for more gives what it holds
+            dropdown.Refresh(5);
+            Assert.Equal(3, dropdown.optionCount);
+            Assert.Equal(0, dropdown.selectedIndex);
+            Assert.Equal(new[] { 0 }, selections);
+
+            dropdown.SetSelected(2);
+            Assert.Equal(2, dropdown.selectedIndex);
+
+            dropdown.onValidateSelectCell = (from, to) => to != 1;
+            dropdown.SetSelected(1, validateSelect: true);
+            Assert.Equal(2, dropdown.selectedIndex);
+            Assert.Equal(new[] { 0, 2 }, selections);
+
+            // fewer rows: the pool keeps its rows but shows only the first ones
+            dropdown.Refresh(1);
+            Assert.Equal(1, dropdown.optionCount);
+            Assert.Equal(0, dropdown.selectedIndex);
+        }
     }
 }
