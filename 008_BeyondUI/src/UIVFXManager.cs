@@ -10,7 +10,7 @@ namespace Beyond.UI;
 /// </summary>
 [ExecuteInEditMode]
 [DefaultExecutionOrder(10)]
-public class UIVFXManager : TickableUIMono, IMaterialModifier
+public partial class UIVFXManager : TickableUIMono, IMaterialModifier
 {
 	// Fields
 	private Vector4 m_spriteTillingOffset; // 0x68
