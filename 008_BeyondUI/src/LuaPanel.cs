@@ -25,6 +25,9 @@ namespace Beyond.UI
 
         public void MonoInformAnimationInEnd() => onAnimationInEnd?.Invoke();
 
+        /// <summary>The UI object the panel shows (its content, which the panel's widgets lie in).</summary>
+        public GameObject m_ui;
+
         /// <summary>The rect the panel highlights now (the area a guide or a layout edit is confined to), null when none.</summary>
         public RectTransform highlightRect;
 
