@@ -146,5 +146,52 @@ namespace Program.Tests
             Assert.Equal(new Vector2(2, 4), region.GetCentroidG());
             Assert.Equal(4, region.maxZ);             // bounds keep their widest values
         }
+
+        // --- ManagerCollection: managers take the place their order enum gives them ---
+
+        private sealed class LevelScriptManager : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("script");
+        }
+
+        [Beyond.Gameplay.WorldManager(WorldManagerOrder.GameLevelLoader)]
+        private sealed class FirstByAttribute : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("first");
+        }
+
+        private sealed class Unordered : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("unordered");
+        }
+
+        [Fact]
+        public void Managers_tick_in_their_order_and_unordered_ones_last()
+        {
+            var log = new List<string>();
+            var world = new Beyond.Gameplay.ManagerCollection<Beyond.Gameplay.BaseWorldManager, Beyond.Gameplay.WorldManagerAttribute, WorldManagerOrder>();
+            world.Add(new Unordered { log = log });
+            world.Add(new LevelScriptManager { log = log });
+            world.Add(new FirstByAttribute { log = log });
+
+            world.Tick(0.1f);
+            Assert.Equal(new[] { "first", "script", "unordered" }, log);
+            Assert.Same(world[1], world.Get<LevelScriptManager>());
+            Assert.Throws<System.InvalidOperationException>(() => world.Add(new Unordered { log = log }));
+
+            Assert.True(world.Remove(world.Get<FirstByAttribute>()));
+            log.Clear();
+            world.Tick(0.1f);
+            Assert.Equal(new[] { "script", "unordered" }, log);
+        }
     }
 }

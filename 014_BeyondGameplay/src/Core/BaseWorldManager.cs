@@ -1,4 +1,5 @@
 using Beyond;
+using Beyond.Gameplay.Core;
 
 namespace Beyond.Gameplay
 {
@@ -7,7 +8,7 @@ namespace Beyond.Gameplay
     /// the tick hooks of each manager in the order of its tick group and passes on the world, map
     /// and level events; every hook is empty by default.
     /// </summary>
-    public abstract partial class BaseWorldManager : BaseManager
+    public abstract partial class BaseWorldManager : BaseManager, IWorldManager, IManagerTick
     {
         public virtual FrameTickGroup frameTickGroup => FrameTickGroup.Default;
 
@@ -44,6 +45,30 @@ namespace Beyond.Gameplay
         }
 
         public virtual void OnMapUnloaded(string mapIdStr)
+        {
+        }
+
+        public virtual void OnLevelCreated(GameLevel newLevel)
+        {
+        }
+
+        public virtual void OnLevelLoaded(GameLevel gameLevel)
+        {
+        }
+
+        public virtual void OnLevelReady(GameLevel newLevel)
+        {
+        }
+
+        public virtual void OnLevelStart(GameLevel level)
+        {
+        }
+
+        public virtual void OnLevelUnload(GameLevel level)
+        {
+        }
+
+        public virtual void OnLevelDestroy(GameLevel level)
         {
         }
     }

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// Handle to an air wall of the level, by id, shaped like EnvironmentVolumePtr: a fixed 8-byte packed layout holding just
+/// the ulong id; id 0 is the empty pointer. Equality and hashing go by id alone.
+/// </summary>
+[Serializable]
+[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
+public struct AirWallPtr : IEquatable<AirWallPtr>, IPtrWithId
+{
+    [SerializeField]
+    public ulong id;
+
+    /// <summary>Whether this is an empty pointer.</summary>
+    public bool isEmpty => id == 0;
+
+    /// <summary>The pointer's id.</summary>
+    public ulong ptrId
+    {
+        get => id;
+        set => id = value;
+    }
+
+    public AirWallPtr(ulong id)
+    {
+        this.id = id;
+    }
+
+    public AirWallPtr(long id) : this((ulong)id)
+    {
+    }
+
+    public static implicit operator AirWallPtr(ulong id) => new AirWallPtr(id);
+
+    public bool Equals(AirWallPtr other) => id == other.id;
+
+    public override bool Equals(object obj) => obj is AirWallPtr other && Equals(other);
+
+    public override int GetHashCode() => id.GetHashCode();
+
+    public static bool operator ==(AirWallPtr left, AirWallPtr right) => left.Equals(right);
+
+    public static bool operator !=(AirWallPtr left, AirWallPtr right) => !left.Equals(right);
+
+    public override string ToString() => id.ToString();
+}

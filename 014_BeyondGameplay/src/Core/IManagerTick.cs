@@ -1,0 +1,16 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// The per-frame hooks a ManagerCollection runs on its managers, in the collection's order.
+    /// </summary>
+    public interface IManagerTick
+    {
+        void Tick(float deltaTime);
+
+        void FixedTick(float deltaTime);
+
+        void LateTick(float deltaTime);
+
+        void TailLateTick(float deltaTime);
+    }
+}
