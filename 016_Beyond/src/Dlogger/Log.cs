@@ -10,5 +10,14 @@ namespace Beyond.Dlogger
         {
             UnityEngine.Debug.LogError($"[{tag}] {message}");
         }
+
+        public static void Error(string message) => UnityEngine.Debug.LogError(message);
+
+        public static void Error(string format, params object[] args) => UnityEngine.Debug.LogErrorFormat(format, args);
+
+        public static void Warning(string message) => UnityEngine.Debug.LogWarning(message);
+
+        /// <summary>An error with a block of details written under it.</summary>
+        public static void ErrorWithDetails(string details, string message) => UnityEngine.Debug.LogError($"{message}\n{details}");
     }
 }
