@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions
 {
-    public class ActionContext : ParamBlackboard
+    public partial class ActionContext : ParamBlackboard
     {
         public IActionContextOwner owner;
         public ObjectPtr<ActionExecutor> currentActionExecutor;

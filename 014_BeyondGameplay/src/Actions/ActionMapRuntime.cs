@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.Actions;
 /// <summary>
 /// Runtime lookup tables for one asset's nodes, split by node kind.
 /// </summary>
-public class ActionMapRuntime : ReusableObject
+public partial class ActionMapRuntime : ReusableObject
 {
     public ActionMapAsset actionMapAsset;
 

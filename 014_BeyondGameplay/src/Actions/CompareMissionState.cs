@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Actions;

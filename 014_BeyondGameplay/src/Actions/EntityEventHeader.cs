@@ -74,7 +74,7 @@ namespace Beyond.Gameplay.Actions
 		/// <summary>
 		/// 事件类型（Entity）
 		/// </summary>
-		public override GameEventCategory eventCategory => GameEventCategory.Entity;
+		public override GameEventCategory eventCategory => GameEventCategory.ENTITY_EVENT;
 
 		/// <summary>
 		/// 触发目标枚举（只读属性，反映当前 Header 的配置）

@@ -20,5 +20,11 @@ namespace Beyond.Gameplay.Actions
         public void ClearBind();
 
         public bool Bind(ParamVariable variable);
+
+        /// <summary>Binds to the blackboard variable the context keeps for this param.</summary>
+        public bool BindParam(ParamVariable variable) => Bind(variable);
+
+        /// <summary>Drops the binding when the map the param belongs to is let go.</summary>
+        public void Release() => ClearBind();
     }
 }

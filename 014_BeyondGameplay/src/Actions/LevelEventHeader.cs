@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Actions
 		/// <summary>
 		/// 事件类型（Level）
 		/// </summary>
-		public override GameEventCategory eventCategory => GameEventCategory.Level;
+		public override GameEventCategory eventCategory => GameEventCategory.LEVEL_EVENT;
 
 		/// <summary>
 		/// 事件键（枚举子类实现，返回 GameLevelEvent.XXX）

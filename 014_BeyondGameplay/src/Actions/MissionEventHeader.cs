@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions
 		/// <summary>
 		/// 事件类型（Mission）
 		/// </summary>
-		public override GameEventCategory eventCategory => GameEventCategory.Mission;
+		public override GameEventCategory eventCategory => GameEventCategory.MISSION_EVENT;
 		#endregion
 	}
 }

@@ -1,4 +1,4 @@
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 using System.Collections.Generic;
 
 namespace Beyond.Gameplay.Actions

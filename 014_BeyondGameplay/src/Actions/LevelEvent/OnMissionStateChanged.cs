@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Actions.LevelEvent
