@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[SkipRename]
-	public abstract class ActionBase : NodeBase, IParamSource
+	public abstract partial class ActionBase : NodeBase, IParamSource
 	{
 		/// <summary>
 		/// The serialized id of the step that follows. -1 is the default written to data.

@@ -7,6 +7,7 @@ namespace Beyond.Gameplay.Actions
 	[Serializable]
 	public class Vector3Dot : PureGetter<float>
 	{
+		public override float GetResult() => Vector3.Dot(_valueA.value, _valueB.value);
 		/// <summary>
 		/// Both vectors are registered as bindable inputs, A first, then B.
 		/// </summary>

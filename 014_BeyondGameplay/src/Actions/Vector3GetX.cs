@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3GetX : PureGetter<float> {
+	public override float GetResult() => _value.value.x;
 	public Vector3GetX() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3GetY : PureGetter<float> {
+	public override float GetResult() => _value.value.y;
 	public Vector3GetY() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3GetZ : PureGetter<float> {
+	public override float GetResult() => _value.value.z;
 	public Vector3GetZ() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3Getter : PureGetter<Vector3> {
+	public override Vector3 GetResult() => _value.value;
 	public Vector3Getter() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

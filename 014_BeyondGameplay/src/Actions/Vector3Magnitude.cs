@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3Magnitude : PureGetter<float> {
+	public override float GetResult() => _value.value.magnitude;
 	public Vector3Magnitude() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3MultiplyFloat : PureGetter<Vector3> {
+	public override Vector3 GetResult() => _valueA.value * _valueB.value;
 	public Vector3MultiplyFloat() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

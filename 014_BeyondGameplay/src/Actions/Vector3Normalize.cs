@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3Normalize : PureGetter<Vector3> {
+	public override Vector3 GetResult() => _value.value.normalized;
 	public Vector3Normalize() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

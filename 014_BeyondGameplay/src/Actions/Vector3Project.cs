@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 public class Vector3Project : PureGetter<Vector3> {
+	public override Vector3 GetResult() => Vector3.Project(_vector.value, _onNormal.value);
 	public Vector3Project() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }
