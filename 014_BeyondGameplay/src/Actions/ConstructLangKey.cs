@@ -24,6 +24,6 @@ public class ConstructLangKey : PureGetter<LangKey>
 
     public override LangKey GetResult()
     {
-        return null;
+        return default;
     }
 }

@@ -21,6 +21,6 @@ namespace Beyond.Gameplay.Actions
     {
     }
 
-    public override LangKey GetResult() => (LangKey) null;
+    public override LangKey GetResult() => default(LangKey);
   }
 }

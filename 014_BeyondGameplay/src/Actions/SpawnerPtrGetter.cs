@@ -25,6 +25,6 @@ public class SpawnerPtrGetter : PureGetter<SpawnerPtr>
 
     public override SpawnerPtr GetResult()
     {
-        return null;
+        return default;
     }
 }

@@ -28,6 +28,6 @@ public class SpawnerPtrListGetValue : PureGetter<SpawnerPtr>
 
     public override SpawnerPtr GetResult()
     {
-        return null;
+        return default;
     }
 }
