@@ -193,5 +193,32 @@ namespace Program.Tests
             world.Tick(0.1f);
             Assert.Equal(new[] { "script", "unordered" }, log);
         }
+
+        // --- EntityPtr: a pointer by logic id resolves through the logic and entity data ---
+
+        [Fact]
+        public void EntityPtr_resolves_by_logic_id_and_tells_spawning_from_out_of_interest()
+        {
+            var entity = new Entity { started = true };
+            var data = new EntityData { entityInstance = entity };
+            var logic = new LogicData();
+            logic.SetIdxInScene(7);
+            ImplicitFetchObjectPtr<LogicData, LogicData>.Register(4242, logic);
+            ImplicitFetchObjectPtr<EntityData, EntityData>.Register(7, data);
+            var ptr = new EntityPtr { ptrId = 4242 };
+
+            Assert.Same(entity, ptr.GetEntity(logError: false));
+            Assert.Equal(EntityPtr.GetEntityResult.ExistingStarted, ptr.TryGetEntity(out _, false));
+
+            data.entityInstance = null;
+            data.nodeData = new NodeData { aoiStatus = NodeStreamingState.RangeIn };
+            Assert.Equal(EntityPtr.GetEntityResult.NodeSpawning, ptr.TryGetEntity(out _, false));
+            Assert.Null(ptr.GetEntity(logError: false));
+            data.nodeData.aoiStatus = NodeStreamingState.RangeOut;
+            Assert.Equal(EntityPtr.GetEntityResult.ErrorNodeAoiNotIntrested, ptr.TryGetEntity(out _, false));
+
+            logic.ClearIdxInScene();
+            Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
+        }
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.PlayerCommandConfig;
+using static Beyond.Gameplay.PlayerCommandConfig;
 
 namespace Beyond.Gameplay.Core
 {

@@ -25,7 +25,7 @@ using Beyond.Diagnostics;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Skeletal.PbrChannel;
 using Beyond.Gameplay.View;
-using Beyond.Localization;
+using static Beyond.Localization;
 using Beyond.Gameplay.Spawn;
 using Beyond.Log;
 using Beyond.UI;

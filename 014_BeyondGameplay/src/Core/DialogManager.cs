@@ -269,12 +269,6 @@ namespace Beyond.Gameplay.Core
         /// 策划扭来扭去，可能直接删除了某个Posmode层级，对话正常显示，但是运行时调整Posmode之后，对话再次被加载则不会被同步调整。
         /// 所以这种情况下还是完全重置比较好一些。
         /// </summary>
-        private struct CachedDialogTreeData
-        {
-            public string dialogTreePath;
-            public HashSet<int> processedGraph;
-        }
-
         private CachedDialogTreeData m_cachedDialogTreeData = default;
 
         private Dictionary<string, Dictionary<string, PreloadGroupHandle>> m_preloadHandles;

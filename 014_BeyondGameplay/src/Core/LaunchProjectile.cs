@@ -8,7 +8,7 @@ using Beyond.Gameplay.BeyondShare;
 using Beyond.Gameplay.BlackboardImplement;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.ProtoSerialized.Common;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 using Google.Protobuf.Collections;
 using Proto;

@@ -26,7 +26,7 @@ using Beyond.Framework.Asyncio;
 using Beyond.UI.Core;
 using Beyond.Framework.Asyncio.Extensions;
 using Beyond.Gameplay.Event;
-using Beyond.UI.Extensions;
+using static Beyond.UI.Extensions;
 using UnityEngine;
 using BeyondNavMeshComponents;
 using BeyondNavMeshComponents.NavMeshGenerationSettingPackages;

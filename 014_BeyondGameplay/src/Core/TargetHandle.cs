@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 using UnityEngine;
 

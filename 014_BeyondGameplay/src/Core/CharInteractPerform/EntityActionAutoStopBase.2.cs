@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
 	/// <summary>
 	/// Adds serialized playing time and begin/end flags on top of the auto-stop base.
 	/// </summary>
-	public class EntityActionAutoStopBase : CharInteractPerformAutoStopAction
+	public partial class EntityActionAutoStopBase : CharInteractPerformAutoStopAction
 	{
 		[SerializeField]
 		private float m_PlayingTime;

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform;
 /// <summary>
 /// Entity-holding base for auto-stopping actions; SetEntity does not assign m_entity.
 /// </summary>
-public abstract class EntityActionAutoStopBase : CharInteractPerformAutoStopAction
+public abstract partial class EntityActionAutoStopBase : CharInteractPerformAutoStopAction
 {
 	protected Entity m_entity;
 

@@ -6,7 +6,7 @@ using Beyond.Base;
 using Beyond.Common;
 using Beyond.DlgLib;
 using Beyond.Gameplay.Core.Levelflow;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.Input;
 using Beyond.Log;
 using Beyond.Resource;

@@ -380,57 +380,6 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         LessOrEqual
     }
 
-    /// <summary>
-    /// 条件值结构
-    /// </summary>
-    [Serializable]
-    public struct ConditionValue
-    {   
-        /// <summary>
-        /// Builds a Float condition value. The unused fields are zeroed so equality checks on the
-        /// whole struct stay predictable.
-        /// </summary>
-        public ConditionValue(float fValue)
-        {
-            dataType = DataType.Float;
-            intValue = 0;
-            floatValue = fValue;
-            boolValue = false;
-        }
-        
-        /// <summary>
-        /// Builds an Int condition value. Only intValue carries meaning.
-        /// </summary>
-        public ConditionValue(int iValue)
-        {
-            dataType = DataType.Int;
-            intValue = iValue;
-            floatValue = 0;
-            boolValue = false;
-        }
-        
-        /// <summary>
-        /// Builds a Bool condition value. For a trigger, set dataType to BoolTrigger afterwards.
-        /// </summary>
-        public ConditionValue(bool bValue)
-        {
-            dataType = DataType.Bool;
-            intValue = 0;
-            floatValue = 0;
-            boolValue = bValue;
-        }
-
-        /// <summary>
-        /// Selects which of the three value fields is read. The other two are ignored.
-        /// </summary>
-        public DataType dataType;
-        
-        public int intValue;
-        
-        public float floatValue;
-        
-        public bool boolValue;
-    }
 
     /// <summary>
     /// 条件集合组

@@ -1,0 +1,8 @@
+// Stand-in for the JKFrame namespace of the JKFrame framework: the files brought in so far name it only in using
+// directives and call none of its types, so it holds no public type.
+namespace JKFrame
+{
+    internal static class JKFrameNamespace
+    {
+    }
+}
