@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.EffectAction;
+using static Beyond.Gameplay.Core.EffectAction;
 using UnityEngine;
 using UnityEngine.Serialization;
 
