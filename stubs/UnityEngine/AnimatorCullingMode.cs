@@ -3,5 +3,8 @@ namespace UnityEngine
 {
     public enum AnimatorCullingMode
     {
+        AlwaysAnimate = 0,
+        CullUpdateTransforms = 1,
+        CullCompletely = 2,
     }
 }
