@@ -20,17 +20,17 @@ public struct AdventureBookStageRewardData : IBeanWrapper
     public static readonly Func<Bean, AdventureBookStageRewardData> Creator;
 
     [Token(Token = "0x17000543")]
-    public int adventureBookStage { [Token(Token = "0x600173D")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] readonly get; }
+    public int adventureBookStage { [Token(Token = "0x600173D")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] get; }
 
     [Token(Token = "0x17000544")]
-    public string rewardId { [Token(Token = "0x600173E")] [Address(RVA = "0x2FEEEE0", Offset = "0x2FED8E0", VA = "0x182FEEEE0")] readonly get; }
+    public string rewardId { [Token(Token = "0x600173E")] [Address(RVA = "0x2FEEEE0", Offset = "0x2FED8E0", VA = "0x182FEEEE0")] get; }
 
     /// <summary>
     /// Task ids tied to this stage; may be empty, so callers should check the length before
     /// indexing.
     /// </summary>
     [Token(Token = "0x17000545")]
-    public StringArray taskIds { [Token(Token = "0x600173F")] [Address(RVA = "0x2FF47F0", Offset = "0x2FF31F0", VA = "0x182FF47F0")] readonly get; }
+    public StringArray taskIds { [Token(Token = "0x600173F")] [Address(RVA = "0x2FF47F0", Offset = "0x2FF31F0", VA = "0x182FF47F0")] get; }
 
     [Token(Token = "0x6001740")]
     [Address(RVA = "0x2FEC2B0", Offset = "0x2FEACB0", VA = "0x182FEC2B0")]

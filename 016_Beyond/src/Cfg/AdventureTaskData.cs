@@ -29,20 +29,20 @@ public struct AdventureTaskData : IBeanWrapper
         public static readonly Func<Bean, AdventureTaskConditionData> Creator;
 
         [Token(Token = "0x1700054F")]
-        public string conditionId { [Token(Token = "0x6001751")] [Address(RVA = "0x2FEC0C0", Offset = "0x2FEAAC0", VA = "0x182FEC0C0")] readonly get; }
+        public string conditionId { [Token(Token = "0x6001751")] [Address(RVA = "0x2FEC0C0", Offset = "0x2FEAAC0", VA = "0x182FEC0C0")] get; }
 
         [Token(Token = "0x17000550")]
-        public ConditionType conditionType { [Token(Token = "0x6001752")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] readonly get; }
+        public ConditionType conditionType { [Token(Token = "0x6001752")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] get; }
 
         /// <summary>
         /// Extra values for the condition; how many there are and what each means depend on
         /// conditionType.
         /// </summary>
         [Token(Token = "0x17000551")]
-        public BeanArray<DynamicParam> parameters { [Token(Token = "0x6001753")] [Address(RVA = "0x2FF4F60", Offset = "0x2FF3960", VA = "0x182FF4F60")] readonly get; }
+        public BeanArray<DynamicParam> parameters { [Token(Token = "0x6001753")] [Address(RVA = "0x2FF4F60", Offset = "0x2FF3960", VA = "0x182FF4F60")] get; }
 
         [Token(Token = "0x17000552")]
-        public int progressToCompare { [Token(Token = "0x6001754")] [Address(RVA = "0x2FF1550", Offset = "0x2FEFF50", VA = "0x182FF1550")] readonly get; }
+        public int progressToCompare { [Token(Token = "0x6001754")] [Address(RVA = "0x2FF1550", Offset = "0x2FEFF50", VA = "0x182FF1550")] get; }
 
         [Token(Token = "0x6001755")]
         [Address(RVA = "0x2FEC2B0", Offset = "0x2FEACB0", VA = "0x182FEC2B0")]
@@ -73,41 +73,41 @@ public struct AdventureTaskData : IBeanWrapper
     public static readonly Func<Bean, AdventureTaskData> Creator;
 
     [Token(Token = "0x17000546")]
-    public int adventureBookStage { [Token(Token = "0x6001744")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] readonly get; }
+    public int adventureBookStage { [Token(Token = "0x6001744")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] get; }
 
     [Token(Token = "0x17000547")]
-    public string adventureTaskId { [Token(Token = "0x6001745")] [Address(RVA = "0x2FEEEE0", Offset = "0x2FED8E0", VA = "0x182FEEEE0")] readonly get; }
+    public string adventureTaskId { [Token(Token = "0x6001745")] [Address(RVA = "0x2FEEEE0", Offset = "0x2FED8E0", VA = "0x182FEEEE0")] get; }
 
     /// <summary>
     /// A task may hold several conditions; an empty list gives the task nothing to track.
     /// </summary>
     [Token(Token = "0x17000548")]
-    public BeanArray<AdventureTaskConditionData> conditionDataList { [Token(Token = "0x6001746")] [Address(RVA = "0x2FF4AB0", Offset = "0x2FF34B0", VA = "0x182FF4AB0")] readonly get; }
+    public BeanArray<AdventureTaskConditionData> conditionDataList { [Token(Token = "0x6001746")] [Address(RVA = "0x2FF4AB0", Offset = "0x2FF34B0", VA = "0x182FF4AB0")] get; }
 
     [Token(Token = "0x17000549")]
-    public string jumpSystemId { [Token(Token = "0x6001747")] [Address(RVA = "0x2FEC860", Offset = "0x2FEB260", VA = "0x182FEC860")] readonly get; }
+    public string jumpSystemId { [Token(Token = "0x6001747")] [Address(RVA = "0x2FEC860", Offset = "0x2FEB260", VA = "0x182FEC860")] get; }
 
     [Token(Token = "0x1700054A")]
-    public string rewardId { [Token(Token = "0x6001748")] [Address(RVA = "0x2FEF0D0", Offset = "0x2FEDAD0", VA = "0x182FEF0D0")] readonly get; }
+    public string rewardId { [Token(Token = "0x6001748")] [Address(RVA = "0x2FEF0D0", Offset = "0x2FEDAD0", VA = "0x182FEF0D0")] get; }
 
     /// <summary>
     /// Orders tasks within a stage for display.
     /// </summary>
     [Token(Token = "0x1700054B")]
-    public int sortId { [Token(Token = "0x6001749")] [Address(RVA = "0x2FF43F0", Offset = "0x2FF2DF0", VA = "0x182FF43F0")] readonly get; }
+    public int sortId { [Token(Token = "0x6001749")] [Address(RVA = "0x2FF43F0", Offset = "0x2FF2DF0", VA = "0x182FF43F0")] get; }
 
     /// <summary>
     /// Raw localized text handle; taskDesc is the public string form of it, so callers use
     /// taskDesc.
     /// </summary>
     [Token(Token = "0x1700054C")]
-    private I18nText _taskDesc { [Token(Token = "0x600174A")] [Address(RVA = "0x2FF4BD0", Offset = "0x2FF35D0", VA = "0x182FF4BD0")] readonly get; }
+    private I18nText _taskDesc { [Token(Token = "0x600174A")] [Address(RVA = "0x2FF4BD0", Offset = "0x2FF35D0", VA = "0x182FF4BD0")] get; }
 
     [Token(Token = "0x1700054D")]
-    public string taskDesc { [Token(Token = "0x600174B")] [Address(RVA = "0x2FF4CB0", Offset = "0x2FF36B0", VA = "0x182FF4CB0")] readonly get; }
+    public string taskDesc { [Token(Token = "0x600174B")] [Address(RVA = "0x2FF4CB0", Offset = "0x2FF36B0", VA = "0x182FF4CB0")] get; }
 
     [Token(Token = "0x1700054E")]
-    public AdventureTaskType taskType { [Token(Token = "0x600174C")] [Address(RVA = "0x2FECC10", Offset = "0x2FEB610", VA = "0x182FECC10")] readonly get; }
+    public AdventureTaskType taskType { [Token(Token = "0x600174C")] [Address(RVA = "0x2FECC10", Offset = "0x2FEB610", VA = "0x182FECC10")] get; }
 
     [Token(Token = "0x600174D")]
     [Address(RVA = "0x2FEC2B0", Offset = "0x2FEACB0", VA = "0x182FEC2B0")]

@@ -21,36 +21,36 @@ public struct AdventureWorldLevelData : IBeanWrapper
     public static readonly Func<Bean, AdventureWorldLevelData> Creator;
 
     [Token(Token = "0x17000553")]
-    public int charMaxLv { [Token(Token = "0x6001759")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] readonly get; }
+    public int charMaxLv { [Token(Token = "0x6001759")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] get; }
 
     [Token(Token = "0x17000554")]
-    public int level { [Token(Token = "0x600175A")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] readonly get; }
+    public int level { [Token(Token = "0x600175A")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] get; }
 
     /// <summary>
     /// Sort values paired by index with levelDownTipTextIds, so both arrays should have the same
     /// length.
     /// </summary>
     [Token(Token = "0x17000555")]
-    public IntArray levelDownSort { [Token(Token = "0x600175B")] [Address(RVA = "0x2FF5250", Offset = "0x2FF3C50", VA = "0x182FF5250")] readonly get; }
+    public IntArray levelDownSort { [Token(Token = "0x600175B")] [Address(RVA = "0x2FF5250", Offset = "0x2FF3C50", VA = "0x182FF5250")] get; }
 
     [Token(Token = "0x17000556")]
-    public StringArray levelDownTipTextIds { [Token(Token = "0x600175C")] [Address(RVA = "0x2FF5340", Offset = "0x2FF3D40", VA = "0x182FF5340")] readonly get; }
+    public StringArray levelDownTipTextIds { [Token(Token = "0x600175C")] [Address(RVA = "0x2FF5340", Offset = "0x2FF3D40", VA = "0x182FF5340")] get; }
 
     /// <summary>
     /// Sort values paired by index with levelUpTipTextIds; keep both arrays the same length when
     /// editing the table.
     /// </summary>
     [Token(Token = "0x17000557")]
-    public IntArray levelUpSort { [Token(Token = "0x600175D")] [Address(RVA = "0x2FF5430", Offset = "0x2FF3E30", VA = "0x182FF5430")] readonly get; }
+    public IntArray levelUpSort { [Token(Token = "0x600175D")] [Address(RVA = "0x2FF5430", Offset = "0x2FF3E30", VA = "0x182FF5430")] get; }
 
     [Token(Token = "0x17000558")]
-    public StringArray levelUpTipTextIds { [Token(Token = "0x600175E")] [Address(RVA = "0x2FF5520", Offset = "0x2FF3F20", VA = "0x182FF5520")] readonly get; }
+    public StringArray levelUpTipTextIds { [Token(Token = "0x600175E")] [Address(RVA = "0x2FF5520", Offset = "0x2FF3F20", VA = "0x182FF5520")] get; }
 
     [Token(Token = "0x17000559")]
-    public string missionId { [Token(Token = "0x600175F")] [Address(RVA = "0x2FEE780", Offset = "0x2FED180", VA = "0x182FEE780")] readonly get; }
+    public string missionId { [Token(Token = "0x600175F")] [Address(RVA = "0x2FEE780", Offset = "0x2FED180", VA = "0x182FEE780")] get; }
 
     [Token(Token = "0x1700055A")]
-    public int monsterBaseLv { [Token(Token = "0x6001760")] [Address(RVA = "0x2FECC10", Offset = "0x2FEB610", VA = "0x182FECC10")] readonly get; }
+    public int monsterBaseLv { [Token(Token = "0x6001760")] [Address(RVA = "0x2FECC10", Offset = "0x2FEB610", VA = "0x182FECC10")] get; }
 
     [Token(Token = "0x6001761")]
     [Address(RVA = "0x2FEC2B0", Offset = "0x2FEACB0", VA = "0x182FEC2B0")]

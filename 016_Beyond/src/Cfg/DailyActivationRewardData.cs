@@ -22,13 +22,13 @@ public struct DailyActivationRewardData : IBeanWrapper
     public static readonly Func<Bean, DailyActivationRewardData> Creator;
 
     [Token(Token = "0x17000540")]
-    public int activation { [Token(Token = "0x6001736")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] readonly get; }
+    public int activation { [Token(Token = "0x6001736")] [Address(RVA = "0x2FECF60", Offset = "0x2FEB960", VA = "0x182FECF60")] get; }
 
     [Token(Token = "0x17000541")]
-    public int id { [Token(Token = "0x6001737")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] readonly get; }
+    public int id { [Token(Token = "0x6001737")] [Address(RVA = "0x2FED980", Offset = "0x2FEC380", VA = "0x182FED980")] get; }
 
     [Token(Token = "0x17000542")]
-    public string rewardId { [Token(Token = "0x6001738")] [Address(RVA = "0x2FEDF50", Offset = "0x2FEC950", VA = "0x182FEDF50")] readonly get; }
+    public string rewardId { [Token(Token = "0x6001738")] [Address(RVA = "0x2FEDF50", Offset = "0x2FEC950", VA = "0x182FEDF50")] get; }
 
     [Token(Token = "0x6001739")]
     [Address(RVA = "0x2FEC2B0", Offset = "0x2FEACB0", VA = "0x182FEC2B0")]

@@ -28,11 +28,31 @@ namespace Beyond.Cfg
         public string value => m_bean.root != null ? m_bean.GetString(1) : null;
 
         /// <summary>
+        /// The other names the record views read the text by.
+        /// </summary>
+        public string text => value;
+
+        public string content => value;
+
+        public string GetText()
+        {
+            return value;
+        }
+
+        /// <summary>
         /// Views hand a text field straight out as its string.
         /// </summary>
         public static implicit operator string(I18nText text)
         {
             return text.value;
+        }
+
+        /// <summary>
+        /// A text field read untyped (Bean.Get) is cast to the text view over that bean.
+        /// </summary>
+        public static explicit operator I18nText(Bean bean)
+        {
+            return new I18nText(bean);
         }
 
         public void SetBean(ref Bean bean)

@@ -28,13 +28,32 @@ namespace Beyond.Cfg
         public abstract void Clear();
 
         /// <summary>
-        /// Fixed 8-byte sequential layout holding one string reference, sized for a 64-bit
-        /// reference.
+        /// Sequential layout of at least 8 bytes (one 64-bit reference) holding what a table loads
+        /// from.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
         public struct Config
         {
             public string tableId;
+
+            /// <summary>
+            /// The settings shared by every spark table's config (the data root folder).
+            /// </summary>
+            public static Config Instance;
+
+            // Spark tables: where the packed data lies (root folder, path prefix, table name).
+            public string sparkDataRootDir;
+            public string prefix;
+            public string name;
+
+            // Tables loaded from a patch file: patch number, source ("server", ...), path, format
+            // ("json", ...) and the field the rows are indexed by.
+            public int Patch;
+            public string Type;
+            public string Path;
+            public string Format;
+            public string IndexField;
+            public string IndexFieldRaw;
         }
     }
 }

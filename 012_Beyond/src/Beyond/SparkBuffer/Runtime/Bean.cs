@@ -137,5 +137,75 @@ namespace Beyond.SparkBuffer.Runtime
             }
             return new Map(m_root, m_root.reader.position);
         }
+
+        // ---- Reads by field name: the bean type's schema (BeanType.SetFields) gives the index;
+        // a name the schema does not know reads as an absent field (the default).
+
+        public BeanType beanType => m_root?.GetBeanType(m_typeHash);
+
+        public int GetFieldIndex(string name)
+        {
+            return m_root == null ? -1 : m_root.GetBeanType(m_typeHash).GetFieldIndex(name);
+        }
+
+        public bool IsMemberNull(string name) => IsMemberNull(GetFieldIndex(name));
+        public bool GetBool(string name, bool defaultValue = false) => GetBool(GetFieldIndex(name), defaultValue);
+        public byte GetByte(string name, byte defaultValue = 0) => GetByte(GetFieldIndex(name), defaultValue);
+        public int GetInt(string name, int defaultValue = 0) => GetInt(GetFieldIndex(name), defaultValue);
+        public long GetLong(string name, long defaultValue = 0) => GetLong(GetFieldIndex(name), defaultValue);
+        public float GetFloat(string name, float defaultValue = 0) => GetFloat(GetFieldIndex(name), defaultValue);
+        public double GetDouble(string name, double defaultValue = 0) => GetDouble(GetFieldIndex(name), defaultValue);
+        public string GetString(string name, string defaultValue = null) => GetString(GetFieldIndex(name), defaultValue);
+        public int GetEnum(string name, int defaultValue = 0) => GetEnum(GetFieldIndex(name), defaultValue);
+        public Bean? GetBean(string name, Bean? defaultValue = null) => GetBean(GetFieldIndex(name), defaultValue);
+        public Array? GetArray(string name) => GetArray(GetFieldIndex(name));
+        public Map? GetMap(string name) => GetMap(GetFieldIndex(name));
+
+        // ---- The short spellings some record views use for the same reads.
+
+        public int Int(string name) => GetInt(name);
+        public string String(string name) => GetString(name);
+        public string Str(string name) => GetString(name);
+        public float Float32(string name) => GetFloat(name);
+
+        public Wrapper.StringArray StringArray(string name) => new Wrapper.StringArray(GetArray(name));
+        public Wrapper.IntArray IntArray(string name) => new Wrapper.IntArray(GetArray(name));
+        public bool GetBoolField(int index) => GetBool(index);
+        public int GetIntField(int index) => GetInt(index);
+        public string GetStringField(int index) => GetString(index);
+        public Bean? GetBeanField(int index) => GetBean(index);
+
+        /// <summary>
+        /// The field's value read by the kind the schema gives it (bool, byte, int, long, float,
+        /// double, enum as its int, string, Bean?, Array?, Map?); null when the field is absent or
+        /// the schema does not give its kind. The record views cast it to the type they expose.
+        /// </summary>
+        public dynamic Get(int index)
+        {
+            if (m_root == null || !m_root.GetBeanType(m_typeHash).TryGetFieldType(index, out var type) || IsMemberNull(index))
+            {
+                return null;
+            }
+            switch (type)
+            {
+                case SparkType.Bool: return GetBool(index);
+                case SparkType.Byte: return GetByte(index);
+                case SparkType.Int: return GetInt(index);
+                case SparkType.Long: return GetLong(index);
+                case SparkType.Float: return GetFloat(index);
+                case SparkType.Double: return GetDouble(index);
+                case SparkType.Enum: return GetEnum(index);
+                case SparkType.String: return GetString(index);
+                case SparkType.Bean: return GetBean(index);
+                case SparkType.Array: return GetArray(index);
+                default: return GetMap(index);
+            }
+        }
+
+        public dynamic Get(string name) => Get(GetFieldIndex(name));
+
+        public dynamic this[int index] => Get(index);
+
+        public dynamic this[string name] => Get(GetFieldIndex(name));
     }
 }

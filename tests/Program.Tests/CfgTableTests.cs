@@ -1,0 +1,61 @@
+using System;
+using Beyond.Cfg;
+using Beyond.GEnums;
+using Beyond.SparkBuffer;
+using Beyond.SparkBuffer.Runtime;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Record views that read their bean by field name, through the schema the bean type carries.
+    /// </summary>
+    public class CfgTableTests
+    {
+        static Action<ByteWriter> Str(string s) => w => w.WriteString(s);
+        static Action<ByteWriter> Int(int v) => w => w.WriteInt(v);
+        static Action<ByteWriter> Bool(bool v) => w => w.WriteBool(v);
+
+        const int TaskHash = 21;
+
+        static Bean Task(Root root)
+        {
+            root.GetBeanType(TaskHash).SetFields(
+                new[] { "taskId", "addexp", "defaultEnable", "name", "opType", "sortId" },
+                new[] { SparkType.String, SparkType.Int, SparkType.Bool, SparkType.Bean, SparkType.Enum, SparkType.Int });
+            return new Bean(root, 0, TaskHash);
+        }
+
+        [Fact]
+        public void ViewReadsFieldsByNameInAnyOrderTheSchemaGives()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
+                Str("task7"), Int(120), Bool(true),
+                Spark.Nested(9, t => Spark.Bean(t, Int(1001), Str("Win a duel"))),
+                Int((int)BoolOperator.Or), null)));
+            var task = new BattlePassTaskData(Task(root));
+
+            Assert.Equal("task7", task.taskId);
+            Assert.Equal(120, task.addexp);
+            Assert.True(task.defaultEnable);
+            Assert.Equal("Win a duel", task.name);
+            Assert.Equal(BoolOperator.Or, task.opType);
+        }
+
+        [Fact]
+        public void UnknownNamesAndNullFieldsReadAsAbsent()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, Str("t"), null)));
+            var bean = Task(root);
+
+            Assert.Equal(-1, bean.GetFieldIndex("noSuchField"));
+            Assert.Equal(5, bean.GetInt("noSuchField", 5));   // unknown name: the default
+            Assert.Equal(0, bean.GetInt("addexp"));           // null placeholder
+            Assert.Null(bean.Get("addexp"));
+            Assert.Null(bean.Get("sortId"));                  // past the stored fields
+            Assert.Equal("t", (string)bean["taskId"]);
+            Assert.Null(new Bean(root, 0, 99).Get(0));        // no schema for this type: no kind
+            Assert.Throws<ArgumentException>(() => root.GetBeanType(3).SetFields(new[] { "a" }, new SparkType[0]));
+        }
+    }
+}
