@@ -170,6 +170,14 @@ namespace Beyond.SparkBuffer.Runtime
 
         public Wrapper.StringArray StringArray(string name) => new Wrapper.StringArray(GetArray(name));
         public Wrapper.IntArray IntArray(string name) => new Wrapper.IntArray(GetArray(name));
+        public int Int32(int index) => GetInt(index);
+        public float Float32(int index) => GetFloat(index);
+        public bool GetBoolean(string name) => GetBool(name);
+        public Wrapper.IntArray GetIntArray(int index) => new Wrapper.IntArray(GetArray(index));
+        public Wrapper.IntArray GetIntArray(string name) => new Wrapper.IntArray(GetArray(name));
+        public Wrapper.IntArray GetInt32Array(int index) => new Wrapper.IntArray(GetArray(index));
+        public Wrapper.FloatArray GetFloatArray(int index) => new Wrapper.FloatArray(GetArray(index));
+        public Wrapper.StringArray GetStringArray(int index) => new Wrapper.StringArray(GetArray(index));
         public bool GetBoolField(int index) => GetBool(index);
         public int GetIntField(int index) => GetInt(index);
         public string GetStringField(int index) => GetString(index);

@@ -7,10 +7,25 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     public struct BeanArray<T> : IArrayWrapper<T> where T : struct, IBeanWrapper
     {
         readonly Array m_array;
+        readonly System.Func<Bean, T> m_creator;
 
         public BeanArray(Array? array)
         {
             m_array = array ?? default;
+            m_creator = null;
+        }
+
+        /// <summary>
+        /// Entries are made by creator (the record view's Creator) instead of SetBean.
+        /// </summary>
+        public BeanArray(Array? array, System.Func<Bean, T> creator)
+        {
+            m_array = array ?? default;
+            m_creator = creator;
+        }
+
+        public BeanArray(ref Bean bean, int index) : this(bean.GetArray(index))
+        {
         }
 
         public int length => m_array.length;
@@ -23,6 +38,10 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             {
                 var value = default(T);
                 var bean = m_array.GetBean(index);
+                if (bean.HasValue && m_creator != null)
+                {
+                    return m_creator(bean.Value);
+                }
                 if (bean.HasValue)
                 {
                     var b = bean.Value;

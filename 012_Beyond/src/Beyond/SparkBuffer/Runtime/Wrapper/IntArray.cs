@@ -12,6 +12,15 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             m_array = array ?? default;
         }
 
+        /// <summary>
+        /// The array held in field index of bean.
+        /// </summary>
+        public IntArray(ref Bean bean, int index) : this(bean.GetArray(index))
+        {
+        }
+
+        internal Array array => m_array;
+
         public int length => m_array.length;
 
         public int Count => m_array.length;

@@ -9,6 +9,7 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     public struct L2BeanMap<T> : IMapWrapper<long, T, L2BeanMap<T>> where T : struct, IBeanWrapper
     {
         readonly Map m_map;
+        readonly Func<Bean, T> m_creator;
 
         public L2BeanMap(Map map)
         {
@@ -18,6 +19,22 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         public L2BeanMap(ref Map map)
         {
             m_map = map;
+        }
+
+        /// <summary>
+        /// Values are made by creator (the record view's Creator) instead of SetBean.
+        /// </summary>
+        public L2BeanMap(Map? map, Func<Bean, T> creator)
+        {
+            m_map = map ?? default;
+            m_creator = creator;
+        }
+
+        /// <summary>
+        /// The map held in field index of bean, its values made by creator.
+        /// </summary>
+        public L2BeanMap(ref Bean bean, int index, Func<Bean, T> creator) : this(bean.GetMap(index), creator)
+        {
         }
 
         public int count => m_map.count;
@@ -70,6 +87,10 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         {
             var value = default(T);
             var bean = entry.GetBean(1);
+            if (bean.HasValue && m_creator != null)
+            {
+                return m_creator(bean.Value);
+            }
             if (bean.HasValue)
             {
                 var b = bean.Value;

@@ -9,6 +9,7 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     public struct S2BeanMap<T> : IMapWrapper<string, T, S2BeanMap<T>> where T : struct, IBeanWrapper
     {
         readonly Map m_map;
+        readonly Func<Bean, T> m_creator;
 
         public S2BeanMap(Map map)
         {
@@ -18,6 +19,22 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         public S2BeanMap(ref Map map)
         {
             m_map = map;
+        }
+
+        /// <summary>
+        /// Values are made by creator (the record view's Creator) instead of SetBean.
+        /// </summary>
+        public S2BeanMap(Map? map, Func<Bean, T> creator)
+        {
+            m_map = map ?? default;
+            m_creator = creator;
+        }
+
+        /// <summary>
+        /// The map held in field index of bean, its values made by creator.
+        /// </summary>
+        public S2BeanMap(ref Bean bean, int index, Func<Bean, T> creator) : this(bean.GetMap(index), creator)
+        {
         }
 
         /// <summary>
@@ -79,6 +96,10 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         {
             var value = default(T);
             var bean = entry.GetBean(1);
+            if (bean.HasValue && m_creator != null)
+            {
+                return m_creator(bean.Value);
+            }
             if (bean.HasValue)
             {
                 var b = bean.Value;
