@@ -23,6 +23,19 @@ namespace Beyond.Cfg
         protected abstract Beyond.SparkBuffer.Runtime.SparkManager sparkManager { get; }
 
         /// <summary>
+        /// The load settings of a table that names none of its own: the shared data root and the
+        /// table's class name.
+        /// </summary>
+        public override Table.Config GetConfig()
+        {
+            return new Table.Config
+            {
+                sparkDataRootDir = Table.Config.Instance.sparkDataRootDir,
+                name = GetType().Name
+            };
+        }
+
+        /// <summary>
         /// Sealed so every spark table goes through the same load and init sequence.
         /// </summary>
         public sealed override bool Load(byte[] bytes)

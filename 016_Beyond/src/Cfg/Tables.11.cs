@@ -3,7 +3,7 @@ using Beyond.Cfg;
 using Beyond.SparkBuffer.Runtime;
 using UnityEngine;
 using Beyond.SparkBuffer.Runtime.Wrapper;
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 
 namespace Beyond.Cfg
 {

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.GameData;
 using Beyond.SparkBuffer.Runtime;
 using Beyond.SparkBuffer.Runtime.Wrapper;

@@ -1,5 +1,5 @@
 using Beyond.SparkBuffer.Runtime.Protocol;
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using Beyond.SparkBuffer.Runtime;
 using Beyond.Cfg;

@@ -1,4 +1,4 @@
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.ExternalTypes;
 using Beyond.SparkBuffer.Runtime;
 using Beyond.SparkBuffer.Runtime.Wrapper;

@@ -1,5 +1,5 @@
 using Beyond;
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.Dlogger.Runtime;
 using Beyond.SparkBuffer.Runtime;
 using Beyond.SparkBuffer.Runtime.Wrapper;

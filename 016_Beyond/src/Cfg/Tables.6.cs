@@ -1,4 +1,4 @@
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 
 namespace Beyond.Cfg {

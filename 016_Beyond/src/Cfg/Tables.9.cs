@@ -7,7 +7,7 @@ using SparkBuffer.Runtime.Loader;
 #else
 using Newtonsoft.Json.Linq;
 #endif
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 using Beyond.SparkBuffer.Runtime;
 using static GameEnums;
 

@@ -1,5 +1,5 @@
 using Beyond.SparkBuffer.Runtime.Wrapper;
-using Beyond.Cfg.Table;
+using static Beyond.Cfg.Table;
 
 namespace Beyond.Cfg;
 
