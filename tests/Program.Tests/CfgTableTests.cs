@@ -57,5 +57,22 @@ namespace Program.Tests
             Assert.Null(new Bean(root, 0, 99).Get(0));        // no schema for this type: no kind
             Assert.Throws<ArgumentException>(() => root.GetBeanType(3).SetFields(new[] { "a" }, new SparkType[0]));
         }
+
+        [Fact]
+        public void TypedReadsGiveMapsOfRecordViews()
+        {
+            // field 1: int-keyed map of gift entries, each read by slot as Get<string>
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, null, m => Spark.Map(m, 4,
+                (7, Int(7), Spark.Nested(2, e => Spark.Bean(e, null, Str("talk7"), Str("dlg7")))),
+                (3, Int(3), Spark.Nested(2, e => Spark.Bean(e, null, Str("talk3"), null)))))));
+            var gifts = new SpaceshipSubCharGiftData(new Bean(root, 0, 0)).list;
+
+            Assert.Equal(2, gifts.Count);
+            Assert.Equal("dlg7", gifts[7].dialogId);
+            Assert.Equal("talk3", gifts[3].charGiftTalkId);
+            Assert.Null(gifts[3].dialogId);
+            Assert.Equal(0, new Bean(root, 0, 0).Get<Beyond.SparkBuffer.Runtime.Wrapper.I2StringMap>(0).Count); // null field: empty map
+            Assert.Throws<NotSupportedException>(() => new Bean(root, 0, 0).Get<DateTime>(1));
+        }
     }
 }

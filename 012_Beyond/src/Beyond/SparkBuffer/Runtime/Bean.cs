@@ -212,6 +212,57 @@ namespace Beyond.SparkBuffer.Runtime
 
         public dynamic Get(string name) => Get(GetFieldIndex(name));
 
+        /// <summary>
+        /// The field read as T: a number, bool, string or enum, an array wrapper over the field's
+        /// array, or a record view bound to the field's bean (default T when the field is absent).
+        /// </summary>
+        public T Get<T>(int index)
+        {
+            var t = typeof(T);
+            object value;
+            if (t == typeof(int)) value = GetInt(index);
+            else if (t == typeof(string)) value = GetString(index);
+            else if (t == typeof(float)) value = GetFloat(index);
+            else if (t == typeof(bool)) value = GetBool(index);
+            else if (t == typeof(long)) value = GetLong(index);
+            else if (t == typeof(double)) value = GetDouble(index);
+            else if (t == typeof(byte)) value = GetByte(index);
+            else if (t.IsEnum) value = System.Enum.ToObject(t, GetEnum(index));
+            else if (t == typeof(Wrapper.StringArray)) value = new Wrapper.StringArray(GetArray(index));
+            else if (t == typeof(Wrapper.IntArray)) value = new Wrapper.IntArray(GetArray(index));
+            else if (t == typeof(Wrapper.FloatArray)) value = new Wrapper.FloatArray(GetArray(index));
+            else if (t == typeof(Wrapper.LongArray)) value = new Wrapper.LongArray(GetArray(index));
+            else if (t == typeof(Wrapper.DoubleArray)) value = new Wrapper.DoubleArray(GetArray(index));
+            else if (t == typeof(Wrapper.BoolArray)) value = new Wrapper.BoolArray(GetArray(index));
+            else if (IsMapWrapper(t)) value = t.GetConstructor(new[] { typeof(Map) }).Invoke(new object[] { GetMap(index) ?? default(Map) });
+            else if (typeof(Wrapper.IBeanWrapper).IsAssignableFrom(t))
+            {
+                var bean = GetBean(index);
+                if (!bean.HasValue)
+                {
+                    return default;
+                }
+                var b = bean.Value;
+                var view = (Wrapper.IBeanWrapper)default(T);
+                view.SetBean(ref b);
+                value = view;
+            }
+            else
+            {
+                throw new System.NotSupportedException("no field read gives " + t);
+            }
+            return (T)value;
+        }
+
+        static bool IsMapWrapper(System.Type t)
+        {
+            foreach (var i in t.GetInterfaces())
+            {
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(Wrapper.IMapWrapper<,,>)) return true;
+            }
+            return false;
+        }
+
         public dynamic this[int index] => Get(index);
 
         public dynamic this[string name] => Get(GetFieldIndex(name));

@@ -1,0 +1,13 @@
+// Namespaces of the project that the config views name in using directives but in which no file of
+// the build declares a type. Declaring them lets those directives resolve; they hold no types here.
+namespace cfg { }
+namespace Beyond.Generated { }
+namespace Beyond.DataMgr { }
+namespace Beyond.CfgDefine.Validation { }
+namespace Beyond.Cfg.NameSpaceFix { }
+namespace Beyond.Cfg.Util { }
+namespace Beyond.SparkBuffer.Helper { }
+namespace Beyond.SparkBuffer.Runtime.CS { }
+namespace Beyond.SparkBuffer.Runtime.Util { }
+namespace Beyond.SparkBuffer.Runtime.Parser { }
+namespace Beyond.SparkBuffer.Runtime.Container { }
