@@ -178,6 +178,25 @@ namespace Beyond.SparkBuffer.Runtime
         public Wrapper.IntArray GetInt32Array(int index) => new Wrapper.IntArray(GetArray(index));
         public Wrapper.FloatArray GetFloatArray(int index) => new Wrapper.FloatArray(GetArray(index));
         public Wrapper.StringArray GetStringArray(int index) => new Wrapper.StringArray(GetArray(index));
+        public Wrapper.IntArray GetIntArrayRaw(int index) => new Wrapper.IntArray(GetArray(index));
+        public Wrapper.StringArray GetStringArrayRaw(int index) => new Wrapper.StringArray(GetArray(index));
+        public T GetWrap<T>(int index) => Get<T>(index);
+
+        /// <summary>
+        /// The nested bean made into T by creator (the record view's Creator); default T when the
+        /// field is absent.
+        /// </summary>
+        public T GetNativeBean<T>(int index, System.Func<Bean, T> creator)
+        {
+            var bean = GetBean(index);
+            return bean.HasValue ? creator(bean.Value) : default;
+        }
+
+        public Wrapper.BeanArray<T> GetNativeArray<T>(int index, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.BeanArray<T>(GetArray(index), creator);
+        }
+
         public bool GetBoolField(int index) => GetBool(index);
         public int GetIntField(int index) => GetInt(index);
         public string GetStringField(int index) => GetString(index);
