@@ -13,11 +13,11 @@ namespace Beyond.Gameplay
         public ulong instanceId;
         public int level;
         public Blackboard blackboard;
-        public Proto.BATTLE_SKILL_SOURCE source;
+        public global::Proto.BATTLE_SKILL_SOURCE source;
         public bool isEnable;
         public bool isPassive;
 
-        public void CopyFrom(Proto.SERVER_SKILL serverSkill)
+        public void CopyFrom(global::Proto.SERVER_SKILL serverSkill)
         {
         }
     }

@@ -22,3 +22,6 @@ namespace RuleConfig { }
 namespace UI { }
 namespace UI.MessgerBox { }
 namespace UI.P2P { }
+namespace Beyond.Proto { }
+namespace Beyond.Network.Proto { }
+namespace Gameplay { }

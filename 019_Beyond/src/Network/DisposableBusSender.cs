@@ -16,7 +16,7 @@ namespace Beyond.Network
         /// </summary>
         public bool isDisposed { get; private set; } = false;
         private readonly HashSet<NetBus.ResultHandler> m_resultHandlers = new HashSet<NetBus.ResultHandler>();
-        private readonly HashSet<KeyValuePair<Proto.SCMessageID, NetResponseHandler>> m_s2cHandlers = new HashSet<KeyValuePair<Proto.SCMessageID, NetResponseHandler>>();
+        private readonly HashSet<KeyValuePair<global::Proto.SCMessageID, NetResponseHandler>> m_s2cHandlers = new HashSet<KeyValuePair<global::Proto.SCMessageID, NetResponseHandler>>();
 
         public override NetBus.ResultHandler Send(Google.Protobuf.IMessage msg)
         {
@@ -25,19 +25,19 @@ namespace Beyond.Network
             return resultHandler;
         }
 
-        public override void Listen(Proto.SCMessageID msgId, NetResponseHandler handler)
+        public override void Listen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
         {
             base.Listen(msgId, handler);
-            m_s2cHandlers.Add(new KeyValuePair<Proto.SCMessageID, NetResponseHandler>(msgId, handler));
+            m_s2cHandlers.Add(new KeyValuePair<global::Proto.SCMessageID, NetResponseHandler>(msgId, handler));
         }
 
 
-        public override void UnListen(Proto.SCMessageID msgId, NetResponseHandler handler)
+        public override void UnListen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
         {
             base.UnListen(msgId, handler);
             // The pair compares by id and delegate, so only the exact pair that was listened is
             // dropped.
-            m_s2cHandlers.Remove(new KeyValuePair<Proto.SCMessageID, NetResponseHandler>(msgId, handler));
+            m_s2cHandlers.Remove(new KeyValuePair<global::Proto.SCMessageID, NetResponseHandler>(msgId, handler));
         }
 
         /// <summary>

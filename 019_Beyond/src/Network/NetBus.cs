@@ -13,10 +13,10 @@ namespace Beyond.Network
         /// <summary>Where sent messages go; null while there is no connection.</summary>
         public static INetworkSystem network;
 
-        private static readonly Dictionary<Proto.SCMessageID, List<NetResponseHandler>> s_listeners = new Dictionary<Proto.SCMessageID, List<NetResponseHandler>>();
+        private static readonly Dictionary<global::Proto.SCMessageID, List<NetResponseHandler>> s_listeners = new Dictionary<global::Proto.SCMessageID, List<NetResponseHandler>>();
         private static readonly List<WeakReference<Sender>> s_senders = new List<WeakReference<Sender>>();
 
-        public static void Listen(Proto.SCMessageID msgId, NetResponseHandler handler)
+        public static void Listen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
         {
             if (!s_listeners.TryGetValue(msgId, out var list))
             {
@@ -26,7 +26,7 @@ namespace Beyond.Network
             list.Add(handler);
         }
 
-        public static void UnListen(Proto.SCMessageID msgId, NetResponseHandler handler)
+        public static void UnListen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
         {
             if (s_listeners.TryGetValue(msgId, out var list))
             {
@@ -37,7 +37,7 @@ namespace Beyond.Network
         /// <summary>Calls the listeners of the response's message id; returns how many were called.</summary>
         public static int Dispatch(in NetResponse response)
         {
-            if (!s_listeners.TryGetValue((Proto.SCMessageID)response.msgId, out var list))
+            if (!s_listeners.TryGetValue((global::Proto.SCMessageID)response.msgId, out var list))
             {
                 return 0;
             }
@@ -121,12 +121,12 @@ namespace Beyond.Network
                 return resultHandler;
             }
 
-            public virtual void Listen(Proto.SCMessageID msgId, NetResponseHandler handler)
+            public virtual void Listen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
             {
                 NetBus.Listen(msgId, handler);
             }
 
-            public virtual void UnListen(Proto.SCMessageID msgId, NetResponseHandler handler)
+            public virtual void UnListen(global::Proto.SCMessageID msgId, NetResponseHandler handler)
             {
                 NetBus.UnListen(msgId, handler);
             }

@@ -143,9 +143,9 @@ namespace Beyond.Network
 
             Dictionary<string, int> msgname2value = new Dictionary<string, int>();
             // sc
-            _GenMessageName2ValuePair<Proto.SCMessageID>(msgname2value);
+            _GenMessageName2ValuePair<global::Proto.SCMessageID>(msgname2value);
             // cs
-            _GenMessageName2ValuePair<Proto.CSMessageID>(msgname2value);
+            _GenMessageName2ValuePair<global::Proto.CSMessageID>(msgname2value);
 
             // Scans every loaded type and matches the name held in its attribute against the enum
             // names. A class with a server attribute is never checked for a client one.
