@@ -29,5 +29,11 @@ namespace Unity.Collections
             fixed (byte* p = buffer) ((T*)p)[length] = item;
             length++;
         }
-    }
+    
+        /// <summary>The items' storage (valid while the list does not move).</summary>
+        public void* GetUnsafeReadOnlyPtr()
+        {
+            fixed (byte* p = buffer) return p;
+        }
+}
 }

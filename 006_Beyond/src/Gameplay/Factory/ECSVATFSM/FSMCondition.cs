@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 	/// <summary>
 	/// FSM转换条件
 	/// </summary>
-	[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
+	[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 12)]
 	public struct FSMCondition
 	{
 		/// <summary>
@@ -19,9 +19,25 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		public ConditionMode comparison;
 
 		/// <summary>
-		/// FSMCondition is packed to 8 bytes, so a FixedList32Bytes (2-byte length plus 30 bytes)
-		/// holds at most three conditions per transition.
+		/// The test VATFSMDefinitionHelper applies to the parameter (its type decides which).
 		/// </summary>
-		public float threshold;
+		public FSMConditionType conditionType;
+
+		/// <summary>
+		/// How the condition joins the transition's others: None and And must all hold, one Or must.
+		/// </summary>
+		public FSMNextConditionType nextConditionType;
+
+		/// <summary>
+		/// Read as bool, float or int after the parameter's type. FSMCondition is packed to 12 bytes,
+		/// so a FixedList32Bytes (2-byte length plus 30 bytes) holds at most two conditions per
+		/// transition (INTERNAL_CONST.MAX_CONDITION_PER_TRANSITION_COUNT).
+		/// </summary>
+		public IntOrFloat threshold;
+
+		/// <summary>
+		/// The tolerance of a float Equals/NotEqual test, or the destined hash a trigger must carry.
+		/// </summary>
+		public IntOrFloat ToleranceOrHash;
 	}
 }

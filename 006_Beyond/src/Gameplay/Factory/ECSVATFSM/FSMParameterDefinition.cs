@@ -22,6 +22,16 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		/// <summary>
 		/// 参数索引
 		/// </summary> 
+		/// <summary>
+		/// The name under which VATFSMDefinitionHelper reads nameHash (the same four bytes).
+		/// </summary>
+		[FieldOffset(0)]
+		public int parameterNameHash;
+		/// <summary>
+		/// The name under which VATFSMDefinitionHelper reads type (the same byte).
+		/// </summary>
+		[FieldOffset(4)]
+		public ParameterType parameterType;
 		[FieldOffset(5)]
 		public byte index;
 

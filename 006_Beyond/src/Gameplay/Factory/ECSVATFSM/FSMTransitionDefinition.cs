@@ -37,5 +37,13 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		/// </summary>
 		[FieldOffset(10)]
 		public FixedList32Bytes<FSMCondition> conditions;
+
+		/// <summary>
+		/// How many of conditions join with And (or None), and how many with Or.
+		/// </summary>
+		[FieldOffset(42)]
+		public byte andCondCount;
+		[FieldOffset(43)]
+		public byte orCondCount;
 	}
 }

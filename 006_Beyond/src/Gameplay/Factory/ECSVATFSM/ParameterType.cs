@@ -1,7 +1,8 @@
 namespace Beyond.Gameplay.Factory.ECSVATFSM;
 
 /// <summary>
-/// Values equal Unity's AnimatorControllerParameterType (1, 3, 4, 9). The enum is byte-sized to fit
+/// Values 1, 3, 4 and 9 equal Unity's AnimatorControllerParameterType; MotionTime (10) is the state
+/// machine's own. The enum is byte-sized to fit
 /// the packed parameter struct.
 /// </summary>
 public enum ParameterType : byte
@@ -21,5 +22,9 @@ public enum ParameterType : byte
 	/// <summary>
 	/// 触发器
 	/// </summary>
-	Trigger = 9
+	Trigger = 9,
+	/// <summary>
+	/// The normalised time of the current state's clip, a float the state machine itself keeps.
+	/// </summary>
+	MotionTime = 10
 }
