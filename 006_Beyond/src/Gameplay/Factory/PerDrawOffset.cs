@@ -24,6 +24,20 @@ namespace Beyond.Gameplay.Factory
         /// written as a full Color.
         /// </summary>
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000855")] [PerDrawDataOffsetAttribute(typeof(float), 2)] CONVEYOR_INDICATOR = 12,
+        /// <summary>
+        /// The per-draw settings that PerDrawConfig edits and applies: a Color, an HDR Color, the
+        /// lightmap scale/offset, a light-probe switch (one float), two theme vectors, terrain data
+        /// and the water flip. The first commit gives no offsets for them; each takes a 16-byte slot
+        /// of its own after the ones above (BLUEPRINT_NOISE_ALPHA ends at 72), so no value is shared.
+        /// </summary>
+        _Color = 80,
+        _ColorHDR = 96,
+        _LightMapScaleOffset = 112,
+        _OFF_EnableLightProbe = 128,
+        _OFF_ThemeData0 = 144,
+        _OFF_ThemeData1 = 160,
+        _TerrainData = 176,
+        _FlipWater = 192,
     }
 
 }
