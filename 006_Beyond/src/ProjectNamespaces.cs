@@ -23,3 +23,6 @@ namespace UnityEngine.TalveLio.ECS.System { }
 namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore.Utils { }
+namespace Beyond.Gameplay.Factory.Logistic { }
+namespace Beyond.Serialization { }
+namespace FactoryOptimization.Impl { }

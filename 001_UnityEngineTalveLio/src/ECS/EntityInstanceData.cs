@@ -11,7 +11,7 @@ namespace UnityEngine.TalveLio.ECS;
 [Token(Token = "0x20000A5")]
 [UsedByNativeCode]
 [StructLayout(LayoutKind.Sequential, Size = 16, Pack = 1)]
-public struct EntityInstanceData
+public partial struct EntityInstanceData
 {
 	/// <summary>
 	/// Stored as a plain uint, not as the ECSExplicitEntityType enum.

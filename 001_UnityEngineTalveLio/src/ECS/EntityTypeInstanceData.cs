@@ -12,7 +12,7 @@ namespace UnityEngine.TalveLio.ECS;
 [Token(Token = "0x20000A9")]
 [UsedByNativeCode]
 [StructLayout(LayoutKind.Explicit, Size = 576, Pack = 1)]
-public struct EntityTypeInstanceData
+public partial struct EntityTypeInstanceData
 {
 	[Token(Token = "0x400027B")]
 	[FieldOffset(Offset = "0x00")]

@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+
+namespace UnityEngine.TalveLio.ECS
+{
+    /// <summary>
+    /// The factory's ECS world: its entities and components (_structChanges), the queries over
+    /// them (EntityQueryCache), its entity types and entity groups. A handle: copies of it work on
+    /// the same world. Mgr is the game's world; Create makes another.
+    /// </summary>
+    public struct EntityManager
+    {
+        public StructChanges _structChanges;
+
+        public EntityQueryCache EntityQueryCache;
+
+        private Dictionary<GroupType, EntityGroup> m_groups;
+
+        private static EntityManager s_mgr;
+
+        /// <summary>
+        /// The game's world, made on first use.
+        /// </summary>
+        public static ref EntityManager Mgr
+        {
+            get
+            {
+                if (s_mgr._structChanges == null)
+                    s_mgr = Create();
+                return ref s_mgr;
+            }
+        }
+
+        public static EntityManager Create()
+        {
+            var entities = new StructChanges();
+            return new EntityManager
+            {
+                _structChanges = entities,
+                EntityQueryCache = new EntityQueryCache(entities),
+                m_groups = new Dictionary<GroupType, EntityGroup>(),
+            };
+        }
+
+        public bool Exists(Entity entity) => _structChanges.Exists(entity);
+
+        public void DestroyEntity(Entity entity) => _structChanges.DestroyEntity(entity);
+
+        /// <summary>
+        /// The entity type of each of the count masks (made where a mask has none yet) into types.
+        /// </summary>
+        public unsafe void GetOrCreateECSTypesForComponentArray(ComponentMask* masks, int count, EntityType* types)
+        {
+            _structChanges.GetOrCreateTypes(masks, count, types);
+        }
+
+        /// <summary>
+        /// The group of that type, made empty on first use.
+        /// </summary>
+        public EntityGroup GetGroup(GroupType groupType)
+        {
+            if (!m_groups.TryGetValue(groupType, out var group))
+                m_groups.Add(groupType, group = new EntityGroup(this));
+            return group;
+        }
+
+        /// <summary>
+        /// Adds the component with its value (or sets it where the entity has the component).
+        /// </summary>
+        public void AddComponent<T>(Entity entity, T component) where T : struct, IComponentECS
+        {
+            _structChanges.Set(entity, component.id, component);
+        }
+
+        public void AddComponent<T>(Entity entity, int componentId, T component) where T : struct, IComponentECS
+        {
+            _structChanges.Set(entity, componentId, component);
+        }
+
+        /// <summary>
+        /// Sets the value of a component the entity has.
+        /// </summary>
+        public void SetComponentData<T>(Entity entity, T component) where T : struct, IComponentECS
+        {
+            if (!_structChanges.HasComponent(entity, component.id))
+                throw new global::System.InvalidOperationException($"entity {entity.index} has no component {component.id}");
+            _structChanges.Set(entity, component.id, component);
+        }
+
+        public void SetComponents<T1, T2>(Entity entity, T1 t1, T2 t2)
+            where T1 : struct, IComponentECS where T2 : struct, IComponentECS
+        {
+            SetComponentData(entity, t1);
+            SetComponentData(entity, t2);
+        }
+
+        public T GetComponentData<T>(Entity entity) where T : struct, IComponentECS
+        {
+            if (!_structChanges.TryGet(entity, default(T).id, out T value))
+                throw new global::System.InvalidOperationException($"entity {entity.index} has no component {default(T).id}");
+            return value;
+        }
+
+        public bool TryGetComponent<T>(Entity entity, out T component) where T : struct, IComponentECS
+        {
+            return _structChanges.TryGet(entity, default(T).id, out component);
+        }
+    }
+}
