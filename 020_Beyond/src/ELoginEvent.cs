@@ -56,6 +56,26 @@ namespace Beyond
         V2C_ReplayGsLogin = 14,
 
         [Token(Token = "0x40000B8")]
-        C2V_PrepareGsLogin = 15
+        C2V_PrepareGsLogin = 15,
+
+        /// <summary>
+        /// Events of the game-server login step (LoginGSNode): the resource check failing or the
+        /// repair succeeding, and what the game-server connection reports.
+        /// </summary>
+        CheckResourceFailed = 16,
+
+        ResRepairSucc = 17,
+
+        GSEnterGameSucc = 18,
+
+        GSError = 19,
+
+        GSAbortError = 20,
+
+        GSDisconnected = 21,
+
+        GSLogout = 22,
+
+        GSCloseGame = 23
     }
 }

@@ -6,5 +6,15 @@ namespace Beyond
     /// </summary>
     public class LoginContext
     {
+        /// <summary>
+        /// The login scene's states that LoginDecorateUI is handed as contexts and compares
+        /// against: the decorated login screen (logo shown), the move to game-server login (the
+        /// logo fades, the glow runs) and the black mask.
+        /// </summary>
+        public static readonly LoginContext DecorateUI = new LoginContext();
+
+        public static readonly LoginContext Trans2GameServerLogin = new LoginContext();
+
+        public static readonly LoginContext ShowBlackMask = new LoginContext();
     }
 }

@@ -62,6 +62,11 @@ public class LoginWorkFlow : IDisposable
 		PreloadPostDelay = 9,
 		Trans2GsLogin = 10,
 		GsLogin = 11,
+		/// <summary>
+		/// The game-server login node under the name LoginGSNode gives its type: the same step as
+		/// GsLogin.
+		/// </summary>
+		GS = GsLogin,
 		CreateRole = 12,
 		Finish = 13
 	}
