@@ -238,6 +238,7 @@ namespace UnityEngine.StandIn
                 s_Messages[(type, message)] = m;
             }
             if (m == null) return;
+            MessageCalled?.Invoke(target, message);
             try
             {
                 var result = m.Invoke(target, null);
@@ -245,5 +246,8 @@ namespace UnityEngine.StandIn
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
         }
+
+        /// <summary>Raised as a message method the target defines is about to be called (host/ traces the loop's order with it).</summary>
+        public static event Action<object, string> MessageCalled;
     }
 }
