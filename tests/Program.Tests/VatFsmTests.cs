@@ -50,21 +50,22 @@ namespace Program.Tests
         [Fact]
         public void FirstTransitionWhoseConditionsHoldIsTaken()
         {
+            // Slot 0: If the bool is true (an exported threshold of 1); slot 1: float > 0.5.
             var def = Definition(
-                Transition(1, 0, Cond(P_BOOL, FSMConditionType.If, FSMNextConditionType.None, extra: default)),
+                Transition(1, 0, Cond(P_BOOL, FSMConditionType.If, FSMNextConditionType.None, 1f)),
                 Transition(1, 0, Cond(P_FLOAT, FSMConditionType.Greater, FSMNextConditionType.None, 0.5f)));
             var param = new FSMParameterSet();
             param.SetFloatAt(P_FLOAT, 0.75f);
-            // If with a zeroed threshold wants the bool to be false: it is, so slot 0 fires first.
             var f = Fragment(param, 1, 1);
             Assert.True(f.TryGetValidTransition(ref def, out int slot));
-            Assert.Equal(0, slot);
+            Assert.Equal(1, slot);
 
             param.SetBoolAt(P_BOOL, true);
             f = Fragment(param, 1, 1);
             Assert.True(f.TryGetValidTransition(ref def, out slot));
-            Assert.Equal(1, slot);
+            Assert.Equal(0, slot);
 
+            param.SetBoolAt(P_BOOL, false);
             param.SetFloatAt(P_FLOAT, 0.25f);
             f = Fragment(param, 1, 1);
             Assert.False(f.TryGetValidTransition(ref def, out slot));

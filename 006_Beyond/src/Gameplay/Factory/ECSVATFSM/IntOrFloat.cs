@@ -3,8 +3,9 @@ using System.Runtime.InteropServices;
 namespace Beyond.Gameplay.Factory.ECSVATFSM
 {
     /// <summary>
-    /// One 4-byte value of an FSM condition, read as the parameter's type asks: bValue, fValue or
-    /// intValue over the same bytes.
+    /// One 4-byte value of an FSM condition, read as the parameter's type asks: fValue or intValue
+    /// over the same bytes, or bValue, true when they are not all zero (so a threshold of 1.0 reads
+    /// true).
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Size = 4)]
     public struct IntOrFloat
@@ -13,8 +14,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         public int intValue;
         [FieldOffset(0)]
         public float fValue;
-        [FieldOffset(0)]
-        public bool bValue;
+        public bool bValue => intValue != 0;
 
         public IntOrFloat(float value)
         {

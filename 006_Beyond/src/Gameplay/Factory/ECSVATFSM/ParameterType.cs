@@ -2,8 +2,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM;
 
 /// <summary>
 /// Values 1, 3, 4 and 9 equal Unity's AnimatorControllerParameterType; MotionTime (10) is the state
-/// machine's own. The enum is byte-sized to fit
-/// the packed parameter struct.
+/// machine's own. The enum is byte-sized to fit the packed parameter struct.
 /// </summary>
 public enum ParameterType : byte
 {
