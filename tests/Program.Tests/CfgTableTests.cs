@@ -16,13 +16,22 @@ namespace Program.Tests
         static Action<ByteWriter> Int(int v) => w => w.WriteInt(v);
         static Action<ByteWriter> Bool(bool v) => w => w.WriteBool(v);
 
+        /// <summary>An array field of pooled strings: kind, length, then one pool index each.</summary>
+        static Action<ByteWriter> StrArray(params string[] items) => w =>
+        {
+            w.WriteSparkType(SparkType.String);
+            while ((w.position + 4) % 4 != 0) w.WriteByte(0);
+            w.WriteInt(items.Length);
+            foreach (var item in items) w.WriteInt(Spark.pool.AddString(item));
+        };
+
         const int TaskHash = 21;
 
         static Bean Task(Root root)
         {
             root.GetBeanType(TaskHash).SetFields(
-                new[] { "taskId", "addexp", "defaultEnable", "name", "opType", "sortId" },
-                new[] { SparkType.String, SparkType.Int, SparkType.Bool, SparkType.Bean, SparkType.Enum, SparkType.Int });
+                new[] { "taskId", "addexp", "defaultEnable", "name", "opType", "sortId", "conditionIds" },
+                new[] { SparkType.String, SparkType.Int, SparkType.Bool, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Array });
             return new Bean(root, 0, TaskHash);
         }
 
@@ -32,7 +41,7 @@ namespace Program.Tests
             var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
                 Str("task7"), Int(120), Bool(true),
                 Spark.Nested(9, t => Spark.Bean(t, Int(1001), Str("Win a duel"))),
-                Int((int)BoolOperator.Or), null)));
+                Int((int)BoolOperator.Or), null, StrArray("c1", "c2"))));
             var task = new BattlePassTaskData(Task(root));
 
             Assert.Equal("task7", task.taskId);
@@ -40,6 +49,8 @@ namespace Program.Tests
             Assert.True(task.defaultEnable);
             Assert.Equal("Win a duel", task.name);
             Assert.Equal(BoolOperator.Or, task.opType);
+            Assert.Equal(2, task.conditionIds.Count);         // untyped array field cast to strings
+            Assert.Equal("c2", task.conditionIds[1]);
         }
 
         [Fact]

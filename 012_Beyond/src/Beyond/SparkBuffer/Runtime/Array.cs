@@ -85,6 +85,28 @@ namespace Beyond.SparkBuffer.Runtime
             return reader.ReadInt();
         }
 
+        /// <summary>
+        /// This array as the wrapper of its element type T (a string, number or bool array, or a
+        /// BeanArray of record views T), for views that read an untyped field (Bean.Get) as an
+        /// array of T.
+        /// </summary>
+        public object Cast<T>()
+        {
+            var t = typeof(T);
+            if (t == typeof(string)) return new Wrapper.StringArray(this);
+            if (t == typeof(int)) return new Wrapper.IntArray(this);
+            if (t == typeof(float)) return new Wrapper.FloatArray(this);
+            if (t == typeof(long)) return new Wrapper.LongArray(this);
+            if (t == typeof(double)) return new Wrapper.DoubleArray(this);
+            if (t == typeof(bool)) return new Wrapper.BoolArray(this);
+            if (t.IsValueType && typeof(Wrapper.IBeanWrapper).IsAssignableFrom(t))
+            {
+                var arrayType = typeof(Wrapper.BeanArray<>).MakeGenericType(t);
+                return arrayType.GetConstructor(new[] { typeof(Array?) }).Invoke(new object[] { this });
+            }
+            throw new NotSupportedException("no array wrapper holds " + t);
+        }
+
         public Bean? GetBean(int index)
         {
             var reader = m_root.reader;

@@ -48,6 +48,21 @@ namespace Beyond.SparkBuffer.Runtime
             return new Bean(m_root, reader.ReadInt(), 0);
         }
 
+        /// <summary>
+        /// This map as the int-keyed map of record views T, for views that read an untyped field
+        /// (Bean.Get) as such a map.
+        /// </summary>
+        public object Cast<T>()
+        {
+            var t = typeof(T);
+            if (!t.IsValueType || !typeof(Wrapper.IBeanWrapper).IsAssignableFrom(t))
+            {
+                throw new NotSupportedException("no map of record views holds " + t);
+            }
+            var mapType = typeof(Wrapper.I2BeanMap<>).MakeGenericType(t);
+            return mapType.GetConstructor(new[] { typeof(Map) }).Invoke(new object[] { this });
+        }
+
         public Bean? FindEntry(int key)
         {
             var distance = 0;
