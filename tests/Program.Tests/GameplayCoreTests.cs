@@ -146,5 +146,79 @@ namespace Program.Tests
             Assert.Equal(new Vector2(2, 4), region.GetCentroidG());
             Assert.Equal(4, region.maxZ);             // bounds keep their widest values
         }
+
+        // --- ManagerCollection: managers take the place their order enum gives them ---
+
+        private sealed class LevelScriptManager : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("script");
+        }
+
+        [Beyond.Gameplay.WorldManager(WorldManagerOrder.GameLevelLoader)]
+        private sealed class FirstByAttribute : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("first");
+        }
+
+        private sealed class Unordered : Beyond.Gameplay.BaseWorldManager
+        {
+            public List<string> log;
+            protected override void OnInit() { }
+            protected override void OnRelease() { }
+            public override void Tick(float deltaTime) => log.Add("unordered");
+        }
+
+        [Fact]
+        public void Managers_tick_in_their_order_and_unordered_ones_last()
+        {
+            var log = new List<string>();
+            var world = new Beyond.Gameplay.ManagerCollection<Beyond.Gameplay.BaseWorldManager, Beyond.Gameplay.WorldManagerAttribute, WorldManagerOrder>();
+            world.Add(new Unordered { log = log });
+            world.Add(new LevelScriptManager { log = log });
+            world.Add(new FirstByAttribute { log = log });
+
+            world.Tick(0.1f);
+            Assert.Equal(new[] { "first", "script", "unordered" }, log);
+            Assert.Same(world[1], world.Get<LevelScriptManager>());
+            Assert.Throws<System.InvalidOperationException>(() => world.Add(new Unordered { log = log }));
+
+            Assert.True(world.Remove(world.Get<FirstByAttribute>()));
+            log.Clear();
+            world.Tick(0.1f);
+            Assert.Equal(new[] { "script", "unordered" }, log);
+        }
+
+        // --- EntityPtr: a pointer by logic id resolves through the logic and entity data ---
+
+        [Fact]
+        public void EntityPtr_resolves_by_logic_id_and_tells_spawning_from_out_of_interest()
+        {
+            var entity = new Entity { started = true };
+            var data = new EntityData { entityInstance = entity };
+            var logic = new LogicData();
+            logic.SetIdxInScene(7);
+            ImplicitFetchObjectPtr<LogicData, LogicData>.Register(4242, logic);
+            ImplicitFetchObjectPtr<EntityData, EntityData>.Register(7, data);
+            var ptr = new EntityPtr { ptrId = 4242 };
+
+            Assert.Same(entity, ptr.GetEntity(logError: false));
+            Assert.Equal(EntityPtr.GetEntityResult.ExistingStarted, ptr.TryGetEntity(out _, false));
+
+            data.entityInstance = null;
+            data.nodeData = new NodeData { aoiStatus = NodeStreamingState.RangeIn };
+            Assert.Equal(EntityPtr.GetEntityResult.NodeSpawning, ptr.TryGetEntity(out _, false));
+            Assert.Null(ptr.GetEntity(logError: false));
+            data.nodeData.aoiStatus = NodeStreamingState.RangeOut;
+            Assert.Equal(EntityPtr.GetEntityResult.ErrorNodeAoiNotIntrested, ptr.TryGetEntity(out _, false));
+
+            logic.ClearIdxInScene();
+            Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
+        }
     }
 }
