@@ -25,6 +25,14 @@ namespace Program.Tests
             foreach (var item in items) w.WriteInt(Spark.pool.AddString(item));
         };
 
+        static Action<ByteWriter> IntArr(params int[] items) => w =>
+        {
+            w.WriteSparkType(SparkType.Int);
+            while ((w.position + 4) % 4 != 0) w.WriteByte(0);
+            w.WriteInt(items.Length);
+            foreach (var item in items) w.WriteInt(item);
+        };
+
         const int TaskHash = 21;
 
         static Bean Task(Root root)
@@ -84,6 +92,20 @@ namespace Program.Tests
             Assert.Null(gifts[3].dialogId);
             Assert.Equal(0, new Bean(root, 0, 0).Get<Beyond.SparkBuffer.Runtime.Wrapper.I2StringMap>(0).Count); // null field: empty map
             Assert.Throws<NotSupportedException>(() => new Bean(root, 0, 0).Get<DateTime>(1));
+        }
+
+        [Fact]
+        public void MapOverBeanFieldMakesValuesWithTheViewsCreator()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, m => Spark.Map(m, 4,
+                (Spark.Fnv("hit"), Str("hit"), Spark.Nested(6, e => Spark.Bean(e, Int(4), IntArr(1, 2), IntArr(30, 70))))))));
+            var triggers = new ResponsiveDialogData(new Bean(root, 0, 0)).triggers;
+
+            Assert.True(triggers.TryGetValue("hit", out var hit));
+            Assert.Equal(4, hit.triggerTypeId);
+            Assert.Equal(2, hit.response[1]);
+            Assert.Equal(70, hit.weight[1]);
+            Assert.False(triggers.TryGetValue("miss", out _));
         }
     }
 }
