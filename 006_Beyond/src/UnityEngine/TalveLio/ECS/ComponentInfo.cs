@@ -24,7 +24,7 @@ namespace UnityEngine.TalveLio.ECS
         /// </summary>
         public static ComponentInfo Of<T>() where T : struct, IComponentECS
         {
-            return new ComponentInfo(default(T).id, Unsafe.SizeOf<T>());
+            return new ComponentInfo(default(T).id, global::System.Runtime.CompilerServices.Unsafe.SizeOf<T>());
         }
     }
 }

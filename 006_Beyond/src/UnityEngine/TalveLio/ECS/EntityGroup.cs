@@ -46,7 +46,7 @@ namespace UnityEngine.TalveLio.ECS
             m_lastSpanBuffer = items;
             return new ECSSpan<T>
             {
-                buffer = items.Length == 0 ? null : Unsafe.AsPointer(ref items[0]),
+                buffer = items.Length == 0 ? null : global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref items[0]),
                 length = items.Length,
             };
         }

@@ -79,7 +79,7 @@ namespace UnityEngine.TalveLio.ECS
         /// <summary>
         /// The address of the first item (the storage is pinned); zero while the array has no room.
         /// </summary>
-        public IntPtr Data() => m_storage.items.Length == 0 ? IntPtr.Zero : (IntPtr)Unsafe.AsPointer(ref m_storage.items[0]);
+        public IntPtr Data() => m_storage.items.Length == 0 ? IntPtr.Zero : (IntPtr)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref m_storage.items[0]);
 
         public void Dispose()
         {

@@ -255,8 +255,8 @@ namespace UnityEngine.TalveLio.ECS
             }
             else
             {
-                var bytes = new byte[Unsafe.SizeOf<T>()];
-                Unsafe.WriteUnaligned(ref bytes[0], value);
+                var bytes = new byte[global::System.Runtime.CompilerServices.Unsafe.SizeOf<T>()];
+                global::System.Runtime.CompilerServices.Unsafe.WriteUnaligned(ref bytes[0], value);
                 r.data[componentId] = bytes;
             }
         }
@@ -276,9 +276,9 @@ namespace UnityEngine.TalveLio.ECS
                     value = boxed;
                 else if (stored is byte[] bytes && !RuntimeHelpers.IsReferenceOrContainsReferences<T>())
                 {
-                    var full = new byte[Unsafe.SizeOf<T>()];
+                    var full = new byte[global::System.Runtime.CompilerServices.Unsafe.SizeOf<T>()];
                     bytes.AsSpan(0, Math.Min(bytes.Length, full.Length)).CopyTo(full);
-                    value = Unsafe.ReadUnaligned<T>(ref full[0]);
+                    value = global::System.Runtime.CompilerServices.Unsafe.ReadUnaligned<T>(ref full[0]);
                 }
             }
             return true;
