@@ -23,5 +23,38 @@ namespace Program.Tests
                 Object.DestroyImmediate(go);
             }
         }
+
+        [Fact]
+        public void ListCache_ReusesRecycledItemsAndSetsEachUpOnce()
+        {
+            var template = new GameObject("item").AddComponent<Beyond.UI.UISwitchTween>();
+            int setUp = 0;
+            var cache = new Beyond.UI.UIListCache<Beyond.UI.UISwitchTween>(template, _ => setUp++);
+            var a = cache.Alloc();
+            var b = cache.Alloc();
+            Assert.NotSame(a, b);
+            Assert.Equal(2, setUp);
+
+            cache.Recycle();
+            Assert.False(a.gameObject.activeSelf);
+            var c = cache.Alloc();
+            Assert.True(c == a || c == b);
+            Assert.True(c.gameObject.activeSelf);
+            Assert.Equal(2, setUp);
+        }
+
+        [Fact]
+        public void SwitchTween_HidesThePanelOnlyOnceItHasLeft()
+        {
+            var tween = new GameObject("panel").AddComponent<Beyond.UI.UISwitchTween>();
+            tween.SetNoneView();
+            Assert.False(tween.gameObject.activeSelf);
+            tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.EnterStarted);
+            Assert.True(tween.gameObject.activeSelf);
+            tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveStarted);
+            Assert.True(tween.gameObject.activeSelf);
+            tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
+            Assert.False(tween.gameObject.activeSelf);
+        }
     }
 }

@@ -154,6 +154,8 @@ namespace UnityEngine.StandIn
                 return copy;
             }
             if (original is ScriptableObject so) return ScriptableObject.CreateInstance(so.GetType());
+            // A component is instantiated with its whole object; the clone's matching component is returned.
+            if (original is Component comp) return ((GameObject)Clone(comp.gameObject, parent)).GetComponent(comp.GetType());
             throw new NotSupportedException("Instantiate of " + original.GetType().Name);
         }
 
