@@ -21,5 +21,23 @@ namespace Beyond.SparkBuffer.Runtime
         {
             return bean.Get<DynamicParam>(index);
         }
+
+        /// <summary>
+        /// The text record in the field named name.
+        /// </summary>
+        public static I18nText Text(this Bean bean, string name)
+        {
+            return I18nText.Create(bean.GetBean(name));
+        }
+
+        public static T GetEnum<T>(this Bean bean, int index) where T : struct, System.Enum
+        {
+            return (T)System.Enum.ToObject(typeof(T), bean.GetEnum(index));
+        }
+
+        public static Wrapper.S2BeanMap<T> S2BeanMap<T>(this Bean bean, string name) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.S2BeanMap<T>(bean.GetMap(name), null);
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Private I18nText fields back the public string properties of the same names.
         /// </summary>
-        private Cfg.I18nText _name => null;
+        private Cfg.I18nText _name => default;
 
         public string name => null;
 
@@ -28,12 +28,12 @@ namespace Beyond.Cfg
         public string phaseId => null;
         public string smallIcon => null;
         public GEnums.UnlockSystemType unlockSystemType => global::Beyond.GEnums.UnlockSystemType.None;
-        private Cfg.I18nText _unlockToastTitle => null;
+        private Cfg.I18nText _unlockToastTitle => default;
 
         public string unlockToastTitle => null;
 
         public string upgradeToastIcon => null;
-        private Cfg.I18nText _upgradeToastTitle => null;
+        private Cfg.I18nText _upgradeToastTitle => default;
 
         public string upgradeToastTitle => null;
 

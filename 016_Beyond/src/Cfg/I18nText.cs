@@ -7,7 +7,9 @@ namespace Beyond.Cfg
     /// <summary>
     /// View over a localized text record, which the record views read from their text fields
     /// (I18nText.Create over the field's bean) and hand out through value: field 0 is the text id,
-    /// field 1 the text. A text made from a null bean has no value.
+    /// field 1 the text. A text made from a null bean has no value. Some views read a text field as
+    /// its id in three slots (the id and two numbers) or as a text key instead: such a text takes its
+    /// value from the loaded language's texts (I18nData).
     /// </summary>
     public struct I18nText : IBeanWrapper
     {
@@ -15,17 +17,53 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
+        private long m_id;
+
+        private int m_arg1;
+
+        private int m_arg2;
+
+        private string m_key;
+
         public I18nText(Bean bean)
         {
             m_bean = bean;
+            m_id = 0;
+            m_arg1 = 0;
+            m_arg2 = 0;
+            m_key = null;
         }
+
+        /// <summary>
+        /// A text given by its id, with the two numbers stored beside it in the record.
+        /// </summary>
+        public I18nText(long id, int arg1, int arg2) : this(default(Bean))
+        {
+            m_id = id;
+            m_arg1 = arg1;
+            m_arg2 = arg2;
+        }
+
+        /// <summary>
+        /// A text given by its key.
+        /// </summary>
+        public I18nText(string key) : this(default(Bean))
+        {
+            m_key = key;
+        }
+
+        public long id => m_id;
+
+        public string key => m_key;
+
+        public bool hasBean => m_bean.root != null;
 
         public static I18nText Create(Bean? bean)
         {
             return bean.HasValue ? new I18nText(bean.Value) : default;
         }
 
-        public string value => m_bean.root != null ? m_bean.GetString(1) : null;
+        public string value => m_bean.root != null ? m_bean.GetString(1) : I18nData.Instance.Get(this);
 
         /// <summary>
         /// The other names the record views read the text by.
@@ -35,6 +73,11 @@ namespace Beyond.Cfg
         public string content => value;
 
         public string GetText()
+        {
+            return value;
+        }
+
+        public string Get()
         {
             return value;
         }

@@ -1,0 +1,13 @@
+namespace Beyond.Cfg
+{
+    public partial struct ItemTypeData
+    {
+        /// <summary>
+        /// A text field in the loaded language, read on each call.
+        /// </summary>
+        private static string i18n(I18nText text)
+        {
+            return I18nData.Instance.Get(text);
+        }
+    }
+}
