@@ -75,5 +75,17 @@ namespace Program.Tests
             Assert.Equal(new[] { 1, 5, 2 }, seen.ConvertAll(p => p.Key));
             Assert.Equal("five", seen[1].Value);
         }
+
+        [Fact]
+        public void JumpViewReadsItsSystemAsEnumAndItsKeyedTextAsNullUntilTextsLoad()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
+                Int((int)Beyond.GEnums.UnlockSystemType.Spaceship_Shop), Str("jump_desc_key"), null, Str("jump1"))));
+            var jump = new SystemJumpData(new Bean(root, 0, 0));
+
+            Assert.Equal(Beyond.GEnums.UnlockSystemType.Spaceship_Shop, jump.bindSystem);
+            Assert.Equal("jump1", jump.id);
+            Assert.Null(jump.desc);
+        }
     }
 }
