@@ -1,13 +1,6 @@
 // Stand-in for UnityEngine.Timeline.TrackBindingTypeAttribute (Unity Timeline package): the object type a track binds to.
 namespace UnityEngine.Timeline
 {
-    public enum TrackBindingFlags
-    {
-        None = 0,
-        AllowCreateComponent = 1,
-        All = 1,
-    }
-
     [System.AttributeUsage(System.AttributeTargets.Class)]
     public class TrackBindingTypeAttribute : System.Attribute
     {
