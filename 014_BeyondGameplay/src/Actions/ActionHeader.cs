@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 [SkipRename]
-public abstract class ActionHeader : NodeBase, IParamSource
+public abstract partial class ActionHeader : NodeBase, IParamSource
 {
     /// <summary>
     /// JsonProperty Order -90 makes this field serialize before the ones with higher order values.

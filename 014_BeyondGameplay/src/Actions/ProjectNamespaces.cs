@@ -101,3 +101,10 @@ namespace UI.Actions { }
 namespace UI.Core { }
 namespace UI.View { }
 namespace UnityEngine.UI.Extensions { }
+namespace Beyond.Gameplay.Extensions { }
+namespace Beyond.Gameplay.Table { }
+namespace Beyond.Gameplay.Controller { }
+namespace Beyond.Gameplay.Tile { }
+namespace Beyond.Gameplay.Process { }
+namespace Beyond.Matrix { }
+namespace Beyond.Gameplay.StateMachine { }
