@@ -1,6 +1,9 @@
-// Namespaces of the project that the files of 014's Actions, Conditions and InteractiveEvent name in
-// using directives, but in which no file of the first commit declares a type. The files that name
-// them call none of their types, so these declarations hold none.
+// Namespaces that the files of 014's Actions, Conditions and InteractiveEvent name in using
+// directives, but in which no file of the first commit declares a type (their types live in code
+// that is not in the repo). Declared here, empty, so that those imports resolve. Left out on
+// purpose: namespaces whose last name would hide a type that code inside Beyond.* names bare
+// (Beyond.Base hides 016's Base.BaseUtils, Beyond.Math hides System.Math, Beyond.GameWorld,
+// Beyond.Animation, Beyond.Gameplay.Skill, Beyond.Gameplay.Action hide classes of those names).
 namespace Beyond.Actbp { }
 namespace Beyond.Apis { }
 namespace Beyond.Avf2 { }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
@@ -32,5 +33,22 @@ public class SetEntityEulerAngles : ActionBase
 	[Address(RVA = "0x03C565F0", Offset = "0x3C54FF0", VA = "0x0000000183C565F0")]
 	public SetEntityEulerAngles()
 	{
+	}
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_eulerAngles);
+	}
+
+	/// <summary>Turns the target to _eulerAngles once it has started.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_target, true, out Entity entity))
+		{
+			return;
+		}
+		entity.rotation = Quaternion.Euler(_eulerAngles.value);
+		SetExecuteResult(true);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
@@ -30,5 +31,22 @@ public class SetEntityPosition : ActionBase
 	[Address(RVA = "0x03C565F0", Offset = "0x3C54FF0", VA = "0x0000000183C565F0")]
 	public SetEntityPosition()
 	{
+	}
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_position);
+	}
+
+	/// <summary>Puts the target at _position once it has started.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_target, true, out Entity entity))
+		{
+			return;
+		}
+		entity.position = _position.value;
+		SetExecuteResult(true);
 	}
 }

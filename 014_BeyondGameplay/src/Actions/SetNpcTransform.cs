@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
@@ -35,5 +36,24 @@ public class SetNpcTransform : ActionBase
 	[Address(RVA = "0x03C565F0", Offset = "0x3C54FF0", VA = "0x0000000183C565F0")]
 	public SetNpcTransform()
 	{
+	}
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_position);
+		paramList.Add(_rotation);
+	}
+
+	/// <summary>Puts the npc at _position, turned to the euler angles _rotation, once it has started.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_target, true, out Entity entity))
+		{
+			return;
+		}
+		entity.position = _position.value;
+		entity.rotation = Quaternion.Euler(_rotation.value);
+		SetExecuteResult(true);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
@@ -22,5 +23,16 @@ public class WaitForEntityStart : ActionBase
 	[Address(RVA = "0x03C565F0", Offset = "0x3C54FF0", VA = "0x0000000183C565F0")]
 	public WaitForEntityStart()
 	{
+	}
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+	}
+
+	/// <summary>Done once the target entity has started.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		SetExecuteResult(WaitEntityStarted(_target, true, out Entity _));
 	}
 }
