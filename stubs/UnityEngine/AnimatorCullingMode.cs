@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AnimatorCullingMode (Unity engine).
+// Stand-in for UnityEngine.AnimatorCullingMode (Unity engine): when an off-screen Animator still animates.
 namespace UnityEngine
 {
     public enum AnimatorCullingMode
