@@ -95,7 +95,7 @@ namespace Beyond.Gameplay.Actions
 						// misconfigured header.
 						return null;
 					case TriggerTarget.SPECIFY_ENTITY:
-						return _targetEntity?.value;
+						return _targetEntity?.value ?? default;
 					case TriggerTarget.SPECIFY_ENTITY_LIST:
 						// In list mode the first entry stands in as the single target, and an
 						// empty or null list gives null because the lifted `Count > 0` comparison
