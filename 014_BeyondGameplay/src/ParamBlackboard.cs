@@ -433,13 +433,13 @@ public static class ParamBlackboardExtensions
     /// Dictionary.
     /// </summary>
     public static void LoadFromServerSaveData(this ParamBlackboard blackboard, 
-        Google.Protobuf.Collections.MapField<int, Proto.DYNAMIC_PARAMETER> dynamicParameters, 
+        Google.Protobuf.Collections.MapField<int, global::Proto.DYNAMIC_PARAMETER> dynamicParameters, 
         IDictionary<int, string>                                       propertyIdToKeyMap)
     {
     }
 
     public static void SetVariableFromServerData(this ParamBlackboard blackboard,
-        Google.Protobuf.Collections.MapField<int, Proto.DYNAMIC_PARAMETER>                     dynamicParameters,
+        Google.Protobuf.Collections.MapField<int, global::Proto.DYNAMIC_PARAMETER>                     dynamicParameters,
         Dictionary<int, string>                                                            propertyIdToKeyMap)
     {
     }
