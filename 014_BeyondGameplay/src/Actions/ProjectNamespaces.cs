@@ -72,7 +72,6 @@ namespace Beyond.Gameplay.TA { }
 namespace Beyond.Gameplay.TestonlyUtility { }
 namespace Beyond.Gameplay.Timeline { }
 namespace Beyond.Gameplay.TipsIndicator { }
-namespace Beyond.Gameplay.Utilities { }
 namespace Beyond.Gameplay.View.Properties { }
 namespace Beyond.Gameplay.View.UIWrapper { }
 namespace Beyond.Gameplay.World { }
@@ -82,7 +81,6 @@ namespace Beyond.Obfuscator.Attribute { }
 namespace Beyond.Platform { }
 namespace Beyond.RemoteConfig { }
 namespace Beyond.ResData.Runners { }
-namespace Beyond.ResLoad { }
 namespace Beyond.Runtime.Gameplay.Interfaces { }
 namespace Beyond.SceneGrid { }
 namespace Beyond.Signalsource { }
@@ -99,7 +97,6 @@ namespace Kirara { }
 namespace L2DBackend.ConfigData { }
 namespace Mono.PickScript { }
 namespace Plugins.CFG { }
-namespace Slate { }
 namespace UI.Actions { }
 namespace UI.Core { }
 namespace UI.View { }
