@@ -1,6 +1,9 @@
-// Namespaces of the project that the files of 014's Actions, Conditions and InteractiveEvent name in
-// using directives, but in which no file of the first commit declares a type. The files that name
-// them call none of their types, so these declarations hold none.
+// Namespaces that the files of 014's Actions, Conditions and InteractiveEvent name in using
+// directives, but in which no file of the first commit declares a type (their types live in code
+// that is not in the repo). Declared here, empty, so that those imports resolve. Left out on
+// purpose: namespaces whose last name would hide a type that code inside Beyond.* names bare
+// (Beyond.Base hides 016's Base.BaseUtils, Beyond.Math hides System.Math, Beyond.GameWorld,
+// Beyond.Animation, Beyond.Gameplay.Skill, Beyond.Gameplay.Action hide classes of those names).
 namespace Beyond.Actbp { }
 namespace Beyond.Apis { }
 namespace Beyond.Avf2 { }
@@ -69,7 +72,6 @@ namespace Beyond.Gameplay.TA { }
 namespace Beyond.Gameplay.TestonlyUtility { }
 namespace Beyond.Gameplay.Timeline { }
 namespace Beyond.Gameplay.TipsIndicator { }
-namespace Beyond.Gameplay.Utilities { }
 namespace Beyond.Gameplay.View.Properties { }
 namespace Beyond.Gameplay.View.UIWrapper { }
 namespace Beyond.Gameplay.World { }
@@ -79,7 +81,6 @@ namespace Beyond.Obfuscator.Attribute { }
 namespace Beyond.Platform { }
 namespace Beyond.RemoteConfig { }
 namespace Beyond.ResData.Runners { }
-namespace Beyond.ResLoad { }
 namespace Beyond.Runtime.Gameplay.Interfaces { }
 namespace Beyond.SceneGrid { }
 namespace Beyond.Signalsource { }
@@ -96,8 +97,14 @@ namespace Kirara { }
 namespace L2DBackend.ConfigData { }
 namespace Mono.PickScript { }
 namespace Plugins.CFG { }
-namespace Slate { }
 namespace UI.Actions { }
 namespace UI.Core { }
 namespace UI.View { }
 namespace UnityEngine.UI.Extensions { }
+namespace Beyond.Gameplay.Extensions { }
+namespace Beyond.Gameplay.Table { }
+namespace Beyond.Gameplay.Controller { }
+namespace Beyond.Gameplay.Tile { }
+namespace Beyond.Gameplay.Process { }
+namespace Beyond.Matrix { }
+namespace Beyond.Gameplay.StateMachine { }
