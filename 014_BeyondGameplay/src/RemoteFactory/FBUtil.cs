@@ -511,7 +511,7 @@ public static class FBUtil
         /// <summary>
         /// Ordered (item id, count) pairs, one per grid slot, unlike the keyed dictionary in Cache.
         /// </summary>
-        public List<ValueTuple<string, int>> items;
+        public List<System.ValueTuple<string, int>> items;
         
         public GridBox() { }
     }
