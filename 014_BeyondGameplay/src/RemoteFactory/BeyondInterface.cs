@@ -43,10 +43,7 @@ namespace Beyond.Gameplay.RemoteFactory
         string liquidId { get; }
     }
 
-    public interface IBuildingTypeData
-    {
-        string id { get; }
-    }
+    // IBuildingTypeData: repeat of RemoteFactory/IBuildingTypeData.cs (the fuller copy), built from there.
 
     public interface IFormulaData
     {
@@ -85,15 +82,7 @@ namespace Beyond.Gameplay.RemoteFactory
         void FillOutputBufferBindingPortIndices(int bufferIndex, List<int> result);
     }
 
-    /// <summary>
-    /// 建筑物定位限制类型
-    /// </summary>
-    public enum BuildingLocateLimitType
-    {
-        Default,        // 默认限制
-        Range,          // 范围定位限制,范围
-        Height          // 高度定位限制,高度
-    }
+    // BuildingLocateLimitType: repeat of RemoteFactory/BuildingLocateLimitType.cs (the fuller copy), built from there.
     public interface IGridBuildableDataProvider
     {
         /// <summary>
@@ -127,21 +116,7 @@ namespace Beyond.Gameplay.RemoteFactory
         public bool canOverlayPipe { get; }
     }
 
-    public interface IPortDataProvider
-    {
-        /// <summary>
-        /// Maps each port cell position to an int face value, so every cell holds at most one port.
-        /// </summary>
-        public Dictionary<CubeInt, int> ports { get; }
-        public bool hasMainPort { get; }
-
-        /// <summary>
-        /// mainPortPosition and mainPortFace carry meaning only while hasMainPort is true.
-        /// </summary>
-        public CubeInt mainPortPosition { get; }
-
-        public int mainPortFace { get; }
-    }
+    // IPortDataProvider: repeat of RemoteFactory/IPortDataProvider.cs (the fuller copy), built from there.
 
     public interface ILogisticUnitData : IPortDataProvider, IGridBuildableDataProvider
     {
@@ -156,11 +131,7 @@ namespace Beyond.Gameplay.RemoteFactory
         int volumePerGrid { get; }
     }
 
-    public interface IConveyorData
-    {
-        string id { get; }
-        int intervalMS { get; }
-    }
+    // IConveyorData: repeat of RemoteFactory/Gameplay.Beyond2.cs (the fuller copy), built from there.
 
     public interface ILiquidPipeData
     {
@@ -169,13 +140,7 @@ namespace Beyond.Gameplay.RemoteFactory
         int volumePerGrid { get; }
     }
 
-    public interface ISceneData
-    {
-        string id { get; }
-        CubeInt areaOffset { get; }
-        CubeInt size { get; }
-        List<CubeInt> enemies { get; }
-    }
+    // ISceneData: repeat of RemoteFactory/SceneData.cs (the fuller copy), built from there.
     public interface IMapData
     {
         string idStr { get; }
@@ -296,10 +261,7 @@ namespace Beyond.Gameplay.RemoteFactory
         RemoteFactoryRootComponent SpawnRemoteFactoryMine(string itemId, int mineIndex, MineData mineData);
     }
 
-    public interface IChapterInfo
-    {
-        string id { get; }
-    }
+    // IChapterInfo: repeat of RemoteFactory/IChapterInfo.cs (the fuller copy), built from there.
 
     public interface IMapInfo
     {
