@@ -11,7 +11,6 @@ namespace Beyond.Extension { }
 namespace Beyond.FormatDB { }
 namespace Beyond.GEvents { }
 namespace Beyond.GameLogic { }
-namespace Beyond.Gameplay.DialogEnums { }
 namespace Beyond.GlobalMonster.Game { }
 namespace Beyond.Logging { }
 namespace Beyond.Scene { }
