@@ -54,7 +54,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
     private NavMeshPath m_path;
     private CharPerformHandleBase m_explorehandle;
     private CharPerformHandleBase m_callHandle;
-    private Action m_onCharPerformStopped;
+    private global::System.Action m_onCharPerformStopped;
     private ObjectPtr<Entity> m_target;
     private GuardStateMachine m_guardFsm;
     private EventDelegateForStruct<NavigationInfoEvent> m_onNavigationBlocked;

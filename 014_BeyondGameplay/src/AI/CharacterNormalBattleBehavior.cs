@@ -195,7 +195,7 @@ namespace Beyond.Gameplay.AI
             private float m_refreshCachePointTimer;
             private float m_interval;
             private float m_attackCD;
-            private Action m_interruptAction;
+            private global::System.Action m_interruptAction;
             private float m_dodgeCD;
             private float m_dodgeAngle;
             private float m_dodgeDis;

@@ -54,7 +54,7 @@ namespace Beyond.Gameplay.AI
         private bool m_bagFull;
         private bool m_success;
         private CharPerformHandleBase m_handle;
-        private Action m_onCharPerformStopped;
+        private global::System.Action m_onCharPerformStopped;
         private Vector3 m_curKey;
         private Dictionary<string, int> m_bagCheckDic;
         private bool m_playEmoji;

@@ -523,7 +523,7 @@ namespace Beyond.Gameplay.AI
 
 		public Func<float, Vector3?> getPatrolTeleportAction;
 
-		public Action patrolTeleportToCacheAction;
+		public global::System.Action patrolTeleportToCacheAction;
 
 		public const string ALERT_ANIM = "Alert";
 

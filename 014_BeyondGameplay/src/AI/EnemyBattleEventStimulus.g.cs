@@ -1,5 +1,5 @@
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using System;
 
 namespace Beyond.Gameplay.AI
@@ -77,7 +77,7 @@ namespace Beyond.Gameplay.AI
 			}
 
 			// Token: 0x040066F2 RID: 26354
-			public Event eventType;
+			public global::Beyond.Gameplay.Core.AbilitySystem.Event eventType;
 
 			// Token: 0x040066F3 RID: 26355
 			public string buffId;

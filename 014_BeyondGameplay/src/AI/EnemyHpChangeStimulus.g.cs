@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using ParadoxNotion;
 using System;
 using UnityEngine;

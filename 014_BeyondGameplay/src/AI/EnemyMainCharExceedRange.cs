@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using Beyond.Gameplay.View;
 
 namespace Beyond.Gameplay.AI

@@ -2,7 +2,7 @@ using System;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using UnityEngine;
 
 namespace Beyond.Gameplay.AI

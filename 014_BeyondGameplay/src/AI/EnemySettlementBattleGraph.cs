@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Beyond.Gameplay.AI.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.AbilitySystem;
+using static Beyond.Gameplay.Core.AbilitySystem;
 using NodeCanvas.Framework;
 
 namespace Beyond.Gameplay.AI

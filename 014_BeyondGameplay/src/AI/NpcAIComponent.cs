@@ -776,10 +776,10 @@ namespace Beyond.Gameplay.AI
         private readonly NPCPhysicsController m_physicsController;
 
         // Token: 0x04006BF0 RID: 27632
-        public Action startPatrolAction;
+        public global::System.Action startPatrolAction;
 
         // Token: 0x04006BF1 RID: 27633
-        public Action stopPatrolAction;
+        public global::System.Action stopPatrolAction;
 
         // Token: 0x04006BF2 RID: 27634
         private Coroutine m_resumeCor;

@@ -15,9 +15,9 @@ public class NpcSlugGraph : NpcAIGraph<NpcSlugGraph.NpcSlugGraphData>
     /// <summary>
     /// Delegates to start and stop a patrol, kept as fields so the same instances are reused.
     /// </summary>
-    private Action m_startPatrolAction;
+    private global::System.Action m_startPatrolAction;
 
-    private Action m_stopPatrolAction;
+    private global::System.Action m_stopPatrolAction;
 
     /// <summary>
     /// Tracks whether a scripted patrol is under way, separate from the default behaviour choice.

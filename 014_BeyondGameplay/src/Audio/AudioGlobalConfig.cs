@@ -1,5 +1,5 @@
 using Beyond.Audio;
-using Beyond.Gameplay.Audio.AudioStateSystem;
+using static Beyond.Gameplay.Audio.AudioStateSystem;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Audio

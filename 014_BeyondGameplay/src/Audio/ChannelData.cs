@@ -2,7 +2,7 @@ using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.PoolCore;
 using LogDebugService = Beyond.Logger.Logger;
 

@@ -3,7 +3,7 @@ using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Logger;
+using static Beyond.Logger;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using static Beyond.Gameplay.Audio.VoiceHelper;
 

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.AI.EnemyAIStrategy;
+using static Beyond.Gameplay.AI.EnemyAIStrategy;
 using Beyond.Gameplay.Core;
 using Newtonsoft.Json;
 using Priority_Queue;

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.AI.NpcAIStrategy;
+using static Beyond.Gameplay.AI.NpcAIStrategy;
 using UnityEngine;
 
 namespace Beyond.Gameplay.AI.Config

@@ -1,7 +1,7 @@
 using System;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.View.Animation;
-using Beyond.Montage.NPCMontageAnim;
+using static Beyond.Montage.NPCMontageAnim;
 using UnityEngine;
 
 namespace Beyond.Montage;

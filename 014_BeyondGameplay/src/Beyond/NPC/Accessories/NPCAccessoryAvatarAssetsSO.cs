@@ -1,7 +1,7 @@
 using System;
 using Beyond.NPC.Avatar;
 using Beyond.NPC.Lod;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using IFix.Core;
 using Il2CppInspector.DLL;
 using UnityEngine;

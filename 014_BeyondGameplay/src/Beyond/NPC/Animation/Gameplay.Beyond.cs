@@ -7,7 +7,7 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Montage;
 using Beyond.NPC.Lod;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 
 namespace Beyond.NPC.Animation
 {

@@ -1,6 +1,6 @@
 using Beyond.Gameplay.Core;
 using Beyond.NPC.Lod;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using IFix.Core;
 using Newtonsoft.Json;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Serialization;

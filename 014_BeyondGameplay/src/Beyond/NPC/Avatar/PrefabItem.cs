@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using Newtonsoft.Json;
 using UnityEngine;
 

@@ -1,0 +1,8 @@
+// Stand-in for the NodeCanvas.Framework.Internal namespace of NodeCanvas (ParadoxNotion): the files brought in so far name it only in using
+// directives and call none of its types, so it holds no public type.
+namespace NodeCanvas.Framework.Internal
+{
+    internal static class FrameworkInternalNamespace
+    {
+    }
+}
