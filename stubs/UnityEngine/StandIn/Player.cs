@@ -154,6 +154,8 @@ namespace UnityEngine.StandIn
                 return copy;
             }
             if (original is ScriptableObject so) return ScriptableObject.CreateInstance(so.GetType());
+            // A component is instantiated with its whole object; the clone's matching component is returned.
+            if (original is Component comp) return ((GameObject)Clone(comp.gameObject, parent)).GetComponent(comp.GetType());
             throw new NotSupportedException("Instantiate of " + original.GetType().Name);
         }
 
@@ -238,6 +240,7 @@ namespace UnityEngine.StandIn
                 s_Messages[(type, message)] = m;
             }
             if (m == null) return;
+            MessageCalled?.Invoke(target, message);
             try
             {
                 var result = m.Invoke(target, null);
@@ -245,5 +248,8 @@ namespace UnityEngine.StandIn
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException ?? e); }
         }
+
+        /// <summary>Raised as a message method the target defines is about to be called (host/ traces the loop's order with it).</summary>
+        public static event Action<object, string> MessageCalled;
     }
 }
