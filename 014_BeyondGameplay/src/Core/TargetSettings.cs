@@ -19,7 +19,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [AlignRightClass]
     [Serializable]
-    public class TargetSettings : IBattleServerData<Proto.BATTLE_ACTION_TARGET_SETTING>
+    public class TargetSettings : IBattleServerData<global::Proto.BATTLE_ACTION_TARGET_SETTING>
     {
         /// <summary>
         /// 目标来源：选择算法 或者 选择救兵组
@@ -99,10 +99,10 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         public static TargetSettings Default = new TargetSettings();
         
-        public Proto.BATTLE_ACTION_TARGET_SETTING ConvertToServer()
+        public global::Proto.BATTLE_ACTION_TARGET_SETTING ConvertToServer()
         {
             // The server message is sent with no fields set.
-            return new Proto.BATTLE_ACTION_TARGET_SETTING
+            return new global::Proto.BATTLE_ACTION_TARGET_SETTING
             {
                 
             };
