@@ -220,5 +220,16 @@ namespace Program.Tests
             logic.ClearIdxInScene();
             Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
         }
+
+        [Fact]
+        public void Target_wrapper_gives_its_slot_only_for_slot_targets()
+        {
+            var slot = BattleTargetWrapper.Wrap(2);
+            Assert.Equal(BattleTargetType.Slot, slot.type);
+            Assert.Equal(2, slot.slotIndex);
+            var pos = BattleTargetWrapper.Wrap(new Vector3(1, 2, 3));
+            Assert.Equal(new Vector3(1, 2, 3), pos.positionNullable);
+            Assert.Throws<System.InvalidOperationException>(() => pos.slotIndex);
+        }
     }
 }

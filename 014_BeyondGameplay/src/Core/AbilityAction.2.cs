@@ -194,13 +194,13 @@ namespace Beyond.Gameplay.Core
 
 			public ulong instId;
 
-			public Proto.TEMPLATE_ID templateId;
+			public global::Proto.TEMPLATE_ID templateId;
 
-			public Proto.BATTLE_TRIGGER_TYPE triggerType;
+			public global::Proto.BATTLE_TRIGGER_TYPE triggerType;
 
-			public Proto.BATTLE_ACTION_OWNER_TYPE envType;
+			public global::Proto.BATTLE_ACTION_OWNER_TYPE envType;
 
-			public Proto.BATTLE_ACTION_INST actionInst;
+			public global::Proto.BATTLE_ACTION_INST actionInst;
 
 			public object serverRuntime;
 		}
@@ -214,11 +214,11 @@ namespace Beyond.Gameplay.Core
 
 			public int priority { get { return default(int); } }
 
-			public virtual Proto.SERVER_BATTLE_ACTION_TYPE serverActionType { get { return default(Proto.SERVER_BATTLE_ACTION_TYPE); } }
+			public virtual global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType { get { return default(global::Proto.SERVER_BATTLE_ACTION_TYPE); } }
 
 			public virtual bool forceSyncAnim { get { return default(bool); } }
 
-			public virtual MapField<int, Proto.BATTLE_ACTION_RES> ConvertToServerActionMap()
+			public virtual MapField<int, global::Proto.BATTLE_ACTION_RES> ConvertToServerActionMap()
 			{
 				return null;
 			}

@@ -30,7 +30,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// TParam is not used when building the result; only the action and trigger types are set.
         /// </summary>
-        protected ServerActionParams AllocateOpParams<TParam>(Proto.SERVER_BATTLE_ACTION_TYPE actionType, Proto.BATTLE_TRIGGER_TYPE triggerType) where TParam : class, Google.Protobuf.IMessage, new()
+        protected ServerActionParams AllocateOpParams<TParam>(global::Proto.SERVER_BATTLE_ACTION_TYPE actionType, global::Proto.BATTLE_TRIGGER_TYPE triggerType) where TParam : class, Google.Protobuf.IMessage, new()
         {
             return new ServerActionParams()
             {

@@ -123,7 +123,7 @@ namespace Beyond.Gameplay.Core
             {
                 // The slot index is read only for PosSlot targets. For other types it is zero and
                 // would be mistaken for slot 0.
-                if(type != BattleTargetType.PosSlot)
+                if(type != BattleTargetType.Slot)
                 {
                     // 确保类型正确
                     throw new InvalidOperationException("GetAttackerSlotIndex is only valid when type is PosSlot.");
@@ -222,7 +222,7 @@ namespace Beyond.Gameplay.Core
 
         private BattleTargetWrapper(int slotIndex) : this()
         {
-            this.type = BattleTargetType.PosSlot;
+            this.type = BattleTargetType.Slot;
             this.m_entityPtr = default;
             this.m_position = default;
             this.m_slotIndex = slotIndex;
