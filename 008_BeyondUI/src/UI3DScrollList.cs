@@ -36,7 +36,7 @@ namespace Beyond.UI
 				float num7 = -(this.m_margin.x / (this.m_cellSize.x * (float)this.m_columns) + this.m_cellSize.x / (float)this.m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
 				// The negative case keeps the smaller of the two values and the positive case the
 				// larger, so the result never passes the bound in that direction.
-				num6 = ((num7 <= 0f) ? Math.Min(num7, num6) : Math.Max(num7, num6));
+				num6 = ((num7 <= 0f) ? global::System.Math.Min(num7, num6) : global::System.Math.Max(num7, num6));
 				x = num6;
 				break;
 			}
@@ -47,11 +47,11 @@ namespace Beyond.UI
 				float num10 = -(this.m_margin.x / (this.m_cellSize.x * (float)this.m_columns) + this.m_cellSize.x / (float)this.m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
 				if (num10 <= 0f)
 				{
-					num9 = Math.Min(num10, num8);
+					num9 = global::System.Math.Min(num10, num8);
 				}
 				else
 				{
-					num9 = Math.Max(num10, num8);
+					num9 = global::System.Math.Max(num10, num8);
 				}
 				x = num9;
 				break;

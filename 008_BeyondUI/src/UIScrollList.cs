@@ -558,7 +558,7 @@ namespace Beyond.UI
             length -= calcVertical ? (m_realPadding.top + m_realPadding.bottom) : (m_realPadding.left + m_realPadding.right);
             float nextLineMinLength = calcVertical ? (m_cellHeight + _space.y) : (m_cellWidth + _space.x);
             int lineCount =  Mathf.CeilToInt(length / nextLineMinLength);
-            lineCount = Math.Max(1, lineCount);
+            lineCount = global::System.Math.Max(1, lineCount);
             return lineCount;
         }
 

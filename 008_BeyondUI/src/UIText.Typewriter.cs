@@ -52,10 +52,10 @@ namespace Beyond.UI
 				float boxHeight = rectTransform.rect.height;
 				if (textHeight <= boxHeight || textHeight <= 0f)
 				{
-					return Math.Max(total, 1);
+					return global::System.Math.Max(total, 1);
 				}
 
-				return Math.Max(Mathf.FloorToInt(total * boxHeight / textHeight), 1);
+				return global::System.Math.Max(Mathf.FloorToInt(total * boxHeight / textHeight), 1);
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace Beyond.UI
 		/// </summary>
 		public float GetPageHeight(int page)
 		{
-			return Mathf.Min(preferredHeight, rectTransform.rect.height * Math.Max(page, 1));
+			return Mathf.Min(preferredHeight, rectTransform.rect.height * global::System.Math.Max(page, 1));
 		}
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace Beyond
             if (value < -FLOAT_LIMIT || value > FLOAT_LIMIT)
                 return value;
 
-            return (float) Math.Round(value, 4);
+            return (float) global::System.Math.Round(value, 4);
         }
         
         public override T ReadJson(JsonReader reader, Type objectType, T existingValue, bool hasExistingValue, JsonSerializer serializer)

@@ -336,7 +336,7 @@ namespace Beyond
             // max(old, input) + old + 1024; for example, old 524288 and input 10 give 1049600.
             if (s_runtimeDataLeft + span.Length + 1024 > s_runtimeDatas.Length)
             {
-                NativeArray<byte> array = new NativeArray<byte>(Math.Max(s_runtimeDatas.Length, span.Length) + s_runtimeDatas.Length + 1024, Allocator.Persistent);
+                NativeArray<byte> array = new NativeArray<byte>(global::System.Math.Max(s_runtimeDatas.Length, span.Length) + s_runtimeDatas.Length + 1024, Allocator.Persistent);
                 // The old contents are copied before the swap, so the header and earlier entries
                 // survive the reallocation.
                 s_runtimeDatas.AsSpan().CopyTo(array.AsSpan());

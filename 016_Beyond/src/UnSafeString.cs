@@ -87,7 +87,7 @@ namespace Beyond
         public override string ToString()
         {
             Span<byte> bytes = m_buffer.buffer;
-            int count = Math.Min(m_length * sizeof(char), Math.Max(0, bytes.Length - m_start));
+            int count = global::System.Math.Min(m_length * sizeof(char), global::System.Math.Max(0, bytes.Length - m_start));
             return Encoding.Unicode.GetString(bytes.Slice(m_start, count));
         }
     }

@@ -25,7 +25,7 @@ namespace Beyond
         public static int OnFrame(Action<int> callback, int interval = 1)
         {
             int id = s_nextId++;
-            int every = Math.Max(1, interval);
+            int every = global::System.Math.Max(1, interval);
             s_callbacks[id] = new FrameCallback { callback = callback, interval = every, wait = every };
             return id;
         }

@@ -131,5 +131,18 @@ namespace Program.Tests
             Assert.False(context.TryGetRawGetter(5, out _));
             Assert.False(context.TryGetSelfLevelNum(out _));
         }
+
+        // --- Level event headers: a custom event's configured key gives its event key ---
+
+        [Fact]
+        public void Custom_level_event_key_names_a_level_event_or_else_is_custom()
+        {
+            var named = new Beyond.Gameplay.Actions.LevelEvent.OnCustomEvent { _eventKey = Param<string>.Default("ON_LEVEL_RESET") };
+            Assert.Equal(Beyond.Gameplay.Core.GameLevelEvent.ON_LEVEL_RESET, named.eventKey);
+
+            var custom = new Beyond.Gameplay.Actions.LevelEvent.OnCustomEvent { _eventKey = Param<string>.Default("boss_gate_open") };
+            Assert.Equal(Beyond.Gameplay.Core.GameLevelEvent.CUSTOM, custom.eventKey);
+            Assert.Equal((uint)"boss_gate_open".GetHashCode(), custom.eventKeyEnum);
+        }
     }
 }

@@ -30,10 +30,10 @@ namespace Beyond.Gameplay.Actions
 			float magnitude = new Vector2(normalized.x, normalized.z).magnitude;
 			// Yaw is measured in degrees from +Z toward +X; (1,0,1) gives 45 and (0,0,-1) gives
 			// 180.
-			_yaw.Value = Mathf.Atan2(normalized.x, normalized.z) * (180f / (float)Math.PI);
+			_yaw.Value = Mathf.Atan2(normalized.x, normalized.z) * (180f / (float)global::System.Math.PI);
 			// Pitch lies between -90 and 90; (0,1,1) gives 45. A zero input normalizes to zero,
 			// giving yaw and pitch of 0.
-			_pitch.Value = Mathf.Atan2(normalized.y, magnitude) * (180f / (float)Math.PI);
+			_pitch.Value = Mathf.Atan2(normalized.y, magnitude) * (180f / (float)global::System.Math.PI);
 		}
 
 		public Vector3DirectionSplitRotation()

@@ -15,6 +15,7 @@ namespace Beyond.ConfigTable { }
 namespace Beyond.Connector { }
 namespace Beyond.DataStructer { }
 namespace Beyond.DataStructure { }
+namespace Beyond.Debugger { }
 namespace Beyond.DependencyInject { }
 namespace Beyond.DevOption { }
 namespace Beyond.DevUtils { }
@@ -44,6 +45,7 @@ namespace Beyond.Gameplay.Cutscene { }
 namespace Beyond.Gameplay.DB { }
 namespace Beyond.Gameplay.DOD { }
 namespace Beyond.Gameplay.DataDriven { }
+namespace Beyond.Gameplay.Delegate { }
 namespace Beyond.Gameplay.EditorExtesion { }
 namespace Beyond.Gameplay.FactoryDock { }
 namespace Beyond.Gameplay.GamerMode { }
@@ -64,6 +66,7 @@ namespace Beyond.Gameplay.ViewDetail { }
 namespace Beyond.Gameplay.Weather.Wind { }
 namespace Beyond.GameplayEntity { }
 namespace Beyond.Inspector { }
+namespace Beyond.Math { }
 namespace Beyond.NetProtocol { }
 namespace Beyond.ParamConfig { }
 namespace Beyond.PostProcess { }
@@ -76,6 +79,7 @@ namespace Beyond.SkeletalBone { }
 namespace Beyond.TermUI { }
 namespace Beyond.Tip { }
 namespace Beyond.Topology { }
+namespace Beyond.UI.Delegate { }
 namespace Beyond.UICamera.Poster { }
 namespace Beyond.Worlds { }
 namespace BeyondCommon { }

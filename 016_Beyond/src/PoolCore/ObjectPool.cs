@@ -186,7 +186,7 @@ namespace Beyond.PoolCore
             int num1 = peakCount;
             // The target keeps half again the live count, clamped to the range from the live count
             // up to capacity, e.g. 10 live gives 15 and 300 live with capacity 256 gives 256.
-            int num2 = Math.Clamp(num1 * 3 / 2, num1, m_maxCapacity);
+            int num2 = global::System.Math.Clamp(num1 * 3 / 2, num1, m_maxCapacity);
             while (countInactive > num2)
             {
                 // Dropped objects leave countAll as well, so countActive stays equal to the number

@@ -29,7 +29,7 @@ public class OnEntityCastSkill : LevelEventHeader
 		get
 		{
 			// Ties this node to exactly one GameLevelEvent value.
-			return GameLevelEvent.OnEntityCastSkill;
+			return GameLevelEvent.ON_ENTITY_CAST_SKILL;
 		}
 	}
 

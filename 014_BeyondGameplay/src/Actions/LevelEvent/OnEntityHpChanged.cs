@@ -24,7 +24,7 @@ public class OnEntityHpChanged : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnEntityHpChanged;
+			return GameLevelEvent.ON_ENTITY_HP_CHANGED;
 		}
 	}
 

@@ -24,7 +24,7 @@ public class OnEntityTakeDamage : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnEntityTakeDamage;
+			return GameLevelEvent.ON_ENTITY_TAKE_DAMAGE;
 		}
 	}
 

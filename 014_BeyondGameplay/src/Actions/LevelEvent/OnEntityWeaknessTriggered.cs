@@ -24,7 +24,7 @@ public class OnEntityWeaknessTriggered : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnEntityWeaknessTriggered;
+			return GameLevelEvent.ON_ENTITY_WEAKNESS_TRIGGERED;
 		}
 	}
 

@@ -24,7 +24,7 @@ public class OnFogNestCompleted : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnFogNestCompleted;
+			return GameLevelEvent.ON_FOG_NEST_COMPLETED;
 		}
 	}
 

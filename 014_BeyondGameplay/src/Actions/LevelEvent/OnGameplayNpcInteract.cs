@@ -18,7 +18,7 @@ public class OnGameplayNpcInteract : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnGameplayNpcInteract;
+			return GameLevelEvent.ON_GAMEPLAY_NPC_INTERACT;
 		}
 	}
 

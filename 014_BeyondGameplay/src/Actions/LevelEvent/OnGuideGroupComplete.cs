@@ -25,7 +25,7 @@ public class OnGuideGroupComplete : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnGuideGroupComplete;
+			return GameLevelEvent.ON_GUIDE_GROUP_COMPLETE;
 		}
 	}
 

@@ -14,7 +14,7 @@ public class OnLevelReset : LevelEventHeader
 	{
 		get
 		{
-			return GameLevelEvent.OnLevelReset;
+			return GameLevelEvent.ON_LEVEL_RESET;
 		}
 	}
 

@@ -47,7 +47,7 @@ public unsafe struct LinearAllocator : IAllocator
 		if (size < 0) throw new ArgumentOutOfRangeException(nameof(size));
 		int needed = m_used + HEADER_SIZE + size;
 		if (needed > m_capacity)
-			Reserve(Math.Max(needed, m_capacity * 2));
+			Reserve(global::System.Math.Max(needed, m_capacity * 2));
 		*(int*)(m_data + m_used) = size;
 		var allocation = new Allocation { startIndex = m_used + HEADER_SIZE, size = size };
 		m_used = needed;
@@ -88,13 +88,13 @@ public unsafe struct LinearAllocator : IAllocator
 		{
 			int needed = startIndex + newSize;
 			if (needed > m_capacity)
-				Reserve(Math.Max(needed, m_capacity * 2));
+				Reserve(global::System.Math.Max(needed, m_capacity * 2));
 			*(int*)(m_data + startIndex - HEADER_SIZE) = newSize;
 			m_used = needed;
 			return new Allocation { startIndex = startIndex, size = newSize };
 		}
 		var moved = Allocate(newSize);
-		Buffer.MemoryCopy(m_data + startIndex, m_data + moved.startIndex, newSize, Math.Min(oldSize, newSize));
+		Buffer.MemoryCopy(m_data + startIndex, m_data + moved.startIndex, newSize, global::System.Math.Min(oldSize, newSize));
 		return moved;
 	}
 

@@ -138,7 +138,7 @@ namespace Beyond.SparkBuffer.Runtime
             int padding = 4 - (int)(m_writer.BaseStream.Position % 4);
             fixed (byte* ptr = array)
             {
-                int num = Math.Min(array.Length, padding);
+                int num = global::System.Math.Min(array.Length, padding);
                 if (num > 0)
                 {
                     m_writer.Write(new ReadOnlySpan<byte>(ptr, num));
