@@ -82,7 +82,7 @@ namespace Beyond.UI
 			}
 			this.m_waitingCount = this.m_totalCount - this.m_maxShowingIndex;
 			// Only as many start as free slots allow; the rest wait until a cell finishes.
-			this._StartBatch(Math.Min(this.m_waitingCount, this._maxShowingCount - this.m_showingCells.Count));
+			this._StartBatch(global::System.Math.Min(this.m_waitingCount, this._maxShowingCount - this.m_showingCells.Count));
 		}
 
 		private void _StartBatch(int batchCount)
@@ -156,7 +156,7 @@ namespace Beyond.UI
 		{
 			if (this.m_waitingCount > 0)
 			{
-				this._StartBatch(Math.Min(this.m_waitingCount, this._maxShowingCount - this.m_showingCells.Count));
+				this._StartBatch(global::System.Math.Min(this.m_waitingCount, this._maxShowingCount - this.m_showingCells.Count));
 			}
 		}
 

@@ -605,7 +605,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
                 }
                 else if (hitTouchPanel != null) {
                     var nodeContainer = hitTouchPanel.transform; // 这里假设"touchPanel是nodes的下一级子节点，然后以此为分割线，上层不受缩放影响，下层受到缩放影响"
-                    var delta = deltaTime / (float) Math.Pow(2, m_zoomValue) * 0.1f;
+                    var delta = deltaTime / (float) global::System.Math.Pow(2, m_zoomValue) * 0.1f;
 
 
                     var containerMove = new Vector2(
@@ -715,7 +715,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
                 }
                 else if (hitTouchPanel != null) {
                     var nodeContainer = hitTouchPanel.transform; // 这里假设"touchPanel是nodes的下一级子节点，然后以此为分割线，上层不受缩放影响，下层受到缩放影响"
-                    var delta = deltaTime / (float) Math.Pow(2, m_zoomValue) * 0.1f;
+                    var delta = deltaTime / (float) global::System.Math.Pow(2, m_zoomValue) * 0.1f;
 
 
                     var containerMove = new Vector2(

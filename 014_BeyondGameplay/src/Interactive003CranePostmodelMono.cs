@@ -487,7 +487,7 @@ namespace Beyond.Gameplay
                 // Duration is |angle| / (speed * timeScaleIgnoredPaused). Example: 90 degrees at
                 // 45 degrees per second with scale 1 gives 2 seconds. If the speed or the scale is
                 // 0, the result is infinite.
-                float duration = Math.Abs(craneState.craneArmTargetAngle) / 
+                float duration = global::System.Math.Abs(craneState.craneArmTargetAngle) / 
                                  (this._craneArmRotationSpeed * 
                                   BeyondGameManager.instance.timeScaleIgnoredPaused);
 
@@ -572,25 +572,25 @@ namespace Beyond.Gameplay
                 this.m_sequence.Append(
                     this._cranePlatformTransform.DOLocalMoveY(
                         craneState.cranePlatformTargetHeight, 
-                        Math.Abs(craneState.cranePlatformTargetHeight) / 
+                        global::System.Math.Abs(craneState.cranePlatformTargetHeight) / 
                         this._cranePlatformLiftingSpeed * 
                         BeyondGameManager.instance.timeScaleIgnoredPaused));
                 this.m_sequence.Join(
                     this._craneRopeScaleTransform.DOScaleZ(
                         1f - craneState.cranePlatformTargetHeight, 
-                        Math.Abs(craneState.cranePlatformTargetHeight) / 
+                        global::System.Math.Abs(craneState.cranePlatformTargetHeight) / 
                         this._cranePlatformLiftingSpeed / 
                         BeyondGameManager.instance.timeScaleIgnoredPaused));
                 // The slider is drawn back to x 0 only after the vertical move. Both tweens use
                 // |distance| from the target state.
                 this.m_sequence.Append(
                     this._cranePlatformSliderTransform.DOLocalMoveX(0f, 
-                        Math.Abs(craneState.cranePlatformTargetDistance) / 
+                        global::System.Math.Abs(craneState.cranePlatformTargetDistance) / 
                         this._cranePlatformMarchingSpeed * 
                         BeyondGameManager.instance.timeScaleIgnoredPaused));
                 this.m_sequence.Join(
                     this._craneRopeScaleTransform.DOScaleX(1f, 
-                        Math.Abs(craneState.cranePlatformTargetDistance) / 
+                        global::System.Math.Abs(craneState.cranePlatformTargetDistance) / 
                         this._cranePlatformMarchingSpeed / 
                         BeyondGameManager.instance.timeScaleIgnoredPaused));
                 // The collider snaps back to 0 only after the slider has returned.

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 		/// Keyed by event key together with handler, so one handler bound to two keys gets two
 		/// wrappers.
 		/// </summary>
-		protected readonly Dictionary<ValueTuple<CombineKey, Delegate>, PendingEventManager.IEventWrapper> m_dict;
+		protected readonly Dictionary<ValueTuple<CombineKey, global::System.Delegate>, PendingEventManager.IEventWrapper> m_dict;
 		/// <summary>
 		/// Calls queued here are replayed in one batch by FlushPendingEvent.
 		/// </summary>

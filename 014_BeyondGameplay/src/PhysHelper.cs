@@ -56,7 +56,7 @@ namespace Beyond.Gameplay
                 // int cast. For example, 2.5 vs 1.0 gives a difference of 1.5, which returns 1, so
                 // the hit at 1.0 sorts first. Equal distances return 0, and Array.Sort is not
                 // stable, so tied hits may come out in any order.
-                return Math.Sign(a.distance - b.distance);
+                return global::System.Math.Sign(a.distance - b.distance);
             }
         }
         #endregion

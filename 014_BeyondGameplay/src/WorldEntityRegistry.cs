@@ -165,7 +165,7 @@ namespace Beyond.Gameplay
 
             // Taking the shorter count drops unpaired trailing entries instead of indexing past
             // the end of either list.
-            var count = Math.Min(m_scriptEntityIdList.Count, m_scriptEntityBriefInfo.Count);
+            var count = global::System.Math.Min(m_scriptEntityIdList.Count, m_scriptEntityBriefInfo.Count);
             for (var i = 0; i < count; i++)
             {
                 scriptEntityBriefInfos[m_scriptEntityIdList[i]] = m_scriptEntityBriefInfo[i];

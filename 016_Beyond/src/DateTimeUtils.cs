@@ -71,7 +71,7 @@ namespace Beyond
             // Subtracting now from the epoch gives a negative span, and Math.Abs turns it into
             // positive milliseconds since 1970.
             var timeSpan = DateTime.UnixEpoch - DateTimeOffset.UtcNow.UtcDateTime;
-            return Math.Abs((long)timeSpan.TotalMilliseconds);
+            return global::System.Math.Abs((long)timeSpan.TotalMilliseconds);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -258,7 +258,7 @@ namespace Beyond
             // seconds (ten minutes) are always reported.
             var nextday4Am = servicedateTime.Date.AddDays(1).AddHours(4).ToUniversalTime();
             var remainSeconds = (nextday4Am - new DateTimeOffset(utcTicks.TicksToMs(), TimeSpan.Zero)).TotalSeconds;
-            return Math.Max((long)remainSeconds, 60 * 10);
+            return global::System.Math.Max((long)remainSeconds, 60 * 10);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -268,7 +268,7 @@ namespace Beyond
             var servicedateTime = GetLocalDateTimeByTicks(utcTicks);
             var nextday4Am = servicedateTime.Date.AddDays(2).AddHours(4).ToUniversalTime();
             var remainSeconds = (nextday4Am - new DateTimeOffset(utcTicks.TicksToMs(), TimeSpan.Zero)).TotalSeconds;
-            return Math.Max((long)remainSeconds, 60 * 10);
+            return global::System.Math.Max((long)remainSeconds, 60 * 10);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

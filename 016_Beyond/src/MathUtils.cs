@@ -909,7 +909,7 @@ namespace Beyond
 
             // Counts a point within 0.1 degree of either edge as inside. The interior test assumes
             // start < end, so a range that wraps through 0 gives no hit between its edges.
-            return Math.Abs(forwardAngle - start) < 0.1 || Math.Abs(forwardAngle - end) < 0.1 ||
+            return global::System.Math.Abs(forwardAngle - start) < 0.1 || global::System.Math.Abs(forwardAngle - end) < 0.1 ||
                    forwardAngle < end && forwardAngle > start;
         }
         
@@ -1161,7 +1161,7 @@ namespace Beyond
 
             result = new Vector2();
             //如果分母为0 则平行或共线, 不相交  
-            if (Math.Abs(denominator) < 1e-5)
+            if (global::System.Math.Abs(denominator) < 1e-5)
             {
                 return false;
             }
@@ -1531,8 +1531,8 @@ namespace Beyond
                 return n;
 
             // n above 2^31 gives 2^32, which does not fit when cast back to uint.
-            int log = (int)Math.Floor(Math.Log(n, 2));
-            return (uint)Math.Pow(2, log + 1);
+            int log = (int)global::System.Math.Floor(global::System.Math.Log(n, 2));
+            return (uint)global::System.Math.Pow(2, log + 1);
         }
         
         
@@ -1842,7 +1842,7 @@ namespace Beyond
             var x3 = x0 * x1 + y0 * y1 + z0 * z1;
             // Passes when the angle between the two directions is within 0.15 radian, about 8.6
             // degrees. Rounding to 7 places keeps exact boundary cases stable.
-            return Math.Round(x3, 7) >= Math.Round(Mathf.Cos(0.15f), 7);
+            return global::System.Math.Round(x3, 7) >= global::System.Math.Round(Mathf.Cos(0.15f), 7);
         }
         
         /// <summary>

@@ -174,7 +174,7 @@ public class BlendToCameraTransformWithTime : ActionBase
                     // A duration of zero arrives at once without holding. Otherwise the wait is
                     // duration (negatives count as 0) plus tweenTimeValue, for example 2 plus 0.5
                     // gives 2.5 seconds.
-                    if (Math.Abs(duration.value - 0) < Mathf.Epsilon)
+                    if (global::System.Math.Abs(duration.value - 0) < Mathf.Epsilon)
                     {
                         hasArrived = true;
                         m_stage = -1;

@@ -151,7 +151,7 @@ namespace Beyond.Gameplay.Core
                 // a negative rand value is clamped to zero width but still subtracted. Example:
                 // forward 500, rand 200 gives a delay from 300 up to just under 700 ms; a
                 // non-positive result casts immediately.
-                float t = m_data.CastTimeForwardMs + Math.Max(m_data.CastTimeRandMs, 0) * 2 * UnityEngine.Random.value - m_data.CastTimeRandMs;
+                float t = m_data.CastTimeForwardMs + global::System.Math.Max(m_data.CastTimeRandMs, 0) * 2 * UnityEngine.Random.value - m_data.CastTimeRandMs;
                 if (t > 0)
                 {
                     m_isWaitingToCast = true;

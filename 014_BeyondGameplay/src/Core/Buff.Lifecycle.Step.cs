@@ -308,7 +308,7 @@ namespace Beyond.Gameplay.Core
 
             // Without indefinite triggering, the count grows by at most its current value, so from
             // zero it stays zero.
-            m_triggerCnt += periodicData.doIndefiniteTrigger ? triggerCount : Math.Min(triggerCount, m_triggerCnt);
+            m_triggerCnt += periodicData.doIndefiniteTrigger ? triggerCount : global::System.Math.Min(triggerCount, m_triggerCnt);
 
             OnTrigger();
         }

@@ -264,7 +264,7 @@ namespace Beyond.Gameplay.Core
                 if (m_stackingType == BuffStackingSettings.StackingType.EnhanceAndRefresh)
                 {
                     // The layer count is at least the number of buffs and at most the maximum.
-                    m_curStackCnt = Math.Max(m_curStackCnt, m_buffs.Count);
+                    m_curStackCnt = global::System.Math.Max(m_curStackCnt, m_buffs.Count);
                     m_curStackCnt = MathInt.Min(m_curStackCnt, m_maxStackCnt);
 
                     if (m_isNeedStackEffect && m_curStackCnt != m_lastEffectStackCnt)

@@ -520,7 +520,7 @@ namespace Beyond.Gameplay.Core
                         }
                         if (poseComponent != null && poseComponent2 != null)
                         {
-                            num2 = (float)Math.Sqrt((double)((poseComponent.position - poseComponent2.position).sqrMagnitude));
+                            num2 = (float)global::System.Math.Sqrt((double)((poseComponent.position - poseComponent2.position).sqrMagnitude));
                         }
                     }
                 }

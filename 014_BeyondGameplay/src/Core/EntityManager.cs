@@ -130,7 +130,7 @@ namespace Beyond.Gameplay.Core
                                 var maxCount = MAX_GRID_NODE_COUNT - m_rangeNodesCacheCount[x, z];
                                 if (maxCount > 0)
                                 {
-                                    var actCount = Math.Min(maxCount, overCount);
+                                    var actCount = global::System.Math.Min(maxCount, overCount);
                                     Array.Copy(nodeGrid.list.array, EntityNode.WaitToSpawnNodeMaxCount,
                                         m_rangeNodesCacheArray[x, z], m_rangeNodesCacheCount[x, z], actCount);
                                     m_rangeNodesCacheCount[x, z] += actCount;

@@ -99,7 +99,7 @@ namespace Beyond.Gameplay.Core
                         
                     // Clamped at zero so HP above max never yields a negative heal, e.g. MaxHp
                     // 2000, Hp 1500, HealValue 20 give 500 * 0.01 * 20 = 100.
-                    var healDiff = Math.Max(0, maxHp - hp);
+                    var healDiff = global::System.Math.Max(0, maxHp - hp);
                     healValue = healDiff * 0.01 * detail.HealValue;
                     break;
             }

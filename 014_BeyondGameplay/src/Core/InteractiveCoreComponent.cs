@@ -59,7 +59,7 @@ namespace Beyond.Gameplay.Core
 
         protected Dictionary<string, Action<string, bool, bool>> m_baseBoolPropertyHandlers;
 
-        protected Dictionary<string, Delegate> m_serverPropertyHandlers;
+        protected Dictionary<string, global::System.Delegate> m_serverPropertyHandlers;
 
         public bool queryInited => m_queryInited;
 

@@ -51,7 +51,7 @@ namespace Beyond.Gameplay.Core
                         storeValue *= data.multiplierValue.GetDouble(bb, target);
                         storeValue += data.baseValue.GetDouble(bb, target);
                         if (data.useFloor)
-                            storeValue = Math.Floor(storeValue);
+                            storeValue = global::System.Math.Floor(storeValue);
                         bb.SetBB(data.key, storeValue);
                         DLogger.Info($"StoreEntityProperty, key:{data.key}, value: {storeValue}, type: {data.propertyType}");
                         break;
@@ -64,7 +64,7 @@ namespace Beyond.Gameplay.Core
                         storeValue *= data.multiplierValue.GetDouble(bb, target);
                         storeValue += data.baseValue.GetDouble(bb, target);
                         if (data.useFloor)
-                            storeValue = Math.Floor(storeValue);
+                            storeValue = global::System.Math.Floor(storeValue);
                         bb.SetBB(data.key, storeValue);
                         // Unlike the health branch, this branch writes no log line.
                         break;

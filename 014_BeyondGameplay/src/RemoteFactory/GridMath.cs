@@ -19,10 +19,10 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public static RectInt TwoPointToRect(Vector2Int p0, Vector2Int p1)
         {
-            int min_x = Math.Min(p0.x, p1.x);
-            int min_y = Math.Min(p0.y, p1.y);
-            int max_x = Math.Max(p0.x, p1.x);
-            int max_y = Math.Max(p0.y, p1.y);
+            int min_x = global::System.Math.Min(p0.x, p1.x);
+            int min_y = global::System.Math.Min(p0.y, p1.y);
+            int max_x = global::System.Math.Max(p0.x, p1.x);
+            int max_y = global::System.Math.Max(p0.y, p1.y);
             // The +1 counts both end cells, so two equal points still give a 1x1 rect rather than
             // an empty one.
             return new RectInt(min_x, min_y, max_x - min_x + 1, max_y - min_y + 1);
@@ -34,12 +34,12 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public static CubeInt TwoPointToCube(Vector3Int p0, Vector3Int p1)
         {
-            int min_x = Math.Min(p0.x, p1.x);
-            int min_y = Math.Min(p0.y, p1.y);
-            int min_z = Math.Min(p0.z, p1.z);
-            int max_x = Math.Max(p0.x, p1.x);
-            int max_y = Math.Max(p0.y, p1.y);
-            int max_z = Math.Max(p0.z, p1.z);
+            int min_x = global::System.Math.Min(p0.x, p1.x);
+            int min_y = global::System.Math.Min(p0.y, p1.y);
+            int min_z = global::System.Math.Min(p0.z, p1.z);
+            int max_x = global::System.Math.Max(p0.x, p1.x);
+            int max_y = global::System.Math.Max(p0.y, p1.y);
+            int max_z = global::System.Math.Max(p0.z, p1.z);
 
             return new CubeInt(
                 new CubeIntNode3D(min_x, min_y, min_z),
@@ -120,7 +120,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public static int Manhattan(Vector2Int p0, Vector2Int p1)
         {
-            return Math.Abs(p0.x - p1.x) + Math.Abs(p0.y - p1.y);
+            return global::System.Math.Abs(p0.x - p1.x) + global::System.Math.Abs(p0.y - p1.y);
         }
 
         /// <summary>
@@ -331,8 +331,8 @@ namespace Beyond.Gameplay.RemoteFactory
 
             for (int i = 0; i < points.Count - 1; i++)
             {
-                int dx = Math.Abs(points[i].x - points[i + 1].x);
-                int dz = Math.Abs(points[i].z - points[i + 1].z);
+                int dx = global::System.Math.Abs(points[i].x - points[i + 1].x);
+                int dz = global::System.Math.Abs(points[i].z - points[i + 1].z);
 
                 // If one axis dominates, steps go along x first, then y, then z via
                 // DirectionFromTo, stopping one cell short of the next point.

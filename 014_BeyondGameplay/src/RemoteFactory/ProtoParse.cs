@@ -114,8 +114,8 @@ namespace Beyond.Gameplay.RemoteFactory
 
                 for (int i = 1; i < anchors.Count; i++)
                     totalLength += math.max(
-                        Math.Abs(anchors[i - 1].x - anchors[i].x), 
-                        Math.Abs(anchors[i - 1].z - anchors[i].z));
+                        global::System.Math.Abs(anchors[i - 1].x - anchors[i].x), 
+                        global::System.Math.Abs(anchors[i - 1].z - anchors[i].z));
                 
                 return totalLength;
             }
@@ -129,10 +129,10 @@ namespace Beyond.Gameplay.RemoteFactory
                 return mesh.Rotation.FaceByVector3Int() switch
                 {
                     0 or 2 => mesh.Size.x == 1
-                        ? Math.Abs(mesh.Size.z - 1)
+                        ? global::System.Math.Abs(mesh.Size.z - 1)
                         : mesh.Size.x - 1,
                     // 90 / 270 时，z 方向为实际水平延长线方向
-                    1 or 3 => mesh.Size.z == 1 ? Math.Abs(mesh.Size.x - 1) : mesh.Size.z - 1,
+                    1 or 3 => mesh.Size.z == 1 ? global::System.Math.Abs(mesh.Size.x - 1) : mesh.Size.z - 1,
                     _ => 0
                 };
             }

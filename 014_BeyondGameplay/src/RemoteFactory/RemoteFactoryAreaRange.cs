@@ -197,16 +197,16 @@ namespace Beyond.Gameplay.RemoteFactory
 			int num = 0;
 			// num2 is 1 when the connect point matches both e1's p1.x and e2's p1.y, or neither,
 			// and -1 otherwise; it selects the angle and offset for each case below.
-			int num2 = ((Math.Abs(connectPoint.x - e1.p1.x) < 0.01f) == (Math.Abs(connectPoint.y - e2.p1.y) < 0.01f)) ? 1 : -1;
+			int num2 = ((global::System.Math.Abs(connectPoint.x - e1.p1.x) < 0.01f) == (global::System.Math.Abs(connectPoint.y - e2.p1.y) < 0.01f)) ? 1 : -1;
 			bool flag;
 			// Edges whose stored heights differ by more than 0.5 are drawn one unit lower.
 			if (e1.isHorizon == e2.isHorizon)
 			{
-				flag = (Math.Abs(e1.worldPos.y - e2.worldPos.y) > 0.5f);
+				flag = (global::System.Math.Abs(e1.worldPos.y - e2.worldPos.y) > 0.5f);
 			}
 			else
 			{
-				flag = (Math.Abs(e1.worldPos.y - e2.worldPos.y) > 0.5f || Math.Abs(vector.y - 0f) > 0.5f);
+				flag = (global::System.Math.Abs(e1.worldPos.y - e2.worldPos.y) > 0.5f || global::System.Math.Abs(vector.y - 0f) > 0.5f);
 			}
 			// Corner objects are created only while m_showList is empty, one batch of four per
 			// grid cell across the full bounds, all starting inactive.
@@ -286,7 +286,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			bool flag = this.m_showList.Count <= 0;
 			if (flag)
 			{
-				bool flag2 = Math.Abs(e.worldPos.y - 0f) > 0.5f;
+				bool flag2 = global::System.Math.Abs(e.worldPos.y - 0f) > 0.5f;
 				GameObject linePrefab = this.GetLinePrefab();
 				if (e.isHorizon)
 				{
@@ -682,10 +682,10 @@ namespace Beyond.Gameplay.RemoteFactory
 		public void AddPoint(Vector2Int point, Vector3 worldPos)
 		{
 			// The point's world position is ignored; only the integer bounds grow.
-			this.m_boundMinX = Math.Min(point.x, this.m_boundMinX);
-			this.m_boundMaxX = Math.Max(point.x, this.m_boundMaxX);
-			this.m_boundMinY = Math.Min(point.y, this.m_boundMinY);
-			this.m_boundMaxY = Math.Max(point.y, this.m_boundMaxY);
+			this.m_boundMinX = global::System.Math.Min(point.x, this.m_boundMinX);
+			this.m_boundMaxX = global::System.Math.Max(point.x, this.m_boundMaxX);
+			this.m_boundMinY = global::System.Math.Min(point.y, this.m_boundMinY);
+			this.m_boundMaxY = global::System.Math.Max(point.y, this.m_boundMaxY);
 		}
 
 		// Token: 0x04004B7B RID: 19323

@@ -462,7 +462,7 @@ namespace Beyond.Gameplay.View
                         {
                             // Intensity works in stops. The colour is scaled by 2^intensity, so 0
                             // leaves it as it is, 1 doubles it and -1 halves it.
-                            var intensityColor = color * (float)Math.Pow(2, intensity);
+                            var intensityColor = color * (float)global::System.Math.Pow(2, intensity);
                             var tweener = DOTween.To(() => mat.GetColor(paramName), value => mat.SetColor(paramName, value), intensityColor, duration)
                                 .SetEase(easeType);
                             m_tweeners?.Add(tweener);

@@ -733,7 +733,7 @@ namespace Beyond.SDK
             if (this.m_actingStartTime.ContainsKey(actingid))
             {
                 duration =
-                    (int)Math.Round((double)(GameDefines.CurMainThreadTime()
+                    (int)global::System.Math.Round((double)(GameDefines.CurMainThreadTime()
                         - this.m_actingStartTime[actingid]));
             }
             else

@@ -433,7 +433,7 @@ public static class HGAnimationRuntimeUtils
         var num3 = num + num2;
         // Clamped at zero so the atan2 denominator cannot go negative from rounding when x and y
         // are large.
-        double num4 = Math.Max(1f - 2f * num3, 0f);
+        double num4 = global::System.Math.Max(1f - 2f * num3, 0f);
         return Quaternion.Euler(
             Mathf.Atan2(2f * (raw.w * raw.x + raw.y * raw.z), (float) num4) * 57.29578f,
             0f,

@@ -83,7 +83,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
             num6 = 1.5f;
         }
         // 1.7320508 is tan 60°, which normalises the tangent term.
-        float num7 = num6 * Mathf.Tan((float)Math.PI / 180f * 45f * num4) / 1.7320508f;
+        float num7 = num6 * Mathf.Tan((float)global::System.Math.PI / 180f * 45f * num4) / 1.7320508f;
         return runtimeData.CalculateDisplayIndex(num6 * num7 * 2f * num5);
     }
 

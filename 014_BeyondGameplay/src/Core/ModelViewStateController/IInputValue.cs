@@ -15,13 +15,13 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// 移除输入信号上挂载的回调方法
         /// </summary>
         /// <param name="callback">会掉的方法</param>
-        void RemoveCallback(Delegate callback);
+        void RemoveCallback(global::System.Delegate callback);
         
         /// <summary>
         /// 在输入上监听向true值修改时触发的回调
         /// </summary>
         /// <param name="callback">会掉的方法</param>
-        void AddCallback(Delegate callback);
+        void AddCallback(global::System.Delegate callback);
 
         /// <summary>
         /// 释放资源

@@ -98,7 +98,7 @@ public class NormalizedTimeEventBasedAnimState : AbstractAnimState
 		}
 		// A zero step keeps no direction, so the next nonzero step is compared with nothing and
 		// cannot fire a reversal.
-		int num2 = Math.Sign(num - m_previousNormalizedTime);
+		int num2 = global::System.Math.Sign(num - m_previousNormalizedTime);
 		if (num2 != 0 && m_prevDeltaTimeSign != 0 && num2 != m_prevDeltaTimeSign)
 		{
 			OnDirectionChanged();

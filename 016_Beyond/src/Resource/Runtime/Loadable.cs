@@ -894,7 +894,7 @@ namespace Beyond.Resource.Runtime
 			
 				var remainTimeThreshold = m_totalTimeThreshold - elapsedTotalTime;
 
-				m_updateTimeThreshold = (float)Math.Min(m_updateTimeThreshold, remainTimeThreshold);
+				m_updateTimeThreshold = (float)global::System.Math.Min(m_updateTimeThreshold, remainTimeThreshold);
 
 				// 남은 시간이 threshold 보다 작아지면 busy
 				// 작업중간에 끊기가 아닌 자연스럽게 완결성을 가지도록 변경.
