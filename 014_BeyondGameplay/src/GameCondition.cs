@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.GEnums;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using UnityEngine;
 using Newtonsoft.Json;
 using Beyond.Dlogger;
