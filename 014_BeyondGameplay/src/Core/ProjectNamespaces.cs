@@ -18,6 +18,7 @@ namespace Beyond.Connector { }
 namespace Beyond.Curve { }
 namespace Beyond.DataStructer { }
 namespace Beyond.DataStructure { }
+namespace Beyond.Debugger { }
 namespace Beyond.DependencyInject { }
 namespace Beyond.DevOption { }
 namespace Beyond.DevUtils { }
@@ -49,6 +50,7 @@ namespace Beyond.Gameplay.Cutscene { }
 namespace Beyond.Gameplay.DB { }
 namespace Beyond.Gameplay.DOD { }
 namespace Beyond.Gameplay.DataDriven { }
+namespace Beyond.Gameplay.Delegate { }
 namespace Beyond.Gameplay.EditorExtesion { }
 namespace Beyond.Gameplay.FactoryDock { }
 namespace Beyond.Gameplay.GamerMode { }
@@ -69,6 +71,7 @@ namespace Beyond.Gameplay.ViewDetail { }
 namespace Beyond.Gameplay.Weather.Wind { }
 namespace Beyond.GameplayEntity { }
 namespace Beyond.Inspector { }
+namespace Beyond.Math { }
 namespace Beyond.NetProtocol { }
 namespace Beyond.Operator { }
 namespace Beyond.ParamConfig { }
@@ -82,6 +85,7 @@ namespace Beyond.SkeletalBone { }
 namespace Beyond.TermUI { }
 namespace Beyond.Tip { }
 namespace Beyond.Topology { }
+namespace Beyond.UI.Delegate { }
 namespace Beyond.UICamera.Poster { }
 namespace Beyond.Unsafe { }
 namespace Beyond.Worlds { }
