@@ -11,5 +11,10 @@ namespace Beyond
         public enum InputType
         {
         }
+
+        /// <summary>How a device was matched to a ranking rule; no caller names a value yet.</summary>
+        public enum MatchType
+        {
+        }
     }
 }

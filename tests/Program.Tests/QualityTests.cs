@@ -59,5 +59,18 @@ namespace Program.Tests
             Assert.False(rule.Equals(new RankingRule { regexPattern = "Adreno.*7[0-9]{2}", targetScore = 300 }));
             Assert.False(rule.Equals(new RankingRule { regexPattern = "Mali.*", targetScore = 400 }));
         }
+
+        [Fact]
+        public void DeviceMatchResult_ReportsMinusOneOnlyWithoutProjectAndGpu()
+        {
+            var none = new DeviceMatchResult(new RankingRule { projectName = "" }, default, null);
+            Assert.True(none.IsNoMatch());
+            Assert.Equal("-1", none.GetMatchDescription());
+            var rule = new RankingRule { deviceScore = 400, defaultLevel = 2, lowLevel = 1 };
+            var gpu = new DeviceMatchResult(rule, default, "Adreno 740");
+            Assert.False(gpu.IsNoMatch());
+            Assert.Contains("gpuStandardName Adreno 740", gpu.GetMatchDescription());
+            Assert.Contains("device score 400, defaultLevel: 2", gpu.GetMatchDescription());
+        }
     }
 }

@@ -1,7 +1,8 @@
 namespace Beyond.Gameplay.BeyondPerformance {
     /// <summary>
     /// Stored in one byte. Values rise from Economy (0) to Max (3), so numeric comparison follows
-    /// this order, and a zeroed field reads as Economy.
+    /// this order, and a zeroed field reads as Economy. LogicQualityLow (4), the threshold that
+    /// 014's remote factory compares against, comes after them.
     /// </summary>
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000008")]
     public enum LogicQualityLevel : byte {
@@ -13,10 +14,11 @@ namespace Beyond.Gameplay.BeyondPerformance {
         Performance = 2,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400000B")]
         Max = 3,
+        LogicQualityLow = 4,
     }
 
     /// <summary>
-    /// Stored in one byte, with values 0 to 2. A zeroed field reads as GameNormal.
+    /// Stored in one byte, with values 0 to 3. A zeroed field reads as GameNormal.
     /// </summary>
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000009")]
     public enum ThermalState : byte {
@@ -26,5 +28,6 @@ namespace Beyond.Gameplay.BeyondPerformance {
         GameFair = 1,
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0400000F")]
         GameSerious = 2,
+        NominalL1 = 3,
     }
 }

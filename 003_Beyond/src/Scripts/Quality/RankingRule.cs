@@ -5,7 +5,8 @@ using Il2CppInspector.DLL;
 namespace Beyond.Scripts.Quality;
 
 /// <summary>
-/// Fixed at 16 bytes: an 8-byte string reference, a 4-byte int, then 4 bytes of padding.
+/// A device rule: the pattern and target score it is matched by, and the project, device and
+/// quality levels that DeviceMatchResult reports for a match.
 /// </summary>
 [Serializable]
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1, Size = 16)]
@@ -19,6 +20,26 @@ public struct RankingRule : IEquatable<RankingRule>
 	[FieldOffset(Offset = "0x08")]
 	[Token(Token = "0x0400003D")]
 	public int targetScore;
+
+	public string projectName;
+
+	public string vendor;
+
+	public string model;
+
+	public string driver;
+
+	public int deviceScore;
+
+	public int defaultLevel;
+
+	public int lowLevel;
+
+	public int middleLevel;
+
+	public int highLevel;
+
+	public int veryHighLevel;
 
 	[Token(Token = "0x0600002B")]
 	[Address(Slot = "4", RVA = "0xA580900", Offset = "0xA57F300", VA = "0x18A580900")]
