@@ -192,5 +192,33 @@ namespace Program.Tests
                 NetworkFrequencyHelper.clock = () => UnityEngine.Time.unscaledTime;
             }
         }
+
+        [Fact]
+        public void UIBusSender_MaskWaitsUntilTheMappedResponseIsDispatched()
+        {
+            const int responseId = 6161;
+            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
+            NetworkMaskConfig.table = UnityEngine.ScriptableObject.CreateInstance<NetworkMaskConfig>();
+            NetworkMaskConfig.table.msgs = new SerializeFieldDictionary<CSMessageID, SCMessageID> { [(CSMessageID)DestroyId] = (SCMessageID)responseId };
+            NetBus.network = new RecordingNetwork();
+            try
+            {
+                var sender = new UIBusSender();
+                sender.Send(MakeDestroy());
+                Assert.NotNull(sender.config);
+                Assert.True(NetworkMask.isOpen);
+
+                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = 31 } });
+                Assert.NotNull(sender.config);
+                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = responseId } });
+                Assert.Null(sender.config);
+                Assert.False(NetworkMask.isOpen);
+            }
+            finally
+            {
+                NetBus.network = null;
+                NetworkMaskConfig.table = null;
+            }
+        }
     }
 }

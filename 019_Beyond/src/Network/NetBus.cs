@@ -37,6 +37,7 @@ namespace Beyond.Network
         /// <summary>Calls the listeners of the response's message id; returns how many were called.</summary>
         public static int Dispatch(in NetResponse response)
         {
+            global::Network.Proto.CSMessage_INNER_NetBusMask.OnReceive(in response);
             if (!s_listeners.TryGetValue((global::Proto.SCMessageID)response.msgId, out var list))
             {
                 return 0;
