@@ -22,5 +22,11 @@ namespace Beyond
         {
             return new StringBuilder(str);
         }
+
+        /// <summary>The string form of IsNullOrEmpty that the project calls as an extension (s.IsNullOrEmpty()).</summary>
+        public static bool IsNullOrEmpty(this string s)
+        {
+            return string.IsNullOrEmpty(s);
+        }
     }
 }

@@ -11,7 +11,6 @@ namespace Torbedex.Input { }
 namespace Torbedex.Network { }
 namespace Torbedex.Util { }
 namespace U8 { }
-namespace U8.SDK { }
 namespace U8SDK { }
 namespace UnityEngine.Networking { }
 namespace UnityEngine.ResourceManagement.AsyncOperations { }

@@ -48,7 +48,6 @@ namespace Beyond.Gameplay.DualHamster { }
 namespace Beyond.Gameplay.Dynamic { }
 namespace Beyond.Gameplay.Environment.Conditions { }
 namespace Beyond.Gameplay.Factory.Visibility { }
-namespace Beyond.Gameplay.GlobalEvent { }
 namespace Beyond.Gameplay.Interactive { }
 namespace Beyond.Gameplay.Jump { }
 namespace Beyond.Gameplay.LevelLogic { }

@@ -133,5 +133,4 @@ namespace TimeLineExt { }
 namespace U8.Saving { }
 namespace UnityEngine.TalveLio.Types { }
 namespace beyond_logic { }
-namespace cfg { }
 namespace cmd { }
