@@ -56,5 +56,22 @@ namespace Program.Tests
             tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
             Assert.False(tween.gameObject.activeSelf);
         }
+        [Fact]
+        public void VoiceSelect_ListsEachLocalizedKeyOnce_TheLaterRecordWinning()
+        {
+            var table = Beyond.TablePB.LocalTable.Beyond.BKTableManager.GetInstance<Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages>();
+            table.SetRecords(new[]
+            {
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese_old" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "jp", szFoldername = "Japanese" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese" },
+            });
+            var model = new Beyond.Login.LoginVoiceSelectModel();
+            model.InitData();
+            Assert.Equal(2, model.voiceLangs.Count);
+            var cn = model.voiceLangs.Find(i => i.lang == "cn");
+            Assert.Equal("Chinese", cn.pash_name);
+            Assert.True(cn.isSelected);
+        }
     }
 }

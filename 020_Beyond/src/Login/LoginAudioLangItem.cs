@@ -3,17 +3,22 @@ using Il2CppInspector.DLL;
 namespace Beyond.Login
 {
     /// <summary>
-    /// Pairs a voice-language setting with the text key that names it.
+    /// A voice language of the selection list: its localized key (the list is keyed by it), the
+    /// text key that names it, whether it is the one selected, and the folder of its voice banks.
     /// </summary>
     [Token(Token = "0x2000105")]
     public class LoginAudioLangItem
     {
         [FieldOffset(Offset = "0x10")]
         [Token(Token = "0x400046A")]
-        public GameSetting.GameSettingLanguageAudio lang;
+        public string lang;
 
         [FieldOffset(Offset = "0x18")]
         [Token(Token = "0x400046B")]
         public string nameTextKey;
+
+        public bool isSelected;
+
+        public string pash_name;
     }
 }

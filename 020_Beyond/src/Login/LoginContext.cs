@@ -1,8 +1,12 @@
+using Beyond.Player.UI;
+
 namespace Beyond
 {
     /// <summary>
     /// The state of one login run that the workflow's nodes and the login scene's pieces share:
-    /// handed to each node by <see cref="LoginWorkFlow.Node.Init"/> and to scene components by Bind.
+    /// handed to each node by <see cref="Beyond.Login.LoginWorkFlow.Node.Init"/> and to scene
+    /// components by Bind. The account signed in (uid, token, device), the server chosen, and where
+    /// the login shows its message boxes.
     /// </summary>
     public class LoginContext
     {
@@ -11,10 +15,41 @@ namespace Beyond
         /// against: the decorated login screen (logo shown), the move to game-server login (the
         /// logo fades, the glow runs) and the black mask.
         /// </summary>
-        public static readonly LoginContext DecorateUI = new LoginContext();
+        public static readonly LoginContext DecorateUI = new LoginContext(Beyond.Login.LoginWorkFlow.ENode.None);
 
-        public static readonly LoginContext Trans2GameServerLogin = new LoginContext();
+        public static readonly LoginContext Trans2GameServerLogin = new LoginContext(Beyond.Login.LoginWorkFlow.ENode.Trans2GsLogin);
 
-        public static readonly LoginContext ShowBlackMask = new LoginContext();
+        public static readonly LoginContext ShowBlackMask = new LoginContext(Beyond.Login.LoginWorkFlow.ENode.None);
+
+        private readonly Beyond.Login.LoginWorkFlow.ENode m_startNode;
+
+        public LoginContext() : this(Beyond.Login.LoginWorkFlow.ENode.CheckForUpdate) { }
+
+        /// <summary>A run that starts (or restarts) at the given step.</summary>
+        public LoginContext(Beyond.Login.LoginWorkFlow.ENode startNode)
+        {
+            m_startNode = startNode;
+        }
+
+        /// <summary>The workflow step a run in this context starts at.</summary>
+        public Beyond.Login.LoginWorkFlow.ENode ToNode() => m_startNode;
+
+        /// <summary>Whether the server selection may be sent (the game-server login starts only then).</summary>
+        public bool canSendSelectServer;
+
+        public string onlineAccountUID;
+
+        public string token;
+
+        public string deviceUID;
+
+        /// <summary>The server the run enters; -1 once the selection was dropped.</summary>
+        public int server_id = -1;
+
+        /// <summary>The login root's message boxes (errors the player acknowledges).</summary>
+        public XMessageboxHost root = new XMessageboxHost();
+
+        /// <summary>The app's message boxes (load failures).</summary>
+        public XMessageboxHost appBox = new XMessageboxHost();
     }
 }

@@ -7,11 +7,13 @@ namespace Beyond
     /// going each frame. The parts join their roots here as they come into the build.
     /// </summary>
     [DefaultExecutionOrder(-10000)]
-    public class GameEntry : MonoBehaviour
+    public partial class GameEntry : MonoBehaviour
     {
         private void Awake()
         {
             Debug.Log("GameEntry: Awake");
+            Instance = this;
+            coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
             gameObject.AddComponent<TailGameLoop>();
@@ -42,6 +44,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: OnDestroy");
             TimeManager.DestroyInstance();
+            if (Instance == this) Instance = null;
         }
     }
 }
