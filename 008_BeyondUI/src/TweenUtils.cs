@@ -59,5 +59,47 @@ public static class TweenUtils
 			isTweenFinished = true;
 			return endValue;
 		}
+
+		// The value that Lerp moves toward its target, and the time since the target was set.
+		float m_value;
+		float m_lerpElapsed;
+
+		/// <summary>Puts the value (and the start of the next lerp) at once, with no lerp.</summary>
+		public void SetValue(float value)
+		{
+			m_value = value;
+			startValue = value;
+			endValue = value;
+		}
+
+		/// <summary>A new target: the lerp starts again from where the value stands now.</summary>
+		public void SetLerpTarget(float target)
+		{
+			startValue = m_value;
+			endValue = target;
+			m_lerpElapsed = 0f;
+		}
+
+		/// <summary>
+		/// Moves the value from where it stood at the last SetLerpTarget to the target over
+		/// lerpDuration seconds, timeDelta at a call, and returns it; from 0 to 1 over 0.2 s, one
+		/// call of 0.05 s gives 0.25.
+		/// </summary>
+		public float Lerp(float timeDelta, float lerpDuration)
+		{
+			duration = lerpDuration;
+			m_lerpElapsed += timeDelta;
+			m_value = m_lerpElapsed >= lerpDuration ? endValue : Mathf.Lerp(startValue, endValue, m_lerpElapsed / lerpDuration);
+			return m_value;
+		}
+	}
+
+	/// <summary>Kills the DOTween tweens running on the target, without their completion.</summary>
+	public static void KillTween(Object target, bool complete = false)
+	{
+		if (target != null)
+		{
+			DOTween.Kill(target, complete);
+		}
 	}
 }

@@ -807,6 +807,186 @@ namespace Beyond.UI
                 AudioAdapter.PostEvent(_audioOnClose);
         }
 
+        #region Switch events
+
+        /// <summary>
+        /// Plays the clip of a switch event and tells the object's UISwitchTween (added if missing):
+        /// EnterStarted plays the in clip and LeaveStarted the out clip, and once the clip has played
+        /// the switch gets the matching Completed event; a Completed event puts the object at the
+        /// end of its clip at once.
+        /// </summary>
+        public UISwitchTween PlayAnim(UISwitchTween.Event ev)
+        {
+            var switchTween = GetComponent<UISwitchTween>();
+            if (switchTween == null)
+                switchTween = gameObject.AddComponent<UISwitchTween>();
+            switchTween.ProcessEvent(ev);
+            _InitAnimation();
+            switch (ev)
+            {
+                case UISwitchTween.Event.EnterStarted:
+                    PlayInAnimation(() => switchTween.ProcessEvent(UISwitchTween.Event.EnterCompleted));
+                    break;
+                case UISwitchTween.Event.LeaveStarted:
+                    PlayOutAnimation(() => switchTween.ProcessEvent(UISwitchTween.Event.LeaveCompleted));
+                    break;
+                case UISwitchTween.Event.EnterCompleted:
+                    ClearTween(false);
+                    if (_animationLoop && (_animationIn || _animationInEasing))
+                        SampleToInAnimationEnd();
+                    break;
+                case UISwitchTween.Event.LeaveCompleted:
+                    ClearTween(false);
+                    if (_animationOut)
+                        SampleToOutAnimationEnd();
+                    break;
+            }
+            return switchTween;
+        }
+
+        /// <summary>Stops the running clip tween and the data tween where they stand, without their completion.</summary>
+        public void KillTween()
+        {
+            ClearTween(false);
+            m_dataTween?.Kill();
+            m_dataTween = null;
+        }
+
+        /// <summary>Stops what runs and puts the object at the first frame of its in animation.</summary>
+        public void SetFirstFrame()
+        {
+            KillTween();
+            _InitAnimation();
+            if (_animationIn || _animationInEasing)
+                SampleToInAnimationBegin();
+        }
+
+        #endregion
+
+        #region Tween data
+
+        /// <summary>What one item of a tween moves: the local position, or the colour (the alpha of a CanvasGroup).</summary>
+        public enum TweenItemType
+        {
+            LocalPosition,
+            Color,
+        }
+
+        [Serializable]
+        public class TweenItem
+        {
+            public TweenItemType type;
+            public Vector3 fromPosition;
+            public Vector3 toPosition;
+            public Color fromColor = Color.white;
+            public Color toColor = Color.white;
+        }
+
+        /// <summary>One tween of the wrapper (a toast's show or hide): its items run together.</summary>
+        [Serializable]
+        public class TweenData
+        {
+            public float duration = 0.3f;
+            public Ease ease = Ease.OutQuad;
+            public List<TweenItem> items = new List<TweenItem>();
+        }
+
+        [SerializeField]
+        private List<TweenData> _tweenDatas = new List<TweenData>();
+
+        private Tween m_dataTween;
+        private TweenData m_lastPlayedData;
+
+        private TweenItem _GetTweenItem(int tweenIndex, int itemIndex, TweenItemType type)
+        {
+            while (_tweenDatas.Count <= tweenIndex)
+                _tweenDatas.Add(new TweenData());
+            var items = _tweenDatas[tweenIndex].items;
+            while (items.Count <= itemIndex)
+                items.Add(new TweenItem());
+            var item = items[itemIndex];
+            item.type = type;
+            return item;
+        }
+
+        /// <summary>Sets item itemIndex of tween tweenIndex to a colour tween (both made if missing).</summary>
+        public void ChangeTweenData(int tweenIndex, int itemIndex, Color from, Color to)
+        {
+            var item = _GetTweenItem(tweenIndex, itemIndex, TweenItemType.Color);
+            item.fromColor = from;
+            item.toColor = to;
+        }
+
+        /// <summary>Sets item itemIndex of tween tweenIndex to a local-position tween (both made if missing).</summary>
+        public void ChangeTweenData(int tweenIndex, int itemIndex, Vector3 from, Vector3 to)
+        {
+            var item = _GetTweenItem(tweenIndex, itemIndex, TweenItemType.LocalPosition);
+            item.fromPosition = from;
+            item.toPosition = to;
+        }
+
+        private void _ApplyTweenData(TweenData data, float progress)
+        {
+            foreach (var item in data.items)
+            {
+                if (item.type == TweenItemType.LocalPosition)
+                {
+                    transform.localPosition = Vector3.LerpUnclamped(item.fromPosition, item.toPosition, progress);
+                    continue;
+                }
+                var color = Color.LerpUnclamped(item.fromColor, item.toColor, progress);
+                var canvasGroup = GetComponent<CanvasGroup>();
+                if (canvasGroup != null)
+                    canvasGroup.alpha = color.a;
+                else if (TryGetComponent<Graphic>(out var graphic))
+                    graphic.color = color;
+            }
+        }
+
+        /// <summary>
+        /// Plays tween tweenIndex from its start values (from its end values back when reverse),
+        /// stopping the one that runs; onComplete is called when it has played. An index with no
+        /// data completes at once.
+        /// </summary>
+        public void PlayTween(int tweenIndex, TweenCallback onComplete = null, bool reverse = false)
+        {
+            m_dataTween?.Kill();
+            m_dataTween = null;
+            if (tweenIndex < 0 || tweenIndex >= _tweenDatas.Count)
+            {
+                onComplete?.Invoke();
+                return;
+            }
+            var data = _tweenDatas[tweenIndex];
+            m_lastPlayedData = data;
+            float from = reverse ? 1f : 0f, to = reverse ? 0f : 1f;
+            float progress = from;
+            _ApplyTweenData(data, from);
+            m_dataTween = DOTween.To(() => progress, value =>
+                {
+                    progress = value;
+                    _ApplyTweenData(data, value);
+                }, to, data.duration)
+                .SetEase(data.ease)
+                .SetTarget(this)
+                .OnComplete(() =>
+                {
+                    m_dataTween = null;
+                    onComplete?.Invoke();
+                });
+        }
+
+        /// <summary>Stops the data tween without its completion and puts the object back at the start values of the last played tween.</summary>
+        public void RefreshState()
+        {
+            m_dataTween?.Kill();
+            m_dataTween = null;
+            if (m_lastPlayedData != null)
+                _ApplyTweenData(m_lastPlayedData, 0f);
+        }
+
+        #endregion
+
         #region IUIClearable
 
         /// <summary>

@@ -29,10 +29,12 @@ namespace Beyond {
         }
 
         /// <summary>
-        /// Every concrete manager must supply init and release hooks; pre-init has an empty
-        /// default.
+        /// The init and release hooks of a manager; a manager that overrides them calls these too
+        /// (MobileMotionManager), so they are virtual with empty defaults, like pre-init.
         /// </summary>
-        protected abstract void OnInit();
+        protected virtual void OnInit()
+        {
+        }
 
         protected virtual void InternalInit()
         {
@@ -46,7 +48,9 @@ namespace Beyond {
         {
         }
 
-        protected abstract void OnRelease();
+        protected virtual void OnRelease()
+        {
+        }
 
         protected virtual void InternalRelease()
         {

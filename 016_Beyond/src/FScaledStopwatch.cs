@@ -4,7 +4,7 @@ namespace Beyond {
     /// <summary>
     /// Value type, so copying it copies its accumulated time and provider reference separately.
     /// </summary>
-    public struct FScaledStopwatch
+    public partial struct FScaledStopwatch
     {
         private double m_lastTime;
         private double m_accumulateTime;

@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Beyond.UI;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>Toasts (ToastList on UIAnimationWrapper's tween data), the progress lerp of TweenUtils and the switch events of UIAnimationWrapper.</summary>
+    public class UiWidgetTests
+    {
+        private static void Set(object target, string field, object value) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+
+        [Fact]
+        public void ToastList_ShowsAtMostTheLimitAtOnce_TheRestFollowAsCellsFinish_ThenAllFinishedFiresOnce()
+        {
+            var root = new GameObject("Toasts", typeof(RectTransform));
+            root.SetActive(false);
+            var list = root.AddComponent<ToastList>();
+            var template = new GameObject("Cell", typeof(RectTransform), typeof(CanvasGroup));
+            template.transform.SetParent(root.transform, false);
+            Set(list, "_cellTemplate", template);
+            Set(list, "_showDuration", 0.2f);
+            Set(list, "_delay", 0f);
+            Set(list, "_maxShowingCount", 2);
+            var shown = new List<int>();
+            int allFinished = 0;
+            // Through the engine's event type: DisposedUnityEvent's own listener methods (part 002) keep no list.
+            ((UnityEngine.Events.UnityEvent<GameObject, int>)list.onUpdateCell).AddListener((go, index) => shown.Add(index));
+            ((UnityEngine.Events.UnityEvent)list.onAllToastFinished).AddListener(() => allFinished++);
+            root.SetActive(true);
+
+            list.AddToast(3);
+            Assert.Equal(new[] { 0, 1 }, shown);
+            UnityEngine.StandIn.Player.Run(60);
+
+            Assert.Equal(new[] { 0, 1, 2 }, shown);
+            Assert.Equal(1, allFinished);
+            Assert.False(list.inAnimation);
+        }
+
+        [Fact]
+        public void FLerpByTime_MovesFromWhereItStandsToTheLatestTargetOverTheDuration()
+        {
+            var lerp = new TweenUtils.FLerpByTime();
+            lerp.SetValue(0.2f);
+            lerp.SetLerpTarget(1f);
+            Assert.Equal(0.4f, lerp.Lerp(0.05f, 0.2f), 3);
+            lerp.SetLerpTarget(0f);
+            Assert.Equal(0.2f, lerp.Lerp(0.1f, 0.2f), 3);
+            Assert.Equal(0f, lerp.Lerp(0.5f, 0.2f), 3);
+        }
+
+        [Fact]
+        public void PlayAnim_WithNoClip_TakesTheSwitchStraightToTheEndOfItsEvent()
+        {
+            var go = new GameObject("Panel", typeof(RectTransform), typeof(Animation));
+            var anim = go.AddComponent<UIAnimationWrapper>();
+            var switchTween = anim.PlayAnim(UISwitchTween.Event.LeaveStarted);
+            Assert.Same(go.GetComponent<UISwitchTween>(), switchTween);
+            Assert.False(go.activeSelf);
+            anim.PlayAnim(UISwitchTween.Event.EnterStarted);
+            Assert.True(go.activeSelf);
+        }
+    }
+}
