@@ -63,5 +63,18 @@ namespace Program.Tests
             anim.PlayAnim(UISwitchTween.Event.EnterStarted);
             Assert.True(go.activeSelf);
         }
+
+        [Fact]
+        public void HeadLabel_SubRootShowsOnlyWhileEverySourceAgrees_TheLastVoteOfASourceCounts()
+        {
+            var data = new UIHeadLabel.HeadLabelRootVisibleData();
+            data.Init(Vector3.one);
+            Assert.True(data.realVisible);
+            data.UpdateVisible(UIHeadLabel.VisibleSource.FloatingUI, false);
+            data.UpdateVisible(UIHeadLabel.VisibleSource.System, true);
+            Assert.False(data.realVisible);
+            data.UpdateVisible(UIHeadLabel.VisibleSource.FloatingUI, true);
+            Assert.True(data.realVisible);
+        }
     }
 }
