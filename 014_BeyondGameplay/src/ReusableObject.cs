@@ -10,6 +10,9 @@ namespace Beyond
 
         public uint instanceUid { get; private set; }
 
+        /// <summary>The uid of the current hand-out, as the logs name it.</summary>
+        public uint instanceId => instanceUid;
+
         /// <summary>Gives the object the uid of a new hand-out.</summary>
         internal void NewInstanceUid()
         {

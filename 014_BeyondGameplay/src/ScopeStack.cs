@@ -8,7 +8,7 @@ namespace Beyond
     /// scope, and disposing the scope makes the value below it current again. Scopes are meant to
     /// be disposed in the reverse order they were pushed (using blocks).
     /// </summary>
-    public class ScopeStack<T> where T : class
+    public partial class ScopeStack<T> where T : class
     {
         private readonly List<T> m_stack = new List<T>();
 
@@ -38,6 +38,7 @@ namespace Beyond
             if (index >= 0)
             {
                 m_stack.RemoveAt(index);
+                _OnPop((T)value);
             }
         }
 

@@ -28,5 +28,16 @@ namespace Beyond
         {
             return string.IsNullOrEmpty(s);
         }
+
+        /// <summary>str written count times in a row ("-".Repeat(3) is "---"); empty for a count of 0 or less.</summary>
+        public static string Repeat(this string str, int count)
+        {
+            if (count <= 0 || string.IsNullOrEmpty(str))
+                return string.Empty;
+            var sb = new StringBuilder(str.Length * count);
+            for (int i = 0; i < count; i++)
+                sb.Append(str);
+            return sb.ToString();
+        }
     }
 }

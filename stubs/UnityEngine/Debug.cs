@@ -33,5 +33,7 @@ namespace UnityEngine
         public static void DrawRay(Vector3 start, Vector3 dir) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
+        /// <summary>A message under a tag (as the SDK bridges log theirs).</summary>
+        public static void Log(object message, string tag) => Write(tag, message, null);
     }
 }
