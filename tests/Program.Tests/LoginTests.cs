@@ -73,5 +73,49 @@ namespace Program.Tests
             Assert.Equal("Chinese", cn.pash_name);
             Assert.True(cn.isSelected);
         }
+
+        [Fact]
+        public void GSNode_LogoutDropsTheDevicesAccountAndFallsBackToInit_DisconnectAlsoQueuesTheTeardown()
+        {
+            var db = Beyond.Data.LocalDataBase.CreateInstance();
+            var accounts = Beyond.Data.AccountManager.CreateInstance();
+            var net = Beyond.Network.NetManager.CreateInstance();
+            try
+            {
+                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
+                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local };
+                db.m_dicLocalAccounts["acc"] = local;
+                db.m_dicLocalAccounts["other"] = new Beyond.Data.LocalAccountInfo { Account = "other" };
+                var mgr = new Beyond.Login.LoginStateMgr(new LoginContext());
+                var node = new Beyond.Login.LoginGSNode(mgr);
+
+                Assert.True(node.OnEvent(ELoginEvent.GSLogout, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(db.m_dicLocalAccounts.ContainsKey("other"));
+                var init = Assert.IsType<Beyond.Login.LoginInitStateNode>(mgr.currentNode);
+                Assert.False(init.logoutAccount);
+
+                db.m_dicLocalAccounts["acc"] = local;
+                Assert.False(node.HandleEvent(ELoginEvent.GSDisconnected, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(net.Dequeue(out var request));
+                Assert.Equal(Beyond.Network.NetManager.ERequest.DisconnectGS, request.type);
+            }
+            finally
+            {
+                Beyond.Network.NetManager.DestroyInstance();
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+            }
+        }
+
+        [Fact]
+        public void GSNode_WorkRunsOnce_ASecondCallThrows()
+        {
+            var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(new LoginContext()));
+            var flow = node.Work();
+            Assert.True(flow.keepWaiting);
+            Assert.Throws<System.InvalidOperationException>(() => node.Work());
+        }
     }
 }
