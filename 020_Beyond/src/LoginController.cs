@@ -32,7 +32,7 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 		public LoginContext context;
 	}
 
-	public abstract class Dialog : MonoBehaviour {
+	public abstract partial class Dialog : MonoBehaviour {
 		// Data
 		UISwitchTween m_switchTween;
 		LoginController m_controller;
@@ -274,9 +274,9 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 			if(key.Equals(LoginHelper.UID_RESET)) {
 				// Each entry is released under its own key so the white mask's key count drops to
 				// zero only after all of them are removed.
-				foreach(var pair in m_netMasks) {
-					maskCtrl.EnableMask(pair.Key, (EMaskType)pair.Value.maskId, false);
-					pair.Value.isEnabled = false;
+				foreach(var netMask in m_netMasks) {
+					maskCtrl.EnableMask(netMask.key, (EMaskType)netMask.maskId, false);
+					netMask.isEnabled = false;
 				}
 				m_netMasks.Clear();
 				return;

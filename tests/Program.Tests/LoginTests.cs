@@ -117,5 +117,27 @@ namespace Program.Tests
             Assert.True(flow.keepWaiting);
             Assert.Throws<System.InvalidOperationException>(() => node.Work());
         }
+
+        [Fact]
+        public void TextSelectItem_ClickPutsItsLanguageOnTheContext()
+        {
+            var go = new GameObject("item");
+            var view = go.AddComponent<Beyond.Login.LoginTextSelectItemView>();
+            var button = go.AddComponent<Beyond.UI.UIButton>();
+            button.onClick ??= new Beyond.Input.UIEvent<UnityEngine.EventSystems.PointerEventData>();
+            var type = typeof(Beyond.Login.LoginTextSelectItemView);
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            type.GetField("_btnSelect", flags).SetValue(view, button);
+            type.GetField("_textNames", flags).SetValue(view, new Beyond.UI.UIText[0]);
+            var context = new LoginContext { textLangView = new GameObject("list") };
+            context.textLangView.AddComponent<Beyond.Login.LoginViewModelToken>();
+            var item = new Beyond.Login.LoginTextLangItem { lang = Beyond.GEnums.EnvLang.EN };
+
+            view.Init(context);
+            view.RefreshView(item, false);
+            button.onClick.Invoke(null);
+
+            Assert.Same(item, context.selectedTextLang);
+        }
     }
 }

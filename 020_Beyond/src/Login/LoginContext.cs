@@ -1,4 +1,6 @@
+using Beyond.Login;
 using Beyond.Player.UI;
+using UnityEngine;
 
 namespace Beyond
 {
@@ -51,5 +53,20 @@ namespace Beyond
 
         /// <summary>The app's message boxes (load failures).</summary>
         public XMessageboxHost appBox = new XMessageboxHost();
+
+        /// <summary>The text and voice languages the player picked in the selection lists.</summary>
+        public LoginTextLangItem selectedTextLang;
+
+        public LoginAudioLangItem selectedVoiceLang;
+
+        /// <summary>
+        /// The views whose models take the choices (each holds a <see cref="LoginViewModelToken"/>):
+        /// the text and voice selection lists and the panel that applies the audio language.
+        /// </summary>
+        public GameObject textLangView;
+
+        public GameObject audioVoiceView;
+
+        public LoginViewModelToken audioPanel;
     }
 }

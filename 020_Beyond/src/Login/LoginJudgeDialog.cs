@@ -96,6 +96,9 @@ namespace Beyond.Login
 			public string btnNegative;
 
 			public LoginJudgeDialog.Style style;
+
+			/// <summary>The text key of the description, for a caller that names the text by its key.</summary>
+			public string descKey;
 		}
 	}
 }

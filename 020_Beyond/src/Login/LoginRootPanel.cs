@@ -28,7 +28,7 @@ namespace Beyond.Login;
 /// Owns the login child panels and the login input binding group; Init must run before any child
 /// panel uses its context.
 /// </summary>
-public class LoginRootPanel : MonoBehaviour
+public partial class LoginRootPanel : MonoBehaviour
 {
     [SerializeField]
     private NotchAdapter _notchAdapter;

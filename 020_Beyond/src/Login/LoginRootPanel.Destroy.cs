@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+namespace Beyond.Login
+{
+    /// <summary>The other piece of the login root: its close before the scene goes.</summary>
+    public partial class LoginRootPanel
+    {
+        /// <summary>
+        /// Turns the login input off and takes every child panel out of view; onDone runs once
+        /// they are.
+        /// </summary>
+        public void BeforeDestroy(Action onDone)
+        {
+            ToggleLoginBindingGroup(false);
+            foreach (var panel in GetComponentsInChildren<ChildPanel>(true))
+            {
+                var tween = panel.GetComponent<Beyond.UI.UISwitchTween>();
+                if (tween != null) tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
+            }
+            onDone?.Invoke();
+        }
+    }
+}
