@@ -39,6 +39,7 @@ namespace UnityEngine
             if (n == null) return t.IsValueType ? Activator.CreateInstance(t) : null;
             if (t.IsEnum) return Enum.ToObject(t, n.GetValue<long>());
             if (t == typeof(string)) return n.GetValue<string>();
+            if (t == typeof(bool)) return n.GetValue<JsonElement>().GetBoolean();
             if (t.IsPrimitive || t == typeof(decimal)) return Convert.ChangeType(n.GetValue<JsonElement>().GetDouble(), t);
             if (t.IsArray)
             {

@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using Beyond;
 using Beyond.PoolCore;
+using Beyond.Core;
 using Beyond.SDK;
 using Newtonsoft.Json;
 using Xunit;
@@ -159,6 +160,42 @@ namespace Program.Tests
             string output = CaptureConsole(HGBulletinBridge.InitBulletinListener);
             Assert.True(HGBulletinBridge.isInited);
             Assert.Contains("[HGPlugins] [HGChannelPlugin] 已初始化公告!", output);
+        }
+
+        [Fact]
+        public void SDKConsts_NetLogServerUrl_ExtraConfigThenLocalOverrideThenExplicitKey()
+        {
+            var cfg = GameConfig.Instance;
+            var saved = (cfg.SDKExtraConfig, cfg.envName, cfg.SDKUrlType, cfg.networkServer);
+            try
+            {
+                cfg.envName = SDKConsts.ENV_PROD;
+                cfg.SDKUrlType = ESDKUrlType.Oversea;
+                cfg.networkServer = null;
+                cfg.SDKExtraConfig = "{\"HG_SDK_NET_LOG_URL_PROD_OVERSEA\":\"https://oversea.example\"}";
+                Assert.Equal("https://oversea.example", SDKConsts.HGNetLogServerURL());
+
+                cfg.networkServer = "https://local.example";
+                Assert.Equal("https://local.example", SDKConsts.HGNetLogServerURL());
+
+                cfg.SDKExtraConfig = "{\"" + Helpers.HypergryphNetLogUtility.KeyExtraCfgNetLogServerURL + "\":\"https://explicit.example\"}";
+                Assert.Equal("https://explicit.example", SDKConsts.HGNetLogServerURL());
+
+                cfg.envName = "dev";
+                cfg.SDKExtraConfig = "{}";
+                Assert.Equal(string.Empty, SDKConsts.HGNetLogServerURL());
+            }
+            finally
+            {
+                (cfg.SDKExtraConfig, cfg.envName, cfg.SDKUrlType, cfg.networkServer) = saved;
+            }
+        }
+
+        [Fact]
+        public void SDKAccountUtils_ManualServerSelection_ComesFromTheExtraConfig()
+        {
+            GameConfig.Instance.SDKExtraConfig = "{\"AllowManualSelectServer\":true,\"region\":\"cn\"}";
+            Assert.True(SDKAccountUtils.IsManualSelectServerAllowed());
         }
     }
 }
