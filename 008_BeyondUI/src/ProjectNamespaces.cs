@@ -13,7 +13,6 @@ namespace Beyond.GEvents { }
 namespace Beyond.GameLogic { }
 namespace Beyond.GlobalMonster.Game { }
 namespace Beyond.Logging { }
-namespace Beyond.Scene { }
 namespace Beyond.Scheduler { }
 namespace Code.Common { }
 namespace Code.Input { }

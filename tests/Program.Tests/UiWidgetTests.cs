@@ -76,5 +76,61 @@ namespace Program.Tests
             data.UpdateVisible(UIHeadLabel.VisibleSource.FloatingUI, true);
             Assert.True(data.realVisible);
         }
+
+        [Fact]
+        public void GyroscopeEffect_TurnsTowardTheDevicesRoll_LimitedToTheAxisMaxAngle()
+        {
+            var effect = new GameObject("Gyro").AddComponent<UIGyroscopeEffect>();
+            effect.enableDetect = true;
+            effect.x = new UIGyroscopeEffect.Param { maxAngle = 10f };
+            effect.y = new UIGyroscopeEffect.Param { maxAngle = 10f };
+            effect.time = 0.01f;
+            var gyro = UnityEngine.Input.gyro;
+            try
+            {
+                float roll = 5f * Mathf.Deg2Rad;
+                gyro.gravity = new Vector3(Mathf.Sin(roll), 0f, -Mathf.Cos(roll));
+                effect.Tick(0.1f);
+                effect.Tick(0.1f);
+                UnityEngine.StandIn.Player.Run(2);
+                Assert.Equal(5f, effect.transform.localEulerAngles.y, 1);
+
+                gyro.gravity = new Vector3(0.5f, 0f, -0.866f);
+                effect.Tick(0.1f);
+                UnityEngine.StandIn.Player.Run(2);
+                Assert.Equal(10f, effect.transform.localEulerAngles.y, 1);
+            }
+            finally
+            {
+                gyro.gravity = new Vector3(0f, 0f, -1f);
+                gyro.enabled = false;
+            }
+        }
+
+        [Fact]
+        public void DialogTimelineText_RadioIconShowsTheRadioNodes_NoRadioHidesThem()
+        {
+            var go = new GameObject("Dialog", typeof(RectTransform));
+            var text = go.AddComponent<UIDialogTimelineText>();
+            UIImage NewImage(string name)
+            {
+                var child = new GameObject(name, typeof(RectTransform));
+                child.transform.SetParent(go.transform, false);
+                return child.AddComponent<UIImage>();
+            }
+            var icon = NewImage("Icon");
+            var mask = NewImage("Mask");
+            var radioGo = new GameObject("Radio", typeof(RectTransform), typeof(Animation));
+            radioGo.transform.SetParent(go.transform, false);
+            Set(text, "_iconImage", icon);
+            Set(text, "_iconBlueMask", mask);
+            Set(text, "_radioNode", radioGo.AddComponent<UIAnimationWrapper>());
+
+            text.SetRadioIcon(true, "npc_radio");
+            Assert.True(icon.gameObject.activeSelf && mask.gameObject.activeSelf && radioGo.activeSelf);
+            text.SetRadioIcon(false, null);
+            Assert.False(icon.gameObject.activeSelf || mask.gameObject.activeSelf || radioGo.activeSelf);
+            Assert.Null(icon.sprite);
+        }
     }
 }
