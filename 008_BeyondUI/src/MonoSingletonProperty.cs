@@ -2,13 +2,14 @@ namespace Beyond
 {
     /// <summary>
     /// Holds the one instance of <typeparamref name="T"/>, made on first use: the singleton behind
-    /// managers reached as T.instance and as MonoSingletonProperty&lt;T&gt;.Instance alike.
+    /// managers reached as T.instance, as MonoSingletonProperty&lt;T&gt;.Instance and as
+    /// Singleton&lt;T&gt;.Instance alike.
     /// </summary>
-    public static class MonoSingletonProperty<T> where T : class, new()
+    public static class MonoSingletonProperty<T> where T : class
     {
         private static T s_instance;
 
-        public static T Instance => s_instance ??= new T();
+        public static T Instance => s_instance ??= (T)System.Activator.CreateInstance(typeof(T), true);
 
         /// <summary>Whether the instance has been made, without making it.</summary>
         public static bool HasInstance => s_instance != null;

@@ -4,7 +4,7 @@ namespace Beyond.UI
 {
     /// <summary>
     /// The UI's manager: the one instance (made on first use, also reached as
-    /// MonoSingletonProperty&lt;UIManager&gt;.Instance), the camera the UI renders with, and the panel
+    /// MonoSingletonProperty&lt;UIManager&gt;.Instance and Singleton&lt;UIManager&gt;.Instance), the camera the UI renders with, and the panel
     /// that gamepad navigation works in now.
     /// </summary>
     public class UIManager
@@ -23,6 +23,12 @@ namespace Beyond.UI
 
         /// <summary>The panel that navigation keys act on, null when none has the focus.</summary>
         public LuaPanel currentUIForNavigation { get; set; }
+
+        /// <summary>Whether a UI drag may start now: only once the UI has been set up.</summary>
+        public bool AllowDrag()
+        {
+            return IsUIManagerCreated();
+        }
 
         /// <summary>Whether the UI has been set up: its root exists.</summary>
         public bool IsUIManagerCreated()

@@ -61,6 +61,15 @@ namespace Beyond.UI
         }
 
         /// <summary>Stops the content's motion and puts it back at the start.</summary>
+        /// <summary>
+        /// Whether a screen point (where a drag was pressed) lies in the list's view, where the
+        /// list's own drags start.
+        /// </summary>
+        public bool IsDragInside(Vector2 screenPoint)
+        {
+            return RectTransformUtility.RectangleContainsScreenPoint(viewRect, screenPoint, UIManager.uiCamera);
+        }
+
         public void ClearComponent()
         {
             velocity = Vector2.zero;

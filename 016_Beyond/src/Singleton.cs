@@ -27,5 +27,8 @@ namespace Beyond
         private static void _CreateInstance()
         {
         }
+
+        /// <summary>The one instance, made on first use; the same one MonoSingletonProperty&lt;T&gt;.Instance gives.</summary>
+        public static T Instance => MonoSingletonProperty<T>.Instance;
     }
 }

@@ -132,5 +132,37 @@ namespace Program.Tests
             Assert.False(icon.gameObject.activeSelf || mask.gameObject.activeSelf || radioGo.activeSelf);
             Assert.Null(icon.sprite);
         }
+
+        [Fact]
+        public void DragItem_BeginDragInTheDragLayer_SpawnsTheCopyThereOnItsLayer_ButNotBeforeLuaAllowsIt()
+        {
+            var root = new GameObject("UIRoot").AddComponent<UIRoot>();
+            var layerGo = new GameObject("DragLayer", typeof(RectTransform)) { layer = 5 };
+            var dragLayer = (RectTransform)layerGo.transform;
+            dragLayer.sizeDelta = new Vector2(400f, 400f);
+            var prefab = new GameObject("DragCopy", typeof(RectTransform));
+            var item = new GameObject("Item", typeof(RectTransform)).AddComponent<UIDragItem>();
+            Set(item, "_dragPrefab", prefab);
+            Set(item, "_dragObjectParent", dragLayer);
+            item.onBeginDragEvent = new UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>();
+            int begun = 0;
+            item.onBeginDragEvent.AddListener(_ => begun++);
+            var press = new UnityEngine.EventSystems.PointerEventData(null) { position = new Vector2(10f, 10f) };
+            try
+            {
+                item.OnBeginDrag(press);
+                Assert.Null(item.curDragObj);
+
+                item.canStartDrag = true;
+                item.OnBeginDrag(press);
+                Assert.Equal(1, begun);
+                Assert.Same(dragLayer, item.curDragObj.transform.parent);
+                Assert.Equal(5, item.curDragObj.layer);
+            }
+            finally
+            {
+                Object.DestroyImmediate(root.gameObject);
+            }
+        }
     }
 }
