@@ -22,5 +22,29 @@ namespace UnityEngine
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => transform.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>() => transform.GetComponentInParent<T>();
         public void GetComponentsInChildren<T>(bool includeInactive, System.Collections.Generic.List<T> result) { result.Clear(); result.AddRange(GetComponentsInChildren<T>(includeInactive)); }
+
+        /// <summary>
+        /// Calls the method of that name (taking the value, or nothing) on every MonoBehaviour of
+        /// the object, as the engine does; with no receiver, logs an error unless told not to.
+        /// </summary>
+        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            bool received = false;
+            foreach (var behaviour in m_GameObject.GetComponents<MonoBehaviour>())
+            {
+                for (var type = behaviour.GetType(); type != null && type != typeof(MonoBehaviour); type = type.BaseType)
+                {
+                    var method = type.GetMethod(methodName, flags | System.Reflection.BindingFlags.DeclaredOnly, null, new[] { value?.GetType() ?? typeof(object) }, null)
+                                 ?? type.GetMethod(methodName, flags | System.Reflection.BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                    if (method == null) continue;
+                    method.Invoke(behaviour, method.GetParameters().Length == 1 ? new[] { value } : null);
+                    received = true;
+                    break;
+                }
+            }
+            if (!received && options == SendMessageOptions.RequireReceiver)
+                Debug.LogError($"SendMessage {methodName} has no receiver!");
+        }
     }
 }

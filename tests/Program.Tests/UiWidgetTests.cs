@@ -164,5 +164,28 @@ namespace Program.Tests
                 Object.DestroyImmediate(root.gameObject);
             }
         }
+
+        [Fact]
+        public void SequenceImage_StepsOneSpriteAFrameInterval_AndWrapsToTheFirst()
+        {
+            var go = new GameObject("Sequence", typeof(RectTransform));
+            go.SetActive(false);
+            var image = go.AddComponent<UIImage>();
+            var sequence = go.AddComponent<UISequenceImage>();
+            var sprites = new List<Sprite> { new Sprite(), new Sprite(), new Sprite() };
+            sequence.sprites = sprites;
+            sequence.frameRate = 10f;
+            go.SetActive(true);
+
+            sequence.Play();
+            Assert.Same(sprites[0], image.sprite);
+            sequence.Tick(0.1f);
+            Assert.Same(sprites[1], image.sprite);
+            sequence.Tick(0.05f);
+            Assert.Same(sprites[1], image.sprite);
+            sequence.Tick(0.05f);
+            sequence.Tick(0.1f);
+            Assert.Same(sprites[0], image.sprite);
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond.Input
 	/// The group follows this component's enabled state, its parent group and internalEnabled, so
 	/// UI panel covering can block input while enabled stays under the panel's own control.
 	/// </summary>
-	public class InputBindingGroupMonoTarget : MonoBehaviour, IBindingGroupTarget
+	public partial class InputBindingGroupMonoTarget : MonoBehaviour, IBindingGroupTarget
 	{
 		public int groupId
 		{
