@@ -76,5 +76,116 @@ namespace Program.Tests
             data.UpdateVisible(UIHeadLabel.VisibleSource.FloatingUI, true);
             Assert.True(data.realVisible);
         }
+
+        [Fact]
+        public void GyroscopeEffect_TurnsTowardTheDevicesRoll_LimitedToTheAxisMaxAngle()
+        {
+            var effect = new GameObject("Gyro").AddComponent<UIGyroscopeEffect>();
+            effect.enableDetect = true;
+            effect.x = new UIGyroscopeEffect.Param { maxAngle = 10f };
+            effect.y = new UIGyroscopeEffect.Param { maxAngle = 10f };
+            effect.time = 0.01f;
+            var gyro = UnityEngine.Input.gyro;
+            try
+            {
+                float roll = 5f * Mathf.Deg2Rad;
+                gyro.gravity = new Vector3(Mathf.Sin(roll), 0f, -Mathf.Cos(roll));
+                effect.Tick(0.1f);
+                effect.Tick(0.1f);
+                UnityEngine.StandIn.Player.Run(2);
+                Assert.Equal(5f, effect.transform.localEulerAngles.y, 1);
+
+                gyro.gravity = new Vector3(0.5f, 0f, -0.866f);
+                effect.Tick(0.1f);
+                UnityEngine.StandIn.Player.Run(2);
+                Assert.Equal(10f, effect.transform.localEulerAngles.y, 1);
+            }
+            finally
+            {
+                gyro.gravity = new Vector3(0f, 0f, -1f);
+                gyro.enabled = false;
+            }
+        }
+
+        [Fact]
+        public void DialogTimelineText_RadioIconShowsTheRadioNodes_NoRadioHidesThem()
+        {
+            var go = new GameObject("Dialog", typeof(RectTransform));
+            var text = go.AddComponent<UIDialogTimelineText>();
+            UIImage NewImage(string name)
+            {
+                var child = new GameObject(name, typeof(RectTransform));
+                child.transform.SetParent(go.transform, false);
+                return child.AddComponent<UIImage>();
+            }
+            var icon = NewImage("Icon");
+            var mask = NewImage("Mask");
+            var radioGo = new GameObject("Radio", typeof(RectTransform), typeof(Animation));
+            radioGo.transform.SetParent(go.transform, false);
+            Set(text, "_iconImage", icon);
+            Set(text, "_iconBlueMask", mask);
+            Set(text, "_radioNode", radioGo.AddComponent<UIAnimationWrapper>());
+
+            text.SetRadioIcon(true, "npc_radio");
+            Assert.True(icon.gameObject.activeSelf && mask.gameObject.activeSelf && radioGo.activeSelf);
+            text.SetRadioIcon(false, null);
+            Assert.False(icon.gameObject.activeSelf || mask.gameObject.activeSelf || radioGo.activeSelf);
+            Assert.Null(icon.sprite);
+        }
+
+        [Fact]
+        public void DragItem_BeginDragInTheDragLayer_SpawnsTheCopyThereOnItsLayer_ButNotBeforeLuaAllowsIt()
+        {
+            var root = new GameObject("UIRoot").AddComponent<UIRoot>();
+            var layerGo = new GameObject("DragLayer", typeof(RectTransform)) { layer = 5 };
+            var dragLayer = (RectTransform)layerGo.transform;
+            dragLayer.sizeDelta = new Vector2(400f, 400f);
+            var prefab = new GameObject("DragCopy", typeof(RectTransform));
+            var item = new GameObject("Item", typeof(RectTransform)).AddComponent<UIDragItem>();
+            Set(item, "_dragPrefab", prefab);
+            Set(item, "_dragObjectParent", dragLayer);
+            item.onBeginDragEvent = new UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>();
+            int begun = 0;
+            item.onBeginDragEvent.AddListener(_ => begun++);
+            var press = new UnityEngine.EventSystems.PointerEventData(null) { position = new Vector2(10f, 10f) };
+            try
+            {
+                item.OnBeginDrag(press);
+                Assert.Null(item.curDragObj);
+
+                item.canStartDrag = true;
+                item.OnBeginDrag(press);
+                Assert.Equal(1, begun);
+                Assert.Same(dragLayer, item.curDragObj.transform.parent);
+                Assert.Equal(5, item.curDragObj.layer);
+            }
+            finally
+            {
+                Object.DestroyImmediate(root.gameObject);
+            }
+        }
+
+        [Fact]
+        public void SequenceImage_StepsOneSpriteAFrameInterval_AndWrapsToTheFirst()
+        {
+            var go = new GameObject("Sequence", typeof(RectTransform));
+            go.SetActive(false);
+            var image = go.AddComponent<UIImage>();
+            var sequence = go.AddComponent<UISequenceImage>();
+            var sprites = new List<Sprite> { new Sprite(), new Sprite(), new Sprite() };
+            sequence.sprites = sprites;
+            sequence.frameRate = 10f;
+            go.SetActive(true);
+
+            sequence.Play();
+            Assert.Same(sprites[0], image.sprite);
+            sequence.Tick(0.1f);
+            Assert.Same(sprites[1], image.sprite);
+            sequence.Tick(0.05f);
+            Assert.Same(sprites[1], image.sprite);
+            sequence.Tick(0.05f);
+            sequence.Tick(0.1f);
+            Assert.Same(sprites[0], image.sprite);
+        }
     }
 }
