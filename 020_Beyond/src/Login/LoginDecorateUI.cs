@@ -16,7 +16,7 @@ namespace Beyond.Login
 	/// </summary>
 	public class LoginDecorateUI : TickableUIMono, ILoginBinder<LoginViewModel>, ILoginContextReceiver
 	{
-		protected override TickType tickOption { get; } = TickType.Update;
+		protected override global::Beyond.UI.TickType tickOption { get; } = global::Beyond.UI.TickType.Update;
 
 		public void OnLoginContext(LoginContext context)
 		{

@@ -41,7 +41,7 @@ namespace Beyond.Login
         public void Worker_UpdateOnce() { }
     }
 
-    public class LoginViewModel
+    public partial class LoginViewModel
     {
         public ENode workCachedCurNode;
 

@@ -1,0 +1,7 @@
+namespace Beyond.UI
+{
+    /// <summary>A player that plays its clips one after another; the manager lends these out as temporary players.</summary>
+    public class UIAnimSeqPlayer : UIAnimPlayer
+    {
+    }
+}
