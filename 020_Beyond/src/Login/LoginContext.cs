@@ -68,5 +68,8 @@ namespace Beyond
         public GameObject audioVoiceView;
 
         public LoginViewModelToken audioPanel;
+
+        /// <summary>The safe-area insets of the login screen.</summary>
+        public DisplaySafeArea displaySafeArea = new DisplaySafeArea();
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond.Login
 {
-    /// <summary>The other piece of the login root: its close before the scene goes.</summary>
+    /// <summary>The other piece of the login root: its close before the scene goes, and its panels' show and hide.</summary>
     public partial class LoginRootPanel
     {
         /// <summary>
@@ -19,6 +19,15 @@ namespace Beyond.Login
                 if (tween != null) tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
             }
             onDone?.Invoke();
+        }
+
+        public abstract partial class ChildPanel
+        {
+            /// <summary>Shows or hides the panel at once through its switch (the panel's own fade state).</summary>
+            protected void SetVisible(bool isVisible)
+            {
+                SetPanelVisibleByFadeSwitchTween(GetComponent<CanvasGroup>(), isVisible);
+            }
         }
     }
 }

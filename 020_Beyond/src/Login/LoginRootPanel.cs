@@ -143,7 +143,7 @@ public partial class LoginRootPanel : MonoBehaviour
     /// Base for login panels: receives the shared context once and caches its switch tween before
     /// OnInit runs.
     /// </summary>
-    public abstract class ChildPanel : MonoBehaviour, 
+    public abstract partial class ChildPanel : MonoBehaviour, 
         ILoginContextReceiver
     {
         protected UISwitchTween switchTween { get; private set; }
