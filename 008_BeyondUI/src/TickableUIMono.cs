@@ -45,6 +45,11 @@ namespace Beyond.UI
 
         protected void StopTick() => m_ticking = false;
 
+        /// <summary>Starts ticking as tickOption says (a Discontinuous one too), as on enable.</summary>
+        protected void EnableTick() => BeginTick(tickOption);
+
+        protected void DisableTick() => StopTick();
+
         public virtual void PreTick(float deltaTime) { }
         public virtual void Tick(float deltaTime) { }
         public virtual void LateTick(float deltaTime) { }

@@ -554,5 +554,11 @@ namespace Beyond.UI
         }
         #endregion
 
+        /// <summary>Adds a listener to the button's click (the event made if the button has none yet).</summary>
+        public void AddEventListener_BtnClick(Action<PointerEventData> call)
+        {
+            (onClick ??= new UIEvent<PointerEventData>()).AddListener(new UnityAction<PointerEventData>(call));
+        }
+
     }
 }

@@ -2,19 +2,26 @@ using Beyond.GEnums;
 
 namespace Beyond.UI
 {
-	/// <summary>
-	/// A text shown in a language of its own, whatever language the game is in: a language list
-	/// shows each language's name in that language.
-	/// </summary>
+	/// <summary>The text set by a multi-language (localised) id, or as a plain string.</summary>
 	public partial class UIText
 	{
-		/// <summary>The language the text id is shown in; null follows the game's language.</summary>
-		public EnvLang? multilangID { get; private set; }
+		/// <summary>Shows the text of a multi-language id: the text is looked up from it when generated (as SetId).</summary>
+		public void SetMultilangID(string id)
+		{
+			SetId(id);
+		}
 
+		/// <summary>Shows a language's name, whose multi-language id is the language's code ("EN", "JP").</summary>
 		public void SetMultilangID(EnvLang lang)
 		{
-			multilangID = lang;
-			SetVerticesDirty();
+			SetMultilangID(lang.ToString());
+		}
+
+		/// <summary>The shown text as a plain string, with no id behind it.</summary>
+		public string textString
+		{
+			get => text;
+			set => text = value;
 		}
 	}
 }
