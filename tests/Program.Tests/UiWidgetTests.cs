@@ -12,8 +12,7 @@ namespace Program.Tests
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 
-        [Fact]
-        public void ToastList_ShowsAtMostTheLimitAtOnce_TheRestFollowAsCellsFinish_ThenAllFinishedFiresOnce()
+        private static (ToastList list, List<int> shown, int[] allFinished) NewToastList(int maxShowing)
         {
             var root = new GameObject("Toasts", typeof(RectTransform));
             root.SetActive(false);
@@ -23,21 +22,42 @@ namespace Program.Tests
             Set(list, "_cellTemplate", template);
             Set(list, "_showDuration", 0.2f);
             Set(list, "_delay", 0f);
-            Set(list, "_maxShowingCount", 2);
+            Set(list, "_maxShowingCount", maxShowing);
             var shown = new List<int>();
-            int allFinished = 0;
+            var allFinished = new int[1];
             // Through the engine's event type: DisposedUnityEvent's own listener methods (part 002) keep no list.
             ((UnityEngine.Events.UnityEvent<GameObject, int>)list.onUpdateCell).AddListener((go, index) => shown.Add(index));
-            ((UnityEngine.Events.UnityEvent)list.onAllToastFinished).AddListener(() => allFinished++);
+            ((UnityEngine.Events.UnityEvent)list.onAllToastFinished).AddListener(() => allFinished[0]++);
             root.SetActive(true);
+            return (list, shown, allFinished);
+        }
 
+        [Fact]
+        public void ToastList_ShowsAtMostTheLimitAtOnce_TheRestFollowAsCellsFinish_ThenAllFinishedFiresOnce()
+        {
+            var (list, shown, allFinished) = NewToastList(2);
             list.AddToast(3);
             Assert.Equal(new[] { 0, 1 }, shown);
             UnityEngine.StandIn.Player.Run(60);
 
             Assert.Equal(new[] { 0, 1, 2 }, shown);
-            Assert.Equal(1, allFinished);
+            Assert.Equal(1, allFinished[0]);
             Assert.False(list.inAnimation);
+        }
+
+        [Fact]
+        public void ToastList_ClearedMidShow_FiresNoFinish_AndTheNextToastStartsAgainFromIndexZero()
+        {
+            var (list, shown, allFinished) = NewToastList(2);
+            list.AddToast(2);
+            UnityEngine.StandIn.Player.Run(3);
+            list.ClearAllToast();
+            UnityEngine.StandIn.Player.Run(60);
+            Assert.Equal(0, allFinished[0]);
+            Assert.False(list.inAnimation);
+
+            list.AddToast(1);
+            Assert.Equal(new[] { 0, 1, 0 }, shown);
         }
 
         [Fact]
