@@ -56,5 +56,88 @@ namespace Program.Tests
             tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
             Assert.False(tween.gameObject.activeSelf);
         }
+        [Fact]
+        public void VoiceSelect_ListsEachLocalizedKeyOnce_TheLaterRecordWinning()
+        {
+            var table = Beyond.TablePB.LocalTable.Beyond.BKTableManager.GetInstance<Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages>();
+            table.SetRecords(new[]
+            {
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese_old" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "jp", szFoldername = "Japanese" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese" },
+            });
+            var model = new Beyond.Login.LoginVoiceSelectModel();
+            model.InitData();
+            Assert.Equal(2, model.voiceLangs.Count);
+            var cn = model.voiceLangs.Find(i => i.lang == "cn");
+            Assert.Equal("Chinese", cn.pash_name);
+            Assert.True(cn.isSelected);
+        }
+
+        [Fact]
+        public void GSNode_LogoutDropsTheDevicesAccountAndFallsBackToInit_DisconnectAlsoQueuesTheTeardown()
+        {
+            var db = Beyond.Data.LocalDataBase.CreateInstance();
+            var accounts = Beyond.Data.AccountManager.CreateInstance();
+            var net = Beyond.Network.NetManager.CreateInstance();
+            try
+            {
+                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
+                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local };
+                db.m_dicLocalAccounts["acc"] = local;
+                db.m_dicLocalAccounts["other"] = new Beyond.Data.LocalAccountInfo { Account = "other" };
+                var mgr = new Beyond.Login.LoginStateMgr(new LoginContext());
+                var node = new Beyond.Login.LoginGSNode(mgr);
+
+                Assert.True(node.OnEvent(ELoginEvent.GSLogout, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(db.m_dicLocalAccounts.ContainsKey("other"));
+                var init = Assert.IsType<Beyond.Login.LoginInitStateNode>(mgr.currentNode);
+                Assert.False(init.logoutAccount);
+
+                db.m_dicLocalAccounts["acc"] = local;
+                Assert.False(node.HandleEvent(ELoginEvent.GSDisconnected, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(net.Dequeue(out var request));
+                Assert.Equal(Beyond.Network.NetManager.ERequest.DisconnectGS, request.type);
+            }
+            finally
+            {
+                Beyond.Network.NetManager.DestroyInstance();
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+            }
+        }
+
+        [Fact]
+        public void GSNode_WorkRunsOnce_ASecondCallThrows()
+        {
+            var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(new LoginContext()));
+            var flow = node.Work();
+            Assert.True(flow.keepWaiting);
+            Assert.Throws<System.InvalidOperationException>(() => node.Work());
+        }
+
+        [Fact]
+        public void TextSelectItem_ClickPutsItsLanguageOnTheContext()
+        {
+            var go = new GameObject("item");
+            var view = go.AddComponent<Beyond.Login.LoginTextSelectItemView>();
+            var button = go.AddComponent<Beyond.UI.UIButton>();
+            button.onClick ??= new Beyond.Input.UIEvent<UnityEngine.EventSystems.PointerEventData>();
+            var type = typeof(Beyond.Login.LoginTextSelectItemView);
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            type.GetField("_btnSelect", flags).SetValue(view, button);
+            type.GetField("_textNames", flags).SetValue(view, new Beyond.UI.UIText[0]);
+            var context = new LoginContext { textLangView = new GameObject("list") };
+            context.textLangView.AddComponent<Beyond.Login.LoginViewModelToken>();
+            var item = new Beyond.Login.LoginTextLangItem { lang = Beyond.GEnums.EnvLang.EN };
+
+            view.Init(context);
+            view.RefreshView(item, false);
+            button.onClick.Invoke(null);
+
+            Assert.Same(item, context.selectedTextLang);
+        }
     }
 }
