@@ -1,0 +1,43 @@
+using System;
+
+namespace Beyond.Gameplay.Audio;
+
+/// <summary>
+/// Base of the sound-engine objects the gameplay audio code creates (emitters, listeners, clusters):
+/// each has an id for the sound engine and is released through Dispose.
+/// </summary>
+public abstract class AudioObject : IDisposable
+{
+	/// <summary>
+	/// How the sound engine positions an object; emitters are 3D unless asked otherwise.
+	/// </summary>
+	public enum AudioObjectType
+	{
+		_2D,
+		_3D
+	}
+
+	private static ulong s_nextId = 1;
+
+	private bool m_disposed;
+
+	/// <summary>
+	/// The sound-engine object id, unique among the objects created in this run (0 is never given).
+	/// </summary>
+	public ulong id { get; } = s_nextId++;
+
+	public bool disposed => m_disposed;
+
+	public void Dispose()
+	{
+		if (m_disposed)
+			return;
+		m_disposed = true;
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+
+	protected virtual void Dispose(bool disposing)
+	{
+	}
+}
