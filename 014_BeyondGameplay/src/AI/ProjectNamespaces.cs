@@ -47,3 +47,5 @@ namespace Beyond.Stat.Modifier { }
 namespace Beyond.Stat.Structs { }
 namespace Beyond.Util { }
 namespace Framework.Pool { }
+namespace Beyond.Gameplay.Core.Message { }
+namespace Beyond.Pool { }

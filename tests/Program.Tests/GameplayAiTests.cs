@@ -1,0 +1,36 @@
+using System.Reflection;
+using Beyond.Gameplay.View;
+using Cinemachine;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 014 issue 10 (AI, View, Beyond, Audio and the small folders): jobs brought in later steps.
+    public class GameplayAiTests
+    {
+        private static void SetField(object o, string name, object value) =>
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+
+        // InteractNpcTargetGroup: the player keeps full weight, the NPC's weight follows the curve.
+        [Fact]
+        public void InteractNpcTargetGroup_weights_the_npc_by_the_curve_and_moves_set_anchors()
+        {
+            var group = new GameObject("group").AddComponent<InteractNpcTargetGroup>();
+            group.m_Targets = new CinemachineTargetGroup.Target[2];
+
+            group.UpdateWeight(0.5f);                          // no curve: weights untouched
+            Assert.Equal(0f, group.Targets[0].weight);
+
+            SetField(group, "_weightCurve", new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(1f, 0.4f)));
+            group.UpdateWeight(0.5f);
+            Assert.Equal(1f, group.Targets[0].weight);
+            Assert.Equal(0.2f, group.Targets[1].weight, 4);
+
+            var npc = new GameObject("npc").transform;
+            SetField(group, "_targetNpc", npc);                // _targetChar left unset
+            group.SetPosition(new Vector3(1f, 0f, 0f), new Vector3(0f, 2f, 0f));
+            Assert.Equal(new Vector3(0f, 2f, 0f), npc.position);
+        }
+    }
+}
