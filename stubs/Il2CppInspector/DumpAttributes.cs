@@ -15,10 +15,10 @@ namespace Il2CppInspector.DLL
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public class AddressAttribute : Attribute
     {
-        public string RVA;
-        public string Offset;
-        public string VA;
-        public string Slot;
+        public object RVA;
+        public object Offset;
+        public object VA;
+        public object Slot;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

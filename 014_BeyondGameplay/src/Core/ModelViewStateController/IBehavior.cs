@@ -4,7 +4,7 @@ using Beyond.Common.Misc;
 using Beyond.Common.Misc.Pool;
 using Beyond.Framework.LogicElement;
 using Cinemachine;
-using DLogger;
+using static Beyond.DLogger;
 using JetBrains.Annotations;
 
 namespace Beyond.Gameplay.Core.ModelViewStateController
