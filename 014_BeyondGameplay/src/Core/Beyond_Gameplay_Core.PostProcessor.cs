@@ -25,7 +25,7 @@ public partial class Selector
 		[SkipRename]
 		public abstract class Data
 		{
-			public abstract void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null);
+			public abstract void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default);
 		}
 	}
 
@@ -36,7 +36,7 @@ public partial class Selector
 			[RequiredListLength(0, 1)]
 			public List<HitBoxFinder.ShapeData> boxShape = new List<HitBoxFinder.ShapeData>();
 
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				// Adds to the handle while iterating the handle's own list.
 				foreach (BattleTargetWrapper target in targetHandle.targetList.targetWrapperList)
@@ -61,7 +61,7 @@ public partial class Selector
 	{
 		public new class Data : PostProcessor.Data
 		{
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				foreach (BattleTargetWrapper target in targetHandle.targetList.targetWrapperList)
 				{
@@ -76,7 +76,7 @@ public partial class Selector
 	{
 		public new class Data : PostProcessor.Data
 		{
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				foreach (BattleTargetWrapper target in targetHandle.targetList.targetWrapperList)
 				{
@@ -94,7 +94,7 @@ public partial class Selector
 		{
 			public TargetSettings excludedTargetSettings;
 
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				if (excludedTargetSettings.targetType == TargetType.None)
 				{
@@ -124,7 +124,7 @@ public partial class Selector
 			/// threshold is the owner radius plus 0.01. The angle is 1° for Cone, 30° for Box and
 			/// 180° for other types.
 			/// </summary>
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				if (targetHandle.targetList.Count == 0)
 				{
@@ -227,7 +227,7 @@ public partial class Selector
 
 			public int maxNum = 1;
 
-			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = null)
+			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
 				if (targetHandle.targetList.Count == 0)
 				{

@@ -34,13 +34,13 @@ public partial class Selector
 			/// Adds candidates to the handle. Center and direction come from the caller, so each
 			/// finder decides how far it trusts them.
 			/// </summary>
-			public abstract void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null);
+			public abstract void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null);
 
 			/// <summary>
 			/// Does nothing unless overridden. Only finders that can work without a center, such as
 			/// the team finder, need it.
 			/// </summary>
-			public virtual void FindTargetWithoutCenter(AbilitySystem owner, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null)
+			public virtual void FindTargetWithoutCenter(AbilitySystem owner, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default)
 			{
 			}
 		}
@@ -86,7 +86,7 @@ public partial class Selector
 			/// Each entity that passes is added once per position, so two positions give two
 			/// targets per entity. An empty position list adds nothing, even for valid entities.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				// DoFindEntity may return null for an unknown shape type; the foreach below would
 				// then throw.
@@ -108,7 +108,7 @@ public partial class Selector
 				}
 			}
 
-			protected abstract HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = null, AbilityAction abilityAction = null);
+			protected abstract HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = default, AbilityAction abilityAction = null);
 
 			protected abstract List<Vector3> DoFindPos(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard);
 
@@ -178,7 +178,7 @@ public partial class Selector
 			/// Adds every team member except the owner, at that member's position. An owner with no
 			/// AI component gets nothing.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				CharacterAIComponent aiComponent = owner.GetAIComponent();
 				if (aiComponent == null)
@@ -196,7 +196,7 @@ public partial class Selector
 				}
 			}
 
-			public override void FindTargetWithoutCenter(AbilitySystem owner, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null)
+			public override void FindTargetWithoutCenter(AbilitySystem owner, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default)
 			{
 				CollectTeamTargets(owner, blackboard, targetHandle, inputTarget);
 			}
@@ -220,7 +220,7 @@ public partial class Selector
 			/// While this option is on, the fixed point is skipped and every character the group
 			/// manager returns for the owner is added instead.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				if (FunctionOption.EnableSkillSelectorFindTartgetMngTool)
 				{
@@ -271,7 +271,7 @@ public partial class Selector
 			/// The same key is read both as a list and as a set, so targets stored in either form
 			/// are added.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				IBlackboard globalBlackboard = BlackboardHelper.GetGlobalBlackboard(owner.selfEntity);
 				List<BattleTargetWrapper> targetList = null;
@@ -304,7 +304,7 @@ public partial class Selector
 			/// Adds friendly NPCs whose guard data exists, is not down, is in battle and whose
 			/// character info allows spawning.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				Game localGame = OuterInstances.localGame;
 				foreach (Character item in FactoryRepository.character.Query(CharacterGroupType.NpcFriend, localGame))
@@ -429,7 +429,7 @@ public partial class Selector
 			/// These stubs return null and Validate returns false. A call through the base
 			/// FindTarget would throw on the null set, and even then no entity would pass.
 			/// </summary>
-			protected override HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			protected override HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				return null;
 			}
@@ -774,7 +774,7 @@ public partial class Selector
 			/// Adds every cached wrapper of in-fight targets whose faction equals the owner's
 			/// target faction. The shared list is cleared before each fill.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				FactionType targetFaction = owner.targetFaction;
 				List<BattleTargetWrapper> allCache = PoolHelper<List<BattleTargetWrapper>>.Alloc();
@@ -830,7 +830,7 @@ public partial class Selector
 		[Serializable]
 		public new class Data : Finder.Data
 		{
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				targetHandle.AddTarget(owner.targetWrapper);
 			}
@@ -844,7 +844,7 @@ public partial class Selector
 		{
 			public GameplayTagQuery partQuery;
 
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				owner.sharedData.GetAllOwnerPart(owner, partQuery, targetHandle.targetList);
 			}
@@ -861,7 +861,7 @@ public partial class Selector
 			/// <summary>
 			/// Keeps spawned entities of exactly the configured object type.
 			/// </summary>
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				List<BattleTargetWrapper> list = PoolHelper<List<BattleTargetWrapper>>.Alloc();
 				list.Clear();
@@ -887,7 +887,7 @@ public partial class Selector
 
 			public BlackboardVector3 rotationOffset;
 
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				// The offset is added twice: once in world space, and once from the attribute part
 				// rotated by the owner's rotation.
@@ -920,7 +920,7 @@ public partial class Selector
 
 			public bool snapToNavMesh;
 
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				int pointCount = pointNum.GetIntValue(owner, null, inputTarget, blackboard);
 				Vector3 forward = direction.normalized;
@@ -1165,7 +1165,7 @@ public partial class Selector
 			/// <summary>
 			/// Turns each overlap hit into a pooled set of wrappers. Unknown shapes return null.
 			/// </summary>
-			protected override HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			protected override HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				Vector3 shapeCenter = owner.OnGetColliderShapeCenterAndExtent(in shapeData, center, blackboard);
 				switch (shapeData.shapeType)
@@ -1329,7 +1329,7 @@ public partial class Selector
 		[Serializable]
 		public new class Data : Finder.Data
 		{
-			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = null, AbilityAction abilityAction = null)
+			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				BattleTargetWrapper item = BattleTargetWrapper.CreateBattleTarget(owner.selfEntity);
 				targetHandle.AddTarget(in item);

@@ -95,7 +95,7 @@ namespace Beyond.Gameplay.Core
             bool upload = true,
             AbilityAction.ServerActionParams opParams = default,
             FinishReason reason = FinishReason.Other,
-            ObjectPtr<AbilitySystem> finishSource = null,
+            ObjectPtr<AbilitySystem> finishSource = default,
             in Skill.SkillCastInfo finishCastInfo = default
         )
         {

@@ -203,7 +203,7 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
     /// transferredSource defaults to null, so callers that pass nothing process the hit with no
     /// transferred source.
     /// </summary>
-    private bool _ProcessDamage(AbilitySystem effectSource, TargetHandleView inputTarget, in BattleTargetWrapper targetWrapper, bool isExtraTarget, ObjectPtr<AbilitySystem> transferredSource = null)
+    private bool _ProcessDamage(AbilitySystem effectSource, TargetHandleView inputTarget, in BattleTargetWrapper targetWrapper, bool isExtraTarget, ObjectPtr<AbilitySystem> transferredSource = default)
     {
         return default;
     }

@@ -134,3 +134,12 @@ namespace U8.Saving { }
 namespace UnityEngine.TalveLio.Types { }
 namespace beyond_logic { }
 namespace cmd { }
+namespace Beyond.Selections { }
+namespace FactoryUnsafe.Gameplay.Beyond { }
+namespace Gameplay.Beyond.Editor { }
+namespace Beyond.Common.Protobuf { }
+namespace Beyond.Network.Pbc { }
+namespace Beyond.Pbc { }
+namespace Beyond.Gameplay.Core.ServerAuthoritative { }
+namespace Beyond.Network.ProtoActions { }
+namespace Beyond.Gameplay.Core.SceneGrid { }
