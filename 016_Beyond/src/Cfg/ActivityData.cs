@@ -144,77 +144,76 @@ namespace Beyond.Cfg
         /// 跳转id
         /// </summary>
         public string detailJumpId => bean.GetString("detailJumpId");
+    }
 
+    /// <summary>
+    /// One unlock condition of an event: the progress value is compared with progressToCompare
+    /// using compareOperator, and tips and jumpId serve the player while the check fails.
+    /// </summary>
+    public struct ConditionData : IBeanWrapper
+    {
+        /// <summary>
+        /// Used by ActivityData.conditions to wrap each Bean in the dynamic table.
+        /// </summary>
+        public static readonly Func<Bean, ConditionData> Creator = _Create;
+        private Bean m_bean;
+
+        private Bean bean => m_bean;
+        public void SetBean(ref Bean bean) => m_bean = bean;
+
+        public ConditionData(Bean bean) => m_bean = bean;
+
+        private static ConditionData _Create(Bean bean) => new(bean);
 
         /// <summary>
-        /// One unlock condition of an event: the progress value is compared with progressToCompare
-        /// using compareOperator, and tips and jumpId serve the player while the check fails.
+        /// 条件类型
         /// </summary>
-        public struct ConditionData : IBeanWrapper
-        {
-            /// <summary>
-            /// Used by ActivityData.conditions to wrap each Bean in the dynamic table.
-            /// </summary>
-            public static readonly Func<Bean, ConditionData> Creator = _Create;
-            private Bean m_bean;
+        public ConditionType conditionType => (ConditionType)bean.GetInt("conditionType");
 
-            private Bean bean => m_bean;
-            public void SetBean(ref Bean bean) => m_bean = bean;
+        /// <summary>
+        /// 动态数据
+        /// </summary>
+        public BeanArray<DynamicParam> parameters => bean.GetValuesByDynamicTable<DynamicParam>("parameters");
 
-            public ConditionData(Bean bean) => m_bean = bean;
+        /// <summary>
+        /// 条件id
+        /// </summary>
+        public string conditionId => bean.GetString("conditionId");
 
-            private static ConditionData _Create(Bean bean) => new(bean);
+        /// <summary>
+        /// 条件描述 _desc
+        /// </summary>
+        private I18nText _desc => bean.CreateChild<I18nText>("desc");
+        /// <summary>
+        /// Resolved through a fresh I18nText child on every read, so the text follows the
+        /// current language; cache the string only if a language switch can be ignored.
+        /// </summary>
+        public string desc => _desc.value ;
 
-            /// <summary>
-            /// 条件类型
-            /// </summary>
-            public ConditionType conditionType => (ConditionType)bean.GetInt("conditionType");
+        /// <summary>
+        /// 比较类型
+        /// </summary>
+        public CompareOperator compareOperator => (CompareOperator)bean.GetInt("compareOperator");
 
-            /// <summary>
-            /// 动态数据
-            /// </summary>
-            public BeanArray<DynamicParam> parameters => bean.GetValuesByDynamicTable<DynamicParam>("parameters");
+        /// <summary>
+        /// 用于比较的值
+        /// </summary>
+        public int progressToCompare => bean.GetInt("progressToCompare");
 
-            /// <summary>
-            /// 条件id
-            /// </summary>
-            public string conditionId => bean.GetString("conditionId");
+        /// <summary>
+        /// 条件未满足的时候提示 _tips
+        /// </summary>
+        private I18nText _tips => bean.CreateChild<I18nText>("tips");
+        /// <summary>
+        /// Shown only while the condition is unmet; read through a new I18nText child each
+        /// time, like the other localized texts.
+        /// </summary>
+        public string tips => _tips.value ;
 
-            /// <summary>
-            /// 条件描述 _desc
-            /// </summary>
-            private I18nText _desc => bean.CreateChild<I18nText>("desc");
-            /// <summary>
-            /// Resolved through a fresh I18nText child on every read, so the text follows the
-            /// current language; cache the string only if a language switch can be ignored.
-            /// </summary>
-            public string desc => _desc.value ;
-
-            /// <summary>
-            /// 比较类型
-            /// </summary>
-            public CompareOperator compareOperator => (CompareOperator)bean.GetInt("compareOperator");
-
-            /// <summary>
-            /// 用于比较的值
-            /// </summary>
-            public int progressToCompare => bean.GetInt("progressToCompare");
-
-            /// <summary>
-            /// 条件未满足的时候提示 _tips
-            /// </summary>
-            private I18nText _tips => bean.CreateChild<I18nText>("tips");
-            /// <summary>
-            /// Shown only while the condition is unmet; read through a new I18nText child each
-            /// time, like the other localized texts.
-            /// </summary>
-            public string tips => _tips.value ;
-
-            /// <summary>
-            /// 跳转id
-            /// </summary>
-            public string jumpId => bean.GetString("jumpId");
-        }
+        /// <summary>
+        /// 跳转id
+        /// </summary>
+        public string jumpId => bean.GetString("jumpId");
     }
 
     /// <summary>

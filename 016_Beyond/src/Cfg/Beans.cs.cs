@@ -33,10 +33,10 @@ namespace Beyond.Cfg {
         /// This is null whenever the nested text struct resolves to null, so callers must handle a
         /// missing description.
         /// </summary>
-        public string equipDesc{ get { return _equipDesc?.CurrentText; } }
+        public string equipDesc{ get { return _equipDesc.CurrentText; } }
         private I18nText _equipDesc { get { return m_bean.GetStruct("equipDesc", I18nText.Creator); } }
         // 额外描述，用于取代 equipDesc 作为固定格式的描述
-        public string equipExtraDesc{ get { return _equipExtraDesc?.CurrentText; } }
+        public string equipExtraDesc{ get { return _equipExtraDesc.CurrentText; } }
         private I18nText _equipExtraDesc { get { return m_bean.GetStruct("equipExtraDesc", I18nText.Creator); } }
         // 道具Id
         public string itemId{ get { return m_bean.GetField("itemId").String; } }
@@ -86,20 +86,20 @@ namespace Beyond.Cfg {
     public struct ItemSubmitData :IBeanWrapper {
         private Bean m_bean;
         public static readonly Func<Bean, ItemSubmitData> Creator = _Create;
-        public string desc{ get { return _desc?.CurrentText; } }
+        public string desc{ get { return _desc.CurrentText; } }
         private I18nText _desc { get { return m_bean.GetStruct("desc", I18nText.Creator); } }
-        public string hintDes{ get { return _hintDes?.CurrentText; } }
+        public string hintDes{ get { return _hintDes.CurrentText; } }
         private I18nText _hintDes { get { return m_bean.GetStruct("hintDes", I18nText.Creator); } }
         // 图标
         public string icon{ get { return m_bean.GetField("icon").String; } }
-        public string name{ get { return _name?.CurrentText; } }
+        public string name{ get { return _name.CurrentText; } }
         private I18nText _name { get { return m_bean.GetStruct("name", I18nText.Creator); } }
         /// <summary>
         /// A new array view is built on every access, so callers iterating repeatedly should keep
         /// the result in a local.
         /// </summary>
         public BeanArray<SubmitParamData> paramData{ get { return m_bean.GetArray("paramData", ptr => new SubmitParamData(ptr)); } }
-        public string selectHintDes{ get { return _selectHintDes?.CurrentText; } }
+        public string selectHintDes{ get { return _selectHintDes.CurrentText; } }
         private I18nText _selectHintDes { get { return m_bean.GetStruct("selectHintDes", I18nText.Creator); } }
         // id
         public string submitId{ get { return m_bean.GetField("submitId").String; } }

@@ -11,3 +11,10 @@ namespace Beyond.SparkBuffer.Runtime.CS { }
 namespace Beyond.SparkBuffer.Runtime.Util { }
 namespace Beyond.SparkBuffer.Runtime.Parser { }
 namespace Beyond.SparkBuffer.Runtime.Container { }
+namespace Sellezo { }
+namespace Beyond.Cfg.Runtime { }
+namespace Beyond.ExternalTypes { }
+namespace Beyond.SparkBuffer.Runtime.InstanceProvider { }
+namespace Beyond.SparkBuffer.Runtime.MiscTypes { }
+namespace Beyond.SparkBuffer.Runtime.Protocol { }
+namespace Beyond.SparkBuffer.Runtime.Extension { }

@@ -54,7 +54,7 @@ namespace Beyond.Cfg
 
         public string phoneticName => m_bean.GetField272(__TrueTableOffset);
 
-        public GEnums.ProfessionCategory profession => (GEnums.ProfessionCategory)m_bean.GetInt312(__TrueTableOffset, GEnums.ProfessionCategory.Striker);
+        public GEnums.ProfessionCategory profession => (GEnums.ProfessionCategory)m_bean.GetInt312(__TrueTableOffset, GEnums.ProfessionCategory.ASSAULT);
 
         /// <summary>
         /// Both profile arrays go through the same reader method, so the element type alone selects
@@ -169,7 +169,7 @@ namespace Beyond.Cfg
             /// Without a stored unlock type the entry reads as NoneLimit; unlockValue is then zero
             /// and both fields together give the unlock condition.
             /// </summary>
-            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt212(__TrueTableOffset, GEnums.CharDocUnlockType.NoneLimit);
+            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt212(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
 
             public int unlockValue => m_bean.GetInt222(__TrueTableOffset, 0);
 
@@ -217,7 +217,7 @@ namespace Beyond.Cfg
             /// Uses the same fallbacks as the voice entries, so records and voice lines with
             /// missing fields unlock the same way.
             /// </summary>
-            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt102(__TrueTableOffset, GEnums.CharDocUnlockType.NoneLimit);
+            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt102(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
 
             public int unlockValue => m_bean.GetInt112(__TrueTableOffset, 0);
 

@@ -17,7 +17,7 @@ public struct CharacterTagDescSingleData : global::Beyond.SparkBuffer.Runtime.Wr
         {
             // Slot 0 is the localized text and slot 1 the tag id; the order is fixed by the packed
             // layout.
-            return m_bean.GetWrapper(0, Loader.Load) as global::Beyond.Cfg.I18nText;
+            return (m_bean.GetWrapper(0, Loader.Load) as global::Beyond.Cfg.I18nText?) ?? default;
         }
     }
 
@@ -26,7 +26,7 @@ public struct CharacterTagDescSingleData : global::Beyond.SparkBuffer.Runtime.Wr
         get
         {
             // Returns null instead of throwing when the entry has no text.
-            return _desc?.value;
+            return _desc.value;
         }
     }
 

@@ -22,7 +22,7 @@ public partial struct DisplayEnemyTypeData : IBeanWrapper
     /// <summary>
     /// 名字
     /// </summary>
-    public string name => _name?.text;
+    public string name => _name.text;
 
     public DisplayEnemyTypeData(Bean bean)
     {

@@ -32,7 +32,7 @@ public partial struct EnemyDamageTakenLevelData : IBeanWrapper
     /// <summary>
     /// 名称
     /// </summary>
-    public string name => _name?.text;
+    public string name => _name.text;
 
     public EnemyDamageTakenLevelData(Bean bean)
     {

@@ -27,7 +27,7 @@ public partial struct EnemyTagData : IBeanWrapper
     /// <summary>
     /// tag text
     /// </summary>
-    public string tagText => _tagText?.text;
+    public string tagText => _tagText.text;
 
     public EnemyTagData(Bean bean)
     {

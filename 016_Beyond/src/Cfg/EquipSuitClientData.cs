@@ -47,7 +47,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// 套装名
         /// </summary>
-        public string suitName => _suitName?.text;
+        public string suitName => _suitName.text;
 
         public EquipSuitClientData(Bean bean)
         {

@@ -48,7 +48,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// The null-conditional makes name null whenever _name is null, instead of throwing.
         /// </summary>
-        public string name => _name?.content;
+        public string name => _name.content;
         private I18nText _signature
         {
             get
@@ -59,7 +59,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Same rule as name: null localized text gives a null signature.
         /// </summary>
-        public string signature => _signature?.content;
+        public string signature => _signature.content;
 
         public FactorySocialBuildingNpcData(Bean bean)
         {

@@ -39,7 +39,7 @@ namespace Beyond.Cfg
         /// desc is null when _desc is null; the same null-conditional rule covers name and
         /// upCharDesc.
         /// </summary>
-        public string desc => _desc?.content;
+        public string desc => _desc.content;
         public string id
         {
             get
@@ -62,7 +62,7 @@ namespace Beyond.Cfg
                 return null;
             }
         }
-        public string name => _name?.content;
+        public string name => _name.content;
         public string nameImage
         {
             get
@@ -150,7 +150,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Null localized text yields a null upCharDesc rather than an exception.
         /// </summary>
-        public string upCharDesc => _upCharDesc?.content;
+        public string upCharDesc => _upCharDesc.content;
         /// <summary>
         /// Like cumulativeRewardIds and intervalAutoRewardIds, this yields default.
         /// </summary>

@@ -72,6 +72,10 @@ namespace Beyond.Cfg
 
         public string content => value;
 
+        public string CurrentText => value;
+
+        public string ToStr() => value;
+
         public string GetText()
         {
             return value;
@@ -93,7 +97,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// A text field read untyped (Bean.Get) is cast to the text view over that bean.
         /// </summary>
-        public static explicit operator I18nText(Bean bean)
+        public static implicit operator I18nText(Bean bean)
         {
             return new I18nText(bean);
         }

@@ -28,7 +28,7 @@ namespace Beyond.Cfg {
             }
         }
 
-        public string decoDesc => _decoDesc?.value;
+        public string decoDesc => _decoDesc.value;
 
         private I18nText _desc {
             get {
@@ -37,7 +37,7 @@ namespace Beyond.Cfg {
             }
         }
 
-        public string desc => _desc?.value;
+        public string desc => _desc.value;
 
         public string iconCompositeId => m_bean.Get(3)?.AsString();
 
@@ -58,7 +58,7 @@ namespace Beyond.Cfg {
             }
         }
 
-        public string name => _name?.value;
+        public string name => _name.value;
 
         public StringArray noObtainWayConditionId {
             get {
@@ -74,7 +74,7 @@ namespace Beyond.Cfg {
             }
         }
 
-        public string noObtainWayHint => _noObtainWayHint?.value;
+        public string noObtainWayHint => _noObtainWayHint.value;
 
         public StringArray noObtainWayId {
             get {

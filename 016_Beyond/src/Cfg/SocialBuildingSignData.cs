@@ -55,7 +55,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// text is null when _text is null; callers must handle a missing string.
         /// </summary>
-        public string text => _text?.content;
+        public string text => _text.content;
         public string uiIconKey
         {
             get

@@ -32,7 +32,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// name is null whenever _name is null, through the null-conditional.
         /// </summary>
-        public string name => _name?.content;
+        public string name => _name.content;
         public int priority
         {
             get

@@ -146,7 +146,7 @@ namespace Beyond.Cfg
             /// again and converts it to a string again; cache the string if it is read in a loop.
             /// </summary>
             private Beyond.Cfg.I18nText _unlockHint => new Beyond.Cfg.I18nText(m_bean.GetBean(3));
-            public string unlockHint => _unlockHint?.ToString();
+            public string unlockHint => _unlockHint.ToString();
         }
 
     }

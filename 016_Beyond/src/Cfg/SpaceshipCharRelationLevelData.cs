@@ -17,7 +17,7 @@ public struct SpaceshipCharRelationLevelData : IBeanWrapper
     /// <summary>
     /// Null when slot 1 holds no localized text.
     /// </summary>
-    public string favorDesc => _favorDesc?.ToString();
+    public string favorDesc => _favorDesc.ToString();
     public int favorability => m_bean.Get<int>(2);
     public int relationLevel => m_bean.Get<int>(3);
 

@@ -19,7 +19,7 @@ public struct SpaceshipShowcaseData : IBeanWrapper
     /// <summary>
     /// Yields null when the bean has no localized text for slot 2, rather than throwing.
     /// </summary>
-    public string name => _name?.ToString();
+    public string name => _name.ToString();
     public int sortId => m_bean.Get<int>(3);
 
     public SpaceshipShowcaseData(Bean bean) 

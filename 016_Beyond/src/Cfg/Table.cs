@@ -54,6 +54,11 @@ namespace Beyond.Cfg
             public string Format;
             public string IndexField;
             public string IndexFieldRaw;
+
+            /// <summary>
+            /// Whether a hotfix may replace the table's data.
+            /// </summary>
+            public bool hotfix;
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using Beyond.SparkBuffer.Runtime.InstanceProvider;
-using Beyond.SparkBuffer.Runtime.Utils;
+using static Beyond.SparkBuffer.Runtime.Utils;
 using Beyond.SparkBuffer.Runtime.MiscTypes;
 using Beyond.SparkBuffer.Runtime;
 

@@ -33,7 +33,7 @@ public struct TagData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
         {
             // Slot indices must match the packed field order; swapping 2 with 0 or 1 would read
             // the wrong field type.
-            return m_bean.GetWrapper(2, Loader.Load) as global::Beyond.Cfg.I18nText;
+            return (m_bean.GetWrapper(2, Loader.Load) as global::Beyond.Cfg.I18nText?) ?? default;
         }
     }
 
@@ -42,7 +42,7 @@ public struct TagData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
         get
         {
             // Null when the localized text is absent, so callers must handle a missing name.
-            return _tagName?.value;
+            return _tagName.value;
         }
     }
 

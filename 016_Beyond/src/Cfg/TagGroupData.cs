@@ -17,7 +17,7 @@ public struct TagGroupData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWra
         {
             // The cast yields null if the slot holds some other wrapper type, and desc then
             // returns null rather than throwing.
-            return m_bean.GetWrapper(0, Loader.Load) as global::Beyond.Cfg.I18nText;
+            return (m_bean.GetWrapper(0, Loader.Load) as global::Beyond.Cfg.I18nText?) ?? default;
         }
     }
 
@@ -25,7 +25,7 @@ public struct TagGroupData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWra
     {
         get
         {
-            return _desc?.value;
+            return _desc.value;
         }
     }
 
@@ -41,7 +41,7 @@ public struct TagGroupData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWra
     {
         get
         {
-            return m_bean.GetWrapper(2, Loader.Load) as global::Beyond.Cfg.I18nText;
+            return (m_bean.GetWrapper(2, Loader.Load) as global::Beyond.Cfg.I18nText?) ?? default;
         }
     }
 
@@ -49,7 +49,7 @@ public struct TagGroupData : global::Beyond.SparkBuffer.Runtime.Wrapper.IBeanWra
     {
         get
         {
-            return _tagGroupName?.value;
+            return _tagGroupName.value;
         }
     }
 

@@ -27,6 +27,17 @@ namespace Beyond.SparkBuffer.Runtime
             m_length = reader.ReadInt();
         }
 
+        /// <summary>
+        /// An array whose elements start at dataOffset and whose length the caller read itself
+        /// (the views that read an array's bounds from raw memory).
+        /// </summary>
+        internal Array(ArrayType arrayType, int dataOffset, int length, Root root)
+        {
+            m_arrayType = arrayType;
+            m_root = root;
+            m_dataOffset = dataOffset;
+            m_length = length;
+        }
 
         public bool GetBool(int index)
         {

@@ -5,7 +5,7 @@ namespace Beyond.SparkBuffer.Runtime
     /// then one int per field: the field's offset from dataPos, or Common.NULL_PLACEHOLDER when
     /// the field holds no value. Every getter seeks the root's shared reader.
     /// </summary>
-    public struct Bean
+    public partial struct Bean
     {
         readonly Root m_root;
         readonly int m_dataPos;
@@ -16,6 +16,16 @@ namespace Beyond.SparkBuffer.Runtime
         public int dataPos => m_dataPos;
 
         public int typeHash => m_typeHash;
+
+        /// <summary>
+        /// The reader of the bean's root, for the views that read raw words (m_buffer.m_memory).
+        /// </summary>
+        public ByteReader m_buffer => m_root.reader;
+
+        /// <summary>
+        /// Width of one string token (a pool index) in the raw arrays those views read.
+        /// </summary>
+        public int TokenLen => Common.INT_MEM_SIZE;
 
         public Bean(Root root, int dataPos, int typeHash)
         {
@@ -285,5 +295,159 @@ namespace Beyond.SparkBuffer.Runtime
         public dynamic this[int index] => Get(index);
 
         public dynamic this[string name] => Get(GetFieldIndex(name));
+            // ---- Reads of the record views that name their fields (ActivityData, ItemEquipData, ...).
+
+        /// <summary>
+        /// The nested bean in the field named name as record view T (default T when absent).
+        /// </summary>
+        public T CreateChild<T>(string name) where T : struct, Wrapper.IBeanWrapper
+        {
+            var view = default(T);
+            var bean = GetBean(name);
+            if (bean.HasValue)
+            {
+                var b = bean.Value;
+                view.SetBean(ref b);
+            }
+            return view;
+        }
+
+        /// <summary>
+        /// The nested bean in the field named name made into T by creator (default T when absent).
+        /// </summary>
+        public T GetStruct<T>(string name, System.Func<Bean, T> creator)
+        {
+            var bean = GetBean(name);
+            return bean.HasValue ? creator(bean.Value) : default;
+        }
+
+        /// <summary>
+        /// The array field named name in the wrapper its marker type names (StringArrayMarker: a
+        /// StringArray, ...).
+        /// </summary>
+        public dynamic GetValuesByDefaultTable<TMarker>(string name) where TMarker : struct, Wrapper.IArrayMarker
+        {
+            return default(TMarker).Wrap(GetArray(name));
+        }
+
+        /// <summary>
+        /// The array of beans in the field named name as record views T; null when the field is
+        /// absent.
+        /// </summary>
+        public Wrapper.BeanArray<T>? CreateValuesByDynamicTable<T>(string name) where T : struct, Wrapper.IBeanWrapper
+        {
+            var array = GetArray(name);
+            return array.HasValue ? new Wrapper.BeanArray<T>(array) : (Wrapper.BeanArray<T>?)null;
+        }
+
+        /// <summary>
+        /// The array of beans in the field named name as record views T; empty when absent.
+        /// </summary>
+        public Wrapper.BeanArray<T> GetValuesByDynamicTable<T>(string name) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.BeanArray<T>(GetArray(name));
+        }
+
+        public Wrapper.BeanArray<T> GetArray<T>(string name, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.BeanArray<T>(GetArray(name), creator);
+        }
+
+        public Wrapper.StringArray GetStringArray(string name) => new Wrapper.StringArray(GetArray(name));
+
+        /// <summary>
+        /// The int array field named name, each value turned into T by convert.
+        /// </summary>
+        public Wrapper.EnumArray<T> GetEnumArray<T>(string name, System.Func<int, T> convert) where T : struct, System.Enum
+        {
+            return new Wrapper.EnumArray<T>(new Wrapper.IntArray(GetArray(name)), convert);
+        }
+
+        /// <summary>
+        /// The field named name, to be read as the kind the caller takes (.Int, .Float, ...).
+        /// </summary>
+        public BeanField GetField(string name) => new BeanField(this, GetFieldIndex(name));
+
+        /// <summary>
+        /// The nested bean at field index handed to load (the view's loader), which gives the
+        /// view over it (boxed); null when the field is absent.
+        /// </summary>
+        public object GetWrapper(int index, System.Func<Bean, object> load)
+        {
+            var bean = GetBean(index);
+            return bean.HasValue ? load(bean.Value) : null;
+        }
+
+        /// <summary>
+        /// The map at field index as a string-keyed map of record views made by creator. kind is
+        /// the map's key/value kind (BeanType.S_2_BEAN); entry values are loaded by creator, so
+        /// the loader of the single-wrapper read is not needed here.
+        /// </summary>
+        public Wrapper.S2BeanMap<T> GetWrapperMap<T>(int index, int kind, System.Func<Bean, T> creator, System.Func<Bean, object> load) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.S2BeanMap<T>(GetMap(index), creator);
+        }
+
+        public Wrapper.StringArray GetWrapperStringArray(int index) => new Wrapper.StringArray(GetArray(index));
+
+        public Wrapper.BeanArray<T> GetWrapperArray<T>(int index, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.BeanArray<T>(GetArray(index), creator);
+        }
+
+        /// <summary>
+        /// A term of a fixed-layout bean: size bytes at byte offset offset from the bean's data,
+        /// read as its term type (an int or enum as int, a float, a string pool index as int, or a
+        /// nested bean: type hash and an offset relative to the position after it).
+        /// </summary>
+        public dynamic v(int offset, int size, TermType type)
+        {
+            var reader = m_root.reader;
+            reader.SeekTo(m_dataPos + offset);
+            switch (type)
+            {
+                case TermType.Bean:
+                    var typeHash = reader.ReadTypeHash();
+                    var dataPos = reader.ReadInt() + reader.position;
+                    return new Bean(m_root, dataPos, typeHash);
+                case TermType.Float:
+                    return reader.ReadFloat();
+                case TermType.Int64:
+                    return reader.ReadLong();
+                case TermType.Bool:
+                    return reader.ReadBool();
+                default:
+                    return size == 1 ? reader.ReadByte() : reader.ReadInt();
+            }
+        }
+
+        /// <summary>
+        /// The string at index in the string pool (a fixed-layout bean's string term).
+        /// </summary>
+        /// <summary>
+        /// The first field of the given kinds in the bean type's schema (field 0 without one), for
+        /// the two-field views that read each kind once without an index (AttributePair).
+        /// </summary>
+        int FirstFieldOf(SparkType kind, SparkType other)
+        {
+            var beanType = m_root?.GetBeanType(m_typeHash);
+            for (var i = 0; beanType != null && i < beanType.fieldCount; i++)
+            {
+                if (beanType.TryGetFieldType(i, out var type) && (type == kind || type == other))
+                {
+                    return i;
+                }
+            }
+            return 0;
+        }
+
+        public int GetInt() => GetInt(FirstFieldOf(SparkType.Int, SparkType.Enum));
+
+        public double GetDouble() => GetDouble(FirstFieldOf(SparkType.Double, SparkType.Double));
+
+        public string s(int index)
+        {
+            return ByteReader.s_stringPool?.GetString(index);
+        }
     }
 }

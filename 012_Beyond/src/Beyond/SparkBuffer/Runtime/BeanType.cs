@@ -9,6 +9,12 @@ namespace Beyond.SparkBuffer.Runtime
     {
         public readonly int typeHash;
 
+        /// <summary>
+        /// The kind of a map of string keys to beans, as the views that read a map through its
+        /// wrapper name it (Bean.GetWrapperMap).
+        /// </summary>
+        public const int S_2_BEAN = 1;
+
         string[] m_fieldNames;
         SparkType[] m_fieldTypes;
 

@@ -23,6 +23,12 @@ namespace Beyond.SparkBuffer.Runtime
         public int position => m_position;
 
         /// <summary>
+        /// The buffer seen as raw memory, for the views that read words at absolute positions
+        /// (ref var mem = ref reader.m_memory; mem.rf4(pos)).
+        /// </summary>
+        public ReaderMemory m_memory;
+
+        /// <summary>
         /// Copies bytes into unmanaged memory through s_mallocMemory and reads from there.
         /// </summary>
         public ByteReader(byte[] bytes)
@@ -31,6 +37,7 @@ namespace Beyond.SparkBuffer.Runtime
             m_bufferPtr = (byte*)ptr;
             m_length = bytes.Length;
             m_buffer = NativeArrayUnsafeUtility.ConvertExistingDataToNativeArray<byte>((void*)ptr, m_length, Allocator.None);
+            m_memory = new ReaderMemory(m_bufferPtr, m_length);
         }
 
         public NativeArray<byte> buffer => m_buffer;

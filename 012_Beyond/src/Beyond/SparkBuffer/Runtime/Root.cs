@@ -11,6 +11,12 @@ namespace Beyond.SparkBuffer.Runtime
 
         public ByteReader reader { get; }
 
+        /// <summary>
+        /// Start of the fixed-layout data that the views reading raw words address from
+        /// (CharacterTagData, CharBreakData); 0 unless the loader sets it.
+        /// </summary>
+        public int OffsetHi { get; set; }
+
         public Root(ByteReader reader)
         {
             this.reader = reader;

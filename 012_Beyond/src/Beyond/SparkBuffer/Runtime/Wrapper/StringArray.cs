@@ -19,6 +19,15 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         {
         }
 
+        /// <summary>
+        /// length string tokens (pool indices, tokenLen bytes each; the reader's tokens are ints)
+        /// from position start of buffer.
+        /// </summary>
+        public StringArray(ByteReader buffer, int start, int length, int tokenLen)
+        {
+            m_array = new Array(new ArrayType { elementType = SparkType.String }, start, length, new Root(buffer));
+        }
+
         internal Array array => m_array;
 
         public int length => m_array.length;

@@ -1,0 +1,73 @@
+using System;
+using Beyond.Cfg;
+using Beyond.GEnums;
+using Beyond.SparkBuffer;
+using Beyond.SparkBuffer.Runtime;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Record views of the other read styles: fields by name through GetField/GetStruct/
+    /// CreateChild, and the numbered reads of the character views.
+    /// </summary>
+    public class CfgRecordTests
+    {
+        static Action<ByteWriter> Str(string s) => w => w.WriteString(s);
+        static Action<ByteWriter> Int(int v) => w => w.WriteInt(v);
+        static Action<ByteWriter> Float(float v) => w => w.WriteFloat(v);
+        static Action<ByteWriter> Text(string s) => Spark.Nested(9, t => Spark.Bean(t, Int(1), Str(s)));
+
+        [Fact]
+        public void ConditionViewReadsTypeOperatorAndTextsByName()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
+                Int((int)ConditionType.NumberOfKills), Str("cond1"), Text("Defeat 3 foes"),
+                Int((int)CompareOperator.GreaterEqual), Int(3), null)));
+            root.GetBeanType(31).SetFields(
+                new[] { "conditionType", "conditionId", "desc", "compareOperator", "progressToCompare", "tips" },
+                new[] { SparkType.Enum, SparkType.String, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Bean });
+            var condition = new ConditionData(new Bean(root, 0, 31));
+
+            Assert.Equal(ConditionType.NumberOfKills, condition.conditionType);
+            Assert.Equal(CompareOperator.GreaterEqual, condition.compareOperator);
+            Assert.Equal(3, condition.progressToCompare);
+            Assert.Equal("Defeat 3 foes", condition.desc);
+            Assert.Null(condition.tips);                   // null field: the text has no value
+            Assert.Null(condition.jumpId);                 // not in the schema
+        }
+
+        [Fact]
+        public void EquipItemViewReadsFieldsAndTextThroughGetFieldAndGetStruct()
+        {
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
+                Str("item_grenade"), Int(2), Float(1.5f), Text("Throws a grenade"))));
+            root.GetBeanType(32).SetFields(
+                new[] { "itemId", "chargeCount", "cooldown", "equipDesc" },
+                new[] { SparkType.String, SparkType.Int, SparkType.Float, SparkType.Bean });
+            var item = new ItemEquipData(new Bean(root, 0, 32));
+
+            Assert.Equal("item_grenade", item.itemId);
+            Assert.Equal(2, item.chargeCount);
+            Assert.Equal(1.5f, item.cooldown);
+            Assert.Equal("Throws a grenade", item.equipDesc);
+            Assert.Equal(0, item.recoverUpperCount);       // not in the schema: the default
+        }
+
+        [Fact]
+        public void CharacterViewNumberedReadsTakeTheFieldFromAllButTheLastDigit()
+        {
+            var fields = new Action<ByteWriter>[40];
+            fields[17] = Str("chr_0001");
+            fields[18] = Text("Endmin");
+            fields[33] = Int(5);
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, fields)));
+            var character = new CharacterData(new Bean(root, 0, 33));
+
+            Assert.Equal("chr_0001", character.charId);    // GetField170
+            Assert.Equal("Endmin", character.name);        // GetKeyHash181
+            Assert.Equal(5, character.rarity);             // GetInt332
+            Assert.Equal(0, character.sortOrder);          // null field: the default given
+        }
+    }
+}
