@@ -111,3 +111,5 @@ namespace TCBase.StateMania { }
 namespace TableConfig { }
 namespace TimelineUnsafe { }
 namespace cfg.Base_ { }
+namespace ClampStandalone { }
+namespace Common.Runtime { }
