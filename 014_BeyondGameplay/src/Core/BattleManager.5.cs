@@ -231,7 +231,7 @@ public partial class BattleManager : BaseWorldManager, INetworkSystem, ILuaCallC
         /// </summary>
         private static readonly Dictionary<string, int> m_toRemoveCountDict;
 
-        public Entity Allocate(string projectileId, Vector3 startPos, AbilitySystem source, IActionEnvironment sourceEnvironment, Blackboard assignedBlackboard, List<Blackboard.DataPair> assignedDataPairs)
+        public Entity Allocate(string projectileId, UnityEngine.Vector3 startPos, AbilitySystem source, IActionEnvironment sourceEnvironment, Blackboard assignedBlackboard, List<Blackboard.DataPair> assignedDataPairs)
         {
             return null;
         }
@@ -276,7 +276,7 @@ public partial class BattleManager : BaseWorldManager, INetworkSystem, ILuaCallC
         /// Both out values are set on every path, so callers can read position and distanceSq even
         /// when false is returned.
         /// </summary>
-        public bool IsInShape(out Vector3 position, out float distanceSq)
+        public bool IsInShape(out UnityEngine.Vector3 position, out float distanceSq)
         {
             position = default;
             distanceSq = default;

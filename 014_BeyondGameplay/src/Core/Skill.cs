@@ -94,7 +94,7 @@ public class Skill
 
         public Skill skill => default;
         public uint instanceUid => default;
-        public Proto.BATTLE_ACTION_OWNER_TYPE envType => default;
+        public global::Proto.BATTLE_ACTION_OWNER_TYPE envType => default;
         public string id => default;
         public ulong instId => default;
         public ActionBlackboard actionBlackboard => default;
@@ -182,7 +182,7 @@ public class Skill
     private TargetHandle m_targetHandle = default;
     private ActionBlackboard m_blackboard = default;
     private SkillType m_skillType = default;
-    private Proto.BATTLE_SKILL_SOURCE m_skillSource = default;
+    private global::Proto.BATTLE_SKILL_SOURCE m_skillSource = default;
     private bool m_isEnabled = default;
     private bool m_isPaused = default;
     private string m_skillId = default;
@@ -227,7 +227,7 @@ public class Skill
         private set { }
     }
 
-    public Proto.BATTLE_SKILL_SOURCE skillSource
+    public global::Proto.BATTLE_SKILL_SOURCE skillSource
     {
         get => default;
         private set { }
@@ -261,7 +261,7 @@ public class Skill
     /// <summary>
     /// The init parameter is passed by `in`, so the struct is read in place rather than copied.
     /// </summary>
-    public static Skill Create(in SkillInitParam skillInitParam, AbilitySystem owner, SkillType skillType, Proto.BATTLE_SKILL_SOURCE skillSource, bool allowFrameSplitInit) { return default; }
+    public static Skill Create(in SkillInitParam skillInitParam, AbilitySystem owner, SkillType skillType, global::Proto.BATTLE_SKILL_SOURCE skillSource, bool allowFrameSplitInit) { return default; }
     private void _OnCreate(SkillData data, AbilitySystemPatchData.SkillPatchData patchData, Blackboard extraBlackboard) { }
     public void Init() { }
     private void _Init() { }
