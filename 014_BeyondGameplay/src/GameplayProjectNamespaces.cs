@@ -113,3 +113,5 @@ namespace TimelineUnsafe { }
 namespace cfg.Base_ { }
 namespace ClampStandalone { }
 namespace Common.Runtime { }
+namespace Beyond.Serialization.Extension { }
+namespace FactoryUnsafe.Gameplay.Beyond { }

@@ -37,7 +37,7 @@ namespace Beyond.Gameplay
         /// <summary>
         /// Exports to the client proto form and to the server dynamic parameter form.
         /// </summary>
-        Proto.DYNAMIC_PARAMETER ExportToDynamicParameter(ParamVariable variable);
+        global::Proto.DYNAMIC_PARAMETER ExportToDynamicParameter(ParamVariable variable);
         ServerDynamicParameter ExportToServerDynamicParameter(ParamValue paramValue);
 
         Type GetSystemType(ParamRealType valueType);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Beyond.Gameplay;
 using Google.Protobuf.Collections;
 using Xunit;
@@ -29,6 +30,53 @@ namespace Program.Tests
 
             Assert.True(system.HasRadioTriggerUsed(3));
             Assert.True(system.HasRadioTriggerUsed(4));
+        }
+
+        // A leaf whose state the test sets, as an event handler of a real condition would.
+        private sealed class FlagCondition : SimpleConditionRuntime
+        {
+            public bool value;
+            public override bool isGlobalCondition => true;
+            protected override bool GetResultWithoutListening() => value;
+            protected override void InnerStartListening() { }
+            protected override void InnerEndListening() { }
+            public void Set(bool v) { value = v; SetConditionState(v); }
+        }
+
+        [Fact]
+        public void CombinedCondition_WhileListening_ReportsEachChangeOfItsChildrenOnce()
+        {
+            var a = new FlagCondition { value = true };
+            var b = new FlagCondition();
+            var and = new CombinedConditionRuntime { subConditions = new List<ConditionRuntimeBase> { a, b } };
+            var seen = new List<bool>();
+            and.onResultChangeCallback = seen.Add;
+
+            Assert.False(and.GetResult());
+            and.StartListening();
+            b.Set(true);
+            b.Set(true);
+            a.Set(false);
+
+            Assert.Equal(new[] { true, false }, seen);
+            Assert.False(and.GetResult());
+            and.EndListening();
+            Assert.False(a.isListening);
+        }
+
+        [Fact]
+        public void CombinedCondition_OrWithReverse_IsTrueOnlyWhenNoChildHolds()
+        {
+            var a = new FlagCondition();
+            var or = new CombinedConditionRuntime
+            {
+                conditionOperator = CombinedConditionRuntime.ConditionOperator.Or,
+                reverse = true,
+                subConditions = new List<ConditionRuntimeBase> { a, new FlagCondition() },
+            };
+            Assert.True(or.GetResult());
+            a.value = true;
+            Assert.False(or.GetResult());
         }
     }
 }
