@@ -85,7 +85,7 @@ namespace Beyond.Cfg
     /// <summary>
     /// A view over a record holding the ordered breakthrough stages of a weapon.
     /// </summary>
-    public struct WeaponBreakThroughDetailList : IBeanWrapper
+    public partial struct WeaponBreakThroughDetailList : IBeanWrapper
     {
         public static readonly Func<Bean, WeaponBreakThroughDetailList> Creator = _Create;
 
@@ -303,7 +303,7 @@ namespace Beyond.Cfg
     /// <summary>
     /// A view over a record holding the talent level entries of a weapon.
     /// </summary>
-    public struct WeaponTalentDetailList : IBeanWrapper
+    public partial struct WeaponTalentDetailList : IBeanWrapper
     {
         public static readonly Func<Bean, WeaponTalentDetailList> Creator = _Create;
 
@@ -393,7 +393,7 @@ namespace Beyond.Cfg
     /// A view over one gem term tag record. It exposes ids, a sort key, an icon and localized name
     /// and description text.
     /// </summary>
-    public struct Gem2TermData : IBeanWrapper
+    public partial struct Gem2TermData : IBeanWrapper
     {
         public static readonly Func<Bean, Gem2TermData> Creator = _Create;
 

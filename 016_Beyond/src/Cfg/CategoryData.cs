@@ -18,7 +18,7 @@ public struct CategoryData : IBeanWrapper
     /// Exposes the text key only; resolving it to display text happens elsewhere.
     /// </summary>
     private I18nText? _name => m_bean.mCFG_STRUCT<I18nText>(nameof(name));
-    public string? name => _name.textKey;
+    public string? name => _name?.textKey;
     public int order => m_bean.mCFG_INT(nameof(order));
     public string? tabIcon => m_bean.mCFG_STRING(nameof(tabIcon));
 

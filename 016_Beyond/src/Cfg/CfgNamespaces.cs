@@ -18,3 +18,4 @@ namespace Beyond.SparkBuffer.Runtime.InstanceProvider { }
 namespace Beyond.SparkBuffer.Runtime.MiscTypes { }
 namespace Beyond.SparkBuffer.Runtime.Protocol { }
 namespace Beyond.SparkBuffer.Runtime.Extension { }
+namespace SparkBuffer { }

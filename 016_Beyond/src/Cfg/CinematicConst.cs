@@ -14,6 +14,14 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
+        // The constants, each read from the field its table property is named after.
+
+        public float RadioMinWaitTime => m_bean.Get<float>(m_bean.GetFieldIndex("radioMinWaitTime"));
+
+        public float RadioTextMinDuration => m_bean.Get<float>(m_bean.GetFieldIndex("radioTextMinDuration"));
+
+        public float TextShowDurationPerWord => m_bean.Get<float>(m_bean.GetFieldIndex("textShowDurationPerWord"));
+
         public CinematicConst(Bean bean)
         {
             m_bean = bean;

@@ -22,7 +22,7 @@ namespace Beyond.Cfg
         public GEnums.MailType type => global::Beyond.GEnums.MailType.__ID2ITEM[m_bean!.Get<byte>("type")];
 
         public MailTemplateData(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MailTemplateData is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MailTemplateData is null") : bean;
         private static MailTemplateData _Create(Bean bean) => new(bean);
     }
     [GeneratedCode("SparkBuffer", null)]
@@ -36,7 +36,7 @@ namespace Beyond.Cfg
         public string senderName => _senderName.content;
 
         public MailSenderData(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MailSenderData is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MailSenderData is null") : bean;
         private static MailSenderData _Create(Bean bean) => new(bean);
     }
     [GeneratedCode("SparkBuffer", null)]
@@ -53,7 +53,7 @@ namespace Beyond.Cfg
         public GEnums.MarkActiveMethod visibleMethod => global::Beyond.GEnums.MarkActiveMethod.__ID2ITEM[m_bean!.Get<byte>("visibleMethod")];
 
         public MapMarkInsData(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MapMarkInsData is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MapMarkInsData is null") : bean;
         private static MapMarkInsData _Create(Bean bean) => new(bean);
     }
     [GeneratedCode("SparkBuffer", null)]
@@ -64,7 +64,7 @@ namespace Beyond.Cfg
         public BeanArray<MapMarkTempData> typeList => new(m_bean!.GetBean("typeList"), MapMarkTempData.Creator);
 
         public MapMarkTempDataList(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MapMarkTempDataList is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MapMarkTempDataList is null") : bean;
         private static MapMarkTempDataList _Create(Bean bean) => new(bean);
     }
     [GeneratedCode("SparkBuffer", null)]
@@ -90,7 +90,7 @@ namespace Beyond.Cfg
         public int visibleLayer => m_bean!.Get<int>("visibleLayer");
 
         public MapMarkTempData(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MapMarkTempData is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MapMarkTempData is null") : bean;
         private static MapMarkTempData _Create(Bean bean) => new(bean);
     }
     [GeneratedCode("SparkBuffer", null)]
@@ -106,7 +106,7 @@ namespace Beyond.Cfg
         public int sortId => m_bean!.Get<int>("sortId");
 
         public MapMarkTypeData(Bean bean) => m_bean = bean;
-        public void SetBean(ref Bean bean) => m_bean = bean ?? throw new BeanNotFoundException("MapMarkTypeData is null");
+        public void SetBean(ref Bean bean) => m_bean = bean == null ? throw new BeanNotFoundException("MapMarkTypeData is null") : bean;
         private static MapMarkTypeData _Create(Bean bean) => new(bean);
     }
 }

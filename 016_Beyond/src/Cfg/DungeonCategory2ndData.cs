@@ -1,5 +1,6 @@
 using System;
 using Beyond.SparkBuffer.Runtime;
+using Wrapper = Beyond.SparkBuffer.Runtime.Wrapper;
 
 namespace Beyond.Cfg;
 

@@ -12,6 +12,11 @@ namespace Beyond.Cfg
     public struct FactoryManualCraftFormulaUnlockData : IBeanWrapper
     {
         public static readonly Func<Bean, FactoryManualCraftFormulaUnlockData> Creator = _Create;
+
+        /// <summary>
+        /// The reader the tables build their maps with (CreateMap).
+        /// </summary>
+        public static FactoryManualCraftFormulaUnlockData Read(Bean bean) => new FactoryManualCraftFormulaUnlockData(bean);
         private Bean m_bean;
         /// <summary>
         /// The unsigned value is cast to int, so a stored value above int.MaxValue reads back

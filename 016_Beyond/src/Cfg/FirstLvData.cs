@@ -22,11 +22,11 @@ public struct FirstLvData : IBeanWrapper
     /// <summary>
     /// Returns only the text key, not the localized string; null when the name struct is absent.
     /// </summary>
-    public string? name => _name.textKey;
+    public string? name => _name?.textKey;
     public int order => m_bean.mCFG_INT(nameof(order));
 
     private I18nText? _subName => m_bean.mCFG_STRUCT<I18nText>(nameof(subName));
-    public string? subName => _subName.textKey;
+    public string? subName => _subName?.textKey;
 
     public FirstLvData(Bean bean) => m_bean = bean;
     /// <summary>

@@ -6,7 +6,7 @@ namespace Beyond.Cfg;
 /// Read-only view of one gem recasting formula, with its cost, its unlock gates and its possible
 /// products.
 /// </summary>
-public struct GemRecastData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
+public partial struct GemRecastData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
 {
     public static readonly Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.GemRecastData> Creator = _Create;
     private Beyond.SparkBuffer.Runtime.Bean m_bean;

@@ -10,7 +10,7 @@ namespace Beyond.Cfg
 	/// Row view for guide text; key is raw, while the three text variants in slots 1 to 3 are each
 	/// localized on every access.
 	/// </summary>
-	public struct GuideTextData : IBeanWrapper
+	public partial struct GuideTextData : IBeanWrapper
 	{
 		public static readonly Func<Bean, GuideTextData> Creator = _Create;
 		private Beyond.SparkBuffer.Runtime.Bean m_bean;

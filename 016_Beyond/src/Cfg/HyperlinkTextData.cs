@@ -10,7 +10,7 @@ namespace Beyond.Cfg
 	/// Row view for hyperlink text; only name and desc go through localization, the other strings
 	/// are returned raw.
 	/// </summary>
-	public struct HyperlinkTextData : IBeanWrapper
+	public partial struct HyperlinkTextData : IBeanWrapper
 	{
 		public static readonly Func<Bean, HyperlinkTextData> Creator = _Create;
 		private Beyond.SparkBuffer.Runtime.Bean m_bean;

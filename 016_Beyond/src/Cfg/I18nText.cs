@@ -11,7 +11,7 @@ namespace Beyond.Cfg
     /// its id in three slots (the id and two numbers) or as a text key instead: such a text takes its
     /// value from the loaded language's texts (I18nData).
     /// </summary>
-    public struct I18nText : IBeanWrapper
+    public partial struct I18nText : IBeanWrapper
     {
         public static readonly Func<Bean, I18nText> Creator = bean => new I18nText(bean);
 
@@ -75,6 +75,13 @@ namespace Beyond.Cfg
         public string CurrentText => value;
 
         public string ToStr() => value;
+
+        public string textKey => m_key;
+
+        /// <summary>
+        /// A view that reads a text field as its key hands it out as the text.
+        /// </summary>
+        public static implicit operator I18nText(string key) => new I18nText(key);
 
         public string GetText()
         {

@@ -20,7 +20,7 @@ namespace Beyond.Cfg
 
 		public ImportantRewardItemData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -29,7 +29,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.ImportantRewardItemData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

@@ -22,7 +22,7 @@ namespace Beyond.Cfg
 
 		public ItemIconCompositeData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -32,7 +32,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.ItemIconCompositeData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

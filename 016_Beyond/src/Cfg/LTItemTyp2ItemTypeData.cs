@@ -11,7 +11,7 @@ namespace Beyond.Cfg
 		public LTItemTyp2ItemTypeData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
 			// The shared NullBean.NULL stands in for a null bean.
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -20,7 +20,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.LTItemTyp2ItemTypeData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

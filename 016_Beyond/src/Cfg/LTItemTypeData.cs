@@ -13,7 +13,7 @@ namespace Beyond.Cfg
 		public LTItemTypeData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
 			// Null is replaced by NullBean.NULL, so m_bean is non-null after construction.
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -22,7 +22,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.LTItemTypeData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

@@ -22,13 +22,13 @@ namespace Beyond.Cfg
 		{
 			// A null bean is swapped for the shared NullBean.NULL, so m_bean is never null once
 			// this constructor has run.
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.MoneyConfigData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

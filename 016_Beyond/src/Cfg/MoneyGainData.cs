@@ -19,7 +19,7 @@ namespace Beyond.Cfg
 
 		public MoneyGainData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -28,7 +28,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.MoneyGainData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

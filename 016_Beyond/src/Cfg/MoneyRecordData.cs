@@ -13,7 +13,7 @@ namespace Beyond.Cfg
 		public MoneyRecordData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
 			// A null bean becomes NullBean.NULL, keeping the wrapper bound to some bean.
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -22,7 +22,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.MoneyRecordData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

@@ -21,7 +21,7 @@ public struct PrtsInvestigateData : IBeanWrapper
     public StringArray? collectionIdList => m_bean.mCFG_ARRAY<StringArray, string>(nameof(collectionIdList));
 
     private I18nText? _desc => m_bean.mCFG_STRUCT<I18nText>(nameof(desc));
-    public string? desc => _desc.textKey;
+    public string? desc => _desc?.textKey;
     public string? domainId => m_bean.mCFG_STRING(nameof(domainId));
     public string? id => m_bean.mCFG_STRING(nameof(id));
     /// <summary>
@@ -30,7 +30,7 @@ public struct PrtsInvestigateData : IBeanWrapper
     public int index => m_bean.mCFG_INT(nameof(index));
 
     private I18nText? _name => m_bean.mCFG_STRUCT<I18nText>(nameof(name));
-    public string? name => _name.textKey;
+    public string? name => _name?.textKey;
     public BeanArray<ItemBundle>? rewardItemList => m_bean.mCFG_ARRAY<BeanArray<ItemBundle>, ItemBundle>(nameof(rewardItemList));
     /// <summary>
     /// Cast straight from the bean's indexed value; an undefined number still yields a

@@ -18,7 +18,7 @@ public struct PrtsPageData : IBeanWrapper
     /// Private because callers should only see the text key exposed by name below.
     /// </summary>
     private I18nText? _name => m_bean.mCFG_STRUCT<I18nText>(nameof(name));
-    public string? name => _name.textKey;
+    public string? name => _name?.textKey;
     /// <summary>
     /// Kept as the raw configured string; no enum conversion is done here.
     /// </summary>

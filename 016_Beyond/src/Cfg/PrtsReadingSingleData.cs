@@ -18,7 +18,7 @@ public struct PrtsReadingSingleData : IBeanWrapper
     /// The field key is "name", the public property's name, not this private accessor's.
     /// </summary>
     private I18nText? _name => m_bean.mCFG_STRUCT<I18nText>(nameof(name));
-    public string? name => _name.textKey;
+    public string? name => _name?.textKey;
     public int order => m_bean.mCFG_INT(nameof(order));
     public string? prtsId => m_bean.mCFG_STRING(nameof(prtsId));
 
@@ -26,7 +26,7 @@ public struct PrtsReadingSingleData : IBeanWrapper
     /// <summary>
     /// Yields the text key for the subtitle, or null when the subtitle struct is missing.
     /// </summary>
-    public string? subtitle => _subtitle.textKey;
+    public string? subtitle => _subtitle?.textKey;
     public string? uniqId => m_bean.mCFG_STRING(nameof(uniqId));
 
     public PrtsReadingSingleData(Bean bean) => m_bean = bean;

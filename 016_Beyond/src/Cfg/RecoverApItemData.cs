@@ -15,7 +15,7 @@ namespace Beyond.Cfg
 		public RecoverApItemData(Beyond.SparkBuffer.Runtime.Bean bean) : this()
 		{
 			// Null is mapped to the shared NullBean.NULL so that m_bean is not left null.
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 
@@ -24,7 +24,7 @@ namespace Beyond.Cfg
 		/// </summary>
 		public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
 		{
-			m_bean = bean ?? Beyond.Cfg.NullBean.NULL;
+			m_bean = bean == null ? Beyond.Cfg.NullBean.NULL : bean;
 		}
 
 		private static Beyond.Cfg.RecoverApItemData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
 	/// <summary>
 	/// Row view for a rich-text style; both arrays are fresh wrappers over the bean on each access.
 	/// </summary>
-	public struct RichTextStyleData : IBeanWrapper
+	public partial struct RichTextStyleData : IBeanWrapper
 	{
 		public static readonly Func<Bean, RichTextStyleData> Creator = _Create;
 		private Beyond.SparkBuffer.Runtime.Bean m_bean;

@@ -13,6 +13,35 @@ namespace Beyond.Cfg
         /// </summary>
         protected T data => default (T);
 
+        /// <summary>
+        /// The loaded record, which the constant tables' properties fall back to.
+        /// </summary>
+        protected T m_bean => m_data;
+
+        private System.Collections.Generic.Dictionary<string, object> m_assetVals;
+
+        /// <summary>
+        /// Sets the value that property name returns instead of the loaded record's field.
+        /// </summary>
+        public void SetAssetVal(string name, object value)
+        {
+            (m_assetVals ??= new System.Collections.Generic.Dictionary<string, object>())[name] = value;
+        }
+
+        /// <summary>
+        /// The value set for the calling property (SetAssetVal), when one of type TV is set.
+        /// </summary>
+        protected bool TryGetAssetVal<TV>(out TV value, [System.Runtime.CompilerServices.CallerMemberName] string name = null)
+        {
+            if (m_assetVals != null && name != null && m_assetVals.TryGetValue(name, out var set) && set is TV typed)
+            {
+                value = typed;
+                return true;
+            }
+            value = default;
+            return false;
+        }
+
         public override void Clear()
         {
         }

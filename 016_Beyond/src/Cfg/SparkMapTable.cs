@@ -13,7 +13,14 @@ namespace Beyond.Cfg
     {
         private TMap m_map;
 
-        protected abstract TMap CreateMap(ref Map map);
+        /// <summary>
+        /// The typed view over the table's map. Tables whose map wrapper is built from the map
+        /// alone need not override it.
+        /// </summary>
+        protected virtual TMap CreateMap(ref Map map)
+        {
+            return (TMap)System.Activator.CreateInstance(typeof(TMap), map);
+        }
         
         public TValue this[TKey key] => default(TValue);
         

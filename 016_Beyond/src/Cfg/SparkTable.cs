@@ -28,12 +28,22 @@ namespace Beyond.Cfg
         /// </summary>
         public override Table.Config GetConfig()
         {
-            return new Table.Config
-            {
-                sparkDataRootDir = Table.Config.Instance.sparkDataRootDir,
-                name = GetType().Name
-            };
+            return DefaultConfig;
         }
+
+        /// <summary>
+        /// The shared data root and the table's class name.
+        /// </summary>
+        /// <summary>
+        /// What the table was built from: its load settings.
+        /// </summary>
+        protected SparkTableData datas => new SparkTableData { __config = DefaultConfig };
+
+        protected Table.Config DefaultConfig => new Table.Config
+        {
+            sparkDataRootDir = Table.Config.Instance.sparkDataRootDir,
+            name = GetType().Name
+        };
 
         /// <summary>
         /// Sealed so every spark table goes through the same load and init sequence.

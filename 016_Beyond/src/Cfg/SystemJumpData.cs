@@ -9,7 +9,7 @@ namespace Beyond.Cfg
 	/// <summary>
 	/// Row view for a jump entry; the enum is read from slot 0 and the strings from slots 1 to 5.
 	/// </summary>
-	public struct SystemJumpData : IBeanWrapper
+	public partial struct SystemJumpData : IBeanWrapper
 	{
 		public static readonly Func<Bean, SystemJumpData> Creator = _Create;
 		private Beyond.SparkBuffer.Runtime.Bean m_bean;

@@ -59,6 +59,57 @@ namespace Beyond.Cfg
             /// Whether a hotfix may replace the table's data.
             /// </summary>
             public bool hotfix;
+
+            /// <summary>
+            /// Tables read from a file of the client's config folder: its path, and whether the
+            /// arrays keep the order they were written in.
+            /// </summary>
+            public string SourcePath;
+            public bool KeepArrayOrder;
+
+            /// <summary>
+            /// Where the client keeps its config files.
+            /// </summary>
+            public static class UnityConfig
+            {
+                public static string CfgPath = "Config/";
+            }
+
+            /// <summary>
+            /// The load settings of the tables that name theirs here: the shared data root and the
+            /// table's name.
+            /// </summary>
+            public static Config AtmosphereNpc => Named(nameof(AtmosphereNpc));
+            public static Config FertilizeData => Named(nameof(FertilizeData));
+            public static Config FertilizeIncrease => Named(nameof(FertilizeIncrease));
+            public static Config MapMarkCategory => Named(nameof(MapMarkCategory));
+            public static Config MapMarkType => Named(nameof(MapMarkType));
+            public static Config MapRemind => Named(nameof(MapRemind));
+            public static Config MissionTypeInfo => Named(nameof(MissionTypeInfo));
+            public static Config MissionUnlockInfo => Named(nameof(MissionUnlockInfo));
+            public static Config NpcGroup => Named(nameof(NpcGroup));
+            public static Config NpcInfo => Named(nameof(NpcInfo));
+            public static Config NpcTemplateGroup => Named(nameof(NpcTemplateGroup));
+            public static Config OriginiumStaminaCost => Named(nameof(OriginiumStaminaCost));
+            public static Config Picture => Named(nameof(Picture));
+            public static Config PictureItem => Named(nameof(PictureItem));
+            public static Config PictureType => Named(nameof(PictureType));
+            public static Config PlantingData => Named(nameof(PlantingData));
+            public static Config PlantingStepConst => Named(nameof(PlantingStepConst));
+            public static Config PrtsAllItem => Named(nameof(PrtsAllItem));
+            public static Config PrtsDocument => Named(nameof(PrtsDocument));
+            public static Config PrtsFirstLv => Named(nameof(PrtsFirstLv));
+            public static Config PrtsMultimedia => Named(nameof(PrtsMultimedia));
+            public static Config PrtsPage => Named(nameof(PrtsPage));
+            public static Config PrtsRecord => Named(nameof(PrtsRecord));
+            public static Config PsActivity => Named(nameof(PsActivity));
+            public static Config PsActivityTask => Named(nameof(PsActivityTask));
+
+            static Config Named(string name) => new Config
+            {
+                sparkDataRootDir = Instance.sparkDataRootDir,
+                name = name
+            };
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Beyond.Cfg
 		{
 			protected override I2BeanMap<MapMarkCategoryData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -48,7 +48,7 @@ namespace Beyond.Cfg
 		{
 			protected override I2BeanMap<MapRemindData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -63,7 +63,7 @@ namespace Beyond.Cfg
 		{
 			protected override I2BeanMap<MissionTypeInfo> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -83,7 +83,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override S2BeanMap<MissionUnlockInfo> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -98,7 +98,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PSActivityData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -113,7 +113,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PSActivityTaskData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -128,7 +128,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<NpcGroupData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -147,7 +147,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override S2BeanMap<NpcTemplateGroupData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -166,7 +166,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override S2BeanMap<AtmosphereNpcDataList> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -181,7 +181,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<NpcInfoData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -200,7 +200,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override I2IntMap CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -219,7 +219,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override I2BeanMap<PictureTypeList> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -234,7 +234,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PictureData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -253,7 +253,7 @@ namespace Beyond.Cfg
 			/// </summary>
 			protected override S2StringMap CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -268,7 +268,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PlantingStepData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -283,7 +283,7 @@ namespace Beyond.Cfg
 		{
 			protected override I2BeanMap<PlantingStepConstData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -298,7 +298,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<FertilizeData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -313,7 +313,7 @@ namespace Beyond.Cfg
 		{
 			protected override I2BeanMap<FertilizeIncreaseData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -328,7 +328,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PrtsData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			/// <summary>
@@ -349,7 +349,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PrtsData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			/// <summary>
@@ -368,7 +368,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PrtsData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -383,7 +383,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PrtsData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			/// <summary>
@@ -402,7 +402,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<FirstLvData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()
@@ -417,7 +417,7 @@ namespace Beyond.Cfg
 		{
 			protected override S2BeanMap<PrtsPageData> CreateMap(ref Map map)
 			{
-				return null;
+				return default;
 			}
 
 			public override Config GetConfig()

@@ -7,77 +7,77 @@ namespace Beyond.Cfg {
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap timelinesIdToStr { get { return null; } }
+        public static I2StringMap timelinesIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap userAvatarFrameIdToNum { get { return null; } }
+        public static S2IntMap userAvatarFrameIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap userAvatarFrameIdToStr { get { return null; } }
+        public static I2StringMap userAvatarFrameIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap userAvatarIdToNum { get { return null; } }
+        public static S2IntMap userAvatarIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap userAvatarIdToStr { get { return null; } }
+        public static I2StringMap userAvatarIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weaponGachaPoolIdToNum { get { return null; } }
+        public static S2IntMap weaponGachaPoolIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weaponGachaPoolIdToStr { get { return null; } }
+        public static I2StringMap weaponGachaPoolIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weaponGemTermIdToNum { get { return null; } }
+        public static S2IntMap weaponGemTermIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weaponGemTermIdToStr { get { return null; } }
+        public static I2StringMap weaponGemTermIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weekRaidTechToNum { get { return null; } }
+        public static S2IntMap weekRaidTechToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weekRaidTechToStr { get { return null; } }
+        public static I2StringMap weekRaidTechToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap wikiIdToNum { get { return null; } }
+        public static S2IntMap wikiIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap wikiIdToStr { get { return null; } }
+        public static I2StringMap wikiIdToStr { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap wikiTutorialIdToNum { get { return null; } }
+        public static S2IntMap wikiTutorialIdToNum { get { return default; } }
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap wikiTutorialIdToStr { get { return null; } }
+        public static I2StringMap wikiTutorialIdToStr { get { return default; } }
 
         /// <summary>
         /// Table of non-player characters. The property type is NpcTable itself, unlike the

@@ -5,7 +5,7 @@ namespace Beyond.Cfg;
 /// <summary>
 /// Read-only view of one defense stage row, held as a struct that wraps a single bean.
 /// </summary>
-public struct TowerDefenseData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
+public partial struct TowerDefenseData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
 {
     /// <summary>
     /// Static and readonly, so one delegate instance is shared by every caller that needs to turn a

@@ -5,7 +5,7 @@ namespace Beyond.Cfg;
 /// <summary>
 /// Read-only view of one stage group row; sortId gives the display order among groups.
 /// </summary>
-public struct TowerDefenseGroupData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
+public partial struct TowerDefenseGroupData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
 {
     public static readonly Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.TowerDefenseGroupData> Creator = _Create;
     private Beyond.SparkBuffer.Runtime.Bean m_bean;

@@ -5,7 +5,7 @@ namespace Beyond.Cfg;
 /// <summary>
 /// Read-only view of one stage map row, wrapping a single bean.
 /// </summary>
-public struct TowerDefenseMapData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
+public partial struct TowerDefenseMapData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
 {
     public static readonly Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.TowerDefenseMapData> Creator = _Create;
     private Beyond.SparkBuffer.Runtime.Bean m_bean;

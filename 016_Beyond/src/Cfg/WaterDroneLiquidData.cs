@@ -5,7 +5,7 @@ namespace Beyond.Cfg;
 /// <summary>
 /// Read-only view of one liquid row for the water drone, keyed by item id.
 /// </summary>
-public struct WaterDroneLiquidData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
+public partial struct WaterDroneLiquidData : Beyond.SparkBuffer.Runtime.Wrapper.IBeanWrapper
 {
     public static readonly Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.WaterDroneLiquidData> Creator = _Create;
     private Beyond.SparkBuffer.Runtime.Bean m_bean;

@@ -11,7 +11,7 @@ namespace Beyond.Cfg;
 /// The explicit layout puts the Bean at offset 0 as the only field.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct WeaponBasicData : IBeanWrapper
+public partial struct WeaponBasicData : IBeanWrapper
 {
     [FieldOffset(0)]
     private Bean m_bean;
@@ -112,7 +112,7 @@ public struct WeaponBasicData : IBeanWrapper
 /// Pairs an exp item with the weapon experience it converts to.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct WeaponExpItemData : IBeanWrapper
+public partial struct WeaponExpItemData : IBeanWrapper
 {
     [FieldOffset(0)]
     private Bean m_bean;
@@ -251,7 +251,7 @@ public struct WeaponAttriModifier : IBeanWrapper
 /// Cumulative upgrade costs for one template, one entry per weapon level.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct WeaponUpgradeTemplateSumList : IBeanWrapper
+public partial struct WeaponUpgradeTemplateSumList : IBeanWrapper
 {
     [FieldOffset(0)]
     private Bean m_bean;
@@ -326,7 +326,7 @@ public struct WeaponUpgradeSum : IBeanWrapper
 /// Detail wrapper; entries come from WeaponUpgradeDetail.Creator in stored order.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
-public struct WeaponUpgradeDetailList : IBeanWrapper
+public partial struct WeaponUpgradeDetailList : IBeanWrapper
 {
     [FieldOffset(0)]
     private Bean m_bean;

@@ -104,7 +104,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public GEnums.BuildingPlaceLimitType limitType
@@ -170,7 +170,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         /// <summary>
@@ -181,14 +181,14 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public StringArray placeDomains
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public int powerConsume
@@ -209,14 +209,14 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public StringArray recommendDomains
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public int roadAttachSide
@@ -276,7 +276,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public GEnums.FacBuildingType type
@@ -324,14 +324,14 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public Vector3IntData range
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public FactoryBusStructureData(Bean bean)
@@ -389,7 +389,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public GEnums.FacBuildingType type
@@ -430,7 +430,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public string formulaGroupIdGroup
@@ -444,7 +444,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         /// <summary>
@@ -462,21 +462,21 @@ namespace Beyond.Cfg
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public BeanArray<FactoryBufferBindingData> pipeIngredientBufferBinding
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public BeanArray<FactoryBufferBindingData> pipeOutcomeBufferBinding
         {
             get
             {
-                return null;
+                return default;
             }
         }
         public FactoryBuildingTypeMachineCraftGroupData(Bean bean)

@@ -41,6 +41,10 @@ namespace Beyond.SparkBuffer.Runtime
         /// </summary>
         bool SeekField(int index)
         {
+            if (m_root == null)
+            {
+                return false;
+            }
             var reader = m_root.reader;
             reader.SeekTo(m_dataPos);
             var fieldCount = reader.ReadInt();
@@ -444,6 +448,141 @@ namespace Beyond.SparkBuffer.Runtime
         public int GetInt() => GetInt(FirstFieldOf(SparkType.Int, SparkType.Enum));
 
         public double GetDouble() => GetDouble(FirstFieldOf(SparkType.Double, SparkType.Double));
+
+        /// <summary>
+        /// The map field named name made into its view by creator (the wrapper's Creator); an
+        /// absent field gives the view over an empty map.
+        /// </summary>
+        public T GetObject<T>(string name, System.Func<Map, T> creator) => creator(GetMap(name) ?? default);
+
+        /// <summary>
+        /// The array field named name made into its view by creator (the wrapper's Creator).
+        /// </summary>
+        public T GetObject<T>(string name, System.Func<Array?, T> creator) => creator(GetArray(name));
+
+        // ---- The views that hold their bean as a reference: a default bean (no root) is their
+        // null bean, and every read of it gives the default.
+
+        public static bool operator ==(Bean bean, object other)
+        {
+            return other == null ? bean.m_root == null : other is Bean b && bean.Equals(b);
+        }
+
+        public static bool operator !=(Bean bean, object other) => !(bean == other);
+
+        public override bool Equals(object obj)
+        {
+            return obj is Bean b && b.m_root == m_root && b.m_dataPos == m_dataPos && b.m_typeHash == m_typeHash;
+        }
+
+        public override int GetHashCode() => m_dataPos ^ (m_typeHash * 397);
+
+        // ---- Reads of the views that take a field's value in the form they convert it to.
+
+        /// <summary>
+        /// Field index, given to the form the view converts it to (a Bean, Array? or Map).
+        /// </summary>
+        public FieldRef GetStruct(int index) => new FieldRef(this, index);
+
+        public FieldRef GetBeanUnsafe(int index) => new FieldRef(this, index);
+
+        /// <summary>
+        /// The bean itself, as the views that bind it without checks take it.
+        /// </summary>
+        public Bean GetBeanUnsafe() => this;
+
+        public long GetFieldI64Unsafe(int index) => GetLong(index);
+        public bool GetFieldBoolUnsafe(int index) => GetBool(index);
+        public string GetFieldStringUnsafe(int index) => GetString(index);
+
+        public uint GetAsUInt(string name) => (uint)GetInt(name);
+        public object GetAsBool(string name) => GetBool(name);
+
+        /// <summary>
+        /// The field named name as the kind the schema gives it (Get), boxed; null when absent.
+        /// </summary>
+        public object GetAsRef(string name) => (object)Get(name);
+
+        public int GetRefInt(int index) => GetInt(index);
+        public long GetRefLong(int index) => GetLong(index);
+
+        public T GetRefData<T>(int index, System.Func<Bean, T> creator)
+        {
+            var bean = GetBean(index);
+            return bean.HasValue ? creator(bean.Value) : default;
+        }
+
+        public T GetRefData<T>(int index, System.Func<Array?, T> creator) => creator(GetArray(index));
+
+        /// <summary>
+        /// The string pool, indexed by the pool indices some views read as long fields.
+        /// </summary>
+        public StringPoolView Strings => default;
+
+        public string mCFG_STRING(string name) => GetString(name);
+        public int mCFG_INT(string name) => GetInt(name);
+
+        /// <summary>
+        /// The nested bean named name as record view T; null when absent.
+        /// </summary>
+        public T? mCFG_STRUCT<T>(string name) where T : struct, Wrapper.IBeanWrapper
+        {
+            var bean = GetBean(name);
+            if (!bean.HasValue)
+            {
+                return null;
+            }
+            var view = default(T);
+            var b = bean.Value;
+            view.SetBean(ref b);
+            return view;
+        }
+
+        /// <summary>
+        /// The array named name in its wrapper TArray (of elements TElem); null when absent.
+        /// </summary>
+        public TArray? mCFG_ARRAY<TArray, TElem>(string name) where TArray : struct
+        {
+            var array = GetArray(name);
+            return array.HasValue ? (TArray)array.Value.Cast<TElem>() : null;
+        }
+
+        /// <summary>
+        /// The map named name in its wrapper TMap (of record views TValue); null when absent.
+        /// </summary>
+        public TMap? mCFG_MAP<TMap, TValue>(string name) where TMap : struct
+        {
+            var map = GetMap(name);
+            return map.HasValue ? (TMap)System.Activator.CreateInstance(typeof(TMap), map.Value) : null;
+        }
+
+        public T GetBean<T>(string name) where T : struct, Wrapper.IBeanWrapper => CreateChild<T>(name);
+
+        /// <summary>
+        /// This bean as record view T.
+        /// </summary>
+        public T GetBean<T>() where T : struct, Wrapper.IBeanWrapper
+        {
+            var view = default(T);
+            var b = this;
+            view.SetBean(ref b);
+            return view;
+        }
+
+        public T GetNative<T>(string name) where T : struct, Wrapper.IBeanWrapper => CreateChild<T>(name);
+
+        public int GetInt32(string name) => GetInt(name);
+
+        public Wrapper.StringArray GetBeanStringArray(string name) => new Wrapper.StringArray(GetArray(name));
+
+        /// <summary>
+        /// The array of beans at field index, each made into T by creator; the last argument
+        /// (a default for an absent array) gives the empty array.
+        /// </summary>
+        public Wrapper.BeanArray<T> GetBeanArray<T>(int index, System.Func<Bean, T> creator, object absent) where T : struct, Wrapper.IBeanWrapper
+        {
+            return new Wrapper.BeanArray<T>(GetArray(index), creator);
+        }
 
         public string s(int index)
         {

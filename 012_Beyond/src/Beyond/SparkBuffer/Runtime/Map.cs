@@ -22,6 +22,22 @@ namespace Beyond.SparkBuffer.Runtime
 
         public int count => m_count;
 
+        /// <summary>
+        /// The root the map lies in, its position, and the load's extra resource info (none for
+        /// a map read from a buffer): what a map wrapper is rebuilt from.
+        /// </summary>
+        public Root handle => m_root;
+
+        public int tail => m_offset;
+
+        public object resExtInfo => null;
+
+        /// <summary>
+        /// The map's entries, which the tables that read each value with the record's Read build
+        /// their wrappers from.
+        /// </summary>
+        public Map Fields => this;
+
         public Map(Root root, int offset)
         {
             m_root = root;

@@ -9,6 +9,11 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         readonly Array m_array;
         readonly System.Func<Bean, T> m_creator;
 
+        /// <summary>
+        /// Makes the view over an array read through a bean field (Bean.GetObject).
+        /// </summary>
+        public static readonly System.Func<Array?, BeanArray<T>> Creator = array => new BeanArray<T>(array);
+
         public BeanArray(Array? array)
         {
             m_array = array ?? default;

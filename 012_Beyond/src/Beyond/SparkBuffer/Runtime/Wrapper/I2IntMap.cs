@@ -10,6 +10,11 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     {
         readonly Map m_map;
 
+        /// <summary>
+        /// Makes the view over a map read through a bean field (Bean.GetObject).
+        /// </summary>
+        public static readonly Func<Map, I2IntMap> Creator = map => new I2IntMap(map);
+
         public I2IntMap(Map map)
         {
             m_map = map;

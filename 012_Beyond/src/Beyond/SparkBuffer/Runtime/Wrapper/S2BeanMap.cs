@@ -46,6 +46,17 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             m_map = bean.HasValue ? new Map(bean.Value.root, bean.Value.dataPos) : default;
         }
 
+        /// <summary>
+        /// The map at position tail of the root handle (an empty map without a root), its values
+        /// made by decoder; resExtInfo is the load's extra resource info, which reading does not
+        /// need.
+        /// </summary>
+        public S2BeanMap(Root handle, int tail, object resExtInfo, IBeanDecoder<T> decoder)
+        {
+            m_map = handle == null ? default : new Map(handle, tail);
+            m_creator = decoder.Decode;
+        }
+
         public int count => m_map.count;
 
         public int Count => m_map.count;

@@ -20,6 +20,15 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             m_map = map;
         }
 
+        /// <summary>
+        /// The map at position tail of the root handle (an empty map without a root);
+        /// resExtInfo is the load's extra resource info, which reading does not need.
+        /// </summary>
+        public S2StringMap(Root handle, int tail, object resExtInfo)
+        {
+            m_map = handle == null ? default : new Map(handle, tail);
+        }
+
         public int count => m_map.count;
 
         public int Count => m_map.count;

@@ -7,6 +7,11 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     {
         readonly Array m_array;
 
+        /// <summary>
+        /// Makes the view over an array read through a bean field (Bean.GetObject).
+        /// </summary>
+        public static readonly System.Func<Array?, StringArray> Creator = array => new StringArray(array);
+
         public StringArray(Array? array)
         {
             m_array = array ?? default;

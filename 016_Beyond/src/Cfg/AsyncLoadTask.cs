@@ -1,0 +1,9 @@
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// What Tables.LoadAllAsync hands back: the caller follows the loading of all tables through it.
+    /// </summary>
+    public class AsyncLoadTask
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one AudioBattleBuildingData record.
+    /// </summary>
+    public struct AudioBattleBuildingData : IBeanWrapper
+    {
+        public static readonly Func<Bean, AudioBattleBuildingData> Creator = bean => new AudioBattleBuildingData(bean);
+
+        private Bean m_bean;
+
+        public AudioBattleBuildingData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

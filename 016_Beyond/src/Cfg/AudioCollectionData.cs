@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one AudioCollectionData record.
+    /// </summary>
+    public struct AudioCollectionData : IBeanWrapper
+    {
+        public static readonly Func<Bean, AudioCollectionData> Creator = bean => new AudioCollectionData(bean);
+
+        private Bean m_bean;
+
+        public AudioCollectionData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one AudioFactoryBuidingData record.
+    /// </summary>
+    public struct AudioFactoryBuidingData : IBeanWrapper
+    {
+        public static readonly Func<Bean, AudioFactoryBuidingData> Creator = bean => new AudioFactoryBuidingData(bean);
+
+        private Bean m_bean;
+
+        public AudioFactoryBuidingData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

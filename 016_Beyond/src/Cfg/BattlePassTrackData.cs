@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one BattlePassTrackData record.
+    /// </summary>
+    public struct BattlePassTrackData : IBeanWrapper
+    {
+        public static readonly Func<Bean, BattlePassTrackData> Creator = bean => new BattlePassTrackData(bean);
+
+        private Bean m_bean;
+
+        public BattlePassTrackData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

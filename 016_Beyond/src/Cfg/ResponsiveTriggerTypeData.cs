@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one ResponsiveTriggerTypeData record.
+    /// </summary>
+    public struct ResponsiveTriggerTypeData : IBeanWrapper
+    {
+        public static readonly Func<Bean, ResponsiveTriggerTypeData> Creator = bean => new ResponsiveTriggerTypeData(bean);
+
+        private Bean m_bean;
+
+        public ResponsiveTriggerTypeData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one VoiceRadioContinueData record.
+    /// </summary>
+    public struct VoiceRadioContinueData : IBeanWrapper
+    {
+        public static readonly Func<Bean, VoiceRadioContinueData> Creator = bean => new VoiceRadioContinueData(bean);
+
+        private Bean m_bean;
+
+        public VoiceRadioContinueData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one WeekRaidTech record of the weekly raid.
+    /// </summary>
+    public struct WeekRaidTechData : IBeanWrapper
+    {
+        public static readonly Func<Bean, WeekRaidTechData> Creator = bean => new WeekRaidTechData(bean);
+
+        private Bean m_bean;
+
+        public WeekRaidTechData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        /// <summary>
+        /// The decoder the tables hand to a map rebuilt from its handle (CreateMap).
+        /// </summary>
+        public sealed class BeanDecoder : BeanDecoder<WeekRaidTechData>
+        {
+        }
+    }
+}
