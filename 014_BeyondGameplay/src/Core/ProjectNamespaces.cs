@@ -134,10 +134,6 @@ namespace U8.Saving { }
 namespace UnityEngine.TalveLio.Types { }
 namespace beyond_logic { }
 namespace cmd { }
-namespace Beyond.Selections { }
-namespace FactoryUnsafe.Gameplay.Beyond { }
-namespace Gameplay.Beyond.Editor { }
-namespace Beyond.Common.Protobuf { }
 namespace Beyond.Network.Pbc { }
 namespace Beyond.Pbc { }
 namespace Beyond.Gameplay.Core.ServerAuthoritative { }
