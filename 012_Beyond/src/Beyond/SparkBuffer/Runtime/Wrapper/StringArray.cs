@@ -7,6 +7,11 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     {
         readonly Array m_array;
 
+        /// <summary>
+        /// Makes the view over an array read through a bean field (Bean.GetObject).
+        /// </summary>
+        public static readonly System.Func<Array?, StringArray> Creator = array => new StringArray(array);
+
         public StringArray(Array? array)
         {
             m_array = array ?? default;
@@ -17,6 +22,15 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         /// </summary>
         public StringArray(ref Bean bean, int index) : this(bean.GetArray(index))
         {
+        }
+
+        /// <summary>
+        /// length string tokens (pool indices, tokenLen bytes each; the reader's tokens are ints)
+        /// from position start of buffer.
+        /// </summary>
+        public StringArray(ByteReader buffer, int start, int length, int tokenLen)
+        {
+            m_array = new Array(new ArrayType { elementType = SparkType.String }, start, length, new Root(buffer));
         }
 
         internal Array array => m_array;
