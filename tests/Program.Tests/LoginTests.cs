@@ -139,5 +139,45 @@ namespace Program.Tests
 
             Assert.Same(item, context.selectedTextLang);
         }
+
+        [Fact]
+        public void GSNode_ARejectedRoleRequestDropsTheAuthenticationAndAsksTheSdkToSignInAgain()
+        {
+            var entryObject = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var db = Beyond.Data.LocalDataBase.CreateInstance();
+            var accounts = Beyond.Data.AccountManager.CreateInstance();
+            var http = Beyond.Network.HttpNetManager.CreateInstance();
+            try
+            {
+                string sentPath = null, sentBody = null;
+                http.transport = (path, body) =>
+                {
+                    sentPath = path;
+                    sentBody = body;
+                    return System.Threading.Tasks.Task.FromResult("{\"code\":1}");
+                };
+                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
+                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local, Authenticated = true };
+                var context = new LoginContext { canSendSelectServer = true, onlineAccountUID = "1001", token = "t" };
+                var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(context));
+                var flow = node.Work();
+                Assert.True(flow.keepWaiting);
+
+                flow.GetType().GetMethod("EnterGame").Invoke(flow, null);
+                UnityEngine.StandIn.Player.Run(3);
+
+                Assert.Equal("UploadRoleInfoRequest", sentPath);
+                Assert.Contains("\"uid\":\"1001\"", sentBody);
+                Assert.False(accounts.AccountInfo.Authenticated);
+                Assert.True(local.RelogInSDK);
+            }
+            finally
+            {
+                Beyond.Network.HttpNetManager.DestroyInstance();
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+                Object.DestroyImmediate(entryObject);
+            }
+        }
     }
 }
