@@ -290,6 +290,9 @@ namespace Beyond.UI
 			}
 		}
 
+		/// <summary>Heard by those that follow the notch padding (its width, as the event's one argument).</summary>
+		public readonly PaddingChangedEvent OnPaddingChanged = new PaddingChangedEvent();
+
 		[NonSerialized]
 		public Vector2 selfMarginSize;
 
@@ -306,5 +309,13 @@ namespace Beyond.UI
 		private CanvasScaler m_canvasScaler;
 
 		private UICanvasScaleHelper m_notchHost;
+
+		/// <summary>The listeners of a padding change (nothing in the first commit raises one yet).</summary>
+		public sealed class PaddingChangedEvent
+		{
+			private readonly List<EventDelegateForStruct<EventData<float>>> m_listeners = new List<EventDelegateForStruct<EventData<float>>>();
+
+			public void AddListener(EventDelegateForStruct<EventData<float>> listener) => m_listeners.Add(listener);
+		}
 	}
 }

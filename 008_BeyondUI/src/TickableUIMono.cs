@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Beyond.UI
@@ -15,6 +16,9 @@ namespace Beyond.UI
         private TickType m_runningTickType;
 
         protected virtual TickType tickOption => TickType.NoTick;
+
+        /// <summary>The animation players this component borrows from the players' manager (made on first use).</summary>
+        protected List<UIAnimPlayer> managedPlayers;
 
         public bool isTicking => m_ticking;
 

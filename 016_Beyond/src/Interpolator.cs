@@ -340,6 +340,44 @@ namespace Beyond
 				return default(float);
 			}
 
+			/// <summary>
+			/// Puts the lerp back at its start and stops it: Lerp gives 0 and does not move until
+			/// Restart.
+			/// </summary>
+			public void Reset()
+			{
+				m_current = 0f;
+				m_running = false;
+			}
+
+			/// <summary>Starts the lerp again from 0, to run over the given seconds.</summary>
+			public void Restart(float duration)
+			{
+				this.duration = duration;
+				m_current = 0f;
+				m_running = true;
+			}
+
+			/// <summary>
+			/// Moves a running lerp on by timeDelta and returns its progress from 0 to 1 (through
+			/// the ease, when one is set); over a 2 s duration, 0.5 s in gives 0.25.
+			/// </summary>
+			public float Lerp(float timeDelta)
+			{
+				if (m_running)
+				{
+					m_current += timeDelta;
+				}
+				float t = duration > 0f ? System.Math.Clamp(m_current / duration, 0f, 1f) : (m_running ? 1f : 0f);
+				return m_easeFunc != null ? m_easeFunc(0f, 1f, t) : t;
+			}
+
+			/// <summary>Whether a started lerp has run its whole duration.</summary>
+			public readonly bool IsFinished => m_running && m_current >= duration;
+
+			// Whether Restart has started the lerp since the last Reset.
+			private bool m_running;
+
 			// Token: 0x0600083E RID: 2110 RVA: 0x0320BFB0 File Offset: 0x0320A9B0
 			static FLerpByTime()
 			{

@@ -13,6 +13,16 @@ namespace Beyond
     {
         private static LoginController s_instance;
 
+        private readonly System.Collections.Generic.Dictionary<Type, object> m_data = new System.Collections.Generic.Dictionary<Type, object>();
+
+        /// <summary>The login's view data of type T that the panels share, one of each type, made on first use.</summary>
+        public T GetData<T>() where T : class, new()
+        {
+            if (!m_data.TryGetValue(typeof(T), out object data))
+                m_data[typeof(T)] = data = new T();
+            return (T)data;
+        }
+
         public static LoginController instance => s_instance;
 
         protected void OnEnable()

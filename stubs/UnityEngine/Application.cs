@@ -14,5 +14,7 @@ namespace UnityEngine
         public static event LowMemoryCallback lowMemory;
         public delegate void LowMemoryCallback();
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
+        /// <summary>Opens a link in the device's browser: no browser here, so nothing opens.</summary>
+        public static void OpenURL(string url) { }
     }
 }

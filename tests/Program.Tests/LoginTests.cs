@@ -179,5 +179,86 @@ namespace Program.Tests
                 Object.DestroyImmediate(entryObject);
             }
         }
+            private static void SetField(object target, string name, object value)
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            target.GetType().GetField(name, flags).SetValue(target, value);
+        }
+
+        [Fact]
+        public void DecorateUI_OnTheTransNodeTheLogoComesBackThenFadesOverItsDuration()
+        {
+            var go = new GameObject("decorate");
+            go.SetActive(false);
+            var logo = go.AddComponent<CanvasGroup>();
+            var ui = go.AddComponent<Beyond.Login.LoginDecorateUI>();
+            SetField(ui, "_imgLogo", logo);
+            SetField(ui, "_durationLogo", 2f);
+            SetField(ui, "_clipLoopGlow", new AnimationClip { name = "loop" });
+            SetField(ui, "_clipInGlow", new AnimationClip { name = "in" });
+            SetField(ui, "_targetGlow", go.AddComponent<Animator>());
+            go.SetActive(true);
+            try
+            {
+                ui.OnLoginContext(LoginContext.Trans2GameServerLogin);
+                Assert.Equal(0f, logo.alpha);
+                ui.OnValueChanged(new Beyond.Login.LoginViewModel { currentNodeId = Beyond.Login.LoginWorkFlow.ENode.Trans2GsLogin });
+                Assert.True(ui.isTicking);
+
+                ui.Tick(0.1f);          // the reset lerp puts the logo back at full; the delay runs out
+                Assert.Equal(1f, logo.alpha);
+                ui.Tick(0.1f);          // the fade starts and the component's own ticking stops
+                Assert.False(ui.isTicking);
+                ui.TickLogo(0.5f);      // a quarter of the 2 s fade
+                Assert.Equal(0.75f, logo.alpha, 3);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void RootPanel_RegistersItsInputOnTheBindingGroupWhileItLives()
+        {
+            var go = new GameObject("root");
+            go.SetActive(false);
+            var group = go.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
+            var root = go.AddComponent<Beyond.Login.LoginRootPanel>();
+            SetField(root, "_bindingGroup", group);
+            SetField(root, "_notchAdapter", go.AddComponent<Beyond.UI.NotchAdapter>());
+            go.SetActive(true);
+            var input = Beyond.Input.InputEventCenter.GetApplicable(group.Target);
+            Assert.True(input.IsRegistered(root));
+            Object.DestroyImmediate(go);
+            Assert.False(input.IsRegistered(root));
+        }
+
+        [Fact]
+        public void GovTips_ShowsTheAgeTipsButtonOnlyWhenNeededAndNotAlreadyOnTop()
+        {
+            var go = new GameObject("gov");
+            go.SetActive(false);
+            go.AddComponent<CanvasGroup>();
+            go.AddComponent<Beyond.UI.UISwitchTween>();
+            var panel = go.AddComponent<Beyond.Login.LoginGovTipsPanel>();
+            SetField(panel, "_btnOpen", new GameObject("open").AddComponent<Beyond.UI.UIButton>());
+            go.SetActive(true);
+            try
+            {
+                panel.OnLoginContext(new LoginContext());
+                var vm = new Beyond.Login.LoginViewModel();
+                vm.gmContext.needAgeTips = true;
+                panel.OnValueChanged(vm);
+                Assert.True(go.activeSelf);
+                vm.uiStack.Push(typeof(Beyond.Login.LoginGovTipsPanel));
+                panel.OnValueChanged(vm);
+                Assert.False(go.activeSelf);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }

@@ -27,6 +27,9 @@ namespace Beyond.Input
 
 		public InputBindingGroupMonoTarget parent { get; private set; }
 
+		/// <summary>The group target this component stands for, as input handlers are registered against it.</summary>
+		public IBindingGroupTarget Target => this;
+
 		public IBindingGroupTarget parentTarget
 		{
 			get

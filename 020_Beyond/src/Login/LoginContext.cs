@@ -69,6 +69,9 @@ namespace Beyond
 
         public LoginViewModelToken audioPanel;
 
+        /// <summary>The login root panel, whose input bindings the panels switch back on when they close.</summary>
+        public LoginRootPanel rootPanel;
+
         /// <summary>The safe-area insets of the login screen.</summary>
         public DisplaySafeArea displaySafeArea = new DisplaySafeArea();
     }

@@ -23,6 +23,9 @@ namespace Beyond.Login
 
         public abstract partial class ChildPanel
         {
+            /// <summary>The login scene's controller, which holds the login's view data.</summary>
+            protected LoginController controller => LoginController.instance;
+
             /// <summary>Shows or hides the panel at once through its switch (the panel's own fade state).</summary>
             protected void SetVisible(bool isVisible)
             {

@@ -4,5 +4,11 @@ namespace Beyond.UI
     public static class GameUI
     {
         public static readonly UIAnimPlayerManager playerManager = new UIAnimPlayerManager();
+
+        /// <summary>Shows a confirm-or-decline dialog through the login (dropped while no login runs).</summary>
+        public static void ShowDialog(Beyond.Login.LoginJudgeDialog.FParams param)
+        {
+            if (LoginManager.HasInstance) LoginManager.Instance.JudgeDialog(param);
+        }
     }
 }
