@@ -260,5 +260,36 @@ namespace Program.Tests
                 Object.DestroyImmediate(go);
             }
         }
+        [Fact]
+        public void JudgeDialog_WithoutANegativeLabelIsOneButton_PositiveClosesThenAnswers()
+        {
+            var go = new GameObject("judge");
+            go.SetActive(false);
+            var dialog = go.AddComponent<Beyond.Login.LoginJudgeDialog>();
+            var negative = new GameObject("no").AddComponent<Beyond.UI.UIButton>();
+            SetField(dialog, "_btnNegative", negative);
+            foreach (var name in new[] { "_text", "_textPositive", "_textNegative" })
+                SetField(dialog, name, new GameObject(name).AddComponent<Beyond.UI.UIText>());
+            go.SetActive(true);
+            try
+            {
+                bool answeredWhileShown = true;
+                dialog.SetParams(new Beyond.Login.LoginJudgeDialog.FParams
+                {
+                    text = "sure?", btnPositive = "ok", onPositive = () => answeredWhileShown = go.activeSelf,
+                });
+                Assert.False(negative.gameObject.activeSelf);
+
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(Beyond.Login.LoginJudgeDialog).GetMethod("_OnPositiveClicked", flags).Invoke(dialog, new object[] { null });
+                UnityEngine.StandIn.Player.Run(1);
+                Assert.False(go.activeSelf);
+                Assert.False(answeredWhileShown);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }

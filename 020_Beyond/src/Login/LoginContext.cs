@@ -72,6 +72,9 @@ namespace Beyond
         /// <summary>The login root panel, whose input bindings the panels switch back on when they close.</summary>
         public LoginRootPanel rootPanel;
 
+        /// <summary>Announces the alert dialog with its parameters to those that show it.</summary>
+        public LoginEvent<LoginAlertDialog, LoginAlertDialog.FParams> evAlertDialog = new LoginEvent<LoginAlertDialog, LoginAlertDialog.FParams>();
+
         /// <summary>The safe-area insets of the login screen.</summary>
         public DisplaySafeArea displaySafeArea = new DisplaySafeArea();
     }
