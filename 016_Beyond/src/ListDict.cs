@@ -17,9 +17,10 @@ namespace Beyond
         public IReadOnlyList<TKey> Keys => m_keys;
         public IReadOnlyList<TValue> Values => m_values;
 
+        /// <summary>A missing key reads as default (callers test the result for null before they set it).</summary>
         public TValue this[TKey key]
         {
-            get => m_values[m_index[key]];
+            get => m_index.TryGetValue(key, out int i) ? m_values[i] : default;
             set
             {
                 if (m_index.TryGetValue(key, out int i)) m_values[i] = value;
