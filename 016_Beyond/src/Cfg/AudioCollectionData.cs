@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, AudioCollectionData> Creator = bean => new AudioCollectionData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static AudioCollectionData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(AudioCollectionData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public AudioCollectionData(Bean bean)

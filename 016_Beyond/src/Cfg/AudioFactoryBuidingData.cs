@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, AudioFactoryBuidingData> Creator = bean => new AudioFactoryBuidingData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static AudioFactoryBuidingData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(AudioFactoryBuidingData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public AudioFactoryBuidingData(Bean bean)

@@ -11,6 +11,16 @@ namespace Beyond.Cfg
   public struct AudioSequenceDialogData : IBeanWrapper
   {
     public static readonly Func<Bean, AudioSequenceDialogData> Creator = _Create;
+
+    /// <summary>
+    /// Reads one record as this view (the tables' CreateMap reads each value through it).
+    /// </summary>
+    public static AudioSequenceDialogData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+    {
+        var view = default(AudioSequenceDialogData);
+        view.SetBean(ref bean);
+        return view;
+    }
     private Bean m_bean;
 
     /// <summary>

@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, BattlePassTrackTypeToIDData> Creator = bean => new BattlePassTrackTypeToIDData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static BattlePassTrackTypeToIDData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(BattlePassTrackTypeToIDData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public BattlePassTrackTypeToIDData(Bean bean)

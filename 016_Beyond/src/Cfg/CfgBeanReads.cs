@@ -17,5 +17,13 @@ namespace Beyond.Cfg
             var field = bean.GetBean(name);
             return field.HasValue ? creator(field.Value) : default;
         }
+
+        /// <summary>
+        /// The array field named name made into T by creator (an array wrapper's Creator).
+        /// </summary>
+        public static T GetBeanAsType<T>(this Bean bean, string name, System.Func<Array?, T> creator)
+        {
+            return creator(bean.GetArray(name));
+        }
     }
 }

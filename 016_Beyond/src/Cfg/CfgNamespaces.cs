@@ -10,7 +10,6 @@ namespace Beyond.SparkBuffer.Helper { }
 namespace Beyond.SparkBuffer.Runtime.CS { }
 namespace Beyond.SparkBuffer.Runtime.Util { }
 namespace Beyond.SparkBuffer.Runtime.Parser { }
-namespace Beyond.SparkBuffer.Runtime.Container { }
 namespace Sellezo { }
 namespace Beyond.Cfg.Runtime { }
 namespace Beyond.ExternalTypes { }

@@ -15,7 +15,7 @@ namespace Beyond.Cfg {
         public StringArray fullBottleItems {
             get {
                 object? val = m_bean.Get(0);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 
@@ -29,7 +29,7 @@ namespace Beyond.Cfg {
         public StringArray liquidItems {
             get {
                 object? val = m_bean.Get(3);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 

@@ -13,6 +13,11 @@ namespace Beyond.Cfg
 
         public static I18nData Instance => s_instance;
 
+        /// <summary>
+        /// The text in the loaded language (the text's own value when it carries one).
+        /// </summary>
+        public string GetText(I18nText text) => text.value;
+
         public string Get(I18nText text)
         {
             return text.hasBean ? text.value : null;

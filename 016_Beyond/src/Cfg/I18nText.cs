@@ -35,6 +35,13 @@ namespace Beyond.Cfg
         }
 
         /// <summary>
+        /// The text over a nested bean field; no bean gives a text with no value.
+        /// </summary>
+        public I18nText(Bean? bean) : this(bean ?? default(Bean))
+        {
+        }
+
+        /// <summary>
         /// A text given by its id, with the two numbers stored beside it in the record.
         /// </summary>
         public I18nText(long id, int arg1, int arg2) : this(default(Bean))
@@ -77,6 +84,13 @@ namespace Beyond.Cfg
         public string ToStr() => value;
 
         public string textKey => m_key;
+
+        public string kContent => value;
+
+        /// <summary>
+        /// The text in language lang: the text as loaded, which is in the current language.
+        /// </summary>
+        public string this[string lang] => value;
 
         /// <summary>
         /// A view that reads a text field as its key hands it out as the text.

@@ -15,7 +15,7 @@ namespace Beyond.Cfg
 
         private I18nText _desc
         {
-            get => m_bean["desc"] as I18nText;
+            get => (m_bean["desc"] as I18nText?) ?? default;
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Beyond.Cfg
 
         private I18nText _title
         {
-            get => m_bean["title"] as I18nText;
+            get => (m_bean["title"] as I18nText?) ?? default;
         }
 
         public string title

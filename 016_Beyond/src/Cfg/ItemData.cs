@@ -63,7 +63,7 @@ namespace Beyond.Cfg {
         public StringArray noObtainWayConditionId {
             get {
                 object? val = m_bean.Get(10);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 
@@ -79,21 +79,21 @@ namespace Beyond.Cfg {
         public StringArray noObtainWayId {
             get {
                 object? val = m_bean.Get(12);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 
         public StringArray obtainWayIds {
             get {
                 object? val = m_bean.Get(13);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 
         public StringArray outcomeItemIds {
             get {
                 object? val = m_bean.Get(14);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 

@@ -15,14 +15,14 @@ namespace Beyond.Cfg {
         public StringArray emptyBottleItems {
             get {
                 object? val = m_bean.Get(0);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 
         public StringArray fullBottleItems {
             get {
                 object? val = m_bean.Get(1);
-                return val == null ? null : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((Bean)val);
             }
         }
 

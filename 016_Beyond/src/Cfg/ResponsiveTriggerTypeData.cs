@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, ResponsiveTriggerTypeData> Creator = bean => new ResponsiveTriggerTypeData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static ResponsiveTriggerTypeData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(ResponsiveTriggerTypeData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public ResponsiveTriggerTypeData(Bean bean)

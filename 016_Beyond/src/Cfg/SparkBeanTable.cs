@@ -11,7 +11,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// T is a struct wrapper, so reading this returns a copy.
         /// </summary>
-        protected T data => default (T);
+        protected T data => m_data;
 
         /// <summary>
         /// The loaded record, which the constant tables' properties fall back to.
@@ -44,10 +44,18 @@ namespace Beyond.Cfg
 
         public override void Clear()
         {
+            base.Clear();
+            m_data = default;
         }
 
+        /// <summary>
+        /// A bean table's buffer holds its one record at the start of the root.
+        /// </summary>
         protected override void Init(Beyond.SparkBuffer.Runtime.Root root)
         {
+            var bean = new Beyond.SparkBuffer.Runtime.Bean(root, 0, 0);
+            m_data = default;
+            m_data.SetBean(ref bean);
         }
     }
 

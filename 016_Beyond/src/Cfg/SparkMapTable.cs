@@ -22,26 +22,24 @@ namespace Beyond.Cfg
             return (TMap)System.Activator.CreateInstance(typeof(TMap), map);
         }
         
-        public TValue this[TKey key] => default(TValue);
+        public TValue this[TKey key] => m_map[key];
         
         /// <summary>
         /// Two spellings of the entry count are exposed side by side; both are kept because callers
         /// may use either.
         /// </summary>
-        public int count => default;
+        public int count => m_map.count;
         
-        public int Count => default;
+        public int Count => m_map.Count;
 
         public bool ContainsKey(TKey key)
         {
-            bool r = default;
-            return r;
+            return m_map.ContainsKey(key);
         }
 
         public TValue GetValue(TKey key)
         {
-            var value = default(TValue);
-            return value;
+            return m_map.GetValue(key);
         }
 
         /// <summary>
@@ -49,14 +47,12 @@ namespace Beyond.Cfg
         /// </summary>
         public TKey GetKeyByIndex(int index)
         {
-            var key = default(TKey);
-            return key;
+            return m_map.GetKeyByIndex(index);
         }
 
         public TValue GetValueByIndex(int index)
         {
-            var value = default(TValue);
-            return value;
+            return m_map.GetValueByIndex(index);
         }
 
         /// <summary>
@@ -64,25 +60,39 @@ namespace Beyond.Cfg
         /// </summary>
         public bool TryGetValue(TKey key, out TValue value)
         {
-            bool r = default;
-            value = default(TValue);
-            return r;
+            return m_map.TryGetValue(key, out value);
         }
 
         public override void Clear()
         {
+            base.Clear();
+            m_map = default;
         }
 
+        /// <summary>
+        /// A table's buffer holds its map at the start of the root.
+        /// </summary>
         protected override void Init(Beyond.SparkBuffer.Runtime.Root root)
         {
+            var map = new Map(root, 0);
+            m_helper = new MapHelper(map);
+            m_map = CreateMap(ref map);
         }
+
+        private MapHelper m_helper;
+
+        /// <summary>
+        /// Builds the table's map wrapper from the map being loaded, for the tables whose
+        /// CreateMap reads each entry's key and value itself.
+        /// </summary>
+        protected MapHelper helper => m_helper;
 
         /// <summary>
         /// Returns the struct enumerator, so a foreach over the concrete type needs no boxing.
         /// </summary>
         public MapEnumerator<TKey, TValue, TMap> GetEnumerator()
         {
-            return new MapEnumerator<TKey, TValue, TMap>();
+            return new MapEnumerator<TKey, TValue, TMap>(m_map);
         }
 
         /// <summary>

@@ -13,8 +13,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                bool r = false;
-                return r;
+                return m_isInit;
             }
         }
         
@@ -50,11 +49,25 @@ namespace Beyond.Cfg
         /// </summary>
         public sealed override bool Load(byte[] bytes)
         {
-            return default (bool);
+            if (bytes == null)
+            {
+                return false;
+            }
+            Clear();
+            m_root = new Beyond.SparkBuffer.Runtime.Root(new Beyond.SparkBuffer.Runtime.ByteReader(bytes));
+            Init(m_root);
+            _InitDataSucceed();
+            return true;
         }
 
+        /// <summary>
+        /// Releases the loaded buffer; the table reads as not loaded until the next Load.
+        /// </summary>
         public override void Clear()
         {
+            m_root?.reader.Dispose();
+            m_root = null;
+            m_isInit = false;
         }
 
         /// <summary>
@@ -64,6 +77,7 @@ namespace Beyond.Cfg
 
         private void _InitDataSucceed()
         {
+            m_isInit = true;
         }
     }
 }

@@ -16,6 +16,16 @@ namespace Beyond.Cfg
     /// Delegate handed to generic map and array wrappers so they can build this view from a bean.
     /// </summary>
     public static readonly Func<Bean, SpeakerChannelData> Creator = _Create;
+
+    /// <summary>
+    /// Reads one record as this view (the tables' CreateMap reads each value through it).
+    /// </summary>
+    public static SpeakerChannelData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+    {
+        var view = default(SpeakerChannelData);
+        view.SetBean(ref bean);
+        return view;
+    }
     private Bean m_bean;
 
     public float attenuationScale => m_bean.GetFloat(1);

@@ -31,10 +31,36 @@ namespace Beyond.Cfg
         /// Sequential layout of at least 8 bytes (one 64-bit reference) holding what a table loads
         /// from.
         /// </summary>
+        /// <summary>
+        /// A table's name and the path it loads from (Beyond.Config.ConfigPaths).
+        /// </summary>
+        public class TableInfo
+        {
+            public readonly string name;
+            public readonly string path;
+
+            public TableInfo(string name, string path)
+            {
+                this.name = name;
+                this.path = path;
+            }
+        }
+
         [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
         public struct Config
         {
             public string tableId;
+
+            /// <summary>
+            /// The settings of a table named by its TableInfo: its name and the path it loads from.
+            /// </summary>
+            public Config(TableInfo info) : this()
+            {
+                tableId = info.name;
+                name = info.name;
+                Path = info.path;
+                sparkDataRootDir = Instance.sparkDataRootDir;
+            }
 
             /// <summary>
             /// The settings shared by every spark table's config (the data root folder).

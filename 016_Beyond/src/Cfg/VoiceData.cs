@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, VoiceData> Creator = bean => new VoiceData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static VoiceData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(VoiceData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public VoiceData(Bean bean)

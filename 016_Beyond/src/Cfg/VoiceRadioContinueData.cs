@@ -11,6 +11,16 @@ namespace Beyond.Cfg
     {
         public static readonly Func<Bean, VoiceRadioContinueData> Creator = bean => new VoiceRadioContinueData(bean);
 
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static VoiceRadioContinueData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(VoiceRadioContinueData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
         private Bean m_bean;
 
         public VoiceRadioContinueData(Bean bean)

@@ -39,6 +39,27 @@ namespace Beyond.SparkBuffer.Runtime
             m_length = length;
         }
 
+        /// <summary>
+        /// The array whose field value starts at pos: its element kind (a byte), for bean
+        /// elements their type hash, then the array (as Bean.GetArray reads a field).
+        /// </summary>
+        /// <summary>
+        /// An array read through a bean field lies at the referenced bean's position.
+        /// </summary>
+        public static implicit operator Array(Bean bean) => ReadAt(bean.root, bean.dataPos);
+
+        internal static Array ReadAt(Root root, int pos)
+        {
+            var reader = root.reader;
+            reader.SeekTo(pos);
+            var arrayType = new ArrayType { elementType = reader.ReadSparkType() };
+            if (arrayType.elementType == SparkType.Bean)
+            {
+                arrayType.elementBeanType = root.GetBeanType(reader.ReadTypeHash());
+            }
+            return new Array(arrayType, reader.position + Common.INT_MEM_SIZE, root);
+        }
+
         public bool GetBool(int index)
         {
             var reader = m_root.reader;

@@ -245,6 +245,8 @@ namespace Beyond.SparkBuffer.Runtime
 
         public dynamic Get(string name) => Get(GetFieldIndex(name));
 
+        public T Get<T>(string name) => Get<T>(GetFieldIndex(name));
+
         /// <summary>
         /// The field read as T: a number, bool, string or enum, an array wrapper over the field's
         /// array, or a record view bound to the field's bean (default T when the field is absent).
@@ -296,8 +298,11 @@ namespace Beyond.SparkBuffer.Runtime
             return false;
         }
 
+        // Named apart from Item, which the views read fields by (Item<TField>).
+        [System.Runtime.CompilerServices.IndexerName("Field")]
         public dynamic this[int index] => Get(index);
 
+        [System.Runtime.CompilerServices.IndexerName("Field")]
         public dynamic this[string name] => Get(GetFieldIndex(name));
             // ---- Reads of the record views that name their fields (ActivityData, ItemEquipData, ...).
 
@@ -579,10 +584,51 @@ namespace Beyond.SparkBuffer.Runtime
         /// The array of beans at field index, each made into T by creator; the last argument
         /// (a default for an absent array) gives the empty array.
         /// </summary>
-        public Wrapper.BeanArray<T> GetBeanArray<T>(int index, System.Func<Bean, T> creator, object absent) where T : struct, Wrapper.IBeanWrapper
+        public Wrapper.BeanArray<T> GetBeanArray<T>(int index, System.Func<Bean, T> creator, object absent = null) where T : struct, Wrapper.IBeanWrapper
         {
             return new Wrapper.BeanArray<T>(GetArray(index), creator);
         }
+
+        /// <summary>
+        /// Field index read as the field kind TField (Container.FieldInt, ...), whose data holds
+        /// the value.
+        /// </summary>
+        public TField Item<TField>(int index) where TField : struct, Container.IBeanField<TField> => default(TField).Read(this, index);
+
+        public T GetBeanField<T>(int index, System.Func<Bean, T> creator) => GetNativeBean(index, creator);
+        public Wrapper.StringArray GetStringArrayField(int index) => new Wrapper.StringArray(GetArray(index));
+        public Wrapper.BeanArray<T> GetBeanArrayField<T>(int index, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper => new Wrapper.BeanArray<T>(GetArray(index), creator);
+        public Wrapper.I2BeanMap<T> GetI2BeanMapField<T>(int index, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper => new Wrapper.I2BeanMap<T>(GetMap(index), creator);
+        public float GetFloatField(int index) => GetFloat(index);
+
+        /// <summary>
+        /// Field index, read as the view asks (VInt, VBool, ToDetString, VObject, or as an array).
+        /// </summary>
+        public FieldRef Lookup(int index) => new FieldRef(this, index);
+
+        /// <summary>
+        /// What the views read their texts in: the language the texts are loaded in.
+        /// </summary>
+        public BeanContext Ctx => BeanContext.Current;
+
+        /// <summary>
+        /// The bean itself (the views that take each array entry's bean this way).
+        /// </summary>
+        public Bean get_bean() => this;
+
+        public MapRaw GetBeanMapRaw(int index) => new MapRaw(GetMap(index));
+
+        public Wrapper.BeanArray<T> BeanArray<T>(string name, System.Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper => new Wrapper.BeanArray<T>(GetArray(name), creator);
+        public Wrapper.BeanArray<T> BeanArray<T>(string name) where T : struct, Wrapper.IBeanWrapper => new Wrapper.BeanArray<T>(GetArray(name));
+        public Wrapper.BeanArray<T> GetBeanBeanArray<T>(string name) where T : struct, Wrapper.IBeanWrapper => new Wrapper.BeanArray<T>(GetArray(name));
+        public Wrapper.FloatArray FloatArray(string name) => new Wrapper.FloatArray(GetArray(name));
+        public Wrapper.I2IntMap Map(string name) => new Wrapper.I2IntMap(GetMap(name) ?? default);
+        public float Float(string name) => GetFloat(name);
+
+        /// <summary>
+        /// The nested bean at field index made into T by creator (default T when absent).
+        /// </summary>
+        public T DynamicMessage<T>(int index, System.Func<Bean, T> creator) => GetNativeBean(index, creator);
 
         public string s(int index)
         {

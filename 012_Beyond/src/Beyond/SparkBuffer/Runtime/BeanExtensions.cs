@@ -13,5 +13,19 @@ namespace Beyond.SparkBuffer.Runtime
         {
             return bean.GetBean(name) ?? default;
         }
+
+        /// <summary>
+        /// The nested bean read as record view T (default T when there is none).
+        /// </summary>
+        public static T Wrapper<T>(this Bean? bean) where T : struct, Wrapper.IBeanWrapper
+        {
+            var view = default(T);
+            if (bean.HasValue)
+            {
+                var b = bean.Value;
+                view.SetBean(ref b);
+            }
+            return view;
+        }
     }
 }

@@ -29,6 +29,16 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             m_creator = creator;
         }
 
+        /// <summary>
+        /// An array read through a bean field: its element kind, type hash and elements lie at
+        /// the referenced bean's position; a null bean gives the empty array.
+        /// </summary>
+        public BeanArray(Bean? bean, System.Func<Bean, T> creator)
+        {
+            m_array = bean.HasValue ? Array.ReadAt(bean.Value.root, bean.Value.dataPos) : default;
+            m_creator = creator;
+        }
+
         public BeanArray(ref Bean bean, int index) : this(bean.GetArray(index))
         {
         }

@@ -7,6 +7,12 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
     {
         readonly Array m_array;
 
+        /// <summary>
+        /// An array read through a bean field: it lies at the referenced bean's position; a null
+        /// bean gives the empty array.
+        /// </summary>
+        public static explicit operator FloatArray(Bean? bean) => new FloatArray(bean.HasValue ? (Array?)Array.ReadAt(bean.Value.root, bean.Value.dataPos) : null);
+
         public FloatArray(Array? array)
         {
             m_array = array ?? default;
