@@ -69,5 +69,31 @@ namespace Program.Tests
             Assert.Equal(5, character.rarity);             // GetInt332
             Assert.Equal(0, character.sortOrder);          // null field: the default given
         }
+    
+        static Action<ByteWriter> Tag(string group, string id, string name) =>
+            Spark.Nested(41, t => Spark.Bean(t, Str(group), Str(id), Text(name)));
+
+        [Fact]
+        public void TableLoadsItsMapAndReadsRecordsByKeyUntilCleared()
+        {
+            var bytes = Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("tag_fire"), Str("tag_fire"), Tag("elem", "tag_fire", "Fire")),
+                (Spark.Fnv("tag_ice"), Str("tag_ice"), Tag("elem", "tag_ice", "Ice"))));
+            var table = new Tables.TagDataTable();
+
+            Assert.False(table.Load(null));
+            Assert.True(table.Load(bytes));
+            Assert.True(table.isInit);
+            Assert.Equal(2, table.Count);
+            Assert.True(table.TryGetValue("tag_ice", out var ice));
+            Assert.Equal("Ice", ice.tagName);
+            Assert.Equal("elem", table["tag_fire"].tagGroupId);
+            Assert.False(table.ContainsKey("tag_wind"));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => table["tag_wind"]);
+
+            table.Clear();
+            Assert.False(table.isInit);
+            Assert.Equal(0, table.Count);
+        }
     }
 }

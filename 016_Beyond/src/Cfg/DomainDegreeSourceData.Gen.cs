@@ -18,9 +18,9 @@ namespace Beyond.Cfg
         /// The raw localized entry stays private; callers read the resolved sourceName string
         /// instead.
         /// </summary>
-        private I18nText _sourceName => null;
+        private I18nText _sourceName => default;
         public string sourceName => null;
-        public GEnums.DomainDegreeSourceType sourceType => global::Beyond.GEnums.DomainDegreeSourceType.None;
+        public GEnums.DomainDegreeSourceType sourceType => global::Beyond.GEnums.DomainDegreeSourceType.Default;
 
         public DomainDegreeSourceData(Bean bean)
         {

@@ -36,7 +36,7 @@ namespace Beyond.Cfg
 			/// <summary>
 			/// 技能包解锁条件
 			/// </summary>
-			public BeanArray<FacSTTPackageCondition> conditions => new BeanArray<FacSTTPackageCondition>(m_bean["conditions"].get_vector(), x => FacSTTPackageCondition.Creator(x.get_bean()));
+			public BeanArray<FacSTTPackageCondition> conditions => new BeanArray<FacSTTPackageCondition>(m_bean["conditions"].get_vector(), (Func<global::Beyond.SparkBuffer.Runtime.Bean, FacSTTPackageCondition>)(x => FacSTTPackageCondition.Creator(x.get_bean())));
 			/// <summary>
 			/// 解锁消耗货币类型
 			/// </summary>

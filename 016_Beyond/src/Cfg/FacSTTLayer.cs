@@ -24,7 +24,7 @@ namespace Beyond.Cfg
 			/// <summary>
 			/// 解锁需消耗的货币列表
 			/// </summary>
-			public BeanArray<FacSTTLayerCostItem> costItems => new BeanArray<FacSTTLayerCostItem>(m_bean["costItems"].get_vector(), x => FacSTTLayerCostItem.Creator(x.get_bean()));
+			public BeanArray<FacSTTLayerCostItem> costItems => new BeanArray<FacSTTLayerCostItem>(m_bean["costItems"].get_vector(), (Func<global::Beyond.SparkBuffer.Runtime.Bean, FacSTTLayerCostItem>)(x => FacSTTLayerCostItem.Creator(x.get_bean())));
 			/// <summary>
 			/// The description is a nested localized bean and is resolved again on every access.
 			/// </summary>

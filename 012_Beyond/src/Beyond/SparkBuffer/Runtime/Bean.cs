@@ -630,6 +630,14 @@ namespace Beyond.SparkBuffer.Runtime
         /// </summary>
         public T DynamicMessage<T>(int index, System.Func<Bean, T> creator) => GetNativeBean(index, creator);
 
+        /// <summary>
+        /// Readies the bean's data for reading; a bean over a loaded buffer reads it in place, so
+        /// there is nothing to fill.
+        /// </summary>
+        public void FillBuf()
+        {
+        }
+
         public string s(int index)
         {
             return ByteReader.s_stringPool?.GetString(index);
