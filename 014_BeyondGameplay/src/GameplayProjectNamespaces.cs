@@ -111,3 +111,7 @@ namespace TCBase.StateMania { }
 namespace TableConfig { }
 namespace TimelineUnsafe { }
 namespace cfg.Base_ { }
+namespace ClampStandalone { }
+namespace Common.Runtime { }
+namespace Beyond.Serialization.Extension { }
+namespace FactoryUnsafe.Gameplay.Beyond { }
