@@ -95,5 +95,33 @@ namespace Program.Tests
             Assert.False(table.isInit);
             Assert.Equal(0, table.Count);
         }
+
+
+        [Fact]
+        public void MapRebuiltFromItsHandleReadsValuesThroughTheRecordsDecoder()
+        {
+            var bytes = Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("ui_ok"), Str("ui_ok"), Text("OK")),
+                (Spark.Fnv("ui_cancel"), Str("ui_cancel"), Text("Cancel"))));
+            var table = new Tables.TextTable();
+
+            Assert.True(table.Load(bytes));
+            Assert.Equal("Cancel", table["ui_cancel"].value);
+            Assert.False(table.TryGetValue("ui_back", out var missing));
+            Assert.False(missing.hasBean);
+        }
+
+        [Fact]
+        public void ConstTableValueSetForAPropertyWinsOverTheLoadedRecord()
+        {
+            var table = new Tables.SceneConst();
+            Assert.True(table.Load(Spark.Write(w => Spark.Bean(w, Str("Main")))));
+
+            Assert.Null(table.defaultSceneName);            // no schema names the field: absent
+            table.SetAssetVal("defaultSceneName", 3);       // another type: not taken
+            Assert.Null(table.defaultSceneName);
+            table.SetAssetVal("defaultSceneName", "Lobby");
+            Assert.Equal("Lobby", table.defaultSceneName);
+        }
     }
 }

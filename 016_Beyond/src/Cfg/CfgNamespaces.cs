@@ -18,3 +18,6 @@ namespace Beyond.SparkBuffer.Runtime.MiscTypes { }
 namespace Beyond.SparkBuffer.Runtime.Protocol { }
 namespace Beyond.SparkBuffer.Runtime.Extension { }
 namespace SparkBuffer { }
+namespace SparkBean { }
+namespace SparkBean.Table { }
+namespace SparkBean.Utils { }

@@ -9,11 +9,12 @@ using Newtonsoft.Json.Linq;
 #endif
 using static Beyond.Cfg.Table;
 using Beyond.SparkBuffer.Runtime;
+using Wrapper = Beyond.SparkBuffer.Runtime.Wrapper;
 using static GameEnums;
 
 namespace Beyond.Cfg {
 public static partial class Tables {
-    public partial class WeekRaidConst: RuntimeSparkBeanTable<WeekRaidConst> {
+    public partial class WeekRaidConst: RuntimeSparkBeanTable<global::Beyond.Cfg.WeekRaidConst> {
         
         /// <summary>
         /// 周常突袭入口交互实例Id
@@ -38,14 +39,14 @@ public static partial class Tables {
         /// <summary>
     /// 飞船表
     /// </summary>
-    public partial class SpaceshipConst: RuntimeSparkBeanTable<SpaceshipConst> {
+    public partial class SpaceshipConst: RuntimeSparkBeanTable<global::Beyond.Cfg.SpaceshipConst> {
         
         /// <summary>
         /// 吸引详情动画类型表
         /// </summary>
         public  Wrapper.StringArray attractDetailAnimTypes {
             get {
-                return null;
+                return default;
             }
         }
 
@@ -251,7 +252,7 @@ public static partial class Tables {
         /// </summary>
         public  Wrapper.StringArray defaultBuiltRooms {
             get {
-                return null;
+                return default;
             }
         }
 
@@ -408,7 +409,7 @@ public static partial class Tables {
         /// </summary>
         public  Wrapper.FloatArray interactCameraVerticalDegrees {
             get {
-                return null;
+                return default;
             }
         }
 
@@ -547,7 +548,7 @@ public static partial class Tables {
         /// </summary>
         public  Wrapper.IntArray recvFriendClueAddCreditList {
             get {
-                return null;
+                return default;
             }
         }
 

@@ -1,0 +1,7 @@
+/// <summary>
+/// The game enums Tables.9.cs imports with `using static GameEnums`; the config enums themselves
+/// live in Beyond.GEnums, so it holds none of its own.
+/// </summary>
+public static class GameEnums
+{
+}
