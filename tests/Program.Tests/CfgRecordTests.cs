@@ -96,7 +96,6 @@ namespace Program.Tests
             Assert.Equal(0, table.Count);
         }
 
-
         [Fact]
         public void MapRebuiltFromItsHandleReadsValuesThroughTheRecordsDecoder()
         {
@@ -122,6 +121,30 @@ namespace Program.Tests
             Assert.Null(table.defaultSceneName);
             table.SetAssetVal("defaultSceneName", "Lobby");
             Assert.Equal("Lobby", table.defaultSceneName);
+        }
+
+        [Fact]
+        public void FixedLayoutViewReadsTermsAtByteOffsetsAndPoolStrings()
+        {
+            var bytes = Spark.Write(w =>
+            {
+                w.WriteInt((int)DamageType.Real);             // 0: enum term
+                w.WriteInt(9);                                // 4: bean term, type hash
+                w.WriteInt(88 - 12);                          // 8: offset from after it
+                w.WriteInt(0);
+                w.WriteInt(Spark.pool.AddString("#ff8800"));  // 16: color
+                while (w.position < 80) w.WriteByte(0);
+                w.WriteInt(Spark.pool.AddString("ct_guard")); // 80: charTypeId
+                w.WriteInt(Spark.pool.AddString("icon_g"));   // 84: icon
+                Spark.Bean(w, Int(1), Str("Guard"));          // 88: the name text
+            });
+            var type = new CharTypeData(new Bean(Spark.Load(bytes), 0, 0));
+
+            Assert.Equal(DamageType.Real, type.damageType);
+            Assert.Equal("#ff8800", type.color);
+            Assert.Equal("ct_guard", type.charTypeId);
+            Assert.Equal("icon_g", type.icon);
+            Assert.Equal("Guard", type.name);
         }
     }
 }
