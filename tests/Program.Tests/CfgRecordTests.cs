@@ -108,6 +108,11 @@ namespace Program.Tests
             Assert.Equal("Cancel", table["ui_cancel"].value);
             Assert.False(table.TryGetValue("ui_back", out var missing));
             Assert.False(missing.hasBean);
+
+            var buses = new Tables.FactoryBusStructureTable();   // no CreateMap of its own
+            Assert.True(buses.Load(Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("bus1"), Str("bus1"), Spark.Nested(3, t => Spark.Bean(t, Str("bus1"))))))));
+            Assert.Equal("bus1", buses.GetKeyByIndex(0));
         }
 
         [Fact]

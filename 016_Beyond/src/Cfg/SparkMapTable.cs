@@ -19,7 +19,7 @@ namespace Beyond.Cfg
         /// </summary>
         protected virtual TMap CreateMap(ref Map map)
         {
-            return (TMap)System.Activator.CreateInstance(typeof(TMap), map);
+            return (TMap)typeof(TMap).GetConstructor(new[] { typeof(Map) }).Invoke(new object[] { map });
         }
         
         public TValue this[TKey key] => m_map[key];
