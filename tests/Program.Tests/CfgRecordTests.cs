@@ -69,5 +69,87 @@ namespace Program.Tests
             Assert.Equal(5, character.rarity);             // GetInt332
             Assert.Equal(0, character.sortOrder);          // null field: the default given
         }
+    
+        static Action<ByteWriter> Tag(string group, string id, string name) =>
+            Spark.Nested(41, t => Spark.Bean(t, Str(group), Str(id), Text(name)));
+
+        [Fact]
+        public void TableLoadsItsMapAndReadsRecordsByKeyUntilCleared()
+        {
+            var bytes = Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("tag_fire"), Str("tag_fire"), Tag("elem", "tag_fire", "Fire")),
+                (Spark.Fnv("tag_ice"), Str("tag_ice"), Tag("elem", "tag_ice", "Ice"))));
+            var table = new Tables.TagDataTable();
+
+            Assert.False(table.Load(null));
+            Assert.True(table.Load(bytes));
+            Assert.True(table.isInit);
+            Assert.Equal(2, table.Count);
+            Assert.True(table.TryGetValue("tag_ice", out var ice));
+            Assert.Equal("Ice", ice.tagName);
+            Assert.Equal("elem", table["tag_fire"].tagGroupId);
+            Assert.False(table.ContainsKey("tag_wind"));
+            Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => table["tag_wind"]);
+
+            table.Clear();
+            Assert.False(table.isInit);
+            Assert.Equal(0, table.Count);
+        }
+
+        [Fact]
+        public void MapRebuiltFromItsHandleReadsValuesThroughTheRecordsDecoder()
+        {
+            var bytes = Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("ui_ok"), Str("ui_ok"), Text("OK")),
+                (Spark.Fnv("ui_cancel"), Str("ui_cancel"), Text("Cancel"))));
+            var table = new Tables.TextTable();
+
+            Assert.True(table.Load(bytes));
+            Assert.Equal("Cancel", table["ui_cancel"].value);
+            Assert.False(table.TryGetValue("ui_back", out var missing));
+            Assert.False(missing.hasBean);
+
+            var buses = new Tables.FactoryBusStructureTable();   // no CreateMap of its own
+            Assert.True(buses.Load(Spark.Write(w => Spark.Map(w, 4,
+                (Spark.Fnv("bus1"), Str("bus1"), Spark.Nested(3, t => Spark.Bean(t, Str("bus1"))))))));
+            Assert.Equal("bus1", buses.GetKeyByIndex(0));
+        }
+
+        [Fact]
+        public void ConstTableValueSetForAPropertyWinsOverTheLoadedRecord()
+        {
+            var table = new Tables.SceneConst();
+            Assert.True(table.Load(Spark.Write(w => Spark.Bean(w, Str("Main")))));
+
+            Assert.Null(table.defaultSceneName);            // no schema names the field: absent
+            table.SetAssetVal("defaultSceneName", 3);       // another type: not taken
+            Assert.Null(table.defaultSceneName);
+            table.SetAssetVal("defaultSceneName", "Lobby");
+            Assert.Equal("Lobby", table.defaultSceneName);
+        }
+
+        [Fact]
+        public void FixedLayoutViewReadsTermsAtByteOffsetsAndPoolStrings()
+        {
+            var bytes = Spark.Write(w =>
+            {
+                w.WriteInt((int)DamageType.Real);             // 0: enum term
+                w.WriteInt(9);                                // 4: bean term, type hash
+                w.WriteInt(88 - 12);                          // 8: offset from after it
+                w.WriteInt(0);
+                w.WriteInt(Spark.pool.AddString("#ff8800"));  // 16: color
+                while (w.position < 80) w.WriteByte(0);
+                w.WriteInt(Spark.pool.AddString("ct_guard")); // 80: charTypeId
+                w.WriteInt(Spark.pool.AddString("icon_g"));   // 84: icon
+                Spark.Bean(w, Int(1), Str("Guard"));          // 88: the name text
+            });
+            var type = new CharTypeData(new Bean(Spark.Load(bytes), 0, 0));
+
+            Assert.Equal(DamageType.Real, type.damageType);
+            Assert.Equal("#ff8800", type.color);
+            Assert.Equal("ct_guard", type.charTypeId);
+            Assert.Equal("icon_g", type.icon);
+            Assert.Equal("Guard", type.name);
+        }
     }
 }
