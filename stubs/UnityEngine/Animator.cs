@@ -12,5 +12,16 @@ namespace UnityEngine
         public void ResetTrigger(string name) { }
         public void SetInteger(string name, int value) { }
         public void SetFloat(string name, float value) { }
+
+        /// <summary>A stable id for a parameter or state name (the same name gives the same id).</summary>
+        public static int StringToHash(string name)
+        {
+            unchecked
+            {
+                uint h = 2166136261;
+                foreach (var c in name ?? string.Empty) h = (h ^ c) * 16777619;
+                return (int)h;
+            }
+        }
     }
 }

@@ -114,6 +114,27 @@ public unsafe struct LinearAllocator : IAllocator
 		m_used = 0;
 	}
 
+	/// <summary>
+	/// The address of the byte at offset in the buffer (growing the buffer to hold it). The
+	/// address stands only until the next allocation moves the buffer.
+	/// </summary>
+	public byte* GetDataPtr(uint offset)
+	{
+		if (offset >= m_capacity)
+			Reserve(global::System.Math.Max((int)offset + 1, m_capacity * 2));
+		return m_data + offset;
+	}
+
+	/// <summary>
+	/// Appends a block of count bytes and adds them to the owner's running memory size.
+	/// </summary>
+	public Allocation AllocateAppend(ref long currentMemorySize, int count)
+	{
+		var allocation = Allocate(count);
+		currentMemorySize += count;
+		return allocation;
+	}
+
 	private int SizeOf(int startIndex)
 	{
 		if (startIndex < HEADER_SIZE || startIndex > m_used)
