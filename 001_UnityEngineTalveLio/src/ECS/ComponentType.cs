@@ -11,7 +11,7 @@ namespace UnityEngine.TalveLio.ECS;
 [StructLayout(LayoutKind.Explicit, Size = 8, Pack = 1)]
 [Token(Token = "0x20000A6")]
 [UsedByNativeCode]
-public struct ComponentType
+public partial struct ComponentType
 {
 	/// <summary>
 	/// Writing value overwrites componentID, componentSize and offset at the same time, and the

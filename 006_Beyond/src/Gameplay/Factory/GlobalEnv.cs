@@ -1377,7 +1377,7 @@ public unsafe partial struct GlobalEnv : IComponentECS
                .CreateEntityQuery(
                     ComponentType.ReadOnly<Prefab_ConveyorRoot_ComponentBuildingEffectEntityComponent>(),
                     ComponentType.Exclude<Prefab_ConveyorRoot_ComponentBuildingCullEntityComponent>())
-               .ToEntityListAsync(World.UpdateAllocator.ToAllocator);
+               .ToEntityListAsync(global::UnityEngine.TalveLio.ECS.World.UpdateAllocator.ToAllocator);
             var writer      = animatorParamRequestQueue->AsParallelWriter();
             var audioWriter = animatorAudioQueue->AsParallelWriter();
             // Converts rhythmSeconds into steps of 0.0333... s and doubles the result. Example:

@@ -60,7 +60,7 @@ public unsafe struct LinearAllocator : IAllocator
 	public void Reserve(int newCapacity)
 	{
 		if (newCapacity <= m_capacity) return;
-		var data = (byte*)NativeMemory.Alloc((nuint)newCapacity);
+		var data = (byte*)NativeMemory.AllocZeroed((nuint)newCapacity);
 		if (m_data != null)
 		{
 			Buffer.MemoryCopy(m_data, data, newCapacity, m_used);
@@ -115,13 +115,20 @@ public unsafe struct LinearAllocator : IAllocator
 	}
 
 	/// <summary>
-	/// The address of the byte at offset in the buffer (growing the buffer to hold it). The
-	/// address stands only until the next allocation moves the buffer.
+	/// Bytes from a GetDataPtr address that are always in the buffer: room for a block header.
+	/// </summary>
+	public const int DATA_PTR_ROOM = 64;
+
+	/// <summary>
+	/// The address of the byte at offset in the buffer, growing the (zero-filled) buffer so that
+	/// DATA_PTR_ROOM bytes from there are in it. The address stands only until the next
+	/// allocation moves the buffer.
 	/// </summary>
 	public byte* GetDataPtr(uint offset)
 	{
-		if (offset >= m_capacity)
-			Reserve(global::System.Math.Max((int)offset + 1, m_capacity * 2));
+		int needed = (int)offset + DATA_PTR_ROOM;
+		if (needed > m_capacity)
+			Reserve(global::System.Math.Max(needed, m_capacity * 2));
 		return m_data + offset;
 	}
 

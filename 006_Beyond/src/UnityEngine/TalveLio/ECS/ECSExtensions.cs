@@ -22,6 +22,14 @@ namespace UnityEngine.TalveLio.ECS
 {
     public static class ECSExtensions
     {
+        /// <summary>
+        /// The component of an entity of the game's world (EntityManager.Mgr).
+        /// </summary>
+        public static T GetComponentData<T>(this Entity entity) where T : struct, IComponentECS
+        {
+            return EntityManager.Mgr.GetComponentData<T>(entity);
+        }
+
         public static Entity GetEntity(this GroupType group, int index)
         {
             return Game.GetEntityManager().GetGroup(group).GetEntity(index);

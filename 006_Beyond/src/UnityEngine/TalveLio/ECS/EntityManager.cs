@@ -104,5 +104,24 @@ namespace UnityEngine.TalveLio.ECS
         {
             return _structChanges.TryGet(entity, default(T).id, out component);
         }
+
+        /// <summary>
+        /// The entities that have every component of types and none excluded there.
+        /// </summary>
+        public EntityQuery CreateEntityQuery(params ComponentType[] types)
+        {
+            return new EntityQuery(_structChanges, types);
+        }
+
+        /// <summary>
+        /// The value of an enableable component (default where the entity lacks it), bound to the
+        /// entity so that its RemoveComponent and AddComponent act there.
+        /// </summary>
+        public T GetComponentEnableableRWData<T>(Entity entity) where T : struct, IComponentECS, IEnableableRWData
+        {
+            _structChanges.TryGet(entity, default(T).id, out T value);
+            value.BindRWData(_structChanges, entity);
+            return value;
+        }
     }
 }

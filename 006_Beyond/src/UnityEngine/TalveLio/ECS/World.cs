@@ -1,0 +1,12 @@
+using Unity.Collections;
+
+namespace UnityEngine.TalveLio.ECS
+{
+    /// <summary>
+    /// The ECS world's allocators. UpdateAllocator serves memory that lives for one update only.
+    /// </summary>
+    public static class World
+    {
+        public static WorldUpdateAllocator UpdateAllocator => default;
+    }
+}
