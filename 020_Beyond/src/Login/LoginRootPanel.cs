@@ -28,7 +28,7 @@ namespace Beyond.Login;
 /// Owns the login child panels and the login input binding group; Init must run before any child
 /// panel uses its context.
 /// </summary>
-public class LoginRootPanel : MonoBehaviour
+public partial class LoginRootPanel : MonoBehaviour
 {
     [SerializeField]
     private NotchAdapter _notchAdapter;
@@ -143,7 +143,7 @@ public class LoginRootPanel : MonoBehaviour
     /// Base for login panels: receives the shared context once and caches its switch tween before
     /// OnInit runs.
     /// </summary>
-    public abstract class ChildPanel : MonoBehaviour, 
+    public abstract partial class ChildPanel : MonoBehaviour, 
         ILoginContextReceiver
     {
         protected UISwitchTween switchTween { get; private set; }
