@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Beyond.Common.Protobuf;
 using Beyond.Gameplay.Core;
 using static Beyond.Gameplay.Core.AbilitySystem;
-using Beyond.Gameplay.ScriptableObject;
 using Beyond.PoolCore;
 using Beyond.Slate;
 using Beyond.Common.Defines;
