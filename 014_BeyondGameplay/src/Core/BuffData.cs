@@ -110,6 +110,27 @@ namespace Beyond.Gameplay.Core
 			=> stackingType is StackingType.Enhance or StackingType.EnhanceAndRefresh
 							or StackingType.EnhanceAndOverwriteDuration or StackingType.HighPriority
 							or StackingType.HighPriorityWithMaxStack;
+
+		/// <summary>
+		/// Copies the stacking rules field by field; the stack effects are client effects and stay
+		/// here, only the flag saying that there are some is sent.
+		/// </summary>
+		public BUFF_STACKING_SETTINGS ConvertToServer()
+		{
+			var settings = new BUFF_STACKING_SETTINGS();
+			settings.IDENTIFIER_TYPE       = (int)identifierType;
+			settings.STACKING_TYPE         = (int)stackingType;
+			settings.STACKING_KEY          = stackingKey ?? "";
+			settings.USE_PRIORITY_KEY      = usePriorityKey;
+			settings.PRIORITY_KEY          = priorityKey ?? "";
+			settings.NEGATE_PRIORITY       = negatePriority;
+			settings.PRIORITY              = priority;
+			settings.USE_MAX_STACK_CNT_KEY = useMaxStackCntKey;
+			settings.MAX_STACK_CNT_KEY     = maxStackCntKey ?? "";
+			settings.MAX_STACK_CNT         = maxStackCnt;
+			settings.IS_NEED_STACK_EFFECT  = isNeedStackEffect;
+			return settings;
+		}
 	}
 
 	[Serializable]
