@@ -1,5 +1,6 @@
 using Beyond.Gameplay.View;
 using UnityEngine.TalveLio.ECS;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
