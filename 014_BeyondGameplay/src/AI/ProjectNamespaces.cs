@@ -49,3 +49,5 @@ namespace Beyond.Util { }
 namespace Framework.Pool { }
 namespace Beyond.Gameplay.Core.Message { }
 namespace Beyond.Pool { }
+namespace Beyond.Animations.States { }
+namespace Utility.DebugTools { }
