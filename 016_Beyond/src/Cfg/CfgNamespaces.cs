@@ -10,7 +10,6 @@ namespace Beyond.SparkBuffer.Helper { }
 namespace Beyond.SparkBuffer.Runtime.CS { }
 namespace Beyond.SparkBuffer.Runtime.Util { }
 namespace Beyond.SparkBuffer.Runtime.Parser { }
-namespace Beyond.SparkBuffer.Runtime.Container { }
 namespace Sellezo { }
 namespace Beyond.Cfg.Runtime { }
 namespace Beyond.ExternalTypes { }
@@ -18,3 +17,7 @@ namespace Beyond.SparkBuffer.Runtime.InstanceProvider { }
 namespace Beyond.SparkBuffer.Runtime.MiscTypes { }
 namespace Beyond.SparkBuffer.Runtime.Protocol { }
 namespace Beyond.SparkBuffer.Runtime.Extension { }
+namespace SparkBuffer { }
+namespace SparkBean { }
+namespace SparkBean.Table { }
+namespace SparkBean.Utils { }

@@ -9,6 +9,11 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         readonly Array m_array;
         readonly System.Func<Bean, T> m_creator;
 
+        /// <summary>
+        /// Makes the view over an array read through a bean field (Bean.GetObject).
+        /// </summary>
+        public static readonly System.Func<Array?, BeanArray<T>> Creator = array => new BeanArray<T>(array);
+
         public BeanArray(Array? array)
         {
             m_array = array ?? default;
@@ -21,6 +26,16 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         public BeanArray(Array? array, System.Func<Bean, T> creator)
         {
             m_array = array ?? default;
+            m_creator = creator;
+        }
+
+        /// <summary>
+        /// An array read through a bean field: its element kind, type hash and elements lie at
+        /// the referenced bean's position; a null bean gives the empty array.
+        /// </summary>
+        public BeanArray(Bean? bean, System.Func<Bean, T> creator)
+        {
+            m_array = bean.HasValue ? Array.ReadAt(bean.Value.root, bean.Value.dataPos) : default;
             m_creator = creator;
         }
 

@@ -1,0 +1,36 @@
+using System;
+using Beyond.SparkBuffer.Runtime;
+using Beyond.SparkBuffer.Runtime.Wrapper;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// View over one VoiceData record.
+    /// </summary>
+    public struct VoiceData : IBeanWrapper
+    {
+        public static readonly Func<Bean, VoiceData> Creator = bean => new VoiceData(bean);
+
+        /// <summary>
+        /// Reads one record as this view (the tables' CreateMap reads each value through it).
+        /// </summary>
+        public static VoiceData Deserialize(Beyond.SparkBuffer.Runtime.Bean bean)
+        {
+            var view = default(VoiceData);
+            view.SetBean(ref bean);
+            return view;
+        }
+
+        private Bean m_bean;
+
+        public VoiceData(Bean bean)
+        {
+            m_bean = bean;
+        }
+
+        public void SetBean(ref Bean bean)
+        {
+            m_bean = bean;
+        }
+    }
+}
