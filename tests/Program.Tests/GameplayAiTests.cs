@@ -3,10 +3,11 @@ using Beyond.Gameplay.View;
 using Cinemachine;
 using UnityEngine;
 using Xunit;
+using Battle = Beyond.Gameplay.AI.EnemyBattleGraph;
 
 namespace Program.Tests
 {
-    // 014 issue 10 (AI, View, Beyond, Audio and the small folders): jobs brought in later steps.
+    // 014 issue 10 (AI, View, Beyond, Audio and the small folders): the jobs brought in with it.
     public class GameplayAiTests
     {
         private static void SetField(object o, string name, object value) =>
@@ -31,6 +32,26 @@ namespace Program.Tests
             SetField(group, "_targetNpc", npc);                // _targetChar left unset
             group.SetPosition(new Vector3(1f, 0f, 0f), new Vector3(0f, 2f, 0f));
             Assert.Equal(new Vector3(0f, 2f, 0f), npc.position);
+        }
+
+        // EnemyBattleGraph's battle machine on the FSMState/StateMachine bases: states switch by id,
+        // TryTrans refuses the current or an unregistered state.
+        [Fact]
+        public void EnemyBattleGraph_machine_switches_registered_states_only()
+        {
+            var fsm = new Battle.BattleStateMachine();
+            fsm.AddState(Battle.BattleState.Normal, new Battle.NormalState());
+            fsm.AddState(Battle.BattleState.ConfrontMove, new Battle.ConfrontMoveState());
+            fsm.Start(new Battle.BattleBlackboard());
+
+            Assert.True(fsm.TryTrans(Battle.BattleState.Normal));
+            Assert.False(fsm.TryTrans(Battle.BattleState.Normal));
+            Assert.False(fsm.TryTrans(Battle.BattleState.Pause));
+            Assert.Equal(Battle.BattleState.Normal, fsm.currentState);
+
+            fsm.Transition(Battle.BattleState.ConfrontMove);
+            fsm.Update(0.1f);
+            Assert.Equal(Battle.BattleState.ConfrontMove, fsm.currentState);
         }
     }
 }
