@@ -1,0 +1,11 @@
+// Stand-in for Cinemachine.CinemachineImpulseManager (Cinemachine package): the registry of running
+// impulse events that impulse listeners read.
+namespace Cinemachine
+{
+    public class CinemachineImpulseManager
+    {
+        public class ImpulseEvent
+        {
+        }
+    }
+}
