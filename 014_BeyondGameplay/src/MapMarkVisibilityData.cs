@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using UnityEngine;
 
 namespace Beyond.Gameplay;

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 using Beyond.Gameplay.Core;

@@ -1,6 +1,6 @@
 using System;
 using Beyond.GEnums;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 using Beyond.Gameplay.Core;

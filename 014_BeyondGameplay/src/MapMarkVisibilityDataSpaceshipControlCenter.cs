@@ -1,6 +1,6 @@
 using System;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 

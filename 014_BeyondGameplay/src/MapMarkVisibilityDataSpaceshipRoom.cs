@@ -1,4 +1,4 @@
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 using Beyond.Gameplay.Core;

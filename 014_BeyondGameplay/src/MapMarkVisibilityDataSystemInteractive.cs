@@ -1,5 +1,5 @@
 using Beyond.GEnums;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 using Beyond.Gameplay.Core;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.GEnums;
-using Beyond.Gameplay.MapManager;
+using static Beyond.Gameplay.MapManager;
 using RootMotion;
 using UnityEngine;
 using Beyond.Gameplay.Core;
