@@ -28,7 +28,7 @@ public sealed class CombineCondition : GameConditionBoth
     [SerializeReference]
     public List<GameCondition> subConditions = new List<GameCondition>();
 
-    public override ConditionType conditionType => ConditionType.Combine;
+    public override ConditionType conditionType => ConditionType.Combined;
 
     public override int progressForShow => ast.root.progressForShow;
     public override int progressToCompareForShow => ast.root.progressToCompareForShow;

@@ -101,7 +101,7 @@ namespace Beyond.Gameplay
 
         /// <summary>
         /// Each concrete condition names its own type; client conditions report
-        /// ConditionType.Client.
+        /// ConditionType.ClientOnly.
         /// </summary>
         public abstract ConditionType conditionType { get; }
         
@@ -390,7 +390,7 @@ namespace Beyond.Gameplay
     [Serializable]
     public abstract class GameConditionClient : GameCondition, IParamSource
     {
-        public override ConditionType conditionType => ConditionType.Client;
+        public override ConditionType conditionType => ConditionType.ClientOnly;
         
         /// <summary>
         /// 收集所有参数
