@@ -56,5 +56,240 @@ namespace Program.Tests
             tween.ProcessEvent(Beyond.UI.UISwitchTween.Event.LeaveCompleted);
             Assert.False(tween.gameObject.activeSelf);
         }
+        [Fact]
+        public void VoiceSelect_ListsEachLocalizedKeyOnce_TheLaterRecordWinning()
+        {
+            var table = Beyond.TablePB.LocalTable.Beyond.BKTableManager.GetInstance<Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages>();
+            table.SetRecords(new[]
+            {
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese_old" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "jp", szFoldername = "Japanese" },
+                new Beyond.TablePB.LocalTable.Beyond.BKTable_AudioLanguages.Record { nLocalizedKey = "cn", szFoldername = "Chinese" },
+            });
+            var model = new Beyond.Login.LoginVoiceSelectModel();
+            model.InitData();
+            Assert.Equal(2, model.voiceLangs.Count);
+            var cn = model.voiceLangs.Find(i => i.lang == "cn");
+            Assert.Equal("Chinese", cn.pash_name);
+            Assert.True(cn.isSelected);
+        }
+
+        [Fact]
+        public void GSNode_LogoutDropsTheDevicesAccountAndFallsBackToInit_DisconnectAlsoQueuesTheTeardown()
+        {
+            var db = Beyond.Data.LocalDataBase.CreateInstance();
+            var accounts = Beyond.Data.AccountManager.CreateInstance();
+            var net = Beyond.Network.NetManager.CreateInstance();
+            try
+            {
+                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
+                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local };
+                db.m_dicLocalAccounts["acc"] = local;
+                db.m_dicLocalAccounts["other"] = new Beyond.Data.LocalAccountInfo { Account = "other" };
+                var mgr = new Beyond.Login.LoginStateMgr(new LoginContext());
+                var node = new Beyond.Login.LoginGSNode(mgr);
+
+                Assert.True(node.OnEvent(ELoginEvent.GSLogout, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(db.m_dicLocalAccounts.ContainsKey("other"));
+                var init = Assert.IsType<Beyond.Login.LoginInitStateNode>(mgr.currentNode);
+                Assert.False(init.logoutAccount);
+
+                db.m_dicLocalAccounts["acc"] = local;
+                Assert.False(node.HandleEvent(ELoginEvent.GSDisconnected, null));
+                Assert.False(db.m_dicLocalAccounts.ContainsKey("acc"));
+                Assert.True(net.Dequeue(out var request));
+                Assert.Equal(Beyond.Network.NetManager.ERequest.DisconnectGS, request.type);
+            }
+            finally
+            {
+                Beyond.Network.NetManager.DestroyInstance();
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+            }
+        }
+
+        [Fact]
+        public void GSNode_WorkRunsOnce_ASecondCallThrows()
+        {
+            var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(new LoginContext()));
+            var flow = node.Work();
+            Assert.True(flow.keepWaiting);
+            Assert.Throws<System.InvalidOperationException>(() => node.Work());
+        }
+
+        [Fact]
+        public void TextSelectItem_ClickPutsItsLanguageOnTheContext()
+        {
+            var go = new GameObject("item");
+            var view = go.AddComponent<Beyond.Login.LoginTextSelectItemView>();
+            var button = go.AddComponent<Beyond.UI.UIButton>();
+            button.onClick ??= new Beyond.Input.UIEvent<UnityEngine.EventSystems.PointerEventData>();
+            var type = typeof(Beyond.Login.LoginTextSelectItemView);
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            type.GetField("_btnSelect", flags).SetValue(view, button);
+            type.GetField("_textNames", flags).SetValue(view, new Beyond.UI.UIText[0]);
+            var context = new LoginContext { textLangView = new GameObject("list") };
+            context.textLangView.AddComponent<Beyond.Login.LoginViewModelToken>();
+            var item = new Beyond.Login.LoginTextLangItem { lang = Beyond.GEnums.EnvLang.EN };
+
+            view.Init(context);
+            view.RefreshView(item, false);
+            button.onClick.Invoke(null);
+
+            Assert.Same(item, context.selectedTextLang);
+        }
+
+        [Fact]
+        public void GSNode_ARejectedRoleRequestDropsTheAuthenticationAndAsksTheSdkToSignInAgain()
+        {
+            var entryObject = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var db = Beyond.Data.LocalDataBase.CreateInstance();
+            var accounts = Beyond.Data.AccountManager.CreateInstance();
+            var http = Beyond.Network.HttpNetManager.CreateInstance();
+            try
+            {
+                string sentPath = null, sentBody = null;
+                http.transport = (path, body) =>
+                {
+                    sentPath = path;
+                    sentBody = body;
+                    return System.Threading.Tasks.Task.FromResult("{\"code\":1}");
+                };
+                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
+                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local, Authenticated = true };
+                var context = new LoginContext { canSendSelectServer = true, onlineAccountUID = "1001", token = "t" };
+                var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(context));
+                var flow = node.Work();
+                Assert.True(flow.keepWaiting);
+
+                flow.GetType().GetMethod("EnterGame").Invoke(flow, null);
+                UnityEngine.StandIn.Player.Run(3);
+
+                Assert.Equal("UploadRoleInfoRequest", sentPath);
+                Assert.Contains("\"uid\":\"1001\"", sentBody);
+                Assert.False(accounts.AccountInfo.Authenticated);
+                Assert.True(local.RelogInSDK);
+            }
+            finally
+            {
+                Beyond.Network.HttpNetManager.DestroyInstance();
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+                Object.DestroyImmediate(entryObject);
+            }
+        }
+            private static void SetField(object target, string name, object value)
+        {
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            target.GetType().GetField(name, flags).SetValue(target, value);
+        }
+
+        [Fact]
+        public void DecorateUI_OnTheTransNodeTheLogoComesBackThenFadesOverItsDuration()
+        {
+            var go = new GameObject("decorate");
+            go.SetActive(false);
+            var logo = go.AddComponent<CanvasGroup>();
+            var ui = go.AddComponent<Beyond.Login.LoginDecorateUI>();
+            SetField(ui, "_imgLogo", logo);
+            SetField(ui, "_durationLogo", 2f);
+            SetField(ui, "_clipLoopGlow", new AnimationClip { name = "loop" });
+            SetField(ui, "_clipInGlow", new AnimationClip { name = "in" });
+            SetField(ui, "_targetGlow", go.AddComponent<Animator>());
+            go.SetActive(true);
+            try
+            {
+                ui.OnLoginContext(LoginContext.Trans2GameServerLogin);
+                Assert.Equal(0f, logo.alpha);
+                ui.OnValueChanged(new Beyond.Login.LoginViewModel { currentNodeId = Beyond.Login.LoginWorkFlow.ENode.Trans2GsLogin });
+                Assert.True(ui.isTicking);
+
+                ui.Tick(0.1f);          // the reset lerp puts the logo back at full; the delay runs out
+                Assert.Equal(1f, logo.alpha);
+                ui.Tick(0.1f);          // the fade starts and the component's own ticking stops
+                Assert.False(ui.isTicking);
+                ui.TickLogo(0.5f);      // a quarter of the 2 s fade
+                Assert.Equal(0.75f, logo.alpha, 3);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void RootPanel_RegistersItsInputOnTheBindingGroupWhileItLives()
+        {
+            var go = new GameObject("root");
+            go.SetActive(false);
+            var group = go.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
+            var root = go.AddComponent<Beyond.Login.LoginRootPanel>();
+            SetField(root, "_bindingGroup", group);
+            SetField(root, "_notchAdapter", go.AddComponent<Beyond.UI.NotchAdapter>());
+            go.SetActive(true);
+            var input = Beyond.Input.InputEventCenter.GetApplicable(group.Target);
+            Assert.True(input.IsRegistered(root));
+            Object.DestroyImmediate(go);
+            Assert.False(input.IsRegistered(root));
+        }
+
+        [Fact]
+        public void GovTips_ShowsTheAgeTipsButtonOnlyWhenNeededAndNotAlreadyOnTop()
+        {
+            var go = new GameObject("gov");
+            go.SetActive(false);
+            go.AddComponent<CanvasGroup>();
+            go.AddComponent<Beyond.UI.UISwitchTween>();
+            var panel = go.AddComponent<Beyond.Login.LoginGovTipsPanel>();
+            SetField(panel, "_btnOpen", new GameObject("open").AddComponent<Beyond.UI.UIButton>());
+            go.SetActive(true);
+            try
+            {
+                panel.OnLoginContext(new LoginContext());
+                var vm = new Beyond.Login.LoginViewModel();
+                vm.gmContext.needAgeTips = true;
+                panel.OnValueChanged(vm);
+                Assert.True(go.activeSelf);
+                vm.uiStack.Push(typeof(Beyond.Login.LoginGovTipsPanel));
+                panel.OnValueChanged(vm);
+                Assert.False(go.activeSelf);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+        [Fact]
+        public void JudgeDialog_WithoutANegativeLabelIsOneButton_PositiveClosesThenAnswers()
+        {
+            var go = new GameObject("judge");
+            go.SetActive(false);
+            var dialog = go.AddComponent<Beyond.Login.LoginJudgeDialog>();
+            var negative = new GameObject("no").AddComponent<Beyond.UI.UIButton>();
+            SetField(dialog, "_btnNegative", negative);
+            foreach (var name in new[] { "_text", "_textPositive", "_textNegative" })
+                SetField(dialog, name, new GameObject(name).AddComponent<Beyond.UI.UIText>());
+            go.SetActive(true);
+            try
+            {
+                bool answeredWhileShown = true;
+                dialog.SetParams(new Beyond.Login.LoginJudgeDialog.FParams
+                {
+                    text = "sure?", btnPositive = "ok", onPositive = () => answeredWhileShown = go.activeSelf,
+                });
+                Assert.False(negative.gameObject.activeSelf);
+
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(Beyond.Login.LoginJudgeDialog).GetMethod("_OnPositiveClicked", flags).Invoke(dialog, new object[] { null });
+                UnityEngine.StandIn.Player.Run(1);
+                Assert.False(go.activeSelf);
+                Assert.False(answeredWhileShown);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond.Input
 	/// The group follows this component's enabled state, its parent group and internalEnabled, so
 	/// UI panel covering can block input while enabled stays under the panel's own control.
 	/// </summary>
-	public class InputBindingGroupMonoTarget : MonoBehaviour, IBindingGroupTarget
+	public partial class InputBindingGroupMonoTarget : MonoBehaviour, IBindingGroupTarget
 	{
 		public int groupId
 		{
@@ -26,6 +26,9 @@ namespace Beyond.Input
 		}
 
 		public InputBindingGroupMonoTarget parent { get; private set; }
+
+		/// <summary>The group target this component stands for, as input handlers are registered against it.</summary>
+		public IBindingGroupTarget Target => this;
 
 		public IBindingGroupTarget parentTarget
 		{

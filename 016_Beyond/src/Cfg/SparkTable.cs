@@ -13,8 +13,7 @@ namespace Beyond.Cfg
         {
             get
             {
-                bool r = false;
-                return r;
+                return m_isInit;
             }
         }
         
@@ -28,23 +27,47 @@ namespace Beyond.Cfg
         /// </summary>
         public override Table.Config GetConfig()
         {
-            return new Table.Config
-            {
-                sparkDataRootDir = Table.Config.Instance.sparkDataRootDir,
-                name = GetType().Name
-            };
+            return DefaultConfig;
         }
+
+        /// <summary>
+        /// The shared data root and the table's class name.
+        /// </summary>
+        /// <summary>
+        /// What the table was built from: its load settings.
+        /// </summary>
+        protected SparkTableData datas => new SparkTableData { __config = DefaultConfig };
+
+        protected Table.Config DefaultConfig => new Table.Config
+        {
+            sparkDataRootDir = Table.Config.Instance.sparkDataRootDir,
+            name = GetType().Name
+        };
 
         /// <summary>
         /// Sealed so every spark table goes through the same load and init sequence.
         /// </summary>
         public sealed override bool Load(byte[] bytes)
         {
-            return default (bool);
+            if (bytes == null)
+            {
+                return false;
+            }
+            Clear();
+            m_root = new Beyond.SparkBuffer.Runtime.Root(new Beyond.SparkBuffer.Runtime.ByteReader(bytes));
+            Init(m_root);
+            _InitDataSucceed();
+            return true;
         }
 
+        /// <summary>
+        /// Releases the loaded buffer; the table reads as not loaded until the next Load.
+        /// </summary>
         public override void Clear()
         {
+            m_root?.reader.Dispose();
+            m_root = null;
+            m_isInit = false;
         }
 
         /// <summary>
@@ -54,6 +77,7 @@ namespace Beyond.Cfg
 
         private void _InitDataSucceed()
         {
+            m_isInit = true;
         }
     }
 }
