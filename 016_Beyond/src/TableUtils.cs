@@ -17,32 +17,32 @@ namespace Beyond
     public static class TableUtils
     {
         /// <summary>
-        /// Bools only support EqualTo and UnequalTo; any ordering operator returns false rather
+        /// Bools only support Equal and NotEqual; any ordering operator returns false rather
         /// than comparing.
         /// </summary>
         public static bool DoCompare(this CompareOperator compareOperator, bool a, bool b)
         {
             switch (compareOperator)
             {
-                case CompareOperator.EqualTo:
+                case CompareOperator.Equal:
                     return a == b;
-                case CompareOperator.UnequalTo:
+                case CompareOperator.NotEqual:
                     return a != b;
             }
             return false;
         }
 
         /// <summary>
-        /// Strings only support EqualTo and UnequalTo; ordering operators return false. Uses value
+        /// Strings only support Equal and NotEqual; ordering operators return false. Uses value
         /// equality, so two nulls count as equal.
         /// </summary>
         public static bool DoCompare(this CompareOperator compareOperator, string a, string b) 
         {
             switch (compareOperator) 
             {
-                case CompareOperator.EqualTo:
+                case CompareOperator.Equal:
                     return a == b;
-                case CompareOperator.UnequalTo:
+                case CompareOperator.NotEqual:
                     return a != b;
             }
             return false;
@@ -56,41 +56,41 @@ namespace Beyond
         {
             switch (compareOperator)
             {
-                case CompareOperator.EqualTo:
+                case CompareOperator.Equal:
                     return a == b;
-                case CompareOperator.UnequalTo:
+                case CompareOperator.NotEqual:
                     return a != b;
                 case CompareOperator.LessThan:
                     return a < b;
                 case CompareOperator.GreaterThan:
                     return a > b;
-                case CompareOperator.LessThanEqual:
+                case CompareOperator.LessEqual:
                     return a <= b;
-                case CompareOperator.GreaterThanEqual:
+                case CompareOperator.GreaterEqual:
                     return a >= b;
             }
             return false;
         }
 
         /// <summary>
-        /// Uses exact float equality for EqualTo, so 0.1f+0.2f compared to 0.3f may fail; no
+        /// Uses exact float equality for Equal, so 0.1f+0.2f compared to 0.3f may fail; no
         /// tolerance is applied.
         /// </summary>
         public static bool DoCompare(this CompareOperator compareOperator, float a, float b)
         {
             switch (compareOperator)
             {
-                case CompareOperator.EqualTo:
+                case CompareOperator.Equal:
                     return a == b;
-                case CompareOperator.UnequalTo:
+                case CompareOperator.NotEqual:
                     return a != b;
                 case CompareOperator.LessThan:
                     return a < b;
                 case CompareOperator.GreaterThan:
                     return a > b;
-                case CompareOperator.LessThanEqual:
+                case CompareOperator.LessEqual:
                     return a <= b;
-                case CompareOperator.GreaterThanEqual:
+                case CompareOperator.GreaterEqual:
                     return a >= b;
             }
             return false;
@@ -229,8 +229,8 @@ namespace Beyond
         }
 
         /// <summary>
-        /// Looks the value up in the parameter's string list; the list getter returns null when the
-        /// parameter is not a list-line or holds another element type.
+        /// Looks the value up in the parameter's string list; the list getter returns the empty view
+        /// when the parameter is not a list-line or holds another element type.
         /// </summary>
         public static bool EnsureContains(this BeanArray<DynamicParam> paramArray, string value, int index, bool showWarning = true)
         {
@@ -400,7 +400,7 @@ namespace Beyond
 
         /// <summary>
         /// The list-line payload is cast with "as", so a list holding another element type comes
-        /// back null, same as a null payload.
+        /// back as the empty default view, same as a null payload.
         /// </summary>
         public static StringArray GetStringList(this DynamicParam param)
         {
@@ -410,11 +410,11 @@ namespace Beyond
             }
             if (param.param.beanType == DynamicParam.ConstParam.PARAMORTYPE)
             {
-                return (param.param as DynamicParam.ConstParamOrType).asList_line as StringArray;
+                return ((param.param as DynamicParam.ConstParamOrType).asList_line as StringArray?) ?? default;
             }
             else if (param.param.beanType == DynamicParam.ConstParam.PARAMLISTLINE)
             {
-                return (param.param as DynamicParam.ConstParamListLine).data as StringArray;
+                return ((param.param as DynamicParam.ConstParamListLine).data as StringArray?) ?? default;
             }
             else
             {
@@ -431,11 +431,11 @@ namespace Beyond
             }
             if (param.param.beanType == DynamicParam.ConstParam.PARAMORTYPE)
             {
-                return (param.param as DynamicParam.ConstParamOrType).asList_line as IntArray;
+                return ((param.param as DynamicParam.ConstParamOrType).asList_line as IntArray?) ?? default;
             }
             else if (param.param.beanType == DynamicParam.ConstParam.PARAMLISTLINE)
             {
-                return (param.param as DynamicParam.ConstParamListLine).data as IntArray;
+                return ((param.param as DynamicParam.ConstParamListLine).data as IntArray?) ?? default;
             }
             else
             {
@@ -452,11 +452,11 @@ namespace Beyond
             }
             if (param.param.beanType == DynamicParam.ConstParam.PARAMORTYPE)
             {
-                return (param.param as DynamicParam.ConstParamOrType).asList_line as FloatArray;
+                return ((param.param as DynamicParam.ConstParamOrType).asList_line as FloatArray?) ?? default;
             }
             else if (param.param.beanType == DynamicParam.ConstParam.PARAMLISTLINE)
             {
-                return (param.param as DynamicParam.ConstParamListLine).data as FloatArray;
+                return ((param.param as DynamicParam.ConstParamListLine).data as FloatArray?) ?? default;
             }
             else
             {
@@ -472,11 +472,11 @@ namespace Beyond
             }
             if (param.param.beanType == DynamicParam.ConstParam.PARAMORTYPE)
             {
-                return (param.param as DynamicParam.ConstParamOrType).asList_line as BoolArray;
+                return ((param.param as DynamicParam.ConstParamOrType).asList_line as BoolArray?) ?? default;
             }
             if (param.param.beanType == DynamicParam.ConstParam.PARAMLISTLINE)
             {
-                return (param.param as DynamicParam.ConstParamListLine).data as BoolArray;
+                return ((param.param as DynamicParam.ConstParamListLine).data as BoolArray?) ?? default;
             }
             else
             {

@@ -112,6 +112,33 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
 		{
 			get;
 		}
+
+		/// <summary>
+		/// The items in index order (foreach over any wrapper).
+		/// </summary>
+		System.Collections.Generic.IEnumerator<T> GetEnumerator()
+		{
+			for (int i = 0; i < Count; i++)
+			{
+				yield return this[i];
+			}
+		}
+
+		/// <summary>
+		/// Index of the first item equal to value, -1 when there is none.
+		/// </summary>
+		int IndexOf(T value)
+		{
+			var comparer = System.Collections.Generic.EqualityComparer<T>.Default;
+			for (int i = 0; i < Count; i++)
+			{
+				if (comparer.Equals(this[i], value))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
 	}
 }
 

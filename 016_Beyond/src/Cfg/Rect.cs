@@ -46,6 +46,17 @@ public struct Rect : IBeanWrapper
 		}
 	}
 
+	/// <summary>
+	/// The fields by slot: x, y, width and height are slots 0 to 3 of the bean.
+	/// </summary>
+	public float _0 => m_bean.GetFloat(0);
+
+	public float _1 => m_bean.GetFloat(1);
+
+	public float _2 => m_bean.GetFloat(2);
+
+	public float _3 => m_bean.GetFloat(3);
+
 	public Rect(Bean bean)
 	{
 		m_bean = bean;

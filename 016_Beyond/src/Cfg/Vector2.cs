@@ -30,6 +30,13 @@ public struct Vector2 : IBeanWrapper
 		}
 	}
 
+	/// <summary>
+	/// The components by slot: x and y are slots 0 and 1 of the bean.
+	/// </summary>
+	public float _0 => m_bean.GetFloat(0);
+
+	public float _1 => m_bean.GetFloat(1);
+
 	public Vector2(Bean bean)
 	{
 		m_bean = bean;

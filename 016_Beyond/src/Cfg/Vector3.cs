@@ -37,6 +37,15 @@ public struct Vector3 : IBeanWrapper
 		}
 	}
 
+	/// <summary>
+	/// The components by slot: x, y and z are slots 0 to 2 of the bean.
+	/// </summary>
+	public float _0 => m_bean.GetFloat(0);
+
+	public float _1 => m_bean.GetFloat(1);
+
+	public float _2 => m_bean.GetFloat(2);
+
 	public Vector3(Bean bean)
 	{
 		m_bean = bean;
