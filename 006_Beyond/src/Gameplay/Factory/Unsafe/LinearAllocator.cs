@@ -60,7 +60,7 @@ public unsafe struct LinearAllocator : IAllocator
 	public void Reserve(int newCapacity)
 	{
 		if (newCapacity <= m_capacity) return;
-		var data = (byte*)NativeMemory.Alloc((nuint)newCapacity);
+		var data = (byte*)NativeMemory.AllocZeroed((nuint)newCapacity);
 		if (m_data != null)
 		{
 			Buffer.MemoryCopy(m_data, data, newCapacity, m_used);
@@ -112,6 +112,34 @@ public unsafe struct LinearAllocator : IAllocator
 		m_data = null;
 		m_capacity = 0;
 		m_used = 0;
+	}
+
+	/// <summary>
+	/// Bytes from a GetDataPtr address that are always in the buffer: room for a block header.
+	/// </summary>
+	public const int DATA_PTR_ROOM = 64;
+
+	/// <summary>
+	/// The address of the byte at offset in the buffer, growing the (zero-filled) buffer so that
+	/// DATA_PTR_ROOM bytes from there are in it. The address stands only until the next
+	/// allocation moves the buffer.
+	/// </summary>
+	public byte* GetDataPtr(uint offset)
+	{
+		int needed = (int)offset + DATA_PTR_ROOM;
+		if (needed > m_capacity)
+			Reserve(global::System.Math.Max(needed, m_capacity * 2));
+		return m_data + offset;
+	}
+
+	/// <summary>
+	/// Appends a block of count bytes and adds them to the owner's running memory size.
+	/// </summary>
+	public Allocation AllocateAppend(ref long currentMemorySize, int count)
+	{
+		var allocation = Allocate(count);
+		currentMemorySize += count;
+		return allocation;
 	}
 
 	private int SizeOf(int startIndex)
