@@ -115,3 +115,5 @@ namespace ClampStandalone { }
 namespace Common.Runtime { }
 namespace Beyond.Serialization.Extension { }
 namespace FactoryUnsafe.Gameplay.Beyond { }
+namespace Beyond.Base { }
+namespace Beyond.Gameplay.Config { }

@@ -32,7 +32,7 @@ namespace Beyond.ProfilerData
 		public void GenProfileId()
 		{
 #if JB_IL2CPP_USE_EXT_LIBRARY || UNITY_WEBGL
-			Base.Extensions extension = U8.SDK.U8SDK.u8Extension;
+			global::Base.Extensions extension = U8.SDK.U8SDK.u8Extension;
 			if( extension != null ) {
 				int machineId = extension.nativeGetMachineGUID();
 				Debug.LogError( machineId );
@@ -42,7 +42,7 @@ namespace Beyond.ProfilerData
 				}
 			}
 #else
-			profileId = Base.BaseUtils.s_BR_DeviceID;
+			profileId = global::Base.BaseUtils.s_BR_DeviceID;
 #endif
 		}
 
