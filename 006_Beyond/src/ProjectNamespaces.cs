@@ -8,7 +8,6 @@ namespace Beyond.Common.NetSync { }
 namespace Beyond.Common.Audio.Dsp { }
 namespace Beyond.Common.Audio.File { }
 namespace Beyond.Gameplay.ChangeEvent { }
-namespace Beyond.Gameplay.Conf { }
 namespace Beyond.Gameplay.FactoryEvent { }
 namespace Beyond.Gameplay.Factory.Buildings { }
 namespace Beyond.Gameplay.View.MultiColor { }
@@ -24,5 +23,4 @@ namespace UnityEngine.TalveLio.ECS.Utils { }
 namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore.Utils { }
 namespace Beyond.Gameplay.Factory.Logistic { }
-namespace Beyond.Serialization { }
 namespace FactoryOptimization.Impl { }

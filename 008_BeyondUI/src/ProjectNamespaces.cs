@@ -2,11 +2,8 @@
 // build declares a type yet (their types live in code that is not in the repo or not brought in
 // yet). Declared here, empty, so that those imports resolve; a type landing in one of them needs
 // no change here.
-namespace Base.Beyond { }
 namespace Beyond.Client.Modules.CommonTracker { }
-namespace Beyond.Config { }
 namespace Beyond.Config.ET { }
-namespace Beyond.Core { }
 namespace Beyond.Extension { }
 namespace Beyond.FormatDB { }
 namespace Beyond.GEvents { }

@@ -23,9 +23,7 @@ namespace Beyond.GConst { }
 namespace Beyond.GMasterData { }
 namespace Beyond.Gameplay.CharHoldingBehaviour { }
 namespace Beyond.Gameplay.CollectText { }
-namespace Beyond.Gameplay.Communication { }
 namespace Beyond.Gameplay.Communication.Content { }
-namespace Beyond.Gameplay.Conditional { }
 namespace Beyond.Gameplay.Conditional.Evaluator { }
 namespace Beyond.Gameplay.Core.BossBattler { }
 namespace Beyond.Gameplay.Core.Helper { }
@@ -52,7 +50,6 @@ namespace Beyond.Gameplay.MagicPathfinder { }
 namespace Beyond.Gameplay.MapMark_fe3fcc8_ce9e_4311_8109_f6c3e513f54e { }
 namespace Beyond.Gameplay.PostProcessing { }
 namespace Beyond.Gameplay.RegionalWorld { }
-namespace Beyond.Gameplay.RemoteFactory.FactoryMainView { }
 namespace Beyond.Gameplay.RemoteFactory.FactoryMainView.BuildingView { }
 namespace Beyond.Gameplay.RemoteFactory.SampleAvoidance { }
 namespace Beyond.Gameplay.RemoteFactoryCore { }
@@ -87,7 +84,6 @@ namespace Beyond.Recorder { }
 namespace Beyond.RenderSequence { }
 namespace Beyond.Rendering.PostProcessing { }
 namespace Beyond.Resource.Asset { }
-namespace Beyond.SaveLoad { }
 namespace Beyond.SaveLoad.SaveElement.DataElement { }
 namespace Beyond.TDR { }
 namespace Beyond.TableDefine { }
@@ -102,7 +98,6 @@ namespace CALRIVAN.Simple { }
 namespace ConfigExtension { }
 namespace DTable { }
 namespace DynamicVolumes { }
-namespace FixedData { }
 namespace FixedData.GameCore { }
 namespace GameplayObjects.SceneGrid { }
 namespace MideLio { }
@@ -114,6 +109,5 @@ namespace cfg.Base_ { }
 namespace ClampStandalone { }
 namespace Common.Runtime { }
 namespace Beyond.Serialization.Extension { }
-namespace FactoryUnsafe.Gameplay.Beyond { }
 namespace Beyond.Base { }
 namespace Beyond.Gameplay.Config { }

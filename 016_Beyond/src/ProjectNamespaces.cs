@@ -6,7 +6,6 @@ namespace Beyond.Architecture { }
 namespace Beyond.Dlogger.Runtime { }
 namespace Beyond.Logic.GameCore.Character { }
 namespace Beyond.Resource.Runtime.Operation { }
-namespace Common.Beyond { }
 namespace Common.Beyond.XXEnc { }
 namespace Common.Beyond.Resource { }
 namespace Common.Beyond.Extensions { }

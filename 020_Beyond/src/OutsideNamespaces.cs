@@ -3,14 +3,10 @@
 // from them. An empty namespace in the stand-in assembly leaves no trace in its metadata, so they
 // are declared here, empty, in the compilation that imports them; a stand-in type landing in one
 // of them needs no change here.
-namespace Cysharp.Threading.Tasks { }
 namespace DG.Tweening.Core.Easing { }
-namespace DG.Tweening.Plugins { }
 namespace InControl { }
 namespace Torbedex.Input { }
 namespace Torbedex.Network { }
 namespace Torbedex.Util { }
-namespace U8 { }
 namespace U8SDK { }
-namespace UnityEngine.Networking { }
 namespace UnityEngine.ResourceManagement.AsyncOperations { }

@@ -41,7 +41,6 @@ namespace Beyond.Gameplay.Traditional { }
 namespace Beyond.Gameplay.View.Effect { }
 namespace Beyond.Gameplay.View.Skeleton { }
 namespace Beyond.Montage.Variable { }
-namespace Beyond.Stat { }
 namespace Beyond.Stat.Data { }
 namespace Beyond.Stat.Modifier { }
 namespace Beyond.Stat.Structs { }

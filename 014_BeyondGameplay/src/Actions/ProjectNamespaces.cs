@@ -19,14 +19,11 @@ namespace Beyond.Effect { }
 namespace Beyond.Equip { }
 namespace Beyond.Facility { }
 namespace Beyond.Factory { }
-namespace Beyond.FlatBuffers { }
 namespace Beyond.GEnv { }
-namespace Beyond.GameData { }
 namespace Beyond.GameData.Const { }
 namespace Beyond.GameTracking { }
 namespace Beyond.Gameplay.AI.Trigger { }
 namespace Beyond.Gameplay.Ability { }
-namespace Beyond.Gameplay.ActionSystem { }
 namespace Beyond.Gameplay.ActionSystem.Definition { }
 namespace Beyond.Gameplay.Actions.State { }
 namespace Beyond.Gameplay.Ani { }
@@ -51,7 +48,6 @@ namespace Beyond.Gameplay.Factory.Visibility { }
 namespace Beyond.Gameplay.Interactive { }
 namespace Beyond.Gameplay.Jump { }
 namespace Beyond.Gameplay.LevelLogic { }
-namespace Beyond.Gameplay.Levels { }
 namespace Beyond.Gameplay.Levels.Events { }
 namespace Beyond.Gameplay.MainHud { }
 namespace Beyond.Gameplay.MapSystem { }
@@ -81,7 +77,6 @@ namespace Beyond.Platform { }
 namespace Beyond.RemoteConfig { }
 namespace Beyond.ResData.Runners { }
 namespace Beyond.Runtime.Gameplay.Interfaces { }
-namespace Beyond.SceneGrid { }
 namespace Beyond.Signalsource { }
 namespace Beyond.SpecialEffect { }
 namespace Beyond.Timeline { }

@@ -8,7 +8,6 @@ namespace Beyond.AbilityUnsafe.Gameplay { }
 namespace Beyond.Advertisement { }
 namespace Beyond.Assertion { }
 namespace Beyond.AudioAndChapter { }
-namespace Beyond.Bez { }
 namespace Beyond.Bez.Impl.Executor { }
 namespace Beyond.CharacterUnsafe.Gameplay { }
 namespace Beyond.CVLog { }
@@ -28,7 +27,6 @@ namespace Beyond.DynamicScriptFunc { }
 namespace Beyond.FactoryUnsafe.Gameplay { }
 namespace Beyond.FilterCore.Gameplay { }
 namespace Beyond.Flatbuffers { }
-namespace Beyond.Framework.Asyncio { }
 namespace Beyond.Framework.DataCenter { }
 namespace Beyond.Framework.LogicElement { }
 namespace Beyond.Framework.QueryN { }
@@ -66,7 +64,6 @@ namespace Beyond.Gameplay.RuleAction { }
 namespace Beyond.Gameplay.RuntimeHelper { }
 namespace Beyond.Gameplay.SceneReporter { }
 namespace Beyond.Gameplay.Spawn { }
-namespace Beyond.Gameplay.UltraWeek { }
 namespace Beyond.Gameplay.ViewDetail { }
 namespace Beyond.Gameplay.Weather.Wind { }
 namespace Beyond.GameplayEntity { }
@@ -81,7 +78,6 @@ namespace Beyond.Resource.GameAssets { }
 namespace Beyond.Resource.Provider { }
 namespace Beyond.RuntimeQuality { }
 namespace Beyond.SkeletalAnimation { }
-namespace Beyond.SkeletalBone { }
 namespace Beyond.TermUI { }
 namespace Beyond.Tip { }
 namespace Beyond.Topology { }
@@ -89,17 +85,13 @@ namespace Beyond.UI.Delegate { }
 namespace Beyond.UICamera.Poster { }
 namespace Beyond.Unsafe { }
 namespace Beyond.Worlds { }
-namespace BeyondCommon { }
 namespace BeyondDynamicBone { }
 namespace BeyondEx { }
-namespace BeyondNavMeshComponents { }
 namespace BeyondNavMeshComponents.NavMeshGenerationSettingPackages { }
-namespace BeyondProto { }
 namespace BeyondUserInteraction { }
 namespace Big.BigNumber { }
 namespace BindScene { }
 namespace Cinematic.Com { }
-namespace Common.Beyond.COMMON { }
 namespace Common.Beyond.COMMON.RacingCore { }
 namespace Common.Beyond.COMMON.TowerDefenseCore { }
 namespace Common.Beyond.Cine { }
@@ -119,7 +111,6 @@ namespace DestMath { }
 namespace Dsc { }
 namespace FFMath { }
 namespace FactoryExtension { }
-namespace FactoryUnsafe { }
 namespace PROTO.Bag { }
 namespace PROTO.Shop { }
 namespace Paradox { }

@@ -14,7 +14,6 @@ namespace Beyond.Common.Document { }
 namespace Beyond.Common.Dynamic { }
 namespace Beyond.Common.Exceptions { }
 namespace Beyond.Common.Json { }
-namespace Beyond.Common.Misc { }
 namespace Beyond.Common.Misc.Resource { }
 namespace Beyond.Common.Net { }
 namespace Beyond.Common.PriorityQueue { }
@@ -34,7 +33,6 @@ namespace Beyond.Gameplay.Condition { }
 namespace Beyond.Gameplay.Core.AbilityPacks { }
 namespace Beyond.Gameplay.Core.Checkpoints { }
 namespace Beyond.Gameplay.Core.CinematicQueueManager { }
-namespace Beyond.Gameplay.Core.Components { }
 namespace Beyond.Gameplay.Core.Components.Behavior { }
 namespace Beyond.Gameplay.Core.Components.Items { }
 namespace Beyond.Gameplay.Core.DynamicComp.Comp { }
@@ -51,7 +49,6 @@ namespace Beyond.Gameplay.Core.Input { }
 namespace Beyond.Gameplay.Core.InteractiveMonitor { }
 namespace Beyond.Gameplay.Core.Interfaces { }
 namespace Beyond.Gameplay.Core.Levelflow { }
-namespace Beyond.Gameplay.Core.Logic { }
 namespace Beyond.Gameplay.Core.Logic.Actions { }
 namespace Beyond.Gameplay.Core.Logic.Journey { }
 namespace Beyond.Gameplay.Core.Logic.LogicInstance { }
@@ -61,7 +58,6 @@ namespace Beyond.Gameplay.Core.Outside { }
 namespace Beyond.Gameplay.Core.Paradoxnotion.Variable { }
 namespace Beyond.Gameplay.Core.RPG { }
 namespace Beyond.Gameplay.Core.UI { }
-namespace Beyond.Gameplay.Core.Util { }
 namespace Beyond.Gameplay.Core.View { }
 namespace Beyond.Gameplay.Core.VoxelVolumes { }
 namespace Beyond.Gameplay.Domain { }
@@ -70,14 +66,11 @@ namespace Beyond.Gameplay.Factory.FactoryBuilding { }
 namespace Beyond.Gameplay.Gdb { }
 namespace Beyond.Gameplay.Hintable { }
 namespace Beyond.Gameplay.InterFace { }
-namespace Beyond.Gameplay.Logic { }
-namespace Beyond.Gameplay.Logic.Plugin { }
 namespace Beyond.Gameplay.Logic.Plugin.Conditions { }
 namespace Beyond.Gameplay.MMO { }
 namespace Beyond.Gameplay.MainGame { }
 namespace Beyond.Gameplay.MapModule { }
 namespace Beyond.Gameplay.Message { }
-namespace Beyond.Gameplay.Opt { }
 namespace Beyond.Gameplay.Opt.Internal { }
 namespace Beyond.Gameplay.Perform { }
 namespace Beyond.Gameplay.Quest { }
@@ -123,10 +116,8 @@ namespace Beyond.Sync.Core { }
 namespace Beyond.UI.Core { }
 namespace Beyond.UI.ValueObservableBinding { }
 namespace Beyond.Uobj { }
-namespace Beyond.Util { }
 namespace BeyondCommon.Beyond.DynamicScene { }
 namespace Common.Base { }
-namespace Common.Beyond.GEnums { }
 namespace Common.Beyond.GEnums.Constant { }
 namespace Common.Beyond.Gameplay { }
 namespace Common.Beyond.Network.Res { }
@@ -134,7 +125,6 @@ namespace Common.Beyond.Network.Sync { }
 namespace Common.Beyond.Sound { }
 namespace Core { }
 namespace DataCenter.KVD.Runtime { }
-namespace DynamicScene { }
 namespace Events { }
 namespace FactoryUnsafe.Beyond { }
 namespace FactoryUnsafe.Gameplay.Beyond { }
@@ -187,7 +177,6 @@ namespace Beyond.Gameplay.Style { }
 namespace Beyond.Gameplay.Utils { }
 namespace Beyond.Network.Proto.Game { }
 namespace Beyond.ObjectPool { }
-namespace Beyond.Pool { }
 namespace Beyond.Resource.Bundle { }
 namespace Beyond.SkeletalBone.Selector { }
 namespace Beyond.Timer { }

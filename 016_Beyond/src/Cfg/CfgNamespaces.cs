@@ -1,6 +1,5 @@
 // Namespaces of the project that the config views name in using directives but in which no file of
 // the build declares a type. Declaring them lets those directives resolve; they hold no types here.
-namespace cfg { }
 namespace Beyond.Generated { }
 namespace Beyond.DataMgr { }
 namespace Beyond.CfgDefine.Validation { }
@@ -18,6 +17,5 @@ namespace Beyond.SparkBuffer.Runtime.MiscTypes { }
 namespace Beyond.SparkBuffer.Runtime.Protocol { }
 namespace Beyond.SparkBuffer.Runtime.Extension { }
 namespace SparkBuffer { }
-namespace SparkBean { }
 namespace SparkBean.Table { }
 namespace SparkBean.Utils { }
