@@ -27,33 +27,6 @@ namespace Beyond.Gameplay.Factory
 
         public void Dispose() => elements.Dispose();
 
-        public Enumerator GetEnumerator() => new Enumerator(elements.Ptr, elements.Length);
-
-        public struct Enumerator
-        {
-            private readonly T* m_ptr;
-            private readonly int m_length;
-            private int m_start;
-            private RendererInfoBatch<T> m_current;
-
-            public Enumerator(T* ptr, int length)
-            {
-                m_ptr = ptr;
-                m_length = length;
-                m_start = 0;
-                m_current = default;
-            }
-
-            public RendererInfoBatch<T> Current => m_current;
-
-            public bool MoveNext()
-            {
-                if (m_start >= m_length) return false;
-                var count = global::System.Math.Min(RendererInfoBatch<T>.Capacity, m_length - m_start);
-                m_current = new RendererInfoBatch<T> { Ptr = m_ptr + m_start, Count = count };
-                m_start += count;
-                return true;
-            }
-        }
+        public RendererInfoBatch<T>.Enumerator GetEnumerator() => new RendererInfoBatch<T>.Enumerator(elements.Ptr, elements.Length);
     }
 }

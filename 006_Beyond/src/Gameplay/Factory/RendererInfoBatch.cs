@@ -13,5 +13,33 @@ namespace Beyond.Gameplay.Factory
         public int Count;
 
         public ref T this[int index] => ref Ptr[index];
+
+        /// <summary>Walks Length entries from Ptr in batches of at most Capacity: the enumerator of every renderer-info collection.</summary>
+        public struct Enumerator
+        {
+            private readonly T* m_ptr;
+            private readonly int m_length;
+            private int m_start;
+            private RendererInfoBatch<T> m_current;
+
+            public Enumerator(T* ptr, int length)
+            {
+                m_ptr = ptr;
+                m_length = length;
+                m_start = 0;
+                m_current = default;
+            }
+
+            public RendererInfoBatch<T> Current => m_current;
+
+            public bool MoveNext()
+            {
+                if (m_start >= m_length) return false;
+                var count = global::System.Math.Min(Capacity, m_length - m_start);
+                m_current = new RendererInfoBatch<T> { Ptr = m_ptr + m_start, Count = count };
+                m_start += count;
+                return true;
+            }
+        }
     }
 }
