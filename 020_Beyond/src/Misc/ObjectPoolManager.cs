@@ -1,12 +1,13 @@
 using System.Collections.Generic;
+using Beyond.PoolCore;
 using UnityEngine;
 
 namespace Beyond
 {
     /// <summary>
-    /// The game's shared pools: lists lent out and given back (<see cref="GetList{T}"/>,
-    /// <see cref="Recycle{T}"/>), and the scene node that pooled objects made at run time hang
-    /// under, made once when the game is entered.
+    /// The game's shared pools: lists lent out and given back through the project's ListPool
+    /// (<see cref="GetList{T}"/>, <see cref="Recycle{T}"/>), and the scene node that pooled
+    /// objects made at run time hang under, made once when the game is entered.
     /// </summary>
     public class ObjectPoolManager
     {
@@ -14,26 +15,17 @@ namespace Beyond
 
         public static ObjectPoolManager Instance => s_instance ??= new ObjectPoolManager();
 
-        private readonly Dictionary<System.Type, Stack<object>> m_lists = new Dictionary<System.Type, Stack<object>>();
-
         public GameObject dynamicPoolNode { get; private set; }
 
-        /// <summary>An empty list, a given-back one when there is one.</summary>
-        public List<T> GetList<T>()
-        {
-            if (m_lists.TryGetValue(typeof(List<T>), out var stack) && stack.Count > 0)
-                return (List<T>)stack.Pop();
-            return new List<T>();
-        }
+        /// <summary>An empty list from the project's list pool.</summary>
+        public List<T> GetList<T>() => ListPool<T>.Allocate();
 
-        /// <summary>Takes a list back, emptied; a null list is ignored.</summary>
+        /// <summary>Takes a list back, emptied; a null list is ignored, and only lists the pool lent go back into it.</summary>
         public void Recycle<T>(List<T> list)
         {
             if (list == null) return;
             list.Clear();
-            if (!m_lists.TryGetValue(typeof(List<T>), out var stack))
-                m_lists[typeof(List<T>)] = stack = new Stack<object>();
-            stack.Push(list);
+            if (list is PooledList<T> pooled) ListPool<T>.Recycle(pooled);
         }
 
         /// <summary>Makes the node for run-time pooled objects, once; later calls keep it.</summary>
