@@ -24,3 +24,4 @@ namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore.Utils { }
 namespace Beyond.Gameplay.Factory.Logistic { }
 namespace FactoryOptimization.Impl { }
+namespace ECS.Struct { }

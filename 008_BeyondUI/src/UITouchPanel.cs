@@ -123,17 +123,24 @@ namespace Beyond.UI
 
 		public DisposedUnityEvent<PointerEventData> onRelease;
 
-		public DisposedUnityEvent<PointerEventData> onDrag;
+		/// <summary>
+		/// The drag's move as a Vector2 (UIBigRectHelper pans by it); rawOnDrag passes the full
+		/// PointerEventData.
+		/// </summary>
+		public DisposedUnityEvent<Vector2> onDrag;
 
 		/// <summary>
-		/// Drag begin and end pass only a Vector2 position, not the full PointerEventData that
-		/// onDrag passes.
+		/// Drag begin and end pass only a Vector2 position, not the full PointerEventData.
 		/// </summary>
 		public DisposedUnityEvent<Vector2> onDragBegin;
 
 		public DisposedUnityEvent<Vector2> onDragEnd;
 
-		public DisposedUnityEvent<float> onZoom;
+		/// <summary>The zoom value and whether to tween to it (UIBigRectHelper zooms by both).</summary>
+		public DisposedUnityEvent<float, bool> onZoom;
+
+		/// <summary>Raised when a finger leaves the panel.</summary>
+		public DisposedUnityEvent onFingerRelease;
 
 		/// <summary>
 		/// Carries a position and a FingerMoveDirection, so a listener can tell the axis of
@@ -276,6 +283,16 @@ namespace Beyond.UI
 
 		public void OnDrag(PointerEventData eventData)
 		{
+		}
+
+		/// <summary>
+		/// The press that a pointer down starts, without the pointer-down handling: the pressed
+		/// position is taken and onPress raised (UIBigRectHelper presses so for a controller click).
+		/// </summary>
+		public void OnDown(PointerEventData eventData)
+		{
+			m_curPressPos = eventData.position;
+			onPress?.Invoke(eventData);
 		}
 
 		public void OnPointerDown(PointerEventData eventData)

@@ -14,5 +14,8 @@ namespace Unity.Collections
         public void Add(in T value) => m_list.Add(value);
         public void Clear() => m_list.Clear();
         public void Dispose() { m_list = null; }
+        /// <summary>The items as an array (a copy here: read, not written through).</summary>
+        public NativeArray<T> AsArray() => new NativeArray<T>(m_list.ToArray(), Allocator.None);
+        public List<T>.Enumerator GetEnumerator() => m_list.GetEnumerator();
     }
 }

@@ -92,6 +92,18 @@ namespace Beyond.Input
     [Serializable]
     public class DisposedUnityEvent : UnityEvent
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction> m_calls;
 
@@ -115,6 +127,18 @@ namespace Beyond.Input
     [Serializable]
     public class DisposedUnityEvent<T0> : UnityEvent<T0>
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction<T0>> m_calls;
 
@@ -138,6 +162,18 @@ namespace Beyond.Input
     [Serializable]
     public class DisposedUnityEvent<T0, T1> : UnityEvent<T0, T1>
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction<T0, T1>> m_calls;
 

@@ -12,6 +12,8 @@ using UnityEngine.TalveLio;
 using UnityEngine.TalveLio.ECS;
 using UnityEngine.Profiling;
 using static Beyond.Gameplay.Factory.FactoryEnvironment;
+using Entity = UnityEngine.TalveLio.ECS.Entity;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.Factory
 {

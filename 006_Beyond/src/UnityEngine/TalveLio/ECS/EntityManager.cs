@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Unity.Collections;
 
 namespace UnityEngine.TalveLio.ECS
 {
@@ -122,6 +123,24 @@ namespace UnityEngine.TalveLio.ECS
             _structChanges.TryGet(entity, default(T).id, out T value);
             value.BindRWData(_structChanges, entity);
             return value;
+        }
+
+        /// <summary>
+        /// The indices, into entities, of the listed entities that the world no longer holds (they
+        /// were destroyed, so no component is left on them); each of them is also added to
+        /// removedEntities.
+        /// </summary>
+        public NativeList<int> GetIndicesOfEntitiesHasComponent(ref NativeList<Entity> entities, NativeList<Entity> removedEntities)
+        {
+            var indices = new NativeList<int>(entities.Length, Allocator.Temp);
+            for (int i = 0; i < entities.Length; i++)
+            {
+                if (_structChanges.Exists(entities[i]))
+                    continue;
+                indices.Add(i);
+                removedEntities.Add(entities[i]);
+            }
+            return indices;
         }
     }
 }
