@@ -25,3 +25,7 @@ namespace UnityEngine.TalveLio.FactoryCore.Utils { }
 namespace Beyond.Gameplay.Factory.Logistic { }
 namespace FactoryOptimization.Impl { }
 namespace ECS.Struct { }
+namespace Common.Beyond.Data { }
+namespace FactoryOptimization.Factory.UISystem { }
+namespace FactoryOptimization.Factory.ProceduralWorld { }
+namespace Beyond.Gameplay.Factory.SortingOrder { }

@@ -18,5 +18,14 @@ namespace Beyond.UI
                 color = c;
             }
         }
+
+        /// <summary>
+        /// The share of the image that a mask leaves shown (the customised image's fill, applied
+        /// while maskable is on), from 0 to 1.
+        /// </summary>
+        public float maskableFillAmount { get; set; }
+
+        /// <summary>The sprite the image shows and how (null until one is set).</summary>
+        public UIImageImportSetting imageImportSetting { get; set; }
     }
 }

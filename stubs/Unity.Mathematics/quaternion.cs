@@ -34,6 +34,8 @@ namespace Unity.Mathematics
                 value = new float4((w.x + u.z) / s, (w.y + v.z) / s, 0.25f * s, (u.y - v.x) / s);
             }
         }
+        /// <summary>The rotation of a rotation matrix (its columns as the first three of a 4x4).</summary>
+        public static explicit operator quaternion(float3x3 m) => new quaternion(new float4x4(new float4(m.c0.x, m.c0.y, m.c0.z, 0f), new float4(m.c1.x, m.c1.y, m.c1.z, 0f), new float4(m.c2.x, m.c2.y, m.c2.z, 0f), new float4(0f, 0f, 0f, 1f)));
         private static float3 Normalize(float3 a) { float l = System.MathF.Sqrt(a.x * a.x + a.y * a.y + a.z * a.z); return l > 0 ? a / l : a; }
     }
 }

@@ -2,9 +2,12 @@ using System.Collections.Generic;
 using System.Reflection;
 using Beyond.Gameplay.Factory;
 using Beyond.UI;
+using FactoryOptimization.Impl;
+using Unity.Mathematics;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
+using UnityEngine.TalveLio;
 using UnityEngine.TalveLio.ECS;
 using Xunit;
 
@@ -73,6 +76,49 @@ namespace Program.Tests
             processor.CleanUp(ref em, ref env, (_, e) => hooked.Add(e));
             Assert.Single(hooked);
             processor.TearDown(ref em, ref env);
+        }
+
+        [Fact]
+        public void ColliderSync_PlacesTheBodyAtTheEntity_TurnedByItsRevolver_AndTogglingOffDisablesIt()
+        {
+            var em = EntityManager.Mgr;
+            var e = em.CreateEntity();
+            em.AddComponent(e, new ECSColliderComponent { Value = 4711u });
+            em.AddComponent(e, new LocalToWorld { Value = float4x4.TRS(new float3(1, 2, 3), quaternion.identity, new float3(1, 1, 1)) });
+
+            e.UpdateCollisionTRS(in em);
+            Assert.True(FactoryPhysics.DefaultInstance.TryGetBody(4711u, out var body));
+            Assert.Equal((1f, 2f, 3f, 1f), (body.position.x, body.position.y, body.position.z, body.rotation.value.w));
+
+            // A quarter turn about y from the revolver replaces the LocalToWorld's rotation.
+            em.AddComponent(e, new RevolverComponent { LocalWorld = new float3x3(new float3(0, 0, -1), new float3(0, 1, 0), new float3(1, 0, 0)) });
+            e.UpdateCollisionTRS(in em);
+            FactoryPhysics.DefaultInstance.TryGetBody(4711u, out body);
+            Assert.Equal(0.7071f, body.rotation.value.y, 3);
+            Assert.Equal(0.7071f, body.rotation.value.w, 3);
+
+            e.ToggleCollision(false, ref em);
+            FactoryPhysics.DefaultInstance.TryGetBody(4711u, out body);
+            Assert.False(body.enabled);
+        }
+
+        [Fact]
+        public void RendererBinder_DrawsWithTheMatrixGiven_AndDitherTogglesTheFlagButKeepsTheFirstAlpha()
+        {
+            var binder = new HGFactoryRendererBinderComponent(16) { Value = new HGFactoryRenderer { HGObject = new HGObject() } };
+            var m = float4x4.TRS(new float3(5, 0, 0), quaternion.identity, new float3(1, 1, 1));
+            binder.RenderWithTRS(m);
+            Assert.Equal(5f, binder.Value.HGObject.transform.localToWorldMatrix.c3.x);
+
+            binder.EnableDither(true, 0.5f, HGObjectFlags.CastShadow);
+            Assert.True(binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha"));
+            Assert.Equal(HGObjectFlags.CastShadow, binder.Value.HGObject.flags);
+            binder.EnableDither(false, 0.5f, HGObjectFlags.CastShadow);
+            Assert.Equal(HGObjectFlags.None, binder.Value.HGObject.flags);
+            Assert.True(binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha"));
+
+            // Without an object nothing is drawn and nothing is touched.
+            new HGFactoryRendererBinderComponent(16) { Value = new HGFactoryRenderer() }.RenderWithTRS(m);
         }
     }
 }

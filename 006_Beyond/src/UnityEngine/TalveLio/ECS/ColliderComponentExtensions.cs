@@ -87,7 +87,8 @@ namespace UnityEngine.TalveLio.ECS
 
                 unsafe
                 {
-                    binder.ForEachMemberRenderData(&forEachHGFactoryRendererDelegate, em);
+                    fixed (ForEachHGFactoryRendererDelegate* forEach = &forEachHGFactoryRendererDelegate)
+                        binder.ForEachMemberRenderData(forEach, em);
                 }
             }
         }
@@ -101,7 +102,8 @@ namespace UnityEngine.TalveLio.ECS
 
                 unsafe
                 {
-                    binder.ForEachMemberRenderData(&forEachHGFactoryRendererDelegate, em);
+                    fixed (ForEachHGFactoryRendererDelegate* forEach = &forEachHGFactoryRendererDelegate)
+                        binder.ForEachMemberRenderData(forEach, em);
                 }
             }
         }

@@ -20,7 +20,7 @@ using Object = System.Object;
 
 namespace UnityEngine.TalveLio.ECS
 {
-    public static class ECSExtensions
+    public static partial class ECSExtensions
     {
         /// <summary>
         /// The component of an entity of the game's world (EntityManager.Mgr).
