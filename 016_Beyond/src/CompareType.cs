@@ -12,6 +12,13 @@ namespace Beyond
 		// Token: 0x040005C9 RID: 1481
 		GE,
 		// Token: 0x040005CA RID: 1482
-		Equals
+		Equals,
+		// The names MathUtils's comparisons use, for the same five values (data that stores a
+		// CompareType keeps its meaning).
+		Less = LT,
+		LessEqual = LE,
+		Greater = GT,
+		GreaterEqual = GE,
+		Equal = Equals
 	}
 }

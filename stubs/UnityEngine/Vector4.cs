@@ -43,5 +43,7 @@ namespace UnityEngine
         public override string ToString() => $"({x:F2}, {y:F2}, {z:F2}, {w:F2})";
         public float SqrMagnitude() => sqrMagnitude;
         public static Vector4 operator *(float d, Vector4 a) => a * d;
+        /// <summary>This vector at length 1, or zero when it is too short to scale (as the engine does).</summary>
+        public Vector4 normalized { get { float m = magnitude; return m > 1E-05f ? this / m : zero; } }
     }
 }

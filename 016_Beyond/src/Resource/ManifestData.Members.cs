@@ -40,6 +40,33 @@ namespace Beyond.Resource
         public partial class Bundle
         {
             public string BundleHash() => hash;
+
+            /// <summary>The indices (into <see cref="ManifestData.bundles"/>) of the bundles this one depends on: <see cref="deps"/>.</summary>
+            public int[] dependencies => deps;
+        }
+
+        public partial class Asset
+        {
+            /// <summary>What kind of entry this is; <see cref="GameAssetFlags.Asset"/> entries register their sub-assets' names as aliases.</summary>
+            public GameAssetFlags flags;
+
+            /// <summary>The root category of the bundle that holds this asset.</summary>
+            public RootCategory category;
+
+            /// <summary>The index of the bundle that holds this asset: <see cref="bundle"/>.</summary>
+            public int bundleIndex => bundle;
+
+            /// <summary>The indices (into <see cref="ManifestData.subAssets"/>) of this asset's sub-assets, whose names are its aliases: <see cref="subAssets"/>.</summary>
+            public int[] aliasIndices => subAssets;
+        }
+
+        public partial class SubAsset
+        {
+            /// <summary>The engine type of the sub-asset.</summary>
+            public UnityTypeHash type;
+
+            /// <summary>The sub-asset's size in memory: <see cref="memSize"/>.</summary>
+            public long size => memSize;
         }
     }
 }

@@ -118,7 +118,7 @@ namespace Beyond.Resource
 
         // Token: 0x0200023E RID: 574
         [Serializable]
-        public class Asset
+        public partial class Asset
         {
             // Token: 0x04000EC7 RID: 3783
             public int index;
@@ -170,7 +170,7 @@ namespace Beyond.Resource
 
         // Token: 0x0200023F RID: 575
         [Serializable]
-        public class SubAsset
+        public partial class SubAsset
         {
             // Token: 0x04000ECC RID: 3788
             public int index;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Beyond.SDK.EventLogDefine;
+using static Beyond.SDK.EventLogDefine;
 using IFix.Core;
 using U8SDK;
 using ZSimpleJSON;
@@ -38,7 +38,7 @@ namespace Beyond.SDK
                 s_inited = true;
                 // The sync-or-queue choice is read once, on the first Init. Later Init calls keep
                 // that first value.
-                s_useAsyncTrack = Common.Beyond.DefineHelper.EventTrackIsAsync();
+                s_useAsyncTrack = global::Common.Beyond.DefineHelper.EventTrackIsAsync();
             }
 
             this.m_logUuid = Guid.NewGuid().ToString();
