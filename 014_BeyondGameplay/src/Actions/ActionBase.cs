@@ -76,78 +76,98 @@ namespace Beyond.Gameplay.Actions
 		}
 		private void _ResetExecuteResult()
 		{
+			m_executeResult = false;
+			m_finishThread = false;
+			m_nextID = _nextID;
+			m_reservedID = -1;
+			m_delayToNext = 0f;
+			m_delayToNextTick = false;
+			m_delayToNextTickAllowDeltaTimeZero = false;
+			m_extraThreadIDList?.Clear();
+			m_waitForExtraUidList = null;
 		}
 		protected void SetExecuteResult(bool value)
 		{
+			m_executeResult = value;
 		}
 		protected void SetResultFinishThread(bool value)
 		{
+			m_finishThread = value;
 		}
 		protected void SetResultNextID(int value)
 		{
+			m_nextID = value;
 		}
 		protected void SetResultNextIDToDefault()
 		{
+			m_nextID = _nextID;
 		}
 		protected void SetResultNextIDToCurrent()
 		{
+			m_nextID = id;
 		}
 		protected void SetResultReservedID(int value)
 		{
+			m_reservedID = value;
 		}
 		protected void SetResultDelayToNext(float value)
 		{
+			m_delayToNext = value;
 		}
 		protected void SetResultDelayToNextTick(bool allowDeltaTimeZero = false)
 		{
+			m_delayToNextTick = true;
+			m_delayToNextTickAllowDeltaTimeZero = allowDeltaTimeZero;
 		}
 		protected void SetResultLaunchExtraThread(int value)
 		{
+			(m_extraThreadIDList ??= new List<int>()).Add(value);
 		}
 		/// <summary>
 		/// Sub-sequences, given by header uid, that the step must wait for before moving on.
 		/// </summary>
 		protected void SetResultWaitForPossibleSubExecutor(List<string> headerUidList)
 		{
+			m_waitForExtraUidList = headerUidList;
 		}
 		public bool GetExecuteResult()
 		{
-			return default(bool);
+			return m_executeResult;
 		}
 		public bool GetResultFinishThread()
 		{
-			return default(bool);
+			return m_finishThread;
 		}
 		public int GetResultNextID()
 		{
-			return default(int);
+			return m_nextID;
 		}
 		public int GetResultReservedID()
 		{
-			return default(int);
+			return m_reservedID;
 		}
 		public float GetResulDelayToNext()
 		{
-			return default(float);
+			return m_delayToNext;
 		}
 		public bool GetResulDelayToNextTick()
 		{
-			return default(bool);
+			return m_delayToNextTick;
 		}
 		public bool GetResulDelayToNextTickAllowDeltaTimeZero()
 		{
-			return default(bool);
+			return m_delayToNextTickAllowDeltaTimeZero;
 		}
 		/// <summary>
 		/// Branches to launch alongside the main step, collected from SetResultLaunchExtraThread.
 		/// </summary>
 		public List<int> GetResultExtraThreadIDListAdd()
 		{
-			return null;
+			return m_extraThreadIDList;
 		}
 		public List<string> GetResultWaitForPossibleSubExecutor()
 		{
-			return null;
+			return m_waitForExtraUidList;
 		}
 		/// <summary>
 		/// IDTag tells this overload apart from the EntityPtr one below.
@@ -155,8 +175,7 @@ namespace Beyond.Gameplay.Actions
 		[IDTag(0)]
 		public bool WaitEntityStarted(Param<EntityPtr> param, bool logError, out Entity entity, bool allowEmpty = false)
 		{
-			entity = null;
-			return default(bool);
+			return WaitEntityStarted(param.value, logError, out entity, allowEmpty);
 		}
 		public bool WaitEntityStartedEvenNoData(Param<EntityPtr> param, out Entity entity, bool allowEmpty = false)
 		{
@@ -166,12 +185,34 @@ namespace Beyond.Gameplay.Actions
 		[IDTag(1)]
 		public bool WaitEntityStarted(EntityPtr entityPtr, bool logError, out Entity entity, bool allowEmpty = false)
 		{
-			entity = null;
-			return default(bool);
+			// An empty pointer has nothing to wait for: it passes only where allowed, with no entity.
+			if (entityPtr.isEmpty)
+			{
+				entity = null;
+				return allowEmpty;
+			}
+			return entityPtr.TryGetEntityIfStarted(out entity, logError);
 		}
 		public bool WaitEntityListStarted(Param<List<EntityPtr>> param, bool logError, ref List<ObjectPtr<Entity>> entityList)
 		{
-			return default(bool);
+			// Passes once every entity of the list has started; entityList then holds them in order.
+			entityList ??= new List<ObjectPtr<Entity>>();
+			entityList.Clear();
+			List<EntityPtr> list = param.value;
+			if (list == null)
+			{
+				return true;
+			}
+			foreach (EntityPtr entityPtr in list)
+			{
+				if (!WaitEntityStarted(entityPtr, logError, out Entity entity))
+				{
+					entityList.Clear();
+					return false;
+				}
+				entityList.Add(entity);
+			}
+			return true;
 		}
 		protected bool WaitWorldLoaded()
 		{
@@ -191,26 +232,33 @@ namespace Beyond.Gameplay.Actions
 		}
 		public bool DoExecute(float deltaTime)
 		{
-			return default(bool);
+			_ResetExecuteResult();
+			Execute(deltaTime);
+			_isFirstExecute = false;
+			return m_executeResult;
 		}
 		protected virtual void OnEnter()
 		{
 		}
 		public bool Enter()
 		{
-			return default(bool);
+			_isFirstExecute = true;
+			OnEnter();
+			return true;
 		}
 		protected virtual void OnExit()
 		{
 		}
 		public void Exit()
 		{
+			OnExit();
 		}
 		protected virtual void OnTrigger()
 		{
 		}
 		public void Trigger()
 		{
+			OnTrigger();
 		}
 	}
 }

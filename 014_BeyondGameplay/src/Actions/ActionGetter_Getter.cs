@@ -65,11 +65,11 @@ namespace Beyond.Gameplay.Actions
             // exception.
             return _comparer.V switch
             {
-                NumberComparer.Less => _valueA.V < _valueB.V,
-                NumberComparer.LessOrEqual => _valueA.V <= _valueB.V,
-                NumberComparer.EqualTo => _valueA.V == _valueB.V,
-                NumberComparer.MoreOrEqual => _valueA.V >= _valueB.V,
-                NumberComparer.More => _valueA.V > _valueB.V,
+                NumberComparer.LessThan => _valueA.V < _valueB.V,
+                NumberComparer.LessEqual => _valueA.V <= _valueB.V,
+                NumberComparer.Equal => _valueA.V == _valueB.V,
+                NumberComparer.GreaterEqual => _valueA.V >= _valueB.V,
+                NumberComparer.GreaterThan => _valueA.V > _valueB.V,
                 _ => false
             };
         }

@@ -25,11 +25,11 @@ namespace Beyond.Gameplay.Actions
             // differ only by rounding. For example, 0.1f + 0.2f is not equal to 0.3f.
             return _comparer.V switch
             {
-                NumberComparer.Less => _valueA.V < _valueB.V,
-                NumberComparer.LessOrEqual => _valueA.V <= _valueB.V,
-                NumberComparer.EqualTo => _valueA.V == _valueB.V,
-                NumberComparer.MoreOrEqual => _valueA.V >= _valueB.V,
-                NumberComparer.More => _valueA.V > _valueB.V,
+                NumberComparer.LessThan => _valueA.V < _valueB.V,
+                NumberComparer.LessEqual => _valueA.V <= _valueB.V,
+                NumberComparer.Equal => _valueA.V == _valueB.V,
+                NumberComparer.GreaterEqual => _valueA.V >= _valueB.V,
+                NumberComparer.GreaterThan => _valueA.V > _valueB.V,
                 _ => false
             };
         }

@@ -43,7 +43,7 @@ namespace Beyond.Gameplay.Actions
             // The null check comes first so that Count is never read on a missing list. Any index
             // outside 0 to Count - 1 returns 0. For example, a list of 3 entries with index 3 or
             // index -1 gives 0f.
-            if (_valueA._data == null || _valueA.V.Count <= _valueB.V || _valueB.V < 0)
+            if (_valueA.V == null || _valueA.V.Count <= _valueB.V || _valueB.V < 0)
             {
                 return 0f;
             }

@@ -21,4 +21,13 @@ public class EventArgsGetBool : PureGetter<bool>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignBool stores nothing), so the
+	/// value under _key reads as default(bool).
+	/// </summary>
+	public override bool GetResult()
+	{
+		return default(bool);
+	}
 }

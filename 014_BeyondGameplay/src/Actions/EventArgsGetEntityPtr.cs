@@ -21,4 +21,13 @@ public class EventArgsGetEntityPtr : PureGetter<EntityPtr>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignEntityPtr stores nothing), so the
+	/// value under _key reads as default(EntityPtr).
+	/// </summary>
+	public override EntityPtr GetResult()
+	{
+		return default(EntityPtr);
+	}
 }

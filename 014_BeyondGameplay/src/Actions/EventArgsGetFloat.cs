@@ -21,4 +21,13 @@ public class EventArgsGetFloat : PureGetter<float>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignFloat stores nothing), so the
+	/// value under _key reads as default(float).
+	/// </summary>
+	public override float GetResult()
+	{
+		return default(float);
+	}
 }

@@ -21,4 +21,13 @@ public class EventArgsGetInt : PureGetter<int>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignInt stores nothing), so the
+	/// value under _key reads as default(int).
+	/// </summary>
+	public override int GetResult()
+	{
+		return default(int);
+	}
 }

@@ -21,4 +21,13 @@ public class EventArgsGetString : PureGetter<string>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignString stores nothing), so the
+	/// value under _key reads as default(string).
+	/// </summary>
+	public override string GetResult()
+	{
+		return default(string);
+	}
 }

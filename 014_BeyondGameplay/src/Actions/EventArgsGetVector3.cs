@@ -21,4 +21,13 @@ public class EventArgsGetVector3 : PureGetter<Vector3>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// No event argument block is kept in the build yet (EventArgsAssignVector3 stores nothing), so the
+	/// value under _key reads as default(Vector3).
+	/// </summary>
+	public override Vector3 GetResult()
+	{
+		return default(Vector3);
+	}
 }

@@ -16,5 +16,14 @@ namespace Beyond.Gameplay.Actions
         public override void CollectParams(ref List<IParamBindable> paramList)
         {
         }
+
+        /// <summary>
+        /// The factory, interactive and water-volume states this reads are not kept on the client in
+        /// the build yet, so it answers default(bool).
+        /// </summary>
+        public override bool GetResult()
+        {
+        	return default(bool);
+        }
     }
 }

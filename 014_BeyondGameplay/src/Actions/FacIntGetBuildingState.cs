@@ -17,5 +17,14 @@ namespace Beyond.Gameplay.Actions
         public override void CollectParams(ref List<IParamBindable> paramList)
         {
         }
+
+        /// <summary>
+        /// The factory, interactive and water-volume states this reads are not kept on the client in
+        /// the build yet, so it answers default(FacBuildingState).
+        /// </summary>
+        public override FacBuildingState GetResult()
+        {
+        	return default(FacBuildingState);
+        }
     }
 }

@@ -45,4 +45,13 @@ public class FacRecoverBattleBuildingHp : ActionBase
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// The battle buildings' hp is the server's (the factory part is not in the build yet); the
+	/// step ends at once.
+	/// </summary>
+	protected override void Execute(float deltaTime)
+	{
+		SetExecuteResult(true);
+	}
 }

@@ -58,4 +58,23 @@ public class FacSetBattleBuildingLookAt : ActionBase
 		paramList.Add(_buildingEntity);
 		paramList.Add(_targetPos);
 	}
+
+	/// <summary>
+	/// Turns the battle building towards _targetPos, keeping it upright; ends once the building
+	/// has started.
+	/// </summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_buildingEntity, true, out Entity entity))
+		{
+			return;
+		}
+		Vector3 direction = _targetPos.value - entity.position;
+		direction.y = 0f;
+		if (direction != Vector3.zero)
+		{
+			entity.rotation = Quaternion.LookRotation(direction);
+		}
+		SetExecuteResult(true);
+	}
 }

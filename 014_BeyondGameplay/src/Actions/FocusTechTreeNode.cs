@@ -50,4 +50,10 @@ public class FocusTechTreeNode : ActionBase
 	{
 		paramList.Add(_techId);
 	}
+
+	/// <summary>The tech tree panel is the UI's (not in the build yet); the step ends at once.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		SetExecuteResult(true);
+	}
 }

@@ -30,4 +30,20 @@ public class InteractiveCheckState : PureGetter<bool>
 	[SerializeField]
 	[FieldOffset(Offset = "0x70")]
 	public Param<int> _value;
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_comparer);
+		paramList.Add(_value);
+	}
+
+	/// <summary>
+	/// The interactive's state is not kept on the client in the build yet; it reads as 0, which is
+	/// then tested against _value with _comparer.
+	/// </summary>
+	public override bool GetResult()
+	{
+		return _comparer.value.DoCompare(0, _value.value);
+	}
 }

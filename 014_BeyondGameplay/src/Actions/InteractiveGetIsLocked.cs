@@ -17,4 +17,15 @@ public class InteractiveGetIsLocked : PureGetter<bool>
 	[SerializeField]
 	[FieldOffset(Offset = "0x60")]
 	public Param<EntityPtr> _target;
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+	}
+
+	/// <summary>The lock state of interactives is not kept on the client in the build yet.</summary>
+	public override bool GetResult()
+	{
+		return false;
+	}
 }

@@ -24,4 +24,16 @@ public class InteractiveGetSavePropertyInt : PureGetter<int>
 	[Token(Token = "0x04005570")]
 	[FieldOffset(Offset = "0x68")]
 	public Param<string> _key;
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_entity);
+		paramList.Add(_key);
+	}
+
+	/// <summary>The interactives' saved properties are not kept on the client in the build yet.</summary>
+	public override int GetResult()
+	{
+		return default(int);
+	}
 }

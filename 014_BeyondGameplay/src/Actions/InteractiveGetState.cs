@@ -22,4 +22,13 @@ public class InteractiveGetState : PureGetter<int>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// The factory, interactive and water-volume states this reads are not kept on the client in
+	/// the build yet, so it answers default(int).
+	/// </summary>
+	public override int GetResult()
+	{
+		return default(int);
+	}
 }

@@ -21,4 +21,13 @@ public class InteractiveGetSubmitSuccess : PureGetter<bool>
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{
 	}
+
+	/// <summary>
+	/// The factory, interactive and water-volume states this reads are not kept on the client in
+	/// the build yet, so it answers default(bool).
+	/// </summary>
+	public override bool GetResult()
+	{
+		return default(bool);
+	}
 }

@@ -19,7 +19,7 @@ public abstract class PureGetter<T> : PureGetter
 
     public override object GetResultRaw()
     {
-        return null;
+        return GetResult();
     }
 }
 

@@ -32,7 +32,7 @@ namespace Beyond.Gameplay.Actions
         /// </summary>
         public class SendLuaEvent1Formatter : MemoryPackFormatter<SendLuaEvent1>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref SendLuaEvent1 value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref SendLuaEvent1 value)
             {
             }
 

@@ -33,7 +33,7 @@ namespace Beyond.Gameplay.Actions
         /// </summary>
         public class SendLuaEvent2Formatter : MemoryPackFormatter<SendLuaEvent2>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref SendLuaEvent2 value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref SendLuaEvent2 value)
             {
             }
 

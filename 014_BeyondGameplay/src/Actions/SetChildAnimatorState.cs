@@ -37,4 +37,27 @@ public class SetChildAnimatorState : ActionBase
 	public SetChildAnimatorState()
 	{
 	}
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_childPath);
+		paramList.Add(_stateName);
+	}
+
+	/// <summary>Plays _stateName on the animator of the child at _childPath under the target.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_target, true, out Entity entity))
+		{
+			return;
+		}
+		Transform child = entity.transform != null ? entity.transform.Find(_childPath.value) : null;
+		Animator animator = child != null ? child.GetComponent<Animator>() : null;
+		if (animator != null)
+		{
+			animator.Play(_stateName.value);
+		}
+		SetExecuteResult(true);
+	}
 }

@@ -38,4 +38,26 @@ public class SetChildGameObjectActive : ActionBase
 	public SetChildGameObjectActive()
 	{
 	}
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_entity);
+		paramList.Add(_childPath);
+		paramList.Add(_value);
+	}
+
+	/// <summary>Activates or deactivates the child at _childPath under the entity.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_entity, true, out Entity entity))
+		{
+			return;
+		}
+		Transform child = entity.transform != null ? entity.transform.Find(_childPath.value) : null;
+		if (child != null)
+		{
+			child.gameObject.SetActive(_value.value);
+		}
+		SetExecuteResult(true);
+	}
 }

@@ -70,4 +70,28 @@ public class SetEntitiesVisibility : ActionBase
 	public void RestoreEntities()
 	{
 	}
+
+	public override void CollectParams(ref List<IParamBindable> paramList)
+	{
+		paramList.Add(_targetEntities);
+		paramList.Add(_visibleSource);
+		paramList.Add(_isVisible);
+		paramList.Add(_resetVisible);
+	}
+
+	/// <summary>
+	/// Waits for the target entities to start and keeps them with the visibility source; the models'
+	/// visibility itself is the view's (not in the build yet).
+	/// </summary>
+	protected override void Execute(float deltaTime)
+	{
+		m_entityList ??= new List<ObjectPtr<Entity>>();
+		m_entityList.Clear();
+		if (!WaitEntityListStarted(_targetEntities, true, ref m_entityList))
+		{
+			return;
+		}
+		m_visibleSource = _visibleSource.value;
+		SetExecuteResult(true);
+	}
 }

@@ -38,4 +38,30 @@ public class SetEntityEulerAnglesLookAt : ActionBase
 	public SetEntityEulerAnglesLookAt()
 	{
 	}
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_lookatTarget);
+		paramList.Add(_yawOnly);
+	}
+
+	/// <summary>Turns the target to face the look-at target; with _yawOnly it turns about the vertical axis only.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		if (!WaitEntityStarted(_target, true, out Entity entity) || !WaitEntityStarted(_lookatTarget, true, out Entity lookat))
+		{
+			return;
+		}
+		Vector3 direction = lookat.position - entity.position;
+		if (_yawOnly.value)
+		{
+			direction.y = 0f;
+		}
+		if (direction != Vector3.zero)
+		{
+			entity.rotation = Quaternion.LookRotation(direction);
+		}
+		SetExecuteResult(true);
+	}
 }

@@ -25,4 +25,15 @@ public class SpawnPreloadedEntity : ActionBase
 	public SpawnPreloadedEntity()
 	{
 	}
+
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(entityId);
+	}
+
+	/// <summary>Ends once the preloaded entity has started.</summary>
+	protected override void Execute(float deltaTime)
+	{
+		SetExecuteResult(WaitEntityStarted(entityId, true, out Entity _));
+	}
 }

@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Actions
 		{
 			// Every axis must pass the same comparer, and && stops at the first failing axis. With
 			// greater-than, (2,3,4) vs (1,1,1) is true but (2,0,4) vs (1,1,1) is false.
-			return NumberComparer.Compare(_comparer, _valueA.Value.x, _valueB.Value.x) && NumberComparer.Compare(_comparer, _valueA.Value.y, _valueB.Value.y) && NumberComparer.Compare(_comparer, _valueA.Value.z, _valueB.Value.z);
+			return _comparer.DoCompare(_valueA.Value.x, _valueB.Value.x) && _comparer.DoCompare(_valueA.Value.y, _valueB.Value.y) && _comparer.DoCompare(_valueA.Value.z, _valueB.Value.z);
 		}
 
 		[SerializeField] public NumberComparer _comparer;

@@ -24,4 +24,10 @@ public class Vector3LookRotationToEuler : PureGetter<Vector3> {
 	/// </summary>
 	[SerializeField]
 	public Param<Vector3> _valueB;
+
+	/// <summary>The Euler angles of the rotation that looks along _valueA with _valueB as up.</summary>
+	public override Vector3 GetResult()
+	{
+		return Quaternion.LookRotation(_valueA.value, _valueB.value).eulerAngles;
+	}
 }

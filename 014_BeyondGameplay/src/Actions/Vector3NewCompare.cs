@@ -28,4 +28,10 @@ public class Vector3NewCompare : PureGetter<bool> {
 
 	[SerializeField]
 	public Param<Vector3> _valueB;
+
+	/// <summary>Tests _valueA against _valueB with _comparer.</summary>
+	public override bool GetResult()
+	{
+		return _comparer.value.DoCompare(_valueA.value, _valueB.value);
+	}
 }

@@ -19,5 +19,14 @@ namespace Beyond.Gameplay.Actions
     {
       paramList.Add(_target);
     }
+
+      /// <summary>
+      /// The factory, interactive and water-volume states this reads are not kept on the client in
+      /// the build yet, so it answers default(int).
+      /// </summary>
+      public override int GetResult()
+      {
+      	return default(int);
+      }
   }
 }
