@@ -5,7 +5,7 @@ namespace Beyond.UI;
 /// for showDuration.
 /// </summary>
 [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000024")]
-public class DamageTextBase : Beyond.TickableUIMono
+public class DamageTextBase : TickableUIMono
 {
 	/// <summary>
 	/// Per-ObjectType spawn rule that sets whether the text follows the target and whether a hit
@@ -31,7 +31,7 @@ public class DamageTextBase : Beyond.TickableUIMono
 	}
 
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x1700000E")]
-	protected override Beyond.TickType tickOption { [Il2CppInspector.DLL.TokenAttribute(Token = "0x060000A2")][Il2CppInspector.DLL.AddressAttribute(RVA = "0x035984F0", Offset = "0x3596EF0", VA = "0x00000001835984F0", Slot = "8")] get; }
+	protected override TickType tickOption { [Il2CppInspector.DLL.TokenAttribute(Token = "0x060000A2")][Il2CppInspector.DLL.AddressAttribute(RVA = "0x035984F0", Offset = "0x3596EF0", VA = "0x00000001835984F0", Slot = "8")] get; }
 	[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x68")]
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x040000EE")]
 	public Beyond.UI.DamageTextType type;

@@ -8,7 +8,7 @@ namespace Beyond.UI;
 public class DamageTextCtrl : Beyond.UI.UIPanelBase
 {
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x1700000C")]
-	protected override Beyond.TickType tickOption { [Il2CppInspector.DLL.TokenAttribute(Token = "0x0600008C")][Il2CppInspector.DLL.AddressAttribute(RVA = "0x0345E4C0", Offset = "0x345CEC0", VA = "0x000000018345E4C0", Slot = "8")] get; }
+	protected override TickType tickOption { [Il2CppInspector.DLL.TokenAttribute(Token = "0x0600008C")][Il2CppInspector.DLL.AddressAttribute(RVA = "0x0345E4C0", Offset = "0x345CEC0", VA = "0x000000018345E4C0", Slot = "8")] get; }
 
 	[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x70")]
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x040000C8")]

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Beyond.Gameplay.Factory;
+using Beyond.Input;
 using Beyond.UI;
 using FactoryOptimization.Impl;
 using Unity.Mathematics;
@@ -119,6 +120,42 @@ namespace Program.Tests
 
             // Without an object nothing is drawn and nothing is touched.
             new HGFactoryRendererBinderComponent(16) { Value = new HGFactoryRenderer() }.RenderWithTRS(m);
+        }
+
+        [Fact]
+        public void KeyHint_ShowsTheKeyOfTheDeviceInUse_AndHidesWhereTheActionOrItsKeyIsMissing()
+        {
+            var go = new GameObject("Hint", typeof(RectTransform));
+            var hint = go.AddComponent<UIActionKeyHint>();
+            var icon = new GameObject("Icon", typeof(RectTransform)).AddComponent<UIImage>();
+            var group = go.AddComponent<CanvasGroup>();
+            Set(hint, "_icon", icon);
+            Set(hint, "_canvasGroup", group);
+            hint.actionId = "ui_ecs_tests_confirm";
+
+            hint.UpdateKeyHint();
+            Assert.True(hint.hintHidden);
+            Assert.Equal(0f, group.alpha);
+
+            var info = new PlayerActionInfo();
+            info.hintKeyCodePaths[0] = "Key/Enter.png";
+            InputModule.bindingView.Set(hint.actionId, info);
+            hint.UpdateKeyHint();
+            Assert.False(hint.hintHidden);
+            Assert.Equal(1f, group.alpha);
+            Assert.Equal("Key/Enter.png", icon.imageImportSetting.spritePath);
+
+            // Nothing is bound on the controller: with it in use the hint hides.
+            InputModule.usingController = true;
+            try
+            {
+                hint.UpdateKeyHint();
+                Assert.True(hint.hintHidden);
+            }
+            finally
+            {
+                InputModule.usingController = false;
+            }
         }
     }
 }
