@@ -1,11 +1,15 @@
+using System;
 using Beyond;
+using Beyond.VFS;
+using Unity.Collections;
+using Unity.IO.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Part 016's MathUtils: tolerant comparisons by CompareType, euler normalising, world-to-local points.</summary>
+    /// <summary>Part 016's MathUtils (tolerant comparisons by CompareType, euler normalising, world-to-local points) and the VFS's tracked read handle.</summary>
     public class Beyond016MathRuntimeTests
     {
         [Fact]
@@ -49,6 +53,28 @@ namespace Program.Tests
             MathUtils.InverseTransformPoint(new float3(1f, 2f, 3f), new quaternion(rot.x, rot.y, rot.z, rot.w), new float3(2f, 2f, 2f),
                 new float3(world.x, world.y, world.z), out float3 back3);
             Assert.True((new Vector3(back3.x, back3.y, back3.z) - local).magnitude < 1e-4f);
+        }
+
+        [Fact]
+        public void TrackedLowIOHandle_HoldsTheReadBytesUntilDisposedOnce_AndABlockReadIsNotSupported()
+        {
+            var bytes = new NativeArray<byte>(new byte[] { 1, 2, 3 }, Allocator.Persistent);
+            var untracked = new FVFSUntrackedLowIOReadHandle(bytes);
+            var handle = new FVFSTrackedLowIOHandle(ref untracked, "VFS/Bundle.blc");
+            Assert.True(handle.IsValid());
+            Assert.True(handle.IsFinish());
+            Assert.Equal(ReadStatus.Complete, handle.GetStatus());
+            Assert.Equal(3, handle.GetData().Length);
+
+            handle.Dispose();
+            Assert.False(handle.IsValid());
+            Assert.Equal(ReadStatus.Failed, handle.GetStatus());
+            handle.Dispose();
+            default(FVFSTrackedLowIOHandle).Dispose();
+
+            // Reading a block goes through the VFS block encryptor, which is not in the build.
+            var info = default(FVFBlockFileInfo);
+            Assert.Throws<NotSupportedException>(() => new FVFSTrackedLowIOHandle(ref info, false));
         }
     }
 }

@@ -22,5 +22,23 @@ namespace Beyond.Resource
         {
             m_assetProxyUntrackedHandle.Release();
         }
+
+        /// <summary>A tracker for a handle issued now: it keeps the stack of the code that asked for it.</summary>
+        public static VFSIOHandlerStackTracker Create()
+        {
+            return new VFSIOHandlerStackTracker { stackTrace = new StackTrace(1, false) };
+        }
+
+        /// <summary>Keeps the path that the tracked handle reads, for tracking output.</summary>
+        public void RecordDataPathReference(string path)
+        {
+            debugPathInfo = path;
+        }
+
+        /// <summary>The tracked handle was disposed: the tracker no longer stands for a live handle.</summary>
+        public void RemoveReference()
+        {
+            m_isDisposed = true;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using Unity.Collections;
+using Unity.IO.LowLevel.Unsafe;
 
 namespace Beyond.VFS
 {
@@ -28,5 +29,16 @@ namespace Beyond.VFS
                 m_data.Dispose();
             m_data = default;
         }
+
+        /// <summary>The bytes are read before the handle is made, so it is always finished.</summary>
+        public bool IsFinish() => true;
+
+        /// <summary>Complete when bytes were read, Failed when the handle holds none.</summary>
+        public ReadStatus GetStatus() => m_data.IsCreated ? ReadStatus.Complete : ReadStatus.Failed;
+
+        public void Dispose() => Release();
+
+        /// <summary>Two handles are equal when they hold the same bytes.</summary>
+        public bool Equals(FVFSUntrackedLowIOReadHandle other) => m_data.Equals(other.m_data);
     }
 }
