@@ -16,5 +16,7 @@ namespace UnityEngine
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
         /// <summary>Opens a link in the device's browser: no browser here, so nothing opens.</summary>
         public static void OpenURL(string url) { }
+        /// <summary>Raised as the player begins to quit; the host stops this player without quitting it, so it is never raised.</summary>
+        public static event System.Action quitting;
     }
 }

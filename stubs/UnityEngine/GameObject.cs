@@ -78,5 +78,14 @@ namespace UnityEngine
             foreach (var o in StandIn.Player.LiveObjects()) if (o is GameObject g && g.tag == tag && g.activeInHierarchy) return g;
             return null;
         }
+        /// <summary>Calls the method of that name on every MonoBehaviour of this object (Component.SendMessage).</summary>
+        public void SendMessage(string methodName, SendMessageOptions options) => transform.SendMessage(methodName, null, options);
+        /// <summary>Calls the method of that name on every MonoBehaviour of this object and of all objects under it.</summary>
+        public void BroadcastMessage(string methodName, SendMessageOptions options)
+        {
+            transform.SendMessage(methodName, null, options);
+            for (int i = 0; i < transform.childCount; i++)
+                transform.GetChild(i).gameObject.BroadcastMessage(methodName, SendMessageOptions.DontRequireReceiver);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Beyond;
+using Beyond.PoolCore;
 using Beyond.VFS;
 using Unity.Collections;
 using Unity.IO.LowLevel.Unsafe;
@@ -9,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Part 016's MathUtils (tolerant comparisons by CompareType, euler normalising, world-to-local points) and the VFS's tracked read handle.</summary>
+    /// <summary>Part 016's MathUtils (tolerant comparisons by CompareType, euler normalising, world-to-local points) the VFS's tracked read handle and the GameObject pool.</summary>
     public class Beyond016MathRuntimeTests
     {
         [Fact]
@@ -75,6 +76,73 @@ namespace Program.Tests
             // Reading a block goes through the VFS block encryptor, which is not in the build.
             var info = default(FVFBlockFileInfo);
             Assert.Throws<NotSupportedException>(() => new FVFSTrackedLowIOHandle(ref info, false));
+        }
+
+        private sealed class PoolMessages : MonoBehaviour
+        {
+            public int allocated, recycled;
+            private void OnObjectAllocate() => allocated++;
+            private void OnObjectRecycle() => recycled++;
+        }
+
+        private static GameObjectPool NewPool(int preload, int max, bool autoReuse)
+        {
+            var options = new GameObjectPool.Options
+            {
+                preloadSize = preload, maxCapacity = max, allowPoolAutoReuse = autoReuse,
+                container = new GameObject("Pool").transform,
+            };
+            return new GameObjectPool(options, pool =>
+            {
+                var go = new GameObject("Pooled");
+                go.AddComponent<PoolMessages>();
+                go.transform.SetParent(pool.parentTransform, false);
+                return go;
+            });
+        }
+
+        [Fact]
+        public void GameObjectPool_PreloadsInactive_HandsOutUpToCapacity_AndTakesBackOnlyItsOwnOnce()
+        {
+            var pool = NewPool(2, 3, false);
+            Assert.Equal(2, pool.availableUnusedCnt);
+
+            var a = pool.Allocate(true);
+            var b = pool.Allocate(false);
+            var c = pool.Allocate(true);
+            Assert.True(a.activeSelf);
+            Assert.False(b.activeSelf);
+            Assert.Equal(3, pool.allLoadedCnt);
+            Assert.Equal(1, a.GetComponent<PoolMessages>().allocated);
+            Assert.Throws<InvalidOperationException>(() => pool.Allocate(true));
+
+            Assert.True(pool.Recycle(a));
+            Assert.False(a.activeSelf);
+            Assert.Equal(1, a.GetComponent<PoolMessages>().recycled);
+            Assert.Equal(1, pool.availableUnusedCnt);
+
+            // A second recycle of the same object, and an object moved under another parent, are
+            // not taken in.
+            pool.Recycle(a);
+            c.transform.SetParent(null, false);
+            pool.Recycle(c);
+            Assert.Equal(1, pool.availableUnusedCnt);
+            Assert.Equal(1, a.GetComponent<PoolMessages>().recycled);
+            Assert.Same(a, pool.Allocate(true));
+        }
+
+        [Fact]
+        public void GameObjectPool_AtCapacityWithAutoReuse_TakesBackAnObjectInUseAndHandsItOutAgain()
+        {
+            var pool = NewPool(0, 1, true);
+            var a = pool.Allocate(true);
+            var again = pool.Allocate(true);
+            Assert.Same(a, again);
+            Assert.True(again.activeSelf);
+            var messages = a.GetComponent<PoolMessages>();
+            Assert.Equal(2, messages.allocated);
+            Assert.Equal(1, messages.recycled);
+            Assert.Equal(1, pool.allLoadedCnt);
         }
     }
 }

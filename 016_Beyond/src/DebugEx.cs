@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Beyond
+{
+    /// <summary>The project's debug log front (only what the callers use).</summary>
+    public static class DebugEx
+    {
+        public static void ErrorFormat(string format, params object[] args) => Debug.LogErrorFormat(format, args);
+    }
+}
