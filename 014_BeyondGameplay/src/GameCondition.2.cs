@@ -311,7 +311,7 @@ namespace Beyond.Gameplay
 			}
 		}
 
-		public override int progressToCompare { get; }
+		public override int progressToCompare { get; set; }
 
 		public InteractiveCheckInt()
 		{
@@ -383,7 +383,7 @@ namespace Beyond.Gameplay
 			}
 		}
 
-		public override int progressToCompare { get; }
+		public override int progressToCompare { get; set; }
 
 		public override bool showProgress { get; }
 

@@ -8,6 +8,7 @@ namespace BY { }
 namespace Beyond.Assets { }
 namespace Beyond.BehaviourTree { }
 namespace Beyond.Bson { }
+namespace Beyond.GEnums.View { }
 namespace Beyond.CG { }
 namespace Beyond.CameraOverlay { }
 namespace Beyond.CombatSystem { }
@@ -71,6 +72,7 @@ namespace Beyond.Input.GamePlay { }
 namespace Beyond.InputPrompt { }
 namespace Beyond.ItemFormula { }
 namespace Beyond.Jit.Tools { }
+namespace Beyond.Level.Dynamic { }
 namespace Beyond.Level.Optimize.Physic { }
 namespace Beyond.LevelController { }
 namespace Beyond.Network.DConfig { }

@@ -13,6 +13,6 @@ public static class GlobalTagEventUtils
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public static CombineKey GetEventKey(in GameplayTag eventKey)
 	{
-		return null;
+		return default;
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 

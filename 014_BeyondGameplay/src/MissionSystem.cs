@@ -10,7 +10,6 @@ using Beyond.GEnums.View;
 using Beyond.Network;
 using Beyond.TDR;
 using Beyond.TenantAndServer;
-using Beyond.Gameplay.Entity;
 using Cinemachine;
 using FactoryUnsafe;
 using Newtonsoft.Json;
