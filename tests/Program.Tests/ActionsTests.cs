@@ -59,5 +59,42 @@ namespace Program.Tests
             var step = new PlayLevelSequenceAndHideSceneObjectsAction { _levelSeqId = new Param<string>("seq") };
             Assert.True(step.DoExecute(0f));
         }
+
+        // A panel event raised by a step reaches the panel's queue with the field the step wrote.
+        [Fact]
+        public void Map_mark_step_queues_a_select_event_for_the_map()
+        {
+            while (Beyond.Gameplay.Actions.QuickAccessMapEvents.SelectTargetItemInstant.TryTake(out _)) { }
+            var step = new SelectMapMark { _markInstId = new Param<string>("mark7") };
+            step.DoExecute(0f);
+            Assert.True(Beyond.Gameplay.Actions.QuickAccessMapEvents.SelectTargetItemInstant.TryTake(out var evt));
+            Assert.Equal("mark7", evt.markInstId);
+            Assert.Same(step, evt.sender);
+        }
+
+        [Fact]
+        public void Hud_step_sets_the_shared_skill_sight_setting()
+        {
+            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(true) }.DoExecute(0f);
+            Assert.True(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
+            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(false) }.DoExecute(0f);
+            Assert.False(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
+        }
+
+        // A step's input read from each source: its constant, a getter node of its context, or nothing.
+        [Fact]
+        public void Param_value_comes_from_its_constant_or_its_getter_node()
+        {
+            ActionContext context = ActionContext.Allocate();
+            context.paramBlackboard.AddGetter(new IntCompare { id = 3, _comparer = new Param<NumberComparer>(NumberComparer.LessThan), _valueA = new Param<int>(1), _valueB = new Param<int>(2) });
+
+            var fromGetter = new Param<bool> { paramSource = -1, idRef = 3, context = context };
+            Assert.True(fromGetter.GetValue());
+            var missing = new Param<bool> { paramSource = -1, idRef = 9, context = context };
+            Assert.False(missing.TryGetValue(out bool _));
+            Assert.True(missing.GetValue(defaultValue: true));
+            Assert.Equal(2, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(1));
+            Assert.Equal(-1, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(2, -1));
+        }
     }
 }

@@ -72,5 +72,18 @@ namespace Beyond.Gameplay.Actions
         {
             m_variable = null;
         }
+
+        /// <summary>Writes value: to the bound variable while bound, else as the constant.</summary>
+        internal void Write(T value)
+        {
+            if (m_variable is ParamVariable<T> variable)
+            {
+                variable.value = value;
+            }
+            else
+            {
+                constValue = value;
+            }
+        }
     }
 }
