@@ -10,6 +10,7 @@ namespace Il2CppInspector.DLL
         public string Token;
         public TokenAttribute() { }
         public TokenAttribute(uint token) { Token = "0x" + token.ToString("X"); }
+        public string ReturnType;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -8,5 +8,6 @@ namespace Unity.Burst
     {
         public BurstCompileAttribute() { }
         public bool CompileSynchronously { get; set; }
+        public bool DisableDirectCall { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using Beyond.Gameplay.AI.Config;
 using Beyond.Gameplay.Config;
 using Il2CppInspector.DLL;
+using FieldOffsetAttribute = Il2CppInspector.DLL.FieldOffsetAttribute;
 using MemoryPack;
 using Sirenix.OdinInspector;
 

@@ -50,3 +50,4 @@ namespace Beyond.Gameplay.Core.Message { }
 namespace Beyond.Pool { }
 namespace Beyond.Animations.States { }
 namespace Utility.DebugTools { }
+namespace Unsafe.Gameplay { }
