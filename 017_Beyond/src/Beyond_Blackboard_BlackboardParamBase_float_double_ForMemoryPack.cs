@@ -4,7 +4,7 @@ using System.Buffers;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.MemoryPack;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Formatters;

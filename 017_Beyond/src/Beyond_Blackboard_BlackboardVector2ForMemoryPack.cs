@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.Network.Common;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using UnityEngine;
 using Beyond;
 using Beyond.Common;

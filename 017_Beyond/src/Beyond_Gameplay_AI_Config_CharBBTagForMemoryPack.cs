@@ -6,7 +6,7 @@ using Beyond.Network.Common;
 using Beyond.Gameplay.AI.Config;
 using UnityEngine;
 using Beyond;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Common;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;

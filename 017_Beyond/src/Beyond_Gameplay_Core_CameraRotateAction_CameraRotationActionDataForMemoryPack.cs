@@ -6,7 +6,7 @@ using System.Buffers;
 using System.Runtime.CompilerServices;
 
 using Beyond;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.Multiplayer;

@@ -1,5 +1,5 @@
 using Beyond.MemoryPack;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core.AbilitySystem.ComboController;
 using Beyond.Gameplay.Core.ComboCacheAction.Data;
 using MemoryPack;

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core.EnablePartsAction;
 using Beyond.GEnums;
 using Beyond.MemoryPack;

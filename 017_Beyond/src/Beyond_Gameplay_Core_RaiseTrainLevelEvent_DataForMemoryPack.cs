@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using MemoryPack;

@@ -1,7 +1,7 @@
 using System;
 using MemoryPack;
 using MemoryPack.Internal;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using MemoryPack;

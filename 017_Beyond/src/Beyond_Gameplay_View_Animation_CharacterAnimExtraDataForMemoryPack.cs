@@ -2,7 +2,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 using Beyond;
 using Beyond.Gameplay.Core;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using Beyond.Montage;
 using Beyond.MemoryPack;
 using Beyond.Network.Proto;

@@ -13,7 +13,7 @@ using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Input;
-using Beyond.Gameplay.MapConfig;
+using static Beyond.Gameplay.MapConfig;
 using Beyond.Gameplay.MapConfig.Common;
 using Beyond.Gameplay.RogueSystem;
 using Beyond.Gameplay.RogueSystem.Character;

@@ -1,5 +1,5 @@
 using Beyond.MemoryPack;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay.Core;
 using MemoryPack;
 using MemoryPack.Internal;

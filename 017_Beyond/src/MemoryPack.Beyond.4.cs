@@ -6,7 +6,7 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.EffectControlAction;
 using Beyond.Gameplay.Core.EffectFindTargetAction;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 
 public class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack>, IMemoryPackFormatterRegister
 {

@@ -1,4 +1,4 @@
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using MemoryPack;

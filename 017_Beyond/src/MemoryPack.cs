@@ -2,11 +2,11 @@ using System;
 using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.MemoryPack;
-using Beyond.Blackboard;
+using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.TimelineAction;
-using Beyond.Gameplay.AttributeModifierData;
+using static Beyond.Gameplay.AttributeModifierData;
 
 public partial class Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMemoryPack : IMemoryPackable<Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMemoryPack>,
     IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister

@@ -104,5 +104,52 @@ namespace Program.Tests
             Assert.Null(param);
             Assert.Equal(1, consumed);
         }
+
+        // Reads a Param<T> as its object header (4 members) with only constValue written; the
+        // Param wrappers of these types are not in the build.
+        sealed class ConstParamFormatter<T> : MemoryPackFormatter<Param<T>>
+        {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<T> value)
+            {
+                if (!reader.TryReadObjectHeader(out _)) { value = null; return; }
+                value = new Param<T>(reader.ReadValue<T>());
+            }
+        }
+
+        // Tag of InteractiveSetVisible in the ActionBase union (the name order of its wrappers).
+        const ushort InteractiveSetVisibleTag = 68;
+
+        [Fact]
+        public void ActionBaseSlot_UnionTag_PicksTheSubclassWrapper_WhichFillsItsAction()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<bool>());
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(InteractiveSetVisibleTag);
+                w.WriteObjectHeader(2);
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(true);
+                return w;
+            });
+
+            var action = MemoryPackSerializer.Deserialize<ActionBase>(bytes);
+
+            var visible = Assert.IsType<InteractiveSetVisible>(action);
+            Assert.Null(visible._entity);
+            Assert.True(visible._value.constValue);
+        }
+
+        [Fact]
+        public void ActionBaseSlot_NullUnionHeader_GivesNull_AndATagOutsideTheTableThrows()
+        {
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+
+            Assert.Null(MemoryPackSerializer.Deserialize<ActionBase>(new byte[] { MemoryPackCode.NullObject }));
+            var unknown = Write(w => { w.WriteUnionHeader(1000); return w; });
+            Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<ActionBase>(unknown));
+        }
     }
 }

@@ -15,7 +15,7 @@ using Beyond.Gameplay.View;
 using Beyond.Gameplay.View.BattleVolumeMaster;
 using Beyond.GEnums;
 using Beyond.Geometry;
-using Beyond.Localization;
+using static Beyond.Localization;
 using Beyond.Media;
 using MemoryPack;
 using MemoryPack.Internal;

@@ -21,7 +21,7 @@ using Beyond.Input.Common;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Tutorial;
 using Beyond.Gameplay.MissionSystem.Common;
-using Beyond.Localization;
+using static Beyond.Localization;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;

@@ -11,7 +11,7 @@ using Beyond.Gameplay.RewardSystem;
 using Beyond.Gameplay.View;
 using Beyond.Gameplay.View.BattleVolumeMaster;
 using Beyond.Geometry;
-using Beyond.Localization;
+using static Beyond.Localization;
 using Beyond.Media;
 using MemoryPack;
 using MemoryPack.Internal;
