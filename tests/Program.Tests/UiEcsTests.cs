@@ -52,6 +52,33 @@ namespace Program.Tests
             public override string name => nameof(OnGone);
         }
 
+        private sealed class OnEvent : ReactiveProcessor<Gone>
+        {
+            public override string name => nameof(OnEvent);
+        }
+
+        [Fact]
+        public void ReactiveProcessor_AnswersEachEventOnce_AndTakesItOffTheLivingEntity()
+        {
+            var em = EntityManager.Create();
+            var env = new GlobalEnv();
+            var processor = new OnEvent();
+            processor.Initialize(ref em, ref env, null);
+            var e = em.CreateEntity();
+            em.AddComponent(e, new Gone());
+            var noneDependencies = new NativeList<JobHandle>(0, Allocator.Temp);
+
+            var hooked = new List<Entity>();
+            processor.Execute(ref em, 0, 0, 1, 0, 0, ref env, default, noneDependencies);
+            processor.CleanUp(ref em, ref env, (_, x) => hooked.Add(x));
+            Assert.Equal(new[] { e }, hooked);
+            Assert.False(em.HasComponent(e, new Gone().id));
+
+            processor.Execute(ref em, 0, 0, 2, 0, 0, ref env, default, noneDependencies);
+            processor.CleanUp(ref em, ref env, (_, x) => hooked.Add(x));
+            Assert.Single(hooked);
+        }
+
         [Fact]
         public void DestroyReactiveProcessor_HooksOnlyTheTrackedEntitiesThatWereDestroyed_Once()
         {
