@@ -5,7 +5,7 @@ namespace Beyond
     /// <summary>
     /// The game's root state that code far from the root reads (only what the callers read).
     /// </summary>
-    public static partial class GameRoot
+    public partial class GameRoot
     {
         static GameRoot()
         {
