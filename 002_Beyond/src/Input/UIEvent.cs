@@ -108,19 +108,25 @@ namespace Beyond.Input
         private List<UnityAction> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 
@@ -143,19 +149,25 @@ namespace Beyond.Input
         private List<UnityAction<T0>> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction<T0> call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction<T0> call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 
@@ -178,19 +190,25 @@ namespace Beyond.Input
         private List<UnityAction<T0, T1>> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction<T0, T1> call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction<T0, T1> call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 }
