@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Beyond.Dlogger;
 using Beyond.Gameplay.Bundle;
 using static Beyond.Gameplay.Core.AbilityAction;
-using Beyond.Gameplay.Core.Camera;
 using Beyond.Gameplay.CutScene;
 using DG.Tweening;
 using Sirenix.OdinInspector;

@@ -7,7 +7,6 @@ using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.LoadSave.GameStateSaveModule;
 using Beyond.Log;
 using RuntimeQuality;
-using Beyond.Gameplay.Object.LightweightTrap;
 
 namespace Beyond.Gameplay.Core
 {

@@ -8,7 +8,6 @@ using Beyond.Input;
 using Beyond.Log;
 using Beyond.Proto.Gams;
 using RuntimeQuality;
-using ZString;
 
 namespace Beyond.Gameplay.Core
 {

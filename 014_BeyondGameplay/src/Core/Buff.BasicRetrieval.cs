@@ -66,7 +66,7 @@ namespace Beyond.Gameplay.Core
 
         public List<ObjectPtr<Buff>> childrenBuff => m_childrenBuff;
 
-        public Proto.BATTLE_ACTION_OWNER_TYPE envType => Proto.BATTLE_ACTION_OWNER_TYPE.Buff;
+        public global::Proto.BATTLE_ACTION_OWNER_TYPE envType => global::Proto.BATTLE_ACTION_OWNER_TYPE.Buff;
 
         public ActionBlackboard actionBlackboard => this.blackboard;
 

@@ -13,6 +13,14 @@ namespace Beyond.Gameplay.Core
             Ignite = 1,
             Early = 2,
             Dispelled = 3,
+            // Named by the ability system and the buff UI: a buff that ran its course, one
+            // removed by a caller, one ended with the battle, one ended while igniting, and an
+            // unknown reason.
+            Natural = 4,
+            Removed = 5,
+            BattleOver = 6,
+            Igniting = 7,
+            Unknown = 8,
 
             Other = 100,
         }

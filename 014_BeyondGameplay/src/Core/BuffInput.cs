@@ -21,6 +21,17 @@ namespace Beyond.Gameplay.Core
 		/// </summary>
 		public List<AssignPair>       assignItems;
 
+		/// <summary>
+		/// Picks the way the buff is added: an input that carries create data (a
+		/// CreateBuffActionInput) goes to onCreateData, any other input to onKey with its buff id.
+		/// </summary>
+		public TResult Match<TResult>(Func<string, TResult> onKey, Func<CreateBuffActionInput, TResult> onCreateData)
+		{
+			if (this is CreateBuffActionInput createDataInput)
+				return onCreateData(createDataInput);
+			return onKey(buffId);
+		}
+
 		public BUFF_INPUT ConvertToServer()
 		{
 			// Assignment is requested but nothing is listed, so the whole input is dropped and

@@ -85,7 +85,7 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
             return null;
         }
 
-        public Proto.BATTLE_ACTION_DAMAGE_UNIT ConvertToServer()
+        public global::Proto.BATTLE_ACTION_DAMAGE_UNIT ConvertToServer()
         {
             return null;
         }
@@ -128,7 +128,7 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
 
         public override Type actionType => null;
 
-        public override Proto.SERVER_BATTLE_ACTION_TYPE serverActionType => default;
+        public override global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType => default;
 
         public string processedId => null;
 

@@ -83,7 +83,7 @@ namespace Beyond.Gameplay.Core
         internal class ComboSkillEnvironment : IActionEnvironment, IPtrObject
         {
             public uint instanceUid { get; }
-            public Proto.BATTLE_ACTION_OWNER_TYPE envType { get; }
+            public global::Proto.BATTLE_ACTION_OWNER_TYPE envType { get; }
             public string id { get; }
             public ulong instId { get; }
             public ActionBlackboard actionBlackboard { get; }

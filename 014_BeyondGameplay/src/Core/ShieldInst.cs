@@ -51,7 +51,7 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
     }
     
     public bool TryAbsorbDamage(DamageType damageType, double inputValue,
-        Proto.BATTLE_DAMAGE_DETAIL serverDetail, out double afterValue, out EffectActionCfg overrideHitEffect)
+        global::Proto.BATTLE_DAMAGE_DETAIL serverDetail, out double afterValue, out EffectActionCfg overrideHitEffect)
     {
         afterValue = inputValue;
         overrideHitEffect = default;

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The handles and helper parts that AbilitySystem keeps in its fields: the value change
+    /// record (Modifier), the handles given out for modes, super armor, impact resistance and
+    /// camera lock points, and the per-system controllers.
+    /// </summary>
+    public partial class AbilitySystem
+    {
+        /// <summary>One change of a battle value (hp, poise, ultimate sp) and who made it.</summary>
+        public struct Modifier
+        {
+            /// <summary>How strongly a damage is shown.</summary>
+            public enum DamageVisualImportance
+            {
+                Normal = 0,
+                Important = 1,
+                Minor = 2
+            }
+
+            public ObjectPtr<AbilitySystem> source;
+
+            public ObjectPtr<AbilitySystem> target;
+
+            public double value;
+
+            public DamageVisualImportance visualImportance;
+
+            public IActionEnvironment actionEnvironment;
+        }
+
+        /// <summary>Handle of a mode that was turned on; valid while the mode is held.</summary>
+        public struct ModeHandle
+        {
+            public string modeName;
+
+            public int id;
+
+            public bool valid => id != 0;
+        }
+
+        /// <summary>Handle of a super armor that was added; valid while it is held.</summary>
+        public struct SuperArmorHandle
+        {
+            public int id;
+
+            public bool valid => id != 0;
+        }
+
+        /// <summary>Handle of an impact resistance that was added; valid while it is held.</summary>
+        public struct ImpactResistanceHandle
+        {
+            public int id;
+
+            public int level;
+
+            public bool valid => id != 0;
+        }
+
+        /// <summary>Handle of a camera lock point modifier that was added; valid while it is held.</summary>
+        public struct CameraLockPointModifierHandle
+        {
+            public int id;
+
+            public MountPoint mountPoint;
+
+            public bool valid => id != 0;
+        }
+
+        /// <summary>The ability actions running on this system.</summary>
+        private class ActionContainer
+        {
+            public readonly List<AbilityAction> actions = new List<AbilityAction>();
+        }
+
+        /// <summary>Watches battle events of this system for achievements.</summary>
+        private class AchievementChecker
+        {
+        }
+
+        /// <summary>Small character features that ride on the ability system.</summary>
+        private class CharMiscFeature
+        {
+        }
+
+        /// <summary>Poise (stagger) state of this system.</summary>
+        private class PoiseController
+        {
+        }
+
+        /// <summary>Shields of this system.</summary>
+        private class ShieldController
+        {
+            public readonly List<ShieldInst> shields = new List<ShieldInst>();
+        }
+
+        /// <summary>Super armor held on this system, by handle.</summary>
+        private class SuperArmorController
+        {
+            public readonly List<SuperArmorHandle> handles = new List<SuperArmorHandle>();
+        }
+    }
+}
