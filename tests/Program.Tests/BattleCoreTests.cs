@@ -1,5 +1,8 @@
+using Beyond;
+using Beyond.Gameplay.Core;
 using Google.Protobuf;
 using Proto;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
@@ -55,6 +58,53 @@ namespace Program.Tests
             Assert.Equal(9, merged.MAX_TRIGGER_CNT);
             Assert.Equal(1200345, merged.ID);
             Assert.Equal(new[] { 7, 300, 8 }, merged.BUFF_TAGS);
+        }
+
+        // --- TargetHandle: the targets an action collects (entities, positions, slots, grid groups) ---
+        [Fact]
+        public void TargetHandle_CollectsEntityPositionAndSlotTargets_ExpandsGridGroups_AndRemovesByKind()
+        {
+            var enemy = new AbilitySystem();
+            var logic = new AbilitySystem { IsLogicEntity = true };
+            var handle = TargetHandle.CreateDirectly();
+
+            handle.SetTarget((ObjectPtr<AbilitySystem>)enemy);
+            handle.SetTarget((ObjectPtr<AbilitySystem>)logic);
+            handle.SetTarget(new Vector3(1, 0, 2));
+            handle.SetTarget(3);
+            Assert.Equal(4, handle.targets.Count);
+            Assert.Same(enemy, handle.firstTarget);
+            Assert.Equal(BattleTargetType.LogicEntity, handle.targets[1].type);
+            Assert.True(handle.Contains(logic));
+            Assert.Equal(new Vector3(1, 0, 2), handle.targets[2].Position);
+            Assert.Equal(3, handle.targets[3].slot);
+            Assert.Null(handle.targets[0].slot);
+
+            // Removing by kind leaves the other kinds alone.
+            handle.RemoveTarget(new Vector3(9, 9, 9));
+            handle.RemoveTarget(new Vector3(1, 0, 2));
+            handle.RemoveTarget(3);
+            handle.RemoveTarget(enemy);
+            Assert.Single(handle.targets);
+            Assert.False(handle.Contains(enemy));
+
+            // A grid group stands for its live members; god entities join only when allowed.
+            var member = new AbilitySystem();
+            var godOwner = new Entity { type = ObjectType.GodEntity };
+            var god = new AbilitySystem();
+            god.PreInit(godOwner);
+            var grid = new AbilitySystem { IsLogicEntity = true, AbilityType = AbilityType.GridGroup };
+            grid.gridGroupMembers.Add(member);
+            grid.gridGroupMembers.Add(god);
+            grid.gridGroupMembers.Add(ObjectPtr<AbilitySystem>.Empty);
+            var gridHandle = TargetHandle.CreateDirectly();
+            gridHandle.SetTarget((ObjectPtr<AbilitySystem>)grid);
+            Assert.Single(gridHandle.targets);
+            Assert.Same(member, gridHandle.firstTarget);
+            gridHandle.Clear();
+            gridHandle.SetTarget((ObjectPtr<AbilitySystem>)grid, true);
+            Assert.Equal(2, gridHandle.targets.Count);
+            Assert.False(gridHandle.Contains(grid));
         }
     }
 }

@@ -20,6 +20,9 @@ public class BattleHitReactionManager : BaseWorldManager
         public float hitValue;                                      // 0x60
         public DamageDecorateMask damageMask;                       // 0x64
         public bool dontHitImportInteractive;                       // 0x68
+
+        /// <summary>Names the hit: the pointer id of the object that was hit.</summary>
+        public readonly ulong instanceID => hitTarget.ptrId;
     }
 
     /// <summary>

@@ -10,6 +10,9 @@ namespace Beyond.Gameplay.Core
         // Token: 0x04008CC9 RID: 36041
         Slot,
         // Token: 0x04008CCA RID: 36042
-        HittableTarget
+        HittableTarget,
+        // Named by TargetHandle: an ability system with no scene object, and a hit reaction.
+        LogicEntity,
+        HitInfo
     }
 }

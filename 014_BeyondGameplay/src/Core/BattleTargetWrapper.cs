@@ -37,13 +37,13 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// 位置（当 type == Position 时使用）
         /// </summary>
-        readonly Vector3 m_position;
+        Vector3 m_position;
         
         /// <summary>
         /// Set only by the slot constructor and copied by the copy constructors. It stays 0 for
         /// every other type.
         /// </summary>
-        readonly int m_slotIndex;
+        int m_slotIndex;
         
         /// <summary>
         /// 命中信息（只有 Entity 类型的目标有）
@@ -58,12 +58,16 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// 目标类型
         /// </summary>
-        public readonly BattleTargetType type;
+        public BattleTargetType type;
 
         /// <summary>
         /// 获取目标实体（仅当 type == Entity 时有效）
         /// </summary>
-        public readonly ObjectPtr<AbilitySystem> entityPtr => m_entityPtr;
+        public ObjectPtr<AbilitySystem> entityPtr
+        {
+            readonly get => m_entityPtr;
+            set => m_entityPtr = value;
+        }
         
         /// <summary>
         /// 获取目标位置（仅当 type == Position 时有效）
@@ -272,17 +276,55 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// 创建空的目标包装器
         /// </summary>
-        public static BattleTargetWrapper Empty()
+        public static BattleTargetWrapper Empty
         {
-            // Every field is default, including type, so the result matches other empty targets
-            // with the same default type and position.
-            return new BattleTargetWrapper();
+            get
+            {
+                // Every field is default, including type, so the result matches other empty targets
+                // with the same default type and position.
+                return new BattleTargetWrapper();
+            }
         }
 
         /// <summary>
         /// 创建一个Entity
         /// </summary>
         /// <param name="entityPtr">目标实体</param>
+        /// <summary>
+        /// A target of the given type on an entity (Entity or LogicEntity), as TargetHandle adds
+        /// it.
+        /// </summary>
+        public static BattleTargetWrapper Create(BattleTargetType type, ObjectPtr<AbilitySystem> entityPtr)
+        {
+            return new BattleTargetWrapper(entityPtr) { type = type };
+        }
+
+        /// <summary>The entity of an entity target, or null (also once the entity is gone).</summary>
+        public readonly AbilitySystem Entity => m_entityPtr.Object;
+
+        /// <summary>The position of a position target; null for any other type.</summary>
+        public readonly Vector3? Position => type == BattleTargetType.Position ? m_position : null;
+
+        /// <summary>
+        /// Where the target was hit, for an entity target with hit details; the position itself for
+        /// a position target; else null.
+        /// </summary>
+        public readonly Vector3? TargetPosition => m_targetDetail.HasValue ? m_targetDetail.Value.hitPosition : Position;
+
+        /// <summary>The position that a position target is built with.</summary>
+        public Vector3 targetPosition
+        {
+            readonly get => m_position;
+            set => m_position = value;
+        }
+
+        /// <summary>The slot of a slot target; null for any other type. Setting it keeps the type.</summary>
+        public int? slot
+        {
+            readonly get => type == BattleTargetType.Slot ? m_slotIndex : null;
+            set => m_slotIndex = value ?? 0;
+        }
+
         public static BattleTargetWrapper Wrap(ObjectPtr<AbilitySystem> entityPtr)
         {
             var abs = new BattleTargetWrapper(entityPtr);

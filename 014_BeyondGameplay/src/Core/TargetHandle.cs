@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using static Beyond.Logger;
 using Beyond.PoolCore;
+using TargetType = Beyond.Gameplay.Core.BattleTargetType;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Core
