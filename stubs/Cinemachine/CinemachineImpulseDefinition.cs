@@ -4,5 +4,28 @@ namespace Cinemachine
 {
     public class CinemachineImpulseDefinition
     {
+        public enum ImpulseTypes
+        {
+            Uniform,
+            Dissipating,
+            Propagating,
+            Legacy,
+        }
+
+        public enum ImpulseShapes
+        {
+            Custom,
+            Recoil,
+            Bump,
+            Explosion,
+            Impact,
+            RagDoll,
+        }
+
+        public enum RepeatMode
+        {
+            Stretch,
+            Loop,
+        }
     }
 }

@@ -6,6 +6,24 @@ namespace Cinemachine
     {
         public class ImpulseEvent
         {
+            public enum DirectionMode
+            {
+                Fixed,
+                RotateTowardSource,
+            }
+
+            public enum DissipationMode
+            {
+                LinearDecay,
+                SoftDecay,
+                ExponentialDecay,
+                SoftAbsolute,
+            }
+        }
+
+        [System.Serializable]
+        public struct EnvelopeDefinition
+        {
         }
     }
 }

@@ -328,7 +328,13 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// <summary>
         /// Bool that is meant to be consumed once it has been read.
         /// </summary>
-        BoolTrigger
+        BoolTrigger,
+        /// <summary>
+        /// The names that ConditionValue and its JSON form use for the three value kinds.
+        /// </summary>
+        DATA_TYPE_BOOLEAN = Bool,
+        DATA_TYPE_FLOAT = Float,
+        DATA_TYPE_INT = Int
     }
 
     /// <summary>
@@ -377,7 +383,12 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// <summary>
         /// 小于等于
         /// </summary>
-        LessOrEqual
+        LessOrEqual,
+
+        /// <summary>
+        /// Not equal; the comparison that ConditionChecker and the transition conditions test for.
+        /// </summary>
+        NotEqual
     }
 
 
