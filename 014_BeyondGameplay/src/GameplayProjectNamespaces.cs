@@ -113,3 +113,9 @@ namespace Common.Runtime { }
 namespace Beyond.Serialization.Extension { }
 namespace Beyond.Base { }
 namespace Beyond.Gameplay.Config { }
+namespace Operation { }
+namespace Beyond.Common.Data { }
+namespace Beyond.Common.Utility { }
+namespace Beyond.Common.Network { }
+namespace server { }
+namespace RemoteFactory.FlowCollector { }
