@@ -63,5 +63,15 @@ namespace Unity.Mathematics
             for (int c = 0; c < 4; c++) { var col = new float4(); for (int r = 0; r < 4; r++) col[r] = inv[r * 4 + c] * invDet; r4[c] = col; }
             return r4;
         }
+
+        public static float3 cross(float3 a, float3 b) => new float3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
+
+        /// <summary>The vector v rotated by the unit quaternion q.</summary>
+        public static float3 mul(quaternion q, float3 v)
+        {
+            float3 u = q.value.xyz;
+            float3 t = cross(u, v) * 2f;
+            return v + t * q.value.w + cross(u, t);
+        }
     }
 }

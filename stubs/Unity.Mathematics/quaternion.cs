@@ -34,6 +34,8 @@ namespace Unity.Mathematics
                 value = new float4((w.x + u.z) / s, (w.y + v.z) / s, 0.25f * s, (u.y - v.x) / s);
             }
         }
+        /// <summary>A rotation of angle radians about the z axis.</summary>
+        public static quaternion RotateZ(float angle) => new quaternion(0f, 0f, System.MathF.Sin(angle * 0.5f), System.MathF.Cos(angle * 0.5f));
         private static float3 Normalize(float3 a) { float l = System.MathF.Sqrt(a.x * a.x + a.y * a.y + a.z * a.z); return l > 0 ? a / l : a; }
     }
 }

@@ -51,3 +51,4 @@ namespace Beyond.Pool { }
 namespace Beyond.Animations.States { }
 namespace Utility.DebugTools { }
 namespace Unsafe.Gameplay { }
+namespace Beyond.Shared.Log { }

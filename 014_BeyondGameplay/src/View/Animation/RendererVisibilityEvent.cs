@@ -72,11 +72,15 @@ public class RendererVisibilityEvent : FastAnimationEventDef
 	[Address(RVA = "0x037A7070", Offset = "0x37A5A70", VA = "0x00000001837A7070")]
 	public static void ParseIntParameter(int intParam, out int groupIndex, out bool visible, out bool persistent)
 	{
+		groupIndex = intParam >> BIT_OFFSET_GROUP_INDEX;
+		visible = (intParam & BIT_MASK_VISIBLE) != 0;
+		persistent = (intParam & BIT_MASK_PERSISTENT) != 0;
 	}
 
 	[Address(RVA = "0x037A7110", Offset = "0x37A5B10", VA = "0x00000001837A7110")]
 	public static void BuildIntParameter(int groupIndex, bool visible, bool persistent, out int intParam)
 	{
+		intParam = (groupIndex << BIT_OFFSET_GROUP_INDEX) | (visible ? BIT_MASK_VISIBLE : 0) | (persistent ? BIT_MASK_PERSISTENT : 0);
 	}
 }
 }

@@ -100,6 +100,9 @@ public class TransformFollowEvent : FastAnimationEventDef
 	[Address(RVA = "0x037A8380", Offset = "0x37A6D80", VA = "0x00000001837A8380")]
 	public static void UnpackIntParameter(int intParameter, out int groupId, out int profileId, out bool isPersistent)
 	{
+		groupId = intParameter & BITMASK_GROUP_ID;
+		profileId = (intParameter & BITMASK_PROFILE_ID_SHIFTED) >> BITSIZE_GROUP_ID;
+		isPersistent = (intParameter & BITMASK_IS_PERSISTENT_SHIFTED) != 0;
 	}
 }
 }
