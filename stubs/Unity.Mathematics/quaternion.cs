@@ -36,6 +36,8 @@ namespace Unity.Mathematics
         }
         /// <summary>A rotation of angle radians about the z axis.</summary>
         public static quaternion RotateZ(float angle) => new quaternion(0f, 0f, System.MathF.Sin(angle * 0.5f), System.MathF.Cos(angle * 0.5f));
+        /// <summary>The rotation of a rotation matrix (its columns as the first three of a 4x4).</summary>
+        public static explicit operator quaternion(float3x3 m) => new quaternion(new float4x4(new float4(m.c0.x, m.c0.y, m.c0.z, 0f), new float4(m.c1.x, m.c1.y, m.c1.z, 0f), new float4(m.c2.x, m.c2.y, m.c2.z, 0f), new float4(0f, 0f, 0f, 1f)));
         private static float3 Normalize(float3 a) { float l = System.MathF.Sqrt(a.x * a.x + a.y * a.y + a.z * a.z); return l > 0 ? a / l : a; }
     }
 }
