@@ -52,3 +52,4 @@ namespace Beyond.Animations.States { }
 namespace Utility.DebugTools { }
 namespace Unsafe.Gameplay { }
 namespace Beyond.Shared.Log { }
+namespace Rendering.Culling { }
