@@ -38,6 +38,17 @@ namespace Beyond.Resource
 
         public int handleID => m_handleID;
 
+        /// <summary>Version of the data that the proxy was loaded under (IAssetProxy.dataVersion).</summary>
+        public int loaderDataVersion => proxy_?.dataVersion ?? 0;
+
+        /// <summary>Takes one more reference on the proxy (a retained handle id that this handle
+        /// does not give back) and returns the proxy.</summary>
+        public IAssetProxy AddRef()
+        {
+            proxy_?.RetainHandle();
+            return proxy_;
+        }
+
         public string pathOrName => m_pathOrName;
 
         /// <summary>The proxy is still retained by this handle and holds the id it gave.</summary>

@@ -8,7 +8,7 @@ namespace Beyond.Resource;
 /// Shared proxy for one loaded object; each user holds an int handle ID from RetainHandle.
 /// </summary>
 [Token(Token = "0x0200025B")]
-public interface IAssetProxy
+public partial interface IAssetProxy
 {
 	[Token(Token = "0x17000237")]
 	Beyond.Resource.FAssetObjectID objectID { get; }
