@@ -4,9 +4,8 @@ using System.Collections.Generic;
 namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// The handles and helper parts that AbilitySystem keeps in its fields: the value change
-    /// record (Modifier), the handles given out for modes, super armor, impact resistance and
-    /// camera lock points, and the per-system controllers.
+    /// The records and handles that AbilitySystem hands out: the value change record (Modifier)
+    /// and the handles given out for modes, super armor, impact resistance and camera lock points.
     /// </summary>
     public partial class AbilitySystem
     {
@@ -28,8 +27,6 @@ namespace Beyond.Gameplay.Core
             public double value;
 
             public DamageVisualImportance visualImportance;
-
-            public IActionEnvironment actionEnvironment;
         }
 
         /// <summary>Handle of a mode that was turned on; valid while the mode is held.</summary>
@@ -68,39 +65,6 @@ namespace Beyond.Gameplay.Core
             public MountPoint mountPoint;
 
             public bool valid => id != 0;
-        }
-
-        /// <summary>The ability actions running on this system.</summary>
-        private class ActionContainer
-        {
-            public readonly List<AbilityAction> actions = new List<AbilityAction>();
-        }
-
-        /// <summary>Watches battle events of this system for achievements.</summary>
-        private class AchievementChecker
-        {
-        }
-
-        /// <summary>Small character features that ride on the ability system.</summary>
-        private class CharMiscFeature
-        {
-        }
-
-        /// <summary>Poise (stagger) state of this system.</summary>
-        private class PoiseController
-        {
-        }
-
-        /// <summary>Shields of this system.</summary>
-        private class ShieldController
-        {
-            public readonly List<ShieldInst> shields = new List<ShieldInst>();
-        }
-
-        /// <summary>Super armor held on this system, by handle.</summary>
-        private class SuperArmorController
-        {
-            public readonly List<SuperArmorHandle> handles = new List<SuperArmorHandle>();
         }
     }
 }

@@ -51,6 +51,14 @@ public partial class HealModifier
 
     private int m_processCount;
 
+    private HealModifier(AbilitySystem owner, Data data, int index, IActionEnvironment actionEnvironment)
+    {
+        m_owner = owner;
+        m_data = data;
+        selfIndex = index;
+        m_actionEnvironment = actionEnvironment;
+    }
+
 
     /// <summary>
     /// Null data gives null, so callers must check the result; index is kept as selfIndex.

@@ -41,10 +41,10 @@ namespace Beyond.Gameplay.Core
             public SequenceActionExecutePolicy executePolicy { get; set; }
             
             /// <summary>
-            /// Null unless this environment is an AbilityEffect.
+            /// The default event unless this environment is an AbilityEffect.
             /// </summary>
             public AbilitySystem.Event executingEvent =>
-                m_actionEnvironment is AbilityEffect effect ? effect.executingEvent : null;
+                m_actionEnvironment is AbilityEffect effect ? effect.executingEvent : default;
 
             /// <summary>
             /// Null when no event context has been pushed.
