@@ -119,3 +119,4 @@ namespace Beyond.Common.Utility { }
 namespace Beyond.Common.Network { }
 namespace server { }
 namespace RemoteFactory.FlowCollector { }
+namespace Beyond.Gameplay.RichContent { }
