@@ -18,6 +18,13 @@ namespace Beyond.Gameplay.Actions
         [NonSerialized]
         private PropertyPath m_pathRuntime;
 
+        /// <summary>
+        /// The suffix of an NPC-proxy id param, which the NPC-proxy steps set (to empty) as they
+        /// collect their params.
+        /// </summary>
+        [NonSerialized]
+        public string NpcProxyParamSuffix;
+
         public Type variableType => typeof(T);
 
         public bool variableBind => m_variable != null;
