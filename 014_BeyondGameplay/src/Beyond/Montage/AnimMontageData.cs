@@ -119,7 +119,7 @@ public abstract class AnimMontageData : ICharPlayableMontage, IAnimationMontage,
 
     public SkMorphMotionType morphMotionType { get => default; set { } }
 
-    public GameplayTag morphMotionTag { get => null; set { } }
+    public GameplayTag morphMotionTag { get => default; set { } }
 
     public string morphMotionPath => null;
 
