@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Beyond.Gameplay.Factory;
+using Beyond.Input;
 using Beyond.UI;
 using FactoryOptimization.Impl;
 using Unity.Mathematics;
@@ -39,6 +40,26 @@ namespace Program.Tests
             Assert.Equal(Mathf.Pow(2f, 1.5f), container.localScale.x, 4);
         }
 
+        [Fact]
+        public void BigRectZoom_FollowsThePinchOfItsTouchPanel()
+        {
+            var root = new GameObject("Root", typeof(RectTransform)).GetComponent<RectTransform>();
+            var container = new GameObject("Container", typeof(RectTransform)).GetComponent<RectTransform>();
+            container.SetParent(root, false);
+            var panel = new GameObject("Touch", typeof(RectTransform)).AddComponent<UITouchPanel>();
+            panel.onDrag = new DisposedUnityEvent<Vector2>(panel);
+            panel.onZoom = new DisposedUnityEvent<float, bool>(panel);
+            var helper = new GameObject("Map", typeof(RectTransform)).AddComponent<UIBigRectHelper>();
+            Set(helper, "_containerBigRectTransform", container);
+            Set(helper, "_touchPanel", panel);
+            Set(helper, "_zoomThresholds", new List<float> { 0f, 1f, 2f });
+            typeof(UIBigRectHelper).GetMethod("OnAwake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(helper, null);
+
+            panel.onZoom.Invoke(1f, false);
+            Assert.Equal(2f, container.localScale.x, 4);
+            Assert.Equal(1, panel.onZoom.count);
+        }
+
         private struct Gone : IReactiveComponent
         {
             public int id => 41;
@@ -49,6 +70,33 @@ namespace Program.Tests
         private sealed class OnGone : EntityDestroyReactiveProcessor<Gone>
         {
             public override string name => nameof(OnGone);
+        }
+
+        private sealed class OnEvent : ReactiveProcessor<Gone>
+        {
+            public override string name => nameof(OnEvent);
+        }
+
+        [Fact]
+        public void ReactiveProcessor_AnswersEachEventOnce_AndTakesItOffTheLivingEntity()
+        {
+            var em = EntityManager.Create();
+            var env = new GlobalEnv();
+            var processor = new OnEvent();
+            processor.Initialize(ref em, ref env, null);
+            var e = em.CreateEntity();
+            em.AddComponent(e, new Gone());
+            var noneDependencies = new NativeList<JobHandle>(0, Allocator.Temp);
+
+            var hooked = new List<Entity>();
+            processor.Execute(ref em, 0, 0, 1, 0, 0, ref env, default, noneDependencies);
+            processor.CleanUp(ref em, ref env, (_, x) => hooked.Add(x));
+            Assert.Equal(new[] { e }, hooked);
+            Assert.False(em.HasComponent(e, new Gone().id));
+
+            processor.Execute(ref em, 0, 0, 2, 0, 0, ref env, default, noneDependencies);
+            processor.CleanUp(ref em, ref env, (_, x) => hooked.Add(x));
+            Assert.Single(hooked);
         }
 
         [Fact]
@@ -119,6 +167,42 @@ namespace Program.Tests
 
             // Without an object nothing is drawn and nothing is touched.
             new HGFactoryRendererBinderComponent(16) { Value = new HGFactoryRenderer() }.RenderWithTRS(m);
+        }
+
+        [Fact]
+        public void KeyHint_ShowsTheKeyOfTheDeviceInUse_AndHidesWhereTheActionOrItsKeyIsMissing()
+        {
+            var go = new GameObject("Hint", typeof(RectTransform));
+            var hint = go.AddComponent<UIActionKeyHint>();
+            var icon = new GameObject("Icon", typeof(RectTransform)).AddComponent<UIImage>();
+            var group = go.AddComponent<CanvasGroup>();
+            Set(hint, "_icon", icon);
+            Set(hint, "_canvasGroup", group);
+            hint.actionId = "ui_ecs_tests_confirm";
+
+            hint.UpdateKeyHint();
+            Assert.True(hint.hintHidden);
+            Assert.Equal(0f, group.alpha);
+
+            var info = new PlayerActionInfo();
+            info.hintKeyCodePaths[0] = "Key/Enter.png";
+            InputModule.bindingView.Set(hint.actionId, info);
+            hint.UpdateKeyHint();
+            Assert.False(hint.hintHidden);
+            Assert.Equal(1f, group.alpha);
+            Assert.Equal("Key/Enter.png", icon.imageImportSetting.spritePath);
+
+            // Nothing is bound on the controller: with it in use the hint hides.
+            InputModule.usingController = true;
+            try
+            {
+                hint.UpdateKeyHint();
+                Assert.True(hint.hintHidden);
+            }
+            finally
+            {
+                InputModule.usingController = false;
+            }
         }
     }
 }
