@@ -43,6 +43,13 @@ namespace Beyond.Resource
 
         /// <summary>Takes one more reference on the proxy (a retained handle id that this handle
         /// does not give back) and returns the proxy.</summary>
+        /// <summary>Asks for the load to go on before the asset is needed (a preload group's
+        /// handles). The loader started the load when it made the handle, so there is nothing more
+        /// to start here; LoadImmediate is the call that finishes it.</summary>
+        public void Preload()
+        {
+        }
+
         public IAssetProxy AddRef()
         {
             proxy_?.RetainHandle();

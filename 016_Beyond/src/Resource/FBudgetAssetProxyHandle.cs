@@ -91,6 +91,15 @@ namespace Beyond.Resource
             return m_loader != null && loaderDataVersion == m_loader.dataVersion;
         }
 
+        public bool isValid => IsValid();
+
+        public void Preload()
+        {
+            if (!IsValid())
+                return;
+            m_assetHandle.Preload();
+        }
+
         public bool IsInvalid()
         {
             return !IsValid();

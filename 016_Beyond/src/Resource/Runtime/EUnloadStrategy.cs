@@ -7,5 +7,7 @@ namespace Beyond.Resource.Runtime {
         UnloadByTime,
         UnloadWhenLevelClose,
         Immediate,
+        /// <summary>The group may be given up and released (PreloadGroupBase.unloadStrategy).</summary>
+        CanRelease,
     }
 }
