@@ -1,12 +1,10 @@
-using System;
-
 namespace Beyond.Gameplay
 {
-    /// <summary>
-    /// The shape of a configured collider (ColliderShapeData, NpcHitData), whose extent, radius and height ColliderShapeData keeps. No value of it is named by the project.
-    /// </summary>
+    /// <summary>The shape of a ColliderShapeData: a sphere, a box or a capsule.</summary>
     public enum ColliderShape
     {
-
+        Sphere = 0,
+        Box = 1,
+        Capsule = 2
     }
 }
