@@ -28,7 +28,7 @@ namespace Sirenix.OdinInspector
     public class DontApplyToListElementsAttribute : OdinMarkerAttribute { }
     public class EnumButtonsAttribute : OdinMarkerAttribute { }
     public class EnumPagingAttribute : OdinMarkerAttribute { }
-    public class RequiredListLengthAttribute : OdinMarkerAttribute { public RequiredListLengthAttribute(int fixedLength) : base(fixedLength) { } public RequiredListLengthAttribute(int minLength, int maxLength) : base(minLength, maxLength) { } }
+    public class RequiredListLengthAttribute : OdinMarkerAttribute { public RequiredListLengthAttribute(int fixedLength) : base(fixedLength) { } public RequiredListLengthAttribute(int minLength, int maxLength) : base(minLength, maxLength) { } public RequiredListLengthAttribute(string minLengthGetter, int maxLength) : base(minLengthGetter, maxLength) { } }
     public class ValueDropdownAttribute : OdinMarkerAttribute { public ValueDropdownAttribute(string valuesGetter) : base(valuesGetter) { } }
     public class FoldoutGroupAttribute : OdinMarkerAttribute { public FoldoutGroupAttribute(string groupName, float order = 0f) : base(groupName) { } }
     public class BoxGroupAttribute : OdinMarkerAttribute { public BoxGroupAttribute(string group = "_DefaultBoxGroup", bool showLabel = true, bool centerLabel = false, float order = 0f) : base(group) { } }
