@@ -7,6 +7,9 @@ namespace Beyond
     {
         protected static T s_instance;
 
+        /// <summary>The instance as the managers read it (the same field as s_instance).</summary>
+        protected static T ms_instance => s_instance;
+
         public static T instance { get { return null; } }
 
         //get the instance, but do not create one

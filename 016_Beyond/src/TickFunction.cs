@@ -68,5 +68,16 @@ namespace Beyond
             }
             m_tickFunc(deltaTime);
         }
+
+        /// <summary>The timeline its owner puts it on (a manager's late refresh, ...); the root it
+        /// runs in was picked when it was made.</summary>
+        public ETickFunctionTimeLineType timeLine { get; set; }
+
+        /// <summary>Ticks like its owning manager: every frame, with no gathered interval.</summary>
+        public void InitSameAsOwnerManager()
+        {
+            tickInterval = 0f;
+            m_elapsedSinceTick = 0;
+        }
     }
 }

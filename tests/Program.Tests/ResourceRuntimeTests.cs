@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Beyond;
 using Beyond.Pool.Collection;
 using Beyond.Resource;
+using Beyond.Resource.Runtime;
 using Xunit;
 
 namespace Program.Tests
@@ -68,6 +69,45 @@ namespace Program.Tests
             Assert.Equal(1, proxy.releases);
         }
 
+        [Fact]
+        public void PrefabInstantiateProxy_WaitsForItsSourceAsset_ThenMakesTheGameObjectWhereAsked()
+        {
+            var source = new LoadedProxy { done = false, prefab = new UnityEngine.GameObject("prefab") };
+            var parent = new UnityEngine.GameObject("parent").transform;
+            var pos = new UnityEngine.Vector3(1f, 2f, 3f);
+            var proxy = new PrefabInstantiateProxy(ELogChannel.Resource, source, default, true, parent, false, pos, UnityEngine.Quaternion.identity);
+
+            Assert.False(proxy.isCanConstruct);
+            Assert.Null(proxy.transform);
+            Assert.True(proxy.TryConstructNoReset());   // finishes the source's load first
+            Assert.True(source.done);
+            Assert.True(proxy.isConstructed);
+            Assert.NotSame(source.prefab, proxy.transform.gameObject);
+            Assert.Same(parent, proxy.transform.parent);
+            Assert.Equal(pos, proxy.transform.position);
+
+            var failed = new PrefabInstantiateProxy(ELogChannel.Resource, new LoadedProxy { error = true }, default, true, null, false, pos, UnityEngine.Quaternion.identity);
+            Assert.False(failed.TryConstructNoReset());
+            Assert.False(failed.isConstructed);
+        }
+
+        [Fact]
+        public void SimpleManagerLoadBalancer_CountsWorksOfAFrame_UpToTheModesCap()
+        {
+            var config = new SimpleManagerLoadBalancer.LoadBalanceConfig { normalMaxLoadResourceCount = 2, burstMaxLoadResourceCount = 3 };
+            var balancer = new SimpleManagerLoadBalancer(config);
+
+            Assert.True(balancer.CanWork());
+            Assert.False(balancer.WorkBusy());
+            Assert.True(balancer.WorkBusy());
+            Assert.False(balancer.CanWork());
+
+            balancer.burstMode = true;
+            Assert.True(balancer.CanWork());
+            Assert.True(balancer.WorkBusy());
+            Assert.False(new SimpleManagerLoadBalancer().CanWork()); // no config, no work
+        }
+
         private sealed class LoadedProxy : IAssetProxy
         {
             public readonly HashSet<int> held = new HashSet<int>();
@@ -75,22 +115,25 @@ namespace Program.Tests
             private int m_nextID;
 
             public FAssetObjectID objectID => new FAssetObjectID(2);
-            public bool isDone => true;
-            public float progress => 1f;
-            public bool hasError => false;
+            public bool done = true;
+            public bool error;
+            public UnityEngine.GameObject prefab;
+            public bool isDone => done;
+            public float progress => done ? 1f : 0f;
+            public bool hasError => error;
             public string errorCode => null;
             public bool isSubAsset => false;
-            public bool hasErrorOrUnloaded => false;
+            public bool hasErrorOrUnloaded => error;
             public bool isUnloaded => false;
             public int size => 0;
             public string GetLogName() => "loaded";
-            public T Get<T>() where T : UnityEngine.Object => null;
-            public UnityEngine.Object Get() => null;
+            public T Get<T>() where T : UnityEngine.Object => prefab as T;
+            public UnityEngine.Object Get() => prefab;
             public void Release() { }
             public bool ContainHandle(int handleID) => held.Contains(handleID);
             public int RetainHandle() { held.Add(++m_nextID); return m_nextID; }
             public void ReleaseHandle(int handleID) { releases++; held.Remove(handleID); }
-            public void LoadImmediate() { }
+            public void LoadImmediate() => done = true;
             public void AddOnCompleted(FAssetProxyUntrackedHandle handle, Action<FAssetProxyUntrackedHandle> onCompleted) => onCompleted(handle);
         }
     }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Beyond.Resource.Runtime
 {
-    public class PrefabInstantiateProxy : IAssetProxy, IPtrObject
+    public partial class PrefabInstantiateProxy : IAssetProxy, IPtrObject
     {
         /// <summary>
         /// Static, so the setting is shared by every proxy rather than chosen per instance; it

@@ -8,7 +8,7 @@ namespace Beyond.Resource.Runtime
     /// Singleton manager that spreads prefab instantiation across frames under a load balancer and
     /// runs completion callbacks one tick late.
     /// </summary>
-    public class PrefabInstantiateProxyManager : Singleton<PrefabInstantiateProxyManager>
+    public partial class PrefabInstantiateProxyManager : Singleton<PrefabInstantiateProxyManager>
     {
         /// <summary>
         /// Returns null before the singleton exists, so callers must handle a missing parent
