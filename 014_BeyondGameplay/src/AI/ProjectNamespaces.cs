@@ -51,3 +51,5 @@ namespace Beyond.Pool { }
 namespace Beyond.Animations.States { }
 namespace Utility.DebugTools { }
 namespace Unsafe.Gameplay { }
+namespace Beyond.Shared.Log { }
+namespace Rendering.Culling { }
