@@ -41,6 +41,21 @@ namespace MemoryPack
             /// <summary>Registers a new TFormatter for the wrapper type T.</summary>
             public static void CustomRegister<T, TFormatter>() where TFormatter : global::MemoryPack.MemoryPackFormatter<T>, new()
                 => MemoryPackFormatterProvider.Register(new TFormatter());
+
+            /// <summary>The formatter the provider has for T; 1.22.0 hands it out through a reader only.</summary>
+            public static global::MemoryPack.MemoryPackFormatter<T> GetFormatter<T>()
+            {
+                using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+                var reader = new MemoryPackReader(default(System.ReadOnlySpan<byte>), state);
+                return reader.GetFormatter<T>() as global::MemoryPack.MemoryPackFormatter<T>;
+            }
+
+            /// <summary>The formatter registered for T; false when none is.</summary>
+            public static bool TryGetFormatter<T>(out global::MemoryPack.MemoryPackFormatter<T> formatter)
+            {
+                formatter = MemoryPackFormatterProvider.IsRegistered<T>() ? GetFormatter<T>() : null;
+                return formatter != null;
+            }
         }
     }
 }

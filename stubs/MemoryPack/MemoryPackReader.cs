@@ -103,5 +103,8 @@ namespace MemoryPack
         public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
         public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+        /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
+        public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
     }
 }

@@ -1,0 +1,13 @@
+using System;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Set&lt;Beyond.Gameplay.Core.SpawnerPtr&gt; closed for the node data: the stored node names this class, and its
+    /// MemoryPack wrapper in 017 fills it.
+    /// </summary>
+    [Serializable]
+    public class SetSpawnerPtr : Set<Beyond.Gameplay.Core.SpawnerPtr>
+    {
+    }
+}
