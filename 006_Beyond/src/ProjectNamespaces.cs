@@ -24,3 +24,8 @@ namespace UnityEngine.TalveLio.RenderSystem { }
 namespace UnityEngine.TalveLio.FactoryCore.Utils { }
 namespace Beyond.Gameplay.Factory.Logistic { }
 namespace FactoryOptimization.Impl { }
+namespace ECS.Struct { }
+namespace Common.Beyond.Data { }
+namespace FactoryOptimization.Factory.UISystem { }
+namespace FactoryOptimization.Factory.ProceduralWorld { }
+namespace Beyond.Gameplay.Factory.SortingOrder { }

@@ -92,69 +92,123 @@ namespace Beyond.Input
     [Serializable]
     public class DisposedUnityEvent : UnityEvent
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 
     [Serializable]
     public class DisposedUnityEvent<T0> : UnityEvent<T0>
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction<T0>> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction<T0> call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction<T0> call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 
     [Serializable]
     public class DisposedUnityEvent<T0, T1> : UnityEvent<T0, T1>
     {
+        /// <summary>The object whose lifetime the event's listeners share (null for none).</summary>
+        public readonly object owner;
+
+        public DisposedUnityEvent()
+        {
+        }
+
+        public DisposedUnityEvent(object owner)
+        {
+            this.owner = owner;
+        }
+
         // Fields
         private List<UnityAction<T0, T1>> m_calls;
 
         // Properties
-        public int count { get; }
+        public int count => m_calls?.Count ?? 0;
 
         // Methods
         public void AddListener(UnityAction<T0, T1> call)
         {
+            (m_calls ??= new()).Add(call);
+            base.AddListener(call);
         }
 
         public void RemoveListener(UnityAction<T0, T1> call)
         {
+            m_calls?.Remove(call);
+            base.RemoveListener(call);
         }
 
         public void RemoveAllListeners()
         {
+            m_calls?.Clear();
+            base.RemoveAllListeners();
         }
     }
 }

@@ -50,3 +50,6 @@ namespace Beyond.Gameplay.Core.Message { }
 namespace Beyond.Pool { }
 namespace Beyond.Animations.States { }
 namespace Utility.DebugTools { }
+namespace Unsafe.Gameplay { }
+namespace Beyond.Shared.Log { }
+namespace Rendering.Culling { }

@@ -18,6 +18,13 @@ namespace Beyond.Gameplay.Actions
         [NonSerialized]
         private PropertyPath m_pathRuntime;
 
+        /// <summary>
+        /// The suffix of an NPC-proxy id param, which the NPC-proxy steps set (to empty) as they
+        /// collect their params.
+        /// </summary>
+        [NonSerialized]
+        public string NpcProxyParamSuffix;
+
         public Type variableType => typeof(T);
 
         public bool variableBind => m_variable != null;
@@ -71,6 +78,19 @@ namespace Beyond.Gameplay.Actions
         public void ClearBind()
         {
             m_variable = null;
+        }
+
+        /// <summary>Writes value: to the bound variable while bound, else as the constant.</summary>
+        internal void Write(T value)
+        {
+            if (m_variable is ParamVariable<T> variable)
+            {
+                variable.value = value;
+            }
+            else
+            {
+                constValue = value;
+            }
         }
     }
 }

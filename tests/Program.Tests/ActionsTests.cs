@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class ActionsTests
+    {
+        // A compare node read through the untyped getter base, as a graph reads it.
+        [Fact]
+        public void Int_compare_answers_through_the_untyped_getter()
+        {
+            PureGetter less = new IntCompare { _comparer = new Param<NumberComparer>(NumberComparer.LessThan), _valueA = new Param<int>(1), _valueB = new Param<int>(2) };
+            PureGetter greater = new IntCompare { _comparer = new Param<NumberComparer>(NumberComparer.GreaterThan), _valueA = new Param<int>(1), _valueB = new Param<int>(2) };
+            Assert.Equal(true, less.GetResultRaw());
+            Assert.Equal(false, greater.GetResultRaw());
+        }
+
+        [Fact]
+        public void List_index_getter_reads_in_range_and_zero_outside_or_on_no_list()
+        {
+            var getter = new FloatGetterGetValueAtListIndex { _valueA = new Param<List<float>>(new List<float> { 1f, 2.5f, 3f }), _valueB = new Param<int>(1) };
+            Assert.Equal(2.5f, getter.GetResult());
+            getter._valueB = new Param<int>(3);
+            Assert.Equal(0f, getter.GetResult());
+            getter._valueA = new Param<List<float>>(null);
+            getter._valueB = new Param<int>(0);
+            Assert.Equal(0f, getter.GetResult());
+        }
+
+        [Fact]
+        public void Look_rotation_getter_turns_forward_into_euler_angles()
+        {
+            var getter = new Vector3LookRotationToEuler { _valueA = new Param<Vector3>(new Vector3(1f, 0f, 0f)), _valueB = new Param<Vector3>(Vector3.up) };
+            Vector3 euler = getter.GetResult();
+            Assert.Equal(90f, euler.y, 3);
+            Assert.Equal(0f, euler.x, 3);
+        }
+
+        // A step ends, or keeps waiting, through the execute result that the runner reads.
+        [Fact]
+        public void Step_waits_for_its_entity_and_ends_where_nothing_is_to_wait_for()
+        {
+            var waiting = new SpawnPreloadedEntity { entityId = new Param<EntityPtr>(EntityPtr.Empty) };
+            Assert.False(waiting.DoExecute(0.1f));
+            Assert.False(waiting.GetExecuteResult());
+
+            var instant = new FacRecoverBattleBuildingHp();
+            Assert.True(instant.DoExecute(0.1f));
+        }
+
+        // A cinematic step whose cinematic could not be started ends at once instead of waiting.
+        [Fact]
+        public void Cinematic_step_ends_when_its_cinematic_does_not_start()
+        {
+            var step = new PlayLevelSequenceAndHideSceneObjectsAction { _levelSeqId = new Param<string>("seq") };
+            Assert.True(step.DoExecute(0f));
+        }
+
+        // A panel event raised by a step reaches the panel's queue with the field the step wrote.
+        [Fact]
+        public void Map_mark_step_queues_a_select_event_for_the_map()
+        {
+            while (Beyond.Gameplay.Actions.QuickAccessMapEvents.SelectTargetItemInstant.TryTake(out _)) { }
+            var step = new SelectMapMark { _markInstId = new Param<string>("mark7") };
+            step.DoExecute(0f);
+            Assert.True(Beyond.Gameplay.Actions.QuickAccessMapEvents.SelectTargetItemInstant.TryTake(out var evt));
+            Assert.Equal("mark7", evt.markInstId);
+            Assert.Same(step, evt.sender);
+        }
+
+        [Fact]
+        public void Hud_step_sets_the_shared_skill_sight_setting()
+        {
+            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(true) }.DoExecute(0f);
+            Assert.True(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
+            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(false) }.DoExecute(0f);
+            Assert.False(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
+        }
+
+        // A step's input read from each source: its constant, a getter node of its context, or nothing.
+        [Fact]
+        public void Param_value_comes_from_its_constant_or_its_getter_node()
+        {
+            ActionContext context = ActionContext.Allocate();
+            context.paramBlackboard.AddGetter(new IntCompare { id = 3, _comparer = new Param<NumberComparer>(NumberComparer.LessThan), _valueA = new Param<int>(1), _valueB = new Param<int>(2) });
+
+            var fromGetter = new Param<bool> { paramSource = -1, idRef = 3, context = context };
+            Assert.True(fromGetter.GetValue());
+            var missing = new Param<bool> { paramSource = -1, idRef = 9, context = context };
+            Assert.False(missing.TryGetValue(out bool _));
+            Assert.True(missing.GetValue(defaultValue: true));
+            Assert.Equal(2, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(1));
+            Assert.Equal(-1, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(2, -1));
+        }
+    }
+}
