@@ -20,5 +20,7 @@ public enum BuffSourceType
 	// Token: 0x040024B4 RID: 9396
 	GlobalEffect,
 	// Token: 0x040024B5 RID: 9397
-	WeekRaidTech
+	WeekRaidTech,
+	// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+	None,
 }

@@ -8,6 +8,8 @@ namespace Beyond.GEnums
         // Token: 0x040024BE RID: 9406
         IsLock = 1,
         // Token: 0x040024BF RID: 9407
-        SubmitSuccess
+        SubmitSuccess,
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        CoveredType,
     }
 }

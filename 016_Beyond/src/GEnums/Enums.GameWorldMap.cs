@@ -13,6 +13,8 @@ namespace Beyond.GEnums
 	{
 		None,
 		DecreaseTime,
-		IncreaseProduction
+		IncreaseProduction,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		Normal,
 	}
 }

@@ -730,7 +730,9 @@ namespace Beyond.GEnums
         Grow = 3,
 
         [Il2CppInspector.DLL.TokenAttribute(Token="0x040024C5")]
-        Harvest = 4
+        Harvest = 4,
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        Stone,
     }
 
     // <summary>
@@ -779,7 +781,9 @@ namespace Beyond.GEnums
         /// 枚举
         /// </summary>
         [Il2CppInspector.DLL.TokenAttribute(Token="0x0400251C")]
-        Enum = 6
+        Enum = 6,
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        Add,
     }
 
     // <summary>

@@ -18,6 +18,8 @@ namespace Beyond.GEnums
 		CoolDown,
 		// Token: 0x04002521 RID: 9505
 		[Token(Token = "0x04002521")]
-		MaxChargeTime
+		MaxChargeTime,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		MaxChargeCount,
 	}
 }

@@ -12,4 +12,6 @@ public enum SNSChatType
     Normal = 1,
     Group = 2,
     Char = 3,
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    SNSChatTypeCount,
 }

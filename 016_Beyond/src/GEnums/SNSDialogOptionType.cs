@@ -27,5 +27,7 @@ public enum SNSDialogOptionType
     /// <summary>
     /// 表情评论
     /// </summary>
-    EmojiComment = 4
+    EmojiComment = 4,
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    Nothing,
 }

@@ -20,4 +20,6 @@ public enum SNSDialogType
     /// 强制对话
     /// </summary>
     Force = 2,
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    SNSDialog,
 }

@@ -13,6 +13,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002525")]
 		Multiply,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002526")]
-		Overwrite
+		Overwrite,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		One,
 	}
 }

@@ -9,6 +9,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0400250B")]
 		ControlCenterUnlocked,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0400250C")]
-		Max
+		Max,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		WorkingCharacter,
 	}
 }

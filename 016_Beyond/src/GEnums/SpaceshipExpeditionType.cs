@@ -19,6 +19,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002513")]
 		Explore,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002514")]
-		Upgrade
+		Upgrade,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		ScoutingNeedCost,
 	}
 }

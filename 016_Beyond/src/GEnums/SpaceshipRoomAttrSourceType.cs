@@ -13,6 +13,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002508")]
 		FromCharStation,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002509")]
-		FromExpedition
+		FromExpedition,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		Base,
 	}
 }

@@ -2,7 +2,7 @@ namespace Beyond.GEnums
 {
 	/// <summary>
 	/// Implicit values from 0 in declaration order, PSRecoveryRate 0 up to
-	/// GuestRoomCharCollectRateIncreate 24.
+	/// GuestRoomCharCollectRateIncreate 24, then Noise 25.
 	/// </summary>
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x02000892")]
 	public enum SpaceshipRoomAttrType
@@ -56,6 +56,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002503")]
 		CommandCenterUpgradeExpeditionProduceRate,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002504")]
-		GuestRoomCharCollectRateIncreate
+		GuestRoomCharCollectRateIncreate,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		Noise,
 	}
 }

@@ -24,6 +24,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024DE")]
 		GuestRoom,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024DF")]
-		CommandCenter
+		CommandCenter,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		None,
 	}
 }

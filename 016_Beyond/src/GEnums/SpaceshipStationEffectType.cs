@@ -26,6 +26,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024E9")]
 		ExpeditionPSCostRateReduceByPercent,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024EA")]
-		CommandCenterProduceRateAccByPercent
+		CommandCenterProduceRateAccByPercent,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		None,
 	}
 }

@@ -1,7 +1,7 @@
 namespace Beyond.GEnums
 {
 	/// <summary>
-	/// SlugBallFall is the only event, between None 0 and Max 2.
+	/// SlugBallFall sits between None 0 and Max 2; BeginLevel (3) comes after Max.
 	/// </summary>
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0200087F")]
 	public enum StatCltLevelEventType
@@ -11,6 +11,8 @@ namespace Beyond.GEnums
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002474")]
 		SlugBallFall,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002475")]
-		Max
+		Max,
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		BeginLevel,
 	}
 }

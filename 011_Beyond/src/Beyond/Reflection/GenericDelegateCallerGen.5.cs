@@ -38,7 +38,7 @@ namespace Beyond.Reflection
         /// </summary>
         public static FStructSize24 objectstringstringFStructSize32_FStructSize24Call(Delegate @delegate, object p0, string p1, string p2, FStructSize32 p3)
         {
-            return null;
+            return default;
         }
 
         public static void objectfloatobject_voidCall(Delegate @delegate, object p0, float p1, object p2)
@@ -198,7 +198,7 @@ namespace Beyond.Reflection
         /// </summary>
         public static FStructSize16 objectBeyond_Resource_StringPathHash_FStructSize16Call(Delegate @delegate, object p0, StringPathHash p1)
         {
-            return null;
+            return default;
         }
 
         public static int objectfloat_intCall(Delegate @delegate, object p0, float p1)
@@ -367,7 +367,7 @@ namespace Beyond.Reflection
         {
             // Assigning null compiles only if this type accepts null, so callers receive null here
             // and not a zeroed struct.
-            p4 = null;
+            p4 = default;
             return default;
         }
 
@@ -415,7 +415,7 @@ namespace Beyond.Reflection
         {
             // Callers that read fields from this result without checking for null will fail at
             // runtime.
-            return null;
+            return default;
         }
 
         /// <summary>
