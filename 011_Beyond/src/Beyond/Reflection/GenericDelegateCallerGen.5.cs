@@ -33,8 +33,7 @@ namespace Beyond.Reflection
         }
 
         /// <summary>
-        /// Callers get null back rather than a filled struct of this size, so they must check for
-        /// null before reading fields.
+        /// Callers get a zeroed struct of this size back, not a filled one.
         /// </summary>
         public static FStructSize24 objectstringstringFStructSize32_FStructSize24Call(Delegate @delegate, object p0, string p1, string p2, FStructSize32 p3)
         {
@@ -194,7 +193,7 @@ namespace Beyond.Reflection
         }
 
         /// <summary>
-        /// The result is null, not a zeroed struct of size 16.
+        /// The result is a zeroed struct of size 16.
         /// </summary>
         public static FStructSize16 objectBeyond_Resource_StringPathHash_FStructSize16Call(Delegate @delegate, object p0, StringPathHash p1)
         {
@@ -360,13 +359,11 @@ namespace Beyond.Reflection
         }
 
         /// <summary>
-        /// p4 must be assigned before return, so it is set to null. Together with the false result,
+        /// p4 must be assigned before return, so it is zeroed. Together with the false result,
         /// this tells callers that nothing was produced.
         /// </summary>
         public static bool objectobjectFStructSize24UnityEngine_Vector3outFStructSize112_boolCall(Delegate @delegate, object p0, object p1, FStructSize24 p2, Vector3 p3, out FStructSize112 p4)
         {
-            // Assigning null compiles only if this type accepts null, so callers receive null here
-            // and not a zeroed struct.
             p4 = default;
             return default;
         }
@@ -409,12 +406,10 @@ namespace Beyond.Reflection
         }
 
         /// <summary>
-        /// This returns null for every input object.
+        /// This returns a zeroed struct for every input object.
         /// </summary>
         public static FStructSize12 object_FStructSize12Call(Delegate @delegate, object p0)
         {
-            // Callers that read fields from this result without checking for null will fail at
-            // runtime.
             return default;
         }
 
