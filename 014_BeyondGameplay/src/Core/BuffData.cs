@@ -82,6 +82,13 @@ namespace Beyond.Gameplay.Core
 			OverwriteDuration,
 			EnhanceAndOverwriteDuration,
 			HighPriorityWithMaxStack,
+			// The kinds BuffContainer stacks by besides the ones above.
+			Independent,
+			InstExcluded,
+			IndependentFixed,
+			EnhanceAndRefreshWithIndependent,
+			RefreshAndTryEnhance,
+			RefreshAndTryEnhanceChangeDuration,
 		}
 
 		public IdentifierType identifierType;
@@ -269,6 +276,21 @@ namespace Beyond.Gameplay.Core
 		public BlackboardInt      maxTriggerCnt;
 		public BuffStackingSettings        stackingSettings;
 		public DispelConfig       dispelConfig;
+
+		// Read by BuffContainer: how many layers an IndependentFixed buff is added with, the
+		// effect shown per stack, and the kinds of buff it looks up by flag.
+		public int                  stackCntOnApply;
+		public StackBuffEffectData  stackBuffEffect;
+		public bool                 isInstantDuration;
+		public bool                 isStunBuff;
+		public bool                 isFrozenBuff;
+		public bool                 isChannelingCastingBuff;
+
+		/// <summary>The level a dispel must reach to remove this buff (its dispel config's).</summary>
+		public DispelLevel dispelLvl => dispelConfig.dispelledLevel;
+
+		/// <summary>The tags the buff applies, as BuffContainer's tag lookups read them.</summary>
+		public GameplayTag[] gameplayTags => applyTags;
 		
 		
 		public List<BuffActionMap>        buffEventAction;     // Buff事件映射

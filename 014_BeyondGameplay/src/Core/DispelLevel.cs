@@ -8,6 +8,16 @@ namespace Beyond.Gameplay.Core
     {
         // Token: 0x04008B66 RID: 35686
         [Token(Token = "0x04008B66")]
-        Default
+        Default,
+        // The levels that dispel actions and buffs name (BuffContainer.DispelBuff): Lv1 also
+        // removes Lv2 buffs and Lv3 also removes Lv4; LvAll removes every buff.
+        Lv0,
+        Lv1,
+        Lv2,
+        Lv3,
+        Lv4,
+        Lv5,
+        Lv100,
+        LvAll
     }
 }

@@ -16,7 +16,11 @@ public class ShieldConfig
         Assign = 0,
         Add = 1,
         Multi = 2,
-        Divide = 3
+        Divide = 3,
+        // How ShieldInst.ModifyValue changes a live shield: set its value, take from it, give back.
+        Create = 4,
+        Absorb = 5,
+        Restore = 6
     }
 
     /// <summary>
@@ -50,4 +54,49 @@ public class ShieldConfig
     public bool replaceHitEffect;
 
     public EffectActionCfg hitEffect;
+
+    // What ShieldInst reads. A maxAbsorbCnt or maxSurplusValue of -1 means no limit.
+
+    /// <summary>Which hits a shield takes: every kind, or a share of the kinds it lists.</summary>
+    public enum AbsorbType
+    {
+        AllTypeDamage = 0,
+        DamageTypeRateAbsorb = 1
+    }
+
+    /// <summary>Who works out what a hit takes from the shield.</summary>
+    public enum DamageSource
+    {
+        ByClient = 0,
+        ByServer = 1
+    }
+
+    public AbsorbType absorbType;
+    public DamageSource damageSource;
+
+    public double baseValue;
+    public double initRate;
+    public float maxSurplusValue;
+    public float baseDuration;
+    public int maxAbsorbCnt;
+    public bool keepIfCost;
+    public EffectActionCfg overrideHitEffect;
+
+    public int baseAttrType;
+    public double absorbBaseValue;
+    public double absorbIncr;
+    public double absorbScaleIncr;
+    public double absorbIncrByLv;
+
+    public bool pctModifyByLv;
+    public int defaultLv;
+    public double pctIncrByLv;
+
+    public double enhanceIncr;
+    public int enhanceCnt;
+
+    public int scaleAttrType;
+    public float scaleBase;
+    public float scaleBaseRatio;
+    public float scaleRatio;
 }
