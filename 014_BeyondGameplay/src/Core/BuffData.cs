@@ -291,6 +291,9 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>The tags the buff applies, as BuffContainer's tag lookups read them.</summary>
 		public GameplayTag[] gameplayTags => applyTags;
+
+		/// <summary>Whether the buff applies any tag.</summary>
+		public bool _hasTag => applyTags != null && applyTags.Length > 0;
 		
 		
 		public List<BuffActionMap>        buffEventAction;     // Buff事件映射
