@@ -136,5 +136,28 @@ namespace Program.Tests
             public void LoadImmediate() => done = true;
             public void AddOnCompleted(FAssetProxyUntrackedHandle handle, Action<FAssetProxyUntrackedHandle> onCompleted) => onCompleted(handle);
         }
+
+        private sealed class Group : PreloadGroupBase { }
+
+        [Fact]
+        public void PreloadGroup_RunsItsWaitingCallbacksOnceOnCompletion_ThenAnswersLaterOnesAtOnce()
+        {
+            var group = new Group();
+            var calls = new List<string>();
+            typeof(PreloadGroupBase).GetField("m_onCompleted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(group, (Action<IPreloadGroup>)(_ => calls.Add("primary")));
+
+            group.AddOnCompleted(_ => calls.Add("first"));
+            Assert.False(group.isDone);
+            Assert.Empty(calls);
+
+            group.OnCompleted();
+            group.OnCompleted();
+            Assert.Equal(new[] { "primary", "first" }, calls);
+            Assert.True(group.isDone);
+
+            group.AddOnCompleted(_ => calls.Add("late"));
+            Assert.Equal("late", calls[^1]);
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Beyond.Resource;
+using Beyond.Resource.Runtime;
 using Beyond.PoolCore;
 using UnityEngine;
 
@@ -16,6 +18,24 @@ namespace Beyond
         public static ObjectPoolManager Instance => s_instance ??= new ObjectPoolManager();
 
         public GameObject dynamicPoolNode { get; private set; }
+
+        /// <summary>Lends pooled lists of one element type and takes them back, clearing the holder's reference.</summary>
+        public sealed class PooledListCache<T>
+        {
+            public PooledList<T> Spawn() => ListPool<T>.Allocate();
+
+            public void Recycle(ref PooledList<T> list)
+            {
+                if (list == null) return;
+                list.Clear();
+                ListPool<T>.Recycle(list);
+                list = null;
+            }
+        }
+
+        public static readonly PooledListCache<System.Action<IPreloadGroup>> s_preloadCompleteDelegateListPool = new();
+        public static readonly PooledListCache<FAssetProxyHandle> s_preloadHandleCompilationCaches = new();
+        public static readonly PooledListCache<FBudgetAssetProxyHandle> s_preloadBudgetHandleCompilationCaches = new();
 
         /// <summary>An empty list from the project's list pool.</summary>
         public List<T> GetList<T>() => ListPool<T>.Allocate();
