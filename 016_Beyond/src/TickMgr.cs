@@ -42,18 +42,17 @@ namespace Beyond
                 group.OnGlobalTimeScaleChange(timeScale);
         }
 
+        /// <summary>Lends lists from the project's list pool (Beyond.PoolCore.ListPool) and takes them back emptied.</summary>
         public class ListPool<T>
         {
-            private readonly Stack<List<T>> m_pool = new Stack<List<T>>();
-
-            public List<T> Get() => m_pool.Count > 0 ? m_pool.Pop() : new List<T>();
+            public List<T> Get() => PoolCore.ListPool<T>.Allocate();
 
             public void Return(List<T> list)
             {
-                if (list == null)
+                if (list is not PoolCore.PooledList<T> pooled)
                     return;
-                list.Clear();
-                m_pool.Push(list);
+                pooled.Clear();
+                PoolCore.ListPool<T>.Recycle(pooled);
             }
         }
     }

@@ -8,19 +8,17 @@ namespace Beyond
     /// </summary>
     public class TickOwnerInfo
     {
-        /// <summary>Lists of infos that TickOwnerInfoGroup takes and gives back.</summary>
+        /// <summary>Lists of infos that TickOwnerInfoGroup takes from the project's list pool and gives back.</summary>
         public static class TickOwnerInfoListPool
         {
-            private static readonly Stack<List<TickOwnerInfo>> s_pool = new Stack<List<TickOwnerInfo>>();
-
-            public static List<TickOwnerInfo> Get() => s_pool.Count > 0 ? s_pool.Pop() : new List<TickOwnerInfo>();
+            public static List<TickOwnerInfo> Get() => PoolCore.ListPool<TickOwnerInfo>.Allocate();
 
             public static void Return(List<TickOwnerInfo> list)
             {
-                if (list == null)
+                if (list is not PoolCore.PooledList<TickOwnerInfo> pooled)
                     return;
-                list.Clear();
-                s_pool.Push(list);
+                pooled.Clear();
+                PoolCore.ListPool<TickOwnerInfo>.Recycle(pooled);
             }
         }
 

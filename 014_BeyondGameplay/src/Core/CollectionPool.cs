@@ -1,21 +1,20 @@
 using System;
 using System.Collections.Generic;
+using Beyond.PoolCore;
 
 namespace Beyond
 {
     /// <summary>
     /// A pool of lists for one item type, handed out as a scope: AllocDispose gives a cleared list
-    /// (a kept one or a new one, with room for the capacity asked), and disposing the scope clears
-    /// the list and keeps it for the next caller. (The two-type pool of collections is
+    /// from the project's ListPool (with room for the capacity asked), and disposing the scope clears
+    /// the list and gives it back to that pool. (The two-type pool of collections is
     /// Beyond.Pool.Collection.CollectionPool.)
     /// </summary>
     public static class CollectionPool<T>
     {
-        private static readonly Stack<List<T>> s_pool = new Stack<List<T>>();
-
         public static Scope AllocDispose(int capacity)
         {
-            List<T> list = s_pool.Count > 0 ? s_pool.Pop() : new List<T>(capacity);
+            List<T> list = ListPool<T>.Allocate();
             if (list.Capacity < capacity) list.Capacity = capacity;
             return new Scope(list);
         }
@@ -33,7 +32,7 @@ namespace Beyond
             {
                 if (Collection == null) return;
                 Collection.Clear();
-                s_pool.Push(Collection);
+                if (Collection is PooledList<T> pooled) ListPool<T>.Recycle(pooled);
             }
         }
     }

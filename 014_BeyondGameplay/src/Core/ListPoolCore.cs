@@ -1,24 +1,23 @@
 using System;
 using System.Collections.Generic;
+using Beyond.PoolCore;
 
 namespace Beyond
 {
     /// <summary>
-    /// A pool of lists of one item type. AllocScopeDispose hands out a cleared list (a kept one or
-    /// a new one) together with a scope whose Dispose clears the list and keeps it for the next
-    /// caller, so `using` gives the list back at the end of the block.
+    /// A pool of lists of one item type. AllocScopeDispose hands out a cleared list from the
+    /// project's ListPool together with a scope whose Dispose clears the list and gives it back to that
+    /// pool, so `using` gives the list back at the end of the block.
     /// </summary>
     public static class ListPoolCore<T>
     {
-        private static readonly Stack<List<T>> s_pool = new Stack<List<T>>();
-
-        public static List<T> Alloc() => s_pool.Count > 0 ? s_pool.Pop() : new List<T>();
+        public static List<T> Alloc() => ListPool<T>.Allocate();
 
         public static void Recycle(List<T> list)
         {
             if (list == null) return;
             list.Clear();
-            s_pool.Push(list);
+            if (list is PooledList<T> pooled) ListPool<T>.Recycle(pooled);
         }
 
         public static ScopeAllocDispose AllocScopeDispose(out List<T> list)
