@@ -9,5 +9,6 @@ namespace NodeCanvas.Framework
         public T value { get => _value; set => _value = value; }
         protected override object objectValue => _value;
         public static implicit operator BBParameter<T>(T value) => new BBParameter<T>(value);
+        public static implicit operator T(BBParameter<T> param) => param.value;
     }
 }

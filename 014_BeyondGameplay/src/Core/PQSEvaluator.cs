@@ -68,7 +68,7 @@ namespace Beyond.Gameplay.Core
 			if (data.randomScore)
 			{
 				this.randomScore = true;
-				this.scoreRange = new Vector2(data.scoreRange.x, data.scoreRange.y);
+				this.scoreRange = new Vector2(data.scoreRange.value.x, data.scoreRange.value.y);
 				// In random mode scoreFactor is zeroed, so only scoreRange matters.
 				this.scoreFactor = 0f;
 				return;

@@ -7,6 +7,7 @@ public enum PQSGridShape
 {
 	Circle = 0,
 	Rect = 1,
+	Circular = Circle,
 }
 
 public enum PQSGridSourceType
@@ -34,6 +35,9 @@ public enum PQSFilterType
 	CheckIntersectWithAlert = 10,
 	CheckInScreen = 11,
 	CheckInRVO = 12,
+	Sight = 13,
+	Distance = 14,
+	Block = 15,
 }
 
 public enum PQSDistanceFactorType
@@ -43,6 +47,7 @@ public enum PQSDistanceFactorType
 	Entity = 2,
 	Alert = 3,
 	OriginalFollowSlot = 4,
+	StandardResult = 5,
 }
 
 public enum PQSCheckPointType
@@ -51,6 +56,7 @@ public enum PQSCheckPointType
 	TargetPos = 1,
 	EnemyPos = 2,
 	MainCharPos = 3,
+	CenterPoint = 4,
 }
 
 /// <summary>
@@ -97,4 +103,5 @@ public enum PQSDirectionType
 	TargetToMain = 5,
 	DynamicCenterToMain = 6,
 	DynamicDir = 7,
+	North = 8,
 }

@@ -40,6 +40,10 @@ namespace Beyond.Gameplay.AI.Action
 		[Token(Token = "0x4006D4D")]
 		[FieldOffset(Offset = "0x38")]
 		public BBParameter<int> areaMask;
+
+		public BBParameter<int> areaTypeMask;
+
+		public List<int> areaType;
 	}
 
 	// Token: 0x02001B68 RID: 6760

@@ -138,6 +138,18 @@ namespace Beyond.Gameplay.AI.Action
 
         [ShowIf("group", 7)]
         public BBParameter<float> angleMax;
+
+        public BBParameter<bool> dynamicAngle;
+
+        public BBParameter<float> entityRadiusOffset;
+
+        public BBParameter<PQSDistanceFactorType> aimTargetType;
+
+        public BBParameter<Vector3> Point;
+
+        public BBParameter<bool> isCharacter;
+
+        public BBParameter<float> intersectRadius;
     }
 
     [Serializable]
@@ -202,6 +214,14 @@ namespace Beyond.Gameplay.AI.Action
 
         [ShowIf("random", 1)]
         public BBParameter<Vector2> scoreRange;
+
+        public BBParameter<bool> dynamicAngle;
+
+        public BBParameter<float> entityRadiusOffset;
+
+        public BBParameter<Vector3> Point => point;
+
+        public BBParameter<float> intersectRadius;
     }
 
     [Category("Beyond/Common")]
