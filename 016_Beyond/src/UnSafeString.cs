@@ -84,6 +84,11 @@ namespace Beyond
             m_start = 0;
         }
 
+        /// <summary>A handle a holder keeps to its string (DamageTextBase keeps one for its text); no member of it is read.</summary>
+        public struct UnSafeStringHandle
+        {
+        }
+
         public override string ToString()
         {
             Span<byte> bytes = m_buffer.buffer;

@@ -6,5 +6,6 @@ namespace Beyond.VFS
     /// </summary>
     public struct FVFBlockFileInfo
     {
+        public FVFBHeader header;
     }
 }

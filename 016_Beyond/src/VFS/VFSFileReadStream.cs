@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
-using Beyond.Log;
 using Beyond.Utils;
 using Beyond.XXEnc;
 
