@@ -60,6 +60,21 @@ namespace Program.Tests
             Assert.Equal(1, panel.onZoom.count);
         }
 
+        [Fact]
+        public void TargetFollower_FollowsItsMountOffsetInTheTargetsSpace_AndHasNoPositionWithoutATarget()
+        {
+            var follower = new GameObject("Follower", typeof(RectTransform)).AddComponent<UIAbilityTargetFollower>();
+            Assert.Null(follower.followPosition);
+
+            var target = new GameObject("Target").transform;
+            target.position = new Vector3(10f, 0f, 0f);
+            target.localScale = new Vector3(2f, 2f, 2f);
+            Set(follower, "m_followTransform", target);
+            follower.mountPoint = new Beyond.UI.MountPoint { posOffset = new Vector3(0f, 1f, 0f) };
+
+            Assert.Equal(new Vector3(10f, 2f, 0f), follower.followPosition.Value);
+        }
+
         private struct Gone : IReactiveComponent
         {
             public int id => 41;
