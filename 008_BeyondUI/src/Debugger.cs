@@ -11,9 +11,6 @@ namespace Beyond.UI
             UnityEngine.Debug.LogError(message);
         }
 
-        public static void LogErrorGreen(string message)
-        {
-            UnityEngine.Debug.LogError($"<color=green>{message}</color>");
-        }
+        public static void LogErrorGreen(string message) => DebuggerU.LogErrorGreen(message);
     }
 }

@@ -1,23 +1,16 @@
-using System;
-using System.Collections.Generic;
 using Beyond.PoolCore;
 
 namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// One pool per reusable type: Spawn hands out a pooled instance (or a new one) after
-    /// OnAllocate, Despawn calls OnRecycle and keeps the instance for the next Spawn.
+    /// Reusable instances from the project's per-type pool (GenericStaticPool): Spawn hands one out
+    /// after OnAllocate, Despawn calls OnRecycle and gives it back for the next Spawn.
     /// </summary>
     public static class GenericPoolWrapper
     {
-        private static class Pool<T> where T : class, IReusable, new()
-        {
-            public static readonly Stack<T> items = new Stack<T>();
-        }
-
         public static T Spawn<T>() where T : class, IReusable, new()
         {
-            T item = Pool<T>.items.Count > 0 ? Pool<T>.items.Pop() : new T();
+            T item = GenericStaticPool<T>.Allocate();
             item.OnAllocate();
             return item;
         }
@@ -27,7 +20,7 @@ namespace Beyond.Gameplay.Core
             if (item == null)
                 return;
             item.OnRecycle();
-            Pool<T>.items.Push(item);
+            GenericStaticPool<T>.Recycle(item);
         }
     }
 }
