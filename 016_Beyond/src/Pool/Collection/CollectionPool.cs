@@ -1,22 +1,21 @@
 using System.Collections.Generic;
+using Beyond.PoolCore;
 
 namespace Beyond.Pool.Collection
 {
     /// <summary>
-    /// A pool of collections of one type: Get hands out a cleared collection (a kept one or a new
-    /// one), Release clears it and keeps it for the next Get.
+    /// Collections of one type from the project's per-type pool (GenericStaticPool): Get hands out a
+    /// cleared collection, Release clears it and gives it back for the next Get.
     /// </summary>
     public static class CollectionPool<TCollection, TItem> where TCollection : class, ICollection<TItem>, new()
     {
-        private static readonly Stack<TCollection> s_pool = new();
-
-        public static TCollection Get() => s_pool.Count > 0 ? s_pool.Pop() : new TCollection();
+        public static TCollection Get() => GenericStaticPool<TCollection>.Allocate();
 
         public static void Release(TCollection collection)
         {
             if (collection == null) return;
             collection.Clear();
-            s_pool.Push(collection);
+            GenericStaticPool<TCollection>.Recycle(collection);
         }
     }
 }
