@@ -8,5 +8,7 @@ namespace UnityEngine
         public int width;
         public int height;
         public RectInt(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
+        public int xMax => x + width;
+        public int yMax => y + height;
     }
 }
