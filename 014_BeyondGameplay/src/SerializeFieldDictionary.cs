@@ -10,5 +10,10 @@ namespace Beyond
     [Serializable]
     public class SerializeFieldDictionary<TKey, TValue> : Dictionary<TKey, TValue>
     {
+        /// <summary>The entries as a dictionary: at run time this dictionary itself.</summary>
+        public Dictionary<TKey, TValue> ForceGetDictionary()
+        {
+            return this;
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace Proto
     /// </summary>
     public enum ITEM_MOVE_MODE
     {
-        Unknow = 0
+        Unknow = 0,
+        IMM_NONE = 0,
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Beyond.Gameplay.Factory;
 using Beyond.Gameplay.Factory.Core;
 using Beyond.Gameplay.Factory.Shared;
 using Beyond.Gameplay.RemoteFactory;
@@ -112,6 +113,18 @@ namespace Program.Tests
                 Assert.True(GridMath.Manhattan(offset, Vector2Int.zero) <= 2);
                 Assert.True(seen.Add(offset));
             }
+        }
+
+        [Fact]
+        public void Platform_setting_falls_back_one_hop_to_a_sibling_platform()
+        {
+            var setting = new PlatformSetting();
+            setting[PlatformLayers.MobileAndroid] = new PlatformData { scale = 2f };
+            setting[PlatformLayers.Desktop] = new PlatformData { scale = 3f };
+
+            Assert.Equal(3f, setting.Scale(PlatformLayers.Desktop));
+            Assert.Equal(2f, setting.Scale(PlatformLayers.MobileIOS));           // iOS borrows Android's
+            Assert.Throws<KeyNotFoundException>(() => setting.Scale(PlatformLayers.MobileOther)); // MobilePlayerDebug is missing too
         }
     }
 }

@@ -52,13 +52,13 @@ namespace Beyond.Gameplay.Factory
 		// Token: 0x060057AF RID: 22447 RVA: 0x04CAA650 File Offset: 0x04CA9050
 		public float Scale(PlatformLayers platform)
 		{
-			return base.ForceGetDictionary()[this._GetSuitableKey(platform)].modelScale;
+			return base.ForceGetDictionary()[this._GetSuitableKey(platform)].scale;
 		}
 
 		// Token: 0x060057B0 RID: 22448 RVA: 0x04CAA740 File Offset: 0x04CA9140
 		public float3 Offset(PlatformLayers platform)
 		{
-			return base.ForceGetDictionary()[this._GetSuitableKey(platform)].modelOffset;
+			return base.ForceGetDictionary()[this._GetSuitableKey(platform)].offset;
 		}
 	}
 }

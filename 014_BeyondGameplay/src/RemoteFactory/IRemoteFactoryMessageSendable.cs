@@ -5,6 +5,8 @@ using Proto = Beyond.Network.Proto.Proto_Base;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
+    using Proto = global::Proto;
+
     /// <summary>
     /// Contract for sending player factory actions to the server. Every method takes the chapter
     /// the action applies to, and most accept an optional callback that receives the outgoing

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 /// </summary>
 public struct OpHistoryItem
 {
-	public CS_FACTORY_OP op;
+	public global::Proto.CS_FACTORY_OP op;
 
-	public SC_FACTORY_OP_RET ret;
+	public global::Proto.SC_FACTORY_OP_RET ret;
 }
