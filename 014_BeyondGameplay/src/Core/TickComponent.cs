@@ -8,6 +8,15 @@ namespace Beyond.Gameplay.Core
     {
         public bool CanTick => isStarted && !paused;
 
+        /// <summary>The tick groups the world ticks this component in; components override them to run earlier or later.</summary>
+        public virtual FrameTickGroup frameTickGroup => FrameTickGroup.Default;
+
+        public virtual FixedTickGroup fixedTickGroup => FixedTickGroup.Default;
+
+        public virtual LateTickGroup lateTickGroup => LateTickGroup.Default;
+
+        public virtual TailLateTickGroup tailLateTickGroup => TailLateTickGroup.Default;
+
         public virtual void Tick(float deltaTime)
         {
         }

@@ -126,6 +126,7 @@ namespace Common.Beyond.Sound { }
 namespace Core { }
 namespace DataCenter.KVD.Runtime { }
 namespace Events { }
+namespace Formula { }
 namespace FactoryUnsafe.Beyond { }
 namespace FactoryUnsafe.Gameplay.Beyond { }
 namespace FlatBuffers.Gameplay { }
@@ -142,6 +143,7 @@ namespace RuntimeQuality { }
 namespace SkeletalUnsafe.Gameplay.Beyond { }
 namespace Skybox { }
 namespace UnityEngine.HG.HGPhysicsUtils { }
+namespace table { }
 namespace UnityEngine.Rendering.TalveLio { }
 namespace Unsafe.Runtime { }
 
