@@ -196,6 +196,8 @@ namespace Beyond.Gameplay.Core
 
 			public global::Proto.TEMPLATE_ID templateId;
 
+			public global::Proto.SERVER_BATTLE_ACTION_TYPE actionType;
+
 			public global::Proto.BATTLE_TRIGGER_TYPE triggerType;
 
 			public global::Proto.BATTLE_ACTION_OWNER_TYPE envType;

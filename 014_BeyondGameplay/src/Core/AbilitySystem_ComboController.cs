@@ -106,7 +106,7 @@ namespace Beyond.Gameplay.Core
                         // m_owner is dereferenced without a check, so the owner must still be
                         // reachable when RemoveModifier is called.
                         var owner = m_owner.Object;
-                        owner.ComboController_RemoveMappingModifier(commandType, instId);
+                        owner.RemoveMappingModifier(commandType, instId);
                     }
                 }
             }
