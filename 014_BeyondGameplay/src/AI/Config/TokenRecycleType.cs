@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.AI.Config
 {
 /// <summary>
-/// The values run from 0 to 4 in declaration order, so new members should go at the end.
+/// The values run from 0 to 5 in declaration order, so new members should go at the end.
 /// </summary>
 public enum TokenRecycleType
 {
@@ -9,6 +9,7 @@ public enum TokenRecycleType
 	GroupAIRecycle,
 	Time,
 	Infinity,
-	Disengage
+	Disengage,
+	ExitCombat
 }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace CALRIVAN.Rendering.Runtime
 {
     // Token: 0x0200004D RID: 77
-    public class VFXPlayableTickableMonoBase : TickableMono, IVFXPlayable
+    public partial class VFXPlayableTickableMonoBase : TickableMono, IVFXPlayable
     {
         // Token: 0x1700005A RID: 90
         // (get) Token: 0x060001DD RID: 477
