@@ -1,12 +1,12 @@
-// Stand-in for UnityEngine.PlatformLayers (the engine build's per-platform LOD layers): which
-// platform's level-of-detail settings apply.
+// Stand-in for UnityEngine.PlatformLayers (the engine's platform layer enum, as the game's engine build has it):
+// the values the project names.
 namespace UnityEngine
 {
     public enum PlatformLayers
     {
         Desktop,
-        MobileAndroid,
         MobileIOS,
+        MobileAndroid,
         MobileOther,
         MobilePlayerDebug,
     }
