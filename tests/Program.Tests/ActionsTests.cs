@@ -96,5 +96,43 @@ namespace Program.Tests
             Assert.Equal(2, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(1));
             Assert.Equal(-1, new Param<List<int>>(new List<int> { 1, 2 }).GetValueAtIndex(2, -1));
         }
+
+        // The unfreeze step cancels the freeze by the handle the freeze step published; the
+        // cancel clears that published handle, and the same handle cannot be cancelled twice.
+        [Fact]
+        public void Guide_unfreeze_step_cancels_the_freeze_step_by_its_handle_once()
+        {
+            var freeze = new GuideFreezeWorld { _handle = new ParamOutput<int>() };
+            freeze.DoExecute(0f);
+            int handle = freeze._handle.Value;
+            Assert.NotEqual(0, handle);
+
+            new GuideUnFreezeWorld { _handle = new Param<int>(handle) }.DoExecute(0f);
+            Assert.Equal(0, freeze._handle.Value);
+            Assert.False(GuideManager.Instance.CancelFreezeWorldOrders(handle));
+        }
+
+        // A handover step with no API yet logs so, tagged as gameplay, on its first tick only.
+        [Fact]
+        public void Travel_pole_handover_logs_its_missing_api_on_the_first_tick_only()
+        {
+            var step = new TravelPoleHandoverToCutscene { _cutsceneId = new Param<string>("cs1") };
+            var output = new System.IO.StringWriter();
+            System.IO.TextWriter old = System.Console.Out;
+            System.Console.SetOut(output);
+            try
+            {
+                step.DoExecute(0f);
+                step.DoExecute(0f);
+            }
+            finally
+            {
+                System.Console.SetOut(old);
+            }
+            string text = output.ToString();
+            int first = text.IndexOf("[Gameplay] ");
+            Assert.True(first >= 0, text);
+            Assert.Equal(-1, text.IndexOf("[Gameplay] ", first + 1));
+        }
     }
 }
