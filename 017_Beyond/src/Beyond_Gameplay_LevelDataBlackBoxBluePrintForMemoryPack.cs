@@ -17,7 +17,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.Me
     /// The list reference is written into the read-only field of the wrapped object, so
     /// InitInstance must come first or there is no target to write to.
     /// </summary>
-    public System.Collections.Generic.List<string> __presetBpKey__ { set { Unsafe.AsRef(in ___instance.presetBpKey) = value; } }  // initonly
+    public System.Collections.Generic.List<string> __presetBpKey__ { set { System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.presetBpKey) = value; } }  // initonly
 
     static Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack()
     {

@@ -17,7 +17,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.M
     /// Unsafe.AsRef lets this write replace the read-only list on the wrapped object, and it needs
     /// ___instance set by InitInstance first.
     /// </summary>
-    public System.Collections.Generic.List<string> __limitedStatisticItemIds__ { set { Unsafe.AsRef(in ___instance.limitedStatisticItemIds) = value; } }  // initonly
+    public System.Collections.Generic.List<string> __limitedStatisticItemIds__ { set { System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.limitedStatisticItemIds) = value; } }  // initonly
 
     static Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack()
     {

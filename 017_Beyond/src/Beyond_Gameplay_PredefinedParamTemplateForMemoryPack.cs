@@ -17,11 +17,11 @@ public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.Memor
     /// Unsafe.AsRef writes through the read-only field of the wrapped object, so this setter only
     /// works once InitInstance has set ___instance.
     /// </summary>
-    [global::MemoryPack.MemoryPackAllowSerialize] public Beyond.Gameplay.PredefinedParam __predefinedParam__ { set { Unsafe.AsRef(in ___instance.predefinedParam) = value; } }  // initonly
+    [global::MemoryPack.MemoryPackAllowSerialize] public Beyond.Gameplay.PredefinedParam __predefinedParam__ { set { System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.predefinedParam) = value; } }  // initonly
     /// <summary>
     /// Setter only: the serializer fills templateId, and the value is read back through GetValue.
     /// </summary>
-    public string __templateId__ { set { Unsafe.AsRef(in ___instance.templateId) = value; } }  // initonly
+    public string __templateId__ { set { System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.templateId) = value; } }  // initonly
 
     static Beyond_Gameplay_PredefinedParamTemplateForMemoryPack()
     {

@@ -56,6 +56,67 @@ namespace MemoryPack
                 formatter = MemoryPackFormatterProvider.IsRegistered<T>() ? GetFormatter<T>() : null;
                 return formatter != null;
             }
+
+            /// <summary>
+            /// Registers T's formatters through T's own static RegisterFormatter unless the provider has
+            /// T already; a type without one is left as it is. A call from inside T's own registration
+            /// returns at once.
+            /// </summary>
+            public static void RegisterUnion<T>()
+            {
+                if (MemoryPackFormatterProvider.IsRegistered<T>()) return;
+                var t = typeof(T);
+                lock (s_unionRegistering)
+                {
+                    if (!s_unionRegistering.Add(t)) return;
+                }
+                try
+                {
+                    var register = t.GetMethod("RegisterFormatter", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+                    register?.Invoke(null, null);
+                }
+                finally
+                {
+                    lock (s_unionRegistering) s_unionRegistering.Remove(t);
+                }
+            }
+
+            /// <summary>Registers the formatter for T (the fork's name for Register).</summary>
+            public static void RegisterFormatter<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
+                => MemoryPackFormatterProvider.Register(formatter);
+
+            /// <summary>Registers a new TFormatter for T.</summary>
+            public static void RegisterFormatter<T, TFormatter>() where TFormatter : global::MemoryPack.MemoryPackFormatter<T>, new()
+                => MemoryPackFormatterProvider.Register<T>(new TFormatter());
+
+            /// <summary>
+            /// Registers a new instance of the formatter class TFormatter for the type it formats (the
+            /// T of its MemoryPackFormatter&lt;T&gt; base).
+            /// </summary>
+            public static void RegisterFormatter<TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
+            {
+                var formatted = FormattedType(typeof(TFormatter));
+                if (formatted == null)
+                    throw new ArgumentException($"{typeof(TFormatter).Name} is no MemoryPackFormatter<T>.");
+                s_register.MakeGenericMethod(formatted).Invoke(null, new object[] { new TFormatter() });
+            }
+        }
+
+        private static readonly System.Collections.Generic.HashSet<Type> s_unionRegistering = new System.Collections.Generic.HashSet<Type>();
+
+        private static readonly MethodInfo s_register = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
+            m => m.Name == "Register" && m.IsGenericMethodDefinition && m.GetParameters().Length == 1
+                 && m.GetParameters()[0].ParameterType.IsGenericType
+                 && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == typeof(global::MemoryPack.MemoryPackFormatter<>));
+
+        private static Type FormattedType(Type formatter)
+        {
+            for (var t = formatter; t != null; t = t.BaseType)
+            {
+                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(global::MemoryPack.MemoryPackFormatter<>))
+                    return t.GetGenericArguments()[0];
+            }
+            return null;
         }
     }
 }
