@@ -7,6 +7,7 @@ namespace Beyond.Behaviac.Gameplay.PureBehaviac.Actions { }
 namespace Beyond.CatPhy { }
 namespace Beyond.CodeFactory { }
 namespace Beyond.CodeFactory.Util { }
+namespace Beyond.Collections { }
 namespace Beyond.Common.CommonUtil.IO { }
 namespace Beyond.Common.Mono { }
 namespace Beyond.Common.NetWork { }
@@ -159,6 +160,7 @@ namespace Beyond.SceneManagement { }
 namespace Beyond.Z200 { }
 namespace BeyondDataTable { }
 namespace BeyondEditor.Gameplay { }
+namespace CALRIVAN.Extensions { }
 namespace CALRIVAN.GeneratedTypeUtil { }
 namespace CSSerializationRegistry { }
 namespace FactoryUnsafe.MemoryPack { }

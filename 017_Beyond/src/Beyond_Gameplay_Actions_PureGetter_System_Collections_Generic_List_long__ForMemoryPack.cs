@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using Beyond.Gameplay.Actions;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Union base of the wrappers that read a PureGetter&lt;List&lt;long&gt;&gt;: the data holds a union tag ahead of each
+/// node, and the tag picks the wrapper of the concrete node. Tags follow the name order of the
+/// wrappers below this one; a wrapper that is not in the build leaves its tag unread (reading it throws).
+/// </summary>
+public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private PureGetter<List<long>> __realInstance;
+
+    protected new PureGetter<List<long>> __instance { get => __realInstance; set => __realInstance = value; }
+
+    private static bool s_init;
+
+    static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    protected Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack()
+    {
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__Formatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    public void InitInstance(PureGetter<List<long>> instance)
+    {
+        __instance = instance;
+    }
+
+    public new PureGetter<List<long>> GetValue()
+    {
+        return __instance;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPackFormatter());
+        }
+        Init();
+    }
+
+    [Preserve]
+    public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack value)
+    {
+        object wrapper = value;
+        Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPackFormatter.Union.ReadWrapper(ref reader, ref wrapper);
+        value = (Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack)wrapper;
+    }
+
+    /// <summary>
+    /// Reads a PureGetter&lt;List&lt;long&gt;&gt; slot: the concrete node's wrapper reads it, and the slot gets
+    /// the node that wrapper built (null for a null union header).
+    /// </summary>
+    public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__Formatter : MemoryPackFormatter<PureGetter<List<long>>>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<List<long>> value)
+        {
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack wrapper = null;
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = (PureGetter<List<long>>)WrapperUnionTable.Unwrap(wrapper);
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack>
+    {
+        internal static readonly WrapperUnionTable Union = new WrapperUnionTable(typeof(Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack), new[]
+        {
+            "Beyond_Gameplay_Actions_ListAppend_long_ForMemoryPack",
+            "Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack",
+        });
+
+        /// <summary>
+        /// Reverse of the union table: wrapper type to tag, for the wrappers that are in the build.
+        /// </summary>
+        private static readonly Dictionary<Type, ushort> __typeToTag = Union.TypeToTag;
+
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_long__ForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}
