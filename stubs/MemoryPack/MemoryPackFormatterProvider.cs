@@ -100,6 +100,13 @@ namespace MemoryPack
                     throw new ArgumentException($"{typeof(TFormatter).Name} is no MemoryPackFormatter<T>.");
                 s_register.MakeGenericMethod(formatted).Invoke(null, new object[] { new TFormatter() });
             }
+
+            /// <summary>
+            /// The fork's Register&lt;TFormatter&gt;() for a formatter class: registers a new TFormatter for
+            /// the type it formats. (1.22.0's Register&lt;T&gt;() takes an IMemoryPackFormatterRegister.)
+            /// </summary>
+            public static void Register<TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
+                => RegisterFormatter<TFormatter>();
         }
 
         private static readonly System.Collections.Generic.HashSet<Type> s_unionRegistering = new System.Collections.Generic.HashSet<Type>();
