@@ -106,5 +106,12 @@ namespace MemoryPack
 
         /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
         public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+        /// <summary>A var-int encoded ushort (the fork's name for 1.22.0's ReadVarIntUInt16).</summary>
+        public static ushort ReadVarIntUShort(ref this MemoryPackReader reader) => reader.ReadVarIntUInt16();
+
+        /// <summary>Reads a packable T and returns it; null for a null object header.</summary>
+        public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
+            => reader.ReadPackable<T>();
     }
 }
