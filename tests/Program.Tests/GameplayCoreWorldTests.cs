@@ -1,0 +1,36 @@
+using Beyond.Gameplay.Core.DynamicScene;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class GameplayCoreWorldTests
+    {
+        // --- SparseNativeArray: the scene streaming's slot array (LodProxyDealer relies on Remove moving the last
+        // element into the freed slot; the interactive system on Recycle keeping slots in place and reusing them) ---
+
+        [Fact]
+        public void SparseNativeArray_remove_moves_last_into_slot_and_recycle_reuses_slot()
+        {
+            var array = new SparseNativeArray<int>(2);
+            Assert.Equal(0, array.Add(10));
+            Assert.Equal(1, array.Add(20));
+            Assert.Equal(2, array.Add(30));               // grows past the first capacity
+
+            Assert.Equal(10, array.Remove(0u));
+            Assert.Equal(2, array.Length);
+            Assert.Equal(30, array.GetAt(0u));           // the last element took the freed slot
+            Assert.Equal(20, array.GetAt(1));
+
+            array.Recycle(0);
+            Assert.Equal(2, array.Count);                 // a recycled slot stays, emptied
+            Assert.Equal(0, array.GetValueRefByIndex(0u));
+            Assert.Equal(0, array.Add(40));               // and is the next one taken
+            array.GetValueRefByIndex(1) = 25;
+            Assert.Equal(25, array.nativeArray[1]);
+
+            array.ReleaseSafely();
+            array.ReleaseSafely();
+            Assert.False(array.nativeArray.IsCreated);
+        }
+    }
+}
