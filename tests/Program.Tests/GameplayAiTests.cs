@@ -53,5 +53,39 @@ namespace Program.Tests
             fsm.Update(0.1f);
             Assert.Equal(Battle.BattleState.ConfrontMove, fsm.currentState);
         }
+            private class MarkerProbe : Beyond.Gameplay.AI.EnemyCheckAIMarker
+        {
+            public bool Check(Beyond.Gameplay.Core.Entity e) => OnChcek(new Beyond.Gameplay.AI.SToRData { entity = e });
+        }
+
+        private static Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerInfo Marker(string name, bool invert = false) =>
+            new Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerInfo { marker = new Beyond.Gameplay.Core.GameplayTag { name = name }, invert = invert };
+
+        // EnemyCheckAIMarker (an enemy stimulus condition): And needs every marker, Or any one;
+        // an inverted entry counts when the marker is absent; no entity or no markers fails.
+        [Fact]
+        public void EnemyCheckAIMarker_folds_markers_with_and_or_and_invert()
+        {
+            var entity = new Beyond.Gameplay.Core.Entity { aiModule = new Beyond.Gameplay.AI.EntityAIModule() };
+            entity.aiModule.AddAIMarker("Rage");
+            var data = new Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerData
+            {
+                checkMarkerType = Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerType.And,
+                markerInfo = new System.Collections.Generic.List<Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerInfo> { Marker("Rage"), Marker("Tired") },
+            };
+            var probe = new MarkerProbe();
+            probe.AssignData(data);
+            Assert.False(probe.Check(entity));                 // And: Tired missing
+            data.markerInfo[1] = Marker("Tired", invert: true);
+            Assert.True(probe.Check(entity));                  // ...unless inverted
+            data.checkMarkerType = Beyond.Gameplay.AI.EnemyCheckAIMarker.EnemyCheckAIMarkerType.Or;
+            data.markerInfo[1] = Marker("Tired");
+            Assert.True(probe.Check(entity));                  // Or: Rage is enough
+            entity.aiModule.RemoveAIMarker("Rage");
+            Assert.False(probe.Check(entity));
+            Assert.False(probe.Check(null));
+            data.markerInfo.Clear();
+            Assert.False(probe.Check(entity));                 // an empty list fails, even for Or
+        }
     }
 }

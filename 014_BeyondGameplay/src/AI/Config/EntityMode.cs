@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.AI.Config
 {
 /// <summary>
-/// The explicit values follow declaration order, from Custom at 0 to Battle at 5, so reordering the
+/// The explicit values follow declaration order, from Custom at 0 to Normal at 6, so reordering the
 /// members changes serialized data.
 /// </summary>
 public enum EntityMode
@@ -11,6 +11,7 @@ public enum EntityMode
 	BattleWalk,
 	BattleRun,
 	Vigilance,
-	Battle
+	Battle,
+	Normal
 }
 }
