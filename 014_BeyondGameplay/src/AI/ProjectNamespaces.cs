@@ -53,3 +53,4 @@ namespace Utility.DebugTools { }
 namespace Unsafe.Gameplay { }
 namespace Beyond.Shared.Log { }
 namespace Rendering.Culling { }
+namespace CALRIVAN.Rendering.Runtime.Text { }
