@@ -54,3 +54,8 @@ namespace Unsafe.Gameplay { }
 namespace Beyond.Shared.Log { }
 namespace Rendering.Culling { }
 namespace CALRIVAN.Rendering.Runtime.Text { }
+namespace Beyond.DebugMonitor { }
+namespace Beyond.Gameplay.Core.Unsafe { }
+namespace Beyond.Gameplay.CSAsync { }
+namespace DebugMonitor { }
+namespace Unsafe.Gameplay.Beyond.CSharp { }
