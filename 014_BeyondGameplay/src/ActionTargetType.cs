@@ -12,6 +12,10 @@ namespace Beyond.Gameplay
 		// Token: 0x04001CC9 RID: 7369
 		CurrentTarget,
 		// Token: 0x04001CCA RID: 7370
-		ContextTarget
+		ContextTarget,
+		// Positions rather than entities: the owner's, the target's, or one chosen by a selector (TargetSettings shows its context keys for these).
+		SelfPos,
+		TargetPos,
+		BySelector
 	}
 }

@@ -10,6 +10,15 @@ namespace Beyond.Gameplay
 		// Token: 0x04004056 RID: 16470
 		BottomScreen,
 		// Token: 0x04004057 RID: 16471
-		WeaponVfx
+		WeaponVfx,
+		// The kinds EffectActionCfg's display rules name.
+		Vfx,
+		VfxFollowTarget,
+		Screen,
+		ScreenFollowAll,
+		AttachToWeapon,
+		Mesh_InstantHide,
+		CutsceneStory,
+		CutsceneMultiTrack
 	}
 }

@@ -12,6 +12,8 @@ namespace Beyond.Gameplay
         // Token: 0x04001CC3 RID: 7363
         TargetToSource,
         // Token: 0x04001CC4 RID: 7364
-        CameraForward
+        CameraForward,
+        // Keeps the owner's own facing (TargetSettings.selectorDirection defaults to it).
+        SameAsSelf
     }
 }

@@ -9,5 +9,7 @@ namespace Beyond.Gameplay
     {
         Target,
         Source,
+        // The effect's own holder (EffectActionCfg.positionRef defaults to it).
+        Self,
     }
 }

@@ -7,5 +7,13 @@ public enum Shape
 {
 	Circle,
 	Sector,
-	Rect
+	Rect,
+	/// <summary>
+	/// Shapes the selector's hit-box finder casts besides the three areas: a plane, a ring around
+	/// the owner, and one around (or beside) the owner's collider.
+	/// </summary>
+	Plane,
+	Around,
+	AroundCollider,
+	AroundColliderSide
 }

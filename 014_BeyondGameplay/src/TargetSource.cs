@@ -15,6 +15,8 @@ namespace Beyond.Gameplay
         // Token: 0x04001B95 RID: 7061
         InstantSearch,
         // Token: 0x04001B96 RID: 7062
-        Owner
+        Owner,
+        // Plain selection (TargetSettings.isInstanceSearch reads it).
+        Normal
     }
 }

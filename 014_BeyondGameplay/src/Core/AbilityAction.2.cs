@@ -212,6 +212,9 @@ namespace Beyond.Gameplay.Core
 		[Beebyte.Obfuscator.SkipRename]
 		public abstract class AbilityActionData
 		{
+			/// <summary>The name of the target group an action environment seeds from the event that started it.</summary>
+			public const string DEFAULT_TARGET_GROUP_NAME = "default";
+
 			public abstract Type actionType { get; }
 
 			public int priority { get { return default(int); } }

@@ -313,6 +313,8 @@ namespace Beyond.Gameplay.Core
             private uint m_instanceUid;
             public ObjectPtr<AbilitySystem> eventSource;
             public Event eventType;
+            /// <summary>The targets that set the event off (an action environment's default target group).</summary>
+            public TargetHandleView triggerTarget;
             public uint instanceUid => default;
 
             public virtual void OnAllocate()

@@ -294,6 +294,18 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>Whether the buff applies any tag.</summary>
 		public bool _hasTag => applyTags != null && applyTags.Length > 0;
+
+		/// <summary>Whether one of the tags the buff applies matches the tag (a parent tag matches its children).</summary>
+		public bool ContainsTag(GameplayTag tag)
+		{
+			if (applyTags == null) return false;
+			foreach (GameplayTag applied in applyTags)
+				if (applied.Match(tag)) return true;
+			return false;
+		}
+
+		/// <summary>The same check by the tag's registered id.</summary>
+		public bool ContainsTag(int tag) => ContainsTag(GameplayTag.FromId(tag));
 		
 		
 		public List<BuffActionMap>        buffEventAction;     // Buff事件映射

@@ -3,5 +3,10 @@ namespace Beyond.Gameplay.Core;
 public enum FactionTarget
 {
 	Ally,
-	Anti
+	Anti,
+	/// <summary>
+	/// Take the faction from the selector's host, or from its owner's current target (Selector.TargetFinder).
+	/// </summary>
+	Source,
+	Target
 }

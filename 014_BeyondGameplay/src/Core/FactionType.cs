@@ -12,5 +12,10 @@ public enum FactionType
 	Unknown = 2,
 	Good = 4,
 	Bad = 8,
-	Neutral = 0x10
+	Neutral = 0x10,
+	/// <summary>
+	/// The player side and the enemy side under the names the target code uses (Good and Bad).
+	/// </summary>
+	Player = Good,
+	Enemy = Bad
 }

@@ -27,6 +27,17 @@ public enum ObjectType
 	/// Enemy | EnemyPart: 16 + 16384 = 16400.
 	/// </summary>
 	EnemyAll = 16400,
+	/// <summary>
+	/// Kinds the selector's shape finder filters on (ValidateObjectType), each on a bit of its own
+	/// above SocialBuilding.
+	/// </summary>
+	Partner = 0x10000,
+	Stone = 0x20000,
+	Building = 0x40000,
+	Hurtable = 0x80000,
+	Block = 0x100000,
+	Player = 0x200000,
+	NpcFriend = 0x400000,
 }
 
 /// <summary>
