@@ -3,5 +3,9 @@ namespace UnityEngine
 {
     public struct ECSColliderResultProxy
     {
+        // The found collider's oriented bounds: world centre, half size and rotation.
+        public Vector3 center;
+        public Vector3 extents;
+        public Quaternion rotation;
     }
 }

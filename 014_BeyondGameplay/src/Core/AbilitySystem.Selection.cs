@@ -1,8 +1,11 @@
+using UnityEngine;
+
 namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// What target filters (TargetSettings.Filter, the selector's validators) read of an ability
-    /// system: whether it is dead, its faction and slot, the tags it owns, and whom it acts for.
+    /// What target filters (TargetFilter.Filter, the selector's validators) read of an ability
+    /// system: whether it is dead, its faction and slot, its entity and position, the tags it owns,
+    /// and whom it acts for.
     /// </summary>
     public partial class AbilitySystem
     {
@@ -10,6 +13,12 @@ namespace Beyond.Gameplay.Core
         public bool IsDead() => entity == null || entity.IsDead();
 
         public FactionIndex faction { get; set; }
+
+        /// <summary>The entity this system belongs to (the selector reads its transform).</summary>
+        public Entity selfEntity => entity;
+
+        /// <summary>Where the system stands: its entity's position.</summary>
+        public Vector3 Position => entity != null ? entity.position : Vector3.zero;
 
         public GameplayTagContainer tags { get; } = new GameplayTagContainer();
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     /// 战斗目标的检测出来的ability deliver事件里的目标
     /// </summary>
-    public struct BattleTargetWrapper : IEquatable<BattleTargetWrapper>, IComparable<BattleTargetWrapper>
+    public partial struct BattleTargetWrapper : IEquatable<BattleTargetWrapper>, IComparable<BattleTargetWrapper>
     {
         /// <summary>
         /// 命中信息（只有 Entity 类型的目标有）
@@ -257,6 +257,8 @@ namespace Beyond.Gameplay.Core
             this.m_targetDetail = other.m_targetDetail;
             this.m_hitInfo = other.m_hitInfo;
             this.m_slotIndex = other.m_slotIndex;
+            this.m_rotation = other.m_rotation;
+            this.m_belongTo = other.m_belongTo;
         }
         
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 namespace Beyond.Gameplay.Core
 {
-    public partial class TargetSettings
+    public partial class TargetFilter
     {
         /// <summary>
         /// Which source faction counts as ally, enemy or neutral when the target faction is set

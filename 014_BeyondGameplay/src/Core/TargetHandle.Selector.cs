@@ -1,0 +1,16 @@
+namespace Beyond.Gameplay.Core
+{
+    public partial class TargetHandle
+    {
+        private TargetList m_targetList;
+
+        /// <summary>The handle's targets as the selector reads and rewrites them.</summary>
+        public TargetList targetList => m_targetList ??= new TargetList(m_targets);
+
+        /// <summary>Adds one target; duplicates are kept, as SetTarget keeps them.</summary>
+        public void AddTarget(in BattleTargetWrapper target)
+        {
+            m_targets.Add(target);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The selector's view of a target handle's targets: the same live list, read and replaced as
+    /// a whole by post-processors (sorting, priority filters) and added to one target at a time.
+    /// </summary>
+    public class TargetList
+    {
+        private readonly List<BattleTargetWrapper> m_targets;
+
+        public TargetList(List<BattleTargetWrapper> targets)
+        {
+            m_targets = targets;
+        }
+
+        public int Count => m_targets.Count;
+
+        /// <summary>The targets; setting it replaces them with the given ones, in their order.</summary>
+        public ICollection<BattleTargetWrapper> targetWrapperList
+        {
+            get => m_targets;
+            set
+            {
+                if (ReferenceEquals(value, m_targets)) return;
+                var copy = value == null ? null : new List<BattleTargetWrapper>(value);
+                m_targets.Clear();
+                if (copy != null) m_targets.AddRange(copy);
+            }
+        }
+
+        public void AddTarget(in BattleTargetWrapper target)
+        {
+            m_targets.Add(target);
+        }
+
+        public void Clear()
+        {
+            m_targets.Clear();
+        }
+    }
+}
