@@ -112,6 +112,9 @@ namespace Beyond.Gameplay.Core
 		public bool                 isNeedStackEffect;
 		public StackBuffEffectData[] stackEffects;
 
+		/// <summary>The fixed stack limit (maxStackCnt), as the buff container reads it.</summary>
+		public int maxStackCount => maxStackCnt;
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static bool IsEnhanceType(StackingType stackingType)
 			=> stackingType is StackingType.Enhance or StackingType.EnhanceAndRefresh
