@@ -55,6 +55,12 @@ namespace Beyond.Gameplay.Core
         public float duration => m_duration;
 
         public BuffData buffData => m_data;
+
+        /// <summary>The id of the buff's config (its data's id), as the shield code logs it.</summary>
+        public string configId => m_data.id;
+
+        /// <summary>A pointer to this buff, as shields keep it.</summary>
+        public ObjectPtr<Buff> ptrObj => this;
         
         public AttributeMask attributeMask { get; private set; }
 
