@@ -112,6 +112,9 @@ namespace Beyond.Gameplay.Core
 		public bool                 isNeedStackEffect;
 		public StackBuffEffectData[] stackEffects;
 
+		/// <summary>The fixed stack limit (maxStackCnt), as the buff container reads it.</summary>
+		public int maxStackCount => maxStackCnt;
+
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static bool IsEnhanceType(StackingType stackingType)
 			=> stackingType is StackingType.Enhance or StackingType.EnhanceAndRefresh
@@ -294,6 +297,18 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>Whether the buff applies any tag.</summary>
 		public bool _hasTag => applyTags != null && applyTags.Length > 0;
+
+		/// <summary>Whether one of the tags the buff applies matches the tag (a parent tag matches its children).</summary>
+		public bool ContainsTag(GameplayTag tag)
+		{
+			if (applyTags == null) return false;
+			foreach (GameplayTag applied in applyTags)
+				if (applied.Match(tag)) return true;
+			return false;
+		}
+
+		/// <summary>The same check by the tag's registered id.</summary>
+		public bool ContainsTag(int tag) => ContainsTag(GameplayTag.FromId(tag));
 		
 		
 		public List<BuffActionMap>        buffEventAction;     // Buff事件映射
