@@ -299,7 +299,7 @@ namespace UnityEngine.TalveLio
 	[Token(Token = "0x02000018")]
 	[Serializable]
 	[UsedByNativeCode]
-	public struct HGFactoryInstancingLODDataV2
+	public class HGFactoryInstancingLODDataV2
 	{
 		/// <summary>
 		/// The array is a reference taking 8 bytes, so the floats start at 0x8.
@@ -315,6 +315,36 @@ namespace UnityEngine.TalveLio
 		[Token(Token = "0x0400002A")]
 		[FieldOffset(Offset = "0xC")]
 		public float m_lodScreenSizeMin;
+		/// <summary>
+		/// The game's side of a lod (FactoryUnitConfigAsset): the scene renderers it was baked from,
+		/// the per-renderer instancing data, the shared meshes with their pivot offsets, the lod level
+		/// it belongs to and the extra light map index of additive-material copies.
+		/// </summary>
+		public RendererRecord[] Renderer;
+
+		public HGFactoryRendererData[] InstanceData;
+
+		public HGFactorySharedMeshData[] m_sharedMesh;
+
+		public int lodLevel;
+
+		public int AddLightMapIndex;
+	}
+	/// <summary>
+	/// A renderer a factory lod was baked from.
+	/// </summary>
+	[Serializable]
+	public struct RendererRecord
+	{
+		public Renderer renderer;
+	}
+	/// <summary>
+	/// A mesh shared by the instances of a factory lod: the offset of its pivot from the unit's origin.
+	/// </summary>
+	[Serializable]
+	public struct HGFactorySharedMeshData
+	{
+		public Unity.Mathematics.float3 pivotOffset;
 	}
 	// Namespace: UnityEngine.TalveLio
 	[Token(Token = "0x02000017")]

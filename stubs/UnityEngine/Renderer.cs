@@ -3,5 +3,7 @@ namespace UnityEngine
 {
     public partial class Renderer : Component
     {
+        /// <summary>The materials the renderer draws with, shared with other renderers.</summary>
+        public Material[] sharedMaterials { get; set; } = new Material[0];
     }
 }

@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.Factory
 			{
 				// Only lod key 0 of the current platform's settings decides whether the unit has a
 				// renderer.
-				bool flag = this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary().Count == 0;
+				bool flag = this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().Count == 0;
 				bool result;
 				if (flag)
 				{
@@ -38,7 +38,7 @@ namespace Beyond.Gameplay.Factory
 				{
 					// Assumes key 0 exists whenever the dictionary is not empty; if it does not,
 					// the indexer throws.
-					bool flag2 = this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary()[0].InstanceData.Length == 0;
+					bool flag2 = this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary()[0].InstanceData.Length == 0;
 					if (flag2)
 					{
 						GameLogger.Warn("lod data with no instance data. assetPath={0}", new object[] { this.assetPath });
@@ -48,7 +48,7 @@ namespace Beyond.Gameplay.Factory
 					{
 						// Reads Renderer[0] without a length check, so an empty Renderer array
 						// throws here.
-						bool flag3 = !(this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary()[0].Renderer[0].renderer == null);
+						bool flag3 = !(this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary()[0].Renderer[0].renderer == null);
 						result = flag3;
 					}
 				}
@@ -88,7 +88,7 @@ namespace Beyond.Gameplay.Factory
 		// Token: 0x060057A0 RID: 22432 RVA: 0x04CA9320 File Offset: 0x04CA7D20
 		public SerializeFieldDictionary<int, HGFactoryInstancingLODDataV2> GetCurrentLodSetting()
 		{
-			return this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer);
+			return this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer);
 		}
 
 		// Token: 0x060057A2 RID: 22434 RVA: 0x04CA94E0 File Offset: 0x04CA7EE0
@@ -142,7 +142,7 @@ namespace Beyond.Gameplay.Factory
 		public HGFactoryInstancingLODDataV2 GetLodSettingV2(int lodLevel)
 		{
 			HGFactoryInstancingLODDataV2 result;
-			bool flag = this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary().TryGetValue(lodLevel, out result);
+			bool flag = this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().TryGetValue(lodLevel, out result);
 			if (flag)
 			{
 				return result;
@@ -173,7 +173,7 @@ namespace Beyond.Gameplay.Factory
 			List<KeyValuePair<int, HGFactoryInstancingLODDataV2>> list = new List<KeyValuePair<int, HGFactoryInstancingLODDataV2>>();
 			// The current platform's entries are added again after themselves, so every entry
 			// appears at least twice before filtering.
-			list.AddRange(this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary());
+			list.AddRange(this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary());
 			list.AddRange(this.lodSettingsPC.ForceGetDictionary());
 			list.AddRange(this.lodSettingsMobile.ForceGetDictionary());
 			Material[] additiveMaterials = this.GetAdditiveMaterials();
@@ -185,7 +185,7 @@ namespace Beyond.Gameplay.Factory
 				// indices 1 and 2.
 				list.AddRange(from i2 in base.name.Replace("_a", "").Replace("_b", "").Replace("_c", "")
 					where i2 >= '0' && i2 <= '9'
-					from kvp in this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary().Select(delegate(KeyValuePair<int, HGFactoryInstancingLODDataV2> entry)
+					from kvp in this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().Select(delegate(KeyValuePair<int, HGFactoryInstancingLODDataV2> entry)
 					{
 						HGFactoryInstancingLODDataV2 value = entry.Value;
 						// i2 - 48 turns the digit character into its value, '3' giving 3; it is
@@ -326,14 +326,14 @@ namespace Beyond.Gameplay.Factory
 			FactoryUnitConfigAsset.RuntimeData result = new FactoryUnitConfigAsset.RuntimeData
 			{
 				unitAssetInstanceId = base.GetInstanceID(),
-				lodData = this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary().ToUnityArray<int, HGFactoryInstancingLODDataV2>(),
+				lodData = this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().ToUnityArray<int, HGFactoryInstancingLODDataV2>(),
 				renderFoliageOccluder = this.foliageOccluder
 			};
 			Renderer content = result.lodData.ElementAt(0).Renderer[0].renderer;
 			// Uses the larger of the x and z world scale; a missing renderer gives scale 1.
 			result.rendererScale = ((content != null) ? Mathf.Max(content.transform.lossyScale.x, content.transform.lossyScale.z) : 1f);
 			// The offset comes from the first mesh of the first lod entry in dictionary order.
-			result.rendererOffset = this.GetLodSettingWithPlatform(Graphics.systemPlatformLayer).ForceGetDictionary().ElementAt(0)
+			result.rendererOffset = this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().ElementAt(0)
 				.Value.m_sharedMesh[0]
 				.pivotOffset;
 			return result;

@@ -145,7 +145,20 @@ namespace Beyond.GEnums
 		Broken,
 		Overload,
 		BusDisconnect,
-		PortDisconnect
+		PortDisconnect,
+		Idle_2,
+		Idle_3,
+		Idle_4,
+		Idle_5,
+		Idle_6,
+		Idle_7,
+		Idle_8,
+		Working,
+		AlmostFull,
+		NoResource,
+		Producing,
+		Approached,
+		Selected
 	}
 
 	public enum FacBuildingSubState

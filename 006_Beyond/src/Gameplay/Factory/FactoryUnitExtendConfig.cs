@@ -1,11 +1,23 @@
+using Unity.Mathematics;
+
 namespace Beyond.Gameplay.Factory
 {
     /// <summary>
-    /// The extended config of a factory unit's mount (StaticMountInfo.mountConfig); a plain value
-    /// that the Lua bridge copies as raw memory. No file of the first commit declares it or reads a
-    /// member of it.
+    /// The extended config of a factory unit's mount (StaticMountInfo.mountConfig), also listed per
+    /// unit in FactoryUnitConfigAsset.extendConfigs: a named placement (position and rotation) that
+    /// GetExtendConfig looks up by name.
     /// </summary>
     public struct FactoryUnitExtendConfig
     {
+        public string name;
+
+        public TransformConfig config;
+
+        public struct TransformConfig
+        {
+            public float3 position;
+
+            public quaternion rotation;
+        }
     }
 }
