@@ -18,5 +18,11 @@ namespace Beyond.Gameplay.Factory
 		[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x08")]
 		[Il2CppInspector.DLL.TokenAttribute(Token = "0x040048F7")]
 		public UnityEngine.Matrix4x4[] trs;
+
+		/// <summary>
+		/// The bone's transform relative to the unit's root, which STATICVATDATA.GetBoneTRS hands
+		/// out (the dump's 16-byte layout above does not list it).
+		/// </summary>
+		public UnityEngine.Matrix4x4 localToRoot;
 	}
 }
