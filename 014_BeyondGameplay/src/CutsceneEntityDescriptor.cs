@@ -25,6 +25,13 @@ public class CutsceneEntityDescriptor : CutsceneObjectDescriptor
 	}
 
 	/// <summary>
+	/// The one serialization uses (and subclasses such as CutsceneNpcDescriptor chain to).
+	/// </summary>
+	public CutsceneEntityDescriptor()
+	{
+	}
+
+	/// <summary>
 	/// Returns null, so callers that key objects by this id all get the same null key.
 	/// </summary>
 	public override string GenerateUniqueId()

@@ -54,6 +54,11 @@ namespace Beyond.Gameplay {
         public int actionSortOrder => this.orderIndex << 12 | this.actionExecutePriority;
         public virtual bool isActorAction => false;
 
+        /// <summary>
+        /// The one serialization uses; the action subclasses chain to it.
+        /// </summary>
+        protected DialogActionData() { }
+
         protected DialogActionData(float delay, DialogActionEnum actionEnum) {
             this.delay = delay;
             this.actionEnum = actionEnum;
@@ -69,7 +74,7 @@ namespace Beyond.Gameplay {
         public Dictionary<string, object> GetExtraConfigDictionary() {
             // Returns null when no config data exists for this action type, so callers must handle
             // a null dictionary.
-            ConfigData configData = ConfigData.GetConfigDataByDialogActionType(this.actionEnum);
+            Config.ConfigData configData = Config.ConfigData.GetConfigDataByDialogActionType(this.actionEnum);
 
             return configData?.GetExtraConfigDictionary();
         }

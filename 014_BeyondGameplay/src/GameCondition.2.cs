@@ -16,9 +16,9 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				// Every condition here reports ConditionType.NONE, so code that dispatches on
+				// Every condition here reports ConditionType.None, so code that dispatches on
 				// conditionType cannot tell these classes apart by that value alone.
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -205,7 +205,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -297,7 +297,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 
@@ -369,7 +369,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.NONE;
+				return ConditionType.None;
 			}
 		}
 

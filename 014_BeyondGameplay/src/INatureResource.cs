@@ -41,7 +41,7 @@ namespace Beyond.Gameplay {
 		{
 			get
 			{
-				return null;
+				return default;
 			}
 		}
 	}

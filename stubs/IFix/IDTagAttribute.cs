@@ -4,7 +4,7 @@ using System;
 namespace IFix.Core
 {
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property, AllowMultiple = false)]
-    public class IDTagAttribute : Attribute
+    public class IDTagAttribute : System.Attribute
     {
         public IDTagAttribute(int id) { ID = id; }
         public int ID { get; }

@@ -5,7 +5,7 @@ using System;
 namespace IFix.Core
 {
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Class | AttributeTargets.Struct, AllowMultiple = false)]
-    public class IFixIgnoreAttribute : Attribute
+    public class IFixIgnoreAttribute : System.Attribute
     {
     }
 }

@@ -23,5 +23,8 @@ namespace UnityEngine
                 return (int)h;
             }
         }
+        public void Play(int stateNameHash) { }
+        public void Play(int stateNameHash, int layer, float normalizedTime) { }
+        public void Play(string stateName, int layer, float normalizedTime) { }
     }
 }
