@@ -127,6 +127,11 @@ namespace Beyond.Gameplay {
 	/// in step so either path ends in the same state.
 	/// </summary>
 	public abstract class InteractiveTwoStatePerformerPostmodelMonoBase : MonoBehaviour {
+		/// <summary>
+		/// The animator on the performer's object, whose states the subclasses play.
+		/// </summary>
+		protected Animator Animator => GetComponent<Animator>();
+
 		// Methods
 		public abstract void ChangeToStateOn();
 

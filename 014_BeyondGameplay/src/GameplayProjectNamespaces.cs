@@ -97,7 +97,6 @@ namespace Beyond.Ultis.LiteUnity { }
 namespace Beyond.UnityExtension { }
 namespace BeyondDOTween { }
 namespace CALRIVAN.Simple { }
-namespace ConfigExtension { }
 namespace DTable { }
 namespace DynamicVolumes { }
 namespace FixedData.GameCore { }

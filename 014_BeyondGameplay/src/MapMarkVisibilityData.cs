@@ -27,6 +27,13 @@ public abstract class MapMarkVisibilityData
 	private readonly string storedKey;
 
 	/// <summary>
+	/// The map manager holding this mark's data, which keeps the marks' visibility data by their
+	/// unique key.
+	/// </summary>
+	[NonSerialized]
+	public MapManager map;
+
+	/// <summary>
 	/// True means visibility is settled on the client alone; the system-interactive kinds here
 	/// return true, the position, entity and mine kinds false.
 	/// </summary>
