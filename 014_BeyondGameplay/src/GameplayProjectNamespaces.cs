@@ -164,3 +164,5 @@ namespace Unsafe.SceneGrid { }
 namespace ConfigData { }
 namespace Config.Extension { }
 namespace Cutscene { }
+namespace Input.Beyond { }
+namespace Rendering.Beyond { }
