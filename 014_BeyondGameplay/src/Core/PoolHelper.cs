@@ -1,29 +1,23 @@
 using System;
-using System.Collections.Generic;
+using Beyond.PoolCore;
 using System.Reflection;
 
 namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// A shared pool of T (lists and sets of the selector's targets and points): Release keeps an
-    /// instance for later, Alloc takes one back emptied (its Clear) or makes one. Instances are
-    /// emptied when taken, not when given back, so a list returned from inside a using block
-    /// (ShapeFinder.DoFindPos) still holds its items until the pool hands it out again.
+    /// A shared pool of T (lists and sets of the selector's targets and points) over the project's
+    /// GenericStaticPool&lt;T&gt;: Release gives an instance back, Alloc takes one emptied (its Clear).
+    /// Instances are emptied when taken, not when given back, so a list returned from inside a
+    /// using block (ShapeFinder.DoFindPos) still holds its items until the pool hands it out again.
     /// Get hands one out inside a PooledObject, which gives it back when disposed.
     /// </summary>
     public static class PoolHelper<T> where T : class, new()
     {
-        private static readonly Stack<T> s_pool = new Stack<T>();
-
         private static readonly MethodInfo s_clear = typeof(T).GetMethod("Clear", BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null);
-
-        public static int countInactive => s_pool.Count;
 
         public static T Alloc()
         {
-            if (s_pool.Count == 0)
-                return new T();
-            T value = s_pool.Pop();
+            T value = GenericStaticPool<T>.Allocate();
             s_clear?.Invoke(value, null);
             return value;
         }
@@ -34,12 +28,11 @@ namespace Beyond.Gameplay.Core
             return new PooledObject<T>(Alloc());
         }
 
-        /// <summary>Keeps the instance for a later Alloc; null is ignored, as is one already kept.</summary>
+        /// <summary>Gives the instance back for a later Alloc; null is ignored.</summary>
         public static void Release(T value)
         {
-            if (value == null || s_pool.Contains(value))
-                return;
-            s_pool.Push(value);
+            if (value != null)
+                GenericStaticPool<T>.Recycle(value);
         }
     }
 
