@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// object-level Equals overrides.
   /// </summary>
   [Serializable]
-  public abstract class ListAddUniqueValue<T> : ActionBase where T : IEquatable<T>
+  public abstract partial class ListAddUniqueValue<T> : ActionBase where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// constraint on T.
   /// </summary>
   [Serializable]
-  public abstract class ListAddValue<T> : ActionBase
+  public abstract partial class ListAddValue<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// for this reference type.
   /// </summary>
   [Serializable]
-  public abstract class ListAppend<T> : PureGetter<List<T>>
+  public abstract partial class ListAppend<T> : PureGetter<List<T>>
   {
     [SerializeField]
     public Param<List<T>> _listA;

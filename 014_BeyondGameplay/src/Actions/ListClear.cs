@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// element comparison.
   /// </summary>
   [Serializable]
-  public abstract class ListClear<T> : ActionBase
+  public abstract partial class ListClear<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

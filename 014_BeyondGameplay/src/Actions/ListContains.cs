@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// equality, with default false.
   /// </summary>
   [Serializable]
-  public abstract class ListContains<T> : PureGetter<bool> where T : IEquatable<T>
+  public abstract partial class ListContains<T> : PureGetter<bool> where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
   /// Abstract int getter; GetResult returns default, which is 0, also a valid first index.
   /// </summary>
   [Serializable]
-  public abstract class ListFindItemIndex<T> : PureGetter<int> where T : IEquatable<T>
+  public abstract partial class ListFindItemIndex<T> : PureGetter<int> where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

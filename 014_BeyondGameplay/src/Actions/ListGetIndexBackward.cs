@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// which is 0.
   /// </summary>
   [Serializable]
-  public abstract class ListGetIndexBackward<T> : PureGetter<int>
+  public abstract partial class ListGetIndexBackward<T> : PureGetter<int>
   {
     [SerializeField]
     public Param<List<T>> _list;

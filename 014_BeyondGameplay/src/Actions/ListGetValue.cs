@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// index.
   /// </summary>
   [Serializable]
-  public abstract class ListGetValue<T> : PureGetter<T>
+  public abstract partial class ListGetValue<T> : PureGetter<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// inputs.
   /// </summary>
   [Serializable]
-  public abstract class ListGetValueBackward<T> : PureGetter<T>
+  public abstract partial class ListGetValueBackward<T> : PureGetter<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// is kept for data binding.
   /// </summary>
   [Serializable]
-  public abstract class ListInsert<T> : ActionBase
+  public abstract partial class ListInsert<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

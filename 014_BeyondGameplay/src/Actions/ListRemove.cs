@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// matching the element.
   /// </summary>
   [Serializable]
-  public abstract class ListRemove<T> : ActionBase where T : IEquatable<T>
+  public abstract partial class ListRemove<T> : ActionBase where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

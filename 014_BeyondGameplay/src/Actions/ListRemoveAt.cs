@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// limiting usable element types.
   /// </summary>
   [Serializable]
-  public abstract class ListRemoveAt<T> : ActionBase where T : IEquatable<T>
+  public abstract partial class ListRemoveAt<T> : ActionBase where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// applies to T.
   /// </summary>
   [Serializable]
-  public abstract class ListResize<T> : ActionBase
+  public abstract partial class ListResize<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// fits.
   /// </summary>
   [Serializable]
-  public abstract class ListReverse<T> : ActionBase
+  public abstract partial class ListReverse<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

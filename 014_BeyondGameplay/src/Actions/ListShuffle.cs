@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// allowed.
   /// </summary>
   [Serializable]
-  public abstract class ListShuffle<T> : ActionBase
+  public abstract partial class ListShuffle<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions;
 /// the fields.
 /// </summary>
 [System.Serializable]
-public abstract class Set<T> : ActionBase
+public abstract partial class Set<T> : ActionBase
 {
     /// <summary>
     /// Key and value share type T.

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [System.Serializable]
 [HelpURL("https://docs.example/wiki/set-list")]
-public abstract class SetList<T> : ActionBase
+public abstract partial class SetList<T> : ActionBase
 {
     /// <summary>
     /// Key and value are both lists of T.
