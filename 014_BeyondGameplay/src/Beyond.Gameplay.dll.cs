@@ -349,7 +349,7 @@ namespace Beyond.Gameplay {
 	}
 
 	[Serializable]
-	public class LevelDataBlackBoxEquipCraft {
+	public partial class LevelDataBlackBoxEquipCraft {
 		// Fields
 		public List<string> limitedEquipCraftIds;
 	}
@@ -392,7 +392,7 @@ namespace Beyond.Gameplay {
 	}
 
 	[Serializable]
-	public class LevelDataBlackBoxTaskConfig {
+	public partial class LevelDataBlackBoxTaskConfig {
 		// Fields
 		public string taskId;
 

@@ -14,7 +14,7 @@ namespace Beyond.Gameplay
 	/// A camera pose for a level, made sortable through IComparable.
 	/// </summary>
 	[Serializable]
-	public class LevelCameraPoseData : IComparable<LevelCameraPoseData>
+	public partial class LevelCameraPoseData : IComparable<LevelCameraPoseData>
 	{
 		public int cameraId;
 

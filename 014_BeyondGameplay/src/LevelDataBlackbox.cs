@@ -5,7 +5,7 @@ namespace Beyond.Gameplay
 {
 	// Namespace: Beyond.Gameplay
 	[Serializable]
-	public class LevelDataBlackbox
+	public partial class LevelDataBlackbox
 	{
 		// Fields
 		public List<PredefinedParamTemplate> predefinedTemplates; // 0x10

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay
 {
 	// Namespace: Beyond.Gameplay
 	[Serializable]
-	public class LevelDataBlackboxDiscardItem
+	public partial class LevelDataBlackboxDiscardItem
 	{
 		// Fields
 		public bool forbidAllItemDiscard; // 0x10

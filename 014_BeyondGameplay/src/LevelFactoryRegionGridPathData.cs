@@ -6,7 +6,7 @@ namespace Beyond.Gameplay
 {
 	// Namespace: Beyond.Gameplay
 	[Serializable]
-	public class LevelFactoryRegionGridPathData
+	public partial class LevelFactoryRegionGridPathData
 	{
 		// Fields
 		public int initialFace; // 0x10

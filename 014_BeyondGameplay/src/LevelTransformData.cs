@@ -14,7 +14,7 @@ namespace Beyond.Gameplay
     /// Named transform record: an id, a string key, a position and a rotation.
     /// </summary>
     [Serializable]
-	public class LevelTransformData : IComparable<LevelTransformData>
+	public partial class LevelTransformData : IComparable<LevelTransformData>
 	{
 
 		public int transId;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Beyond.Gameplay;
 
 [Serializable]
-public class MapBriefInfo
+public partial class MapBriefInfo
 {
     /// <summary>
     /// Unity's own serializer skips Dictionary fields, so this table is filled by another

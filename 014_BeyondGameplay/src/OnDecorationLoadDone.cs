@@ -11,7 +11,7 @@ namespace Beyond.Gameplay;
 /// decoration names.
 /// </summary>
 [Serializable]
-public class OnDecorationLoadDone : LevelEventHeader
+public partial class OnDecorationLoadDone : LevelEventHeader
 {
 	public override GameLevelEvent eventKey
 	{

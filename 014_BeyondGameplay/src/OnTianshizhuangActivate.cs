@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 	// Namespace: Beyond.Gameplay
 	[Serializable]
 	[Token(Token = "0x0200069E")]
-	public class OnTianshizhuangActivate : LevelEventHeader
+	public partial class OnTianshizhuangActivate : LevelEventHeader
 	{
 		// Fields
 		[Token(Token = "0x04002A9C")]

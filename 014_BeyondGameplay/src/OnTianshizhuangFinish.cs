@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 	// Namespace: Beyond.Gameplay
 	[Serializable]
 	[Token(Token = "0x0200069F")]
-	public class OnTianshizhuangFinish : LevelEventHeader
+	public partial class OnTianshizhuangFinish : LevelEventHeader
 	{
 		// Fields
 		[Token(Token = "0x04002A9E")]

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay;
 /// Library entry that spawners refer to by key. Pre-warn settings apply before the enemy appears.
 /// </summary>
 [Serializable]
-public class SpawnerEnemyLibraryItem
+public partial class SpawnerEnemyLibraryItem
 {
 	// Fields
 	public string key; // 0x10

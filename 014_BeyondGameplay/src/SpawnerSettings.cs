@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
 /// Spawner-wide switches, plus effect keys to preload before spawning.
 /// </summary>
 [Serializable]
-public class SpawnerSettings
+public partial class SpawnerSettings
 {
 	// Fields
 	public bool enemyLevelUseLevelGrade; // 0x10

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class CheckHasOneOfTag : ActionBase
+	public partial class CheckHasOneOfTag : ActionBase
 	{
 		public CheckHasOneOfTag()
 		{

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
     [Serializable]
-    public class CreateNpc_devOnly : ActionBase, IDevOnly
+    public partial class CreateNpc_devOnly : ActionBase, IDevOnly
     {
         /// <summary>
         /// _info is the only designer input and is bound through Param like the other steps.

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 [HelpURL("https://wiki.example/docs/dead-zone-repatriate")]
-public class DeadZoneDoRepatriate : ActionBase
+public partial class DeadZoneDoRepatriate : ActionBase
 {
     /// <summary>
     /// Ratio per fall; the field name ties the value to each fall rather than to a total.

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
     [Serializable]
-    public class DebugLogAction : ActionBase
+    public partial class DebugLogAction : ActionBase
     {
         /// <summary>
         /// _info is the text this step takes, bound through Param so it can come from a variable.

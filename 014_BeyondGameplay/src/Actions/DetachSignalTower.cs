@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Action node that takes one target entity and no other input.
 /// </summary>
 [Serializable]
-public class DetachSignalTower : ActionBase
+public partial class DetachSignalTower : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> _target;

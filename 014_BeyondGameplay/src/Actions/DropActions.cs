@@ -27,7 +27,7 @@ public class GetDropRarity : PureGetter<string>
 /// type T.
 /// </summary>
 [Serializable]
-public abstract class GetInteractiveProperty<T> : PureGetter<T>
+public abstract partial class GetInteractiveProperty<T> : PureGetter<T>
     {
         [SerializeField]
         public Param<EntityPtr> _entity;
@@ -49,7 +49,7 @@ public abstract class GetInteractiveProperty<T> : PureGetter<T>
 /// </summary>
 [Serializable]
 [HelpURL("https://wiki.example/docs/mount-point-position")]
-public class GetMountPointPosition : PureGetter<Vector3>
+public partial class GetMountPointPosition : PureGetter<Vector3>
     {
         [SerializeField]
         public Param<EntityPtr> _entity;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// Reads a Vector3 stored under _key from the bag referenced by _eventArgsPtr.
 /// </summary>
 [Serializable]
-public class EventArgsGetVector3 : PureGetter<Vector3>
+public partial class EventArgsGetVector3 : PureGetter<Vector3>
 {
 	[SerializeField]
 	public Param<EventArgsPtr> _eventArgsPtr;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Serializable]
 [Token(Token = "0x200141E")]
-public class FacCheckIsInteractLocked : PureGetter<bool>
+public partial class FacCheckIsInteractLocked : PureGetter<bool>
 {
     /// <summary>
     /// Fields start at 0x60 because PureGetter has a smaller base layout than ActionBase.

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter that yields a bool for the building with the given factory instance id.
     /// </summary>
     [Serializable]
-    public class FacIntGetBuildingIsRepaired : PureGetter<bool>
+    public partial class FacIntGetBuildingIsRepaired : PureGetter<bool>
     {
         [SerializeField]
         public Param<uint> _factoryInstId;

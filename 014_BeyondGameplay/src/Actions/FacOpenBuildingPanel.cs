@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Script action that opens the panel of the building chosen by id.
     /// </summary>
     [Serializable]
-    public class FacOpenBuildingPanel : ActionBase
+    public partial class FacOpenBuildingPanel : ActionBase
     {
         [UnityEngine.SerializeField]
         public Param<string> _buildingId;

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Actions;
 /// when executed, so setting them in a graph currently has no effect.
 /// </summary>
 [Serializable]
-public class FacPlayBuildEffect : ActionBase
+public partial class FacPlayBuildEffect : ActionBase
 {
 	[SerializeField]
 	public Param<string> _instKey;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x2001579")]
-	public class GetDeltaTime : ActionBase
+	public partial class GetDeltaTime : ActionBase
 	{
 		[FieldOffset(Offset = "0xD0")]
 		[Token(Token = "0x40058D0")]

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning an entity's rotation as Euler angles.
 /// </summary>
 [Serializable]
-public class GetEntityEulerAngles : PureGetter<Vector3>
+public partial class GetEntityEulerAngles : PureGetter<Vector3>
 {
 	[SerializeField]
 	public Param<EntityPtr> _target;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node reporting whether the target entity exists.
 /// </summary>
 [Serializable]
-public class GetEntityExist : PureGetter<bool>
+public partial class GetEntityExist : PureGetter<bool>
 {
 	[SerializeField]
 	public Param<EntityPtr> _target;

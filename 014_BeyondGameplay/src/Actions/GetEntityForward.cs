@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning an entity's forward direction vector.
 /// </summary>
 [Serializable]
-public class GetEntityForward : PureGetter<Vector3>
+public partial class GetEntityForward : PureGetter<Vector3>
 {
 	[SerializeField]
 	public Param<EntityPtr> _entity;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning an entity's position.
 /// </summary>
 [Serializable]
-public class GetEntityPosition : PureGetter<Vector3>
+public partial class GetEntityPosition : PureGetter<Vector3>
 {
 	[SerializeField]
 	public Param<EntityPtr> _target;

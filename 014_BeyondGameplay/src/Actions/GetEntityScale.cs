@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning an entity's scale as a Vector3.
 /// </summary>
 [Serializable]
-public class GetEntityScale : PureGetter<Vector3>
+public partial class GetEntityScale : PureGetter<Vector3>
 {
 	[SerializeField]
 	public Param<EntityPtr> _target;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[HelpURL("https://wiki.example/docx/leader-in-trigger")]
-    public class GetIsLeaderInTrigger : PureGetter<bool>
+    public partial class GetIsLeaderInTrigger : PureGetter<bool>
     {
         [SerializeField] public Param<EntityPtr> _entity;
         public override void CollectParams(ref List<IParamBindable> paramList)

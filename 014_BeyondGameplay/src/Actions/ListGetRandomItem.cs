@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// types.
   /// </summary>
   [Serializable]
-  public abstract class ListGetRandomItem<T> : PureGetter<T>
+  public abstract partial class ListGetRandomItem<T> : PureGetter<T>
   {
     [SerializeField]
     public Param<List<T>> _list;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// returns false by default.
   /// </summary>
   [Serializable]
-  public abstract class ListIdentical<T> : PureGetter<bool> where T : IEquatable<T>
+  public abstract partial class ListIdentical<T> : PureGetter<bool> where T : IEquatable<T>
   {
     [SerializeField]
     public Param<List<T>> _listA;

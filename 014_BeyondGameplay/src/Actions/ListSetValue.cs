@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
   /// accepted.
   /// </summary>
   [Serializable]
-  public abstract class ListSetValue<T> : ActionBase
+  public abstract partial class ListSetValue<T> : ActionBase
   {
     [SerializeField]
     public Param<List<T>> _list;

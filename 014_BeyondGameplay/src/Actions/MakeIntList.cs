@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
   [Serializable]
-  public class MakeIntList : PureGetter<List<int>>
+  public partial class MakeIntList : PureGetter<List<int>>
   {
     /// <summary>
     /// Elements are stored as an array of Param&lt;int&gt;, hidden in the inspector and still

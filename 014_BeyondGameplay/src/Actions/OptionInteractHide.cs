@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class OptionInteractHide : ActionBase
+	public partial class OptionInteractHide : ActionBase
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class OptionInteractShow : ActionBase
+	public partial class OptionInteractShow : ActionBase
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class OptionInteractShow_DevOnly : ActionBase, IDevOnly
+	public partial class OptionInteractShow_DevOnly : ActionBase, IDevOnly
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{

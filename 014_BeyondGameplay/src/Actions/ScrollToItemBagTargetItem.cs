@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
     /// given as a minimum and a maximum index.
     /// </summary>
     [Serializable]
-    public class ScrollToItemBagTargetItem : ActionBase
+    public partial class ScrollToItemBagTargetItem : ActionBase
     {
         [SerializeField]
         public Param<string> _listPath;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions;
 /// Action node that adds a spawner reference to a stored list.
 /// </summary>
 [System.Serializable]
-public class SpawnerPtrListAppendValue : ActionBase
+public partial class SpawnerPtrListAppendValue : ActionBase
 {
     /// <summary>
     /// The list that receives the new entry.

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x200157A")]
-	public class StartCountdown : ActionBase
+	public partial class StartCountdown : ActionBase
 	{
 		[FieldOffset(Offset = "0xD0")]
 		[Token(Token = "0x40058D1")]

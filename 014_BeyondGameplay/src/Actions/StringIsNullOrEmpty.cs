@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class StringIsNullOrEmpty : PureGetter<bool>
+	public partial class StringIsNullOrEmpty : PureGetter<bool>
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{

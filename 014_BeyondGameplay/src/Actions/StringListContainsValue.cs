@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// Pure getter node answering whether a string list contains a given string.
 /// </summary>
 [System.Serializable]
-public class StringListContainsValue : PureGetter<bool>
+public partial class StringListContainsValue : PureGetter<bool>
 {
     /// <summary>
     /// Bound parameter holding the list to search.

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
 	/// Getter node built from two bool params, _isEnabled and _isLocked.
 	/// </summary>
 	[Serializable]
-	public class SwitchGetFullEnabled : PureGetter<bool>
+	public partial class SwitchGetFullEnabled : PureGetter<bool>
 	{
 		[SerializeField] public Param<bool> _isEnabled;
 		[SerializeField] public Param<bool> _isLocked;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Pure getter node reporting how many entries a ulong list has, as an int.
 /// </summary>
 [System.Serializable]
-public class ULongListGetLength : PureGetter<int>
+public partial class ULongListGetLength : PureGetter<int>
 {
     /// <summary>
     /// The list whose entry count is read.

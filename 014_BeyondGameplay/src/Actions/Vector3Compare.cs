@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class Vector3Compare : PureGetter<bool>
+	public partial class Vector3Compare : PureGetter<bool>
 	{
 		/// <summary>
 		/// The comparer is a plain serialized field, not a bindable parameter, so it is not

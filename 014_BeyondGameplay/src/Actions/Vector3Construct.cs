@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class Vector3Construct : PureGetter<Vector3>
+	public partial class Vector3Construct : PureGetter<Vector3>
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{

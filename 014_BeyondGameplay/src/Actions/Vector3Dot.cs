@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class Vector3Dot : PureGetter<float>
+	public partial class Vector3Dot : PureGetter<float>
 	{
 		public override float GetResult() => Vector3.Dot(_valueA.value, _valueB.value);
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [Serializable]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1, Size = 16)]
-    public struct LevelScriptPtr : IEquatable<LevelScriptPtr>, IPtrWithId
+    public partial struct LevelScriptPtr : IEquatable<LevelScriptPtr>, IPtrWithId
     {
         [SerializeField]
         // 脚本id

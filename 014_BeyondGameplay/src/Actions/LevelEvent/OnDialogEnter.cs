@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent;
 /// 对话事件
 /// </summary>
 [Serializable]
-public class OnDialogEnter : LevelEventHeader
+public partial class OnDialogEnter : LevelEventHeader
 {
     /// <summary>
     /// Dialog id to filter on. The matched event's id is written to _dialogId.

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent;
 /// 对话结束事件
 /// </summary>
 [Serializable]
-public class OnDialogExit : LevelEventHeader
+public partial class OnDialogExit : LevelEventHeader
 {
     [SerializeField]
     public Param<string> _filteredDialogId;

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions.LevelEvent
 {
 	[Serializable]
-	public class OnScriptedEnemyEvent : LevelEventHeader
+	public partial class OnScriptedEnemyEvent : LevelEventHeader
 	{
 		public override GameLevelEvent eventKey { get; }
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
 {
 	// Token: 0x0200163C RID: 5692
 	[Serializable]
-	public class OnServerDialogExit : LevelEventHeader
+	public partial class OnServerDialogExit : LevelEventHeader
 	{
 		/// <summary>
 		/// The key is default(GameLevelEvent), so this node is registered under that enum's zero

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
 	// Token: 0x0200163D RID: 5693
 	[Serializable]
 	[HelpURL("https://docs.example/level-events/safe-zone")]
-	public class OnSetInSafeZone : LevelEventHeader
+	public partial class OnSetInSafeZone : LevelEventHeader
 	{
 		/// <summary>
 		/// The key is default(GameLevelEvent), so every node that keeps the default shares one key.

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
 {
 	// Token: 0x02001641 RID: 5697
 	[Serializable]
-	public class OnSpawnerComplete : LevelEventHeader
+	public partial class OnSpawnerComplete : LevelEventHeader
 	{
 		public override GameLevelEvent eventKey
 		{

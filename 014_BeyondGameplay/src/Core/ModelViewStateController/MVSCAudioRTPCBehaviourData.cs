@@ -3,7 +3,7 @@ using Beyond.Gameplay.Core.ModelViewStateController;
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
 [global::System.Serializable]
-public class MVSCAudioRTPCBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+public partial class MVSCAudioRTPCBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
 {
 	public bool dependBlackBoard;
 

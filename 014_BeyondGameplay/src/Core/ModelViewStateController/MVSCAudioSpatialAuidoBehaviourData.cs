@@ -3,7 +3,7 @@ using Beyond.Gameplay.Core.ModelViewStateController;
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
 [global::System.Serializable]
-public class MVSCAudioSpatialAuidoBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+public partial class MVSCAudioSpatialAuidoBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
 {
 	public float totalTime;
 

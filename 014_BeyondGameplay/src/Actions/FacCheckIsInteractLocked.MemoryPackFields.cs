@@ -1,0 +1,18 @@
+using Il2CppInspector.DLL;
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// The names under which part 017's MemoryPack wrappers read and write this action's members:
+    /// each passes through to the member named without the extra underscores.
+    /// </summary>
+    public partial class FacCheckIsInteractLocked
+    {
+        public Param<string> buildingId { get => _buildingId; set => _buildingId = value; }
+
+        public Param<string> factoryInstKey { get => _factoryInstKey; set => _factoryInstKey = value; }
+    }
+}
