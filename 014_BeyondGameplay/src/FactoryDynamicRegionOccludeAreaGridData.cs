@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
  * @brief 工厂动态区域遮挡区域网格数据
  */
 [System.Serializable]
-public class FactoryDynamicRegionOccludeAreaGridData
+public partial class FactoryDynamicRegionOccludeAreaGridData
 {
     /// <summary>
     /// 高度

@@ -36,7 +36,7 @@ namespace Beyond.Gameplay.Actions
     }
     
     [Serializable]
-    public class FloatGetterIntToFloat : PureGetter<float>
+    public partial class FloatGetterIntToFloat : PureGetter<float>
     {
         [SerializeField]
         public Param<int> _value;
@@ -74,7 +74,7 @@ namespace Beyond.Gameplay.Actions
     }
 
     [Serializable]
-    public class FloatGetterMinus : PureGetter<float>
+    public partial class FloatGetterMinus : PureGetter<float>
     {
         [SerializeField]
         public Param<float> _valueA;
@@ -93,7 +93,7 @@ namespace Beyond.Gameplay.Actions
     }
 
     [Serializable]
-    public class FloatGetterMultiply : PureGetter<float>
+    public partial class FloatGetterMultiply : PureGetter<float>
     {
         [SerializeField]
         public Param<float> _valueA;

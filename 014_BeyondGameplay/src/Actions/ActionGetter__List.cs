@@ -26,7 +26,7 @@ namespace Beyond.Gameplay.Actions
     
 
     [Serializable]
-    public class FloatGetterGetValueAtListIndex : PureGetter<float>
+    public partial class FloatGetterGetValueAtListIndex : PureGetter<float>
     {
         [SerializeField]
         public Param<List<float>> _valueA;

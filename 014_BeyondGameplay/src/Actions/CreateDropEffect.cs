@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// survive save and reload.
 /// </summary>
 [Serializable]
-public class CreateDropEffect : ActionBase
+public partial class CreateDropEffect : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> _target;

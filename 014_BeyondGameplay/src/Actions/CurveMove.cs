@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Action node that takes a single entity as its target.
 /// </summary>
 [Serializable]
-public class ClearEntityCurveMove : ActionBase
+public partial class ClearEntityCurveMove : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> target;
@@ -27,7 +27,7 @@ public class ClearEntityCurveMove : ActionBase
 /// Action node pairing a target entity with a moving flag bound as a parameter.
 /// </summary>
 [Serializable]
-public class PlayCurveMovePerform : ActionBase
+public partial class PlayCurveMovePerform : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> target;
@@ -51,7 +51,7 @@ public class PlayCurveMovePerform : ActionBase
 /// Action node that takes a single entity as its target, the same shape as ClearEntityCurveMove.
 /// </summary>
 [Serializable]
-public class StartEntityCurveMove : ActionBase
+public partial class StartEntityCurveMove : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> target;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// both needed to locate it.
 /// </summary>
 [Serializable]
-public class GetScriptTaskIsProcessing : PureGetter<Boolean>
+public partial class GetScriptTaskIsProcessing : PureGetter<Boolean>
 {
 	[SerializeField]
 	public Param<LevelScriptPtr> _scriptPtr;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// and objective enum together.
 /// </summary>
 [Serializable]
-public class GetScriptTaskObjectiveIsCompleted : PureGetter<Boolean>
+public partial class GetScriptTaskObjectiveIsCompleted : PureGetter<Boolean>
 {
 	[SerializeField]
 	public Param<LevelScriptPtr> _scriptPtr;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// and objective enum.
 /// </summary>
 [Serializable]
-public class GetScriptTaskObjectiveMaxProgress : PureGetter<int>
+public partial class GetScriptTaskObjectiveMaxProgress : PureGetter<int>
 {
 	[SerializeField]
 	public Param<LevelScriptPtr> _scriptPtr;

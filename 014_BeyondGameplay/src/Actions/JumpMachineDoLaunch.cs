@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions
     /// Action node that starts a jump launch toward the position held in _destination.
     /// </summary>
     [Serializable]
-    public class JumpMachineDoLaunch : ActionBase
+    public partial class JumpMachineDoLaunch : ActionBase
     {
         /// <summary>
         /// This is a world-space Vector3 param. It is stored by field name, so keep the name

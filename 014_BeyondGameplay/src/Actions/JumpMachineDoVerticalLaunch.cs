@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
     /// Action node that launches vertically using the height and rotation params below.
     /// </summary>
     [Serializable]
-    public class JumpMachineDoVerticalLaunch : ActionBase
+    public partial class JumpMachineDoVerticalLaunch : ActionBase
     {
         /// <summary>
         /// Height and rotation are separate params so each can be bound or set on its own.

@@ -345,7 +345,7 @@ namespace Beyond.Gameplay.Actions
 	/// Stops an effect by id at a mount point, so it can target effects started by another action.
 	/// </summary>
 	[Serializable]
-	public class StopEffectOnNpcProxy : ActionBase
+	public partial class StopEffectOnNpcProxy : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcProxyId;
@@ -372,7 +372,7 @@ namespace Beyond.Gameplay.Actions
 		}
 	}
 	[Serializable]
-	public class TeleportNpcProxy : ActionBase
+	public partial class TeleportNpcProxy : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcProxyId;
@@ -399,7 +399,7 @@ namespace Beyond.Gameplay.Actions
 		}
 	}
 	[Serializable]
-	public class WaitForNpcProxyReady : ActionBase
+	public partial class WaitForNpcProxyReady : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcProxyId;
@@ -420,7 +420,7 @@ namespace Beyond.Gameplay.Actions
 		}
 	}
 	[Serializable]
-	public class NpcResetEnvTalks : ActionBase
+	public partial class NpcResetEnvTalks : ActionBase
 	{
 		[SerializeField]
 		public Param<string> _npcId;

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
     [Serializable]
-    public class PlayRadio : ActionBase
+    public partial class PlayRadio : ActionBase
     {
         [SerializeField]
         public Param<string> _radioId;

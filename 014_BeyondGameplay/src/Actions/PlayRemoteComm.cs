@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
     /// Plays a remote conversation by id, with optional mask fades before and after it.
     /// </summary>
     [Serializable]
-    public class PlayRemoteComm : ActionBase
+    public partial class PlayRemoteComm : ActionBase
     {
         [SerializeField]
         public Param<string> _remoteCommId;

@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Token(Token = "0x020013F1")]
 [Serializable]
-public class SetEntitiesVisibility : ActionBase
+public partial class SetEntitiesVisibility : ActionBase
 {
 	[SerializeField]
 	[Token(Token = "0x04005552")]

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Token(Token = "0x020013F2")]
 [Serializable]
-public class SetEntityEulerAngles : ActionBase
+public partial class SetEntityEulerAngles : ActionBase
 {
 	[Token(Token = "0x04005559")]
 	[SerializeField]

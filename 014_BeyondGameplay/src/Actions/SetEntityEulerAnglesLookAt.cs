@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions;
 /// </summary>
 [Token(Token = "0x020013F3")]
 [Serializable]
-public class SetEntityEulerAnglesLookAt : ActionBase
+public partial class SetEntityEulerAnglesLookAt : ActionBase
 {
 	[Token(Token = "0x0400555B")]
 	[SerializeField]

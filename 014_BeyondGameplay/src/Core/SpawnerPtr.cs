@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 [Serializable]
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
-public struct SpawnerPtr : IEquatable<SpawnerPtr>, IPtrWithId
+public partial struct SpawnerPtr : IEquatable<SpawnerPtr>, IPtrWithId
 {
     [SerializeField]
     public ulong id;

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.AI.Config
 	// Token: 0x02001BC3 RID: 7107
 	[Serializable]
 	[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 16)]
-	public struct NpcBehaviorTag : IEquatable<NpcBehaviorTag>
+	public partial struct NpcBehaviorTag : IEquatable<NpcBehaviorTag>
 	{
 		// Token: 0x06009871 RID: 38513 RVA: 0x035E1070 Offset: 0x35DFA70
 		[IDTag(0)]

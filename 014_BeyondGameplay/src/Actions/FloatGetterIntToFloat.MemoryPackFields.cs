@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// The names under which part 017's MemoryPack wrappers read and write this action's members:
+    /// each passes through to the member named without the extra underscores.
+    /// </summary>
+    public partial class FloatGetterIntToFloat
+    {
+        public Param<int> __value__ { get => _value; set => _value = value; }
+    }
+}

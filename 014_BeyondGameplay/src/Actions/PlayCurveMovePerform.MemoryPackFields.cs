@@ -1,0 +1,18 @@
+using Beyond.Gameplay.Core;
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// The names under which part 017's MemoryPack wrappers read and write this action's members:
+    /// each passes through to the member named without the extra underscores.
+    /// </summary>
+    public partial class PlayCurveMovePerform
+    {
+        public Param<bool> __isMoving__ { get => isMoving; set => isMoving = value; }
+
+        public Param<EntityPtr> __target__ { get => target; set => target = value; }
+    }
+}

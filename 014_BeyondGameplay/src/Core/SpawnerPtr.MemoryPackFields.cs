@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+using System;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The names under which part 017's MemoryPack wrappers read and write this type's members:
+    /// each passes through to the member named without the extra underscores.
+    /// </summary>
+    public partial struct SpawnerPtr
+    {
+        public ulong __id__ { get => id; set => id = value; }
+    }
+}
