@@ -15,5 +15,7 @@ namespace Beyond.Gameplay.Actions
         public Param<T> ___value__ { get => _value; set => _value = value; }
 
         public Param<List<T>> list { get => _list; set => _list = value; }
+
+        public Param<T> value { get => _value; set => _value = value; }
     }
 }

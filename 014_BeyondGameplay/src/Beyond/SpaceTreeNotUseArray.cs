@@ -256,7 +256,7 @@ namespace Beyond
     {
         // Token: 0x0200076B RID: 1899
         [Serializable]
-        public class ThreeDimRange : ISpaceRange
+        public partial class ThreeDimRange : ISpaceRange
         {
             // Token: 0x1700065C RID: 1628
             // (get) Token: 0x06002CAD RID: 11437 RVA: 0x033C4260 File Offset: 0x033C2C60
