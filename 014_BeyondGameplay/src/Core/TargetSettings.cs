@@ -190,7 +190,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [AlignRightClass]
     [Serializable]
-    public class TargetFilter
+    public partial class TargetFilter
     {
         /// <summary>
         /// 目标是否存活
