@@ -151,5 +151,23 @@ namespace Program.Tests
             var unknown = Write(w => { w.WriteUnionHeader(1000); return w; });
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<ActionBase>(unknown));
         }
+
+        // The wrapper writes center and size under m_Center/m_Size; they must land where center/size read.
+        [Fact]
+        public void ThreeDimRangeFormatter_FillsCenterAndSize_OfTheGivenRange()
+        {
+            Beyond_Gameplay_ThreeDimRangeForMemoryPack.RegisterFormat();
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            w.Write((byte)2);
+            w.Write(1f); w.Write(2f); w.Write(3f);
+            w.Write(4f); w.Write(5f); w.Write(6f);
+
+            var value = new Beyond.Gameplay.ThreeDimRange();
+            MemoryPackSerializer.Deserialize(ms.ToArray(), ref value);
+
+            Assert.Equal(new Vector3(1f, 2f, 3f), value.center);
+            Assert.Equal(new Vector3(4f, 5f, 6f), value.size);
+        }
     }
 }
