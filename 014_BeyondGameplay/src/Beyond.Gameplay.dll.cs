@@ -354,7 +354,7 @@ namespace Beyond.Gameplay {
 	}
 
 	[Serializable]
-	public class LevelDataBlackBoxEquipCraft {
+	public partial class LevelDataBlackBoxEquipCraft {
 		// Fields
 		public List<string> limitedEquipCraftIds;
 	}
@@ -397,7 +397,7 @@ namespace Beyond.Gameplay {
 	}
 
 	[Serializable]
-	public class LevelDataBlackBoxTaskConfig {
+	public partial class LevelDataBlackBoxTaskConfig {
 		// Fields
 		public string taskId;
 
