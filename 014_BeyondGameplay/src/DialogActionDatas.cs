@@ -78,7 +78,7 @@ namespace Beyond.Gameplay
     {
         public string cueName;
         public bool postOnEntity;
-        public Gameplay.Audio.AudioCueSystem.CueParamConfig paramCfg;
+        public global::Beyond.Gameplay.Audio.AudioCueSystem.CueParamConfig paramCfg;
         [HideInInspector] public DialogAudioSkipType audioEventType;//弃用：播放方式，兼容旧数据IL2CPP保留
         public DialogAudioSkipType actionAudioEventType { get; set; }
 
@@ -92,7 +92,7 @@ namespace Beyond.Gameplay
     [Serializable]
     public class DialogInteractEventActionData : DialogEntityEventActionData
     {
-        public Gameplay.Core.EntityPtr interactId { get; set; } = null;
+        public global::Beyond.Gameplay.Core.EntityPtr interactId { get; set; } = null;
     }
 
     [Serializable]

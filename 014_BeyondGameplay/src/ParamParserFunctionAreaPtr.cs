@@ -86,7 +86,7 @@ public class ParamParserFunctionAreaPtr : ParamParser<FunctionAreaPtr>
 
 	protected override FunctionAreaPtr ValueAtIndexGetter(ParamValue paramValue, int index)
 	{
-		return null;
+		return default;
 	}
 
 	protected override void ValueAtIndexSetter(ParamValue paramValue, FunctionAreaPtr value, int index)

@@ -86,7 +86,7 @@ public class ParamParserGameplayTag : ParamParser<GameplayTag>
 
 	protected override GameplayTag ValueAtIndexGetter(ParamValue paramValue, int index)
 	{
-		return null;
+		return default;
 	}
 
 	protected override void ValueAtIndexSetter(ParamValue paramValue, GameplayTag value, int index)

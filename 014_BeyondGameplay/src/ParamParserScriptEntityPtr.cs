@@ -68,9 +68,9 @@ namespace Beyond.Gameplay
         {
             // The list is recreated on every export, so an empty value gives an empty list rather
             // than null.
-            parameter.vInt32List = new List<int>();
+            parameter.valueIntList = new List<long>();
             for (int i = 0; i < paramValue.itemCount; i++)
-                parameter.vInt32List.Add(paramValue.GetInt(i));
+                parameter.valueIntList.Add(paramValue.GetInt(i));
         }
         #endregion
 

@@ -61,9 +61,9 @@ namespace Beyond.Gameplay
         {
             // The list is recreated on every export, so an empty value gives an empty list rather
             // than null.
-            parameter.vStringList = new List<string>();
+            parameter.valueStringList = new List<string>();
             for (int i = 0; i < paramValue.itemCount; i++)
-                parameter.vStringList.Add(paramValue.GetString(i));
+                parameter.valueStringList.Add(paramValue.GetString(i));
         }
         #endregion
 

@@ -24,7 +24,7 @@ namespace Beyond.Gameplay.Factory
             // once.
             foreach (var VARIABLE in config)
             {
-                configDict.Add(VARIABLE.state, VARIABLE);
+                configDict.Add(VARIABLE.buildingState, VARIABLE);
             }
             // Starts on the Producing label, so config must contain a Producing entry or this
             // lookup throws.

@@ -497,7 +497,15 @@ namespace Beyond.GEnums
         /// too short.
         /// </summary>
         [Il2CppInspector.DLL.TokenAttribute(Token="0x04001E47")]
-        E_NUM = 71
+        E_NUM = 71,
+
+        /// <summary>
+        /// Disable and Absolute are no real types: the ParamParser masks mark with them which
+        /// positions a parser allows. They stand past E_NUM so tables sized by it keep their length.
+        /// </summary>
+        Disable = 72,
+
+        Absolute = 73
     }
 
     // <summary>
@@ -536,7 +544,15 @@ namespace Beyond.GEnums
         String = 7,
 
         [Il2CppInspector.DLL.TokenAttribute(Token="0x04001DFE")]
-        StringList = 8
+        StringList = 8,
+
+        /// <summary>
+        /// Static and Dynamic mark in the ParamParser masks whether a position takes a value fixed
+        /// in data or one read at run time; they are no serialised types.
+        /// </summary>
+        Static = 9,
+
+        Dynamic = 10
     }
 
     // <summary>
