@@ -64,13 +64,4 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         public virtual void ApplyProperties(ParamBlackboard properties) { }
     }
-
-    /// <summary>
-    /// Ties these settings to AbandonPackBehaviourComponent.
-    /// </summary>
-    [ComponentDataDefinition(typeof(AbandonPackBehaviourComponent))]
-    public class AbandonPackBehaviourComponentData : DynamicPropertyComponentData
-    {
-        public override InteractiveComponentType interactiveComponentType => default;
-    }
 }

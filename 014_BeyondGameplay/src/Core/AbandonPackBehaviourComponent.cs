@@ -480,6 +480,10 @@ namespace Beyond.Gameplay.Core
 		{
 		}
 
+		public void OnAllocate()
+		{
+		}
+
 		public void OnRecycle()
 		{
 		}

@@ -435,6 +435,29 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// 条件值
         /// </summary>
         public ConditionValue conditionValue;
+
+        /// <summary>
+        /// The names the Int/Float/Bool/Trigger conditions read: the parameter named by key, its
+        /// comparison, and the condition value as a float (ints as is, bools as 0 or 1). The data
+        /// holds one value, so ParamValueB (read for NotEqual) is that same value.
+        /// </summary>
+        public string ParamName => key;
+
+        public Comparison Comparison => comparison;
+
+        public float ParamValueA => conditionValue.type switch
+        {
+            DataType.Float => conditionValue.floatValue,
+            DataType.Int => conditionValue.intValue,
+            _ => conditionValue.boolValue ? 1f : 0f,
+        };
+
+        public float ParamValueB => ParamValueA;
+
+        /// <summary>
+        /// Index of the state this condition's transition leads to; passed back when the met state flips.
+        /// </summary>
+        public int StateIndex { get; set; }
     }
     #endregion
 
