@@ -113,5 +113,23 @@ namespace MemoryPack
         /// <summary>Reads a packable T and returns it; null for a null object header.</summary>
         public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
             => reader.ReadPackable<T>();
+
+        /// <summary>The fork's out form of ReadPackable: reads a new T through its formatter.</summary>
+        public static void ReadPackable<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+        /// <summary>
+        /// Reads the union tag (or null marker) that leads the next object and returns it, so a
+        /// formatter that met a tag it does not build can move on; 0 for a null header.
+        /// </summary>
+        public static ushort ReadUnionTagOrBlittableReference(ref this MemoryPackReader reader)
+            => reader.TryReadUnionHeader(out ushort tag) ? tag : (ushort)0;
+
+        /// <summary>
+        /// The fork skipped members of an object layout it did not know. The wire format does not
+        /// say how long a member is, so an unknown member count cannot be stepped over: it is
+        /// reported as the invalid property count it is.
+        /// </summary>
+        public static void ReadUnknownProperties(ref this MemoryPackReader reader, int memberCount)
+            => MemoryPackSerializationException.ThrowMessage($"Unknown object layout with {memberCount} members; it cannot be skipped.");
     }
 }

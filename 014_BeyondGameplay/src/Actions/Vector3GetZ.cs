@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Node yielding a float from one Vector3 param; its output type differs from its input.
 /// </summary>
 [Serializable]
-public class Vector3GetZ : PureGetter<float> {
+public partial class Vector3GetZ : PureGetter<float> {
 	public override float GetResult() => _value.value.z;
 	public Vector3GetZ() { }
 

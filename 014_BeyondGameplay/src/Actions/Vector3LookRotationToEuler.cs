@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Node taking two Vector3 params and producing a Vector3 result.
 /// </summary>
 [Serializable]
-public class Vector3LookRotationToEuler : PureGetter<Vector3> {
+public partial class Vector3LookRotationToEuler : PureGetter<Vector3> {
 	public Vector3LookRotationToEuler() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

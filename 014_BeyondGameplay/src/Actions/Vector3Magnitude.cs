@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Node yielding a float from one Vector3 param, stored by field name.
 /// </summary>
 [Serializable]
-public class Vector3Magnitude : PureGetter<float> {
+public partial class Vector3Magnitude : PureGetter<float> {
 	public override float GetResult() => _value.value.magnitude;
 	public Vector3Magnitude() { }
 

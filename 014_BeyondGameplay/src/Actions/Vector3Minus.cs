@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Two-operand node; operand order matters, since subtraction is not commutative.
 /// </summary>
 [Serializable]
-public class Vector3Minus : PureGetter<Vector3> {
+public partial class Vector3Minus : PureGetter<Vector3> {
 	public override Vector3 GetResult() => _valueA.value - _valueB.value;
 	public Vector3Minus() { }
 
