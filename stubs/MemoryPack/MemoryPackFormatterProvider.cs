@@ -107,6 +107,17 @@ namespace MemoryPack
             /// </summary>
             public static void Register<TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
                 => RegisterFormatter<TFormatter>();
+
+            /// <summary>
+            /// The fork's registration of TDerived as union member <paramref name="tag"/> of TBase: the
+            /// tag itself stands in TBase's own union table, so this makes sure both wrappers have
+            /// their formatters (through RegisterUnion&lt;T&gt;).
+            /// </summary>
+            public static void RegisterUnion<TBase, TDerived>(ushort tag) where TDerived : TBase
+            {
+                RegisterUnion<TBase>();
+                RegisterUnion<TDerived>();
+            }
         }
 
         private static readonly System.Collections.Generic.HashSet<Type> s_unionRegistering = new System.Collections.Generic.HashSet<Type>();
