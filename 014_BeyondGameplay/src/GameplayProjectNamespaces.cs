@@ -166,3 +166,5 @@ namespace Config.Extension { }
 namespace Cutscene { }
 namespace Input.Beyond { }
 namespace Rendering.Beyond { }
+namespace Rendering.Beyond.Ditherer { }
+namespace Beyond.BehaviourTree.NodeData { }

@@ -1,4 +1,4 @@
-using Beyond.DeviceInfo;
+using static Beyond.DeviceInfo;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Water;
 using Beyond.Mod;

@@ -4,13 +4,13 @@ namespace Beyond.Gameplay.Core
 	public class CommonLuaUICallComponentData : DynamicPropertyComponentData
 	{
 		/// <summary>
-		/// Always reports Interactive, so this UI call component takes part in interaction.
+		/// Reports the CommonLuaUICall kind, the one this component stands for.
 		/// </summary>
 		public override InteractiveComponentType interactiveComponentType
 		{
 			get
 			{
-				return InteractiveComponentType.Interactive;
+				return InteractiveComponentType.CommonLuaUICall;
 			}
 		}
 

@@ -34,8 +34,8 @@ namespace Beyond.Gameplay.Core
         public Vector3 force;
 
         /// <summary>
-        /// An impulse command always reports the Force operation.
+        /// An impulse command always reports the AddImpulseForce operation.
         /// </summary>
-        public override PhysicalOperation physicalOperation => PhysicalOperation.Force;
+        public override PhysicalOperation physicalOperation => PhysicalOperation.AddImpulseForce;
     }
 }

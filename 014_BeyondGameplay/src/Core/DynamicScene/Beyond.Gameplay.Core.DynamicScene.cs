@@ -496,34 +496,6 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		UnLoading
 	}
 
-	// Token: 0x02002ABE
-	public interface IDynamicSceneLodProxy
-	{
-		// Token: 0x06010F7C
-		void UpdateLod(int lodLevel);
-
-		// Token: 0x06010F7D
-		void FillProxyInfo(List<DynamicSceneManager.LodRawInfo> infos);
-
-		// Token: 0x06010F7E
-		void Enter(int lodLevel);
-
-		// Token: 0x06010F7F
-		void Leave();
-
-		// Token: 0x17002CF4
-		// (get) Token: 0x06010F78
-		// (set) Token: 0x06010F79
-		uint id { get; set; }
-
-		// Token: 0x17002CF5
-		// (get) Token: 0x06010F7A
-		Vector3 center { get; }
-
-		// Token: 0x17002CF6
-		// (get) Token: 0x06010F7B
-		EDynamicSceneProxyOption option { get; }
-	}
 
 	// Token: 0x02002ABF
 	public enum EDynamicSceneProxyOption : int
