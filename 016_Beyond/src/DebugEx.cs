@@ -6,5 +6,7 @@ namespace Beyond
     public static class DebugEx
     {
         public static void ErrorFormat(string format, params object[] args) => Debug.LogErrorFormat(format, args);
+
+        public static void LogError(object message) => Debug.LogError(message);
     }
 }

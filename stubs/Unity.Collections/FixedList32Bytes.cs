@@ -35,5 +35,8 @@ namespace Unity.Collections
         {
             fixed (byte* p = buffer) return p;
         }
+
+        /// <summary>The items live inside the struct, so there is nothing to free; the list is left empty.</summary>
+        public void Dispose() => length = 0;
 }
 }

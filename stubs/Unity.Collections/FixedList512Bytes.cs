@@ -29,5 +29,27 @@ namespace Unity.Collections
             fixed (byte* p = buffer) ((T*)p)[length] = item;
             length++;
         }
-    }
+
+        /// <summary>The items live inside the struct, so there is nothing to free; the list is left empty.</summary>
+        public void Dispose() => length = 0;
+
+        public Enumerator GetEnumerator() => new Enumerator(this);
+
+        /// <summary>Walks a copy of the list, item by item.</summary>
+        public struct Enumerator
+        {
+            private FixedList512Bytes<T> m_list;
+            private int m_index;
+
+            public Enumerator(FixedList512Bytes<T> list)
+            {
+                m_list = list;
+                m_index = -1;
+            }
+
+            public T Current => m_list[m_index];
+
+            public bool MoveNext() => ++m_index < m_list.Length;
+        }
+}
 }

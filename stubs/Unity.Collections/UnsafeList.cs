@@ -1,5 +1,5 @@
 // Stand-in for Unity.Collections.LowLevel.Unsafe.UnsafeList<T> (Unity collections): a small working
-// one over native memory (Ptr, Length, Capacity, Add, Resize, Clear, indexer, parallel reader and
+// one over native memory (Ptr, Length, Capacity, Add, Resize, Clear, indexer, enumerator, parallel reader and
 // writer, Dispose).
 using System;
 using System.Runtime.InteropServices;
@@ -95,6 +95,27 @@ namespace Unity.Collections.LowLevel.Unsafe
                 if (ListData->m_length >= ListData->m_capacity) throw new InvalidOperationException("UnsafeList is full");
                 ListData->Ptr[ListData->m_length++] = value;
             }
+        }
+
+        public Enumerator GetEnumerator() => new Enumerator(Ptr, m_length);
+
+        /// <summary>Walks the items the list holds when the walk begins.</summary>
+        public struct Enumerator
+        {
+            private readonly T* m_ptr;
+            private readonly int m_length;
+            private int m_index;
+
+            public Enumerator(T* ptr, int length)
+            {
+                m_ptr = ptr;
+                m_length = length;
+                m_index = -1;
+            }
+
+            public T Current => m_ptr[m_index];
+
+            public bool MoveNext() => ++m_index < m_length;
         }
     }
 }

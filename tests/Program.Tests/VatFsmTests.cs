@@ -132,21 +132,22 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ContainerCopiesShareDefinitionsAndDestroyMovesTheLastIntoTheHole()
+        public void ContainerCopiesShareDefinitionsAndHandlesOutliveADestroy()
         {
+            // Handle 0 names no definition (FSMDefinitionLibrary.GetStateName calls it "Default").
             var container = new VATFSMDefinitionContainer(Allocator.Persistent);
             var copy = container;
             var a = Definition(); a.defaultStateIndex = 1;
             var b = Definition(); b.defaultStateIndex = 2;
-            Assert.Equal(0u, container.Create(ref a));
-            Assert.Equal(1u, copy.Create(ref b));
+            Assert.Equal(1u, container.Create(ref a));
+            Assert.Equal(2u, copy.Create(ref b));
             a.defaultStateIndex = 9;
-            Assert.Equal(2u, container.Size());
-            Assert.Equal(1, copy.AsSpan()[0].defaultStateIndex);
+            Assert.Equal(1, copy.AsSpan()[1].defaultStateIndex);
 
-            container.Destroy(0);
-            Assert.Equal(1u, copy.Size());
-            Assert.Equal(2, copy.AsSpan()[0].defaultStateIndex);
+            container.Destroy(1);
+            Assert.Equal(2, copy.AsSpan()[2].defaultStateIndex);
+            Assert.Equal(1u, copy.Create(ref a));
+            Assert.Equal(9, container.AsSpan()[1].defaultStateIndex);
             container.Dispose();
         }
     }

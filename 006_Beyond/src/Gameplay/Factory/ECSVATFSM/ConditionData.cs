@@ -22,6 +22,26 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x1C")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000964")]
         public float threshold;
+
+        /// <summary>
+        /// ParameterData.nameHash of the parameter tested.
+        /// </summary>
+        public int parameterNameHash;
+
+        /// <summary>
+        /// The threshold as FSMDefinitionLibrary reads it (FSMCondition.threshold).
+        /// </summary>
+        public float floatValue;
+
+        /// <summary>
+        /// The name of an FSMConditionType member.
+        /// </summary>
+        public string conditionType;
+
+        /// <summary>
+        /// The name of an FSMNextConditionType member.
+        /// </summary>
+        public string nextConditionType;
     }
 
 }

@@ -15,11 +15,17 @@ public class ECSVATFSMDefinitionData
 
 	public string defaultStateName;
 
-	public List<StateData> states;
+	/// <summary>
+	/// An array, as FSMDefinitionLibrary finds states by index in it (Array.FindIndex).
+	/// </summary>
+	public StateData[] states;
 
 	public List<TransitionData> transitions;
 
-	public List<ParameterData> parameters;
+	/// <summary>
+	/// An array, as FSMDefinitionLibrary finds parameters by index in it (Array.FindIndex).
+	/// </summary>
+	public ParameterData[] parameters;
 
 	public List<AnimationClipData> animationClips;
 }

@@ -59,6 +59,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             ref var em = ref EntityManager.Mgr;
             ref var container = ref em.GetDefinitionContainer<VATFSMDefinitionContainer>();
             VATFSMDefinition def = new VATFSMDefinition();
+            def.structureHash = guid;
             FSMStateDefinitionAllocator stateAllocator = new FSMStateDefinitionAllocator(32, Allocator.Temp);
             foreach (var state in data.states)
             {

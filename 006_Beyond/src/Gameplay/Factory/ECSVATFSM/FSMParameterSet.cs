@@ -25,6 +25,12 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         /// </summary>
         public int destinedHash;
 
+        /// <summary>
+        /// The index of the definition's MotionTime parameter, which VATFSMUpdateSystem sets to the
+        /// current state's normalised time.
+        /// </summary>
+        public byte MotionTimeIndex;
+
         public bool GetBoolAt(byte index) => m_values[index] != 0;
 
         public float GetFloatAt(byte index)

@@ -1,5 +1,7 @@
 using System.Runtime.InteropServices;
 using Unity.Burst;
+using Unity.Collections;
+using Unity.Collections.LowLevel.Unsafe;
 
 namespace Beyond.Gameplay.Factory.ECSVATFSM
 {
@@ -41,5 +43,18 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		/// 是否循环
 		/// </summary>
 		public bool isLoop;
+
+		/// <summary>
+		/// The state's name (FSMDefinitionLibrary.GetStateName reads it back). Its 64 bytes make
+		/// the struct larger than the 32 its layout names, so a VATFSMDefinition's
+		/// FixedList512Bytes holds four states.
+		/// </summary>
+		public FixedString64Bytes stateNameHash;
+
+		/// <summary>
+		/// The transitions out of this state, in native memory that FSMDefinitionLibrary.Dispose
+		/// frees.
+		/// </summary>
+		public UnsafeList<FSMTransitionDefinition> transitions;
 	}
 }

@@ -20,6 +20,12 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		/// </summary>
 		[FieldOffset(1)]
 		public byte toStateIndex;
+		/// <summary>
+		/// The name under which FSMDefinitionLibrary writes toStateIndex (the same byte); 255
+		/// (FSMDefinitionLibrary.ANY_STATE_INDEX) for "Any State".
+		/// </summary>
+		[FieldOffset(1)]
+		public byte destinationState;
 
 		/// <summary>
 		/// 退出时间（归一化，0-1）
@@ -45,5 +51,11 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		public byte andCondCount;
 		[FieldOffset(43)]
 		public byte orCondCount;
+
+		/// <summary>
+		/// The transition's place among its state's transitions (TransitionData.order).
+		/// </summary>
+		[FieldOffset(44)]
+		public int orderWeight;
 	}
 }

@@ -18,4 +18,14 @@ public class ParameterData
 	public int defaultInt;
 
 	public bool defaultBool;
+
+	/// <summary>
+	/// The hash of name that conditions and FSMParameterDefinition.parameterNameHash carry.
+	/// </summary>
+	public int nameHash;
+
+	/// <summary>
+	/// The name of a ParameterType member (MotionTime included, which type cannot say).
+	/// </summary>
+	public string parameterType;
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Factory.ECSVATFSM;
@@ -17,4 +18,10 @@ public class StateData
 	/// 状态使用的动画剪辑名称
 	/// </summary>
 	public string clipName;
+
+	/// <summary>
+	/// The transitions out of this state, as FSMDefinitionLibrary reads them (by destination name
+	/// and order).
+	/// </summary>
+	public List<TransitionData> transitions;
 }

@@ -28,6 +28,12 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
 		/// 参数列表
 		/// </summary>
 		public FixedList128Bytes<FSMParameterDefinition> parameters;
+
+		/// <summary>
+		/// Which definition FSMDefinitionLibrary's name maps key a state or parameter by (with the
+		/// name hash): the definition asset's guid hash.
+		/// </summary>
+		public int structureHash;
 	}
 
 }

@@ -23,6 +23,22 @@ namespace UnityEngine.TalveLio.ECS
             return entityManager.GetComponentData<T>(entity);
         }
 
+        /// <summary>
+        /// Adds the component with its value to the entity (sets it where the entity has it).
+        /// </summary>
+        public static void AddComponent<T>(this Entity entity, T component, in EntityManager entityManager) where T : struct, IComponentECS
+        {
+            entityManager.AddComponent(entity, component);
+        }
+
+        /// <summary>
+        /// Sets the value of a component the entity has.
+        /// </summary>
+        public static void SetComponent<T>(this Entity entity, T component, in EntityManager entityManager) where T : struct, IComponentECS
+        {
+            entityManager.SetComponentData(entity, component);
+        }
+
         /// <summary>The entity's LocalToWorld (identity where it has none).</summary>
         public static float4x4 GetLocalWorldMatrix(this Entity entity, in EntityManager entityManager)
         {

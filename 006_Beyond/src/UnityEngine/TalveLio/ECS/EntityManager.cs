@@ -16,6 +16,12 @@ namespace UnityEngine.TalveLio.ECS
 
         private Dictionary<GroupType, EntityGroup> m_groups;
 
+        /// <summary>
+        /// The world's definition containers, one per type, each boxed so that references to it
+        /// stay good.
+        /// </summary>
+        private Dictionary<global::System.Type, object> m_definitionContainers;
+
         private static EntityManager s_mgr;
 
         /// <summary>
@@ -39,7 +45,23 @@ namespace UnityEngine.TalveLio.ECS
                 _structChanges = entities,
                 EntityQueryCache = new EntityQueryCache(entities),
                 m_groups = new Dictionary<GroupType, EntityGroup>(),
+                m_definitionContainers = new Dictionary<global::System.Type, object>(),
             };
+        }
+
+        /// <summary>
+        /// The world's container of definitions of type T (shared data that components refer to by
+        /// handle), made on first use through T's constructor taking an Allocator (persistent).
+        /// </summary>
+        public ref T GetDefinitionContainer<T>() where T : struct
+        {
+            if (!m_definitionContainers.TryGetValue(typeof(T), out var box))
+            {
+                box = new global::System.Runtime.CompilerServices.StrongBox<T>(
+                    (T)global::System.Activator.CreateInstance(typeof(T), Allocator.Persistent));
+                m_definitionContainers.Add(typeof(T), box);
+            }
+            return ref ((global::System.Runtime.CompilerServices.StrongBox<T>)box).Value;
         }
 
         public bool Exists(Entity entity) => _structChanges.Exists(entity);

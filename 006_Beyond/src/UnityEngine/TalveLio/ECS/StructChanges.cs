@@ -261,6 +261,34 @@ namespace UnityEngine.TalveLio.ECS
             }
         }
 
+        /// <summary>
+        /// A reference to the stored data of a component the entity has (zeros where it was added
+        /// without data). It stays good until the component is set again, removed, or its entity
+        /// destroyed.
+        /// </summary>
+        public ref T GetRef<T>(Entity entity, int componentId) where T : struct
+        {
+            var r = _Get(entity);
+            if (!_Has(r.mask, componentId))
+                throw new InvalidOperationException($"entity {entity.index} has no component {componentId}");
+            r.data.TryGetValue(componentId, out var stored);
+            if (RuntimeHelpers.IsReferenceOrContainsReferences<T>())
+            {
+                if (stored is not T)
+                    r.data[componentId] = stored = default(T);
+                return ref global::System.Runtime.CompilerServices.Unsafe.Unbox<T>(stored);
+            }
+            int size = global::System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
+            if (stored is not byte[] bytes || bytes.Length < size)
+            {
+                var full = new byte[size];
+                if (stored is byte[] shorter)
+                    shorter.CopyTo(full, 0);
+                r.data[componentId] = bytes = full;
+            }
+            return ref global::System.Runtime.CompilerServices.Unsafe.As<byte, T>(ref bytes[0]);
+        }
+
         public bool TryGet<T>(Entity entity, int componentId, out T value) where T : struct
         {
             var r = _Find(entity);
