@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Beyond.Gameplay.Core.Logic.Comp;
 using Beyond.Gameplay.Factory.ECSVATFSM;
 using Unity.Collections;
+using Unity.Mathematics;
 using UnityEngine.TalveLio.ECS;
 using Xunit;
 
@@ -64,6 +65,27 @@ namespace Program.Tests
                 Assert.Equal(handle, em.GetComponentData<AnimStateMachine.Data>(entity).data.definitionEntityHandle);
                 Assert.Equal((byte)1, em.GetComponentData<VATFSMStateFragment>(entity).parameters.MotionTimeIndex);
                 em.DestroyEntity(entity);
+            }
+            finally
+            {
+                FSMDefinitionLibrary.Dispose();
+            }
+        }
+
+        [Fact]
+        public void EachDefinitionKeepsItsOwnStateIndicesAndDisposeFreesThemAll()
+        {
+            int a = 101, b = 202;
+            var reversed = Data();
+            global::System.Array.Reverse(reversed.states);
+            FSMDefinitionLibrary.Initialize();
+            try
+            {
+                FSMDefinitionLibrary.InitFSMDefinition(a, Data());
+                FSMDefinitionLibrary.InitFSMDefinition(b, reversed);
+                Assert.Equal((byte)0, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(a, "Idle".GetHashCode())]);
+                Assert.Equal((byte)1, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(b, "Idle".GetHashCode())]);
+                Assert.Equal("Work_Start", FSMDefinitionLibrary.GetStateName(FSMDefinitionLibrary.s_assetHashGuidToHandle[b], 0));
             }
             finally
             {
