@@ -1,5 +1,3 @@
-using UnityEngine.TalveLio.ECS;
-
 namespace Beyond.Gameplay.Core.Logic.Comp
 {
     /// <summary>
