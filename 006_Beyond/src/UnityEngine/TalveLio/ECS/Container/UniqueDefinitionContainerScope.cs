@@ -1,23 +1,15 @@
-using System;
-
 namespace UnityEngine.TalveLio.ECS.Container
 {
     /// <summary>
-    /// Sole access to a definition container while the scope lasts (made over a reference to it,
-    /// disposed at the end of a using): a second scope over a container of the same type while one
-    /// is open throws.
+    /// Access to a definition container while the scope lasts (made over a reference to it,
+    /// disposed at the end of a using).
     /// </summary>
     public ref struct UniqueDefinitionContainerScope<T> where T : struct
     {
-        private static bool s_open;
-
         private ref T m_container;
 
         public UniqueDefinitionContainerScope(ref T container)
         {
-            if (s_open)
-                throw new InvalidOperationException($"a scope over the {typeof(T).Name} is open already");
-            s_open = true;
             m_container = ref container;
         }
 
@@ -25,7 +17,6 @@ namespace UnityEngine.TalveLio.ECS.Container
 
         public void Dispose()
         {
-            s_open = false;
         }
     }
 }
