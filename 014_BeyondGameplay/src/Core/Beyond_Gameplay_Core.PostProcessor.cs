@@ -13,22 +13,6 @@ namespace Beyond.Gameplay.Core;
 
 public partial class Selector
 {
-	/// <summary>
-	/// Post processors reorder, convert or trim the handle's targets after validation.
-	/// </summary>
-	[Serializable]
-	[SkipRename]
-	public abstract class PostProcessor
-	{
-		[Serializable]
-		[AlignRightClass]
-		[SkipRename]
-		public abstract class Data
-		{
-			public abstract void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default);
-		}
-	}
-
 	public class ConvertToBoxCenterPlaneProjectionPoint : PostProcessor
 	{
 		public new class Data : PostProcessor.Data

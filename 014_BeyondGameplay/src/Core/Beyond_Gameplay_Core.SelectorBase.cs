@@ -19,51 +19,6 @@ namespace Beyond.Gameplay.Core;
 public partial class Selector
 {
 	/// <summary>
-	/// Base of every finder. A finder fills the target handle with candidates; validators and post
-	/// processors then narrow and order them.
-	/// </summary>
-	[SkipRename]
-	public abstract class Finder
-	{
-		[Serializable]
-		[AlignRightClass]
-		[SkipRename]
-		public abstract class Data
-		{
-			/// <summary>
-			/// Adds candidates to the handle. Center and direction come from the caller, so each
-			/// finder decides how far it trusts them.
-			/// </summary>
-			public abstract void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null);
-
-			/// <summary>
-			/// Does nothing unless overridden. Only finders that can work without a center, such as
-			/// the team finder, need it.
-			/// </summary>
-			public virtual void FindTargetWithoutCenter(AbilitySystem owner, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default)
-			{
-			}
-		}
-	}
-
-	/// <summary>
-	/// One selector as set up in the inspector: one finder, then the validators and post
-	/// processors, which are references so each entry can be a different subclass.
-	/// </summary>
-	[Serializable]
-	public class SelectorData
-	{
-		[SerializeReference]
-		public Finder.Data finderData;
-
-		[SerializeReference]
-		public List<Validator.Data> validatorData;
-
-		[SerializeReference]
-		public List<PostProcessor.Data> postProcessorData;
-	}
-
-	/// <summary>
 	/// Finders that split the work into an entity pass and a position pass and pair every surviving
 	/// entity with every position.
 	/// </summary>

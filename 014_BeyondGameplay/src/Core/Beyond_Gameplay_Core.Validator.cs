@@ -12,22 +12,6 @@ namespace Beyond.Gameplay.Core;
 public partial class Selector
 {
 	[Serializable]
-	[SkipRename]
-	public abstract class Validator
-	{
-		[Serializable]
-		[AlignRightClass]
-		[SkipRename]
-		public abstract class Data
-		{
-			/// <summary>
-			/// Validators only ever remove targets from the handle, or clear it.
-			/// </summary>
-			public abstract void Validate(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle);
-		}
-	}
-
-	[Serializable]
 	public class AttributeValidator : Validator
 	{
 		public new class Data : Validator.Data
