@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core;
 
-[SkipRename]
+// [SkipRename] stays on the piece in Beyond_Gameplay_Core.SelectorBase.cs.
 public partial class Selector
 {
 	/// <summary>
