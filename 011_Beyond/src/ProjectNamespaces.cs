@@ -3,3 +3,4 @@
 // that those imports resolve; a type landing in one of them needs no change here.
 namespace Beyond.Core.Feature.GenericWrapper { }
 namespace Beyond.Core.Feature.ILRuntimeHack { }
+namespace Beyond.Reflection.DelegateGen { }

@@ -8,5 +8,6 @@ namespace UnityEngine.UI
     {
         public override Camera eventCamera => null;
         public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
+        public enum BlockingObjects { }
     }
 }

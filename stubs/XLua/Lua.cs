@@ -64,5 +64,16 @@ namespace XLua.LuaDLL
             S(L).PushString(message);
             return -1;
         }
+
+        /// <summary>
+        /// Pushes an enum's value as a plain Lua integer, which xlua_tointeger and lua_tointeger read
+        /// back. A Lua integer has no userdata block, so the pointer returned is L itself: never
+        /// zero once the value is pushed, which is what callers test for.
+        /// </summary>
+        public static IntPtr xlua_pushenum(IntPtr L, int value)
+        {
+            S(L).PushInteger(value);
+            return L;
+        }
     }
 }

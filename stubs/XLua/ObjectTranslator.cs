@@ -167,5 +167,20 @@ namespace XLua
             KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
             throw new InvalidCastException("invalid " + s.TypeName(s.Type(index)) + " at index " + index);
         }
+
+        /// <summary>
+        /// Reads the Vector3 at index, as xLua's generated pusher does: the value the translator holds
+        /// there; default when the slot holds none.
+        /// </summary>
+        public void Get(IntPtr L, int index, out UnityEngine.Vector3 val)
+        {
+            val = GetObject(L, index, typeof(UnityEngine.Vector3)) is UnityEngine.Vector3 v ? v : default;
+        }
+
+        /// <summary>As Get for Vector3, for a Quaternion.</summary>
+        public void Get(IntPtr L, int index, out UnityEngine.Quaternion val)
+        {
+            val = GetObject(L, index, typeof(UnityEngine.Quaternion)) is UnityEngine.Quaternion q ? q : default;
+        }
     }
 }

@@ -72,12 +72,12 @@ namespace Beyond.Lua
                 @delegate.DynamicInvoke(__gen_args);
                 // Reads the out values after the call. Indexes 2 and 3 match the out positions in
                 // the delegate signature.
-                Beyond.VFS.FStructSize32 arg3 = (Beyond.VFS.FStructSize32)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[2];
                 object arg4 = __gen_args[3];
                 // The push order fixes the order of the script's results: the return value first,
                 // then the out values in parameter order.
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize32(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg3);}
                 translator.Push(L, arg4);
                 // Three values: the bool, the struct and the object.
                 return 3;
@@ -134,9 +134,9 @@ namespace Beyond.Lua
                 object arg2 = (object)translator.GetObject(L,2, typeof(object));;
                 // The struct goes through its own LuaInterface and not through
                 // translator.GetObject, so it is read as that struct's layout.
-                Beyond.VFS.FStructSize8 arg3; Beyond.VFS.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize8_FromLua(L, 3); 
+                Beyond.Reflection.StructSizeGen.FStructSize8 arg3; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 3); 
                 object __gen_ret = (object)
-                ((@delegate as Func<object, object, Beyond.VFS.FStructSize8, object>)(
+                ((@delegate as Func<object, object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
                 arg1, arg2, arg3));
                 // translator.Push handles any C# object, including null.
                 translator.Push(L, __gen_ret);
@@ -164,9 +164,9 @@ namespace Beyond.Lua
                 // xlua_tointeger reads a 32-bit value. Values outside the int range are not
                 // checked here.
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
-                Beyond.VFS.FStructSize8 arg4; Beyond.VFS.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize8_LuaInterface(translator); arg4 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize8_FromLua(L, 4); 
+                Beyond.Reflection.StructSizeGen.FStructSize8 arg4; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg4 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 4); 
                 object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, Beyond.VFS.FStructSize8, object>)(
+                ((@delegate as Func<object, object, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
                 arg1, arg2, arg3, arg4));
                 translator.Push(L, __gen_ret);
                 return 1;
@@ -189,9 +189,9 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize8 arg2; Beyond.VFS.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize8_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize8_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize8 arg2; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 2); 
                 object __gen_ret = (object)
-                ((@delegate as Func<object, Beyond.VFS.FStructSize8, object>)(
+                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
                 arg1, arg2));
                 translator.Push(L, __gen_ret);
                 return 1;
@@ -274,9 +274,9 @@ namespace Beyond.Lua
                 object arg2 = (object)translator.GetObject(L,2, typeof(object));;
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 int arg4 = LuaAPI.xlua_tointeger(L, 4);
-                Beyond.VFS.FStructSize8 arg5; Beyond.VFS.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize8_LuaInterface(translator); arg5 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize8_FromLua(L, 5); 
+                Beyond.Reflection.StructSizeGen.FStructSize8 arg5; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg5 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 5); 
                 object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, int, Beyond.VFS.FStructSize8, object>)(
+                ((@delegate as Func<object, object, int, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
                 arg1, arg2, arg3, arg4, arg5));
                 translator.Push(L, __gen_ret);
                 return 1;
@@ -300,14 +300,14 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 // A second interface instance, with its own variable name, is needed because the
                 // two structs are of different types.
-                Beyond.VFS.FStructSize8 arg3; Beyond.VFS.FStructSize8_LuaInterface BeyondUnsafeLuaInterface2 = new Beyond.VFS.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface2.__Beyond_VFS_FStructSize8_FromLua(L, 3); 
-                Beyond.VFS.FStructSize16 __gen_ret = (Beyond.VFS.FStructSize16)
-                ((@delegate as Func<object, Beyond.VFS.FStructSize16, Beyond.VFS.FStructSize8, Beyond.VFS.FStructSize16>)(
+                Beyond.Reflection.StructSizeGen.FStructSize8 arg3; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface2 = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface2.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 3); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
+                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize8, Beyond.Reflection.StructSizeGen.FStructSize16>)(
                 arg1, arg2, arg3));
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize16(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -498,19 +498,19 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize56 arg1; Beyond.VFS.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize56_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize56 arg1; Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize56_FromLua(L, 1); 
                 // The struct is boxed into the array. Changes the callee makes through ref reach
                 // only the array, not arg1.
                 object[] __gen_args = new object[] { arg1 };
-                Beyond.VFS.FStructSize56 __gen_ret = (Beyond.VFS.FStructSize56)
+                Beyond.Reflection.StructSizeGen.FStructSize56 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize56)
                 @delegate.DynamicInvoke(__gen_args);
                 // Copies the changed struct back out of the array. Without this line the script
                 // would get the value as it was before the call.
-                arg1 = (Beyond.VFS.FStructSize56)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize56)__gen_args[0];
                 // The result is pushed first and the ref value second. The script depends on this
                 // order.
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize56(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize56(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize56(L, __gen_ret);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize56(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -531,14 +531,14 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize56 arg1; Beyond.VFS.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize56_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize56 arg1; Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize56_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 System.Enum __gen_ret = (System.Enum)
                 @delegate.DynamicInvoke(__gen_args);
                 // Reads back the ref value before anything is pushed.
-                arg1 = (Beyond.VFS.FStructSize56)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize56)__gen_args[0];
                 {if(__gen_ret == null) LuaAPI.lua_pushnil(L); else translator.PushByType(L, __gen_ret);}
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize56(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize56(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -559,15 +559,15 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize56 arg1; Beyond.VFS.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize56_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize56 arg1; Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize56_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize56_FromLua(L, 1); 
                 // Both structs have the same type, so one interface instance converts both slots.
-                Beyond.VFS.FStructSize56 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize56_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize56 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize56_FromLua(L, 2); 
                 object[] __gen_args = new object[] { arg1, arg2 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize56)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize56)__gen_args[0];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize56(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize56(L, arg1);
                 // Two values: the bool and the updated first struct.
                 return 2;
             }
@@ -641,15 +641,15 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize32 arg1; Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
                 int arg2 = LuaAPI.xlua_tointeger(L, 2);
                 object[] __gen_args = new object[] { arg1, arg2 };
                 string __gen_ret = (string)
                 @delegate.DynamicInvoke(__gen_args);
                 // Only index 0 is ref. The int at index 1 is not read back.
-                arg1 = (Beyond.VFS.FStructSize32)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
                 LuaAPI.lua_pushstring(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize32(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -704,9 +704,9 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize48 arg3 = (Beyond.VFS.FStructSize48)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize48 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize48)__gen_args[2];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize48_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize48_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize48(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize48(L, arg3);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -752,14 +752,14 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize48 arg1; Beyond.VFS.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize48_FromLua(L, 1); 
-                Beyond.VFS.FStructSize48 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize48_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize48 arg1; Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize48 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 2); 
                 object[] __gen_args = new object[] { arg1, arg2 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize48)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize48)__gen_args[0];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize48(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize48(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -780,7 +780,7 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize48 arg1; Beyond.VFS.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize48_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize48 arg1; Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 1); 
                 object arg2 = (object)translator.GetObject(L,2, typeof(object));;
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
@@ -788,8 +788,8 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4, arg5 };
                 // The return value of DynamicInvoke is ignored because the delegate returns void.
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize48)__gen_args[0];
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize48(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize48)__gen_args[0];
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize48(L, arg1);
                 // One value, the struct, even though the callback itself returns nothing.
                 return 1;
             }
@@ -810,14 +810,14 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize48 arg1; Beyond.VFS.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize48_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize48 arg1; Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 1); 
                 object arg2 = (object)translator.GetObject(L,2, typeof(object));;
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4 };
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize48)__gen_args[0];
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize48(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize48)__gen_args[0];
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize48(L, arg1);
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -838,13 +838,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize16 arg1; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
-                Beyond.VFS.FStructSize4 __gen_ret = (Beyond.VFS.FStructSize4)
+                Beyond.Reflection.StructSizeGen.FStructSize4 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize4)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize16)__gen_args[0];
-                {Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize4(L, __gen_ret);}
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize16(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize16)__gen_args[0];
+                {Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize4(L, __gen_ret);}
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -892,7 +892,7 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 // The Lua slot index (3) is deliberately one lower than the delegate position (4).
                 // Raising it would read past the arguments the script supplies.
                 int arg4 = LuaAPI.xlua_tointeger(L, 3);
@@ -903,9 +903,9 @@ namespace Beyond.Lua
                 @delegate.DynamicInvoke(__gen_args);
                 // The out struct is read back from index 2 after the call and returned after the
                 // bool.
-                Beyond.VFS.FStructSize104 arg3 = (Beyond.VFS.FStructSize104)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[2];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize104(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg3);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -934,9 +934,9 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, null, arg4 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize104 arg3 = (Beyond.VFS.FStructSize104)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[2];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize104(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg3);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -962,9 +962,9 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, null, arg4 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize104 arg3 = (Beyond.VFS.FStructSize104)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[2];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize104(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg3);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -990,9 +990,9 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, null, arg4 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize104 arg3 = (Beyond.VFS.FStructSize104)__gen_args[2];
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg3 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[2];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize104(L, arg3);}
+                {Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg3);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1014,8 +1014,8 @@ namespace Beyond.Lua
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
                 Beyond.GEnums.EnvLang arg2 = (Beyond.GEnums.EnvLang)translator.GetObject(L,2, typeof(Beyond.GEnums.EnvLang));;
-                ((@delegate as Action<object, Beyond.GEnums.EnvLang>)(
-                arg1, arg2));
+                (@delegate as Action<object, Beyond.GEnums.EnvLang>)(
+                arg1, arg2);
                 // Zero results because the delegate is an Action.
                 return 0;
             }
@@ -1036,13 +1036,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize104 arg1; Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize104_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg1; Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize104_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 object __gen_ret = (object)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize104)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[0];
                 translator.Push(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize104(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1062,13 +1062,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize104 arg1; Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize104_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg1; Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize104_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 string __gen_ret = (string)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize104)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[0];
                 LuaAPI.lua_pushstring(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize104(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1088,13 +1088,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize104 arg1; Beyond.VFS.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize104_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize104 arg1; Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize104_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 long __gen_ret = (long)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize104)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[0];
                 LuaAPI.lua_pushint64(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize104(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize104(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1117,10 +1117,10 @@ namespace Beyond.Lua
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                Beyond.VFS.FStructSize16 __gen_ret = (Beyond.VFS.FStructSize16)
-                ((@delegate as Func<object, string, object, Beyond.VFS.FStructSize16>)(
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
+                ((@delegate as Func<object, string, object, Beyond.Reflection.StructSizeGen.FStructSize16>)(
                 arg1, arg2, arg3));
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize16(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1144,10 +1144,10 @@ namespace Beyond.Lua
                 string arg2 = LuaAPI.lua_tostring(L, 2);
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 Beyond.Resource.EResourceRequestPriority arg4 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,4, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.VFS.FStructSize16 __gen_ret = (Beyond.VFS.FStructSize16)
-                ((@delegate as Func<object, string, object, Beyond.Resource.EResourceRequestPriority, Beyond.VFS.FStructSize16>)(
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
+                ((@delegate as Func<object, string, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize16>)(
                 arg1, arg2, arg3, arg4));
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize16(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1175,9 +1175,9 @@ namespace Beyond.Lua
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
                 // Index 3 holds the out struct, which is pushed after the bool.
-                Beyond.VFS.FStructSize16 arg4 = (Beyond.VFS.FStructSize16)__gen_args[3];
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg4 = (Beyond.Reflection.StructSizeGen.FStructSize16)__gen_args[3];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize16(L, arg4);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, arg4);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1226,10 +1226,10 @@ namespace Beyond.Lua
                 Beyond.Resource.StringPathHash arg1; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 1); 
                 object arg2 = (object)translator.GetObject(L,2, typeof(object));;
                 Beyond.Resource.RootCategory arg3 = (Beyond.Resource.RootCategory)translator.GetObject(L,3, typeof(Beyond.Resource.RootCategory));;
-                Beyond.VFS.FStructSize16 __gen_ret = (Beyond.VFS.FStructSize16)
-                ((@delegate as Func<Beyond.Resource.StringPathHash, object, Beyond.Resource.RootCategory, Beyond.VFS.FStructSize16>)(
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
+                ((@delegate as Func<Beyond.Resource.StringPathHash, object, Beyond.Resource.RootCategory, Beyond.Reflection.StructSizeGen.FStructSize16>)(
                 arg1, arg2, arg3));
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize16(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1254,8 +1254,8 @@ namespace Beyond.Lua
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
                 Beyond.Resource.RootCategory arg5 = (Beyond.Resource.RootCategory)translator.GetObject(L,5, typeof(Beyond.Resource.RootCategory));;
-                ((@delegate as Action<Beyond.ELogChannel, Beyond.Resource.StringPathHash, object, object, Beyond.Resource.RootCategory>)(
-                arg1, arg2, arg3, arg4, arg5));
+                (@delegate as Action<Beyond.ELogChannel, Beyond.Resource.StringPathHash, object, object, Beyond.Resource.RootCategory>)(
+                arg1, arg2, arg3, arg4, arg5);
                 return 0;
             }
             catch(Exception __gen_e) 
@@ -1283,8 +1283,8 @@ namespace Beyond.Lua
                 float arg4 = (float)LuaAPI.lua_tonumber(L, 4);
                 // Lua truthiness applies: only nil and false become false.
                 bool arg5 = LuaAPI.lua_toboolean(L, 5);
-                ((@delegate as Action<object, Beyond.Resource.ESmartLRUBudgetType, int, float, bool>)(
-                arg1, arg2, arg3, arg4, arg5));
+                (@delegate as Action<object, Beyond.Resource.ESmartLRUBudgetType, int, float, bool>)(
+                arg1, arg2, arg3, arg4, arg5);
                 return 0;
             }
             catch(Exception __gen_e) 
@@ -1307,10 +1307,10 @@ namespace Beyond.Lua
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                Beyond.VFS.FStructSize32 __gen_ret = (Beyond.VFS.FStructSize32)
-                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.VFS.FStructSize32>)(
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
+                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
                 arg1, arg2, arg3));
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize32(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1334,10 +1334,10 @@ namespace Beyond.Lua
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 Beyond.Resource.EResourceRequestPriority arg4 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,4, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.VFS.FStructSize32 __gen_ret = (Beyond.VFS.FStructSize32)
-                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Resource.EResourceRequestPriority, Beyond.VFS.FStructSize32>)(
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
+                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
                 arg1, arg2, arg3, arg4));
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize32(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1364,9 +1364,9 @@ namespace Beyond.Lua
                 object[] __gen_args = new object[] { arg1, arg2, arg3, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize32 arg4 = (Beyond.VFS.FStructSize32)__gen_args[3];
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg4 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[3];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize32(L, arg4);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg4);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1387,13 +1387,13 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
-                Beyond.VFS.FStructSize32 __gen_ret = (Beyond.VFS.FStructSize32)
-                ((@delegate as Func<object, Beyond.VFS.FStructSize16, int, object, Beyond.VFS.FStructSize32>)(
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
+                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
                 arg1, arg2, arg3, arg4));
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize32(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1414,14 +1414,14 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
                 Beyond.Resource.EResourceRequestPriority arg5 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,5, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.VFS.FStructSize32 __gen_ret = (Beyond.VFS.FStructSize32)
-                ((@delegate as Func<object, Beyond.VFS.FStructSize16, int, object, Beyond.Resource.EResourceRequestPriority, Beyond.VFS.FStructSize32>)(
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
+                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
                 arg1, arg2, arg3, arg4, arg5));
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize32(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1442,15 +1442,15 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                Beyond.VFS.FStructSize32 arg5 = (Beyond.VFS.FStructSize32)__gen_args[4];
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg5 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[4];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize32(L, arg5);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg5);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1472,7 +1472,7 @@ namespace Beyond.Lua
             try
             {
                 object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                Beyond.VFS.FStructSize16 arg2; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 object arg4 = (object)translator.GetObject(L,4, typeof(object));;
                 // arg6 is read from slot 5 because the out parameter at delegate position 4 takes
@@ -1482,9 +1482,9 @@ namespace Beyond.Lua
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
                 // Reads the out struct from index 4, not from the last index.
-                Beyond.VFS.FStructSize32 arg5 = (Beyond.VFS.FStructSize32)__gen_args[4];
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg5 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[4];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                {Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_VFS_FStructSize32(L, arg5);}
+                {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaOutInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaOutInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg5);}
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1505,13 +1505,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize32 arg1; Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 float __gen_ret = (float)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize32)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
                 LuaAPI.lua_pushnumber(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize32(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1532,13 +1532,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize32 arg1; Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
-                Beyond.VFS.FStructSize4 __gen_ret = (Beyond.VFS.FStructSize4)
+                Beyond.Reflection.StructSizeGen.FStructSize4 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize4)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize32)__gen_args[0];
-                {Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize4(L, __gen_ret);}
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize32(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
+                {Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize4(L, __gen_ret);}
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1559,13 +1559,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize32 arg1; Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
                 Beyond.ELogChannel arg2 = (Beyond.ELogChannel)translator.GetObject(L,2, typeof(Beyond.ELogChannel));;
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 object[] __gen_args = new object[] { arg1, arg2, arg3 };
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize32)__gen_args[0];
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize32(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg1);
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1585,14 +1585,14 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize32 arg1; Beyond.VFS.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 1); 
-                Beyond.VFS.FStructSize32 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize32_FromLua(L, 2); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize32 arg2; arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 2); 
                 object[] __gen_args = new object[] { arg1, arg2 };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize32)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
                 LuaAPI.lua_pushboolean(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize32(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1637,13 +1637,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize16 arg1; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 float __gen_ret = (float)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize16)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize16)__gen_args[0];
                 LuaAPI.lua_pushnumber(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize16(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1663,11 +1663,11 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize16 arg1; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 1); 
-                Beyond.VFS.FStructSize16 __gen_ret = (Beyond.VFS.FStructSize16)
-                ((@delegate as Func<Beyond.VFS.FStructSize16, Beyond.VFS.FStructSize16>)(
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
+                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize16>)(
                 arg1));
-                {Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize16(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1688,13 +1688,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize16 arg1; Beyond.VFS.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize16_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
                 Beyond.ELogChannel arg2 = (Beyond.ELogChannel)translator.GetObject(L,2, typeof(Beyond.ELogChannel));;
                 object arg3 = (object)translator.GetObject(L,3, typeof(object));;
                 object[] __gen_args = new object[] { arg1, arg2, arg3 };
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize16)__gen_args[0];
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize16(L, arg1);
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize16)__gen_args[0];
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, arg1);
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1714,13 +1714,13 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize4 arg1; Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize4_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
                 object __gen_ret = (object)
                 @delegate.DynamicInvoke(__gen_args);
-                arg1 = (Beyond.VFS.FStructSize4)__gen_args[0];
+                arg1 = (Beyond.Reflection.StructSizeGen.FStructSize4)__gen_args[0];
                 translator.Push(L, __gen_ret);
-                BeyondUnsafeLuaInterface.PushBeyond_VFS_FStructSize4(L, arg1);
+                BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize4(L, arg1);
                 return 2;
             }
             catch(Exception __gen_e) 
@@ -1740,11 +1740,11 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize4 arg1; Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize4_FromLua(L, 1); 
-                Beyond.VFS.FStructSize4 __gen_ret = (Beyond.VFS.FStructSize4)
-                ((@delegate as Func<Beyond.VFS.FStructSize4, Beyond.VFS.FStructSize4>)(
+                Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize4 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize4)
+                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, Beyond.Reflection.StructSizeGen.FStructSize4>)(
                 arg1));
-                {Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_VFS_FStructSize4(L, __gen_ret);}
+                {Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize4(L, __gen_ret);}
                 return 1;
             }
             catch(Exception __gen_e) 
@@ -1764,9 +1764,9 @@ namespace Beyond.Lua
             }
             try
             {
-                Beyond.VFS.FStructSize4 arg1; Beyond.VFS.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.VFS.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_VFS_FStructSize4_FromLua(L, 1); 
+                Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
                 object __gen_ret = (object)
-                ((@delegate as Func<Beyond.VFS.FStructSize4, object>)(
+                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, object>)(
                 arg1));
                 translator.Push(L, __gen_ret);
                 return 1;

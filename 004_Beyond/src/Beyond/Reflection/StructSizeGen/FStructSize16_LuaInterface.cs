@@ -1,0 +1,35 @@
+using System;
+using XLua;
+
+namespace Beyond.Reflection.StructSizeGen
+{
+    /// <summary>
+    /// Moves FStructSize16 values between a Lua stack and C# for the generated Lua delegate callers
+    /// (LuaGenericDelegateCallerGen): the value travels whole, as one C# value that the translator
+    /// holds for the script, so its bytes reach the delegate unchanged.
+    /// </summary>
+    public class FStructSize16_LuaInterface
+    {
+        private readonly ObjectTranslator translator;
+
+        public FStructSize16_LuaInterface(ObjectTranslator translator)
+        {
+            this.translator = translator;
+        }
+
+        /// <summary>
+        /// The FStructSize16 at stack slot index. When the slot holds none, the unboxing throws, and the
+        /// caller's catch hands it to the script as a Lua error.
+        /// </summary>
+        public FStructSize16 __Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(IntPtr L, int index)
+        {
+            return (FStructSize16)translator.GetObject(L, index, typeof(FStructSize16));
+        }
+
+        /// <summary>Pushes val as one value, which __Beyond_Reflection_StructSizeGen_FStructSize16_FromLua reads back whole.</summary>
+        public void PushBeyond_Reflection_StructSizeGen_FStructSize16(IntPtr L, FStructSize16 val)
+        {
+            translator.Push(L, val);
+        }
+    }
+}
