@@ -75,5 +75,8 @@ namespace XLua.LuaDLL
             S(L).PushInteger(value);
             return L;
         }
+
+        /// <summary>Pushes a copy of the value at index.</summary>
+        public static void lua_pushvalue(IntPtr L, int index) => S(L).PushCopy(index);
     }
 }

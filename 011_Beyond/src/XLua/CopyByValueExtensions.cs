@@ -20,7 +20,7 @@ namespace XLua
 		/// </summary>
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Vector2 val)
 		{
-			MemCpyStruct<Vector2>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Vector2>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		/// <summary>
@@ -50,7 +50,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Vector3 val)
 		{
-			MemCpyStruct<Vector3>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Vector3>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Vector3 field)
@@ -70,7 +70,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Vector4 val)
 		{
-			MemCpyStruct<Vector4>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Vector4>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Vector4 field)
@@ -90,7 +90,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Color val)
 		{
-			MemCpyStruct<Color>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Color>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Color field)
@@ -110,7 +110,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Quaternion val)
 		{
-			MemCpyStruct<Quaternion>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Quaternion>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Quaternion field)
@@ -130,7 +130,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Ray val)
 		{
-			MemCpyStruct<Ray>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Ray>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Ray field)
@@ -150,7 +150,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Bounds val)
 		{
-			MemCpyStruct<Bounds>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Bounds>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Bounds field)
@@ -170,7 +170,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Ray2D val)
 		{
-			MemCpyStruct<Ray2D>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Ray2D>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Ray2D field)
@@ -190,7 +190,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Vector2Int val)
 		{
-			MemCpyStruct<Vector2Int>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Vector2Int>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Vector2Int field)
@@ -210,7 +210,7 @@ namespace XLua
 
 		public static void UnPack(this CopyByValue copyByValue, ObjectTranslator translator, System.IntPtr L, int idx, out Vector3Int val)
 		{
-			MemCpyStruct<Vector3Int>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Vector3Int>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Vector3Int field)
@@ -233,7 +233,7 @@ namespace XLua
 			// Entity comes in through UnityEngine.TalveLio.ECS and is copied as a plain value. The
 			// handle's bits are carried over exactly, and nothing here checks whether the entity
 			// still exists.
-			MemCpyStruct<Entity>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Entity>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Entity field)
@@ -256,7 +256,7 @@ namespace XLua
 			// UnitTransFragment comes from the game's factory code rather than Unity. It goes
 			// through the same MemCpyStruct path, so its memory layout has to stay copyable by
 			// value for the stack read to be correct.
-			MemCpyStruct<Beyond.Gameplay.Factory.UnitTransFragment>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Beyond.Gameplay.Factory.UnitTransFragment>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Beyond.Gameplay.Factory.UnitTransFragment field)
@@ -278,7 +278,7 @@ namespace XLua
 		{
 			// float3 and Vector3 each get their own overloads even though both hold three floats.
 			// Lua code gets back exactly the type it asked for, with no conversion between them.
-			MemCpyStruct<float3>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<float3>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, float3 field)
@@ -300,7 +300,7 @@ namespace XLua
 		{
 			// FactoryUnitExtendConfig is copied as raw memory here just like the engine types.
 			// Adding a reference-type field to it would break that copy.
-			MemCpyStruct<Beyond.Gameplay.Factory.FactoryUnitExtendConfig>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Beyond.Gameplay.Factory.FactoryUnitExtendConfig>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Beyond.Gameplay.Factory.FactoryUnitExtendConfig field)
@@ -337,7 +337,7 @@ namespace XLua
 			// This is Unity.Mathematics.quaternion, written in lower case. It is a different type
 			// from UnityEngine.Quaternion above, and the overloads resolve on which of the two the
 			// caller passes, so each needs its full name to stay distinct.
-			MemCpyStruct<Unity.Mathematics.quaternion>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Unity.Mathematics.quaternion>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Unity.Mathematics.quaternion field)
@@ -360,7 +360,7 @@ namespace XLua
 			// The float4 overloads are written with the full Unity.Mathematics name, while the
 			// float3 overloads rely on the using directive. Both forms resolve to the same
 			// namespace.
-			MemCpyStruct<Unity.Mathematics.float4>.JustUnPack(ref val, copyByValue, L, idx);
+			MemCpyStruct<Unity.Mathematics.float4>.JustUnPack(out val, copyByValue, L, idx);
 		}
 
 		public static bool Pack(this CopyByValue copyByValue, System.IntPtr buff, int offset, Unity.Mathematics.float4 field)
