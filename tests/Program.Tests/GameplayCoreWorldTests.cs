@@ -64,5 +64,27 @@ namespace Program.Tests
             Assert.Equal(Beyond.Gameplay.Core.PhysicalOperation.AddImpulseForce,
                 new Beyond.Gameplay.Core.AddImpulseForceCommandBase().physicalOperation);
         }
+
+        // --- FBDynamicSceneChunkData: a scene chunk written with the generated builder (its string table as one
+        // block) reads back field by field, the strings in the order given ---
+
+        [Fact]
+        public void Scene_chunk_written_with_string_block_reads_back()
+        {
+            var builder = new Google.FlatBuffers.FlatBufferBuilder(64);
+            var strings = new[] { builder.CreateString("gate_a"), builder.CreateString("tree_b") };
+            var strVector = FBDynamicSceneChunkData.CreateTotalStrVectorBlock(builder, strings);
+            var chunk = FBDynamicSceneChunkData.CreateFBDynamicSceneChunkData(builder, version: 7UL, streamingVersion: 3, uniqueId: 42u, totalStrOffset: strVector);
+            builder.Finish(chunk.Value);
+
+            var read = FBDynamicSceneChunkData.GetRootAsFBDynamicSceneChunkData(new Google.FlatBuffers.ByteBuffer(builder.SizedByteArray()));
+            Assert.Equal(7UL, read.Version);
+            Assert.Equal(3, read.StreamingVersion);
+            Assert.Equal(42u, read.UniqueId);
+            Assert.Equal(0, read.GridsLength);             // an absent vector reads as empty
+            Assert.Equal(2, read.TotalStrLength);
+            Assert.Equal("gate_a", read.TotalStr(0));
+            Assert.Equal("tree_b", read.TotalStr(1));
+        }
     }
 }
