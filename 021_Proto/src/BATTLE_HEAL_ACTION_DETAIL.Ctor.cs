@@ -23,6 +23,7 @@ namespace Proto {
       healerAttrModifierDebugData_ = other.healerAttrModifierDebugData_ != null ? other.healerAttrModifierDebugData_.Clone() : null;
       receiverAttrModifierDebugData_ = other.receiverAttrModifierDebugData_ != null ? other.receiverAttrModifierDebugData_.Clone() : null;
       calculateHealCheckArgs_ = other.calculateHealCheckArgs_ != null ? other.calculateHealCheckArgs_.Clone() : null;
+      attributeHealMode_ = other.attributeHealMode_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
   }

@@ -155,6 +155,18 @@ namespace Proto
           }
         }
 
+        /// <summary>Field number for the "attribute_heal_mode" field.</summary>
+        public const int AttributeHealModeFieldNumber = 14;
+        private global::Proto.ATTRIBUTE_HEAL_MODE attributeHealMode_ = global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public global::Proto.ATTRIBUTE_HEAL_MODE AttributeHealMode {
+          get { return attributeHealMode_; }
+          set {
+            attributeHealMode_ = value;
+          }
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public override bool Equals(object other) {
@@ -180,6 +192,7 @@ namespace Proto
           if (!object.Equals(HealerAttrModifierDebugData, other.HealerAttrModifierDebugData)) return false;
           if (!object.Equals(ReceiverAttrModifierDebugData, other.ReceiverAttrModifierDebugData)) return false;
           if (!object.Equals(CalculateHealCheckArgs, other.CalculateHealCheckArgs)) return false;
+          if (AttributeHealMode != other.AttributeHealMode) return false;
           return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -197,6 +210,7 @@ namespace Proto
           if (healerAttrModifierDebugData_ != null) hash ^= HealerAttrModifierDebugData.GetHashCode();
           if (receiverAttrModifierDebugData_ != null) hash ^= ReceiverAttrModifierDebugData.GetHashCode();
           if (calculateHealCheckArgs_ != null) hash ^= CalculateHealCheckArgs.GetHashCode();
+          if (AttributeHealMode != global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE) hash ^= AttributeHealMode.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -255,6 +269,10 @@ namespace Proto
             output.WriteRawTag(106);
             output.WriteMessage(CalculateHealCheckArgs);
           }
+          if (AttributeHealMode != global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE) {
+            output.WriteRawTag(112);
+            output.WriteEnum((int) AttributeHealMode);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(output);
           }
@@ -304,6 +322,10 @@ namespace Proto
             output.WriteRawTag(106);
             output.WriteMessage(CalculateHealCheckArgs);
           }
+          if (AttributeHealMode != global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE) {
+            output.WriteRawTag(112);
+            output.WriteEnum((int) AttributeHealMode);
+          }
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
@@ -342,6 +364,9 @@ namespace Proto
           }
           if (calculateHealCheckArgs_ != null) {
             size += 1 + pb::CodedOutputStream.ComputeMessageSize(CalculateHealCheckArgs);
+          }
+          if (AttributeHealMode != global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE) {
+            size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) AttributeHealMode);
           }
           if (_unknownFields != null) {
             size += _unknownFields.CalculateSize();
@@ -402,6 +427,9 @@ namespace Proto
               CalculateHealCheckArgs = new global::Proto.DEV_BATTLE_CALCULATE_HEAL_RUNTIME_ARGS();
             }
             CalculateHealCheckArgs.MergeFrom(other.CalculateHealCheckArgs);
+          }
+          if (other.AttributeHealMode != global::Proto.ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_NONE) {
+            AttributeHealMode = other.AttributeHealMode;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
@@ -480,6 +508,10 @@ namespace Proto
                   input.ReadMessage(CalculateHealCheckArgs);
                   break;
                 }
+                case 112: {
+                  AttributeHealMode = (global::Proto.ATTRIBUTE_HEAL_MODE) input.ReadEnum();
+                  break;
+                }
             }
           }
         #endif
@@ -554,6 +586,10 @@ namespace Proto
                     CalculateHealCheckArgs = new global::Proto.DEV_BATTLE_CALCULATE_HEAL_RUNTIME_ARGS();
                   }
                   input.ReadMessage(CalculateHealCheckArgs);
+                  break;
+                }
+                case 112: {
+                  AttributeHealMode = (global::Proto.ATTRIBUTE_HEAL_MODE) input.ReadEnum();
                   break;
                 }
             }

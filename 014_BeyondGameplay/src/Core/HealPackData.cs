@@ -84,23 +84,23 @@ namespace Beyond.Gameplay.Core
         //获取最终治疗量
         public double GetFinalHealValue(BATTLE_HEAL_ACTION_DETAIL detail)
         {
-            // Any mode not matched below keeps HealValue as a flat amount.
-            var healValue = detail.HealValue;
+            // Any mode not matched below keeps Value as a flat amount.
+            var healValue = detail.Value;
             switch (detail.AttributeHealMode)
             {
                 case ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_MAX_HP://按照最大生命值治疗
-                    // HealValue is a percentage of the receiver's max HP, e.g. MaxHp 2000 and
+                    // Value is a percentage of the receiver's max HP, e.g. MaxHp 2000 and
                     // HealValue 15 give 2000 * 0.01 * 15 = 300.
-                    healValue = healReceiverAttributes[(int)GEnums.AttributeType.MaxHp] * 0.01 * detail.HealValue;
+                    healValue = healReceiverAttributes[(int)GEnums.AttributeType.MaxHp] * 0.01 * detail.Value;
                     break;
                 case ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_OBTAIN_HP://按照已损失的生命值比例治疗
                     var maxHp = healReceiverAttributes[(int) GEnums.AttributeType.MaxHp];
                     var hp = healReceiverAttributes[(int) GEnums.AttributeType.Hp];
                         
                     // Clamped at zero so HP above max never yields a negative heal, e.g. MaxHp
-                    // 2000, Hp 1500, HealValue 20 give 500 * 0.01 * 20 = 100.
+                    // 2000, Hp 1500, Value 20 give 500 * 0.01 * 20 = 100.
                     var healDiff = global::System.Math.Max(0, maxHp - hp);
-                    healValue = healDiff * 0.01 * detail.HealValue;
+                    healValue = healDiff * 0.01 * detail.Value;
                     break;
             }
 
@@ -248,7 +248,7 @@ namespace Beyond.Gameplay.Core
             var healInfo = new BATTLE_HEAL_REPORT_INFO()
             {
                 Healer = healer.owner.runTimeId,
-                HealModifyInfo = s_attrModifyInfo.ConvertAll(x => x.Clone()),
+                HealModifyInfo = { s_attrModifyInfo.ConvertAll(x => x.Clone()) },
                 HealReceiver = healReceiver.owner.runTimeId
             };
 

@@ -37,6 +37,13 @@ namespace Beyond.GEnums {
 
         // "以太伤害
         // Ether damage"
-        Ether
+        Ether,
+
+        // The kinds ShieldInst tells apart (next free values): real damage that ignores defence,
+        // and three rate kinds that a shield passes through without absorbing.
+        IgnoreDefenceRealDamage,
+        ReceiveDamageRate,
+        SettlementFowDamageRate,
+        ObstacleDamageRate
     }
 }
