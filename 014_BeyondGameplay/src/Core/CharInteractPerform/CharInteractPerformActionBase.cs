@@ -17,6 +17,11 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
 	{
 		protected CharInteractPerformActionData m_actionData;
 		protected CharPerformHandleBase m_handle;
+		/// <summary>The perform this action runs in.</summary>
+		protected CharPerformHandleBase handle => m_handle;
+		/// <summary>The action's data; the actions read it under both names.</summary>
+		protected CharInteractPerformActionData actionData => m_actionData;
+		protected CharInteractPerformActionData actInteractData => m_actionData;
 		/// <summary>
 		/// Read live from the handle's extra data each time, so it reflects the current perform
 		/// state.

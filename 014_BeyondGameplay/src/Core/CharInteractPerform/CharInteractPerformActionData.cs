@@ -30,4 +30,9 @@ public abstract class CharInteractPerformActionData
 
 	[HideInInspector]
 	public BodyTypeDef bodyType;
+
+	/// <summary>
+	/// The kind of action this data describes; each action data class reports its own (None here).
+	/// </summary>
+	public virtual CharInteractPerformEnums.ActionType actionType => CharInteractPerformEnums.ActionType.None;
 }

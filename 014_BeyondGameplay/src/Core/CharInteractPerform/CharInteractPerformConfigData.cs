@@ -110,5 +110,10 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
         /// perform.
         /// </summary>
         public GameplayTag overrideFirstMontageTag;
+
+        /// <summary>
+        /// The state the perform is in now; its actions read it through the handle.
+        /// </summary>
+        public CharInteractPerformState curState;
     }
 }

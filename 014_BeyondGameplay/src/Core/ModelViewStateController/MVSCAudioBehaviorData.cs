@@ -1,5 +1,5 @@
 using Beyond.Audio;
-using Beyond.Gameplay.Core.InteractiveAudioComponent;
+using static Beyond.Gameplay.Core.InteractiveAudioComponent;
 using Beyond.Gameplay.Core.ModelViewStateController;
 
 namespace Beyond.Gameplay.Core.ModelViewStateController;

@@ -1,5 +1,5 @@
 using Beyond.Gameplay.Core.ModelViewStateController;
-using Beyond.Gameplay.EffectAnimation;
+using static Beyond.Gameplay.EffectAnimation;
 
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
