@@ -1,3 +1,4 @@
+using Beyond.Dlogger;
 using System.Collections.Generic;
 
 namespace Beyond.Gameplay

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
 using Google.Protobuf;
 using Proto;
 using Xunit;
@@ -17,6 +19,49 @@ namespace Program.Tests
             Assert.Equal(wire.Length, node.CalculateSize());
             Assert.Equal(node, node.Clone());
             Assert.NotEqual(node, new SCENE_GAMEPLAY_ELECTRIC_NODE());
+        }
+
+        // --- SimpleFSM (FixOperationStateMachine's base): inputs move between registered states ---
+        private sealed class Fsm : SimpleFSM
+        {
+            public Fsm() { m_states = new Dictionary<int, SimpleFSMState>(); }
+            public int Current => m_currentState;
+        }
+
+        private sealed class State : SimpleFSMState
+        {
+            private readonly List<string> m_log;
+            public State(int id, List<string> log) { stateId = id; m_log = log; m_inputTransitionMap = new Dictionary<int, int>(); }
+            public override void OnEnter(int fromStateId) => m_log.Add($"enter {stateId} from {fromStateId}");
+            public override void OnLeave(int toStateId) => m_log.Add($"leave {stateId} to {toStateId}");
+        }
+
+        [Fact]
+        public void SimpleFsm_DoInput_LeavesThenEnters_IgnoresUnknownInputUnlessForced_AndKeepsStateForUnregisteredTarget()
+        {
+            var log = new List<string>();
+            var fsm = new Fsm();
+            fsm.SetDefaultState(1);
+            fsm.AddState(1, new State(1, log));
+            fsm.AddState(2, new State(2, log));
+            fsm.AddTransition(1, 2, 10);
+            fsm.AddTransition(2, 3, 11);
+            Assert.Equal(1, fsm.Current);
+
+            fsm.DoInput(99);
+            Assert.Empty(log);
+            fsm.DoInput(10);
+            Assert.Equal(new[] { "leave 1 to 2", "enter 2 from 1" }, log);
+            Assert.Equal(2, fsm.Current);
+
+            log.Clear();
+            fsm.DoInput(99, force: true);
+            Assert.Equal(new[] { "leave 2 to 2", "enter 2 from 2" }, log);
+
+            log.Clear();
+            fsm.DoInput(11);
+            Assert.Empty(log);
+            Assert.Equal(2, fsm.Current);
         }
     }
 }
