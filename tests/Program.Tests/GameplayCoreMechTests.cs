@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Core.ModelViewStateController;
 using Google.Protobuf;
 using Proto;
 using Xunit;
@@ -62,6 +63,18 @@ namespace Program.Tests
             fsm.DoInput(11);
             Assert.Empty(log);
             Assert.Equal(2, fsm.Current);
+        }
+        // --- ConditionFactory: a transition condition is built as the kind its value names ---
+        [Fact]
+        public void ConditionFactory_BuildsTheConditionKindOfTheValueType()
+        {
+            ICondition Make(DataType type, object value) =>
+                ConditionFactory.Create(new MVSCTransitionCondition { key = "k", conditionValue = new ConditionValue(type, value) });
+
+            Assert.IsType<IntCondition>(Make(DataType.Int, 2));
+            Assert.IsType<FloatCondition>(Make(DataType.Float, 0.5f));
+            Assert.IsType<TriggerCondition>(Make(DataType.BoolTrigger, true));
+            Assert.IsType<BoolCondition>(Make(DataType.Bool, true));
         }
     }
 }

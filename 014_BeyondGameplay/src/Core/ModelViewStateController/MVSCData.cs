@@ -458,6 +458,18 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// Index of the state this condition's transition leads to; passed back when the met state flips.
         /// </summary>
         public int StateIndex { get; set; }
+
+        /// <summary>
+        /// The kind of condition ConditionFactory builds for this data, named after the value's
+        /// type: "int", "float", "trigger" (a bool consumed once read) or "bool".
+        /// </summary>
+        public string TypeName => conditionValue.type switch
+        {
+            DataType.Int => "int",
+            DataType.Float => "float",
+            DataType.BoolTrigger => "trigger",
+            _ => "bool",
+        };
     }
     #endregion
 
