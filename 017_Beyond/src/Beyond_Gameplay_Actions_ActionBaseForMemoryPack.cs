@@ -60,6 +60,23 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
         return __instance;
     }
 
+    /// <summary>
+    /// Gives the node to every wrapper level between this class and the concrete wrapper: each
+    /// level keeps its own typed instance, and the member setters a level declares write into
+    /// that level's instance, so all of them must hold the node before the members are read.
+    /// </summary>
+    protected void InitWrapperInstance(ActionBase instance)
+    {
+        for (var level = GetType(); level != null && level != typeof(object); level = level.BaseType)
+        {
+            var field = level.GetField("__realInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+            if (field != null && (instance == null || field.FieldType.IsInstanceOfType(instance)))
+            {
+                field.SetValue(this, instance);
+            }
+        }
+    }
+
     [Preserve]
     public static void RegisterFormatter()
     {

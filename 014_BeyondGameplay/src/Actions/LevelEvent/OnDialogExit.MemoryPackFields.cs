@@ -18,5 +18,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
         public Param<string> ______filteredDialogId______ { get => _filteredDialogId; set => _filteredDialogId = value; }
 
         public Param<int> ______filteredFinishId______ { get => _filteredFinishId; set => _filteredFinishId = value; }
+
+        public ParamOutput<int> ______finishId______ { get => _finishId; set => _finishId = value; }
     }
 }
