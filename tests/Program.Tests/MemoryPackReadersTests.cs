@@ -169,5 +169,28 @@ namespace Program.Tests
             Assert.Equal(new Vector3(1f, 2f, 3f), value.center);
             Assert.Equal(new Vector3(4f, 5f, 6f), value.size);
         }
+    
+        // A getter node read on its own: header, then its members in the wrapper's declaration
+        // order (buildingId before factoryInstKey), each landing in the node's own field.
+        [Fact]
+        public void GetterNodeFormatter_ReadsTheMembersInOrder_IntoTheNode()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<string>());
+            Beyond_Gameplay_Actions_FacCheckIsInteractLockedForMemoryPack.RegisterFormat();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(2);
+                w.WriteObjectHeader(1);
+                w.WriteString("building.1");
+                w.WriteObjectHeader(1);
+                w.WriteString("inst.7");
+                return w;
+            });
+
+            var node = MemoryPackSerializer.Deserialize<FacCheckIsInteractLocked>(bytes);
+
+            Assert.Equal("building.1", node._buildingId.constValue);
+            Assert.Equal("inst.7", node._factoryInstKey.constValue);
+        }
     }
 }

@@ -7,9 +7,10 @@ namespace Beyond.MemoryPack
 {
     /// <summary>
     /// Reads the members of a wrapper whose formatter has already read the object header: each
-    /// member is one of the wrapper's [MemoryPackAllowSerialize] properties, read in declaration
-    /// order (base wrapper's members first) by the formatter of its type and handed to the
-    /// property's setter, which forwards it into the wrapped game object.
+    /// member is one of the wrapper's public writable properties (less [MemoryPackIgnore] ones),
+    /// read in [MemoryPackOrder] order where given, else in declaration order with the base
+    /// wrapper's members first, by the formatter of its type, and handed to the property's setter,
+    /// which forwards it into the wrapped game object.
     /// </summary>
     public static class CsMemoryPackSerializerBeyond
     {
@@ -46,11 +47,16 @@ namespace Beyond.MemoryPack
                 declared.Sort((a, b) => a.MetadataToken.CompareTo(b.MetadataToken));
                 foreach (var p in declared)
                 {
-                    if (p.CanWrite && p.IsDefined(typeof(MemoryPackAllowSerializeAttribute), true))
+                    if (p.SetMethod != null && p.SetMethod.IsPublic && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(MemoryPackIgnoreAttribute), true))
                     {
                         members.Add(p);
                     }
                 }
+            }
+            var ordered = members.FindAll(p => p.IsDefined(typeof(MemoryPackOrderAttribute), true));
+            if (ordered.Count == members.Count && ordered.Count > 0)
+            {
+                members.Sort((a, b) => a.GetCustomAttribute<MemoryPackOrderAttribute>(true).Order.CompareTo(b.GetCustomAttribute<MemoryPackOrderAttribute>(true).Order));
             }
             var result = members.ToArray();
             lock (s_members)
