@@ -14,5 +14,14 @@ namespace Beyond.Gameplay.Actions
         public int __paramSource__ { get => paramSource; set => paramSource = value; }
 
         public string __path__ { get => path; set => path = value; }
+
+        // The same four members under the names other 017 wrappers of Param use.
+        public T __ForMemoryPack_constValue { get => constValue; set => constValue = value; }
+
+        public int __ForMemoryPack_idRef { get => idRef; set => idRef = value; }
+
+        public int __ForMemoryPack_paramSource { get => paramSource; set => paramSource = value; }
+
+        public string __ForMemoryPack_path { get => path; set => path = value; }
     }
 }
