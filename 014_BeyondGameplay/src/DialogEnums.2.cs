@@ -14,7 +14,10 @@ public static class DialogEnums
 	{
 		FMV,
 		Cutscene,
-		DlgTimeline
+		DlgTimeline,
+		DIALOG_TIMELINE,
+		UI_FMV,
+		SCENE_FMV
 	}
 
 	public enum DialogActionExecutePriority
@@ -118,7 +121,8 @@ public static class DialogEnums
 		DungeonWeeklyRaid = 20,
 		ActivityCenter = 21,
 		ActivityHighDifficultyChallenge = 22,
-		ChallengeDungeon = 23
+		ChallengeDungeon = 23,
+		NONE = 24
 	}
 
 	public enum DialogOverridePriority

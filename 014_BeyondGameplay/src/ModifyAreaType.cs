@@ -7,5 +7,6 @@ namespace Beyond.Gameplay;
 public enum ModifyAreaType
 {
 	Box,
-	Convex
+	Convex,
+	Replace
 }
