@@ -32,5 +32,59 @@ namespace Program.Tests
             array.ReleaseSafely();
             Assert.False(array.nativeArray.IsCreated);
         }
+
+        // --- NavMeshObstacleConfigData: the obstacle component reads the shape to build through the config,
+        // which takes it from the kind of its shape data (capsule or box); a config with no shape data throws ---
+
+        [Fact]
+        public void NavMeshObstacleConfig_shape_follows_its_shape_data()
+        {
+            var config = new Beyond.Gameplay.Core.NavMeshObstacleConfigData { shapeData = new Beyond.Gameplay.Core.NavMeshObstacleCapsuleData() };
+            Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Capsule, config.shape);
+            config.shapeData = new Beyond.Gameplay.Core.NavMeshObstacleBoxData();
+            Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Box, config.shape);
+            config.shapeData = null;
+            Assert.Throws<System.NullReferenceException>(() => config.shape);
+        }
+
+        // --- component data kinds: each component data reports its own InteractiveComponentType ---
+
+        [Fact]
+        public void CommonLuaUICall_data_reports_its_own_kind()
+        {
+            Assert.Equal(Beyond.Gameplay.InteractiveComponentType.CommonLuaUICall,
+                new Beyond.Gameplay.Core.CommonLuaUICallComponentData().interactiveComponentType);
+        }
+
+        // --- physics commands: an impulse command asks for the AddImpulseForce operation ---
+
+        [Fact]
+        public void Impulse_force_command_reports_AddImpulseForce()
+        {
+            Assert.Equal(Beyond.Gameplay.Core.PhysicalOperation.AddImpulseForce,
+                new Beyond.Gameplay.Core.AddImpulseForceCommandBase().physicalOperation);
+        }
+
+        // --- FBDynamicSceneChunkData: a scene chunk written with the generated builder (its string table as one
+        // block) reads back field by field, the strings in the order given ---
+
+        [Fact]
+        public void Scene_chunk_written_with_string_block_reads_back()
+        {
+            var builder = new Google.FlatBuffers.FlatBufferBuilder(64);
+            var strings = new[] { builder.CreateString("gate_a"), builder.CreateString("tree_b") };
+            var strVector = FBDynamicSceneChunkData.CreateTotalStrVectorBlock(builder, strings);
+            var chunk = FBDynamicSceneChunkData.CreateFBDynamicSceneChunkData(builder, version: 7UL, streamingVersion: 3, uniqueId: 42u, totalStrOffset: strVector);
+            builder.Finish(chunk.Value);
+
+            var read = FBDynamicSceneChunkData.GetRootAsFBDynamicSceneChunkData(new Google.FlatBuffers.ByteBuffer(builder.SizedByteArray()));
+            Assert.Equal(7UL, read.Version);
+            Assert.Equal(3, read.StreamingVersion);
+            Assert.Equal(42u, read.UniqueId);
+            Assert.Equal(0, read.GridsLength);             // an absent vector reads as empty
+            Assert.Equal(2, read.TotalStrLength);
+            Assert.Equal("gate_a", read.TotalStr(0));
+            Assert.Equal("tree_b", read.TotalStr(1));
+        }
     }
 }
