@@ -15,8 +15,6 @@ using Beyond.Gameplay.Conf;
 using Beyond.Gameplay.Conf.Cache;
 using Beyond.Gameplay.Core.Components;
 using Beyond.Gameplay.MainLevel;
-using Beyond.Gameplay.Skill;
-using Beyond.Gameplay.Skill.Skill;
 using Beyond.Gameplay.View.Animation;
 
 namespace Beyond.Gameplay.Core
