@@ -17,15 +17,24 @@ public static class ActionBlackboardExtensions
 /// Base for stores that ability logic reads and writes by key; concrete types choose the direct and
 /// source Blackboard.
 /// </summary>
-public abstract class ActionBlackboard
+public partial class ActionBlackboard : Blackboard
 {
     /// <summary>
     /// Key prefix that marks entries belonging to the entity blackboard, as opposed to other
     /// entries.
     /// </summary>
     public const string ENTITY_BLACKBOARD_PREFIX = "EntityBB_";
-    public abstract Blackboard directBlackboard { get; }
-    public abstract Blackboard sourceBlackboard { get; }
+    public virtual Blackboard directBlackboard { get { return this; } }
+    public virtual Blackboard sourceBlackboard { get { return m_sourceBlackboard; } }
+    /// <summary>
+    /// An action's own store: entries are written into this blackboard itself (direct), the
+    /// blackboard it was made from (e.g. its buff's) is kept as the source, and the ability system
+    /// it acts for as its owner.
+    /// </summary>
+    public ActionBlackboard(Blackboard source, Gameplay.Core.AbilitySystem owner) { m_sourceBlackboard = source; m_actionOwner = owner; }
+    protected ActionBlackboard() { }
+    readonly Blackboard m_sourceBlackboard; readonly ObjectPtr<Gameplay.Core.AbilitySystem> m_actionOwner;
+    public ObjectPtr<Gameplay.Core.AbilitySystem> actionOwner => m_actionOwner;
     /// <summary>
     /// AssignNonEntityBb takes the same input as Assign but, going by its name, applies only
     /// entries outside the entity prefix.

@@ -205,6 +205,30 @@ namespace Beyond.Gameplay.Core
 			public global::Proto.BATTLE_ACTION_INST actionInst;
 
 			public object serverRuntime;
+
+			/// <summary>
+			/// What a report leaves out. ALL_SKIP is what the buff lifecycle passes on its ordinary
+			/// reports (which are still sent); INNER_SKIP_FLAG, kept outside ALL_SKIP, stops the
+			/// report altogether.
+			/// </summary>
+			[Flags]
+			public enum SkipFlags
+			{
+				NONE = 0,
+				SKIP_DIRTY_FLAGS = 1 << 0,
+				ALL_SKIP = SKIP_DIRTY_FLAGS,
+				INNER_SKIP_FLAG = 1 << 1,
+			}
+
+			public SkipFlags skipFlags;
+
+			/// <summary>Set for operations started on this client, which are reported to the server.</summary>
+			public bool isNative;
+
+			public ServerActionParams(SkipFlags skipFlags) : this()
+			{
+				this.skipFlags = skipFlags;
+			}
 		}
 
 		[AlignRightClass]

@@ -170,6 +170,9 @@ public partial class AbilitySystem : TickComponent, IComparable<AbilitySystem>
 
 	protected Buff.BuffContainer m_buffContainer;
 
+	/// <summary>The container of the buffs on this system.</summary>
+	public Buff.BuffContainer buffContainer => m_buffContainer;
+
 	private MultiAction<ObjectPtr<Buff>, bool, Buff.FinishReason> m_onAnyBuffEndAction;
 
 	private MultiAction<SpellInflictionOnCharType?> m_onAnySpellInflictionOnCharTypeChanged;

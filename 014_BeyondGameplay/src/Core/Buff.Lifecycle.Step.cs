@@ -438,7 +438,7 @@ namespace Beyond.Gameplay.Core
         {
             foreach (var buffAction in buffActions)
             {
-                Event buffEvent = (Event)buffAction.eventType;
+                Event buffEvent = buffAction.buffEvent;
                 if (!m_buffActions.TryGetValue(buffEvent, out List<SequenceAction> list))
                     m_buffActions.Add(buffEvent, list = new());
 
@@ -447,7 +447,7 @@ namespace Beyond.Gameplay.Core
 
             foreach (var abilityAction in abilityActions)
             {
-                AbilitySystem.Event abilityEvent = (AbilitySystem.Event)abilityAction.eventType;
+                AbilitySystem.Event abilityEvent = abilityAction.abilityEvent;
                 if (!m_abilityActions.TryGetValue(abilityEvent, out List<SequenceAction> list))
                     m_abilityActions.Add(abilityEvent, list = new());
 

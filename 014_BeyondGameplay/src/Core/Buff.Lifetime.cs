@@ -73,7 +73,7 @@ namespace Beyond.Gameplay.Core
 
             // Load order matters: priority is needed before the stacking group orders the buff.
             _LoadPriority();
-            _LoadActions(m_data.buffActions, m_data.abilityActions, m_data.timelineActions);
+            _LoadActions(m_data.buffEventAction, m_data.abilityEventAction, m_data.timelineActions);
             _LoadGlobalModifier();
             _LoadDamageModifier();
             _LoadHealModifier();
@@ -106,7 +106,7 @@ namespace Beyond.Gameplay.Core
 
             _EndChannelingAction();
             if (reason == FinishReason.Dispelled)
-                OnDispelled(finishSource?.Object);
+                OnDispelled(finishSource.Object);
 
             OnFinish(reason);
             if (upload)

@@ -40,7 +40,7 @@ namespace Beyond.Gameplay.Core
             _SetLifeTime(time);
 
             if (m_data.modifierContainerHandles?.scopeModifierContainer.IsValid() == true)
-                source?.Object?.NetworkObjBehavior?.FightComponent?.RefreshScope();
+                source.Object?.NetworkObjBehavior?.FightComponent?.RefreshScope();
         }
 
         private void _SetLifeTime(float time)

@@ -427,7 +427,7 @@ namespace Beyond.Gameplay.Core
 			buffRes.TRIGGER_Interval            = new SRFLOAT(triggerInterval);
 			buffRes.IS_WAIT_FIRST_TRIGGER       = waitFirstTriggerInterval;
 			buffRes.MAX_TRIGGER_CNT             = maxTriggerCnt;
-			buffRes.DISPEL_CONFIG             = dispelConfig?.ConvertToServer();
+			buffRes.DISPEL_CONFIG             = dispelConfig.ConvertToServer();
 			// _ConvertAction iterates timelineActions, buffEventAction, abilityEventAction,
 			// igniteEventAction and blackboard without null checks, so all of them must be
 			// non-null.

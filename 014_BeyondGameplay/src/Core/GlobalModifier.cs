@@ -22,6 +22,15 @@ public partial class GlobalModifier
     private readonly IActionEnvironment m_actionEnvironment;
     private readonly ActionBlackboard m_blackboard = null;
     private readonly Data m_data;
+
+    /// <summary>
+    /// Keeps the blackboard's environment and the data; m_blackboard stays null (see GetValue).
+    /// </summary>
+    private GlobalModifier(ActionBlackboard blackboard, Data data)
+    {
+        m_actionEnvironment = blackboard?.actionEnvironment;
+        m_data = data;
+    }
     public GlobalAttributeType type => m_data.type;
     public string environmentId => m_actionEnvironment?.actionEnvironmentId;
 

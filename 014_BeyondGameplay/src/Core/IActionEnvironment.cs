@@ -8,6 +8,15 @@ namespace Beyond.Gameplay.Core
         public BATTLE_ACTION_OWNER_TYPE envType { get; }
 
         public string id { get; }
+
+        /// <summary>The id a global modifier made in this environment reports as its environment's.</summary>
+        public string actionEnvironmentId => id;
+
+        /// <summary>
+        /// Registers a global modifier made from this environment's blackboard. Environments that
+        /// keep no global modifiers (the default) do not hold it.
+        /// </summary>
+        public void AddGlobalModifier(GlobalModifier modifier) { }
         public ulong instId { get; }
 
         public ActionBlackboard actionBlackboard { get; }
@@ -27,7 +36,8 @@ namespace Beyond.Gameplay.Core
         {
             Executing,
             Complete,
-            Interrupt
+            Interrupt,
+            Normal
         }
 
         public class Context

@@ -1,0 +1,17 @@
+using System;
+
+namespace Beyond
+{
+    /// <summary>Flag tests on [Flags] enums.</summary>
+    public static class EnumFlagExtensions
+    {
+        /// <summary>True when value shares at least one set bit with flags.</summary>
+        public static bool HasAnyFlag<T>(this T value, T flags) where T : struct, Enum
+            => (Bits(value) & Bits(flags)) != 0;
+
+        static ulong Bits<T>(T value) where T : struct, Enum
+            => Type.GetTypeCode(typeof(T)) == TypeCode.UInt64
+                ? Convert.ToUInt64(value)
+                : unchecked((ulong)Convert.ToInt64(value));
+    }
+}
