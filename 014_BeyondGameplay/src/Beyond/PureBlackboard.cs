@@ -14,8 +14,9 @@ public static class ActionBlackboardExtensions
     public static UnityEngine.Vector3 GetValue(this Blackboard.BlackboardVector3 param, ActionBlackboard blackboard) { return default; }
 }
 /// <summary>
-/// Base for stores that ability logic reads and writes by key; concrete types choose the direct and
-/// source Blackboard.
+/// Store that ability logic reads and writes by key: by default the direct Blackboard is the store
+/// itself and the source the blackboard it was made from; PureBlackboard and BlackboardWithOwner
+/// choose their own.
 /// </summary>
 public partial class ActionBlackboard : Blackboard
 {
@@ -34,7 +35,6 @@ public partial class ActionBlackboard : Blackboard
     public ActionBlackboard(Blackboard source, Gameplay.Core.AbilitySystem owner) { m_sourceBlackboard = source; m_actionOwner = owner; }
     protected ActionBlackboard() { }
     readonly Blackboard m_sourceBlackboard; readonly ObjectPtr<Gameplay.Core.AbilitySystem> m_actionOwner;
-    public ObjectPtr<Gameplay.Core.AbilitySystem> actionOwner => m_actionOwner;
     /// <summary>
     /// AssignNonEntityBb takes the same input as Assign but, going by its name, applies only
     /// entries outside the entity prefix.
