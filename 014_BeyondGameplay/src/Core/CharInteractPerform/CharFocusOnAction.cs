@@ -1,5 +1,4 @@
 using static Beyond.Gameplay.Core.MovementComponent;
-using Network.Beyond;
 using UnityEngine;
 using UnityEngine.Timeline;
 using Beyond.Gameplay;
