@@ -85,5 +85,15 @@ namespace Program.Tests
             Assert.True(AIBarkUtils.CheckCanPost(out var reason));
             Assert.Equal(CheckFailReason.none, reason);
         }
+
+        [Fact]
+        public void NavAreaDef_MasksAreTheBitsOfTheAreasTheNavMeshNames()
+        {
+            Assert.Equal(1 << NavAreaDef.JUMP_AREA, NavAreaDef.JUMP_AREA_MASK);
+            Assert.NotEqual(NavAreaDef.WALKABLE_AREA_MASK, NavAreaDef.JUMP_AREA_MASK);
+            // An area the settings do not define (-1) shifts to the top bit, as its comment says.
+            Assert.Equal(-1, NavAreaDef.FORBIDDEN_AREA);
+            Assert.Equal(int.MinValue, NavAreaDef.ENEMY_RESET_MASK);
+        }
     }
 }

@@ -1,0 +1,20 @@
+// Stand-in for the engine's UnityEngine.AI.NavMesh (the navigation mesh's static queries); only the
+// members the project calls. Plain: the areas are the engine's three built-in ones (Walkable 0,
+// Not Walkable 1, Jump 2); any other name is undefined and gives -1, as the engine answers for a
+// name missing from the navigation settings.
+namespace UnityEngine.AI
+{
+    public static class NavMesh
+    {
+        public static int GetAreaFromName(string areaName)
+        {
+            switch (areaName)
+            {
+                case "Walkable": return 0;
+                case "Not Walkable": return 1;
+                case "Jump": return 2;
+                default: return -1;
+            }
+        }
+    }
+}
