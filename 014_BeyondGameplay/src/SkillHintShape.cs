@@ -10,5 +10,12 @@ public enum SkillHintShape
 	Circle,
 	Sector,
 	Arrow,
-	VirtualArrow
+	VirtualArrow,
+	Line,
+	Ring,
+	Cross,
+	ConicalLine,
+	Projection,
+	ConeSector,
+	ProjectionLine
 }
