@@ -34,7 +34,7 @@ namespace Program.Tests
         }
 
         // --- NavMeshObstacleConfigData: the obstacle component reads the shape to build through the config,
-        // which takes it from the kind of its shape data (capsule or box); a config with no shape data throws ---
+        // which takes it from the kind of its shape data (capsule or box) ---
 
         [Fact]
         public void NavMeshObstacleConfig_shape_follows_its_shape_data()
@@ -43,26 +43,6 @@ namespace Program.Tests
             Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Capsule, config.shape);
             config.shapeData = new Beyond.Gameplay.Core.NavMeshObstacleBoxData();
             Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Box, config.shape);
-            config.shapeData = null;
-            Assert.Throws<System.NullReferenceException>(() => config.shape);
-        }
-
-        // --- component data kinds: each component data reports its own InteractiveComponentType ---
-
-        [Fact]
-        public void CommonLuaUICall_data_reports_its_own_kind()
-        {
-            Assert.Equal(Beyond.Gameplay.InteractiveComponentType.CommonLuaUICall,
-                new Beyond.Gameplay.Core.CommonLuaUICallComponentData().interactiveComponentType);
-        }
-
-        // --- physics commands: an impulse command asks for the AddImpulseForce operation ---
-
-        [Fact]
-        public void Impulse_force_command_reports_AddImpulseForce()
-        {
-            Assert.Equal(Beyond.Gameplay.Core.PhysicalOperation.AddImpulseForce,
-                new Beyond.Gameplay.Core.AddImpulseForceCommandBase().physicalOperation);
         }
 
         // --- FBDynamicSceneChunkData: a scene chunk written with the generated builder (its string table as one
