@@ -11,7 +11,7 @@ namespace Sirenix.OdinInspector
         public object[] Arguments { get; }
     }
 
-    public class ShowIfAttribute : OdinMarkerAttribute { public ShowIfAttribute(string condition, bool animate = true) : base(condition) { } public ShowIfAttribute(string condition, object optionalValue, bool animate = true) : base(condition, optionalValue) { } }
+    public class ShowIfAttribute : OdinMarkerAttribute { public ShowIfAttribute(string condition, bool animate = true) : base(condition) { } public ShowIfAttribute(string condition, object optionalValue, bool animate = true) : base(condition, optionalValue) { } public bool Animate { get; set; } }
     public class HideIfAttribute : OdinMarkerAttribute { public HideIfAttribute(string condition, bool animate = true) : base(condition) { } public HideIfAttribute(string condition, object optionalValue, bool animate = true) : base(condition, optionalValue) { } }
     public class EnableIfAttribute : OdinMarkerAttribute { public EnableIfAttribute(string condition) : base(condition) { } public EnableIfAttribute(string condition, object optionalValue) : base(condition, optionalValue) { } }
     public class DisableIfAttribute : OdinMarkerAttribute { public DisableIfAttribute(string condition) : base(condition) { } public DisableIfAttribute(string condition, object optionalValue) : base(condition, optionalValue) { } }
@@ -20,7 +20,7 @@ namespace Sirenix.OdinInspector
     public class InfoBoxAttribute : OdinMarkerAttribute { public InfoBoxAttribute(string message, string visibleIfMemberName = null) : base(message, visibleIfMemberName) { } public InfoBoxAttribute(string message, InfoMessageType infoMessageType, string visibleIfMemberName = null) : base(message, infoMessageType, visibleIfMemberName) { } }
     public class ButtonAttribute : OdinMarkerAttribute { public ButtonAttribute() { } public ButtonAttribute(string name) : base(name) { } }
     public class OnValueChangedAttribute : OdinMarkerAttribute { public OnValueChangedAttribute(string action, bool includeChildren = false) : base(action) { } }
-    public class DisplayAsStringAttribute : OdinMarkerAttribute { public DisplayAsStringAttribute() { } public DisplayAsStringAttribute(bool overflow) : base(overflow) { } }
+    public class DisplayAsStringAttribute : OdinMarkerAttribute { public DisplayAsStringAttribute() { } public DisplayAsStringAttribute(bool overflow) : base(overflow) { } public int FontSize { get; set; } }
     public class ReadOnlyAttribute : OdinMarkerAttribute { }
     public class ShowInInspectorAttribute : OdinMarkerAttribute { }
     public class HideLabelAttribute : OdinMarkerAttribute { }

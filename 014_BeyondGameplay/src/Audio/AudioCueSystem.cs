@@ -7,13 +7,13 @@ using Beyond.Cfg;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Delegate;
 using Beyond.Gameplay.View;
-using Beyond.Localization.Runtime.Profile;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using JetBrains.Annotations;
 using Sirenix.OdinInspector;
 using Slate;
 using UnityEngine;
 using Object = System.Object;
+using Vector3 = UnityEngine.Vector3;
 
 namespace Beyond.Gameplay.Audio
 {

@@ -13,6 +13,7 @@ using IFix.Core;
 using MoleMole.Config;
 using UnityEngine;
 using UnityEngine.Timeline;
+using Vector3 = UnityEngine.Vector3;
 
 namespace Beyond.Gameplay.Audio;
 
