@@ -22,9 +22,9 @@ namespace Beyond.Gameplay
             if (attractAnimConfig.TryGetValue(charId, out var attractAnimConfigData))
             {
                 var data = new Dictionary<AttractGeneralAnimType, AttractGeneralAnimData>();
-                foreach (var item in attractAnimConfigData)
+                foreach (var item in attractAnimConfigData.attractGeneralAnimList)
                 {
-                    data.Add(item.type, item);
+                    data.Add(item.attractGeneralAnimType, item);
                 }
                 (m_attractAnimDict ??= new()).Add(charId, data);
                 return true;

@@ -8,5 +8,6 @@ public enum EErosionSludgeRankFeature
 	// Token: 0x0400A0DD RID: 41181
 	Hyper,
 	// Token: 0x0400A0DE RID: 41182
-	NonRecover
+	NonRecover,
+	None
 }

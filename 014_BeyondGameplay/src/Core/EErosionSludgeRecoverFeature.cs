@@ -6,5 +6,7 @@ public enum EErosionSludgeRecoverFeature
 	// Token: 0x0400A0D9 RID: 41177
 	Recover,
 	// Token: 0x0400A0DA RID: 41178
-	NotRecover
+	NotRecover,
+	Clear,
+	None
 }

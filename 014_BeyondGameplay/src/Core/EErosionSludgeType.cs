@@ -8,5 +8,6 @@ public enum EErosionSludgeType
 	// Token: 0x0400A0D6 RID: 41174
 	ENotRecover,
 	// Token: 0x0400A0D7 RID: 41175
-	EHyperRecover
+	EHyperRecover,
+	Clean
 }

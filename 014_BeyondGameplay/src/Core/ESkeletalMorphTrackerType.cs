@@ -32,5 +32,6 @@ public enum ESkeletalMorphTrackerType
 	// Token: 0x0400B448 RID: 46152
 	Other,
 	// Token: 0x0400B449 RID: 46153
-	Size
+	Size,
+	Manual
 }

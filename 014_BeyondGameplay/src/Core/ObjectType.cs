@@ -38,6 +38,7 @@ public enum ObjectType
 	Block = 0x100000,
 	Player = 0x200000,
 	NpcFriend = 0x400000,
+	SquadPart = 0x800000,
 }
 
 /// <summary>

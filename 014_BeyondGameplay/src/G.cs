@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace Beyond
+{
+    /// <summary>
+    /// The game's short global entry for code outside a log channel: G.logger.E logs an error to
+    /// the engine log.
+    /// </summary>
+    public static class G
+    {
+        public static readonly Log logger = new Log();
+
+        /// <summary>The logger G hands out; E writes an error line.</summary>
+        public sealed class Log
+        {
+            public void E(string message) => Debug.LogError(message);
+        }
+    }
+}
