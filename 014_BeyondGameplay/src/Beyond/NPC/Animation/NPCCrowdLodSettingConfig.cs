@@ -44,7 +44,8 @@ public class NPCCrowdLodSettingConfig
 	public enum ENPCCrowdBoundingBoxType
 	{
 		[Token(Token = "0x40008F7")]
-		Default = 0
+		Default = 0,
+		Capsule = 1
 	}
 
 	/// <summary>
