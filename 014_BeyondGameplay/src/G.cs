@@ -1,10 +1,8 @@
-using UnityEngine;
-
 namespace Beyond
 {
     /// <summary>
-    /// The game's short global entry for code outside a log channel: G.logger.E logs an error to
-    /// the engine log.
+    /// The game's short global entry for code outside a log channel: G.logger.E logs an error through
+    /// the project's logger.
     /// </summary>
     public static class G
     {
@@ -13,7 +11,7 @@ namespace Beyond
         /// <summary>The logger G hands out; E writes an error line.</summary>
         public sealed class Log
         {
-            public void E(string message) => Debug.LogError(message);
+            public void E(string message) => Dlogger.Log.Error(message);
         }
     }
 }

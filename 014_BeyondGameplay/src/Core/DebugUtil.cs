@@ -3,7 +3,7 @@ namespace Beyond
     /// <summary>Debug logging helpers that gameplay code calls.</summary>
     public static class DebugUtil
     {
-        /// <summary>Logs an error.</summary>
-        public static void SError(string message) => UnityEngine.Debug.LogError(message);
+        /// <summary>Logs an error through the project's logger.</summary>
+        public static void SError(string message) => Dlogger.Log.Error(message);
     }
 }
