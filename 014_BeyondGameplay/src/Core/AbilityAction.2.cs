@@ -234,6 +234,16 @@ namespace Beyond.Gameplay.Core
 		[AlignRightClass]
 		[Serializable]
 		[Beebyte.Obfuscator.SkipRename]
+		/// <summary>
+		/// The action types that code picks out of a sequence by kind (AbilityActionData.actionType
+		/// is the action's class). No SimulateAnimPlay action class is written, so no action
+		/// data matches it.
+		/// </summary>
+		public static class AbilityActionType
+		{
+			public static readonly Type SimulateAnimPlay = null;
+		}
+
 		public abstract class AbilityActionData
 		{
 			/// <summary>The name of the target group an action environment seeds from the event that started it.</summary>
@@ -291,6 +301,9 @@ namespace Beyond.Gameplay.Core
 
 			[HideInInspector]
 			public int serverActionIndex;
+
+			/// <summary>The id an action goes by in a sequence's key (SequenceActionData.processedId): its server action index.</summary>
+			public int id => serverActionIndex;
 
 			[HideInInspector]
 			public AbilityAction.AbilityActionData.Priority priorityLevel;

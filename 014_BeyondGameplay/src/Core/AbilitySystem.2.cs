@@ -273,8 +273,6 @@ namespace Beyond.Gameplay.Core {
 			return default;
 		}
 		
-		public void RemoveMappingModifier(ComboController.BattleCommandType cmdType, ulong instId) { }
-		
 		public ObjectPtr<ComboController.AllowedNextSkillPack> AddAllowedNextSkillPack(List<string> skillList) { return null; }
 		public void RemoveAllowedNextSkillPack(ComboController.AllowedNextSkillPack pack) { }
 

@@ -63,8 +63,6 @@ public partial class AbilitySystem : TickComponent, IComparable<AbilitySystem>
 
 	protected readonly List<Collider> m_battleShapeColliders;
 
-	private readonly List<AddCameraControlStateAction.InheritCCSData> m_inheritCSSDataList;
-
 	private readonly Dictionary<AbilitySystem, BasicShapeData> m_allDetectedShapes;
 
 	private readonly Dictionary<MountPoint, BasicShapeData> m_extraShapesData;
@@ -80,8 +78,6 @@ public partial class AbilitySystem : TickComponent, IComparable<AbilitySystem>
 	private AttributeType? cachedSecondaryAttribute;
 
 	private ProfessionCategory? cachedProfession;
-
-	private AbilitySystemData cachedData;
 
 	/// <summary>
 	/// Vector3 cannot be null, so this flag marks whether the position below holds a value yet.
@@ -329,5 +325,4 @@ public partial class AbilitySystem : TickComponent, IComparable<AbilitySystem>
 
 	private SuperArmorController m_superArmorController;
 
-	private TacticalItemController m_tacticalItemController;
 }

@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Core
     /// pooled through IReusableObject, so OnAllocate and OnRecycle bracket each use.
     /// </summary>
     [Token(Token = "0x20020D6")]
-    public class Attributes : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
+    public partial class Attributes : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
     {
         /// <summary>
         /// Identifies the source of a modifier. Each value is the bit position of the matching

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
     /// Members the buff, shield and heal code reads straight through an ability system's pointer
     /// (owner.entity, healer.owner): the pointed system's, or null while the pointer is not valid.
     /// </summary>
-    public static class ObjectPtrAbilitySystemExtensions
+    public static partial class ObjectPtrAbilitySystemExtensions
     {
         extension(ObjectPtr<AbilitySystem> ptr)
         {

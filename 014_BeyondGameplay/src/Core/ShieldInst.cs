@@ -40,6 +40,19 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
     private int m_remainingAbsorbCnt;
     private bool m_consumed;
     private Dictionary<DamageType, (double maxPct, double maxValue)> m_absorbConfig;
+
+    /// <summary>The pool the shields of buffs come from and go back to.</summary>
+    public static readonly ObjectPool<ShieldInst> BuffShieldPool =
+        new ObjectPool<ShieldInst>(() => new ShieldInst(), null, shield => shield.OnRecycle());
+
+    /// <summary>
+    /// The modification this shield takes when its buff modifies its shields
+    /// (Buff.ModifyShield passes only to shields whose type shares a bit with the requested one).
+    /// </summary>
+    public ShieldConfig.ModifyType shieldModifyType { get; set; }
+
+    /// <summary>Applies a buff's shield modification with this shield's own modify type.</summary>
+    public void ModifierShieldValue(double value) => ModifyValue(shieldModifyType, value);
     
     public void Init(Buff buff, ShieldConfig config)
     {

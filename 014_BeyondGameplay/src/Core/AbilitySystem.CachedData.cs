@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay.Core;
+
+// This field stood in AbilitySystem.cs and was moved here unchanged, so the rest of that file
+// builds while AbilitySystemData is out.
+public partial class AbilitySystem
+{
+	private AbilitySystemData cachedData;
+}
