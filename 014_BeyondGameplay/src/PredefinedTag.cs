@@ -497,6 +497,8 @@ namespace Beyond.Gameplay
 		PlayFMVInTimeline,
 		// Token: 0x04001C87 RID: 7303
 		[Token(Token = "0x4001C87")]
-		Max
+		Max,
+		// Named by Buff.OnTick: buffs with this tag age by the fully scaled delta time.
+		Ignore_Environment_Stagnation
 	}
 }

@@ -9,7 +9,7 @@ namespace Beyond
     /// that was current when it started, and a change made while any enumerator is open goes to a
     /// fresh copy, which later enumerations read.
     /// </summary>
-    public class DoubleBufferedList<T> : IEnumerable<T>
+    public partial class DoubleBufferedList<T> : IEnumerable<T>
     {
         private List<T> m_items = new List<T>();
         private int m_openEnumerators;

@@ -116,16 +116,7 @@ namespace Beyond.Gameplay.Core
             multiplier = 0;
             finalAddition = 0;
             finalScalar = 0;
-            bool res = m_attributeModifierLoader.GetValue(attributeType, out var value);
-            if (res)
-            {
-                addition = value.addition;
-                finalAddition = value.finalAddition;
-                multiplier = value.multiplier;
-                finalScalar = value.finalScalar;
-            }
-
-            return res;
+            return m_attributeModifierLoader.GetValue(attributeType, out addition, out multiplier, out finalAddition, out finalScalar);
         }
 
         /// <summary>
@@ -143,16 +134,7 @@ namespace Beyond.Gameplay.Core
             multiplier = 0;
             finalAddition = 0;
             finalScalar = 0;
-            bool res = m_attributeModifierLoader.GetBaseValue(attributeType, out var value);
-            if (res)
-            {
-                addition = value.addition;
-                finalAddition = value.finalAddition;
-                multiplier = value.multiplier;
-                finalScalar = value.finalScalar;
-            }
-
-            return res;
+            return m_attributeModifierLoader.GetBaseValue(attributeType, out addition, out multiplier, out finalAddition, out finalScalar);
         }
     }
 }

@@ -61,8 +61,8 @@ namespace Beyond.Gameplay.Core
             executingState = IActionEnvironment.ActionEnvironmentState.Normal;
             // Any lifeType other than Limited is treated as Infinity.
             m_lifeType = buffData.lifeType == LifeType.Limited ? LifeType.Limited : LifeType.Infinity;
-            m_duration = (float)buffData.duration;
-            m_lifeTime = (float)buffData.duration;
+            m_duration = blackboard.GetFloat(buffData.duration);
+            m_lifeTime = blackboard.GetFloat(buffData.duration);
             m_triggerCnt = 0;
 
             var assignItems = addBuffOption.assignItems;

@@ -116,6 +116,42 @@ namespace Beyond.Gameplay.Core
 
             private readonly PriorityQueue<Buff> m_buffs;
 
+            /// <summary>A group without stack effects.</summary>
+            public BuffStackingGroup(
+                string stackingKey,
+                BuffStackingSettings.StackingType stackingType,
+                int maxStackCnt,
+                AbilitySystem owner,
+                AbilitySystem source
+            )
+            {
+                m_stackingKey = stackingKey;
+                m_stackingType = stackingType;
+                m_maxStackCnt = maxStackCnt;
+                m_owner = owner;
+                m_source = source;
+                m_buffs = new PriorityQueue<Buff>();
+            }
+
+            /// <summary>
+            /// A group that plays the stack effects of its layers, starting at curStackCnt layers;
+            /// it needs them only when there are any.
+            /// </summary>
+            public BuffStackingGroup(
+                string stackingKey,
+                BuffStackingSettings.StackingType stackingType,
+                int maxStackCnt,
+                int curStackCnt,
+                AbilitySystem owner,
+                AbilitySystem source,
+                StackBuffEffectData[] stackBuffEffectData
+            ) : this(stackingKey, stackingType, maxStackCnt, owner, source)
+            {
+                m_curStackCnt = curStackCnt;
+                m_stackBuffEffectData = stackBuffEffectData;
+                m_isNeedStackEffect = stackBuffEffectData != null && stackBuffEffectData.Length > 0;
+            }
+
             public bool IsEmpty() =>
                 m_buffs.IsEmpty;
 
@@ -554,6 +590,14 @@ namespace Beyond.Gameplay.Core
             public static Buff NewBuff() => new Buff();
 
             private readonly List<ObjectPtr<Buff>> m_buffChangeCharHpBarVfx;
+
+            public BuffContainer(AbilitySystem owner = null)
+            {
+                m_owner = owner;
+                m_buffs = new DoubleBufferedBuffList();
+                m_stackingGroups = new Dictionary<string, BuffStackingGroup>();
+                m_buffChangeCharHpBarVfx = new List<ObjectPtr<Buff>>();
+            }
 
             public IEnumerator<ObjectPtr<Buff>> GetAllBuff_Dispose()
             {
@@ -1108,7 +1152,7 @@ namespace Beyond.Gameplay.Core
                     var isFind = false;
                     for (int i = m_buffChangeCharHpBarVfx.Count - 1; i >= 0; --i)
                     {
-                        if (m_buffChangeCharHpBarVfx[i].Id != buff.Id)
+                        if (m_buffChangeCharHpBarVfx[i].uid != buff.uid)
                             continue;
 
                         removeAt = i;
@@ -1137,7 +1181,7 @@ namespace Beyond.Gameplay.Core
                     if (buff.IsInvalid)
                         return null;
 
-                    return buff.Object.buffData._data.spellInflictionOnCharHpBarVfxType;
+                    return buff.Object.buffData.iconConfig.charHpBarVfxType;
                 }
 
                 return null;

@@ -283,7 +283,7 @@ namespace Beyond.Gameplay.Core
 		// Read by BuffContainer: how many layers an IndependentFixed buff is added with, the
 		// effect shown per stack, and the kinds of buff it looks up by flag.
 		public int                  stackCntOnApply;
-		public StackBuffEffectData  stackBuffEffect;
+		public StackBuffEffectData[] stackBuffEffect => stackingSettings.isNeedStackEffect ? stackingSettings.stackEffects : null;
 		public bool                 isInstantDuration;
 		public bool                 isStunBuff;
 		public bool                 isFrozenBuff;
@@ -309,6 +309,64 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>The same check by the tag's registered id.</summary>
 		public bool ContainsTag(int tag) => ContainsTag(GameplayTag.FromId(tag));
+
+		/// <summary>The same check for a predefined tag, by its id.</summary>
+		public bool ContainsTag(PredefinedTag tag) => ContainsTag((int)tag);
+
+		/// <summary>The attribute modifiers every buff made from this data loads as they are configured.</summary>
+		public AttributeModifierData staticAttributeModifierData => attributeModifier;
+
+		/// <summary>Buff modifiers take effect at runtime.</summary>
+		public Attributes.ModifierAffectTiming affectTiming = Attributes.ModifierAffectTiming.Runtime;
+
+		/// <summary>The buff's priority in its stacking group: the stacking settings' priority, negated when they say so.</summary>
+		public float priority
+			=> stackingSettings == null ? 0f : stackingSettings.negatePriority ? -stackingSettings.priority : stackingSettings.priority;
+
+		/// <summary>The containers the buff's damage, heal, poise, global and scope modifiers are loaded from.</summary>
+		public ModifierContainerHandles modifierContainerHandles;
+
+		[NonSerialized]
+		private Dictionary<IgniteType, List<SequenceAction>> m_igniteActionCache;
+
+		/// <summary>
+		/// The sequence actions the buff runs on an ignite of the given type, made once from its
+		/// ignite event actions; false when it has none for that type.
+		/// </summary>
+		public bool TryGetIgniteAction(IgniteType igniteType, out IReadOnlyList<SequenceAction> result)
+		{
+			if (m_igniteActionCache == null)
+			{
+				m_igniteActionCache = new Dictionary<IgniteType, List<SequenceAction>>();
+				if (igniteEventAction != null)
+				{
+					foreach (IgniteActionMap map in igniteEventAction)
+					{
+						if (map?.actions == null)
+							continue;
+						if (!m_igniteActionCache.TryGetValue(map.igniteType, out List<SequenceAction> list))
+							m_igniteActionCache.Add(map.igniteType, list = new List<SequenceAction>());
+						foreach (SequenceActionData data in map.actions)
+						{
+							SequenceAction action = SequenceAction.CreateSequenceAction();
+							if (action == null)
+								continue;
+							action.Init(data, null, false);
+							list.Add(action);
+						}
+					}
+				}
+			}
+
+			if (m_igniteActionCache.TryGetValue(igniteType, out List<SequenceAction> found) && found.Count > 0)
+			{
+				result = found;
+				return true;
+			}
+
+			result = null;
+			return false;
+		}
 		
 		
 		public List<BuffActionMap>        buffEventAction;     // Buff事件映射
@@ -422,11 +480,11 @@ namespace Beyond.Gameplay.Core
 			buffRes.POISE_MODIFIER.AddRange(poiseModifier?.Convert());
 			buffRes.GLOBAL_MODIFIER.AddRange(globalModifier?.Convert());
 			buffRes.BUFF_TAGS.AddRange(applyTags?.ConvertToServer());
-			buffRes.LIFETIME_TYPE             = (Buff.LifeType)lifeType;
+			buffRes.LIFETIME_TYPE             = (int)lifeType;
 			buffRes.DURATION                    = new SRFLOAT(duration);
 			buffRes.TRIGGER_Interval            = new SRFLOAT(triggerInterval);
 			buffRes.IS_WAIT_FIRST_TRIGGER       = waitFirstTriggerInterval;
-			buffRes.MAX_TRIGGER_CNT             = maxTriggerCnt;
+			buffRes.MAX_TRIGGER_CNT             = maxTriggerCnt?.value ?? 0;
 			buffRes.DISPEL_CONFIG             = dispelConfig.ConvertToServer();
 			// _ConvertAction iterates timelineActions, buffEventAction, abilityEventAction,
 			// igniteEventAction and blackboard without null checks, so all of them must be

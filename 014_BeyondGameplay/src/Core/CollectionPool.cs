@@ -8,7 +8,7 @@ namespace Beyond
     /// A pool of lists for one item type, handed out as a scope: AllocDispose gives a cleared list
     /// from the project's ListPool (with room for the capacity asked), and disposing the scope clears
     /// the list and gives it back to that pool. (The two-type pool of collections is
-    /// Beyond.Pool.Collection.CollectionPool.)
+    /// Beyond.Pool.Collection.CollectionPool.) A scope also adds to and enumerates its list.
     /// </summary>
     public static class CollectionPool<T>
     {
@@ -21,6 +21,10 @@ namespace Beyond
 
         public readonly struct Scope : IDisposable
         {
+            public void Add(T item) => Collection.Add(item);
+
+            public List<T>.Enumerator GetEnumerator() => Collection.GetEnumerator();
+
             public List<T> Collection { get; }
 
             public Scope(List<T> collection)

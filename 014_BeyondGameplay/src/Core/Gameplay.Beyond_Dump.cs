@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Core
     /// pooled through IReusableObject, so OnAllocate and OnRecycle bracket each use.
     /// </summary>
     [Token(Token = "0x20020D6")]
-    public class Attributes : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
+    public partial class Attributes : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
     {
         /// <summary>
         /// Identifies the source of a modifier. Each value is the bit position of the matching
@@ -69,6 +69,10 @@ namespace Beyond.Gameplay.Core
             Converted = 64,
             [Token(Token = "0x4008AAE")]
             Potential = 128,
+            // Named by the buffs: a buff's stacking settings as a source of its own, and all of
+            // a buff's sources (next free bit).
+            Buff_StackingSettings = 256,
+            Buff_All = Buff | Buff_StackingSettings,
             /// <summary>
             /// With every bit set, this value matches any source, including ones added later.
             /// </summary>
@@ -235,7 +239,7 @@ namespace Beyond.Gameplay.Core
         /// base values. It serves them through GetValue and GetBaseValue.
         /// </summary>
         [Token(Token = "0x20020DD")]
-        public class AttributeModifierLoader
+        public partial class AttributeModifierLoader
         {
             /// <summary>
             /// Static and shared by every loader instance, so using it from more than one thread at

@@ -20,10 +20,11 @@ namespace Beyond
             if (list is PooledList<T> pooled) ListPool<T>.Recycle(pooled);
         }
 
-        public static ScopeAllocDispose AllocScopeDispose(out List<T> list)
+        /// <summary>The scope is handed out twice: once to dispose, once (refList) to reach its List.</summary>
+        public static ScopeAllocDispose AllocScopeDispose(out ScopeAllocDispose refList)
         {
-            list = Alloc();
-            return new ScopeAllocDispose(list);
+            refList = new ScopeAllocDispose(Alloc());
+            return refList;
         }
 
         public readonly struct ScopeAllocDispose : IDisposable
@@ -34,6 +35,8 @@ namespace Beyond
             {
                 m_list = list;
             }
+
+            public List<T> List => m_list;
 
             public void Dispose() => Recycle(m_list);
         }

@@ -141,4 +141,10 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
     {
         return default(bool);
     }
+
+    /// <summary>The sequence's entry action as a T, or null when it is none.</summary>
+    public T TryCast<T>() where T : class => entryAction as T;
+
+    /// <summary>The sequence's entry action as the ignite action it holds, or null.</summary>
+    public BaseIgniteAction Unpack() => entryAction as BaseIgniteAction;
 }

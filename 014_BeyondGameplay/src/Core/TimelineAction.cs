@@ -118,6 +118,12 @@ public class TimelineAction
         [SerializeField]
         public ForceSyncAnimData forceSyncAnimData;
 
+        /// <summary>Whether the entry is shown in the editor; only shown entries go to the server.</summary>
+        public bool showInEditor;
+
+        /// <summary>The timeline asset the entry plays.</summary>
+        public string timelineAsset;
+
         /// <summary>
         /// As shown, this returns null, so callers get no TimelineAction from the data.
         /// </summary>
