@@ -166,7 +166,8 @@ namespace Beyond.Gameplay.Core
 		{
 			CustomReturnType,
 			AlwaysReturnTrue,
-			AlwaysReturnFalse
+			AlwaysReturnFalse,
+			ByConditionRule
 		}
 
 		/// <summary>

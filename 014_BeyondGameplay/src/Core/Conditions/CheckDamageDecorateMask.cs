@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BC2 RID: 11202
 	public class CheckDamageDecorateMask : AbilityAction<CheckDamageDecorateMask.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F22 RID: 12066
 		// (get) Token: 0x06011892 RID: 71826 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

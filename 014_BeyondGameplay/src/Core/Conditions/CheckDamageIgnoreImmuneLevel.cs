@@ -9,6 +9,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BC5 RID: 11205
 	public class CheckDamageIgnoreImmuneLevel : AbilityAction<CheckDamageIgnoreImmuneLevel.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F24 RID: 12068
 		// (get) Token: 0x06011897 RID: 71831 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BC8 RID: 11208
 	public class CheckDamageType : AbilityAction<CheckDamageType.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F26 RID: 12070
 		// (get) Token: 0x0601189D RID: 71837 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BCB RID: 11211
 	public class CheckDamageTypeMask : AbilityAction<CheckDamageTypeMask.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F28 RID: 12072
 		// (get) Token: 0x060118A2 RID: 71842 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

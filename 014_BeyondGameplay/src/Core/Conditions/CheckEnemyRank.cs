@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BCD RID: 11213
 	public class CheckEnemyRank : AbilityAction<CheckEnemyRank.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F2A RID: 12074
 		// (get) Token: 0x060118A7 RID: 71847 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

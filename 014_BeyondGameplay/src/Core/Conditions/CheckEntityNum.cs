@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BD0 RID: 11216
 	public class CheckEntityNum : AbilityAction<CheckEntityNum.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F2C RID: 12076
 		// (get) Token: 0x060118AD RID: 71853 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

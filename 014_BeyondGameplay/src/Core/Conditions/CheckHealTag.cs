@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BD2 RID: 11218
 	public class CheckHealTag : AbilityAction<CheckHealTag.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F2F RID: 12079
 		// (get) Token: 0x060118B5 RID: 71861 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BD4 RID: 11220
 	public class CheckHp : AbilityAction<CheckHp.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F31 RID: 12081
 		// (get) Token: 0x060118BA RID: 71866 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	// Token: 0x02002BD6 RID: 11222
 	public class CheckIsCriticalDamage : AbilityAction<CheckIsCriticalDamage.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		// Token: 0x17002F33 RID: 12083
 		// (get) Token: 0x060118BF RID: 71871 RVA: 0x00F2D120 Offset: 0x00F2BB20
 		protected override AbilityAction.ExecuteReturnType executeReturnType { get; }

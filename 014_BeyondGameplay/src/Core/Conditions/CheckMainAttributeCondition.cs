@@ -10,6 +10,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 /// </summary>
 public class CheckMainAttributeCondition : AbilityAction<CheckMainAttributeCondition.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

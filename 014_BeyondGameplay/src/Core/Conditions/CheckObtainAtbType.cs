@@ -9,6 +9,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 /// </summary>
 public class CheckObtainAtbType : AbilityAction<CheckObtainAtbType.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

@@ -6,6 +6,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 
 public class CheckOverHeal : AbilityAction<CheckOverHeal.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

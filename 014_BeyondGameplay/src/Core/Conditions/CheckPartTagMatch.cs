@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 /// </summary>
 public class CheckPartTagMatch : AbilityAction<CheckPartTagMatch.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

@@ -6,6 +6,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 
 public class CheckPhysicalInflictionType : AbilityAction<CheckPhysicalInflictionType.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

@@ -5,6 +5,11 @@ namespace Beyond.Gameplay.Core.Conditions;
 
 public class CheckProfession : AbilityAction<CheckProfession.Data>
 {
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        return false;
+    }
+
     protected override AbilityAction.ExecuteReturnType executeReturnType { get; }
 
     [Serializable]

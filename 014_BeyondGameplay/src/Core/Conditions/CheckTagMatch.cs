@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	/// </summary>
 	public class CheckTagMatch : AbilityAction<CheckTagMatch.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		protected override AbilityAction.ExecuteReturnType executeReturnType
 		{
 			get

@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	/// </summary>
 	public class CheckTargetContains : AbilityAction<CheckTargetContains.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		protected override AbilityAction.ExecuteReturnType executeReturnType
 		{
 			get

@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core.Conditions
 	/// </summary>
 	public class CheckTargetInScreen : AbilityAction<CheckTargetInScreen.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
 		protected override AbilityAction.ExecuteReturnType executeReturnType
 		{
 			get
