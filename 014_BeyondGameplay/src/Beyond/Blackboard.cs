@@ -619,7 +619,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	/// </summary>
 	[Serializable]
 	[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 0x28)]
-	public struct AssignPair
+	public partial struct AssignPair
 	{
 		public string targetKey;
 

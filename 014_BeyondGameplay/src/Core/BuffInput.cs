@@ -49,7 +49,7 @@ namespace Beyond.Gameplay.Core
 				Operand value = item.tryGetValue;
 				ASSIGN_PAIR assignPair = new ASSIGN_PAIR()
 				{
-					NAME = item.name,
+					NAME = item.targetKey,
 					VALUE_TYPE = (ASSIGN_VALUE_TYPE)value.type,
 					VALUE = value.LinkToString(),
 				};

@@ -25,6 +25,13 @@ public class SequenceActionData : IBattleServerData<MapField<int, BATTLE_ACTION_
     [SerializeReference]
     public AbilityAction.AbilityActionData[] actionData;
 
+    /// <summary>
+    /// The behaviour object the sequence's config holds; a TriggerAction for a sequence that waits
+    /// for its trigger.
+    /// </summary>
+    [NonSerialized]
+    public object behavior;
+
     [HideInInspector]
     public bool onlyExecuteWhenSourceIsMainChar;
 
