@@ -1,29 +1,27 @@
 using System.Collections.Generic;
-using Beyond.PoolCore;
 
 namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// Collections of one item type from the project's per-type pool, named item type first:
-    /// Alloc hands out a cleared collection with room for the capacity asked (for lists), Recycle
-    /// clears it and gives it back.
+    /// Lists of one item type from the project's list pool, named by the item type and by what
+    /// the list is gathered for (a list type, or the behaviour type an action machine is made
+    /// with): Alloc hands out a cleared list with room for the capacity asked, Recycle clears it
+    /// and gives it back.
     /// </summary>
-    public static class CollectionPool<TItem, TCollection> where TCollection : class, ICollection<TItem>, new()
+    public static class CollectionPool<TItem, TFor>
     {
-        public static TCollection Alloc(int capacity)
+        public static List<TItem> Alloc(int capacity)
         {
-            TCollection collection = GenericStaticPool<TCollection>.Allocate();
-            collection.Clear();
-            if (collection is List<TItem> list && list.Capacity < capacity)
+            List<TItem> list = ListPoolCore<TItem>.Alloc();
+            list.Clear();
+            if (list.Capacity < capacity)
                 list.Capacity = capacity;
-            return collection;
+            return list;
         }
 
-        public static void Recycle(TCollection collection)
+        public static void Recycle(List<TItem> list)
         {
-            if (collection == null) return;
-            collection.Clear();
-            GenericStaticPool<TCollection>.Recycle(collection);
+            ListPoolCore<TItem>.Recycle(list);
         }
     }
 }
