@@ -9,5 +9,11 @@ namespace UnityEngine
         {
             return null;
         }
+
+        /// <summary>Frees assets nothing refers to; there are none to free here.</summary>
+        public static AsyncOperation UnloadUnusedAssets()
+        {
+            return new AsyncOperation();
+        }
     }
 }

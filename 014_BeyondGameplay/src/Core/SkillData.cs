@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// Skill.data hold it). Only the type is named by the files in the build so far; its fields
     /// join as their readers come in.
     /// </summary>
-    public class SkillData
+    public partial class SkillData
     {
     }
 }
