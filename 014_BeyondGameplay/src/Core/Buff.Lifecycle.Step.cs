@@ -442,7 +442,7 @@ namespace Beyond.Gameplay.Core
                 if (!m_buffActions.TryGetValue(buffEvent, out List<SequenceAction> list))
                     m_buffActions.Add(buffEvent, list = new());
 
-                list.Add(buffAction);
+                list.AddRange(buffAction.ToSequenceActions(this));
             }
 
             foreach (var abilityAction in abilityActions)
@@ -451,7 +451,7 @@ namespace Beyond.Gameplay.Core
                 if (!m_abilityActions.TryGetValue(abilityEvent, out List<SequenceAction> list))
                     m_abilityActions.Add(abilityEvent, list = new());
 
-                list.Add(abilityAction);
+                list.AddRange(abilityAction.ToSequenceActions(this));
             }
         }
 

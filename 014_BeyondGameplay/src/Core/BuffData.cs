@@ -473,7 +473,7 @@ namespace Beyond.Gameplay.Core
 			buffRes.FINISH_ON_REPATRIATE      = finishOnRepatriate;
 			buffRes.HAS_ADDING_CD             = hasAddingCooldown;
 			buffRes.ADDING_CD                   = new SRFLOAT(addingCooldown);
-			buffRes.ATTRIBUTE_MODIFIER        = attributeModifier?.ConvertToServer();
+			buffRes.ATTRIBUTE_MODIFIER.AddRange(attributeModifier?.ConvertToServer());
 			// Each of these AddRange calls receives null when its list is null.
 			buffRes.DAMAGE_MODIFIER.AddRange(damageModifier?.Convert());
 			buffRes.HEAL_MODIFIER.AddRange(healModifier?.Convert());
@@ -554,7 +554,7 @@ namespace Beyond.Gameplay.Core
 			{
 				// Each blackboard pair is copied by name, so two entries with the same name make
 				// Add throw.
-				buffRes.ATTACH_TAG_CONTROL.Add(item.name, item.value);
+				buffRes.ATTACH_TAG_CONTROL.Add(item.key, string.IsNullOrEmpty(item.valueStr) ? item.valueDouble.ToString(System.Globalization.CultureInfo.InvariantCulture) : item.valueStr);
 			}
 		}
 
@@ -566,6 +566,26 @@ namespace Beyond.Gameplay.Core
 	[Serializable]
 	public class BuffActionMap : IBattleServerData<MapField<int, BATTLE_ACTION_RES>>
 	{
+		/// <summary>
+		/// The map's sequences made into sequence actions that run in the environment (those the
+		/// pool cannot make are left out).
+		/// </summary>
+		public List<SequenceAction> ToSequenceActions(IActionEnvironment environment)
+		{
+			var result = new List<SequenceAction>();
+			if (actions == null)
+				return result;
+			foreach (SequenceActionData data in actions)
+			{
+				SequenceAction action = SequenceAction.CreateSequenceAction();
+				if (action == null)
+					continue;
+				action.Init(data, environment, false);
+				result.Add(action);
+			}
+			return result;
+		}
+
 		public Buff.Event              buffEvent;
 		public SequenceActionData[]    actions;
 
@@ -582,6 +602,26 @@ namespace Beyond.Gameplay.Core
 	[Serializable]
 	public class AbilityActionMap : IBattleServerData<MapField<int, BATTLE_ACTION_RES>>
 	{
+		/// <summary>
+		/// The map's sequences made into sequence actions that run in the environment (those the
+		/// pool cannot make are left out).
+		/// </summary>
+		public List<SequenceAction> ToSequenceActions(IActionEnvironment environment)
+		{
+			var result = new List<SequenceAction>();
+			if (actions == null)
+				return result;
+			foreach (SequenceActionData data in actions)
+			{
+				SequenceAction action = SequenceAction.CreateSequenceAction();
+				if (action == null)
+					continue;
+				action.Init(data, environment, false);
+				result.Add(action);
+			}
+			return result;
+		}
+
 		public Core.AbilitySystem.Event abilityEvent;
 		public SequenceActionData[]     actions;
 

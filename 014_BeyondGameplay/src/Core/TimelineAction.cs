@@ -124,6 +124,9 @@ public class TimelineAction
         /// <summary>The timeline asset the entry plays.</summary>
         public string timelineAsset;
 
+        /// <summary>The entry's track bindings.</summary>
+        public TimelineEntry timelineEntry;
+
         /// <summary>
         /// As shown, this returns null, so callers get no TimelineAction from the data.
         /// </summary>
