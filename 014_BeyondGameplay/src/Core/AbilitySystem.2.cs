@@ -67,7 +67,7 @@ namespace Beyond.Gameplay.Core {
 		/// 兼容旧代码
 		/// </summary>
 		public ObjectPtr<Buff> AddBuff(AbilitySystem buffSource, BuffInput buffInput, Blackboard assignBlackboard) {
-			return AddBuff(buffSource, buffInput, assignBlackboard, default);
+			return AddBuff(buffSource, buffInput, assignBlackboard as ActionBlackboard ?? (assignBlackboard != null ? new ActionBlackboard(assignBlackboard, this) : null), default);
 		}
 
 		/// <summary>
@@ -143,10 +143,6 @@ namespace Beyond.Gameplay.Core {
 			// override option built above.
 			var retBuff = _AddBuffInternal(buffSource, buffId, in addBuffOption, out oriBuffInst);
 			return retBuff;
-		}
-
-		public ObjectPtr<Buff> AddServerBuff(AbilitySystem buffSource, ServerBuff serverBuff) {
-			return null;
 		}
 
 		private ObjectPtr<Buff> _AddBuffInternal(AbilitySystem buffSource, string buffId, in Buff.AddBuffOption addBuffOption, out Buff oriBuffInst) {

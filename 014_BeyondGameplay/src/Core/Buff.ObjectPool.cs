@@ -31,7 +31,7 @@ namespace Beyond.Gameplay.Core
             Infinity = 1,
         }
 
-        public struct AddBuffOption
+        public partial struct AddBuffOption
         {
             public List<Blackboard.DataPair> assignItems;
             public bool uploadToServer;

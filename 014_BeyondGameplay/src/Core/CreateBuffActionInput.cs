@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
     /// option to take over a buff the casting skill already made instead of adding a new one.
     /// </summary>
     [Serializable]
-    public class CreateBuffActionInput : BuffInput
+    public partial class CreateBuffActionInput : BuffInput
     {
         public BuffOption buffOption;
 
@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>Overrides that the action puts on the buff data it creates.</summary>
         [Serializable]
-        public class BuffOption
+        public partial class BuffOption
         {
             public bool overrideDuration;
 

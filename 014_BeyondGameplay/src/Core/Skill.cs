@@ -83,6 +83,9 @@ public class Skill
         public uint skillCastId;
         public Skill originSkill;
         public float nonReturnedAtbCost;
+
+        /// <summary>The id of the skill the cast came from (null without one).</summary>
+        public string skillId => originSkill != null ? originSkill.skillId : null;
     }
 
     public class SkillHighlightEnvironment : IActionEnvironment, IPtrObject
