@@ -38,6 +38,15 @@ namespace Beyond.Gameplay.Core
             public Skill.SkillCastInfo skillCastInfo;
             public bool isExtra;
             public ulong? serverInstId;
+
+            /// <summary>Whether the values the adding action supplies win over the buff config's own.</summary>
+            public bool useOverrideSetting;
+
+            /// <summary>The blackboard the adding action assigns from.</summary>
+            public ActionBlackboard assignBlackboard;
+
+            /// <summary>No overrides, no assignments, reported to the server.</summary>
+            public static readonly AddBuffOption defaultWithUploadToServer = new() { uploadToServer = true };
         }
 
         public struct FinishBuffOption
