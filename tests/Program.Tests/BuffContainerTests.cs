@@ -51,5 +51,47 @@ namespace Program.Tests
             Assert.Equal(2, container.GetBuffEnumerable().Count(p => p.IsValid && p.Object.id == "independent"));
             Assert.Single(container.GetBuffEnumerable(), p => p.IsValid && p.Object.id == "excluded");
         }
+
+        // --- dispel: a level removes its own buffs, Lv1 also Lv2 ones; others stay ---
+        [Fact]
+        public void DispelBuff_Lv1FinishesLv1AndLv2Buffs_LeavesLv3()
+        {
+            var owner = new OwnerSystem();
+            Buff.BuffContainer container = owner.buffContainer;
+            Buff Add(string id, DispelLevel level)
+            {
+                BuffData data = Data(id, BuffStackingSettings.StackingType.Independent);
+                data.dispelConfig = new DispelConfig { canBeDispelled = true, dispelledLevel = level };
+                return container.CreateBuff(owner, data, default, out _).Object;
+            }
+
+            Buff lv1 = Add("lv1", DispelLevel.Lv1);
+            Buff lv2 = Add("lv2", DispelLevel.Lv2);
+            Buff lv3 = Add("lv3", DispelLevel.Lv3);
+
+            Assert.True(container.DispelBuff(owner, DispelLevel.Lv1));
+            Assert.True(lv1.isFinished);
+            Assert.True(lv2.isFinished);
+            Assert.False(lv3.isFinished);
+        }
+
+        // --- lifetime: a limited buff finishes on the tick that reaches its lifetime, not before ---
+        [Fact]
+        public void OnTick_FinishesLimitedBuffOnTheTickThatReachesItsLifetime()
+        {
+            var owner = new OwnerSystem();
+            Buff.BuffContainer container = owner.buffContainer;
+            BuffData data = Data("timed", BuffStackingSettings.StackingType.Independent);
+            data.lifeType = Buff.LifeType.Limited;
+            Buff buff = container.CreateBuff(owner, data, default, out _).Object;
+            buff.RawSetLifeTime(1f);
+
+            for (int i = 0; i < 9; i++)
+                container.OnTick(0.1f, 0.1f);
+            Assert.False(buff.isFinished);
+
+            container.OnTick(0.1f, 0.1f);
+            Assert.True(buff.isFinished);
+        }
     }
 }
