@@ -3,8 +3,6 @@ using Beyond.Core;
 using Beyond.Gameplay.AI;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Levels.Descs;
-using Beyond.Gameplay.Skill;
-using Beyond.Gameplay.Skill.Effect.Param;
 using Il2CppInspector.DLL;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using Game.Asset;
 using Beyond.Montage;
 using UnityEngine;
 using Beyond.Gameplay.Core;

@@ -1,6 +1,5 @@
 using Beyond.Gameplay.Core;
 using UnityEngine;
-using Game.Asset;
 using Framework;
 using Framework.Pool;
 

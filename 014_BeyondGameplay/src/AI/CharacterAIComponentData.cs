@@ -1,6 +1,6 @@
 using Beyond.Gameplay.AI.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.EntityManager;
+using static Beyond.Gameplay.Core.EntityManager;
 
 namespace Beyond.Gameplay.AI
 {

@@ -1,6 +1,6 @@
 using System;
 using static Beyond.Gameplay.Core.AbilitySystem;
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 using Beyond.Gameplay.View;
 using UnityEngine;
 

@@ -16,6 +16,7 @@ namespace Beyond.Gameplay.AI
 		[global::System.Serializable]
 		public class NPCCommonAnimalEscapeBehaviorData : global::Beyond.Gameplay.AI.NpcAIBehavior.NpcAIBehaviorData
 		{
+			public override global::System.Type actionType => typeof(NPCCommonAnimalEscapeBehavior);
 			public global::Beyond.Gameplay.AbilityUnsafe.ENPCAbilityMovementStyleType escapeMovementStyle;
 			public float calcTargetInterval;
 			public float angle;
@@ -46,6 +47,7 @@ namespace Beyond.Gameplay.AI
 		[global::System.Serializable]
 		public class NPCCommonAnimalLoopMontageBehaviorData : global::Beyond.Gameplay.AI.NpcAIBehavior.NpcAIBehaviorData
 		{
+			public override global::System.Type actionType => typeof(NPCCommonAnimalLoopMontageBehavior);
 			public global::Beyond.Gameplay.Core.GameplayTag loopMontageTag;
 			public float duration;
 		}
@@ -91,6 +93,7 @@ namespace Beyond.Gameplay.AI
 		[global::System.Serializable]
 		public class NPCCommonAnimalRandomPlayMontageBehaviorData : global::Beyond.Gameplay.AI.NpcAIBehavior.NpcAIBehaviorData
 		{
+			public override global::System.Type actionType => typeof(NPCCommonAnimalRandomPlayMontageBehavior);
 			/// <summary>
 			/// Candidates for random play, held with their per-entry settings as value copies, so
 			/// editing an element taken from the list does not change the stored entry.

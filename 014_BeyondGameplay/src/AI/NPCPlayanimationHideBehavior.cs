@@ -1,5 +1,4 @@
 using System;
-using Beyond.Animation;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Montage;

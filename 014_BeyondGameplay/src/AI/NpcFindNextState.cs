@@ -1,5 +1,4 @@
 using UnityEngine;
-using Game.Asset;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.SceneConfig;
 

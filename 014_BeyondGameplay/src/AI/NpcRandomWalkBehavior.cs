@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Animation;
 using Beyond.Gameplay;
 using UnityEngine;
 using UnityEngine.AI;

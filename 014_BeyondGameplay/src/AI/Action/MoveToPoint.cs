@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core;
 using System;
 using Beyond.Network.Proto;
 using Cysharp.Text;

@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core;
 using Beyond.Gameplay.AI.Action;
 using Beyond.Gameplay.AI.Config;
 using ParadoxNotion.Design;

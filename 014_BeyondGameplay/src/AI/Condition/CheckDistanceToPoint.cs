@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core;
 using ParadoxNotion;
 using ParadoxNotion.Design;
 using NodeCanvas.Framework;

@@ -1,6 +1,6 @@
 using System;
-using Beyond.Gameplay.AI.CharacterAIComponent;
-using Beyond.Gameplay.AI.CharacterAIStrategy;
+using static Beyond.Gameplay.AI.CharacterAIComponent;
+using static Beyond.Gameplay.AI.CharacterAIStrategy;
 using Beyond.Gameplay.Core;
 using Newtonsoft.Json;
 using Priority_Queue;

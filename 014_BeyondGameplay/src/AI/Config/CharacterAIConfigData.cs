@@ -1,5 +1,5 @@
-using Beyond.Gameplay.AI.CharacterAIComponent;
-using Beyond.Gameplay.AI.CharacterAIStrategy;
+using static Beyond.Gameplay.AI.CharacterAIComponent;
+using static Beyond.Gameplay.AI.CharacterAIStrategy;
 using Beyond.Gameplay.Core;
 using Newtonsoft.Json;
 using UnityEngine;
