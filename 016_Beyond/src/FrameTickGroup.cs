@@ -26,6 +26,7 @@ namespace Beyond
         ModelFollow = 14,
         Effect = 15,
         ModelViewStateController = 16,
-        UI = 17
+        UI = 17,
+        DisableAction = 18
     }
 }

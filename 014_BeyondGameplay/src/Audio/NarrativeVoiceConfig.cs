@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Audio
             CHAR_PROFILE_INFO = 0b1,
         }
 
-        public DialogVoiceEffectType voiceEffectType = DialogVoiceEffectType.NONE;
+        public DialogVoiceEffectType voiceEffectType = DialogVoiceEffectType.Default;
         public SpecialNarrativeType specialNarrativeType = SpecialNarrativeType.NONE;
 
         /// <summary>

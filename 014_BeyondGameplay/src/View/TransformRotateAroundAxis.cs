@@ -37,7 +37,7 @@ public class TransformRotateAroundAxis : TickableMono
     }
 
     public override FrameTickGroup frameTickGroup => FrameTickGroup.DisableAction;
-    protected override TickType tickOption => TickType.Update;
+    protected override TickType tickOption => TickType.Frame;
 
     protected override void OnAwake()
     {

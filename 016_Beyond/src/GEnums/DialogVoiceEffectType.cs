@@ -11,6 +11,9 @@ namespace Beyond.GEnums {
         Default,
 
         // 电台效果
-        Radio
+        Radio,
+
+        // Main dialog: NarrativeVoiceConfig posts its own play event for it
+        MAIN_DIALOG
     }
 }

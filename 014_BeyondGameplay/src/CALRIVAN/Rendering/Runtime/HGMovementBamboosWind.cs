@@ -11,7 +11,7 @@ namespace CALRIVAN.Rendering.Runtime
     /// </summary>
     [ExecuteAlways]
     [RequireComponent(typeof(HGWindMotor))]
-    public class HGMovementBamboosWind : TickableMono
+    public partial class HGMovementBamboosWind : TickableMono
     {
         public static HGMovementBamboosWind Instance => s_instance;
         protected override TickType tickOption { get; }
