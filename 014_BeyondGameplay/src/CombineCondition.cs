@@ -15,7 +15,7 @@ namespace Beyond.Gameplay;
 /// </summary>
 [Serializable]
 [HelpURL("https://docs.example/wiki/LnxhwDiAbidmC0k2oTdcDC2SnBb")]
-public sealed class CombineCondition : GameConditionBoth
+public sealed partial class CombineCondition : GameConditionBoth
 {
     public string conditionEvalString;
 
@@ -35,8 +35,6 @@ public sealed class CombineCondition : GameConditionBoth
 
     public override void CollectParams(ref List<IParamBindable> paramList)
     {
-        base.CollectParams(ref paramList);
-
         // Parsing must come first: the loop below reads ast.childNodeList to decide which
         // sub-conditions to keep.
         ast.Parse(conditionEvalString);
@@ -197,7 +195,7 @@ public sealed class CombineCondition : GameConditionBoth
         }
         else
         {
-            children = node.children;
+            children = new List<ASTNode>(node.children);
         }
 
 
@@ -226,7 +224,7 @@ public sealed class CombineCondition : GameConditionBoth
                     }
                 }
                 // Caps the shown count at the target so the display never exceeds it.
-                node.progressForShow = Math.Min(node.progressForShow, node.progressToCompareForShow);
+                node.progressForShow = global::System.Math.Min(node.progressForShow, node.progressToCompareForShow);
             }
             else
             {
@@ -246,7 +244,7 @@ public sealed class CombineCondition : GameConditionBoth
 
                     if (useProgress)
                     {
-                        node.computedProgress = Math.Min(node.computedProgress, children[i].computedProgress);
+                        node.computedProgress = global::System.Math.Min(node.computedProgress, children[i].computedProgress);
                     }
                 }
             }
@@ -262,9 +260,9 @@ public sealed class CombineCondition : GameConditionBoth
                     result = _EvaluateNode(children[i]);
                     node.progressResult |= result;
                     // OR at the root reports the best child for result, progress and target alike.
-                    node.computedProgress = Math.Max(node.computedProgress, children[i].computedProgress);
-                    node.progressToCompareForShow = Math.Max(node.progressToCompareForShow, children[i].progressToCompareForShow);
-                    node.progressForShow = Math.Max(node.progressForShow, children[i].progressForShow);
+                    node.computedProgress = global::System.Math.Max(node.computedProgress, children[i].computedProgress);
+                    node.progressToCompareForShow = global::System.Math.Max(node.progressToCompareForShow, children[i].progressToCompareForShow);
+                    node.progressForShow = global::System.Math.Max(node.progressForShow, children[i].progressForShow);
                 }
             }
             else
@@ -281,7 +279,7 @@ public sealed class CombineCondition : GameConditionBoth
 
                     if (useProgress)
                     {
-                        node.computedProgress = Math.Max(node.computedProgress, children[i].computedProgress);
+                        node.computedProgress = global::System.Math.Max(node.computedProgress, children[i].computedProgress);
                     }
                 }
             }

@@ -23,7 +23,7 @@ namespace Beyond.Gameplay
 {
     [Serializable]
     [SkipRename]
-    public abstract class GameCondition : IDisposable, ILuaCallCSharp, ICareScope
+    public abstract partial class GameCondition : IDisposable, ILuaCallCSharp, ICareScope
     {
         /// <summary>
         /// Receives the new boolean result whenever the condition's outcome changes.

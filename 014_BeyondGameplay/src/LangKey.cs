@@ -4,11 +4,20 @@ namespace Beyond
 {
     /// <summary>
     /// A key into the localised text table, set in the inspector (for example the toast shown when
-    /// a button cannot be clicked). Only the type is declared here so far: none of its callers in
-    /// the build reads it yet.
+    /// a button cannot be clicked). It reads as text where a string is asked for.
     /// </summary>
     [Serializable]
     public struct LangKey
     {
+        /// <summary>The key's number in the text table; 0 is no key.</summary>
+        public int id;
+
+        public LangKey(int id)
+        {
+            this.id = id;
+        }
+
+        /// <summary>The key as text (its number); empty for no key.</summary>
+        public static implicit operator string(LangKey key) => key.id == 0 ? string.Empty : key.id.ToString();
     }
 }

@@ -69,7 +69,7 @@ namespace Beyond.Gameplay
 			Type
 		> MISSION_EXT_TYPE_TO_STEP_LIST = new()
 		{
-			[MissionExternalSystemType.DomainDeopt] =
+			[MissionExternalSystemType.DomainDepot] =
 				typeof(DomainDeoptDeliverObjectiveSteps),
 		};
 		/// <summary>
@@ -225,7 +225,7 @@ namespace Beyond.Gameplay
 			value = AssetFileUtils.Load<T>(path2);
 			if (value == null)
 			{
-				Dlogger.Error<string>("Failed to load mission asset at {0} !", path2);
+				DLogger.ErrorFormat("Failed to load mission asset at {0} !", path2);
 			}
 			// doLoad is true only when the asset was fetched here, even if the fetch failed, so
 			// callers can tell a fresh load from a cached one.
@@ -262,7 +262,7 @@ namespace Beyond.Gameplay
 				itemNums = null;
 				return false;
 			// Only this type can report a reward, and then always a single item with its count.
-			case MissionExternalSystemType.DomainDeopt:
+			case MissionExternalSystemType.DomainDepot:
 			{
 				WorldBoosExtraReward objectiveReward = DomainDeoptManager.instance.GetObjectiveReward(externalId);
 				if (objectiveReward == null)
@@ -366,7 +366,7 @@ namespace Beyond.Gameplay
 			}
 			m_objectiveTrackData.Clear();
 			objectiveTarget = objective;
-			string questId = objective.questRoot.id;
+			string questId = objective.questRoot.questId;
 			if (string.Equals(questId, trackQuestId) || _IsParentOfTracingQuest(questId))
 			{
 				trackAction = TrackAction.OpenMap;
@@ -528,7 +528,7 @@ namespace Beyond.Gameplay
 			}
 		}
 
-		public class MissionData
+		public partial class MissionData
 		{
 			public string missionId;
 			public MissionState missionState;
@@ -695,7 +695,7 @@ namespace Beyond.Gameplay
 				}
 				// Neither a known position nor an npc id: the inputs are logged and an invalid
 				// (default) entry comes back.
-				Dlogger.Info<string, Vector3, ulong, string, float, Vector3, string, string, int>("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}", targetLevelId, targetPos, serverId, npcId, guidingArea, guidingAreaCenter ?? Vector3.zero, prefabPath, parentQuestId, objectiveIndex);
+				DLogger.Info(string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}", targetLevelId, targetPos, serverId, npcId, guidingArea, guidingAreaCenter ?? Vector3.zero, prefabPath, parentQuestId, objectiveIndex));
 				ret = InvalidTrackData();
 				return false;
 			}

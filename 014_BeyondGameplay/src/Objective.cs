@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Beyond.Gameplay
 {
     [Serializable]
-    public class Objective : IDisposable
+    public partial class Objective : IDisposable
     {
         /// <summary>
         /// Static, so it is shared by every Objective and holds the last sampled main character

@@ -25,4 +25,7 @@ public class QuestShowData
 	public AnimType animType;
 
 	public List<ObjectiveShowData> objectiveShowDataList;
+
+	/// <summary>Whether the quest is its mission's main quest (MissionShowData shows those first).</summary>
+	public bool isMainQuest;
 }

@@ -18,6 +18,9 @@ namespace Beyond.GEnums
 		DomainDepot,
 		// Token: 0x04002702 RID: 9986
 		[Token(Token = "0x04002702")]
-		Activity
+		Activity,
+		// Read by 014 MissionSystem (wrapper mission rewards); next free values.
+		DynamicQuest,
+		CBT2PartnerStory
 	}
 }

@@ -15,6 +15,8 @@ namespace Beyond.GEnums
 		Mid,
 		// Token: 0x04002239 RID: 8761
 		[Token(Token = "0x04002239")]
-		Low
+		Low,
+		// Read by 014 MissionSystem for a mission of no known importance (next free value).
+		UnKnown
 	}
 }

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Linq;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Actions;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class GameConditionTests
+    {
+        [Fact]
+        public void CombineCondition_EvaluatesItsExpressionOverTheSubConditions()
+        {
+            var a = new FacBuildingWorking { conditionId = "a" };
+            var b = new FacBuildingWorking { conditionId = "b" };
+            var c = new FacBuildingWorking { conditionId = "c" };
+            var unused = new FacBuildingWorking { conditionId = "z" };
+            var combine = new CombineCondition
+            {
+                conditionId = "all",
+                conditionEvalString = "a && (b || !c)",
+                subConditions = new List<GameCondition> { c, unused, b, a },
+            };
+            var paramList = new List<IParamBindable>();
+            combine.CollectParams(ref paramList);
+            // Only the ids the expression names are kept, in expression order.
+            Assert.Equal(new[] { "a", "b", "c" }, combine.subConditions.Select(x => x.conditionId));
+
+            combine.Activate();
+            a.checkResult = true;
+            c.checkResult = true;
+            a.onUpdate();
+            Assert.False(combine.GetResultByProgress());
+
+            b.checkResult = true;
+            b.onUpdate();
+            Assert.True(combine.GetResultByProgress());
+
+            combine.Deactivate();
+            Assert.Null(b.onUpdate);
+        }
+
+        [Fact]
+        public void TrackData_NeedsAKnownPositionOrAnNpc()
+        {
+            var target = new Vector3(1f, 2f, 3f);
+            Assert.True(MissionSystem.TrackData.CreateTrackData(out var byNpc, 7, "map01", target, 42uL, "someNpc"));
+            Assert.True(byNpc.valid);
+            Assert.Equal(target, byNpc.pos);
+            Assert.Equal(Vector3.zero, byNpc.relativePos);
+            Assert.Equal(42uL, byNpc.serverId);
+
+            Assert.False(MissionSystem.TrackData.CreateTrackData(out var none, 7, "map01", target, 42uL, null));
+            Assert.False(none.valid);
+        }
+    }
+}
