@@ -5,6 +5,7 @@ namespace Beyond.Gen { }
 namespace Beyond.Architecture { }
 namespace Beyond.Dlogger.Runtime { }
 namespace Beyond.Logic.GameCore.Character { }
+namespace Beyond.Logic.GameCore.LevelEntity { }
 namespace Beyond.Resource.Runtime.Operation { }
 namespace Common.Beyond.XXEnc { }
 namespace Common.Beyond.Resource { }

@@ -33,5 +33,8 @@ namespace Beyond
 
         /// <summary>The one instance, made on first use; the same one MonoSingletonProperty&lt;T&gt;.Instance gives.</summary>
         public static T Instance => MonoSingletonProperty<T>.Instance;
+
+        /// <summary>The one instance, as the managers read it in their static members (the same as Instance).</summary>
+        public static T Get() => Instance;
     }
 }

@@ -7,15 +7,15 @@ namespace Beyond
     /// list, from which the root takes it into its working list at its next tick; Stop pauses it.
     /// With an interval it is called once enough time has gathered, with the gathered time.
     /// </summary>
-    public class TickFunction
+    public partial class TickFunction
     {
-        private readonly TickRoot m_root;
+        private TickRoot m_root;
         private readonly Action<float> m_tickFunc;
         private float m_elapsedSinceTick;
 
         public TickCategory category { get; }
-        public int tickGroup { get; }
-        public TickOwnerInfo tickOwnerInfo { get; }
+        public int tickGroup { get; private set; }
+        public TickOwnerInfo tickOwnerInfo { get; private set; }
         public float tickInterval { get; set; }
         public TickExclusiveTag exclusiveTickTag { get; }
         public bool tickWhenTimeScaleZero { get; }

@@ -11,7 +11,7 @@ namespace Beyond
     /// <summary>
     /// for c# code time
     /// </summary>
-    public class TimeManager : ExplicitSingleton<TimeManager>
+    public partial class TimeManager : ExplicitSingleton<TimeManager>
     {
         /// <summary>
         /// 默认的时间速度

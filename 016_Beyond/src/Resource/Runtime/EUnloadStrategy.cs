@@ -9,5 +9,8 @@ namespace Beyond.Resource.Runtime {
         Immediate,
         /// <summary>The group may be given up and released (PreloadGroupBase.unloadStrategy).</summary>
         CanRelease,
+        /// <summary>The manager picks when to unload: after the default keep time
+        /// (PreloadLoadSetting.s_preloadManagerUnloadKeepTime) once released.</summary>
+        Auto,
     }
 }

@@ -10,7 +10,7 @@ namespace Beyond.Resource.Runtime
     /// Base for preload groups that own asset handles, completion callbacks and an unload
     /// countdown. Dispose releases everything exactly once.
     /// </summary>
-    public abstract class PreloadGroupBase : IPreloadGroup, IDisposable
+    public abstract partial class PreloadGroupBase : IPreloadGroup, IDisposable
     {
         public enum EPreloadType : byte
         {

@@ -35,7 +35,7 @@ namespace Beyond.Resource.Runtime
 
 		public void LoadImmediate()
 		{
-			m_group.LoadAllFileImmediate();
+			m_group.LoadImmediate();
 		}
 	}
 }

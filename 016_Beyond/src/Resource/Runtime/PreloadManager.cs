@@ -260,7 +260,7 @@ namespace Beyond.Resource.Runtime
                     {
                         if (path == null)
                         {
-                            path = handle.path;      
+                            path = handle.pathOrName;      
                         }
                     });
                     if (path != null && path.Contains("_origin"))
@@ -288,7 +288,7 @@ namespace Beyond.Resource.Runtime
                     {
                         if (path == null)
                         {
-                            path = handle.path;      
+                            path = handle.pathOrName;      
                         }
                     });
                     if (path != null && path.Contains("_origin"))
@@ -392,7 +392,7 @@ namespace Beyond.Resource.Runtime
                     preloadHandle.ForEachHandle((assetProxyHandle) =>
                     {
                         _.Append("[");
-                        _.Append(assetProxyHandle.path);
+                        _.Append(assetProxyHandle.pathOrName);
                         _.Append("]");
                     });
                     
