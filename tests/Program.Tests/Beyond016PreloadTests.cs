@@ -23,6 +23,7 @@ namespace Program.Tests
             m_manager = PreloadManager.Get();
             // No file of the first commit calls the singleton's OnInit (its base's start is in no file).
             typeof(PreloadManager).GetMethod("OnInit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_manager, null);
+            m_manager.SetWorkBusy(false); // the normal budget; the mode lives on in the singleton
         }
 
         public void Dispose()
@@ -71,6 +72,25 @@ namespace Program.Tests
             m_manager.OnMapUnload();
             Assert.Equal(0, PreloadManager.GetUnloadByLevelHandleCount());
             Assert.Equal(1, atLevelClose.releases);
+        }
+
+        [Fact]
+        public void BusyMode_TakesTheBusyBudgetPerCheck_AndLowMemoryGivesUpTheWaitingGroups()
+        {
+            var proxy = new Proxy();
+            m_manager.SetBusyMode(true);
+            for (int i = 0; i < 12; i++)
+                m_manager.Preload(FAssetProxyHandle.Create("Assets/" + i + ".prefab", proxy), typeof(UnityEngine.GameObject));
+
+            Frame();
+            Assert.Equal(PreloadLoadSetting.s_loadBalanceConfig.busyMaxLoadResourceCount, PreloadManager.GetWaitingPreloadAssetHandleCount());
+            Frame();
+            Assert.Equal(12, PreloadManager.GetWaitingPreloadAssetHandleCount());
+
+            m_manager.OnLowMemory(); // gives up ten groups at most per call
+            Assert.Equal(10, proxy.releases);
+            Frame();
+            Assert.Equal(2, PreloadManager.GetWaitingPreloadAssetHandleCount());
         }
 
         private sealed class Proxy : IAssetProxy
