@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The world manager of the progress (last in WorldManagerOrder). GameWorld holds it and the world's manager collection
+    /// orders it by its WorldManagerOrder member of the same name.
+    /// </summary>
+    public partial class ProgressManager : BaseWorldManager
+    {
+    }
+}
