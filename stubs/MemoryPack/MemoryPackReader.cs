@@ -2,134 +2,195 @@
 // MemoryPackReader lacks; each works over 1.22.0's own reading methods and wire format
 // (object header: member count byte, 255 = null; union header: tag byte, 250 = wide tag, 255 = null).
 using System;
+using MemoryPack;
 
-namespace MemoryPack
+// Global namespace on purpose: extension members here are found by every file, also by the
+// files that name MemoryPack only as global::MemoryPack.
+public static class MemoryPackForkReaderMembers
 {
-    public static class MemoryPackReaderExtensions
+    [ThreadStatic] static int t_depth;
+
+    extension(ref MemoryPackReader reader)
     {
-        [ThreadStatic] static int t_depth;
-
-        extension(ref MemoryPackReader reader)
+        /// <summary>Nesting depth that formatters count up and down around nested reads.</summary>
+        public int Depth
         {
-            /// <summary>Nesting depth that formatters count up and down around nested reads.</summary>
-            public int Depth
-            {
-                get => t_depth;
-                set => t_depth = value;
-            }
-
-            public long RemainingLength => reader.Remaining;
+            get => t_depth;
+            set => t_depth = value;
         }
 
-        public static void IncrementDepth(ref this MemoryPackReader reader) => t_depth++;
+        public long RemainingLength => reader.Remaining;
+    }
 
-        public static void DecrementDepth(ref this MemoryPackReader reader) => t_depth--;
+    public static void IncrementDepth(ref this MemoryPackReader reader) => t_depth++;
 
-        /// <summary>Reads an object header that must not be null; returns its member count.</summary>
-        public static byte ReadObjectHeader(ref this MemoryPackReader reader)
+    public static void DecrementDepth(ref this MemoryPackReader reader) => t_depth--;
+
+    /// <summary>Reads an object header that must not be null; returns its member count.</summary>
+    public static byte ReadObjectHeader(ref this MemoryPackReader reader)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+            MemoryPackSerializationException.ThrowDeserializeObjectIsNull("object header");
+        return count;
+    }
+
+    /// <summary>Reads an object header; false (count 0) for a null object.</summary>
+    public static bool ReadObjectHeader(ref this MemoryPackReader reader, out byte count)
+        => reader.TryReadObjectHeader(out count);
+
+    /// <summary>Reads a non-null object header whose member count must equal <paramref name="expected"/>.</summary>
+    public static bool ReadObjectHeader(ref this MemoryPackReader reader, byte expected, out byte memberCount)
+    {
+        if (!reader.TryReadObjectHeader(out memberCount)) return false;
+        if (memberCount != expected)
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(expected, memberCount);
+        return true;
+    }
+
+    /// <summary>Reads the null object header (255) that stands for a member left null.</summary>
+    public static void ReadNullObjectHeader(ref this MemoryPackReader reader)
+    {
+        if (reader.TryReadObjectHeader(out var count))
+            MemoryPackSerializationException.ThrowMessage($"Expected a null object header, got member count {count}.");
+    }
+
+    /// <summary>True and the null marker consumed when the next value is null.</summary>
+    public static bool ReadIsNull(ref this MemoryPackReader reader)
+    {
+        if (!reader.PeekIsNull()) return false;
+        reader.Advance(1);
+        return true;
+    }
+
+    /// <summary>Same as ReadIsNull, under the fork's other name.</summary>
+    public static bool TryReadNil(ref this MemoryPackReader reader) => reader.ReadIsNull();
+
+    /// <summary>Reads a union header with a one-byte tag.</summary>
+    public static bool TryReadUnionHeader(ref this MemoryPackReader reader, out byte tag)
+    {
+        var read = reader.TryReadUnionHeader(out ushort wide);
+        tag = (byte)wide;
+        return read;
+    }
+
+    /// <summary>Reads a union header that must not be null; returns its tag.</summary>
+    public static ushort ReadUnionHeader(ref this MemoryPackReader reader)
+    {
+        if (!reader.TryReadUnionHeader(out ushort tag))
+            MemoryPackSerializationException.ThrowDeserializeObjectIsNull("union header");
+        return tag;
+    }
+
+    public static bool ReadUnionHeader(ref this MemoryPackReader reader, out ushort tag)
+        => reader.TryReadUnionHeader(out tag);
+
+    /// <summary>Reads a collection length header; -1 for a null collection.</summary>
+    public static int ReadArrayHeader(ref this MemoryPackReader reader)
+        => reader.TryReadCollectionHeader(out var length) ? length : -1;
+
+    /// <summary>Throws when nothing is left to read.</summary>
+    public static void ThrowInsufficientBufferUnless(ref this MemoryPackReader reader)
+    {
+        if (reader.Remaining <= 0)
+            MemoryPackSerializationException.ThrowSequenceReachedEnd();
+    }
+
+    public static T ReadObject<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
+
+    public static T ReadMemoryPackable<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
+
+    public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
+
+    public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+    public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+    /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
+    public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+    /// <summary>A var-int encoded ushort (the fork's name for 1.22.0's ReadVarIntUInt16).</summary>
+    public static ushort ReadVarIntUShort(ref this MemoryPackReader reader) => reader.ReadVarIntUInt16();
+
+    /// <summary>Reads a packable T and returns it; null for a null object header.</summary>
+    public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
+        => reader.ReadPackable<T>();
+
+    /// <summary>The fork's out form of ReadPackable: reads a new T through its formatter.</summary>
+    public static void ReadPackable<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+    /// <summary>
+    /// Reads the union tag (or null marker) that leads the next object and returns it, so a
+    /// formatter that met a tag it does not build can move on; 0 for a null header.
+    /// </summary>
+    public static ushort ReadUnionTagOrBlittableReference(ref this MemoryPackReader reader)
+        => reader.TryReadUnionHeader(out ushort tag) ? tag : (ushort)0;
+
+    /// <summary>
+    /// The fork skipped members of an object layout it did not know. The wire format does not
+    /// say how long a member is, so an unknown member count cannot be stepped over: it is
+    /// reported as the invalid property count it is.
+    /// </summary>
+    public static void ReadUnknownProperties(ref this MemoryPackReader reader, int memberCount)
+        => MemoryPackSerializationException.ThrowMessage($"Unknown object layout with {memberCount} members; it cannot be skipped.");
+
+    extension(ref MemoryPackReader reader)
+    {
+        /// <summary>Bytes read so far (the fork's name for Consumed).</summary>
+        public int Position => reader.Consumed;
+    }
+
+    /// <summary>True and the null marker consumed when the next value is null (the fork's other name of ReadIsNull).</summary>
+    public static bool TryReadNull(ref this MemoryPackReader reader) => reader.ReadIsNull();
+
+    /// <summary>Reads an unmanaged T when enough bytes are left; false (nothing read) otherwise.</summary>
+    public static unsafe bool TryReadUnmanaged<T>(ref this MemoryPackReader reader, out T value) where T : unmanaged
+    {
+        if (reader.Remaining < sizeof(T))
         {
-            if (!reader.TryReadObjectHeader(out var count))
-                MemoryPackSerializationException.ThrowDeserializeObjectIsNull("object header");
-            return count;
+            value = default;
+            return false;
         }
+        reader.ReadUnmanaged(out value);
+        return true;
+    }
 
-        /// <summary>Reads an object header; false (count 0) for a null object.</summary>
-        public static bool ReadObjectHeader(ref this MemoryPackReader reader, out byte count)
-            => reader.TryReadObjectHeader(out count);
+    /// <summary>
+    /// Reads the object header of a packed value of <paramref name="memberCount"/> members and
+    /// returns the index of its last member (memberCount - 1); -1 for a null object. Another member
+    /// count throws.
+    /// </summary>
+    public static int ReadPackHeader(ref this MemoryPackReader reader, int memberCount)
+    {
+        if (!reader.TryReadObjectHeader(out var count)) return -1;
+        if (count != memberCount)
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(memberCount, count);
+        return memberCount - 1;
+    }
 
-        /// <summary>Reads a non-null object header whose member count must equal <paramref name="expected"/>.</summary>
-        public static bool ReadObjectHeader(ref this MemoryPackReader reader, byte expected, out byte memberCount)
-        {
-            if (!reader.TryReadObjectHeader(out memberCount)) return false;
-            if (memberCount != expected)
-                MemoryPackSerializationException.ThrowInvalidPropertyCount(expected, memberCount);
-            return true;
-        }
+    /// <summary>The bytes not read yet, as a sequence (a copy; the reader does not move).</summary>
+    public static System.Buffers.ReadOnlySequence<byte> GetRemainingSequence(ref this MemoryPackReader reader)
+    {
+        var length = (int)reader.Remaining;
+        if (length == 0) return System.Buffers.ReadOnlySequence<byte>.Empty;
+        var bytes = System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref reader.GetSpanReference(length), length).ToArray();
+        return new System.Buffers.ReadOnlySequence<byte>(bytes);
+    }
 
-        /// <summary>Reads the null object header (255) that stands for a member left null.</summary>
-        public static void ReadNullObjectHeader(ref this MemoryPackReader reader)
-        {
-            if (reader.TryReadObjectHeader(out var count))
-                MemoryPackSerializationException.ThrowMessage($"Expected a null object header, got member count {count}.");
-        }
+    /// <summary>Reads a union header that must not be null and returns its tag.</summary>
+    public static ushort ReadUnionTag(ref this MemoryPackReader reader) => reader.ReadUnionHeader();
 
-        /// <summary>True and the null marker consumed when the next value is null.</summary>
-        public static bool ReadIsNull(ref this MemoryPackReader reader)
-        {
-            if (!reader.PeekIsNull()) return false;
-            reader.Advance(1);
-            return true;
-        }
+    /// <summary>The tag of the union header ahead, left in place; a null header throws.</summary>
+    public static ushort PeekUnionTag(ref this MemoryPackReader reader)
+    {
+        if (!reader.TryPeekUnionTag(out var tag))
+            MemoryPackSerializationException.ThrowDeserializeObjectIsNull("union header");
+        return tag;
+    }
 
-        /// <summary>Same as ReadIsNull, under the fork's other name.</summary>
-        public static bool TryReadNil(ref this MemoryPackReader reader) => reader.ReadIsNull();
-
-        /// <summary>Reads a union header with a one-byte tag.</summary>
-        public static bool TryReadUnionHeader(ref this MemoryPackReader reader, out byte tag)
-        {
-            var read = reader.TryReadUnionHeader(out ushort wide);
-            tag = (byte)wide;
-            return read;
-        }
-
-        /// <summary>Reads a union header that must not be null; returns its tag.</summary>
-        public static ushort ReadUnionHeader(ref this MemoryPackReader reader)
-        {
-            if (!reader.TryReadUnionHeader(out ushort tag))
-                MemoryPackSerializationException.ThrowDeserializeObjectIsNull("union header");
-            return tag;
-        }
-
-        public static bool ReadUnionHeader(ref this MemoryPackReader reader, out ushort tag)
-            => reader.TryReadUnionHeader(out tag);
-
-        /// <summary>Reads a collection length header; -1 for a null collection.</summary>
-        public static int ReadArrayHeader(ref this MemoryPackReader reader)
-            => reader.TryReadCollectionHeader(out var length) ? length : -1;
-
-        /// <summary>Throws when nothing is left to read.</summary>
-        public static void ThrowInsufficientBufferUnless(ref this MemoryPackReader reader)
-        {
-            if (reader.Remaining <= 0)
-                MemoryPackSerializationException.ThrowSequenceReachedEnd();
-        }
-
-        public static T ReadObject<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
-
-        public static T ReadMemoryPackable<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
-
-        public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
-
-        public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
-
-        public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
-
-        /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
-        public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
-
-        /// <summary>A var-int encoded ushort (the fork's name for 1.22.0's ReadVarIntUInt16).</summary>
-        public static ushort ReadVarIntUShort(ref this MemoryPackReader reader) => reader.ReadVarIntUInt16();
-
-        /// <summary>Reads a packable T and returns it; null for a null object header.</summary>
-        public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
-            => reader.ReadPackable<T>();
-
-        /// <summary>The fork's out form of ReadPackable: reads a new T through its formatter.</summary>
-        public static void ReadPackable<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
-
-        /// <summary>
-        /// Reads the union tag (or null marker) that leads the next object and returns it, so a
-        /// formatter that met a tag it does not build can move on; 0 for a null header.
-        /// </summary>
-        public static ushort ReadUnionTagOrBlittableReference(ref this MemoryPackReader reader)
-            => reader.TryReadUnionHeader(out ushort tag) ? tag : (ushort)0;
-
-        /// <summary>
-        /// The fork skipped members of an object layout it did not know. The wire format does not
-        /// say how long a member is, so an unknown member count cannot be stepped over: it is
-        /// reported as the invalid property count it is.
-        /// </summary>
-        public static void ReadUnknownProperties(ref this MemoryPackReader reader, int memberCount)
-            => MemoryPackSerializationException.ThrowMessage($"Unknown object layout with {memberCount} members; it cannot be skipped.");
+    /// <summary>The tag of the union header ahead, left in place; false for a null header.</summary>
+    public static bool TryPeekUnionTag(ref this MemoryPackReader reader, out ushort tag)
+    {
+        var copy = reader;
+        return copy.TryReadUnionHeader(out tag);
     }
 }
