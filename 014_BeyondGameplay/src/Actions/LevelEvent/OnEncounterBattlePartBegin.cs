@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent;
 /// 战斗Part开始
 /// </summary>
 [Serializable]
-public class OnEncounterBattlePartBegin : LevelEventHeader
+public partial class OnEncounterBattlePartBegin : LevelEventHeader
 {
     /// <summary>
     /// Pointer to filter on. The event's pointer is passed on through _lsvPtrOutput for later

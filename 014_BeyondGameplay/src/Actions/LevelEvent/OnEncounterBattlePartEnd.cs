@@ -11,7 +11,7 @@ using UnityEngine;
 /// parameter fields with the level script.
 /// </summary>
 [Serializable]
-public class OnEncounterBattlePartEnd : LevelEventHeader
+public partial class OnEncounterBattlePartEnd : LevelEventHeader
 {
 	[SerializeField]
 	public Param<LsmPtr> _lsvPtr;

@@ -10,7 +10,7 @@ using UnityEngine;
 /// filter input and an output.
 /// </summary>
 [Serializable]
-public class OnEncounterCompleted : LevelEventHeader
+public partial class OnEncounterCompleted : LevelEventHeader
 {
 	[SerializeField]
 	public Param<LsmPtr> _lsvPtr;
