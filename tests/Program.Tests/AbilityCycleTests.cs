@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using Beyond;
 using Beyond.Gameplay.Core;
+using Beyond.GEnums;
 using Proto;
 using Xunit;
 using AttributeType = Beyond.GEnums.AttributeType;
@@ -36,6 +39,44 @@ namespace Program.Tests
         {
             var detail = new BATTLE_HEAL_ACTION_DETAIL { AttributeHealMode = ATTRIBUTE_HEAL_MODE.ATTRIBUTE_HEAL_MODE_OBTAIN_HP, Value = 50 };
             Assert.Equal(0, Pack(1000, 1200, 1).GetFinalHealValue(detail));
+        }
+
+        private sealed class OwnerSystem : AbilitySystem
+        {
+            public OwnerSystem() { m_buffContainer = new Buff.BuffContainer(this); PreInit(new Entity()); }
+        }
+
+        // --- a shield step: a client-side shield takes its flat part of each hit until its value is spent ---
+        [Fact]
+        public void Shield_absorbs_a_flat_part_of_each_hit_until_spent()
+        {
+            var owner = new OwnerSystem();
+            var data = new BuffData
+            {
+                id = "shield",
+                lifeType = Buff.LifeType.Infinity,
+                duration = new Blackboard.BlackboardDouble(),
+                stackingSettings = new BuffStackingSettings { stackingKey = "shield", stackingType = BuffStackingSettings.StackingType.Independent, maxStackCnt = 1 },
+                buffEventAction = new List<BuffActionMap>(),
+                abilityEventAction = new List<AbilityActionMap>(),
+                igniteEventAction = new List<IgniteActionMap>(),
+                timelineActions = new List<TimelineAction.TimelineActionData>(),
+            };
+            Buff buff = owner.buffContainer.CreateBuff(owner, data, default, out _).Object;
+            var shield = new ShieldInst();
+            shield.Init(buff, new ShieldConfig
+            {
+                absorbType = ShieldConfig.AbsorbType.AllTypeDamage,
+                damageSource = ShieldConfig.DamageSource.ByClient,
+                baseValue = 60, initRate = 1, maxSurplusValue = 60, maxAbsorbCnt = -1,
+                absorbBaseValue = 30,
+            });
+
+            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out double after, out _));
+            Assert.Equal(20, after);
+            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));  // spends the last 30
+            Assert.False(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));
+            Assert.Equal(50, after);                                                             // a spent shield lets the hit through
         }
     }
 }
