@@ -5,7 +5,8 @@ namespace Beyond
 {
     /// <summary>
     /// The side of the list that its holders steer: how many enumerations are open, the buffer
-    /// being read, the purge of invalid entries (default values) from the buffer written to, and
+    /// being read, the purge of invalid entries (default values, and handles that are no longer
+    /// valid) from the buffer written to, and
     /// applying changes. Changes go to the written buffer at once, which later enumerations read,
     /// so applying them only purges the invalid entries: ApplyChanges when no enumeration is open,
     /// ApplyChangesImmediately in any case.
@@ -18,13 +19,15 @@ namespace Beyond
 
         protected List<T> _internalList => m_items;
 
+        private static bool _IsInvalid(T item) =>
+            EqualityComparer<T>.Default.Equals(item, default) || item is IPtrValidity { IsValid: false };
+
         protected void RemoveInvalidAndDividerInWriteList()
         {
-            EqualityComparer<T> comparer = EqualityComparer<T>.Default;
             bool hasInvalid = false;
             foreach (T item in m_items)
             {
-                if (comparer.Equals(item, default))
+                if (_IsInvalid(item))
                 {
                     hasInvalid = true;
                     break;
@@ -32,7 +35,7 @@ namespace Beyond
             }
 
             if (hasInvalid)
-                _Writable().RemoveAll(item => comparer.Equals(item, default));
+                _Writable().RemoveAll(_IsInvalid);
         }
 
         public void ApplyChanges()
