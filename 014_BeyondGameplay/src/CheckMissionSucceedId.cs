@@ -60,7 +60,7 @@ public class CheckMissionSucceedId : GameConditionBoth
     /// Driven by mission state changes rather than succeed-id events; unlike the state check, it
     /// does not mark the result cache dirty.
     /// </summary>
-    private void _OnMissionStateChange(in EventData<string, MissionState> data)
+    private void _OnMissionStateChange(in EventData<string, MissionSystem.MissionState> data)
     {
         _checkProgress(data.arg1, data.arg2);
     }

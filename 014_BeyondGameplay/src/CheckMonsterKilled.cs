@@ -30,7 +30,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return ConditionType.CheckMonsterKilled;
+				return ConditionType.CheckMonsterKilledNum;
 			}
 		}
 

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.RemoteFactory
             /// tag numbers distinct.
             /// </summary>
             [IFix.Core.IDTag(1)]
-            public static SyncItem? From(Proto.SCD_FACTORY_SYNC_ITEM p)
+            public static SyncItem? From(global::Proto.SCD_FACTORY_SYNC_ITEM p)
             {
                 return null;
             }
@@ -18,17 +18,17 @@ namespace Beyond.Gameplay.RemoteFactory
             /// Builds a reaction formula from its protocol message.
             /// </summary>
             [IFix.Core.IDTag(0)]
-            public static ReactionFormula From(Proto.SCD_FAC_FLUID_REACTION_FORMULA p)
+            public static ReactionFormula From(global::Proto.SCD_FAC_FLUID_REACTION_FORMULA p)
             {
-                return null;
+                return default;
             }
 
             /// <summary>
             /// Private counterpart of From for sub-port messages.
             /// </summary>
-            private static SyncComponentSubPort _From(Proto.SCD_FAC_COM_SUB_PORT p)
+            private static SyncComponentSubPort _From(global::Proto.SCD_FAC_COM_SUB_PORT p)
             {
-                return null;
+                return default;
             }
 
             /// <summary>
@@ -87,7 +87,7 @@ namespace Beyond.Gameplay.RemoteFactory
             /// <summary>
             /// Applies a full component sync message together with its timestamp.
             /// </summary>
-            public void UpdateProto(Proto.SCD_FAC_COM p, long tms)
+            public void UpdateProto(global::Proto.SCD_FAC_COM p, long tms)
             {
             }
 
@@ -95,7 +95,7 @@ namespace Beyond.Gameplay.RemoteFactory
             /// Applies a focus-building message; kept separate from UpdateProto because it uses a
             /// different message type.
             /// </summary>
-            public void UpdateFB(Proto.SCD_FACTORY_HS_FB p, long tms)
+            public void UpdateFB(global::Proto.SCD_FACTORY_HS_FB p, long tms)
             {
             }
 

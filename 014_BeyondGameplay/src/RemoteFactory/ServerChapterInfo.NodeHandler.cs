@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.RemoteFactory
+{
+    public partial class ServerChapterInfo
+    {
+        /// <summary>
+        /// One building node of a chapter as the server syncs it: where it stands, its state flags
+        /// and its components by position. The payloads of its components read it as their node.
+        /// </summary>
+        public partial class NodeHandler : INodeHandler
+        {
+            private readonly SortedDictionary<int, ComponentHandler> m_components = new SortedDictionary<int, ComponentHandler>();
+
+            public IChapterInfo belongChapter { get; set; }
+
+            public ISceneInfo belongScene { get; set; }
+
+            public IMapInfo belongMap { get; set; }
+
+            public IBandwidth belongBandwidth { get; set; }
+
+            public ICoreZoneState belongCoreZone { get; set; }
+
+            public uint nodeId { get; set; }
+
+            public string templateId { get; set; }
+
+            public int nodeType { get; set; }
+
+            public INodeTransform transform { get; set; }
+
+            public float adjustHeightOffset { get; set; }
+
+            public bool valid { get; set; }
+
+            public string instKey { get; set; }
+
+            public bool isDeactive { get; set; }
+
+            public long tms { get; set; }
+
+            public bool inPower { get; set; }
+
+            public bool inBlock { get; set; }
+
+            public IInteractiveObject interactiveObject { get; set; }
+
+            public INodePower power { get; set; }
+
+            public PredefinedParam predefinedParam { get; set; }
+
+            public bool isNeedRepair { get; set; }
+
+            public bool isHide { get; set; }
+
+            public bool isHighlight { get; set; }
+
+            public bool isBattleBroken { get; set; }
+
+            /// <summary>Puts the component at its position, replacing any there.</summary>
+            public void SetComponent(int position, ComponentHandler component)
+            {
+                m_components[position] = component;
+            }
+
+            public IComponentHandler GetComponentInPosition(int position)
+            {
+                return m_components.TryGetValue(position, out var component) ? component : null;
+            }
+
+            public void FillAllComponentPos(List<int> result)
+            {
+                result.AddRange(m_components.Keys);
+            }
+
+            public void FillAllComponents(List<IComponentHandler> result)
+            {
+                foreach (var component in m_components.Values)
+                {
+                    result.Add(component);
+                }
+            }
+        }
+    }
+}
