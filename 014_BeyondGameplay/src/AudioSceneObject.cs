@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.Audio
+{
+    /// <summary>A sound object placed in the scene (held by DynamicDestructibleAudioMono).</summary>
+    public class AudioSceneObject
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>Marks gameplay types whose calls reach Lua (ILevelScriptRunner).</summary>
+    public interface IGamePlayCallLua
+    {
+    }
+}
