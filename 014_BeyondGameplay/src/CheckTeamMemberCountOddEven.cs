@@ -19,7 +19,7 @@ namespace Beyond.Gameplay
         [SerializeField]
         public Param<bool> _onlyAliveMember;
         
-        public override ConditionType conditionType => ConditionType.CheckTeamMemberCountOddEven;
+        public override ConditionType conditionType => ConditionType.CheckTeamMemberNumberEven;
 
         public override void CollectParams(ref List<IParamBindable> paramList)
         {

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
             GameCreationWeakEntry component = GetOwner<GameCreationWeakEntry>();
             // Reports false whenever a different layer unlocks, even if this layer was unlocked
             // earlier; only the initial GetResult asks the manager directly.
-            component.UpdateResult(1, 1, data.arg == _facLayerId.value);
+            component.UpdateResult(1, 1, data.value == _facLayerId.value);
         }
 
         protected override void OnDeactivate()

@@ -38,7 +38,7 @@ namespace Beyond.Gameplay
         protected void UpdateResult(in EventData<int, int, bool> data)
         {
             // Forwards arg2 unchanged; arg0 and arg1 are not used here.
-            GetOwner<GameCreationWeakEntry>().UpdateResult(1, 1, data.arg2);
+            GetOwner<GameCreationWeakEntry>().UpdateResult(1, 1, data.value2);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Beyond.Gameplay;
+using Beyond.GEnums;
 using Beyond.Gameplay.Actions;
 using UnityEngine;
 using Xunit;
@@ -39,6 +40,25 @@ namespace Program.Tests
 
             combine.Deactivate();
             Assert.Null(b.onUpdate);
+        }
+
+        [Fact]
+        public void CompareInteractivePropertyInt_ReportsAOpBToItsEntry()
+        {
+            var entry = new GameCreationWeakEntry();
+            var condition = new CompareInteractivePropertyInt
+            {
+                owner = entry,
+                _valueA = new Param<int>(3),
+                _operator = new Param<CompareOperator>(CompareOperator.LessThan),
+                _valueB = new Param<int>(5),
+            };
+            condition.Activate();
+            Assert.True(entry.result);
+
+            condition._operator = new Param<CompareOperator>(CompareOperator.GreaterEqual);
+            condition.Activate();
+            Assert.False(entry.result);
         }
 
         [Fact]

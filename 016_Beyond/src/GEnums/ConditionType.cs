@@ -613,5 +613,8 @@ public enum ConditionType
 	[Token(Token = "0x04001AFF")]
 	CheckHourAfterRoleCreate,
 	[Token(Token = "0x04001B00")]
-	CheckFacTechTreeUnlocked
+	CheckFacTechTreeUnlocked,
+	// Named by 014 CompareInteractivePropertyInt/Bool; next free values (5914, 5915).
+	CompareInteractivePropertyInt,
+	CompareInteractivePropertyBool
 }
