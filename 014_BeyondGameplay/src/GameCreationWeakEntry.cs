@@ -6,6 +6,9 @@ namespace Beyond.Gameplay
     /// </summary>
     public class GameCreationWeakEntry
     {
+        /// <summary>The entry's id (a talk condition compares it with the dialog it waits for).</summary>
+        public string id;
+
         public int progress;
 
         public int maxProgress;

@@ -616,5 +616,7 @@ public enum ConditionType
 	CheckFacTechTreeUnlocked,
 	// Named by 014 CompareInteractivePropertyInt/Bool; next free values (5914, 5915).
 	CompareInteractivePropertyInt,
-	CompareInteractivePropertyBool
+	CompareInteractivePropertyBool,
+	// Named by 014 CheckTalkOptionFinish; next free value (5916).
+	CheckTalkOptionFinish
 }
