@@ -26,6 +26,11 @@ namespace Beyond
         ModelFollow = 14,
         Effect = 15,
         ModelViewStateController = 16,
-        UI = 17
+        UI = 17,
+        /// <summary>
+        /// Named by PlayerCenterUpdater (after each physics step's movement); it takes the next free
+        /// value.
+        /// </summary>
+        FixedLateUpdate = 18
     }
 }

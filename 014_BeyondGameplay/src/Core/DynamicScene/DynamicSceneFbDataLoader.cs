@@ -1,0 +1,13 @@
+namespace Beyond.Gameplay.Core.DynamicScene
+{
+    /// <summary>
+    /// Loads a dynamic scene's flatbuffer data; a DynamicDataLoader holds one and clears it when the
+    /// loader goes back to its pool.
+    /// </summary>
+    public partial class DynamicSceneFbDataLoader
+    {
+        public void Clear()
+        {
+        }
+    }
+}

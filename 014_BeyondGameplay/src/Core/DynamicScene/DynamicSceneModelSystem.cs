@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.Core.DynamicScene
+{
+    /// <summary>
+    /// The dynamic scene's system for the model resources. DynamicSceneManager holds it among its systems and
+    /// finds it by the scene data type it serves.
+    /// </summary>
+    public partial class DynamicSceneModelSystem : DynamicSceneSystemBase
+    {
+    }
+}
