@@ -1,0 +1,7 @@
+// Stand-in for the engine's UnityEngine.AI.NavMeshData (a baked navigation mesh asset); plain.
+namespace UnityEngine.AI
+{
+    public partial class NavMeshData : Object
+    {
+    }
+}

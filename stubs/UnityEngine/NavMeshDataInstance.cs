@@ -1,0 +1,8 @@
+// Stand-in for the engine's UnityEngine.AI.NavMeshDataInstance (the handle of navigation mesh data added to
+// the world); plain.
+namespace UnityEngine.AI
+{
+    public partial struct NavMeshDataInstance
+    {
+    }
+}
