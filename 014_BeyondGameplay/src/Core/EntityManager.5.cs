@@ -18,6 +18,13 @@ namespace Beyond.Gameplay.Core {
 			[Token(Token = "0x400B64B")]
 			UnityObject,
 			/// <summary>
+			/// Named by ResourceRequirement's constructor; they take the next free values before Count.
+			/// </summary>
+			GameObject,
+			Prefab,
+			SharedMaterial,
+			AnimationClip,
+			/// <summary>
 			/// Count is the number of resource kinds, not a kind itself; keep it last so arrays
 			/// sized by it cover every entry above.
 			/// </summary>
