@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
     /// has.
     /// </summary>
     [Serializable]
-    public class PredefinedParam
+    public partial class PredefinedParam
     {
         public PredefinedParamComponent_Common common;
         public PredefinedParamComponent_Selector selector;

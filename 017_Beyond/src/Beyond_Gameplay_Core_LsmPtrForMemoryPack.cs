@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemor
     private Beyond.Gameplay.Core.LsmPtr __instance;
     protected Beyond.Gameplay.Core.LsmPtr ___instance
     {
-        get { return null; }
+        get { return default; }
         set { }
     }
 
@@ -27,7 +27,7 @@ public class Beyond_Gameplay_Core_LsmPtrForMemoryPack : Beyond.MemoryPack.IMemor
 
     public Beyond.Gameplay.Core.LsmPtr GetValue()
     {
-        return null;
+        return default;
     }
 
     public static bool EmptyInit() { return default; }

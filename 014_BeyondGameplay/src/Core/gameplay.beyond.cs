@@ -172,7 +172,7 @@ namespace Beyond.Gameplay.Core {
 	[Token(Token = "0x0200281C")]
 	[Serializable]
 	[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 48)]
-	public struct NpcAiInstanceData
+	public partial struct NpcAiInstanceData
 	{
 		[Token(Token = "0x0400ADC0")]
 		[FieldOffset(Offset = "0x00")] public string key;

@@ -1,13 +1,16 @@
 using System.Buffers;
+using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using Beyond.Resource;
 using MemoryPack;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
 {
-    // 017's GUIDProxy reader: a packed object of four uints, read straight into the wrapper's proxy.
-    public class MemoryPackGuidProxyReaderTests
+    // More of 017's readers: GUIDProxy (a packed object of four uints read into the wrapper's proxy)
+    // and NpcAiInstanceData (a member count, then the members in the reader's order).
+    public class MemoryPackMoreReadersTests
     {
         static byte[] Write(byte memberCount, params uint[] words)
         {
@@ -43,6 +46,30 @@ namespace Program.Tests
         {
             Assert.Throws<MemoryPackSerializationException>(() => Read(Write(4, 1u, 2u)));
             Assert.Throws<MemoryPackSerializationException>(() => Read(Write(3, 1u, 2u, 3u)));
+        }
+
+        [Fact]
+        public void NpcAiInstanceData_ReadsAllSixMembers_IntoTheStruct()
+        {
+            Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack.Init();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteUnmanaged((byte)6);
+                writer.WriteString("hp");
+                writer.WriteUnmanaged(NpcAiInstanceData.ValueType.Float);
+                writer.WriteUnmanaged(1.5f);
+                writer.WriteUnmanaged(7L);
+                writer.WriteString("s");
+                writer.WriteUnmanaged(new Vector3(1f, 2f, 3f));
+                writer.Flush();
+            }
+
+            var data = MemoryPackSerializer.Deserialize<NpcAiInstanceData>(buffer.WrittenSpan);
+
+            Assert.Equal(("hp", NpcAiInstanceData.ValueType.Float, 1.5f, 7L, "s"), (data.key, data.valueType, data.floatValue, data.longValue, data.stringValue));
+            Assert.Equal(new Vector3(1f, 2f, 3f), data.vector3Value);
         }
     }
 }
