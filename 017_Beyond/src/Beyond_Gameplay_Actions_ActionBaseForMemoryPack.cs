@@ -18,6 +18,12 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
 
     protected ActionBase __instance { get => __realInstance; set => __realInstance = value; }
 
+    /// <summary>
+    /// The action a wrapper level hands down to this base (the ListResize wrappers set it from
+    /// their own __instance): the same slot as __instance.
+    /// </summary>
+    protected ActionBase __ptr__ { get => __instance; set => __instance = value; }
+
     private static bool s_init;
 
     static Beyond_Gameplay_Actions_ActionBaseForMemoryPack()

@@ -193,4 +193,7 @@ public static class MemoryPackForkReaderMembers
         var copy = reader;
         return copy.TryReadUnionHeader(out tag);
     }
+
+    /// <summary>Reads an object of type T into a new variable (the fork's out form for objects).</summary>
+    public static void DeserializeObject<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 }
