@@ -1,6 +1,8 @@
 using System.Reflection;
 using Beyond.GEnums;
 using Beyond.Gameplay.Audio;
+using Beyond.Gameplay.AI;
+using Beyond.Gameplay.View;
 using CALRIVAN.Rendering.Runtime;
 using UnityEngine;
 using Xunit;
@@ -58,6 +60,29 @@ namespace Program.Tests
             Assert.Equal(2, wind.m_datas.Count);
             Assert.Equal(30f, motor.radius);
             Assert.True(motor.isStraightLine);
+        }
+            [Fact]
+        public void DynamicComposer_MovesOnlyTheScreenYAlongItsCurve()
+        {
+            var composer = new GameObject("cam").AddComponent<DynamicComposer>();
+            composer.ScreenComposition = new Rect(0.1f, 0.2f, 0.3f, 0.4f);
+            composer.UpdateDynamicValue(1f);
+            Assert.Equal(new Rect(0.1f, 0.2f, 0.3f, 0.4f), composer.ScreenComposition);
+
+            typeof(DynamicComposer).GetField("_screenYCurve", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(composer, new AnimationCurve(new Keyframe(0f, 0.5f), new Keyframe(1f, 0.7f)));
+            composer.UpdateDynamicValue(1f);
+            Assert.Equal(new Rect(0.1f, 0.7f, 0.3f, 0.4f), composer.ScreenComposition);
+        }
+
+        [Fact]
+        public void NpcBirdIdle_TickPutsTheBehaviourBackToPlaying()
+        {
+            var bird = new NpcBirdIdleBehavior();
+            var state = typeof(NpcAIBehavior).GetField("m_behaviorState", BindingFlags.Instance | BindingFlags.NonPublic);
+            state.SetValue(bird, NpcAIBehaviorState.Exiting);
+            typeof(NpcBirdIdleBehavior).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bird, new object[] { 0.1f });
+            Assert.Equal(NpcAIBehaviorState.Playing, state.GetValue(bird));
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.AI
         /// Hidden in the Inspector, so it is set from code or tooling rather than typed in by hand.
         /// </summary>
         [FieldOffsetAttribute(Offset = "0x18")]
-        [UnityEngine.HideInInspectorAttribute]
+        [UnityEngine.HideInInspector]
         [TokenAttribute(Token = "0x0400654A")]
         public Vector3 position;
 

@@ -10,6 +10,9 @@ namespace Beyond.Gameplay.AI
     [Serializable]
     public abstract class NpcAIBehavior : AIBehavior
     {
+        /// <summary>Where the behaviour is in its run; the behaviours set and read it on tick.</summary>
+        protected NpcAIBehaviorState m_behaviorState;
+
         protected NpcAIBehavior() { }
 
         protected override void LoadBehavior(Graph behaviorGraph = null) { }

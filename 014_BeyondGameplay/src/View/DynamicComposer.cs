@@ -1,6 +1,5 @@
 using Beyond.Dlogger;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.GameLogic;
 using Beyond.Gameplay.View;
 using Cinemachine;
 using DestMath;
@@ -21,8 +20,8 @@ namespace Beyond.Gameplay.View
 			{
 				return;
 			}
-			Rect screenComposition = base.ScreenComposition;
-			Rect value2 = new Rect(screenComposition.x, this._screenYCurve.Evaluate(value), screenComposition.width, screenComposition.height);
+			global::UnityEngine.Rect screenComposition = base.ScreenComposition;
+			global::UnityEngine.Rect value2 = new global::UnityEngine.Rect(screenComposition.x, this._screenYCurve.Evaluate(value), screenComposition.width, screenComposition.height);
 			this.ScreenComposition = value2;
 		}
 
