@@ -1,4 +1,4 @@
-using System; using Beyond.Log; using UnityEngine;
+using System; using UnityEngine;
 namespace Beyond
 {
     public class FpsController : MonoBehaviour {
