@@ -16,5 +16,11 @@ namespace Beyond
         public enum MatchType
         {
         }
+
+        /// <summary>Which pad the player holds (the audio pad manager keeps the current one); no
+        /// caller names a value yet.</summary>
+        public enum ControllerType
+        {
+        }
     }
 }

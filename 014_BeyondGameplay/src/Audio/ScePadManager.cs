@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Plugins;
+using LibScePad = Plugins.LibScePad;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Audio;
