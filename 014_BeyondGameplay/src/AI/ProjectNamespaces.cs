@@ -59,3 +59,5 @@ namespace Beyond.Gameplay.Core.Unsafe { }
 namespace Beyond.Gameplay.CSAsync { }
 namespace DebugMonitor { }
 namespace Unsafe.Gameplay.Beyond.CSharp { }
+namespace HGCommon.Extensions { }
+namespace HGCommonUtility { }
