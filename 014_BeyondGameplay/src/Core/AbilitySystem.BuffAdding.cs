@@ -9,9 +9,7 @@ namespace Beyond.Gameplay.Core
 		/// </summary>
 		private static Buff.AddBuffOption _addBuffOptionWhitAssignment = Buff.AddBuffOption.defaultWithUploadToServer;
 
-		private BeReleasedSys<AbilitySystem> m_beReleasedSys;
-
 		/// <summary>The system a buff made from a create-data input is added through: this system itself.</summary>
-		public BeReleasedSys<AbilitySystem> beReleasedSys => m_beReleasedSys ??= new BeReleasedSys<AbilitySystem>(this);
+		public ReleasedSystemRef<AbilitySystem> beReleasedSys => new ReleasedSystemRef<AbilitySystem>(this);
 	}
 }

@@ -8,8 +8,8 @@ namespace Beyond.Gameplay.Core
 			/// <summary>The pointed buff's id, or null while the pointer is not valid.</summary>
 			public string id => ptr.Object?.id;
 
-			/// <summary>The pointed buff's beReleasedSys, or null while the pointer is not valid.</summary>
-			public BeReleasedSys<Buff> beReleasedSys => ptr.Object?.beReleasedSys;
+			/// <summary>The pointer itself as the buff's released handle, or null while it is not valid.</summary>
+			public ReleasedSystemRef<ObjectPtr<Buff>> beReleasedSys => ptr.IsValid ? new ReleasedSystemRef<ObjectPtr<Buff>>(ptr) : null;
 		}
 	}
 }
