@@ -16,7 +16,7 @@ namespace Beyond.Gameplay
 	/// </summary>
 	[Token(Token = "0x20001F9")]
 	[Serializable]
-	public class AttributeModifierData : IBattleServerData<List<BATTLE_ATTR_MODIFIER>>
+	public partial class AttributeModifierData : IBattleServerData<List<BATTLE_ATTR_MODIFIER>>
 	{
 		[Token(Token = "0x6000C91")]
 		[Address(RVA = "0x50C86D0", Offset = "0x50C70D0", VA = "0x1850C86D0", Slot = "4")]

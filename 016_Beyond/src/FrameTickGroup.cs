@@ -27,6 +27,11 @@ namespace Beyond
         Effect = 15,
         ModelViewStateController = 16,
         UI = 17,
-        DisableAction = 18
+        DisableAction = 18,
+        /// <summary>
+        /// Named by PlayerCenterUpdater (after each physics step's movement); it takes the next free
+        /// value.
+        /// </summary>
+        FixedLateUpdate = 19
     }
 }
