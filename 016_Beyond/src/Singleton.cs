@@ -10,15 +10,15 @@ namespace Beyond
         /// <summary>The instance as the managers read it (the same field as s_instance).</summary>
         protected static T ms_instance => s_instance;
 
-        public static T instance { get { return null; } }
+        public static T instance { get { return Instance; } }
 
         //get the instance, but do not create one
-        public static T instanceOrNull { get { return null; } }
+        public static T instanceOrNull { get { return MonoSingletonProperty<T>.HasInstance ? Instance : null; } }
 
         /// <summary>
         /// Reads the existing instance without creating one, unlike instance.
         /// </summary>
-        public static bool hasInstance { get { return false; } }
+        public static bool hasInstance { get { return MonoSingletonProperty<T>.HasInstance; } }
 
         /// <summary>
         /// Static member, so it acts on the shared s_instance of this closed type.
