@@ -1,0 +1,57 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.MemoryPack;
+using Beyond.Gameplay.Core;
+
+/// <summary>
+/// Abstract base of the wrappers that read one ability action's data (AbilityAction.AbilityActionData).
+/// It holds the data object the concrete wrapper fills; the wrappers hand it on through
+/// base.__instance and base.InitInstance. The base data has no stored fields of its own to read.
+/// </summary>
+public abstract class Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private static bool s_init;
+    private AbilityAction.AbilityActionData __realInstance;
+
+    protected AbilityAction.AbilityActionData __instance
+    {
+        get => __realInstance;
+        set => __realInstance = value;
+    }
+
+    protected Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack()
+    {
+    }
+
+    public void InitInstance(AbilityAction.AbilityActionData instance)
+    {
+        __realInstance = instance;
+    }
+
+    public AbilityAction.AbilityActionData GetValue() => __realInstance;
+
+    public static bool EmptyInit() => s_init;
+
+    public static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormatter();
+        }
+        return s_init;
+    }
+
+    public static void RegisterFormat() => Init();
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>Reads the base part of an ability action's data: it stores nothing, so nothing is read.</summary>
+    [Preserve]
+    public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack
+    {
+    }
+}

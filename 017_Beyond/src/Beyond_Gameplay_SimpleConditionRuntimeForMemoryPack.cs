@@ -1,0 +1,62 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.MemoryPack;
+using Beyond.Gameplay;
+
+/// <summary>
+/// Abstract base of the wrappers that read one leaf condition (SimpleConditionRuntime). The
+/// derived wrappers point runtime at the object they fill; Deserialize reads the one stored member
+/// of the base, mapId, into it.
+/// </summary>
+public abstract class Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack : Beyond_Gameplay_ConditionRuntimeBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private static bool s_init;
+
+    /// <summary>The leaf condition being filled; the same object the wrapper hands out.</summary>
+    protected SimpleConditionRuntime runtime
+    {
+        get => (SimpleConditionRuntime)base.__instance;
+        set => base.__instance = value;
+    }
+
+    protected Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack()
+    {
+    }
+
+    public string __mapId__ { set => runtime.mapId = value; }
+
+    public new static bool EmptyInit() => s_init;
+
+    public new static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormatter();
+        }
+        return s_init;
+    }
+
+    public new static void RegisterFormat() => Init();
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+    }
+
+    /// <summary>
+    /// Reads the base part: a member-count header, then mapId. A null header leaves the wrapper as
+    /// it is.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack
+    {
+        if (!reader.TryReadObjectHeader(out byte count))
+            return;
+        if (count == 0)
+            return;
+        var mapId = reader.ReadString();
+        if (value != null && value.runtime != null)
+            value.runtime.mapId = mapId;
+    }
+}
