@@ -1,6 +1,6 @@
 using UnityEngine;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using MemoryPack;
 using MemoryPack.Internal;
 

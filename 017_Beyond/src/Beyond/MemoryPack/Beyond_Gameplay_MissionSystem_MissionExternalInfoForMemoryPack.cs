@@ -21,7 +21,7 @@ using Beyond.Gameplay.View.WorldMarkerSystem;
 using Beyond.Gameplay.View.BattleVolumeMaster;
 using Beyond.Gameplay.View.FireStation;
 using Beyond.Gameplay.X3C.Entity.TemporaryInterface;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;
