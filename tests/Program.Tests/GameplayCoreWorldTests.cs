@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.DynamicScene;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
@@ -65,6 +68,26 @@ namespace Program.Tests
             Assert.Equal(2, read.TotalStrLength);
             Assert.Equal("gate_a", read.TotalStr(0));
             Assert.Equal("tree_b", read.TotalStr(1));
+        }
+
+        // --- EntityManager.ResourceRequirement: the kind picks the asset type, and a requirement is one per
+        // kind and path (the preload lists collect them in sets) ---
+
+        [Fact]
+        public void Resource_requirement_takes_its_asset_type_from_its_kind_and_is_one_per_kind_and_path()
+        {
+            var material = new EntityManager.ResourceRequirement(EntityManager.ResourceType.SharedMaterial, "fx/a.mat");
+            Assert.Equal(typeof(Material), material.assetType);
+            Assert.Equal(typeof(GameObject), new EntityManager.ResourceRequirement(EntityManager.ResourceType.Prefab, "c/a.prefab").assetType);
+            Assert.Equal(typeof(AnimationClip), new EntityManager.ResourceRequirement(EntityManager.ResourceType.AnimationClip, "a/a.anim").assetType);
+
+            var set = new HashSet<EntityManager.ResourceRequirement>
+            {
+                material,
+                new EntityManager.ResourceRequirement(EntityManager.ResourceType.SharedMaterial, "fx/a.mat", typeof(Object)),
+                new EntityManager.ResourceRequirement(EntityManager.ResourceType.Model, "fx/a.mat"),
+            };
+            Assert.Equal(2, set.Count);
         }
     }
 }
