@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
     /// adding; Release (or RemoveTag) runs it once and leaves the handle invalid, so releasing a
     /// default or already released handle does nothing.
     /// </summary>
-    public struct MultiTagHandle : IEquatable<MultiTagHandle>
+    public partial struct MultiTagHandle : IEquatable<MultiTagHandle>
     {
         public static readonly MultiTagHandle Invalid = default;
 
