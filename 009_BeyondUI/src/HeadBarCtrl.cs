@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.DialogEnums;
+using static Beyond.Gameplay.DialogEnums;
 using DG.Tweening;
 using UnityEngine;
 

@@ -31,7 +31,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
 				{
 					return null;
 				}
@@ -44,7 +44,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
 				{
 					return null;
 				}
@@ -57,7 +57,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
 				{
 					return -1;
 				}
@@ -128,7 +128,7 @@ namespace Beyond.UI
 		{
 			// Checks the reference rather than Unity's overloaded null so that only a
 			// never-assigned sprite hides the cell.
-			SetVisible(!ReferenceEquals(_buffIcon.sprite, null) && !m_buffPtr.IsNull);
+			SetVisible(!ReferenceEquals(_buffIcon.sprite, null) && !m_buffPtr.IsNull());
 		}
 
 		public virtual void SetVisible(bool visible)

@@ -87,7 +87,7 @@ namespace Beyond.UI
 
 		public void Clear()
 		{
-			if (!m_owner.IsNull)
+			if (!m_owner.IsNull())
 			{
 				_UnregisterAbilityBuffEvent(m_owner.RefObj);
 			}
@@ -179,7 +179,7 @@ namespace Beyond.UI
 				DOTween.Kill(this, false);
 			}
 
-			if (!m_owner.IsNull)
+			if (!m_owner.IsNull())
 			{
 				_UnregisterAbilityBuffEvent(m_owner.RefObj);
 				m_owner.Clear();
@@ -205,7 +205,7 @@ namespace Beyond.UI
 		public void OnBuffIconChange(ObjectPtr<Buff> buffPtr, bool applied, bool playAnim,
 			Buff.FinishReason finishReason)
 		{
-			if (buffPtr.IsNull)
+			if (buffPtr.IsNull())
 			{
 				return;
 			}

@@ -5,5 +5,8 @@ namespace Cinemachine
 {
     public abstract class CinemachineVirtualCameraBase : MonoBehaviour
     {
+        public enum StandbyUpdateMode { Never, Always, RoundRobin }
+
+        public enum BlendHint { None, SphericalPosition, CylindricalPosition, ScreenSpaceAimWhenTargetsDiffer }
     }
 }

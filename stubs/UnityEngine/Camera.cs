@@ -11,5 +11,7 @@ namespace UnityEngine
         /// <summary>No projection here: the world point's x and y are its screen position (as RectTransformUtility's stand-in).</summary>
         public Vector3 WorldToScreenPoint(Vector3 position) => new Vector3(position.x, position.y, 0f);
         public enum SceneViewFilterMode { }
+        public enum FieldOfViewAxis { Vertical, Horizontal }
+        public enum GateFitMode { None, Vertical, Horizontal, Fill, Overscan }
     }
 }
