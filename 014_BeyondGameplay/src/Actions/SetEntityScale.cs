@@ -29,6 +29,12 @@ public class SetEntityScale : ActionBase
 	{
 	}
 
+	public override void CollectParams(ref System.Collections.Generic.List<IParamBindable> paramList)
+	{
+		paramList.Add(_target);
+		paramList.Add(_scale);
+	}
+
 	[Token(Token = "0x06007287")]
 	[Address(RVA = "0x04F08400", Slot = "15", Offset = "0x4F06E00", VA = "0x0000000184F08400")]
 	protected override void Execute(float deltaTime)
