@@ -26,6 +26,6 @@ public class EnemyPatrolStart : ActionBase
     /// </summary>
     protected override void Execute(float deltaTime)
     {
-        _target.value.ToEntity().enemyAIComponent.ctrl.SetPatrol(_patrolId.value);
+        _target.value.GetEntity().enemyAIComponent.ctrl.SetPatrol(_patrolId.value);
     }
 }

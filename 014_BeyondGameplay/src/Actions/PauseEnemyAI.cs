@@ -26,6 +26,6 @@ public class PauseEnemyAI : ActionBase
     /// </summary>
     protected override void Execute(float deltaTime)
     {
-        _target.value.ToEntity().enemyAIComponent.ctrl.isPaused = _pause.value;
+        _target.value.GetEntity().enemyAIComponent.ctrl.isPaused = _pause.value;
     }
 }

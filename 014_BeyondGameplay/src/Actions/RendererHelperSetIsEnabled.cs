@@ -31,7 +31,7 @@ public class RendererHelperSetIsEnabled : ActionBase
     /// </summary>
     protected override void Execute(float deltaTime)
     {
-        var renderHelper = _entity.value.ToEntity().renderHelper;
+        var renderHelper = _entity.value.GetEntity().renderHelper;
         renderHelper.SetIsEnabled(_isEnabled.value);
     }
 }

@@ -26,6 +26,6 @@ public class SendSignalToEnemy : ActionBase
     /// </summary>
     protected override void Execute(float deltaTime)
     {
-        _target.value.ToEntity().enemyAIComponent.ctrl.SendSignal(_key.value);
+        _target.value.GetEntity().enemyAIComponent.ctrl.SendSignal(_key.value);
     }
 }
