@@ -33,5 +33,11 @@ namespace Beyond
                 action(item);
             }
         }
+
+        /// <summary>True for a null or empty collection.</summary>
+        public static bool IsNullOrEmpty<T>(this ICollection<T> collection)
+        {
+            return collection == null || collection.Count == 0;
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace Beyond.UI
     /// </summary>
     [ExecuteInEditMode]
     [RequireComponent(typeof(Animation))]
-    public class UIAnimationWrapper : MonoBehaviour, IUIClearable, ILuaCallCSharp
+    public partial class UIAnimationWrapper : MonoBehaviour, IUIClearable, ILuaCallCSharp
     {
         /// <summary>
         /// Per-clip bookkeeping. isPlaying tracks whether this wrapper has started manual sampling

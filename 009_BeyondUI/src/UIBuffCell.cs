@@ -31,7 +31,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.isFinished)
 				{
 					return null;
 				}
@@ -44,12 +44,12 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.isFinished)
 				{
 					return null;
 				}
 
-				return m_buffPtr.RefObj.BuffData.ID;
+				return m_buffPtr.RefObj.buffData.id;
 			}
 		}
 
@@ -57,26 +57,26 @@ namespace Beyond.UI
 		{
 			get
 			{
-				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.IsBuffFinished)
+				if (m_buffPtr.IsNull() || m_buffPtr.RefObj.isFinished)
 				{
 					return -1;
 				}
 
 				Buff refObj = m_buffPtr.RefObj;
-				BuffData buffData = refObj.BuffData;
+				BuffData buffData = refObj.buffData;
 				// Buffs listed in the special priority config always sort above everything else by
 				// returning int.MaxValue; otherwise a buff-specific priority wins, and -1 from the
 				// buff means "unset", so the data's iconPriority applies.
 				SpecialBuffBehaviorPriorityConfig_Client configData =
 					AbilityDataManager.Get(SpecialBuffBehaviorPriorityConfig_Client.CONFIG_PATH)
 						.GetConfigData<SpecialBuffBehaviorPriorityConfig_Client>();
-				if (configData != null && configData.CheckIsConfigBuff(buffData.ID))
+				if (configData != null && configData.CheckIsConfigBuff(buffData.id))
 				{
 					return int.MaxValue;
 				}
 
 				var orderPriority = refObj.GetOrderPriority();
-				return orderPriority != -1 ? orderPriority : buffData.iconPriority;
+				return orderPriority != -1 ? orderPriority : buffData.iconConfig.orderPriority;
 			}
 		}
 

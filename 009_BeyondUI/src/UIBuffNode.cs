@@ -12,7 +12,7 @@ namespace Beyond.UI
 	/// Shows one ability system's buff icons. Each icon style has a group of pooled cells, and a
 	/// visible list holds at most _maxBuffCellCount cells in display order.
 	/// </summary>
-	public class UIBuffNode : TickableUIMono
+	public partial class UIBuffNode : TickableUIMono
 	{
 		protected override TickType tickOption
 		{
@@ -71,7 +71,7 @@ namespace Beyond.UI
 			for (int i = 0; i < allBuffIconList.Count; i++)
 			{
 				Buff buff = allBuffIconList[i];
-				_AddBuffIcon(buff.PtrForSelf, buff.BuffData, false);
+				_AddBuffIcon(buff.ptrObj, buff.buffData, false);
 			}
 
 			_DealWithBuffCellVisible();
@@ -216,11 +216,11 @@ namespace Beyond.UI
 			{
 				if (applied)
 				{
-					_AddBuffIcon(buffPtr, buffPtr.RefObj.BuffData, playAnim);
+					_AddBuffIcon(buffPtr, buffPtr.RefObj.buffData, playAnim);
 				}
 				else
 				{
-					_RemoveBuffIcon(buffPtr, buffPtr.RefObj.BuffData, playAnim, finishReason);
+					_RemoveBuffIcon(buffPtr, buffPtr.RefObj.buffData, playAnim, finishReason);
 				}
 
 				_DealWithBuffCellVisible();
@@ -252,11 +252,11 @@ namespace Beyond.UI
 
 				buffCell.Enable();
 				buffCell.gameObject.SetActive(true);
-				m_loader.AssignSpriteFromAssetBundle(buffData.icon, delegate(Sprite sprite)
+				m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
 				{
 					// The sprite loads asynchronously. The buffId check discards a result that
 					// arrives after the cell was cleared or given to another buff.
-					if (buffCell.buffId == buffData.ID)
+					if (buffCell.buffId == buffData.id)
 					{
 						buffCell.VisualInit(sprite, false);
 					}
@@ -272,9 +272,9 @@ namespace Beyond.UI
 					buffCellGroup.buffCellDict.Add(buffPtr.GetData(), buffCell2);
 				}
 
-				m_loader.AssignSpriteFromAssetBundle(buffData.icon, delegate(Sprite sprite)
+				m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
 				{
-					if (buffCell2.buffId == buffData.ID)
+					if (buffCell2.buffId == buffData.id)
 					{
 						buffCell2.VisualInit(sprite, buffData.showStackCount);
 					}
@@ -287,8 +287,8 @@ namespace Beyond.UI
 		private void _RemoveBuffIcon(ObjectPtr<Buff> buffPtr, BuffData buffData, bool playAnim,
 			Buff.FinishReason finishReason)
 		{
-			string id = buffData.ID;
-			string stackKey = buffData.stackKey;
+			string id = buffData.id;
+			string stackKey = buffData.stackingKey;
 			bool canIgnite = buffData.canIgnite;
 			UIBuffCell buffCell =
 				m_buffCellGroupDict[_GetIconStyle(buffData)]
@@ -376,24 +376,24 @@ namespace Beyond.UI
 			UIBuffCell buffCell2 =
 				m_buffCellGroupDict[_GetIconStyle(buffData)]
 					.buffCellDict[buffPtr.GetData()];
-			if (!(buffCell2.buffId != buffData.ID))
+			if (!(buffCell2.buffId != buffData.id))
 			{
 				if (!list.IsNullOrEmpty())
 				{
 					ObjectPtr<Buff> ptr = list[0];
 					buffCell2.SetTargetBuff(ptr);
 					buffCell2.VisualInit(null, buffData.showStackCount);
-					buffCell2.SetStackCount(ptr.RefObj.StackCount, false);
+					buffCell2.SetStackCount(ptr.RefObj.enhanceCnt, false);
 					UIBuffCell buffCell3 =
 						m_buffCellGroupDict[_GetIconStyle(buffData)]
 							.buffCellWithOutAnim[buffPtr.GetData()];
 					buffCell3.SetTargetBuff(ptr);
 					// When the loader does not start a load, the cell is initialised without a
 					// sprite so it still points at the new buff.
-					if (!m_loader.AssignSpriteFromAssetBundle(buffData.icon,
+					if (!m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath,
 						    delegate(Sprite sprite)
 						    {
-							    if (buffCell3.buffId == buffData.ID)
+							    if (buffCell3.buffId == buffData.id)
 							    {
 								    buffCell3.VisualInit(sprite, false);
 							    }
@@ -402,17 +402,17 @@ namespace Beyond.UI
 						buffCell3.VisualInit(null, false);
 					}
 
-					if (!m_loader.AssignSpriteFromAssetBundle(buffData.icon, delegate(Sprite sprite)
+					if (!m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
 					    {
-						    if (buffCell2.buffId == buffData.ID)
+						    if (buffCell2.buffId == buffData.id)
 						    {
 							    buffCell2.VisualInit(sprite, buffData.showStackCount);
-							    buffCell2.SetStackCount(ptr.RefObj.StackCount, false);
+							    buffCell2.SetStackCount(ptr.RefObj.enhanceCnt, false);
 						    }
 					    }))
 					{
 						buffCell2.VisualInit(null, buffData.showStackCount);
-						buffCell2.SetStackCount(ptr.RefObj.StackCount, false);
+						buffCell2.SetStackCount(ptr.RefObj.enhanceCnt, false);
 					}
 
 					// The reassigned cell moves to the end of the order and then its sibling
@@ -451,20 +451,20 @@ namespace Beyond.UI
 
 		private void _OnBuffEnhanceChanged(ObjectPtr<Buff> buffPtr)
 		{
-			BuffData buffData = buffPtr.RefObj.BuffData;
+			BuffData buffData = buffPtr.RefObj.buffData;
 			if (buffData.canIgnite)
 			{
 				UIBuffCell buffCell =
 					m_buffCellGroupDict[_GetIconStyle(buffData)]
 						.buffCellDict[buffPtr.GetData()];
 				buffCell.gameObject.SetActive(true);
-				buffCell.SetStackCount(buffPtr.RefObj.StackCount, false);
+				buffCell.SetStackCount(buffPtr.RefObj.enhanceCnt, false);
 			}
 		}
 
 		private void _OnBuffIgnite(ObjectPtr<Buff> buffPtr)
 		{
-			BuffData buffData = buffPtr.RefObj.BuffData;
+			BuffData buffData = buffPtr.RefObj.buffData;
 			if (!buffData.canIgnite)
 			{
 				return;
@@ -475,7 +475,7 @@ namespace Beyond.UI
 			string ignitedBuffId = buffData.ignitedBuffId;
 			// When the buff ignites into another buff, the main cell drops its target and the
 			// animation-less cell keeps showing the source buff.
-			if (!string.IsNullOrEmpty(ignitedBuffId) && !BuffData.Empty.ID.Equals(ignitedBuffId))
+			if (!string.IsNullOrEmpty(ignitedBuffId) && !BuffData.Empty.id.Equals(ignitedBuffId))
 			{
 				buffCell.SetTargetBuff(default(ObjectPtr<Buff>));
 				m_buffCellGroupDict[_GetIconStyle(buffData)]
@@ -497,7 +497,7 @@ namespace Beyond.UI
 				for (int i = 0; i < allBuffList.Count; i++)
 				{
 					Buff buff = allBuffList[i];
-					OnBuffIconChange(buff.PtrForSelf, true, false,
+					OnBuffIconChange(buff.ptrObj, true, false,
 						Buff.FinishReason.Unknown);
 				}
 

@@ -8,7 +8,7 @@ namespace Beyond
     /// of lists on disk); at run time a plain dictionary.
     /// </summary>
     [Serializable]
-    public class SerializeFieldDictionary<TKey, TValue> : Dictionary<TKey, TValue>
+    public partial class SerializeFieldDictionary<TKey, TValue> : Dictionary<TKey, TValue>
     {
         /// <summary>The entries as a dictionary: at run time this dictionary itself.</summary>
         public Dictionary<TKey, TValue> ForceGetDictionary()

@@ -29,6 +29,12 @@ namespace Beyond
             return string.IsNullOrEmpty(s);
         }
 
+        /// <summary>True for a string that is neither null nor empty.</summary>
+        public static bool IsNotNullAndNotEmpty(this string s)
+        {
+            return !string.IsNullOrEmpty(s);
+        }
+
         /// <summary>str written count times in a row ("-".Repeat(3) is "---"); empty for a count of 0 or less.</summary>
         public static string Repeat(this string str, int count)
         {

@@ -131,5 +131,6 @@ namespace UnityEngine
         }
 
         private static Vector3 Inverse(Vector3 s) => new Vector3(s.x == 0f ? 0f : 1f / s.x, s.y == 0f ? 0f : 1f / s.y, s.z == 0f ? 0f : 1f / s.z);
+        public void SetSiblingIndex(int index) { if (m_Parent != null) { var c = m_Parent.m_Children; c.Remove(this); c.Insert(System.Math.Clamp(index, 0, c.Count), this); } }
     }
 }

@@ -573,7 +573,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// Holds all buffs of one owner and groups them by stacking key.
         /// </summary>
-        public class BuffContainer
+        public partial class BuffContainer
         {
             private DoubleBufferedBuffList m_buffs;
 

@@ -152,6 +152,7 @@ namespace Beyond.Gameplay.Core
 			Attached = 1, // 附着表示标签
 			LifeTime = 2, // 显示本身的持续时间倒计时  
 			NoLifeTime = 3, // 不显示本身的时间
+			SquadDebuff = 4,
 		}
 
 		public enum OrderPriority : int
@@ -245,7 +246,7 @@ namespace Beyond.Gameplay.Core
 	}
 
 	[Serializable]
-	public class BuffData : IBattleServerData<BUFF_RES>
+	public partial class BuffData : IBattleServerData<BUFF_RES>
 	{
 		public string id;
 

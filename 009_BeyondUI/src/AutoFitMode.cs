@@ -1,0 +1,8 @@
+namespace Beyond.UI
+{
+	/// <summary>How UIMeiRatioHelper fits UI to the screen.</summary>
+	public enum AutoFitMode
+	{
+		AutoFitWithoutLimit,
+	}
+}
