@@ -5,7 +5,6 @@ using Beyond.GEnums;
 using Beyond.Gameplay.CombatStyle;
 using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.LoadSave.GameStateSaveModule;
-using Beyond.Log;
 using RuntimeQuality;
 
 namespace Beyond.Gameplay.Core

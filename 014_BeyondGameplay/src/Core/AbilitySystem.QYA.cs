@@ -5,7 +5,6 @@ using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.DB;
 using Beyond.Gameplay.DB.Table;
 using Beyond.Input;
-using Beyond.Log;
 using Beyond.Proto.Gams;
 using RuntimeQuality;
 

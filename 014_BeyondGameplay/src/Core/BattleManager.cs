@@ -10,7 +10,6 @@ using Beyond.Gameplay.ComboHandling;
 using Beyond.Gameplay.BehaviourTreeNode.ChapterNode;
 using Beyond.Resource;
 using Beyond.Gameplay.Conversation;
-using Beyond.Gameplay.Skeletal.Role;
 using Beyond.Network.Proto;
 using Beyond.Input;
 using UnityEngine;
@@ -23,11 +22,9 @@ using Unity.Collections;
 using UnityEngine.SceneManagement;
 using Beyond.Diagnostics;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Skeletal.PbrChannel;
 using Beyond.Gameplay.View;
 using static Beyond.Localization;
 using Beyond.Gameplay.Spawn;
-using Beyond.Log;
 using Beyond.UI;
 
 namespace Beyond.Gameplay.Core
