@@ -10,7 +10,6 @@ using Config;
 using Config.Extension;
 using Cysharp.Text;
 using DotsUnity.Collections;
-using EventSystem;
 using Unity.Collections;
 using UnityEngine;
 

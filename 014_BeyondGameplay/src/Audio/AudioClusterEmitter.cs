@@ -18,17 +18,17 @@ public class AudioClusterEmitter : AudioObject
 	/// Native buffer, so it must be disposed by its owner; only the first m_activePositionsCount
 	/// entries are in use.
 	/// </summary>
-	private NativeArray<Unity.Mathematics.float3> m_positions;
+	private NativeArray<global::Unity.Mathematics.float3> m_positions;
 
 	private int m_activePositionsCount;
 
 	private bool m_hasRegisteredToHelper;
 
-	public NativeArray<Unity.Mathematics.float3> positions
+	public NativeArray<global::Unity.Mathematics.float3> positions
 	{
 		get
 		{
-			return default(NativeArray<Unity.Mathematics.float3>);
+			return default(NativeArray<global::Unity.Mathematics.float3>);
 		}
 	}
 
@@ -64,12 +64,12 @@ public class AudioClusterEmitter : AudioObject
 	/// IDTag values tell apart the overloads that share a name.
 	/// </summary>
 	[IDTag(0)]
-	public void SetClusterPositions(NativeList<Unity.Mathematics.float3> inPositions)
+	public void SetClusterPositions(NativeList<global::Unity.Mathematics.float3> inPositions)
 	{
 	}
 
 	[IDTag(1)]
-	public void SetClusterPositions(IList<Unity.Mathematics.float3> inPositions)
+	public void SetClusterPositions(IList<global::Unity.Mathematics.float3> inPositions)
 	{
 	}
 

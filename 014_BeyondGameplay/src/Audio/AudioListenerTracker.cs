@@ -86,7 +86,7 @@ public class AudioListenerTracker : BaseTickManager, IAudioManager, IManager, IL
 	/// squared distance.
 	/// </summary>
 	[IDTag(1)]
-	public float GetSqrDistanceToListener(Unity.Mathematics.float3 pos)
+	public float GetSqrDistanceToListener(global::Unity.Mathematics.float3 pos)
 	{
 		return this.GetSqrDistanceToListener(new Vector3(pos.x, pos.y, pos.z));
 	}

@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.Audio
         /// Unity.Mathematics.Random is a struct, so this static field holds the only generator
         /// state shared by all emitters.
         /// </summary>
-        private static Unity.Mathematics.Random s_random;
+        private static global::Unity.Mathematics.Random s_random;
 
         public void OnEmitterLoaded(uint id, in FAudioScatterEmitterData data)
         {

@@ -13,11 +13,11 @@ namespace Beyond.Gameplay.View;
 [DefaultExecutionOrder(10000)]
 public class TransformFollowDamper : TickableMono
 {
-	private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_WEIGHT_ROT_SMOOTHING;
-	private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_ROOT_SPACE_POSITION;
-	private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_VERTICAL_COMPENSATION;
-	private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_HORIZONTAL_COMPENSATION;
-	private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_APPLY_AND_WRITE_BACK;
+	private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_WEIGHT_ROT_SMOOTHING;
+	private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_ROOT_SPACE_POSITION;
+	private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_VERTICAL_COMPENSATION;
+	private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_HORIZONTAL_COMPENSATION;
+	private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_APPLY_AND_WRITE_BACK;
 	public const string ROOT_NAME = "Root";
 	public short id;
 	[FormerlySerializedAs("originalWepM")]

@@ -78,23 +78,23 @@ namespace Beyond.PoolCore
     #region native list
     public static class NativeListPool<T> where T : struct
     {
-        private static readonly Stack<Unity.Collections.NativeList<T>> _pool = new Stack<Unity.Collections.NativeList<T>>();
+        private static readonly Stack<global::Unity.Collections.NativeList<T>> _pool = new Stack<global::Unity.Collections.NativeList<T>>();
         private static readonly object _lock = new object();
         
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static Unity.Collections.NativeList<T> Alloc()
+        public static global::Unity.Collections.NativeList<T> Alloc()
         {
-            Unity.Collections.NativeList<T> list;
+            global::Unity.Collections.NativeList<T> list;
 
             // A popped list that has already been disposed is dropped and replaced by a new
             // Persistent list.
             if(_pool.Count == 0 || (list = _pool.Pop()).IsCreated == false)
-                list = new Unity.Collections.NativeList<T>(0, Unity.Collections.Allocator.Persistent);
+                list = new global::Unity.Collections.NativeList<T>(0, global::Unity.Collections.Allocator.Persistent);
             return list;
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static void Recycle(Unity.Collections.NativeList<T> list)
+        public static void Recycle(global::Unity.Collections.NativeList<T> list)
         {
             // Lists are not cleared on recycle, so Alloc can hand back one that still holds old
             // elements; _lock is never taken.

@@ -18,8 +18,8 @@ namespace Beyond.Resource
         private nint m_ininPtr = 0;
         private MMapHelper.MMapViewInfo m_initMmpHandle;
         private nint m_initStrPtr = 0;
-        private Unity.Collections.NativeArray<byte> m_initData;
-        private Unity.Collections.NativeArray<byte> m_mainData;
+        private global::Unity.Collections.NativeArray<byte> m_initData;
+        private global::Unity.Collections.NativeArray<byte> m_mainData;
 
         private bool m_isInMainState = false;
 
@@ -57,7 +57,7 @@ namespace Beyond.Resource
             ref nint ptr, ref nint strPtr,
             ref RefMultiHashTable<long, ManifestDataBinary.MappingStr> mappingStrDictionary)
         {
-            Unity.Collections.NativeArray<byte> data;
+            global::Unity.Collections.NativeArray<byte> data;
             {
                 data = _ReadAll(stream);
             }

@@ -74,11 +74,11 @@ namespace Beyond.Gameplay.Factory
         [FieldOffset(0x30)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x30")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005D8")]
-        public Unity.Mathematics.float3 position;
+        public global::Unity.Mathematics.float3 position;
         [FieldOffset(0x3C)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x3C")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005D9")]
-        public Unity.Mathematics.float3 rotation;
+        public global::Unity.Mathematics.float3 rotation;
         /// <summary>
         /// Ends the data used at 0x48 plus the enum size; the rest up to the declared 96 bytes is
         /// padding.

@@ -38,11 +38,11 @@ namespace Beyond.Gameplay.Factory
         [FieldOffset(0x14)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x14")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005E0")]
-        public Unity.Mathematics.float3 position;
+        public global::Unity.Mathematics.float3 position;
         [FieldOffset(0x20)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x20")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005E1")]
-        public Unity.Mathematics.float3 rotation;
+        public global::Unity.Mathematics.float3 rotation;
         /// <summary>
         /// valid is the last used byte, at 0x2C, directly after rotation ends.
         /// </summary>

@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Factory
         [FieldOffset(0x00)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x00")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005EE")]
-        public Unity.Mathematics.float3 pos;
+        public global::Unity.Mathematics.float3 pos;
         [FieldOffset(0x0C)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x0C")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005EF")]
@@ -26,15 +26,15 @@ namespace Beyond.Gameplay.Factory
         [FieldOffset(0x10)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005F0")]
-        public Unity.Mathematics.quaternion rot;
+        public global::Unity.Mathematics.quaternion rot;
         [FieldOffset(0x20)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x20")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005F1")]
-        public Unity.Mathematics.float4 renderColor;
+        public global::Unity.Mathematics.float4 renderColor;
         [FieldOffset(0x30)]
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x30")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x040005F2")]
-        public Unity.Mathematics.float4 atlasUV;
+        public global::Unity.Mathematics.float4 atlasUV;
     }
 
 }

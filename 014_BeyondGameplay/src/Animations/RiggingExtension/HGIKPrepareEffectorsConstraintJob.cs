@@ -2,8 +2,8 @@ namespace Beyond.Gameplay.Animations.RiggingExtension
 {
 	using UnityEngine;
 	using UnityEngine.Rendering;
-	using Unity.Collections;
-	using Unity.Jobs;
+	using global::Unity.Collections;
+	using global::Unity.Jobs;
 	using UnityEngine.Jobs;
 	using UnityEngine.Animations;
 	using UnityEngine.Animations.Rigging;
