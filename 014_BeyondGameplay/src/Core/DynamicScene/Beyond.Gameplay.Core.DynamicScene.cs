@@ -432,7 +432,10 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		// Token: 0x0400BD88
 		Unloaded,
 		// Token: 0x0400BD89
-		Destroying
+		Destroying,
+		// None and Yet: the chunk loaders and dealers of DynamicScene read them; they take the next free values.
+		None,
+		Yet
 	}
 
 	// Token: 0x02002A6D

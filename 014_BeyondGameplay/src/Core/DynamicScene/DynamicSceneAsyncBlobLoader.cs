@@ -20,9 +20,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
             return m_blobDealer.GetBlobStatus(element) switch
             {
                 ELoadStatus.None => 1, // 避免 0 
-                ELoadStatus.UnLoaded => 2, // 已卸载，关注这里
+                ELoadStatus.Unloaded => 2, // 已卸载，关注这里
                 ELoadStatus.Yet => 3, //  // 待检查
-                ELoadStatus.UnLoading => 4, //加载中
+                ELoadStatus.Unloading => 4, //加载中
                 ELoadStatus.Loaded => 5, // 已加载
                 _ => int.MaxValue, // 优先级最低
             };

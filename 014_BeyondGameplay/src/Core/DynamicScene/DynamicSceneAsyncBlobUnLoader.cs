@@ -31,8 +31,8 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 ELoadStatus.None => 1, // 避免 0 
                 ELoadStatus.Yet => 2, // 待检查
                 ELoadStatus.Loaded => 3, // 已加载
-                ELoadStatus.UnLoading => 4, //卸载中
-                ELoadStatus.UnLoaded => 5, // 已卸载，关注这里
+                ELoadStatus.Unloading => 4, //卸载中
+                ELoadStatus.Unloaded => 5, // 已卸载，关注这里
                 _ => int.MaxValue, // 优先级最低
             };
         }

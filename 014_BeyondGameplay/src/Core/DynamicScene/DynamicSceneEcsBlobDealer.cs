@@ -139,7 +139,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 var data = m_runtimeBlobDataList[index];
 
                 // 返回结果；
-                return data.status == ELoadStatus.UnLoaded;
+                return data.status == ELoadStatus.Unloaded;
             }
 
             return false;
@@ -245,7 +245,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 return m_runtimeBlobDataList[index].status;
             }
 
-            return ELoadStatus.UnLoaded;
+            return ELoadStatus.Unloaded;
         }
 
         /// <summary>
