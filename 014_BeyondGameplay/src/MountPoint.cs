@@ -110,5 +110,6 @@ public enum MountPoint
 	Custom48,
 	Custom49,
 	Custom50,
-	HeadLabel = 1000
+	HeadLabel = 1000,
+	Body
 }

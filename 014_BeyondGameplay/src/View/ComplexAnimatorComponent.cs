@@ -8,6 +8,7 @@ using UnityEngine;
 using JetBrains.Annotations;
 using IFix.Core;
 using Beyond.Gameplay.Core;
+using Beyond.Gameplay.Core.DynamicScene;
 using Beyond.Gameplay.View.Animation;
 using Beyond.Montage;
 using Beyond.Rendering;
@@ -19,7 +20,7 @@ namespace Beyond.Gameplay.View
     /// Initialised after ModelComponent, since the animator and renderers come from the model.
     /// </summary>
     [InitDependency(typeof(ModelComponent), false)]
-    public abstract class ComplexAnimatorComponent : BaseAnimationComponent
+    public abstract partial class ComplexAnimatorComponent : BaseAnimationComponent
     {
         // Profiler markers for hot paths
         private static readonly ProfilerMarker PROFILER_MARKER_BB = new ProfilerMarker("ComplexAnimatorComponent.BB");
@@ -223,11 +224,11 @@ namespace Beyond.Gameplay.View
             {
                 // A clip is handed out only after loading has finished and the handle reports
                 // success with non-null data; a handle that is still loading never yields a clip.
-                if (handle != null && !loading && handle.success && handle.data != null)
+                if (handle.IsValid() && !loading && handle.isDone && !handle.hasError && handle.Get() != null)
                 {
                     // The loaded asset may be of another type; the "as" cast then gives null and
                     // this returns false instead of throwing.
-                    clip = handle.data as AnimationClip;
+                    clip = handle.Get() as AnimationClip;
                     return clip != null;
                 }
 
@@ -979,7 +980,7 @@ namespace Beyond.Gameplay.View
         {
             // A valid tag takes priority: when a tag is valid the animKey is never looked up, even
             // if it is non-empty.
-            if (tag.IsValid())
+            if (tag.IsValid)
             {
                 if (dataContainer.animDataTagTable.TryGetValue(tag, out var animData3))
                 {

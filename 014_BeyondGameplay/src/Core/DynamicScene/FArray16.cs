@@ -45,6 +45,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public T item15;
 
+        /// <summary>How many of the items, from item0 on, are in use.</summary>
+        public int size;
+
         public T this[int index]
         {
             get

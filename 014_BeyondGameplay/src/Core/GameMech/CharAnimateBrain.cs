@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using AbilitySystem;
-using AbilityUnsafe.Gameplay.Beyond;
 using Beyond;
 using Beyond.Gameplay.Core;
 using UnityEngine;

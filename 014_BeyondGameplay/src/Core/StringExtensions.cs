@@ -1,0 +1,11 @@
+namespace Beyond
+{
+    /// <summary>String checks that the gameplay code calls as extensions.</summary>
+    public static class StringExtensions
+    {
+        public static bool IsNotNullOrEmpty(this string value)
+        {
+            return !string.IsNullOrEmpty(value);
+        }
+    }
+}
