@@ -208,6 +208,44 @@ namespace Beyond.Gameplay
         [Address(RVA = "0x3712EB0", Offset = "0x37118B0", VA = "0x183712EB0")]
         public void Modify(MovementSetting config)
         {
+            if (_override_walkFriction)
+                config.Modify_walkFriction(_walkFriction);
+            if (_override_runFriction)
+                config.Modify_runFriction(_runFriction);
+            if (_override_sprintFriction)
+                config.Modify_sprintFriction(_sprintFriction);
+            if (_override_noInputFriction)
+                config.Modify_noInputFriction(_noInputFriction);
+            if (_override_rotationSmoothTimeWalk)
+                config.Modify_rotationSmoothTimeWalk(_rotationSmoothTimeWalk);
+            if (_override_rotationSmoothTimeRun)
+                config.Modify_rotationSmoothTimeRun(_rotationSmoothTimeRun);
+            if (_override_rotationSmoothTimeSprint)
+                config.Modify_rotationSmoothTimeSprint(_rotationSmoothTimeSprint);
+            if (_override_rotationSpeedScaleWalk)
+                config.Modify_rotationSpeedScaleWalk(_rotationSpeedScaleWalk);
+            if (_override_rotationSpeedScaleRun)
+                config.Modify_rotationSpeedScaleRun(_rotationSpeedScaleRun);
+            if (_override_rotationSpeedScaleSprint)
+                config.Modify_rotationSpeedScaleSprint(_rotationSpeedScaleSprint);
+            if (_override_maxJumpHeight)
+                config.Modify_maxJumpHeight(_maxJumpHeight);
+            if (_override_gravity)
+                config.Modify_gravity(_gravity);
+            if (_override_fallingGravity)
+                config.Modify_fallingGravity(_fallingGravity);
+            if (_override_fallingGravityInWater)
+                config.Modify_fallingGravityInWater(_fallingGravityInWater);
+            if (_override_maxFallingSpeed)
+                config.Modify_maxFallingSpeed(_maxFallingSpeed);
+            if (_override_leanAmountScale)
+                config.Modify_leanAmountScale(_leanAmountScale);
+            if (_override_leanAmountSmoothWalkSpeed)
+                config.Modify_leanAmountSmoothWalkSpeed(_leanAmountSmoothWalkSpeed);
+            if (_override_leanAmountSmoothRunSpeed)
+                config.Modify_leanAmountSmoothRunSpeed(_leanAmountSmoothRunSpeed);
+            if (_override_leanAmountSmoothSprintSpeed)
+                config.Modify_leanAmountSmoothSprintSpeed(_leanAmountSmoothSprintSpeed);
         }
     }
 }

@@ -33,50 +33,44 @@ public struct BodyTypeDef : IEquatable<BodyTypeDef>
     // RVA: 0x3710DF0 Offset: 0x370F7F0 VA: 0x183710DF0 Slot: 2
     public override int GetHashCode()
     {
-        int num = default;
-        return num;
+        return ComputeHash();
     }
 
     // RVA: 0x3710E50 Offset: 0x370F850 VA: 0x183710E50 Slot: 4
     public bool Equals(BodyTypeDef other)
     {
-        bool value = default;
-        return value;
+        // A custom body type is told apart by its id; the built-in ones by bodyType alone.
+        return bodyType == other.bodyType && (bodyType != BodyType.Custom || CustomId == other.CustomId);
     }
 
     // RVA: 0x3710EE0 Offset: 0x370F8E0 VA: 0x183710EE0 Slot: 0
     public override bool Equals(object obj)
     {
-        bool b = default;
-        return b;
+        return obj is BodyTypeDef other && Equals(other);
     }
 
     // RVA: 0x3711020 Offset: 0x370FA20 VA: 0x183711020
     public static bool operator ==(BodyTypeDef a, BodyTypeDef b)
     {
-        bool c = default;
-        return c;
+        return a.Equals(b);
     }
 
     // RVA: 0x3711120 Offset: 0x370FB20 VA: 0x183711120
     public static bool operator !=(BodyTypeDef a, BodyTypeDef b)
     {
-        bool c = default;
-        return c;
+        return !a.Equals(b);
     }
 
     // RVA: 0x3711290 Offset: 0x370FC90 VA: 0x183711290
     public int ComputeHash()
     {
-        int num = default;
-        return num;
+        return bodyType == BodyType.Custom ? ((int)bodyType * 397) ^ CustomId : (int)bodyType;
     }
 
     // RVA: 0x37112F0 Offset: 0x370FCF0 VA: 0x1837112F0
     public bool IsEqualTo(object obj)
     {
-        bool value = default;
-        return value;
+        return Equals(obj);
     }
 }
 

@@ -9,19 +9,19 @@ namespace Beyond.Gameplay.Core.CharInteractPerform;
 /// </summary>
 public class CharAnimAction : EntityActionAutoStopBase
 {
-	public string anim => charAnimActionData.anim;
+	public string anim => charAnimActionData.animName;
 
 	private bool useRootMotion => charAnimActionData.useRootMotion;
 
 	private bool useRootMotionDest => charAnimActionData.useRootMotionDest;
 
-	private float rootMotionWrapTime => charAnimActionData.rootMotionWarpTime;
+	private float rootMotionWrapTime => charAnimActionData.rootMotionWrapTime;
 
 	private bool endFalling => charAnimActionData.endFalling;
 
 	private bool exitFalling => charAnimActionData.exitFalling;
 
-	private bool useCurrent => charAnimActionData.useCurrentEndState;
+	private bool useCurrent => charAnimActionData.useCurrent;
 
 	private float blendInTime => charAnimActionData.blendInTime;
 
@@ -30,16 +30,16 @@ public class CharAnimAction : EntityActionAutoStopBase
 	/// <summary>
 	/// Null when there is no blendOutData, so callers must handle the missing value.
 	/// </summary>
-	public bool? autoBlendOut => charAnimActionData.blendOutData?.autoBlendOut;
+	public bool? autoBlendOut => charAnimActionData.autoBlendOut;
 
 	/// <summary>
 	/// Reads m_entity, so it throws while the entity is still unset.
 	/// </summary>
-	public AlphaBlend blendOut => charAnimActionData.multiBlendOutsDdata.GetBlend(m_entity.GetEntityModelNameList());
+	public AlphaBlend blendOut => charAnimActionData.blendOut;
 
-	private Vector3 startPos => charAnimActionData.startPosition;
+	private Vector3 startPos => charAnimActionData.startTransform.position;
 
-	private Vector3 startRot => charAnimActionData.startRotation;
+	private Vector3 startRot => charAnimActionData.startTransform.rotation;
 
 	/// <summary>
 	/// Null if the data has a different type, and then every property above throws.
