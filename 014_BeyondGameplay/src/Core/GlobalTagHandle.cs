@@ -1,0 +1,36 @@
+using System;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// A handle on one global gameplay tag, named after the manager (and function) that holds it:
+    /// the tag counts as on while TagOn is set, and disposing the handle turns it off.
+    /// </summary>
+    public class GlobalTagHandle : IDisposable
+    {
+        /// <summary>A handle on no tag.</summary>
+        public static GlobalTagHandle Invalid => null;
+
+        public string fromManagerName;
+
+        public string fromFunctionName;
+
+        public GameplayTag tag;
+
+        public bool TagOn { get; set; }
+
+        public GlobalTagHandle()
+        {
+        }
+
+        public GlobalTagHandle(GameplayTag tag)
+        {
+            this.tag = tag;
+        }
+
+        public void Dispose()
+        {
+            TagOn = false;
+        }
+    }
+}
