@@ -72,7 +72,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
     /// <summary>
     /// 与 CharPerformMainHandle 一起使用的额外参数
     /// </summary>
-    public class CharPerformExData
+    public partial class CharPerformExData
     {
         // 当前的动作播放是否作为一个 Sub 存在
         public bool isSubPerform;

@@ -32,7 +32,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
 		/// Null when the data has no qtransform, and the cast above also yields null for other data
 		/// types.
 		/// </summary>
-		private TransformDesc localTransformDesc => charMoveToActionData.qtransform ?? null;
+		private TransformDesc localTransformDesc => charMoveToActionData.targetTransform ?? null;
 		/// <summary>
 		/// The owner entity comes from the perform handle, not from the cached m_entity field.
 		/// </summary>
