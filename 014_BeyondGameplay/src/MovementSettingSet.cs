@@ -107,7 +107,7 @@ public class MovementSettingBodyTypeSpecific
     float _rotationSpeedSprint;
     public View.Animation.CharacterPivotComponentData pivotSetting
     {
-        get; // 0xF27E20
+        get => _pivotSetting; // 0xF27E20
     }
     /// <summary>
     /// Exposes the serialized private start position read-only, so callers cannot overwrite the
@@ -118,7 +118,7 @@ public class MovementSettingBodyTypeSpecific
         // RVA: 0x3711360 Offset: 0x370FD60 VA: 0x183711360
         get
         {
-            return default;
+            return _verticalRopeUpStartPosition;
         }
     }
     public Vector3 verticalRopeDownStartPosition
@@ -126,7 +126,7 @@ public class MovementSettingBodyTypeSpecific
         // RVA: 0x3711380 Offset: 0x370FD80 VA: 0x183711380
         get
         {
-            return default;
+            return _verticalRopeDownStartPosition;
         }
     }
     public float rotationSpeedWalk
@@ -134,8 +134,7 @@ public class MovementSettingBodyTypeSpecific
         // RVA: 0x31DFE70 Offset: 0x31DE870 VA: 0x1831DFE70
         get
         {
-            float num = default;
-            return num;
+            return _rotationSpeedWalk;
         }
     }
     public float rotationSpeedRun
@@ -143,8 +142,7 @@ public class MovementSettingBodyTypeSpecific
         // RVA: 0x361E150 Offset: 0x361CB50 VA: 0x18361E150
         get
         {
-            float num = default;
-            return num;
+            return _rotationSpeedRun;
         }
     }
     public float rotationSpeedSprint
@@ -152,8 +150,7 @@ public class MovementSettingBodyTypeSpecific
         // RVA: 0x2C975E0 Offset: 0x2C95FE0 VA: 0x182C975E0
         get
         {
-            float num = default;
-            return num;
+            return _rotationSpeedSprint;
         }
     }
 }

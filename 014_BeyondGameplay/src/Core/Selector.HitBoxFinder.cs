@@ -1,7 +1,5 @@
 using System;
-using Beyond.AbilityUnsafe.Gameplay;
 using static Beyond.Blackboard;
-using UnityEngine;
 
 namespace Beyond.Gameplay.Core;
 
