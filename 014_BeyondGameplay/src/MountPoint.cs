@@ -111,5 +111,7 @@ public enum MountPoint
 	Custom49,
 	Custom50,
 	HeadLabel = 1000,
-	Body
+	Body,
+	L_FootBone,
+	Remote_Att_A
 }

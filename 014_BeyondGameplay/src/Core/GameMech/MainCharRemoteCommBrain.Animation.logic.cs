@@ -1,7 +1,6 @@
 using Beyond.Gameplay.Core.Levelflow;
 using Beyond.Resource;
 using Beyond.UI;
-using Beyond.Gameplay.AbilitySystem;
 using Beyond.Gameplay.Core.CinematicQueueManager;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using Beyond.Common;
 using Beyond.DlgLib;
-using Beyond.Gameplay.AbilitySystem;
 using Beyond.Gameplay.Core.CinematicQueueManager;
 using DestMath;
 using UnityEngine;
