@@ -16,6 +16,9 @@ namespace Beyond.Gameplay
 		// Positions rather than entities: the owner's, the target's, or one chosen by a selector (TargetSettings shows its context keys for these).
 		SelfPos,
 		TargetPos,
-		BySelector
+		BySelector,
+		TargetEntity,
+		Owner,
+		Source
 	}
 }

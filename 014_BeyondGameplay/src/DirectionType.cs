@@ -14,6 +14,7 @@ namespace Beyond.Gameplay
         // Token: 0x04001CC4 RID: 7364
         CameraForward,
         // Keeps the owner's own facing (TargetSettings.selectorDirection defaults to it).
-        SameAsSelf
+        SameAsSelf,
+        FromSourceToSelf
     }
 }

@@ -19,5 +19,8 @@ namespace Beyond
 
         /// <summary>The key as text (its number); empty for no key.</summary>
         public static implicit operator string(LangKey key) => key.id == 0 ? string.Empty : key.id.ToString();
+
+        /// <summary>Whether this is no key (id 0), whose text is empty.</summary>
+        public bool IsNullOrEmpty() => id == 0;
     }
 }

@@ -21,7 +21,8 @@ namespace Beyond.Gameplay
 			Skill,
 			Dash,
 			MoveAxis,
-			Enum
+			Enum,
+			Null
 		}
 
 		[Serializable]

@@ -14,6 +14,7 @@ namespace Beyond.Gameplay
         // Token: 0x04001D41 RID: 7489
         Custom2,
         // Token: 0x04001D42 RID: 7490
-        Custom3
+        Custom3,
+        Default
     }
 }

@@ -69,7 +69,13 @@ namespace Beyond.Gameplay.Actions
 		/// Null while no world-load wait is in progress.
 		/// </summary>
 		private float? m_waitWorldLoadedTimer;
-		public abstract void CollectParams(ref List<IParamBindable> paramList);
+		/// <summary>
+		/// Adds the node's params to paramList; a node with none adds nothing, and nodes with params
+		/// call this base first.
+		/// </summary>
+		public virtual void CollectParams(ref List<IParamBindable> paramList)
+		{
+		}
 		protected abstract void Execute(float deltaTime);
 		protected ActionBase()
 		{

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Component;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Dynamic;
 using UnityEngine;

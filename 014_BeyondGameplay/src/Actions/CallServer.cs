@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Beyond.Gameplay.Action;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Domains;
 using Beyond.Message;

@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			if (genericEntity == null)
 			{
@@ -40,8 +40,8 @@ namespace Beyond.Gameplay.Actions
 			}
 			// Syncing is set first, then the navmesh obstacle is calibrated only when syncing is
 			// switched on; switching it off does no calibration.
-			component.syncPosition = this._value.Value();
-			if (this._value.Value())
+			component.syncPosition = this._value.Value;
+			if (this._value.Value)
 			{
 				component.CalibrationNavmeshObstacle();
 			}

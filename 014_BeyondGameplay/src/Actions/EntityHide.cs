@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entityPtr.Value();
+			EntityPtr ptr = this._entityPtr.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			HypotheticalEntity hypotheticalEntity = genericEntity as HypotheticalEntity;
 			// The HypotheticalEntity test comes first so that type's own Hide is used; a null

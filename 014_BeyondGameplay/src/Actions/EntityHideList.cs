@@ -28,7 +28,7 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			List<EntityPtr> list = this._entityListPtr.Value();
+			List<EntityPtr> list = this._entityListPtr.Value;
 			int count = list.Count;
 			// Null entries in the list are skipped by the type checks below; an empty list hides
 			// nothing.

@@ -26,21 +26,21 @@ namespace Beyond.Gameplay.Actions
 		/// </summary>
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			Vector3 endPosition;
-			if (this._useRelative.Value())
+			if (this._useRelative.Value)
 			{
 				// The relative target is taken from the position at execute time, e.g. at (1,0,0)
 				// with distance (0,2,0) the entity ends at (1,2,0).
-				endPosition = genericEntity.transform.position + this._relativeMoveDistance.Value();
+				endPosition = genericEntity.transform.position + this._relativeMoveDistance.Value;
 			}
 			else
 			{
-				endPosition = this._endPos.Value();
+				endPosition = this._endPos.Value;
 			}
-			float num = this._duration.Value();
-			TweenManager.TweenEase value = this._ease.Value();
+			float num = this._duration.Value;
+			TweenManager.TweenEase value = this._ease.Value;
 			uint id;
 			// A zero or negative duration snaps at once with no tween; uint.MaxValue is then
 			// written as the id and nothing is stored for release.

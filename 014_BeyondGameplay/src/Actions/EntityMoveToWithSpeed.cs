@@ -26,21 +26,21 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			Vector3 endPosition;
-			if (this._useRelative.Value())
+			if (this._useRelative.Value)
 			{
 				// The relative target is measured from the position at the moment of execution,
 				// not from where any earlier move ends.
-				endPosition = genericEntity.transform.position + this._relativeMoveDistance.Value();
+				endPosition = genericEntity.transform.position + this._relativeMoveDistance.Value;
 			}
 			else
 			{
-				endPosition = this._endPos.Value();
+				endPosition = this._endPos.Value;
 			}
-			float unitsPerSecond = this._speed.Value();
-			TweenManager.TweenEase value = this._ease.Value();
+			float unitsPerSecond = this._speed.Value;
+			TweenManager.TweenEase value = this._ease.Value;
 			// Unlike the duration variant there is no instant path: a tween is always started and
 			// its id always kept.
 			uint num = Singleton<TweenManager>.Instance.DOMoveToBySpeed(genericEntity.transform, endPosition, unitsPerSecond, value).id;

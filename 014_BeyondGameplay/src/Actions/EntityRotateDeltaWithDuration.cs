@@ -24,12 +24,12 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			// The target is current Euler angles plus the delta, e.g. yaw 350 plus 30 gives 380.
-			Vector3 endValue = genericEntity.transform.rotation.eulerAngles + this._deltaEulerAngles.Value();
-			float num = this._duration.Value();
-			TweenManager.TweenEase value = this._ease.Value();
+			Vector3 endValue = genericEntity.transform.rotation.eulerAngles + this._deltaEulerAngles.Value;
+			float num = this._duration.Value;
+			TweenManager.TweenEase value = this._ease.Value;
 			uint id;
 			// A zero or negative duration sets the angles at once; uint.MaxValue then marks that
 			// no tween exists and nothing is stored for release.

@@ -25,22 +25,22 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			Vector3 endValue;
-			float unitsPerSecond = this._speed.Value();
-			TweenManager.TweenEase value = this._ease.Value();
+			float unitsPerSecond = this._speed.Value;
+			TweenManager.TweenEase value = this._ease.Value;
 			// With _isPlatform the delta field is used directly as the end angles, ignoring the
 			// current rotation.
-			if (this._isPlatform.Value())
+			if (this._isPlatform.Value)
 			{
-				endValue = this._deltaEulerAngles.Value();
+				endValue = this._deltaEulerAngles.Value;
 			}
 			else
 			{
 				// Otherwise the end is the current Euler angles plus the delta, e.g. yaw 90 plus
 				// 45 gives 135.
-				endValue = genericEntity.transform.rotation.eulerAngles + this._deltaEulerAngles.Value();
+				endValue = genericEntity.transform.rotation.eulerAngles + this._deltaEulerAngles.Value;
 			}
 			// There is no instant path here; a tween always starts and its id is always kept for
 			// release.

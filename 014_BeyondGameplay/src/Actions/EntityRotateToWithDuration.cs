@@ -23,11 +23,11 @@ namespace Beyond.Gameplay.Actions
 
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._entity.Value();
+			EntityPtr ptr = this._entity.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
-			Vector3 value = this._endEulerAngles.Value();
-			float num = this._duration.Value();
-			TweenManager.TweenEase value2 = this._ease.Value();
+			Vector3 value = this._endEulerAngles.Value;
+			float num = this._duration.Value;
+			TweenManager.TweenEase value2 = this._ease.Value;
 			uint id;
 			// A zero or negative duration sets the rotation at once; uint.MaxValue then marks that
 			// no tween exists and nothing is kept for release.

@@ -19,4 +19,10 @@ public class GetConditionResult : PureGetter<bool>
     public override void CollectParams(ref List<IParamBindable> paramList)
     {
     }
+
+    /// <summary>The result of the held condition's last check; false without a condition.</summary>
+    public override bool GetResult()
+    {
+        return _condition != null && _condition.checkResult;
+    }
 }

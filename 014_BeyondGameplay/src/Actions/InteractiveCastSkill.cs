@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Skill;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Actions

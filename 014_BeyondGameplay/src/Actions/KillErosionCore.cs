@@ -4,7 +4,6 @@ using Beyond.Dlogger.Runtime;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Factory;
 using Beyond.Gameplay.Interactive;
-using Beyond.Gameplay.Skill;
 using Beyond.Gameplay.Splines;
 using Beyond.Gameplay.StateMachine;
 using UnityEngine;

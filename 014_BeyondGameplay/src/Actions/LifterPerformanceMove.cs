@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.Actions
 		/// </summary>
 		protected override void Execute(float deltaTime)
 		{
-			EntityPtr ptr = this._elevator.Value();
+			EntityPtr ptr = this._elevator.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			if (genericEntity == null)
 			{
@@ -38,7 +38,7 @@ namespace Beyond.Gameplay.Actions
 				Debug.LogError("<color=red> [LifterPerformanceMove] " + genericEntity.name + " missing component !!!!! </color>");
 				return;
 			}
-			component.ClickButton(this._floor.Value());
+			component.ClickButton(this._floor.Value);
 		}
 
 		public LifterPerformanceMove()

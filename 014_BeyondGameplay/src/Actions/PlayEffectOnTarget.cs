@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Animation;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.Spatial;
 using Beyond.Gameplay.View;

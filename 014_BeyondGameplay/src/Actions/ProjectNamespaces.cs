@@ -102,3 +102,11 @@ namespace Beyond.Gameplay.Tile { }
 namespace Beyond.Gameplay.Process { }
 namespace Beyond.Matrix { }
 namespace Beyond.Gameplay.StateMachine { }
+// Named by the AbilityAction files of Core (using lines and aliases); no type of these names exists
+// that a marker could hide.
+namespace Beyond.Compare { }
+namespace Beyond.DI { }
+namespace Beyond.Network.Protocol { }
+namespace Beyond.Gameplay.ProtoSerialized.Common { }
+namespace Beyond.Gameplay.Core.BeyondEnum { }
+namespace BeyondDynamicBone.DynamicBone { }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.GameWorld;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 

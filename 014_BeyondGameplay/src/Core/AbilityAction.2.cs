@@ -140,7 +140,8 @@ namespace Beyond.Gameplay.Core
 			Always = 0,
 			BothSuccessAndInterrupted = 1,
 			OnlySuccess = 2,
-			OnlyInterrupted = 3
+			OnlyInterrupted = 3,
+			None = 4
 		}
 
 		/// <summary>
@@ -167,7 +168,27 @@ namespace Beyond.Gameplay.Core
 			CustomReturnType,
 			AlwaysReturnTrue,
 			AlwaysReturnFalse,
-			ByConditionRule
+			ByConditionRule,
+			AddTaskList,
+			Always,
+			Async,
+			CollectServerData,
+			Completed,
+			Default,
+			End,
+			EveryFrame,
+			ExecuteDone,
+			ExecuteOverTime,
+			ImmediateMultiple,
+			Interval,
+			None,
+			OnGoing,
+			OnceOnly,
+			PendingForRelease,
+			ReturnOrigin,
+			Stateful,
+			WaitServer,
+			continueModule
 		}
 
 		/// <summary>

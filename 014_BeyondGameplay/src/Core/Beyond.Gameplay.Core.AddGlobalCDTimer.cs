@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Beyond.Gameplay.Timer;
 using static Beyond.Blackboard;
 
 namespace Beyond.Gameplay.Core;

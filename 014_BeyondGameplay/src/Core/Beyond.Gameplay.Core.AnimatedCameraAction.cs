@@ -1,6 +1,5 @@
 using System;
 using static Beyond.Blackboard;
-using Beyond.Gameplay.Timer;
 using Beyond.Gameplay.View;
 using Cinemachine;
 using UnityEngine;

@@ -13,6 +13,11 @@ namespace Beyond.Gameplay.Core
 {
     public partial class BlowOffAction : AbilityAction<BlowOffAction.Data>
     {
+    	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    	{
+    		return false;
+    	}
+
         /// <summary>
         /// Settings only; the knockback behaviour is in the other part of this partial class.
         /// </summary>

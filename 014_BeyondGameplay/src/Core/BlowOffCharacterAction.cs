@@ -15,6 +15,11 @@ namespace Beyond.Gameplay.Core
 
     public partial class BlowOffCharacterAction : AbilityAction<BlowOffCharacterAction.Data>
     {
+    	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    	{
+    		return false;
+    	}
+
         /// <summary>
         /// Speed-based knockback settings; behaviour is defined in the other part of this partial
         /// class.

@@ -5,9 +5,9 @@ using Cinemachine;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using Unity.Burst;
-using Unity.Collections;
-using Unity.Jobs;
+using global::Unity.Burst;
+using global::Unity.Collections;
+using global::Unity.Jobs;
 using UnityEngine;
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Inspector;
-using Beyond.ResourceManager;
 using UnityEngine;
 using BeyondEnum = Beyond.Gameplay.Core.BeyondEnum;
 

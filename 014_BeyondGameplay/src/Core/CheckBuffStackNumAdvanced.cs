@@ -5,9 +5,18 @@ namespace Beyond.Gameplay.Core;
 
 public class CheckBuffStackNumAdvanced : AbilityAction<CheckBuffStackNumAdvanced.Data>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
+	protected override AbilityAction.ExecuteReturnType executeReturnType => AbilityAction.ExecuteReturnType.ByConditionRule;
+
 	[Serializable]
 	public class Data : AbilityActionData
 	{
+		public override global::System.Type actionType => typeof(CheckBuffStackNumAdvanced);
+
 		public TargetSettings checkTarget;
 
 		public BuffFindSettings buffSettings;

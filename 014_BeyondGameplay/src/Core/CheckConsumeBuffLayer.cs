@@ -1,6 +1,5 @@
 using System;
 using static Beyond.Blackboard;
-using Beyond.Condition;
 using Beyond.Effect;
 using Beyond.Gameplay.Core;
 using Proto;

@@ -1,6 +1,5 @@
 using System;
 using Beyond.Compare;
-using Beyond.Condition;
 using Beyond.Gameplay.Core;
 using Unity.Mathematics;
 

@@ -1,7 +1,6 @@
 using System;
 using static Beyond.Blackboard;
 using Beyond.Gameplay.DOD;
-using Beyond.Gameplay.Input;
 using Beyond.Proto;
 using Beyond.Util;
 using Beyond.Worlds;

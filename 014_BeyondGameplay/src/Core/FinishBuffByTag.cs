@@ -33,7 +33,7 @@ public class FinishBuffByTag : AbilityAction<FinishBuffByTag.Data>
 		/// <summary>
 		/// Reports no server action type of its own.
 		/// </summary>
-		public override Proto.SERVER_BATTLE_ACTION_TYPE serverActionType => Proto.SERVER_BATTLE_ACTION_TYPE.BattleActionTypeNone;
+		public override global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType => global::Proto.SERVER_BATTLE_ACTION_TYPE.BattleActionTypeNone;
 
 		protected override object ConvertToServerDataInternal()
 		{

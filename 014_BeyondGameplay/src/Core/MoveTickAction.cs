@@ -69,7 +69,7 @@ namespace Beyond.Gameplay.Core
 
 			public override MapField<int, BATTLE_ACTION_RES> ConvertToServerActionMap()
 			{
-				return default(Google.Protobuf.Collections.MapField<int, Proto.BATTLE_ACTION_RES>);
+				return default(Google.Protobuf.Collections.MapField<int, global::Proto.BATTLE_ACTION_RES>);
 			}
 
 			public void BaseSetServerActionIndex(ref int index)
@@ -78,7 +78,7 @@ namespace Beyond.Gameplay.Core
 
 			public MapField<int, BATTLE_ACTION_RES> BaseConvertToServerActionMap()
 			{
-				return default(Google.Protobuf.Collections.MapField<int, Proto.BATTLE_ACTION_RES>);
+				return default(Google.Protobuf.Collections.MapField<int, global::Proto.BATTLE_ACTION_RES>);
 			}
 		}
 	}

@@ -104,7 +104,7 @@ namespace Beyond.Gameplay.Core
 
 			public Vector3 fixAngle;
 
-			public Gameplay.DirectionType fixDirectionType;
+			public global::Beyond.Gameplay.DirectionType fixDirectionType;
 
 			public BlackboardVector3 fixPosAngle;
 

@@ -6,6 +6,13 @@ namespace Beyond.Gameplay.Core
 	// Token: 0x02001FDB RID: 8155
 	public class PassiveJumpAction : AbilityAction<PassiveJumpAction.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		// Token: 0x02001FDC RID: 8156
 		public class Data : AbilityAction.AbilityActionData
 		{

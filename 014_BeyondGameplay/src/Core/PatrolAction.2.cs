@@ -11,6 +11,7 @@ public enum PatrolActionType
 	None = 0,
 	Checkpoint = 1,
 	Idle = 2,
+	Arrival = 3,
 }
 
 public enum PatrolActionEndType

@@ -7,6 +7,13 @@ namespace Beyond.Gameplay.Core
 	// Token: 0x02001FE1 RID: 8161
 	public class PauseAirborneAction : AbilityAction<PauseAirborneAction.PauseAirborneActionData>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		/// <summary>
 		/// Holds controlled-state components as a list, so one action instance can track several
 		/// targets at once.

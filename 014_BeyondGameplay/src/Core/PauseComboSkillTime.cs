@@ -7,6 +7,13 @@ namespace Beyond.Gameplay.Core
 	// Token: 0x02001FE3 RID: 8163
 	public class PauseComboSkillTime : AbilityAction<PauseComboSkillTime.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		/// <summary>
 		/// Readonly, so this reference is never reassigned after construction; only the list's
 		/// contents can change.

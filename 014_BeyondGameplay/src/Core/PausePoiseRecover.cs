@@ -8,6 +8,13 @@ namespace Beyond.Gameplay.Core
 	[HelpURL("https://docs.example/docx/pause-poise-recover")]
 	public class PausePoiseRecover : AbilityAction<PausePoiseRecover.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		/// <summary>
 		/// Readonly, so this reference is never reassigned after construction; handles are kept in
 		/// this one list.

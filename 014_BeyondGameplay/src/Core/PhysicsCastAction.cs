@@ -10,6 +10,13 @@ namespace Beyond.Gameplay.Core
 	[Token(Token = "0x02001FE7")]
 	public class PhysicsCastAction : AbilityAction<PhysicsCastAction.PhysicsCastActionData>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		// Token: 0x040087C5
 		[FieldOffset(Offset = "0x38")]
 		[Token(Token = "0x40087C5")]
@@ -75,6 +82,8 @@ namespace Beyond.Gameplay.Core
 		[Token(Token = "0x02001FEC")]
 		public class PhysicsCastActionData : AbilityAction.AbilityActionData
 		{
+			public override global::System.Type actionType => typeof(PhysicsCastAction);
+
 			// Token: 0x040087E2 RID: 34786
 			[FieldOffset(Offset = "0x20")]
 			[Token(Token = "0x40087E2")]

@@ -8,11 +8,20 @@ namespace Beyond.Gameplay.Core
 	[Token(Token = "0x02001FED")]
 	public class PickTargetAction : AbilityAction<PickTargetAction.Data>
 	{
+		protected override bool ExecuteInternal(TargetHandleView targetHandle)
+		{
+			return false;
+		}
+
+		protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 		// Token: 0x02001FEE RID: 8174
 		[Serializable]
 		[Token(Token = "0x02001FEE")]
 		public class Data : AbilityAction.AbilityActionData
 		{
+			public override global::System.Type actionType => typeof(PickTargetAction);
+
 			// Token: 0x040087F3 RID: 34803
 			[FieldOffset(Offset = "0x20")]
 			[Token(Token = "0x40087F3")]

@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core
 #endif
     public class PlayNormalDashAnimAction : AbilityAction<PlayNormalDashAnimAction.Data>
     {
+    	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    	{
+    		return false;
+    	}
+
         protected override ExecuteReturnType executeReturnType => ExecuteReturnType.EveryFrame;
 
         public class Data : AbilityActionData

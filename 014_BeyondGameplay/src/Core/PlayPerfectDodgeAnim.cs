@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core
 #endif
     public class PlayPerfectDodgeAnim : AbilityAction<PlayPerfectDodgeAnim.Data>
     {
+    	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    	{
+    		return false;
+    	}
+
         public enum AnimType : byte
         {
             ForwardLeft = 0,

@@ -10,6 +10,11 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 public class PlaySoundAction : AbilityAction<PlaySoundAction.PlaySoundActionData>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
     [Serializable]
     public class PlaySoundActionData : AbilityActionData
     {

@@ -5,6 +5,11 @@ namespace Beyond.Gameplay.Core;
 
 public class PowerSmash : AbilityAction<PowerSmash.Data>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
     [Serializable]
     public class Data : AbilityActionData
     {

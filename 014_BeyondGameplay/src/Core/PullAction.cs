@@ -8,6 +8,11 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 public class PullAction : AbilityAction<PullAction.Data>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
     public enum PullTargetType
     {
         Enemy = 0, // 拉取敌人

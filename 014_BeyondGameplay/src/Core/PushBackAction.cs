@@ -10,6 +10,11 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 public class PushBackAction : AbilityAction<PushBackAction.Data>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
     [Serializable]
     public class Data : AbilityActionData
     {

@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core;
 [HelpURL("https://wiki.example/docs/raise-level-event")]
 public class RaiseTrainLevelEvent : AbilityAction<RaiseTrainLevelEvent.Data>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
     [Serializable]
     public class Data : AbilityActionData
     {

@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.Core
             /// <summary>
             /// Builds the server-side detail record for this entry.
             /// </summary>
-            public Proto.BATTLE_READ_SKILL_SETTING_TO_BB_ACTION_DATA_DETAIL ConvertToServer()
+            public global::Proto.BATTLE_READ_SKILL_SETTING_TO_BB_ACTION_DATA_DETAIL ConvertToServer()
             {
                 return null;
             }
@@ -37,11 +37,11 @@ namespace Beyond.Gameplay.Core
                     return null;
                 }
             }
-            public override Proto.SERVER_BATTLE_ACTION_TYPE serverActionType
+            public override global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType
             {
                 get
                 {
-                    return default(Proto.SERVER_BATTLE_ACTION_TYPE);
+                    return default(global::Proto.SERVER_BATTLE_ACTION_TYPE);
                 }
             }
             public Data()

@@ -69,14 +69,14 @@ namespace Beyond.Gameplay.Core
 
             public override Type actionType => typeof(StoreAttributeValue);
 
-            public override Proto.SERVER_BATTLE_ACTION_TYPE serverActionType =>
-                Proto.SERVER_BATTLE_ACTION_TYPE.BattleActionStoreAttribute;
+            public override global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType =>
+                global::Proto.SERVER_BATTLE_ACTION_TYPE.BattleActionStoreAttribute;
 
             protected override object ConvertToServerDataInternal()
             {
                 // Null target or blackboard packs are replaced with empty messages so the server
                 // message never carries a null field; ActorId is always sent as 0.
-                return new Proto.BATTLE_ACTION_RES_STORE_ATTRIBUTE
+                return new global::Proto.BATTLE_ACTION_RES_STORE_ATTRIBUTE
                 {
                     ActorId = 0,
                     Target = targetSettings.ToProto() ?? new Proto.TargetSettings(),

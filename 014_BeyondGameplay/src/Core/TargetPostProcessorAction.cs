@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Binding;
 using static Beyond.Gameplay.Core.Selector;
 using MemoryPack;
 using Obfuscator;

@@ -6,9 +6,18 @@ namespace Beyond.Gameplay.Core;
 
 public class VoiceInterruptAction : AbilityAction<VoiceInterruptAction.VoiceInterruptActionData>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
+	protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 	[Serializable]
 	public class VoiceInterruptActionData : AbilityActionData
 	{
+		public override global::System.Type actionType => typeof(VoiceInterruptAction);
+
 		/// <summary>
 		/// When true, the interrupt does not wait for the allowed window.
 		/// </summary>

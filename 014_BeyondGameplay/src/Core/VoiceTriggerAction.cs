@@ -6,9 +6,18 @@ namespace Beyond.Gameplay.Core;
 
 public class VoiceTriggerAction : AbilityAction<VoiceTriggerAction.VoiceTriggerActionData>
 {
+	protected override bool ExecuteInternal(TargetHandleView targetHandle)
+	{
+		return false;
+	}
+
+	protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
+
 	[Serializable]
 	public class VoiceTriggerActionData : AbilityActionData
 	{
+		public override global::System.Type actionType => typeof(VoiceTriggerAction);
+
 		/// <summary>
 		/// String key that selects which voice line to trigger.
 		/// </summary>

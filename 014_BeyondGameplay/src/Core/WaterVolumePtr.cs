@@ -47,4 +47,7 @@ public struct WaterVolumePtr : IEquatable<WaterVolumePtr>, IPtrWithId
     public static bool operator !=(WaterVolumePtr left, WaterVolumePtr right) => !left.Equals(right);
 
     public override string ToString() => id.ToString();
+
+    /// <summary>The id as a 32-bit number (its low 32 bits).</summary>
+    public int ToInt32() => unchecked((int)id);
 }
