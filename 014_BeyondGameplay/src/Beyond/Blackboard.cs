@@ -458,7 +458,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	/// float precision, even though blackboard lookups use doubles.
 	/// </summary>
 	[Serializable]
-	public class BlackboardDouble : BlackboardParamBase<float, double>
+	public partial class BlackboardDouble : BlackboardParamBase<float, double>
 	{
 		public string blackboardFloatKey
 		{
@@ -503,7 +503,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	/// though this type returns an int.
 	/// </summary>
 	[Serializable]
-	public class BlackboardInt : BlackboardParamBase<int, int>
+	public partial class BlackboardInt : BlackboardParamBase<int, int>
 	{
 		public string blackboardFloatKey
 		{
@@ -640,7 +640,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	/// <summary>
 	/// Adds a flag on top of BlackboardInt's own choice between a fixed value and a blackboard key.
 	/// </summary>
-	public abstract class BlackboardCustomWithDropdownIntValue : BlackboardInt
+	public abstract partial class BlackboardCustomWithDropdownIntValue : BlackboardInt
 	{
 		public bool useCustomValue;
 	}
