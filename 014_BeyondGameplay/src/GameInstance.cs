@@ -11,15 +11,11 @@ using Beyond.Gameplay.BeyondPerformance;
 using Beyond.Gameplay.Audio;
 using Beyond.Gameplay.Components;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Config;
-using Beyond.Gameplay.Core.Navigation;
-using Beyond.Gameplay.Core.Scene;
 using Beyond.Gameplay.Core.Script;
 using Beyond.Gameplay.Core.UI;
 using Beyond.Gameplay.Dialogue;
 using Beyond.Gameplay.PostProcessing;
 using Beyond.Gameplay.RemoteFactory;
-using Beyond.Gameplay.Scene.Terrain;
 using Beyond.Gameplay.Security.Detector;
 using Beyond.Gameplay.Tarots;
 using Beyond.Gameplay.Trial;
@@ -85,27 +81,27 @@ namespace Beyond.Gameplay
         /// </summary>
         public class GameManagerCollection : global::Beyond.Gameplay.ManagerCollection<global::Beyond.Gameplay.BaseGameManager, global::Beyond.Gameplay.GameManagerAttribute, global::Beyond.Gameplay.GameManagerOrder>
         {
-            public void WhenGamePreload() { }
+            public void WhenGamePreload() => ForEach(manager => manager.OnGamePreload());
 
-            public void WhenGameStart() { }
+            public void WhenGameStart() => ForEach(manager => manager.OnGameStart());
 
-            public void WhenEnterMainGame() { }
+            public void WhenEnterMainGame() => ForEach(manager => manager.OnEnterMainGame());
 
             /// <summary>
             /// Receives the state being entered so managers can tell a return to login apart from
             /// other exits.
             /// </summary>
-            public void WhenLeaveMainGame(global::Beyond.GameState toState) { }
+            public void WhenLeaveMainGame(global::Beyond.GameState toState) => ForEach(manager => manager.OnLeaveMainGame(toState));
 
-            public void WhenLevelStart(global::Beyond.Gameplay.Core.GameLevel gameLevel) { }
+            public void WhenLevelStart(global::Beyond.Gameplay.Core.GameLevel gameLevel) => ForEach(manager => manager.OnLevelStart(gameLevel));
 
-            public void WhenLevelUnload(global::Beyond.Gameplay.Core.GameLevel gameLevel) { }
+            public void WhenLevelUnload(global::Beyond.Gameplay.Core.GameLevel gameLevel) => ForEach(manager => manager.OnLevelUnload(gameLevel));
 
-            public void WhenLevelDestroy(global::Beyond.Gameplay.Core.GameLevel gameLevel) { }
+            public void WhenLevelDestroy(global::Beyond.Gameplay.Core.GameLevel gameLevel) => ForEach(manager => manager.OnLevelDestroy(gameLevel));
 
-            public void WhenMapLoaded(string mapId) { }
+            public void WhenMapLoaded(string mapId) => ForEach(manager => manager.OnMapLoaded(mapId));
 
-            public void WhenMapUnloaded(string mapId) { }
+            public void WhenMapUnloaded(string mapId) => ForEach(manager => manager.OnMapUnloaded(mapId));
 
             public void WhenSceneLoaded(global::Beyond.Gameplay.Core.GameLevelLoader.LoadingSource loadingSource, string levelId) { }
 
@@ -118,34 +114,46 @@ namespace Beyond.Gameplay
         static GameInstance() { }
 
         /// <summary>
+        /// Only CreateInstance makes one: the state machine and the manager collection are fixed
+        /// here for the instance's lifetime.
+        /// </summary>
+        private GameInstance(IGameStateMachine gameFsm)
+        {
+            m_gameFsm = gameFsm;
+            m_managers = new GameManagerCollection();
+            m_busyReasons = new HashSet<EBusyModeReason>();
+            m_burstReasons = new HashSet<EBurstModeReason>();
+        }
+
+        /// <summary>
         /// The setter is private, so outside code can read the current session but never replace
         /// it.
         /// </summary>
-        public static Gameplay.GameInstance instance { get => s_instance; private set => s_instance = value; }
+        public static global::Beyond.Gameplay.GameInstance instance { get => s_instance; private set => s_instance = value; }
 
         /// <summary>
         /// These static accessors give callers a path that needs no held instance reference; treat
         /// their values as valid only while a session exists.
         /// </summary>
-        public static Gameplay.GamePlayer player => default;
+        public static global::Beyond.Gameplay.GamePlayer player => default;
 
-        public static Gameplay.Core.BaseGameMode mode => default;
+        public static global::Beyond.Gameplay.Core.BaseGameMode mode => default;
 
         public static ScopeName curScope => default;
 
-        public static Gameplay.Core.PlayerController playerController => default;
+        public static global::Beyond.Gameplay.Core.PlayerController playerController => default;
 
         public static Core.Entity mainCharPtr => default;
 
         public static GameplayNetwork gameplayNetwork => default;
         
-        public static Gameplay.Core.DungeonManager dungeonManager => default;
+        public static global::Beyond.Gameplay.Core.DungeonManager dungeonManager => default;
 
         public static Beyond.UI.MobileMotionManager mobileMotionManager => default;
 
         public static Beyond.Resource.IAssetLoader gameAppAssetLoader => default;
 
-        public static Gameplay.GameplayRootContainer rootContainer => default;
+        public static global::Beyond.Gameplay.GameplayRootContainer rootContainer => default;
 
         public static bool isInGameplay => default;
 
@@ -158,17 +166,17 @@ namespace Beyond.Gameplay
 
         public bool isInitialized { get => m_isInitialized; private set => m_isInitialized = value; }
 
-        private static Gameplay.GameInstance s_instance;
+        private static global::Beyond.Gameplay.GameInstance s_instance;
 
-        private static Gameplay.GameplayRootContainer s_rootContainer;
+        private static global::Beyond.Gameplay.GameplayRootContainer s_rootContainer;
 
-        Gameplay.Core.GameWorld m_world;
+        global::Beyond.Gameplay.Core.GameWorld m_world;
 
-        Gameplay.GamePlayer m_player;
+        global::Beyond.Gameplay.GamePlayer m_player;
 
-        Gameplay.Core.BaseGameMode m_gameMode;
+        global::Beyond.Gameplay.Core.BaseGameMode m_gameMode;
         
-        Gameplay.Core.PlayerController m_playerController;
+        global::Beyond.Gameplay.Core.PlayerController m_playerController;
 
         GEnums.ScopeName m_scope;
 
@@ -197,7 +205,7 @@ namespace Beyond.Gameplay
         /// deferred switch is pending.
         /// </summary>
         private bool m_isModeDelayedToSwitch;
-        private Gameplay.Core.BaseGameMode m_gameModeDelayToSwitch;
+        private global::Beyond.Gameplay.Core.BaseGameMode m_gameModeDelayToSwitch;
         
         /// <summary>
         /// Hash sets make adding an already-present reason or removing an absent one a no-op.
@@ -216,13 +224,13 @@ namespace Beyond.Gameplay
         public static Actions.ActionExecutorManager actionManager;
         public static Beyond.Gameplay.View.CameraManager cameraManager;
         public static Beyond.Gameplay.View.CommonBlendCameraManager commonBlendCameraManager;
-        public static Gameplay.EffectManager effectManager;
+        public static global::Beyond.Gameplay.EffectManager effectManager;
         public static Core.GlobalParameterManager globalParameterManager;
-        public static Gameplay.RemoteFactory.RemoteFactoryManager remoteFactoryManager;
+        public static global::Beyond.Gameplay.RemoteFactory.RemoteFactoryManager remoteFactoryManager;
         public static Beyond.Gameplay.View.ModelManager modelManager;
         public static Beyond.Gameplay.View.AnimationAssetManager animationAssetManager;
         public static Beyond.Gameplay.View.NpcAnimationAssetManager npcAnimationAssetManager;
-        public static Beyond.Gameplay.Core.CinematicQueueManager cinematicQueueManager;
+        public static Beyond.Gameplay.Core.CinematicQueueManager.CinematicQueueManager cinematicQueueManager;
         public static Beyond.Gameplay.View.VideoManager videoManager;
         public static Beyond.Gameplay.Audio.VoiceManager voiceManager;
         public static Beyond.Gameplay.Audio.AudioManager audioManager;
@@ -244,7 +252,7 @@ namespace Beyond.Gameplay
 
         public static PhysicsManager physicsManager;
 
-        public static Gameplay.ServerZoneManager serverZoneManager;
+        public static global::Beyond.Gameplay.ServerZoneManager serverZoneManager;
 
         public static Core.BlackScreenManager blackScreenManager;
 
@@ -256,9 +264,34 @@ namespace Beyond.Gameplay
         
         public static LogicQualityManager logicQualityManager;
 
-        public static void CreateInstance(IGameStateMachine gameFsm) { }
+        /// <summary>
+        /// Makes the session: the game managers of the build are created in GameManagerOrder,
+        /// pre-initialized and initialized, and put on the TimeManager's ticks. A session that
+        /// exists already is kept.
+        /// </summary>
+        public static void CreateInstance(IGameStateMachine gameFsm)
+        {
+            if (s_instance != null)
+            {
+                DLogger.Warning("GameInstance.CreateInstance: an instance exists already");
+                return;
+            }
 
-        public static void DestroyInstance() { }
+            instance = new GameInstance(gameFsm);
+            DLogger.MainInfo("GameInstance: created");
+            s_instance.PreInit();
+            s_instance.Init();
+        }
+
+        /// <summary>Releases the session and clears it.</summary>
+        public static void DestroyInstance()
+        {
+            if (s_instance == null)
+                return;
+            s_instance.Release();
+            instance = null;
+            DLogger.MainInfo("GameInstance: destroyed");
+        }
 
         /// <summary>
         /// Static so login code can call it before any GameInstance exists; it only forwards to
@@ -269,19 +302,65 @@ namespace Beyond.Gameplay
             GameView.DisableFrameGenTemporarily();
         }
 
-        public void PreInit() { }
+        /// <summary>
+        /// Creates the game managers (every manager class of the build with a place in
+        /// GameManagerOrder, in that order), fills the static manager slots and pre-initializes
+        /// them.
+        /// </summary>
+        public void PreInit()
+        {
+            if (m_managers.Count > 0)
+                return;
+            m_managers.CreateAll(manager => DLogger.MainInfo($"GameInstance: created {manager.GetType().Name} ({(GameManagerCollection.TryGetOrder(manager.GetType(), out var order) ? order.ToString() : "unordered")})"));
+            _OnManagerCreated();
+            m_managers.ForEach(manager => manager.PreInit());
+        }
 
-        public void Init() { }
+        /// <summary>
+        /// Initializes the game managers in order and sets their ticks going; the instance is
+        /// initialized from then on.
+        /// </summary>
+        public void Init()
+        {
+            if (isInitialized)
+                return;
+            PreInit();
+            m_managers.InitAll();
+            m_managers.StartTicking();
+            isInitialized = true;
+            DLogger.MainInfo($"GameInstance: initialized, {m_managers.Count} game managers ticking");
+        }
 
         public void LeaveMainGame(GameState toState) { }
 
-        public void Release() { }
+        public void Release()
+        {
+            _DoRelease();
+        }
 
-        public void OnGamePreload() { }
+        public void OnGamePreload()
+        {
+            m_managers.WhenGamePreload();
+        }
 
-        public void OnGameStart() { }
+        public void OnGameStart()
+        {
+            m_managers.WhenGameStart();
+        }
 
-        public void EnterMainGame() { }
+        /// <summary>
+        /// Enters the main game: the world is made (its managers created in WorldManagerOrder and
+        /// ticking), then the game managers hear of it.
+        /// </summary>
+        public void EnterMainGame()
+        {
+            if (m_world == null)
+            {
+                m_world = new global::Beyond.Gameplay.Core.GameWorld();
+                m_world.Init();
+            }
+            m_managers.WhenEnterMainGame();
+        }
 
         public void ReturnToLogin() { }
 
@@ -297,27 +376,77 @@ namespace Beyond.Gameplay
 
         private void _ReleaseAllMainGameResources() { }
 
-        private void _DoRelease() { }
+        /// <summary>
+        /// Takes the world down first, then the game managers (last made, first released), and
+        /// clears the static slots.
+        /// </summary>
+        private void _DoRelease()
+        {
+            if (m_world != null)
+            {
+                m_world.Release();
+                m_world = null;
+            }
+            m_managers.StopTicking();
+            m_managers.ReleaseAll();
+            m_managers.Clear();
+            _OnManagerDestroyed();
+            isInitialized = false;
+        }
 
         private void _OnScopeChange(ScopeName newScope) { }
 
-        public void OnWorldStart(bool inNewMap) { }
+        public void OnWorldStart(bool inNewMap)
+        {
+            m_world?.OnWorldStart();
+            m_worldStartActions?.Invoke();
+            m_worldStartActions = null;
+        }
 
-        public void OnLevelStart(GameLevel gameLevel) { }
+        public void OnLevelStart(GameLevel gameLevel)
+        {
+            m_world?.OnLevelStart(gameLevel);
+            m_managers.WhenLevelStart(gameLevel);
+        }
 
-        public void OnLevelCreated(GameLevel gameLevel) { }
+        public void OnLevelCreated(GameLevel gameLevel)
+        {
+            m_world?.OnLevelCreated(gameLevel);
+        }
 
-        public void OnLevelLoad(GameLevel gameLevel) { }
+        public void OnLevelLoad(GameLevel gameLevel)
+        {
+            m_world?.OnLevelLoaded(gameLevel);
+        }
 
-        public void OnLevelReady(GameLevel gameLevel) { }
+        public void OnLevelReady(GameLevel gameLevel)
+        {
+            m_world?.OnLevelReady(gameLevel);
+        }
 
-        public void OnLevelUnload(GameLevel gameLevel) { }
+        public void OnLevelUnload(GameLevel gameLevel)
+        {
+            m_world?.OnLevelUnload(gameLevel);
+            m_managers.WhenLevelUnload(gameLevel);
+        }
 
-        public void OnLevelDestroy(GameLevel gameLevel) { }
+        public void OnLevelDestroy(GameLevel gameLevel)
+        {
+            m_world?.OnLevelDestroy(gameLevel);
+            m_managers.WhenLevelDestroy(gameLevel);
+        }
 
-        public void OnMapLoaded(string mapId) { }
+        public void OnMapLoaded(string mapId)
+        {
+            m_world?.OnMapLoaded(mapId);
+            m_managers.WhenMapLoaded(mapId);
+        }
 
-        public void OnMapUnloaded(string mapId) { }
+        public void OnMapUnloaded(string mapId)
+        {
+            m_world?.OnMapUnloaded(mapId);
+            m_managers.WhenMapUnloaded(mapId);
+        }
 
         public void OnSceneLoaded(Core.GameLevelLoader.LoadingSource loadingSource, string levelId) { }
 
@@ -348,10 +477,78 @@ namespace Beyond.Gameplay
 
         private void _SetBurstModeInternal(bool burstMode, EBurstModeReason reason) { }
 
-        private void _OnManagerCreated() { }
+        /// <summary>Fills the static manager slots from the collection (null where a manager is not in the build).</summary>
+        private void _OnManagerCreated()
+        {
+            dataManager = m_managers.Get<DataManager>();
+            clientDataManager = m_managers.Get<Core.ClientDataManager>();
+            globalParameterManager = m_managers.Get<Core.GlobalParameterManager>();
+            pendingEventManager = m_managers.Get<PendingEventManager>();
+            gameConditionStaticManager = m_managers.Get<GameConditionStaticManager>();
+            actionManager = m_managers.Get<Actions.ActionExecutorManager>();
+            cameraManager = m_managers.Get<Beyond.Gameplay.View.CameraManager>();
+            commonBlendCameraManager = m_managers.Get<Beyond.Gameplay.View.CommonBlendCameraManager>();
+            modelManager = m_managers.Get<Beyond.Gameplay.View.ModelManager>();
+            effectManager = m_managers.Get<global::Beyond.Gameplay.EffectManager>();
+            remoteFactoryManager = m_managers.Get<global::Beyond.Gameplay.RemoteFactory.RemoteFactoryManager>();
+            animationAssetManager = m_managers.Get<Beyond.Gameplay.View.AnimationAssetManager>();
+            npcAnimationAssetManager = m_managers.Get<Beyond.Gameplay.View.NpcAnimationAssetManager>();
+            cinematicQueueManager = m_managers.Get<Beyond.Gameplay.Core.CinematicQueueManager.CinematicQueueManager>();
+            videoManager = m_managers.Get<Beyond.Gameplay.View.VideoManager>();
+            voiceManager = m_managers.Get<Beyond.Gameplay.Audio.VoiceManager>();
+            audioManager = m_managers.Get<Beyond.Gameplay.Audio.AudioManager>();
+            gameProfiler = m_managers.Get<GameProfiler>();
+            skillDataLoader = m_managers.Get<Core.SkillDataLoader>();
+            onlineProfilerDataManager = m_managers.Get<OnlineProfilerDataManager>();
+            vfxPPManager = m_managers.Get<Beyond.Gameplay.View.VFXPPManager>();
+            physicsManager = m_managers.Get<PhysicsManager>();
+            actionMapAssetPool = m_managers.Get<Actions.ActionMapAssetPool>();
+            componentDependencyConfig = m_managers.Get<Core.ComponentDependencyConfig>();
+            serverZoneManager = m_managers.Get<global::Beyond.Gameplay.ServerZoneManager>();
+            blackScreenManager = m_managers.Get<Core.BlackScreenManager>();
+            netClientManager = m_managers.Get<Beyond.Network.NetClientManager>();
+            downloadManager = m_managers.Get<Beyond.Gameplay.DownloadManager>();
+            thermalStatusManager = m_managers.Get<ThermalStatusManager>();
+            logicQualityManager = m_managers.Get<LogicQualityManager>();
+        }
 
-        private static void _ClearManagerValue() { }
+        private static void _ClearManagerValue()
+        {
+            dataManager = null;
+            clientDataManager = null;
+            globalParameterManager = null;
+            pendingEventManager = null;
+            gameConditionStaticManager = null;
+            actionManager = null;
+            cameraManager = null;
+            commonBlendCameraManager = null;
+            modelManager = null;
+            effectManager = null;
+            remoteFactoryManager = null;
+            animationAssetManager = null;
+            npcAnimationAssetManager = null;
+            cinematicQueueManager = null;
+            videoManager = null;
+            voiceManager = null;
+            audioManager = null;
+            gameProfiler = null;
+            skillDataLoader = null;
+            onlineProfilerDataManager = null;
+            vfxPPManager = null;
+            physicsManager = null;
+            actionMapAssetPool = null;
+            componentDependencyConfig = null;
+            serverZoneManager = null;
+            blackScreenManager = null;
+            netClientManager = null;
+            downloadManager = null;
+            thermalStatusManager = null;
+            logicQualityManager = null;
+        }
 
-        private void _OnManagerDestroyed() { }
+        private void _OnManagerDestroyed()
+        {
+            _ClearManagerValue();
+        }
     }
 }

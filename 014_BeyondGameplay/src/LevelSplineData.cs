@@ -42,7 +42,7 @@ namespace Beyond.Gameplay
         /// </summary>
         public class BezierKnotFormatter : MemoryPackFormatter<UnityEngine.Splines.BezierKnot>
         {
-            public override void Deserialize(ref MemoryPackReader reader, ref UnityEngine.Splines.BezierKnot value)
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref UnityEngine.Splines.BezierKnot value)
             {
             }
         }

@@ -16,16 +16,44 @@ namespace Beyond {
         public bool isInitialized { get => m_isInitialized; private set => m_isInitialized = value; }
         public bool isPreInitialized { get => m_isPreInitialized; private set => m_isPreInitialized = value; }
 
+        /// <summary>
+        /// Runs once: the base's own pre-init, then the manager's, before any manager's Init.
+        /// </summary>
         public void PreInit()
         {
+            if (isPreInitialized)
+                return;
+            InternalPreInit();
+            OnPreInit();
+            isPreInitialized = true;
         }
 
+        /// <summary>
+        /// Runs once (a manager not pre-initialized yet is first): the base's own init, then the
+        /// manager's.
+        /// </summary>
         public void Init()
         {
+            if (isInitialized)
+                return;
+            PreInit();
+            InternalInit();
+            OnInit();
+            isInitialized = true;
         }
 
+        /// <summary>
+        /// Undoes Init in the reverse order (the manager's release, then the base's); a manager
+        /// that was never set up is left alone.
+        /// </summary>
         public void Release()
         {
+            if (!isInitialized && !isPreInitialized)
+                return;
+            OnRelease();
+            InternalRelease();
+            isInitialized = false;
+            isPreInitialized = false;
         }
 
         /// <summary>

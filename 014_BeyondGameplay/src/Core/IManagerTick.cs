@@ -1,3 +1,5 @@
+using Beyond;
+
 namespace Beyond.Gameplay
 {
     /// <summary>
@@ -12,5 +14,12 @@ namespace Beyond.Gameplay
         void LateTick(float deltaTime);
 
         void TailLateTick(float deltaTime);
+
+        /// <summary>The TimeManager groups the ticks run in (a manager's place within the frame).</summary>
+        FrameTickGroup frameTickGroup => FrameTickGroup.Default;
+
+        FixedTickGroup fixedTickGroup => FixedTickGroup.Default;
+
+        LateTickGroup lateTickGroup => LateTickGroup.Default;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
+using Beyond;
 
 namespace Beyond.Gameplay
 {
@@ -24,6 +25,8 @@ namespace Beyond.Gameplay
         private readonly Dictionary<Type, TManager> m_byType = new Dictionary<Type, TManager>();
 
         private TManager[] m_snapshot;
+
+        private readonly List<TickFunction> m_tickFunctions = new List<TickFunction>();
 
         public int Count => m_managers.Count;
 
@@ -48,6 +51,100 @@ namespace Beyond.Gameplay
 
             order = default;
             return false;
+        }
+
+        /// <summary>
+        /// The manager classes of the build that take a place in TOrder (by TAttribute or by
+        /// name), in that order: every concrete TManager class of TManager's assembly.
+        /// </summary>
+        public static List<Type> FindManagerTypes()
+        {
+            var found = new List<(Type type, int place)>();
+            Type[] types;
+            try
+            {
+                types = typeof(TManager).Assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                types = Array.FindAll(e.Types, t => t != null);
+            }
+            foreach (Type type in types)
+            {
+                if (type.IsAbstract || type.IsGenericTypeDefinition || !typeof(TManager).IsAssignableFrom(type))
+                    continue;
+                if (type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
+                    continue;
+                if (TryGetOrder(type, out TOrder order))
+                    found.Add((type, Convert.ToInt32(order)));
+            }
+            found.Sort((a, b) => a.place != b.place ? a.place.CompareTo(b.place) : string.CompareOrdinal(a.type.FullName, b.type.FullName));
+            return found.ConvertAll(f => f.type);
+        }
+
+        /// <summary>
+        /// Creates one manager of every class FindManagerTypes gives that is not in the collection
+        /// yet, in TOrder's order, calling onCreated for each as it joins.
+        /// </summary>
+        public void CreateAll(Action<TManager> onCreated = null)
+        {
+            foreach (Type type in FindManagerTypes())
+            {
+                if (m_byType.ContainsKey(type))
+                    continue;
+                var manager = (TManager)Activator.CreateInstance(type, true);
+                Add(manager);
+                onCreated?.Invoke(manager);
+            }
+        }
+
+        /// <summary>
+        /// Puts each manager's ticks on the TimeManager, in the groups the manager names (its frame,
+        /// fixed and late groups; the tail late tick in the default group), in the collection's
+        /// order within a group; the first frame tick that reaches a manager is logged. Needs a
+        /// TimeManager; a second call does nothing.
+        /// </summary>
+        public void StartTicking()
+        {
+            if (m_tickFunctions.Count > 0)
+                return;
+            TimeManager timeManager = TimeManager.Instance;
+            if (timeManager == null)
+                return;
+            foreach (TManager manager in _Snapshot())
+            {
+                if (manager is not IManagerTick ticked)
+                    continue;
+                bool reached = false;
+                string name = manager.GetType().Name;
+                Action<float> tick = deltaTime =>
+                {
+                    if (!reached)
+                    {
+                        reached = true;
+                        DLogger.Log($"{GetType().Name}: tick reached {name} (frame group {ticked.frameTickGroup})");
+                    }
+                    ticked.Tick(deltaTime);
+                };
+                _AddTick(timeManager.NewTickFunctionWithoutTickOwner<FrameTickGroup>(manager, TickCategory.Manager, (int)ticked.frameTickGroup, tick, 0f, false));
+                _AddTick(timeManager.NewTickFunctionWithoutTickOwner<FixedTickGroup>(manager, TickCategory.Manager, (int)ticked.fixedTickGroup, ticked.FixedTick, 0f, false));
+                _AddTick(timeManager.NewTickFunctionWithoutTickOwner<LateTickGroup>(manager, TickCategory.Manager, (int)ticked.lateTickGroup, ticked.LateTick, 0f, false));
+                _AddTick(timeManager.NewTickFunctionWithoutTickOwner<TailLateTickGroup>(manager, TickCategory.Manager, (int)TailLateTickGroup.Default, ticked.TailLateTick, 0f, false));
+            }
+        }
+
+        private void _AddTick(TickFunction function)
+        {
+            if (function != null)
+                m_tickFunctions.Add(function);
+        }
+
+        /// <summary>Takes the managers' ticks off the TimeManager again.</summary>
+        public void StopTicking()
+        {
+            foreach (TickFunction function in m_tickFunctions)
+                function.Stop();
+            m_tickFunctions.Clear();
         }
 
         public T Add<T>() where T : TManager, new()

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Beyond.Gameplay.MissionSystem;
+using static Beyond.Gameplay.MissionSystem;
 using Beyond.Gameplay.Streaming;
 using Beyond.Resource;
 using Il2CppInspector.DLL;
@@ -102,7 +102,7 @@ namespace Beyond.Gameplay.View
 			[Address(RVA = "0x03682400", Offset = "0x3680E00", VA = "0x0000000183682400")]
 			get
 			{
-				return null;
+				return default;
 			}
 			[Token(Token = "0x0600A0D7")]
 			[Address(RVA = "0x03682430", Offset = "0x3680E30", VA = "0x0000000183682430")]
@@ -207,7 +207,7 @@ namespace Beyond.Gameplay.View
 			[Address(RVA = "0x00F263E0", Offset = "0xF24DE0", VA = "0x0000000180F263E0")]
 			get
 			{
-				return null;
+				return default;
 			}
 		}
 
@@ -597,7 +597,7 @@ namespace Beyond.Gameplay.View
 
 		[FieldOffset(Offset = "0x18")]
 		[Token(Token = "0x0400749A")]
-		protected Scene m_scene;
+		protected global::UnityEngine.SceneManagement.Scene m_scene;
 
 		/// <summary>
 		/// Read and written together with m_sceneStateList; each describes the same set of active
