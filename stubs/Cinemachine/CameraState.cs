@@ -3,5 +3,6 @@ namespace Cinemachine
 {
     public struct CameraState
     {
+        public LensSettings Lens;
     }
 }

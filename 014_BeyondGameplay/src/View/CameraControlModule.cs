@@ -1,7 +1,5 @@
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Level;
-using Beyond.Gameplay.Resource;
 using DG.Tweening;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Common.Logger;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Extension;
 using Cinemachine;

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Beyond.Gameplay.NPC.Ability;
 
 namespace Beyond.NPC
 {
