@@ -4,7 +4,7 @@ namespace Beyond
     /// The frame rates the game runs at: TimeManager configures itself from these when it first
     /// ticks uninitialised.
     /// </summary>
-    public static class TimeUtility
+    public static partial class TimeUtility
     {
         /// <summary>Fixed logic ticks per second.</summary>
         public static int logicFrameRate = 30;

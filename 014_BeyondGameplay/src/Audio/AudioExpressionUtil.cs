@@ -293,23 +293,23 @@ public static class AudioExpressionUtil
             case EAudioExprType.OPERATION:
                 switch (expr.opType)
                 {
-                    case EAudioExprOpType.UNARY_NOT:
+                    case EAudioExprOpType.NOT_OPERATOR:
                         return expr._ResolveUnaryNot(ref execData);
-                    case EAudioExprOpType.BINARY_AND:
+                    case EAudioExprOpType.AND_OPERATOR:
                         return expr._ResolveBinaryAnd(ref execData);
-                    case EAudioExprOpType.BINARY_OR:
+                    case EAudioExprOpType.OR_OPERATOR:
                         return expr._ResolveBinaryOr(ref execData);
-                    case EAudioExprOpType.BINARY_EQUAL:
+                    case EAudioExprOpType.EQUAL_OPERATOR:
                         return expr._ResolveBinaryEqual(ref execData);
-                    case EAudioExprOpType.BINARY_NOT_EQUAL:
+                    case EAudioExprOpType.NOT_EQUAL_OPERATOR:
                         return expr._ResolveBinaryNotEqual(ref execData);
-                    case EAudioExprOpType.BINARY_GREATER_THAN:
+                    case EAudioExprOpType.GREATER_THAN_OPERATOR:
                         return expr._ResolveBinaryGreaterThan(ref execData);
-                    case EAudioExprOpType.BINARY_GREATER_THAN_OR_EQUAL:
+                    case EAudioExprOpType.GREATER_THAN_OR_EQUAL_OPERATOR:
                         return expr._ResolveBinaryGreaterThanOrEqual(ref execData);
-                    case EAudioExprOpType.BINARY_LESS_THAN:
+                    case EAudioExprOpType.LESS_THAN_OPERATOR:
                         return expr._ResolveBinaryLessThan(ref execData);
-                    case EAudioExprOpType.BINARY_LESS_THAN_OR_EQUAL:
+                    case EAudioExprOpType.LESS_THAN_OR_EQUAL_OPERATOR:
                         return expr._ResolveBinaryLessThanOrEqual(ref execData);
                 }
 
@@ -522,37 +522,37 @@ public static class AudioExpressionUtil
             case EAudioExprType.OPERATION:
                 switch (expr.opType)
                 {
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT:
+                    case EAudioExprOpType.PostEvent:
                         expr._ResolvePostEvent(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_IF:
+                    case EAudioExprOpType.PostEventIf:
                         expr._ResolvePostEventIf(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET:
+                    case EAudioExprOpType.PostEventOnTarget:
                         expr._ResolvePostEventOnTarget(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET_IF:
+                    case EAudioExprOpType.PostEventOnTargetIf:
                         expr._ResolvePostEventOnTargetIf(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION:
+                    case EAudioExprOpType.PostEventAtPosition:
                         expr._ResolvePostEventAtPosition(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION_IF:
+                    case EAudioExprOpType.PostEventAtPositionIf:
                         expr._ResolvePostEventAtPositionIf(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_POST_CUE:
+                    case EAudioExprOpType.PostCue:
                         expr._ResolvePostCue(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_SET_BOOL_VAR:
+                    case EAudioExprOpType.SetBoolVar:
                         expr._ResolveSetBoolVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_SET_STRING_VAR:
+                    case EAudioExprOpType.SetStringVar:
                         expr._ResolveSetStringVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_SET_INT_VAR:
+                    case EAudioExprOpType.SetIntVar:
                         expr._ResolveSetIntVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_SET_FLOAT_VAR:
+                    case EAudioExprOpType.SetFloatVar:
                         expr._ResolveSetFloatVar(ref execData);
                         break;
                     case EAudioExprOpType.FUNCTION_CALL_EXEC_SEQUENCE:
@@ -566,19 +566,19 @@ public static class AudioExpressionUtil
                 // their reads of AudioController happen.
                 switch (expr.opType)
                 {
-                    case EAudioExprOpType.FUNCTION_CALL_CHECK_STRING_VAR_CONTAIN:
+                    case EAudioExprOpType.CheckStringVarContain:
                         expr._ResolveCheckStringVarContain(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_GET_BOOL_VAR:
+                    case EAudioExprOpType.GetBoolVar:
                         expr._ResolveGetBoolVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR:
+                    case EAudioExprOpType.GetStringVar:
                         expr._ResolveGetStringVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_GET_INT_VAR:
+                    case EAudioExprOpType.GetIntVar:
                         expr._ResolveGetIntVar(ref execData);
                         break;
-                    case EAudioExprOpType.FUNCTION_CALL_GET_FLOAT_VAR:
+                    case EAudioExprOpType.GetFloatVar:
                         expr._ResolveGetFloatVar(ref execData);
                         break;
                 }
@@ -604,11 +604,11 @@ public static class AudioExpressionUtil
             case EAudioExprType.FUNCTION_CALL:
                 switch (expr.opType)
                 {
-                    case EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR:
+                    case EAudioExprOpType.GetStringVar:
                         // With one child the variable name is shown. Otherwise the second child is
                         // shown, which is the int index expression.
                         return expr.childExps.Count == 1 ? expr.childExps[0].GetString() : expr.childExps[1].GetString();
-                    case EAudioExprOpType.FUNCTION_CALL_IS_IN_TRANSITION_CS:
+                    case EAudioExprOpType.IsInTransitionCS:
                         // Appends stringValue in parentheses, for example
                         // FUNCTION_CALL_IS_IN_TRANSITION_CS(name).
                         return expr.opType + "(" + expr.stringValue + ")";
@@ -625,7 +625,7 @@ public static class AudioExpressionUtil
     {
         // The validation results are not used. The calls below run regardless of their outcome.
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT);
+        expr._ValidateExpression(EAudioExprOpType.PostEvent);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string eventName = expr.childExps[0]._ResolveString(ref execData);
@@ -643,7 +643,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostEventOnTarget(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET);
+        expr._ValidateExpression(EAudioExprOpType.PostEventOnTarget);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.INT);
@@ -665,7 +665,7 @@ public static class AudioExpressionUtil
         }
         else
         {
-            Debug.LogWarning($"{nameof(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET)} Invalid object reference {num}");
+            Debug.LogWarning($"{nameof(EAudioExprOpType.PostEventOnTarget)} Invalid object reference {num}");
         }
     }
 
@@ -673,7 +673,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostEventAtPosition(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION);
+        expr._ValidateExpression(EAudioExprOpType.PostEventAtPosition);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.INT);
@@ -694,7 +694,7 @@ public static class AudioExpressionUtil
         }
         else
         {
-            Debug.LogWarning($"{nameof(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION)} Invalid object reference {num}");
+            Debug.LogWarning($"{nameof(EAudioExprOpType.PostEventAtPosition)} Invalid object reference {num}");
         }
     }
 
@@ -705,7 +705,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostEventIf(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_IF);
+        expr._ValidateExpression(EAudioExprOpType.PostEventIf);
         expr._ValidateExpression(4, 4);
         expr.childExps[0]._ValidateExpression(EAudioExprType.BOOL);
         expr.childExps[1]._ValidateExpression(EAudioExprType.STRING);
@@ -730,7 +730,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostEventOnTargetIf(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET_IF);
+        expr._ValidateExpression(EAudioExprOpType.PostEventOnTargetIf);
         expr._ValidateExpression(4, 4);
         expr.childExps[0]._ValidateExpression(EAudioExprType.BOOL);
         expr.childExps[1]._ValidateExpression(EAudioExprType.STRING);
@@ -740,7 +740,7 @@ public static class AudioExpressionUtil
         string text2 = expr.childExps[2]._ResolveString(ref execData);
         // The index child is resolved before the bounds check.
         int num = expr.childExps[3]._ResolveInt(ref execData);
-        string type = nameof (EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET_IF);
+        string type = nameof (EAudioExprOpType.PostEventOnTargetIf);
         if (num >= 0 && num < execData.gameObjects.Length)
         {
             GameObject gameObject = execData.gameObjects[num];
@@ -764,7 +764,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostEventAtPositionIf(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION_IF);
+        expr._ValidateExpression(EAudioExprOpType.PostEventAtPositionIf);
         expr._ValidateExpression(4, 4);
         expr.childExps[0]._ValidateExpression(EAudioExprType.BOOL);
         expr.childExps[1]._ValidateExpression(EAudioExprType.STRING);
@@ -773,7 +773,7 @@ public static class AudioExpressionUtil
         string text = expr.childExps[1]._ResolveString(ref execData);
         string text2 = expr.childExps[2]._ResolveString(ref execData);
         int num = expr.childExps[3]._ResolveInt(ref execData);
-        string type = nameof (EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION_IF);
+        string type = nameof (EAudioExprOpType.PostEventAtPositionIf);
         if (num >= 0 && num < execData.positions.Length)
         {
             Vector3 vector = execData.positions[num];
@@ -797,7 +797,7 @@ public static class AudioExpressionUtil
     private static void _ResolvePostCue(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_POST_CUE);
+        expr._ValidateExpression(EAudioExprOpType.PostCue);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string cueId = expr.childExps[0]._ResolveString(ref execData);
@@ -809,7 +809,7 @@ public static class AudioExpressionUtil
     private static void _ResolveSetBoolVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_BOOL_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetBoolVar);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.BOOL);
@@ -823,7 +823,7 @@ public static class AudioExpressionUtil
     private static void _ResolveSetStringVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_STRING_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetStringVar);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.STRING);
@@ -837,7 +837,7 @@ public static class AudioExpressionUtil
     private static void _ResolveSetIntVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_INT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetIntVar);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.INT);
@@ -850,7 +850,7 @@ public static class AudioExpressionUtil
     private static void _ResolveSetFloatVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_FLOAT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetFloatVar);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.FLOAT);
@@ -862,7 +862,7 @@ public static class AudioExpressionUtil
     private static bool _ResolveCheckStringVarContain(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.FUNCTION_CALL);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_CHECK_STRING_VAR_CONTAIN);
+        expr._ValidateExpression(EAudioExprOpType.CheckStringVarContain);
         expr._ValidateExpression(2);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         expr.childExps[1]._ValidateExpression(EAudioExprType.STRING);
@@ -876,7 +876,7 @@ public static class AudioExpressionUtil
     private static bool _ResolveGetBoolVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.FUNCTION_CALL);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_GET_BOOL_VAR);
+        expr._ValidateExpression(EAudioExprOpType.GetBoolVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -899,7 +899,7 @@ public static class AudioExpressionUtil
             {
                 return string.Empty;
             }
-            expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR);
+            expr._ValidateExpression(EAudioExprOpType.GetStringVar);
             expr._ValidateExpression(1);
             expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
             string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -911,7 +911,7 @@ public static class AudioExpressionUtil
             {
                 return string.Empty;
             }
-            expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR);
+            expr._ValidateExpression(EAudioExprOpType.GetStringVar);
             expr._ValidateExpression(2);
             expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
             expr.childExps[1]._ValidateExpression(EAudioExprType.INT);
@@ -927,7 +927,7 @@ public static class AudioExpressionUtil
     private static int _ResolveGetIntVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.FUNCTION_CALL);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_GET_INT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.GetIntVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -937,7 +937,7 @@ public static class AudioExpressionUtil
     private static float _ResolveGetFloatVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.FUNCTION_CALL);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_GET_FLOAT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.GetFloatVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -967,7 +967,7 @@ public static class AudioExpressionUtil
     private static void _ResolveCleanBoolVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_BOOL_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetBoolVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -977,7 +977,7 @@ public static class AudioExpressionUtil
     private static void _ResolveCleanStringVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_STRING_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetStringVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -989,7 +989,7 @@ public static class AudioExpressionUtil
     private static void _ResolveCleanIntVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_INT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetIntVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -1000,7 +1000,7 @@ public static class AudioExpressionUtil
     private static void _ResolveCleanFloatVar(this in AudioExpression expr, ref ExprExecData execData)
     {
         expr._ValidateExpression(EAudioExprType.OPERATION);
-        expr._ValidateExpression(EAudioExprOpType.FUNCTION_CALL_SET_FLOAT_VAR);
+        expr._ValidateExpression(EAudioExprOpType.SetFloatVar);
         expr._ValidateExpression(1);
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string varName = expr.childExps[0]._ResolveString(ref execData);
@@ -1119,17 +1119,17 @@ public static class AudioExpressionUtil
             EReturnType returnType = EReturnType.NONE;
             switch (key)
             {
-                case EAudioExprOpType.UNARY_NOT:
-                case EAudioExprOpType.BINARY_AND:
-                case EAudioExprOpType.BINARY_OR:
-                case EAudioExprOpType.BINARY_EQUAL:
-                case EAudioExprOpType.BINARY_NOT_EQUAL:
-                case EAudioExprOpType.BINARY_GREATER_THAN:
-                case EAudioExprOpType.BINARY_GREATER_THAN_OR_EQUAL:
-                case EAudioExprOpType.BINARY_LESS_THAN:
-                case EAudioExprOpType.BINARY_LESS_THAN_OR_EQUAL:
-                case EAudioExprOpType.FUNCTION_CALL_CHECK_STRING_VAR_CONTAIN:
-                case EAudioExprOpType.FUNCTION_CALL_GET_BOOL_VAR:
+                case EAudioExprOpType.NOT_OPERATOR:
+                case EAudioExprOpType.AND_OPERATOR:
+                case EAudioExprOpType.OR_OPERATOR:
+                case EAudioExprOpType.EQUAL_OPERATOR:
+                case EAudioExprOpType.NOT_EQUAL_OPERATOR:
+                case EAudioExprOpType.GREATER_THAN_OPERATOR:
+                case EAudioExprOpType.GREATER_THAN_OR_EQUAL_OPERATOR:
+                case EAudioExprOpType.LESS_THAN_OPERATOR:
+                case EAudioExprOpType.LESS_THAN_OR_EQUAL_OPERATOR:
+                case EAudioExprOpType.CheckStringVarContain:
+                case EAudioExprOpType.GetBoolVar:
                     returnType = EReturnType.BOOL;
                     break;
                 case EAudioExprOpType.UNARY_MINUS_INT:
@@ -1138,7 +1138,7 @@ public static class AudioExpressionUtil
                 case EAudioExprOpType.BINARY_MULTIPLY_INT:
                 case EAudioExprOpType.BINARY_DIVIDE_INT:
                 case EAudioExprOpType.BINARY_MODULO_INT:
-                case EAudioExprOpType.FUNCTION_CALL_GET_INT_VAR:
+                case EAudioExprOpType.GetIntVar:
                     returnType = EReturnType.INT;
                     break;
                 case EAudioExprOpType.UNARY_MINUS_FLOAT:
@@ -1147,11 +1147,11 @@ public static class AudioExpressionUtil
                 case EAudioExprOpType.BINARY_MINUS_FLOAT:
                 case EAudioExprOpType.BINARY_DIVIDE_FLOAT:
                 case EAudioExprOpType.BINARY_MODULO_FLOAT:
-                case EAudioExprOpType.FUNCTION_CALL_GET_FLOAT_VAR:
+                case EAudioExprOpType.GetFloatVar:
                     returnType = EReturnType.FLOAT;
                     break;
                 case EAudioExprOpType.BINARY_PLUS_STRING:
-                case EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR:
+                case EAudioExprOpType.GetStringVar:
                     returnType = EReturnType.STRING;
                     break;
             }
@@ -1167,67 +1167,67 @@ public static class AudioExpressionUtil
             // unreachable from _ResolveBool.
             switch (key)
             {
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT:
+                case EAudioExprOpType.PostEvent:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEvent(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET:
+                case EAudioExprOpType.PostEventOnTarget:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEventOnTarget(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION:
+                case EAudioExprOpType.PostEventAtPosition:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEventAtPosition(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_IF:
+                case EAudioExprOpType.PostEventIf:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEventIf(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_ON_TARGET_IF:
+                case EAudioExprOpType.PostEventOnTargetIf:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEventOnTargetIf(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_EVENT_AT_POSITION_IF:
+                case EAudioExprOpType.PostEventAtPositionIf:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostEventAtPositionIf(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_POST_CUE:
+                case EAudioExprOpType.PostCue:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolvePostCue(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_SET_BOOL_VAR:
+                case EAudioExprOpType.SetBoolVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveSetBoolVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_SET_STRING_VAR:
+                case EAudioExprOpType.SetStringVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveSetStringVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_SET_INT_VAR:
+                case EAudioExprOpType.SetIntVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveSetIntVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_SET_FLOAT_VAR:
+                case EAudioExprOpType.SetFloatVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveSetFloatVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_CHECK_STRING_VAR_CONTAIN:
+                case EAudioExprOpType.CheckStringVarContain:
                     functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveCheckStringVarContain(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_GET_BOOL_VAR:
+                case EAudioExprOpType.GetBoolVar:
                     functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveGetBoolVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_GET_STRING_VAR:
+                case EAudioExprOpType.GetStringVar:
                     functionCallData.stringFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveGetStringVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_GET_INT_VAR:
+                case EAudioExprOpType.GetIntVar:
                     functionCallData.intFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveGetIntVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_GET_FLOAT_VAR:
+                case EAudioExprOpType.GetFloatVar:
                     functionCallData.floatFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveGetFloatVar(ref execData); };
 
                     break;
@@ -1235,62 +1235,62 @@ public static class AudioExpressionUtil
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveFuncExecSequence(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_CLEAN_BOOL_VAR:
+                case EAudioExprOpType.CleanBoolVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveCleanBoolVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_CLEAN_STRING_VAR:
+                case EAudioExprOpType.CleanStringVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveCleanStringVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_CLEAN_INT_VAR:
+                case EAudioExprOpType.CleanIntVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveCleanIntVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_CLEAN_FLOAT_VAR:
+                case EAudioExprOpType.CleanFloatVar:
                     functionCallData.voidFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { expr._ResolveCleanFloatVar(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_GET_CURRENT_TIME_AS_SECONDS:
+                case EAudioExprOpType.CurrentTimeSeconds:
                     // Registered under floatFunc with a NONE return category, so it resolves
                     // through _ResolveFloat but fails the return-type validation overload.
                     functionCallData.floatFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveCurrentTimeSeconds(ref execData); };
 
                     break;
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_BLACK_SCREEN:
+                case EAudioExprOpType.IsInBlackScreen:
 	                functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInBlackScreen(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_COMBAT:
+                case EAudioExprOpType.IsInCombat:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInCombat(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_FMV:
+                case EAudioExprOpType.IsInFMV:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInFMV(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_CUT_SCENE:
+                case EAudioExprOpType.IsInCutScene:
 	                functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInCutScene(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_TRANSITION_CS:
+                case EAudioExprOpType.IsInTransitionCS:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInTransitionCS(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_DIALOG:
+                case EAudioExprOpType.IsInDialog:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInDialog(ref execData); };
 					break;
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_REMOTE_COMM:
+                case EAudioExprOpType.IsInRemoteComm:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInRemoteComm(ref execData); };
 					break;
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_NARRATIVE_BLACK_SCREEN:
+                case EAudioExprOpType.IsInNarrativeBlackScreen:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInNarrativeBlackScreen(ref execData); };
                 	break;  
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_FORCE_SNS:
+                case EAudioExprOpType.IsInForceSNS:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInForceSNS(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_TRAVEL_POLE:
+                case EAudioExprOpType.IsInTravelPole:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInTravelPole(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_LOADING:
+                case EAudioExprOpType.IsInLoading:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInLoading(ref execData); };
 					break;   
-                case EAudioExprOpType.FUNCTION_CALL_IS_IN_TELEPORT_LOADING:
+                case EAudioExprOpType.IsInTeleportLoading:
                 	functionCallData.boolFunc = delegate(in AudioExpression expr, ref ExprExecData execData) { return expr._ResolveIsInTeleportLoading(ref execData); };
 					break;
                 case EAudioExprOpType.UNARY_MINUS_INT:

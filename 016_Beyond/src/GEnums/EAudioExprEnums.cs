@@ -30,7 +30,14 @@ namespace Beyond.GEnums {
         FLOAT_LITERAL,
 
         // 字符串字面量表达式 (String literal expression)
-        STRING_LITERAL
+        STRING_LITERAL,
+        // The members below are the node kinds AudioExpressionUtil reads that the list above
+        // lacks; they take the next free values (OPERATION is 9).
+        OPERATION,
+        BOOL,
+        INT,
+        FLOAT,
+        STRING
     }
 
     /// <summary>
@@ -177,5 +184,21 @@ namespace Beyond.GEnums {
         IsInLoading, // 加载中
         IsInTeleportLoading, // 传送加载中,其实代表传送中，设计预期不能叫加载中
         IsInBossFight, // 是否在Boss战中
+        // The typed arithmetic operators, the unary minus and the sequence call that
+        // AudioExpressionUtil resolves; they take the next free values, from 222 on.
+        BINARY_PLUS_INT,
+        BINARY_PLUS_FLOAT,
+        BINARY_PLUS_STRING,
+        BINARY_MINUS_INT,
+        BINARY_MINUS_FLOAT,
+        BINARY_MULTIPLY_INT,
+        BINARY_MULTIPLY_FLOAT,
+        BINARY_DIVIDE_INT,
+        BINARY_DIVIDE_FLOAT,
+        BINARY_MODULO_INT,
+        BINARY_MODULO_FLOAT,
+        UNARY_MINUS_INT,
+        UNARY_MINUS_FLOAT,
+        FUNCTION_CALL_EXEC_SEQUENCE,
     }
 }
