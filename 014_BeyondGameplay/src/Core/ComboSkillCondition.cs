@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Core
         // Token: 0x04009067 RID: 36967
         [FieldOffset(Offset = "0x10")]
         [Token(Token = "0x04009067")]
-        public Event comboSkillEvent;
+        public global::Beyond.Gameplay.Core.AbilitySystem.Event comboSkillEvent;
 
         // Token: 0x04009068 RID: 36968
         [FieldOffset(Offset = "0x18")]
