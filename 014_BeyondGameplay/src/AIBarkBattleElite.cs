@@ -7,7 +7,7 @@ namespace Beyond.Gameplay
 {
 	public class AIBarkBattleElite : AIBarkActionBase
 	{
-		protected override AIBarkType barkType => AIBarkType.BattleElite;
+		protected override AIBarkType barkType => AIBarkType.Battle_Elite;
 
 		protected override bool OnInit()
 		{

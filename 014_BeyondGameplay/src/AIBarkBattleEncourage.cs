@@ -11,7 +11,7 @@ namespace Beyond.Gameplay
 	{
 		private float m_encourageTimer;
 
-		protected override AIBarkType barkType => AIBarkType.BattleEncourage;
+		protected override AIBarkType barkType => AIBarkType.Battle_Encourage;
 
 		protected override bool OnInit()
 		{

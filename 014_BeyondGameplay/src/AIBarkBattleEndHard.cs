@@ -11,7 +11,7 @@ namespace Beyond.Gameplay
 
 		private bool m_chaDie;
 
-		protected override AIBarkType barkType => AIBarkType.BattleEndHard;
+		protected override AIBarkType barkType => AIBarkType.Battle_EndHard;
 
 		protected override bool OnInit()
 		{

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
 {
 	public class AIBarkBattlePlayerLowHp : AIBarkActionBase
 	{
-		protected override AIBarkType barkType => AIBarkType.BattlePlayerLowHp;
+		protected override AIBarkType barkType => AIBarkType.Battle_PlayerLowHp;
 
 		protected override bool OnInit()
 		{

@@ -15,7 +15,7 @@ namespace Beyond.Gameplay
 		/// </summary>
 		private List<float> m_killEnemyRecord = new List<float>();
 
-		protected override AIBarkType barkType => AIBarkType.BattlePraise;
+		protected override AIBarkType barkType => AIBarkType.Battle_Praise;
 
 		protected override bool OnInit()
 		{

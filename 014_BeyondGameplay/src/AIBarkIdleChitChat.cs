@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
 	/// </summary>
 	public class AIBarkIdleChitChat : AIBarkActionBase
 	{
-		protected override AIBarkType barkType => AIBarkType.IdleChitChat;
+		protected override AIBarkType barkType => AIBarkType.Idle_ChitChat;
 
 		protected override bool OnInit()
 		{

@@ -11,6 +11,6 @@ namespace Beyond.Gameplay
 	/// </summary>
 	public class AIBarkIdleFindBlackBox : AIBarkIdleFind
 	{
-		protected override AIBarkType barkType => AIBarkType.IdleFindBlackBox;
+		protected override AIBarkType barkType => AIBarkType.Idle_FindBlackBox;
 	}
 }

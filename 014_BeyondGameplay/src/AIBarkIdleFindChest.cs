@@ -11,6 +11,6 @@ namespace Beyond.Gameplay
 	/// </summary>
 	public class AIBarkIdleFindChest : AIBarkIdleFind
 	{
-		protected override AIBarkType barkType => AIBarkType.IdleFindChest;
+		protected override AIBarkType barkType => AIBarkType.Idle_FindChest;
 	}
 }

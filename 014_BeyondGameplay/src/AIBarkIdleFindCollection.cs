@@ -11,6 +11,6 @@ namespace Beyond.Gameplay
 	/// </summary>
 	public class AIBarkIdleFindCollection : AIBarkIdleFind
 	{
-		protected override AIBarkType barkType => AIBarkType.IdleFindCollection;
+		protected override AIBarkType barkType => AIBarkType.Idle_FindCollection;
 	}
 }

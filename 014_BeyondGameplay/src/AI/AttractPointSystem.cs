@@ -79,7 +79,7 @@ namespace Beyond.Gameplay.AI
         /// Tracks, per entity, the ulong ids it currently sits in. Pushes and pops of the same
         /// entity go through this map.
         /// </summary>
-        private Dictionary<ObjectPtr<Gameplay.Core.Entity>, List<ulong>> m_entityInWayLinks;
+        private Dictionary<ObjectPtr<global::Beyond.Gameplay.Core.Entity>, List<ulong>> m_entityInWayLinks;
 
         /// <summary>
         /// These four fields hold the temporary start and end points and their lanes.
@@ -98,11 +98,11 @@ namespace Beyond.Gameplay.AI
         {
         }
 
-        protected override void OnLevelCreated(Gameplay.Core.GameLevel newLevel)
+        protected override void OnLevelCreated(global::Beyond.Gameplay.Core.GameLevel newLevel)
         {
         }
 
-        protected override void OnLevelDestroy(Gameplay.Core.GameLevel level)
+        protected override void OnLevelDestroy(global::Beyond.Gameplay.Core.GameLevel level)
         {
         }
 
@@ -119,7 +119,7 @@ namespace Beyond.Gameplay.AI
         {
         }
 
-        private void _CleanAttractPoints(Gameplay.Core.GameLevel level, AttractObjectType objectType)
+        private void _CleanAttractPoints(global::Beyond.Gameplay.Core.GameLevel level, AttractObjectType objectType)
         {
         }
 
@@ -138,13 +138,13 @@ namespace Beyond.Gameplay.AI
             return false;
         }
 
-        public bool TryFindAttractPointBySpaceshipRoomId(Gameplay.Core.Entity entity, string roomId,
+        public bool TryFindAttractPointBySpaceshipRoomId(global::Beyond.Gameplay.Core.Entity entity, string roomId,
             ref List<AttractPointRuntime> list)
         {
             return false;
         }
 
-        public bool TryFindAttractPointByBehaviorType(Gameplay.Core.Entity entity, GEnums.AttractBehaviourType behaviorType,
+        public bool TryFindAttractPointByBehaviorType(global::Beyond.Gameplay.Core.Entity entity, GEnums.AttractBehaviourType behaviorType,
             ref List<AttractPointRuntime> list)
         {
             return false;
@@ -237,7 +237,7 @@ namespace Beyond.Gameplay.AI
         /// laneIndex is an int, so FORCE_IN_LANE (-99) can pass through it.
         /// </summary>
         public PushInRetCode PushInWorldWayPoint(CompositeWayInfo startInfo, CompositeWayInfo endInfo,
-            ObjectPtr<Gameplay.Core.Entity> entity, UnityEngine.Vector3 lastPos, UnityEngine.Vector3 nextForward,
+            ObjectPtr<global::Beyond.Gameplay.Core.Entity> entity, UnityEngine.Vector3 lastPos, UnityEngine.Vector3 nextForward,
             bool forceIn, out int laneIndex, out UnityEngine.Vector3 startPos, out UnityEngine.Vector3 endPos)
         {
             // Every out value is set to its default, and the call returns PushIn_Fail.
@@ -252,7 +252,7 @@ namespace Beyond.Gameplay.AI
         /// and entity.
         /// </summary>
         public void PopOutWorldWayPoint(CompositeWayInfo startInfo, CompositeWayInfo endInfo,
-            ObjectPtr<Gameplay.Core.Entity> entity, int laneIndex)
+            ObjectPtr<global::Beyond.Gameplay.Core.Entity> entity, int laneIndex)
         {
         }
 
@@ -265,7 +265,7 @@ namespace Beyond.Gameplay.AI
         }
 
         public bool QueryHasOtherEntityInRange(CompositeWayInfo startInfo, CompositeWayInfo endInfo,
-            Gameplay.Core.Entity source, float range)
+            global::Beyond.Gameplay.Core.Entity source, float range)
         {
             return false;
         }
@@ -298,7 +298,7 @@ namespace Beyond.Gameplay.AI
         {
         }
 
-        private void _CleanWayPoints(Gameplay.Core.GameLevel level, WayPointType wayPointType)
+        private void _CleanWayPoints(global::Beyond.Gameplay.Core.GameLevel level, WayPointType wayPointType)
         {
         }
 

@@ -556,7 +556,9 @@ namespace Beyond.Gameplay.AI
 		MainCharOccupy,
 		// Token: 0x040069C9 RID: 27081
 		[Token(Token = "0x40069C9")]
-		NPCOccupy
+		NPCOccupy,
+		// What AttractPointSystem.PushInWorldWayPoint returns when the way point cannot be entered.
+		PushIn_Fail
 	}
 
 	// Token: 0x020018A6 RID: 6310

@@ -5,6 +5,7 @@ using Il2CppInspector.DLL;
 using Rewired;
 using Sirenix.OdinInspector;
 using Unsafe.Gameplay;
+using Beyond.Gameplay.Core;
 
 namespace Beyond.Gameplay.AI
 {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.AI.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.EntityManager;
+using static Beyond.Gameplay.Core.EntityManager;
 using Sirenix.OdinInspector;
 
 namespace Beyond.Gameplay.AI

@@ -61,3 +61,5 @@ namespace DebugMonitor { }
 namespace Unsafe.Gameplay.Beyond.CSharp { }
 namespace HGCommon.Extensions { }
 namespace HGCommonUtility { }
+namespace Beyond.Gameplay.Core.MessageCenter { }
+namespace DataConfig { }

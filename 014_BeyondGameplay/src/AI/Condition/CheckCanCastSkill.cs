@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.AI.Condition
             Struct,
         }
 
-        public CastSkill.CastTargetType castTarget;
+        public Action.CastSkill.CastTargetType castTarget;
         
         /// <summary>
         /// Shown only when castTarget has value 1.

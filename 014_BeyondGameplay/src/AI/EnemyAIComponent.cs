@@ -1,0 +1,12 @@
+using Beyond.Gameplay.Core;
+
+namespace Beyond.Gameplay.AI
+{
+    /// <summary>
+    /// AI component of an enemy: created from EnemyAIComponentData, its brain, conditions and
+    /// behaviours keep a reference to it.
+    /// </summary>
+    public class EnemyAIComponent : TickComponent
+    {
+    }
+}
