@@ -1,7 +1,7 @@
 using System;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.CharInteractPerform;
-using Beyond.Gameplay.Core.MovementComponent;
+using static Beyond.Gameplay.Core.MovementComponent;
 using UnityEngine;
 
 namespace Beyond.Gameplay.AI

@@ -28,9 +28,9 @@ namespace Beyond.Gameplay.AI
 
         private ListenerHandle m_onGameplayNpcInteractHandle;
 
-        private CharInteractPerform.CharPerformHandleBase m_handle = null;
-        private CharInteractPerform.CharPerformHandleBase m_handleWhenCantFeces = null;
-        private CharInteractPerform.CharPerformExData m_cache;
+        private Core.CharInteractPerform.CharPerformHandleBase m_handle = null;
+        private Core.CharInteractPerform.CharPerformHandleBase m_handleWhenCantFeces = null;
+        private Core.CharInteractPerform.CharPerformExData m_cache;
         
         protected override void OnInit()
         {

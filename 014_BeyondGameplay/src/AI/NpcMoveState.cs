@@ -286,17 +286,17 @@ namespace Beyond.Gameplay.AI {
 
 		private int m_playCount;
 
-		private Gameplay.Core.GameplayTag m_montageTag;
+		private global::Beyond.Gameplay.Core.GameplayTag m_montageTag;
 
 		private List<string> m_spaceshipTag;
 
 		private bool m_isInteractPerform;
 
-		private Gameplay.Core.CharInteractPerform.CharPerformHandleBase m_spPerformHandle;
+		private global::Beyond.Gameplay.Core.CharInteractPerform.CharPerformHandleBase m_spPerformHandle;
 
 		private string m_performId;
 
-		private Gameplay.Core.CharInteractPerform.CharPerformExData m_performExData;
+		private global::Beyond.Gameplay.Core.CharInteractPerform.CharPerformExData m_performExData;
 
 		private bool m_spPerformNeedCheckLoopStage;
 	}

@@ -63,3 +63,4 @@ namespace HGCommon.Extensions { }
 namespace HGCommonUtility { }
 namespace Beyond.Gameplay.Core.MessageCenter { }
 namespace DataConfig { }
+namespace Beyond.Gameplay.MotionGraph { }
