@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Beyond.Gameplay.Core;
-using Tables;
 using DG.Tweening;
 using Beyond.Gameplay.Conditions;
 

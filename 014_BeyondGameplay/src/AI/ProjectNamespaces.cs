@@ -64,3 +64,6 @@ namespace HGCommonUtility { }
 namespace Beyond.Gameplay.Core.MessageCenter { }
 namespace DataConfig { }
 namespace Beyond.Gameplay.MotionGraph { }
+namespace Beyond.Gameplay.Core.AbilityComponent { }
+namespace Beyond.Gameplay.Core.LockModule { }
+namespace Beyond.Gameplay.Trigger.View { }
