@@ -584,7 +584,7 @@ public partial class EntityManager : BaseWorldManager
             /// <summary>
             /// 订单是否收集完成
             /// </summary>
-            public abstract bool isReady { get; }
+            public virtual bool isReady { get; protected set; }
             
             /// <summary>
             /// 执行具体的加载逻辑

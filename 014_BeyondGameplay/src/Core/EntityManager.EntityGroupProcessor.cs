@@ -481,7 +481,7 @@ namespace Beyond.Gameplay.Core
 
                         switch (node.objectType)
                         {
-                            case eEntityType.Npc:
+                            case ObjectType.Npc:
                                 var service = node.GetService<BaseBehaviourNodeService>(eNodeServiceMask.State);
                                 if (service?.idleState != null)
                                 {
@@ -624,7 +624,7 @@ namespace Beyond.Gameplay.Core
                             }
                             else
                             {
-                                if (needStart && node.objectType == eEntityType.Npc)
+                                if (needStart && node.objectType == ObjectType.Npc)
                                 {
                                     var service = node.GetService<BaseBehaviourNodeService>(eNodeServiceMask.State);
                                     if (service?.idleState != null && !service.idleState.isRunning && !service.idleState.isInitialized)

@@ -14,7 +14,6 @@ using Obfuz.Decryptor;
 using SG;
 using UnityEngine;
 using UnityEngine.AI;
-using Direction = Beyond.NavMesh.Direction;
 
 namespace Beyond.Gameplay.Core
 {
@@ -343,7 +342,7 @@ namespace Beyond.Gameplay.Core
 			    {
 				    switch (n.objectType)
 				    {
-					    case eEntityType.Npc:
+					    case ObjectType.Npc:
 						    var nodeService = n.GetService<BaseNodeService>(eNodeServiceMask.Base);
 						    if (nodeService == null || n.master != null || n.bDestroy || nodeService.npcInfo == null)
 						    {

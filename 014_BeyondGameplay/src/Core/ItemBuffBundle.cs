@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Core
 		{
 			get
 			{
-				return null;
+				return default;
 			}
 		}
 

@@ -7,12 +7,12 @@ namespace Beyond.Gameplay.Core
   [System.Serializable]
   public abstract class TeamConditionBase
   {
-    protected abstract bool OnCheck(Blackboard.Blackboard blackboard);
+    protected abstract bool OnCheck(Blackboard blackboard);
 
     /// <summary>
     /// Public entry point; subclasses supply their test through OnCheck instead.
     /// </summary>
-    public bool Check(Blackboard.Blackboard blackboard)
+    public bool Check(Blackboard blackboard)
     {
       return default;
     }

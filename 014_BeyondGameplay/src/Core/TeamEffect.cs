@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.Core
     
     public string id { get; private set; }
     public TeamEffectType teamEffectType { get; private set; }
-    public Blackboard.Blackboard blackboard { get; private set; }
+    public Blackboard blackboard { get; private set; }
     public uint instanceUid { get; private set; }
 
     public bool isEnabled
