@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Beyond;
 using Beyond.Gameplay.Core;
+using UnityEngine;
 using Xunit;
 
 namespace Program.Tests
@@ -43,6 +44,29 @@ namespace Program.Tests
 
             buff.MarkFinish(upload: false);
             Assert.Equal(new[] { true, false }, seen);
+        }
+
+        // --- the entity manager's AOI range pass: a node grid in the cells the AOI circle touches
+        // is collected (and stamped with the pass), one far outside is not ---
+        [Fact]
+        public void SpatialGridRects_CollectsTheGridInsideTheAoiCircleOnly()
+        {
+            var mgr = new EntityManager();
+            EntityManager.SpatialGridRects rects = mgr.m_intersectGridRangeMgr;
+            var near = new EntityManager.NodeGrid { tbgx = 10, tbgz = 10 };
+            var far = new EntityManager.NodeGrid { tbgx = 40, tbgz = 40 };
+            rects.AddGrid(near);
+            rects.AddGrid(far);
+
+            rects.SetCircle(new Vector2(10, 10), 0);
+            rects.UpdateIntersectGrids(new Vector2(10, 10), 2f);
+            mgr.m_currentTimestamp = 7;
+            var found = new List<EntityManager.NodeGrid>();
+            rects.UpdateIntersectGridRange(ref found);
+
+            Assert.Contains(near, found);
+            Assert.DoesNotContain(far, found);
+            Assert.Equal(7, near.updateTimestamp);
         }
     }
 }

@@ -24,7 +24,12 @@ namespace Beyond.Gameplay.Core
           WaitForSpawn = 0,
           AllSpawned = 1,
           AllInited = 2,
-          AllStarted = 3
+          AllStarted = 3,
+          /// <summary>The states the group processor's pieces name; the next free values, in their order.</summary>
+          StartWaitAoi = 4,
+          StartWaitInited = 5,
+          Initing = 6,
+          Inited = 7
         }
       }
     }

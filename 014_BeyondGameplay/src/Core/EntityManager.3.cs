@@ -70,6 +70,16 @@ public partial class EntityManager : BaseWorldManager
             MediumRange, // 中距离对象
 
             LongRange,  // 远距离对象
+            /// <summary>
+            /// The names the spawn queue (EntityManager.4.cs) gives the same bands: Invalid is no
+            /// band, Player the important one, Near and Mid the short and medium ranges; Far shares
+            /// the third of its three band lists with Mid.
+            /// </summary>
+            Invalid = None,
+            Player = Important,
+            Near = ShortRange,
+            Mid = MediumRange,
+            Far = MediumRange,
         }
         
         /// <summary>
@@ -274,7 +284,7 @@ public partial class EntityManager : BaseWorldManager
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public float CalcDistance2Center2DSq()
         {
-            return (cachePosition - cacheAoiCenter).xz().sqrMagnitude;
+            return (cachePosition - cacheAoiCenter).XZ().sqrMagnitude;
         }
 
         /// <summary>
@@ -608,7 +618,7 @@ public partial class EntityManager : BaseWorldManager
         /// </summary>
         private void _SetupResourceOrderType()
         {
-            m_resOrders = new Dictionary<string, ResourceOrder>[(int)ResourceType.OrderTypeNum];
+            m_resOrders = new Dictionary<string, ResourceOrder>[(int)ResourceType.Count];
             for (var i = 0; i < m_resOrders.Length; i++)
             {
                 m_resOrders[i] = new Dictionary<string, ResourceOrder>();

@@ -24,6 +24,8 @@ namespace Beyond.Gameplay.Core {
 			Prefab,
 			SharedMaterial,
 			AnimationClip,
+			/// <summary>The resource factory's cute orders; the next free value before Count.</summary>
+			Cute,
 			/// <summary>
 			/// Count is the number of resource kinds, not a kind itself; keep it last so arrays
 			/// sized by it cover every entry above.
