@@ -476,12 +476,12 @@ namespace Beyond.Gameplay.Audio
         {
             // Each array is checked for a positive length before element 0 is read, so an empty
             // handler array is skipped without throwing.
-            if (levelHandlerDatas.Length > 0)
+            if (levelHandlerDatas.length > 0)
             {
                 levelHandlerDatas[0].GetParam();
             }
 
-            if (directHandlerDatas.Length > 0)
+            if (directHandlerDatas.length > 0)
             {
                 directHandlerDatas[0].GetParam();
             }

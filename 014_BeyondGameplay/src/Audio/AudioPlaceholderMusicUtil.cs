@@ -164,6 +164,10 @@ namespace Beyond.Gameplay.Audio
             SECOND_2 = 2,
             SECOND_5 = 3,
             SECOND_10 = 4,
+            // The fades that follow a dialog or a timeline (AudioCueSystem's default cue
+            // parameters) take the next free values.
+            SYNC_WITH_DIALOG = 5,
+            SYNC_WITH_TIMELINE = 6,
         }
     }
 }

@@ -49,7 +49,11 @@ namespace Beyond.GEnums {
         LEVEL, // Level
 
         // 全局变量 (Global variable)
-        GLOBAL // Global
+        GLOBAL, // Global
+        // The chapter scope and the scope count that AudioCueSystem reads take the next free
+        // values.
+        CHAPTER,
+        MAX
     }
 
     /// <summary>
