@@ -35,5 +35,18 @@ namespace Program.Tests
             Assert.True(Condition(Op(EAudioExprOpType.OR_OPERATOR,
                 Op(EAudioExprOpType.NOT_EQUAL_OPERATOR, Int(1), Int(1)), Op(EAudioExprOpType.LESS_THAN_OPERATOR, Int(2), Int(3)))));
         }
+
+        [Fact]
+        public void AudioCueSystem_KeepsOneValuePerScope()
+        {
+            var cues = new AudioCueSystem();
+            cues.SetIntVar("deadNum", 3, EAudioVarScope.LEVEL);
+            cues.SetIntVar("deadNum", 30, EAudioVarScope.GLOBAL);
+            cues.SetIntVar("deadNum", 7, EAudioVarScope.MAX);
+            Assert.Equal(3, cues.GetIntVar("deadNum", EAudioVarScope.LEVEL));
+            Assert.Equal(30, cues.GetIntVar("deadNum", EAudioVarScope.GLOBAL));
+            Assert.Equal(0, cues.GetIntVar("deadNum", EAudioVarScope.CHAPTER));
+            Assert.Equal(0, cues.GetIntVar("deadNum", EAudioVarScope.MAX));
+        }
     }
 }

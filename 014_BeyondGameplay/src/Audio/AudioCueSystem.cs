@@ -553,7 +553,7 @@ namespace Beyond.Gameplay.Audio
             switch (scope)
             {
                 case GEnums.EAudioVarScope.GLOBAL:
-                    index = (int)GEnums.EAudioVarScope.GLOBAL;
+                    index = 0;
                     this.m_boolVarDictList[index].Clear();
                     this.m_intVarDictList[index].Clear();
                     this.m_floatVarDictList[index].Clear();
@@ -564,14 +564,14 @@ namespace Beyond.Gameplay.Audio
                     // leave stale chapter or level variables behind after a wider reset.
                     goto case GEnums.EAudioVarScope.CHAPTER;
                 case GEnums.EAudioVarScope.CHAPTER:
-                    index = (int)GEnums.EAudioVarScope.CHAPTER;
+                    index = 1;
                     this.m_boolVarDictList[index].Clear();
                     this.m_intVarDictList[index].Clear();
                     this.m_floatVarDictList[index].Clear();
                     this.m_stringVarDictList[index].Clear();
                     goto case GEnums.EAudioVarScope.LEVEL;
                 case GEnums.EAudioVarScope.LEVEL:
-                    index = (int)GEnums.EAudioVarScope.LEVEL;
+                    index = 2;
                     this.m_boolVarDictList[index].Clear();
                     this.m_intVarDictList[index].Clear();
                     this.m_floatVarDictList[index].Clear();
@@ -592,10 +592,8 @@ namespace Beyond.Gameplay.Audio
             switch (scope)
             {
                 case GEnums.EAudioVarScope.GLOBAL:
-                    // The slots 0, 1 and 2 are written directly and must stay in step with the
-                    // (int) casts of GLOBAL, CHAPTER and LEVEL used when clearing scopes. If the
-                    // enum order changes, values written here would no longer be the ones that get
-                    // cleared.
+                    // The slots 0, 1 and 2 (GLOBAL, CHAPTER, LEVEL) are written directly and must
+                    // stay in step with the slots that clearing a scope empties.
                     this.m_boolVarDictList[0][key] = value;
                     break;
                 case GEnums.EAudioVarScope.CHAPTER:
