@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Audio;
-using Beyond.Cache;
 using Beyond.Gameplay.Core;
 using Beyond.Resource;
 using UnityEngine;

@@ -61,9 +61,9 @@ namespace Beyond.Gameplay.View
 		private readonly System.Collections.Generic.Dictionary<int, bool> ___dirty = new System.Collections.Generic.Dictionary<int, bool>();
 		private System.Collections.Generic.HashSet<int> ___existSet = new System.Collections.Generic.HashSet<int>();
 		#endregion
-		private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_GENERATED = new Unity.Profiling.ProfilerMarker("AbilityEtt.CollectDependenciesOnInit");
-		private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_DYNAMIC = new Unity.Profiling.ProfilerMarker("AbilityEtt.CollectDependencies");
-        private static readonly Unity.Profiling.ProfilerMarker PROFILER_MARKER_DYNAMIC_APPLY = new Unity.Profiling.ProfilerMarker("AbilityEtt.Update");
+		private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_GENERATED = new global::Unity.Profiling.ProfilerMarker("AbilityEtt.CollectDependenciesOnInit");
+		private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_DYNAMIC = new global::Unity.Profiling.ProfilerMarker("AbilityEtt.CollectDependencies");
+        private static readonly global::Unity.Profiling.ProfilerMarker PROFILER_MARKER_DYNAMIC_APPLY = new global::Unity.Profiling.ProfilerMarker("AbilityEtt.Update");
 		
 		#region CustomPropertyStateAndAbilityHashes
 		

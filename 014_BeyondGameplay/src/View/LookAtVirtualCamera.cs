@@ -1,6 +1,5 @@
 using Beyond.Dlogger;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.GameLogic;
 using Beyond.Gameplay.View;
 using Cinemachine;
 using DestMath;

@@ -29,7 +29,7 @@ namespace Beyond.Gameplay.View.Animation
         private const float RAYCAST_DISTANCE = 1.5f + 0.5f; // 1.5米偏移 + 射线长度
         private static int s_lastFootstepRaycastFrame = 0;
         private static int s_currentFrameFootstepRaycastCount = 0;
-        private static Unity.Profiling.ProfilerMarker s_CustomFootstepMarker = new Unity.Profiling.ProfilerMarker("CustomFootstepMark");
+        private static global::Unity.Profiling.ProfilerMarker s_CustomFootstepMarker = new global::Unity.Profiling.ProfilerMarker("CustomFootstepMark");
 
 
         private void Awake()

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace CALRIVAN.Rendering.Runtime
+{
+	/// <summary>
+	/// Animatable emissive properties of a model node: the emissive colour and the base colour,
+	/// which the model view state's emissive transitions blend.
+	/// </summary>
+	public class AnimationProperties_Emissive : MonoBehaviour
+	{
+		public Color emissiveColor;
+
+		public Color baseColor;
+	}
+}
