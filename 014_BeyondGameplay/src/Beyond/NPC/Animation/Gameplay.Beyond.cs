@@ -334,7 +334,13 @@ namespace Beyond.NPC.Avatar
 		[Token(Token = "0x04000B7B")]
 		Panda = 50,
 		[Token(Token = "0x04000B7C")]
-		Generic = 99
+		Generic = 99,
+		// The sizes the NPC configs and montage lookups name that the list above lacks take the
+		// next free values.
+		ActorLike = 100,
+		Normal = 101,
+		Mild = 102,
+		Invalid = 103
 	}
 
 	[Token(Token = "0x020001AA")]
@@ -358,7 +364,9 @@ namespace Beyond.NPC.Avatar
 		[Token(Token = "0x04000B89")]
 		VIP = 1,
 		[Token(Token = "0x04000B8A")]
-		Character = 2
+		Character = 2,
+		// The template NPCPrefabInfo defaults to takes the next free value.
+		Normal = 3
 	}
 
 	[Serializable]
