@@ -1,7 +1,6 @@
 using FactoryUnsafe.Gameplay.Beyond;
 using CALRIVAN.Rendering.Runtime;
 using Newtonsoft.Json;
-using RedPaper.Table;
 using SkeletalUnsafe.Gameplay.Beyond;
 using UnityEngine;
 using UnityEngine.Timeline;

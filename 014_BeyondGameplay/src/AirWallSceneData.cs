@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Network.Beyond.Protocol;
 using SkeletalUnsafe.Gameplay.Beyond;
 using Unsafe.SceneGrid;
 using UnityEngine;

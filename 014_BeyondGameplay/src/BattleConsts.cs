@@ -1,4 +1,3 @@
-using Audio.Beyond;
 using FactoryUnsafe.Gameplay.Beyond;
 using MemoryPack;
 using OnAnimatorMoveCallbackReceiver;

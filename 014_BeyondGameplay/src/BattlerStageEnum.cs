@@ -2,7 +2,6 @@ using Beyond.Dlogger;
 using Beyond.Gameplay.Core;
 using FactoryUnsafe.Gameplay.Beyond;
 using Google.Protobuf.WellKnownTypes;
-using Network.Beyond;
 using SkeletalUnsafe.Gameplay.Beyond;
 using UnityEngine;
 using UnityEngine.Playables;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Cfg;
-using Beyond.Gameplay.Buff;
 using Beyond.Gameplay.Core;
-using Beyond.Unsafe.Utils;
 using Il2CppInspector.DLL;
 using UnityEngine;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Beyond.CameraOverlay;
-using Beyond.Dialog;
-using Beyond.Gameplay.Level;
 using Beyond.Pool;
 using Beyond.Timer;
 using Cinemachine;

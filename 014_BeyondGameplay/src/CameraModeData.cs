@@ -1,7 +1,5 @@
 using System;
 using Beyond.CameraOverlay;
-using Beyond.Dialog;
-using Beyond.Gameplay.Level;
 using Beyond.Timer;
 using Cinemachine;
 using GameplayObjects.SceneGrid;

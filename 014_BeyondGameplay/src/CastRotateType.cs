@@ -2,7 +2,6 @@ using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.ExSceneGrid;
-using Beyond.Gameplay.RuntimeData;
 using DestMath;
 using Google.Protobuf.WellKnownTypes;
 using Newtonsoft.Json;

@@ -132,7 +132,7 @@ namespace Beyond.Gameplay
 		/// Pairs the cached attribute set with the battle instance id it was built for, so a cache
 		/// entry belongs to one battle instance id.
 		/// </summary>
-		public (ulong? battleInstId, Attributes attributes) attributesPack;
+		public (ulong? battleInstId, global::Beyond.Gameplay.Core.Attributes attributes) attributesPack;
 
 		public readonly List<TalentAttributeModifier> talentAttributeModifierList;
 
@@ -163,7 +163,7 @@ namespace Beyond.Gameplay
 
 		public int equipTierLimit => 0;
 
-		public Attributes attributes => null;
+		public global::Beyond.Gameplay.Core.Attributes attributes => null;
 
 
 		public CharInfo DeepClone()
@@ -225,7 +225,7 @@ namespace Beyond.Gameplay
 		{
 		}
 
-		public Attributes RequestAttribute(ulong battleInstId)
+		public global::Beyond.Gameplay.Core.Attributes RequestAttribute(ulong battleInstId)
 		{
 			return default;
 		}

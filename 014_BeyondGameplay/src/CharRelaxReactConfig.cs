@@ -1,5 +1,4 @@
 using System;
-using Beyond.Extension.Attack.Event;
 using Beyond.Gameplay;
 using UnityEngine;
 using ZSimpleJSON;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using UnityEngine;
 using Beyond.GEnums;
-using Beyond.Gameplay.Audio.AudioStateSystem;
+using static Beyond.Gameplay.Audio.AudioStateSystem;
 using UnityEngine.Scripting;
 
 

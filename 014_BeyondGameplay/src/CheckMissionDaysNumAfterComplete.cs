@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using Beyond.GEnums;
-using Beyond.Gameplay.MissionRuntimeAsset;
+using static Beyond.Gameplay.MissionRuntimeAsset;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using System.Globalization;

@@ -4,7 +4,6 @@ using Beyond.Gameplay.Actions;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
-using Beyond.Gameplay.Stage;
 using UnityEngine;
 
 namespace Beyond.Gameplay

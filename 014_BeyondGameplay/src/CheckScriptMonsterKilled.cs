@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
 using Beyond.GEnums;
-using Beyond.World;
 using ClampStandalone;
 using UnityEngine;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
 using Beyond.Montage;
-using Beyond.Montage.NPCMontageAnim;
+using static Beyond.Montage.NPCMontageAnim;
 using Beyond.NPC.Animation;
 using UnityEngine;
 

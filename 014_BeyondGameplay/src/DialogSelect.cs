@@ -4,7 +4,6 @@ using UnityEngine;
 using Beyond.Gameplay.Audio;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Interaction;
-using Beyond.Dialog;
 
 namespace Beyond.Gameplay
 {

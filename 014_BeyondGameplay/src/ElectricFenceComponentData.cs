@@ -1,6 +1,5 @@
 using System;
 using Beyond.Gameplay.Core;
-using Check = Core.Check;
 using Core;
 
 namespace Beyond.Gameplay;

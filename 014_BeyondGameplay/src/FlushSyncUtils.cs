@@ -1,5 +1,4 @@
 using System;
-using Beyond.Gameplay.StateMachine.CharState;
 using FactoryUnsafe.Gameplay.Beyond;
 
 namespace Beyond.Gameplay

@@ -1,5 +1,5 @@
 using Beyond.Audio;
-using Beyond.GameSetting;
+using static Beyond.GameSetting;
 using Beyond.I18n;
 using GEnums = Beyond.GEnums;
 using UnityEngine;

@@ -4,7 +4,6 @@ using Beyond;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.GameMech;
 using DG.Tweening;
-using Rewired.Utils;
 using UnityEngine;
 using UnityEngine.Splines;
 namespace Beyond.Gameplay

@@ -15,7 +15,6 @@ using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core.Events;
 using Beyond.Gameplay.Designer;
 using Beyond.Gameplay.GuideSystem;
-using Beyond.Gameplay.Misc;
 
 
 namespace Beyond.Gameplay

@@ -2,7 +2,6 @@ using System;
 using Beyond.GenData;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.RuleSystem;
-using Beyond.Gameplay.Misc;
 using Beyond.Heresy.ExcelToData;
 using UnityEngine;
 using Beyond.GEnums;

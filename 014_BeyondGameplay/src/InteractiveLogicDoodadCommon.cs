@@ -7,16 +7,12 @@ using Beyond.AbilityEffectSystem.Gameplay;
 using Beyond.Input;
 using Beyond.Network.Proto;
 using UnityEngine.Rendering.Universal;
-using Beyond.Bundle;
 using Beyond.EntitySystem.Runtime;
 using Beyond.Gameplay.Actions;
 using Beyond.CombatSystem;
 using Beyond.Gameplay.CollectText;
-using Beyond.Gameplay.Collision;
 using Beyond.Gameplay.CollisionDefender.Gameplay;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Core.Event;
-using Beyond.Gameplay.Debug;
 using Beyond.Gameplay.FSM;
 using Beyond.Gameplay.Gameplay;
 using Beyond.Gameplay.Interactive;
@@ -26,7 +22,6 @@ using Beyond.Gameplay.View.Attribute;
 using Beyond.Gameplay.View.Base;
 using Beyond.Gameplay.View.PostModel;
 using Beyond.UI;
-using Beyond.Gameplay.View.View.PostModel.Animation;
 
 namespace Beyond.Gameplay;
 

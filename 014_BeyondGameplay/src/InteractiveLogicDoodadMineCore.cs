@@ -11,7 +11,6 @@ using Beyond.Gameplay.Core.InteractiveComponent;
 using Beyond.Input;
 using Beyond.TableDefine;
 using Beyond.UI;
-using Beyond.UI.Common;
 using UnityEngine;
 using UnityEngine.Scripting;
 

@@ -1,7 +1,6 @@
 using System;
 using Beyond;
 using Beyond.Common;
-using Beyond.Common.Attributes;
 using Beyond.Common.CoroutineExtend;
 using Beyond.Common.Logging;
 using Beyond.Connect;
@@ -11,7 +10,6 @@ using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.InteractiveComponent;
 using Beyond.TableDefine;
 using Beyond.UI;
-using Beyond.UI.Common;
 using TableConfig;
 
 namespace Beyond.Gameplay;

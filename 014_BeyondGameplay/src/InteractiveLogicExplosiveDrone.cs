@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Base;
-using Beyond.GameplayLogic.Config;
 using Beyond.Gameplay.Communication;
 using Beyond.Gameplay.Communication.Content;
 using Beyond.Gameplay.Conditional.Evaluator;

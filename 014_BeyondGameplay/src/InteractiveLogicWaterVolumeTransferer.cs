@@ -1,6 +1,5 @@
 using UnityEngine;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Graphic;
 using Beyond.Audio;
 
 namespace Beyond.Gameplay

@@ -1,7 +1,6 @@
 using Beyond.Gameplay.Core;
 using UnityEngine;
 using DTable;
-using Table.CfgEditor;
 
 namespace Beyond.Gameplay
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Beyond.Dlogger.Runtime;
 using Beyond.Gameplay.Conf;
-using Beyond.Gameplay.Scene;
 
 namespace Beyond.Gameplay
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.JsonTable;
 using Beyond.Gameplay.MapMark_fe3fcc8_ce9e_4311_8109_f6c3e513f54e;
 using Beyond.Recorder;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Beyond.CObject.Entity;
 using Beyond.Common.LoopList;
 using Beyond.LevelController;
 using Beyond.Network.DConfig;

@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.Attributes;
+using static Beyond.Gameplay.Core.Attributes;
 using Beyond.GEnums;
 
 namespace Beyond.Gameplay

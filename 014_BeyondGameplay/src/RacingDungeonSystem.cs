@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Beyond.Cfg;
 using Beyond.Network;
-using Beyond.ScriptableObject;
 using Beyond.SparkBuffer.Runtime.Wrapper;
 using Google.Protobuf.Collections;
 using Proto;

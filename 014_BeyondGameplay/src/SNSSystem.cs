@@ -5,7 +5,6 @@ using Beyond.GEnums;
 using Beyond.GMasterData;
 using Beyond.Gameplay.Core;
 using Beyond.Network;
-using BeyondUnsafe.Beyond.Gameplay;
 using Proto;
 using UnityEngine;
 

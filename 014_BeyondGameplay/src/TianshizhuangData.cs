@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Beyond.Bson;
 using Beyond.Common;
-using Beyond.Common.Extensions;
 using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using Beyond.Proto;

@@ -66,7 +66,7 @@ namespace Beyond.Gameplay.Factory
         }
 
         /* Virtual Methods */
-        protected virtual Entity CreateLogicEntity(Unity.Collections.NativeArray<ComponentType> archetype)
+        protected virtual Entity CreateLogicEntity(global::Unity.Collections.NativeArray<ComponentType> archetype)
         {
             return entityMgr.CreateEntity(archetype);
         }

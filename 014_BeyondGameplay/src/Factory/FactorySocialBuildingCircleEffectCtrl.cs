@@ -5,7 +5,6 @@ using DG.Tweening;
 using DG.Tweening.Core;
 using DG.Tweening.Plugins.Options;
 using UnityEngine.TalveLio.ECS;
-using SF.EventSystem;
 using Beyond.GEnums;
 
 namespace Beyond.Gameplay.Factory

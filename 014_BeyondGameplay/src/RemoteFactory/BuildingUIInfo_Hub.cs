@@ -3,7 +3,6 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.UI;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Skill.Action;
 
 namespace Beyond.Gameplay.RemoteFactory
 {

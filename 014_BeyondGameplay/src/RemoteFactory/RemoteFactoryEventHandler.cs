@@ -9,7 +9,6 @@ using IFix.Core;
 using Beyond.Gameplay.RemoteFactory.View;
 using Beyond.SceneManagement;
 using Beyond.Gameplay.FacUtil;
-using Beyond.Gameplay.Component;
 using Beyond.Gameplay.RuleUtil;
 using Beyond.Gameplay.Conveyor;
 using Beyond.Gameplay.Decoration;

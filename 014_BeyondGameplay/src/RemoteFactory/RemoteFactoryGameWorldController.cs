@@ -1,7 +1,6 @@
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using static Beyond.Gameplay.MinePrototypeTable;
-using Beyond.Gameplay.Factory.BaseComponent;
 using Beyond.Gameplay.Factory;
 using UnityEngine;
 using UnityEngine.TalveLio.ECS;

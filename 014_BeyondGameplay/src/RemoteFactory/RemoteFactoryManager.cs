@@ -24,7 +24,6 @@ using System.Runtime.CompilerServices;
 using ZEntity = UnityEngine.TalveLio.ECS.Entity;
 using ZEntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 using UnityEngine.TalveLio.ECS.Utility;
-using Beyond.OdinAttribute.Attributes;
 using IFix.Core;
 using Stopwatch = System.Diagnostics.Stopwatch;
 

@@ -15,7 +15,6 @@ using Beyond.GEnums;
 using Beyond.PlayerEntity;
 using Beyond.Plugin;
 using Beyond.Protocols.FactoryUnsafe;
-using Beyond.RestfulProxy.Game;
 using Beyond.SaveLoad;
 using Beyond.SaveLoad.SaveElement.DataElement;
 using Beyond.Util;
@@ -86,7 +85,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// Wrapper that starts with default (unallocated) native lists and lets the ref overload
 		/// fill them. The caller owns the three returned NativeLists and must dispose of them.
 		/// </summary>
-		public static (Unity.Collections.NativeList<float3>, Unity.Collections.NativeList<float3>, Unity.Collections.NativeList<T>) ParseConveyorUnitInfo<T>((T, T, T) prototypes, int startFace, GridPath gridPath, List<ConveyorParseUnitInfo<T>> result, float defaultPosYStart = 0, float? defaultPosYEnd = null) where T : unmanaged
+		public static (global::Unity.Collections.NativeList<float3>, global::Unity.Collections.NativeList<float3>, global::Unity.Collections.NativeList<T>) ParseConveyorUnitInfo<T>((T, T, T) prototypes, int startFace, GridPath gridPath, List<ConveyorParseUnitInfo<T>> result, float defaultPosYStart = 0, float? defaultPosYEnd = null) where T : unmanaged
 		{
 			var posList = default(NativeList<float3>);
 			var rotList = default(NativeList<float3>);

@@ -706,7 +706,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		[AddressOffset(RVA = "0x04E31210", Offset = "0x4E2FC10", VA = "0x0000000184E31210")]
 		[TokenAttr(Token = "0x0600669F")]
-		public static bool CreateBusRender(ref EntityManager em, Entity logicEntity, Factory.FactoryUnitConfigAsset.StructureTRS[] busStructures, ref Unity.Collections.NativeArray<Entity> busRenderEntities, IStaticDataQuery staticDataQuery)
+		public static bool CreateBusRender(ref EntityManager em, Entity logicEntity, Factory.FactoryUnitConfigAsset.StructureTRS[] busStructures, ref global::Unity.Collections.NativeArray<Entity> busRenderEntities, IStaticDataQuery staticDataQuery)
 		{
 			return false;
 		}
@@ -1000,14 +1000,14 @@ namespace Beyond.Gameplay.RemoteFactory
 
 		[AddressOffset(RVA = "0x04E3B2F0", Offset = "0x4E39CF0", VA = "0x0000000184E3B2F0")]
 		[TokenAttr(Token = "0x060066C5")]
-		public RemoteFactoryVisual.IModelHandler CreateCustomSingleEntityModel(ref EntityManager em, string templateId, Unity.Mathematics.float3 position, Unity.Mathematics.float3 rotation)
+		public RemoteFactoryVisual.IModelHandler CreateCustomSingleEntityModel(ref EntityManager em, string templateId, global::Unity.Mathematics.float3 position, global::Unity.Mathematics.float3 rotation)
 		{
 			return null;
 		}
 
 		[AddressOffset(RVA = "0x04E3B750", Offset = "0x4E3A150", VA = "0x0000000184E3B750")]
 		[TokenAttr(Token = "0x060066C6")]
-		public RemoteFactoryVisual.IModelHandler CreateWholeBuildingModel(ref EntityManager em, string templateId, Unity.Mathematics.float3 position, Unity.Mathematics.float3 rotation, Factory.UnitPreviewFragment.EntityType entityType)
+		public RemoteFactoryVisual.IModelHandler CreateWholeBuildingModel(ref EntityManager em, string templateId, global::Unity.Mathematics.float3 position, global::Unity.Mathematics.float3 rotation, Factory.UnitPreviewFragment.EntityType entityType)
 		{
 			return null;
 		}
@@ -1025,7 +1025,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// ShowBuildingPosHint.
 		/// </summary>
 		[TokenAttr(Token = "0x060066C8")]
-		public void CreateRendererOnlyEntity<T>(ref EntityManager em, string buildingRenderTemplateId, int mapId, int chapterId, Unity.Mathematics.float3 defaultWorldPos, Unity.Mathematics.float3 defaultWorldRot, Unity.Collections.NativeArray<ComponentType> archetypes, T? additionFrag, out Entity buildingRendererEntity, out Entity pedestalRendererEntityLogistic, out Entity pedestalRendererEntityNoLogistic, [MetadataOffset(Offset = "0x01E822C7")] bool showSelf = true) where T : struct, IComponentECS
+		public void CreateRendererOnlyEntity<T>(ref EntityManager em, string buildingRenderTemplateId, int mapId, int chapterId, global::Unity.Mathematics.float3 defaultWorldPos, global::Unity.Mathematics.float3 defaultWorldRot, global::Unity.Collections.NativeArray<ComponentType> archetypes, T? additionFrag, out Entity buildingRendererEntity, out Entity pedestalRendererEntityLogistic, out Entity pedestalRendererEntityNoLogistic, [MetadataOffset(Offset = "0x01E822C7")] bool showSelf = true) where T : struct, IComponentECS
 		{
 			buildingRendererEntity = default(Entity);
 			pedestalRendererEntityLogistic = default(Entity);
@@ -1051,14 +1051,14 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		[AddressOffset(RVA = "0x04E3CBC0", Offset = "0x4E3B5C0", VA = "0x0000000184E3CBC0")]
 		[TokenAttr(Token = "0x060066CB")]
-		public RemoteFactoryVisual.IModelHandler CreatePillarModel(PillarType type, int bend, Unity.Mathematics.float3 position, Unity.Mathematics.float3 rotation, bool isPreview, RemoteFactoryVisual.AttachedPipeInfo attachedPipeInfo)
+		public RemoteFactoryVisual.IModelHandler CreatePillarModel(PillarType type, int bend, global::Unity.Mathematics.float3 position, global::Unity.Mathematics.float3 rotation, bool isPreview, RemoteFactoryVisual.AttachedPipeInfo attachedPipeInfo)
 		{
 			return null;
 		}
 
 		[AddressOffset(RVA = "0x04E3D630", Offset = "0x4E3C030", VA = "0x0000000184E3D630")]
 		[TokenAttr(Token = "0x060066CC")]
-		public RemoteFactoryVisual.IDoubleAnchorModelHandler CreatePowerPoleLinkEffect(Unity.Mathematics.float3 anchor0, Unity.Mathematics.float3 anchor1)
+		public RemoteFactoryVisual.IDoubleAnchorModelHandler CreatePowerPoleLinkEffect(global::Unity.Mathematics.float3 anchor0, global::Unity.Mathematics.float3 anchor1)
 		{
 			return null;
 		}
@@ -1629,11 +1629,11 @@ namespace Beyond.Gameplay.RemoteFactory
 
 			[FieldOffset(Offset = "0x3C")]
 			[TokenAttr(Token = "0x04004FEF")]
-			private Unity.Mathematics.float3 m_innerPosition;
+			private global::Unity.Mathematics.float3 m_innerPosition;
 
 			[FieldOffset(Offset = "0x48")]
 			[TokenAttr(Token = "0x04004FF0")]
-			private Unity.Mathematics.float3 m_innerRotation;
+			private global::Unity.Mathematics.float3 m_innerRotation;
 
 			[FieldOffset(Offset = "0x54")]
 			[TokenAttr(Token = "0x04004FF1")]
@@ -1673,7 +1673,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001220")]
-			public Unity.Mathematics.float3 position
+			public global::Unity.Mathematics.float3 position
 			{
 				[AddressOffset(RVA = "0x032E6F40", Offset = "0x32E5940", VA = "0x00000001832E6F40", Slot = "5")]
 				[TokenAttr(Token = "0x06006736")]
@@ -1689,7 +1689,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001221")]
-			public Unity.Mathematics.float3 rotation
+			public global::Unity.Mathematics.float3 rotation
 			{
 				[AddressOffset(RVA = "0x02F26E80", Offset = "0x2F25880", VA = "0x0000000182F26E80", Slot = "7")]
 				[TokenAttr(Token = "0x06006738")]
@@ -1835,7 +1835,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001228")]
-			public Unity.Mathematics.float3 position
+			public global::Unity.Mathematics.float3 position
 			{
 				[AddressOffset(RVA = "0x04E48170", Offset = "0x4E46B70", VA = "0x0000000184E48170", Slot = "5")]
 				[TokenAttr(Token = "0x06006749")]
@@ -1851,7 +1851,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001229")]
-			public Unity.Mathematics.float3 rotation
+			public global::Unity.Mathematics.float3 rotation
 			{
 				[AddressOffset(RVA = "0x04E48600", Offset = "0x4E47000", VA = "0x0000000184E48600", Slot = "7")]
 				[TokenAttr(Token = "0x0600674B")]
@@ -1884,13 +1884,13 @@ namespace Beyond.Gameplay.RemoteFactory
 
 			[AddressOffset(RVA = "0x04E47F20", Offset = "0x4E46920", VA = "0x0000000184E47F20")]
 			[TokenAttr(Token = "0x06006747")]
-			private void _SetEntityPosition(ref EntityManager em, ref Entity ent, Unity.Mathematics.float3 pos)
+			private void _SetEntityPosition(ref EntityManager em, ref Entity ent, global::Unity.Mathematics.float3 pos)
 			{
 			}
 
 			[AddressOffset(RVA = "0x04E48020", Offset = "0x4E46A20", VA = "0x0000000184E48020")]
 			[TokenAttr(Token = "0x06006748")]
-			private void _SetEntityRotation(ref EntityManager em, ref Entity ent, Unity.Mathematics.float3 rot)
+			private void _SetEntityRotation(ref EntityManager em, ref Entity ent, global::Unity.Mathematics.float3 rot)
 			{
 			}
 
@@ -1920,11 +1920,11 @@ namespace Beyond.Gameplay.RemoteFactory
 
 			[FieldOffset(Offset = "0x18")]
 			[TokenAttr(Token = "0x04004FF7")]
-			private Unity.Mathematics.float3 m_anchor0;
+			private global::Unity.Mathematics.float3 m_anchor0;
 
 			[FieldOffset(Offset = "0x24")]
 			[TokenAttr(Token = "0x04004FF8")]
-			private Unity.Mathematics.float3 m_anchor1;
+			private global::Unity.Mathematics.float3 m_anchor1;
 
 			[FieldOffset(Offset = "0x30")]
 			[TokenAttr(Token = "0x04004FF9")]
@@ -1942,7 +1942,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x1700122C")]
-			public Unity.Mathematics.float3 ancho0
+			public global::Unity.Mathematics.float3 ancho0
 			{
 				[AddressOffset(RVA = "0x0334C990", Offset = "0x334B390", VA = "0x000000018334C990", Slot = "5")]
 				[TokenAttr(Token = "0x06006753")]
@@ -1958,7 +1958,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x1700122D")]
-			public Unity.Mathematics.float3 ancho1
+			public global::Unity.Mathematics.float3 ancho1
 			{
 				[AddressOffset(RVA = "0x038665C0", Offset = "0x3864FC0", VA = "0x00000001838665C0", Slot = "7")]
 				[TokenAttr(Token = "0x06006755")]
@@ -2100,7 +2100,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001233")]
-			public Unity.Mathematics.float3 position
+			public global::Unity.Mathematics.float3 position
 			{
 				[AddressOffset(RVA = "0x04E4A030", Offset = "0x4E48A30", VA = "0x0000000184E4A030", Slot = "5")]
 				[TokenAttr(Token = "0x06006765")]
@@ -2116,7 +2116,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001234")]
-			public Unity.Mathematics.float3 rotation
+			public global::Unity.Mathematics.float3 rotation
 			{
 				[AddressOffset(RVA = "0x04E4A210", Offset = "0x4E48C10", VA = "0x0000000184E4A210", Slot = "7")]
 				[TokenAttr(Token = "0x06006767")]
@@ -2259,7 +2259,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001219")]
-			Unity.Mathematics.float3 ancho0
+			global::Unity.Mathematics.float3 ancho0
 			{
 				[TokenAttr(Token = "0x06006729")]
 				get;
@@ -2268,7 +2268,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x1700121A")]
-			Unity.Mathematics.float3 ancho1
+			global::Unity.Mathematics.float3 ancho1
 			{
 				[TokenAttr(Token = "0x0600672B")]
 				get;
@@ -2309,7 +2309,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001213")]
-			Unity.Mathematics.float3 position
+			global::Unity.Mathematics.float3 position
 			{
 				[TokenAttr(Token = "0x0600671D")]
 				get;
@@ -2318,7 +2318,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 
 			[TokenAttr(Token = "0x17001214")]
-			Unity.Mathematics.float3 rotation
+			global::Unity.Mathematics.float3 rotation
 			{
 				[TokenAttr(Token = "0x0600671F")]
 				get;
