@@ -183,6 +183,41 @@ namespace Beyond.Gameplay
 		// Token: 0x060034E1 RID: 13537 RVA: 0x048DA510 File Offset: 0x48D8F10
 		public void ParseCurrency(string input, out string symbol, out string amount, out bool isFront)
 		{
+			// A store price such as "$4.99", "HK$ 38.00" or "4,99 €": the amount runs from the first
+			// digit to the last, the symbol is the text before it (isFront) or else the text after it.
+			symbol = string.Empty;
+			amount = input ?? string.Empty;
+			isFront = true;
+			if (string.IsNullOrEmpty(input))
+			{
+				return;
+			}
+			int first = -1;
+			int last = -1;
+			for (int i = 0; i < input.Length; i++)
+			{
+				if (char.IsDigit(input[i]))
+				{
+					if (first < 0)
+					{
+						first = i;
+					}
+					last = i;
+				}
+			}
+			if (first < 0)
+			{
+				return;
+			}
+			amount = input.Substring(first, last - first + 1);
+			string front = input.Substring(0, first).Trim();
+			if (front.Length > 0)
+			{
+				symbol = front;
+				return;
+			}
+			symbol = input.Substring(last + 1).Trim();
+			isFront = false;
 		}
 
 		// Token: 0x060034E2 RID: 13538 RVA: 0x048DA8F0 File Offset: 0x48D92F0

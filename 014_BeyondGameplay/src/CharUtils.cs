@@ -19,7 +19,7 @@ namespace Beyond.Gameplay
         public static string endminVirtualCharTemplateID => "char_1_0stheno";
 
         public static NarrativeGenderEnum curNarrativeGender => (NarrativeGenderEnum)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
-        public static Proto.GENDER gender => (NarrativeGenderEnum)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash) == NarrativeGenderEnum.S ? GENDER.GENDER_MALE : GENDER.GENDER_FAMALE;
+        public static global::Proto.GENDER gender => (NarrativeGenderEnum)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash) == NarrativeGenderEnum.S ? GENDER.GENDER_MALE : GENDER.GENDER_FAMALE;
 
         public static string curEndminCharTemplateId => (NarrativeGenderEnum)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash) == NarrativeGenderEnum.S ? endminMaleCharTemplateId : endminFemaleCharTemplateId;
 
@@ -172,7 +172,7 @@ namespace Beyond.Gameplay
         {
             // The stored gender value is read as Proto.GENDER here, whereas the properties above
             // read it as NarrativeGenderEnum and compare against S.
-            var gender = (Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
+            var gender = (global::Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
             return gender == GENDER.GENDER_FAMALE ? endminFemaleCharTemplateId : endminMaleCharTemplateId;
         }
         /// <summary>
@@ -352,8 +352,8 @@ namespace Beyond.Gameplay
                 return endminMaleCharTemplateId;
             }
 
-            var gender = (Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
-            if (gender == Proto.GENDER.GENDER_MALE)
+            var gender = (global::Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
+            if (gender == global::Proto.GENDER.GENDER_MALE)
             {
                 return endminMaleCharTemplateId;
             }
@@ -375,8 +375,8 @@ namespace Beyond.Gameplay
                 return charTemplateId;
             }
 
-            var gender = (Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
-            if (gender == Proto.GENDER.GENDER_MALE)
+            var gender = (global::Proto.GENDER)QualityManager.Instance.GetProLater<long>(GlobalQuality.Hash.GenderHash);
+            if (gender == global::Proto.GENDER.GENDER_MALE)
             {
                 return "char_1_1stheno";
             }
@@ -394,8 +394,8 @@ namespace Beyond.Gameplay
             bool charHasSelectedGender = QualityManager.Instance.HasIGlobalQuality(key);
             if (charHasSelectedGender)
                 return true;
-            var gender = (Proto.GENDER)QualityManager.Instance.GetProLater<long>(key);
-            return gender == Proto.GENDER.GENDER_MALE || gender == Proto.GENDER.STORY_MALE;
+            var gender = (global::Proto.GENDER)QualityManager.Instance.GetProLater<long>(key);
+            return gender == global::Proto.GENDER.GENDER_MALE || gender == global::Proto.GENDER.STORY_MALE;
         }
 
         #region Montage Utils
@@ -457,7 +457,7 @@ namespace Beyond.Gameplay
         /// IFix id tags set the patch ids of these overloads; keep them stable.
         /// </summary>
         [IFix.Core.IDTag(1)]
-        public static float GetDeltaYawIn180(Vector3 forward, Vector3 dir)
+        public static float GetDeltaYawIn180(UnityEngine.Vector3 forward, UnityEngine.Vector3 dir)
         {
             // SignedAngle around up gives −180..180; positive is clockwise seen from above.
             float deltaYaw = Vector3.SignedAngle(forward.normalized, dir.normalized, Vector3.up);

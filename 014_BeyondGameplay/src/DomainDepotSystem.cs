@@ -539,7 +539,7 @@ namespace Beyond.Gameplay
         /// <param name="position">坐标</param>
         /// <param name="levelId">关卡ID</param>
         /// <returns>操作结果</returns>
-        public bool GetDomainDepotDeliverSendTargetPosition(string targetId, out Vector3 position, out string levelId) 
+        public bool GetDomainDepotDeliverSendTargetPosition(string targetId, out UnityEngine.Vector3 position, out string levelId) 
         {
             // Outputs are reset first so every false return leaves position at Vector3.zero and
             // levelId null; callers must check the return value rather than the position.

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
     {
         public ulong roleId;
 
-        public Proto.THIRD_ACCOUNT_DATA_PSN psnData;
+        public global::Proto.THIRD_ACCOUNT_DATA_PSN psnData;
 
         public string uid;
 
@@ -26,7 +26,7 @@ namespace Beyond.Gameplay
 
         public string shortId;
 
-        public Proto.GENDER gender;
+        public global::Proto.GENDER gender;
 
         public string signature;
 
@@ -42,7 +42,7 @@ namespace Beyond.Gameplay
 
         public bool psInit;
 
-        public Proto.FRIEND_SPACESHIP_HELP_STATUS helpFlag;
+        public global::Proto.FRIEND_SPACESHIP_HELP_STATUS helpFlag;
 
         public string businessCardTopicId;
 
@@ -62,11 +62,11 @@ namespace Beyond.Gameplay
         /// Stays null until assigned, so callers must check before iterating; it holds protobuf
         /// domain records rather than the nested DomainInfo class declared below.
         /// </summary>
-        public List<Proto.SROLE_DATA_DOMAIN_DEV> domainInfos;
+        public List<global::Proto.SROLE_DATA_DOMAIN_DEV> domainInfos;
 
-        public Proto.SROLE_DATA_ACHIEVEMENT achievementInfo;
+        public global::Proto.SROLE_DATA_ACHIEVEMENT achievementInfo;
 
-        public Proto.SROLE_DATA_STATISTIC statisticInfo;
+        public global::Proto.SROLE_DATA_STATISTIC statisticInfo;
 
         /// <summary>
         /// Null until assigned; entries carry no rule against duplicate instId values.

@@ -29,6 +29,9 @@ namespace Beyond.GEnums {
         SendPackageTimeout,
 
         // 订单流程结束
-        ProcessFinish
+        ProcessFinish,
+
+        // Matches every progress (DomainDepotSystem's default filter); the next free value.
+        Any
     }
 }

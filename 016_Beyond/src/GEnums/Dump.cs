@@ -157,7 +157,8 @@ namespace Beyond.GEnums
         HiddenItem,
         TDItem,
         TrialCharItem,
-        CommercialItem
+        CommercialItem,
+        Common
     }
 
     public enum KiteStationTimeConsumeType

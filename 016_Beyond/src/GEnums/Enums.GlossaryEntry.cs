@@ -14,6 +14,7 @@ namespace Beyond.GEnums
 	public enum GachaType
 	{
 		Character,
-		Weapon
+		Weapon,
+		Char
 	}
 }

@@ -17,6 +17,7 @@ namespace Beyond.GEnums
         ValuableDepot,
         // Token: 0x04001FB7 RID: 8119
         [Token(Token = "0x4001FB7")]
-        BagAndFactoryDepot
+        BagAndFactoryDepot,
+        ItemBag
     }
 }

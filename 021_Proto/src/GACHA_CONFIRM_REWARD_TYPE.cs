@@ -1,0 +1,12 @@
+namespace Proto
+{
+    /// <summary>
+    /// Protocol enum used by GachaSystem.SendConfirmRewardReq. Its schema is not in the repo: the zero value is Unknow,
+    /// and the members its users name take the next free values in the order written here; any
+    /// other value read from the wire is kept as a number.
+    /// </summary>
+    public enum GACHA_CONFIRM_REWARD_TYPE
+    {
+        Unknow = 0,
+    }
+}

@@ -1,0 +1,78 @@
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Protocol message read by DomainDevelopmentSystem. Its schema is not in
+    /// the repo, so no field is known: everything read is kept as unknown fields and written back
+    /// unchanged, and equality compares those. Descriptor is null for the same reason.
+    /// </summary>
+    public sealed partial class SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC : pb::IMessage<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC>(() => new SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC()
+        {
+        }
+
+        public SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC(SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC other)
+        {
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC Clone() => new SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC(this);
+
+        public bool Equals(SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override bool Equals(object other) => Equals(other as SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC);
+
+        public override int GetHashCode()
+        {
+            return _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+        }
+
+        public int CalculateSize()
+        {
+            return _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+        }
+
+        public void MergeFrom(SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC other)
+        {
+            if (other == null) return;
+
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            }
+        }
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            _unknownFields?.WriteTo(ref output);
+        }
+    }
+}
