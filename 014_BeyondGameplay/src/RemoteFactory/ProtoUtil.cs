@@ -1,4 +1,3 @@
-using Beyond.Gameplay.RemoteFactory.Proto;
 using Google.FlatBuffers;
 using Google.Protobuf;
 
