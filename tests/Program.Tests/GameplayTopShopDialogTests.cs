@@ -30,5 +30,21 @@ namespace Program.Tests
             flow.AddAction(second);
             Assert.Equal(new DialogActionData[] { first, second }, flow.actions);
         }
+
+        [Fact]
+        public void DialogCinematic_OnlyTimelinesWithFinishBranchingFanOut_AndFmvKindsAreNotPlain()
+        {
+            var act = new DialogCinematicActData { cinematicType = DialogEnums.CinematicType.DIALOG_TIMELINE };
+            Assert.False(act.enableMultiOutConnection);
+            act.useTimelineFinishNumBranch = true;
+            Assert.True(act.enableMultiOutConnection);
+            Assert.False(act.isNotFMV);
+
+            act.cinematicType = DialogEnums.CinematicType.Cutscene;
+            Assert.False(act.enableMultiOutConnection);
+            Assert.True(act.isNotFMV);
+            act.cinematicType = DialogEnums.CinematicType.SCENE_FMV;
+            Assert.False(act.isNotFMV);
+        }
     }
 }
