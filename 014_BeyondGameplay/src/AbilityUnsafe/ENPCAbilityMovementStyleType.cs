@@ -9,6 +9,7 @@ public enum ENPCAbilityMovementStyleType
 	None = -1,
 	Walk,
 	Run = 16,
-	Sprint = 24
+	Sprint = 24,
+	Undefined = 25
 }
 }

@@ -11,6 +11,7 @@ public enum PatrolActionType
 	None = 0,
 	Checkpoint = 1,
 	Idle = 2,
+	Arrival = 3,
 }
 
 public enum PatrolActionEndType
@@ -43,4 +44,5 @@ public enum PatrolLoopType
 	None = 0,
 	Circle = 1,
 	PingPong = 2,
+	Linear = 3,
 }

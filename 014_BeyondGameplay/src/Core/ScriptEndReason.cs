@@ -7,5 +7,6 @@ public enum ScriptEndReason
 {
     Any = 0,
     Leave = 1,
-    ReviveOrRest = 2
+    ReviveOrRest = 2,
+    Normal = 3
 }

@@ -1,0 +1,10 @@
+using System;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>The NPC types a hide-by-type zone hides, as a set of flags.</summary>
+    [Flags]
+    public enum HideNpcTypeMask
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// The game manager of the game's effects (GameManagerOrder.EffectManager); GameInstance keeps it in its effectManager slot.
+    /// </summary>
+    public class EffectManager : BaseGameManager
+    {
+    }
+}

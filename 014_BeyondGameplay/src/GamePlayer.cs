@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// The local player of the session, which the game instance holds and hands out through its
+    /// static player accessor.
+    /// </summary>
+    public class GamePlayer
+    {
+    }
+}

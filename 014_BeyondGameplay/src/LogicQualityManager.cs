@@ -1,0 +1,9 @@
+namespace Beyond.Gameplay.BeyondPerformance
+{
+    /// <summary>
+    /// The game manager of the logic quality level (GameManagerOrder.LogicQualityManager); GameInstance keeps it in its logicQualityManager slot.
+    /// </summary>
+    public class LogicQualityManager : global::Beyond.Gameplay.BaseGameManager
+    {
+    }
+}
