@@ -37,6 +37,48 @@ namespace Program.Tests
             Assert.False(manager.isInitialized || manager.isPreInitialized);
         }
 
+        private sealed class DefaultGroupProbe : BaseWorldManager
+        {
+            public List<string> log;
+            public override void Tick(float deltaTime) => log.Add("default");
+        }
+
+        private sealed class EarlyGroupProbe : BaseWorldManager
+        {
+            public List<string> log;
+            public override FrameTickGroup frameTickGroup => FrameTickGroup.Early;
+            public override void Tick(float deltaTime) => log.Add("early");
+        }
+
+        // --- ManagerCollection: the managers' ticks run on the TimeManager, by frame group ---
+
+        [Fact]
+        public void Managers_tick_on_the_time_manager_in_their_frame_groups_until_stopped()
+        {
+            TimeManager.DestroyInstance();
+            var timeManager = TimeManager.CreateInstance();
+            try
+            {
+                timeManager.Initialize(30, 0, 0);
+                var log = new List<string>();
+                var managers = new ManagerCollection<BaseWorldManager, WorldManagerAttribute, WorldManagerOrder>();
+                managers.Add(new DefaultGroupProbe { log = log });
+                managers.Add(new EarlyGroupProbe { log = log });
+                managers.StartTicking();
+                managers.StartTicking();
+                timeManager.Tick(0.033f);
+                Assert.Equal(new[] { "early", "default" }, log);
+
+                managers.StopTicking();
+                timeManager.Tick(0.033f);
+                Assert.Equal(2, log.Count);
+            }
+            finally
+            {
+                TimeManager.DestroyInstance();
+            }
+        }
+
         // --- ManagerCollection: the build's world managers are found in WorldManagerOrder ---
 
         [Fact]
