@@ -44,4 +44,5 @@ public enum PatrolLoopType
 	None = 0,
 	Circle = 1,
 	PingPong = 2,
+	Linear = 3,
 }
