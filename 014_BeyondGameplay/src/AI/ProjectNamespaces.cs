@@ -61,3 +61,9 @@ namespace DebugMonitor { }
 namespace Unsafe.Gameplay.Beyond.CSharp { }
 namespace HGCommon.Extensions { }
 namespace HGCommonUtility { }
+namespace Beyond.Gameplay.Core.MessageCenter { }
+namespace DataConfig { }
+namespace Beyond.Gameplay.MotionGraph { }
+namespace Beyond.Gameplay.Core.AbilityComponent { }
+namespace Beyond.Gameplay.Core.LockModule { }
+namespace Beyond.Gameplay.Trigger.View { }
