@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.Network.Common;
-using Beyond.Gameplay.AI.CharacterAIStrategy;
+using static Beyond.Gameplay.AI.CharacterAIStrategy;
 using Beyond;
 using Beyond.Common;
 using Beyond.Gameplay.AI;

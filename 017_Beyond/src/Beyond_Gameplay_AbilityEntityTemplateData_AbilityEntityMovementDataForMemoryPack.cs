@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.AbilityEntityTemplateData;
+using static Beyond.Gameplay.AbilityEntityTemplateData;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;

@@ -1,7 +1,7 @@
 using Beyond.MemoryPack;
 using static Beyond.Blackboard;
-using Beyond.Gameplay.Core.AbilitySystem.ComboController;
-using Beyond.Gameplay.Core.ComboCacheAction.Data;
+using static Beyond.Gameplay.Core.AbilitySystem.ComboController;
+using static Beyond.Gameplay.Core.ComboCacheAction.Data;
 using MemoryPack;
 using MemoryPack.Internal;
 

@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.EnablePartsAction;
+using static Beyond.Gameplay.Core.EnablePartsAction;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;

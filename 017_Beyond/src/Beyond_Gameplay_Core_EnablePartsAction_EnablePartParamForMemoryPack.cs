@@ -1,5 +1,5 @@
 using static Beyond.Blackboard;
-using Beyond.Gameplay.Core.EnablePartsAction;
+using static Beyond.Gameplay.Core.EnablePartsAction;
 using Beyond.GEnums;
 using Beyond.MemoryPack;
 using MemoryPack;

@@ -3,7 +3,7 @@ using System.Buffers;
 using System.Runtime.CompilerServices;
 using Beyond;
 using static Beyond.Blackboard;
-using Beyond.Gameplay.Core.Selector;
+using static Beyond.Gameplay.Core.Selector;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.Selector.Finder;
+using static Beyond.Gameplay.Core.Selector.Finder;
 using MemoryPack;
 using MemoryPack.Internal;
 

@@ -1,11 +1,11 @@
 using System.Runtime;
 using MemoryPack;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.Core.EffectAction;
+using static Beyond.Gameplay.Core.EffectAction;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.EffectControlAction;
-using Beyond.Gameplay.Core.EffectFindTargetAction;
+using static Beyond.Gameplay.Core.EffectControlAction;
+using static Beyond.Gameplay.Core.EffectFindTargetAction;
 using static Beyond.Blackboard;
 
 public class Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack>, IMemoryPackFormatterRegister

@@ -5,7 +5,7 @@ using Beyond.MemoryPack;
 using static Beyond.Blackboard;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.TimelineAction;
+using static Beyond.Gameplay.Core.TimelineAction;
 using static Beyond.Gameplay.AttributeModifierData;
 
 public partial class Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMemoryPack : IMemoryPackable<Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMemoryPack>,

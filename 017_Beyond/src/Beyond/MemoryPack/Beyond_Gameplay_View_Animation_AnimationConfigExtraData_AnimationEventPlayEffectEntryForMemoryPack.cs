@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Beyond.Gameplay.View.Animation.AnimationConfigExtraData;
+using static Beyond.Gameplay.View.Animation.AnimationConfigExtraData;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Formatters;
