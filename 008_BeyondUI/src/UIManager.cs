@@ -7,7 +7,7 @@ namespace Beyond.UI
     /// MonoSingletonProperty&lt;UIManager&gt;.Instance and Singleton&lt;UIManager&gt;.Instance), the camera the UI renders with, and the panel
     /// that gamepad navigation works in now.
     /// </summary>
-    public class UIManager
+    public partial class UIManager
     {
         public static UIManager instance => MonoSingletonProperty<UIManager>.Instance;
 

@@ -1052,27 +1052,27 @@ public static class AudioExpressionUtil
     {
 	    // True if any UI on the stack has the given type, not only the top entry. The same rule
 	    // applies to the following UI-type checks.
-	    return UIManager.Instance.UIStack.Any(x => x.UIType == UIType.Dialog);
+	    return global::Beyond.UI.UIManager.instance.UIStack.Any(x => x.UIType == global::Beyond.UI.UIType.Dialog);
     }
 
     private static bool _ResolveIsInRemoteComm(this in AudioExpression expr, ref ExprExecData execData)
     {
-	    return UIManager.Instance.UIStack.Any(x => x.UIType == UIType.RemoteComm);
+	    return global::Beyond.UI.UIManager.instance.UIStack.Any(x => x.UIType == global::Beyond.UI.UIType.RemoteComm);
     }
     
     private static bool _ResolveIsInNarrativeBlackScreen(this in AudioExpression expr, ref ExprExecData execData)
     {
-	    return UIManager.Instance.UIStack.Any(x => x.UIType == UIType.NarBlackScreen);
+	    return global::Beyond.UI.UIManager.instance.UIStack.Any(x => x.UIType == global::Beyond.UI.UIType.NarBlackScreen);
     }
     
     private static bool _ResolveIsInForceSNS(this in AudioExpression expr, ref ExprExecData execData)
     {
-	    return UIManager.Instance.UIStack.Any(x => x.UIType == UIType.ForceSns);
+	    return global::Beyond.UI.UIManager.instance.UIStack.Any(x => x.UIType == global::Beyond.UI.UIType.ForceSns);
     }
     
     private static bool _ResolveIsInTravelPole(this in AudioExpression expr, ref ExprExecData execData)
     {
-	    return UIManager.Instance.UIStack.Any(x => x.UIType == UIType.TravelPole);
+	    return global::Beyond.UI.UIManager.instance.UIStack.Any(x => x.UIType == global::Beyond.UI.UIType.TravelPole);
     }
     
     private static bool _ResolveIsInLoading(this in AudioExpression expr, ref ExprExecData execData)
