@@ -22,7 +22,7 @@ namespace Beyond.Gameplay
             private set { m_serverBattleInfo = value; }
         }
 
-        public AbilityEntityServerData(Proto.SCENE_SUMMON summon)
+        public AbilityEntityServerData(global::Proto.SCENE_SUMMON summon)
         {
         }
 

@@ -50,7 +50,7 @@ namespace Beyond.Gameplay
         /// <summary>
         /// propertyIdToKeyMap maps integer property ids to string keys.
         /// </summary>
-        public InteractiveServerData(Proto.SCENE_INTERACTIVE interactive, Dictionary<int, string> propertyIdToKeyMap)
+        public InteractiveServerData(global::Proto.SCENE_INTERACTIVE interactive, Dictionary<int, string> propertyIdToKeyMap)
         {
         }
 
