@@ -187,3 +187,4 @@ namespace Beyond.Plugin { }
 namespace Beyond.Protocols.FactoryUnsafe { }
 namespace Beyond.Util.Extention { }
 namespace UnityEngine.TalveLio.ECS.Utility { }
+namespace Beyond.Utility { }

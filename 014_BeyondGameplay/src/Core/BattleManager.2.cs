@@ -47,7 +47,6 @@ using Beyond.Gameplay.Event;
 using Beyond.Gameplay.Struct;
 using Beyond.Network;
 using DynamicBone;
-using Memory;
 using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay;
