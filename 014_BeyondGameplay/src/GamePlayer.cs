@@ -4,7 +4,7 @@ namespace Beyond.Gameplay
     /// The local player of the session, which the game instance holds and hands out through its
     /// static player accessor.
     /// </summary>
-    public class GamePlayer
+    public partial class GamePlayer
     {
     }
 }

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace Beyond.Gameplay;
 
-public class MapConfig
+public partial class MapConfig
 {
     public string mapIdStr;
     

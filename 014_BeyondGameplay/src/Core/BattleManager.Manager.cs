@@ -57,10 +57,15 @@ public partial class BattleManager
 
     protected override void OnInit()
     {
+        Instance = this;
     }
 
     protected override void OnRelease()
     {
+        if (Instance == this)
+        {
+            Instance = null;
+        }
     }
 
     public void OnReConnect()

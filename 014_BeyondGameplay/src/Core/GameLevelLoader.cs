@@ -9,6 +9,7 @@ using Beyond.Common.Small;
 using Beyond.Common.Utils;
 using Beyond.Dlogger;
 using Beyond.Gameplay.View;
+using Beyond.UI;
 using DG.Tweening.Core;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -298,7 +299,7 @@ namespace Beyond.Gameplay.Core
 
             var levelIdNum = levelData.levelIdNum;
             var levelCfg = ConfigManager.Instance.GetLevelConfig(levelIdNum);
-            var mapCfg = ConfigManager.Instance.GetMapConfig(levelCfg.sceneType);
+            var mapCfg = ConfigManager.Instance.GetMapConfig(levelCfg.mapIdStr);
             m_seamlessProcessor.SetupMap(mapCfg);
             m_seamlessProcessor.StartTraverse();
 
@@ -1131,15 +1132,15 @@ namespace Beyond.Gameplay.Core
                 var curLevel = LevelManager.Instance.curLevel;
                 if (curLevel != null && curLevel.levelCfg != null)
                 {
-                    m_oldLevelIdStr = curLevel.levelCfg.levelID;
+                    m_oldLevelIdStr = curLevel.levelCfg.id;
                     m_oldSceneName = curLevel.levelCfg.sceneName;
                 }
 
                 m_levelCfg = ConfigManager.Instance.GetLevelConfig(m_levelIdNum);
                 if (m_levelCfg != null)
                 {
-                    m_mapConfig = ConfigManager.Instance.GetMapConfig(m_levelCfg.sceneType);
-                    m_newLevelIdStr = m_levelCfg.levelID;
+                    m_mapConfig = ConfigManager.Instance.GetMapConfig(m_levelCfg.mapIdStr);
+                    m_newLevelIdStr = m_levelCfg.id;
                     m_newSceneName = m_levelCfg.sceneName;
                 }
 
@@ -1182,9 +1183,9 @@ namespace Beyond.Gameplay.Core
             /// </summary>
             private IEnumerator _OpenLoadingPanel()
             {
-                if (m_hasLoading && UIManager.Instance._manager != null)
+                if (m_hasLoading && UIManager.instance != null)
                 {
-                    UIManager.Instance._manager.OpenWindow(UI_InGame_Loading_PanelSmallInsigated.WindowName, UILayer.Loading);
+                    UIManager.instance.OpenWindow(UI_InGame_Loading_PanelSmallInsigated.WindowName, UILayer.Loading);
 
                     yield return Yielders.NextFrame;
                 }
@@ -1193,16 +1194,16 @@ namespace Beyond.Gameplay.Core
             private void _CloseLoadingPanel()
             {
                 // Loading界面需要手动关闭（因为在旅店关闭无缝地图时，切换到旅店的载入界面和旅店那边直接切UI不完全相同，因此需要靠这个关闭）
-                if (UIManager.Instance._manager != null)
+                if (UIManager.instance != null)
                 {
                     // 重写Lobby页面调用的错误
                     if (!m_isNewMap)
                     {
-                        UIManager.Instance._manager.ReportCloseAllWindowsDirectly();
+                        UIManager.instance.ReportCloseAllWindowsDirectly();
                     }
                     else
                     {
-                        UIManager.Instance._manager.CloseWindow(UI_InGame_Loading_PanelSmallInsigated.WindowName);   
+                        UIManager.instance.CloseWindow(UI_InGame_Loading_PanelSmallInsigated.WindowName);   
                     }
                 }
             }
@@ -1382,7 +1383,7 @@ namespace Beyond.Gameplay.Core
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private int _GetLevelIdNumByGrid(MapConfig mapConfig, int posGrid)
             {
-                return mapConfig.gridLevelIds[posGrid];
+                return mapConfig.levelIds[posGrid];
             }
 
             public bool IsInMapRange(Vector3 pos)
@@ -1506,7 +1507,7 @@ namespace Beyond.Gameplay.Core
 
             private Vector2Int _GridIndexTo2DIndex(int gridIndex)
             {
-                var width = m_curMapConfig.gridCountX;
+                var width = m_curMapConfig.sideGridNum;
                 return new Vector2Int(gridIndex % width, gridIndex / width);
             }
 
@@ -1539,12 +1540,12 @@ namespace Beyond.Gameplay.Core
             private int _2DIndexToGridIndex(Vector2Int coord)
             {
                 if (coord.x < 0 || coord.y < 0 ||
-                    coord.x >= m_curMapConfig.gridCountX || coord.y >= m_curMapConfig.gridCountY)
+                    coord.x >= m_curMapConfig.sideGridNum || coord.y >= m_curMapConfig.sideGridNum)
                 {
                     return -1;
                 }
 
-                return coord.y * m_curMapConfig.gridCountX + coord.x;
+                return coord.y * m_curMapConfig.sideGridNum + coord.x;
             }
             #endregion
         }

@@ -2,7 +2,7 @@
 namespace Beyond.Gameplay.Core
 {
 	// Token: 0x020001C5 RID: 453
-	public abstract class LevelStartAsyncTask
+	public abstract partial class LevelStartAsyncTask
 	{
 		// Token: 0x170026E7 RID: 9959
 		// (get) Token: 0x0600E98A RID: 59786

@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.View
 	/// loading and unload cleanup to subclasses.
 	/// </summary>
 	[Token(Token = "0x02001C75")]
-	public abstract class BaseGameScene
+	public abstract partial class BaseGameScene
 	{
 		/// <summary>
 		/// Returns a coroutine, so the caller must step it through to completion, with
