@@ -14,12 +14,12 @@ namespace Beyond.NPC
         /// </summary>
         public string npcId
         {
-            get => npcData?.uniqueId;
+            get => npcData?.npcId;
         }
 
         public string templateId
         {
-            get => npcData?.templateID;
+            get => npcData?.templateDataId;
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ public enum ELODLevel
     /// </summary>
     EnumSize = 5,
     Undefined = 6,
+    NONE = 7,
 }
 
 public enum WaterTickState

@@ -1,0 +1,9 @@
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Job-side form of a SkeletalMorphPose.
+    /// </summary>
+    public struct FSkeletalMorphPose
+    {
+    }
+}
