@@ -38,6 +38,14 @@ namespace Beyond.NPC.Animation
 			this.m_animators = new List<GpuAnimator>();
 		}
 
+		/// <summary>
+		/// Lets go of the animators made by CreateGPUAnimator.
+		/// </summary>
+		protected override void OnDestroy()
+		{
+			this.m_animators?.Clear();
+		}
+
 		// Token: 0x06000758
 		public GpuAnimator CreateGPUAnimator()
 		{
