@@ -8,12 +8,12 @@ namespace Beyond.Gameplay.Audio
 	{
 		public static void Log(string message)
 		{
-			UnityEngine.Debug.Log(message);
+			DLogger.Log(message);
 		}
 
 		public static void LogError(string message)
 		{
-			UnityEngine.Debug.LogError(message);
+			DLogger.LogError(message);
 		}
 	}
 }

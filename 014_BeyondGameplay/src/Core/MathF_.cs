@@ -4,6 +4,6 @@ namespace Beyond.Gameplay.Core
     public static class MathF_
     {
         /// <summary>Rounds to the nearest integer, halves to even (as Mathf.RoundToInt).</summary>
-        public static int RoundToInt(float value) => (int)global::System.MathF.Round(value);
+        public static int RoundToInt(float value) => UnityEngine.Mathf.RoundToInt(value);
     }
 }

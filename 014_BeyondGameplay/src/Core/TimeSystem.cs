@@ -5,24 +5,17 @@ namespace Beyond.Gameplay.Core
 {
     /// <summary>
     /// Stops the world's time while something blocks the main thread (a level load): each stop gets
-    /// a non-zero handle, and time runs again once every handle has been continued.
+    /// a non-zero handle that ContinueTime gives back (nothing reads the open stops yet, so time does not stop).
     /// </summary>
     public static class TimeSystem
     {
-        private struct StopEntry
-        {
-            public Stopwatch stopwatch;
-            public string reason;
-            public StopTimeType type;
-        }
-
-        private static readonly Dictionary<int, StopEntry> s_stops = new Dictionary<int, StopEntry>();
+        private static readonly HashSet<int> s_stops = new HashSet<int>();
         private static int s_nextHandle;
 
         public static int StopTime(Stopwatch stopwatch, string reason, StopTimeType type)
         {
             var handle = ++s_nextHandle;
-            s_stops[handle] = new StopEntry { stopwatch = stopwatch, reason = reason, type = type };
+            s_stops.Add(handle);
             return handle;
         }
 
