@@ -33,6 +33,7 @@ namespace Beyond.Gameplay.Core
 		// Token: 0x0400A3AE RID: 41902
 		DomainDepot,
 		// Token: 0x0400A3AF RID: 41903
-		WorldEnergyPoint
+		WorldEnergyPoint,
+		Normal
 	}
 }

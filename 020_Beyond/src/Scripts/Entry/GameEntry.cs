@@ -13,6 +13,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Awake");
             Instance = this;
+            _SetState(GameState.Init);
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
@@ -23,6 +24,9 @@ namespace Beyond
         private void Start()
         {
             Debug.Log("GameEntry: Start");
+            _SetState(GameState.Preload);
+            _SetState(GameState.Start);
+            _SetState(GameState.Main);
         }
 
         private void Update()
