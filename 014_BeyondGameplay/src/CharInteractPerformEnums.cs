@@ -60,6 +60,8 @@ namespace Beyond.Gameplay
 			Start,
 			Loop,
 			End,
+			Interrupt,
+			Cancel,
 			/// <summary>
 			/// Max marks the end of the list and is not a real state. New states go before it.
 			/// </summary>

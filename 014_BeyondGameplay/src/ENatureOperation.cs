@@ -36,6 +36,10 @@ namespace Beyond.Gameplay
 		Grow,
 		// Token: 0x04002DB5 RID: 11701
 		[Token(Token = "0x4002DB5")]
-		Max
+		Max,
+		Plant,
+		Clear,
+		WaterAfterPlant,
+		FertilizeAfterPlant
 	}
 }

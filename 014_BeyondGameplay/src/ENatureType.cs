@@ -25,6 +25,7 @@ namespace Beyond.Gameplay
 		Doodad,
 		// Token: 0x04002DBC RID: 11708
 		[Token(Token = "0x4002DBC")]
-		Max
+		Max,
+		Crop
 	}
 }

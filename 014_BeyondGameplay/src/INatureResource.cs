@@ -44,5 +44,28 @@ namespace Beyond.Gameplay {
 				return default;
 			}
 		}
+
+		/// <summary>The resource has been opened (unlocked) for operating; default: yes.</summary>
+		public bool IsOpen() => true;
+
+		/// <summary>The resource is switched on; default: yes.</summary>
+		public bool IsOn() => true;
+
+		/// <summary>Bare land (a plot with nothing planted); default: no.</summary>
+		public bool isLand => false;
+
+		/// <summary>The point that distances to the resource are measured from.</summary>
+		public Vector3 GetPivotPos() => natureResourcePosition;
+
+		/// <summary>The radius of the resource's area on the ground; default: none.</summary>
+		public float GetOriginArea() => 0f;
+
+		public bool IsNearByPosition(Vector3 pos, float radius) => (natureResourcePosition - pos).sqrMagnitude <= radius * radius;
+
+		/// <summary>The resource is one that is attacked to be gathered.</summary>
+		public bool IsAttack() => CanBeAttack();
+
+		/// <summary>The resource is inside the scan's attack trigger; default: yes.</summary>
+		public bool InScanAttackTrigger() => true;
 	}
 }

@@ -110,32 +110,32 @@ namespace Beyond.Gameplay
         /// </summary>
         private Operation _GetOperationForEntity(Entity e)
         {
-            ulong resourceId = m_currentOperationMap[e.Id].resourceId;
+            ulong resourceId = m_currentOperationMap[e.serverID].resourceId;
             var resource = m_resources[resourceId];
 
-            if (resource.GetResourceType() == ENatureType.Crop)
+            if (resource.natureResourceType == ENatureType.Crop)
             {
                 var cropResource = resource as CropsResource;
                 if (cropResource.IsLand())
                 {
-                    if (m_currentOperationMap[e.Id].operation == ENatureOperation.Plow)
-                        return m_currentOperationMap[e.Id];
+                    if (m_currentOperationMap[e.serverID].operationType == ENatureOperation.Reclaim)
+                        return m_currentOperationMap[e.serverID];
                 }
                 else if (cropResource.observed)
                 {
-                    if (m_currentOperationMap[e.Id].operation == ENatureOperation.Plant)
-                        return m_currentOperationMap[e.Id];
+                    if (m_currentOperationMap[e.serverID].operationType == ENatureOperation.Plant)
+                        return m_currentOperationMap[e.serverID];
                 }
                 else
                 {
                     if (cropResource.canHarvest)
                     {
-                        return m_currentOperationMap[e.Id];
+                        return m_currentOperationMap[e.serverID];
                     }
                     else
                     {
-                        if (m_currentOperationMap[e.Id].operation == ENatureOperation.Water)
-                            return m_currentOperationMap[e.Id];
+                        if (m_currentOperationMap[e.serverID].operationType == ENatureOperation.Watering)
+                            return m_currentOperationMap[e.serverID];
                     }
                 }
 
@@ -157,7 +157,7 @@ namespace Beyond.Gameplay
                 {
                     switch (type)
                     {
-                        case Skill.FinishType.Normal:
+                        case Skill.FinishType.Completed:
                             {
                                 if (needLoop)
                                     //使用到自动，会自动使用下一次
@@ -170,12 +170,12 @@ namespace Beyond.Gameplay
                         default:
                             {
                                 //异常断开(破招、摔倒)就重复使用技能, 播种/收获/浇水不重复使用技能
-                                var operation = m_currentOperationMap[e.Id];
-                                if (operation.operation == ENatureOperation.Plow || operation.operation == ENatureOperation.Clear)
+                                var operation = m_currentOperationMap[e.serverID];
+                                if (operation.operationType == ENatureOperation.Reclaim || operation.operationType == ENatureOperation.Clear)
                                 {
                                     _TryUseSkill(e, skillId, needLoop);
                                 }
-                                else if (operation.operation == ENatureOperation.Harvest)
+                                else if (operation.operationType == ENatureOperation.Harvest)
                                 {
                                     var resource = GetResourceInterface(operation.resourceId);
                                     if (resource is { isLand: false })
@@ -280,8 +280,8 @@ namespace Beyond.Gameplay
             m_operationSkillMap = new Dictionary<ENatureOperation, string>()
             {
                 { ENatureOperation.Plant, START_CROP_SKILL },
-                { ENatureOperation.Water, START_WATER_SKILL },
-                { ENatureOperation.Plow, COMMON_TEST_SKILL },
+                { ENatureOperation.Watering, START_WATER_SKILL },
+                { ENatureOperation.Reclaim, COMMON_TEST_SKILL },
                 { ENatureOperation.Fertilize, START_CROP_SKILL },
                 { ENatureOperation.Clear, COMMON_TEST_SKILL },
             };
@@ -289,7 +289,7 @@ namespace Beyond.Gameplay
             m_operationEndSkillMap = new Dictionary<ENatureOperation, string>()
             {
                 { ENatureOperation.Plant, END_CROP_SKILL },
-                { ENatureOperation.Water, END_WATER_SKILL },
+                { ENatureOperation.Watering, END_WATER_SKILL },
             };
 
             m_interactPerformMap = new Dictionary<ENatureOperation, string>()
@@ -301,15 +301,15 @@ namespace Beyond.Gameplay
 
             m_startSoundMap = new Dictionary<ENatureOperation, string>()
             {
-                { ENatureOperation.Plow, AU_RECLAIM_START },
-                { ENatureOperation.Water, AU_WATER_START },
+                { ENatureOperation.Reclaim, AU_RECLAIM_START },
+                { ENatureOperation.Watering, AU_WATER_START },
                 { ENatureOperation.Harvest, AU_HARVEST_START }
             };
 
             m_endSoundMap = new Dictionary<ENatureOperation, string>()
             {
-                { ENatureOperation.Plow, AU_RECLAIM_END },
-                { ENatureOperation.Water, AU_WATER_END },
+                { ENatureOperation.Reclaim, AU_RECLAIM_END },
+                { ENatureOperation.Watering, AU_WATER_END },
                 { ENatureOperation.Harvest, AU_HARVEST_END }
             };
             
@@ -334,7 +334,7 @@ namespace Beyond.Gameplay
 
         private void _OnInteractPerformStateChange(in EventData<CharInteractPerformEnums.CharInteractPerformState, CharInteractPerformEnums.CharInteractPerformState, int> data)
         {
-            switch (data.param2)
+            switch (data.value1)
             {
                 case CharInteractPerformEnums.CharInteractPerformState.End:
                 {
@@ -460,9 +460,9 @@ namespace Beyond.Gameplay
                 string operation = "";
                 switch (nextOperation)
                 {
-                    case ENatureOperation.Plow: operation = "锄地"; break;
+                    case ENatureOperation.Reclaim: operation = "锄地"; break;
                     case ENatureOperation.Plant: operation = "种植"; break;
-                    case ENatureOperation.Water: operation = "浇水"; break;
+                    case ENatureOperation.Watering: operation = "浇水"; break;
                     case ENatureOperation.Harvest: operation = "收获"; break;
                     default: operation = ""; break;
                 }
@@ -515,10 +515,10 @@ namespace Beyond.Gameplay
             if (!resource.IsOpen())
                 return false;
 
-            var resourceCanOperate = resource.CanOperate(operation);
+            var resourceCanOperate = resource.CheckCanDoOperation(operation);
             if (!resourceCanOperate)
             {
-                WishingWellPanel.DebugLog($"不能操作：{resource. resourceId}操作：{operation}！资源类型：{resource.GetResourceType()}");
+                WishingWellPanel.DebugLog($"不能操作：{resource. natureResourceId}操作：{operation}！资源类型：{resource.natureResourceType}");
                 return false;
             }
 
@@ -531,10 +531,10 @@ namespace Beyond.Gameplay
             if (lastOperation.resourceId != resourceId) return false;
 
             // Only fertilizing can be resumed. The final comparison is always true at this point.
-            if (lastOperation.operation != ENatureOperation.Fertilize) return false;
+            if (lastOperation.operationType != ENatureOperation.Fertilize) return false;
 
             lastOperation.isInterrupt = false;
-            return lastOperation.operation == ENatureOperation.Fertilize;
+            return lastOperation.operationType == ENatureOperation.Fertilize;
         }
 
         private bool _TryInterrupt(ulong operatorId, ulong resourceId)
@@ -554,7 +554,7 @@ namespace Beyond.Gameplay
         {
             // The operator of the current main operation counts as busy, so for that character the
             // later main-character check in DoOperation is never reached.
-            if (lastMainOperation != null && e.Id == lastMainOperation.operatorEntity.Id)
+            if (lastMainOperation != null && e.serverID == lastMainOperation.operatorEntity.serverID)
                 return false;
 
             if (e.FindComponentByType<FightComponent>().IsHmgDamaging)
@@ -579,9 +579,9 @@ namespace Beyond.Gameplay
 
         private bool _TryCheckMainCharInvalid(Entity e, ENatureOperation operationType)
         {
-            if (e.Id == GameManager.CharacterManager.mainCharacterEntity.Id)
+            if (e.serverID == GameManager.CharacterManager.mainCharacterEntity.serverID)
             {
-                if (!GameManager.CharacterManager.mainCharacterEntity.Valid) return false;
+                if (!GameManager.CharacterManager.mainCharacterEntity.isAlive) return false;
 
                 if (GameManager.CharacterManager.mainCharacterEntity.HasComponent<LocomotorComponent>() &&
                     GameManager.CharacterManager.mainCharacterEntity.Get<LocomotorComponent>().IsTornado())
@@ -596,7 +596,7 @@ namespace Beyond.Gameplay
                 var pivot = landResource.GetPivotPos();
                 pivot.y = 0;
 
-                var mainCharPos = GameManager.CharacterManager.mainCharacterEntity.Transform.position;
+                var mainCharPos = GameManager.CharacterManager.mainCharacterEntity.transform.position;
                 mainCharPos.y = 0;
 
                 var dis = (pivot - mainCharPos).sqrMagnitude;
@@ -609,7 +609,7 @@ namespace Beyond.Gameplay
                 if (dis > sqrMagnitude)
                 {
                     var majorList = e.RelevantIdComponent().majorList;
-                    var isFromCrowd = majorList.Contains(GameManager.CharacterManager.mainCharacterEntity.Id);
+                    var isFromCrowd = majorList.Contains(GameManager.CharacterManager.mainCharacterEntity.serverID);
                     if (!isFromCrowd)
                     {
                         return false;
@@ -636,7 +636,7 @@ namespace Beyond.Gameplay
                 return false;
 
             if (lastMainOperation != null
-                && operatorPtr.Get().Id == lastMainOperation.operatorEntity.Id
+                && operatorPtr.Get().serverID == lastMainOperation.operatorEntity.serverID
                 && !_TryCheckMainCharInvalid(operatorPtr.Get(), operationType)
                )
                 return false;
@@ -644,10 +644,10 @@ namespace Beyond.Gameplay
             // Order matters: re-entering a paused fertilize and interrupting a running operation
             // on the same plot both come before the resource check. That check would otherwise
             // reject the plot because it is already in m_resourceOperationMap.
-            if (_TryReEnter(operatorPtr.Get().Id, resourceId))
+            if (_TryReEnter(operatorPtr.Get().serverID, resourceId))
                 return true;
 
-            if (_TryInterrupt(operatorPtr.Get().Id, resourceId))
+            if (_TryInterrupt(operatorPtr.Get().serverID, resourceId))
                 return true;
             
             if (!_CheckResourceCanOperate(resourceId, operationType))
@@ -662,7 +662,7 @@ namespace Beyond.Gameplay
 
         public Operation InitOperation(Entity entity, ENatureOperation operationType, ulong resourceId)
         {
-            m_currentOperationMap.TryGetValue(entity.Id, out var lastOperation);
+            m_currentOperationMap.TryGetValue(entity.serverID, out var lastOperation);
             
             Operation operation = null;
             if (lastOperation != null)
@@ -690,7 +690,7 @@ namespace Beyond.Gameplay
             if (operation == null)
             {
                 operation = _AllocateOperation();
-                operation.Init(entity.ReferencePtr, operationType, resourceId);
+                operation.Init(entity.entityPtr, operationType, resourceId);
                 if (lastOperation != null)
                 {
                     // The old operation is detached by zeroing its resourceId and is not returned
@@ -699,7 +699,7 @@ namespace Beyond.Gameplay
                 }
             }
 
-            m_currentOperationMap[entity.Id] = operation;
+            m_currentOperationMap[entity.serverID] = operation;
             m_resourceOperationMap[operation.resourceId] = operation;
             
             return operation;
@@ -710,7 +710,7 @@ namespace Beyond.Gameplay
             m_cacheList.Clear();
             foreach (var head in m_currentOperationMap)
             {
-                if (head.Value == null || head.Value.operatorEntity == null || !head.Value.operatorEntity.Valid)
+                if (head.Value == null || head.Value.operatorEntity == null || !head.Value.operatorEntity.isAlive)
                 {
                     // head.Value is read here even when it is null, which throws.
                     m_cacheList.Add(head.Value.resourceId);
@@ -718,10 +718,10 @@ namespace Beyond.Gameplay
 
                 // This check does not depend on head, so it repeats for every map entry.
                 // GetCurrentMainCharUseResource throws if that resource is no longer registered.
-                if (lastMainOperation != null && !lastMainOperation.operatorEntity.Valid)
+                if (lastMainOperation != null && !lastMainOperation.operatorEntity.isAlive)
                 {
                     _DoRemoveMainCharAction(lastMainOperation);
-                    m_cacheList.Add(GetCurrentMainCharUseResource().resourceId);
+                    m_cacheList.Add(GetCurrentMainCharUseResource().natureResourceId);
                 }
             }
 
@@ -776,7 +776,7 @@ namespace Beyond.Gameplay
             // This runs only while the main character is clearing: every command teammate's
             // operation is finished as a success on each tick.
             if (lastMainOperation == null || !lastMainOperation.isClear) return;
-            var squad =  GameManager.CharacterManager.GetCmdTeamMates(GameManager.CharacterManager.mainCharacterEntity.Id);
+            var squad =  GameManager.CharacterManager.GetCmdTeamMates(GameManager.CharacterManager.mainCharacterEntity.serverID);
             if(squad == null) return;
             if(squad.Length == 0) return;
             
@@ -825,7 +825,7 @@ namespace Beyond.Gameplay
         {
             // A null or invalid operator goes straight to recycling. _Recycle reads
             // operation.resourceId, so a null operation fails there rather than being ignored.
-            if (operation == null || !operation.operatorEntity.Valid)
+            if (operation == null || !operation.operatorEntity.isAlive)
             {
                 _Recycle(operation);
                 return;
@@ -853,16 +853,16 @@ namespace Beyond.Gameplay
 
                 if (isSuc)
                 {
-                    switch (execOperation.operation)
+                    switch (execOperation.operationType)
                     {
-                        case ENatureOperation.Plow:
+                        case ENatureOperation.Reclaim:
                             res.State = (int)CropResourceStates.CRS_RECLAIM;
                             break;
                         case ENatureOperation.Plant:
                             res.SetSeedType(0);
                             res.State = (int)CropResourceStates.CRS_TREE;
                             break;
-                        case ENatureOperation.Water:
+                        case ENatureOperation.Watering:
                             res.SetWatered(1);
                             break;
                         case ENatureOperation.Fertilize:
@@ -889,7 +889,7 @@ namespace Beyond.Gameplay
                 }
                 else
                 {
-                    switch (execOperation.operation)
+                    switch (execOperation.operationType)
                     {
                         case ENatureOperation.Plant:
                             res.SetSeedType(0);
@@ -928,7 +928,7 @@ namespace Beyond.Gameplay
         {
             if (resource is not CropsResource res) return;
             
-            var resourceId = resource.resourceId;
+            var resourceId = resource.natureResourceId;
             if (m_resourceOperationMap.TryGetValue(resourceId, out var operation))
             {
                 // If the operator has moved to another operation, only the resource slot is
@@ -952,7 +952,7 @@ namespace Beyond.Gameplay
         {
             // True when any operator other than the main character holds an operation on this
             // node.
-            return m_currentOperationMap.Any(operation => GameManager.CharacterManager.mainCharacterEntity.Id != operation.Value.operatorId && operation.Value.nodeId == nodeId);
+            return m_currentOperationMap.Any(operation => GameManager.CharacterManager.mainCharacterEntity.serverID != operation.Value.operatorId && operation.Value.nodeId == nodeId);
         }
 
         public List<INatureResource> GetNearByInterface(Vector3 pos, float radius, ENatureOperation lastOperation)
@@ -962,7 +962,7 @@ namespace Beyond.Gameplay
             {
                 //不是当前操作的农作物
                 if (lastOperation != ENatureOperation.None && lastOperation != ENatureOperation.Clear &&
-                    !_CheckOperationCanDoWithResource(lastOperation, head.Value.GetResourceType()))
+                    !_CheckOperationCanDoWithResource(lastOperation, head.Value.natureResourceType))
                     continue;
 
                 //未开启
@@ -1042,10 +1042,10 @@ namespace Beyond.Gameplay
         {
             switch (operation)
             {
-                case ENatureOperation.Plow:
+                case ENatureOperation.Reclaim:
                     return resource == ENatureType.Crop;
                 case ENatureOperation.Plant:
-                case ENatureOperation.Water:
+                case ENatureOperation.Watering:
                 case ENatureOperation.Harvest:
                 case ENatureOperation.Fertilize:
                     return resource == ENatureType.Crop;
@@ -1064,7 +1064,7 @@ namespace Beyond.Gameplay
                 if (head.Value == null || !head.Value.IsAttack())
                     continue;
                 if (lastOperation != ENatureOperation.None && lastOperation != ENatureOperation.Clear &&
-                    !_CheckOperationCanDoWithResource(lastOperation, head.Value.GetResourceType()))
+                    !_CheckOperationCanDoWithResource(lastOperation, head.Value.natureResourceType))
                     continue;
 
                 //未开启
@@ -1099,26 +1099,26 @@ namespace Beyond.Gameplay
         /// <param name="param"></param>
         public void OnLeaderChange(in EventData<SetLeaderReason, Entity, Entity> param)
         {
-            m_currentOperationMap.TryGetValue(param.param3.Id, out var lastOperation);
+            m_currentOperationMap.TryGetValue(param.value2.serverID, out var lastOperation);
             if (lastOperation != null)
             {
                 // 上一次操作为玩家
                 if (GameplayUtil.IsMainCharacter(lastOperation.operatorId))
                 {
-                    var charEntityComponent = param.param3.FindComponentByType<CharEntityComponent>();
+                    var charEntityComponent = param.value2.FindComponentByType<CharEntityComponent>();
                     // The new leader's group becomes 100 and the old leader's becomes 101, but
                     // only when the stored operation belongs to the main character.
                     charEntityComponent.groupId = 100;
                 }
             }
 
-            m_currentOperationMap.TryGetValue(param.param2.Id, out lastOperation);
+            m_currentOperationMap.TryGetValue(param.value1.serverID, out lastOperation);
             if (lastOperation != null)
             {
                 // 上一次操作为玩家
                 if (GameplayUtil.IsMainCharacter(lastOperation.operatorId))
                 {
-                    var charEntityComponent = param.param2.FindComponentByType<CharEntityComponent>();
+                    var charEntityComponent = param.value1.FindComponentByType<CharEntityComponent>();
                     charEntityComponent.groupId = 101;
                 }
             }
@@ -1148,7 +1148,7 @@ namespace Beyond.Gameplay
 
             // Registering an id again replaces the earlier resource without cancelling its
             // operation.
-            m_resources[natureResource.resourceId] = natureResource;
+            m_resources[natureResource.natureResourceId] = natureResource;
 
             OnResourceCreated(natureResource);
         }

@@ -1,5 +1,5 @@
 namespace Beyond.Gameplay {
-public class Operation
+public partial class Operation
 {
 	// Fields
 	public ENatureOperation operationType;

@@ -11,5 +11,7 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>True when the owned tags satisfy the query.</summary>
         public bool Query(GameplayTagQuery query) => query.Evaluate(m_tags);
+
+        public bool ContainsTag(GameplayTag tag) => m_tags.Contains(tag);
     }
 }

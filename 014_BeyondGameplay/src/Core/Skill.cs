@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace Beyond.Gameplay.Core
 {
-public class Skill
+public partial class Skill
 {
     /// <summary>
     /// Pack = 1 with Size = 16 pins this struct at 16 bytes: a 4-byte enum plus a string reference,

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
     /// performs, complete it, stop it and hear when it has stopped. The extra data of the perform
     /// (CharPerformExData) rides on it for the perform actions to read.
     /// </summary>
-    public abstract class CharPerformHandleBase
+    public abstract partial class CharPerformHandleBase
     {
         private bool m_isPerforming;
 

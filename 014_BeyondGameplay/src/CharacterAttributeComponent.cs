@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>A character's attribute values by attribute (0 where none is set).</summary>
+    public class CharacterAttributeComponent
+    {
+        private readonly Dictionary<ECharacterAttr, uint> m_values = new Dictionary<ECharacterAttr, uint>();
+
+        public uint this[ECharacterAttr attr]
+        {
+            get => m_values.TryGetValue(attr, out var value) ? value : 0;
+            set => m_values[attr] = value;
+        }
+    }
+}

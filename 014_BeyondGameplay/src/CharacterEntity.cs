@@ -1,0 +1,12 @@
+using Beyond.Gameplay.Core;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>A character's entity, asked for its components by type (it holds none here).</summary>
+    public class CharacterEntity : Entity
+    {
+        public bool HasComponent<T>() where T : class => false;
+
+        public T Get<T>() where T : class => null;
+    }
+}

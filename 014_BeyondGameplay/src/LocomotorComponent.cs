@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>A character's locomotion: whether a tornado carries it.</summary>
+    public class LocomotorComponent
+    {
+        public bool inTornado;
+
+        public bool IsTornado() => inTornado;
+    }
+}

@@ -1,0 +1,29 @@
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class NatureResourceManagerTests
+    {
+        // --- ids count per type under the type's bits; an operation holds its resource until it finishes ---
+
+        [Fact]
+        public void Resource_ids_count_per_type_and_an_operation_holds_its_resource_until_finished()
+        {
+            var manager = new NatureResourceManager();
+            manager.Init();
+            ulong tree = manager.AllocateUniqueIdWithType(ENatureType.Tree);
+            Assert.Equal(((ulong)ENatureType.Tree << 32) + 1, tree);
+            Assert.Equal(tree + 1, manager.AllocateUniqueIdWithType(ENatureType.Tree));
+            Assert.Equal(((ulong)ENatureType.Mine << 32) + 1, manager.AllocateUniqueIdWithType(ENatureType.Mine));
+
+            var farmer = new Entity { serverID = 7 };
+            manager.InitOperation(farmer, ENatureOperation.Reclaim, tree);
+            Assert.Equal(7UL, manager.GetResourceOperator(tree));
+
+            manager.OperationFinish(tree, ENatureOperation.Reclaim);
+            Assert.Equal(0UL, manager.GetResourceOperator(tree));
+        }
+    }
+}
