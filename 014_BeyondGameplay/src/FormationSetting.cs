@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
     /// setup.
     /// </summary>
     [CreateAssetMenu(fileName = "FormationSetting", menuName = "Beyond/Settings/FormationSetting")]
-    public class FormationSetting : ScriptableObject
+    public partial class FormationSetting : ScriptableObject
     {
         /// <summary>
         /// Each scheme pairs its own center offset with a list of slots.
@@ -67,6 +67,13 @@ namespace Beyond.Gameplay
         {
             public Vector3 centerOffset;
             public List<FormationSlot> slots;
+
+            /// <summary>
+            /// The scheme the formation starts with indoors: the first scheme of the loaded
+            /// setting (null while no setting is loaded).
+            /// </summary>
+            public static FormationSlotScheme FormationSlotSchemeIndoor =>
+                Instance != null && Instance.slotSchemes != null && Instance.slotSchemes.Count > 0 ? Instance.slotSchemes[0] : null;
         }
 
         [Serializable]
@@ -98,6 +105,16 @@ namespace Beyond.Gameplay
 
             public void InitQuaternion()
             {
+            }
+
+            /// <summary>
+            /// The slot of the given index in the indoor scheme of the loaded setting; an empty
+            /// slot when there is none.
+            /// </summary>
+            public static FormationSlot FromSlot(int slot)
+            {
+                List<FormationSlot> slots = FormationSlotScheme.FormationSlotSchemeIndoor?.slots;
+                return slots != null && slot >= 0 && slot < slots.Count ? slots[slot] : default;
             }
         }
 

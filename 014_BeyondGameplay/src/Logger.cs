@@ -32,5 +32,10 @@ namespace Beyond
             }
             return text.ToString();
         }
+
+        /// <summary>An info line; the holes of the message take args in order, as Log does.</summary>
+        public static void LogInfo(string format, params object[] args) => Debug.Log(Tagged("Info", format, args));
+
+        public static void Error(string message) => Debug.LogError(message);
     }
 }

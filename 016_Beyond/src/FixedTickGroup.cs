@@ -29,6 +29,8 @@ namespace Beyond
         Interaction = 8,
         PostPhysics = 9,
 
-        ActionExecutor = 10
+        ActionExecutor = 10,
+
+        AfterMove = 11
     }
 }

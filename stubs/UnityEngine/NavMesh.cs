@@ -16,5 +16,14 @@ namespace UnityEngine.AI
                 default: return -1;
             }
         }
+
+        public const int AllAreas = -1;
+
+        /// <summary>No navigation mesh is loaded here, so no point is ever found on one.</summary>
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+        {
+            hit = default;
+            return false;
+        }
     }
 }

@@ -3,5 +3,6 @@ namespace UnityEngine.AI
 {
     public partial class NavMeshData : Object
     {
+        public Bounds sourceBounds { get; set; }
     }
 }

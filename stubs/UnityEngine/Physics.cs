@@ -8,5 +8,12 @@ namespace UnityEngine
         {
             return System.Array.Empty<RaycastHit>();
         }
+
+        /// <summary>No colliders here, so a ray never hits.</summary>
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        {
+            hitInfo = default;
+            return false;
+        }
     }
 }

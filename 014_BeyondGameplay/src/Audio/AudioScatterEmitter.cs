@@ -22,7 +22,9 @@ namespace Beyond.Gameplay.Audio
         [HideInInspector]
         Dungeon,
 
-        Custom
+        Custom,
+
+        ID_18110303
     }
 
     [Serializable]

@@ -344,16 +344,16 @@ namespace Beyond.Gameplay.Core
 						if (flag2)
 						{
 							Transform transform = entity.entityMgr.movementCenter.transform;
-							vector = transform.position - transform.forward * (this.m_runtimeCharSelector[i].originalPos.z + entity.radius);
+							vector = transform.position - transform.forward * (this.m_formationSlots[this.m_runtimeCharSelector[i].slot].originalPos.z + entity.radius);
 						}
 						else
 						{
-							vector = this.m_runtimeCharSelector[i].originalPos;
+							vector = this.m_formationSlots[this.m_runtimeCharSelector[i].slot].originalPos;
 						}
 					}
 					else
 					{
-						vector = this.m_runtimeCharSelector[i].originalPos;
+						vector = this.m_formationSlots[this.m_runtimeCharSelector[i].slot].originalPos;
 					}
 					Vector3 vector3 = vector;
 					entity.navMeshAgent.SetDestination(vector3);
@@ -742,7 +742,7 @@ namespace Beyond.Gameplay.Core
 			Vector3 vector = a * (Vector3.forward * (this.interactRadius + FormationManager.INTERACT_COLLIDER_OFFSET)) + position;
 			Vector3 origin = vector + axis * FormationManager.PHYSICS_RAYCAST_HALF_DISTANCE;
 			RaycastHit raycastHit;
-			bool flag = Physics.Raycast(origin, Vector3.down, out raycastHit, 10f, Entry.Physics.GetLayerMask(FormationManager.INTERACT_COLLIDER_TAG), QueryTriggerInteraction.Ignore);
+			bool flag = Physics.Raycast(origin, Vector3.down, out raycastHit, 10f, LayerMask.GetMask(FormationManager.INTERACT_COLLIDER_TAG), QueryTriggerInteraction.Ignore);
 			NavMeshHit navMeshHit;
 			bool flag2 = NavMesh.SamplePosition(flag ? raycastHit.point : vector, out navMeshHit, FormationManager.NAVMESH_SAMPLE_RADIUS, NavMesh.AllAreas);
 			if (flag2)
@@ -764,7 +764,8 @@ namespace Beyond.Gameplay.Core
 			else
 			{
 				this.m_setting = FormationSetting.Instance;
-				Scene.OnLevelLoaded += this.OnCenterCharChange;
+				GameEntry.Scene.OnLevelLoaded += this.OnCenterCharChange;
+				this._InitSlots();
 			}
 		}
 
@@ -772,7 +773,7 @@ namespace Beyond.Gameplay.Core
 		{
 			base.OnRelease();
 			this.m_setting = null;
-			Scene.OnLevelLoaded -= this.OnCenterCharChange;
+			GameEntry.Scene.OnLevelLoaded -= this.OnCenterCharChange;
 			this.m_runtimeCharSelector = null;
 			this.m_charToSlotDict = null;
 			this.m_followerTransforms.Clear();

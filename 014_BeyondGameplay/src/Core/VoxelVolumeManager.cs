@@ -7,6 +7,8 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
+	using Common = Beyond.Logger;
+
 	public partial class VoxelVolumeManager : BaseWorldManager
 	{
 		/// <summary>
@@ -302,8 +304,8 @@ namespace Beyond.Gameplay.Core
 				// this raised center.
 				centerW.y += 20f;
 				float num = float.MaxValue;
-				Vector3 a;
-				bool flag5;
+				Vector3 a = default;
+				bool flag5 = false;
 				foreach (ulong key in this.m_voxelVolumeDic.Keys)
 				{
 					VoxelVolume voxelVolume2;

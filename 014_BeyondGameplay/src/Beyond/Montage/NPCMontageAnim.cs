@@ -21,7 +21,8 @@ namespace Beyond.Montage
     {
       End,
       Start,
-      Loop
+      Loop,
+      Locomotion
     }
     public ENPCAnimationAvatarMaskType maskType;
 

@@ -1,0 +1,21 @@
+// Stand-in for the engine's UnityEngine.AI.NavMeshAgent (the navigation agent component); only the
+// members the project calls. Plain: no navigation mesh here, so the agent keeps the destination it
+// is given and reports no desired velocity of its own.
+namespace UnityEngine.AI
+{
+    public class NavMeshAgent : Behaviour
+    {
+        public int agentTypeID { get; set; }
+        public bool syncPosition { get; set; } = true;
+        public Vector3 nextPosition { get; set; }
+        public Vector3 velocity { get; set; }
+        public Vector3 destination { get; set; }
+        public Vector3 desiredVelocity => Vector3.zero;
+
+        public bool SetDestination(Vector3 target)
+        {
+            destination = target;
+            return true;
+        }
+    }
+}
