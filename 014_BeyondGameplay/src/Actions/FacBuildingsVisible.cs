@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Factory.Visibility;
+using static Beyond.Gameplay.Factory.Visibility;
 using Il2CppInspector.DLL;
 using UnityEngine;
 using UnityEngine.TalveLio.ECS;

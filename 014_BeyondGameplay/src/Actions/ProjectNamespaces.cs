@@ -44,7 +44,6 @@ namespace Beyond.Gameplay.Domains { }
 namespace Beyond.Gameplay.DualHamster { }
 namespace Beyond.Gameplay.Dynamic { }
 namespace Beyond.Gameplay.Environment.Conditions { }
-namespace Beyond.Gameplay.Factory.Visibility { }
 namespace Beyond.Gameplay.Interactive { }
 namespace Beyond.Gameplay.Jump { }
 namespace Beyond.Gameplay.LevelLogic { }

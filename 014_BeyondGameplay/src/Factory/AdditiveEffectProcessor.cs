@@ -18,6 +18,7 @@ using UnityEngine;
 using UnityEngine.TalveLio;
 using UnityEngine.TalveLio.ECS;
 using UnityEngine.Rendering;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 /// <summary>
 /// Drives build, repair and decal effects for factory structures and keeps the curves and

@@ -20,6 +20,8 @@ using UnityEngine;
 using UnityEngine.TalveLio;
 using UnityEngine.TalveLio.ECS;
 using UnityEngine.Rendering;
+using Entity = UnityEngine.TalveLio.ECS.Entity;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 
 /// <summary>

@@ -12,6 +12,8 @@ using Beyond.Gameplay.FacUtil;
 using Beyond.Gameplay.RuleUtil;
 using Beyond.Gameplay.Conveyor;
 using Beyond.Gameplay.Decoration;
+using Entity = UnityEngine.TalveLio.ECS.Entity;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 namespace Beyond.Gameplay.RemoteFactory
 {
     public class RemoteFactoryEventHandler : IRemoteFactoryEventHandler

@@ -18,6 +18,7 @@ using Beyond.Common;
 using Beyond.Gameplay.BeyondPerformance;
 using static Beyond.Logger;
 using Beyond.PoolCore;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.RemoteFactory
 {

@@ -25,6 +25,7 @@ using Beyond.Gameplay.Configs;
 using Unity.Profiling;
 using Beyond.Gameplay.BeyondPerformance;
 using Beyond.Pool;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.RemoteFactory
 {

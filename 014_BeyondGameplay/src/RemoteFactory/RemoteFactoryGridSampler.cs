@@ -18,6 +18,7 @@ using Beyond.Gameplay.BeyondPerformance;
 using static Beyond.Logger;
 using Beyond.PoolCore;
 using Entity = UnityEngine.TalveLio.ECS.Entity;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.RemoteFactory
 {

@@ -14,6 +14,8 @@ using AddressOffset = Il2CppInspector.DLL.AddressAttribute;
 using TokenAttr = Il2CppInspector.DLL.TokenAttribute;
 using FieldOffsetAttribute = Il2CppInspector.DLL.FieldOffsetAttribute;
 using StaticFieldOffsetAttribute = Il2CppInspector.DLL.StaticFieldOffsetAttribute;
+using Entity = UnityEngine.TalveLio.ECS.Entity;
+using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
@@ -263,7 +265,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		[FieldOffset(Offset = "0x168")]
 		[TokenAttr(Token = "0x04004FB2")]
-		private readonly Dictionary<uint, Proto.SCD_FACTORY_SYNC_MAP_WIRE> m_pendingWireConnections;
+		private readonly Dictionary<uint, global::Proto.SCD_FACTORY_SYNC_MAP_WIRE> m_pendingWireConnections;
 
 		[TokenAttr(Token = "0x170011F5")]
 		private IStaticDataQuery staticData
@@ -1112,7 +1114,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		[AddressOffset(RVA = "0x04E3F2A0", Offset = "0x4E3DCA0", VA = "0x0000000184E3F2A0")]
 		[TokenAttr(Token = "0x060066D4")]
-		public void AddWireConnectionPendingEntity(ref EntityManager em, int chapterId, int mapId, uint compId, Proto.SCD_FACTORY_SYNC_MAP_WIRE wireInfo)
+		public void AddWireConnectionPendingEntity(ref EntityManager em, int chapterId, int mapId, uint compId, global::Proto.SCD_FACTORY_SYNC_MAP_WIRE wireInfo)
 		{
 		}
 
@@ -1916,7 +1918,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		{
 			[FieldOffset(Offset = "0x10")]
 			[TokenAttr(Token = "0x04004FF6")]
-			private View.TravelLinkLineMono m_mono;
+			private global::Beyond.Gameplay.View.TravelLinkLineMono m_mono;
 
 			[FieldOffset(Offset = "0x18")]
 			[TokenAttr(Token = "0x04004FF7")]

@@ -1,0 +1,17 @@
+namespace Beyond.Gameplay.RemoteFactory
+{
+    /// <summary>
+    /// Answers which factory buildings are near a position (RemoteFactoryManager.nearBuildingQuery);
+    /// its octree holds NearByOctreeData items.
+    /// </summary>
+    public class RemoteFactoryNearBuildingQuery
+    {
+        /// <summary>
+        /// One building in the near-by octree: the node it stands for (SnapshotSystem reads it).
+        /// </summary>
+        public struct NearByOctreeData
+        {
+            public INodeHandler node;
+        }
+    }
+}
