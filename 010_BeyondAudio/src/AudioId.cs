@@ -15,5 +15,11 @@ namespace Beyond.Audio
 		{
 			return this.m_value;
 		}
+
+		/// <summary>The id the sound engine takes, where an AudioId is passed to it directly.</summary>
+		public static implicit operator uint(AudioId id)
+		{
+			return id.m_value;
+		}
 	}
 }

@@ -18,5 +18,7 @@ namespace UnityEngine
         public static void OpenURL(string url) { }
         /// <summary>Raised as the player begins to quit; the host stops this player without quitting it, so it is never raised.</summary>
         public static event System.Action quitting;
+        /// <summary>Raised when the player gains or loses focus; the host never changes focus, so it is never raised.</summary>
+        public static event System.Action<bool> focusChanged;
     }
 }

@@ -17,7 +17,7 @@ using Vector3 = UnityEngine.Vector3;
 
 namespace Beyond.Gameplay.Audio
 {
-    public class AudioCueSystem : IAudioManager, IManager, ILuaCallCSharp
+    public partial class AudioCueSystem : IAudioManager, IManager, ILuaCallCSharp
     {
         /// <summary>
         /// Cue parameters are grouped by element type. The meaning of each index depends on

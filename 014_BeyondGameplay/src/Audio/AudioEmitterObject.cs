@@ -7,13 +7,13 @@ namespace Beyond.Gameplay.Audio;
 /// <summary>
 /// Single-point pooled emitter; get instances from Allocate and return them with Recycle.
 /// </summary>
-public class AudioEmitterObject : AudioObject
+public partial class AudioEmitterObject : AudioObject
 {
 	private Quaternion m_rotation;
 
 	private static ObjectPool<AudioEmitterObject> s_pool;
 
-	private AudioEmitterObject()
+	internal AudioEmitterObject()
 	{
 	}
 

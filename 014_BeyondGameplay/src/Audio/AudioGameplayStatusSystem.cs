@@ -2,7 +2,7 @@ using System;
 
 namespace Beyond.Gameplay.Audio;
 
-public class AudioGameplayStatusSystem : IAudioManager, IManager, ILuaCallCSharp
+public partial class AudioGameplayStatusSystem : IAudioManager, IManager, ILuaCallCSharp
 {
 	private bool m_isInitialized;
 

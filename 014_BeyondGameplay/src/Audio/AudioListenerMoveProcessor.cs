@@ -104,7 +104,7 @@ namespace Beyond.Gameplay.Audio
             base.OnInit();
             // Startup is treated as a move from None into MainMenu. That stops tracking and clears
             // the windows before the first tick.
-            _OnEnterState(AudioStateSystem.EAudioState.None, AudioStateSystem.EAudioState.MainMenu);
+            _OnEnterState(AudioStateSystem.EAudioState.NONE, AudioStateSystem.EAudioState.MainMenu);
         }
 
         protected override void OnRelease()

@@ -144,7 +144,7 @@ namespace Beyond.Gameplay.Audio
             {
                 // Entities that are gone are removed after the loop, and their emitters are
                 // released there.
-                if (!kvPair.Key.isValid || kvPair.Key.obj == null)
+                if (!kvPair.Key.IsValid || kvPair.Key.obj == null)
                 {
                     s_entitiesToRemove.Add(kvPair.Key);
                     continue;

@@ -359,7 +359,7 @@ namespace Beyond.Gameplay.Audio
         {
             if (newManager is AudioManager || managerList == null) return newManager;
             managerList.Add(newManager);
-            newManager.OnInit();
+            newManager.Init();
             return newManager;
         }
         
@@ -370,7 +370,7 @@ namespace Beyond.Gameplay.Audio
             for (var i = managerList.Count - 1; i >= 0; i--)
             {
                 var manager = managerList[i];
-                manager.OnRelease();
+                manager.Release();
             }
             managerList.Clear();
         }

@@ -40,4 +40,24 @@ public abstract class AudioObject : IDisposable
 	protected virtual void Dispose(bool disposing)
 	{
 	}
+	/// <summary>Posts an event on this object (in the default world); gives the playing id.</summary>
+	public uint PostEvent(string eventName)
+	{
+		return AkSoundEngine.PostEvent(eventName, AudioManager.GetDefaultOrNullWorld(), id);
+	}
+
+	public uint PostEvent(uint eventId)
+	{
+		return AkSoundEngine.PostEvent(eventId, AudioManager.GetDefaultOrNullWorld(), id);
+	}
+
+	public void SetRtpc(Beyond.Audio.AudioId rtpcId, float value)
+	{
+		AkSoundEngine.SetRTPCValue(rtpcId.GetValue(), value, id);
+	}
+
+	public void SetSwitch(Beyond.Audio.AudioId switchGroup, Beyond.Audio.AudioId switchValue)
+	{
+		AkSoundEngine.SetSwitch(switchGroup.GetValue(), switchValue.GetValue(), id);
+	}
 }

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Audio;
 /// <summary>
 /// 音频状态效果触发系统（状态检索优化版）.
 /// </summary>
-public class AudioStateSystem : IAudioManager
+public partial class AudioStateSystem : IAudioManager
 {
     /// <summary>
     /// Actions are taken from the pool and given back when recycled, so a handle to a freed action
@@ -291,6 +291,7 @@ public class AudioStateSystem : IAudioManager
         IN_FACTORY_AREA = 262144,
         LOADING = 33554432,
         TELEPORT_LOADING = 67108864,
+        MainMenu = 134217728,
         /// <summary>
         /// ALL is -1, so every bit is set, including bits no named state uses; masks built from it
         /// match any combination of flags.
