@@ -1,5 +1,4 @@
 using static Beyond.Blackboard;
-using Beyond.Blackboard.BlackboardModifier;
 using Beyond.Unsafe.Collections;
 using Il2CppInspector.DLL;
 using UnityEngine;

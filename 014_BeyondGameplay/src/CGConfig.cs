@@ -7,7 +7,7 @@ using Formatting = Newtonsoft.Json.Formatting;
 namespace Beyond.Gameplay
 {
     [CreateAssetMenu(fileName = "CGConfig", menuName = "Beyond/Gameplay/CGConfig")]
-    public class CGConfig : ScriptableObject
+    public partial class CGConfig : ScriptableObject
     {
         [SerializeField] public SerializeReferenceDictionary<string, CGData> data;
 

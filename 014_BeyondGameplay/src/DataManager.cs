@@ -1087,9 +1087,9 @@ namespace Beyond.Gameplay
 
         #endregion
 
-        public bool TryGetSkillPatchData(string skillId, int skillLevel, out SkillPatchData skillPatchData)
+        public bool TryGetSkillPatchData(string skillId, int skillLevel, out AbilitySystemPatchData.SkillPatchData skillPatchData)
         {
-            skillPatchData = default(SkillPatchData);
+            skillPatchData = default(AbilitySystemPatchData.SkillPatchData);
             return default(bool);
         }
 

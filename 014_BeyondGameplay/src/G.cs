@@ -4,7 +4,7 @@ namespace Beyond
     /// The game's short global entry for code outside a log channel: G.logger.E logs an error through
     /// the project's logger.
     /// </summary>
-    public static class G
+    public static partial class G
     {
         public static readonly Log logger = new Log();
 

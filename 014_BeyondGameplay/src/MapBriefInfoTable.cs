@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ConfigExtension;
 using MemoryPack;
 using UnityEngine;
 
@@ -44,10 +45,10 @@ public class MapBriefInfoTable : ISubDataTable<MapBriefInfoTable>, Beyond.Memory
         }
 
         // Only levels listed under bornConditionLevelIds count; a listed level missing from
-        // dataTable is skipped, not treated as an error.
+        // levelTable is skipped, not treated as an error.
         foreach (var (_, v) in levelBriefInfoTable.bornConditionLevelIds)
         {
-            if (!levelBriefInfoTable.dataTable.TryGetValue(v, out var levelTable))
+            if (!levelBriefInfoTable.levelTable.TryGetValue(v, out var levelTable))
             {
                 continue;
             }

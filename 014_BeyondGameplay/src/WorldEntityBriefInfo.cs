@@ -6,7 +6,7 @@ namespace Beyond.Gameplay
 {
     // Token: 0x020003A8 RID: 936
     [Serializable]
-    public class WorldEntityBriefInfo
+    public partial class WorldEntityBriefInfo
     {
         // Token: 0x0400163E RID: 5694
         public ObjectType entityType;

@@ -193,7 +193,7 @@ namespace Beyond.Gameplay
         /// m_properties is never assigned in this class, so this lookup depends on it being set
         /// elsewhere.
         /// </summary>
-        public bool TryGetValue<T>(string propPath, out T val) => this.m_properties[propPath].TryGetValue(out val);
+        public bool TryGetValue<T>(string propPath, out T val) => this.m_properties.TryGetValue(propPath, out val);
 
         private void _BuildDict()
         {

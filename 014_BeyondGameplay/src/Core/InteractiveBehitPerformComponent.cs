@@ -14,6 +14,7 @@ namespace Beyond.Gameplay.Core;
 [ComponentDataDefinition(typeof(InteractiveBehitPerformComponent))]
 public class InteractiveBehitPerformComponentData : DynamicPropertyComponentData
 {
+    public override InteractiveComponentType interactiveComponentType => InteractiveComponentType.InteractiveBehitPerform;
 }
 
 /// <summary>

@@ -16,6 +16,7 @@ namespace Beyond.Gameplay.View
 		VerticalCurve,
 		// Token: 0x040072B4 RID: 29364
 		[global::Il2CppInspector.DLL.Token(Token = "0x040072B4")]
-		BothCurve
+		BothCurve,
+		Custom
 	}
 }
