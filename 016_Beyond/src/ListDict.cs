@@ -62,6 +62,16 @@ namespace Beyond
             m_values.Clear();
         }
 
+        /// <summary>Removes the key if it is there; false when it was not.</summary>
+        public bool TryRemove(TKey key) => Remove(key);
+
+        /// <summary>The entries as key-value pairs, in insertion order.</summary>
+        public IEnumerable<KeyValuePair<TKey, TValue>> Pairs()
+        {
+            for (int i = 0; i < m_keys.Count; i++)
+                yield return new KeyValuePair<TKey, TValue>(m_keys[i], m_values[i]);
+        }
+
         public List<TValue>.Enumerator GetEnumerator() => m_values.GetEnumerator();
         IEnumerator<TValue> IEnumerable<TValue>.GetEnumerator() => m_values.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => m_values.GetEnumerator();

@@ -4,7 +4,6 @@ using Beyond.Gameplay.Config;
 using Beyond.Gameplay.Core;
 using static Beyond.Logger;
 using Beyond.PoolCore;
-using LogDebugService = Beyond.Logger.Logger;
 
 namespace Beyond.Gameplay.Audio;
 
@@ -43,7 +42,7 @@ public partial class ChannelData : IReusable
         currentPriority = -1;
         lastPlayTime = -1;
         currentVoHandleId = 0;
-        currentInterruptType = VoiceInterrputType.NONE;
+        currentInterruptType = VoiceInterrputType.None;
         
         _UnregisterDebugHUDInfo();
         _UnsetRelatedEntity();

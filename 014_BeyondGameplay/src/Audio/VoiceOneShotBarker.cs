@@ -393,6 +393,8 @@ namespace Beyond.Gameplay.Audio
             DATA_FAILED = 7,
 
             MISC_FAILED = 8,
+
+            ResponseNewVoice = 9,
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using Beyond.GEnums;
 using UnityEngine;
-using LogAudio = Beyond.Logger.Logger;
+using LogAudio = Beyond.Logger.LogAudio;
 
 namespace Beyond.Gameplay.Audio
 {
@@ -30,7 +30,7 @@ namespace Beyond.Gameplay.Audio
             if (m_onResponseDecided == null)
             {
                 m_onResponseDecided = _OnResponseResolved;
-                VoiceResponseProcessor.ResponseDecided += m_onResponseDecided;
+                VoiceResponseProcessor.OnResponseDecidedEvent += m_onResponseDecided;
             }
 
             if (m_onVoiceEnd == null)
@@ -44,7 +44,7 @@ namespace Beyond.Gameplay.Audio
         {
             if (m_onResponseDecided != null)
             {
-                VoiceResponseProcessor.ResponseDecided -= m_onResponseDecided;
+                VoiceResponseProcessor.OnResponseDecidedEvent -= m_onResponseDecided;
                 m_onResponseDecided = null;
             }
             
@@ -73,7 +73,7 @@ namespace Beyond.Gameplay.Audio
             uint ownerHandle = 0;
             // Linear search over all quests, since the handle-to-quest mapping is only stored one
             // way.
-            foreach (var (key, value) in m_questToHandleMap)
+            foreach (var (key, value) in m_questToHandleMap.Pairs())
             {
                 if (value.voiceHandleId != handleId)
                     continue;

@@ -74,6 +74,7 @@ namespace Beyond.GEnums
 		Speaking,
 		InChat,
 		Paused,
-		Invalid
+		Invalid,
+		None
 	}
 }

@@ -14,6 +14,8 @@ public enum VoSentenceType
 	RoundTable = 8,
 	SequenceStart = 0x10,
 	Sequence = 0x20,
+	Trigger = 0x40,
+	BASE_VO_TONE = 0x80,
 	[HideInInspector]
 	All = 0x3F
 }
