@@ -6,8 +6,6 @@ using Beyond.Gameplay.Behavior;
 using Beyond.Gameplay.Buffs;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Events;
-using Beyond.Gameplay.Skill;
-using Beyond.Gameplay.Skill.Damage;
 using Cinemachine;
 using System.Numerics;
 using System.Runtime.CompilerServices;

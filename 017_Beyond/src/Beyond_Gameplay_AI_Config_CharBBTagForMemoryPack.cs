@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using MemoryPack;
 using MemoryPack.Internal;
-using Beyond.Network.Common;
 using Beyond.Gameplay.AI.Config;
 using UnityEngine;
 using Beyond;

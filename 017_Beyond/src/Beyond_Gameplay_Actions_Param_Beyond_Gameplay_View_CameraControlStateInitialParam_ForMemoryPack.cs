@@ -1,7 +1,6 @@
 using System.Buffers;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Beyond.Entity;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Condition;
@@ -15,7 +14,6 @@ using Beyond.Gameplay.Traffic;
 using Beyond.Gameplay.Tutorial;
 using Beyond.Gameplay.View;
 using Beyond.Gameplay.WwiseAudio;
-using Beyond.GDBSchema.Data;
 using Beyond.GDBSchema.ExtraData;
 using MemoryPack;
 using MemoryPack.Internal;

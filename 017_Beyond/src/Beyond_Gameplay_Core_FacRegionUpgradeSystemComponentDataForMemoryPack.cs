@@ -6,7 +6,6 @@ using Beyond.Gameplay.Core.Matrix;
 using Beyond.Gameplay.Core.Repo;
 using Beyond;
 using UnityEngine;
-using Beyond.Proto.Common;
 
 #nullable disable
 

@@ -3,7 +3,6 @@ using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
-using Preserve = MemoryPack.Internal.PreserveAttribute;
 
 // ReSharper disable once CheckNamespace
 public class Beyond_Gameplay_Core_TickIntervalAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,

@@ -3,7 +3,7 @@ using MemoryPack.Formatters;
 using System.Collections.Generic;
 using Beyond.Gameplay;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 
 /// <summary>
 /// LevelFactoryRegionInitialBuildingData 的MemoryPack反序列化包装类

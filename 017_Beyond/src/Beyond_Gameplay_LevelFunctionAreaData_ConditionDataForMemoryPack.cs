@@ -1,5 +1,5 @@
 using Beyond.Gameplay;
-using Beyond.Gameplay.LevelFunctionAreaData;
+using static Beyond.Gameplay.LevelFunctionAreaData;
 using MemoryPack;
 using MemoryPack.Internal;
 

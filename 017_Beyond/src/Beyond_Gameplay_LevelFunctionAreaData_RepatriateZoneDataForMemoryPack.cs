@@ -1,4 +1,4 @@
-using Beyond.Gameplay.LevelFunctionAreaData;
+using static Beyond.Gameplay.LevelFunctionAreaData;
 using MemoryPack;
 using MemoryPack.Internal;
 

@@ -19,7 +19,7 @@ namespace Beyond.MemoryPack
         /// Formatter for the bare Param value, so the serializer can rebuild a
         /// Param&lt;EAudioState&gt; field without going through the wrapper type.
         /// </summary>
-        public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState>>
+        public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Audio.AudioStateSystem.EAudioState> value)
             {
@@ -38,7 +38,7 @@ namespace Beyond.MemoryPack
         /// through formatter registration.
         /// </summary>
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack>
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Audio_AudioStateSystem_EAudioState_ForMemoryPack value)

@@ -19,7 +19,7 @@ namespace Beyond.MemoryPack
         /// Formatter for the bare Param&lt;BattlePartEndReason&gt;, used when that type appears as
         /// a field.
         /// </summary>
-        public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>
+        public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.Encounter.BattlePartEndReason> value)
             {
@@ -36,7 +36,7 @@ namespace Beyond.MemoryPack
         /// registration.
         /// </summary>
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack>
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Encounter_BattlePartEndReason_ForMemoryPack value)

@@ -19,7 +19,7 @@ namespace Beyond.MemoryPack
         /// Formatter for the bare ParamOutput&lt;LsmPtr&gt;, so fields of that type can be read
         /// without the wrapper.
         /// </summary>
-        public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr>>
+        public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.LsmPtr> value)
             {
@@ -36,7 +36,7 @@ namespace Beyond.MemoryPack
         /// directly.
         /// </summary>
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack value)

@@ -19,7 +19,7 @@ namespace Beyond.MemoryPack
         /// Formatter for the bare ParamOutput&lt;ulong&gt;, so a 64-bit output field can be read
         /// directly.
         /// </summary>
-        public class Beyond_Gameplay_Actions_ParamOutput_ulong_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<ulong>>
+        public class Beyond_Gameplay_Actions_ParamOutput_ulong_Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.ParamOutput<ulong>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<ulong> value)
             {
@@ -35,7 +35,7 @@ namespace Beyond.MemoryPack
         /// Preserve keeps Unity's linker from removing this formatter, which nothing calls by name.
         /// </summary>
         [Preserve]
-        private sealed class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack>
+        private sealed class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack>
         {
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.MemoryPack.Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack value)

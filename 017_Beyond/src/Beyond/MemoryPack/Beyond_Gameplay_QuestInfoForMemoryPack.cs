@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Beyond;
-using Beyond.World;
-using Beyond.World.Region;
 using Beyond.CatPhy;
 using Beyond.Cutscene;
 using Beyond.EmotionBubble;
@@ -16,7 +14,6 @@ using Beyond.Gameplay.View.BattleVolumeMaster;
 using Beyond.GEnums;
 using Beyond.Geometry;
 using static Beyond.Localization;
-using Beyond.Media;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Beyond.Gameplay.View.Animation.EnemyAnimExtraData;
+using static Beyond.Gameplay.View.Animation.EnemyAnimExtraData;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Formatters;

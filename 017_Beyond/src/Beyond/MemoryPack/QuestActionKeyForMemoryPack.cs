@@ -1,6 +1,4 @@
 using Beyond;
-using Beyond.World;
-using Beyond.World.Region;
 using Beyond.CatPhy;
 using Beyond.Cutscene;
 using Beyond.EmotionBubble;
@@ -12,7 +10,6 @@ using Beyond.Gameplay.View;
 using Beyond.Gameplay.View.BattleVolumeMaster;
 using Beyond.Geometry;
 using static Beyond.Localization;
-using Beyond.Media;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;
