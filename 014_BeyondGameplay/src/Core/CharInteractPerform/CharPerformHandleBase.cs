@@ -37,6 +37,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
             m_isComplete = false;
             m_isFinish = false;
             OnStart();
+            _RaiseStateChange(CharInteractPerformEnums.CharInteractPerformState.Idle, CharInteractPerformEnums.CharInteractPerformState.Start);
         }
 
         /// <summary>Marks the perform as completed; it keeps playing until it is stopped.</summary>
@@ -53,6 +54,10 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
             m_isFinish = true;
             OnStop(immediately);
             OnStopped?.Invoke();
+            _RaiseStateChange(CharInteractPerformEnums.CharInteractPerformState.Start,
+                m_isComplete ? CharInteractPerformEnums.CharInteractPerformState.End
+                : immediately ? CharInteractPerformEnums.CharInteractPerformState.Interrupt
+                : CharInteractPerformEnums.CharInteractPerformState.Cancel);
         }
 
         protected virtual void OnStart()
