@@ -9,7 +9,7 @@ namespace Beyond.Gameplay;
 /// Plays character voice lines through Wwise and drives the dialog display; if bark config is
 /// missing at init, every post and trigger is refused for the manager's lifetime.
 /// </summary>
-public class AIBarkManager : BaseWorldManager
+public partial class AIBarkManager : BaseWorldManager
 {
     /// <summary>
     /// Snapshot handed to the dialog display; duration is 0 when the line was triggered from
@@ -398,7 +398,7 @@ public class AIBarkManager : BaseWorldManager
             case BarkSpeakerType.RandomActiveMember:
             case BarkSpeakerType.FinalWords:
                 // The result is discarded, so speaker type never blocks the post here.
-                _CheckSquadMemberCount(aiBarkData.Value.BarkType, aiBarkData.Value.BarkSpeakerType); break;
+                _CheckSquadMemberCount((BarkVoType)aiBarkData.Value.BarkType, aiBarkData.Value.BarkSpeakerType); break;
             default: break;
         }
 

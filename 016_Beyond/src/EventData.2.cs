@@ -12,6 +12,9 @@ public struct EventData<T0, T1> : IEventData
     public T0 value0;
 
     public T1 value1;
+
+    /// <summary>The event's data (its second value: for a tag change, the operation).</summary>
+    public readonly T1 refData => value1;
 }
 
 [StructLayout(LayoutKind.Sequential, Pack = 1)]

@@ -42,4 +42,6 @@ public static class AkSoundEngine
     public static void Suspend(bool in_bRenderAnyway) { }
 
     public static void WakeupFromSuspend() { }
+
+    public static void SetState(uint in_stateGroup, uint in_state) { }
 }

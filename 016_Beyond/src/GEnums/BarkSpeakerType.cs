@@ -10,5 +10,8 @@ public enum BarkSpeakerType
 	// Token: 0x0400212E RID: 8494
 	Squad,
 	// Token: 0x0400212F RID: 8495
-	Specific
+	Specific,
+	Member,
+	RandomActiveMember,
+	FinalWords
 }
