@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Audio;
 /// <summary>
 /// 响应式对话相关工具类
 /// </summary>
-public static class VoiceResponseUtils
+public static partial class VoiceResponseUtils
 {
     /// <summary>
     /// 是否存在响应对话
