@@ -53,6 +53,21 @@ namespace Beyond
             --m_count;
         }
 
+        public void Remove(uint index) => Remove((int)index);
+
+        /// <summary>The items held, in slot order; freed slots are skipped.</summary>
+        public IEnumerator<T> GetEnumerator()
+        {
+            var freed = new HashSet<int>(m_nextFreeIndexList);
+            for (int i = 0; i < m_list.Count; i++)
+            {
+                if (!freed.Contains(i))
+                {
+                    yield return m_list[i];
+                }
+            }
+        }
+
         public void Clear()
         {
             m_count = 0;

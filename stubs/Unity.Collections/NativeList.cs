@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Unity.Collections
 {
-    public struct NativeList<T> : IDisposable where T : struct
+    public struct NativeList<T> : IDisposable, IEnumerable<T> where T : struct
     {
         private List<T> m_list;
         public NativeList(int initialCapacity, Allocator allocator) { m_list = new List<T>(initialCapacity); }
@@ -17,5 +17,16 @@ namespace Unity.Collections
         /// <summary>The items as an array (a copy here: read, not written through).</summary>
         public NativeArray<T> AsArray() => new NativeArray<T>(m_list.ToArray(), Allocator.None);
         public List<T>.Enumerator GetEnumerator() => m_list.GetEnumerator();
+        IEnumerator<T> IEnumerable<T>.GetEnumerator() => m_list.GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => m_list.GetEnumerator();
+        /// <summary>Removes the item at index by moving the last item into its place.</summary>
+        public void RemoveAtSwapBack(int index)
+        {
+            int last = m_list.Count - 1;
+            m_list[index] = m_list[last];
+            m_list.RemoveAt(last);
+        }
+        /// <summary>The index of the first item equal to value, or -1.</summary>
+        public int IndexOf(T value) => m_list.IndexOf(value);
     }
 }

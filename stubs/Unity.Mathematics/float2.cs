@@ -18,5 +18,7 @@ namespace Unity.Mathematics
         public override bool Equals(object o) => o is float2 f && Equals(f);
         public override int GetHashCode() => System.HashCode.Combine(x, y);
         public override string ToString() => $"float2({x}f, {y}f)";
+        public static implicit operator UnityEngine.Vector2(float2 v) => new UnityEngine.Vector2(v.x, v.y);
+        public static implicit operator float2(UnityEngine.Vector2 v) => new float2(v.x, v.y);
     }
 }

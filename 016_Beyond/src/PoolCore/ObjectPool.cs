@@ -67,6 +67,19 @@ namespace Beyond.PoolCore
         {
         }
 
+        /// <summary>
+        /// A pool that makes <paramref name="initCount"/> objects up front and keeps at most
+        /// <paramref name="maxCapacity"/>.
+        /// </summary>
+        public ObjectPool(int initCount, int maxCapacity) : this(maxCapacity)
+        {
+            for (int i = 0; i < initCount && m_stack.Count < m_maxCapacity; i++)
+            {
+                m_stack.Push(m_constructor());
+                ++countAll;
+            }
+        }
+
         public ObjectPool(Func<T> createFunc, Action<T> actionOnGet, Action<T> actionOnRelease, int maxCapacity = 0)
         {
             m_stack = new Stack<object>();

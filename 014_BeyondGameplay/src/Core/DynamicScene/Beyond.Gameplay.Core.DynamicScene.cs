@@ -330,7 +330,43 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		// Token: 0x0400BD58
 		NavmeshObstacle,
 		// Token: 0x0400BD59
-		Max
+		Max,
+		Entity,
+		DynamicEntity,
+		EnableLight,
+		SpaceShip,
+		HittableEntity,
+		DestructEntity,
+		TriggerEntity,
+		NatureResource,
+		ErosionEntity,
+		Tree,
+		InteractiveControl,
+		GlobalVarControl,
+		Mission,
+		ScriptControl,
+		DynamicEntityControl,
+		SettlementControl,
+		FactoryRegionControl,
+		BlockFactory,
+		ResourceGroup,
+		ModelEcs,
+		ModelResource,
+		ModelConvertor,
+		EffectSystem,
+		PhysicSystem,
+		NavModify,
+		Seat,
+		ViewController,
+		Id,
+		First_ConveyorBelt,
+		First_ConveyorBeltBox,
+		First_ConveyorBeltGroup,
+		Sludge,
+		ChangeToDynamic,
+		Child,
+		First_WaterPipe,
+		StreamingArea
 	}
 
 	// Token: 0x02002A6A
@@ -413,7 +449,13 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		// Token: 0x0400BD80
 		NavmeshObstacle,
 		// Token: 0x0400BD81
-		Max
+		Max,
+		Base,
+		HIT,
+		GRIDMAP,
+		HACTION,
+		MSDK,
+		MAGIC_OBJECT
 	}
 
 	// Token: 0x02002A6B

@@ -23,7 +23,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
         /// <summary>
         /// This system registers under EtTrans1.
         /// </summary>
-        public override EDynamicSystem systemType => EDynamicSystem.EtTrans1;
+        public override EDynamicSystem systemType => EDynamicSystem.ConveyorBeltBox;
 
         /// <summary>
         /// TransEntityId -> RunTimeConveyorBeltBoxData

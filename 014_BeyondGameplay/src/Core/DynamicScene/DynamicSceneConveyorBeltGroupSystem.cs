@@ -15,9 +15,9 @@ namespace Beyond.Gameplay.Core.DynamicScene;
     public class DynamicSceneConveyorBeltGroupSystem : DynamicSceneSystemBase, IDynamicSceneTrigger
     {
         /// <summary>
-        /// This system reports EtTrans2 as its system type.
+        /// This system reports ConveyorBeltGroup as its system type.
         /// </summary>
-        public override EDynamicSystem systemType => EDynamicSystem.EtTrans2;
+        public override EDynamicSystem systemType => EDynamicSystem.ConveyorBeltGroup;
 
         public void OnDynamicTriggerEnter(ulong entityId)
         {

@@ -25,9 +25,9 @@ namespace Beyond.Gameplay.Core.DynamicScene;
     public class DynamicSceneConveyorBeltSystem : DynamicSceneSystemBase, IModelDealer
     {
         /// <summary>
-        /// This system reports EtTrans2 as its system type.
+        /// This system reports ConveyorBelt as its system type.
         /// </summary>
-        public override EDynamicSystem systemType => EDynamicSystem.EtTrans2;
+        public override EDynamicSystem systemType => EDynamicSystem.ConveyorBelt;
 
         /// <summary>
         /// TransEntityId -> RunTimeConveyorBeltData

@@ -9,5 +9,13 @@ namespace Beyond.Gameplay.Core.DynamicScene
         public void Clear()
         {
         }
+
+        private string m_basePath;
+
+        /// <summary>The folder the scene's data files are read from.</summary>
+        public void SetBasePath(string basePath)
+        {
+            m_basePath = basePath;
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// starts loading and unloading them, keeps per-cell hold counts and reports each cell's status
     /// and its distance to the nearest centre.
     /// </summary>
-    public class DynamicSceneGridDealer
+    public partial class DynamicSceneGridDealer
     {
         private const int MAX_COUNT = 2;
         private const int INIT_COUNT_FOR_SET = 8;

@@ -44,7 +44,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 return m_disableRoot;
             }
         }
-        public override EDynamicSystem systemType { get { return EDynamicSystem.HITTABLE; } }
+        public override EDynamicSystem systemType { get { return EDynamicSystem.Hittable; } }
         
         /// <summary>
         /// The static constructor sets up the shared draw state once per type, before any instance

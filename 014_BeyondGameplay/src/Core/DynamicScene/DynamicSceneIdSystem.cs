@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// </summary>
         const ulong INVALID_ID = 0;
         
-        public override EDynamicSystem systemType { get { return EDynamicSystem.ID; } }
+        public override EDynamicSystem systemType { get { return EDynamicSystem.Id; } }
         public override void AfterRegisterComp(ulong entityId, ulong compId)
         {
             base.AfterRegisterComp(entityId, compId);

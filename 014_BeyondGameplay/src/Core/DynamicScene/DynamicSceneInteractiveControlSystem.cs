@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         private NativeParallelHashMap<ulong, int> m_entityIdToRuntimeArrayIndexMap;
         private NativeParallelHashSet<ulong> m_entityStartSet;
         
-        public override EDynamicSystem systemType { get { return EDynamicSystem.INTERACTIVE_CONTROL; } }
+        public override EDynamicSystem systemType { get { return EDynamicSystem.InteractiveControl; } }
         public override void OnInit()
         {
             base.OnInit();

@@ -639,7 +639,7 @@ public partial class DynamicSceneManager : BaseWorldManager
 
     private uint _AllocateUniqueId()
     {
-        return m_runtimeMapData.Add(new RuntimeMapData());
+        return (uint)m_runtimeMapData.Add(new RuntimeMapData());
     }
 
     private uint _CreateLoaderWithUniqueId(string uniqueId)
@@ -648,7 +648,7 @@ public partial class DynamicSceneManager : BaseWorldManager
         {
             stringUniqueId = m_stringManager.AddString(uniqueId)
         };
-        uint id = m_runtimeMapData.Add(runtimeMapData);
+        uint id = (uint)m_runtimeMapData.Add(runtimeMapData);
         m_uniqueIdToLoaderHandlerMap.Add(uniqueId, id);
         return id;
     }
@@ -787,7 +787,7 @@ public partial class DynamicSceneManager : BaseWorldManager
     public Matrix4x4 GetMat(uint uniqueId)
     {
         RuntimeMapData runtimeMapData = m_runtimeMapData[uniqueId];
-        return runtimeMapData.localToWorldMat;
+        return runtimeMapData.mat;
     }
 
     public void UnRegisterGridPosAndLen(uint uniqueId)
@@ -810,26 +810,26 @@ public partial class DynamicSceneManager : BaseWorldManager
             SetSystemEnable(EDynamicSystem.Sludge, false);
             SetSystemEnable(EDynamicSystem.NatureResource, false);
             SetSystemEnable(EDynamicSystem.Entity, false);
-            SetSystemEnable(EDynamicSystem.Mission, false);
+            SetSystemEnable(EDynamicSystem.MissionControl, false);
             SetSystemEnable(EDynamicSystem.ScriptControl, false);
-            SetSystemEnable(EDynamicSystem.HittableEntity, false);
-            SetSystemEnable(EDynamicSystem.DestructEntity, false);
-            SetSystemEnable(EDynamicSystem.TriggerEntity, false);
-            SetSystemEnable(EDynamicSystem.Child, false);
+            SetSystemEnable(EDynamicSystem.Hittable, false);
+            SetSystemEnable(EDynamicSystem.Destruct, false);
+            SetSystemEnable(EDynamicSystem.Trigger, false);
+            SetSystemEnable(EDynamicSystem.ExtraScene, false);
             SetSystemEnable(EDynamicSystem.InteractiveControl, false);
             SetSystemEnable(EDynamicSystem.GlobalVarControl, false);
             SetSystemEnable(EDynamicSystem.FactoryRegionControl, false);
             SetSystemEnable(EDynamicSystem.BlockFactory, false);
             SetSystemEnable(EDynamicSystem.Tree, false);
-            SetSystemEnable(EDynamicSystem.ErosionEntity, false);
-            SetSystemEnable(EDynamicSystem.ViewController, false);
-            SetSystemEnable(EDynamicSystem.NavModify, false);
+            SetSystemEnable(EDynamicSystem.Erosion, false);
+            SetSystemEnable(EDynamicSystem.ModelViewController, false);
+            SetSystemEnable(EDynamicSystem.NavmeshModify, false);
             SetSystemEnable(EDynamicSystem.Seat, false);
             SetSystemEnable(EDynamicSystem.Id, false);
-            SetSystemEnable(EDynamicSystem.First_ConveyorBelt, false);
-            SetSystemEnable(EDynamicSystem.First_ConveyorBeltBox, false);
-            SetSystemEnable(EDynamicSystem.First_ConveyorBeltGroup, false);
-            SetSystemEnable(EDynamicSystem.First_WaterPipe, false);
+            SetSystemEnable(EDynamicSystem.ConveyorBelt, false);
+            SetSystemEnable(EDynamicSystem.ConveyorBeltBox, false);
+            SetSystemEnable(EDynamicSystem.ConveyorBeltGroup, false);
+            SetSystemEnable(EDynamicSystem.WaterPipe, false);
             SetSystemEnable(EDynamicSystem.StreamingArea, false);
             SetSystemEnable(EDynamicSystem.NavmeshObstacle, false);
         }
@@ -956,8 +956,8 @@ public partial class DynamicSceneManager : BaseWorldManager
 
     public void GetChunkAndGrid(uint grid, out FBDynamicSceneChunkData fbChunk, out FBDynamicSceneSingleGrid fbGrid)
     {
-        fbChunk = null;
-        fbGrid = null;
+        fbChunk = default;
+        fbGrid = default;
         _GetLoaderIndexAndBaseGrid(grid, out uint baseGrid, out uint loaderIndex);
         if(IsGridResourceLoadFinish(grid) == false)
         {
@@ -987,7 +987,7 @@ public partial class DynamicSceneManager : BaseWorldManager
 
         fbChunk = m_mainDataRuntime.GetChunk((int)chunkHandleMap[gridChunk]);
 
-        if(fbChunk == null)
+        if(fbChunk.ByteBuffer == null)
         {
             return;
         }

@@ -7,7 +7,7 @@ using UnityEngine.AI;
 namespace Beyond.Gameplay.Core.DynamicScene
 {
     /// <summary>
-    /// Navigation modifier system; registers as EDynamicSystem.NavModify and keeps its own area
+    /// Navigation modifier system; registers as EDynamicSystem.NavmeshModify and keeps its own area
     /// dealer.
     /// </summary>
     public class DynamicSceneNavModifySystem : DynamicSceneSystemBase
@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
 
 
-        public override EDynamicSystem systemType => EDynamicSystem.NavModify;
+        public override EDynamicSystem systemType => EDynamicSystem.NavmeshModify;
 
 
         public override void OnRelease()

@@ -6,5 +6,12 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// </summary>
     public partial class DynamicScenePathParser
     {
+        private string m_basePath;
+
+        /// <summary>The path pattern; "%0000X" and "%0000Y" stand for a chunk's two coordinates.</summary>
+        public void SetBasePath(string basePath)
+        {
+            m_basePath = basePath;
+        }
     }
 }

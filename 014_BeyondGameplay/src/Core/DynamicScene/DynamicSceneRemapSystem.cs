@@ -7,11 +7,11 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core.DynamicScene
 {
     /// <summary>
-    /// Position remap system; registers as EDynamicSystem.Remap.
+    /// Position remap system; registers as EDynamicSystem.RemapScene.
     /// </summary>
     public class DynamicSceneRemapSystem : DynamicSceneSystemBase
     {
-        public override EDynamicSystem systemType => EDynamicSystem.Remap;
+        public override EDynamicSystem systemType => EDynamicSystem.RemapScene;
 
 
         public override void OnLoadComp(ulong entityId)

@@ -23,7 +23,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         private const string CAPTAIN_PERFORM_KEY = "CharIntPerform_CaptainChairA";
         private const string CAPTAIN_INTERACT_KEY = "captain_chair_interact";
 
-        public override EDynamicSystem systemType => EDynamicSystem.DynamicSceneSeatSystem;
+        public override EDynamicSystem systemType => EDynamicSystem.Seat;
         public override bool isLoadDone => true;
             
         /// <summary>

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// keeps three int sets of group indices: active, waiting to load and waiting to unload. The
     /// waiting sets only fill while loading is disabled.
     /// </summary>
-    public class DynamicSceneSystemBase
+    public partial class DynamicSceneSystemBase
     {        
         public readonly DynamicSceneManager manager;
         virtual public float tickRatio {get;}
@@ -35,7 +35,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         protected NativeList<RuntimeBaseGroupData> m_runtimeBaseGroupDataList;
         protected NativeParallelHashMap<ulong, int> m_baseGroupIdToRuntimeDataIndexMap;
 
-        virtual public EDynamicSystem systemType {get{return EDynamicSystem.UnKnown;}}
+        virtual public EDynamicSystem systemType {get{return EDynamicSystem.None;}}
 
         virtual public bool isLoadDone {get {return false;}}
 
@@ -190,7 +190,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
             foreach(var item in manager.runtimeDataList)
             {
-                if (item.caredSystem != systemType)
+                if (item.source != systemType)
                 {
                     continue;
                 }
@@ -228,7 +228,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 {
                     continue;
                 }
-                if (item.caredSystem != systemType)
+                if (item.source != systemType)
                 {
                     continue;
                 }
@@ -456,7 +456,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
             if (manager.HasGroupJob(groupId))
             {
                 manager.DoCancelGroupJob(groupId);
-                SetGroupActive(groupId, manager.systemCnt, 0, EDynamicSystem.UnKnown, true);
+                SetGroupActive(groupId, manager.systemCnt, 0, EDynamicSystem.None, true);
             }
 
             if (m_gridActiveSet.TryGetValue((uint)groupId, out var indexSet))
@@ -474,7 +474,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
             if (manager.HasGroupJob(groupId))
             {
                 manager.DoCancelGroupJob(groupId);
-                SetGroupActive(groupId, manager.systemCnt, 0, EDynamicSystem.UnKnown, true);
+                SetGroupActive(groupId, manager.systemCnt, 0, EDynamicSystem.None, true);
             }
         }
 
@@ -489,7 +489,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 Assert.IsTrue(false, $"force to refresh group {groupId}, but in job list");
             }
             var num = (int)(groupId >> 16);
-            SetGroupActive(groupId, num, 0, EDynamicSystem.UnKnown, true);
+            SetGroupActive(groupId, num, 0, EDynamicSystem.None, true);
 
             var grid = manager.GetRuntimeData(groupId).gridId;
             if(isUnLoad)
@@ -612,9 +612,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 manager.runtimeDataList.Add(new RuntimeBaseGroupData()
                 {
                     groupId = groupId,
-                    caredSystem = caredSystem,
+                    source = caredSystem,
                     num = (ushort)num,
-                    upperGroupId = upperGroupId,
+                    upperId = upperGroupId,
                     systemId = (ushort)caredSystem,
                 });
 

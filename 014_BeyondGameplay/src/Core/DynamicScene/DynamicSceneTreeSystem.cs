@@ -54,7 +54,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         }
 
         public override bool isLoadDone { get; }
-        public override EDynamicSystem systemType => EDynamicSystem.DynamicSceneTreeSystem;
+        public override EDynamicSystem systemType => EDynamicSystem.Tree;
         public const string TREE_PREFAB_PATH = "Assets/Beyond/Arts/Gameplay/Interactive/Foliage/Prefabs/{0}.prefab";
         public const string TREE_PARTIAL_PATH = "Assets/Beyond/Arts/Gameplay/Interactive/Foliage/Partial/{0}.prefab";
         

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
  	/// FlatBuffers table view over a buffer; it holds only a position, so reads go straight to the
  	/// shared ByteBuffer.
  	/// </summary>
- 	public struct FBDynamicSceneChunkData : Google.FlatBuffers.IFlatbufferObject
+ 	public partial struct FBDynamicSceneChunkData : Google.FlatBuffers.IFlatbufferObject
  	{
  		private Google.FlatBuffers.Table __p;
  		public Google.FlatBuffers.ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
  	/// <summary>
  	/// FlatBuffers table of the scene streaming data (FBDynamicSceneSingleGrid); only the table access its readers use.
  	/// </summary>
- 	public struct FBDynamicSceneSingleGrid : Google.FlatBuffers.IFlatbufferObject
+ 	public partial struct FBDynamicSceneSingleGrid : Google.FlatBuffers.IFlatbufferObject
  	{
  		private Google.FlatBuffers.Table __p;
  		public Google.FlatBuffers.ByteBuffer ByteBuffer { get { return __p.bb; } }

@@ -11,7 +11,7 @@ using UnityEngine.Events;
 namespace Beyond.Gameplay.Core.DynamicScene
 {
 	// Token: 0x02002ABE
-	public interface IDynamicSceneLodProxy
+	public partial interface IDynamicSceneLodProxy
 	{
 		// Token: 0x06010F7C
 		void UpdateLod(int lodLevel);

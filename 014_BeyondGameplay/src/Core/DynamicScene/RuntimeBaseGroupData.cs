@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// later offset.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 24)]
-public struct RuntimeBaseGroupData
+public partial struct RuntimeBaseGroupData
 {
 	public ulong groupId;
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// The 64-byte matrix comes first, so the remaining fields start at offset 64.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 104, Pack = 1)]
-	public struct RuntimeMapData
+	public partial struct RuntimeMapData
 	{
 		public UnityEngine.Matrix4x4 mat;
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// layerCenterGrids sits inline at 0x14 after a bool and two Vector2 fields, for 88 bytes in all.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 88)]
-public struct RuntimeStreamingCenter
+public partial struct RuntimeStreamingCenter
 {
 	// Fields
 	public bool isEnable; // 0x0

@@ -81,6 +81,8 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public T Remove(uint index) => Remove((int)index);
 
+        public ref T this[uint index] => ref GetValueRefByIndex(index);
+
         public T GetAt(int index)
         {
             _CheckIndex(index);

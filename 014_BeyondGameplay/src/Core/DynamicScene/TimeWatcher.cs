@@ -2,7 +2,7 @@ using System.Diagnostics;
 
 namespace Beyond.Gameplay.Core.DynamicScene;
 
-public class TimeWatcher {
+public partial class TimeWatcher {
     private readonly Stopwatch m_watcher;
 
     private readonly double m_normalTotalTime;

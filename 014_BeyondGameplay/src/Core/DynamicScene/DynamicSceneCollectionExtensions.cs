@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using Unity.Collections;
+
+namespace Beyond.Gameplay.Core.DynamicScene
+{
+    /// <summary>
+    /// Swap-back removal and safe release of the lists and native containers the dynamic scene keeps.
+    /// </summary>
+    public static class DynamicSceneCollectionExtensions
+    {
+        /// <summary>Removes the item at index by moving the last item into its place; false when index is out of range.</summary>
+        public static bool RemoveSwapBackAt<T>(this List<T> list, int index)
+        {
+            if (index < 0 || index >= list.Count)
+            {
+                return false;
+            }
+            int last = list.Count - 1;
+            list[index] = list[last];
+            list.RemoveAt(last);
+            return true;
+        }
+
+        /// <summary>Removes the item at index by moving the last item into its place; false when index is out of range.</summary>
+        public static bool RemoveSwapBackAt<T>(this ref NativeList<T> list, int index) where T : struct
+        {
+            if (index < 0 || index >= list.Length)
+            {
+                return false;
+            }
+            list.RemoveAtSwapBack(index);
+            return true;
+        }
+
+        /// <summary>Disposes the list if it was created; a list never created is left alone.</summary>
+        public static void ReleaseSafely<T>(this ref NativeList<T> list) where T : struct
+        {
+            if (list.IsCreated)
+            {
+                list.Dispose();
+            }
+        }
+
+        /// <summary>Disposes the set if it was created; a set never created is left alone.</summary>
+        public static void ReleaseSafely<T>(this ref NativeParallelHashSet<T> set) where T : unmanaged, System.IEquatable<T>
+        {
+            if (set.IsCreated)
+            {
+                set.Dispose();
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using Beyond;
+using Unity.Collections.LowLevel.Unsafe;
+
+namespace Beyond.Gameplay.Core.DynamicScene
+{
+    /// <summary>
+    /// The grid calls DynamicSceneManager makes on its grid dealer: activating, deactivating and
+    /// releasing grids, and the sets of grids in range.
+    /// </summary>
+    public partial class DynamicSceneGridDealer
+    {
+        /// <summary>A grid dealer belongs to the manager being made (or the world's one).</summary>
+        public DynamicSceneGridDealer()
+        {
+            manager = DynamicSceneManager.Instance;
+        }
+
+        /// <summary>The grid the main streaming center stands on and the grids in range of the centers.</summary>
+        public sealed class ActiveGridSet
+        {
+            private readonly DynamicSceneGridDealer m_dealer;
+
+            public ActiveGridSet(DynamicSceneGridDealer dealer)
+            {
+                m_dealer = dealer;
+            }
+
+            /// <summary>The grid holding the main streaming center.</summary>
+            public uint Current { get { var c = m_dealer.GetCenter(); return m_dealer.manager.GetGridIdByCenterAndDistance(new UnityEngine.Vector3(c.x, 0f, c.y), 0f); } }
+
+            public UnsafeParallelHashSet<uint> GetActiveGridSet() => m_dealer.GetCurrentInRangeSet();
+        }
+
+        private ActiveGridSet m_activeGridSet;
+
+        public ActiveGridSet activeGridSet => m_activeGridSet ??= new ActiveGridSet(this);
+
+        /// <summary>The grids in range of the streaming centers.</summary>
+        public UnsafeParallelHashSet<uint> gridSet => GetCurrentInRangeSet();
+
+        public void DoActivateGrid(uint gridId) => SetGridStatus(gridId, EGridStatus.Loaded);
+
+        public void DoDeactivateGrid(uint gridId) => SetGridStatus(gridId, EGridStatus.UnLoading);
+
+        /// <summary>Unloads the grid and drops its data.</summary>
+        public void DoReleaseGrid(uint gridId)
+        {
+            DoUnLoadGrid(gridId);
+            DeleteGridData(gridId);
+        }
+
+        public void DoClearData() => ClearData(false);
+
+        public void DoRefreshGroup(uint gridId) => RefreshGroup(gridId);
+
+        public int GetGridRefCount(uint gridId) => manager.GetGridRefCount(gridId);
+
+        public bool IsGridResourceLoadFinish(uint gridId) => IsGridResourceReady(gridId);
+
+        /// <summary>A logic grid was joined to or parted from its physic grid: the centers look again at the grids in range.</summary>
+        public void OnBaseGridChanged() => _UpdateAllStreamingCenter();
+
+        public void ShowGridDetailInfo(uint gridId)
+        {
+            DLogger.Info($"[DynamicScene] grid {gridId}: status {GetGridStatus(gridId)}, active {IsGridActive(gridId)}, loaded {IsGridLoad(gridId)}, refs {GetGridRefCount(gridId)}");
+        }
+    }
+}
