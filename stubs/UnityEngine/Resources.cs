@@ -15,5 +15,10 @@ namespace UnityEngine
         {
             return new AsyncOperation();
         }
+
+        public static Object Load(string path)
+        {
+            return null;
+        }
     }
 }

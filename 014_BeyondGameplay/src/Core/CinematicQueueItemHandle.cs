@@ -6,5 +6,12 @@ namespace Beyond.Gameplay.Core.CinematicQueueManager
     /// </summary>
     public struct CinematicQueueItemHandle
     {
+        /// <summary>The queue item's id; 0 is no item.</summary>
+        public int id;
+
+        /// <summary>The video the item plays, for a video item.</summary>
+        public string videoName;
+
+        public bool IsValid() => id != 0;
     }
 }

@@ -57,7 +57,7 @@ public class UniversalMountPointDef
 }
 
 [CreateAssetMenu(fileName = "VideoShaderRef", menuName = "Beyond/Video/VideoShaderRef")]
-public class VideoShaderRef : ScriptableObject
+public partial class VideoShaderRef : ScriptableObject
 {
     public List<Material> shaderMatRefList;
 }

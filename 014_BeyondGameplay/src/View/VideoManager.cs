@@ -10,7 +10,8 @@ using System.Diagnostics;
 using System.IO;
 using UnityEngine;
 using UnityEngine.Rendering;
-using Debug = Beyond.Dlogger.Debug;
+using Debug = Beyond.Dlogger.Runtime.Debug;
+using CinematicQueueManager = Beyond.Gameplay.Core.CinematicQueueManager;
 
 namespace Beyond.Gameplay.View
 {

@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using Beyond.Gameplay.View;
+using Beyond.PoolCore;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class GameplayDataViewTests
+    {
+        // VideoManager plays one CG at a time: a second PlayCG is refused while the first plays, and the end path frees it.
+        [Fact]
+        public void Video_manager_refuses_a_second_cg_until_the_first_ends()
+        {
+            var videos = new VideoManager();
+            videos.Init();
+
+            Assert.True(videos.PlayCG("op"));
+            Assert.True(videos.isPlayingFMV);
+            Assert.Equal("op", videos.videoName);
+            Assert.False(videos.PlayCG("ed"));
+
+            videos.OnPlayCGEnd();
+            Assert.False(videos.isPlayingFMV);
+            Assert.True(videos.PlayCG("ed"));
+        }
+
+        // A map's enemies are gathered only from the levels listed under its born conditions, added to what the set held.
+        [Fact]
+        public void Map_brief_info_gathers_enemies_of_born_condition_levels_only()
+        {
+            var table = new MapBriefInfoTable();
+            table.mapTable[7] = new MapBriefInfo
+            {
+                levelTable = new Dictionary<int, LevelBriefInfo>
+                {
+                    [1] = new LevelBriefInfo { enemyIdSet = new HashSet<string> { "wolf" } },
+                    [2] = new LevelBriefInfo { enemyIdSet = new HashSet<string> { "boar" } },
+                },
+                bornConditionLevelIds = new Dictionary<string, int> { ["c1"] = 1, ["c9"] = 9 },
+            };
+            var result = HashSetPool<string>.Allocate();
+            result.Add("kept");
+
+            Assert.True(table.TryGetAllEnemyIdOfMap(7, ref result));
+            Assert.Equal(new[] { "kept", "wolf" }, new SortedSet<string>(result));
+            Assert.False(table.TryGetAllEnemyIdOfMap(8, ref result));
+        }
+    }
+}
