@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
     /// in Beyond.Gameplay.Core, where it is found before the Beyond.Dlogger namespace; no Core
     /// file names a member of that namespace through "Dlogger.".
     /// </summary>
-    public static class Dlogger
+    public static partial class Dlogger
     {
         public static void Info(string message) => DLogger.Info(message);
 

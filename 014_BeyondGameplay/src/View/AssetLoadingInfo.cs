@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.View;
 
 // Token: 0x02001C87 RID: 7303
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 32)]
-public struct AssetLoadingInfo
+public partial struct AssetLoadingInfo
 {
 
 

@@ -10,6 +10,9 @@ using Object = UnityEngine.Object;
 
 namespace Beyond.Gameplay.View
 {
+    using Dlogger = global::Beyond.Gameplay.Core.Dlogger;
+    using static global::Beyond.Gameplay.Core.Dlogger;
+
     public class ModelManager : BaseGameManager
     {
         #region LoadAsync
@@ -24,20 +27,20 @@ namespace Beyond.Gameplay.View
         [IFix.Core.IDTag(1)]
         public int LoadAsync(string path, Action<int, StringPathHash, GameObject> callback)
         {
-            return LoadAsync(new StringPathHash(path), callback);
+            return LoadAsync(StringPathHash.CreateStringPathHash(path), callback);
         }
 
         [Obsolete("Use Load HashString instead")]
         [IFix.Core.IDTag(1)]
         public GameObject Load(string path)
         {
-            return Load(new StringPathHash(path));
+            return Load(StringPathHash.CreateStringPathHash(path));
         }
 
         [Obsolete("Use PreLoadAsync HashString instead")]
         public int PreLoadAsync(string path, Action<string, GameObject> callback)
         {
-            return LoadAsync(new StringPathHash(path), (_, outPath, go) => { callback((string)outPath, go); });
+            return LoadAsync(StringPathHash.CreateStringPathHash(path), (_, outPath, go) => { callback((string)outPath, go); });
         }
 
         [IFix.Core.IDTag(0)]
@@ -69,7 +72,7 @@ namespace Beyond.Gameplay.View
 
         private void _TickAssetProxyHandle()
         {
-            var keysNotActive = ListPool<int>.Get();
+            var keysNotActive = ListPool<int>.Allocate();
 
             var dtElapsed = 0d;
             m_stopwatch.Reset();
@@ -77,7 +80,7 @@ namespace Beyond.Gameplay.View
             foreach (KeyValuePair<int, AssetLoadingInfo> kvp in m_assetProxyInfos)
             {
                 int requestId = kvp.Key;
-                if (kvp.Value.proxy == null || !kvp.Value.proxy.IsActive)
+                if (kvp.Value.handle == null || !kvp.Value.handle.IsActive)
                 {
                     keysNotActive.Add(requestId);
                     continue;
@@ -90,7 +93,7 @@ namespace Beyond.Gameplay.View
                     continue;
                 }
 
-                if (!kvp.Value.proxy.IsValid())
+                if (!kvp.Value.handle.IsValid())
                     continue;
 
                 _OnInstantiateFinished(kvp.Value, requestId);
@@ -106,20 +109,20 @@ namespace Beyond.Gameplay.View
 
             foreach (int id in keysNotActive)
             {
-                if (!m_assetProxyInfos.TryGetValue(id, out var loadInfo) || loadInfo.proxy == null) continue;
+                if (!m_assetProxyInfos.TryGetValue(id, out var loadInfo) || loadInfo.handle == null) continue;
                 Dlogger.Warning(Channel.Gameplay,
-                    $"Cancel Asset From AssetProxyHandle {loadInfo.proxy.ID} | {loadInfo.proxy.StringPath}");
-                loadInfo.proxy.Recycle();
-                loadInfo.proxy = null;
+                    $"Cancel Asset From AssetProxyHandle {loadInfo.handle.ID} | {loadInfo.handle.StringPath}");
+                loadInfo.handle.Recycle();
+                loadInfo.handle = null;
                 m_doneRequestIds.Add(id);
             }
 
-            ListPool<int>.Release(keysNotActive);
+            ListPool<int>.Recycle(keysNotActive);
 
             foreach (int id in m_doneRequestIds)
             {
                 if (!m_assetProxyInfos.TryGetValue(id, out var loadInfo)) continue;
-                loadInfo.proxy?.Recycle();
+                loadInfo.handle?.Recycle();
                 m_assetProxyInfos.Remove(id);
                 AssetLoadingInfoPool.recycle(id);
             }
@@ -129,8 +132,8 @@ namespace Beyond.Gameplay.View
 
         private void _OnInstantiateFinished(AssetLoadingInfo info, int requestId)
         {
-            PrefabBox prefabBox = _AddPrefabBox(info.stringPathHash);
-            var lastObj = info.proxy.Value as GameObject;
+            PrefabBox prefabBox = _AddPrefabBox(info.path);
+            var lastObj = info.handle.Value as GameObject;
             if (!lastObj)
                 _OnInstantiateFailed(info, requestId);
             else
@@ -150,17 +153,17 @@ namespace Beyond.Gameplay.View
             else
             {
                 Log.Debug(Log.Module.Scene,
-                    "FAssetHandle Instantiate failed " + info.proxy.ID + " | " + info.proxy.GetType() +
-                    " | " + info.proxy.StringPath + " | " + m_gameObjCounter +
+                    "FAssetHandle Instantiate failed " + info.handle.ID + " | " + info.handle.GetType() +
+                    " | " + info.handle.StringPath + " | " + m_gameObjCounter +
                     "(objects left) in frame " + Time.frameCount);
             }
 
             if (lastObj)
             {
-                m_go2Handle.Add(lastObj, info.proxy);
+                m_go2Handle.Add(lastObj, info.handle);
             }
 
-            info.callback?.Invoke(requestId, info.stringPathHash, lastObj);
+            info.callback?.Invoke(requestId, info.path, lastObj);
             AssetLoadingInfoPool.recycle(requestId);
             _OnInstantiateComplete(info);
         }
@@ -168,8 +171,8 @@ namespace Beyond.Gameplay.View
         private void _OnInstantiateFailed(AssetLoadingInfo info, int requestId)
         {
             Log.Error(Log.Module.Scene,
-                $"init instantiate request failed : request id = {requestId}, path = {info.proxy.StringPath}");
-            PrefabBox prefabBox = _AddPrefabBox(info.stringPathHash);
+                $"init instantiate request failed : request id = {requestId}, path = {info.handle.StringPath}");
+            PrefabBox prefabBox = _AddPrefabBox(info.path);
             prefabBox.asyncOpsCount--;
             AssetLoadingInfoPool.recycle(requestId);
             info.failed = false;
@@ -214,8 +217,8 @@ namespace Beyond.Gameplay.View
             if (!m_assetProxyInfos.TryGetValue(requestId, out AssetLoadingInfo info))
                 return;
 
-            info.proxy?.Recycle();
-            info.proxy = null;
+            info.handle?.Recycle();
+            info.handle = null;
         }
 
         #endregion
@@ -282,8 +285,8 @@ namespace Beyond.Gameplay.View
 
         private void _OnInstantiateComplete(AssetLoadingInfo info)
         {
-            if (!_AddPrefabBox(info.stringPathHash).activeObjs.Contains(info.proxy.Value as GameObject) && info.proxy.Value)
-                _OnGameObjectAllocate(info.proxy.Value as GameObject);
+            if (!_AddPrefabBox(info.path).activeObjs.Contains(info.handle.Value as GameObject) && info.handle.Value)
+                _OnGameObjectAllocate(info.handle.Value as GameObject);
         }
 
         //资源回到池中
@@ -353,7 +356,7 @@ namespace Beyond.Gameplay.View
 
                 Dlogger.DlogErrorFormat(Dlogger.Channel.Gameplay,
                     "Stringpath2Box is not empty, key is {0},have {1} prefab in activeObjs, isError:{2}",
-                    kvp.Key.FullPath,
+                    kvp.Key.path,
                     box.activeObjs.Count,
                     box.activeObjs.Count > 0);
 
@@ -362,7 +365,7 @@ namespace Beyond.Gameplay.View
                 {
                     if (!prefab) continue;
                     Debug.Log(Time.frameCount + " Active obj not empty : " + prefab.GetInstanceID() + " : " +
-                              kvp.Key.stringData + " : " + prefab.transform.position);
+                              kvp.Key.path + " : " + prefab.transform.position);
                 }
             }
         }
@@ -451,7 +454,7 @@ namespace Beyond.Gameplay.View
                         
 
                         // 释放LRU的时候增加警告 如果一直在触发 考虑修缓存池大小表格
-                        Log.Process($"({kvp.Key.stringData}) path have too many cached Prefab, count = {kvp.Value.activeObjs.Count}");
+                        Log.Process($"({kvp.Key.path}) path have too many cached Prefab, count = {kvp.Value.activeObjs.Count}");
                     }
                     else
                     {

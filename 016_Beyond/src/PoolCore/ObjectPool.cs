@@ -5,7 +5,7 @@ using Common.Beyond;
 
 namespace Beyond.PoolCore
 {
-    public class ObjectPool<T> : IPool where T : class
+    public partial class ObjectPool<T> : IPool where T : class
     {
         public static int POOL_MAX_SIZE;
 

@@ -9,7 +9,7 @@ namespace Beyond.Resource
     /// Dispose gives the id back. A coroutine can yield on it until the load is done. The loaders
     /// pass null for a load that failed.
     /// </summary>
-    public class FAssetProxyHandle : IAssetLoaderHandle, IDisposable
+    public partial class FAssetProxyHandle : IAssetLoaderHandle, IDisposable
     {
         /// <summary>The proxy this handle retains; null once released.</summary>
         internal IAssetProxy proxy_;
@@ -17,7 +17,7 @@ namespace Beyond.Resource
         private int m_handleID;
         private readonly string m_pathOrName;
 
-        private FAssetProxyHandle(string pathOrName, IAssetProxy proxy)
+        protected FAssetProxyHandle(string pathOrName, IAssetProxy proxy)
         {
             m_pathOrName = pathOrName;
             proxy_ = proxy;

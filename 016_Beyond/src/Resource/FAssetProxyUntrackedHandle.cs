@@ -8,7 +8,7 @@ namespace Beyond.Resource
     /// Untracked calls and hand it to completion callbacks; <see cref="FAssetProxyHandle"/> is the
     /// tracked form that retains the proxy.
     /// </summary>
-    public readonly struct FAssetProxyUntrackedHandle : IEquatable<FAssetProxyUntrackedHandle>
+    public readonly partial struct FAssetProxyUntrackedHandle : IEquatable<FAssetProxyUntrackedHandle>
     {
         public readonly IAssetProxy proxy;
 

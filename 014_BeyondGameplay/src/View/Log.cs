@@ -1,0 +1,21 @@
+namespace Beyond.Gameplay.View
+{
+    /// <summary>
+    /// The view's log front, by module: Debug for trace lines, Error for failures, Process for lines
+    /// about the running of a process (cache eviction and the like).
+    /// </summary>
+    public static class Log
+    {
+        public enum Module
+        {
+            Scene,
+            Gameplay
+        }
+
+        public static void Debug(Module module, string message) => DLogger.Debug(module.ToString(), message);
+
+        public static void Error(Module module, string message) => DLogger.Error($"[{module}] {message}");
+
+        public static void Process(string message) => DLogger.Info(message);
+    }
+}
