@@ -39,7 +39,7 @@ namespace Beyond.Gameplay.Core
         public List<string> playedEmotionVoiceRecorder;
 
 
-        private Dictionary<NPCCrowdEntityComponent, (View.SkeletalMorph.SkeletalMorphAnimSO so, float blendDuration)>
+        private Dictionary<NPCCrowdEntityComponent, (global::Beyond.Gameplay.View.SkeletalMorph.SkeletalMorphAnimSO so, float blendDuration)>
             m_morphAnimSos;
 
         private uint m_voiceHandleId;

@@ -4,3 +4,4 @@
 namespace Beyond.GamePlay.Ability { }
 namespace Beyond.Public.Runtime.Attributes { }
 namespace Config.IDReferenceType { }
+namespace Beyond.Gameplay.View.Animation.IK { }
