@@ -27,5 +27,7 @@ namespace Unity.Mathematics
         public override bool Equals(object o) => o is float3 f && Equals(f);
         public override int GetHashCode() => System.HashCode.Combine(x, y, z);
         public override string ToString() => $"float3({x}f, {y}f, {z}f)";
+        public static implicit operator UnityEngine.Vector3(float3 v) => new UnityEngine.Vector3(v.x, v.y, v.z);
+        public static implicit operator float3(UnityEngine.Vector3 v) => new float3(v.x, v.y, v.z);
     }
 }

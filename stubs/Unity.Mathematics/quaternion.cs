@@ -8,6 +8,8 @@ namespace Unity.Mathematics
         public static readonly quaternion identity = new quaternion(0, 0, 0, 1);
         public quaternion(float x, float y, float z, float w) { value = new float4(x, y, z, w); }
         public quaternion(float4 value) { this.value = value; }
+        public static implicit operator UnityEngine.Quaternion(quaternion q) => new UnityEngine.Quaternion(q.value.x, q.value.y, q.value.z, q.value.w);
+        public static implicit operator quaternion(UnityEngine.Quaternion q) => new quaternion(q.x, q.y, q.z, q.w);
         /// <summary>The rotation of a rotation-and-scale matrix (scale removed from its columns).</summary>
         public quaternion(float4x4 m)
         {

@@ -23,6 +23,11 @@ namespace Beyond.NPC
         }
 
         /// <summary>
+        /// The kind of downgrade: 1 is an atmospheric NPC (a background figure of the crowd).
+        /// </summary>
+        public int type;
+
+        /// <summary>
         /// 是否降级
         /// </summary>
         public bool downgrade;

@@ -70,6 +70,9 @@ namespace Beyond.NPC.Animation
 
 		[Token(Token = "0x06000875")]
 		void End();
+
+		/// <summary>Takes the animator's data of this frame (an accessory's clip and transforms).</summary>
+		void UpdateData(ref Beyond.NPC.Accessories.FNPCAccessoryCPUAnimatorFragment data);
 	}
 
 }

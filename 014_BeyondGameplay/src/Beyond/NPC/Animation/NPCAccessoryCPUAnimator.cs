@@ -7,6 +7,7 @@ using UnityEngine;
 using Beyond.NPC.AnimationGraphScript;
 using Beyond.NPC.Ability;
 using ParadoxNotion;
+using Beyond.Dlogger;
 
 namespace Beyond.NPC.Animation
 {
@@ -40,10 +41,10 @@ namespace Beyond.NPC.Animation
             attachedLocalPRS.rotation =  quaternion.identity;
             // Scale starts at zero rather than one, so these fragments hold no usable transform
             // until a caller assigns them.
-            attachedLocalPRS.scale = float3.zero;
+            attachedLocalPRS.localScale = float3.zero;
             attachedWorldPRS.position = float3.zero;
             attachedWorldPRS.rotation =  quaternion.identity;
-            attachedWorldPRS.scale = float3.zero;
+            attachedWorldPRS.localScale = float3.zero;
 
 
             m_animatorJob = new List<INPCCPUAnimator_StateJob>();
