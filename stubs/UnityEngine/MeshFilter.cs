@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public partial class MeshFilter : Component
     {
+        public Mesh sharedMesh { get; set; }
     }
 }
