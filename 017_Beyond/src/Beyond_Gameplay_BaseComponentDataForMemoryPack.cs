@@ -29,6 +29,18 @@ public abstract class Beyond_Gameplay_BaseComponentDataForMemoryPack : IMemoryPa
 
     public BaseComponentData GetValue() => __realInstance;
 
+    /// <summary>
+    /// The component's base data as the derived wrappers' formatters read it when they have no
+    /// wrapped instance to fill.
+    /// </summary>
+    public BaseComponentData __baseData;
+
+    /// <summary>Gives this base wrapper the instance that a derived wrapper holds.</summary>
+    protected void SetRealInstance(BaseComponentData instance)
+    {
+        __realInstance = instance;
+    }
+
     public static bool EmptyInit() => s_init;
 
     public static bool Init()

@@ -34,21 +34,21 @@ public class Beyond_Gameplay_Core_TickIntervalAction_DataForMemoryPack : Beyond_
     public Beyond.Gameplay.Core.SequenceActionData __actionOnTick__{
         set
         {
-            __instance.ActionOnTick = value;
+            __instance.actionOnTick = value;
         }
     }
 
     public bool __executeEachFrame__{
         set
         {
-            __instance.ExecuteEachFrame = value;
+            __instance.executeEachFrame = value;
         }
     }
 
     public float __tickInterval__{
         set
         {
-            __instance.TickInterval = value;
+            __instance.tickInterval = value;
         }
     }
 

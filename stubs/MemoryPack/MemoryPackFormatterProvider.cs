@@ -189,6 +189,28 @@ public static class MemoryPackForkFormatterProviderMembers
             s_register.MakeGenericMethod(type).Invoke(null, new[] { formatter });
             return true;
         }
+
+        /// <summary>
+        /// Registers the collection form of T (a List&lt;T&gt;) unless it has a formatter already,
+        /// so lists of T are read as well as single values.
+        /// </summary>
+        public static void RegisterCollection<T>()
+        {
+            if (!MemoryPackFormatterProvider.IsRegistered<System.Collections.Generic.List<T>>())
+                MemoryPackFormatterProvider.Register(new global::MemoryPack.Formatters.ListFormatter<T>());
+        }
+
+        /// <summary>
+        /// Registers the formatters of the wrapper class TWrapper at run time by calling its static
+        /// RegisterFormatter. Throws when the wrapper has none.
+        /// </summary>
+        public static void ExtraCustomRegisterDynamic<TWrapper>()
+        {
+            var register = typeof(TWrapper).GetMethod("RegisterFormatter", BindingFlags.Public | BindingFlags.Static, Type.EmptyTypes);
+            if (register == null)
+                MemoryPackSerializationException.ThrowNotRegisteredInProvider(typeof(TWrapper));
+            register.Invoke(null, null);
+        }
     }
 
     private static readonly MethodInfo s_isRegistered = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
