@@ -17,6 +17,7 @@ namespace Beyond
         public static void CrossRuntimeLog(object message) => UnityEngine.Debug.Log(message);
         public static void Warning(object message) => UnityEngine.Debug.LogWarning(message);
         public static void Warn(object message) => UnityEngine.Debug.LogWarning(message);
+        public static void Warn<T>(T message, string category) => UnityEngine.Debug.LogWarning($"[{category}] {message}");
         public static void Error(object message) => UnityEngine.Debug.LogError(message);
         public static void LogError(object message) => UnityEngine.Debug.LogError(message);
         public static void FatalError(object message) => UnityEngine.Debug.LogError(message);

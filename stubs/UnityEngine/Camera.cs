@@ -13,5 +13,7 @@ namespace UnityEngine
         public enum SceneViewFilterMode { }
         public enum FieldOfViewAxis { Vertical, Horizontal }
         public enum GateFitMode { None, Vertical, Horizontal, Fill, Overscan }
+        /// <summary>The far clipping plane's distance (Unity's default 1000).</summary>
+        public float farClipPlane { get; set; } = 1000f;
     }
 }

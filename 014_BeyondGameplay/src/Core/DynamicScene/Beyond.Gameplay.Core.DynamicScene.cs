@@ -538,7 +538,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		// Token: 0x0400BEDB
 		Loaded,
 		// Token: 0x0400BEDC
-		UnLoading
+		UnLoading,
+		InIniRange,
+		InStreamRange
 	}
 
 

@@ -31,6 +31,17 @@ namespace Beyond.Gameplay.Core.DynamicScene
             public UnsafeParallelHashSet<uint> GetActiveGridSet() => m_dealer.GetCurrentInRangeSet();
         }
 
+        /// <summary>The runtime info of the grid; a grid not held yet gets a fresh entry.</summary>
+        public ref RuntimeGridInfo RefFromGridId(uint gridId)
+        {
+            if (!m_gridIdToDataIndexMap.TryGetValue(gridId, out int index))
+            {
+                index = m_runtimeGridInfoArray.Add(default(RuntimeGridInfo));
+                m_gridIdToDataIndexMap.TryAdd(gridId, index);
+            }
+            return ref m_runtimeGridInfoArray.GetValueRefByIndex(index);
+        }
+
         private ActiveGridSet m_activeGridSet;
 
         public ActiveGridSet activeGridSet => m_activeGridSet ??= new ActiveGridSet(this);

@@ -70,11 +70,11 @@ public class DynamicSceneGridDealerBase {
     }
 
     private int _CompareGrid(uint left, uint right) {
-        return DynamicSceneUtility.GridComparer(m_manager.gridManager.RefFromGridId(left), m_manager.gridManager.RefFromGridId(right), false, m_dealer == DynamicSceneGridDealer.UnLoad);
+        return DynamicSceneUtility.GridComparer(m_manager.gridManager.RefFromGridId(left), m_manager.gridManager.RefFromGridId(right), false, this is DynamicSceneGridUnLoadDealer);
     }
 
     private int _CompareReverse(uint left, uint right) {
-        return DynamicSceneUtility.GridComparer(m_manager.gridManager.RefFromGridId(left), m_manager.gridManager.RefFromGridId(right), true, m_dealer == DynamicSceneGridDealer.UnLoad);
+        return DynamicSceneUtility.GridComparer(m_manager.gridManager.RefFromGridId(left), m_manager.gridManager.RefFromGridId(right), true, this is DynamicSceneGridUnLoadDealer);
     }
 
     protected virtual bool DealGrid(uint gridId) => false;

@@ -16,10 +16,24 @@ public partial class DynamicSceneManager
     private readonly DynamicSceneGrenadeCreator m_grenadeCreator = new DynamicSceneGrenadeCreator();
     private readonly DynamicVisualResourceSystem m_dynamicVisualResourceSys = new DynamicVisualResourceSystem();
 
+    private readonly DynamicSceneObjectTable<Entity> m_entities = new DynamicSceneObjectTable<Entity>();
+    private readonly DynamicSceneObjectTable<DynamicSceneDynamicManagedProxy> m_dynamicProxies = new DynamicSceneObjectTable<DynamicSceneDynamicManagedProxy>();
+    private readonly DynamicSceneChangeController m_entityChangeController = new DynamicSceneChangeController();
+    private readonly DynamicSceneChangeController m_dynamicProxyController = new DynamicSceneChangeController();
+
+    /// <summary>The entities the grid dealers load and unload with their grids, by index.</summary>
+    public DynamicSceneObjectTable<Entity> entities => m_entities;
+    public DynamicSceneChangeController entityChangeController => m_entityChangeController;
+    /// <summary>The managed proxies the grid dealers load and unload with their grids, by index.</summary>
+    public DynamicSceneObjectTable<DynamicSceneDynamicManagedProxy> dynamicProxies => m_dynamicProxies;
+    public DynamicSceneChangeController dynamicProxyController => m_dynamicProxyController;
+
     /// <summary>The smallest grid type the server streams by.</summary>
     private int m_serverSmallType = 6;
 
     public DynamicSceneGridSystem gridSys => m_gridSys;
+    /// <summary>The grid dealer keeps each grid's runtime info.</summary>
+    public DynamicSceneGridDealer gridManager => m_gridDealer;
     public DynamicSceneFloorSystem floorSys => m_floorSys;
     public DynamicSceneTerrainSystem terrainSys => m_terrainSys;
     public DynamicSceneGrenadeCreator grenadeCreator => m_grenadeCreator;

@@ -15,7 +15,7 @@ public struct RuntimeGridInfo {
 
     public Vector2 worldPos;
 
-    public Rect exitRect;
+    public UnityEngine.Rect exitRect;
 
     public FArray4<int> inRangeSource;
 

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// bytes.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 60)]
-public struct RuntimeProxyLodInfo
+public partial struct RuntimeProxyLodInfo
 {
 	// Fields
 	public uint proxyId; // 0x0
