@@ -46,5 +46,23 @@ namespace Program.Tests
             Assert.Equal(new[] { "kept", "wolf" }, new SortedSet<string>(result));
             Assert.False(table.TryGetAllEnemyIdOfMap(8, ref result));
         }
+
+        // Merging another registry adds its brief infos; pruning by a sub-data parent drops only the entries merged from it.
+        [Fact]
+        public void World_entity_registry_prunes_only_the_entries_of_one_sub_data_parent()
+        {
+            var registry = new WorldEntityRegistry();
+            registry.worldEntityBriefInfos[1] = new WorldEntityBriefInfo { detailId = "base", parentSubDataId = 0 };
+            var sub = new WorldEntityRegistry();
+            sub.worldEntityBriefInfos[2] = new WorldEntityBriefInfo { detailId = "sub", parentSubDataId = 5 };
+            registry.MergeRaw(sub);
+            Assert.True(registry.TryGetWorldEntityInfo(2, out var merged));
+            Assert.Equal("sub", merged.detailId);
+
+            registry.RemoveBySubDataParentId(5);
+
+            Assert.False(registry.TryGetWorldEntityInfo(2, out _));
+            Assert.True(registry.TryGetWorldEntityInfo(1, out _));
+        }
     }
 }
