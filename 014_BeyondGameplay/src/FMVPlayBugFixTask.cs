@@ -5,11 +5,9 @@ namespace Beyond.Gameplay
     /// </summary>
     public static class FMVPlayBugFixTask
     {
-        public static bool isFMVPlaying { get; private set; }
-
+        /// <summary>Nothing in this build starts the work-around, so there is nothing to end.</summary>
         public static void EndFMVPlay()
         {
-            isFMVPlaying = false;
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for CommandAndEvent.CommandEventSystem (the command-and-event library): handlers registered
-// by event type and flag, called when an event of that type is sent.
+// by event type and flag (the sending side is not called by the project).
 using System;
 using System.Collections.Generic;
 
@@ -22,15 +22,6 @@ namespace CommandAndEvent
         {
             if (m_handlers.TryGetValue(eventType, out var list))
                 list.Remove(handler);
-        }
-
-        /// <summary>Calls the handlers registered for the event's type.</summary>
-        public void SendEvent(int eventType, object evt)
-        {
-            if (!m_handlers.TryGetValue(eventType, out var list))
-                return;
-            foreach (var handler in list.ToArray())
-                handler(evt);
         }
     }
 }

@@ -10,8 +10,6 @@ namespace Beyond.Gameplay.View
     {
         private static readonly HashSet<int> s_recycledIds = new HashSet<int>();
 
-        public static int recycledCount => s_recycledIds.Count;
-
         public static void recycle(int requestId) => s_recycledIds.Add(requestId);
 
         public static void reset() => s_recycledIds.Clear();

@@ -13,8 +13,6 @@ namespace Beyond.Gameplay.View
         /// <summary>The FMV id reported as started and not yet reported as ended.</summary>
         private string m_nowFMVID = string.Empty;
 
-        public bool isReady => m_isReady;
-
         private void CriwareReady(object evt)
         {
             m_criware = (evt as CriwareInitializeEvent)?.initializer;

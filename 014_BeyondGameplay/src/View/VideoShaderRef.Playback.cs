@@ -22,16 +22,16 @@ namespace Beyond.Gameplay.View
 
         public bool IsCGPlaying { get; set; }
 
-        public bool isMaterialLoaded { get; private set; }
+        private bool m_materialLoaded;
 
         public void LoadMaterialEX()
         {
-            isMaterialLoaded = true;
+            m_materialLoaded = true;
         }
 
         public void ReleaseShader()
         {
-            isMaterialLoaded = false;
+            m_materialLoaded = false;
         }
     }
 }
