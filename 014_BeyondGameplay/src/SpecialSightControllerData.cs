@@ -17,7 +17,7 @@ namespace Beyond.Gameplay
 			// holds; it must stay unique to SpecialSightController.
 			get
 			{
-				return LevelScriptModuleType.SpecialSightController;
+				return LevelScriptModuleType.SpecialSight;
 			}
 		}
 

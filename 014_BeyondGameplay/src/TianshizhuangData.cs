@@ -37,7 +37,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return LevelScriptModuleType.Tianshizhuang;
+				return LevelScriptModuleType.TianshizhuangController;
 			}
 		}
 	}
