@@ -15,7 +15,7 @@ public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Bey
     private Beyond.Gameplay.FogNestControllerData.EffectInfo __instance;
     protected Beyond.Gameplay.FogNestControllerData.EffectInfo ___instance
     {
-        get { return null; }
+        get { return default; }
         set { }
     }
 
@@ -30,7 +30,7 @@ public class Beyond_Gameplay_FogNestControllerData_EffectInfoForMemoryPack : Bey
 
     public Beyond.Gameplay.FogNestControllerData.EffectInfo GetValue()
     {
-        return null;
+        return default;
     }
 
     public static bool EmptyInit() { return default; }

@@ -33,8 +33,8 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 		[Address(RVA = "0x033C42D0", Offset = "0x33C2CD0", VA = "0x00000001833C42D0")]
 		get
 		{
-			// As shown, this returns null. Code reading the MissionArea must handle null.
-			return null;
+			// As shown, this returns the default MissionArea (a struct).
+			return default;
 		}
 		// This setter has the same address as InitInstance in this class, so the two are
 		// interchangeable.
@@ -91,8 +91,8 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 	[Address(RVA = "0x033C42D0", Offset = "0x33C2CD0", VA = "0x00000001833C42D0")]
 	public MissionAcceptMode.EnterAreaInfo.MissionArea GetValue()
 	{
-		// As shown, this returns null. It is the same body as the ___instance getter above.
-		return null;
+		// As shown, this returns the default MissionArea. It is the same body as the ___instance getter above.
+		return default;
 	}
 
 	// Token: 0x0600FE86 RID: 65158 RVA: 0x01F7B9C0 Offset: 0x1F7A3C0 VA: 0x0000000181F7B9C0

@@ -1,0 +1,49 @@
+using MemoryPack;
+using MemoryPack.Internal;
+using Beyond.MemoryPack;
+
+/// <summary>
+/// MemoryPack wrapper of an inventory item bundle (the bundle with an infinite flag derives from it): holds the wrapped
+/// InventoryItemBundle.
+/// </summary>
+public class Beyond_Gameplay_InventoryItemBundleForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private static bool s_init;
+    private global::Beyond.Gameplay.InventoryItemBundle __realInstance;
+
+    protected global::Beyond.Gameplay.InventoryItemBundle __instance
+    {
+        get => __realInstance;
+        set => __realInstance = value;
+    }
+
+    public Beyond_Gameplay_InventoryItemBundleForMemoryPack()
+    {
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.InventoryItemBundle instance)
+    {
+        __realInstance = instance;
+    }
+
+    public global::Beyond.Gameplay.InventoryItemBundle GetValue() => __realInstance;
+
+    public static bool EmptyInit() => s_init;
+
+    public static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormatter();
+        }
+        return s_init;
+    }
+
+    public static void RegisterFormat() => Init();
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+    }
+}
