@@ -15,5 +15,11 @@ namespace UnityEngine
             hitInfo = default;
             return false;
         }
+
+        /// <summary>No colliders here, so a ray fills no hits.</summary>
+        public static int RaycastNonAlloc(Vector3 origin, Vector3 direction, RaycastHit[] results, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        {
+            return 0;
+        }
     }
 }

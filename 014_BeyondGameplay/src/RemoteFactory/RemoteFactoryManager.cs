@@ -154,7 +154,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public bool inTopView => false;
 
-        public RegionInfo currentRegionInfo => null;
+        public RegionInfo currentRegionInfo => default;
 
         public int currentScopeIndex => 0;
 

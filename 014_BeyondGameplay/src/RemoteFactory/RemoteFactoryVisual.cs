@@ -285,7 +285,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			[TokenAttr(Token = "0x0600666F")]
 			get
 			{
-				return null;
+				return default;
 			}
 		}
 
@@ -1681,7 +1681,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006736")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E472A0", Offset = "0x4E45CA0", VA = "0x0000000184E472A0", Slot = "6")]
 				[TokenAttr(Token = "0x06006737")]
@@ -1697,7 +1697,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006738")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E47420", Offset = "0x4E45E20", VA = "0x0000000184E47420", Slot = "8")]
 				[TokenAttr(Token = "0x06006739")]
@@ -1843,7 +1843,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006749")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E483D0", Offset = "0x4E46DD0", VA = "0x0000000184E483D0", Slot = "6")]
 				[TokenAttr(Token = "0x0600674A")]
@@ -1859,7 +1859,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x0600674B")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E48840", Offset = "0x4E47240", VA = "0x0000000184E48840", Slot = "8")]
 				[TokenAttr(Token = "0x0600674C")]
@@ -1950,7 +1950,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006753")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E48D60", Offset = "0x4E47760", VA = "0x0000000184E48D60", Slot = "6")]
 				[TokenAttr(Token = "0x06006754")]
@@ -1966,7 +1966,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006755")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E48D80", Offset = "0x4E47780", VA = "0x0000000184E48D80", Slot = "8")]
 				[TokenAttr(Token = "0x06006756")]
@@ -2108,7 +2108,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006765")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E4A120", Offset = "0x4E48B20", VA = "0x0000000184E4A120", Slot = "6")]
 				[TokenAttr(Token = "0x06006766")]
@@ -2124,7 +2124,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				[TokenAttr(Token = "0x06006767")]
 				get
 				{
-					return default(Unity.Mathematics.float3);
+					return default(global::Unity.Mathematics.float3);
 				}
 				[AddressOffset(RVA = "0x04E4A310", Offset = "0x4E48D10", VA = "0x0000000184E4A310", Slot = "8")]
 				[TokenAttr(Token = "0x06006768")]

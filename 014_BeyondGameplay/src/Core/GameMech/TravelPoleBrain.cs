@@ -64,7 +64,8 @@ namespace Beyond.Gameplay.Core.GameMech
             LowPower,
             NoPower,
             Blocked,
-            TooFar
+            TooFar,
+            Unknown
         }
         
         /// <summary>
