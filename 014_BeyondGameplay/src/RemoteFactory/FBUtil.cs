@@ -198,7 +198,7 @@ public static class FBUtil
 
     public static RegionMapVoxelInfo ConvertExternalMapVoxelStatusToRegionMapVoxelInfo(ExternalMapVoxelStatus status)
     {
-        return null;
+        return default;
     }
 
     /// <summary>

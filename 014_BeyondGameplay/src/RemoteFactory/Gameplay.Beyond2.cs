@@ -280,6 +280,10 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             get;
         }
+
+        IConveyorEnv GetEnv(bool create);
+
+        IComponentPayload_BoxConveyor GetComponentPayload_BoxConveyor();
     }
 
     public interface ICoreZoneData

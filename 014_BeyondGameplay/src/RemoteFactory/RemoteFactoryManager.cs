@@ -154,7 +154,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public bool inTopView => false;
 
-        public RegionInfo currentRegionInfo => null;
+        public RegionInfo currentRegionInfo => default;
 
         public int currentScopeIndex => 0;
 
@@ -717,7 +717,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public Vector3 GetClampedWorldPosInMainRegion(Vector3 worldPosition, float padding, int panelIndex) => Vector3.zero;
 
-        public Rect GetMainRegionLocalRect(int panelIndex, float padding) => Rect.zero;
+        public global::UnityEngine.Rect GetMainRegionLocalRect(int panelIndex, float padding) => global::UnityEngine.Rect.zero;
 
         public bool IsNodeIncludedInMainRegion(uint nodeId) => false;
 
