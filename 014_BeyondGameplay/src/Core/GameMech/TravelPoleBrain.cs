@@ -16,14 +16,12 @@ using Beyond.Gameplay.UltraWeek;
 using Beyond.Gameplay.UltraWeek.UI;
 using Beyond.Gameplay.View;
 using Beyond.Geometry;
-using Beyond.Sirenix.Serialization;
 using DestMath;
 using IFix.Core;
 using Obfuscator.Attribute;
 using PriorityQueue;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
-using UnityEngine.TalveLio.Camera;
 using UnityEngine.TalveLio.ECS;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.TalveLio;
@@ -66,7 +64,8 @@ namespace Beyond.Gameplay.Core.GameMech
             LowPower,
             NoPower,
             Blocked,
-            TooFar
+            TooFar,
+            Unknown
         }
         
         /// <summary>
