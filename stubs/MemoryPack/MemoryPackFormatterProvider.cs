@@ -191,6 +191,12 @@ public static class MemoryPackForkFormatterProviderMembers
         }
 
         /// <summary>
+        /// The fork's TryRegister&lt;T&gt;() without a formatter: true while T has none yet, so the
+        /// caller goes on to register T's formatters itself.
+        /// </summary>
+        public static bool TryRegister<T>() => !MemoryPackFormatterProvider.IsRegistered<T>();
+
+        /// <summary>
         /// Registers the collection form of T (a List&lt;T&gt;) unless it has a formatter already,
         /// so lists of T are read as well as single values.
         /// </summary>
