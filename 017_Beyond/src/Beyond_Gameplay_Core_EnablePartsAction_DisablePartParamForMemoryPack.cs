@@ -42,7 +42,7 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPac
     {
         set
         {
-            __instance.__clearBuff__ = value;
+            __instance.clearBuff = value;
         }
     }
 
