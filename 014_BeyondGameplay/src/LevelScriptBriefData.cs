@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Beyond.Gameplay
 {
     [Serializable]
-    public class LevelScriptBriefData : IMemoryPackSerialize
+    public partial class LevelScriptBriefData : IMemoryPackSerialize
     {
         public ulong scriptId;
         public StringPathHash dataPath;

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// (script active, pre-active, pre-start, complete, ...); the runtime turns it on and off and
     /// waits for it to finish. Written from its callers.
     /// </summary>
-    public class EventActionTrigger : ReusableObject, IPtrObject
+    public partial class EventActionTrigger : ReusableObject, IPtrObject
     {
         public bool enabled;
 

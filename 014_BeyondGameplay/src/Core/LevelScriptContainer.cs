@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// from its callers; the members the runtime reads of it (RuntimeContext, templateDataMap,
     /// defaultTemplateDataMap) come with the runtime.
     /// </summary>
-    public class LevelScriptContainer
+    public partial class LevelScriptContainer
     {
     }
 }

@@ -943,7 +943,7 @@ namespace Beyond.Gameplay.Core
                 return;
             }
             
-            _RaiseOnScriptEvent(GameScriptEvent.OnScriptStageChanged);
+            _RaiseOnScriptEvent(GameScriptEvent.ON_SCRIPT_STAGE_CHANGED);
 
             // auto stage建议不设置了, 因为会有冲突的行为
         }
@@ -1240,7 +1240,7 @@ namespace Beyond.Gameplay.Core
         {
             _Log("OnScriptActive");
             _SetAllTriggerActive(true);
-            _RaiseOnScriptEvent(GameScriptEvent.OnScriptActive);
+            _RaiseOnScriptEvent(GameScriptEvent.ON_SCRIPT_ACTIVE);
         }
         
         public void OnScriptInactive()
@@ -1255,7 +1255,7 @@ namespace Beyond.Gameplay.Core
         public void OnScriptStart()
         {
             _Log("OnScriptStart");
-            _RaiseOnScriptEvent(GameScriptEvent.OnScriptStart);
+            _RaiseOnScriptEvent(GameScriptEvent.ON_SCRIPT_START);
         }
 
         public void OnScriptEnd()
@@ -1266,9 +1266,9 @@ namespace Beyond.Gameplay.Core
 
             // OnScriptEnd triggers keep running. Everything else is stopped before the end event
             // is raised, and the modules are deactivated afterwards.
-            _StopAllTriggerExecutionExcept(GameScriptEvent.OnScriptEnd);
+            _StopAllTriggerExecutionExcept(GameScriptEvent.ON_SCRIPT_END);
             
-            _RaiseOnScriptEvent(GameScriptEvent.OnScriptEnd);
+            _RaiseOnScriptEvent(GameScriptEvent.ON_SCRIPT_END);
             
             _InactiveModule();
             foreach (var taskRuntime in taskRuntimeDict.Values)
@@ -2245,11 +2245,11 @@ namespace Beyond.Gameplay.Core
                 _Log("_RaiseOnScriptEvent({0})", eventName);
 
                 if (container.RuntimeContext.mapType.IsClientSimulationMapType() || (container.RuntimeContext.mapType == MapType.Client
-                                                                                     && eventName != GameScriptEvent.OnScriptActive 
-                                                                                     && eventName != GameScriptEvent.OnScriptPreActive
-                                                                                     && eventName != GameScriptEvent.OnScriptStart 
-                                                                                     && eventName != GameScriptEvent.OnScriptPreStart 
-                                                                                     && eventName != GameScriptEvent.OnScriptEnd))
+                                                                                     && eventName != GameScriptEvent.ON_SCRIPT_ACTIVE 
+                                                                                     && eventName != GameScriptEvent.ON_SCRIPT_PRE_ACTIVE
+                                                                                     && eventName != GameScriptEvent.ON_SCRIPT_START 
+                                                                                     && eventName != GameScriptEvent.ON_SCRIPT_PRE_START 
+                                                                                     && eventName != GameScriptEvent.ON_SCRIPT_END))
                 {
                     // 关卡模拟器模式下所有关卡的加载都是一样的
                     Blackboard eventContext = ActionGraphBlackboardUtil.PreLoadBlackboardNode(actionContext.actionGraphParamBlackboard);
@@ -2273,9 +2273,9 @@ namespace Beyond.Gameplay.Core
                 }
                 else if (container.RuntimeContext.mapType == MapType.Server ||
                          (container.RuntimeContext.mapType == MapType.Client
-                          && (eventName == GameScriptEvent.OnScriptActive || eventName == GameScriptEvent.OnScriptPreActive ||
-                              eventName == GameScriptEvent.OnScriptStart || eventName == GameScriptEvent.OnScriptPreStart ||
-                              eventName == GameScriptEvent.OnScriptEnd)))
+                          && (eventName == GameScriptEvent.ON_SCRIPT_ACTIVE || eventName == GameScriptEvent.ON_SCRIPT_PRE_ACTIVE ||
+                              eventName == GameScriptEvent.ON_SCRIPT_START || eventName == GameScriptEvent.ON_SCRIPT_PRE_START ||
+                              eventName == GameScriptEvent.ON_SCRIPT_END)))
                 {
                     Blackboard eventContext = ActionGraphBlackboardUtil.PreLoadBlackboardNode(actionContext.actionGraphParamBlackboard);
                     ActionGraphBlackboardUtil.SetExecutorValueToBlackboard(eventContext, BlackboardKeyConst.NEED_BUILD_SCRIPT, true);
@@ -2342,7 +2342,7 @@ namespace Beyond.Gameplay.Core
                     {
                         
                         bool shouldExecutiveTrigger = false;
-                        if (trigger.gameScriptEvent == GameScriptEvent.OnScriptActive)
+                        if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_ACTIVE)
                         {
                             _Log(ZString.Format("{0}, OnScriptActive trigger g = {1}, levelIdNum = {2}, executor root = {3} RuntimeState = {4}", briefData.levelNum,
                                  trigger.GetHashCodeString(), scriptPtr.levelIdNum, GameSetting.enableLog ? trigger.rootExecutor.dumpString() : string.Empty, (ActionExecutorState)trigger.runtimeState));
@@ -2360,7 +2360,7 @@ namespace Beyond.Gameplay.Core
                                 shouldExecutiveTrigger = false;
                             }
                         }
-                        else if (trigger.gameScriptEvent == GameScriptEvent.OnScriptPreActive)
+                        else if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_PRE_ACTIVE)
                         {
                             _Log(ZString.Format("{0}, OnScriptPreActive trigger g = {1}, levelIdNum = {2}, executor root = {3} RuntimeState = {4}",
                                  briefData.levelNum,
@@ -2370,7 +2370,7 @@ namespace Beyond.Gameplay.Core
                                  (ActionExecutorState)trigger.runtimeState));
                             shouldExecutiveTrigger = true;
                         }
-                        else if (trigger.gameScriptEvent == GameScriptEvent.OnScriptPreStart)
+                        else if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_PRE_START)
                         {
                             _Log(ZString.Format("{0}, OnScriptPreStart trigger g = {1}, levelIdNum = {2}, executor root = {3} RuntimeState = {4}",
                                  briefData.levelNum,
@@ -2435,7 +2435,7 @@ namespace Beyond.Gameplay.Core
 
                 if (triggerList[i].TryGetTarget(out EventActionTrigger trigger))
                 {
-                    if (trigger.gameScriptEvent == GameScriptEvent.OnScriptActive
+                    if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_ACTIVE
                         && (trigger.runtimeState & (int)ActionExecutorState.MaxAssignState) != 0 // may be OnDiyEvent before this assign
                         && !trigger.isFinished)
                     {
@@ -2481,7 +2481,7 @@ namespace Beyond.Gameplay.Core
 
                 if (triggerList[i].TryGetTarget(out EventActionTrigger trigger))
                 {
-                    if (trigger.gameScriptEvent == GameScriptEvent.OnScriptPreActive && !trigger.isFinished)
+                    if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_PRE_ACTIVE && !trigger.isFinished)
                     {
                         _Log("_CheckAllOnScriptPreActiveTriggerFinished {0}", trigger.rootExecutor.executorNodeReqId);
                         return false;
@@ -2525,7 +2525,7 @@ namespace Beyond.Gameplay.Core
 
                 if (triggerList[i].TryGetTarget(out EventActionTrigger trigger))
                 {
-                    if (trigger.gameScriptEvent == GameScriptEvent.OnScriptPreStart && !trigger.isFinished)
+                    if (trigger.gameScriptEvent == GameScriptEvent.ON_SCRIPT_PRE_START && !trigger.isFinished)
                     {
                         _Log("_CheckAllOnScriptPreStartTriggerFinished {0}", trigger.rootExecutor.executorNodeReqId);
                         return false;
@@ -2784,7 +2784,7 @@ namespace Beyond.Gameplay.Core
             // inner
             for (int index = 0; index < triggerList.Count; index++)
             {
-                if (triggerList[index].TryGetTarget(out EventActionTrigger target) && target.gameScriptEvent == GameScriptEvent.OnScriptComplete)
+                if (triggerList[index].TryGetTarget(out EventActionTrigger target) && target.gameScriptEvent == GameScriptEvent.ON_SCRIPT_COMPLETE)
                 {
                     if (target.IsFinished())
                     {
@@ -2862,10 +2862,10 @@ namespace Beyond.Gameplay.Core
                     switch (target.gameScriptEvent)
                     {
                         // 不要 On Script Action Complete ，防止影响 V4 的 BIU 逻辑
-                        case GameScriptEvent.OnScriptActive:
-                        case GameScriptEvent.OnScriptPreActive:
-                        case GameScriptEvent.OnScriptStart:
-                        case GameScriptEvent.OnScriptPreStart:
+                        case GameScriptEvent.ON_SCRIPT_ACTIVE:
+                        case GameScriptEvent.ON_SCRIPT_PRE_ACTIVE:
+                        case GameScriptEvent.ON_SCRIPT_START:
+                        case GameScriptEvent.ON_SCRIPT_PRE_START:
                         {
                             if (target.isFinished)
                             {
@@ -2974,10 +2974,10 @@ namespace Beyond.Gameplay.Core
                         switch (target.gameScriptEvent)
                         {
                             // 不要 On Script Action Complete ，防止影响 V4 的 BIU 逻辑
-                            case GameScriptEvent.OnScriptActive:
-                            case GameScriptEvent.OnScriptPreActive:
-                            case GameScriptEvent.OnScriptStart:
-                            case GameScriptEvent.OnScriptPreStart:
+                            case GameScriptEvent.ON_SCRIPT_ACTIVE:
+                            case GameScriptEvent.ON_SCRIPT_PRE_ACTIVE:
+                            case GameScriptEvent.ON_SCRIPT_START:
+                            case GameScriptEvent.ON_SCRIPT_PRE_START:
                             {
                                 if (target.isFinished)
                                 {
@@ -3071,9 +3071,9 @@ namespace Beyond.Gameplay.Core
 
                     _SetAllTriggerActive(false);
 
-                    _StopAllTriggerExecutionExcept(GameScriptEvent.OnScriptEnd);
+                    _StopAllTriggerExecutionExcept(GameScriptEvent.ON_SCRIPT_END);
                     
-                    _RaiseOnScriptEvent(GameScriptEvent.OnScriptEnd);
+                    _RaiseOnScriptEvent(GameScriptEvent.ON_SCRIPT_END);
 
                     foreach (var taskRuntime in taskRuntimeDict.Values)
                     {

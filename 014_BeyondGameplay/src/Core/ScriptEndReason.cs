@@ -8,5 +8,7 @@ public enum ScriptEndReason
     Any = 0,
     Leave = 1,
     ReviveOrRest = 2,
-    Normal = 3
+    Normal = 3,
+    MANUAL_END = 4,
+    SERVER_FORCE_ENTITY_END = 5
 }
