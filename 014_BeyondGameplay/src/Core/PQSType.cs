@@ -8,6 +8,10 @@ public enum PQSGridShape
 	Circle = 0,
 	Rect = 1,
 	Circular = Circle,
+	// Used by PointQuerySystem as flags: (shape & CENTER) == NONE picks the source as centre.
+	NONE = 0,
+	CENTER = 4,
+	INVALID = -1,
 }
 
 public enum PQSGridSourceType
@@ -38,6 +42,37 @@ public enum PQSFilterType
 	Sight = 13,
 	Distance = 14,
 	Block = 15,
+	Filter_Angle = 16,
+	Filter_AngleRange = 17,
+	Filter_Distance = 18,
+	Filter_NavMask = 19,
+	Filter_Rect = 20,
+	Filter_RepulseArc = 21,
+	Filter_InNormalAttackRange = 22,
+	Filter_Formation = 23,
+	Filter_InScreen = 24,
+	Filter_InDialogueInteract = 25,
+	Filter_SelfDisPreferOn = 26,
+	Filter_Connected = 27,
+	Evaluator_ManMagnet = 28,
+	Evaluator_DistanceNearBetter = 29,
+	Evaluator_SelfDistanceNearBetter = 30,
+	Evaluator_Normalized = 31,
+	Evaluator_Avoid = 32,
+	Filter_InAlert = 33,
+	Filter_IntersectWithAlert = 34,
+	Filter_DistanceFactor = 35,
+	Filter_Arc_Cone = 36,
+	Filter_InRVO = 37,
+	Filter_IntersectWithEntity = 38,
+	Filter_InTriangleCircle = 39,
+	Filter_InCapsuleScene = 40,
+	Filter_InCapsule = 41,
+	Evaluator_OnceGround = 42,
+	Evaluator_UpMagnetNearGround = 43,
+	Evaluator_DownMagnetNearGround = 44,
+	Evaluator_RectSizeAdaptive = 45,
+	Evaluator_AngleRangeAdaptive = 46,
 }
 
 public enum PQSDistanceFactorType
@@ -57,6 +92,7 @@ public enum PQSCheckPointType
 	EnemyPos = 2,
 	MainCharPos = 3,
 	CenterPoint = 4,
+	INVALID = 5,
 }
 
 /// <summary>
@@ -82,6 +118,9 @@ public enum PQSFilterAreaType
 {
 	Meet = 0,
 	NotMeet = 1,
+	SingleDiamond = 2,
+	DoubleDiamond = 3,
+	InsideDiamond = 4,
 }
 
 /// <summary>

@@ -15,7 +15,6 @@ using Beyond.Config;
 using Beyond.Core.Logger;
 using Beyond.Gameplay.RoleAbility;
 using Beyond.Gameplay.RuntimeHelper;
-using Beyond.Gameplay.Skill;
 using Beyond.PoolCore;
 using DestMath;
 using IFix.Core;
@@ -519,7 +518,7 @@ namespace Beyond.Gameplay.Core
                     jobData.Add(data.Value);
                     continue;
                 }
-                DebugLogger.LogError($"滤波器{f.m_filter} Job数据构造失败");
+                DebugLogger.LogError($"滤波器{f.filterType} Job数据构造失败");
             }
 
             if (jobData.Count > 0)
@@ -594,32 +593,32 @@ namespace Beyond.Gameplay.Core
 
                     foreach (var f in filters)
                     {
-                        if (OverrideFilterList.HasNativeFilter(f.m_filter))
+                        if (OverrideFilterList.HasNativeFilter(f.filterType))
                         {
                             filters_.Add(new OverrideFilterParam()
                             {
-                                m_filter = f.m_filter,
+                                m_filter = f.filterType,
                                 m_isN = true,
                                 param = f.m_param,
                             });
                             continue;
                         }
 
-                        if (OverrideFilterList.HasCachedOverrideFilter(f.m_filter))
+                        if (OverrideFilterList.HasCachedOverrideFilter(f.filterType))
                         {
                             filters_.Add(new OverrideFilterParam()
                             {
-                                m_filter = f.m_filter,
+                                m_filter = f.filterType,
                                 m_isN = false,
                                 param = f.m_param,
-                                func = OverrideFilterList.CachedOverrideFilter[f.m_filter],
+                                func = OverrideFilterList.CachedOverrideFilter[f.filterType],
                             });
                             continue;
                         }
 
                         filters_.Add(new OverrideFilterParam()
                         {
-                            m_filter = f.m_filter,
+                            m_filter = f.filterType,
                             m_isN = true,
                             param = f.m_param,
                         });
@@ -717,7 +716,7 @@ namespace Beyond.Gameplay.Core
             var result = new PQSJobData
             {
                 stage = stage,
-                type = data.m_filter,
+                type = data.filterType,
                 center = center,
                 areaType = GetFilterAtt<PQSFilterAreaType>(data, PQSFilterAttType.AreaTest),
                 
@@ -737,9 +736,9 @@ namespace Beyond.Gameplay.Core
                 xz1 = GetFilterAtt<Vector2>(PQSFilterAttType.RandomNormalX, data, runtimeParam),
             };
 
-            switch (data.m_filter)
+            switch (data.filterType)
             {
-                case PQSFilterType.INVALID:
+                case PQSFilterType.Invalid:
                 case PQSFilterType.Evaluator_OnceGround:
                 case PQSFilterType.Evaluator_UpMagnetNearGround:
                 case PQSFilterType.Evaluator_DownMagnetNearGround:
