@@ -73,5 +73,13 @@ namespace Unity.Mathematics
             float3 t = cross(u, v) * 2f;
             return v + t * q.value.w + cross(u, t);
         }
+
+        public static float distance(float3 a, float3 b) => sqrt(dot(a - b, a - b));
+        public static float saturate(float x) => clamp(x, 0f, 1f);
+        public static float tan(float x) => MathF.Tan(x);
+        public static float sign(float x) => x > 0f ? 1f : (x < 0f ? -1f : 0f);
+        public static float3 normalize(float3 x) => x * (1f / sqrt(dot(x, x)));
+        public static int asint(float x) => BitConverter.SingleToInt32Bits(x);
+        public static float3 lerp(float3 x, float3 y, float s) => x + (y - x) * s;
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core
 {
     // Token: 0x020028DC RID: 10460
-    public class CheckPointData
+    public partial class CheckPointData
     {
         // Token: 0x0400B2C9 RID: 45769
         public int id;

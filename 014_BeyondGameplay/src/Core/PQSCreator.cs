@@ -8,7 +8,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core
 {
 	[Serializable]
-	public class PQSCreator
+	public partial class PQSCreator
 	{
 		[IDTag(1)]
 		public void ConvertData(Beyond.Gameplay.AI.Action.PQSCreator data)

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Core
 	/// a runtime parameter that is not serialized.
 	/// </summary>
 	[Serializable]
-	public class PQSData
+	public partial class PQSData
 	{
 		[IDTag(1)]
 		public void ConvertData(Beyond.Gameplay.AI.Action.PQSData data)

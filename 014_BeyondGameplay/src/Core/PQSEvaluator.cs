@@ -7,7 +7,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core
 {
 	[Serializable]
-	public class PQSEvaluator : PQSFilter
+	public partial class PQSEvaluator : PQSFilter
 	{
 		public override float factor
 		{

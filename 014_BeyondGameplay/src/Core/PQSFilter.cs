@@ -7,7 +7,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core
 {
 	[Serializable]
-	public class PQSFilter
+	public partial class PQSFilter
 	{
 		/// <summary>
 		/// Plain filters report a zero weight. Only evaluator subclasses give a real score.
