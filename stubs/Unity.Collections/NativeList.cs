@@ -28,5 +28,11 @@ namespace Unity.Collections
         }
         /// <summary>The index of the first item equal to value, or -1.</summary>
         public int IndexOf(T value) => m_list.IndexOf(value);
+        /// <summary>A reader over the items (a copy here, as AsArray).</summary>
+        public NativeArray<T> AsParallelReader() => AsArray();
+        /// <summary>Removes the item at index, keeping the order of the rest.</summary>
+        public void RemoveAt(int index) => m_list.RemoveAt(index);
+        /// <summary>A reference to the item at index.</summary>
+        public ref T ElementAt(int index) => ref System.Runtime.InteropServices.CollectionsMarshal.AsSpan(m_list)[index];
     }
 }

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// <summary>
 /// Drives batched loading and unloading of navigation modifier areas within a per-frame budget.
 /// </summary>
-public class DynamicSceneAsyncNavModifyAreaDealer
+public partial class DynamicSceneAsyncNavModifyAreaDealer
 {
     /// <summary>
     /// Upper limit on how many areas one DoDealGroup call handles.
@@ -227,7 +227,7 @@ public class DynamicSceneAsyncNavModifyAreaDealer
                 // Linear search removes only the first runtime entry whose id matches.
                 for (var i = 0; i < n; i++)
                 {
-                    if (itemsNative[i].groupId == group)
+                    if (itemsNative[i].navGroupId == group)
                     {
                         j = i;
                         break;

@@ -49,5 +49,19 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 set.Dispose();
             }
         }
+
+        /// <summary>The first index in [start, start + count) whose item matches; index -1 when none does.</summary>
+        public static (int index, T item) FindIndexAt<T>(this NativeArray<T> array, int start, int count, global::System.Func<T, bool> match) where T : struct
+        {
+            int end = global::System.Math.Min(start + count, array.Length);
+            for (int i = start; i < end; i++)
+            {
+                if (match(array[i]))
+                {
+                    return (i, array[i]);
+                }
+            }
+            return (-1, default);
+        }
     }
 }

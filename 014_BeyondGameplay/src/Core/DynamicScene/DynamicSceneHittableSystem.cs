@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// Tracks hittable colliders and runtime data per entity, hands out draw-instance ids, and
     /// parks released colliders under the disable root until a model load reparents them.
     /// </summary>
-    public class DynamicSceneHittableSystem : DynamicSceneSystemBase, IModelDealer
+    public partial class DynamicSceneHittableSystem : DynamicSceneSystemBase, IModelDealer
     {
         static ObjectPool<DynamicSceneHittable> s_dynamicSceneHittablePool = null;
         
@@ -120,7 +120,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 m_idToDrawInstanceIDMap[id] = insId;
                 // The draw type comes from the runtime entry's screen and static flags, so the
                 // runtime index must still be valid at this point.
-                int _drawType = Drarara.Common.Extensions.GetScreenDrawType(m_runtimeHittableData[runtimeIndex].m_screenType, m_runtimeHittableData[runtimeIndex].m_staticType);
+                int _drawType = Drarara.Common.Extensions.GetScreenDrawType(m_runtimeHittableData[runtimeIndex].canSnap, m_runtimeHittableData[runtimeIndex].m_staticType);
                 _AddInstancing(_drawType, in insId);
                 return insId;
             }
@@ -144,13 +144,13 @@ namespace Beyond.Gameplay.Core.DynamicScene
         {
             if (!m_idToRuntimeDataIndex.TryGetValue(id, out int runtimeIndex))
                 return default;
-            return m_runtimeHittableData[runtimeIndex].m_pos;
+            return m_runtimeHittableData[runtimeIndex].pos;
         }
         public EDynamicSystem GetSource(ulong id)
         {
             if (!m_idToRuntimeDataIndex.TryGetValue(id, out int runtimeIndex))
                 return default;
-            return m_runtimeHittableData[runtimeIndex].m_source;
+            return m_runtimeHittableData[runtimeIndex].source;
         }
         public void SetSource(ulong id, EDynamicSystem source)
         {
@@ -159,7 +159,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 // The element is copied out of the NativeList, changed, and written back. Changing
                 // the indexer result in place would only change a copy.
                 var rtd = m_runtimeHittableData[runtimeIndex];
-                rtd.m_source = source;
+                rtd.source = source;
                 m_runtimeHittableData[runtimeIndex] = rtd;
             }
         }
@@ -304,7 +304,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         {
             if (!m_idToRuntimeDataIndex.TryGetValue(id, out int runtimeIndex)) 
                 return false;
-            return m_runtimeHittableData[runtimeIndex].m_screenType;
+            return m_runtimeHittableData[runtimeIndex].canSnap;
         }
         public HittableObjectType GetHittableType(ulong id)
         {

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// Navigation modifier system; registers as EDynamicSystem.NavmeshModify and keeps its own area
     /// dealer.
     /// </summary>
-    public class DynamicSceneNavModifySystem : DynamicSceneSystemBase
+    public partial class DynamicSceneNavModifySystem : DynamicSceneSystemBase
     {
 
 

@@ -28,7 +28,7 @@ using Vector3 = UnityEngine.Vector3;
 
 namespace Beyond.Gameplay.Core.DynamicScene
 {
-    public class DynamicSceneTreeSystem : DynamicSceneSystemBase, IDynamicSceneHittable, IModelDealer, IDynamicSceneControl, ISubStatusChange
+    public partial class DynamicSceneTreeSystem : DynamicSceneSystemBase, IDynamicSceneHittable, IModelDealer, IDynamicSceneControl, ISubStatusChange
     {
         public class FallTreeData
         {

@@ -10,5 +10,23 @@ namespace Beyond.Gameplay.Core.DynamicScene
     {
         public GameObject destroyObj;
         public Transform effectTransform;
+        public GameObject staticCollider;
+        private int m_breakIndex = -1;
+
+        /// <summary>Sets the static collider that stands for the fallen tree.</summary>
+        public void CreatedStaticCollider(GameObject collider)
+        {
+            staticCollider = collider;
+        }
+
+        /// <summary>Refreshes the break stage; nothing happens when the stage is unchanged unless forced.</summary>
+        public void OnBreakUpdate(int breakIndex, bool isForce)
+        {
+            if (!isForce && breakIndex == m_breakIndex)
+            {
+                return;
+            }
+            m_breakIndex = breakIndex;
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// Exactly 56 bytes (8+8+12+16+12), with no room to add a field without resizing.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 56, Pack = 1)]
-	public struct RuntimeNavModifyAreaData
+	public partial struct RuntimeNavModifyAreaData
 	{
 		public ulong navId;
 

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// The fields total 28 bytes (8+4+8+4+4), padded to 32.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 32, Pack = 1)]
-	public struct RuntimeNavModifyGroupData
+	public partial struct RuntimeNavModifyGroupData
 	{
 		public ulong navGroupId;
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// Packed to 48 bytes, with pos at 0x1C and the long at 0x28.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 48)]
-public struct RuntimeTreeData
+public partial struct RuntimeTreeData
 {
 	// Fields
 	public ulong compId; // 0x0
