@@ -7,5 +7,14 @@ namespace UnityEngine
         public Vector3 center;
         public Vector3 extents;
         public Quaternion rotation;
+        // The collider's id and the transform it stands under.
+        public ulong id;
+        public Transform transform;
+
+        /// <summary>Whether the collider still stands in the scene.</summary>
+        public bool IsAlive() => transform != null;
+
+        public static bool operator ==(ECSColliderResultProxy a, ECSColliderResultProxy b) => a.id == b.id && a.transform == b.transform;
+        public static bool operator !=(ECSColliderResultProxy a, ECSColliderResultProxy b) => !(a == b);
     }
 }

@@ -41,6 +41,15 @@ namespace Beyond.Gameplay.Core.DynamicScene
             }
         }
 
+        /// <summary>Disposes the map if it was created; a map never created is left alone.</summary>
+        public static void ReleaseSafely<TKey, TValue>(this ref NativeParallelHashMap<TKey, TValue> map) where TKey : struct, System.IEquatable<TKey> where TValue : struct
+        {
+            if (map.IsCreated)
+            {
+                map.Dispose();
+            }
+        }
+
         /// <summary>Disposes the set if it was created; a set never created is left alone.</summary>
         public static void ReleaseSafely<T>(this ref NativeParallelHashSet<T> set) where T : unmanaged, System.IEquatable<T>
         {

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// Packed layout with no alignment padding, so pos may sit at an unaligned offset.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 40, Pack = 1)]
-	public struct RuntimeHittableData
+	public partial struct RuntimeHittableData
 	{
 		public ulong id;
 

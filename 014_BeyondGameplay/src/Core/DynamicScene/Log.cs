@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.Core.DynamicScene
+{
+    /// <summary>The dynamic scene's error log, with or without the object that reports.</summary>
+    public static class Log
+    {
+        public static void Error(string message) => UnityEngine.Debug.LogError(message);
+
+        public static void Error(object context, string message) => UnityEngine.Debug.LogError($"{context}: {message}");
+    }
+}
