@@ -18,7 +18,7 @@ using Audio.Runtime;
 
 namespace Beyond.Gameplay.Core.DynamicScene;
 
-public class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, IDynamicSceneControl, IModelDealer, ISubStatusChange
+public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, IDynamicSceneControl, IModelDealer, ISubStatusChange
 {
     public const uint INVALID_STR_KEY = 0u;
 

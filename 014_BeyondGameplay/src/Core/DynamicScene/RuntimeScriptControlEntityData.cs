@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// No StructLayout is given, so the default sequential layout applies. The offsets show padding,
 /// for example subMonoState at 0x14 after two bools at 0x10.
 /// </summary>
-public struct RuntimeScriptControlEntityData
+public partial struct RuntimeScriptControlEntityData
 {
 	// Fields
 	public ulong logicId; // 0x0
