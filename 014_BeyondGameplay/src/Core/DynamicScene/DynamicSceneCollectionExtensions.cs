@@ -41,6 +41,15 @@ namespace Beyond.Gameplay.Core.DynamicScene
             }
         }
 
+        /// <summary>Disposes the map if it was created; a map never created is left alone.</summary>
+        public static void ReleaseSafely<TKey, TValue>(this ref NativeParallelHashMap<TKey, TValue> map) where TKey : struct, System.IEquatable<TKey> where TValue : struct
+        {
+            if (map.IsCreated)
+            {
+                map.Dispose();
+            }
+        }
+
         /// <summary>Disposes the set if it was created; a set never created is left alone.</summary>
         public static void ReleaseSafely<T>(this ref NativeParallelHashSet<T> set) where T : unmanaged, System.IEquatable<T>
         {
@@ -48,6 +57,20 @@ namespace Beyond.Gameplay.Core.DynamicScene
             {
                 set.Dispose();
             }
+        }
+
+        /// <summary>The first index in [start, start + count) whose item matches; index -1 when none does.</summary>
+        public static (int index, T item) FindIndexAt<T>(this NativeArray<T> array, int start, int count, global::System.Func<T, bool> match) where T : struct
+        {
+            int end = global::System.Math.Min(start + count, array.Length);
+            for (int i = start; i < end; i++)
+            {
+                if (match(array[i]))
+                {
+                    return (i, array[i]);
+                }
+            }
+            return (-1, default);
         }
     }
 }
