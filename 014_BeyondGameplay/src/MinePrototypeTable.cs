@@ -8,10 +8,10 @@ namespace Beyond.Gameplay;
 /// Editor-created asset that lists mine prototypes, each one pairing an id with an item id.
 /// </summary>
 [CreateAssetMenu(fileName = "MinePrototypeTable", menuName = "Beyond/Tables/MinePrototypeTable")]
-public class MinePrototypeTable : ScriptableObject
+public partial class MinePrototypeTable : ScriptableObject
 {
 	[Serializable]
-	public class Entry
+	public partial class Entry
 	{
 		public string id;
 

@@ -11,6 +11,29 @@ namespace Beyond.Gameplay.Factory
     /// </summary>
     public static class FactoryUtil
     {
+        /// <summary>
+        /// Writes the queued heights into the regions' data: the n-th height goes to the n-th
+        /// region (the two sequences come from one dictionary's Values and Keys), scaled by
+        /// heightScale, together with the role's grid position.
+        /// </summary>
+        public static void UpdateRegionHeightMap(IEnumerable<(Vector2Int pos, float posY)> heights,
+            IEnumerable<Beyond.Gameplay.Core.Entity> regions, float heightScale,
+            UnityEngine.TalveLio.ECS.EntityManager em)
+        {
+            using var regionIter = regions.GetEnumerator();
+            foreach (var (pos, posY) in heights)
+            {
+                if (!regionIter.MoveNext())
+                    break;
+                var region = regionIter.Current?.For<Beyond.Gameplay.RemoteFactory.FactoryRegion>();
+                if (region == null)
+                    continue;
+                region.RoleX = pos.x;
+                region.RoleY = pos.y;
+                region.FloatHeight = posY * heightScale;
+            }
+        }
+
         private static RaycastHit[] s_raycastResults;
 
         public static bool s_enableLog39711;

@@ -259,6 +259,26 @@ namespace Beyond.Gameplay.RemoteFactory
         void FillAllRemoteFactoryRootComponent(List<RemoteFactoryRootComponent> resultList, bool includeZeroNodeId = false);
 
         RemoteFactoryRootComponent SpawnRemoteFactoryMine(string itemId, int mineIndex, MineData mineData);
+
+        // Members RemoteFactoryGameWorldController(V2) call on the agent.
+        ref UnityEngine.TalveLio.ECS.EntityManager EntityManager { get; }
+
+        ref RegionCache RegionCache { get; }
+
+        Dictionary<string, List<(ulong nodeId, UnityEngine.TalveLio.ECS.Entity entity)>> SceneCache { get; }
+
+        /// <summary>Raised with the region's ECS entity when a region is created.</summary>
+        event global::System.Action<UnityEngine.TalveLio.ECS.Entity> RegionCreate;
+
+        ObjectPtr<Beyond.Gameplay.Core.Entity> AddRegion(ISceneRegionData region);
+
+        void DeleteRegion(ref UnityEngine.TalveLio.ECS.EntityManager em, ulong regionEntityId, IRegionInfoProvider regionInfoProvider);
+
+        void DeleteScene(string sceneId);
+
+        void DestroyChainEntity(UnityEngine.TalveLio.ECS.Entity entity);
+
+        void FrameUpdate(float deltaTime, UnityEngine.TalveLio.ECS.EntityManager em, bool entitiesJobForward);
     }
 
     // IChapterInfo: repeat of RemoteFactory/IChapterInfo.cs (the fuller copy), built from there.

@@ -83,6 +83,13 @@ namespace Beyond.Gameplay.RemoteFactory
 
         // ===== 总线 =====
         ISceneBusData QuerySceneBusData(string instKey);
+
+        // ===== 区域 =====
+        /// <summary>The scene's factory regions, each with its index in the scene.</summary>
+        IEnumerable<(ISceneRegionData region, int index)> GetAllRegion();
+
+        /// <summary>The scene's id as regions are grouped under it.</summary>
+        string GetSceneId();
     }
 
     /// <summary>
