@@ -10,5 +10,7 @@ namespace UnityEngine
         public RectInt(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
         public int xMax => x + width;
         public int yMax => y + height;
+        public int xMin => x;
+        public int yMin => y;
     }
 }

@@ -1,9 +1,10 @@
 namespace Beyond.Gameplay.Factory
 {
     /// <summary>
-    /// The factory ECS fragment of a port's state (RemoteFactoryManager.TrySamplePortInfo hands it out). No in-build file names a member of it yet, so it holds none.
+    /// The factory ECS fragment of a port's state (RemoteFactoryManager.TrySamplePortInfo hands it out).
     /// </summary>
     public struct ComplexPortFragment
     {
+        public PortTransportState transportState;
     }
 }

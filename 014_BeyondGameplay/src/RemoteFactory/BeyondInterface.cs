@@ -279,6 +279,24 @@ namespace Beyond.Gameplay.RemoteFactory
         void DestroyChainEntity(UnityEngine.TalveLio.ECS.Entity entity);
 
         void FrameUpdate(float deltaTime, UnityEngine.TalveLio.ECS.EntityManager em, bool entitiesJobForward);
+
+        // Members RemoteFactoryGridSampler calls on the agent.
+        /// <summary>Grid cells sampled per point; the rect sampling needs at least 1.</summary>
+        int sampleGridInPoint { get; set; }
+
+        bool TryFindRegion(Vector2Int position, out string regionId, out Beyond.PoolCore.PooledLinkedList<UnityEngine.TalveLio.ECS.Entity> pool);
+
+        Dictionary<string, Beyond.PoolCore.PooledLinkedList<UnityEngine.TalveLio.ECS.Entity>> GetAllRegionPool(UnityEngine.Rect rect, bool includePending);
+
+        /// <summary>The regions overlapping rect: their count and an array holding them first.</summary>
+        (int, RegionPoolRect[]) GetAllRegions(RectInt rect, bool includePending);
+
+        bool TryCollideGridUnitShape(ref GridChainShapeData chain, ref GridShapeData shape, int mask, Vector2Int position, out int collideGridUnitIndex);
+
+        /// <summary>The node id of the shape hit inside rect (below 0: none), with the part of rect it covers.</summary>
+        int TryCollideGridUnitShapeByRect(ref GridChainShapeData chain, ref GridShapeData shape, int mask, UnityEngine.Rect rect, out UnityEngine.Rect collideRect);
+
+        bool TryGetTerminalByNode(ref UnityEngine.TalveLio.ECS.EntityManager em, int chapterId, uint nodeId, out ITerminalHandler handler);
     }
 
     // IChapterInfo: repeat of RemoteFactory/IChapterInfo.cs (the fuller copy), built from there.

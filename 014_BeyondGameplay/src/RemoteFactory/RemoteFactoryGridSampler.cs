@@ -22,6 +22,8 @@ using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
+    using Rect = UnityEngine.Rect;
+
     public partial class RemoteFactoryGridSampler : RemoteFactoryGameWorldAgentDirect.IListener
     {
         private IGameWorldAgent m_gameWorldAgent;
@@ -341,7 +343,7 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public void ClearUp()
         {
-            EventDispatcher<Environment.MapData.BuildMapFinishedEvent>.Unregister(
+            EvenBus.EventDispatcher<Environment.MapData.BuildMapFinishedEvent>.Unregister(
                 Environment.MapData.BuildMapFinishedEvent.EVENT_ID, _BuildMapFinished);
 
             if (m_gameWorldAgent != null)

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Beyond.PoolCore
 {
-    public class PooledList<T> : List<T>, IDisposable
+    public partial class PooledList<T> : List<T>, IDisposable
     {
         private readonly ObjectPool<PooledList<T>> m_objectPool;
 

@@ -8,7 +8,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Factory
 {
 	[Token(Token = "0x020000B0")]
-	public interface ILogisticSample
+	public partial interface ILogisticSample
 	{
 		/// <summary>
 		/// Both out values must be assigned on every return, including a false one, as C# requires.

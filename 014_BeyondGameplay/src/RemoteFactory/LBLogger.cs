@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay.RemoteFactory
+{
+    /// <summary>The factory's log channels (LBLogger.Error?.Log(...)): a channel is null while it is off.</summary>
+    public class LBLogger
+    {
+        public static LBLogger Error { get; set; } = new LBLogger();
+
+        public void Log(string message) => UnityEngine.Debug.LogError(message);
+    }
+}
