@@ -191,7 +191,8 @@ public enum InteractiveComponentType
 	FactoryBuildingBaseComponent = 1000,
 	FactorySocialBuildingComponent = 1001,
 	/// <summary>
-	/// The highest value is 2000, well within the int range of the enum's default underlying type.
+	/// The highest value is 2001 (StartArea), well within the int range of the enum's default underlying type.
 	/// </summary>
-	ActivitySnapshotComponent = 2000
+	ActivitySnapshotComponent = 2000,
+	StartArea = 2001
 }
