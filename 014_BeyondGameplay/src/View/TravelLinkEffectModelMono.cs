@@ -40,7 +40,7 @@ public class TravelLinkEffectModelMono : MonoBehaviour
     /// </summary>
     public void NewLink(ObjectPtr<Entity> target, Vector3 targetMountPos, bool enableBlockTest)
     {
-        if (m_entityLineDict.Contains(target))
+        if (m_entityLineDict.ContainsKey(target))
         {
             return;
         }
@@ -145,7 +145,7 @@ public class TravelLinkEffectModelMono : MonoBehaviour
     /// </summary>
     public void RemoveAllLinks()
     {
-        foreach (var item in m_lineEntityDict)
+        foreach (var item in m_lineEntityDict.Pairs())
         {
             item.Key.target = default;
 
@@ -164,7 +164,7 @@ public class TravelLinkEffectModelMono : MonoBehaviour
     /// </summary>
     public TravelLinkLineMono GetLinkLine(uint targetUid)
     {
-        foreach (var item in m_entityLineDict)
+        foreach (var item in m_entityLineDict.Pairs())
         {
             if (item.Key.checkIsValid && item.Key.uid == targetUid)
             {
@@ -182,7 +182,7 @@ public class TravelLinkEffectModelMono : MonoBehaviour
             return false;
         }
 
-        return m_entityLineDict.Contains(targetPtr);
+        return m_entityLineDict.ContainsKey(targetPtr);
     }
 
     public void Tick(float deltaTime)
