@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory;
 
-public interface IStaticDataQuery
+public partial interface IStaticDataQuery
 {
 	public float minCargoDistance
 	{

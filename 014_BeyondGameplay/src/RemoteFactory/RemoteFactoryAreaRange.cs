@@ -125,12 +125,12 @@ namespace Beyond.Gameplay.RemoteFactory
 		// Token: 0x06005E00 RID: 24064 RVA: 0x04D20590 File Offset: 0x04D1EF90
 		public void SetRange(ref RangeInfo rangeInfo)
 		{
-			this.m_boundMinX = rangeInfo.boundMinX;
+			this.m_boundMinX = rangeInfo.bound.xMin;
 			// The range's Z axis is stored as this class's Y, because grid points are 2D with y
 			// standing for world Z.
-			this.m_boundMinY = rangeInfo.boundMinZ;
-			this.m_boundMaxX = rangeInfo.boundMaxX;
-			this.m_boundMaxY = rangeInfo.boundMaxZ;
+			this.m_boundMinY = rangeInfo.bound.yMin;
+			this.m_boundMaxX = rangeInfo.bound.xMax;
+			this.m_boundMaxY = rangeInfo.bound.yMax;
 		}
 
 		// Token: 0x06005E01 RID: 24065 RVA: 0x04D20610 File Offset: 0x04D1F010
@@ -148,7 +148,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			string loadPath = "Assets/Beyond/DynamicAssets/Gameplay/Factory/Common/grid_cell_invalid_top_left_line.prefab";
 			IStaticDataQuery staticDataQuery = GlobalManager.GameResEx.Get<IStaticDataQuery>("FactoryStaticData");
 			IFactoryStaticDataQuery factoryStaticDataQuery = (staticDataQuery != null) ? staticDataQuery.FactoryStaticData : null;
-			some configPath = (factoryStaticDataQuery != null) ? factoryStaticDataQuery.TryGetFactoryAssetPath(TBFAP.kDynamicPrefabConfig, "RemoteFactory_RangeCornerColliderResPath") : none<string>.Instance;
+			Option<string> configPath = (factoryStaticDataQuery != null) ? factoryStaticDataQuery.TryGetFactoryAssetPath(TBFAP.kDynamicPrefabConfig, "RemoteFactory_RangeCornerColliderResPath") : Option<string>.None;
 			bool flag = configPath.IsSome && !string.IsNullOrEmpty(configPath.Value);
 			if (flag)
 			{
@@ -163,7 +163,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			string loadPath = "Assets/Beyond/DynamicAssets/Gameplay/Factory/Common/grid_cell_invalid_top_half_line.prefab";
 			IStaticDataQuery staticDataQuery = GlobalManager.GameResEx.Get<IStaticDataQuery>("FactoryStaticData");
 			IFactoryStaticDataQuery factoryStaticDataQuery = (staticDataQuery != null) ? staticDataQuery.FactoryStaticData : null;
-			some configPath = (factoryStaticDataQuery != null) ? factoryStaticDataQuery.TryGetFactoryAssetPath(TBFAP.kDynamicPrefabConfig, "RemoteFactory_RangeLineColliderResPath") : none<string>.Instance;
+			Option<string> configPath = (factoryStaticDataQuery != null) ? factoryStaticDataQuery.TryGetFactoryAssetPath(TBFAP.kDynamicPrefabConfig, "RemoteFactory_RangeLineColliderResPath") : Option<string>.None;
 			bool flag = configPath.IsSome && !string.IsNullOrEmpty(configPath.Value);
 			if (flag)
 			{
