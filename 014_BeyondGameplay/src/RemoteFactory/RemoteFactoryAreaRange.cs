@@ -692,22 +692,22 @@ namespace Beyond.Gameplay.RemoteFactory
 		private const int MAX_POOL_SIZE = 256;
 
 		// Token: 0x04004B7C RID: 19324
-		private List<List<RemoteFactoryAreaRange.Edge>> m_poolList;
+		private List<List<RemoteFactoryAreaRange.Edge>> m_poolList = new List<List<RemoteFactoryAreaRange.Edge>>();
 
 		// Token: 0x04004B7D RID: 19325
-		private List<RemoteFactoryAreaRange.DrawItem> m_poolDrawItemList;
+		private List<RemoteFactoryAreaRange.DrawItem> m_poolDrawItemList = new List<RemoteFactoryAreaRange.DrawItem>();
 
 		// Token: 0x04004B7E RID: 19326
-		private List<RemoteFactoryAreaRange.EdgeResult> m_poolEdgeDrawResult;
+		private List<RemoteFactoryAreaRange.EdgeResult> m_poolEdgeDrawResult = new List<RemoteFactoryAreaRange.EdgeResult>();
 
 		// Token: 0x04004B7F RID: 19327
-		private Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>> m_firstPointMap;
+		private Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>> m_firstPointMap = new Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>>();
 
 		// Token: 0x04004B80 RID: 19328
-		private Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>> m_secPointMap;
+		private Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>> m_secPointMap = new Dictionary<Vector2Int, List<RemoteFactoryAreaRange.Edge>>();
 
 		// Token: 0x04004B81 RID: 19329
-		private Dictionary<RemoteFactoryAreaRange.Edge, int> m_edgeCnt;
+		private Dictionary<RemoteFactoryAreaRange.Edge, int> m_edgeCnt = new Dictionary<RemoteFactoryAreaRange.Edge, int>();
 
 		// Token: 0x04004B82 RID: 19330
 		private const string LINE_PREFAB = "Assets/Beyond/DynamicAssets/Gameplay/Factory/Common/grid_cell_invalid_top_half_line.prefab";
@@ -737,13 +737,13 @@ namespace Beyond.Gameplay.RemoteFactory
 		private Transform m_root;
 
 		// Token: 0x04004B8B RID: 19339
-		private List<RemoteFactoryAreaRange.DrawItem> m_drawList;
+		private List<RemoteFactoryAreaRange.DrawItem> m_drawList = new List<RemoteFactoryAreaRange.DrawItem>();
 
 		// Token: 0x04004B8C RID: 19340
-		private Dictionary<RemoteFactoryAreaRange.Edge, RemoteFactoryAreaRange.EdgeResult> m_edgeRets;
+		private Dictionary<RemoteFactoryAreaRange.Edge, RemoteFactoryAreaRange.EdgeResult> m_edgeRets = new Dictionary<RemoteFactoryAreaRange.Edge, RemoteFactoryAreaRange.EdgeResult>();
 
 		// Token: 0x04004B8D RID: 19341
-		private List<GameObject> m_showList;
+		private List<GameObject> m_showList = new List<GameObject>();
 
 		// Token: 0x02000E3A RID: 3642
 		[StructLayout(LayoutKind.Sequential, Size = 36, Pack = 1)]
