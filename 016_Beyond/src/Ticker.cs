@@ -22,7 +22,8 @@ namespace Beyond
         Late = 32,
         Tail = 64,
         TailLate = 128,
-        PreLate = 256
+        PreLate = 256,
+        InFixUpdate = 512
     }
 
 	/// <summary>

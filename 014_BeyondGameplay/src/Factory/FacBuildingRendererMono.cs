@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Factory
     /// Links a building's view to a logic entity in the ECS world and can turn it toward a world
     /// position.
     /// </summary>
-    public class FacBuildingRendererMono : TickableMono
+    public partial class FacBuildingRendererMono : TickableMono
     {
         /* Fields */
         [SerializeField] public string buildingRenderTemplateId;
