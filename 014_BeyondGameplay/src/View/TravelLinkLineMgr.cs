@@ -1,11 +1,10 @@
 using System.Collections.Generic;
-using UnityEngine;
 
 namespace Beyond.Gameplay.View
 {
     /// <summary>
-    /// The pool of travel link lines: GetOrNewLinkLine hands out a free line (a new one when none
-    /// is free), PushBackLinkLine takes one back hidden for reuse.
+    /// The pool of free travel link lines: GetOrNewLinkLine hands out a free line (false when none
+    /// is free), PushBackLinkLine takes one back, hidden, for reuse.
     /// </summary>
     public class TravelLinkLineMgr
     {
@@ -15,10 +14,7 @@ namespace Beyond.Gameplay.View
 
         public bool GetOrNewLinkLine(out TravelLinkLineMono line)
         {
-            line = m_freeLines.Count > 0
-                ? m_freeLines.Pop()
-                : new GameObject("TravelLinkLine").AddComponent<TravelLinkLineMono>();
-            return line != null;
+            return m_freeLines.TryPop(out line);
         }
 
         public void PushBackLinkLine(TravelLinkLineMono line)
