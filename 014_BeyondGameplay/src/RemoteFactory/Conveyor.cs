@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.RemoteFactory
             this.nodeId = nodeId;
         }
 
-        public const int ID = 128;
+        public const int ID = 107;
 
         public int id => ID;
 

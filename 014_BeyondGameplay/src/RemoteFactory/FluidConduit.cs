@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.RemoteFactory
             this.nodeId = nodeId;
         }
 
-        public const int ID = 129;
+        public const int ID = 108;
 
         public int id => ID;
 
