@@ -4,7 +4,7 @@ namespace Beyond.Gameplay
 	/// <summary>
 	/// Scene object with separate transforms for its active and negative states.
 	/// </summary>
-	public class InteractiveSceneDynamicObjectMono : InteractivePostmodelMonoBase
+	public partial class InteractiveSceneDynamicObjectMono : InteractivePostmodelMonoBase
 	{
 		[SerializeField] public Transform active; //0x68
 		[SerializeField] public Transform negative; //0x70

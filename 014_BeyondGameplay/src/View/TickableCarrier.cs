@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.View
 	/// A ticked scene node that carries what stands on it (moving platforms, cranes): dynamic
 	/// scene objects are attached to it by node name.
 	/// </summary>
-	public class TickableCarrier : TickableMono
+	public partial class TickableCarrier : TickableMono
 	{
 	}
 }

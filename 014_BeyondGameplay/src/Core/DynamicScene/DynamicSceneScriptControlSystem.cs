@@ -15,6 +15,7 @@ using UnityEngine.Animations;
 using UnityEngine.Playables;
 using Beyond.Gameplay.Core.Paradoxnotion.Variable;
 using Audio.Runtime;
+using Beyond.Gameplay.Audio;
 
 namespace Beyond.Gameplay.Core.DynamicScene;
 
@@ -451,7 +452,7 @@ public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, I
         {
             // A pooled syncer is added only when the entity has none, so one syncer is shared by
             // all nodes the entity is attached to.
-            syncer = ObjectPool<TransformSyncer>.GetOrCreate(entityGo);
+            syncer = Beyond.PoolCore.ObjectPool<TransformSyncer>.GetOrCreate(entityGo);
         }
 
         // initPos and initRot are offsets relative to the carrier node and are applied before the
@@ -495,7 +496,7 @@ public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, I
     {
         // Resolves the system through the global controller instead of using this instance.
         var runtimeCtrlSys =
-            (DynamicSceneScriptControlSystem)GameLogic.Get<DynamicSceneCtrl>().GetSystem(EDynamicSystem
+            (DynamicSceneScriptControlSystem)DynamicSceneManager.Instance.GetSystem(EDynamicSystem
                 .ScriptControl);
         var gameObject = runtimeCtrlSys._GetCompGameObject(compId);
         if (gameObject == null)

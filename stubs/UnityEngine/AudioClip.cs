@@ -1,0 +1,7 @@
+// Stands in for UnityEngine.AudioClip (engine audio asset): a named asset, nothing more.
+namespace UnityEngine
+{
+    public class AudioClip : Object
+    {
+    }
+}
