@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.Core.GameMech.TravelPoleBrain;
+using static Beyond.Gameplay.Core.GameMech.TravelPoleBrain;
 using UnityEngine;
 
 namespace Beyond.UI
