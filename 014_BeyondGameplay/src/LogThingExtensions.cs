@@ -1,5 +1,4 @@
 using System.Text;
-using UnityEngine;
 
 namespace Beyond.Gameplay;
 
@@ -11,12 +10,12 @@ public static class LogThingExtensions
 {
     public static void DLog(this object owner, string message)
     {
-        Debug.Log("[" + owner?.GetType().Name + "] " + message);
+        DLogger.Info("[" + owner?.GetType().Name + "] " + message);
     }
 
     public static void DError(this object owner, string message)
     {
-        Debug.LogError("[" + owner?.GetType().Name + "] " + message);
+        DLogger.Error("[" + owner?.GetType().Name + "] " + message);
     }
 
     public static void LogThing(this object owner, LogModuleTag module, LogThingType thingType, LogCoreData.Type coreType, params Param[] parameters)
@@ -26,7 +25,7 @@ public static class LogThingExtensions
         if (parameters != null)
             foreach (var parameter in parameters)
                 text.Append(' ').Append(parameter.key).Append('=').Append(parameter.value);
-        Debug.Log(text.ToString());
+        DLogger.Info(text.ToString());
     }
 
     public static bool IsNotNull(this object obj) => obj != null;

@@ -9,17 +9,17 @@ namespace Beyond.Gameplay.Core
     {
         public static void Log(string message, params object[] args)
         {
-            UnityEngine.Debug.Log(args.Length == 0 ? message : string.Format(message, args));
+            DLogger.Info(args.Length == 0 ? message : string.Format(message, args));
         }
 
         public static void LogWarning(string message, params object[] args)
         {
-            UnityEngine.Debug.LogWarning(args.Length == 0 ? message : string.Format(message, args));
+            DLogger.Warning(args.Length == 0 ? message : string.Format(message, args));
         }
 
         public static void LogError(string message, params object[] args)
         {
-            UnityEngine.Debug.LogError(args.Length == 0 ? message : string.Format(message, args));
+            DLogger.Error(args.Length == 0 ? message : string.Format(message, args));
         }
     }
 }

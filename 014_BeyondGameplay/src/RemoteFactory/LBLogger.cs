@@ -5,6 +5,6 @@ namespace Beyond.Gameplay.RemoteFactory
     {
         public static LBLogger Error { get; set; } = new LBLogger();
 
-        public void Log(string message) => UnityEngine.Debug.LogError(message);
+        public void Log(string message) => DLogger.Error(message);
     }
 }

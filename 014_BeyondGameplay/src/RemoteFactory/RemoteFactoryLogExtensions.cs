@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace Beyond.Gameplay.RemoteFactory
 {
     /// <summary>Log calls made on a message string by the factory panels.</summary>
@@ -7,17 +5,17 @@ namespace Beyond.Gameplay.RemoteFactory
     {
         public static void Error(this string message)
         {
-            Debug.LogError(message);
+            DLogger.Error(message);
         }
 
         public static void LogError(this string message)
         {
-            Debug.LogError(message);
+            DLogger.Error(message);
         }
 
         public static void Warning(this string message)
         {
-            Debug.LogWarning(message);
+            DLogger.Warning(message);
         }
     }
 }

@@ -3,8 +3,8 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// <summary>The dynamic scene's error log, with or without the object that reports.</summary>
     public static class Log
     {
-        public static void Error(string message) => UnityEngine.Debug.LogError(message);
+        public static void Error(string message) => DLogger.Error(message);
 
-        public static void Error(object context, string message) => UnityEngine.Debug.LogError($"{context}: {message}");
+        public static void Error(object context, string message) => DLogger.Error($"{context}: {message}");
     }
 }
