@@ -3,7 +3,7 @@ namespace Beyond.Gameplay
     /// <summary>
     /// The game manager of the game's effects (GameManagerOrder.EffectManager); GameInstance keeps it in its effectManager slot.
     /// </summary>
-    public class EffectManager : BaseGameManager
+    public partial class EffectManager : BaseGameManager
     {
     }
 }

@@ -14,7 +14,7 @@ namespace Beyond.Gameplay
     /// config id.
     /// </summary>
     [Serializable]
-	public class LevelSpawnerInstData : IComparable<LevelSpawnerInstData>
+	public partial class LevelSpawnerInstData : IComparable<LevelSpawnerInstData>
 	{
 		[SerializeField]
 		public ulong spawnerId;

@@ -8,13 +8,13 @@ namespace Beyond.Gameplay;
 /// <summary>
 /// Step types a monster spawner runs; each reports its kind through actionType.
 /// </summary>
-public static class SpawnerActions {
+public static partial class SpawnerActions {
 	/// <summary>
 	/// Spawns spawnCount monsters from the enemy library entry named libraryKey, spaced by
 	/// spawnInterval.
 	/// </summary>
 	[Serializable]
-	public class SpawnMonsterFromTemplateV2 : SpawnerActionData {
+	public partial class SpawnMonsterFromTemplateV2 : SpawnerActionData {
 		// Fields
 		public String libraryKey;
 		public Int32 spawnCount;
@@ -79,7 +79,7 @@ public static class SpawnerActions {
 	/// Shows the route routeId for duration, optionally from position.
 	/// </summary>
 	[Serializable]
-	public class PreviewRoute : SpawnerActionData {
+	public partial class PreviewRoute : SpawnerActionData {
 		// Fields
 		public Boolean startPointInvalid;
 		public Vector3 position;

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay;
 /// A spawner's full setup: settings, waves, routes and enemy library.
 /// </summary>
 [Serializable]
-public class SpawnerConfigData : IMemoryPackSerialize {
+public partial class SpawnerConfigData : IMemoryPackSerialize {
 	// Properties
 	public Dictionary<String, SpawnerEnemyLibraryItem> enemyLibraryDict {
 		get { return null; }

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
 /// Group within a wave. groupMode decides how its actions advance.
 /// </summary>
 [Serializable]
-public class SpawnerGroupData
+public partial class SpawnerGroupData
 {
 	// Fields
 	public int groupId; // 0x10

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
 /// Links a route id to its patrol data.
 /// </summary>
 [Serializable]
-public class SpawnerRouteData
+public partial class SpawnerRouteData
 {
 	// Fields
 	public int routeId; // 0x10

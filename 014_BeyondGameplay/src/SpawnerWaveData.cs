@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
 /// Wave of spawner groups, keyed by group id.
 /// </summary>
 [Serializable]
-public class SpawnerWaveData
+public partial class SpawnerWaveData
 {
 	// Fields
 	public int waveId; // 0x10

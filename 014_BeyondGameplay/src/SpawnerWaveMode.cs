@@ -5,4 +5,7 @@ public enum SpawnerWaveMode
 	Parallel,
 	Sequence,
 	PartKilled,
+	PermitToCompleteWhenAllAlive,
+	PermitToCompleteWhenTargetKilled,
+	PermitToCompleteWhenTargetKilledAndAllAlive,
 }

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.AI
     /// </summary>
     [TokenAttribute(Token = "0x0200192C")]
     [Serializable]
-    public class EnemyPatrolData : AIClassPool
+    public partial class EnemyPatrolData : AIClassPool
     {
         /// <summary>
         /// Unsigned 64-bit id, so it takes no negative values.

@@ -147,7 +147,7 @@ namespace Beyond.Gameplay.Core
 
         public void TryLoadConfigData()
         {
-            Core.services.Get<SpawnerManager>().TryLoadConfigDataAsync(instData.configDataUid, configData).Forget();
+            SpawnerManager.instance.TryLoadConfigDataAsync(instData.configId, configData).Forget();
         }
 
         /// <summary>
@@ -159,20 +159,20 @@ namespace Beyond.Gameplay.Core
         {
             if (m_spawnerStarted)
             {
-                GL.Error($"SpawnerRuntime.DoStart error, current spawner is already started, uid: {instData.uid}");
+                GL.Error($"SpawnerRuntime.DoStart error, current spawner is already started, uid: {instData.spawnerId}");
                 return;
             }
 
-            Core.curLevel.OnSpawnerStart(this);
+            LevelManager.instance.curLevel.OnSpawnerStart(this);
             m_spawnerStarted = true;
             timeline.OnSpawnerStart();
             
             if (instData.noticeDynamicCommonStart)
-                Core.curLevel.dynamicGroup.NotifyCommonStart();
+                LevelManager.instance.curLevel.dynamicGroup.NotifyCommonStart();
             
             // An invalid trigger type is only logged. The spawner still counts as started.
             if (configData.triggerType == SpawnerTriggerType.InValid)
-                GL.Error($"{instData.uid}.TriggerType = {configData.triggerType}");
+                GL.Error($"{instData.spawnerId}.TriggerType = {configData.triggerType}");
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace Beyond.Gameplay.Core
                 return;
 
             m_spawnerCompleted = true;
-            Core.curLevel.OnSpawnerComplete(this);
+            LevelManager.instance.curLevel.OnSpawnerComplete(this);
         }
         
         /// <summary>
@@ -360,7 +360,7 @@ namespace Beyond.Gameplay.Core
             {
                 return wave.groupList.Select(waveGroupKey =>
                 {
-                    var groupData = Core.services.Get<SpawnerManager>().GetSpawnerGroupData(waveGroupKey);
+                    var groupData = SpawnerManager.instance.GetSpawnerGroupData(waveGroupKey);
                     return groupData.actionList.Select(action =>
                     {
                         switch (action)
@@ -423,7 +423,7 @@ namespace Beyond.Gameplay.Core
             {
                 if (action.routeId != 0)
                 {
-                    if (Core.services.Get<SpawnerManager>().TryGetPreviewRouteData(this, action, out var previewRouteData))
+                    if (SpawnerManager.instance.TryGetPreviewRouteData(this, action, out var previewRouteData))
                     {
                         // Only preview-route actions supply a duration. Spawn-enemy actions pass 0
                         // and are flagged through the is-check.
@@ -443,7 +443,7 @@ namespace Beyond.Gameplay.Core
         public void OnLevelStart()
         {
             if (m_levelStarted)
-                GL.Error($"SpawnerRuntime.OnLevelStart, repeatedly start for {instData.uid}");
+                GL.Error($"SpawnerRuntime.OnLevelStart, repeatedly start for {instData.spawnerId}");
 
             m_levelStarted = true;
         }
@@ -476,7 +476,7 @@ namespace Beyond.Gameplay.Core
                             continue;
 
                         var effectInstance = GameobjectPool.Instance.CreateObject(poolId).GetComponent<EffectInstance>();
-                        effectInstance.transform.position = Core.playerCharacter.transform.position;
+                        effectInstance.transform.position = GamePlayer.current.position;
                         effectInstance.Play();
                         effectInstance.Stop();
                         GameobjectPool.Instance.DestroyObject(effectInstance.gameObject);
@@ -538,13 +538,13 @@ namespace Beyond.Gameplay.Core
 
         public static SpawnerRuntime Allocate()
         {
-            Core.curLevel.spawnerManager.Allocate(out var spawner);
+            LevelManager.instance.curLevel.spawnerManager.Allocate(out var spawner);
             return spawner;
         }
 
         public void Recycle()
         {
-            Core.curLevel.spawnerManager.Recycle(this);
+            LevelManager.instance.curLevel.spawnerManager.Recycle(this);
         }
 
 #region nested
@@ -589,12 +589,12 @@ namespace Beyond.Gameplay.Core
             {
                 if (spawner.actionId2PatrolDataDict.TryGetValue(actionId, out var patrolData))
                 {
-                    spawner.spawnedEntityDict.Add(entity.data.uid, entity.ptr);
+                    spawner.spawnedEntityDict.Add(entity.id, entity.entityPtr);
                     entity.SetEnemyPatrolData(ref patrolData);
                 }
                 else if (!spawner.configData.actionId2PatrolDataDict.ContainsKey(actionId))
                 {
-                    spawner.spawnedEntityDict.Add(entity.data.uid, entity.ptr);
+                    spawner.spawnedEntityDict.Add(entity.id, entity.entityPtr);
                 }
                 
                 if (waveBlockDict.TryGetValue(waveId, out var waveBlock))
@@ -848,9 +848,9 @@ namespace Beyond.Gameplay.Core
                         group.groupMode = groupBlockData.groupMode;
                         group.groupModeKillCount = groupBlockData.groupModeKillCount;
                         group.groupModeTargetKey = groupBlockData.groupModeTargetKey;
-                        group.isReinforceMode = groupData.isReinforceMode;
-                        group.reinforceModeBackUpCount = groupData.reinforceModeBackUpCount;
-                        group.reinforceModeMaxCount = groupData.reinforceModeMaxCount;
+                        group.isReinforceMode = groupData.limitGroupMaxCount;
+                        group.reinforceModeBackUpCount = groupData.groupBackUpCount;
+                        group.reinforceModeMaxCount = groupData.groupMaxCount;
                         group.previousGroupBlock = j > 0 ? wave.groupList[j - 1] : null;
                         // The first group of a repeatable wave that is not the first wave gets -2.
                         // The first group of any other wave gets 0.
@@ -864,7 +864,7 @@ namespace Beyond.Gameplay.Core
 
                         // Raise-event chain caches are built only for groups outside reinforce
                         // mode, and they are keyed by the action's index within the group.
-                        if (!groupData.isReinforceMode)
+                        if (!groupData.limitGroupMaxCount)
                         {
                             for (int k = 0; k < groupData.actionList.Count; k++)
                             {
@@ -1056,7 +1056,7 @@ namespace Beyond.Gameplay.Core
             public override void StartAction(float waveTimer)
             {
                 base.StartAction(waveTimer);
-                spawner.Pause(actionDataPause.raiseEventKey);
+                spawner.Pause(actionDataPause.pauseKey);
             }
 
             public override void TickTimestamp(float waveTimer)
@@ -1095,7 +1095,7 @@ namespace Beyond.Gameplay.Core
                 base.StartAction(waveTimer);
                 // Fire-and-forget. Nothing is tracked, so the sound is not stopped when the
                 // spawner stops.
-                GL.serviceContainer.Get<IAudioEventService>().AudioEvent(new PlayAudio() { resourceId = actionDataPlayAudio.audioKey });
+                GL.serviceContainer.Get<IAudioEventService>().AudioEvent(new PlayAudio() { resourceId = actionDataPlayAudio.audioId });
             }
                 
             public override void TickTimestamp(float waveTimer)
@@ -1195,11 +1195,11 @@ namespace Beyond.Gameplay.Core
                 
                 if (spawner.configData.actionId2RcEventInstDataForTimeline.TryGetValue(actionId, out var rcEventInstData))
                 {
-                    EventSystem.Instance.RaiseTupleEvent(actionDataRaiseEvent.raiseEventKey, rcEventInstData);
+                    EventSystem.Instance.RaiseTupleEvent(actionDataRaiseEvent.key, rcEventInstData);
                 }
                 else
                 {
-                    EventSystem.Instance.Raise(IntEvent.Get((int) EventEnum.EventEnumGameMechanicsTimelineSpawnerRaiseEvent, actionDataRaiseEvent.raiseEventKey));
+                    EventSystem.Instance.Raise(IntEvent.Get((int) EventEnum.EventEnumGameMechanicsTimelineSpawnerRaiseEvent, actionDataRaiseEvent.key));
                 }
             }
                 
@@ -1448,7 +1448,7 @@ namespace Beyond.Gameplay.Core
             {
                 // The wave table row is looked up by the key of the owning wave. Its Id is used as
                 // the key when searching the config wave list below.
-                var waveCfg = GTableManager.global.tb_wave_info.Get(Core.curLevel.spawnerManager.GetWaveKeyById(parent.parent.waveId));
+                var waveCfg = GTableManager.global.tb_wave_info.Get(LevelManager.instance.curLevel.spawnerManager.GetWaveKeyById(parent.parent.waveId));
 
                 // Patrol data is fetched once per call and shared by every monster spawned here.
                 // The result of the lookup is not checked, so a missing entry gives null patrol
@@ -1463,8 +1463,8 @@ namespace Beyond.Gameplay.Core
                     timeline.spawner.instData.spawnerManager.spawnInfo.waveId = waveCfg.Id;
                     timeline.spawner.instData.spawnerManager.spawnInfo.waveIndex = spawner.configData.waveList.FindIndex(a=>a.waveKey == waveCfg.Id);
                     timeline.spawner.instData.spawnerManager.spawnInfo.waveName = waveCfg.WaveName;
-                    timeline.spawner.instData.spawnerManager.spawnInfo.lastFactionType = Core.curLevel.spawnerManager.lastFactionType;
-                    timeline.spawner.instData.spawnerManager.spawnInfo.lastFactionName = Core.curLevel.spawnerManager.lastFactionName;
+                    timeline.spawner.instData.spawnerManager.spawnInfo.lastFactionType = LevelManager.instance.curLevel.spawnerManager.lastFactionType;
+                    timeline.spawner.instData.spawnerManager.spawnInfo.lastFactionName = LevelManager.instance.curLevel.spawnerManager.lastFactionName;
                     timeline.spawner.instData.spawnerManager.spawnInfo.monsterBirthType = actionDataSpawnMonsterFromTemplate.enemyBirthType;
                     timeline.spawner.instData.spawnerManager.spawnInfo.isPermitToCompleteWhenAllAlive = parent.parent.waveMode == SpawnerWaveMode.PermitToCompleteWhenAllAlive;
 
@@ -1490,7 +1490,7 @@ namespace Beyond.Gameplay.Core
                                 // The delay is taken by position index idx, not by enemy id, so
                                 // every enemy spawned in one pass of the outer loop shares the
                                 // same delay.
-                                monsterData.beginTime = Core.curLevel.currentTime + actionDataSpawnMonsterFromTemplate.delayBornTL[idx];
+                                monsterData.beginTime = LevelManager.instance.curLevel.currentTime + actionDataSpawnMonsterFromTemplate.delayBornTL[idx];
                                 monsterData.aiSeed = timeline.spawner.instData.aiSeed;
                                 monsterData.initPatrolData = patrolData;
                                 monsterData.faceMainCharacter = actionDataSpawnMonsterFromTemplate.faceMainCharacter;
@@ -1686,7 +1686,7 @@ namespace Beyond.Gameplay.Core
             public void OnEntitySpawned(Entity entity)
             {
                 spawnedCount++;
-                entitySpawnStateDict[entity.data.uid] = EntitySpawnState.Alive;
+                entitySpawnStateDict[entity.id] = EntitySpawnState.Alive;
             }
 
             public void OnEntityDie(ulong entityLid)
@@ -1802,9 +1802,9 @@ namespace Beyond.Gameplay.Core
                         if(cnt <= 0)
                         {
                         m_preBornHasInit = true;
-                        var curTime = Core.curLevel.currentTime;
+                        var curTime = LevelManager.instance.curLevel.currentTime;
 
-                        SpawnerRuntime spawnerRuntime = Core.curLevel.spawnerManager.GetSpawnerWithSpawnerUid(spawner.instData.uid);
+                        SpawnerRuntime spawnerRuntime = LevelManager.instance.curLevel.spawnerManager.GetSpawnerWithSpawnerUid(spawner.instData.spawnerId);
                         spawnerRuntime.TryGetPatrolData(actionId, default, out var patrolData);
                         spawner.instData.spawnerManager.spawnInfo.spawnerId = spawner.configData.uid;
                         
@@ -1855,7 +1855,7 @@ namespace Beyond.Gameplay.Core
                             #endregion
                         }
                         // The reserve count goes up once per pre-born batch, not once per monster.
-                        Core.playerController.characterMediator.AddExploreReseveActionCount(ExploreActionReserveReason.PreBorn);
+                        GamePlayer.current.characterMediator.AddExploreReseveActionCount(ExploreActionReserveReason.PreBorn);
                         }
                     }
                 }
@@ -2042,7 +2042,7 @@ namespace Beyond.Gameplay.Core
             
             public void OnEntitySpawned(Entity entity)
             {
-                entitySpawnStateDict[entity.data.uid] = SpawnerRuntime.EntitySpawnState.Alive;
+                entitySpawnStateDict[entity.id] = SpawnerRuntime.EntitySpawnState.Alive;
             }
 
             public void OnEntityDie(ulong entityLid)
@@ -2251,7 +2251,7 @@ namespace Beyond.Gameplay.Core
             
             public void OnEntitySpawned(Entity entity)
             {
-                entitySpawnStateDict[entity.data.uid] = SpawnerRuntime.EntitySpawnState.Alive;
+                entitySpawnStateDict[entity.id] = SpawnerRuntime.EntitySpawnState.Alive;
             }
 
             public void OnEntityDie(ulong entityLid)

@@ -27,6 +27,7 @@ namespace Beyond.GEnums
 		PreviewRoute,
 		// Token: 0x040023AC RID: 9132
 		[Token(Token = "0x040023AC")]
-		Pause
+		Pause,
+		SpawnEnemy
 	}
 }

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Beyond.Gameplay.Audio
+{
+    /// <summary>Where a positioned sound plays.</summary>
+    public class Audio3DData
+    {
+        public Vector3 position;
+    }
+}

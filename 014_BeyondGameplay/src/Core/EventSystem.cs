@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Event
+{
+    /// <summary>
+    /// The gameplay event hub: IntEvents go to the listeners of their id, tuple events (a key with
+    /// its data) to the listeners of their key.
+    /// </summary>
+    public class EventSystem
+    {
+        private static EventSystem s_instance;
+
+        public static EventSystem Instance => s_instance ??= new EventSystem();
+
+        private readonly Dictionary<int, Action<IntEvent>> m_intListeners = new Dictionary<int, Action<IntEvent>>();
+        private readonly Dictionary<string, Action<object>> m_tupleListeners = new Dictionary<string, Action<object>>();
+
+        public void AddListener(int id, Action<IntEvent> listener)
+        {
+            m_intListeners.TryGetValue(id, out var current);
+            m_intListeners[id] = current + listener;
+        }
+
+        public void AddListener(string key, Action<object> listener)
+        {
+            m_tupleListeners.TryGetValue(key, out var current);
+            m_tupleListeners[key] = current + listener;
+        }
+
+        public void Raise(IntEvent evt)
+        {
+            if (evt != null && m_intListeners.TryGetValue(evt.id, out var listeners))
+                listeners?.Invoke(evt);
+        }
+
+        public void RaiseTupleEvent(string key, object data)
+        {
+            if (key != null && m_tupleListeners.TryGetValue(key, out var listeners))
+                listeners?.Invoke(data);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>Float helpers of the gameplay code.</summary>
+    public static class FloatExtensions
+    {
+        /// <summary>True when the two values differ by no more than epsilon.</summary>
+        public static bool IsClose(this float a, float b, float epsilon = 1e-4f)
+        {
+            return global::System.Math.Abs(a - b) <= epsilon;
+        }
+
+        /// <summary>The remainder of value / divisor, kept in [0, divisor) for a positive divisor (-30 mod 360 is 330).</summary>
+        public static float Fmod(this float value, float divisor)
+        {
+            float r = value % divisor;
+            return r < 0 ? r + divisor : r;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class SpawnerRuntimeTests
+    {
+        // The server's spawn details arrive in any order; after sorting by action id they land on the
+        // group's spawn actions by position, each detail keyed by its spawn index.
+        [Fact]
+        public void Spawn_details_are_matched_to_the_group_actions_by_action_id()
+        {
+            var group = new SpawnerGroupData
+            {
+                groupId = 1,
+                groupKey = "g",
+                actionMap = new Dictionary<int, SpawnerActionData>
+                {
+                    [11] = new SpawnerActions.SpawnMonsterFromTemplateV2 { actionId = 11 },
+                    [10] = new SpawnerActions.SpawnMonsterFromTemplateV2 { actionId = 10 },
+                },
+            };
+            var config = new SpawnerConfigData
+            {
+                waveMap = new Dictionary<int, SpawnerWaveData>
+                {
+                    [1] = new SpawnerWaveData { waveId = 1, waveKey = "w", groupMap = new Dictionary<int, SpawnerGroupData> { [1] = group } },
+                },
+            };
+            var manager = new SpawnerManager();
+            manager.TryLoadConfigDataAsync("cfg", config);
+            var instData = new LevelSpawnerInstData { configId = "cfg", waveIds = { 101 }, groupIds = { new List<int> { 201 } } };
+
+            var spawner = new SpawnerRuntime();
+            spawner.SetupInstData(instData);
+            spawner.timeline = new SpawnerRuntime.Timeline();
+            spawner.timeline.Init(spawner, spawner.configData);
+            spawner.SetupSpawnData(101, 201, new List<SpawnerManager.SpawnDataDetail>
+            {
+                new SpawnerManager.SpawnDataDetail { actionId = 11, spawnIndex = 0, entityId = 200 },
+                new SpawnerManager.SpawnDataDetail { actionId = 10, spawnIndex = 0, entityId = 100 },
+            });
+
+            Assert.True(spawner.timeline.TryGetActionBlock(10, out SpawnerRuntime.TimelineActionSpawnEnemy first));
+            Assert.True(spawner.timeline.TryGetActionBlock(11, out SpawnerRuntime.TimelineActionSpawnEnemy second));
+            Assert.Equal(100UL, first.spawnDataDict[0]);
+            Assert.Equal(200UL, second.spawnDataDict[0]);
+            Assert.True(spawner.TryGetWaveKey(101, out var waveKey));
+            Assert.Equal("w", waveKey);
+        }
+    }
+}
