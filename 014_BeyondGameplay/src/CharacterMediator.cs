@@ -12,10 +12,5 @@ namespace Beyond.Gameplay
             m_exploreReserveCounts.TryGetValue(reason, out var count);
             m_exploreReserveCounts[reason] = count + 1;
         }
-
-        public int GetExploreReserveActionCount(ExploreActionReserveReason reason)
-        {
-            return m_exploreReserveCounts.TryGetValue(reason, out var count) ? count : 0;
-        }
     }
 }

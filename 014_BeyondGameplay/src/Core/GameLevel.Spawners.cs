@@ -22,10 +22,6 @@ namespace Beyond.Gameplay.Core
 
         public readonly LevelDynamicGroup dynamicGroup = new LevelDynamicGroup();
 
-        public IReadOnlyList<SpawnerRuntime> startedSpawners => m_startedSpawners;
-
-        public IReadOnlyList<SpawnerRuntime> completedSpawners => m_completedSpawners;
-
         public void OnSpawnerStart(SpawnerRuntime spawner)
         {
             m_startedSpawners.Add(spawner);
