@@ -16,5 +16,5 @@ public abstract class AIClassPool
     public float poolDestroyTime { get => m_poolDestroyTime; set => m_poolDestroyTime = value; }
     public bool inPool { get => m_inPool; set => m_inPool = value; }
 
-    public abstract void ClearAll();
+    public virtual void ClearAll() { }
 }

@@ -72,5 +72,7 @@ namespace Unity.Collections
         // and spans taken from them (NativeArrayUnsafeUtility.GetUnsafePtr) stay valid.
         private static T[] NewBuffer(int length) =>
             System.Runtime.CompilerServices.RuntimeHelpers.IsReferenceOrContainsReferences<T>() ? new T[length] : GC.AllocateArray<T>(length, pinned: true);
+
+        public static void Copy(T[] src, NativeArray<T> dst, int length) => Array.Copy(src, dst.m_Buffer, length);
     }
 }

@@ -21,5 +21,12 @@ namespace UnityEngine
         {
             return 0;
         }
+
+        /// <summary>No colliders here, so a line never hits.</summary>
+        public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask)
+        {
+            hitInfo = default;
+            return false;
+        }
     }
 }

@@ -100,7 +100,7 @@ public enum PQSCheckPointType
 /// bytes). Reordering or adding fields changes the size.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 40)]
-public struct PQSRuntimeParam
+public partial struct PQSRuntimeParam
 {
 	public Vector3 dynamicPoint;
 

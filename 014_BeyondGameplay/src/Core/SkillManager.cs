@@ -17,9 +17,9 @@ namespace Beyond.Gameplay.Core
 
         public readonly List<Action> delayPointAction = new List<Action>();
 
-        public int cachePqsSource;
+        public uint cachePqsSource;
 
-        public int cachePqsTarget;
+        public uint cachePqsTarget;
 
         public int cachePqsMoveNavMask;
 

@@ -1,0 +1,11 @@
+namespace Beyond.Core.Logger
+{
+    /// <summary>Gameplay's logger calls; they write through the project's DLogger.</summary>
+    public static class DebugLogger
+    {
+        public static void LogError(string message) => global::Beyond.DLogger.LogError(message);
+
+        /// <summary>A trace line meant for the log file named fileName, written with that name as its channel.</summary>
+        public static void File(string message, string fileName) => global::Beyond.DLogger.Debug(fileName, message);
+    }
+}

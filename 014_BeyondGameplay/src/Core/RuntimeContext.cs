@@ -1,0 +1,24 @@
+using System;
+using Beyond.Core.Logger;
+
+namespace Beyond.Gameplay.RuntimeHelper
+{
+    /// <summary>Guards for gameplay code run from delayed actions.</summary>
+    public static class RuntimeContext
+    {
+        /// <summary>Runs f; an exception is logged instead of thrown. True when f ran through.</summary>
+        public static bool Tryf(Action f)
+        {
+            try
+            {
+                f();
+                return true;
+            }
+            catch (Exception e)
+            {
+                DebugLogger.LogError(e.ToString());
+                return false;
+            }
+        }
+    }
+}

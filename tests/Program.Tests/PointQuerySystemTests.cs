@@ -1,0 +1,23 @@
+using Beyond.Gameplay.Core;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 014 PointQuerySystem: the in-screen filter step keeps the points inside the camera's frustum.
+    public class PointQuerySystemTests
+    {
+        [Fact]
+        public void InScreen_filter_keeps_points_inside_the_view_frustum()
+        {
+            bool In(Vector3 p) => PointQuerySystem.IsPointInFrustum(p, Vector3.zero,
+                Vector3.forward, Vector3.right, Vector3.up, 40f, 1f, 1f, 10f);
+
+            Assert.True(In(new Vector3(1f, 0f, 5f)));
+            Assert.False(In(new Vector3(0f, 0f, 11f)));   // beyond far
+            Assert.False(In(new Vector3(0f, 0f, 0.5f)));  // nearer than near
+            Assert.False(In(new Vector3(3f, 0f, 5f)));    // outside the 40-degree cone sideways
+            Assert.False(In(new Vector3(0f, 3f, 5f)));    // and upwards
+        }
+    }
+}
