@@ -19,5 +19,23 @@ namespace Program.Tests
             Assert.False(In(new Vector3(3f, 0f, 5f)));    // outside the 40-degree cone sideways
             Assert.False(In(new Vector3(0f, 3f, 5f)));    // and upwards
         }
+
+        // A grid source names its centre: equal kinds over the same units are one key; a skill
+        // source centres on the skill shape's transform, an environment source on nothing.
+        [Fact]
+        public void Grid_source_keys_by_kind_and_centres_on_the_skill_shape()
+        {
+            var skill = new PQSGridSource(null, null, PQSGridSourceType.Skill);
+            Assert.True(skill == new PQSGridSource(null, null, PQSGridSourceType.Skill));
+            Assert.Equal(skill.GetHashCode(), new PQSGridSource(null, null, PQSGridSourceType.Skill).GetHashCode());
+            Assert.True(skill != new PQSGridSource(null, null, PQSGridSourceType.View));
+
+            var t = new GameObject("shape").transform;
+            t.position = new Vector3(2f, 0f, 3f);
+            var param = new PQSRuntimeParam { spShape = new PQSSkillShape { t = t } };
+            Assert.Equal(new Vector3(2f, 0f, 3f), skill.GetCenterPosition(param));
+            Assert.Null(skill.GetCenterPosition(default));
+            Assert.Null(new PQSGridSource(null, null, PQSGridSourceType.Environment).GetCenterPosition(param));
+        }
     }
 }

@@ -21,6 +21,12 @@ public enum PQSGridSourceType
 	MainActor = 2,
 	BattleFormationSlot = 3,
 	DynamicCenter = 4,
+	// Read by PQSGridSource: Self is the source itself; the others take the next free values.
+	Self = Source,
+	Environment = 5,
+	View = 6,
+	Skill = 7,
+	SkillTarget = 8,
 }
 
 public enum PQSFilterType
@@ -143,4 +149,9 @@ public enum PQSDirectionType
 	DynamicCenterToMain = 6,
 	DynamicDir = 7,
 	North = 8,
+	// Read by PQSGridSource.GetForward; next free values.
+	East = 9,
+	South = 10,
+	West = 11,
+	Center = 12,
 }
