@@ -37,5 +37,23 @@ namespace Program.Tests
             Assert.Null(skill.GetCenterPosition(default));
             Assert.Null(new PQSGridSource(null, null, PQSGridSourceType.Environment).GetCenterPosition(param));
         }
+
+        // The alert cache keeps one entry per source: a repeated source overwrites its slot.
+        [Fact]
+        public void Alert_cache_keeps_one_slot_per_source()
+        {
+            var pqs = new PointQuerySystem();
+            pqs.Init();
+            Assert.Equal(0, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 5 }));
+            Assert.Equal(1, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 7 }));
+            Assert.Equal(0, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 5, center = Vector3.one }));
+            Assert.Equal(2, pqs.enemyCheckArea.Count);
+            Assert.Equal(Vector3.one, pqs.enemyCheckArea[0].center);
+            Assert.Empty(pqs.charCheckArea);
+
+            pqs.RemoveAlert(true, 0);
+            Assert.Equal(7, pqs.enemyCheckArea[0].sourceId);
+            pqs.Release();
+        }
     }
 }
