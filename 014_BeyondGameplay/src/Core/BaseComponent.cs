@@ -114,6 +114,7 @@ namespace Beyond.Gameplay.Core
                 return;
             }
             OnRelease();
+            InternalRelease();
             m_componentState = ComponentState.Released;
             m_entity = null;
             m_paused = false;
@@ -195,6 +196,11 @@ namespace Beyond.Gameplay.Core
         }
 
         protected virtual void OnRelease()
+        {
+        }
+
+        /// <summary>The base's own teardown, run after OnRelease (as managers do).</summary>
+        protected virtual void InternalRelease()
         {
         }
 

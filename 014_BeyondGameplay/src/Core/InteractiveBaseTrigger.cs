@@ -193,12 +193,12 @@ namespace Beyond.Gameplay.Core
 		}
 
 		/// <summary>
-		/// Currently returns null instead of a handle; callers storing the result must allow for
-		/// null.
+		/// Currently returns an empty handle (default) instead of a registered one; callers storing
+		/// the result must allow for that.
 		/// </summary>
 		protected ListenerHandle RegisterEvent(GameEntityEvent eventKey, LevelEventManager.OnEventAction cb)
 		{
-			return null;
+			return default;
 		}
 
 		public virtual void ReEvaluate()

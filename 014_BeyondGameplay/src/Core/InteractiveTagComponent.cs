@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
 	/// <summary>
 	/// Holds the logic tags currently set on one entity, keyed by tag.
 	/// </summary>
-	public class InteractiveTagComponent : IInteractiveComponent
+	public partial class InteractiveTagComponent : IInteractiveComponent
 	{
 		public void OnStart(Entity entity)
 		{
