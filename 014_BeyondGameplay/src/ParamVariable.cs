@@ -7,7 +7,7 @@ namespace Beyond.Gameplay
     /// holds a single value and ParamListVariable&lt;T&gt; a list of them; params of action nodes bind
     /// to these (IParamBindable.Bind).
     /// </summary>
-    public abstract class ParamVariable
+    public abstract partial class ParamVariable
     {
         public abstract Type valueType { get; }
 

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core
 {
 [Il2CppInspector.DLL.TokenAttribute(Token="0x02002725")]
-public class BaseRootComponent : global::Beyond.Gameplay.Core.BaseComponent
+public partial class BaseRootComponent : global::Beyond.Gameplay.Core.BaseComponent
 {
 	// Methods
 	[Il2CppInspector.DLL.TokenAttribute(Token="0x0600EF4A")]

@@ -5,5 +5,12 @@ namespace Beyond
     {
         /// <summary>Logs an error through the project's logger.</summary>
         public static void SError(string message) => Dlogger.Log.Error(message);
+
+        /// <summary>Logs message as an error when condition does not hold.</summary>
+        public static void Assert(bool condition, string message)
+        {
+            if (!condition)
+                SError(message);
+        }
     }
 }

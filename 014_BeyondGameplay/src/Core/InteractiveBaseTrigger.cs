@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
 	/// Base for interaction triggers; the cached flags below record the latest results of tag,
 	/// condition, cooldown, lock and leader checks.
 	/// </summary>
-	public abstract class InteractiveBaseTrigger : IInteractiveComponent
+	public abstract partial class InteractiveBaseTrigger : IInteractiveComponent
 	{
 		public bool checkConditionSucceed
 		{

@@ -8,7 +8,7 @@ using Beyond.Gameplay.NpcModule;
 namespace Beyond.Gameplay.Core
 {
     [StartDependency(typeof(ModelComponent), false)]
-    public abstract class InteractiveCoreComponent : LogicComponentWithDynamicProperty<InteractiveCoreComponentData>
+    public abstract partial class InteractiveCoreComponent : LogicComponentWithDynamicProperty<InteractiveCoreComponentData>
     {
         public const string INTABLTY_PICK_UP_TAG = "Ability/Interact/PickUp";
 
@@ -267,7 +267,7 @@ namespace Beyond.Gameplay.Core
         [IFix.Core.IDTag(1)]
         protected void RaiseUIInteractEvent(int index)
         {
-            LevelEventManager.RaiseEntityEvent(this.rootComponent.entityId, GameEntityEvent.ReceiveUIInteract, new ParamBlackboard
+            LevelEventManager.RaiseEntityEvent(this.rootComponent.entityId, GameEntityEvent.ON_UI_INTERACT, new ParamBlackboard
             {
                 { "triggerId", index },
             });
@@ -286,12 +286,12 @@ namespace Beyond.Gameplay.Core
 
             // The tags are copied into a pooled list so the query does not hold the component
             // data's own collection.
-            var tags = ObjectPool<List<GameplayTagCountContainer>>.Acquire();
+            var tags = global::Beyond.PoolCore.ObjectPool<List<GameplayTagCountContainer>>.Acquire();
             foreach (var t in this.componentData.m_tags)
             {
                 tags.Add(t);
             }
-            var query = ObjectPool<TargetTagQuery>.Acquire();
+            var query = global::Beyond.PoolCore.ObjectPool<TargetTagQuery>.Acquire();
             query.Init(tags);
             this.m_query = new PredefinedQuery(query);
             this.m_queryInited = true;
@@ -374,7 +374,7 @@ namespace Beyond.Gameplay.Core
                 
                 // Each pooled entry is cleared before use, since it may still hold state from its
                 // last user.
-                var propertyStateData = ObjectPool<PropertyStateData>.Acquire();
+                var propertyStateData = global::Beyond.PoolCore.ObjectPool<PropertyStateData>.Acquire();
                 propertyStateData.Clear();
                 propertyStateData.propertyState = propertyState;
                 var blackboard = RuntimeContext.blackboard;

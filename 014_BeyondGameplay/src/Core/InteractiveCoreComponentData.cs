@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.Core;
 /// <summary>
 /// Abstract base; concrete interactive data types derive and add fields.
 /// </summary>
-public abstract class InteractiveCoreComponentData : DynamicPropertyComponentData
+public abstract partial class InteractiveCoreComponentData : DynamicPropertyComponentData
 {
 	/// <summary>
 	/// Protected so only derived types can construct it.

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
 	/// store it with the object.
 	/// </summary>
 	[Serializable]
-	public class PropertyStateData
+	public partial class PropertyStateData
 	{
 		private string stayTimeSuffix
 		{

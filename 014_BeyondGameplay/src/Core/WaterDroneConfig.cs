@@ -19,7 +19,7 @@ public class WaterDroneConfig : ScriptableObject
     public List<GameplayTag> tags;
     public GameplayTag exitingTag;
     public List<PredefinedTag> interruptPredefinedTags;
-    public List<PredefinedQuery> interruptPredefinedQueries;
+    public List<global::Beyond.Gameplay.PredefinedQuery> interruptPredefinedQueries;
     public string ccsKey;
     public MountPoint followMountPoint;
     public Vector3 followOffset;
