@@ -53,7 +53,7 @@ namespace Beyond.Gameplay
     }
 
     [Serializable]
-    public class LevelScriptTaskData
+    public partial class LevelScriptTaskData
     {
         public class TaskConditionData
         {
@@ -82,10 +82,11 @@ namespace Beyond.Gameplay
         [HideInInspector]
         Fail = 3,
         Custom = 4,
+        Script = 5,
     }
 
     [Serializable]
-    public class LevelScriptTriggerVolumeData
+    public partial class LevelScriptTriggerVolumeData
     {
         public bool isImportant;
         public bool enterCheckOnGround;
@@ -122,7 +123,7 @@ namespace Beyond.Gameplay
     }
 
     [Serializable]
-    public abstract class LevelScriptModuleData
+    public abstract partial class LevelScriptModuleData
     {
         public ulong id;
         public bool disableWhenCompleted;

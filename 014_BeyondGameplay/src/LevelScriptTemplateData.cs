@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
 {
 	// Token: 0x02000376 RID: 886
 	[Serializable]
-	public class LevelScriptTemplateData : IHasActionMapAssetRaw, IMemoryPackSerialize
+	public partial class LevelScriptTemplateData : IHasActionMapAssetRaw, IMemoryPackSerialize
 	{
 		// Token: 0x060010AA RID: 4266 RVA: 0x03700C70 Offset: 0x36FF670
 		public ActionMapAssetRaw GetActionMapRaw()

@@ -17,6 +17,9 @@ namespace Beyond.Gameplay
         // Token: 0x04001EDD RID: 7901
         Objective5,
         // Token: 0x04001EDE RID: 7902
-        Objective6
+        Objective6,
+        None,
+        AreSquadsAllAlive,
+        AreSquadsAllAliveHP
     }
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond;
 
-public static class GameSetting
+public static partial class GameSetting
 {
     /// <summary>
     /// Snapshots used for event logging before and after a setting change. The fields are readonly,

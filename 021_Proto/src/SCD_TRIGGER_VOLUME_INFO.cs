@@ -4,9 +4,9 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message carried inside LEVEL_SCRIPT_INFO. Its schema is not in the repo, so no
-    /// field is known: everything read is kept as unknown fields and written back unchanged, and
-    /// equality compares those. Descriptor is null for the same reason.
+    /// Protocol message carried inside LEVEL_SCRIPT_INFO: one trigger volume of a level script, its trigger (slot) id and
+    /// how many triggers it has left (fields 1 and 2, as the level-script runtime reads them). Unknown fields are kept, so a
+    /// parsed message writes back the same bytes. Descriptor is null: the schema is not in the repo.
     /// </summary>
     public sealed partial class SCD_TRIGGER_VOLUME_INFO : pb::IMessage<SCD_TRIGGER_VOLUME_INFO>, pb::IBufferMessage
     {
@@ -17,16 +17,34 @@ namespace Proto
 
         public static pbr::MessageDescriptor Descriptor => null;
 
-        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+        public const int TriggerIdFieldNumber = 1;
+        private uint triggerId_;
+        public uint TriggerId
+        {
+            get { return triggerId_; }
+            set { triggerId_ = value; }
+        }
+
+        public const int RemainCountFieldNumber = 2;
+        private int remainCount_;
+        public int RemainCount
+        {
+            get { return remainCount_; }
+            set { remainCount_ = value; }
+        }
 
         public SCD_TRIGGER_VOLUME_INFO()
         {
         }
 
-        public SCD_TRIGGER_VOLUME_INFO(SCD_TRIGGER_VOLUME_INFO other)
+        public SCD_TRIGGER_VOLUME_INFO(SCD_TRIGGER_VOLUME_INFO other) : this()
         {
+            triggerId_ = other.triggerId_;
+            remainCount_ = other.remainCount_;
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
 
         public SCD_TRIGGER_VOLUME_INFO Clone() => new SCD_TRIGGER_VOLUME_INFO(this);
 
@@ -34,18 +52,36 @@ namespace Proto
         {
             if (ReferenceEquals(other, null)) return false;
             if (ReferenceEquals(other, this)) return true;
+            if (TriggerId != other.TriggerId) return false;
+            if (RemainCount != other.RemainCount) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
 
         public override bool Equals(object other) => Equals(other as SCD_TRIGGER_VOLUME_INFO);
 
-        public override int GetHashCode() => _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (TriggerId != 0) hash ^= TriggerId.GetHashCode();
+            if (RemainCount != 0) hash ^= RemainCount.GetHashCode();
+            if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+            return hash;
+        }
 
-        public int CalculateSize() => _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (TriggerId != 0) size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TriggerId);
+            if (RemainCount != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(RemainCount);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
+        }
 
         public void MergeFrom(SCD_TRIGGER_VOLUME_INFO other)
         {
             if (other == null) return;
+            if (other.TriggerId != 0) TriggerId = other.TriggerId;
+            if (other.RemainCount != 0) RemainCount = other.RemainCount;
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -58,12 +94,33 @@ namespace Proto
             uint tag;
             while ((tag = input.ReadTag()) != 0)
             {
-                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                switch (tag)
+                {
+                    case 8:
+                        TriggerId = input.ReadUInt32();
+                        break;
+                    case 16:
+                        RemainCount = input.ReadInt32();
+                        break;
+                    default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                }
             }
         }
 
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
         {
+            if (TriggerId != 0)
+            {
+                output.WriteRawTag(8);
+                output.WriteUInt32(TriggerId);
+            }
+            if (RemainCount != 0)
+            {
+                output.WriteRawTag(16);
+                output.WriteInt32(RemainCount);
+            }
             _unknownFields?.WriteTo(ref output);
         }
     }

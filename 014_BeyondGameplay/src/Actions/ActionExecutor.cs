@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
 	/// (ActionBase) of its ActionContext, step by step, until a step finishes the thread. It is
 	/// pooled; ActionContext keeps weak pointers (AsWeakPtr) to the executors it owns.
 	/// </summary>
-	public class ActionExecutor : ReusableObject
+	public partial class ActionExecutor : ReusableObject
 	{
 		/// <summary>The graph instance this executor runs in.</summary>
 		public ActionGraphObject graphObj;
@@ -69,6 +69,16 @@ namespace Beyond.Gameplay.Actions
 			needRecycle = false;
 			parent = null;
 			finished = false;
+			action = null;
+			runtimeState = 0;
+			state = 0;
+			runtimeReferenceCount = 0;
+			tag = null;
+			executorNodeReqId = 0;
+			autoStartInStates = AutoStartInStates.None;
+			isNegative = false;
+			childExecutors.Clear();
+			ownerTrigger = default;
 		}
 	}
 }

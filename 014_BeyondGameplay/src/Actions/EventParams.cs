@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
 	/// The keyed values an event is raised with (the arguments that action graphs started by the
 	/// event read); enumerates them in the order they were added.
 	/// </summary>
-	public class EventParams : IEnumerable<ParamKeyValue>
+	public partial class EventParams : IEnumerable<ParamKeyValue>
 	{
 		private readonly List<ParamKeyValue> m_params = new List<ParamKeyValue>();
 

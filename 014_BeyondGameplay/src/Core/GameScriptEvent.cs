@@ -30,10 +30,11 @@ namespace Beyond.Gameplay.Core
         ON_TASK_STATE_CHANGED = 15, //任务状态发生改变
         ON_TASK_OBJECTIVE_ALL_COMPLETED_CHANGED = 16, //任务目标全部完成状态发生改变
         ON_SCRIPT_ENTITY_DIE = 17,  // npc死亡
+        OnScriptLevelActiveComplete = 18,
         /// <summary>
         /// MAX is one past the last event and serves as the count; keep it last and raise it with
         /// each new event.
         /// </summary>
-        MAX = 18,
+        MAX = 19,
     }
 }

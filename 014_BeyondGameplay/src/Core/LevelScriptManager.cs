@@ -19,7 +19,7 @@ namespace Beyond.Gameplay.Core
     /// Manager for level scripts across the world; it derives from BaseWorldManager, which supplies
     /// the world and level lifecycle overrides below.
     /// </summary>
-    public class LevelScriptManager : BaseWorldManager
+    public partial class LevelScriptManager : BaseWorldManager
     {
         /// <summary>
         /// Public list of containers; the int-keyed dictionary below holds containers too, so

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// the runtime creates it from its module data and moves it through the entity states; it is
     /// enabled while active, disabled when it leaves the active state, and ticked by the script.
     /// </summary>
-    public class LevelScriptModule : ReusableObject, IPtrObject
+    public partial class LevelScriptModule : ReusableObject, IPtrObject
     {
         /// <summary>The level-script runtime that created the module.</summary>
         public ReusableObject owner { get; private set; }

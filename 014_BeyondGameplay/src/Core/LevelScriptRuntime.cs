@@ -18,7 +18,7 @@ using Object = UnityEngine.Object;
 
 namespace Beyond.Gameplay.Core
 {
-    public class LevelScriptRuntime : ReusableObject, IActionContextOwner
+    public partial class LevelScriptRuntime : ReusableObject, IActionContextOwner
     {
         public enum RuntimeState
         {
@@ -315,12 +315,12 @@ namespace Beyond.Gameplay.Core
                 }
                 if (condition != null)
                 {
-                    condition.onBoolChangedAction = _OnConditionResultChanged;
+                    condition.onResultChange = _OnConditionResultChanged;
                     condition.Register();
                 }
                 // A null condition counts as complete. Otherwise the current result is taken right
                 // after registering.
-                bool newCompleted = condition == null || condition.result;
+                bool newCompleted = condition == null || condition.result == ConditionResult.True;
                 if (isCompleted != newCompleted)
                 {
                     isCompleted = newCompleted;
@@ -780,7 +780,7 @@ namespace Beyond.Gameplay.Core
         public bool TryGetProperty<T>(string propertyKey, out T result, bool logError = false)
         {
             ParamBlackboard paramBlackboard = properties;
-            if (paramBlackboard != null && paramBlackboard.TryGetValueT(propertyKey, out result))
+            if (paramBlackboard != null && paramBlackboard.TryGetValue(propertyKey, out result))
             {
                 return true;
             }
@@ -1673,7 +1673,7 @@ namespace Beyond.Gameplay.Core
                 && taskCondition != null)
             {
                 if (string.IsNullOrEmpty(taskCondition.progressKey) ||
-                    !properties.TryGetValueT(taskCondition.progressKey, out result))
+                    !properties.TryGetValue(taskCondition.progressKey, out result))
                 {
                     _Log(ZString.Format("{0}:{1} Condition {2} miss progressKey {3}", taskKey.levelId, taskKey.taskId, taskCondition.conditionId, taskCondition.progressKey));
                     return false;
@@ -1692,7 +1692,7 @@ namespace Beyond.Gameplay.Core
                 && taskCondition != null)
             {
                 if (string.IsNullOrEmpty(taskCondition.maxProgressKey) || 
-                    !properties.TryGetValueT(taskCondition.maxProgressKey, out result))
+                    !properties.TryGetValue(taskCondition.maxProgressKey, out result))
                 {
                     _Log(ZString.Format("{0}:{1} Condition {2} miss progressKey {3}", taskKey.levelId, taskKey.taskId, taskCondition.conditionId, taskCondition.maxProgressKey));
                     return false;
@@ -1715,7 +1715,7 @@ namespace Beyond.Gameplay.Core
                     Debugger.LogError("properties is null");
                     return false;
                 }
-                if (properties.TryGetValueT(taskCondition.progressKey, out result ))
+                if (properties.TryGetValue(taskCondition.progressKey, out result ))
                 {
                     return true;
                 }
@@ -1737,7 +1737,7 @@ namespace Beyond.Gameplay.Core
                 taskRuntime.TryGetTaskCondition(conditionId, out taskCondition) 
                 && taskCondition != null && !string.IsNullOrEmpty(taskCondition.maxProgressKey))
             {
-                if (properties.TryGetValueT(taskCondition.maxProgressKey, out result))
+                if (properties.TryGetValue(taskCondition.maxProgressKey, out result))
                 {
                     return true;
                 }
@@ -1846,7 +1846,7 @@ namespace Beyond.Gameplay.Core
         public void SendLevelScriptSetActive(bool isActive)
         {
             _Log("SendLevelScriptSetActive {0}", isActive);
-            new Proto.C2S.Client_LevelScriptSetActive
+            new global::Proto.C2S.Client_LevelScriptSetActive
                 {
                     activeState = isActive, scriptId = levelIdNum
                 }
@@ -1855,7 +1855,7 @@ namespace Beyond.Gameplay.Core
         public void SendLevelScriptSetStart(bool value)
         {
             _Log("SendLevelScriptSetStart {0}", value);
-            new Proto.C2S.Client_LevelScriptSetStart()
+            new global::Proto.C2S.Client_LevelScriptSetStart()
                 {
                     setStart = value, scriptId = levelIdNum
                 }
@@ -2263,7 +2263,7 @@ namespace Beyond.Gameplay.Core
                     {
                         ActionExecutor newExecutor =
                                 BlueprintExecutorManager.Instance.RaiseEvent(eventName,
-                                                                             actionContext.entityActionExecutor.params_,
+                                                                             actionContext.entityActionExecutor.eventParams,
                                                                              eventContext,
                                                                              "LevelScriptRuntime:_RaiseOnScriptEvent." + eventName);
                         // The new executor is released right after it is raised if it is a root
@@ -2284,7 +2284,7 @@ namespace Beyond.Gameplay.Core
 
                     ActionExecutor newExecutor =
                             BlueprintExecutorManager.Instance.RaiseEvent(eventName, 
-                                                                         actionContext.entityActionExecutor.params_, 
+                                                                         actionContext.entityActionExecutor.eventParams, 
                                                                          eventContext,
                                                                          "LevelScriptRuntime:_RaiseOnScriptEvent." + eventName);
                     _ReleaseWhenMarkDone(newExecutor);
@@ -2616,7 +2616,7 @@ namespace Beyond.Gameplay.Core
                     {
                         continue;
                     }
-                    if (!entity.isStart)
+                    if (!entity.started)
                     {
                         _Log("_CheckScriptAllEntityStarted {0}, LevelScriptState {1}, entity {2}", briefData.levelNum, state, entity.id);
                         return false;
@@ -3215,7 +3215,7 @@ namespace Beyond.Gameplay.Core
             }
             foreach (var co in moduleDict.Values)
             {
-                if (co != null && co.state == LevelScriptState.Active)
+                if (co != null && co.state == EntityState.Active)
                 {
                     foreach (var sp in co.spawnerDict.Values)
                     {
@@ -3509,7 +3509,7 @@ namespace Beyond.Gameplay.Core
             {
                 // Runs every Tick while world entities are added, so the volume manager's Register
                 // must tolerate the same id again.
-                _RegisterTriggerVolume(volume.slotId, volume.originalTriggeredCount);
+                _RegisterTriggerVolume(volume.Value.slotId, volume.Value.originalTriggeredCount);
             }
         }
         
@@ -3527,14 +3527,14 @@ namespace Beyond.Gameplay.Core
             List<ulong> unregisteredTriggerIds = new List<ulong>();
             foreach (var volume in triggerVolumes)
             {
-                if (m_enabledTriggerVolumeStatus.TryGetValue(volume.slotId,
+                if (m_enabledTriggerVolumeStatus.TryGetValue(volume.Value.slotId,
                                                              out var triggerVolumeStatus))
                 {
                     StageManager.Instance.triggerVolumeManager.Unregister(triggerVolumeStatus.registeredTriggerId);
                     // The status entry stays in the dictionary with id 0, so
                     // CheckIsInTriggerVolume still finds the slot.
                     triggerVolumeStatus.registeredTriggerId = 0;
-                    unregisteredTriggerIds.Add(volume.slotId);
+                    unregisteredTriggerIds.Add(volume.Value.slotId);
                 }
             }
 

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
     /// offset and rotation from the script's origin, and its size or radius.
     /// </summary>
     [Serializable]
-    public class LevelScriptShape
+    public partial class LevelScriptShape
     {
         public LevelScriptShapeType type;
 

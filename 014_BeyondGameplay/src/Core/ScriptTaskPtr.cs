@@ -5,12 +5,13 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core;
 
 /// <summary>
-/// Handle to a level-script task, by id, shaped like EnvironmentVolumePtr: a fixed 8-byte packed layout holding just
-/// the ulong id; id 0 is the empty pointer. Equality and hashing go by id alone.
+/// Handle to a level-script task, by id, shaped like EnvironmentVolumePtr: a packed layout holding the ulong id
+/// (and, in ScriptTaskPtr.Task.cs, the script and task number the level-script runtime reads); id 0 is the empty
+/// pointer. Equality and hashing go by id alone.
 /// </summary>
 [Serializable]
-[StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
-public struct ScriptTaskPtr : IEquatable<ScriptTaskPtr>, IPtrWithId
+[StructLayout(LayoutKind.Sequential, Pack = 1)]
+public partial struct ScriptTaskPtr : IEquatable<ScriptTaskPtr>, IPtrWithId
 {
     [SerializeField]
     public ulong id;

@@ -66,7 +66,7 @@ using Google.Protobuf;
 
 namespace Beyond.Gameplay.Core
 {
-    public class SpawnerRuntime : ReusableObject
+    public partial class SpawnerRuntime : ReusableObject
     {
         /// <summary>
         /// Built on each access, so every read yields a new pointer value wrapping this runtime.

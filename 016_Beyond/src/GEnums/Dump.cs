@@ -293,7 +293,32 @@ namespace Beyond.GEnums
         Disabled,
         Enabled,
         Active,
-        Running
+        Running,
+        // The level-script runtime reads these as flags (state & (A | B)), so each takes the next free bit.
+        Error = 1 << 3,
+        NotLoaded = 1 << 4,
+        Loading = 1 << 5,
+        LoadingLst = 1 << 6,
+        Loaded = 1 << 7,
+        Inactive = 1 << 8,
+        PreActive = 1 << 9,
+        PreActiveEndSendActiveState = 1 << 10,
+        WaitForStateActive = 1 << 11,
+        WaitForStateInactive = 1 << 12,
+        WaitForSubEntityInit = 1 << 13,
+        WaitForWorldStart = 1 << 14,
+        WaitForSquadReady = 1 << 15,
+        TriggerLoadingWait = 1 << 16,
+        ActiveBegin = 1 << 17,
+        RaiseCachedScriptEvent = 1 << 18,
+        PreDeactive = 1 << 19,
+        PreStart = 1 << 20,
+        StartBegin = 1 << 21,
+        Start = 1 << 22,
+        PreEnd = 1 << 23,
+        ResetBegin = 1 << 24,
+        Resetting = 1 << 25,
+        ResetEnd = 1 << 26
     }
 
     public enum LevelScriptTeamRecoverReason
@@ -312,7 +337,9 @@ namespace Beyond.GEnums
         Game,
         Master,
         SubLevelScript,
-        ControlledGame
+        ControlledGame,
+        Start,
+        End
     }
 
     public enum LoadingTypeTag
