@@ -21,6 +21,12 @@ public enum PQSGridSourceType
 	MainActor = 2,
 	BattleFormationSlot = 3,
 	DynamicCenter = 4,
+	// Read by PQSGridSource: Self is the source itself; the others take the next free values.
+	Self = Source,
+	Environment = 5,
+	View = 6,
+	Skill = 7,
+	SkillTarget = 8,
 }
 
 public enum PQSFilterType
@@ -100,7 +106,7 @@ public enum PQSCheckPointType
 /// bytes). Reordering or adding fields changes the size.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 40)]
-public struct PQSRuntimeParam
+public partial struct PQSRuntimeParam
 {
 	public Vector3 dynamicPoint;
 
@@ -143,4 +149,9 @@ public enum PQSDirectionType
 	DynamicCenterToMain = 6,
 	DynamicDir = 7,
 	North = 8,
+	// Read by PQSGridSource.GetForward; next free values.
+	East = 9,
+	South = 10,
+	West = 11,
+	Center = 12,
 }
