@@ -37,10 +37,10 @@ public class DynamicSceneExtraSceneSystem : DynamicSceneSystemBase
 
 	public override void OnLoadComp(ulong entityId)
 	{
-		var instance = Timer.m_Instance;
-		if (Timer.m_Instance == null)
+		var instance = global::Beyond.Timer.Timer.m_Instance;
+		if (global::Beyond.Timer.Timer.m_Instance == null)
 		{
-			instance = new Timer();
+			instance = new global::Beyond.Timer.Timer();
 		}
 
 		instance.StartChargeTime();
@@ -61,7 +61,7 @@ public class DynamicSceneExtraSceneSystem : DynamicSceneSystemBase
 		}
 		finally
 		{
-			Timer.State behavior;
+			global::Beyond.Timer.Timer.State behavior;
 			float costTime = instance.StopChargeTime(out behavior);
 			// Written as a negated comparison so a NaN cost also logs; warns when loading takes
 			// over 50.
@@ -209,10 +209,10 @@ public class DynamicSceneExtraSceneSystem : DynamicSceneSystemBase
 				// TryAdd for the entity fails and logs.
 				void LoadCallback(uint handle, ulong sceneId, SceneInstance instance)
 				{
-					var current = Timeline.Timer.m_Instance;
-					if (Timeline.Timer.m_Instance == null)
+					var current = global::Beyond.Timer.Timer.m_Instance;
+					if (global::Beyond.Timer.Timer.m_Instance == null)
 					{
-						current = new Timeline.Timer();
+						current = new global::Beyond.Timer.Timer();
 					}
 
 					current.StartChargeTime();
@@ -267,7 +267,7 @@ public class DynamicSceneExtraSceneSystem : DynamicSceneSystemBase
 					}
 					finally
 					{
-						Timeline.Timer.State behavior;
+						global::Beyond.Timer.Timer.State behavior;
 						float costTime = current.StopChargeTime(out behavior);
 						if (!(costTime <= 50.0))
 						{

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay;
 /// <summary>
 /// ParamBlackboard 变量字典数据结构，通过 <see cref="DebugContextCategory"/> 来标记分类
 /// </summary>
-public class ParamBlackboard : ReusableObject
+public partial class ParamBlackboard : ReusableObject
 {
 
     /// <summary>

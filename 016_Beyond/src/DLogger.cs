@@ -39,5 +39,8 @@ namespace Beyond
             public static void Error(ELogChannel channel, string category, object message) => UnityEngine.Debug.LogError($"[{channel}][{category}] {message}");
             public static void Error(Exception exception, ELogChannel channel, object message) => UnityEngine.Debug.LogError($"[{channel}] {message}: {exception}");
         }
+
+        /// <summary>The gameplay log collection: timing warnings of gameplay tasks.</summary>
+        public static readonly DLoggerChannel GPLogCollection = new DLoggerChannel("GPLogCollection");
     }
 }
