@@ -34,5 +34,7 @@ namespace Unity.Collections
         public void RemoveAt(int index) => m_list.RemoveAt(index);
         /// <summary>A reference to the item at index.</summary>
         public ref T ElementAt(int index) => ref System.Runtime.InteropServices.CollectionsMarshal.AsSpan(m_list)[index];
+        /// <summary>An empty list with the default starting capacity.</summary>
+        public NativeList(Allocator allocator) : this(1, allocator) { }
     }
 }

@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Core
 	/// Pooled identifier for an interaction option; instances are obtained through CreateInstance
 	/// and returned with Recycle rather than constructed directly.
 	/// </summary>
-	public class InteractOptionIdentifier : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
+	public partial class InteractOptionIdentifier : ILuaCallCSharp, IReusableObject, IReusable, IPtrObject
 	{
 		public string value
 		{

@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// Seat interaction system. It shows a sit prompt when the main character is in range of a seat
     /// or chair while idle, runs the sit performance, and records which seats are occupied.
     /// </summary>
-    public class DynamicSceneSeatSystem : DynamicSceneSystemBase, IDynamicSceneTrigger
+    public partial class DynamicSceneSeatSystem : DynamicSceneSystemBase, IDynamicSceneTrigger
     {
         private const string NORMAL_PERFORM_KEY = "CharIntPerform_Chair";
         private const string CAPTAIN_PERFORM_KEY = "CharIntPerform_CaptainChairA";
@@ -130,7 +130,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// </summary>
         private void _OnTeleportingTagChanged(in EventData<GameplayTag, TagChangeEvent.Operation> data)
         {
-            if (data.arg1 == TagChangeEvent.Operation.Add)
+            if (data.value1 == TagChangeEvent.Operation.Add)
             {
                 DynamicDTriggerSystem dynamicDTriggerSystem = scene.GetDynamicTriggerSystemInstance();
                 NativeList<ulong> nativeList = dynamicDTriggerSystem.GetCachedCompIdList<SeatPointComp>();
@@ -153,7 +153,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                     }
                 }
             }
-            else if (data.arg1 == TagChangeEvent.Operation.Remove)
+            else if (data.value1 == TagChangeEvent.Operation.Remove)
             {
                 DynamicDTriggerSystem dynamicDTriggerSystem = scene.GetDynamicTriggerSystemInstance();
                 NativeList<ulong> nativeList = dynamicDTriggerSystem.GetCachedCompIdList<SeatPointComp>();
@@ -373,7 +373,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 {
                     if (scene.GetCharCtrl(scene.GetMainCharCtrlID()).EnterSeat(seatPointComp.sitStateActionID))
                     {
-                        UIManager.ins.UIShowTip(RuntimeData.gameDataBase.GetLocalText("charactorAction118")
+                        global::Beyond.UI.UIManager.instance.UIShowTip(RuntimeData.gameDataBase.GetLocalText("charactorAction118")
                             .ToString()
                             .Replace("[name]", RuntimeData.gameDataBase.GetItemName(123101)));
                         SetSeatInUse(seatPointComp.entityId, true);
@@ -459,7 +459,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 {
                     if (scene.GetCharCtrl(scene.GetMainCharCtrlID()).EnterSeat(normalChairComp.sitStateActionID))
                     {
-                        UIManager.ins.UIShowTip(RuntimeData.gameDataBase.GetLocalText("charactorAction118")
+                        global::Beyond.UI.UIManager.instance.UIShowTip(RuntimeData.gameDataBase.GetLocalText("charactorAction118")
                             .ToString()
                             .Replace("[name]", RuntimeData.gameDataBase.GetItemName(123101)));
 

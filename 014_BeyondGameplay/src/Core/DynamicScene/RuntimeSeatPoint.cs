@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.DynamicScene;
 /// Position and rotation take 28 bytes and two bools follow, for 36 bytes in all.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 36)]
-public struct RuntimeSeatPoint
+public partial struct RuntimeSeatPoint
 {
 	// Fields
 	public Vector3 pos; // 0x0
