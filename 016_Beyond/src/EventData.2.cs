@@ -7,7 +7,7 @@ namespace Beyond;
 /// give 5 bytes, not 8.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
-public struct EventData<T0, T1> : IEventData
+public partial struct EventData<T0, T1> : IEventData
 {
     public T0 value0;
 

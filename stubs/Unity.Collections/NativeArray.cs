@@ -72,5 +72,13 @@ namespace Unity.Collections
         // and spans taken from them (NativeArrayUnsafeUtility.GetUnsafePtr) stay valid.
         private static T[] NewBuffer(int length) =>
             System.Runtime.CompilerServices.RuntimeHelpers.IsReferenceOrContainsReferences<T>() ? new T[length] : GC.AllocateArray<T>(length, pinned: true);
+
+        // A pointer to the element in the array's own storage, so writes through it change the
+        // stored element (the storage of plain-value arrays is pinned, see NewBuffer).
+        public unsafe T* UnsafeElementPtrAtIndex(int index)
+        {
+            CheckIndex(index);
+            return (T*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref m_Buffer[index]);
+        }
     }
 }

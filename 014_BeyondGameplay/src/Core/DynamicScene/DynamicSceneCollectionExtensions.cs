@@ -59,6 +59,12 @@ namespace Beyond.Gameplay.Core.DynamicScene
             }
         }
 
+        /// <summary>Sets the key's value, adding the key when it is not in the map yet.</summary>
+        public static void SetOrIn<TKey, TValue>(this Dictionary<TKey, TValue> map, TKey key, TValue value)
+        {
+            map[key] = value;
+        }
+
         /// <summary>The first index in [start, start + count) whose item matches; index -1 when none does.</summary>
         public static (int index, T item) FindIndexAt<T>(this NativeArray<T> array, int start, int count, global::System.Func<T, bool> match) where T : struct
         {

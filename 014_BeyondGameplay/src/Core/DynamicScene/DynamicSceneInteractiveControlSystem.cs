@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// Keeps per-component interactive data and per-entity gameplay data in sparse native arrays,
     /// indexed through id-to-index hash maps.
     /// </summary>
-    public unsafe class DynamicSceneInteractiveControlSystem : DynamicSceneSystemBase, IDynamicSceneControl, ISubStatusChange, IModelDealer
+    public unsafe partial class DynamicSceneInteractiveControlSystem : DynamicSceneSystemBase, IDynamicSceneControl, ISubStatusChange, IModelDealer
     {
         // runtime data
         private SparseNativeArray<RuntimeInteractiveData> m_runtimeArray;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Beyond.Gameplay.Core.DynamicScene
 {
     /// <summary>The reflected world's entities: the index of each entity id.</summary>
-    public class DynamicSceneReflectEntityManager
+    public partial class DynamicSceneReflectEntityManager
     {
         private readonly Dictionary<ulong, int> m_entityIndex = new Dictionary<ulong, int>();
 

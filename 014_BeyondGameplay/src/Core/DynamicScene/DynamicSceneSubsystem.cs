@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Subsystem
     /// <summary>
     /// The dynamic scene's subsystem side: the battle map editor's instance data of hittables by id.
     /// </summary>
-    public class DynamicSceneSubsystem
+    public partial class DynamicSceneSubsystem
     {
         public static readonly DynamicSceneSubsystem Instance = new DynamicSceneSubsystem();
 

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// beyond it silently grows the struct.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 104, Pack = 1)]
-	public struct RuntimeGameplayEntityData
+	public partial struct RuntimeGameplayEntityData
 	{
 		public ulong entityId;
 

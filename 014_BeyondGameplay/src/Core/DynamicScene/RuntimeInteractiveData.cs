@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	/// Packed to 32 bytes. The two enums' underlying types decide where compareValue begins.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 32, Pack = 1)]
-	public struct RuntimeInteractiveData
+	public partial struct RuntimeInteractiveData
 	{
 		public bool useControl;
 
