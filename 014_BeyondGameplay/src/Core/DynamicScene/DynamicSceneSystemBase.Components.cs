@@ -1,22 +1,38 @@
-using System.Collections.Generic;
-
 namespace Beyond.Gameplay.Core.DynamicScene
 {
-    /// <summary>The components of an entity as other systems ask for them, and the status-change hook.</summary>
+    /// <summary>
+    /// The systems' access to the scene entities' component data (kept by the map's reflected
+    /// entity manager) and to the manager, and the notice that an entity's systems are done.
+    /// </summary>
     public partial class DynamicSceneSystemBase
     {
-        /// <summary>The component RegisterEntityToComp linked to the entity; none for an entity not registered.</summary>
-        public virtual IEnumerable<ulong> GetComponents(ulong entityId)
+        protected DynamicSceneReflectEntityManager m_entityManager => map.reflectWorld.entityManager;
+
+        protected DynamicSceneManager _dnmmgr => manager;
+
+        protected bool TryGetComponentData<T>(ulong entityId, out T data)
         {
-            if (HasRegisterEntity(entityId))
-            {
-                yield return GetCompId(entityId);
-            }
+            return m_entityManager.TryGetComponentData(entityId, out data);
         }
 
-        /// <summary>Called when the status of the id changed (force: even if it did not); systems override it.</summary>
-        virtual public void OnStatusTypeChange(ulong id, bool force)
+        protected void UpdateComponentData<T>(ulong entityId, T data)
         {
+            m_entityManager.SetComponentData(entityId, data);
+        }
+
+        /// <summary>Tells every system of the manager that the entity's load is done.</summary>
+        protected void CompleteSystems(ulong entityId)
+        {
+            var systems = manager.dynamicSystemList;
+            if (systems == null)
+            {
+                return;
+            }
+
+            foreach (var system in systems)
+            {
+                system?.OnLoadDone(entityId);
+            }
         }
     }
 }
