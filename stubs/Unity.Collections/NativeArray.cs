@@ -59,6 +59,14 @@ namespace Unity.Collections
         public Span<T> AsSpan() => m_Buffer;
         public T[] ToArray() => (T[])m_Buffer.Clone();
 
+        // A pointer to the element in the array's own storage, so writes through it change the
+        // stored element (the storage of plain-value arrays is pinned, see NewBuffer).
+        public unsafe T* UnsafeElementPtrAtIndex(int index)
+        {
+            CheckIndex(index);
+            return (T*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref m_Buffer[index]);
+        }
+
         // The stand-in keeps a managed array, so a sub-array is a copy of that range.
         public NativeArray<T> GetSubArray(int start, int length)
         {
