@@ -20,9 +20,9 @@ public class DynamicSceneExtraSceneSystem : DynamicSceneSystemBase
 	/// <summary>
 	/// Two maps kept as inverses: entity to loaded scene handle, and handle back to entity.
 	/// </summary>
-	private NativeParallelHashMap<ulong, uint> m_entityLoadedHandles;
+	private NativeParallelHashMap<ulong, uint> m_entityLoadedHandles = new NativeParallelHashMap<ulong, uint>(64, Allocator.Persistent);
 
-	private NativeParallelHashMap<uint, ulong> m_handleReffedEntities;
+	private NativeParallelHashMap<uint, ulong> m_handleReffedEntities = new NativeParallelHashMap<uint, ulong>(64, Allocator.Persistent);
 	public override EDynamicSystem systemType => EDynamicSystem.ExtraScene;
 
 	public override void OnRelease()
