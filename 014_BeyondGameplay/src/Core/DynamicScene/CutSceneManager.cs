@@ -3,13 +3,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// <summary>The world's cutscene holder: a cutscene scenery held until the performance that needed it ends.</summary>
     public class CutSceneManager
     {
-        /// <summary>True while a cutscene scenery is held.</summary>
-        public bool holdsCutScenary { get; private set; }
-
-        /// <summary>Lets the held cutscene scenery go, if one is held.</summary>
+        /// <summary>Lets the held cutscene scenery go, if one is held (none is held in this build).</summary>
         public void TryReleaseCutScenary()
         {
-            holdsCutScenary = false;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         private readonly List<Action> m_onAllAsyncActionsDone = new List<Action>();
 
         /// <summary>Calls callback once, when the asynchronous actions performed next are all done.</summary>
-        public void NotifyAllAsyncActionsDone(Action callback, bool immediately)
+        public void NotifyAllAsyncActionsDone(Action callback, bool flag)
         {
             m_onAllAsyncActionsDone.Add(callback);
         }
