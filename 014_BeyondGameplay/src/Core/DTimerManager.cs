@@ -9,8 +9,11 @@ namespace Beyond.Gameplay.Core
     {
         public static bool PrintStackTraceOnDispose = true;
 
+        /// <summary>Stops the timer; -1, the id of no timer, stops nothing.</summary>
         public static void StopTimer(int timerId)
         {
+            if (timerId < 0)
+                return;
             global::Beyond.Timer.TimerManager.Remove(timerId);
         }
     }
