@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using Beyond.Gameplay.View;
 using UnityEngine;
 using Beyond.Gameplay.NpcModule;
-using Beyond.Gameplay.RuntimeHelper;
 
 namespace Beyond.Gameplay.Core
 {

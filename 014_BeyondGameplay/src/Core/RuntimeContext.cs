@@ -1,12 +1,12 @@
 using System;
 using Beyond.Core.Logger;
 
-namespace Beyond.Gameplay.RuntimeHelper
+namespace Beyond.Gameplay.Core
 {
     /// <summary>
-    /// Guards for gameplay code run from delayed actions, and the blackboard of the running game
-    /// that interactive trigger checks read (InteractiveCoreComponent passes it to each trigger's
-    /// CheckCanExecute).
+    /// The running game's context: the blackboard that interactive trigger checks read
+    /// (InteractiveCoreComponent passes it to each trigger's CheckCanExecute), and the guard
+    /// for gameplay code run from delayed actions (PointQuerySystem).
     /// </summary>
     public static class RuntimeContext
     {
