@@ -4,7 +4,8 @@ namespace Beyond
 {
     /// <summary>
     /// The entry behaviour that the first scene holds: it creates the game's roots and sets them
-    /// going each frame. The parts join their roots here as they come into the build.
+    /// going each frame (the session, GameInstance, is made at the start and enters the main game,
+    /// which makes the world). The parts join their roots here as they come into the build.
     /// </summary>
     [DefaultExecutionOrder(-10000)]
     public partial class GameEntry : MonoBehaviour
@@ -25,8 +26,12 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
+            global::Beyond.Gameplay.GameInstance.CreateInstance(this);
+            global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
+            global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
             _SetState(GameState.Main);
+            global::Beyond.Gameplay.GameInstance.instance.EnterMainGame();
         }
 
         private void Update()
@@ -47,6 +52,7 @@ namespace Beyond
         private void OnDestroy()
         {
             Debug.Log("GameEntry: OnDestroy");
+            global::Beyond.Gameplay.GameInstance.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
         }
