@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
 	/// Base for interaction triggers; the cached flags below record the latest results of tag,
 	/// condition, cooldown, lock and leader checks.
 	/// </summary>
-	public abstract class InteractiveBaseTrigger : IInteractiveComponent
+	public abstract partial class InteractiveBaseTrigger : IInteractiveComponent
 	{
 		public bool checkConditionSucceed
 		{
@@ -193,12 +193,12 @@ namespace Beyond.Gameplay.Core
 		}
 
 		/// <summary>
-		/// Currently returns null instead of a handle; callers storing the result must allow for
-		/// null.
+		/// Currently returns an empty handle (default) instead of a registered one; callers storing
+		/// the result must allow for that.
 		/// </summary>
 		protected ListenerHandle RegisterEvent(GameEntityEvent eventKey, LevelEventManager.OnEventAction cb)
 		{
-			return null;
+			return default;
 		}
 
 		public virtual void ReEvaluate()
