@@ -16,18 +16,6 @@ namespace Beyond.Gameplay.Event
         private readonly Dictionary<int, Action<IntEvent>> m_intListeners = new Dictionary<int, Action<IntEvent>>();
         private readonly Dictionary<string, Action<object>> m_tupleListeners = new Dictionary<string, Action<object>>();
 
-        public void AddListener(int id, Action<IntEvent> listener)
-        {
-            m_intListeners.TryGetValue(id, out var current);
-            m_intListeners[id] = current + listener;
-        }
-
-        public void AddListener(string key, Action<object> listener)
-        {
-            m_tupleListeners.TryGetValue(key, out var current);
-            m_tupleListeners[key] = current + listener;
-        }
-
         public void Raise(IntEvent evt)
         {
             if (evt != null && m_intListeners.TryGetValue(evt.id, out var listeners))

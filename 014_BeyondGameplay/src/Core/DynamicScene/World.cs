@@ -34,17 +34,6 @@ namespace Beyond.Gameplay.Core.DynamicScene
             m_dynamicTriggerSystem = new DynamicDTriggerSystem(this);
         }
 
-        /// <summary>Gives the entity a component of type T (replacing one it had).</summary>
-        public void AddComp<T>(ulong entityId, T comp) where T : class
-        {
-            if (!m_entityComps.TryGetValue(entityId, out var comps))
-            {
-                comps = new Dictionary<Type, object>();
-                m_entityComps[entityId] = comps;
-            }
-            comps[typeof(T)] = comp;
-        }
-
         public bool GetComp<T>(ulong entityId, out T comp) where T : class
         {
             if (m_entityComps.TryGetValue(entityId, out var comps) && comps.TryGetValue(typeof(T), out var found))
@@ -86,16 +75,6 @@ namespace Beyond.Gameplay.Core.DynamicScene
         public SceneEffectManager GetEffectManager()
         {
             return m_effectManager;
-        }
-
-        /// <summary>Adds the character controller under its id; the first one added is the main character's.</summary>
-        public void AddCharCtrl(ulong id, CharCtrl charCtrl)
-        {
-            m_charCtrls[id] = charCtrl;
-            if (m_mainCharCtrlId == 0)
-            {
-                m_mainCharCtrlId = id;
-            }
         }
 
         /// <summary>Null when no character has the id.</summary>
