@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 namespace Beyond.Gameplay
 {
 	[Serializable]
-	public class LevelScriptData : IHasActionMapAssetRaw, IMemoryPackSerialize
+	public partial class LevelScriptData : IHasActionMapAssetRaw, IMemoryPackSerialize
 	{
 		public ulong scriptId;
 

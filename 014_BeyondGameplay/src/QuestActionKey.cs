@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
     /// </summary>
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 16)]
-    public struct QuestActionKey
+    public partial struct QuestActionKey
     {
         public QuestActionKey(string questId, QuestAction action)
         {

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
 	// Namespace: Beyond.Gameplay
 	[Serializable]
 	[TokenAttribute(Token = "0x020006A7")]
-	public class QuestInfo : IDisposable
+	public partial class QuestInfo : IDisposable
 	{
 		// Fields
 		[FieldOffsetAttribute(Offset = "0x10")]

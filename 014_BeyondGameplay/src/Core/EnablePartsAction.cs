@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core;
 /// Ability action that enables or disables the body parts matched by a tag query, optionally
 /// setting part health and poise.
 /// </summary>
-public class EnablePartsAction : AbilityAction<EnablePartsAction.Data>
+public partial class EnablePartsAction : AbilityAction<EnablePartsAction.Data>
 {
 	[global::System.Serializable]
 	public class Data : AbilityActionData
@@ -50,7 +50,7 @@ public class EnablePartsAction : AbilityAction<EnablePartsAction.Data>
 	}
 
 	[global::System.Serializable]
-	public class EnablePartParam
+	public partial class EnablePartParam
 	{
 		public bool setHp;
 

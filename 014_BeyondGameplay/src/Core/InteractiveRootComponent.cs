@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
 	/// The root component of an interactive entity: it holds the interactive's gameplay locks and
 	/// how a lock is shown on the scene and on the model.
 	/// </summary>
-	public class InteractiveRootComponent : TickComponent
+	public partial class InteractiveRootComponent : TickComponent
 	{
 		/// <summary>The kind of gameplay lock put on an interactive.</summary>
 		public enum EInteractiveLockType
@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>How a gameplay lock is shown on the interactive's model.</summary>
 		[Serializable]
-		public class GameplayLockViewModelConfig
+		public partial class GameplayLockViewModelConfig
 		{
 		}
 	}

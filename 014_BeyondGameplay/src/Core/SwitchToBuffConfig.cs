@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
     /// Settings under which a skill switches to adding a buff instead of casting
     /// (Skill.SwitchToAddBuffProcessor). Only the type is named by the files in the build so far.
     /// </summary>
-    public class SwitchToBuffConfig
+    public partial class SwitchToBuffConfig
     {
     }
 }

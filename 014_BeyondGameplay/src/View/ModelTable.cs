@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.View;
 /// absent in the other.
 /// </summary>
 [Serializable]
-public class ModelTable : IMemoryPackSerialize
+public partial class ModelTable : IMemoryPackSerialize
 {
 	// Token: 0x04007B54 RID: 31572
 	public Dictionary<string, ModelData> data;

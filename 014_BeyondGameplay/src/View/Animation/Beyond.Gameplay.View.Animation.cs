@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.View.Animation
 
     // AnimationConfigJson
     [System.Serializable]
-    public class AnimationConfigJson : IAnimationMontageCollection, Beyond.MemoryPack.IMemoryPackSerialize
+    public partial class AnimationConfigJson : IAnimationMontageCollection, Beyond.MemoryPack.IMemoryPackSerialize
     {
         public Beyond.Resource.StringPathHash controllerPath;
 
