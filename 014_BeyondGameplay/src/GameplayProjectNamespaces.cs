@@ -188,3 +188,4 @@ namespace Beyond.Protocols.FactoryUnsafe { }
 namespace Beyond.Util.Extention { }
 namespace UnityEngine.TalveLio.ECS.Utility { }
 namespace Beyond.Utility { }
+namespace OnAnimatorMoveCallbackReceiver { }
