@@ -8,8 +8,6 @@ using UnityEngine;
 using UnityEngine.Video;
 using Beyond.Gameplay;
 using Beyond.GEnums;
-using BeyondCameraInfos = Beyond.Gameplay.Conditions.BeyondCameraInfos;
-using BlackboardUtility = Beyond.Gameplay.Conditions.BlackboardUtility;
 using Beyond.Gameplay.ConfigData;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core.Events;
@@ -61,7 +59,7 @@ namespace Beyond.Gameplay
 
         protected override void OnStart() { }
 
-        public override LangKey GetInteractKey() { return null; }
+        public override LangKey GetInteractKey() { return default; }
 
         protected override void OnInteract(int optionIndex) { }
 

@@ -8,16 +8,12 @@ using Beyond.Gameplay;
 using Beyond.GEnums;
 using Beyond.Network.Notification;
 using Beyond.Network.Proto;
-using BeyondCameraInfos = Beyond.Gameplay.Conditions.BeyondCameraInfos;
-using BlackboardUtility = Beyond.Gameplay.Conditions.BlackboardUtility;
-using CampType = Beyond.Gameplay.Core.CampType;
 using Entity = Beyond.Gameplay.Core.Entity;
 using Beyond.Gameplay.ConfigData;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core.Events;
 using Beyond.Gameplay.Designer;
 using Beyond.Gameplay.GuideSystem;
-using Beyond.Gameplay.Misc;
 
 
 namespace Beyond.Gameplay

@@ -5,8 +5,6 @@ using Beyond.Gameplay.RuleSystem;
 using Beyond.Heresy.ExcelToData;
 using UnityEngine;
 using Beyond.GEnums;
-using BeyondCameraInfos = Beyond.Gameplay.Conditions.BeyondCameraInfos;
-using BlackboardUtility = Beyond.Gameplay.Conditions.BlackboardUtility;
 using Beyond.Gameplay.ConfigData;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core.Events;

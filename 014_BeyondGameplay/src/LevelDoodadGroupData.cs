@@ -146,7 +146,8 @@ namespace Beyond.Gameplay{[Serializable][Token(Token="0x0200031B")]public class 
 			/// </summary>
 			[Il2CppInspector.DLL.TokenAttribute(Token = "0x04001320")]
 			[global::UnityEngine.HideInInspector]
-			Max = 5
+			Max = 5,
+			Purple = 6
 		}
 
 	}}

@@ -21,7 +21,7 @@ namespace Beyond.Gameplay
         /// </summary>
         private bool m_paused;
 
-        protected override TickType tickOption { get; }
+        protected override global::Beyond.UI.TickType tickOption { get; }
 
         public void SyncFollowerLevel(string levelId, bool needInvokeLevelChange)
         {

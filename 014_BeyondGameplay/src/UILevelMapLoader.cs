@@ -92,7 +92,7 @@ namespace Beyond.Gameplay
         public readonly HashSet<MapManager.LoaderPermanentStaticElementData>
             permanentStaticElements = new(); // 当前检测到的常驻静态元素
 
-        protected override TickType tickOption => TickType.NODE_ENABLE;
+        protected override global::Beyond.UI.TickType tickOption => global::Beyond.UI.TickType.NODE_ENABLE;
 
         public Vector2 currViewLeftBottom { get; private set; } // Root 节点的左下世界坐标(世界界面左下)
 

@@ -19,7 +19,7 @@ namespace Beyond.Gameplay {
         /// LateTick runs after animation has posed the bones, so the copied transform matches the
         /// current frame's pose.
         /// </summary>
-        protected override TickType tickOption => TickType.LateTick;
+        protected override TickType tickOption => TickType.Late;
 
         public void SetAttachNode(Transform node)
         {

@@ -1,5 +1,5 @@
 using System;
-using Beyond.Gameplay.NarrativeUtils;
+using static Beyond.Gameplay.NarrativeUtils;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;

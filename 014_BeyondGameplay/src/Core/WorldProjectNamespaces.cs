@@ -173,7 +173,6 @@ namespace Beyond.Gameplay.Core.Factory { }
 namespace Beyond.Gameplay.Core.Notification.Param { }
 namespace Beyond.Gameplay.Core.Utils.AbilitySystemExtensions { }
 namespace Beyond.Gameplay.Event.WorldEvents { }
-namespace Beyond.Gameplay.NarrativeUtils { }
 namespace Beyond.Gameplay.Player { }
 namespace Beyond.Gameplay.Style { }
 namespace Beyond.Gameplay.Utils { }

@@ -1,0 +1,10 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// State of a super pressure board group and of each board in it, as level script module data
+    /// stores it (SuperPressureBoardGroupData). No code names its values.
+    /// </summary>
+    public enum SuperPressureBoardState
+    {
+    }
+}
