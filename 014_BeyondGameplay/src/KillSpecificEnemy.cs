@@ -35,7 +35,7 @@ public class KillSpecificEnemy : GameConditionServer, INodeConditionDeprecated
     {
         get
         {
-            return ConditionType.Killcount;
+            return ConditionType.KillSpecificEnemy;
         }
     }
 
@@ -43,7 +43,7 @@ public class KillSpecificEnemy : GameConditionServer, INodeConditionDeprecated
     {
         get
         {
-            return CompareOperator.GreaterOrEqual;
+            return CompareOperator.GreaterEqual;
         }
     }
 
