@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.CharInteractPerform;
-using Beyond.Gameplay.Core.GameMech.ItemDropBrain;
+using static Beyond.Gameplay.Core.GameMech.ItemDropBrain;
 using Beyond.PoolCore;
 using UnityEngine;
 using UnityEngine.AI;

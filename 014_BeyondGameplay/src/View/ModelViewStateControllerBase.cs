@@ -6,9 +6,7 @@ using UnityEngine;
 using DG.Tweening;
 using CALRIVAN.Rendering.Runtime;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.EffectAnimation;
-using Beyond.Gameplay.Proto;
-using Beyond.Gameplay.Skill;
+using static Beyond.Gameplay.EffectAnimation;
 using Beyond.Gameplay.VSkill;
 using JetBrains.Annotations;
 using Beyond.Gameplay.EffectSFB;
@@ -622,7 +620,7 @@ namespace Beyond.Gameplay.View
             /// then the custom path, then a common sound chosen by trigger state. With no id, not
             /// custom and a trigger state of None, nothing plays and the handle stays 0.
             /// </summary>
-            internal void PlayAudio(ObjectPtr<Entity> ptr = null)
+            internal void PlayAudio(ObjectPtr<Entity> ptr = default)
             {
                 if (0 != m_audioHandle)
                 {

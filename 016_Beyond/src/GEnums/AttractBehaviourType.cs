@@ -20,5 +20,7 @@ namespace Beyond.GEnums
         CommandCenter = 6,
 
         GuestRoom = 7,
+
+        NONE = 8,
     }
 }
