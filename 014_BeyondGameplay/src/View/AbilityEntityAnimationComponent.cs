@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Beyond.Core;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.View.Animation;
-using Beyond.GC;
 using Beyond.Resource;
-using BSGlobals;
 
 namespace Beyond.Gameplay.View
 {
