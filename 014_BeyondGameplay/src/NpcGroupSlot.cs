@@ -7,7 +7,7 @@ namespace Beyond.Gameplay
 {
 	// Token: 0x0200034F RID: 847
 	[Serializable]
-	public class NpcGroupSlot : AIClassPool
+	public partial class NpcGroupSlot : AIClassPool
 	{
 		// Token: 0x06001080 RID: 4224 RVA: 0x036FEFF0 File Offset: 0x036FD9F0
 		public NpcGroupSlot()

@@ -196,4 +196,9 @@ public static class MemoryPackForkReaderMembers
 
     /// <summary>Reads an object of type T into a new variable (the fork's out form for objects).</summary>
     public static void DeserializeObject<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
+    /// <summary>Reads the object header in front of a member list and gives its member count;
+    /// a null object (header 255) counts 0 members, so every member takes its default.</summary>
+    public static byte GetCurrentMemberCount(ref this MemoryPackReader reader)
+        => reader.TryReadObjectHeader(out var count) ? count : (byte)0;
 }

@@ -6,10 +6,34 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 017's reader of InteractiveRootComponent.GameplayLockViewModelConfig: an object header, then
-    // the model node name, the mount offset and the view config id, set into the config's fields.
     public class MemoryPackH017ReadersTests
     {
+        // 017's reader of NpcProxyInfoData: the member count from the object header says how many
+        // of npcId, mapId, npcNameId, npcProxyType follow; the ones not written take their default.
+        [Fact]
+        public void NpcProxyInfoData_ReadsTheWrittenMembersAndDefaultsTheRest()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack.Beyond_Gameplay_Core_NpcProxyInfoDataFormatter());
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(2);
+                writer.WriteString("npc_001");
+                writer.WriteString("map_02");
+                writer.Flush();
+            }
+            var info = new NpcProxyInfoData { npcNameId = "stale" };
+
+            MemoryPackSerializer.Deserialize(buffer.WrittenSpan, ref info);
+
+            Assert.Equal("npc_001", info.npcId);
+            Assert.Equal("map_02", info.mapId);
+            Assert.Null(info.npcNameId);
+        }
+
+        // 017's reader of InteractiveRootComponent.GameplayLockViewModelConfig: an object header, then
+        // the model node name, the mount offset and the view config id, set into the config's fields.
         [Fact]
         public void GameplayLockViewModelConfig_GetsNodeOffsetAndViewConfig()
         {

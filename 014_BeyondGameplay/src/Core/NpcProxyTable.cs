@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core;
 /// NpcRuntimeProxyExDataTable.data.
 /// </summary>
 [Serializable]
-public class NpcRuntimeProxyExData
+public partial class NpcRuntimeProxyExData
 {
 	public bool addDialogExOption;
 
@@ -62,7 +62,7 @@ public class NpcRuntimeData
 }
 
 [Serializable]
-public class NpcProxyInfoData
+public partial class NpcProxyInfoData
 {
 	public NpcProxyType npcProxyType;
 

@@ -72,7 +72,7 @@ namespace Beyond.Gameplay.AI.Config {
 	/// </summary>
 	[Token(Token = "0x2001BC7")]
 	[Serializable]
-	public class NpcPatrolPoint : AIClassPool {
+	public partial class NpcPatrolPoint : AIClassPool {
 
 		/// <summary>
 		/// Hidden from the inspector, so the position is set by other tooling rather than typed in
