@@ -1,5 +1,6 @@
 using System;
 using Beyond.Gameplay.Core;
+using CinematicQueueManager = Beyond.Gameplay.Core.CinematicQueueManager;
 
 namespace Beyond.Gameplay.Actions;
 

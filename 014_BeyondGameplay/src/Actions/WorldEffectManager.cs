@@ -1,0 +1,22 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Plays and ends world effects by their save id (the effect actions keep that id in a param).
+    /// Written from its callers: only the ending is called by files in the build.
+    /// </summary>
+    public class WorldEffectManager
+    {
+        /// <summary>The save id of no effect, written to a param when nothing was played.</summary>
+        public const int INVALID_SAVE_ID = 0;
+
+        /// <summary>Play flag: play even while the effect is cooling down.</summary>
+        public const int FLAG_IGNORE_COOLDOWN = 1;
+
+        public static WorldEffectManager Instance { get; } = new WorldEffectManager();
+
+        /// <summary>Ends the effect saved under saveId; forceImm ends it at once, without its fade.</summary>
+        public void End(int saveId, bool forceImm)
+        {
+        }
+    }
+}
