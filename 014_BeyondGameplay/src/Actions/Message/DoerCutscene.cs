@@ -1,0 +1,7 @@
+namespace Beyond.Message
+{
+    /// <summary>The doer of the level's cutscenes and level sequences. Written from its callers.</summary>
+    public class DoerCutscene : Doer
+    {
+    }
+}

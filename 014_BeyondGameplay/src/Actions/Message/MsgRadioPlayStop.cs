@@ -1,0 +1,8 @@
+namespace Beyond.Message
+{
+    /// <summary>Asks DoerAudio to stop a radio (StopRadio).</summary>
+    public class MsgRadioPlayStop
+    {
+        public string radioId;
+    }
+}
