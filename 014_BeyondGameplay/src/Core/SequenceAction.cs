@@ -129,6 +129,12 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
     {
     }
 
+    /// <summary>Called when the action that owns this sequence is created (as SetMultiTimesWeakness
+    /// does for its nested sequences); the sequence's own set-up is done by Init.</summary>
+    public void OnCreate()
+    {
+    }
+
     public void OnAllocate()
     {
     }

@@ -100,8 +100,8 @@ namespace Beyond.Gameplay.Core
 
         protected override void OnReAssign(IActionEnvironment environment)
         {
-            m_triggerAction.OnReAssign(environment);
-            m_finishAction.OnReAssign(environment);
+            m_triggerAction.ReAssign(environment);
+            m_finishAction.ReAssign(environment);
         }
 
         private List<EffectInstance> m_effects;
