@@ -2,7 +2,7 @@ using System;
 
 namespace Beyond.Gameplay.Core
 {
-    public abstract class AbilityAction<T> : AbilityAction where T : AbilityAction.AbilityActionData
+    public abstract partial class AbilityAction<T> : AbilityAction where T : AbilityAction.AbilityActionData
     {
         protected T m_data;
 
