@@ -185,6 +185,12 @@ public enum InteractiveComponentType
 	SpaceshipSummonComponent = 519,
 	SpaceshipGuestTerminalComponent = 520,
 	SpaceshipVisitPortalComponent = 521,
+	IntCoreOnewaySwitchElectric = 522,
+	IntCoreSwitchCommonElectric = 523,
+	IntCoreTwoStateElectricAuto = 524,
+	IntCoreTwoStateElectricManual = 525,
+	FixableRobot = 526,
+	HittableForInt = 527,
 	/// <summary>
 	/// Factory kinds start at 1000.
 	/// </summary>

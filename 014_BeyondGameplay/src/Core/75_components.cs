@@ -22,6 +22,9 @@ namespace Beyond.Gameplay.Core
         protected override bool InitSelf(bool isAsync) => default;
 
         public override void OnRecycle() { }
+
+        /// <summary>Called when the entity's root component has moved.</summary>
+        public virtual void OnRootComponentPositionChanged() { }
     }
 
     /// <summary>

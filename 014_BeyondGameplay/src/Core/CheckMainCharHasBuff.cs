@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Core
     public string buffId;
     public bool hasBuff;
     
-    protected override bool OnCheck(Blackboard.Blackboard blackboard)
+    protected override bool OnCheck(Blackboard blackboard)
     {
       return default;
     }

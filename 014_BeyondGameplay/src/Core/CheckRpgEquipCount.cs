@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Core
     public List<CompareWrapper> tierConditions;
     public List<CompareWrapper> countConditions;
     
-    protected override bool OnCheck(Blackboard.Blackboard blackboard)
+    protected override bool OnCheck(Blackboard blackboard)
     {
       return default;
     }

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
   {
     public bool isInFight;
     
-    protected override bool OnCheck(Blackboard.Blackboard blackboard)
+    protected override bool OnCheck(Blackboard blackboard)
     {
       return default;
     }

@@ -3,7 +3,6 @@ using Base.Beyond;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.View;
 using Common.Beyond;
-using Network.Beyond;
 using table;
 using UnityEngine;
 

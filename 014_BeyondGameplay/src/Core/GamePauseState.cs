@@ -1,7 +1,6 @@
 using System;
 using Beyond.Debugger;
 using Beyond.GameplayEntity;
-using Beyond.Graphic;
 using Beyond.Input;
 using Beyond.Math;
 using UnityEngine;

@@ -130,3 +130,4 @@ namespace Beyond.Pbc { }
 namespace Beyond.Gameplay.Core.ServerAuthoritative { }
 namespace Beyond.Network.ProtoActions { }
 namespace Beyond.Gameplay.Core.SceneGrid { }
+namespace Beyond.Unity.UnitaskExtend { }
