@@ -1,0 +1,9 @@
+using UnityEngine.Playables;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>The playable behaviour that a BeyondAnimationPlayableAsset clip runs.</summary>
+    public class BeyondAnimationPlayableBehaviour : PlayableBehaviour
+    {
+    }
+}
