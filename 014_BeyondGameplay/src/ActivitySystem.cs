@@ -4,13 +4,13 @@ using Proto;
 
 namespace Beyond.Gameplay;
 
-public class ActivitySystem : BasePlayerManager
+public partial class ActivitySystem : BasePlayerManager
 {
 	/// <summary>
 	/// Base for every event kind. Timing, unlock and completion have private setters, so only this
 	/// class changes them, and subclasses read them.
 	/// </summary>
-	public abstract class Activity
+	public abstract partial class Activity
 	{
 		public readonly string id;
 

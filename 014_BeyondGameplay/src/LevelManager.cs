@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
     /// its config here and unloads it by its numeric id; buffs draw their unique blackboard keys
     /// from it.
     /// </summary>
-    public class LevelManager : Singleton<LevelManager>
+    public partial class LevelManager : Singleton<LevelManager>
     {
         /// <summary>Callbacks waiting for the next level start (conditions that recheck once the map is loaded).</summary>
         public static readonly List<Action> levelStartTaskCallbackPool = new List<Action>();

@@ -59,9 +59,9 @@ public class SimpleConditionCheckActivityStageState : SimpleConditionRuntime
                 return (int)activity.state > (int)compareTarget;
             case GEnums.CompareOperator.LessThan:
                 return (int)activity.state < (int)compareTarget;
-            case GEnums.CompareOperator.GreaterOrEqualThan:
+            case GEnums.CompareOperator.GreaterEqual:
                 return (int)activity.state >= (int)compareTarget;
-            case GEnums.CompareOperator.LessOrEqualThan:
+            case GEnums.CompareOperator.LessEqual:
                 return (int)activity.state <= (int)compareTarget;
         }
 
@@ -88,7 +88,7 @@ public class SimpleConditionCheckActivityStageState : SimpleConditionRuntime
     /// </summary>
     private void _OnActivityUpdated(in EventData<string> eventData)
     {
-        if (eventData.argData == activityId)
+        if (eventData.value == activityId)
             SetConditionState(GetResultWithoutListening());
     }
 }

@@ -53,9 +53,9 @@ public class SimpleConditionCheckActivityStatus : SimpleConditionRuntime
                 return (int)activity.status > (int)compareTarget;
             case GEnums.CompareOperator.LessThan:
                 return (int)activity.status < (int)compareTarget;
-            case GEnums.CompareOperator.GreaterOrEqualThan:
+            case GEnums.CompareOperator.GreaterEqual:
                 return (int)activity.status >= (int)compareTarget;
-            case GEnums.CompareOperator.LessOrEqualThan:
+            case GEnums.CompareOperator.LessEqual:
                 return (int)activity.status <= (int)compareTarget;
         }
 
@@ -82,7 +82,7 @@ public class SimpleConditionCheckActivityStatus : SimpleConditionRuntime
     /// </summary>
     private void _OnActivityUpdated(in EventData<string> eventData)
     {
-        if (eventData.argData == activityId)
+        if (eventData.value == activityId)
             SetConditionState(GetResultWithoutListening());
     }
 }

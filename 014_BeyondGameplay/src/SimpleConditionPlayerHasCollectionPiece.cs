@@ -37,7 +37,7 @@ public class SimpleConditionPlayerHasCollectionPiece : SimpleConditionRuntime
     /// </summary>
     private void _OnPlayerPickupPiece(in EventData<string> eventData)
     {
-        if (eventData.argData == itemId)
+        if (eventData.value == itemId)
             SetConditionState(GetResultWithoutListening());
     }
 

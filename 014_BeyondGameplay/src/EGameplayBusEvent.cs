@@ -1,0 +1,12 @@
+namespace Beyond.Gameplay;
+
+/// <summary>
+/// The events of the gameplay bus (LevelManager.s_EventBus) that the game conditions listen to.
+/// </summary>
+public enum EGameplayBusEvent
+{
+    EntityStart = 0,
+    OnActivityUpdateData = 1,
+    OnPlaywhileClosed = 2,
+    PlayerPickupItem = 3,
+}
