@@ -8,6 +8,11 @@ namespace Beyond.Gameplay
     {
         public List<T> value = new List<T>();
 
+        /// <summary>The items, in order, as the parsers export them.</summary>
+        public List<T> items => value;
+
+        public int itemCount => value != null ? value.Count : 0;
+
         public override Type valueType => typeof(List<T>);
 
         public override object rawValue

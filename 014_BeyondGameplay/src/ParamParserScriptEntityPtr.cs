@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
         protected override ScriptEntityPtr ValueAtIndexGetter(ParamValue paramValue, int index)
             => new ScriptEntityPtr(paramValue.GetInt(index));
         protected override void ValueAtIndexSetter(ParamValue paramValue, ScriptEntityPtr value, int index)
-            => paramValue.Set((int)value);
+            => paramValue.Set((int)value, index);
         #endregion
 
         #region Dynamic Parameter

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
         protected override ScriptTaskPtr ValueAtIndexGetter(ParamValue paramValue, int index)
             => new ScriptTaskPtr(paramValue.GetInt(index));
         protected override void ValueAtIndexSetter(ParamValue paramValue, ScriptTaskPtr value, int index)
-            => paramValue.Set((int)value);
+            => paramValue.Set((int)value, index);
         #endregion
 
         #region Dynamic Parameter

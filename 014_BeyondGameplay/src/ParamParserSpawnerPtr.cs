@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
         protected override SpawnerPtr ValueAtIndexGetter(ParamValue paramValue, int index)
             => new SpawnerPtr(paramValue.GetInt(index));
         protected override void ValueAtIndexSetter(ParamValue paramValue, SpawnerPtr value, int index)
-            => paramValue.Set((int)value);
+            => paramValue.Set((int)value, index);
         #endregion
 
         #region Dynamic Parameter

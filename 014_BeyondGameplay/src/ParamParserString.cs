@@ -34,7 +34,7 @@ namespace Beyond.Gameplay
         protected override string ValueAtIndexGetter(ParamValue paramValue, int index)
             => paramValue.GetString(index);
         protected override void ValueAtIndexSetter(ParamValue paramValue, string value, int index)
-            => paramValue.Set((string)value);
+            => paramValue.Set((string)value, index);
         #endregion
 
         #region Dynamic Parameter

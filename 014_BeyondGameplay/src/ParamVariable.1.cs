@@ -7,6 +7,9 @@ namespace Beyond.Gameplay
     {
         public T value;
 
+        /// <summary>The value as the parsers export it.</summary>
+        public T rawItem => value;
+
         public ParamVariable()
         {
         }

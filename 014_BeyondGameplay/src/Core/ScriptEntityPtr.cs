@@ -36,6 +36,9 @@ public struct ScriptEntityPtr : IEquatable<ScriptEntityPtr>, IPtrWithId
 
     public static implicit operator ScriptEntityPtr(ulong id) => new ScriptEntityPtr(id);
 
+    /// <summary>The id's low 32 bits, as the parameter parsers store the pointer.</summary>
+    public static explicit operator int(ScriptEntityPtr ptr) => (int)ptr.id;
+
     public bool Equals(ScriptEntityPtr other) => id == other.id;
 
     public override bool Equals(object obj) => obj is ScriptEntityPtr other && Equals(other);

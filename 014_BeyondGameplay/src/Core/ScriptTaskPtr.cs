@@ -37,6 +37,9 @@ public partial struct ScriptTaskPtr : IEquatable<ScriptTaskPtr>, IPtrWithId
 
     public static implicit operator ScriptTaskPtr(ulong id) => new ScriptTaskPtr(id);
 
+    /// <summary>The id's low 32 bits, as the parameter parsers store the pointer.</summary>
+    public static explicit operator int(ScriptTaskPtr ptr) => (int)ptr.id;
+
     public bool Equals(ScriptTaskPtr other) => id == other.id;
 
     public override bool Equals(object obj) => obj is ScriptTaskPtr other && Equals(other);

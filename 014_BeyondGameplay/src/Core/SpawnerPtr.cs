@@ -39,6 +39,9 @@ public partial struct SpawnerPtr : IEquatable<SpawnerPtr>, IPtrWithId
 
     public static implicit operator SpawnerPtr(ulong id) => new SpawnerPtr(id);
 
+    /// <summary>The id's low 32 bits, as the parameter parsers store the pointer.</summary>
+    public static explicit operator int(SpawnerPtr ptr) => (int)ptr.id;
+
     public bool Equals(SpawnerPtr other) => id == other.id;
 
     public override bool Equals(object obj) => obj is SpawnerPtr other && Equals(other);
