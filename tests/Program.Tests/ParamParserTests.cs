@@ -31,6 +31,7 @@ namespace Program.Tests
             parser.Export(list, ref param);
             var back = DYNAMIC_PARAMETER.Parser.ParseFrom(param.ToByteArray());
             Assert.Equal(new[] { "a", "b" }, back.ArrayValueOfString.Values);
+            Assert.Equal(new[] { "a", "b" }, ((ParamListVariable<string>)back.ToParam()).value);
         }
 
         [Fact]
