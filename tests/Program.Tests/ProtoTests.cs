@@ -65,7 +65,7 @@ namespace Program.Tests
             Assert.Equal(sent.CalculateSize(), bytes.Length);
             var back = LEVEL_SCRIPT_INFO.Parser.ParseFrom(bytes);
             Assert.Equal(sent, back);
-            // a message whose fields are not known keeps them as they came
+            // the map value keeps its bytes through the round trip
             Assert.Equal(new byte[] { 0x08, 0x03 }, back.Properties[7].ToByteArray());
         }
 
