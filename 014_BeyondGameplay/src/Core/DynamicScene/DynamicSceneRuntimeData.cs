@@ -4,5 +4,6 @@ namespace Beyond.Gameplay.Core.DynamicScene
 	public class DynamicSceneRuntimeData
 	{
 		public readonly DynamicSceneModifyGroupData modifyGroupData = new DynamicSceneModifyGroupData();
+		public readonly DynamicSceneResourceGroupData resGroupData = new DynamicSceneResourceGroupData();
 	}
 }
