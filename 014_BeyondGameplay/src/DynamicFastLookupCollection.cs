@@ -89,6 +89,36 @@ namespace Beyond
 			m_slots.Clear();
 		}
 
+		/// <summary>
+		/// The dense entry list in insertion order, for callers that walk it by index each tick.
+		/// </summary>
+		public StorageView Storage => new StorageView(m_entries);
+
+		public readonly struct StorageView
+		{
+			public readonly List<KeyValuePair<TKey, TValue>> ArrayData;
+
+			public StorageView(List<KeyValuePair<TKey, TValue>> arrayData)
+			{
+				ArrayData = arrayData;
+			}
+
+			public int Count => ArrayData.Count;
+		}
+
+		/// <summary>
+		/// Keeps the entries before position index and drops the rest with their keys (0 empties
+		/// the collection).
+		/// </summary>
+		public void ClearGreaterThanIndex(int index)
+		{
+			for (int i = m_entries.Count - 1; i >= index && i >= 0; i--)
+			{
+				m_slots.Remove(m_entries[i].Key);
+				m_entries.RemoveAt(i);
+			}
+		}
+
 		public List<KeyValuePair<TKey, TValue>>.Enumerator GetEnumerator() => m_entries.GetEnumerator();
 
 		IEnumerator<KeyValuePair<TKey, TValue>> IEnumerable<KeyValuePair<TKey, TValue>>.GetEnumerator() => m_entries.GetEnumerator();

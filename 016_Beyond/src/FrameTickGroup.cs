@@ -32,6 +32,8 @@ namespace Beyond
         /// Named by PlayerCenterUpdater (after each physics step's movement); it takes the next free
         /// value.
         /// </summary>
-        FixedLateUpdate = 19
+        FixedLateUpdate = 19,
+        /// <summary>Named by ModelViewStateControllerBase; it takes the next free value.</summary>
+        LateUpdate = 20
     }
 }

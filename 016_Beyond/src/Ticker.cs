@@ -23,7 +23,9 @@ namespace Beyond
         Tail = 64,
         TailLate = 128,
         PreLate = 256,
-        InFixUpdate = 512
+        InFixUpdate = 512,
+        /// <summary>Named by ModelViewStateControllerBase; it takes the next free flag.</summary>
+        GameUpdate = 1024
     }
 
 	/// <summary>

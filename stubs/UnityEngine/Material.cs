@@ -25,5 +25,10 @@ namespace UnityEngine
         public void SetTexture(string name, Texture value) => SetTexture(Shader.PropertyToID(name), value);
         public void SetMatrix(int nameID, Matrix4x4 value) => m_Props[nameID] = value;
         public bool HasProperty(int nameID) => m_Props.ContainsKey(nameID);
+        public Color GetColor(int nameID) => m_Props.TryGetValue(nameID, out var v) && v is Color c ? c : default;
+        public Color GetColor(string name) => GetColor(Shader.PropertyToID(name));
+        public void SetColor(string name, Color value) => SetColor(Shader.PropertyToID(name), value);
+        public int GetInt(int nameID) => (int)GetFloat(nameID);
+        public int GetInt(string name) => GetInt(Shader.PropertyToID(name));
     }
 }

@@ -5,5 +5,25 @@ namespace UnityEngine
     {
         /// <summary>The materials the renderer draws with, shared with other renderers.</summary>
         public Material[] sharedMaterials { get; set; } = new Material[0];
+        /// <summary>The first shared material; setting it replaces the first slot.</summary>
+        public Material sharedMaterial
+        {
+            get => sharedMaterials.Length > 0 ? sharedMaterials[0] : null;
+            set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; }
+        }
+        /// <summary>Reading copies the first shared material into an instance owned by this renderer, once.</summary>
+        public Material material
+        {
+            get
+            {
+                var shared = sharedMaterial;
+                if (shared == null || m_InstancedMaterial == shared) return shared;
+                m_InstancedMaterial = new Material(shared);
+                sharedMaterial = m_InstancedMaterial;
+                return m_InstancedMaterial;
+            }
+            set { sharedMaterial = value; m_InstancedMaterial = value; }
+        }
+        private Material m_InstancedMaterial;
     }
 }

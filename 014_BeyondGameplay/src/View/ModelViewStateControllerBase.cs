@@ -6,6 +6,7 @@ using UnityEngine;
 using DG.Tweening;
 using CALRIVAN.Rendering.Runtime;
 using Beyond.Gameplay.Core;
+using Beyond.Gameplay.View.Animation;
 using static Beyond.Gameplay.EffectAnimation;
 using Beyond.Gameplay.VSkill;
 using JetBrains.Annotations;
@@ -696,7 +697,7 @@ namespace Beyond.Gameplay.View
                 var normalizedCurveValue = _GetNormalizedCurveValue(normalizedTime);
                 if (normalizedCurveValue > 0)
                 {
-                    emissiveNode.color = emissiveColor * normalizedCurveValue;
+                    emissiveNode.emissiveColor = emissiveColor * normalizedCurveValue;
                     if (0 <= normalizedTime && normalizedTime < 1)
                     {
                         return;
@@ -1336,9 +1337,9 @@ namespace Beyond.Gameplay.View
                         animationEventName = emissiveConfig.animationEventName,
                         emissiveNode = emissiveConfig.emissiveNode,
                         isActive = false,
-                        emissiveColor = emissiveConfig.emissiveConfig.color,
-                        cycleDuration = emissiveConfig.emissiveConfig.duration,
-                        cycleCurve = emissiveConfig.emissiveConfig.curve,
+                        emissiveColor = emissiveConfig.emissiveConfig.colorConfig.emissiveColor,
+                        cycleDuration = emissiveConfig.emissiveConfig.cycleConfig.cycleDuration,
+                        cycleCurve = emissiveConfig.emissiveConfig.cycleConfig.cycleCurve,
                     };
                     
                     stateFxList.Add(emissiveNode);

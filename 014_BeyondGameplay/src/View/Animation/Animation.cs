@@ -39,6 +39,9 @@ public static class AnimationConst
     /// 255 is byte.MaxValue, so it can never equal the default layer index 0.
     /// </summary>
     public const byte ANIMATION_DEFAULT_LAYER_INDEX_OPT = 255;
+
+    /// <summary>The state a model view goes to when its effects are first set up.</summary>
+    public const string Idle = "Idle";
 }
 
 [Serializable]

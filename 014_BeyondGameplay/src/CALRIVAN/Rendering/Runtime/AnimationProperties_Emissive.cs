@@ -11,5 +11,8 @@ namespace CALRIVAN.Rendering.Runtime
 		public Color emissiveColor;
 
 		public Color baseColor;
+
+		/// <summary>The node pulses as soon as its model view state is set up.</summary>
+		public bool activeWhenEntityEnabled;
 	}
 }
