@@ -1,0 +1,131 @@
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Client claim of an achievement reward of a racing dungeon.
+    /// Field numbers chosen here, in declaration order: DungeonId = 1, AchievementId = 2.
+    /// </summary>
+    public sealed partial class CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT : pb::IMessage<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT> _parser = new pb::MessageParser<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT>(() => new CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT()
+        {
+        }
+
+        public CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT(CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT other) : this()
+        {
+            dungeonId_ = other.dungeonId_;
+            achievementId_ = other.achievementId_;
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT Clone() => new CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT(this);
+
+        /// <summary>Field number for the "DungeonId" field.</summary>
+        public const int DungeonIdFieldNumber = 1;
+        private string dungeonId_ = "";
+        public string DungeonId
+        {
+            get { return dungeonId_; }
+            set { dungeonId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+
+        /// <summary>Field number for the "AchievementId" field.</summary>
+        public const int AchievementIdFieldNumber = 2;
+        private int achievementId_;
+        public int AchievementId
+        {
+            get { return achievementId_; }
+            set { achievementId_ = value; }
+        }
+
+        public override bool Equals(object other) => Equals(other as CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT);
+
+        public bool Equals(CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            if (DungeonId != other.DungeonId) return false;
+            if (AchievementId != other.AchievementId) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (DungeonId != "") hash ^= DungeonId.GetHashCode();
+            if (AchievementId != 0) hash ^= AchievementId.GetHashCode();
+            if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+            return hash;
+        }
+
+        public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            if (DungeonId.Length != 0)
+            {
+                output.WriteRawTag(10);
+                output.WriteString(DungeonId);
+            }
+            if (AchievementId != 0)
+            {
+                output.WriteRawTag(16);
+                output.WriteInt32(AchievementId);
+            }
+            _unknownFields?.WriteTo(ref output);
+        }
+
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (DungeonId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(DungeonId);
+            if (AchievementId != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(AchievementId);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
+        }
+
+        public void MergeFrom(CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT other)
+        {
+            if (other == null) return;
+            if (other.DungeonId.Length != 0) DungeonId = other.DungeonId;
+            if (other.AchievementId != 0) AchievementId = other.AchievementId;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        DungeonId = input.ReadString();
+                        break;
+                    case 16:
+                        AchievementId = input.ReadInt32();
+                        break;
+                }
+            }
+        }
+    }
+}
