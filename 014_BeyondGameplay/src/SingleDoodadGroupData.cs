@@ -9,7 +9,7 @@ namespace Beyond.Gameplay;
 /// Serialized doodad group: a center id, outer ids and per-level upgrade tables.
 /// </summary>
 [Serializable]
-public class SingleDoodadGroupData
+public partial class SingleDoodadGroupData
 {
 	/// <summary>
 	/// Real levels are one through four; Invalid and Max are hidden bounds, so a level is valid
