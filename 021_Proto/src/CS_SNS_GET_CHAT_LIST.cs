@@ -46,8 +46,6 @@ namespace Proto
             return hash;
         }
 
-        public override string ToString() => pb::JsonFormatter.ToDiagnosticString(this);
-
         public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
 
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
