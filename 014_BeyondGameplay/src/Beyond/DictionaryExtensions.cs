@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Base.Beyond.Extension;
 
 namespace Beyond
 {
@@ -10,11 +11,7 @@ namespace Beyond
         /// </summary>
         public static TValue GetWithDefault<TKey, TValue>(this Dictionary<TKey, TValue> dictionary, TKey key) where TValue : new()
         {
-            if (!dictionary.TryGetValue(key, out var value))
-            {
-                value = new TValue();
-                dictionary.Add(key, value);
-            }
+            dictionary.TryGetOrNew(key, out var value);
             return value;
         }
     }
