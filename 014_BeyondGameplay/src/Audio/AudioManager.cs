@@ -186,6 +186,7 @@ namespace Beyond.Gameplay.Audio
     
         protected override void OnInit()
         {
+            _RegisterServices();
             gamePad = new AudioGamePadManager();
             _RegisterAndInitManager(gamePad, m_earlyInitManagers);
             
