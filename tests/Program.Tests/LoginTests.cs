@@ -8,12 +8,15 @@ namespace Program.Tests
     public class LoginTests
     {
         [Fact]
-        public void Entry_AddsTailGameLoop()
+        public void Entry_AddsTailGameLoop_AndTicksTheGameTimers()
         {
+            bool fired = false;
+            Beyond.Game.TimerMng.AddTimer(false, true, 0f, () => fired = true);
             var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {
                 UnityEngine.StandIn.Player.Run(1);
+                Assert.True(fired);
                 var tail = go.GetComponent<TailGameLoop>();
                 Assert.NotNull(tail);
                 Assert.True(tail.enabled);

@@ -40,6 +40,7 @@ namespace Beyond
             TimeManager.Instance.Tick(Time.unscaledDeltaTime);
             Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
             TimerSchedule.Update();
+            Game.TimerMng.Tick(Time.deltaTime, Time.unscaledDeltaTime);
         }
 
         private void LateUpdate()
