@@ -11,6 +11,9 @@ namespace Beyond
 
         public static T Instance => s_instance ??= (T)System.Activator.CreateInstance(typeof(T), true);
 
+        /// <summary>Makes instance the one that Instance gives (a manager that the game creates itself).</summary>
+        public static void Set(T instance) => s_instance = instance;
+
         /// <summary>Whether the instance has been made, without making it.</summary>
         public static bool HasInstance => s_instance != null;
     }

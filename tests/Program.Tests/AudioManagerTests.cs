@@ -15,6 +15,7 @@ namespace Program.Tests
             Assert.NotNull(manager.cueSystem);
             Assert.NotNull(manager.listenerMoveProcessor);
             Assert.Same(manager, AudioManager.GetManager());
+            Assert.Same(manager, Beyond.Singleton<AudioManager>.Instance);
             Assert.Same(manager, GL.serviceContainer.Get<IAudioEventService>());
             manager.Tick(0.1f);
             manager.LateTick(0.1f);

@@ -5,21 +5,16 @@ namespace Beyond.Gameplay.Audio
 {
     public partial class AudioManager
     {
-        /// <summary>The AudioManager made last (the game's managers make one); GetManager hands it out.</summary>
-        private static AudioManager s_current;
-
+        /// <summary>The AudioManager made last (the game's managers make one) is the one that Singleton&lt;AudioManager&gt; gives.</summary>
         public AudioManager()
         {
-            s_current = this;
+            MonoSingletonProperty<AudioManager>.Set(this);
         }
 
-        /// <summary>
-        /// The game's AudioManager, which the static cue calls reach; before the game has made one it
-        /// is the singleton's.
-        /// </summary>
+        /// <summary>The game's AudioManager, which the static cue calls reach (the singleton's, made on first use).</summary>
         public static AudioManager GetManager()
         {
-            return s_current ?? Singleton<AudioManager>.Instance;
+            return Singleton<AudioManager>.Instance;
         }
 
         /// <summary>
