@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.Audio.Utils;
 using Beyond.Gameplay.Core;
+using CinematicQueueManager = Beyond.Gameplay.Core.CinematicQueueManager;
 using UnityEngine;
 using UnityEngine.Events;
 
