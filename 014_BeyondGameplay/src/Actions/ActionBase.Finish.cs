@@ -2,7 +2,7 @@ namespace Beyond.Gameplay.Actions
 {
 	/// <summary>
 	/// The short forms by which steps report that they are done (finished, ExecuteComplete,
-	/// SetFinished: the execute result) and tell their first Execute from the later ones.
+	/// SetFinished, Done: the execute result) and tell their first Execute from the later ones.
 	/// </summary>
 	public abstract partial class ActionBase
 	{
@@ -22,5 +22,7 @@ namespace Beyond.Gameplay.Actions
 		protected void ExecuteComplete() => SetExecuteResult(true);
 
 		protected void SetFinished() => SetExecuteResult(true);
+
+		protected void Done() => SetExecuteResult(true);
 	}
 }

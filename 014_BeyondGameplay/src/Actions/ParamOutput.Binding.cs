@@ -38,6 +38,13 @@ namespace Beyond.Gameplay.Actions
             set => Set(value);
         }
 
+        /// <summary>The short form the effect actions write their save id through (the same as Value).</summary>
+        public T value
+        {
+            get => Value;
+            set => Set(value);
+        }
+
         public void Set(T value)
         {
             m_value = value;

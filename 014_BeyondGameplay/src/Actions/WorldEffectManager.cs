@@ -2,7 +2,7 @@ namespace Beyond.Gameplay
 {
     /// <summary>
     /// Plays and ends world effects by their save id (the effect actions keep that id in a param).
-    /// Written from its callers: only the ending is called by files in the build.
+    /// Written from its callers.
     /// </summary>
     public class WorldEffectManager
     {
@@ -13,6 +13,16 @@ namespace Beyond.Gameplay
         public const int FLAG_IGNORE_COOLDOWN = 1;
 
         public static WorldEffectManager Instance { get; } = new WorldEffectManager();
+
+        /// <summary>
+        /// Plays the effect named effectKey on target at mountPoint, adding each effect played to
+        /// playList; false when nothing was played. No effect table is loaded by this manager, so no
+        /// key names an effect yet.
+        /// </summary>
+        public bool PlayEffectOnTarget(Beyond.Gameplay.Core.Entity target, string effectKey, System.Collections.Generic.List<SavedEffectData> playList, string mountPoint, int flags = 0)
+        {
+            return false;
+        }
 
         /// <summary>Ends the effect saved under saveId; forceImm ends it at once, without its fade.</summary>
         public void End(int saveId, bool forceImm)

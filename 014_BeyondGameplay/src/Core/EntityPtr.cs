@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Core;
 /// 需要接受对象可能不存在时，用此类型标注对象指针引用（其他对象结束时该对象可能被销毁）。
 /// </summary>
 [Serializable]
-public struct EntityPtr : IEquatable<EntityPtr>, IPtrWithId
+public partial struct EntityPtr : IEquatable<EntityPtr>, IPtrWithId
 {
     /// <summary>
     /// Order matters: the Existing* values come before ErrorIdZero, so a Less comparison against

@@ -13,7 +13,7 @@ using UnityEngine.Splines;
 
 namespace Beyond.Gameplay.Core;
 
-public class TweenManager : BaseWorldManager
+public partial class TweenManager : BaseWorldManager
 {
     /// <summary>
     /// This, INVALID_CURVE_INDEX and INVALID_TWEEN_ID are static readonly rather than const. Their
