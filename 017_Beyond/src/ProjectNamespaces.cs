@@ -7,6 +7,7 @@ namespace Beyond.Behaviac.Gameplay.PureBehaviac.Actions { }
 namespace Beyond.CatPhy { }
 namespace Beyond.CodeFactory { }
 namespace Beyond.CodeFactory.Util { }
+namespace Beyond.CodeFactory.Util.Extensions { }
 namespace Beyond.Collections { }
 namespace Beyond.Common.CommonUtil.IO { }
 namespace Beyond.Common.Mono { }
@@ -160,8 +161,11 @@ namespace Beyond.SceneManagement { }
 namespace Beyond.Z200 { }
 namespace BeyondDataTable { }
 namespace BeyondEditor.Gameplay { }
+namespace BeyondFramework.Common { }
 namespace CALRIVAN.Extensions { }
 namespace CALRIVAN.GeneratedTypeUtil { }
 namespace CSSerializationRegistry { }
 namespace FactoryUnsafe.MemoryPack { }
+namespace Global.Pool { }
 namespace HotReloadSupport { }
+namespace MemoryPack.Beyond { }
