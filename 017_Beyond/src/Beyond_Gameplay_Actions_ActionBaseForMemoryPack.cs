@@ -24,6 +24,12 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
     /// </summary>
     protected ActionBase __ptr__ { get => __instance; set => __instance = value; }
 
+    /// <summary>
+    /// The base-level copy of the action that the Wait* wrappers set beside their own __instance
+    /// and write their members through: the same slot as __instance.
+    /// </summary>
+    protected ActionBase __instance1 { get => __instance; set => __instance = value; }
+
     private static bool s_init;
 
     static Beyond_Gameplay_Actions_ActionBaseForMemoryPack()
@@ -32,6 +38,14 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
     }
 
     protected Beyond_Gameplay_Actions_ActionBaseForMemoryPack()
+    {
+    }
+
+    /// <summary>
+    /// The constructor some wrappers call with their action's type name (or null); no wrapper
+    /// reads the name back, so it is not kept.
+    /// </summary>
+    protected Beyond_Gameplay_Actions_ActionBaseForMemoryPack(string actionTypeName)
     {
     }
 

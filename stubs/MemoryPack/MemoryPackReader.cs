@@ -133,6 +133,14 @@ public static class MemoryPackForkReaderMembers
     public static void ReadUnknownProperties(ref this MemoryPackReader reader, int memberCount)
         => MemoryPackSerializationException.ThrowMessage($"Unknown object layout with {memberCount} members; it cannot be skipped.");
 
+    /// <summary>
+    /// The fork's Advance() with no count stepped over one member it did not know. As with
+    /// ReadUnknownProperties, the wire format does not say how long a member is, so this is
+    /// reported as an unknown member (1.22.0's own Advance(int) takes a byte count).
+    /// </summary>
+    public static void Advance(ref this MemoryPackReader reader)
+        => reader.ReadUnknownProperties(1);
+
     extension(ref MemoryPackReader reader)
     {
         /// <summary>Bytes read so far (the fork's name for Consumed).</summary>
