@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Beyond.Gameplay
 {
     /// <summary>
@@ -13,7 +15,7 @@ namespace Beyond.Gameplay
         /// when nothing was played (flags: WorldEffectManager.FLAG_*). No effect table is loaded by
         /// this manager, so no key names an effect yet.
         /// </summary>
-        public bool Play(string effectKey, System.Collections.Generic.List<SavedEffectData> playList, int flags = 0)
+        public bool Play(string effectKey, List<SavedEffectData> playList, int flags = 0)
         {
             return false;
         }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Beyond.Gameplay
 {
     /// <summary>
@@ -19,7 +21,7 @@ namespace Beyond.Gameplay
         /// playList; false when nothing was played. No effect table is loaded by this manager, so no
         /// key names an effect yet.
         /// </summary>
-        public bool PlayEffectOnTarget(Beyond.Gameplay.Core.Entity target, string effectKey, System.Collections.Generic.List<SavedEffectData> playList, string mountPoint, int flags = 0)
+        public bool PlayEffectOnTarget(Core.Entity target, string effectKey, List<SavedEffectData> playList, string mountPoint, int flags = 0)
         {
             return false;
         }
