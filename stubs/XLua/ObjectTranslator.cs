@@ -94,6 +94,13 @@ namespace XLua
             val = o is T t ? t : default;
         }
 
+        /// <summary>The value at index as T (default when it is not one), as the generated Get overloads read it.</summary>
+        public void _Get<T>(IntPtr L, int index, out T val)
+        {
+            object o = GetObject(L, index, typeof(T));
+            val = o is T t ? t : default;
+        }
+
         public void PushExternal<T>(IntPtr L, T val) => Push(L, val);
 
         /// <summary>Replaces the value at index with val.</summary>

@@ -256,7 +256,7 @@ namespace Beyond.Gameplay.View
         {
         }
 
-        public bool CanPlay(SettingLodLevel settingLodLevel, AssetPlatformLayers platformLayer, EffectTargetLayers targetLayer)
+        public bool CanPlay(global::Beyond.Rendering.SettingLodLevel settingLodLevel, AssetPlatformLayers platformLayer, global::Beyond.Rendering.EffectTargetLayers targetLayer)
         {
             return default(bool);
         }

@@ -10,9 +10,9 @@ namespace Beyond.Reflection
 		/// Fast path: the delegate is cast to the exact Action type and called directly, so a
 		/// delegate with another signature throws InvalidCastException rather than being adapted.
 		/// </summary>
-		public static void objectFStructSize8uintUnity_Mathematics_float3_voidCall(System.Delegate @delegate, System.Object p0, FStructSize8 p1, System.UInt32 p2, Unity.Mathematics.float3 p3)
+		public static void objectFStructSize8uintUnity_Mathematics_float3_voidCall(System.Delegate @delegate, System.Object p0, FStructSize8 p1, System.UInt32 p2, global::Unity.Mathematics.float3 p3)
 		{
-			((System.Action<System.Object , FStructSize8 , System.UInt32 , Unity.Mathematics.float3>)@delegate).Invoke(p0, p1, p2, p3); 
+			((System.Action<System.Object , FStructSize8 , System.UInt32 , global::Unity.Mathematics.float3>)@delegate).Invoke(p0, p1, p2, p3); 
 		}
 
 		/// <summary>
@@ -79,9 +79,9 @@ namespace Beyond.Reflection
 		/// As above, p0 is passed by value to the Action, so the caller sees no changes made by the
 		/// callee.
 		/// </summary>
-		public static void refFStructSize24Unity_Mathematics_float3FStructSize16bool_voidCall(System.Delegate @delegate, ref FStructSize24 p0, Unity.Mathematics.float3 p1, FStructSize16 p2, System.Boolean p3)
+		public static void refFStructSize24Unity_Mathematics_float3FStructSize16bool_voidCall(System.Delegate @delegate, ref FStructSize24 p0, global::Unity.Mathematics.float3 p1, FStructSize16 p2, System.Boolean p3)
 		{
-			((System.Action<FStructSize24 , Unity.Mathematics.float3 , FStructSize16 , System.Boolean>)@delegate).Invoke(p0, p1, p2, p3); 
+			((System.Action<FStructSize24 , global::Unity.Mathematics.float3 , FStructSize16 , System.Boolean>)@delegate).Invoke(p0, p1, p2, p3); 
 		}
 
 		public static void objectrefFStructSize24object_voidCall(System.Delegate @delegate, System.Object p0, ref FStructSize24 p1, System.Object p2)
@@ -107,16 +107,16 @@ namespace Beyond.Reflection
 			return ((System.Func<System.Object , UnityEngine.PlatformLayers , System.Object>)@delegate).Invoke(p0, (UnityEngine.PlatformLayers)p1); 
 		}
 
-		public static bool objectstringoutUnity_Mathematics_float3outFStructSize16_boolCall(System.Delegate @delegate, System.Object p0, System.String p1, out Unity.Mathematics.float3 p2, out FStructSize16 p3)
+		public static bool objectstringoutUnity_Mathematics_float3outFStructSize16_boolCall(System.Delegate @delegate, System.Object p0, System.String p1, out global::Unity.Mathematics.float3 p2, out FStructSize16 p3)
 		{
 			// Out slots start as default values so that each slot is already boxed with the right
 			// type before the call, and the cast back still works if the callee leaves a slot
 			// untouched.
-			System.Object[] __args = new System.Object[] { p0, p1, default(Unity.Mathematics.float3), default(FStructSize16) };
+			System.Object[] __args = new System.Object[] { p0, p1, default(global::Unity.Mathematics.float3), default(FStructSize16) };
 			// The boxed return is cast straight to bool, so a delegate that returns anything else
 			// throws InvalidCastException here instead of being converted.
 			System.Boolean __ret = (System.Boolean)@delegate.DynamicInvoke(__args); 
-			p2 = (Unity.Mathematics.float3)__args[2];
+			p2 = (global::Unity.Mathematics.float3)__args[2];
 			p3 = (FStructSize16)__args[3];
 			return __ret;
 		}
@@ -133,9 +133,9 @@ namespace Beyond.Reflection
 			return __ret;
 		}
 
-		public static Unity.Mathematics.float3 objectUnityEngine_PlatformLayers_Unity_Mathematics_float3Call(System.Delegate @delegate, System.Object p0, System.Int32 p1)
+		public static global::Unity.Mathematics.float3 objectUnityEngine_PlatformLayers_Unity_Mathematics_float3Call(System.Delegate @delegate, System.Object p0, System.Int32 p1)
 		{
-			return ((System.Func<System.Object , UnityEngine.PlatformLayers , Unity.Mathematics.float3>)@delegate).Invoke(p0, (UnityEngine.PlatformLayers)p1); 
+			return ((System.Func<System.Object , UnityEngine.PlatformLayers , global::Unity.Mathematics.float3>)@delegate).Invoke(p0, (UnityEngine.PlatformLayers)p1); 
 		}
 
 		public static void objectUnityEngine_PlatformLayersFStructSize24_voidCall(System.Delegate @delegate, System.Object p0, System.Int32 p1, FStructSize24 p2)
