@@ -23,6 +23,8 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value) => m_Props[nameID] = value;
         public void SetTexture(int nameID, Texture value) => m_Props[nameID] = value;
         public void SetTexture(string name, Texture value) => SetTexture(Shader.PropertyToID(name), value);
+        public Texture GetTexture(int nameID) => m_Props.TryGetValue(nameID, out var v) ? v as Texture : null;
+        public Texture GetTexture(string name) => GetTexture(Shader.PropertyToID(name));
         public void SetMatrix(int nameID, Matrix4x4 value) => m_Props[nameID] = value;
         public bool HasProperty(int nameID) => m_Props.ContainsKey(nameID);
         public Color GetColor(int nameID) => m_Props.TryGetValue(nameID, out var v) && v is Color c ? c : default;

@@ -25,5 +25,8 @@ namespace UnityEngine
             set { sharedMaterial = value; m_InstancedMaterial = value; }
         }
         private Material m_InstancedMaterial;
+        private MaterialPropertyBlock m_PropertyBlock;
+        /// <summary>Sets the per-renderer property overrides drawn on top of the materials.</summary>
+        public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock = properties;
     }
 }
