@@ -5,6 +5,8 @@ namespace UnityEngine
     public partial class ParticleSystem
     {
         private MinMaxGradient m_StartColor = new MinMaxGradient(Color.white);
+        private MinMaxCurve m_StartLifetime = new MinMaxCurve(5f);
+        private MinMaxCurve m_StartSpeed = new MinMaxCurve(5f);
 
         public MainModule main => new MainModule(this);
 
@@ -21,6 +23,18 @@ namespace UnityEngine
             {
                 get => m_ParticleSystem.m_StartColor;
                 set => m_ParticleSystem.m_StartColor = value;
+            }
+
+            public MinMaxCurve startLifetime
+            {
+                get => m_ParticleSystem.m_StartLifetime;
+                set => m_ParticleSystem.m_StartLifetime = value;
+            }
+
+            public MinMaxCurve startSpeed
+            {
+                get => m_ParticleSystem.m_StartSpeed;
+                set => m_ParticleSystem.m_StartSpeed = value;
             }
         }
     }

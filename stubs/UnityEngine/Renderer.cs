@@ -26,7 +26,11 @@ namespace UnityEngine
         }
         private Material m_InstancedMaterial;
         private MaterialPropertyBlock m_PropertyBlock;
-        /// <summary>Sets the per-renderer property overrides drawn on top of the materials.</summary>
-        public void SetPropertyBlock(MaterialPropertyBlock properties) => m_PropertyBlock = properties;
+        /// <summary>Sets (copies) the per-renderer property overrides drawn on top of the materials.</summary>
+        public void SetPropertyBlock(MaterialPropertyBlock properties) => (m_PropertyBlock ??= new MaterialPropertyBlock()).CopyFrom(properties);
+        /// <summary>Copies the renderer's property overrides into dest (empty when none were set).</summary>
+        public void GetPropertyBlock(MaterialPropertyBlock dest) => dest.CopyFrom(m_PropertyBlock);
+        /// <summary>The world-space box around what the renderer draws.</summary>
+        public Bounds bounds { get; set; }
     }
 }
