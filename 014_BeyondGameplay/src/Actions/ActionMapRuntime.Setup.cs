@@ -36,10 +36,17 @@ public partial class ActionMapRuntime
         uriList = uris;
     }
 
-    /// <summary>Makes context the blackboard of this map and of its sub-maps.</summary>
+    /// <summary>Makes context the blackboard of this map, of its steps and of its sub-maps.</summary>
     public void SetupContextWithBlackboard(ActionContext context)
     {
         this.context = context;
+        if (actionArray != null)
+        {
+            foreach (ActionBase action in actionArray)
+            {
+                action?.SetupContext(context);
+            }
+        }
         foreach (ActionMapRuntime sub in m_subAssetRuntimeList)
         {
             sub.SetupContextWithBlackboard(context);
