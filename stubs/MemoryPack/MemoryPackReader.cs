@@ -99,6 +99,9 @@ public static class MemoryPackForkReaderMembers
 
     public static T ReadMemoryPackable<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
 
+    /// <summary>Reads into an existing value (the fork's ref form of ReadMemoryPackable).</summary>
+    public static void ReadMemoryPackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
+
     public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
 
     public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
@@ -159,6 +162,30 @@ public static class MemoryPackForkReaderMembers
             return false;
         }
         reader.ReadUnmanaged(out value);
+        return true;
+    }
+
+    /// <summary>Reads a T when bytes are left; false (default, nothing read) at the end of the data.</summary>
+    public static bool TryReadObject<T>(ref this MemoryPackReader reader, out T value)
+    {
+        if (reader.Remaining == 0)
+        {
+            value = default;
+            return false;
+        }
+        value = reader.ReadValue<T>();
+        return true;
+    }
+
+    /// <summary>Reads a string when bytes are left; false (null, nothing read) at the end of the data.</summary>
+    public static bool TryReadString(ref this MemoryPackReader reader, out string value)
+    {
+        if (reader.Remaining == 0)
+        {
+            value = null;
+            return false;
+        }
+        value = reader.ReadString();
         return true;
     }
 

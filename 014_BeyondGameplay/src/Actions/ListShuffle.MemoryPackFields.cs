@@ -13,5 +13,7 @@ namespace Beyond.Gameplay.Actions
         public Param<List<T>> ___list__ { get => _list; set => _list = value; }
 
         public Param<List<T>> __list__ { get => _list; set => _list = value; }
+
+        public Param<List<T>> list { get => _list; set => _list = value; }
     }
 }

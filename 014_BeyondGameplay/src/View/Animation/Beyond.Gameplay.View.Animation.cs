@@ -68,7 +68,7 @@ namespace Beyond.Gameplay.View.Animation
     }
 
     // AnimationMontageSetSo
-    public class AnimationMontageSetSo : UnityEngine.ScriptableObject, IAnimationMontageCollection
+    public partial class AnimationMontageSetSo : UnityEngine.ScriptableObject, IAnimationMontageCollection
     {
         [UnityEngine.SerializeField]
         public Beyond.SerializeReferenceDictionary<string, Beyond.Montage.AnimMontageData> _montages;
