@@ -30,6 +30,12 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
     /// </summary>
     protected ActionBase __instance1 { get => __instance; set => __instance = value; }
 
+    /// <summary>
+    /// The base-level copy of the action that the WhileAction wrapper sets together with its own
+    /// typed one: the same slot as __instance.
+    /// </summary>
+    protected ActionBase __base { get => __instance; set => __instance = value; }
+
     private static bool s_init;
 
     static Beyond_Gameplay_Actions_ActionBaseForMemoryPack()

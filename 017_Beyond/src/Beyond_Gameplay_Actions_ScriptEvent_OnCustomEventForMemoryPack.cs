@@ -8,9 +8,6 @@ using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Action.MissionEvent;
-using Beyond.Gameplay.Action.ScriptEvent;
-using Beyond.Gameplay.Action.ScriptCondition;
 using Beyond.Gameplay.MissionNodes;
 
 

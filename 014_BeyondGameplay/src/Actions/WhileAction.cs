@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
 	[HelpURL("https://wiki.example/docx/while-action")]
-	public class WhileAction : ActionBase
+	public partial class WhileAction : ActionBase
 	{
 		public WhileAction()
 		{
