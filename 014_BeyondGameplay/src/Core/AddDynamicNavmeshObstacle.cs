@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Ability action whose data part 017's AddDynamicNavmeshObstacle.Data reader fills. Its execution is written
+    /// nowhere, so the action stays abstract; the data holds the stored fields.
+    /// </summary>
+    public abstract class AddDynamicNavmeshObstacle : AbilityAction<AddDynamicNavmeshObstacle.Data>
+    {
+        [Serializable]
+        public class Data : AbilityActionData
+        {
+            public override Type actionType => typeof(AddDynamicNavmeshObstacle);
+
+            public TargetSettings owner;
+
+            public List<string> keyList;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Ability action whose data part 017's ModifyPartsPoiseRatio.Data reader fills. Its execution is written
+    /// nowhere, so the action stays abstract; the data holds the stored fields.
+    /// </summary>
+    public abstract class ModifyPartsPoiseRatio : AbilityAction<ModifyPartsPoiseRatio.Data>
+    {
+        [Serializable]
+        public class Data : AbilityActionData
+        {
+            public override Type actionType => typeof(ModifyPartsPoiseRatio);
+
+            public GameplayTagQuery partQuery;
+
+            public global::Beyond.Blackboard.BlackboardDouble poiseRatio;
+
+            public bool revertOnEnd;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Ability action whose data part 017's ModifyResilienceDecreaseFactor.Data reader fills. Its execution is written
+    /// nowhere, so the action stays abstract; the data holds the stored fields.
+    /// </summary>
+    public abstract class ModifyResilienceDecreaseFactor : AbilityAction<ModifyResilienceDecreaseFactor.Data>
+    {
+        [Serializable]
+        public class Data : AbilityActionData
+        {
+            public override Type actionType => typeof(ModifyResilienceDecreaseFactor);
+
+            public global::Beyond.Blackboard.BlackboardDouble resilienceDecreaseFactor;
+        }
+    }
+}

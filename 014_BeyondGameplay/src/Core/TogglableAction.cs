@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Ability action whose data part 017's TogglableAction.Data reader fills. Its execution is written
+    /// nowhere, so the action stays abstract; the data holds the stored fields.
+    /// </summary>
+    public abstract class TogglableAction : AbilityAction<TogglableAction.Data>
+    {
+        [Serializable]
+        public class Data : AbilityActionData
+        {
+            public override Type actionType => typeof(TogglableAction);
+
+            public SequenceActionData Action;
+
+            public SequenceActionData Condition;
+        }
+    }
+}
