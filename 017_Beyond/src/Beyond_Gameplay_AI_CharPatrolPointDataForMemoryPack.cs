@@ -19,12 +19,12 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
     /// Each setter here writes a read-only field of the patrol point through Unsafe.AsRef, so
     /// ___instance has to be set by InitInstance before any of them run.
     /// </summary>
-    public System.Collections.Generic.List<Beyond.Gameplay.AI.CharPatrolPointAction> __actions__ { set { Unsafe.AsRef(in ___instance.actions) = value; } }  // initonly
-    public Beyond.Gameplay.AI.CharPatrolPointGait __patrolGait__ { set { Unsafe.AsRef(in ___instance.patrolGait) = value; } }  // initonly
+    public System.Collections.Generic.List<Beyond.Gameplay.AI.CharPatrolPointAction> __actions__ { set { global::System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.actions) = value; } }  // initonly
+    public Beyond.Gameplay.AI.CharPatrolPointGait __patrolGait__ { set { global::System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.patrolGait) = value; } }  // initonly
     /// <summary>
     /// This is the position field, written the same way as the other read-only fields.
     /// </summary>
-    [global::MemoryPack.MemoryPackAllowSerialize] public UnityEngine.Vector3 __position__ { set { Unsafe.AsRef(in ___instance.position) = value; } }  // initonly
+    [global::MemoryPack.MemoryPackAllowSerialize] public UnityEngine.Vector3 __position__ { set { global::System.Runtime.CompilerServices.Unsafe.AsRef(in ___instance.position) = value; } }  // initonly
 
     static Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack()
     {

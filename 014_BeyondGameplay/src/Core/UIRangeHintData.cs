@@ -15,11 +15,12 @@ namespace Beyond.Gameplay.Core
 
         public bool selectAll;
 
-        // The names under which part 017's reader writes the fields above.
-        public SkillHintShapeData ___shapeData___ { get => shapeData; set => shapeData = value; }
+        // The names under which part 017's reader writes the fields above (it reads into them by
+        // ref, so each gives the field itself).
+        public ref SkillHintShapeData ___shapeData___ => ref shapeData;
 
-        public FactionType ___targetFaction___ { get => targetFaction; set => targetFaction = value; }
+        public ref FactionType ___targetFaction___ => ref targetFaction;
 
-        public bool ___selectAll___ { get => selectAll; set => selectAll = value; }
+        public ref bool ___selectAll___ => ref selectAll;
     }
 }
