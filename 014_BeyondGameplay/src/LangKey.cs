@@ -7,7 +7,7 @@ namespace Beyond
     /// a button cannot be clicked). It reads as text where a string is asked for.
     /// </summary>
     [Serializable]
-    public struct LangKey
+    public partial struct LangKey
     {
         /// <summary>The key's number in the text table; 0 is no key.</summary>
         public int id;

@@ -4,7 +4,7 @@ namespace Beyond
     /// A param's path into a blackboard, split into up to four keys (key0.key1.key2.key3);
     /// lengthMinusOne is the number of keys used, less one. The serializer writes these five fields.
     /// </summary>
-    public class PropertyPath
+    public partial class PropertyPath
     {
         public string key0;
 

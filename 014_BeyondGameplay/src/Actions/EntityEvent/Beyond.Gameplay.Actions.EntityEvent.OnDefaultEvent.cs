@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Core;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Actions.EntityEvent
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityEvent_OnDefaultEventForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class OnDefaultEvent : EntityEventHeader
+    {
+        public override GameEntityEvent eventKey => GameEntityEvent.ON_DEFAULT_EVENT;
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Core;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_GetterEntityPtrForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class GetterEntityPtr : Beyond.Gameplay.Actions.Getter<Beyond.Gameplay.Core.EntityPtr>
+    {
+    }
+}

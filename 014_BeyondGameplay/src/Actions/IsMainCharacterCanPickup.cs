@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Core;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class IsMainCharacterCanPickup : PureGetter<bool>
+    {
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+
+        public override bool GetResult()
+        {
+            return default;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Core;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class CheckHasManualCollectItem : Beyond.Gameplay.GameConditionClient
+    {
+        [SerializeField]
+        public global::Beyond.Gameplay.Actions.Param<bool> ____hasManualCollectItem__;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Core_InteractiveSpecialSightComponentDataForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class InteractiveSpecialSightComponentData : Beyond.Gameplay.Core.InteractiveLogicBaseComponentData
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack): the fields it sets.
+    /// </summary>
+    [Serializable]
+    public class VendingMachineComponentData : InteractiveCoreComponentData
+    {
+        public override InteractiveComponentType interactiveComponentType => InteractiveComponentType.VendingMachineComponent;
+    }
+}
