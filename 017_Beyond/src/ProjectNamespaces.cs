@@ -24,6 +24,7 @@ namespace Beyond.GameBase { }
 namespace Beyond.GameMechanics { }
 namespace Beyond.Gameplay.Achievement { }
 namespace Beyond.Gameplay.Actions.Logic { }
+namespace Beyond.Gameplay.Actions.Media.UI { }
 namespace Beyond.Gameplay.AI.EnemyEditStrategy { }
 namespace Beyond.Gameplay.AI.EnemyNormalStrategy { }
 namespace Beyond.Gameplay.AI.EnemyScriptedStrategy { }
