@@ -166,3 +166,4 @@ namespace CALRIVAN.GeneratedTypeUtil { }
 namespace CSSerializationRegistry { }
 namespace FactoryUnsafe.MemoryPack { }
 namespace HotReloadSupport { }
+namespace MemoryPack.Beyond { }
