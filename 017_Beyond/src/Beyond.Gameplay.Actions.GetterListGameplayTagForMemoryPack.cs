@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
     static bool s_init = false;
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> ___value__ { set { __instance.___value__ = value; } }
+    public Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> ___value__ { set { __instance._value = value; } }
 
     protected Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> __instance { get { return default; } set { InitInstance(value); } }
 
