@@ -77,7 +77,7 @@ namespace Beyond.Gameplay.Core
 		[Address(RVA = "0x0385B670", Offset = "0x385A070", VA = "0x000000018385B670")]
 		private BroadcastAlertData _CreateAreaData(Vector3 pos, Vector3 dir)
 		{
-			return null;
+			return default;
 		}
 
 		/// <summary>
