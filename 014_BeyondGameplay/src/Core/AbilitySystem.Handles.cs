@@ -66,5 +66,21 @@ namespace Beyond.Gameplay.Core
 
             public bool valid => id != 0;
         }
+
+        /// <summary>Handle of an allowed ultimate-sp recover setting that was added; valid while it is held.</summary>
+        public struct AllowedUspRecoverHandle
+        {
+            public int id;
+
+            public bool valid => id != 0;
+        }
+
+        /// <summary>Handle of an allowed damage decoration mask that was set; valid while it is held.</summary>
+        public struct AllowedDamageMaskHandle
+        {
+            public int id;
+
+            public bool valid => id != 0;
+        }
     }
 }

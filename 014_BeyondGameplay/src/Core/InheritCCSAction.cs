@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 public class InheritCCSAction : AbilityAction<InheritCCSAction.Data>
 {
-    private View.CameraControlState m_ccs;
+    private global::Beyond.Gameplay.View.CameraControlState m_ccs;
 
     private ObjectPtr<AbilitySystem> m_owner;
 

@@ -46,8 +46,8 @@ namespace Beyond.Gameplay.Core
         {
         }
 
-        private Gameplay.View.LevelCameraController m_cameraController;
-        private Gameplay.View.CameraControlStateDynamic m_disableLockAimCcs;
+        private global::Beyond.Gameplay.View.LevelCameraController m_cameraController;
+        private global::Beyond.Gameplay.View.CameraControlStateDynamic m_disableLockAimCcs;
         public void BaseOnEnd()
         {
         }
