@@ -109,7 +109,7 @@ public class CommandToCharactersAction : AbilityAction<CommandToCharactersAction
 
 	private BroadcastAlertData _CreateSafeAreaData(Vector3 pos, Vector3 dir)
 	{
-		return null;
+		return default;
 	}
 
 	private void _InitDirMove()
