@@ -200,5 +200,11 @@ public enum InteractiveComponentType
 	/// The highest value is 2001 (StartArea), well within the int range of the enum's default underlying type.
 	/// </summary>
 	ActivitySnapshotComponent = 2000,
-	StartArea = 2001
+	StartArea = 2001,
+	// The names the component data of 014 give these types (MovingPlatClientOnlyComponentData and
+	// the like): the same values as the members above.
+	MovingPlatClientOnly = MovingPlatClientOnlyComponent,
+	PressureSwitch = PressureSwitchComponent,
+	Stain = StainComponent,
+	ElectricFence = ElectricFenceComponent
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond;
 
-public abstract class TickableMono : MonoBehaviour, ITickOwner
+public abstract partial class TickableMono : MonoBehaviour, ITickOwner
 {
     /// <summary>
     /// Tracks whether ticking is wanted. It is kept apart from m_createdTick, which tracks whether

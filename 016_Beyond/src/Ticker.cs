@@ -25,7 +25,10 @@ namespace Beyond
         PreLate = 256,
         InFixUpdate = 512,
         /// <summary>Named by ModelViewStateControllerBase; it takes the next free flag.</summary>
-        GameUpdate = 1024
+        GameUpdate = 1024,
+        /// <summary>The names 014's tickable post-model monos give no tick and the frame tick.</summary>
+        NoTick = None,
+        EveryFrame = Frame
     }
 
 	/// <summary>

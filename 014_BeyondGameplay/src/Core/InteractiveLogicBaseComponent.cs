@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
     /// components override: how they show (model level, visual availability, interact options,
     /// barks), the events they listen to, interactive meta changes and water progress sync.
     /// </summary>
-    public abstract class InteractiveLogicBaseComponent : InteractiveCoreComponent
+    public abstract partial class InteractiveLogicBaseComponent : InteractiveCoreComponent
     {
         private int m_propertyState;
 

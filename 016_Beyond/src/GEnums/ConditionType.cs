@@ -618,5 +618,18 @@ public enum ConditionType
 	CompareInteractivePropertyInt,
 	CompareInteractivePropertyBool,
 	// Named by 014 CheckTalkOptionFinish; next free value (5916).
-	CheckTalkOptionFinish
+	CheckTalkOptionFinish,
+	// Named by the condition files of the 014 top folder; next free values (5917 to 5928).
+	REAL_TIME,
+	PROGRESS,
+	CheckClientGlobalVar,
+	CurCutsceneNameIs,
+	CheckCurGachaDropBinCount,
+	CheckCurGachaMaxRarity,
+	CheckCutsceneFinish,
+	CheckFMVFinish,
+	CheckGuideGroupComplete,
+	CheckInteractiveIsActivated,
+	CheckLevelUnlocked,
+	CheckMissionDaysNumAfterComplete
 }
