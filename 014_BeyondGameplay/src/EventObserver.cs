@@ -6,8 +6,7 @@ namespace Beyond.Gameplay
 {
 	/// <summary>
 	/// Holds the event handlers one owner registered, by event type: game events (with their id)
-	/// and entity events (with their entity). Fire calls the handlers of that event type; Clear
-	/// drops them all.
+	/// and entity events (with their entity). Clear drops them all.
 	/// </summary>
 	public class EventObserver
 	{
@@ -21,30 +20,6 @@ namespace Beyond.Gameplay
 		public bool Register<T>(Action<Entity, T> handler)
 		{
 			return _Add(typeof(T), handler);
-		}
-
-		public void Fire<T>(uint id, T evt)
-		{
-			if (!m_handlers.TryGetValue(typeof(T), out var list))
-			{
-				return;
-			}
-			foreach (var handler in list.ToArray())
-			{
-				(handler as Action<uint, T>)?.Invoke(id, evt);
-			}
-		}
-
-		public void Fire<T>(Entity entity, T evt)
-		{
-			if (!m_handlers.TryGetValue(typeof(T), out var list))
-			{
-				return;
-			}
-			foreach (var handler in list.ToArray())
-			{
-				(handler as Action<Entity, T>)?.Invoke(entity, evt);
-			}
 		}
 
 		public void Clear()

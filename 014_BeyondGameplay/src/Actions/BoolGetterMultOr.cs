@@ -20,7 +20,12 @@ namespace Beyond.Gameplay.Actions
 
         public override bool GetResult()
         {
-            return default;
+            foreach (Param<bool> item in list)
+            {
+                if (item.Value)
+                    return true;
+            }
+            return false;
         }
     }
 }

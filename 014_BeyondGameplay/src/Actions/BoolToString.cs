@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Actions
 
         public override string GetResult()
         {
-            return default;
+            return value.Value.ToString();
         }
     }
 }

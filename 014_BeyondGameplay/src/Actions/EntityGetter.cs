@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Actions
 
         public override Beyond.Gameplay.Core.EntityPtr GetResult()
         {
-            return default;
+            return _value.Value;
         }
     }
 }

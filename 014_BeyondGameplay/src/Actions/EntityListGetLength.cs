@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Actions
 
         public override int GetResult()
         {
-            return default;
+            return _list.Value.Count;
         }
     }
 }

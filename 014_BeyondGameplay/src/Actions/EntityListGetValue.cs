@@ -23,7 +23,7 @@ namespace Beyond.Gameplay.Actions
 
         public override Beyond.Gameplay.Core.EntityPtr GetResult()
         {
-            return default;
+            return _list.Value[_index.Value];
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Actions
 
         public override string GetResult()
         {
-            return default;
+            return _value.Value.ToString();
         }
     }
 }
