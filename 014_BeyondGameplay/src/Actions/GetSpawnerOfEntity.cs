@@ -34,19 +34,19 @@ namespace Beyond.Gameplay.Actions
 		public override SpawnerPtr GetResult()
 		{
 			int low = this._entityPtr.Get().low;
-			SpawnSubSystem spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnSubSystem>();
+			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			if (spawnSubSystem == null)
 			{
 				// Returns null when there is no spawn system or when the found spawner is not a
 				// Spawner3, so callers must handle a null pointer.
-				return null;
+				return default;
 			}
-			Spawner3 spawner = spawnSubSystem.TryGetSpawner(low) as Spawner3;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low) as SpawnerRuntime;
 			if (spawner == null)
 			{
-				return null;
+				return default;
 			}
-			return spawner.Ptr;
+			return spawner.ptr;
 		}
 	}
 }

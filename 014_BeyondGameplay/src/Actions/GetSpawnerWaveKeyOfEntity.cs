@@ -32,24 +32,24 @@ namespace Beyond.Gameplay.Actions
 		public override string GetResult()
 		{
 			int low = this._entityPtr.Get().low;
-			SpawnSubSystem spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnSubSystem>();
+			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			if (spawnSubSystem == null)
 			{
 				return null;
 			}
-			Spawner3 spawner = spawnSubSystem.TryGetSpawner(low) as Spawner3;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low) as SpawnerRuntime;
 			if (spawner == null)
 			{
 				return null;
 			}
-			Spawner3.WaveInfo waveInfo = spawner.CurWaveInfo();
+			SpawnerRuntime.TimelineWaveBlock waveInfo = spawner.CurWaveInfo();
 			// Returns null when the spawner has no current wave, as well as when the spawner or
 			// spawn system is absent.
 			if (waveInfo == null)
 			{
 				return null;
 			}
-			return waveInfo.key;
+			return waveInfo.waveKey;
 		}
 	}
 }

@@ -38,12 +38,12 @@ namespace Beyond.Gameplay.Actions
 		protected override void Execute(float deltaTime)
 		{
 			SpawnerPtr spawnerPtr = this._spawnerPtr.Get();
-			SpawnSubSystem spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnSubSystem>();
+			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			// When the spawn system is absent or the spawner is not a Spawner3, nothing happens
 			// and no error is raised.
 			if (spawnSubSystem != null)
 			{
-				Spawner3 spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as Spawner3;
+				SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as SpawnerRuntime;
 				if (spawner != null)
 				{
 					spawner.Resume();

@@ -32,14 +32,14 @@ namespace Beyond.Gameplay.Actions
 		public override List<EntityPtr> GetResult()
 		{
 			SpawnerPtr spawnerPtr = this._spawnerPtr.Get();
-			SpawnSubSystem spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnSubSystem>();
+			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			// A missing spawn system or spawner gives null, while an existing spawner with nothing
 			// spawned gives an empty list.
 			if (spawnSubSystem == null)
 			{
 				return null;
 			}
-			Spawner3 spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as Spawner3;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as SpawnerRuntime;
 			if (spawner == null)
 			{
 				return null;

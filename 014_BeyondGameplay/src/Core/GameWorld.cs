@@ -21,7 +21,7 @@ using Beyond.Rendering.Post;
 using Beyond.UI;
 namespace Beyond.Gameplay.Core;
 
-public class GameWorld : BaseManager
+public partial class GameWorld : BaseManager
 {
 	/// <summary>
 	/// Collection of world subsystems. The type arguments name the manager base type, the attribute
