@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 [Serializable]
 [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 8)]
-public struct WaterVolumePtr : IEquatable<WaterVolumePtr>, IPtrWithId
+public partial struct WaterVolumePtr : IEquatable<WaterVolumePtr>, IPtrWithId
 {
     [SerializeField]
     public ulong id;
