@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Beyond.Gameplay.Core;
+using UnityEngine;
 
 namespace Beyond.Gameplay.AI
 {
@@ -9,6 +11,49 @@ namespace Beyond.Gameplay.AI
     public class EntityAIModule
     {
         private readonly HashSet<string> m_aiMarkers = new HashSet<string>();
+
+        /// <summary>The entity this module belongs to (null when made without one).</summary>
+        public Entity owner;
+
+        /// <summary>The entity that last stirred this AI; null when there is none.</summary>
+        public SourceEntityInfo sourceEntityInfo;
+
+        public EntityAIModule()
+        {
+        }
+
+        public EntityAIModule(Entity owner)
+        {
+            this.owner = owner;
+        }
+
+        public bool HasSourceEntity()
+        {
+            return sourceEntityInfo != null && sourceEntityInfo.tid != 0;
+        }
+
+        /// <summary>
+        /// True when the target stands within <paramref name="angle"/> degrees of the owner's
+        /// facing on the ground plane.
+        /// </summary>
+        public bool CheckLockTargetPosAngle(Entity target, float angle)
+        {
+            if (owner == null || target == null)
+            {
+                return false;
+            }
+
+            Vector3 forward = owner.rotation * Vector3.forward;
+            Vector3 toTarget = target.position - owner.position;
+            forward.y = 0f;
+            toTarget.y = 0f;
+            if (toTarget.sqrMagnitude <= 0f)
+            {
+                return true;
+            }
+
+            return Vector3.Angle(forward, toTarget) <= angle;
+        }
 
         public void AddAIMarker(string marker)
         {
