@@ -8,5 +8,7 @@ namespace Beyond.Gameplay.AI
     /// </summary>
     public class EnemyAIComponent : TickComponent
     {
+        /// <summary>The running control of this enemy's AI.</summary>
+        public EnemyAIController ctrl = new EnemyAIController();
     }
 }

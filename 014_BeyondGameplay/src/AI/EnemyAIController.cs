@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+
+namespace Beyond.Gameplay.AI
+{
+    /// <summary>
+    /// The running control of an enemy's AI (EnemyAIComponent.ctrl), as the level-script actions
+    /// drive it: pausing, the patrol route it is sent on, and the signals sent to it by key.
+    /// Written from its callers.
+    /// </summary>
+    public class EnemyAIController
+    {
+        private readonly List<string> m_pendingSignals = new List<string>();
+
+        public bool isPaused;
+
+        /// <summary>The patrol route the enemy was last sent on; 0 when none.</summary>
+        public ulong patrolId { get; private set; }
+
+        /// <summary>Signals sent to the AI and not yet taken by it, oldest first.</summary>
+        public IReadOnlyList<string> pendingSignals => m_pendingSignals;
+
+        public void SetPatrol(ulong id)
+        {
+            patrolId = id;
+        }
+
+        public void SendSignal(string key)
+        {
+            if (!string.IsNullOrEmpty(key))
+            {
+                m_pendingSignals.Add(key);
+            }
+        }
+    }
+}
