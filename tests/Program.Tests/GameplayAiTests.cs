@@ -87,5 +87,32 @@ namespace Program.Tests
             data.markerInfo.Clear();
             Assert.False(probe.Check(entity));                 // an empty list fails, even for Or
         }
+
+        private class HpProbe : Beyond.Gameplay.AI.EnemyCheckHP
+        {
+            public bool Check(Beyond.Gameplay.Core.Entity e) => OnChcek(new Beyond.Gameplay.AI.SToRData { entity = e });
+        }
+
+        // EnemyCheckHP (an enemy stimulus condition): compares the share of HP left with hpPct,
+        // current share on the left; a Source target without a source fails.
+        [Fact]
+        public void EnemyCheckHP_compares_hp_share_with_threshold()
+        {
+            var entity = new Beyond.Gameplay.Core.Entity { aiModule = new Beyond.Gameplay.AI.EntityAIModule(), hp = new Beyond.Gameplay.Core.EntityHp(100f) };
+            entity.hp.SetValue(0, 20f);
+            var data = new Beyond.Gameplay.AI.EnemyCheckHP.EnemyCheckHPData
+            {
+                targetType = Beyond.Gameplay.AI.EnemyCheckHP.EnemyCheckHPTarget.Self,
+                checkType = ParadoxNotion.CompareMethod.LessThan,
+                hpPct = 0.3f,
+            };
+            var probe = new HpProbe();
+            probe.AssignData(data);
+            Assert.True(probe.Check(entity));                  // 20% < 30%
+            entity.hp.SetValue(0, 50f);
+            Assert.False(probe.Check(entity));
+            data.targetType = Beyond.Gameplay.AI.EnemyCheckHP.EnemyCheckHPTarget.Source;
+            Assert.False(probe.Check(entity));                 // no source set
+        }
     }
 }
