@@ -8,22 +8,6 @@ namespace Beyond.Gameplay.Core
     {
         public readonly GameplayTagNumArray gameplayTagNum = new GameplayTagNumArray();
 
-        public void AddGameplayTag(GameplayTag tag, int num = 1)
-        {
-            if (tag.IsValid)
-            {
-                gameplayTagNum.Add(tag, num);
-            }
-        }
-
-        public void RemoveGameplayTag(GameplayTag tag, int num = 1)
-        {
-            if (tag.IsValid)
-            {
-                gameplayTagNum.Add(tag, -num);
-            }
-        }
-
         /// <summary>How many times the tag is held (0 when it is not).</summary>
         public int GetGameplayTagNum(GameplayTag tag)
         {

@@ -13,8 +13,6 @@ namespace Beyond.Gameplay.Core
 
         public int arrCnt => m_tags.Count;
 
-        public GameplayTag GetTag(int index) => m_tags[index];
-
         public int GetNum(int index) => m_nums[index];
 
         public int IndexOf(GameplayTag tag)
@@ -28,29 +26,6 @@ namespace Beyond.Gameplay.Core
             }
 
             return -1;
-        }
-
-        public void Add(GameplayTag tag, int num)
-        {
-            int index = IndexOf(tag);
-            if (index < 0)
-            {
-                if (num <= 0)
-                {
-                    return;
-                }
-
-                m_tags.Add(tag);
-                m_nums.Add(num);
-                return;
-            }
-
-            m_nums[index] += num;
-            if (m_nums[index] <= 0)
-            {
-                m_tags.RemoveAt(index);
-                m_nums.RemoveAt(index);
-            }
         }
     }
 }
