@@ -10,6 +10,16 @@ namespace Beyond.Gameplay.Actions
 	[Serializable]
 	public abstract class ScriptEventHeader : ActionHeader
 	{
+		/// <summary>
+		/// Which script the header listens to: its own, or the one named by the target script
+		/// field the level data carries.
+		/// </summary>
+		public enum TriggerTarget
+		{
+			SELF,
+			SPECIFY_SCRIPT
+		}
+
 		public override GameEventCategory eventCategory => GameEventCategory.SCRIPT_EVENT;
 
 		/// <summary>The event this header starts on.</summary>
