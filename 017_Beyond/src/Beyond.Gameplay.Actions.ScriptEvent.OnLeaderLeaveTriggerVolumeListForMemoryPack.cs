@@ -35,7 +35,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
         set {
             // The setter writes straight through to the wrapped event, so InitInstance must run
             // first; with no instance attached this line throws a NullReferenceException.
-            __instance.triggerSlotIds = value;
+            __instance._triggerSlotIds = value;
         }
     }
 
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
         set {
             // Forwards to the wrapped event; throws if no instance is attached yet. oldValue and
             // value are outputs typed as object, so any value type placed in them is boxed.
-            __instance.oldValue = value;
+            __instance._oldValue = value;
         }
     }
 
@@ -145,14 +145,14 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
     [MemoryPackAllowSerialize]
     public Param<string> ___propertyKey__ {
         set {
-            __instance.propertyKey = value;
+            __instance._propertyKey = value;
         }
     }
 
     [MemoryPackAllowSerialize]
     public ParamOutput<object> ___value__ {
         set {
-            __instance.value = value;
+            __instance._value = value;
         }
     }
 

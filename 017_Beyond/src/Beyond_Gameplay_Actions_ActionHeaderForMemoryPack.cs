@@ -34,6 +34,15 @@ public abstract class Beyond_Gameplay_Actions_ActionHeaderForMemoryPack : IMemor
         return true;
     }
 
+    /// <summary>
+    /// The EmptyInit of wrappers whose registration runs from their static constructor: reaching
+    /// it has already run that constructor, so there is nothing left to do.
+    /// </summary>
+    protected static bool _EmptyInitRuntime()
+    {
+        return true;
+    }
+
     public static void RegisterFormat()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ActionHeaderFormatter());

@@ -27,9 +27,9 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPac
     /// Each setter writes into the wrapped action, so the wrapped instance must be set before any
     /// member is assigned.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___key__ { set => __realInstance.key = value; }
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<object> ___oldValue__ { set => __realInstance.oldValue = value; }
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<object> ___value__ { set => __realInstance.value = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___key__ { set => __realInstance._key = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<object> ___oldValue__ { set => __realInstance._oldValue = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<object> ___value__ { set => __realInstance._value = value; }
              static Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack ()
     {
 

@@ -26,8 +26,8 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack :　
     /// <summary>
     /// Setter only: it stores straight into the wrapped action, which must already be set.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set => __realInstance.eventKey = value; }
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set => __realInstance.eventArgsPtr = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set => __realInstance._eventKey = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set => __realInstance._eventArgsPtr = value; }
              static Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack ()
     {
 

@@ -30,13 +30,13 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptStageChangedForMemoryPa
     {
         // Write-only: assigning writes straight into the wrapped node, so it throws if no node was
         // supplied.
-        set { __instance.newStageFilter = value; }
+        set { __instance._newStageFilter = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.ParamOutput<int> ___newStageOutput__
     {
-        set { __instance.newStageOutput = value; }
+        set { __instance._newStageOutput = value; }
     }
 
     public Beyond_Gameplay_Actions_ScriptEvent_OnScriptStageChangedForMemoryPack() : base() { }

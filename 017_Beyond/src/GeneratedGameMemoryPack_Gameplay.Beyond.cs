@@ -27,9 +27,9 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMe
     private static bool s_init = EmptyInit();
     
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.Param<uint> ___triggerSlotIdFilter__ { set => __instance.___triggerSlotIdFilter__ = value; }
+    public global::Beyond.Gameplay.Actions.Param<uint> ___triggerSlotIdFilter__ { set => __instance._triggerSlotIdFilter = value; }
 	[MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.ParamOutput<uint> ___triggerSlotIdOutput__ { set => __instance.___triggerSlotIdOutput__ = value; }
+    public global::Beyond.Gameplay.Actions.ParamOutput<uint> ___triggerSlotIdOutput__ { set => __instance._triggerSlotIdOutput = value; }
     public Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack(){}
     
     /// <summary>
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListF
     private static bool s_init = EmptyInit();
     
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>> ___triggerSlotIds__ { set => __instance.___triggerSlotIds__ = value; }
+    public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>> ___triggerSlotIds__ { set => __instance._triggerSlotIds = value; }
     public Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack(){}
     
     public void InitInstance(global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList instance)
@@ -204,9 +204,9 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMe
     private static bool s_init = EmptyInit();
     
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.Param<uint> ___triggerSlotIdFilter__ { set => __instance.___triggerSlotIdFilter__ = value; }
+    public global::Beyond.Gameplay.Actions.Param<uint> ___triggerSlotIdFilter__ { set => __instance._triggerSlotIdFilter = value; }
 	[MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.ParamOutput<uint> ___triggerSlotIdOutput__ { set => __instance.___triggerSlotIdOutput__ = value; }
+    public global::Beyond.Gameplay.Actions.ParamOutput<uint> ___triggerSlotIdOutput__ { set => __instance._triggerSlotIdOutput = value; }
     public Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack(){}
     
     public void InitInstance(global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume instance)

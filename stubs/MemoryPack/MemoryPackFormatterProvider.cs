@@ -35,6 +35,13 @@ public static class MemoryPackForkFormatterProviderMembers
             register.Invoke(null, null);
         }
 
+        /// <summary>
+        /// Makes T's own registration run: its static constructor, where wrappers register their
+        /// formatters (a constructor already running on this thread is not entered again).
+        /// </summary>
+        public static void RegisterFormatType<T>()
+            => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+
         /// <summary>Registers a formatter of a type read as raw memory; 1.22.0 registers it as any other.</summary>
         public static void RegisterUnsafe<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
             => MemoryPackFormatterProvider.Register(formatter);
