@@ -35,6 +35,7 @@ namespace Program.Tests
 
             Assert.Null(GameInstance.instance);
             Assert.Null(GameWorld.dynamicSceneManager);
+            Assert.Null(SingletonContainer<GameWorld>.GetInstance<GameWorld>());
         }
     }
 }

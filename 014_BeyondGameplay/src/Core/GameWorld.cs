@@ -309,6 +309,7 @@ public partial class GameWorld : BaseManager
 		m_worldManagers.ReleaseAll();
 		m_worldManagers.Clear();
 		_OnManagerDestroyed();
+		SingletonContainer<GameWorld>.ClearInstance(this);
 		isInited = false;
 		isReleasing = false;
 	}

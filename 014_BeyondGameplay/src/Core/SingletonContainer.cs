@@ -20,11 +20,6 @@ namespace Beyond.Gameplay.Core
                 s_instance = null;
         }
 
-        public static T GetInstance()
-        {
-            return s_instance;
-        }
-
         /// <summary>The held instance as a TInstance, or null.</summary>
         public static TInstance GetInstance<TInstance>() where TInstance : class, T
         {
