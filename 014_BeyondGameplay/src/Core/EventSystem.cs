@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using Beyond.Gameplay.Event;
 
-namespace Beyond.Gameplay.Event
+namespace Beyond.Event
 {
     /// <summary>
     /// The gameplay event hub: IntEvents go to the listeners of their id, tuple events (a key with
-    /// its data) to the listeners of their key.
+    /// its data) to the listeners of their key, and EEvents (TriggerEvent) to the listeners of
+    /// that event. In Beyond.Event, which the graph steps that call TriggerEvent import
+    /// (SpawnerRuntime imports both Beyond.Event and Beyond.Gameplay.Event).
     /// </summary>
     public class EventSystem
     {
@@ -15,6 +18,7 @@ namespace Beyond.Gameplay.Event
 
         private readonly Dictionary<int, Action<IntEvent>> m_intListeners = new Dictionary<int, Action<IntEvent>>();
         private readonly Dictionary<string, Action<object>> m_tupleListeners = new Dictionary<string, Action<object>>();
+        private readonly Dictionary<EEvent, Action> m_eventListeners = new Dictionary<EEvent, Action>();
 
         public void Raise(IntEvent evt)
         {
@@ -26,6 +30,12 @@ namespace Beyond.Gameplay.Event
         {
             if (key != null && m_tupleListeners.TryGetValue(key, out var listeners))
                 listeners?.Invoke(data);
+        }
+
+        public static void TriggerEvent(EEvent evt)
+        {
+            if (Instance.m_eventListeners.TryGetValue(evt, out var listeners))
+                listeners?.Invoke();
         }
     }
 }
