@@ -14,15 +14,15 @@ namespace Beyond.Gameplay.Actions
         {
             /// <summary>
             /// An event carrying a guide group id: Trigger hands the id to the event's listeners
-            /// (none is added yet: the guide system that reacts is not in the build).
+            /// (none subscribes yet: the guide system that reacts is not in the build).
             /// </summary>
             public abstract class GroupIdEvent<T> where T : GroupIdEvent<T>
             {
-                private static Action<string> s_listeners;
+                public static event Action<string> listeners;
 
                 public static void Trigger(string groupId)
                 {
-                    s_listeners?.Invoke(groupId);
+                    listeners?.Invoke(groupId);
                 }
             }
 
