@@ -9,8 +9,8 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
 {
     private global::Beyond.Gameplay.Core.ToggleBuffData __instance;
     protected global::Beyond.Gameplay.Core.ToggleBuffData ___instance { get => __instance; set => __instance = value; }
-    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffInput> __buffs__ { set => ___instance.___buffs___ = value; }
-    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.Abilities.Condition.ConditionBase> __conditions__ { set => ___instance.___conditions___ = value; }
+    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffInput> __buffs__ { set => ___instance.buffs = value; }
+    public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.Abilities.Condition.ConditionBase> __conditions__ { set => ___instance.conditions = value; }
 
     public void InitInstance(global::Beyond.Gameplay.Core.ToggleBuffData instance)
     {
@@ -76,8 +76,8 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
     {
-        reader.ReadValue(out value.___instance.___buffs___);
-        reader.ReadValue(out value.___instance.___conditions___);
+        reader.ReadValue(out value.___instance.buffs);
+        reader.ReadValue(out value.___instance.conditions);
     }
 
     [global::MemoryPack.Internal.Preserve]
@@ -87,8 +87,8 @@ public class Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack : IMemoryPackDeSer
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ToggleBuffDataForMemoryPack value)
         {
             // Must keep the same order as the static Deserialize.
-            reader.ReadValue(out value.___instance.___buffs___);
-            reader.ReadValue(out value.___instance.___conditions___);
+            reader.ReadValue(out value.___instance.buffs);
+            reader.ReadValue(out value.___instance.conditions);
         }
     }
 }

@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
     protected new global::Beyond.Gameplay.Actions.GetConditionResult __instance { get => __realInstance; set => __realInstance = value; }
 
     [MemoryPackAllowSerialize()]
-    public global::Beyond.Gameplay.GameCondition ___condition__ { set => this.__instance.condition = value; }
+    public global::Beyond.Gameplay.GameCondition ___condition__ { set => this.__instance._condition = value; }
 
     public Beyond_Gameplay_Actions_GetConditionResultForMemoryPack()
     {

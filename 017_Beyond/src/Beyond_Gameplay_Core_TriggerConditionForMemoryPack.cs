@@ -21,6 +21,12 @@ public class Beyond_Gameplay_Core_TriggerConditionForMemoryPack : IMemoryPackDeS
     {
     }
 
+    /// <summary>Starts the wrapper on the given condition (a derived wrapper hands in its own new condition).</summary>
+    public Beyond_Gameplay_Core_TriggerConditionForMemoryPack(global::Beyond.Gameplay.Core.TriggerCondition instance)
+    {
+        __realInstance = instance;
+    }
+
     public void InitInstance(global::Beyond.Gameplay.Core.TriggerCondition instance)
     {
         __realInstance = instance;

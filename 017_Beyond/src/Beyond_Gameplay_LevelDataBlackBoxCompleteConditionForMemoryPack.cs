@@ -43,28 +43,28 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemory
 	{
 		set
 		{
-			___instance.__cannotCompleteWhenBlockedNodeExist__ = value;
+			___instance.cannotCompleteWhenBlockedNodeExist = value;
 		}
 	}
 	public bool __cannotCompleteWhenDanglingConveyorExist__
 	{
 		set
 		{
-			___instance.__cannotCompleteWhenDanglingConveyorExist__ = value;
+			___instance.cannotCompleteWhenDanglingConveyorExist = value;
 		}
 	}
 	public bool __cannotCompleteWhenPowerGenLessThanPowerCost__
 	{
 		set
 		{
-			___instance.__cannotCompleteWhenPowerGenLessThanPowerCost__ = value;
+			___instance.cannotCompleteWhenPowerGenLessThanPowerCost = value;
 		}
 	}
 	public bool __cannotCompleteWhenOutOfPowerExist__
 	{
 		set
 		{
-			___instance.__cannotCompleteWhenOutOfPowerExist__ = value;
+			___instance.cannotCompleteWhenOutOfPowerExist = value;
 		}
 	}
 

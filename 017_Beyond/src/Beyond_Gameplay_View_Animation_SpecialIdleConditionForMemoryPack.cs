@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Beyond.Gameplay.Core.MemoryPack;
 
 
 // ReSharper disable all RedundantNameQualifier 
