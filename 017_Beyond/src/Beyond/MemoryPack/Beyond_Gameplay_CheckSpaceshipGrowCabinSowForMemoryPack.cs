@@ -1,0 +1,119 @@
+using MemoryPack;
+using Beyond.MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wraps a CheckSpaceshipGrowCabinSow for MemoryPack (a variant of the server condition union); it
+/// fills its fields (_recipeId, _comparer, _progressToCompare) from binary data, in the order the class declares them.
+/// </summary>
+public class Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack : Beyond_Gameplay_GameConditionServerForMemoryPack, IMemoryPackable<Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack>, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow __realInstance;
+
+    private static bool s_init = Init();
+
+    protected new global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow __instance
+    {
+        get { return __realInstance; }
+        set { __realInstance = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<string> ___recipeId__
+    {
+        set { __instance._recipeId = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator> ___comparer__
+    {
+        set { __instance._comparer = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<int> ___progressToCompare__
+    {
+        set { __instance._progressToCompare = value; }
+    }
+
+    public Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack() : base() { }
+
+    public void InitInstance(global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckSpaceshipGrowCabinSowFormatter());
+        }
+
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPackFormatter());
+        }
+    }
+
+    public new static bool Init()
+    {
+        EmptyInit();
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPackFormatter());
+    }
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack value)
+    {
+        if (value == null)
+        {
+            return;
+        }
+        if (value.__instance == null)
+        {
+            return;
+        }
+        value.___recipeId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        value.___comparer__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>();
+        value.___progressToCompare__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+    }
+
+    public class Beyond_Gameplay_CheckSpaceshipGrowCabinSowFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow value)
+        {
+            var wrapper = new Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.CheckSpaceshipGrowCabinSow());
+            Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack value)
+        {
+            Beyond_Gameplay_CheckSpaceshipGrowCabinSowForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}
