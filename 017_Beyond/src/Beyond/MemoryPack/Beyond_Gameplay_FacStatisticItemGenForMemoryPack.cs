@@ -1,0 +1,112 @@
+using MemoryPack;
+using Beyond.MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wraps a FacStatisticItemGen for MemoryPack (a variant of the server condition union); it
+/// fills its fields (levelId, _itemId) from binary data, in the order the class declares them.
+/// </summary>
+public class Beyond_Gameplay_FacStatisticItemGenForMemoryPack : Beyond_Gameplay_GameConditionServerCareScopeWithCompareOperatorForMemoryPack, IMemoryPackable<Beyond_Gameplay_FacStatisticItemGenForMemoryPack>, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.FacStatisticItemGen __realInstance;
+
+    private static bool s_init = Init();
+
+    protected new global::Beyond.Gameplay.FacStatisticItemGen __instance
+    {
+        get { return __realInstance; }
+        set { __realInstance = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<string> __levelId__
+    {
+        set { __instance.levelId = value; }
+    }
+
+    [MemoryPackAllowSerialize]
+    public global::Beyond.Gameplay.Actions.Param<string> ___itemId__
+    {
+        set { __instance._itemId = value; }
+    }
+
+    public Beyond_Gameplay_FacStatisticItemGenForMemoryPack() : base() { }
+
+    public void InitInstance(global::Beyond.Gameplay.FacStatisticItemGen instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.FacStatisticItemGen GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<global::Beyond.Gameplay.FacStatisticItemGen>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_FacStatisticItemGenFormatter());
+        }
+
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_FacStatisticItemGenForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_FacStatisticItemGenForMemoryPackFormatter());
+        }
+    }
+
+    public new static bool Init()
+    {
+        EmptyInit();
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_FacStatisticItemGenForMemoryPackFormatter());
+    }
+
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_FacStatisticItemGenForMemoryPack value)
+    {
+        if (value == null)
+        {
+            return;
+        }
+        if (value.__instance == null)
+        {
+            return;
+        }
+        value.__levelId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        value.___itemId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+    }
+
+    public class Beyond_Gameplay_FacStatisticItemGenFormatter : MemoryPackFormatter<global::Beyond.Gameplay.FacStatisticItemGen>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.FacStatisticItemGen value)
+        {
+            var wrapper = new Beyond_Gameplay_FacStatisticItemGenForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.FacStatisticItemGen());
+            Beyond_Gameplay_FacStatisticItemGenForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_FacStatisticItemGenForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_FacStatisticItemGenForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_FacStatisticItemGenForMemoryPack value)
+        {
+            Beyond_Gameplay_FacStatisticItemGenForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}
