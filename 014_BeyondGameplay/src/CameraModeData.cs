@@ -10,7 +10,7 @@ using UnityEngine.Serialization;
 namespace Beyond.Gameplay;
 
 [Serializable]
-public class CameraModeData
+public partial class CameraModeData
 {
 	public string id
 	{

@@ -1,3 +1,5 @@
+using UnityEngine;
+
 namespace Beyond.Gameplay.View
 {
 	/// <summary>
@@ -7,5 +9,22 @@ namespace Beyond.Gameplay.View
 	/// </summary>
 	public class TrackCameraController : CameraControllerBase
 	{
+		/// <summary>The track mode as the last SetTrackMode gave it: the target, the curve and the mode number.</summary>
+		private Transform m_target;
+
+		private AnimationCurve m_curve;
+
+		private int m_modeNum;
+
+		/// <summary>
+		/// Sets the track mode a dialog asks for (DialogCameraTrackAction): the target to follow, the curve to move
+		/// by and the mode number.
+		/// </summary>
+		public void SetTrackMode(Transform target, AnimationCurve curve, int modeNum)
+		{
+			m_target = target;
+			m_curve = curve;
+			m_modeNum = modeNum;
+		}
 	}
 }
