@@ -17,7 +17,9 @@ namespace Beyond.Gameplay.AI
 		DamageHearing = 1,
 		// Token: 0x040065D9 RID: 26073
 		[Token(Token = "0x40065D9")]
-		InteractiveTouch
+		InteractiveTouch,
+		// Default source of EnemyAIBrain.TriggerSensor (which ignores the source)
+		Other
 	}
 
 	// Token: 0x020018C2 RID: 6338
