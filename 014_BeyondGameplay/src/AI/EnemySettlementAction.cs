@@ -107,10 +107,10 @@ namespace Beyond.Gameplay.AI
         public void Init(Entity entity, EnemySettlementActionConfig actionCfg)
         {
             cfg = new List<EnemySettlementActionDataRuntime>();
-            for (int i = 0; i < actionCfg.settlementActionCfgs.Count; ++i)
+            for (int i = 0; i < actionCfg.actionData.Count; ++i)
             {
                 var currActionDataRuntime = new EnemySettlementActionDataRuntime();
-                currActionDataRuntime.Init(entity, actionCfg.settlementActionCfgs[i]);
+                currActionDataRuntime.Init(entity, actionCfg.actionData[i]);
                 cfg.Add(currActionDataRuntime);
             }
         }
