@@ -1,6 +1,5 @@
 using Beyond.AI;
 using Beyond.Gameplay.Core;
-using Beyond.World;
 using Cysharp.Threading.Tasks;
 using FlyWay;
 using UnityEngine;

@@ -1,0 +1,8 @@
+// Stand-in for the VEnterNPC.MbStateMachine namespace of the VEnterNPC library: the files brought in so far name it only
+// in using directives and call none of its types, so it holds no public type.
+namespace VEnterNPC.MbStateMachine
+{
+    internal static class MbStateMachineNamespace
+    {
+    }
+}
