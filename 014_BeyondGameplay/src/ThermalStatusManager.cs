@@ -5,5 +5,14 @@ namespace Beyond.Gameplay.BeyondPerformance
     /// </summary>
     public class ThermalStatusManager : global::Beyond.Gameplay.BaseGameManager
     {
+        /// <summary>The device's thermal state as Android reports it (the Lua glue passes it); no caller names a member.</summary>
+        public enum AndroidThermalState
+        {
+        }
+
+        /// <summary>The device's thermal state as iOS reports it (the Lua glue passes it); no caller names a member.</summary>
+        public enum IOSThermalState
+        {
+        }
     }
 }

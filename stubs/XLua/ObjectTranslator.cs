@@ -103,6 +103,24 @@ namespace XLua
 
         public void PushExternal<T>(IntPtr L, T val) => Push(L, val);
 
+        /// <summary>Pushes an enum value (as its integer, as Push does).</summary>
+        public void PushEnumType(IntPtr L, Enum val) => Push(L, val);
+
+        /// <summary>
+        /// The enum value at index: the boxed enum where Lua holds one, else a Lua number as a boxed int
+        /// (which unboxes to an enum over int); null for any other value.
+        /// </summary>
+        public object GetEnumObject(IntPtr L, int index)
+        {
+            object o = getObject(L, index);
+            if (o is Enum) return o;
+            if (o is long || o is double) return Convert.ToInt32(o);
+            return null;
+        }
+
+        /// <summary>Replaces the value at index with the enum value val.</summary>
+        public void UpdateEnumType(IntPtr L, int index, Enum val) => UpdateExternal(L, index, val);
+
         /// <summary>Replaces the value at index with val.</summary>
         public void UpdateExternal<T>(IntPtr L, int index, T val)
         {

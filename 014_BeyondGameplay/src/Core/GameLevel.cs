@@ -20,5 +20,10 @@ namespace Beyond.Gameplay.Core
         }
 
         public override string ToString() => $"GameLevel({levelId}:{levelIdNum})";
+
+        /// <summary>The state of a level, as the Lua glue passes it; no caller names a member.</summary>
+        public enum State
+        {
+        }
     }
 }

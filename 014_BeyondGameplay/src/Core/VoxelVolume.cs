@@ -287,6 +287,14 @@ namespace Beyond.Gameplay.Core
 			this.m_hideTime[index] = this.m_time;
 		}
 
+		/// <summary>
+		/// How erosion spreads to neighbouring columns; ChangeErodeParam keeps it as an int and the Lua glue
+		/// passes it as this enum. No caller names a member.
+		/// </summary>
+		public enum NeighborErodeMode
+		{
+		}
+
 		private enum ColumnState : byte
 		{
 			Standing,
