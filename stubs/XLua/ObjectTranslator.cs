@@ -118,6 +118,9 @@ namespace XLua
             return null;
         }
 
+        /// <summary>Replaces the value at index with o.</summary>
+        public void UpdateAny(IntPtr L, int index, object o) => UpdateExternal(L, index, o);
+
         /// <summary>Replaces the value at index with the enum value val.</summary>
         public void UpdateEnumType(IntPtr L, int index, Enum val) => UpdateExternal(L, index, val);
 

@@ -12,5 +12,12 @@ namespace Beyond.Network
         public class Result
         {
         }
+
+        /// <summary>
+        /// The kind of error of a request, as the Lua glue passes it; no file names its members.
+        /// </summary>
+        public enum ErrorType
+        {
+        }
     }
 }
