@@ -1,4 +1,3 @@
-using Beyond.Gameplay.Core.MemoryPack;
 
 // ReSharper disable all RedundantNameQualifier 
 // class for serialize Beyond.Gameplay.Core.Selector.SourceFinder.Data

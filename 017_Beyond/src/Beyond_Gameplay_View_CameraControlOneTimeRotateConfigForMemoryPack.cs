@@ -5,7 +5,6 @@ using FactoryUnsafe.Gameplay.Beyond;
 
 using Beyond.MemoryPack;
 using Beyond.MemoryPack.Internal;
-using Beyond.XLua;
 
 using Beyond.Gameplay.View;
 using Beyond.Common;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.Beyond.MemoryPack;
 using MemoryPack;
 using System.Runtime.CompilerServices;
 using Beyond.Gameplay.Core;

@@ -7,9 +7,8 @@ using Beyond.Framework;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Config;
-using Beyond.Framework.MemoryPack;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 
 
 /// <summary>

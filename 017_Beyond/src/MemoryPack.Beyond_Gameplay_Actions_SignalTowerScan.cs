@@ -3,7 +3,6 @@ using Beyond.Enums.Ash;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.ConfigData;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Skill;
 using Beyond.MemoryPack;
 using Beyond.Protos;
 using Cdm;

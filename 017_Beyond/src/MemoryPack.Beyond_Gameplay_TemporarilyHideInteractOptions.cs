@@ -4,7 +4,6 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.ConfigData;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Skill;
 using Beyond.MemoryPack;
 using Beyond.Protos;
 using Cdm;

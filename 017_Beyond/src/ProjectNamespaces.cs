@@ -170,3 +170,11 @@ namespace FactoryUnsafe.MemoryPack { }
 namespace Global.Pool { }
 namespace HotReloadSupport { }
 namespace MemoryPack.Beyond { }
+namespace Beyond.GamePlay.XmlModule.Runtime { }
+namespace Beyond.Gameplay.Components.Level { }
+namespace Beyond.Network.Common { }
+namespace Beyond.Network.Data { }
+namespace Beyond.Proto.Common { }
+namespace Common.Beyond.Actions { }
+namespace Common.Beyond.Actions.Variables { }
+namespace Gameplay.Beyond.XmlModule.Runtime { }
