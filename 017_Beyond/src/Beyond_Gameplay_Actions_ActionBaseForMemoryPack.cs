@@ -36,6 +36,15 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
     /// </summary>
     protected ActionBase __base { get => __instance; set => __instance = value; }
 
+    /// <summary>
+    /// Hands a wrapper level's typed action down to this base (the wrappers whose __instance setter
+    /// calls it beside their own field): the same slot as __instance.
+    /// </summary>
+    protected void SetBaseInstance(ActionBase instance)
+    {
+        __instance = instance;
+    }
+
     private static bool s_init;
 
     static Beyond_Gameplay_Actions_ActionBaseForMemoryPack()

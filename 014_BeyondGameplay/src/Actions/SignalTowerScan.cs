@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Action node that triggers a scan on the signal tower given by _target.
     /// </summary>
     [Serializable]
-    public class SignalTowerScan : ActionBase
+    public partial class SignalTowerScan : ActionBase
     {
         [SerializeField] public Param<EntityPtr> _target;
         public override void CollectParams(ref List<IParamBindable> paramList)

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
     /// may move.
     /// </summary>
     [Serializable]
-    public class SummmonTeamWithPos : ActionBase
+    public partial class SummmonTeamWithPos : ActionBase
     {
         [SerializeField] public Param<List<Vector3>> positionList;
         [SerializeField] public Param<bool> allowMove;
