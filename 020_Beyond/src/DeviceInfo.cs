@@ -22,5 +22,10 @@ namespace Beyond
         public enum ControllerType
         {
         }
+
+        /// <summary>The kind of mobile device (the Lua glue reads it); no caller names a value yet.</summary>
+        public enum MobileType
+        {
+        }
     }
 }
