@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     public partial class AbilitySystem
     {
         /// <summary>One change of a battle value (hp, poise, ultimate sp) and who made it.</summary>
-        public struct Modifier
+        public partial struct Modifier
         {
             /// <summary>How strongly a damage is shown.</summary>
             public enum DamageVisualImportance

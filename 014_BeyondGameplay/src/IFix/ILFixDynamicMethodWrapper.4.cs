@@ -501,7 +501,7 @@ namespace IFix
     {
       // Null means no alert data. The int-returning entry below takes this type, so a null may be
       // passed on to it.
-      return null;
+      return default;
     }
 
     [global::Il2CppInspector.DLL.Token(Token = "0x06013168")]
@@ -581,7 +581,7 @@ namespace IFix
     public global::Beyond.Gameplay.Core.DamagePackData __Gen_Wrap_6082(global::Beyond.GEnums.DamageType P0, global::Beyond.Gameplay.DamageDecorateMask P1, global::System.Object P2, global::System.Object P3, global::System.Object P4, global::Beyond.Gameplay.Core.Skill.SkillCastInfo P5, global::Beyond.Gameplay.Core.AbilityAction.ServerActionParams P6, global::Beyond.ObjectPtr<global::Beyond.Gameplay.Core.AbilitySystem> P7)
     {
       // Null means no damage pack was built.
-      return null;
+      return default;
     }
 
     [global::Il2CppInspector.DLL.Token(Token = "0x06013172")]
