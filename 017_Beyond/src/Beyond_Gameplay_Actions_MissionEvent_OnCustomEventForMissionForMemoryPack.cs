@@ -7,7 +7,13 @@ using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Attribute;
 using Beyond.Gameplay.Condition;
+using Beyond.Gameplay.Buff;
+using Beyond.Gameplay.Action;
+using Beyond.Gameplay.Action.MissionEvent;
+using Beyond.Gameplay.Action.ScriptEvent;
+using Beyond.Gameplay.Action.ScriptCondition;
 using Beyond.Gameplay.MissionNodes;
 
 

@@ -1,4 +1,4 @@
-using static Beyond.Gameplay.Core.CameraImpulseAction;
+using Beyond.Gameplay.Core.CameraImpulseAction;
 using MemoryPack;
 using MemoryPack.Internal;
 

@@ -1,4 +1,4 @@
-using static Beyond.Gameplay.Core.CameraRotateAction;
+using Beyond.Gameplay.Core.CameraRotateAction;
 using MemoryPack;
 using MemoryPack.Internal;
 

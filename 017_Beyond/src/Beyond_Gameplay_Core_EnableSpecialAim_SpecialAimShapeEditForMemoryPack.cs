@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
-using static Beyond.Gameplay.Core.EnableSpecialAim;
+using Beyond.Gameplay.Core.EnableSpecialAim;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;

@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core.MemoryPack;
 
 // ReSharper disable all RedundantNameQualifier 
 // class for serialize Beyond.Gameplay.Core.Selector.SourceFinder.Data

@@ -5,6 +5,7 @@ using FactoryUnsafe.Gameplay.Beyond;
 
 using Beyond.MemoryPack;
 using Beyond.MemoryPack.Internal;
+using Beyond.XLua;
 
 using Beyond.Gameplay.View;
 using Beyond.Common;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Common.Beyond.MemoryPack;
 using MemoryPack;
 using System.Runtime.CompilerServices;
 using Beyond.Gameplay.Core;

@@ -1,4 +1,5 @@
 using global::Beyond.Gameplay.Core;
+using global::Beyond.Gameplay.Game;
 using global::Beyond.Gameplay.Persistence;
 using global::System;
 using global::System.Collections.Generic;

@@ -5,6 +5,7 @@ using global::Beyond.Gameplay.Core;
 using global::Beyond.Gameplay.Actions;
 using global::Beyond.Gameplay.Environment;
 using global::Beyond.MemoryPack;
+using global::Entry.Beyond;
 using global::MemoryPack;
 using global::MemoryPack.Internal;
 using global::UnityEngine;

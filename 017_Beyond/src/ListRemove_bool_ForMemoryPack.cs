@@ -5,6 +5,7 @@ using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Condition;
+using Beyond.Gameplay.Debugger;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Event.SimpleEvent;
 using Beyond.Gameplay.Core;

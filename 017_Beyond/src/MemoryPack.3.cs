@@ -7,8 +7,9 @@ using Beyond.Framework;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Config;
+using Beyond.Framework.MemoryPack;
 using Beyond.MemoryPack;
-using static Beyond.Gameplay.InventorySystem;
+using Beyond.Gameplay.InventorySystem;
 
 
 /// <summary>
