@@ -9,11 +9,7 @@ namespace Beyond.MemoryPack
     {
         public static void AppendFormatterSafe<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
         {
-            if (global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<T>())
-            {
-                return;
-            }
-            global::MemoryPack.MemoryPackFormatterProvider.Register(formatter);
+            global::MemoryPack.MemoryPackFormatterProvider.TryRegister(formatter);
         }
     }
 }
