@@ -90,8 +90,7 @@ namespace XLua
             type = (int)s.Type(index);
             b = type == (int)LuaType.Number;
             v = b ? s.ToInteger(index) : 0;
-            object o = GetObject(L, index, typeof(T));
-            val = o is T t ? t : default;
+            _Get(L, index, out val);
         }
 
         /// <summary>The value at index as T (default when it is not one), as the generated Get overloads read it.</summary>
@@ -202,13 +201,13 @@ namespace XLua
         /// </summary>
         public void Get(IntPtr L, int index, out UnityEngine.Vector3 val)
         {
-            val = GetObject(L, index, typeof(UnityEngine.Vector3)) is UnityEngine.Vector3 v ? v : default;
+            _Get(L, index, out val);
         }
 
         /// <summary>As Get for Vector3, for a Quaternion.</summary>
         public void Get(IntPtr L, int index, out UnityEngine.Quaternion val)
         {
-            val = GetObject(L, index, typeof(UnityEngine.Quaternion)) is UnityEngine.Quaternion q ? q : default;
+            _Get(L, index, out val);
         }
     }
 }

@@ -18,15 +18,6 @@ namespace Beyond.Gameplay.AI
         /// <summary>The entity that last stirred this AI; null when there is none.</summary>
         public SourceEntityInfo sourceEntityInfo;
 
-        public EntityAIModule()
-        {
-        }
-
-        public EntityAIModule(Entity owner)
-        {
-            this.owner = owner;
-        }
-
         public bool HasSourceEntity()
         {
             return sourceEntityInfo != null && sourceEntityInfo.tid != 0;

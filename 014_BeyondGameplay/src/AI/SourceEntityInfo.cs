@@ -7,14 +7,5 @@ namespace Beyond.Gameplay.AI
     public class SourceEntityInfo
     {
         public ulong tid;
-
-        public SourceEntityInfo()
-        {
-        }
-
-        public SourceEntityInfo(ulong tid)
-        {
-            this.tid = tid;
-        }
     }
 }

@@ -11,13 +11,10 @@ namespace Beyond.Gameplay.Actions
         /// <summary>Whether the step has been marked since the mark was last cleared.</summary>
         public bool isDirty => m_dirty;
 
-        /// <summary>Marks the step dirty unless it is so already.</summary>
+        /// <summary>Marks the step dirty (marking it again changes nothing).</summary>
         protected void _setDirtyIfNecessary()
         {
-            if (!m_dirty)
-            {
-                m_dirty = true;
-            }
+            m_dirty = true;
         }
 
         public void ClearDirty()

@@ -15,17 +15,6 @@ namespace Beyond.Gameplay.Core
 
         public int GetNum(int index) => m_nums[index];
 
-        public int IndexOf(GameplayTag tag)
-        {
-            for (int i = 0; i < m_tags.Count; ++i)
-            {
-                if (m_tags[i].name == tag.name)
-                {
-                    return i;
-                }
-            }
-
-            return -1;
-        }
+        public int IndexOf(GameplayTag tag) => m_tags.IndexOf(tag);
     }
 }
