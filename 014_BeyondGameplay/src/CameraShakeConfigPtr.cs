@@ -1,4 +1,5 @@
 using System;
+using Beyond.Gameplay.View;
 using UnityEngine;
 
 namespace Beyond.Gameplay

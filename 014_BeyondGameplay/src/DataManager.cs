@@ -1318,6 +1318,14 @@ namespace Beyond.Gameplay
                 result = default(CameraShakeConfig);
                 return default(bool);
             }
+
+            /// <summary>
+            /// The shake config under the key, or null where the table has none (CameraShakeConfigPtr.GetValue).
+            /// </summary>
+            public CameraShakeConfig GetShakeConfig(string key)
+            {
+                return TryGetData(key, out CameraShakeConfig result) ? result : null;
+            }
         }
         
         /// <summary>

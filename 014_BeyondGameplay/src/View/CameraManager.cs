@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.View
     /// <summary>
     /// The game manager of the game's cameras (GameManagerOrder.CameraManager); GameInstance keeps it in its cameraManager slot.
     /// </summary>
-    public class CameraManager : global::Beyond.Gameplay.BaseGameManager
+    public partial class CameraManager : global::Beyond.Gameplay.BaseGameManager
     {
     }
 }
