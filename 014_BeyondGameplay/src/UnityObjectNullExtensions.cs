@@ -4,5 +4,8 @@ namespace Beyond.Gameplay
 	public static class UnityObjectNullExtensions
 	{
 		public static bool IsNullptr(this UnityEngine.Object obj) => obj == null;
+
+		/// <summary>True for null, and for an engine object that has been destroyed.</summary>
+		public static bool IsUnityNull(this object obj) => obj == null || obj is UnityEngine.Object unityObject && unityObject == null;
 	}
 }

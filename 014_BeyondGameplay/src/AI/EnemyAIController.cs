@@ -13,6 +13,9 @@ namespace Beyond.Gameplay.AI
 
         public bool isPaused;
 
+        /// <summary>True while the AI is switched off.</summary>
+        public bool isDisable;
+
         /// <summary>The patrol route the enemy was last sent on; 0 when none.</summary>
         public ulong patrolId { get; private set; }
 

@@ -18,6 +18,9 @@ namespace Beyond.Gameplay.AI
         /// <summary>The entity that last stirred this AI; null when there is none.</summary>
         public SourceEntityInfo sourceEntityInfo;
 
+        /// <summary>The control of the entity's AI; null on entities whose AI has none.</summary>
+        public EnemyAIController aiCtrl;
+
         public bool HasSourceEntity()
         {
             return sourceEntityInfo != null && sourceEntityInfo.tid != 0;
