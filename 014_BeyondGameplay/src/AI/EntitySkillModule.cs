@@ -18,8 +18,6 @@ namespace Beyond.Gameplay.AI
         /// <summary>A skill being cast, with the slot it was cast from.</summary>
         public class CastingSkill
         {
-            public string skillId;
-
             public SkillSlot skillSlot;
         }
 
