@@ -58,6 +58,6 @@ public class FactoryRegionUnlockNotifyUI : ActionBase
 		unlockRegionData.mId = Convert.ToInt64(_regionId.Value);
 		// The message is cached, so it is delivered whenever the interface manager next processes
 		// its queue.
-		UiManager.instance.AddCacheMessage(unlockRegionData);
+		UIManager.instance.AddCacheMessage(unlockRegionData);
 	}
 }
