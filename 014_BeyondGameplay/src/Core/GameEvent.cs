@@ -159,9 +159,8 @@ namespace Beyond.Gameplay.Core
         public static void BindGlobal<TData>(GameLevelEvent eventKey, EventDelegateForStruct<TData> handler)
             where TData : struct, IEventData
         {
-            // Each call wraps the handler in a new delegate, so unbinding only works if
-            // GlobalEventDic matches wrappers by the inner handler rather than by delegate
-            // identity.
+            // Each call wraps the handler in a new delegate; GlobalEventDic matches wrappers by
+            // the inner handler (__EventWrapper compares equal by it), so UnBindGlobal removes it.
             BindGlobal(eventKey, new __EventWrapper<TData>(handler).__OnEvent);
         }
         
