@@ -58,5 +58,13 @@ namespace Program.Tests
             Assert.False(rule.Equals(new MemoryRule { range = new Vector2(4, 8), targetScore = 200 }));
             Assert.False(rule.Equals(new MemoryRule { range = new Vector2(4, 12), targetScore = 300 }));
         }
+
+        // The display line fills each of its slots: the tier levels, then the default level last.
+        [Fact]
+        public void DeviceDisplayString_FillsEverySlot()
+        {
+            var item = new DeviceQualityMapItem { name = "d", deviceScore = 70, defaultLevel = 3, veryLowLevel = 10, lowLevel = 20, middleLevel = 30, highLevel = 40, veryHighLevel = 50 };
+            Assert.EndsWith("score 70 zB10 z20 g30 b40 h50 me3", item.GetDisplayString());
+        }
     }
 }

@@ -62,11 +62,10 @@ public struct DeviceQualityMapItem
 	}
 
 	/// <summary>
-	/// Compact summary for display; unlike ToString it leaves out defaultLevel and uses short tier
-	/// labels.
+	/// Compact summary for display: short tier labels, with the default level last.
 	/// </summary>
 	public string GetDisplayString()
 	{
-		return StringU.Format("设备类型 {0} ", name) + StringU.Format("score {0} zB{1} z{2} g{3} b{4} h{5} me{6}", deviceScore, veryLowLevel, lowLevel, middleLevel, highLevel, veryHighLevel);
+		return StringU.Format("设备类型 {0} ", name) + StringU.Format("score {0} zB{1} z{2} g{3} b{4} h{5} me{6}", deviceScore, veryLowLevel, lowLevel, middleLevel, highLevel, veryHighLevel, defaultLevel);
 	}
 }
