@@ -9,17 +9,17 @@ public partial class Beyond_Gameplay_Core_AbilityDataForMemoryPack : Beyond.Memo
     /// </summary>
     public bool __enableAbilityOverride__
     {
-        set => ___instance.__enableAbilityOverride__ = value;
+        set => ___instance.enableAbilityOverride = value;
     }
 
     public float __lookAheadTime__
     {
-        set => ___instance.__lookAheadTime__ = value;
+        set => ___instance.lookAheadTime = value;
     }
 
     public float __reactionTime__
     {
-        set => ___instance.__reactionTime__ = value;
+        set => ___instance.reactionTime = value;
     }
 
     #region

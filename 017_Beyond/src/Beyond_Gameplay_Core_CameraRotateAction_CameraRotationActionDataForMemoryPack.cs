@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.CameraRotateAction;
+using static Beyond.Gameplay.Core.CameraRotateAction;
 using MemoryPack;
 using MemoryPack.Internal;
 
@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1E30", Offset = "0x8CC0830", VA = "0x8CC1E30")]
         set
         {
-            this.__instance.___blendStyle__ = value;
+            this.__instance.blendStyle = value;
         }
     }
 
@@ -124,7 +124,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1E60", Offset = "0x8CC0860", VA = "0x8CC1E60")]
         set
         {
-            this.__instance.___ccsPriority____ = value;
+            this.__instance.ccsPriority = value;
         }
     }
     /// <summary>
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1E90", Offset = "0x8CC0890", VA = "0x8CC1E90")]
         set
         {
-            this.__instance.___customCurve__ = value;
+            this.__instance.customCurve = value;
         }
     }
     /// <summary>
@@ -154,7 +154,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1F00", Offset = "0x8CC0900", VA = "0x8CC1F00")]
         set
         {
-            this.__instance.___duration____ = value;
+            this.__instance.duration = value;
         }
     }
 
@@ -169,7 +169,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1F70", Offset = "0x8CC0970", VA = "0x8CC1F70")]
         set
         {
-            this.__instance.__inputConflictStrategy__ = value;
+            this.__instance.inputConflictStrategy = value;
         }
     }
     /// <summary>
@@ -184,7 +184,7 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC1FA0", Offset = "0x8CC09A0", VA = "0x8CC1FA0")]
         set
         {
-            this.__instance.___totalAngle____ = value;
+            this.__instance.totalAngle = value;
         }
     }
 

@@ -9,44 +9,44 @@ public partial class Beyond_Gameplay_Core_NpcHitDataForMemoryPack : Beyond.Memor
     /// </summary>
     public bool __canBeHit__
     {
-        set => ___instance.__canBeHit__ = value;
+        set => ___instance.canBeHit = value;
     }
 
     [MemoryPackAllowSerialize]
     public UnityEngine.Vector3 __center__
     {
-        set => ___instance.__center__ = value;
+        set => ___instance.center = value;
     }
 
     public Beyond.Gameplay.Core.NpcHitData.ECapsuleDirection __direction__
     {
-        set => ___instance.__direction__ = value;
+        set => ___instance.direction = value;
     }
 
     [MemoryPackAllowSerialize]
     public UnityEngine.Vector3 __extent__
     {
-        set => ___instance.__extent__ = value;
+        set => ___instance.extent = value;
     }
 
     public float __height__
     {
-        set => ___instance.__height__ = value;
+        set => ___instance.height = value;
     }
 
     public string __hitEffect__
     {
-        set => ___instance.__hitEffect__ = value;
+        set => ___instance.hitEffect = value;
     }
 
     public float __radius__
     {
-        set => ___instance.__radius__ = value;
+        set => ___instance.radius = value;
     }
 
     public Beyond.Gameplay.ColliderShape __shape__
     {
-        set => ___instance.__shape__ = value;
+        set => ___instance.shape = value;
     }
 
     #region

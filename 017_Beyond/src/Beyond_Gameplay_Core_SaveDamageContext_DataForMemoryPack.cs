@@ -23,12 +23,12 @@ public class Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack : Beyond_G
     /// Write-only; forwards to the record in the base slot and throws if InitInstance has not set
     /// one.
     /// </summary>
-    public string __saveTo__ { set { ((Beyond.Gameplay.Core.SaveDamageContext.Data)base.__instance).__saveTo__ = value; } }
+    public string __saveTo__ { set { ((Beyond.Gameplay.Core.SaveDamageContext.Data)base.__instance).saveTo = value; } }
 
     /// <summary>
     /// Same forwarding rule as __saveTo__; the value type goes into the record unchanged.
     /// </summary>
-    public Beyond.Gameplay.Core.SaveDamageContext.ValueType __valueType__ { set { ((Beyond.Gameplay.Core.SaveDamageContext.Data)base.__instance).__valueType__ = value; } }
+    public Beyond.Gameplay.Core.SaveDamageContext.ValueType __valueType__ { set { ((Beyond.Gameplay.Core.SaveDamageContext.Data)base.__instance).valueType = value; } }
 
     /// <summary>
     /// Null input leaves the current record untouched, so GetValue can still return null on a fresh

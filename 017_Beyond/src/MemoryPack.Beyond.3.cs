@@ -194,7 +194,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     {
         set
         {
-            __instance.__abilityEntityMovementDataList__ = value;
+            __instance.abilityEntityMovementDataList = value;
         }
     }
     [MemoryPackAllowSerializeAttribute]
@@ -202,14 +202,14 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     {
         set
         {
-            __instance.__movementData__ = value;
+            __instance.movementData = value;
         }
     }
     public global::Beyond.Gameplay.Core.MovementComponent.MoveMode __overrideMoveMode__
     {
         set
         {
-            __instance.__overrideMoveMode__ = value;
+            __instance.overrideMoveMode = value;
         }
     }
     [MemoryPackAllowSerializeAttribute]
@@ -217,7 +217,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
     {
         set
         {
-            __instance.__proxyShape__ = value;
+            __instance.proxyShape = value;
         }
     }
 
@@ -295,10 +295,10 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
             }
             // Read order is list, movement data, move mode, proxy shape. Any change breaks data
             // written in the old order.
-            value.__abilityEntityMovementDataList__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.AbilityEntityTemplateData.AbilityEntityMovementData>>();
-            value.__movementData__ = reader.ReadValue<Beyond.Gameplay.MovementData>();
-            value.__overrideMoveMode__ = reader.ReadValue<Beyond.Gameplay.Core.MovementComponent.MoveMode>();
-            value.__proxyShape__ = reader.ReadValue<Beyond.Gameplay.Core.CharacterMovementComponentData.Shape>();
+            value.abilityEntityMovementDataList = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.AbilityEntityTemplateData.AbilityEntityMovementData>>();
+            value.movementData = reader.ReadValue<Beyond.Gameplay.MovementData>();
+            value.overrideMoveMode = reader.ReadValue<Beyond.Gameplay.Core.MovementComponent.MoveMode>();
+            value.proxyShape = reader.ReadValue<Beyond.Gameplay.Core.CharacterMovementComponentData.Shape>();
         }
     }
     
@@ -317,10 +317,10 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
             }
             // Wire order is list, movement data, move mode, proxy shape. It must match the
             // settings formatter above exactly.
-            value.__realInstance.__abilityEntityMovementDataList__ = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.AbilityEntityTemplateData.AbilityEntityMovementData>>();
-            value.__realInstance.__movementData__ = reader.ReadValue<global::Beyond.Gameplay.MovementData>();
-            value.__realInstance.__overrideMoveMode__ = reader.ReadValue<global::Beyond.Gameplay.Core.MovementComponent.MoveMode>();
-            value.__realInstance.__proxyShape__ = reader.ReadValue<global::Beyond.Gameplay.Core.CharacterMovementComponentData.Shape>();
+            value.__realInstance.abilityEntityMovementDataList = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.AbilityEntityTemplateData.AbilityEntityMovementData>>();
+            value.__realInstance.movementData = reader.ReadValue<global::Beyond.Gameplay.MovementData>();
+            value.__realInstance.overrideMoveMode = reader.ReadValue<global::Beyond.Gameplay.Core.MovementComponent.MoveMode>();
+            value.__realInstance.proxyShape = reader.ReadValue<global::Beyond.Gameplay.Core.CharacterMovementComponentData.Shape>();
         }
     }
     static bool s_init;
@@ -352,14 +352,14 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
     {
         set
         {
-            __instance.__dirtyBlockDataList__ = value;
+            __instance.dirtyBlockDataList = value;
         }
     }
     public string __fadeEffectKey__
     {
         set
         {
-            __instance.__fadeEffectKey__ = value;
+            __instance.fadeEffectKey = value;
         }
     }
 
@@ -434,8 +434,8 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
             }
             // The list comes before the fade key on the wire. A null list or string is assigned as
             // read.
-            value.__dirtyBlockDataList__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.DirtyBlockData>>();
-            value.__fadeEffectKey__ = reader.ReadValue<string>();
+            value.dirtyBlockDataList = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.DirtyBlockData>>();
+            value.fadeEffectKey = reader.ReadValue<string>();
         }
     }
     
@@ -452,8 +452,8 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
                 value = new Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack();
             }
             // Wire order is list, then fade key, matching the settings formatter.
-            value.__realInstance.__dirtyBlockDataList__ = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.DirtyBlockData>>();
-            value.__realInstance.__fadeEffectKey__ = reader.ReadValue<string>();
+            value.__realInstance.dirtyBlockDataList = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.DirtyBlockData>>();
+            value.__realInstance.fadeEffectKey = reader.ReadValue<string>();
         }
     }
     static bool s_init;

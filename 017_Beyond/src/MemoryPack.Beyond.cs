@@ -51,11 +51,11 @@ public class Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack : IMem
     /// accept it as a member.
     /// </summary>
     [MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.LangKey __failInfo__ { set => ___instance.__failInfo__ = value; }
+    public Beyond.LangKey __failInfo__ { set => ___instance.failInfo = value; }
 
-    public ulong __levelScriptId__ { set => ___instance.__levelScriptId__ = value; }
+    public ulong __levelScriptId__ { set => ___instance.levelScriptId = value; }
 
-    public string __taskId__ { set => ___instance.__taskId__ = value; }
+    public string __taskId__ { set => ___instance.taskId = value; }
 
     public static bool EmptyInit() => true;
 
@@ -91,10 +91,10 @@ public class Beyond_Gameplay_LevelDataBlackBoxFailTaskConfigForMemoryPack : IMem
             // Consumes the object header before the first field. Without it the header bytes would
             // be read as failInfo.
             reader.ReadUnmanagedObjectHeader();
-            value.__failInfo__ = reader.ReadValue<Beyond.LangKey>();
-            value.__levelScriptId__ = reader.ReadValue<ulong>();
+            value.failInfo = reader.ReadValue<Beyond.LangKey>();
+            value.levelScriptId = reader.ReadValue<ulong>();
             // Whatever the reader yields for the string, including null, is stored as it is.
-            value.__taskId__ = reader.ReadValue<string>();
+            value.taskId = reader.ReadValue<string>();
             return;
         }
     }
@@ -161,17 +161,17 @@ public class Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack : I
         return ___instance;
     }
 
-    public float __delay__ { set => ___instance.__delay__ = value; }
+    public float __delay__ { set => ___instance.delay = value; }
 
-    public string __introEffectName__ { set => ___instance.__introEffectName__ = value; }
+    public string __introEffectName__ { set => ___instance.introEffectName = value; }
 
-    public string __loopEffectName__ { set => ___instance.__loopEffectName__ = value; }
+    public string __loopEffectName__ { set => ___instance.loopEffectName = value; }
 
     /// <summary>
     /// Vector3 is a Unity type, so it needs this attribute to be accepted as a serializable member.
     /// </summary>
     [MemoryPack.MemoryPackAllowSerialize]
-    public UnityEngine.Vector3 __position__ { set => ___instance.__position__ = value; }
+    public UnityEngine.Vector3 __position__ { set => ___instance.position = value; }
 
     public static bool EmptyInit() => true;
 
@@ -202,11 +202,11 @@ public class Beyond_Gameplay_LevelDataBlackBoxIntroEffectConfigForMemoryPack : I
             reader.ReadUnmanagedObjectHeader();
             // The delay value is copied as read, with no clamping. Negative or NaN values pass
             // straight through.
-            value.__delay__ = reader.ReadValue<float>();
-            value.__introEffectName__ = reader.ReadValue<string>();
-            value.__loopEffectName__ = reader.ReadValue<string>();
+            value.delay = reader.ReadValue<float>();
+            value.introEffectName = reader.ReadValue<string>();
+            value.loopEffectName = reader.ReadValue<string>();
             // Read last, as three floats in one unmanaged value.
-            value.__position__ = reader.ReadValue<UnityEngine.Vector3>();
+            value.position = reader.ReadValue<UnityEngine.Vector3>();
             return;
         }
     }
@@ -268,13 +268,13 @@ public class Beyond_Gameplay_InventoryContentInfoForMemoryPack : IMemoryPackDeSe
     /// The list reference is stored directly. The adapter does not copy it or check its length
     /// against the bag slot count.
     /// </summary>
-    public System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundle> __bagContent__ { set => ___instance.__bagContent__ = value; }
+    public System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundle> __bagContent__ { set => ___instance.bagContent = value; }
 
-    public int __bagSlotCount__ { set => ___instance.__bagSlotCount__ = value; }
+    public int __bagSlotCount__ { set => ___instance.bagSlotCount = value; }
 
-    public System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundleWithInfinite> __depotContent__ { set => ___instance.__depotContent__ = value; }
+    public System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundleWithInfinite> __depotContent__ { set => ___instance.depotContent = value; }
 
-    public bool __depotManualInOutLocked__ { set => ___instance.__depotManualInOutLocked__ = value; }
+    public bool __depotManualInOutLocked__ { set => ___instance.depotManualInOutLocked = value; }
 
     public static bool EmptyInit() => true;
 
@@ -307,11 +307,11 @@ public class Beyond_Gameplay_InventoryContentInfoForMemoryPack : IMemoryPackDeSe
             reader.ReadUnmanagedObjectHeader();
             // A null or empty list from the data is assigned as it is. No default list is
             // substituted.
-            value.__bagContent__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundle>>();
+            value.bagContent = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundle>>();
             // The slot count is taken as read, so zero or negative values are not rejected here.
-            value.__bagSlotCount__ = reader.ReadValue<int>();
-            value.__depotContent__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundleWithInfinite>>();
-            value.__depotManualInOutLocked__ = reader.ReadValue<bool>();
+            value.bagSlotCount = reader.ReadValue<int>();
+            value.depotContent = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.InventoryItemBundleWithInfinite>>();
+            value.depotManualInOutLocked = reader.ReadValue<bool>();
             return;
         }
     }
@@ -373,7 +373,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack : IMemory
     /// The list is stored by reference. Duplicate ids and null entries are kept as they appear in
     /// the data.
     /// </summary>
-    public System.Collections.Generic.List<string> __limitedManualCraftIds__ { set => ___instance.__limitedManualCraftIds__ = value; }
+    public System.Collections.Generic.List<string> __limitedManualCraftIds__ { set => ___instance.limitedManualCraftIds = value; }
 
     public static bool EmptyInit() => true;
 
@@ -399,7 +399,7 @@ public class Beyond_Gameplay_LevelDataBlackBoxManualCraftForMemoryPack : IMemory
         public override void Deserialize(scoped ref MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackBoxManualCraft value)
         {
             reader.ReadUnmanagedObjectHeader();
-            value.__limitedManualCraftIds__ = reader.ReadValue<System.Collections.Generic.List<string>>();
+            value.limitedManualCraftIds = reader.ReadValue<System.Collections.Generic.List<string>>();
             return;
         }
     }

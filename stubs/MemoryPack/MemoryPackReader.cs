@@ -47,6 +47,9 @@ public static class MemoryPackForkReaderMembers
         return true;
     }
 
+    /// <summary>Reads the object header in front of an object's fields; it must not be null.</summary>
+    public static byte ReadUnmanagedObjectHeader(ref this MemoryPackReader reader) => reader.ReadObjectHeader();
+
     /// <summary>Reads the null object header (255) that stands for a member left null.</summary>
     public static void ReadNullObjectHeader(ref this MemoryPackReader reader)
     {
@@ -104,6 +107,11 @@ public static class MemoryPackForkReaderMembers
 
     public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
 
+    /// <summary>Reads into an existing value through a new formatter of the given type.</summary>
+    public static void DeserializePackable<TFormatter, T>(ref this MemoryPackReader reader, ref T value)
+        where TFormatter : MemoryPackFormatter<T>, new()
+        => new TFormatter().Deserialize(ref reader, ref value);
+
     public static void ReadValueImpl<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
     public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
@@ -113,6 +121,9 @@ public static class MemoryPackForkReaderMembers
 
     /// <summary>A var-int encoded ushort (the fork's name for 1.22.0's ReadVarIntUInt16).</summary>
     public static ushort ReadVarIntUShort(ref this MemoryPackReader reader) => reader.ReadVarIntUInt16();
+
+    /// <summary>A var-int encoded int (the fork's name for 1.22.0's ReadVarIntInt32).</summary>
+    public static int ReadVarInt(ref this MemoryPackReader reader) => reader.ReadVarIntInt32();
 
     /// <summary>Reads a packable T and returns it; null for a null object header.</summary>
     public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
