@@ -29,11 +29,11 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack
     /// </summary>
     [MemoryPackAllowSerialize]
     public Param<WaterVolumePtr> ___from__ {
-        set => __instance.from = value;
+        set => __instance._from = value;
     }
     [MemoryPackAllowSerialize]
     public Param<WaterVolumePtr> ___to__ {
-        set => __instance.to = value;
+        set => __instance._to = value;
     }
 
     static Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack()
@@ -120,7 +120,7 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack
         {
             // Reinterprets the action reference as the wrapper without conversion; correctness
             // depends on the slot really holding a wrapper instance.
-            Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack.Deserialize(ref reader, ref Unsafe.As<WaterVolumeTransferAll, Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<WaterVolumeTransferAll, Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack>(ref value));
         }
     }
 }

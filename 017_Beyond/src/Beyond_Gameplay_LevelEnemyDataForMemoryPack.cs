@@ -34,7 +34,7 @@ public class Beyond_Gameplay_LevelEnemyDataForMemoryPack : Beyond_Gameplay_Level
             __realInstance = value;
             InitInstance(value);
             // Passed on last, after this adapter has finished its own setup of the object.
-            base.__instance = __realInstance;
+            base.___instance = __realInstance;
         }
     }
 

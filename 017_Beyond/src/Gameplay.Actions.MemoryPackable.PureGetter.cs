@@ -18,13 +18,13 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
     [MemoryPackAllowSerialize]
     public Param<string> ___path__
     {
-        set => this.__instance.path = value;
+        set => this.__instance._path = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<LevelScriptPtr> ___target__
     {
-        set => this.__instance.target = value;
+        set => this.__instance._target = value;
     }
 
     /// <summary>

@@ -19,8 +19,8 @@ public class Beyond_Gameplay_CommonItemBundleForMemoryPack : IMemoryPackDeSerial
 {
     private Beyond.Gameplay.CommonItemBundle __instance;
     protected Beyond.Gameplay.CommonItemBundle ___instance { get => __instance; set => __instance = value; }
-    public int __count__ { set => __instance.__count__ = value; }
-    public string __id__ { set => __instance.__id__ = value; }
+    public int __count__ { set => __instance.count = value; }
+    public string __id__ { set => __instance.id = value; }
     static bool s_init;
     /// <summary>
     /// The static constructor registers the formatter as soon as the class is first touched, and it
@@ -108,9 +108,9 @@ public class Beyond_Gameplay_CommonItemBundleForMemoryPack : IMemoryPackDeSerial
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.CommonItemBundle value)
         {
             reader.ReadUnmanagedWithFormatter(out int __count__); 
-            value.__count__ = __count__;
+            value.count = __count__;
             reader.ReadStringWithFormatter(out var __id__); 
-            value.__id__ = __id__;
+            value.id = __id__;
         }
     }
 
@@ -140,8 +140,8 @@ public class Beyond_Gameplay_SocialBuildingConfigForMemoryPack : IMemoryPackDeSe
 {
     private Beyond.Gameplay.SocialBuildingConfig __instance;
     protected Beyond.Gameplay.SocialBuildingConfig ___instance { get => __instance; set => __instance = value; }
-    public int __like__ { set => __instance.__like__ = value; }
-    public int __ownerId__ { set => __instance.__ownerId__ = value; }
+    public int __like__ { set => __instance.like = value; }
+    public int __ownerId__ { set => __instance.ownerId = value; }
     static bool s_init;
     static Beyond_Gameplay_SocialBuildingConfigForMemoryPack()
     {
@@ -210,9 +210,9 @@ public class Beyond_Gameplay_SocialBuildingConfigForMemoryPack : IMemoryPackDeSe
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SocialBuildingConfig value)
         {
             reader.ReadUnmanagedWithFormatter(out int __like__); 
-            value.__like__ = __like__;
+            value.like = __like__;
             reader.ReadUnmanagedWithFormatter(out int __ownerId__); 
-            value.__ownerId__ = __ownerId__;
+            value.ownerId = __ownerId__;
         }
     }
 
@@ -238,9 +238,9 @@ public class Beyond_Gameplay_HUBSelectorPortForMemoryPack : IMemoryPackDeSeriali
 {
     private Beyond.Gameplay.HUBSelectorPort __instance;
     protected Beyond.Gameplay.HUBSelectorPort ___instance { get => __instance; set => __instance = value; }
-    public string __currentSelectedItemId__ { set => __instance.__currentSelectedItemId__ = value; }
-    public int __index__ { set => __instance.__index__ = value; }
-    public bool __lockSelectedItemId__ { set => __instance.__lockSelectedItemId__ = value; }
+    public string __currentSelectedItemId__ { set => __instance.currentSelectedItemId = value; }
+    public int __index__ { set => __instance.index = value; }
+    public bool __lockSelectedItemId__ { set => __instance.lockSelectedItemId = value; }
     static bool s_init;
     static Beyond_Gameplay_HUBSelectorPortForMemoryPack()
     {
@@ -310,11 +310,11 @@ public class Beyond_Gameplay_HUBSelectorPortForMemoryPack : IMemoryPackDeSeriali
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.HUBSelectorPort value)
         {
             reader.ReadStringWithFormatter(out var __currentSelectedItemId__); 
-            value.__currentSelectedItemId__ = __currentSelectedItemId__;
+            value.currentSelectedItemId = __currentSelectedItemId__;
             reader.ReadUnmanagedWithFormatter(out int __index__); 
-            value.__index__ = __index__;
+            value.index = __index__;
             reader.ReadUnmanagedWithFormatter(out bool __lockSelectedItemId__); 
-            value.__lockSelectedItemId__ = __lockSelectedItemId__;
+            value.lockSelectedItemId = __lockSelectedItemId__;
         }
     }
 
@@ -340,8 +340,8 @@ public class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack : IMemoryPa
 {
     private Beyond.Gameplay.EncounterData.OperaSegment __instance;
     protected Beyond.Gameplay.EncounterData.OperaSegment ___instance { get => __instance; set => __instance = value; }
-    public Beyond.Gameplay.EncounterData.OperaType __operaType__ { set => __instance.__operaType__ = value; }
-    public Beyond.Gameplay.ParamKeyValue[] __parameters__ { set => __instance.__parameters__ = value; }
+    public Beyond.Gameplay.EncounterData.OperaType __operaType__ { set => __instance.operaType = value; }
+    public Beyond.Gameplay.ParamKeyValue[] __parameters__ { set => __instance.parameters = value; }
     static bool s_init;
     static Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack()
     {
@@ -411,9 +411,9 @@ public class Beyond_Gameplay_EncounterData_OperaSegmentForMemoryPack : IMemoryPa
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.EncounterData.OperaSegment value)
         {
             reader.ReadUnmanagedWithFormatter(out Beyond.Gameplay.EncounterData.OperaType __operaType__); 
-            value.__operaType__ = __operaType__;
+            value.operaType = __operaType__;
             reader.ReadValueWithFormatter(out Beyond.Gameplay.ParamKeyValue[] __parameters__); 
-            value.__parameters__ = __parameters__;
+            value.parameters = __parameters__;
         }
     }
 

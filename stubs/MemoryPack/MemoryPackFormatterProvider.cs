@@ -89,6 +89,10 @@ public static class MemoryPackForkFormatterProviderMembers
             }
         }
 
+        /// <summary>Registers a formatter handed over as its interface; it must be a MemoryPackFormatter&lt;T&gt;.</summary>
+        public static void Register<T>(global::MemoryPack.IMemoryPackFormatter<T> formatter)
+            => MemoryPackFormatterProvider.Register((global::MemoryPack.MemoryPackFormatter<T>)formatter);
+
         /// <summary>Registers the formatter for T (the fork's name for Register).</summary>
         public static void RegisterFormatter<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
             => MemoryPackFormatterProvider.Register(formatter);

@@ -116,6 +116,12 @@ public static class MemoryPackForkReaderMembers
 
     public static void ReadUnmanagedWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
+    /// <summary>Reads a string into a new variable (the fork's formatter form of ReadString).</summary>
+    public static void ReadStringWithFormatter(ref this MemoryPackReader reader, out string value) => value = reader.ReadString();
+
+    /// <summary>Reads a value through the formatter registered for T into a new variable.</summary>
+    public static void ReadValueWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+
     /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
     public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
