@@ -19,60 +19,60 @@ public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFor
     /// Setters only, with no getters: the wrapper cannot read values back, so serializing through
     /// it has nothing to emit.
     /// </summary>
-    public float __angleThreshold__ { set => __realInstance.AngleThreshold = value; }
+    public float __angleThreshold__ { set => __realInstance.angleThreshold = value; }
     /// <summary>
     /// The attribute marks a member type that MemoryPack would otherwise not accept for
     /// serialization; the other non-primitive members below carry it for the same reason.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public global::UnityEngine.AnimationCurve __blendInCustomCurve__ { set => __realInstance.BlendInCustomCurve = value; }
-    public Cinemachine.CinemachineBlendDefinition.Style __blendInStyle__ { set => __realInstance.BlendInStyle = value; }
-    public float __blendInTime__ { set => __realInstance.BlendInTime = value; }
+    public global::UnityEngine.AnimationCurve __blendInCustomCurve__ { set => __realInstance.blendInCustomCurve = value; }
+    public Cinemachine.CinemachineBlendDefinition.Style __blendInStyle__ { set => __realInstance.blendInStyle = value; }
+    public float __blendInTime__ { set => __realInstance.blendInTime = value; }
     [MemoryPackAllowSerialize]
-    public global::UnityEngine.AnimationCurve __blendOutCustomCurve__ { set => __realInstance.BlendOutCustomCurve = value; }
-    public Cinemachine.CinemachineBlendDefinition.Style __blendOutStyle__ { set => __realInstance.BlendOutStyle = value; }
-    public float __blendOutTime__ { set => __realInstance.BlendOutTime = value; }
-    public bool __cancelOnBeHit__ { set => __realInstance.CancelOnBeHit = value; }
-    public bool __cancelOnDrag__ { set => __realInstance.CancelOnDrag = value; }
-    public bool __cancelOnMove__ { set => __realInstance.CancelOnMove = value; }
-    public float __ccsPriority__ { set => __realInstance.CcsPriority = value; }
-    public float __dampingTime__ { set => __realInstance.DampingTime = value; }
-    public bool __disablePlayerInputInState__ { set => __realInstance.DisablePlayerInputInState = value; }
-    public bool __disablePlayerInputOnBlendIn__ { set => __realInstance.DisablePlayerInputOnBlendIn = value; }
-    public bool __disablePlayerInputOnBlendOut__ { set => __realInstance.DisablePlayerInputOnBlendOut = value; }
+    public global::UnityEngine.AnimationCurve __blendOutCustomCurve__ { set => __realInstance.blendOutCustomCurve = value; }
+    public Cinemachine.CinemachineBlendDefinition.Style __blendOutStyle__ { set => __realInstance.blendOutStyle = value; }
+    public float __blendOutTime__ { set => __realInstance.blendOutTime = value; }
+    public bool __cancelOnBeHit__ { set => __realInstance.cancelOnBeHit = value; }
+    public bool __cancelOnDrag__ { set => __realInstance.cancelOnDrag = value; }
+    public bool __cancelOnMove__ { set => __realInstance.cancelOnMove = value; }
+    public float __ccsPriority__ { set => __realInstance.ccsPriority = value; }
+    public float __dampingTime__ { set => __realInstance.dampingTime = value; }
+    public bool __disablePlayerInputInState__ { set => __realInstance.disablePlayerInputInState = value; }
+    public bool __disablePlayerInputOnBlendIn__ { set => __realInstance.disablePlayerInputOnBlendIn = value; }
+    public bool __disablePlayerInputOnBlendOut__ { set => __realInstance.disablePlayerInputOnBlendOut = value; }
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.View.CameraControlStateInitialParam __exitParam__ { set => __realInstance.ExitParam = value; }
-    public bool __forceFollowMainChar__ { set => __realInstance.ForceFollowMainChar = value; }
+    public global::Beyond.Gameplay.View.CameraControlStateInitialParam __exitParam__ { set => __realInstance.exitParam = value; }
+    public bool __forceFollowMainChar__ { set => __realInstance.forceFollowMainChar = value; }
     /// <summary>
     /// Min and max pairs are forwarded independently, with no check here that min is not greater
     /// than max.
     /// </summary>
-    public float __horizontalBaseAngleMax__ { set => __realInstance.HorizontalBaseAngleMax = value; }
-    public float __horizontalBaseAngleMin__ { set => __realInstance.HorizontalBaseAngleMin = value; }
-    public float __horizontalSpeedFactor__ { set => __realInstance.HorizontalSpeedFactor = value; }
-    public float __horizontalTweenSpeed__ { set => __realInstance.HorizontalTweenSpeed = value; }
+    public float __horizontalBaseAngleMax__ { set => __realInstance.horizontalBaseAngleMax = value; }
+    public float __horizontalBaseAngleMin__ { set => __realInstance.horizontalBaseAngleMin = value; }
+    public float __horizontalSpeedFactor__ { set => __realInstance.horizontalSpeedFactor = value; }
+    public float __horizontalTweenSpeed__ { set => __realInstance.horizontalTweenSpeed = value; }
     [MemoryPackAllowSerialize]
-    public global::UnityEngine.Vector3 __lookAt2Offset__ { set => __realInstance.LookAt2Offset = value; }
+    public global::UnityEngine.Vector3 __lookAt2Offset__ { set => __realInstance.lookAt2Offset = value; }
     [MemoryPackAllowSerialize]
-    public global::UnityEngine.Vector3 __lookAtOffset__ { set => __realInstance.LookAtOffset = value; }
-    public Beyond.Gameplay.MountPoint __mountPoint1__ { set => __realInstance.MountPoint1 = value; }
-    public Beyond.Gameplay.MountPoint __mountPoint2__ { set => __realInstance.MountPoint2 = value; }
-    public bool __overrideLookAt2Offset__ { set => __realInstance.OverrideLookAt2Offset = value; }
-    public bool __overrideLookAtOffset__ { set => __realInstance.OverrideLookAtOffset = value; }
-    public bool __overrideTarget1__ { set => __realInstance.OverrideTarget1 = value; }
-    public bool __overrideTarget2__ { set => __realInstance.OverrideTarget2 = value; }
-    public float __targetAlpha__ { set => __realInstance.TargetAlpha = value; }
+    public global::UnityEngine.Vector3 __lookAtOffset__ { set => __realInstance.lookAtOffset = value; }
+    public Beyond.Gameplay.MountPoint __mountPoint1__ { set => __realInstance.mountPoint1 = value; }
+    public Beyond.Gameplay.MountPoint __mountPoint2__ { set => __realInstance.mountPoint2 = value; }
+    public bool __overrideLookAt2Offset__ { set => __realInstance.overrideLookAt2Offset = value; }
+    public bool __overrideLookAtOffset__ { set => __realInstance.overrideLookAtOffset = value; }
+    public bool __overrideTarget1__ { set => __realInstance.overrideTarget1 = value; }
+    public bool __overrideTarget2__ { set => __realInstance.overrideTarget2 = value; }
+    public float __targetAlpha__ { set => __realInstance.targetAlpha = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ { set => __realInstance.TargetSettings = value; }
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ { set => __realInstance.targetSettings = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __targetSettings2__ { set => __realInstance.TargetSettings2 = value; }
-    public bool __useExitParam__ { set => __realInstance.UseExitParam = value; }
-    public float __verticalBaseValue__ { set => __realInstance.VerticalBaseValue = value; }
-    public float __verticalBaseValueMax__ { set => __realInstance.VerticalBaseValueMax = value; }
-    public float __verticalBaseValueMin__ { set => __realInstance.VerticalBaseValueMin = value; }
-    public bool __verticalRelativeToTarget__ { set => __realInstance.VerticalRelativeToTarget = value; }
-    public float __verticalSpeedFactor__ { set => __realInstance.VerticalSpeedFactor = value; }
-    public float __verticalTweenSpeed__ { set => __realInstance.VerticalTweenSpeed = value; }
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings2__ { set => __realInstance.targetSettings2 = value; }
+    public bool __useExitParam__ { set => __realInstance.useExitParam = value; }
+    public float __verticalBaseValue__ { set => __realInstance.verticalBaseValue = value; }
+    public float __verticalBaseValueMax__ { set => __realInstance.verticalBaseValueMax = value; }
+    public float __verticalBaseValueMin__ { set => __realInstance.verticalBaseValueMin = value; }
+    public bool __verticalRelativeToTarget__ { set => __realInstance.verticalRelativeToTarget = value; }
+    public float __verticalSpeedFactor__ { set => __realInstance.verticalSpeedFactor = value; }
+    public float __verticalTweenSpeed__ { set => __realInstance.verticalTweenSpeed = value; }
 
     /// <summary>
     /// Chains to the base wrapper constructor; __realInstance stays null until an instance is

@@ -121,7 +121,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__addExtraPassiveSkill__ = value;
+            __instance.addExtraPassiveSkill = value;
         }
     }
 
@@ -129,7 +129,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__animBoolName__ = value;
+            __instance.animBoolName = value;
         }
     }
 
@@ -137,7 +137,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__applyAnimBool__ = value;
+            __instance.applyAnimBool = value;
         }
     }
 
@@ -146,7 +146,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__cmdMapping__ = value;
+            __instance.cmdMapping = value;
         }
     }
 
@@ -154,7 +154,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__defaultEnable__ = value;
+            __instance.defaultEnable = value;
         }
     }
 
@@ -162,7 +162,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__extraPassiveSkillId__ = value;
+            __instance.extraPassiveSkillId = value;
         }
     }
 
@@ -170,7 +170,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__isStrafing__ = value;
+            __instance.isStrafing = value;
         }
     }
 
@@ -178,7 +178,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__modeId__ = value;
+            __instance.modeId = value;
         }
     }
 
@@ -186,7 +186,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__modeLayer__ = value;
+            __instance.modeLayer = value;
         }
     }
 
@@ -194,7 +194,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__moveInterruptAttack__ = value;
+            __instance.moveInterruptAttack = value;
         }
     }
 
@@ -202,7 +202,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__moveSpeed__ = value;
+            __instance.moveSpeed = value;
         }
     }
 
@@ -210,7 +210,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__normalAttackList__ = value;
+            __instance.normalAttackList = value;
         }
     }
 
@@ -219,7 +219,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideClipMapping__ = value;
+            __instance.overrideClipMapping = value;
         }
     }
 
@@ -227,7 +227,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideCmdMapping__ = value;
+            __instance.overrideCmdMapping = value;
         }
     }
 
@@ -235,7 +235,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideMoveSpeed__ = value;
+            __instance.overrideMoveSpeed = value;
         }
     }
 
@@ -243,7 +243,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideNormalAttackList__ = value;
+            __instance.overrideNormalAttackList = value;
         }
     }
 
@@ -251,7 +251,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideRotateRate__ = value;
+            __instance.overrideRotateRate = value;
         }
     }
 
@@ -259,7 +259,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__overrideStateClip__ = value;
+            __instance.overrideStateClip = value;
         }
     }
 
@@ -267,7 +267,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__parentModeId__ = value;
+            __instance.parentModeId = value;
         }
     }
 
@@ -275,7 +275,7 @@ public partial class Beyond_Gameplay_Core_ModeDataForMemoryPack : Beyond.MemoryP
     {
         set
         {
-            __instance.__rotateRate__ = value;
+            __instance.rotateRate = value;
         }
     }
 

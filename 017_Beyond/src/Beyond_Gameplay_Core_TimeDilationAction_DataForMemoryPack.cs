@@ -6,7 +6,6 @@ using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
 using UnityEngine;
-using Preserve = MemoryPack.Internal.PreserveAttribute;
 
 // ReSharper disable once CheckNamespace
 public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack,
@@ -37,7 +36,7 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public string __curveKey__{
         set
         {
-            __instance.CurveKey = value;
+            __instance.curveKey = value;
         }
     }
 
@@ -45,28 +44,28 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public Beyond.Blackboard.BlackboardDouble __duration__{
         set
         {
-            __instance.Duration = value;
+            __instance.duration = value;
         }
     }
 
     public List<Beyond.Gameplay.Core.TargetSettings> __effectTargets__{
         set
         {
-            __instance.EffectTargets = value;
+            __instance.effectTargets = value;
         }
     }
 
     public bool __finishByAction__{
         set
         {
-            __instance.FinishByAction = value;
+            __instance.finishByAction = value;
         }
     }
 
     public List<Beyond.Gameplay.Core.TargetSettings> __ignoreTargets__{
         set
         {
-            __instance.IgnoreTargets = value;
+            __instance.ignoreTargets = value;
         }
     }
 
@@ -74,14 +73,14 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public Beyond.Blackboard.BlackboardDouble __influenceSkillCdTime__{
         set
         {
-            __instance.InfluenceSkillCdTime = value;
+            __instance.influenceSkillCdTime = value;
         }
     }
 
     public Beyond.Gameplay.Core.TimeDilationTarget __layer__{
         set
         {
-            __instance.Layer = value;
+            __instance.layer = value;
         }
     }
 
@@ -89,7 +88,7 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public Beyond.Gameplay.Core.GameplayTag __slot__{
         set
         {
-            __instance.Slot = value;
+            __instance.slot = value;
         }
     }
 
@@ -97,7 +96,7 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public Beyond.Gameplay.Core.GameplayTag __timeDilationPriority__{
         set
         {
-            __instance.TimeDilationPriority = value;
+            __instance.timeDilationPriority = value;
         }
     }
 
@@ -105,21 +104,21 @@ public class Beyond_Gameplay_Core_TimeDilationAction_DataForMemoryPack : Beyond_
     public UnityEngine.AnimationCurve __timeScaleCurve__{
         set
         {
-            __instance.TimeScaleCurve = value;
+            __instance.timeScaleCurve = value;
         }
     }
 
     public bool __useCurveKey__{
         set
         {
-            __instance.UseCurveKey = value;
+            __instance.useCurveKey = value;
         }
     }
 
     public bool __useTimeScaleForSkillCdTick__{
         set
         {
-            __instance.UseTimeScaleForSkillCdTick = value;
+            __instance.useTimeScaleForSkillCdTick = value;
         }
     }
 

@@ -119,7 +119,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__angle__ = value;
+            __instance.angle = value;
         }
     }
 
@@ -127,7 +127,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__castDirection__ = value;
+            __instance.castDirection = value;
         }
     }
 
@@ -136,7 +136,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__centerOffset__ = value;
+            __instance.centerOffset = value;
         }
     }
 
@@ -144,7 +144,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__directionRef__ = value;
+            __instance.directionRef = value;
         }
     }
 
@@ -152,7 +152,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__dirRefMountPoint__ = value;
+            __instance.dirRefMountPoint = value;
         }
     }
 
@@ -160,7 +160,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__enablePreview__ = value;
+            __instance.enablePreview = value;
         }
     }
 
@@ -169,7 +169,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__eulerAngle__ = value;
+            __instance.eulerAngle = value;
         }
     }
 
@@ -178,7 +178,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__height__ = value;
+            __instance.height = value;
         }
     }
 
@@ -186,7 +186,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__hitEffectTowardsType__ = value;
+            __instance.hitEffectTowardsType = value;
         }
     }
 
@@ -194,7 +194,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__limitAngle__ = value;
+            __instance.limitAngle = value;
         }
     }
 
@@ -202,7 +202,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__limitHeight__ = value;
+            __instance.limitHeight = value;
         }
     }
 
@@ -211,7 +211,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__maxHeight__ = value;
+            __instance.maxHeight = value;
         }
     }
 
@@ -219,7 +219,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__positionRef__ = value;
+            __instance.positionRef = value;
         }
     }
 
@@ -227,7 +227,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__posRefMP__ = value;
+            __instance.posRefMP = value;
         }
     }
 
@@ -236,7 +236,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__radius__ = value;
+            __instance.radius = value;
         }
     }
 
@@ -244,7 +244,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__shapeType__ = value;
+            __instance.shapeType = value;
         }
     }
 
@@ -253,7 +253,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__size__ = value;
+            __instance.size = value;
         }
     }
 
@@ -261,7 +261,7 @@ public partial class Beyond_Gameplay_Core_Selector_HitBoxFinder_ShapeDataForMemo
     {
         set
         {
-            __instance.__useDirection__ = value;
+            __instance.useDirection = value;
         }
     }
 
