@@ -30,21 +30,21 @@ public partial class Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMem
     /// </summary>
     public bool __broken__
     {
-        set { ___instance.__broken__ = value; }
+        set { ___instance.broken = value; }
     }
     public string __buildingDataId__
     {
-        set { ___instance.__buildingDataId__ = value; }
+        set { ___instance.buildingDataId = value; }
     }
     public List<Beyond.Gameplay.InventorySystem.ItemBundle> __repairRequireItems__
     {
-        set { ___instance.__repairRequireItems__ = value; }
+        set { ___instance.repairRequireItems = value; }
     }
 
     [MemoryPackAllowSerialize]
     public LevelFactoryRegionGridTransform __trans__
     {
-        set { ___instance.__trans__ = value; }
+        set { ___instance.trans = value; }
     }
 
 
@@ -122,10 +122,10 @@ public partial class Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMem
         reader.ReadValue(ref trans);
         // Writes into the existing wrapped instance instead of replacing it, so InitInstance must
         // have run.
-        value.___instance.__broken__ = broken;
-        value.___instance.__buildingDataId__ = buildingDataId;
-        value.___instance.__repairRequireItems__ = repairRequireItems;
-        value.___instance.__trans__ = trans;
+        value.___instance.broken = broken;
+        value.___instance.buildingDataId = buildingDataId;
+        value.___instance.repairRequireItems = repairRequireItems;
+        value.___instance.trans = trans;
     }
     #endregion
 
@@ -150,10 +150,10 @@ public partial class Beyond_Gameplay_LevelFactoryRegionInitialBuildingDataForMem
             reader.ReadValue(ref trans);
             // A new object is always built, so any instance passed in through value is discarded.
             var ___tmp = new LevelFactoryRegionInitialBuildingData();
-            ___tmp.__broken__ = broken;
-            ___tmp.__buildingDataId__ = buildingDataId;
-            ___tmp.__repairRequireItems__ = repairRequireItems;
-            ___tmp.__trans__ = trans;
+            ___tmp.broken = broken;
+            ___tmp.buildingDataId = buildingDataId;
+            ___tmp.repairRequireItems = repairRequireItems;
+            ___tmp.trans = trans;
             value = ___tmp;
         }
     }

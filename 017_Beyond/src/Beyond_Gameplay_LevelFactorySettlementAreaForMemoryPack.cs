@@ -25,11 +25,11 @@ public partial class Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack: IM
 
     public string __areaId__
     {
-        set { ___instance.__areaId__ = value; }
+        set { ___instance.areaId = value; }
     }
     public List<Beyond.Gameplay.LevelFactoryRegionAreaBound> __areas__
     {
-        set { ___instance.__areas__ = value; }
+        set { ___instance.areas = value; }
     }
 
 
@@ -99,8 +99,8 @@ public partial class Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack: IM
         // Either value may be null when stored as null; no check is made here.
         List<Beyond.Gameplay.LevelFactoryRegionAreaBound> areas = reader.ReadValue(ListFormatter<Beyond.Gameplay.LevelFactoryRegionAreaBound>.Instance);
         // Assigns into the existing wrapped instance, so it must not be null.
-        value.___instance.__areaId__ = areaId;
-        value.___instance.__areas__ = areas;
+        value.___instance.areaId = areaId;
+        value.___instance.areas = areas;
     }
     #endregion
 
@@ -122,8 +122,8 @@ public partial class Beyond_Gameplay_LevelFactorySettlementAreaForMemoryPack: IM
             List<Beyond.Gameplay.LevelFactoryRegionAreaBound> areas = reader.ReadValue(ListFormatter<Beyond.Gameplay.LevelFactoryRegionAreaBound>.Instance);
             // A fresh instance is created, so the incoming value is ignored.
             var ___tmp = new LevelFactorySettlementArea();
-            ___tmp.__areaId__ = areaId;
-            ___tmp.__areas__ = areas;
+            ___tmp.areaId = areaId;
+            ___tmp.areas = areas;
             value = ___tmp;
         }
     }

@@ -122,6 +122,14 @@ public static class MemoryPackForkReaderMembers
     /// <summary>Reads a value through the formatter registered for T into a new variable.</summary>
     public static void ReadValueWithFormatter<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
+    /// <summary>Reads a value through the given formatter and returns it.</summary>
+    public static T ReadValue<T>(ref this MemoryPackReader reader, global::MemoryPack.MemoryPackFormatter<T> formatter)
+    {
+        T value = default;
+        formatter.Deserialize(ref reader, ref value);
+        return value;
+    }
+
     /// <summary>Reads a value into a new variable (the fork's out form of ReadValue).</summary>
     public static void ReadValue<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
 
