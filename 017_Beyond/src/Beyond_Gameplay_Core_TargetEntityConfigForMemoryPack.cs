@@ -32,23 +32,23 @@ public partial class Beyond_Gameplay_Core_TargetEntityConfigForMemoryPack : Beyo
     public TargetEntityConfig GetValue() =>  __instance;
             
     [MemoryPackIgnore]
-    public bool __ignore__ { set => __instance.__ignore__ = value; }
+    public bool __ignore__ { set => __instance.ignore = value; }
 
     [MemoryPackIgnore]
-    public string __ignorePropertyName__ { set => __instance.__ignorePropertyName__ = value; }
+    public string __ignorePropertyName__ { set => __instance.ignorePropertyName = value; }
 
     [MemoryPackIgnore]
-    public string __propertyName__ { set => __instance.__propertyName__ = value; }
+    public string __propertyName__ { set => __instance.propertyName = value; }
 
     /// <summary>
     /// This setter writes through to the wrapped instance, so the instance must already be set
     /// before the reader assigns this member.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.Entity __target__ { set => __instance.__target__ = value; }
+    public Beyond.Gameplay.Core.Entity __target__ { set => __instance.target = value; }
 
     [MemoryPackIgnore]
-    public int __value__ { set => __instance.__value__ = value; }
+    public int __value__ { set => __instance.value = value; }
             static bool s_init;
 
     /// <summary>
