@@ -71,5 +71,38 @@ namespace Program.Tests
             Assert.Equal(("hp", NpcAiInstanceData.ValueType.Float, 1.5f, 7L, "s"), (data.key, data.valueType, data.floatValue, data.longValue, data.stringValue));
             Assert.Equal(new Vector3(1f, 2f, 3f), data.vector3Value);
         }
+
+        // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
+        // leaves the members it does not cover at their defaults.
+        [Fact]
+        public void NpcHitData_ReadsTheMembersTheHeaderCovers_InTheWrappersOrder()
+        {
+            Beyond_Gameplay_Core_NpcHitDataForMemoryPack.RegisterFormatter();
+            static byte[] Hit(byte count)
+            {
+                var buffer = new ArrayBufferWriter<byte>();
+                using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(count);
+                writer.WriteUnmanaged(true);
+                writer.WriteUnmanaged(new Vector3(1, 2, 3));
+                writer.WriteUnmanaged(NpcHitData.ECapsuleDirection.Z);
+                writer.WriteUnmanaged(new Vector3(4, 5, 6));
+                writer.WriteUnmanaged(1.5f);
+                writer.WriteString("fx_hit");
+                writer.WriteUnmanaged(0.25f);
+                writer.WriteUnmanaged(Beyond.Gameplay.ColliderShape.Capsule);
+                writer.Flush();
+                return buffer.WrittenSpan.ToArray();
+            }
+
+            var hit = MemoryPackSerializer.Deserialize<NpcHitData>(Hit(8));
+            Assert.True(hit.canBeHit);
+            Assert.Equal((new Vector3(1, 2, 3), NpcHitData.ECapsuleDirection.Z, new Vector3(4, 5, 6)), (hit.center, hit.direction, hit.extent));
+            Assert.Equal((1.5f, "fx_hit", 0.25f, Beyond.Gameplay.ColliderShape.Capsule), (hit.height, hit.hitEffect, hit.radius, hit.shape));
+
+            var shortHit = MemoryPackSerializer.Deserialize<NpcHitData>(Hit(2));
+            Assert.Equal((true, new Vector3(1, 2, 3), 0f, null), (shortHit.canBeHit, shortHit.center, shortHit.height, shortHit.hitEffect));
+        }
     }
 }
