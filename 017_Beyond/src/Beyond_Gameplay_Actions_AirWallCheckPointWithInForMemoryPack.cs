@@ -19,13 +19,13 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.AirWallPtr> ___airWallPtr__
     {
-        set => this.__instance.airWallPtr = value;
+        set => this.__instance._airWallPtr = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> ___point__
     {
-        set => this.__instance.point = value;
+        set => this.__instance._point = value;
     }
 
     private Beyond.Gameplay.Actions.AirWallCheckPointWithIn __realInstance;

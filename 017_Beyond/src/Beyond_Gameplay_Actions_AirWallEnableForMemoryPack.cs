@@ -19,13 +19,13 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.AirWallPtr> ___airWallPtr__
     {
-        set => this.__instance.airWallPtr = value;
+        set => this.__instance._airWallPtr = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<bool> ___enable__
     {
-        set => this.__instance.enable = value;
+        set => this.__instance._enable = value;
     }
 
     private Beyond.Gameplay.Actions.AirWallEnable __realInstance;

@@ -19,13 +19,13 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entity__
     {
-        set => this.__instance.entity = value;
+        set => this.__instance._entity = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<bool> ___value__
     {
-        set => this.__instance.value = value;
+        set => this.__instance._value = value;
     }
 
     private Beyond.Gameplay.Actions.DynamicWireSetIsOn __realInstance;

@@ -52,13 +52,13 @@ public class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack : Beyond_Gam
         return this.__instance;
     }
     [MemoryPackAllowSerialize]public Beyond.Gameplay.Actions.Param<System.Boolean> ___enable__ {
-        set => this.__realInstance.enable = value;
+        set => this.__realInstance._enable = value;
     }
     /// <summary>
     /// Setter only; forwards the volume pointer parameter into the action's envPtr field.
     /// </summary>
     [MemoryPackAllowSerialize]public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EnvironmentVolumePtr> ___envPtr__ {
-        set => this.__realInstance.envPtr = value;
+        set => this.__realInstance._envPtr = value;
     }
     public static bool EmptyInit()
     {

@@ -26,7 +26,7 @@ public class Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack : Bey
     }
 
     [MemoryPackAllowSerialize]
-    public Param<bool> ___isStarted__ { set => __instance.isStarted = value; }
+    public Param<bool> ___isStarted__ { set => __instance._isStarted = value; }
 
 
     public Beyond_Gameplay_Actions_FacShowForceUpdateSwitchForMemoryPack()

@@ -40,7 +40,7 @@ public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_G
     public void InitInstance(global::Beyond.Gameplay.Actions.GetterInt64 instance)
     {
         this.__instance = instance;
-        this.___value__ = instance.value;
+        this.___value__ = instance._value;
     }
 
     /// <summary>
@@ -149,7 +149,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_long_ForMemoryPack : global
     [global::MemoryPack.MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Actions.Param<long> ___value__
     {
-        set => __instance.value = value;
+        set => __instance._value = value;
     }
 
     protected global::Beyond.Gameplay.Actions.Getter<long> __instance
@@ -165,7 +165,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_long_ForMemoryPack : global
     public void InitInstance(global::Beyond.Gameplay.Actions.Getter<long> instance)
     {
         this.__instance = instance;
-        this.___value__ = instance.value;
+        this.___value__ = instance._value;
     }
 
     public global::Beyond.Gameplay.Actions.Getter<long> GetValue()

@@ -25,10 +25,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCustomEventForMemoryPack : glo
     protected Beyond.Gameplay.Actions.LevelEvent.OnCustomEvent __instance { get { return __realInstance; } set { __realInstance = value; } }
 
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set { __instance.eventArgsPtr = value; } }
+    public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set { __instance._eventArgsPtr = value; } }
 
     [MemoryPackAllowSerialize]
-    public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set { __instance.eventKey = value; } }
+    public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set { __instance._eventKey = value; } }
 
 
     public void InitInstance(Beyond.Gameplay.Actions.LevelEvent.OnCustomEvent instance)

@@ -13,5 +13,7 @@ namespace Beyond.Gameplay.Actions
         public Param<string> ___iconKey__ { get => _iconKey; set => _iconKey = value; }
 
         public Param<LangKey> ___langKey__ { get => _langKey; set => _langKey = value; }
+
+        public Param<int> ___optionIndex__ { get => _optionIndex; set => _optionIndex = value; }
     }
 }
