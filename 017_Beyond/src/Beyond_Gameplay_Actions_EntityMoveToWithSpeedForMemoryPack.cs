@@ -42,43 +42,43 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack 
     [MemoryPackAllowSerialize]
     public Param<TweenManager.TweenEase> ___ease__
     {
-        set { __instance.ease = value; }
+        set { __instance._ease = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<Vector3> ___endPos__
     {
-        set { __instance.endPos = value; }
+        set { __instance._endPos = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<EntityPtr> ___entity__
     {
-        set { __instance.entity = value; }
+        set { __instance._entity = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<Vector3> ___relativeMoveDistance__
     {
-        set { __instance.relativeMoveDistance = value; }
+        set { __instance._relativeMoveDistance = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<float> ___speed__
     {
-        set { __instance.speed = value; }
+        set { __instance._speed = value; }
     }
 
     [MemoryPackAllowSerialize]
     public ParamOutput<uint> ___tweenId__
     {
-        set { __instance.tweenId = value; }
+        set { __instance._tweenId = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<bool> ___useRelative__
     {
-        set { __instance.useRelative = value; }
+        set { __instance._useRelative = value; }
     }
 
     /// <summary>

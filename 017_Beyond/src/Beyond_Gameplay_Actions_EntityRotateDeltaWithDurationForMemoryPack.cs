@@ -41,31 +41,31 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMem
     [MemoryPackAllowSerialize]
     public Param<Vector3> ___deltaEulerAngles__
     {
-        set { __instance.deltaEulerAngles = value; }
+        set { __instance._deltaEulerAngles = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<float> ___duration__
     {
-        set { __instance.duration = value; }
+        set { __instance._duration = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<TweenManager.TweenEase> ___ease__
     {
-        set { __instance.ease = value; }
+        set { __instance._ease = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<EntityPtr> ___entity__
     {
-        set { __instance.entity = value; }
+        set { __instance._entity = value; }
     }
 
     [MemoryPackAllowSerialize]
     public ParamOutput<uint> ___tweenId__
     {
-        set { __instance.tweenId = value; }
+        set { __instance._tweenId = value; }
     }
 
     public EntityRotateDeltaWithDuration GetValue()

@@ -37,19 +37,19 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemory
     [MemoryPackAllowSerialize]
     public Param<Vector3> ___deltaEulerAngles__
     {
-        set { __instance.deltaEulerAngles = value; }
+        set { __instance._deltaEulerAngles = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<TweenManager.TweenEase> ___ease__
     {
-        set { __instance.ease = value; }
+        set { __instance._ease = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<EntityPtr> ___entity__
     {
-        set { __instance.entity = value; }
+        set { __instance._entity = value; }
     }
 
     /// <summary>
@@ -59,19 +59,19 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemory
     [MemoryPackAllowSerialize]
     public Param<bool> ___isPlatform__
     {
-        set { __instance.isPlatform = value; }
+        set { __instance._isPlatform = value; }
     }
 
     [MemoryPackAllowSerialize]
     public Param<float> ___speed__
     {
-        set { __instance.speed = value; }
+        set { __instance._speed = value; }
     }
 
     [MemoryPackAllowSerialize]
     public ParamOutput<uint> ___tweenId__
     {
-        set { __instance.tweenId = value; }
+        set { __instance._tweenId = value; }
     }
 
     public EntityRotateDeltaWithSpeed GetValue()
