@@ -36,56 +36,56 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 			// Setters are write-only and do nothing until InitInstance has supplied an action, so
 			// values loaded before that are dropped.
 			if (__instance == null) return;
-			__instance.presetAudioBehaviour = value;
+			__instance._presetAudioBehaviour = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<List<LangKey>> ___texts__ {
 		set{
 			if (__instance == null) return;
-			__instance.texts = value;
+			__instance._texts = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<float> ___fadeInTime__ {
 		set{
 			if (__instance == null) return;
-			__instance.fadeInTime = value;
+			__instance._fadeInTime = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<float> ___fadeOutTime__ {
 		set{
 			if (__instance == null) return;
-			__instance.fadeOutTime = value;
+			__instance._fadeOutTime = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<float> ___textBeforeTime__ {
 		set{
 			if (__instance == null) return;
-			__instance.textBeforeTime = value;
+			__instance._textBeforeTime = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<float> ___textAfterTime__ {
 		set{
 			if (__instance == null) return;
-			__instance.textAfterTime = value;
+			__instance._textAfterTime = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<AudioBlackScreenBehaviour.ERetainFlag> ___customAudioFlags__ {
 		set{
 			if (__instance == null) return;
-			__instance.customAudioFlags = value;
+			__instance._customAudioFlags = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<bool> ___isBlack__ {
 		set{
 			if (__instance == null) return;
-			__instance.isBlack = value;
+			__instance._isBlack = value;
 		}
 	}
 	/// <summary>

@@ -32,21 +32,21 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 			// Ignored until InitInstance has supplied an action; the string is copied as loaded,
 			// null included.
 			if (__instance == null) return;
-			__instance.animationName = value;
+			__instance._animationName = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<string> ___groupName__ {
 		set{
 			if (__instance == null) return;
-			__instance.groupName = value;
+			__instance._groupName = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
 	public Param<string> ___sceneName__ {
 		set{
 			if (__instance == null) return;
-			__instance.sceneName = value;
+			__instance._sceneName = value;
 		}
 	}
 	/// <summary>
@@ -56,7 +56,7 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 	public Param<ulong> ___targetDynamicEntity__ {
 		set{
 			if (__instance == null) return;
-			__instance.targetDynamicEntity = value;
+			__instance._targetDynamicEntity = value;
 		}
 	}
 	protected new PlayDecorationAnimation __instance {
