@@ -22,5 +22,7 @@ namespace Beyond.Gameplay
         public float __fov__ { get => fov; set => fov = value; }
 
         public Vector3 __position__ { get => position; set => position = value; }
+
+        public Vector3 __rotation__ { get => rotation; set => rotation = value; }
     }
 }

@@ -22,5 +22,7 @@ namespace Beyond.Gameplay
         public Vector3 __position__ { get => position; set => position = value; }
 
         public Vector3 __rotation__ { get => rotation; set => rotation = value; }
+
+        public int __transId__ { get => transId; set => transId = value; }
     }
 }
