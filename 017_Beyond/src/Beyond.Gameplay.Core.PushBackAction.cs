@@ -56,37 +56,37 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
     /// TargetSettings as allowed for serialization.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __attackerTargetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__attackerTargetSettings__ = value; }
-    public bool __curveOriginUseSourcePoint__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__curveOriginUseSourcePoint__ = value; }
-    public string __curveTemplate__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__curveTemplate__ = value; }
+    public Beyond.Gameplay.Core.TargetSettings __attackerTargetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.attackerTargetSettings = value; }
+    public bool __curveOriginUseSourcePoint__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.curveOriginUseSourcePoint = value; }
+    public string __curveTemplate__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.curveTemplate = value; }
     /// <summary>
     /// AnimationCurve is a Unity class, so the setter stores a reference to the curve object. Two
     /// Data objects given the same curve share it.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public UnityEngine.AnimationCurve __customCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__customCurve__ = value; }
+    public UnityEngine.AnimationCurve __customCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.customCurve = value; }
     [MemoryPackAllowSerialize]
-    public UnityEngine.AnimationCurve __distanceCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__distanceCurve__ = value; }
-    public bool __distanceCurveEnabled__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__distanceCurveEnabled__ = value; }
-    public bool __distanceUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__distanceUseScale__ = value; }
-    public Beyond.Gameplay.DirectionType __pushBackDirection__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pushBackDirection__ = value; }
+    public UnityEngine.AnimationCurve __distanceCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.distanceCurve = value; }
+    public bool __distanceCurveEnabled__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.distanceCurveEnabled = value; }
+    public bool __distanceUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.distanceUseScale = value; }
+    public Beyond.Gameplay.DirectionType __pushBackDirection__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pushBackDirection = value; }
     /// <summary>
     /// Distance, time and unmovable time are BlackboardDouble objects rather than plain numbers.
     /// Each one is assigned as a whole object, alongside its matching bool flag.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __pushBackDistance__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pushBackDistance__ = value; }
+    public Beyond.Blackboard.BlackboardDouble __pushBackDistance__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pushBackDistance = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __pushBackTime__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pushBackTime__ = value; }
+    public Beyond.Blackboard.BlackboardDouble __pushBackTime__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pushBackTime = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __sourcePointSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__sourcePointSettings__ = value; }
+    public Beyond.Gameplay.Core.TargetSettings __sourcePointSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.sourcePointSettings = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__targetSettings__ = value; }
-    public bool __timeUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__timeUseScale__ = value; }
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.targetSettings = value; }
+    public bool __timeUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.timeUseScale = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __unmovableTime__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__unmovableTime__ = value; }
-    public bool __unmovableUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__unmovableUseScale__ = value; }
-    public bool __useCustomCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__useCustomCurve__ = value; }
+    public Beyond.Blackboard.BlackboardDouble __unmovableTime__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.unmovableTime = value; }
+    public bool __unmovableUseScale__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.unmovableUseScale = value; }
+    public bool __useCustomCurve__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.useCustomCurve = value; }
     public static bool EmptyInit() { return default; }
     public static void RegisterFormat() {}
     public static bool Init()

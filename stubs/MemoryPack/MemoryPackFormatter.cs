@@ -8,6 +8,9 @@ using MemoryPack;
 
 public abstract class MemoryPackFormatter<T> : global::MemoryPack.MemoryPackFormatter<T>
 {
+    /// <summary>The formatter of the wrapped type that a wrapper's registration sets on its formatter (held only).</summary>
+    public IMemoryPackFormatter DefaultSerializeFormatter { get; set; }
+
     public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T value)
     {
         throw new NotSupportedException($"{GetType().Name} only deserializes {typeof(T).Name}.");
