@@ -27,10 +27,10 @@ public partial class Beyond_Blackboard_BlackboardVector2ForMemoryPack : Beyond.M
     /// vector, so the vector must exist before either setter runs.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __x__ { set => __instance.__x__ = value; }
+    public Beyond.Blackboard.BlackboardDouble __x__ { set => __instance.x = value; }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __y__ { set => __instance.__y__ = value; }
+    public Beyond.Blackboard.BlackboardDouble __y__ { set => __instance.y = value; }
             public void InitInstance(BlackboardVector2 instance) =>  __instance = instance;
     public BlackboardVector2 GetValue() =>  __instance;
             static bool s_init;

@@ -32,7 +32,7 @@ public partial class Beyond_Gameplay_AI_Config_CharBBTagForMemoryPack : Beyond.M
     /// assigned.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.GameplayTag __tag__ { set => __instance.__tag__ = value; }
+    public Beyond.Gameplay.Core.GameplayTag __tag__ { set => __instance.tag = value; }
             static bool s_init;
 
     public static bool EmptyInit()
