@@ -104,5 +104,26 @@ namespace Program.Tests
             var shortHit = MemoryPackSerializer.Deserialize<NpcHitData>(Hit(2));
             Assert.Equal((true, new Vector3(1, 2, 3), 0f, null), (shortHit.canBeHit, shortHit.center, shortHit.height, shortHit.hitEffect));
         }
+
+        // A level transform's reader: key, position, rotation and transform id after the object header, into the level data.
+        [Fact]
+        public void LevelTransformData_ReadsKeyPositionRotationAndId()
+        {
+            Beyond_Gameplay_LevelTransformDataForMemoryPack.RegisterFormat();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(4);
+                writer.WriteString("gate_01");
+                writer.WriteUnmanaged(new Vector3(1, 2, 3));
+                writer.WriteUnmanaged(new Vector3(0, 90, 0));
+                writer.WriteUnmanaged(77);
+                writer.Flush();
+            }
+
+            var data = MemoryPackSerializer.Deserialize<Beyond.Gameplay.LevelTransformData>(buffer.WrittenSpan);
+            Assert.Equal(("gate_01", new Vector3(1, 2, 3), new Vector3(0, 90, 0), 77), (data.key, data.position, data.rotation, data.transId));
+        }
     }
 }
