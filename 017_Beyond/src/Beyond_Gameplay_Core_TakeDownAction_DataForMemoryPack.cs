@@ -83,29 +83,29 @@ public partial class Beyond_Gameplay_Core_TakeDownAction_DataForMemoryPack : glo
     /// Each setter writes straight into the wrapped object; none can be read back through the
     /// wrapper, so GetValue is the only way out.
     /// </summary>
-    public Beyond.Gameplay.ControlledStateDeadOption __deadOption__ { set { this.__instance.__deadOption__ = value; } }
+    public Beyond.Gameplay.ControlledStateDeadOption __deadOption__ { set { this.__instance.deadOption = value; } }
 
     /// <summary>
     /// Marked so MemoryPack accepts this member type even though the type itself is not declared
     /// packable here.
     /// </summary>
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __duration__ { set { this.__instance.__duration__ = value; } }
+    public Beyond.Blackboard.BlackboardDouble __duration__ { set { this.__instance.duration = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.DirectionSettings __faceDirection__ { set { this.__instance.__faceDirection__ = value; } }
+    public Beyond.Gameplay.Core.DirectionSettings __faceDirection__ { set { this.__instance.faceDirection = value; } }
 
-    public float __immobilizedTime__ { set { this.__instance.__immobilizedTime__ = value; } }
+    public float __immobilizedTime__ { set { this.__instance.immobilizedTime = value; } }
 
-    public Beyond.Gameplay.Core.AbilityAction.ReturnTrueMethod __returnTrueWhen__ { set { this.__instance.__returnTrueWhen__ = value; } }
-
-    [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __source__ { set { this.__instance.__source__ = value; } }
+    public Beyond.Gameplay.Core.AbilityAction.ReturnTrueMethod __returnTrueWhen__ { set { this.__instance.returnTrueWhen = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ { set { this.__instance.__targetSettings__ = value; } }
+    public Beyond.Gameplay.Core.TargetSettings __source__ { set { this.__instance.source = value; } }
 
-    public bool __teammateBigStagger__ { set { this.__instance.__teammateBigStagger__ = value; } }
+    [global::MemoryPack.MemoryPackAllowSerialize]
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ { set { this.__instance.targetSettings = value; } }
+
+    public bool __teammateBigStagger__ { set { this.__instance.teammateBigStagger = value; } }
 
     public static void RegisterFormat()
     {

@@ -81,32 +81,32 @@ public partial class Beyond_Gameplay_Core_TargetPostProcessorAction_DataForMemor
     /// accept their types as members.
     /// </summary>
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __centerPos__ { set { this.__instance.__centerPos__ = value; } }
+    public Beyond.Gameplay.Core.TargetSettings __centerPos__ { set { this.__instance.centerPos = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.DirectionSettings __direction__ { set { this.__instance.__direction__ = value; } }
+    public Beyond.Gameplay.Core.DirectionSettings __direction__ { set { this.__instance.direction = value; } }
 
     /// <summary>
     /// The list reference is stored as given; an empty list stays empty and null stays null,
     /// nothing is merged with existing entries.
     /// </summary>
-    public System.Collections.Generic.List<Beyond.Gameplay.Core.Selector.PostProcessor.Data> __postProcessorData__ { set { this.__instance.__postProcessorData__ = value; } }
+    public System.Collections.Generic.List<Beyond.Gameplay.Core.Selector.PostProcessor.Data> __postProcessorData__ { set { this.__instance.postProcessorData = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __source__ { set { this.__instance.__source__ = value; } }
+    public Beyond.Gameplay.Core.TargetSettings __source__ { set { this.__instance.source = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __target__ { set { this.__instance.__target__ = value; } }
+    public Beyond.Gameplay.Core.TargetSettings __target__ { set { this.__instance.target = value; } }
 
     /// <summary>
     /// Stored as-is with no check; an empty or null key is passed through unchanged.
     /// </summary>
-    public string __targetGroupKey__ { set { this.__instance.__targetGroupKey__ = value; } }
+    public string __targetGroupKey__ { set { this.__instance.targetGroupKey = value; } }
 
     /// <summary>
     /// Same as the post-processor list: the assigned reference replaces whatever the object held.
     /// </summary>
-    public System.Collections.Generic.List<Beyond.Gameplay.Core.Selector.Validator.Data> __validatorData__ { set { this.__instance.__validatorData__ = value; } }
+    public System.Collections.Generic.List<Beyond.Gameplay.Core.Selector.Validator.Data> __validatorData__ { set { this.__instance.validatorData = value; } }
 
     public static void RegisterFormat()
     {

@@ -79,31 +79,31 @@ public partial class Beyond_Gameplay_Core_TeleportAction_DataForMemoryPack : glo
     /// Setters are write-only and forward to the wrapped object; the flags and distances are stored
     /// without range checks.
     /// </summary>
-    public bool __allowCheckMainCharPosToDestPathAvailable__ { set { this.__instance.__allowCheckMainCharPosToDestPathAvailable__ = value; } }
+    public bool __allowCheckMainCharPosToDestPathAvailable__ { set { this.__instance.allowCheckMainCharPosToDestPathAvailable = value; } }
 
-    public bool __checkMaxDistance__ { set { this.__instance.__checkMaxDistance__ = value; } }
+    public bool __checkMaxDistance__ { set { this.__instance.checkMaxDistance = value; } }
 
-    public bool __clampDirToXZ__ { set { this.__instance.__clampDirToXZ__ = value; } }
+    public bool __clampDirToXZ__ { set { this.__instance.clampDirToXZ = value; } }
 
-    public bool __ignoreNavmeshLink__ { set { this.__instance.__ignoreNavmeshLink__ = value; } }
+    public bool __ignoreNavmeshLink__ { set { this.__instance.ignoreNavmeshLink = value; } }
 
     /// <summary>
     /// Assigned as given; zero or negative values are not rejected here.
     /// </summary>
-    public float __maxDistance__ { set { this.__instance.__maxDistance__ = value; } }
+    public float __maxDistance__ { set { this.__instance.maxDistance = value; } }
 
     /// <summary>
     /// Allow flag lets MemoryPack take BlackboardDouble and TargetSettings as members.
     /// </summary>
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Blackboard.BlackboardDouble __radius__ { set { this.__instance.__radius__ = value; } }
+    public Beyond.Blackboard.BlackboardDouble __radius__ { set { this.__instance.radius = value; } }
 
-    public bool __snapToFloor__ { set { this.__instance.__snapToFloor__ = value; } }
+    public bool __snapToFloor__ { set { this.__instance.snapToFloor = value; } }
 
     [global::MemoryPack.MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __teleportTo__ { set { this.__instance.__teleportTo__ = value; } }
+    public Beyond.Gameplay.Core.TargetSettings __teleportTo__ { set { this.__instance.teleportTo = value; } }
 
-    public bool __throughWall__ { set { this.__instance.__throughWall__ = value; } }
+    public bool __throughWall__ { set { this.__instance.throughWall = value; } }
 
     public static void RegisterFormat()
     {

@@ -261,4 +261,8 @@ public static class MemoryPackForkReaderMembers
     /// a null object (header 255) counts 0 members, so every member takes its default.</summary>
     public static byte GetCurrentMemberCount(ref this MemoryPackReader reader)
         => reader.TryReadObjectHeader(out var count) ? count : (byte)0;
+
+    /// <summary>Reads into an existing value through the given formatter (the fork's ref-formatter form of ReadValue).</summary>
+    public static void ReadValue<T>(ref this MemoryPackReader reader, ref MemoryPackFormatter<T> formatter, ref T value)
+        => formatter.Deserialize(ref reader, ref value);
 }
