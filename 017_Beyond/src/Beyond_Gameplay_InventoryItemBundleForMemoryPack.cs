@@ -28,6 +28,10 @@ public class Beyond_Gameplay_InventoryItemBundleForMemoryPack : IMemoryPackDeSer
 
     public global::Beyond.Gameplay.InventoryItemBundle GetValue() => __realInstance;
 
+    public string __id__ { set => __instance.id = value; }
+
+    public int __count__ { set => __instance.count = value; }
+
     public static bool EmptyInit() => s_init;
 
     public static bool Init()
@@ -45,5 +49,15 @@ public class Beyond_Gameplay_InventoryItemBundleForMemoryPack : IMemoryPackDeSer
     [Preserve]
     public static void RegisterFormatter()
     {
+    }
+
+    /// <summary>
+    /// Reads the bundle's members (id, then count, as InventoryItemBundle declares them) after the
+    /// object header into the wrapped bundle.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InventoryItemBundleForMemoryPack value)
+    {
+        MemoryPackDeSerialize.Deserialize_Generated_Impl(ref reader, ref value);
     }
 }

@@ -38,7 +38,7 @@ public class Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack : Beyo
     /// Write-only: the serializer only assigns through it, and it forwards straight into the
     /// wrapped instance, so __instance must be set first.
     /// </summary>
-    public bool __infinite__ { set => this.__instance.__infinite__ = value; }
+    public bool __infinite__ { set => this.__instance.infinite = value; }
     
     public Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack() : base()
     {
