@@ -33,7 +33,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     {
         set
         {
-            this.__instance.blendInAnimationCurve = value;
+            this.__instance.blendInCustomCurve = value;
         }
     }
 
@@ -58,7 +58,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     {
         set
         {
-            this.__instance.blendOutAnimationCurve = value;
+            this.__instance.blendOutCustomCurve = value;
         }
     }
 
@@ -141,7 +141,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     {
         set
         {
-            this.__instance.overrideBlendInParams = value;
+            this.__instance.overrideBlendIn = value;
         }
     }
 
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     {
         set
         {
-            this.__instance.overrideBlendOutParams = value;
+            this.__instance.overrideBlendOut = value;
         }
     }
 
