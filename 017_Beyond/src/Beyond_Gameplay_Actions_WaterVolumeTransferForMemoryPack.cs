@@ -2,6 +2,7 @@ using System.Runtime.CompilerServices;
 
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
+using WaterVolumeTransfer = Beyond.Gameplay.Actions.WaterVolumeTransfer;
 using MemoryPack;
 using Beyond.MemoryPack;
 using MemoryPack.Internal;
@@ -29,15 +30,15 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack : 
     /// </summary>
     [MemoryPackAllowSerialize]
     public Param<WaterVolumePtr> ___from__ {
-        set => __instance.from = value;
+        set => __instance._from = value;
     }
     [MemoryPackAllowSerialize]
     public Param<WaterVolumePtr> ___to__ {
-        set => __instance.to = value;
+        set => __instance._to = value;
     }
     [MemoryPackAllowSerialize]
     public Param<int> ___value__ {
-        set => __instance.value = value;
+        set => __instance._value = value;
     }
 
     static Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack()
@@ -124,7 +125,7 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack
         {
             // Treats the action slot as a wrapper reference directly; no object is converted, so
             // the null check in Deserialize is the only guard.
-            Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack.Deserialize(ref reader, ref Unsafe.As<WaterVolumeTransfer, Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<WaterVolumeTransfer, Beyond_Gameplay_Actions_WaterVolumeTransferForMemoryPack>(ref value));
         }
     }
 }
