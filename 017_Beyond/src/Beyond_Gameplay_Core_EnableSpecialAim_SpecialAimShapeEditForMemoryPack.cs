@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.EnableSpecialAim;
+using static Beyond.Gameplay.Core.EnableSpecialAim;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
@@ -56,7 +56,7 @@ public abstract class Beyond_Gameplay_Core_EnableSpecialAim_SpecialAimShapeEditF
     {
         set
         {
-            ___instance.__forwardType__ = value;
+            ___instance.forwardType = value;
         }
     }
 
