@@ -125,5 +125,32 @@ namespace Program.Tests
             var data = MemoryPackSerializer.Deserialize<Beyond.Gameplay.LevelTransformData>(buffer.WrittenSpan);
             Assert.Equal(("gate_01", new Vector3(1, 2, 3), new Vector3(0, 90, 0), 77), (data.key, data.position, data.rotation, data.transId));
         }
+
+        // An item bundle with the infinite flag is read through its base bundle's reader: id and count into the caller's
+        // bundle; more members than the base declares is an error.
+        [Fact]
+        public void InfiniteItemBundle_ReadsTheBaseIdAndCount_IntoTheCallersBundle()
+        {
+            Beyond_Gameplay_InventoryItemBundleWithInfiniteForMemoryPack.RegisterFormat();
+            static byte[] Bundle(byte count)
+            {
+                var buffer = new ArrayBufferWriter<byte>();
+                using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(count);
+                writer.WriteString("item_gold");
+                writer.WriteUnmanaged(250);
+                writer.WriteUnmanaged(true);
+                writer.Flush();
+                return buffer.WrittenSpan.ToArray();
+            }
+
+            var bundle = new Beyond.Gameplay.InventoryItemBundleWithInfinite();
+            MemoryPackSerializer.Deserialize(Bundle(2), ref bundle);
+            Assert.Equal(("item_gold", 250), (bundle.id, bundle.count));
+
+            var other = new Beyond.Gameplay.InventoryItemBundleWithInfinite();
+            Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize(Bundle(3), ref other));
+        }
     }
 }
