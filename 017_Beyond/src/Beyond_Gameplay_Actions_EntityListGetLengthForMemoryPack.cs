@@ -27,7 +27,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack: g
         // Write-only: MemoryPack assigns this while reading, and the value goes straight into the
         // node, so InitInstance must run before any field is read or this setter throws on a null
         // node.
-        set => (__instance).list_ = value;
+        set => (__instance)._list = value;
     }
 
     /// <summary>

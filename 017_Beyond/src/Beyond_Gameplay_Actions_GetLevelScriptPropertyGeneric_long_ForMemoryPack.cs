@@ -16,7 +16,7 @@ using Beyond.Gameplay.Core;
 /// fail.
 /// </summary>
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_long_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_long_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_long_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Holds the wrapped gameplay object. It is exposed to subclasses only through the read-only

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -9,5 +10,7 @@ namespace Beyond.Gameplay.Actions
     [Serializable]
     public class ListReversePropertyPath : ListReverse<Beyond.PropertyPath>
     {
+        /// <summary>Instances kept for reuse; its MemoryPack formatter takes the next one from here.</summary>
+        public static readonly Queue<ListReversePropertyPath> s_pool_ = new Queue<ListReversePropertyPath>();
     }
 }
