@@ -10,6 +10,8 @@ namespace Beyond.Gameplay.Actions
     [Serializable]
     public class ShowStartDungeonBanner : ActionBase
     {
+        /// <summary>The action type its MemoryPack wrapper registers a reader for.</summary>
+        public static readonly Type trueType = typeof(ShowStartDungeonBanner);
 
         protected override void Execute(float deltaTime)
         {
