@@ -11,13 +11,5 @@ namespace Beyond.Gameplay.Actions
     public partial class ListReverse<T>
     {
         public Param<List<T>> list { get => _list; set => _list = value; }
-
-        private object __wrapper;
-
-        /// <summary>Keeps the MemoryPack wrapper that fills this action (its constructor and InitInstance set it).</summary>
-        public void SetWrapper(object wrapper) => __wrapper = wrapper;
-
-        /// <summary>The wrapper SetWrapper kept, as the wrapper type the caller names.</summary>
-        public TWrapper GetWrapper<TWrapper>() where TWrapper : class => (TWrapper)__wrapper;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -10,7 +9,5 @@ namespace Beyond.Gameplay.Actions
     [Serializable]
     public class ListReversePropertyPath : ListReverse<Beyond.PropertyPath>
     {
-        /// <summary>Instances kept for reuse; its MemoryPack formatter takes the next one from here.</summary>
-        public static readonly Queue<ListReversePropertyPath> s_pool_ = new Queue<ListReversePropertyPath>();
     }
 }
