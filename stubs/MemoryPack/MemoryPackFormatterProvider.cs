@@ -228,6 +228,12 @@ public static class MemoryPackForkFormatterProviderMembers
                 MemoryPackSerializationException.ThrowNotRegisteredInProvider(typeof(TWrapper));
             register.Invoke(null, null);
         }
+
+        /// <summary>
+        /// Registers a formatter for T that reads the wrapper class TWrapper and gives its GetValue()
+        /// (see TryRegisterWrapper); nothing when T has a formatter already.
+        /// </summary>
+        public static void RegisterWrapper<T, TWrapper>() => TryRegisterWrapper(typeof(T), typeof(TWrapper));
     }
 
     private static readonly MethodInfo s_isRegistered = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),

@@ -14,6 +14,14 @@ namespace Beyond.Gameplay.Core
         {
             public override Type actionType => typeof(ModifyResilienceDecreaseFactor);
 
+            /// <summary>
+            /// Registers 017's formatter of this data unless the data has one already; true when it did,
+            /// so the reader goes on to register its base's formatters.
+            /// </summary>
+            public static bool MemoryPack_FormatterRegister_Helper<TFormatter, TWrapper>(TFormatter formatter)
+                where TFormatter : global::MemoryPack.MemoryPackFormatter<Data>
+                => global::MemoryPack.MemoryPackFormatterProvider.TryRegister<Data>(formatter);
+
             public global::Beyond.Blackboard.BlackboardDouble resilienceDecreaseFactor;
         }
     }

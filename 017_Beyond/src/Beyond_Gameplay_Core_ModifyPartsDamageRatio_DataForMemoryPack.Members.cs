@@ -1,0 +1,15 @@
+using MemoryPack;
+
+// The member reader that the Deserialize of
+// Beyond_Gameplay_Core_ModifyPartsDamageRatio_DataForMemoryPack and its wrapper formatter call: the members in
+// the order the wrapper declares them, each through the wrapper's setter (the base ability-action
+// data stores nothing).
+public partial class Beyond_Gameplay_Core_ModifyPartsDamageRatio_DataForMemoryPack
+{
+    public void Deserialize(ref MemoryPackReader reader)
+    {
+        __damageRatio__ = reader.ReadValue<Beyond.Blackboard.BlackboardDouble>();
+        __partQuery__ = reader.ReadValue<Beyond.Gameplay.Core.GameplayTagQuery>();
+        __revertOnEnd__ = reader.ReadUnmanaged<bool>();
+    }
+}
