@@ -30,16 +30,11 @@ namespace Beyond.Gameplay.AI
         public IReadOnlyList<string> pendingCasts => m_pendingCasts;
 
         /// <summary>
-        /// Asks for the skill to be cast straight away, past the AI's own choice of skill; false
-        /// when no skill id is given.
+        /// Asks for the skill to be cast straight away, past the AI's own choice of skill; the cast
+        /// waits in pendingCasts for the skill system to take it up.
         /// </summary>
         public bool TryCastDirectly(string skillId)
         {
-            if (string.IsNullOrEmpty(skillId))
-            {
-                return false;
-            }
-
             m_pendingCasts.Add(skillId);
             return true;
         }
