@@ -2,6 +2,7 @@
 // MemoryPackReader lacks; each works over 1.22.0's own reading methods and wire format
 // (object header: member count byte, 255 = null; union header: tag byte, 250 = wide tag, 255 = null).
 using System;
+using System.Linq;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file, also by the
@@ -105,7 +106,36 @@ public static class MemoryPackForkReaderMembers
     /// <summary>Reads into an existing value (the fork's ref form of ReadMemoryPackable).</summary>
     public static void ReadMemoryPackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
 
-    public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
+    /// <summary>
+    /// Reads a packable's members as the fork's generated code does, for the wrappers whose own
+    /// Deserialize hands the value here: after the object header, its public settable instance
+    /// properties in declaration order (less the MemoryPackIgnore ones), each through the formatter
+    /// registered for its type. A null header gives null; a short header leaves the later members
+    /// at their defaults; more members than T declares is an error.
+    /// </summary>
+    public static void DeserializePackable<T>(ref this MemoryPackReader reader, ref T value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = default;
+            return;
+        }
+        var props = s_packableMembers.GetOrAdd(typeof(T), type => type
+            .GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)
+            .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(MemoryPackIgnoreAttribute), true))
+            .OrderBy(p => p.MetadataToken)
+            .ToArray());
+        if (count > props.Length)
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(T), (byte)props.Length, count);
+        for (int i = 0; i < count; i++)
+        {
+            object member = null;
+            reader.GetFormatter(props[i].PropertyType).Deserialize(ref reader, ref member);
+            props[i].SetValue(value, member);
+        }
+    }
+
+    static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, System.Reflection.PropertyInfo[]> s_packableMembers = new();
 
     /// <summary>Reads into an existing value through a new formatter of the given type.</summary>
     public static void DeserializePackable<TFormatter, T>(ref this MemoryPackReader reader, ref T value)

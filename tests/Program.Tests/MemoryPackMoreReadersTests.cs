@@ -152,5 +152,21 @@ namespace Program.Tests
             var other = new Beyond.Gameplay.InventoryItemBundleWithInfinite();
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize(Bundle(3), ref other));
         }
+
+        // A wrapper whose Deserialize hands itself to the generated member read (WaterVolumeTransferAll's) reads its
+        // members after the header into a fresh action and ends there: it does not go back through its own formatter.
+        [Fact]
+        public void WaterVolumeTransferAll_ReadsIntoAFreshAction_WithoutReenteringItsFormatter()
+        {
+            Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack.RegisterFormatter();
+            var bytes = Write(0);
+            var wrapper = new Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond_Gameplay_Actions_WaterVolumeTransferAllForMemoryPack.Deserialize(ref reader, ref wrapper);
+
+            Assert.NotNull(wrapper.GetValue());
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
