@@ -13,4 +13,14 @@ public class MVSCAINavMeshCtrlBehaviorData : global::Beyond.Gameplay.Core.ModelV
 	public Vector3 localRotation;
 
 	public Vector3 size;
+
+	/// <summary>
+	/// Share of the state's length at which the behaviour fires (0.5 fires halfway through).
+	/// </summary>
+	public float percentNormalizedTime;
+
+	/// <summary>
+	/// The navigation agent the behaviour reads.
+	/// </summary>
+	public NavMeshAgentPack agentPack;
 }
