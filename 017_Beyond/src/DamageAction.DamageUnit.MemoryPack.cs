@@ -116,29 +116,29 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     /// </summary>
     public bool __alwaysEndCoalition__
     {
-        set { ___instance.__alwaysEndCoalition__ = value; }
+        set { ___instance.alwaysEndCoalition = value; }
     }
 
     public bool __alwaysStartNewCoalition__
     {
-        set { ___instance.__alwaysStartNewCoalition__ = value; }
+        set { ___instance.alwaysStartNewCoalition = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Core.CalculationBase __atkCalculation__
     {
-        set { ___instance.__atkCalculation__ = value; }
+        set { ___instance.atkCalculation = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Blackboard.BlackboardDouble __atkScale__
     {
-        set { ___instance.__atkScale__ = value; }
+        set { ___instance.atkScale = value; }
     }
 
     public bool __controlEffectRoll__
     {
-        set { ___instance.__controlEffectRoll__ = value; }
+        set { ___instance.controlEffectRoll = value; }
     }
 
     /// <summary>
@@ -147,110 +147,110 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     /// </summary>
     public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CastData.CostData> __costDataList__
     {
-        set { ___instance.__costDataList__ = value; }
+        set { ___instance.costDataList = value; }
     }
 
     public global::Beyond.Gameplay.DamageAttributeType __damageAttributeType__
     {
-        set { ___instance.__damageAttributeType__ = value; }
+        set { ___instance.damageAttributeType = value; }
     }
 
     public global::Beyond.Gameplay.DamageDecorateMask __damageDecorateMask__
     {
-        set { ___instance.__damageDecorateMask__ = value; }
+        set { ___instance.damageDecorateMask = value; }
     }
 
     public global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.DamageProcessorBase> __damageProcessors__
     {
-        set { ___instance.__damageProcessors__ = value; }
+        set { ___instance.damageProcessors = value; }
     }
 
     public global::Beyond.GEnums.DamageType __damageType__
     {
-        set { ___instance.__damageType__ = value; }
+        set { ___instance.damageType = value; }
     }
 
     public string __damageVisualCoalitionGroupKey__
     {
-        set { ___instance.__damageVisualCoalitionGroupKey__ = value; }
+        set { ___instance.damageVisualCoalitionGroupKey = value; }
     }
 
     public global::Beyond.Gameplay.Core.AbilitySystem.Modifier.DamageVisualImportance __damageVisualImportance__
     {
-        set { ___instance.__damageVisualImportance__ = value; }
+        set { ___instance.damageVisualImportance = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.EffectActionCfg __effectData__
     {
-        set { ___instance.__effectData__ = value; }
+        set { ___instance.effectData = value; }
     }
 
     public bool __enableDamageVisualCoalition__
     {
-        set { ___instance.__enableDamageVisualCoalition__ = value; }
+        set { ___instance.enableDamageVisualCoalition = value; }
     }
 
     public bool __gainCost__
     {
-        set { ___instance.__gainCost__ = value; }
+        set { ___instance.gainCost = value; }
     }
 
     public bool __hideMainCharHpScreenEffect__
     {
-        set { ___instance.__hideMainCharHpScreenEffect__ = value; }
+        set { ___instance.hideMainCharHpScreenEffect = value; }
     }
 
     public bool __hidePoiseUIEffect__
     {
-        set { ___instance.__hidePoiseUIEffect__ = value; }
+        set { ___instance.hidePoiseUIEffect = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Core.DamageAction.DamageUnit.HitSoundData __hitSoundData__
     {
-        set { ___instance.__hitSoundData__ = value; }
+        set { ___instance.hitSoundData = value; }
     }
 
     public global::Beyond.Gameplay.DamageDecorateType __ignoreDamageImmuneLevel__
     {
-        set { ___instance.__ignoreDamageImmuneLevel__ = value; }
+        set { ___instance.ignoreDamageImmuneLevel = value; }
     }
 
     public bool __onlyEnableForMainChar__
     {
-        set { ___instance.__onlyEnableForMainChar__ = value; }
+        set { ___instance.onlyEnableForMainChar = value; }
     }
 
     public bool __playDefaultHitEffect__
     {
-        set { ___instance.__playDefaultHitEffect__ = value; }
+        set { ___instance.playDefaultHitEffect = value; }
     }
 
     public bool __playHitEffect__
     {
-        set { ___instance.__playHitEffect__ = value; }
+        set { ___instance.playHitEffect = value; }
     }
 
     public bool __playHitFlashEffect__
     {
-        set { ___instance.__playHitFlashEffect__ = value; }
+        set { ___instance.playHitFlashEffect = value; }
     }
 
     public bool __playHitSound__
     {
-        set { ___instance.__playHitSound__ = value; }
+        set { ___instance.playHitSound = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Core.CalculationBase __poiseCalculation__
     {
-        set { ___instance.__poiseCalculation__ = value; }
+        set { ___instance.poiseCalculation = value; }
     }
 
     public bool __reduceDamageForGuard__
     {
-        set { ___instance.__reduceDamageForGuard__ = value; }
+        set { ___instance.reduceDamageForGuard = value; }
     }
 
     /// <summary>
@@ -258,16 +258,16 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     /// </summary>
     public float __reduceDamageForGuardRatio__
     {
-        set { ___instance.__reduceDamageForGuardRatio__ = value; }
+        set { ___instance.reduceDamageForGuardRatio = value; }
     }
 
     public bool __simpleCalculation__
     {
-        set { ___instance.__simpleCalculation__ = value; }
+        set { ___instance.simpleCalculation = value; }
     }
 
     public bool __takeAtkSnapshot__
     {
-        set { ___instance.__takeAtkSnapshot__ = value; }
+        set { ___instance.takeAtkSnapshot = value; }
     }
 }

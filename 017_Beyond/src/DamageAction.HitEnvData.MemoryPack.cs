@@ -106,22 +106,22 @@ public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack
     /// </summary>
     public global::Beyond.Gameplay.DamageDecorateMask __damageDecorateMask__
     {
-        set { ___instance.__damageDecorateMask__ = value; }
+        set { ___instance.damageDecorateMask = value; }
     }
 
     public bool __dontHitImportInteractive__
     {
-        set { ___instance.__dontHitImportInteractive__ = value; }
+        set { ___instance.dontHitImportInteractive = value; }
     }
 
     public bool __inheritFirstDamageMask__
     {
-        set { ___instance.__inheritFirstDamageMask__ = value; }
+        set { ___instance.inheritFirstDamageMask = value; }
     }
 
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Core.CalculationBase __valueCalculation__
     {
-        set { ___instance.__valueCalculation__ = value; }
+        set { ___instance.valueCalculation = value; }
     }
 }

@@ -295,4 +295,7 @@ public static class MemoryPackForkReaderMembers
     /// <summary>Reads into an existing value through the given formatter (the fork's ref-formatter form of ReadValue).</summary>
     public static void ReadValue<T>(ref this MemoryPackReader reader, ref MemoryPackFormatter<T> formatter, ref T value)
         => formatter.Deserialize(ref reader, ref value);
+
+    /// <summary>Reads a collection length header (the fork's name for TryReadCollectionHeader); false for a null collection.</summary>
+    public static bool TryReadArraySize(ref this MemoryPackReader reader, out int length) => reader.TryReadCollectionHeader(out length);
 }

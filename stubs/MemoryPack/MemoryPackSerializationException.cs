@@ -29,5 +29,8 @@ public static class MemoryPackForkSerializationExceptionMembers
 
         public static void ThrowSequenceReadFailed(Type type, int index)
             => throw new MemoryPackSerializationException($"Reading member {index} of {type.FullName} failed.");
+
+        public static void ThrowInvalidPropertyCount(Type type, int expected, int actual)
+            => throw new MemoryPackSerializationException($"Member count of {type.FullName} is {actual}, expected {expected}.");
     }
 }
