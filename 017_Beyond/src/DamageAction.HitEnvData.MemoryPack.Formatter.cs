@@ -1,0 +1,35 @@
+using MemoryPack;
+using MemoryPack.Internal;
+
+// The reading part of the two formatters that DamageAction.HitEnvData.MemoryPack.cs declares empty: the
+// wrapper's (its static Deserialize reads through it) and HitEnvData's own, which reads through a wrapper.
+public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack
+{
+    public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataFormatter
+    {
+        /// <summary>Reads a HitEnvData (into the given one, else a new one) through a wrapper; a null header gives null.</summary>
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.DamageAction.HitEnvData value)
+        {
+            var wrapper = new global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Core.DamageAction.HitEnvData());
+            reader.DeserializePackable(ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    private sealed partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPackFormatter
+    {
+        /// <summary>
+        /// Reads the wrapper: after the object header, its members in declared order, each through the
+        /// setter that puts it on the wrapped HitEnvData (made here when the wrapper holds none).
+        /// </summary>
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack value)
+        {
+            value ??= new global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack();
+            value.___instance ??= new global::Beyond.Gameplay.Core.DamageAction.HitEnvData();
+            reader.DeserializePackable(ref value);
+        }
+    }
+}
