@@ -7,13 +7,19 @@ namespace Beyond.Gameplay.Audio
     /// sound is posted on it and posts through it after that; GetDefault is the shared emitter for
     /// sounds posted on no game object.
     /// </summary>
-    public class AudioObjectMono : MonoBehaviour
+    public class AudioObjectMono : TickableMono
     {
         private static AudioObjectMono s_default;
 
         private AudioEmitterObject m_emitter;
 
         private AudioEmitterObject emitter => m_emitter ??= new AudioEmitterObject();
+
+        /// <summary>
+        /// How the sound engine positions this emitter; 3D as emitters are unless a subclass says
+        /// otherwise.
+        /// </summary>
+        protected virtual AudioObject.AudioObjectType audioObjectType => AudioObject.AudioObjectType._3D;
 
         /// <summary>The sound-engine object id of this emitter.</summary>
         public ulong id => emitter.id;
