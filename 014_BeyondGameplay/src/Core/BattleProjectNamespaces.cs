@@ -10,6 +10,8 @@ namespace Beyond.Gameplay.Sound { }
 namespace Beyond.Gameplay.GM { }
 namespace Beyond.Gameplay.Animancer { }
 namespace Beyond.Gameplay.Skeletal { }
+namespace Beyond.Gameplay.Skeletal.PbrChannel { }
+namespace Beyond.Gameplay.Skeletal.Role { }
 namespace Beyond.Gameplay.Core.ViewCommand { }
 namespace Beyond.Gameplay.Core.Environment { }
 namespace Beyond.Gameplay.Core.Skeletal { }
