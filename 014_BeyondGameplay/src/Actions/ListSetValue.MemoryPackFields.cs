@@ -13,5 +13,7 @@ namespace Beyond.Gameplay.Actions
         public Param<int> index { get => _index; set => _index = value; }
 
         public Param<List<T>> list { get => _list; set => _list = value; }
+
+        public Param<T> value { get => _value; set => _value = value; }
     }
 }
