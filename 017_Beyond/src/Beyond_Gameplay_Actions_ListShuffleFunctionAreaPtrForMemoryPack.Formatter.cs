@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using MemoryPack;
 using MemoryPack.Internal;
 
-// The part of Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack that its [MemoryPackable] stands for: the wrapper read as
-// IMemoryPackable (ReadPackable) and its own formatter.
+// The part of Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack that its
+// [MemoryPackable] stands for: the wrapper read as IMemoryPackable (ReadPackable) and its own
+// formatter.
 public partial class Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack : IMemoryPackable<Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack>
 {
     [Preserve]
@@ -17,11 +18,11 @@ public partial class Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemory
     }
 
     /// <summary>
-    /// Reads the members in their MemoryPackOrder, in the version-tolerant layout the class asks for:
-    /// after the object header (the member count), one var-int length per member, then the members;
-    /// its one member is the list (order 0), put on the wrapped ListShuffleFunctionAreaPtr through its setter; a
-    /// member of length 0 keeps its default and members this reader does not know are stepped over.
-    /// A null header gives a null wrapper.
+    /// Reads the members in their MemoryPackOrder, in the version-tolerant layout the class asks
+    /// for: after the object header (the member count), one var-int length per member, then the
+    /// members; its one member is the list (order 0), put on the wrapped ListShuffleFunctionAreaPtr
+    /// through its setter; a member of length 0 keeps its default and members this reader does not
+    /// know are stepped over. A null header gives a null wrapper.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack value)

@@ -1,9 +1,11 @@
 using MemoryPack;
 using MemoryPack.Internal;
 
-// The part of Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack that its [MemoryPackable] union stands for and its Init and the
-// ListShuffle<FunctionAreaPtr> formatter name: the wrapper read as IMemoryPackable (ReadPackable) and its union
-// formatter, which hands tag 0 on to Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack.
+// The part of
+// Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack that its
+// [MemoryPackable] union stands for and its Init and the ListShuffle<FunctionAreaPtr> formatter
+// name: the wrapper read as IMemoryPackable (ReadPackable) and its union formatter, which hands tag
+// 0 on to Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack.
 public abstract partial class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack : IMemoryPackable<Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack>
 {
     [Preserve]
@@ -16,8 +18,9 @@ public abstract partial class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gamepla
     }
 
     /// <summary>
-    /// Reads the union header, then the case its tag names: tag 0 is Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack
-    /// (a wrapper of that type passed in is filled in place). A null header gives a null wrapper.
+    /// Reads the union header, then the case its tag names: tag 0 is
+    /// Beyond_Gameplay_Actions_ListShuffleFunctionAreaPtrForMemoryPack (a wrapper of that type
+    /// passed in is filled in place). A null header gives a null wrapper.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack value)

@@ -1,9 +1,10 @@
 using MemoryPack;
 using MemoryPack.Internal;
 
-// The part of Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack that its [MemoryPackable] union stands for and its Init and the
-// ListShuffle<string> formatter name: the wrapper read as IMemoryPackable (ReadPackable) and its union
-// formatter, which hands tag 0 on to Beyond_Gameplay_Actions_ListShuffleStringForMemoryPack.
+// The part of Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack that its [MemoryPackable]
+// union stands for and its Init and the ListShuffle<string> formatter name: the wrapper read as
+// IMemoryPackable (ReadPackable) and its union formatter, which hands tag 0 on to
+// Beyond_Gameplay_Actions_ListShuffleStringForMemoryPack.
 public abstract partial class Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack : IMemoryPackable<Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack>
 {
     [Preserve]
@@ -16,8 +17,9 @@ public abstract partial class Beyond_Gameplay_Actions_ListShuffle_string_ForMemo
     }
 
     /// <summary>
-    /// Reads the union header, then the case its tag names: tag 0 is Beyond_Gameplay_Actions_ListShuffleStringForMemoryPack
-    /// (a wrapper of that type passed in is filled in place). A null header gives a null wrapper.
+    /// Reads the union header, then the case its tag names: tag 0 is
+    /// Beyond_Gameplay_Actions_ListShuffleStringForMemoryPack (a wrapper of that type passed in is
+    /// filled in place). A null header gives a null wrapper.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack value)
