@@ -168,5 +168,35 @@ namespace Program.Tests
             Assert.NotNull(wrapper.GetValue());
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+
+        // DamageAction's HitEnvData reader: a one-entry collection, its header, then the wrapper (object header and the
+        // members the header covers, in the wrapper's order) read onto a fresh HitEnvData; the rest keep their defaults.
+        [Fact]
+        public void HitEnvData_ReadsTheCoveredMembers_OntoAFreshHitEnvData()
+        {
+            Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack.RegisterFormatter();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteCollectionHeader(1);
+                writer.WriteObjectHeader(1);
+                writer.WriteObjectHeader(2);
+                writer.WriteUnmanaged(Beyond.Gameplay.DamageDecorateMask.PoiseBreak);
+                writer.WriteUnmanaged(true);
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+            Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack wrapper = null;
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+
+            var data = wrapper.GetValue();
+            Assert.Equal(Beyond.Gameplay.DamageDecorateMask.PoiseBreak, data.damageDecorateMask);
+            Assert.True(data.dontHitImportInteractive);
+            Assert.False(data.inheritFirstDamageMask);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
