@@ -209,5 +209,11 @@ namespace XLua
         {
             _Get(L, index, out val);
         }
+
+        /// <summary>The value at index as an object (xLua's Get&lt;T&gt; with T = object): what the translator holds there, or the Lua value.</summary>
+        public void Get(IntPtr L, int index, out object val)
+        {
+            _Get(L, index, out val);
+        }
     }
 }

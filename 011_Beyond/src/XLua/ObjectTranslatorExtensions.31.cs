@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using XLua;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.PlayerController;
+using static Beyond.Gameplay.Core.PlayerController;
 using RealStatePtr = System.IntPtr;
 
 namespace XLua

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
     /// The controller of the local player's character, which the game instance holds and hands
     /// out through its static playerController accessor.
     /// </summary>
-    public class PlayerController
+    public partial class PlayerController
     {
     }
 }
