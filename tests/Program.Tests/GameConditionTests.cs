@@ -74,5 +74,27 @@ namespace Program.Tests
             Assert.False(MissionSystem.TrackData.CreateTrackData(out var none, 7, "map01", target, 42uL, null));
             Assert.False(none.valid);
         }
+
+        // The spaceship station condition takes the player's station flag when activated (Game.Map inside Beyond.*).
+        [Fact]
+        public void CharIsInStationInSpaceship_TakesThePlayersStationFlag_WhenActivated()
+        {
+            var condition = new CharIsInStationInSpaceship();
+            try
+            {
+                Beyond.Game.Map._isPlayerInStation = true;
+                condition.Activate();
+                Assert.True(condition.Result);
+                condition.Deactivate();
+
+                Beyond.Game.Map._isPlayerInStation = false;
+                condition.Activate();
+                Assert.False(condition.Result);
+            }
+            finally
+            {
+                Beyond.Game.Map._isPlayerInStation = false;
+            }
+        }
     }
 }
