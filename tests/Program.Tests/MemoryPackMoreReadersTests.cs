@@ -198,5 +198,32 @@ namespace Program.Tests
             Assert.False(data.inheritFirstDamageMask);
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+
+        // ListShuffle<string>'s reader: the union's tag 0 is the string case, read in the version-tolerant layout (a
+        // length per member; an empty member keeps its default, members the reader does not know are stepped over).
+        [Fact]
+        public void ListShuffleString_TakesTagZero_AndStepsOverUnknownMembers()
+        {
+            Beyond_Gameplay_Actions_ListShuffleStringForMemoryPack.Init();
+            Beyond_Gameplay_Actions_ListShuffle_string_ForMemoryPack.RegisterFormat();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteUnionHeader(0);
+                writer.WriteObjectHeader(2);
+                writer.WriteVarInt(0);
+                writer.WriteVarInt(3);
+                writer.WriteUnmanaged((byte)7, (byte)8, (byte)9);
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            var action = reader.ReadValue<Beyond.Gameplay.Actions.ListShuffle<string>>();
+
+            Assert.IsType<Beyond.Gameplay.Actions.ListShuffleString>(action);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
