@@ -133,7 +133,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__blendDistance__ = value;
+                obj.blendDistance = value;
             }
         }
         public CALRIVAN.Rendering.Runtime.EnvBlendMode __blendMode__
@@ -142,7 +142,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__blendMode__ = value;
+                obj.blendMode = value;
             }
         }
         /// <summary>
@@ -154,7 +154,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__envPhasePath__ = value;
+                obj.envPhasePath = value;
             }
         }
         public float __fadeInDuration__
@@ -163,7 +163,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__fadeInDuration__ = value;
+                obj.fadeInDuration = value;
             }
         }
         public float __fadeOutDuration__
@@ -172,7 +172,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__fadeOutDuration__ = value;
+                obj.fadeOutDuration = value;
             }
         }
         /// <summary>
@@ -187,7 +187,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__polyLineShape__ = value;
+                obj.polyLineShape = value;
             }
         }
         /// <summary>
@@ -201,7 +201,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__position__ = value;
+                obj.position = value;
             }
         }
         public CALRIVAN.Rendering.Runtime.EnvPriority __priority__
@@ -210,7 +210,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__priority__ = value;
+                obj.priority = value;
             }
         }
         [MemoryPackAllowSerialize]
@@ -220,7 +220,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__rotation__ = value;
+                obj.rotation = value;
             }
         }
         [MemoryPackAllowSerialize]
@@ -230,7 +230,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__scale__ = value;
+                obj.scale = value;
             }
         }
         public ulong __volumeId__
@@ -239,7 +239,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__volumeId__ = value;
+                obj.volumeId = value;
             }
         }
         public CALRIVAN.Rendering.Runtime.EnvVolumeType __volumeType__
@@ -248,7 +248,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelEnvironmentVolume obj;
                 obj = __instance;
-                obj.__volumeType__ = value;
+                obj.volumeType = value;
             }
         }
     }
@@ -351,7 +351,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__coreGlobalId__ = value;
+                obj.coreGlobalId = value;
             }
         }
         /// <summary>
@@ -365,7 +365,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__corePosition__ = value;
+                obj.corePosition = value;
             }
         }
         public int __density__
@@ -374,7 +374,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__density__ = value;
+                obj.density = value;
             }
         }
         public ulong __globalId__
@@ -383,7 +383,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__globalId__ = value;
+                obj.globalId = value;
             }
         }
         [MemoryPackAllowSerialize]
@@ -393,7 +393,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__position__ = value;
+                obj.position = value;
             }
         }
         [MemoryPackAllowSerialize]
@@ -403,7 +403,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__rotation__ = value;
+                obj.rotation = value;
             }
         }
         public float __thickness__
@@ -412,7 +412,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelErosionSludgeData obj;
                 obj = __instance;
-                obj.__thickness__ = value;
+                obj.thickness = value;
             }
         }
     }
@@ -511,7 +511,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__densityLevel__ = value;
+                obj.densityLevel = value;
             }
         }
         public string __itemId__
@@ -520,7 +520,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__itemId__ = value;
+                obj.itemId = value;
             }
         }
         public ulong __logicMineDataId__
@@ -529,7 +529,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__logicMineDataId__ = value;
+                obj.logicMineDataId = value;
             }
         }
         public float __mineHeight__
@@ -538,7 +538,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__mineHeight__ = value;
+                obj.mineHeight = value;
             }
         }
         public float __offset__
@@ -547,7 +547,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__offset__ = value;
+                obj.offset = value;
             }
         }
         public string __protoId__
@@ -556,7 +556,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__protoId__ = value;
+                obj.protoId = value;
             }
         }
         /// <summary>
@@ -570,7 +570,7 @@ using Beyond.MemoryPack;
             {
                 Beyond.Gameplay.LevelFactoryRegionMineInstanceData obj;
                 obj = __instance;
-                obj.__trans__ = value;
+                obj.trans = value;
             }
         }
     }

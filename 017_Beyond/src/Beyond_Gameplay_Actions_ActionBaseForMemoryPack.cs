@@ -112,6 +112,9 @@ public abstract class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : IMemoryP
         }
     }
 
+    /// <summary>The name action wrappers' InitInstance hands the node on by (see InitWrapperInstance).</summary>
+    protected void __Init(ActionBase instance) => InitWrapperInstance(instance);
+
     [Preserve]
     public static void RegisterFormatter()
     {

@@ -144,7 +144,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.EntityPtr>> ___list__
     {
-        set { __instance.List = value; }
+        set { __instance._list = value; }
     }
     protected new Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr> __instance { get => __realInstance; set => __realInstance = value; }
 

@@ -152,7 +152,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptTaskPtr>> ___list__
     {
-        set { __instance.List = value; }
+        set { __instance._list = value; }
     }
     protected new Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> __instance { get => __realInstance; set => __realInstance = value; }
 

@@ -234,7 +234,29 @@ public static class MemoryPackForkFormatterProviderMembers
         /// (see TryRegisterWrapper); nothing when T has a formatter already.
         /// </summary>
         public static void RegisterWrapper<T, TWrapper>() => TryRegisterWrapper(typeof(T), typeof(TWrapper));
+
+        /// <summary>
+        /// Keeps, for the union wrapper T, the function that makes a T around an already-made game
+        /// object (the object and an int); a later call for T replaces the one kept.
+        /// </summary>
+        public static void RegisterUnionIntercept<T>(Func<object, int, T> intercept)
+        {
+            lock (s_unionIntercepts) s_unionIntercepts[typeof(T)] = intercept;
+        }
+
+        /// <summary>
+        /// Keeps the formatter of T in the fork's registry of the wrappers' read path (beside the
+        /// provider's, where the wrapper registers it too); a later call for T replaces the one kept.
+        /// </summary>
+        public static void RegisterDeSerFormatter<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
+        {
+            lock (s_deSerFormatters) s_deSerFormatters[typeof(T)] = formatter;
+        }
     }
+
+    private static readonly System.Collections.Generic.Dictionary<Type, object> s_deSerFormatters = new();
+
+    private static readonly System.Collections.Generic.Dictionary<Type, Delegate> s_unionIntercepts = new();
 
     private static readonly MethodInfo s_isRegistered = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
         m => m.Name == "IsRegistered" && m.IsGenericMethodDefinition && m.GetParameters().Length == 0);
