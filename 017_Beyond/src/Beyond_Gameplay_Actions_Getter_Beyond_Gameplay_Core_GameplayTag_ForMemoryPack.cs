@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Beyond;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
@@ -10,7 +11,7 @@ using MemoryPack.Internal;
 /// Tag 0 selects the only concrete case, the GameplayTag wrapper, when reading the abstract type.
 /// </summary>
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack :
+public abstract partial class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack,
     IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
@@ -145,7 +146,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Gamepl
     }
 
     [Preserve]
-    private sealed class
+    private sealed partial class
         Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter : MemoryPackFormatter
         <Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack>
     {
@@ -244,7 +245,7 @@ public class
             value = new GetterGameplayTag();
             // Only the stored parameter field is read, and any other state of the getter keeps its
             // default.
-            reader.ReadValue(ref value!.___value__);
+            reader.ReadValue(ref value!._value);
         }
     }
 
