@@ -62,11 +62,11 @@ public class ClientData
 		{
 			// Clients that are neither local-server mode nor server host keep the value across
 			// disconnects; others expire it by age.
-			var mode = (!MonoSingleton<NetworkRoomManager>.Instance.IsLocalServerMode() && !MonoSingleton<NetworkRoomManager>.Instance.IsServerHost()) ? ClientDataMode.MaintainOnDisconnect : ClientDataMode.Normal;
+			var mode = (!MonoSingleton<NetworkRoomManager>.instance.IsLocalServerMode() && !MonoSingleton<NetworkRoomManager>.instance.IsServerHost()) ? ClientDataMode.MaintainOnDisconnect : ClientDataMode.Normal;
 			unit = new ClientDataUnit<T>
 			{
-				Value = value,
-				LastTimestamp = timestamp,
+				value = value,
+				timestamp = timestamp,
 				Mode = mode
 			};
 			data[key] = unit;
@@ -74,15 +74,15 @@ public class ClientData
 		}
 		// Stale or equal timestamps are rejected, so an older server update cannot overwrite newer
 		// data and a duplicate changes nothing.
-		if (timestamp <= unit.LastTimestamp)
+		if (timestamp <= unit.timestamp)
 		{
 			return false;
 		}
-		unit.Value = value;
-		unit.LastTimestamp = timestamp;
+		unit.value = value;
+		unit.timestamp = timestamp;
 		// Mode is worked out again on each accepted write, so the entry follows the current
 		// network role.
-		unit.Mode = (!MonoSingleton<NetworkRoomManager>.Instance.IsLocalServerMode() && !MonoSingleton<NetworkRoomManager>.Instance.IsServerHost()) ? ClientDataMode.MaintainOnDisconnect : ClientDataMode.Normal;
+		unit.Mode = (!MonoSingleton<NetworkRoomManager>.instance.IsLocalServerMode() && !MonoSingleton<NetworkRoomManager>.instance.IsServerHost()) ? ClientDataMode.MaintainOnDisconnect : ClientDataMode.Normal;
 		return true;
 	}
 
@@ -126,10 +126,10 @@ public class ClientData
 				{
 					// Age of the entry in the timestamp's own units; entries older than 10000
 					// expire, e.g. written at 5000 and read at 15001.
-					long num = currentTimestamp - unit.LastTimestamp;
+					long num = currentTimestamp - unit.timestamp;
 					if (0 <= num && num <= 10000)
 					{
-						outValue = unit.Value;
+						outValue = unit.value;
 						removed = false;
 						return true;
 					}
@@ -151,7 +151,7 @@ public class ClientData
 			case ClientDataMode.MaintainOnDisconnect:
 				// Age is never checked in this mode, so the value stays until overwritten or
 				// deleted.
-				outValue = unit.Value;
+				outValue = unit.value;
 				removed = false;
 				return true;
 			default:

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     // Namespace: Beyond.Gameplay.Core
     [Token(Token = "0x02002311")]
     [Serializable]
-    public class ClientDataUnit<T>
+    public partial class ClientDataUnit<T>
     {
 
         // Token: 0x04009396 RID: 37782
