@@ -27,13 +27,13 @@ public class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack :
   /// Setter only: the value goes straight to the base field on the wrapped action, so the wrapper
   /// keeps no copy of its own.
   /// </summary>
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<string> ___buildingId__ { set => base.___buildingId__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<string> ___buildingId__ { set => __instance._buildingId = value; }
 
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.ParamOutput<uint> ___handleOutput__ { set => base.___handleOutput__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.ParamOutput<uint> ___handleOutput__ { set => __instance._handleOutput = value; }
 
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.BuildingPosHintShow.EBuildingRot> ___worldDir__ { set => base.___worldDir__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.BuildingPosHintShow.EBuildingRot> ___worldDir__ { set => __instance._worldDir = value; }
 
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> ___worldPos__ { set => base.___worldPos__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> ___worldPos__ { set => __instance._worldPos = value; }
 
   public void InitInstance(Beyond.Gameplay.Actions.BuildingPosHintShow instance) => __Init(instance);
 

@@ -25,9 +25,9 @@ public class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack :
   /// <summary>
   /// Setter only: the value goes straight to the base field on the wrapped action.
   /// </summary>
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entity__ { set => base.___entity__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entity__ { set => __instance._entity = value; }
 
-  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<bool> ___isEnabled__ { set => base.___isEnabled__ = value; }
+  [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<bool> ___isEnabled__ { set => __instance._isEnabled = value; }
 
   public void InitInstance(Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled instance) => __Init(instance);
 
