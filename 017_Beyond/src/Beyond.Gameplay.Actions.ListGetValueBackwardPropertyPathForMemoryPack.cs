@@ -1,4 +1,4 @@
-public class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Holds the concrete action that Deserialize fills and GetValue returns.
@@ -66,12 +66,12 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPa
         value.InitInstance(instance);
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardPropertyPath>
+    public partial class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardPropertyPath>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack>
     {
     }
 }

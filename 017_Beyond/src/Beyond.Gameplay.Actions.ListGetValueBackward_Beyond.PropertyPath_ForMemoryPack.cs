@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// renumbering it makes older saved data unreadable.
 /// </summary>
 [MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListGetValueBackwardPropertyPathForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_Beyond_PropertyPath_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.PropertyPath> __realInstance = default;
     static bool s_init;
@@ -66,12 +66,12 @@ public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Proper
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter());
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.PropertyPath>>
+    public partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.PropertyPath>>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_PropertyPath_ForMemoryPack>
     {
         /// <summary>
         /// Must match the MemoryPackUnion attribute: the same concrete type under tag 0.
