@@ -34,7 +34,7 @@ namespace Beyond.Gameplay
         private void _OnUpdate(in EventData<System.Collections.Generic.Dictionary<int, string>> eventData)
         {
             // The event's dictionary is passed through unchanged even though it is named as an id.
-            var clueId = eventData.Get1();
+            var clueId = eventData.value;
             GetResult(clueId);
         }
         protected void GetResult(Dictionary<int, string> displayInfos)
