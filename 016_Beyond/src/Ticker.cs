@@ -26,6 +26,8 @@ namespace Beyond
         InFixUpdate = 512,
         /// <summary>Named by ModelViewStateControllerBase; it takes the next free flag.</summary>
         GameUpdate = 1024,
+        /// <summary>Named by HGWaterDecalRenderer, which is ticked through its own Tick; it takes the next free flag.</summary>
+        Custom = 2048,
         /// <summary>The names 014's tickable post-model monos give no tick and the frame tick.</summary>
         NoTick = None,
         EveryFrame = Frame
