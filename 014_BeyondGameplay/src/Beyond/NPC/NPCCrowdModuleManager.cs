@@ -9,8 +9,6 @@ using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Event;
 using Beyond.Gameplay.Navigation;
 using Beyond.Gameplay.Navigation.Config;
-using Beyond.Gameplay.NPC.Ability;
-using Beyond.Navigation;
 using Beyond.NPC.Animation;
 using Beyond.NPC.Config;
 using Beyond.Resource;
