@@ -8,9 +8,9 @@ using System.Runtime.CompilerServices;
 /// Adapter for EliteBackSwingBeHit.Data, deriving from the ability-action adapter rather than the
 /// effect-action one.
 /// </summary>
-public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack: Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack: Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EliteBackSwingBeHit_DataForMemoryPack>, IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data>
+    public partial class Beyond_Gameplay_Core_EliteBackSwingBeHit_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.EliteBackSwingBeHit.Data value)
         {

@@ -8,9 +8,9 @@ using System.Runtime.CompilerServices;
 /// Adapter for EnablePartsAction.Data with seven writable members, including separate execute and
 /// recover parameter pairs.
 /// </summary>
-public class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack: Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack: Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_EnablePartsAction_DataForMemoryPack>, IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_Core_EnablePartsAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EnablePartsAction.Data>
+    public partial class Beyond_Gameplay_Core_EnablePartsAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EnablePartsAction.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.EnablePartsAction.Data value)
         {

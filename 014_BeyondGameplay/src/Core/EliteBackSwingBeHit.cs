@@ -4,10 +4,10 @@ namespace Beyond.Gameplay.Core;
 /// <summary>
 /// Ability action that handles hits while an elite enemy is in its recovery window.
 /// </summary>
-public class EliteBackSwingBeHit : AbilityAction<EliteBackSwingBeHit.Data>
+public partial class EliteBackSwingBeHit : AbilityAction<EliteBackSwingBeHit.Data>
 {
 	[global::System.Serializable]
-	public class Data : AbilityActionData
+	public partial class Data : AbilityActionData
 	{
 		/// <summary>
 		/// Window length and hit limit both come from the blackboard; finishByAction sets how the

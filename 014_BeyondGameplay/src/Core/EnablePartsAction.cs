@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core;
 public partial class EnablePartsAction : AbilityAction<EnablePartsAction.Data>
 {
 	[global::System.Serializable]
-	public class Data : AbilityActionData
+	public partial class Data : AbilityActionData
 	{
 		public GameplayTagQuery partQuery;
 
