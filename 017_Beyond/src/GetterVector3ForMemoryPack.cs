@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Beyond;
 using Beyond.Gameplay.Actions;
 using Beyond.MemoryPack;
 using MemoryPack;
@@ -11,7 +12,7 @@ using UnityEngine;
 /// always resolves to that class.
 /// </summary>
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetterVector3ForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack,
+public abstract partial class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack,
     IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private static bool s_init;
@@ -137,7 +138,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemo
     }
 
     [Preserve]
-    private sealed class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPackFormatter :
+    private sealed partial class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPack>
     {
         static readonly Dictionary<Type, ushort> __typeToTag;
@@ -229,7 +230,7 @@ public class Beyond_Gameplay_Actions_GetterVector3ForMemoryPack : Beyond_Gamepla
         {
             // A new getter is always created, so any value passed in is replaced, not filled.
             value = new GetterVector3();
-            reader.ReadValue(ref value!.___value__);
+            reader.ReadValue(ref value!._value);
         }
     }
 
