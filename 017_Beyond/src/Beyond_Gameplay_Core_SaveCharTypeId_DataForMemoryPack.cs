@@ -21,10 +21,10 @@ public class Beyond_Gameplay_Core_SaveCharTypeId_DataForMemoryPack : Beyond_Game
     /// Writes straight through to the record held by the base; throws if no record has been set
     /// yet.
     /// </summary>
-    public string __storeKey__ { set { ((Beyond.Gameplay.Core.SaveCharTypeId.Data)base.__instance).__storeKey__ = value; } }
+    public string __storeKey__ { set { ((Beyond.Gameplay.Core.SaveCharTypeId.Data)base.__instance).storeKey = value; } }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __target__ { set { ((Beyond.Gameplay.Core.SaveCharTypeId.Data)base.__instance).__target__ = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
+    public Beyond.Gameplay.Core.TargetSettings __target__ { set { ((Beyond.Gameplay.Core.SaveCharTypeId.Data)base.__instance).target = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
 
     /// <summary>
     /// A null instance is ignored, leaving any earlier record in place.

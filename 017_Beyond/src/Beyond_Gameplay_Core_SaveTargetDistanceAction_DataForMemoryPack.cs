@@ -20,13 +20,13 @@ public class Beyond_Gameplay_Core_SaveTargetDistanceAction_DataForMemoryPack : B
     /// <summary>
     /// Forwards to the record in the base slot; throws if the record was never set.
     /// </summary>
-    public string __bbKey__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).__bbKey__ = value; } }
+    public string __bbKey__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).bbKey = value; } }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __source__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).__source__ = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
+    public Beyond.Gameplay.Core.TargetSettings __source__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).source = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __target__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).__target__ = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
+    public Beyond.Gameplay.Core.TargetSettings __target__ { set { ((Beyond.Gameplay.Core.SaveTargetDistanceAction.Data)base.__instance).target = (Beyond.Gameplay.Core.SaveTargetCharacter.Data)value; } }
 
     /// <summary>
     /// A null record is skipped rather than clearing the wrapper.
