@@ -142,6 +142,30 @@ namespace Program.Tests
             Assert.True(visible._value.constValue);
         }
 
+        // FacBattleBuildingSetEnabled's reader read on its own: both members land on the wrapped action's fields.
+        [Fact]
+        public void FacBattleBuildingSetEnabled_Reader_FillsTheWrappedActionsFields()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<bool>());
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(2);
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(true);
+                return w;
+            });
+            Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack wrapper = null;
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack.Deserialize(ref reader, ref wrapper);
+
+            var action = wrapper.GetValue();
+            Assert.Null(action._entity);
+            Assert.True(action._isEnabled.constValue);
+        }
+
         [Fact]
         public void ActionBaseSlot_NullUnionHeader_GivesNull_AndATagOutsideTheTableThrows()
         {
