@@ -32,7 +32,7 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 		set{
 			// Only dialogId is set here; other fields come from the base wrapper's own properties.
 			if (__instance == null) return;
-			__instance.dialogId = value;
+			__instance._dialogId = value;
 		}
 	}
 	protected new PlayDialogAndHideSceneObjectAction __instance {
