@@ -7,13 +7,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
-using Beyond.Gameplay.Attribute;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Buff;
-using Beyond.Gameplay.Action;
-using Beyond.Gameplay.Action.MissionEvent;
-using Beyond.Gameplay.Action.ScriptEvent;
-using Beyond.Gameplay.Action.ScriptCondition;
 using Beyond.Gameplay.MissionNodes;
 
 
@@ -33,8 +27,8 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
     /// Setter only: the decoded value goes into the wrapped action. The wrapped instance must be
     /// set before this is assigned.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set => __realInstance.eventKey = value; }
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set => __realInstance.eventArgsPtr = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___eventKey__ { set => __realInstance._eventKey = value; }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.ParamOutput<global::Beyond.Gameplay.Core.EventArgsPtr> ___eventArgsPtr__ { set => __realInstance._eventArgsPtr = value; }
              static Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack ()
     {
 
