@@ -12,8 +12,6 @@ using Beyond.Gameplay.CustomData;
 using Beyond.Gameplay.MustType;
 using Beyond.Gameplay.RemoteData;
 using Beyond.Gameplay.View;
-using Beyond.Gameplay.Buff;
-using Beyond.Gameplay.Skill.SkillDispatcher;
 using Beyond.MemoryPack;
 using Beyond.Gameplay.Core.MapData;
 

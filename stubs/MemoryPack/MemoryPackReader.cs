@@ -298,4 +298,7 @@ public static class MemoryPackForkReaderMembers
 
     /// <summary>Reads a collection length header (the fork's name for TryReadCollectionHeader); false for a null collection.</summary>
     public static bool TryReadArraySize(ref this MemoryPackReader reader, out int length) => reader.TryReadCollectionHeader(out length);
+
+    /// <summary>Reads T into an existing variable through its registered formatter (the fork's name for ReadValue with a ref).</summary>
+    public static void Deserialize<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
 }
