@@ -95,12 +95,25 @@ public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Bey
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.CheckGameplayTag();
+        if (count > 0) value.___tagOwner__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___tagQuery__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.GameplayTagQuery>>();
     }
 
     public class Beyond_Gameplay_Actions_CheckGameplayTagFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.CheckGameplayTag>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.CheckGameplayTag value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -110,6 +123,7 @@ public class Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack : global::Bey
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_CheckGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

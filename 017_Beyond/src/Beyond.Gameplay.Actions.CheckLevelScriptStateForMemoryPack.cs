@@ -98,12 +98,26 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.CheckLevelScriptState();
+        if (count > 0) value.___comparer__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.BoolComparer>>();
+        if (count > 1) value.___script__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 2) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.LevelScriptState>>();
     }
 
     public class Beyond_Gameplay_Actions_CheckLevelScriptStateFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.CheckLevelScriptState>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.CheckLevelScriptState value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -113,6 +127,7 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack : global
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_CheckLevelScriptStateForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

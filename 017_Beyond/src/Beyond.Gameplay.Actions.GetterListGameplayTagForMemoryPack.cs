@@ -66,21 +66,39 @@ public class Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack : Beyond
     /// stripping it.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.GetterListGameplayTag();
+    }
 
     /// <summary>
     /// Formatter for the game type itself, separate from the formatter for this wrapper below.
     /// </summary>
     public class Beyond_Gameplay_Actions_GetterListGameplayTagFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetterListGameplayTag>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterListGameplayTag value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetterListGameplayTag value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     [Preserve]
     sealed class Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack>
     {
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }
 
@@ -136,7 +154,25 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         };
 
         [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack;
+                    Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_GameplayTag__ForMemoryPack));
+                    break;
+            }
+        }
     }
 
     [Preserve]

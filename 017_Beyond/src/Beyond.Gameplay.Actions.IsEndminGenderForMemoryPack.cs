@@ -92,12 +92,24 @@ public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyon
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.IsEndminGender();
+        if (count > 0) value.__gender__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.IsEndminGender.Gender>>();
     }
 
     public class Beyond_Gameplay_Actions_IsEndminGenderFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsEndminGender>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsEndminGender value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -107,6 +119,7 @@ public class Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack : global::Beyon
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_IsEndminGenderForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -83,12 +83,23 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup();
     }
 
     public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.IsMainCharacterCanPickup value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -98,6 +109,7 @@ public class Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack : glo
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_IsMainCharacterCanPickupForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -58,7 +58,9 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     {
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -69,7 +71,12 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearLevelScriptPtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -84,7 +91,15 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
 
     [Preserve()]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.ListClearLevelScriptPtr();
     }
 
 }

@@ -58,7 +58,9 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     {
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -68,7 +70,12 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     public class Beyond_Gameplay_Actions_ListClearPropertyPathFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearPropertyPath>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearPropertyPath value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -82,7 +89,15 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
 
     [Preserve()]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.ListClearPropertyPath();
     }
 
 }

@@ -16,11 +16,28 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack : Bey
 {
     public class Beyond_Gameplay_Actions_ListGetIndexBackwardUIntFormatter : MemoryPackFormatter<ListGetIndexBackwardUInt>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetIndexBackwardUInt value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack();
+            wrapper.__realInstance = value;
+            new Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     [Preserve]
     sealed class Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_Actions_ListGetIndexBackwardUIntForMemoryPack();
+            value.__realInstance ??= new ListGetIndexBackwardUInt();
+        }
     }
 
     ListGetIndexBackwardUInt __realInstance;

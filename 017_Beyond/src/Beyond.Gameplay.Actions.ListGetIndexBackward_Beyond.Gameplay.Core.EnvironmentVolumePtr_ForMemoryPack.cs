@@ -32,6 +32,26 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         {
             { typeof(Beyond_Gameplay_Actions_ListGetIndexBackwardEnvironmentVolumePtrForMemoryPack), 0 },
         };
+
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_ListGetIndexBackwardEnvironmentVolumePtrForMemoryPack;
+                    Beyond_Gameplay_Actions_ListGetIndexBackwardEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 
     ListGetIndexBackward<Beyond.Gameplay.Core.EnvironmentVolumePtr> __realInstance;

@@ -82,5 +82,25 @@ public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gamepl
         {
             { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardLevelScriptPtrForMemoryPack), (ushort)0 },
         };
+
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_ListGetValueBackwardLevelScriptPtrForMemoryPack;
+                    Beyond_Gameplay_Actions_ListGetValueBackwardLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }

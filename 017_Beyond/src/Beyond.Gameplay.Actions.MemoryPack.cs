@@ -63,7 +63,15 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
     /// <inheritdoc />
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack();
+        value.__realInstance ??= new ListRemoveAtCameraPosePtr();
     }
 
     /// <summary>
@@ -74,7 +82,12 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
     {
         /// <inheritdoc />
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtCameraPosePtr value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -84,7 +97,9 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
         /// <inheritdoc />
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -223,7 +238,15 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
     /// <inheritdoc />
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack();
+        value.__realInstance ??= new ListRemoveAtWaterVolumePtr();
     }
 
     /// <summary>
@@ -233,7 +256,12 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
     {
         /// <inheritdoc />
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtWaterVolumePtr value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -243,7 +271,9 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
         /// <inheritdoc />
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

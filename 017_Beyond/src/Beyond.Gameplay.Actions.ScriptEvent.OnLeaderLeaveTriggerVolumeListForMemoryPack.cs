@@ -97,10 +97,21 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
+        if (!reader.TryReadObjectHeader(out var count)) {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack();
+        value.__realInstance ??= new OnLeaderLeaveTriggerVolumeList();
+        if (count > 0) value.___triggerSlotIds__ = reader.ReadValue<Param<List<uint>>>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListFormatter : MemoryPackFormatter<OnLeaderLeaveTriggerVolumeList> {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnLeaderLeaveTriggerVolumeList value) {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -112,6 +123,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack> {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack value) {
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -199,10 +211,23 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
+        if (!reader.TryReadObjectHeader(out var count)) {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack();
+        value.__realInstance ??= new OnPropertyChanged();
+        if (count > 0) value.___oldValue__ = reader.ReadValue<ParamOutput<object>>();
+        if (count > 1) value.___propertyKey__ = reader.ReadValue<Param<string>>();
+        if (count > 2) value.___value__ = reader.ReadValue<ParamOutput<object>>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedFormatter : MemoryPackFormatter<OnPropertyChanged> {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnPropertyChanged value) {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -210,6 +235,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack> {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack value) {
+            Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -273,10 +299,20 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack : B
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
+        if (!reader.TryReadObjectHeader(out var count)) {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack();
+        value.__realInstance ??= new OnScriptActive();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveFormatter : MemoryPackFormatter<OnScriptActive> {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnScriptActive value) {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -284,6 +320,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack> {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack value) {
+            Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -347,10 +384,20 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack :
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
+        if (!reader.TryReadObjectHeader(out var count)) {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack();
+        value.__realInstance ??= new OnScriptComplete();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteFormatter : MemoryPackFormatter<OnScriptComplete> {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnScriptComplete value) {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -358,6 +405,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack> {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack value) {
+            Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

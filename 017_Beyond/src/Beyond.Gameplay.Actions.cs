@@ -93,7 +93,26 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack();
+        value.__realInstance ??= new PlayCutsceneAction();
+        if (count > 0) value.___existingEnemy__ = reader.ReadValue<Param<System.Collections.Generic.List<EntityPtr>>>();
+        if (count > 1) value.___existingInteractives__ = reader.ReadValue<Param<System.Collections.Generic.List<EntityPtr>>>();
+        if (count > 2) value.___existingSceneObjects__ = reader.ReadValue<Param<System.Collections.Generic.List<ulong>>>();
+        if (count > 3) value.___extraStreamPosition__ = reader.ReadValue<Param<UnityEngine.Vector3>>();
+        if (count > 4) value.___needLoadExtraStream__ = reader.ReadValue<Param<bool>>();
+        if (count > 5) value.___shouldWaitForFinish__ = reader.ReadValue<Param<bool>>();
+        if (count > 6) value.___cutsceneId__ = reader.ReadValue<Param<string>>();
+        if (count > 7) value.__beforeMask__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 8) value.__afterMask__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 9) value.__overrideBeforeMaskConfig__ = reader.ReadValue<Param<bool>>();
+        if (count > 10) value.__overrideAfterMaskConfig__ = reader.ReadValue<Param<bool>>();
     }
 
     /// <summary>
@@ -105,7 +124,9 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -116,7 +137,12 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
     public class Beyond_Gameplay_Actions_PlayCutsceneActionFormatter : MemoryPackFormatter<PlayCutsceneAction>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayCutsceneAction value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -172,7 +198,15 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack();
+        value.__realInstance ??= new PlayCutsceneIgnoreCinematicQueue();
     }
 
     [Preserve]
@@ -180,14 +214,21 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueFormatter : MemoryPackFormatter<PlayCutsceneIgnoreCinematicQueue>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayCutsceneIgnoreCinematicQueue value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -261,7 +302,21 @@ public class Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack : Beyond_Gamepla
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack();
+        value.__realInstance ??= new PlayFmvAction();
+        if (count > 0) value.___moviePath__ = reader.ReadValue<Param<string>>();
+        if (count > 1) value.___param__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 2) value.___shouldWaitForFinish__ = reader.ReadValue<Param<bool>>();
+        if (count > 3) value.__afterMask__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 4) value.__beforeMask__ = reader.ReadValue<Param<bool>>();
+        if (count > 5) value.__overrideAfterMaskConfig__ = reader.ReadValue<Param<bool>>();
     }
 
     [Preserve]
@@ -269,14 +324,21 @@ public class Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack : Beyond_Gamepla
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     public class Beyond_Gameplay_Actions_PlayFmvActionFormatter : MemoryPackFormatter<PlayFmvAction>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayFmvAction value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 

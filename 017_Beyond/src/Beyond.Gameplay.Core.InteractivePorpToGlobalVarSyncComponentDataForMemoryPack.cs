@@ -86,7 +86,17 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack();
+        value.__realInstance ??= new InteractivePorpToGlobalVarSyncComponentData();
+        if (count > 0) value.__syncGlobalVarShortIdList__ = reader.ReadValue<List<int>>();
+        if (count > 1) value.__syncPropsList__ = reader.ReadValue<List<string>>();
     }
 
     /// <summary>
@@ -98,7 +108,12 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
     {
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref InteractivePorpToGlobalVarSyncComponentData value)
+
         {
+            var wrapper = new Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -113,7 +128,9 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
+
         {
+            Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

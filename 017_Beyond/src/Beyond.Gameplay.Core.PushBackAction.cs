@@ -110,7 +110,12 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.PushBackAction.Data value)
+
         {
+            var wrapper = new Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -124,12 +129,22 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack value)
+
         {
+            Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Core.PushBackAction.Data();
     }
 }

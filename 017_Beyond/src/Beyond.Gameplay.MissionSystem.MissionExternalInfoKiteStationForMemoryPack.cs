@@ -100,10 +100,21 @@ public partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStatio
 
     public partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationFormatter : MemoryPackFormatter<MissionExternalInfoKiteStation>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MissionExternalInfoKiteStation value)
+        {
+            var wrapper = new Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack();
+            wrapper.__realInstance = value ?? new MissionExternalInfoKiteStation();
+            Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
     
     [Preserve]
     private sealed partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack value)
+        {
+            Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

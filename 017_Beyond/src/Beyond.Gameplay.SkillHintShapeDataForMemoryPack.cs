@@ -114,10 +114,48 @@ public partial class Beyond_Gameplay_SkillHintShapeDataForMemoryPack : IMemoryPa
 
     public partial class Beyond_Gameplay_SkillHintShapeDataFormatter : MemoryPackFormatter<SkillHintShapeData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref SkillHintShapeData value)
+        {
+            var wrapper = new Beyond_Gameplay_SkillHintShapeDataForMemoryPack();
+            wrapper.__instance = value;
+            new Beyond_Gameplay_SkillHintShapeDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__instance;
+        }
     }
     
     [Preserve]
     private sealed partial class Beyond_Gameplay_SkillHintShapeDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_SkillHintShapeDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SkillHintShapeDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_SkillHintShapeDataForMemoryPack();
+            value.__instance ??= new SkillHintShapeData();
+            if (count > 0) value.__angle__ = reader.ReadValue<float>();
+            if (count > 1) value.__angleKey__ = reader.ReadValue<string>();
+            if (count > 2) value.__centerBaseIsEndPoint__ = reader.ReadValue<bool>();
+            if (count > 3) value.__centerOffset__ = reader.ReadValue<Vector2>();
+            if (count > 4) value.__centerOffsetXKey__ = reader.ReadValue<string>();
+            if (count > 5) value.__centerOffsetZKey__ = reader.ReadValue<string>();
+            if (count > 6) value.__extent__ = reader.ReadValue<Vector2>();
+            if (count > 7) value.__extentXKey__ = reader.ReadValue<string>();
+            if (count > 8) value.__extentZKey__ = reader.ReadValue<string>();
+            if (count > 9) value.__fixedExtent__ = reader.ReadValue<bool>();
+            if (count > 10) value.__radius__ = reader.ReadValue<float>();
+            if (count > 11) value.__radiusKey__ = reader.ReadValue<string>();
+            if (count > 12) value.__restrictEndPointInRange__ = reader.ReadValue<bool>();
+            if (count > 13) value.__shape__ = reader.ReadValue<SkillHintShape>();
+            if (count > 14) value.__useAngleKey__ = reader.ReadValue<bool>();
+            if (count > 15) value.__useCenterOffsetKey__ = reader.ReadValue<bool>();
+            if (count > 16) value.__useExtentKey__ = reader.ReadValue<bool>();
+            if (count > 17) value.__useRadiusKey__ = reader.ReadValue<bool>();
+            if (count > 18) value.__useWidthKey__ = reader.ReadValue<bool>();
+            if (count > 19) value.__width__ = reader.ReadValue<float>();
+            if (count > 20) value.__widthKey__ = reader.ReadValue<string>();
+        }
     }
 }

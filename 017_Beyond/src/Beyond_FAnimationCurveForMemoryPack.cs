@@ -74,11 +74,30 @@ public partial class Beyond_FAnimationCurveForMemoryPack : IMemoryPackDeSerializ
 
     public partial class Beyond_FAnimationCurveFormatter : MemoryPackFormatter<FAnimationCurve>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FAnimationCurve value)
+        {
+            var wrapper = new Beyond_FAnimationCurveForMemoryPack();
+            wrapper.__instance = value;
+            new Beyond_FAnimationCurveForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper == null ? default : wrapper.__instance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     sealed partial class Beyond_FAnimationCurveForMemoryPackFormatter : MemoryPackFormatter<Beyond_FAnimationCurveForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_FAnimationCurveForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_FAnimationCurveForMemoryPack();
+            if (count > 0) value.__keys__ = reader.ReadValue<FKeyframe[]>();
+            if (count > 1) value.__postWrapMode__ = reader.ReadValue<WrapMode>();
+            if (count > 2) value.__preWrapMode__ = reader.ReadValue<WrapMode>();
+        }
     }
 
     private static bool s_init; // default = false

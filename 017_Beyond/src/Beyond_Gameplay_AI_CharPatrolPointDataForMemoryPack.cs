@@ -80,13 +80,29 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack();
+        value.__instance ??= new Beyond.Gameplay.AI.CharPatrolPointData();
+        if (count > 0) value.__actions__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.AI.CharPatrolPointAction>>();
+        if (count > 1) value.__patrolGait__ = reader.ReadValue<Beyond.Gameplay.AI.CharPatrolPointGait>();
+        if (count > 2) value.__position__ = reader.ReadValue<UnityEngine.Vector3>();
     }
 
     public class Beyond_Gameplay_AI_CharPatrolPointDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.AI.CharPatrolPointData>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.AI.CharPatrolPointData value)
+
         {
+            var wrapper = new Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack();
+            wrapper.__instance = value;
+            Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__instance;
         }
     }
 

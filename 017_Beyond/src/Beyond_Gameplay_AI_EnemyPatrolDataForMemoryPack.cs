@@ -95,11 +95,31 @@ public class Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPack : global::Beyond.Me
 
     public class Beyond_Gameplay_AI_EnemyPatrolDataFormatter : MemoryPackFormatter<EnemyPatrolData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref EnemyPatrolData value)
+        {
+            var wrapper = new Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPack();
+            wrapper.__instance = value;
+            new Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__instance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_AI_EnemyPatrolDataForMemoryPack();
+            value.__instance ??= new EnemyPatrolData();
+            if (count > 0) value.__enemyPatrolLoopType__ = reader.ReadValue<Beyond.Gameplay.AI.EnemyPatrolLoopType>();
+            if (count > 1) value.__patrolId__ = reader.ReadValue<ulong>();
+            if (count > 2) value.__points__ = reader.ReadValue<List<Beyond.Gameplay.AI.EnemyPatrolPointData>>();
+        }
     }
 }

@@ -103,7 +103,18 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter();
+        if (count > 0) value.__levelId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        if (count > 1) value.__scriptId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 2) value.__target__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
     }
 
     /// <summary>
@@ -112,7 +123,12 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -121,7 +137,9 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -147,7 +147,23 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
+	
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack();
+		value.__realInstance ??= new Beyond.Gameplay.Actions.AddBuffToTarget();
+		if (count > 0) value.___buffId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<string>>();
+		if (count > 1) value.___durationTime__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+		if (count > 2) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 3) value.___source__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 4) value.___blackboardKey__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EventArgsPtr>>();
+		if (count > 5) value.___onlyChangeDuration__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+		if (count > 6) value.___useBlackboard__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+		if (count > 7) value.___buff__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.BuffPtr>>();
 	}
 
 	/// <summary>
@@ -157,7 +173,12 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTarget>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTarget value)
+		
 		{
+			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 
 	}
@@ -171,7 +192,9 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
+		
 		{
+			Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack.Deserialize(ref reader, ref value);
 		}
 
 	}

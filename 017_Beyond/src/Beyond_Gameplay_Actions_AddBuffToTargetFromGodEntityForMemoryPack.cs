@@ -115,7 +115,20 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
+	
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack();
+		value.__realInstance ??= new Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity();
+		if (count > 0) value.___buffId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<string>>();
+		if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 2) value.___useBlackboard__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+		if (count > 3) value.___blackboardKVPairList__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<List<Beyond.BlackboardKVPair>>>();
+		if (count > 4) value.___buff__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.BuffPtr>>();
 	}
 
 	/// <summary>
@@ -125,7 +138,12 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity value)
+		
 		{
+			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 
 	}
@@ -138,7 +156,9 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
+		
 		{
+			Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack.Deserialize(ref reader, ref value);
 		}
 
 	}

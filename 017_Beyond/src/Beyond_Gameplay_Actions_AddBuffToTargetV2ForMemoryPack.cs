@@ -122,7 +122,21 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
+	
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack();
+		value.__realInstance ??= new Beyond.Gameplay.Actions.AddBuffToTargetV2();
+		if (count > 0) value.___buffId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<string>>();
+		if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 2) value.___source__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 3) value.___useBlackboard__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+		if (count > 4) value.___blackboardKVPairList__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<List<Beyond.BlackboardKVPair>>>();
+		if (count > 5) value.___buff__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.BuffPtr>>();
 	}
 
 	/// <summary>
@@ -131,7 +145,12 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	public class Beyond_Gameplay_Actions_AddBuffToTargetV2Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetV2>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetV2 value)
+		
 		{
+			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 
 	}
@@ -141,7 +160,9 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
+		
 		{
+			Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 
 	}

@@ -14,6 +14,13 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
 {
     public class Beyond_Gameplay_Actions_AirWallCheckPointWithInFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AirWallCheckPointWithIn>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AirWallCheckPointWithIn value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack();
+            wrapper.InitInstance(value);
+            new Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [MemoryPackAllowSerialize]
@@ -67,6 +74,18 @@ public class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack : Beyo
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_Actions_AirWallCheckPointWithInForMemoryPack();
+            value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.AirWallCheckPointWithIn());
+            if (count > 0) value.___airWallPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.AirWallPtr>>();
+            if (count > 1) value.___point__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<UnityEngine.Vector3>>();
+        }
     }
     public static bool EmptyInit()
     {

@@ -14,6 +14,13 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
 {
     public class Beyond_Gameplay_Actions_AirWallEnableFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AirWallEnable>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AirWallEnable value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_AirWallEnableForMemoryPack();
+            wrapper.InitInstance(value);
+            new Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [MemoryPackAllowSerialize]
@@ -66,6 +73,18 @@ public class Beyond_Gameplay_Actions_AirWallEnableForMemoryPack : Beyond_Gamepla
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_AirWallEnableForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_AirWallEnableForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AirWallEnableForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_Actions_AirWallEnableForMemoryPack();
+            value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.AirWallEnable());
+            if (count > 0) value.___airWallPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.AirWallPtr>>();
+            if (count > 1) value.___enable__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+        }
     }
     public static bool EmptyInit()
     {

@@ -106,10 +106,26 @@ public partial class Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack :
 
     public partial class Beyond_Gameplay_Actions_ClearEntityCurveMoveFormatter : MemoryPackFormatter<ClearEntityCurveMove>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ClearEntityCurveMove value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack();
+            if (value != null) wrapper.InitInstance(value);
+            if (count > 0) wrapper.@__target__ = reader.ReadValue<Param<EntityPtr>>();
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_ClearEntityCurveMoveForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

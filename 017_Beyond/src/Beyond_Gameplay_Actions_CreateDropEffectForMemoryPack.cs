@@ -134,10 +134,29 @@ public partial class Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack : Bey
 
     public partial class Beyond_Gameplay_Actions_CreateDropEffectFormatter : MemoryPackFormatter<CreateDropEffect>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CreateDropEffect value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack();
+            if (value != null) wrapper.InitInstance(value);
+            if (count > 0) wrapper.@___effectSaveId__ = reader.ReadValue<ParamOutput<int>>();
+            if (count > 1) wrapper.@___effectSaveId2__ = reader.ReadValue<ParamOutput<int>>();
+            if (count > 2) wrapper.@___itemId__ = reader.ReadValue<Param<string>>();
+            if (count > 3) wrapper.@___target__ = reader.ReadValue<Param<EntityPtr>>();
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_CreateDropEffectForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_CreateDropEffectForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -14,6 +14,13 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
 {
     public class Beyond_Gameplay_Actions_DynamicWireSetIsOnFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.DynamicWireSetIsOn>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.DynamicWireSetIsOn value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack();
+            wrapper.InitInstance(value);
+            new Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [MemoryPackAllowSerialize]
@@ -67,6 +74,18 @@ public class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack : Beyond_Ga
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_Actions_DynamicWireSetIsOnForMemoryPack();
+            value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.DynamicWireSetIsOn());
+            if (count > 0) value.___entity__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+            if (count > 1) value.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+        }
     }
     public static bool EmptyInit()
     {

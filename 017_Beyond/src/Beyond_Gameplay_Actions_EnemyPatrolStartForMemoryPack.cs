@@ -62,7 +62,18 @@ public static bool Init() { return default; }
 [MemoryPack.Internal.Preserve]
 public static void RegisterFormatter() {}
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack value)
+{
+	if (!reader.TryReadObjectHeader(out var count))
+	{
+		value = null;
+		return;
+	}
+	value ??= new Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack();
+	value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.EnemyPatrolStart());
+	if (count > 0) value.___patrolId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.UInt64>>();
+	if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+}
 	
 	private Beyond.Gameplay.Actions.EnemyPatrolStart __realInstance;
 	private static bool s_init;
@@ -72,10 +83,21 @@ public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped re
 	/// </summary>
 	public class Beyond_Gameplay_Actions_EnemyPatrolStartFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.EnemyPatrolStart>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EnemyPatrolStart value)
+		{
+			var wrapper = new Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack();
+			wrapper.InitInstance(value);
+			Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
+		}
 	}
 	
 	[MemoryPack.Internal.Preserve]
 	private sealed class Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack value)
+		{
+			Beyond_Gameplay_Actions_EnemyPatrolStartForMemoryPack.Deserialize(ref reader, ref value);
+		}
 	}
 }

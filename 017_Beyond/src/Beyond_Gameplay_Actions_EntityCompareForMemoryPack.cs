@@ -123,7 +123,15 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
     [Il2CppInspector.DLL.Address(RVA = "0x09418240", Offset = "0x9416C40", VA = "0x0000000189418240")]
     [MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
+
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_EntityCompareForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.EntityCompare();
     }
 
     [Il2CppInspector.DLL.Token(Token = "0x02001D16")]
@@ -132,7 +140,12 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFD")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418A80", Offset = "0x9417480", VA = "0x0000000189418A80", Slot = "6")]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EntityCompare value)
+
         {
+            var wrapper = new Beyond_Gameplay_Actions_EntityCompareForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_EntityCompareForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -144,7 +157,9 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
         [Il2CppInspector.DLL.Address(RVA = "0x09418D10", Offset = "0x9417710", VA = "0x0000000189418D10", Slot = "6")]
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
+
         {
+            Beyond_Gameplay_Actions_EntityCompareForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -15,6 +15,10 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_EntityMoveToWithSpeedForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>

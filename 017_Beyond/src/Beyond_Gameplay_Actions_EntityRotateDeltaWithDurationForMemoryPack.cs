@@ -15,6 +15,10 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMem
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_EntityRotateDeltaWithDurationForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>

@@ -15,6 +15,10 @@ public partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemory
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_EntityRotateDeltaWithSpeedForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>
