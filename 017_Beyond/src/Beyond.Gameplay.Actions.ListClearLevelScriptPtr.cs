@@ -58,7 +58,6 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     {
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -71,7 +70,6 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
     public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearLevelScriptPtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearLevelScriptPtr value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack();
             wrapper.__realInstance = value;
@@ -91,7 +89,6 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
 
     [Preserve()]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

@@ -58,7 +58,6 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     {
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -70,7 +69,6 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
     public class Beyond_Gameplay_Actions_ListClearPropertyPathFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListClearPropertyPath>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClearPropertyPath value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack();
             wrapper.__realInstance = value;
@@ -89,7 +87,6 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
 
     [Preserve()]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

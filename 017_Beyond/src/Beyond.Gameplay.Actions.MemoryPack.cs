@@ -63,7 +63,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
     /// <inheritdoc />
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -82,7 +81,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
     {
         /// <inheritdoc />
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtCameraPosePtr value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack();
             wrapper.__realInstance = value;
@@ -97,7 +95,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
         /// <inheritdoc />
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -238,7 +235,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
     /// <inheritdoc />
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -256,7 +252,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
     {
         /// <inheritdoc />
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveAtWaterVolumePtr value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack();
             wrapper.__realInstance = value;
@@ -271,7 +266,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
         /// <inheritdoc />
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }

@@ -93,7 +93,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -124,7 +123,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -137,7 +135,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack : Beyond_Ga
     public class Beyond_Gameplay_Actions_PlayCutsceneActionFormatter : MemoryPackFormatter<PlayCutsceneAction>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayCutsceneAction value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_PlayCutsceneActionForMemoryPack();
             wrapper.__realInstance = value;
@@ -198,7 +195,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -214,7 +210,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -223,7 +218,6 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
     public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueFormatter : MemoryPackFormatter<PlayCutsceneIgnoreCinematicQueue>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayCutsceneIgnoreCinematicQueue value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack();
             wrapper.__realInstance = value;
@@ -302,7 +296,6 @@ public class Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack : Beyond_Gamepla
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -324,7 +317,6 @@ public class Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack : Beyond_Gamepla
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -333,7 +325,6 @@ public class Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack : Beyond_Gamepla
     public class Beyond_Gameplay_Actions_PlayFmvActionFormatter : MemoryPackFormatter<PlayFmvAction>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayFmvAction value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_PlayFmvActionForMemoryPack();
             wrapper.__realInstance = value;

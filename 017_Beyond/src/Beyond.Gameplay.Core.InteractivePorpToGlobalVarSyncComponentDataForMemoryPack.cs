@@ -86,7 +86,6 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -108,7 +107,6 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
     {
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref InteractivePorpToGlobalVarSyncComponentData value)
-
         {
             var wrapper = new Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack();
             wrapper.__realInstance = value;
@@ -128,7 +126,6 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack value)
-
         {
             Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }

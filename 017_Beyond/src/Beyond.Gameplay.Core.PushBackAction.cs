@@ -110,7 +110,6 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.PushBackAction.Data value)
-
         {
             var wrapper = new Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack();
             wrapper.__realInstance = value;
@@ -129,7 +128,6 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack value)
-
         {
             Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack.Deserialize(ref reader, ref value);
         }
@@ -137,7 +135,6 @@ public class Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack : Beyond_Game
 
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_PushBackAction_DataForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {

@@ -80,7 +80,6 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -97,7 +96,6 @@ public class Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack : Beyond.Memory
     public class Beyond_Gameplay_AI_CharPatrolPointDataFormatter : global::MemoryPackFormatter<Beyond.Gameplay.AI.CharPatrolPointData>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.AI.CharPatrolPointData value)
-
         {
             var wrapper = new Beyond_Gameplay_AI_CharPatrolPointDataForMemoryPack();
             wrapper.__instance = value;

@@ -103,7 +103,6 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -123,7 +122,6 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ActionForScriptModule.TianshizhuangModuleStateGetter value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack();
             wrapper.__realInstance = value;
@@ -137,7 +135,6 @@ public class Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleSt
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_ActionForScriptModule_TianshizhuangModuleStateGetterForMemoryPack.Deserialize(ref reader, ref value);
         }

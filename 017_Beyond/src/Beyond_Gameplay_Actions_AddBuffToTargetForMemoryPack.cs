@@ -147,7 +147,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
-	
 	{
 		if (!reader.TryReadObjectHeader(out var count))
 		{
@@ -173,7 +172,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTarget>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTarget value)
-		
 		{
 			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack();
 			wrapper.__realInstance = value;
@@ -192,7 +190,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack : Beyond_Gamep
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack value)
-		
 		{
 			Beyond_Gameplay_Actions_AddBuffToTargetForMemoryPack.Deserialize(ref reader, ref value);
 		}

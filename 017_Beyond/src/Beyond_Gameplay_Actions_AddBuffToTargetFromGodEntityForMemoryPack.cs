@@ -115,7 +115,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
-	
 	{
 		if (!reader.TryReadObjectHeader(out var count))
 		{
@@ -138,7 +137,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetFromGodEntity value)
-		
 		{
 			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack();
 			wrapper.__realInstance = value;
@@ -156,7 +154,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack :
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack value)
-		
 		{
 			Beyond_Gameplay_Actions_AddBuffToTargetFromGodEntityForMemoryPack.Deserialize(ref reader, ref value);
 		}

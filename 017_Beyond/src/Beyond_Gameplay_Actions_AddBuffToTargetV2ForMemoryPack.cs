@@ -122,7 +122,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
-	
 	{
 		if (!reader.TryReadObjectHeader(out var count))
 		{
@@ -145,7 +144,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	public class Beyond_Gameplay_Actions_AddBuffToTargetV2Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.AddBuffToTargetV2>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.AddBuffToTargetV2 value)
-		
 		{
 			var wrapper = new Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack();
 			wrapper.__realInstance = value;
@@ -160,7 +158,6 @@ public class Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack : Beyond_Gam
 	{
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack value)
-		
 		{
 			Beyond_Gameplay_Actions_AddBuffToTargetV2ForMemoryPack.Deserialize(ref reader, ref value);
 		}

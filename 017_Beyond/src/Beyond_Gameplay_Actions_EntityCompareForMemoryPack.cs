@@ -123,7 +123,6 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
     [Il2CppInspector.DLL.Address(RVA = "0x09418240", Offset = "0x9416C40", VA = "0x0000000189418240")]
     [MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
-
     {
         if (!reader.TryReadObjectHeader(out var count))
         {
@@ -140,7 +139,6 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
         [Il2CppInspector.DLL.Token(Token = "0x0600AAFD")]
         [Il2CppInspector.DLL.Address(RVA = "0x09418A80", Offset = "0x9417480", VA = "0x0000000189418A80", Slot = "6")]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EntityCompare value)
-
         {
             var wrapper = new Beyond_Gameplay_Actions_EntityCompareForMemoryPack();
             wrapper.__realInstance = value;
@@ -157,7 +155,6 @@ public class Beyond_Gameplay_Actions_EntityCompareForMemoryPack : Beyond_Gamepla
         [Il2CppInspector.DLL.Address(RVA = "0x09418D10", Offset = "0x9417710", VA = "0x0000000189418D10", Slot = "6")]
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityCompareForMemoryPack value)
-
         {
             Beyond_Gameplay_Actions_EntityCompareForMemoryPack.Deserialize(ref reader, ref value);
         }

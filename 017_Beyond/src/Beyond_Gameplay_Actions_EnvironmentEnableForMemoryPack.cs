@@ -79,6 +79,15 @@ public class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack : Beyond_Gam
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.EnvironmentEnable());
+        if (count > 0) value.___enable__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
+        if (count > 1) value.___envPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack>
@@ -86,12 +95,17 @@ public class Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack : Beyond_Gam
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     public class Beyond_Gameplay_Actions_EnvironmentEnableFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.EnvironmentEnable>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.EnvironmentEnable value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack();
+            wrapper.InitInstance(value);
+            Beyond_Gameplay_Actions_EnvironmentEnableForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

@@ -79,11 +79,30 @@ public class Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack
 	public static void Deserialize(ref MemoryPackReader reader, [global::System.Diagnostics.CodeAnalysis.NotNull] scoped ref Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack value) => MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack>().Deserialize(ref reader, ref value);
 	public class Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.FloatGetterGetValueAtListIndex>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.FloatGetterGetValueAtListIndex value)
+		{
+			var wrapper = new Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack();
+			wrapper.InitInstance(value);
+			new Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			value ??= new Beyond_Gameplay_Actions_FloatGetterGetValueAtListIndexForMemoryPack();
+			value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.FloatGetterGetValueAtListIndex());
+			if (count > 0) value.___valueA__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<float>>>();
+			if (count > 1) value.___valueB__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+		}
 	}
 
 }

@@ -69,11 +69,29 @@ public class Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack : Beyond
 	public static void Deserialize(ref MemoryPackReader reader, [global::System.Diagnostics.CodeAnalysis.NotNull] scoped ref Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack value) => MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack>().Deserialize(ref reader, ref value);
 	public class Beyond_Gameplay_Actions_FloatGetterIntToFloatFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.FloatGetterIntToFloat>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.FloatGetterIntToFloat value)
+		{
+			var wrapper = new Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack();
+			wrapper.InitInstance(value);
+			new Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			value ??= new Beyond_Gameplay_Actions_FloatGetterIntToFloatForMemoryPack();
+			value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.FloatGetterIntToFloat());
+			if (count > 0) value.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+		}
 	}
 
 }

@@ -76,11 +76,30 @@ public class Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack : Beyond_Game
 	public static void Deserialize(ref MemoryPackReader reader, [global::System.Diagnostics.CodeAnalysis.NotNull] scoped ref Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack value) => MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack>().Deserialize(ref reader, ref value);
 	public class Beyond_Gameplay_Actions_FloatGetterMinusFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.FloatGetterMinus>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.FloatGetterMinus value)
+		{
+			var wrapper = new Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack();
+			wrapper.InitInstance(value);
+			new Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			value ??= new Beyond_Gameplay_Actions_FloatGetterMinusForMemoryPack();
+			value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.FloatGetterMinus());
+			if (count > 0) value.___valueA__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+			if (count > 1) value.___valueB__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+		}
 	}
 
 }

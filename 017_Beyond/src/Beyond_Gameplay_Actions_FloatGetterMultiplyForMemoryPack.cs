@@ -75,11 +75,30 @@ public class Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack : Beyond_G
 	public static void Deserialize(ref MemoryPackReader reader, [global::System.Diagnostics.CodeAnalysis.NotNull] scoped ref Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack value) => MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>().Deserialize(ref reader, ref value);
 	public class Beyond_Gameplay_Actions_FloatGetterMultiplyFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.FloatGetterMultiply>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.FloatGetterMultiply value)
+		{
+			var wrapper = new Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack();
+			wrapper.InitInstance(value);
+			new Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			value ??= new Beyond_Gameplay_Actions_FloatGetterMultiplyForMemoryPack();
+			value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.FloatGetterMultiply());
+			if (count > 0) value.___valueA__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+			if (count > 1) value.___valueB__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+		}
 	}
 
 }

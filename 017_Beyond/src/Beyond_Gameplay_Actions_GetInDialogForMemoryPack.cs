@@ -76,6 +76,13 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetInDialogForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.GetInDialog();
     }
 
     /// <summary>
@@ -85,6 +92,10 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInDialog value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetInDialogForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetInDialogForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -94,6 +105,7 @@ public class Beyond_Gameplay_Actions_GetInDialogForMemoryPack : Beyond_Gameplay_
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInDialogForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetInDialogForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

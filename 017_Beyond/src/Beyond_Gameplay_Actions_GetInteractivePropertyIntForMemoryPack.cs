@@ -53,6 +53,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -73,6 +74,10 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyInt value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack();
+            wrapper.InitInstance(value ?? new GetInteractivePropertyInt());
+            Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 

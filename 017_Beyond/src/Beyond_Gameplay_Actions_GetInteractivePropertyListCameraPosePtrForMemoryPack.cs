@@ -66,6 +66,13 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr();
     }
 
     public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr>
@@ -76,6 +83,10 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -88,6 +99,7 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -72,6 +72,13 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPa
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack();
+        value.__realInstance ??= new GetInteractivePropertyListLsmPtr();
     }
 
     /// <summary>
@@ -84,6 +91,10 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPa
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref GetInteractivePropertyListLsmPtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -96,6 +107,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPa
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -70,6 +70,13 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	[PreserveAttribute]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack();
+		value.InitInstance(value.GetValue() ?? new GetInteractivePropertyListUInt());
 	}
 
 	private static bool s_init;
@@ -84,6 +91,10 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyListUInt value)
 		{
+			var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack();
+			wrapper.InitInstance(value);
+			Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 
@@ -93,6 +104,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -108,6 +108,22 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPack value)
 		{
+			if (!reader.TryReadUnionHeader(out ushort tag))
+			{
+				value = null;
+				return;
+			}
+			switch (tag)
+			{
+				case 0:
+					var case0 = value as Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack;
+					Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack.Deserialize(ref reader, ref case0);
+					value = case0;
+					break;
+				default:
+					MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPack));
+					break;
+			}
 		}
 
 		/// <summary>

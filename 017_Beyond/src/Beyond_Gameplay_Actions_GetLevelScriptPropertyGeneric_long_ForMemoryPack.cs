@@ -178,11 +178,22 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemory
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64();
     }
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64? value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
     [global::MemoryPack.Internal.Preserve]
@@ -191,6 +202,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemory
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack? value)
         {
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 #endregion

@@ -95,6 +95,10 @@ public class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack : Be
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskIsProcessing value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack();
+            wrapper.InitInstance(value);
+            Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -104,11 +108,21 @@ public class Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack : Be
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetScriptTaskIsProcessingForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.GetScriptTaskIsProcessing());
+        if (count > 0) value.___scriptPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<LevelScriptPtr>>();
+        if (count > 1) value.___taskKey__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<ScriptTaskPtr>>();
     }
 }

@@ -98,6 +98,10 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryP
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveIsCompleted value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack();
+            wrapper.InitInstance(value);
+            Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -107,11 +111,22 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryP
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetScriptTaskObjectiveIsCompletedForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.GetScriptTaskObjectiveIsCompleted());
+        if (count > 0) value.___objectiveEnum__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<TaskObjectiveEnum>>();
+        if (count > 1) value.___scriptPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<LevelScriptPtr>>();
+        if (count > 2) value.___taskKey__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<ScriptTaskPtr>>();
     }
 }

@@ -97,6 +97,10 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryP
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.GetScriptTaskObjectiveMaxProgress value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack();
+            wrapper.InitInstance(value);
+            Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -106,11 +110,22 @@ public class Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryP
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetScriptTaskObjectiveMaxProgressForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new Beyond.Gameplay.Actions.GetScriptTaskObjectiveMaxProgress());
+        if (count > 0) value.___objectiveEnum__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<TaskObjectiveEnum>>();
+        if (count > 1) value.___scriptPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<LevelScriptPtr>>();
+        if (count > 2) value.___taskKey__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<ScriptTaskPtr>>();
     }
 }

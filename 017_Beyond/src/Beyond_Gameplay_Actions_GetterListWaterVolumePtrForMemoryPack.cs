@@ -16,6 +16,10 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterListWaterVolumePtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -29,6 +33,7 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -61,5 +66,14 @@ public class Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack : Bey
     /// stripping reason as the formatters.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterListWaterVolumePtrForMemoryPack();
+        value.__realInstance ??= new GetterListWaterVolumePtr();
+    }
 }

@@ -49,17 +49,35 @@ public class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack : 
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack();
+        value.__realInstance ??= new JumpMachineClearPassiveJump();
+    }
 
     public class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpFormatter : MemoryPackFormatter<JumpMachineClearPassiveJump>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineClearPassiveJump value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineClearPassiveJump value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_JumpMachineClearPassiveJumpForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

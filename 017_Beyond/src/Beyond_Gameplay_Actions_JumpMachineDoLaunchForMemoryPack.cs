@@ -57,11 +57,27 @@ public class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack : Beyond_G
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack();
+        value.__realInstance ??= new JumpMachineDoLaunch();
+        if (count > 0) value.___destination__ = reader.ReadValue<Param<UnityEngine.Vector3>>();
+    }
 
     public class Beyond_Gameplay_Actions_JumpMachineDoLaunchFormatter : MemoryPackFormatter<JumpMachineDoLaunch>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoLaunch value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoLaunch value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     /// <summary>
@@ -72,6 +88,9 @@ public class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_JumpMachineDoLaunchForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -68,7 +68,18 @@ public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack : 
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack();
+        value.__realInstance ??= new JumpMachineDoVerticalLaunch();
+        if (count > 0) value.___height__ = reader.ReadValue<Param<System.Single>>();
+        if (count > 1) value.___rotation__ = reader.ReadValue<Param<UnityEngine.Vector3>>();
+    }
 
     /// <summary>
     /// This formatter targets the action type itself, while the private formatter below targets
@@ -76,13 +87,22 @@ public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchFormatter : MemoryPackFormatter<JumpMachineDoVerticalLaunch>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoVerticalLaunch value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref JumpMachineDoVerticalLaunch value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_JumpMachineDoVerticalLaunchForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -104,6 +104,18 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityDieForMemoryPack : Be
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnAnyEntityDie value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityDieForMemoryPack();
+            wrapper.__realInstance = value ?? new OnAnyEntityDie();
+            if (count > 0) wrapper.___entity__ = reader.ReadValue<ParamOutput<EntityPtr>>();
+            if (count > 1) wrapper.___entityList__ = reader.ReadValue<Param<List<EntityPtr>>>();
+            if (count > 2) wrapper.___filterByList__ = reader.ReadValue<Param<bool>>();
+            if (count > 3) wrapper.___isMonster__ = reader.ReadValue<Param<bool>>();
+            value = wrapper.__realInstance;
         }
     }
 

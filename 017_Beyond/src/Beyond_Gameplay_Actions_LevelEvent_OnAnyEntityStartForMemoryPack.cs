@@ -96,6 +96,16 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityStartForMemoryPack : 
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnAnyEntityStart value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityStartForMemoryPack();
+            wrapper.__realInstance = value ?? new OnAnyEntityStart();
+            if (count > 0) wrapper.___entity__ = reader.ReadValue<ParamOutput<EntityPtr>>();
+            if (count > 1) wrapper.___isMonster__ = reader.ReadValue<Param<bool>>();
+            value = wrapper.__realInstance;
         }
     }
 

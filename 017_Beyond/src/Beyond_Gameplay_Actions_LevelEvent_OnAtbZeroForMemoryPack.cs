@@ -84,6 +84,14 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAtbZeroForMemoryPack : Beyond_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref OnAtbZero value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnAtbZeroForMemoryPack();
+            wrapper.__realInstance = value ?? new OnAtbZero();
+            value = wrapper.__realInstance;
         }
     }
 

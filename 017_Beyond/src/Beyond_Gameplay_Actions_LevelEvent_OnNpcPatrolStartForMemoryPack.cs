@@ -99,7 +99,23 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart();
+        if (count > 0) value.___filteredNpcEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___filteredPatrolId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 2) value.___filteredPointIndex__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 3) value.___npcEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 4) value.___npcPosition__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3>>();
+        if (count > 5) value.___patrolId__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
+        if (count > 6) value.___pointIndex__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
+    }
 
     /// <summary>
     /// This formatter is for the event type itself, so code that asks MemoryPack for
@@ -107,7 +123,13 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStart value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     /// <summary>
@@ -118,6 +140,9 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack : 
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStartForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -95,14 +95,36 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop();
+        if (count > 0) value.___filteredNpcEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___filteredPatrolId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 2) value.___filteredPointIndex__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 3) value.___npcEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 4) value.___npcPosition__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3>>();
+        if (count > 5) value.___patrolId__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
+        if (count > 6) value.___pointIndex__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
+    }
 
     /// <summary>
     /// This formatter is registered under the stop event type, so that type can be read directly.
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcPatrolStop value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     /// <summary>
@@ -112,6 +134,9 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack : B
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcPatrolStopForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

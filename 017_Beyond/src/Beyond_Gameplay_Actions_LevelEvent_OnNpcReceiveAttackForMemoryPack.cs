@@ -58,14 +58,31 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     public static void RegisterFormatter() {}
 
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
+    public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack();
+        value.__realInstance ??= new global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack();
+        if (count > 0) value.___attackerId__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___selfId__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
+    }
 
     /// <summary>
     /// This formatter lets the attack event type itself be read.
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack>
     {
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.LevelEvent.OnNpcReceiveAttack value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     /// <summary>
@@ -75,6 +92,9 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack 
     private sealed class Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value) {}
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_LevelEvent_OnNpcReceiveAttackForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

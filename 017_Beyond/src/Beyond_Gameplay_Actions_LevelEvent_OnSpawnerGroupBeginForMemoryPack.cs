@@ -84,10 +84,24 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
+		if (!reader.TryReadObjectHeader(out var count)) {
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack();
+		value.__realInstance ??= new OnSpawnerGroupBegin();
+		if (count > 0) value.___groupKeyFilter__ = reader.ReadValue<Param<string>>();
+		if (count > 1) value.___groupKeyOutput__ = reader.ReadValue<ParamOutput<string>>();
+		if (count > 2) value.___spawnerFilter__ = reader.ReadValue<Param<SpawnerPtr>>();
+		if (count > 3) value.___spawnerOutput__ = reader.ReadValue<ParamOutput<SpawnerPtr>>();
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginFormatter : MemoryPackFormatter<OnSpawnerGroupBegin> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerGroupBegin value) {
+			var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 	}
 
@@ -95,6 +109,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack> {
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack value) {
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupBeginForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

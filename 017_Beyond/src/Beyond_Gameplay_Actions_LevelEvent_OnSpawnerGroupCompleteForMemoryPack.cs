@@ -79,10 +79,24 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryP
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
+		if (!reader.TryReadObjectHeader(out var count)) {
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack();
+		value.__realInstance ??= new OnSpawnerGroupComplete();
+		if (count > 0) value.___groupKeyFilter__ = reader.ReadValue<Param<string>>();
+		if (count > 1) value.___groupKeyOutput__ = reader.ReadValue<ParamOutput<string>>();
+		if (count > 2) value.___spawnerFilter__ = reader.ReadValue<Param<SpawnerPtr>>();
+		if (count > 3) value.___spawnerOutput__ = reader.ReadValue<ParamOutput<SpawnerPtr>>();
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteFormatter : MemoryPackFormatter<OnSpawnerGroupComplete> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerGroupComplete value) {
+			var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 	}
 
@@ -94,6 +108,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryP
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack> {
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack value) {
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerGroupCompleteForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

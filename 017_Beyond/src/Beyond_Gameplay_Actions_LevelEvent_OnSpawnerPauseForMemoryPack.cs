@@ -82,10 +82,24 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack : Be
 	/// </summary>
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+		if (!reader.TryReadObjectHeader(out var count)) {
+			value = null;
+			return;
+		}
+		value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack();
+		value.__realInstance ??= new OnSpawnerPause();
+		if (count > 0) value.___pauseKeyFilter__ = reader.ReadValue<Param<string>>();
+		if (count > 1) value.___pauseKeyOutput__ = reader.ReadValue<ParamOutput<string>>();
+		if (count > 2) value.___spawnerFilter__ = reader.ReadValue<Param<SpawnerPtr>>();
+		if (count > 3) value.___spawnerOutput__ = reader.ReadValue<ParamOutput<SpawnerPtr>>();
 	}
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseFormatter : MemoryPackFormatter<OnSpawnerPause> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerPause value) {
+			var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack();
+			wrapper.__realInstance = value;
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.__realInstance;
 		}
 	}
 
@@ -93,6 +107,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack : Be
 	private sealed class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack> {
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack value) {
+			Beyond_Gameplay_Actions_LevelEvent_OnSpawnerPauseForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -113,6 +113,10 @@ using MemoryPack.Internal;
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAddUniqueValuePropertyPath value)
             {
+                var wrapper = new Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack();
+                wrapper.InitInstance(value);
+                Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack.Deserialize(ref reader, ref wrapper);
+                value = wrapper?.GetValue();
             }
         }
         /// <summary>
@@ -163,6 +167,13 @@ using MemoryPack.Internal;
         [Preserve]
         public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack();
+            value.InitInstance(value.GetValue() ?? new global::Beyond.Gameplay.Actions.ListAddUniqueValuePropertyPath());
         }
         [global::MemoryPack.Internal.Preserve]
         sealed class Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack>
@@ -170,6 +181,7 @@ using MemoryPack.Internal;
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack value)
             {
+                Beyond_Gameplay_Actions_ListAddUniqueValuePropertyPathForMemoryPack.Deserialize(ref reader, ref value);
             }
         }
     }
