@@ -75,6 +75,7 @@ public class Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack : Beyond
         }
         value ??= new Beyond_Gameplay_Actions_GetterListGameplayTagForMemoryPack();
         value.__realInstance ??= new Beyond.Gameplay.Actions.GetterListGameplayTag();
+        if (count > 0) value.__realInstance._value = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>>();
     }
 
     /// <summary>

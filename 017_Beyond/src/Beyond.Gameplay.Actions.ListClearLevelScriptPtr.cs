@@ -97,6 +97,7 @@ public class Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack : Beyo
         }
         value ??= new Beyond_Gameplay_Actions_ListClearLevelScriptPtrForMemoryPack();
         value.__realInstance ??= new Beyond.Gameplay.Actions.ListClearLevelScriptPtr();
+        if (count > 0) value.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.LevelScriptPtr>>>();
     }
 
 }

@@ -95,6 +95,7 @@ public class Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack : Beyond
         }
         value ??= new Beyond_Gameplay_Actions_ListClearPropertyPathForMemoryPack();
         value.__realInstance ??= new Beyond.Gameplay.Actions.ListClearPropertyPath();
+        if (count > 0) value.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.PropertyPath>>>();
     }
 
 }

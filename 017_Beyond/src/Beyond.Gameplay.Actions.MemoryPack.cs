@@ -71,6 +71,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack : Be
         }
         value ??= new Beyond_Gameplay_Actions_ListRemoveAtCameraPosePtrForMemoryPack();
         value.__realInstance ??= new ListRemoveAtCameraPosePtr();
+        if (count > 0) value.___index__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) value.___list__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>>();
     }
 
     /// <summary>
@@ -243,6 +245,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack : B
         }
         value ??= new Beyond_Gameplay_Actions_ListRemoveAtWaterVolumePtrForMemoryPack();
         value.__realInstance ??= new ListRemoveAtWaterVolumePtr();
+        if (count > 0) value.___index__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) value.___list__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.WaterVolumePtr>>>();
     }
 
     /// <summary>

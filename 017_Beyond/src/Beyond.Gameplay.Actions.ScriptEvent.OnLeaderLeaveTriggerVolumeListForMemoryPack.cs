@@ -103,7 +103,9 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListF
         }
         value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack();
         value.__realInstance ??= new OnLeaderLeaveTriggerVolumeList();
-        if (count > 0) value.___triggerSlotIds__ = reader.ReadValue<Param<List<uint>>>();
+        if (count > 0) value.___targetScript__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) value.___triggerTarget__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
+        if (count > 2) value.___triggerSlotIds__ = reader.ReadValue<Param<List<uint>>>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListFormatter : MemoryPackFormatter<OnLeaderLeaveTriggerVolumeList> {
@@ -217,9 +219,11 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack 
         }
         value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack();
         value.__realInstance ??= new OnPropertyChanged();
-        if (count > 0) value.___oldValue__ = reader.ReadValue<ParamOutput<object>>();
-        if (count > 1) value.___propertyKey__ = reader.ReadValue<Param<string>>();
-        if (count > 2) value.___value__ = reader.ReadValue<ParamOutput<object>>();
+        if (count > 0) value.___targetScript__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) value.___triggerTarget__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
+        if (count > 2) value.___oldValue__ = reader.ReadValue<ParamOutput<object>>();
+        if (count > 3) value.___propertyKey__ = reader.ReadValue<Param<string>>();
+        if (count > 4) value.___value__ = reader.ReadValue<ParamOutput<object>>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedFormatter : MemoryPackFormatter<OnPropertyChanged> {
@@ -305,6 +309,8 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack : B
         }
         value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack();
         value.__realInstance ??= new OnScriptActive();
+        if (count > 0) value.___targetScript__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) value.___triggerTarget__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveFormatter : MemoryPackFormatter<OnScriptActive> {
@@ -390,6 +396,8 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack :
         }
         value ??= new Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack();
         value.__realInstance ??= new OnScriptComplete();
+        if (count > 0) value.___targetScript__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) value.___triggerTarget__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
     }
 
     public class Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteFormatter : MemoryPackFormatter<OnScriptComplete> {

@@ -203,6 +203,17 @@ public class Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPa
         }
         value ??= new Beyond_Gameplay_Actions_PlayCutsceneIgnoreCinematicQueueForMemoryPack();
         value.__realInstance ??= new PlayCutsceneIgnoreCinematicQueue();
+        if (count > 0) value.___existingEnemy__ = reader.ReadValue<Param<System.Collections.Generic.List<EntityPtr>>>();
+        if (count > 1) value.___existingInteractives__ = reader.ReadValue<Param<System.Collections.Generic.List<EntityPtr>>>();
+        if (count > 2) value.___existingSceneObjects__ = reader.ReadValue<Param<System.Collections.Generic.List<ulong>>>();
+        if (count > 3) value.___extraStreamPosition__ = reader.ReadValue<Param<UnityEngine.Vector3>>();
+        if (count > 4) value.___needLoadExtraStream__ = reader.ReadValue<Param<bool>>();
+        if (count > 5) value.___shouldWaitForFinish__ = reader.ReadValue<Param<bool>>();
+        if (count > 6) value.___cutsceneId__ = reader.ReadValue<Param<string>>();
+        if (count > 7) value.__beforeMask__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 8) value.__afterMask__ = reader.ReadValue<Param<CommonMaskBlendData>>();
+        if (count > 9) value.__overrideBeforeMaskConfig__ = reader.ReadValue<Param<bool>>();
+        if (count > 10) value.__overrideAfterMaskConfig__ = reader.ReadValue<Param<bool>>();
     }
 
     [Preserve]

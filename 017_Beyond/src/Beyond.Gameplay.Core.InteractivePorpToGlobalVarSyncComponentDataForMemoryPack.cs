@@ -94,8 +94,9 @@ public class Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataFor
         }
         value ??= new Beyond_Gameplay_Core_InteractivePorpToGlobalVarSyncComponentDataForMemoryPack();
         value.__realInstance ??= new InteractivePorpToGlobalVarSyncComponentData();
-        if (count > 0) value.__syncGlobalVarShortIdList__ = reader.ReadValue<List<int>>();
-        if (count > 1) value.__syncPropsList__ = reader.ReadValue<List<string>>();
+        if (count > 0) value.__realInstance.propertyList = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.ParamKeyValue>>();
+        if (count > 1) value.__syncGlobalVarShortIdList__ = reader.ReadValue<List<int>>();
+        if (count > 2) value.__syncPropsList__ = reader.ReadValue<List<string>>();
     }
 
     /// <summary>

@@ -73,6 +73,8 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPos
         }
         value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrForMemoryPack();
         value.__realInstance ??= new global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr();
+        if (count > 0) value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___key__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
     }
 
     public partial class Beyond_Gameplay_Actions_GetInteractivePropertyListCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyListCameraPosePtr>

@@ -79,6 +79,8 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPa
         }
         value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack();
         value.__realInstance ??= new GetInteractivePropertyListLsmPtr();
+        if (count > 0) value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___key__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
     }
 
     /// <summary>

@@ -77,6 +77,8 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 		}
 		value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack();
 		value.InitInstance(value.GetValue() ?? new GetInteractivePropertyListUInt());
+		if (count > 0) value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 1) value.___key__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
 	}
 
 	private static bool s_init;

@@ -185,6 +185,8 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemory
         }
         value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64ForMemoryPack();
         value.__realInstance ??= new Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64();
+        if (count > 0) value.___path__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
+        if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LevelScriptPtr>>();
     }
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericInt64Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericInt64>
     {
