@@ -104,5 +104,18 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack : 
 	private static bool s_init = false;
 	public class Beyond_Gameplay_LevelDataBlackBoxEquipCraftFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxEquipCraft>
 	{
+		// Reads the members here: the wrapper's own formatter reads the node through this one.
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelDataBlackBoxEquipCraft value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelDataBlackBoxEquipCraftForMemoryPack();
+			wrapper.InitInstance(value ?? new global::Beyond.Gameplay.LevelDataBlackBoxEquipCraft());
+			if (count > 0) wrapper.__limitedEquipCraftIds__ = reader.ReadValue<List<string>>();
+			value = wrapper.GetValue();
+		}
 	}
 }

@@ -73,12 +73,33 @@ public class Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack : Beyond.M
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.LevelDataBlackBoxStatistics());
+        }
+        if (count > 0) value.__limitedStatisticItemIds__ = reader.ReadValue<System.Collections.Generic.List<string>>();
     }
 
     public class Beyond_Gameplay_LevelDataBlackBoxStatisticsFormatter : global::MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxStatistics>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackBoxStatistics value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.LevelDataBlackBoxStatistics());
+            Beyond_Gameplay_LevelDataBlackBoxStatisticsForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 

@@ -113,5 +113,19 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack : 
 	private static bool s_init = false;
 	public class Beyond_Gameplay_LevelDataBlackBoxTaskConfigFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig>
 	{
+		// Reads the members here: the wrapper's own formatter reads the node through this one.
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelDataBlackBoxTaskConfigForMemoryPack();
+			wrapper.InitInstance(value ?? new global::Beyond.Gameplay.LevelDataBlackBoxTaskConfig());
+			if (count > 0) wrapper.__levelScriptId__ = reader.ReadValue<ulong>();
+			if (count > 1) wrapper.__taskId__ = reader.ReadValue<string>();
+			value = wrapper.GetValue();
+		}
 	}
 }

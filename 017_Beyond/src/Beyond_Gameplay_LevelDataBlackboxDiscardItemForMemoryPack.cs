@@ -116,5 +116,19 @@ public partial class Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack :
 	private static bool s_init = false;
 	public class Beyond_Gameplay_LevelDataBlackboxDiscardItemFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackboxDiscardItem>
 	{
+		// Reads the members here: the wrapper's own formatter reads the node through this one.
+		public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelDataBlackboxDiscardItem value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelDataBlackboxDiscardItemForMemoryPack();
+			wrapper.InitInstance(value ?? new global::Beyond.Gameplay.LevelDataBlackboxDiscardItem());
+			if (count > 0) wrapper.__forbidItems__ = reader.ReadValue<List<string>>();
+			if (count > 1) wrapper.__forbidAllItemDiscard__ = reader.ReadValue<bool>();
+			value = wrapper.GetValue();
+		}
 	}
 }

@@ -166,11 +166,52 @@ public class Beyond_Gameplay_LevelEnemyDataForMemoryPack : Beyond_Gameplay_Level
 
     public class Beyond_Gameplay_LevelEnemyDataFormatter : MemoryPackFormatter<LevelEnemyData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelEnemyData value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelEnemyDataForMemoryPack();
+            wrapper.__instance = value ?? new LevelEnemyData();
+            new Beyond_Gameplay_LevelEnemyDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_LevelEnemyDataForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_LevelEnemyDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelEnemyDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelEnemyDataForMemoryPack();
+                value.__instance = new LevelEnemyData();
+            }
+            if (count > 0) value.__aiBlackboard__ = reader.ReadValue<Dictionary<string, object>>();
+            if (count > 1) value.__bornBehaviorData__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyCommonPlayTemplate.BornBehaviorData>();
+            if (count > 2) value.__bornTemplateId__ = reader.ReadValue<string>();
+            if (count > 3) value.__enemyDefaultActionType__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyDefaultActionType>();
+            if (count > 4) value.__enemyGroupId__ = reader.ReadValue<int>();
+            if (count > 5) value.__enemyPatrolId__ = reader.ReadValue<ulong>();
+            if (count > 6) value.__extraDelayToRecycleTime__ = reader.ReadValue<float?>();
+            if (count > 7) value.__idleBreakAnimations__ = reader.ReadValue<string[]>();
+            if (count > 8) value.__isDangerousEnemy__ = reader.ReadValue<bool>();
+            if (count > 9) value.__level__ = reader.ReadValue<int>();
+            if (count > 10) value.__overrideAIAttrData__ = reader.ReadValue<global::Beyond.Gameplay.AI.Config.EnemyAIOverrideAttr>();
+            if (count > 11) value.__overrideAIConfig__ = reader.ReadValue<string>();
+            if (count > 12) value.__overrideIdleBreak__ = reader.ReadValue<bool>();
+            if (count > 13) value.__patrolCfgType__ = reader.ReadValue<global::Beyond.Gameplay.Core.EnemyPatrolCfgType>();
+            if (count > 14) value.__respawnable__ = reader.ReadValue<bool>();
+        }
     }
 }

@@ -122,11 +122,45 @@ public class Beyond_Gameplay_LevelEnemyGroupDataForMemoryPack : global::Beyond.M
 
     public class Beyond_Gameplay_LevelEnemyGroupDataFormatter : MemoryPackFormatter<LevelEnemyGroupData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelEnemyGroupData value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelEnemyGroupDataForMemoryPack();
+            wrapper.___instance = value ?? new LevelEnemyGroupData();
+            new Beyond_Gameplay_LevelEnemyGroupDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__instance;
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_LevelEnemyGroupDataForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_LevelEnemyGroupDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelEnemyGroupDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelEnemyGroupDataForMemoryPack();
+                value.___instance = new LevelEnemyGroupData();
+            }
+            if (count > 0) value.__count__ = reader.ReadValue<int>();
+            if (count > 1) value.__groupId__ = reader.ReadValue<int>();
+            if (count > 2) value.__lockLeaderSlot__ = reader.ReadValue<bool>();
+            if (count > 3) value.__patrolId__ = reader.ReadValue<ulong>();
+            if (count > 4) value.__radius__ = reader.ReadValue<float>();
+            if (count > 5) value.__slot__ = reader.ReadValue<List<EnemyGroupSlot>>();
+            if (count > 6) value.__speed__ = reader.ReadValue<float>();
+            if (count > 7) value.__templateId__ = reader.ReadValue<string>();
+        }
     }
 }

@@ -96,11 +96,48 @@ public partial class Beyond_Gameplay_LevelEntityDataForMemoryPack : IMemoryPackD
 
     public partial class Beyond_Gameplay_LevelEntityDataFormatter : MemoryPackFormatter<Beyond.Gameplay.LevelEntityData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelEntityData value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelEntityDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.LevelEntityData());
+            new Beyond_Gameplay_LevelEntityDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     sealed partial class Beyond_Gameplay_LevelEntityDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelEntityDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelEntityDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelEntityDataForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.LevelEntityData());
+            }
+            if (count > 0) value.__aoiRadiusType__ = reader.ReadValue<Beyond.Gameplay.Core.AoiRadiusEnum>();
+            if (count > 1) value.__belongLevelScriptId__ = reader.ReadValue<ulong>();
+            if (count > 2) value.__createState__ = reader.ReadValue<Beyond.Gameplay.Core.CreateState>();
+            if (count > 3) value.__dependencyGroupId__ = reader.ReadValue<ulong>();
+            if (count > 4) value.__entityDataIdKey__ = reader.ReadValue<string>();
+            if (count > 5) value.__entityType__ = reader.ReadValue<Beyond.Gameplay.Core.ObjectType>();
+            if (count > 6) value.__forceLoad__ = reader.ReadValue<bool>();
+            if (count > 7) value.__levelLogicId__ = reader.ReadValue<ulong>();
+            if (count > 8) value.__position__ = reader.ReadValue<UnityEngine.Vector3>();
+            if (count > 9) value.__rotation__ = reader.ReadValue<UnityEngine.Vector3>();
+            if (count > 10) value.__scale__ = reader.ReadValue<UnityEngine.Vector3>();
+        }
     }
 
     private static bool s_init; // default = false

@@ -89,6 +89,20 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack();
+            value.InitInstance(new LevelErosionSludgeDataV2());
+        }
+        if (count > 0) value.__coreId__ = reader.ReadValue<ulong>();
+        if (count > 1) value.__globalVarId__ = reader.ReadValue<int>();
+        if (count > 2) value.__globalVarValue__ = reader.ReadValue<long>();
+        if (count > 3) value.__sludgeName__ = reader.ReadValue<string>();
     }
 
     /// <summary>
@@ -99,6 +113,17 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelErosionSludgeDataV2 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack();
+            Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new LevelErosionSludgeDataV2();
         }
     }
 
@@ -111,6 +136,7 @@ public class Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack : IMemoryPack
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack value)
         {
+            Beyond_Gameplay_LevelErosionSludgeDataV2ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

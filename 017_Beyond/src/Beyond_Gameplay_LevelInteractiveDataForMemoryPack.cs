@@ -14,6 +14,17 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelInteractiveData value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_LevelInteractiveDataForMemoryPack();
+			Beyond_Gameplay_LevelInteractiveDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new LevelInteractiveData();
 		}
 	}
 
@@ -23,6 +34,7 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
 		{
+			Beyond_Gameplay_LevelInteractiveDataForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -153,5 +165,24 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelInteractiveDataForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_LevelInteractiveDataForMemoryPack();
+			value.InitInstance(new LevelInteractiveData());
+		}
+		if (count > 0) value.__componentProperties__ = reader.ReadValue<Dictionary<InteractiveComponentType, List<ParamKeyValue>>>();
+		if (count > 1) value.__globalIntKeyList__ = reader.ReadValue<List<int>>();
+		if (count > 2) value.__globalProperties__ = reader.ReadValue<List<ParamKeyValue>>();
+		if (count > 3) value.__hideInDialog__ = reader.ReadValue<bool>();
+		if (count > 4) value.__isClientOnly__ = reader.ReadValue<bool>();
+		if (count > 5) value.__isLocked__ = reader.ReadValue<bool>();
+		if (count > 6) value.__modelScale__ = reader.ReadValue<float>();
+		if (count > 7) value.__progressLockCondition__ = reader.ReadValue<ConditionRuntimeBase>();
+		if (count > 8) value.__properties__ = reader.ReadValue<List<ParamKeyValue>>();
 	}
 }

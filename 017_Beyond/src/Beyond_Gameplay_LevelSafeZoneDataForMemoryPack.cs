@@ -75,6 +75,17 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelSafeZoneDataForMemoryPack();
+            value.InitInstance(new LevelSafeZoneData());
+        }
+        if (count > 0) value.__boxes__ = reader.ReadValue<List<LevelSafeZoneData.Box>>();
     }
 
     /// <summary>
@@ -85,6 +96,17 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelSafeZoneData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_LevelSafeZoneDataForMemoryPack();
+            Beyond_Gameplay_LevelSafeZoneDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new LevelSafeZoneData();
         }
     }
 
@@ -97,6 +119,7 @@ public class Beyond_Gameplay_LevelSafeZoneDataForMemoryPack : IMemoryPackDeSeria
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSafeZoneDataForMemoryPack value)
         {
+            Beyond_Gameplay_LevelSafeZoneDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

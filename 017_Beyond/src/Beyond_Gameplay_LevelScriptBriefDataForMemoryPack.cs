@@ -11,11 +11,45 @@ public class Beyond_Gameplay_LevelScriptBriefDataForMemoryPack : IMemoryPackDeSe
 {
 	public class Beyond_Gameplay_LevelScriptBriefDataFormatter : MemoryPackFormatter<LevelScriptBriefData>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptBriefData value)
+		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelScriptBriefDataForMemoryPack();
+			wrapper.InitInstance(value ?? new LevelScriptBriefData());
+			new Beyond_Gameplay_LevelScriptBriefDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_LevelScriptBriefDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptBriefDataForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptBriefDataForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			if (value == null)
+			{
+				value = new Beyond_Gameplay_LevelScriptBriefDataForMemoryPack();
+				value.InitInstance(new LevelScriptBriefData());
+			}
+			if (count > 0) value.__dataPath__ = reader.ReadValue<StringPathHash>();
+			if (count > 1) value.__levelScriptType__ = reader.ReadValue<LevelScriptType>();
+			if (count > 2) value.__maxStage__ = reader.ReadValue<int>();
+			if (count > 3) value.__parentLevelScriptId__ = reader.ReadValue<ulong>();
+			if (count > 4) value.__properties__ = reader.ReadValue<List<ParamKeyValue>>();
+			if (count > 5) value.__propertyIdToKeyMap__ = reader.ReadValue<Dictionary<int, string>>();
+			if (count > 6) value.__refWorldEntityIdList__ = reader.ReadValue<List<ulong>>();
+			if (count > 7) value.__scriptId__ = reader.ReadValue<ulong>();
+		}
 	}
 
 	protected LevelScriptBriefData ___instance

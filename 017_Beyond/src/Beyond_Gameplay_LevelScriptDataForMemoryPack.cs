@@ -12,11 +12,63 @@ public class Beyond_Gameplay_LevelScriptDataForMemoryPack : IMemoryPackDeSeriali
 {
 	public class Beyond_Gameplay_LevelScriptDataFormatter : MemoryPackFormatter<LevelScriptData>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptData value)
+		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelScriptDataForMemoryPack();
+			wrapper.InitInstance(value ?? new LevelScriptData());
+			new Beyond_Gameplay_LevelScriptDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
+		}
 	}
 
 	[Preserve]
 	private sealed class Beyond_Gameplay_LevelScriptDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_LevelScriptDataForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptDataForMemoryPack value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			if (value == null)
+			{
+				value = new Beyond_Gameplay_LevelScriptDataForMemoryPack();
+				value.InitInstance(new LevelScriptData());
+			}
+			if (count > 0) value.__actionMap__ = reader.ReadValue<ActionMapAssetRaw>();
+			if (count > 1) value.__activeShapeList__ = reader.ReadValue<List<LevelScriptShape>>();
+			if (count > 2) value.__allowStartOnTravelPole__ = reader.ReadValue<bool>();
+			if (count > 3) value.__allowTick__ = reader.ReadValue<bool>();
+			if (count > 4) value.__endType__ = reader.ReadValue<LevelScriptEndType>();
+			if (count > 5) value.__enemies__ = reader.ReadValue<Dictionary<uint, LevelEnemyData>>();
+			if (count > 6) value.__exitBuffer__ = reader.ReadValue<float>();
+			if (count > 7) value.__exitBufferOverride__ = reader.ReadValue<bool>();
+			if (count > 8) value.__interactiveLocks__ = reader.ReadValue<Dictionary<uint, InteractiveLockData>>();
+			if (count > 9) value.__interactives__ = reader.ReadValue<Dictionary<uint, LevelInteractiveData>>();
+			if (count > 10) value.__levelScriptType__ = reader.ReadValue<LevelScriptType>();
+			if (count > 11) value.__lstTemplatePath__ = reader.ReadValue<string>();
+			if (count > 12) value.__maxStage__ = reader.ReadValue<int>();
+			if (count > 13) value.__modules__ = reader.ReadValue<Dictionary<ulong, LevelScriptModuleData>>();
+			if (count > 14) value.__npcs__ = reader.ReadValue<Dictionary<uint, NpcRuntimeProxyData>>();
+			if (count > 15) value.__parentLevelScriptId__ = reader.ReadValue<ulong>();
+			if (count > 16) value.__properties__ = reader.ReadValue<List<ParamKeyValue>>();
+			if (count > 17) value.__propertyIdToKeyMap__ = reader.ReadValue<Dictionary<int, string>>();
+			if (count > 18) value.__refWorldEntityIdList__ = reader.ReadValue<List<ulong>>();
+			if (count > 19) value.__resetModeWhenActive__ = reader.ReadValue<LevelScriptResetModeType>();
+			if (count > 20) value.__resetModeWhenEnd__ = reader.ReadValue<LevelScriptResetModeType>();
+			if (count > 21) value.__scriptId__ = reader.ReadValue<ulong>();
+			if (count > 22) value.__startShapeList__ = reader.ReadValue<List<LevelScriptShape>>();
+			if (count > 23) value.__startType__ = reader.ReadValue<LevelScriptStartType>();
+			if (count > 24) value.__taskMap__ = reader.ReadValue<Dictionary<string, LevelScriptTaskData>>();
+			if (count > 25) value.__triggerVolumes__ = reader.ReadValue<Dictionary<uint, LevelScriptTriggerVolumeData>>();
+		}
 	}
 
 	protected LevelScriptData ___instance

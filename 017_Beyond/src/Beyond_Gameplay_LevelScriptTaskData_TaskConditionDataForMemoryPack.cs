@@ -62,6 +62,19 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack();
+            value.InitInstance(new LevelScriptTaskData.TaskConditionData());
+        }
+        if (count > 0) value.__condition__ = reader.ReadValue<GameCondition>();
+        if (count > 1) value.__isMainObjective__ = reader.ReadValue<bool>();
+        if (count > 2) value.__objectiveEnum__ = reader.ReadValue<TaskObjectiveEnum>();
     }
 
     /// <summary>
@@ -74,6 +87,17 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref LevelScriptTaskData.TaskConditionData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack();
+            Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new LevelScriptTaskData.TaskConditionData();
         }
     }
 
@@ -85,6 +109,7 @@ public class Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack 
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack value)
         {
+            Beyond_Gameplay_LevelScriptTaskData_TaskConditionDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

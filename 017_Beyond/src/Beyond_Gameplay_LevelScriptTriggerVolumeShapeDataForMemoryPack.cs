@@ -81,6 +81,22 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack();
+            value.InitInstance(new LevelScriptTriggerVolumeShapeData());
+        }
+        if (count > 0) value.__polyLinePoints__ = reader.ReadValue<List<Vector2>>();
+        if (count > 1) value.__position__ = reader.ReadValue<Vector3>();
+        if (count > 2) value.__radius__ = reader.ReadValue<float>();
+        if (count > 3) value.__rotation__ = reader.ReadValue<Vector3>();
+        if (count > 4) value.__shapeType__ = reader.ReadValue<LevelScriptTriggerVolumeShapeType>();
+        if (count > 5) value.__size__ = reader.ReadValue<Vector3>();
     }
 
     public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataFormatter :
@@ -89,6 +105,17 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref LevelScriptTriggerVolumeShapeData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack();
+            Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new LevelScriptTriggerVolumeShapeData();
         }
     }
 
@@ -100,6 +127,7 @@ public class Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack :
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack value)
         {
+            Beyond_Gameplay_LevelScriptTriggerVolumeShapeDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

@@ -99,6 +99,21 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack();
+            value.InitInstance(new LevelSpawnerInstData());
+        }
+        if (count > 0) value.__belongLevelScriptId__ = reader.ReadValue<ulong>();
+        if (count > 1) value.__configId__ = reader.ReadValue<string>();
+        if (count > 2) value.__position__ = reader.ReadValue<Vector3>();
+        if (count > 3) value.__rotation__ = reader.ReadValue<Vector3>();
+        if (count > 4) value.__spawnerId__ = reader.ReadValue<ulong>();
     }
 
     /// <summary>
@@ -108,6 +123,17 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelSpawnerInstData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack();
+            Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new LevelSpawnerInstData();
         }
     }
 
@@ -117,6 +143,7 @@ public class Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack : IMemoryPackDeSe
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack value)
         {
+            Beyond_Gameplay_LevelSpawnerInstDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

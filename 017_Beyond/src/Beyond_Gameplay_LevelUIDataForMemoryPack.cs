@@ -15,6 +15,17 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelUIData value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_LevelUIDataForMemoryPack();
+			Beyond_Gameplay_LevelUIDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new LevelUIData();
 		}
 	}
 
@@ -24,6 +35,7 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
 		{
+			Beyond_Gameplay_LevelUIDataForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -125,5 +137,21 @@ public class Beyond_Gameplay_LevelUIDataForMemoryPack : IMemoryPackDeSerializeWr
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelUIDataForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_LevelUIDataForMemoryPack();
+			value.InitInstance(new LevelUIData());
+		}
+		if (count > 0) value.__args__ = reader.ReadValue<List<string>>();
+		if (count > 1) value.__globalId__ = reader.ReadValue<ulong>();
+		if (count > 2) value.__position__ = reader.ReadValue<Vector3>();
+		if (count > 3) value.__rotEuler__ = reader.ReadValue<Vector3>();
+		if (count > 4) value.__scale__ = reader.ReadValue<Vector3>();
+		if (count > 5) value.__uiPrefabPath__ = reader.ReadValue<string>();
 	}
 }

@@ -75,6 +75,17 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_NPCTrackingInfoForMemoryPack();
+			value.InitInstance(new global::Beyond.Gameplay.NPCTrackingInfo());
+		}
+		if (count > 0) value.__trackerNPCId__ = reader.ReadValue<string>();
 	}
 
 	/// <summary>
@@ -84,6 +95,17 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.NPCTrackingInfo value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_NPCTrackingInfoForMemoryPack();
+			Beyond_Gameplay_NPCTrackingInfoForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new global::Beyond.Gameplay.NPCTrackingInfo();
 		}
 	}
 
@@ -96,6 +118,7 @@ public class Beyond_Gameplay_NPCTrackingInfoForMemoryPack : Beyond_Gameplay_Trac
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_NPCTrackingInfoForMemoryPack value)
 		{
+			Beyond_Gameplay_NPCTrackingInfoForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

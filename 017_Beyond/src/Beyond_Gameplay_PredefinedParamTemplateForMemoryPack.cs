@@ -79,12 +79,34 @@ public class Beyond_Gameplay_PredefinedParamTemplateForMemoryPack : Beyond.Memor
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_PredefinedParamTemplateForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_PredefinedParamTemplateForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.PredefinedParamTemplate());
+        }
+        if (count > 0) value.__predefinedParam__ = reader.ReadValue<Beyond.Gameplay.PredefinedParam>();
+        if (count > 1) value.__templateId__ = reader.ReadValue<string>();
     }
 
     public class Beyond_Gameplay_PredefinedParamTemplateFormatter : global::MemoryPackFormatter<Beyond.Gameplay.PredefinedParamTemplate>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.PredefinedParamTemplate value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_PredefinedParamTemplateForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.PredefinedParamTemplate());
+            Beyond_Gameplay_PredefinedParamTemplateForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 

@@ -52,6 +52,7 @@ public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.Memor
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack value)
         {
+            Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -68,6 +69,20 @@ public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.Memor
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.SpawnerBlackboardKVPair());
+        }
+        if (count > 0) value.__key__ = reader.ReadValue<string>();
+        if (count > 1) value.__useString__ = reader.ReadValue<bool>();
+        if (count > 2) value.__valueFloat__ = reader.ReadValue<float>();
+        if (count > 3) value.__valueString__ = reader.ReadValue<string>();
     }
 
     /// <summary>
@@ -78,6 +93,17 @@ public class Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack : Beyond.Memor
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerBlackboardKVPair value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack();
+            Beyond_Gameplay_SpawnerBlackboardKVPairForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new Beyond.Gameplay.SpawnerBlackboardKVPair();
         }
     }
 

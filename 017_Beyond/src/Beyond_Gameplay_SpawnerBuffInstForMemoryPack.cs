@@ -53,6 +53,18 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_SpawnerBuffInstForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.SpawnerBuffInst());
+        }
+        if (count > 0) value.__blackboard__ = reader.ReadValue<List<SpawnerBlackboardKVPair>>();
+        if (count > 1) value.__buffId__ = reader.ReadValue<string>();
     }
 
     /// <summary>
@@ -63,6 +75,17 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.SpawnerBuffInst value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_SpawnerBuffInstForMemoryPack();
+            Beyond_Gameplay_SpawnerBuffInstForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new Beyond.Gameplay.SpawnerBuffInst();
         }
     }
 
@@ -74,6 +97,7 @@ public class Beyond_Gameplay_SpawnerBuffInstForMemoryPack :
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_SpawnerBuffInstForMemoryPack value)
         {
+            Beyond_Gameplay_SpawnerBuffInstForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

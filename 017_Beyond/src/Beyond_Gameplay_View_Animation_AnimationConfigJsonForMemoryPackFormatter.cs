@@ -77,5 +77,27 @@ public partial class Beyond_Gameplay_View_Animation_AnimationConfigJsonForMemory
 
     public partial class Beyond_Gameplay_View_Animation_AnimationConfigJsonFormatter : MemoryPackFormatter<AnimationConfigJson>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationConfigJson value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_Animation_AnimationConfigJsonForMemoryPack();
+            wrapper.InitInstance(value ?? new AnimationConfigJson());
+            if (count > 0) wrapper.___fallbackMontages__ = reader.ReadValue<AnimationMontageSetSo>();
+            if (count > 1) wrapper.__controllerPath__ = reader.ReadValue<Beyond.Resource.StringPathHash>();
+            if (count > 2) wrapper.__extraData__ = reader.ReadValue<AnimationConfigExtraData>();
+            if (count > 3) wrapper.__montages__ = reader.ReadValue<SerializeFieldDictionary<string, Beyond.Montage.AnimMontageData>>();
+            if (count > 4) wrapper.__npcMontages__ = reader.ReadValue<List<Beyond.Gameplay.Core.GameplayTag>>();
+            if (count > 5) wrapper.__optControllerPath__ = reader.ReadValue<Beyond.Resource.StringPathHash>();
+            if (count > 6) wrapper.__syncGroupAnimationCurves__ = reader.ReadValue<Dictionary<int, AnimationCurve>>();
+            if (count > 7) wrapper.__syncGroupCurves__ = reader.ReadValue<SerializeFieldDictionary<string, FAnimationCurve>>();
+            if (count > 8) wrapper.__timeRefCurves__ = reader.ReadValue<SerializeFieldDictionary<int, FAnimationCurve>>();
+            if (count > 9) wrapper.__useRotateDirection__ = reader.ReadValue<bool>();
+            if (count > 10) wrapper.__useStateVariables__ = reader.ReadValue<bool>();
+            value = wrapper.GetValue();
+        }
     }
 }

@@ -80,6 +80,18 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack();
+            value.InitInstance(new CharacterSpecialDashEntry());
+        }
+        if (count > 0) value.__memo__ = reader.ReadValue<string>();
+        if (count > 1) value.__performSpDashIndexes__ = reader.ReadValue<int[]>();
     }
 
     /// <summary>
@@ -89,6 +101,17 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref CharacterSpecialDashEntry value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack();
+            Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new CharacterSpecialDashEntry();
         }
     }
 
@@ -102,6 +125,7 @@ public class Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPa
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack value)
         {
+            Beyond_Gameplay_View_Animation_CharacterSpecialDashEntryForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

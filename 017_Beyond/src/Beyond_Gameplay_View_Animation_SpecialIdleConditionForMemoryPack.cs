@@ -109,6 +109,21 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out var tag))
+            {
+                value = default;
+                return;
+            }
+            // The tag picks the condition wrapper in __typeToTag; its formatter reads the rest.
+            foreach (var pair in __typeToTag)
+            {
+                if (pair.Value != tag) continue;
+                object obj = value;
+                reader.GetFormatter(pair.Key).Deserialize(ref reader, ref obj);
+                value = (Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack)obj;
+                return;
+            }
+            MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack));
         }
     }
 }

@@ -95,10 +95,37 @@ public class Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack : Beyond
     /// </summary>
     public new class Beyond_Gameplay_View_CameraControlStateCustomFormatter : MemoryPackFormatter<CameraControlStateCustom>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref CameraControlStateCustom value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack();
+            wrapper.InitInstance(value ?? new CameraControlStateCustom());
+            new Beyond_Gameplay_View_CameraControlStateCustomForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_View_CameraControlStateCustomForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack();
+                value.InitInstance(new CameraControlStateCustom());
+            }
+            if (count > 0) value.__customConfig__ = reader.ReadValue<CameraControlStateCustomConfig>();
+        }
     }
 }

@@ -70,6 +70,16 @@ public class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack : Bey
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.View.EnemyAnimationComponentData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.EnemyAnimationComponentData());
+            Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -79,6 +89,7 @@ public class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack : Bey
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
         {
+            Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -86,5 +97,15 @@ public class Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack : Bey
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_View_EnemyAnimationComponentDataForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.View.EnemyAnimationComponentData());
+        }
     }
 }

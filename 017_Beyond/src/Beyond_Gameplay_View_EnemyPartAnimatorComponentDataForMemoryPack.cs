@@ -71,6 +71,16 @@ public class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack : 
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.View.EnemyPartAnimatorComponentData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.EnemyPartAnimatorComponentData());
+            Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -80,6 +90,7 @@ public class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack : 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
         {
+            Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -87,5 +98,15 @@ public class Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack : 
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_View_EnemyPartAnimatorComponentDataForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.View.EnemyPartAnimatorComponentData());
+        }
     }
 }

@@ -71,6 +71,16 @@ public class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack : B
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.View.InteractiveModelComponentData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.InteractiveModelComponentData());
+            Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -80,6 +90,7 @@ public class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack : B
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
         {
+            Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -87,5 +98,15 @@ public class Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack : B
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_View_InteractiveModelComponentDataForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.View.InteractiveModelComponentData());
+        }
     }
 }

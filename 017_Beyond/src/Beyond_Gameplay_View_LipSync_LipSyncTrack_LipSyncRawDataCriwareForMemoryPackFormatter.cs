@@ -73,5 +73,16 @@ public partial class Beyond_Gameplay_View_LipSync_LipSyncTrack_LipSyncRawDataCri
 
     public partial class Beyond_Gameplay_View_LipSync_LipSyncTrack_LipSyncRawDataCriwareFormatter : MemoryPackFormatter<Beyond.Gameplay.View.LipSync.LipSyncTrack.LipSyncRawDataCriware>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.LipSync.LipSyncTrack.LipSyncRawDataCriware value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_LipSync_LipSyncTrack_LipSyncRawDataCriwareForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.LipSync.LipSyncTrack.LipSyncRawDataCriware());
+            value = wrapper.GetValue();
+        }
     }
 }

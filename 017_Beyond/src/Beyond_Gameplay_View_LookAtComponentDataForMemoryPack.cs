@@ -69,6 +69,16 @@ public class Beyond_Gameplay_View_LookAtComponentDataForMemoryPack : Beyond_Game
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.View.LookAtComponentData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_LookAtComponentDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.LookAtComponentData());
+            Beyond_Gameplay_View_LookAtComponentDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -78,6 +88,7 @@ public class Beyond_Gameplay_View_LookAtComponentDataForMemoryPack : Beyond_Game
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
         {
+            Beyond_Gameplay_View_LookAtComponentDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -85,5 +96,15 @@ public class Beyond_Gameplay_View_LookAtComponentDataForMemoryPack : Beyond_Game
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_View_LookAtComponentDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_View_LookAtComponentDataForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.View.LookAtComponentData());
+        }
     }
 }

@@ -78,11 +78,43 @@ public partial class Beyond_Gameplay_View_ModelDataForMemoryPack : IMemoryPackDe
 
     public partial class Beyond_Gameplay_View_ModelDataFormatter : MemoryPackFormatter<Beyond.Gameplay.View.ModelData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.ModelData value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_ModelDataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.View.ModelData());
+            new Beyond_Gameplay_View_ModelDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     sealed partial class Beyond_Gameplay_View_ModelDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_View_ModelDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_ModelDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_View_ModelDataForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.View.ModelData());
+            }
+            if (count > 0) value.__dependModelViewDataId__ = reader.ReadValue<string>();
+            if (count > 1) value.__hasModelViewData__ = reader.ReadValue<bool>();
+            if (count > 2) value.__modelId__ = reader.ReadValue<string>();
+            if (count > 3) value.__path__ = reader.ReadValue<string>();
+            if (count > 4) value.__scaleFactor__ = reader.ReadValue<float>();
+            if (count > 5) value.__type__ = reader.ReadValue<Beyond.Gameplay.View.ModelType>();
+        }
     }
 
     private static bool s_init; // default = false

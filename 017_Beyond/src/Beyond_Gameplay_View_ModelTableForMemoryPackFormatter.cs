@@ -53,5 +53,18 @@ public partial class Beyond_Gameplay_View_ModelTableForMemoryPack : Beyond.Memor
 
     public partial class Beyond_Gameplay_View_ModelTableFormatter : MemoryPackFormatter<ModelTable>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ModelTable value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_View_ModelTableForMemoryPack();
+            wrapper.InitInstance(value ?? new ModelTable());
+            if (count > 0) wrapper.__data__ = reader.ReadValue<Dictionary<string, ModelData>>();
+            if (count > 1) wrapper.__extraData_interactive__ = reader.ReadValue<Dictionary<string, ModelExtraData_Interactive>>();
+            value = wrapper.GetValue();
+        }
     }
 }

@@ -57,6 +57,17 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.Actions.ListAppendUInt64 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack();
+            Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new Beyond.Gameplay.Actions.ListAppendUInt64();
         }
     }
 
@@ -85,6 +96,16 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.ListAppendUInt64());
+        }
     }
 
     [Preserve]
@@ -98,6 +119,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack : Bey
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListAppendUInt64ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -117,10 +117,38 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGamepl
 
     public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagFormatter : MemoryPackFormatter<GetLevelScriptPropertyGenericGameplayTag>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref GetLevelScriptPropertyGenericGameplayTag value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = Create(value ?? new GetLevelScriptPropertyGenericGameplayTag());
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+
+        // The inherited ___path__/___target__ setters write through the base wrapper's instance, so
+        // the node goes to both InitInstance overloads.
+        internal static Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack Create(GetLevelScriptPropertyGenericGameplayTag node)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack();
+            wrapper.InitInstance(node);
+            ((Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack)wrapper).InitInstance(node);
+            return wrapper;
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack value)
+        {
+            value ??= Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagFormatter.Create(new GetLevelScriptPropertyGenericGameplayTag());
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -126,5 +126,26 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
         {
             { typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack), 0 }
         };
+
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack;
+                    reader.ReadValue(ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }

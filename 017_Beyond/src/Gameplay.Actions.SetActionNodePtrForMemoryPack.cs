@@ -84,6 +84,12 @@ public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack>
     {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack value)
+        {
+            value ??= new Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack();
+            Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>
@@ -92,5 +98,15 @@ public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
     public class Beyond_Gameplay_Actions_SetActionNodePtrFormatter :
         MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetActionNodePtr>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetActionNodePtr value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.SetActionNodePtr();
+        }
     }
 }

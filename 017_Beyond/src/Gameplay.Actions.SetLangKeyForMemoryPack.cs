@@ -85,6 +85,12 @@ public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     private sealed class Beyond_Gameplay_Actions_SetLangKeyForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_SetLangKeyForMemoryPack>
     {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetLangKeyForMemoryPack value)
+        {
+            value ??= new Beyond_Gameplay_Actions_SetLangKeyForMemoryPack();
+            Beyond_Gameplay_Actions_SetLangKeyForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>
@@ -93,5 +99,15 @@ public class Beyond_Gameplay_Actions_SetLangKeyForMemoryPack :
     public class Beyond_Gameplay_Actions_SetLangKeyFormatter :
         MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetLangKey>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetLangKey value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.SetLangKey();
+        }
     }
 }

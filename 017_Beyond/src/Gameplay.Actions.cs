@@ -77,6 +77,16 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
   {
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
+    if (value == null)
+    {
+      value = new Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack();
+      value.InitInstance(new global::Beyond.Gameplay.Actions.ListInsertScriptEntityPtr());
+    }
   }
 
   /// <summary>
@@ -89,6 +99,16 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
       ref MemoryPackReader reader,
       scoped ref global::Beyond.Gameplay.Actions.ListInsertScriptEntityPtr value)
     {
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
+      var wrapper = new Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack();
+      wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ListInsertScriptEntityPtr());
+      Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+      value = wrapper.GetValue();
     }
   }
 
@@ -100,6 +120,7 @@ public class Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack :
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack value)
     {
+      Beyond_Gameplay_Actions_ListInsertScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }

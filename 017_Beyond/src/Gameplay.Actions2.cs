@@ -73,6 +73,16 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
   {
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
+    if (value == null)
+    {
+      value = new Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack();
+      value.InitInstance(new global::Beyond.Gameplay.Actions.ListRemoveInt64());
+    }
   }
 
   public class Beyond_Gameplay_Actions_ListRemoveInt64Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveInt64>
@@ -81,6 +91,16 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
       ref MemoryPackReader reader,
       scoped ref global::Beyond.Gameplay.Actions.ListRemoveInt64 value)
     {
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
+      var wrapper = new Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack();
+      wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ListRemoveInt64());
+      Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack.Deserialize(ref reader, ref wrapper);
+      value = wrapper.GetValue();
     }
   }
 
@@ -92,6 +112,7 @@ public class Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack :
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack value)
     {
+      Beyond_Gameplay_Actions_ListRemoveInt64ForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }

@@ -149,6 +149,16 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ListContainsLangKey());
+        }
     }
 
     /// <summary>
@@ -158,6 +168,17 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContainsLangKey value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack();
+            Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new global::Beyond.Gameplay.Actions.ListContainsLangKey();
         }
     }
 
@@ -170,6 +191,7 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -310,6 +332,16 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ListContainsActionNodePtr());
+        }
     }
 
     /// <summary>
@@ -319,6 +351,17 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListContainsActionNodePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack();
+            Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new global::Beyond.Gameplay.Actions.ListContainsActionNodePtr();
         }
     }
 
@@ -331,6 +374,7 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -92,12 +92,34 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMe
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume());
+        }
+        if (count > 0) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
+        if (count > 1) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume());
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -107,6 +129,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMe
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -175,12 +198,33 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListF
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList());
+        }
+        if (count > 0) value.___triggerSlotIds__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList());
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -190,6 +234,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListF
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -256,12 +301,34 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMe
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume());
+        }
+        if (count > 0) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
+        if (count > 1) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume());
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -275,6 +342,7 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMe
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -96,6 +96,22 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack? value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack;
+                    Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_SpawnerPtr__ForMemoryPack));
+                    break;
+            }
         }
     }
 
@@ -177,6 +193,16 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetInteractivePropertyListSpawnerPtr value)
         {
             
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new GetInteractivePropertyListSpawnerPtr());
+            Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -186,6 +212,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack? value)
         {
+            Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -210,6 +237,16 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack value)
     {
         
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack();
+            value.InitInstance(new GetInteractivePropertyListSpawnerPtr());
+        }
     }
 
     static Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack() 

@@ -220,6 +220,17 @@ public class Beyond_Gameplay_Actions_GetterVector3ForMemoryPack : Beyond_Gamepla
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterVector3ForMemoryPack value)
     {
+        // The wrapper declares no members of its own, so the object header is all there is to read.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_GetterVector3ForMemoryPack();
+            value.InitInstance(new GetterVector3());
+        }
         return;
     }
 

@@ -179,6 +179,16 @@ public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPa
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack();
+            value.InitInstance(new ListAddValueEnvironmentVolumePtr());
+        }
         return;
     }
 
@@ -186,6 +196,17 @@ public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPa
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAddValueEnvironmentVolumePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack();
+            Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new ListAddValueEnvironmentVolumePtr();
         }
     }
 
@@ -195,6 +216,7 @@ public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPa
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

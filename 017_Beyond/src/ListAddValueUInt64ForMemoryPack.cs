@@ -172,6 +172,16 @@ public class Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack : Beyond_Ga
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack();
+            value.InitInstance(new ListAddValueUInt64());
+        }
         return;
     }
 
@@ -179,6 +189,17 @@ public class Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack : Beyond_Ga
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAddValueUInt64 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack();
+            Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new ListAddValueUInt64();
         }
     }
 
@@ -188,6 +209,7 @@ public class Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack : Beyond_Ga
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

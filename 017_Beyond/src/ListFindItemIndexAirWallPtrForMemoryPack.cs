@@ -81,6 +81,27 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
                         }
                     };
         }
+
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack;
+                    reader.ReadValue(ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 
     public static void RegisterFormat()
@@ -151,11 +172,34 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrFormatter : MemoryPackFormatter<ListFindItemIndexAirWallPtr>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndexAirWallPtr value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new ListFindItemIndexAirWallPtr());
+            Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack>
     {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack value)
+        {
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack();
+                value.InitInstance(new ListFindItemIndexAirWallPtr());
+            }
+            Beyond_Gameplay_Actions_ListFindItemIndexAirWallPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     public static bool EmptyInit()

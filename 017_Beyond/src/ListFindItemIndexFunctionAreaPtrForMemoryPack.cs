@@ -18,12 +18,40 @@ public class
     public class Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrFormatter :
         MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndexFunctionAreaPtr>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListFindItemIndexFunctionAreaPtr value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = Create(value ?? new Beyond.Gameplay.Actions.ListFindItemIndexFunctionAreaPtr());
+            Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+
+        // The inherited ___list__/___value__ setters write through the base wrapper's node, so the
+        // node goes to both InitInstance overloads.
+        internal static Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack Create(Beyond.Gameplay.Actions.ListFindItemIndexFunctionAreaPtr node)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack();
+            wrapper.InitInstance(node);
+            ((Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack)wrapper).InitInstance(node);
+            return wrapper;
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack value)
+        {
+            value ??= Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrFormatter.Create(new Beyond.Gameplay.Actions.ListFindItemIndexFunctionAreaPtr());
+            Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     static Beyond_Gameplay_Actions_ListFindItemIndexFunctionAreaPtrForMemoryPack()

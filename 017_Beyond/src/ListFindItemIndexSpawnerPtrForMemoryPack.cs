@@ -81,6 +81,27 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
                         }
                     };
         }
+
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack;
+                    reader.ReadValue(ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 
     public static void RegisterFormat()
@@ -151,11 +172,34 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack : 
 
     public class Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrFormatter : MemoryPackFormatter<ListFindItemIndexSpawnerPtr>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListFindItemIndexSpawnerPtr value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new ListFindItemIndexSpawnerPtr());
+            Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack>
     {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack value)
+        {
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack();
+                value.InitInstance(new ListFindItemIndexSpawnerPtr());
+            }
+            Beyond_Gameplay_Actions_ListFindItemIndexSpawnerPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     public static bool EmptyInit()

@@ -97,11 +97,34 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack 
     /// </summary>
     public class Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetRandomItemPropertyPath>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetRandomItemPropertyPath value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ListGetRandomItemPropertyPath());
+            Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack value)
+        {
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack();
+                value.InitInstance(new global::Beyond.Gameplay.Actions.ListGetRandomItemPropertyPath());
+            }
+            Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 #pragma warning restore 1591
 }

@@ -97,11 +97,34 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack : Bey
     /// </summary>
     public class Beyond_Gameplay_Actions_ListGetRandomItemVector3Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetRandomItemVector3>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetRandomItemVector3 value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ListGetRandomItemVector3());
+            Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack value)
+        {
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack();
+                value.InitInstance(new global::Beyond.Gameplay.Actions.ListGetRandomItemVector3());
+            }
+            Beyond_Gameplay_Actions_ListGetRandomItemVector3ForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 #pragma warning restore 1591
 }

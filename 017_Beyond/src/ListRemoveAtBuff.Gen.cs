@@ -21,6 +21,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Bey
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAtBuff value)
         {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.ListRemoveAtBuff();
         }
     }
 
@@ -30,6 +37,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack : global::Bey
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack value)
         {
+            value ??= new Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack();
+            Beyond_Gameplay_Actions_ListRemoveAtBuffForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

@@ -20,6 +20,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyo
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAtInt value)
         {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.ListRemoveAtInt();
         }
     }
 
@@ -29,6 +36,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack : global::Beyo
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack value)
         {
+            value ??= new Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack();
+            Beyond_Gameplay_Actions_ListRemoveAtIntForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

@@ -68,6 +68,16 @@ public class Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack : Beyond_Gamep
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack();
+            value.__instance = new ListRemoveFloat();
+        }
     }
 
     public class Beyond_Gameplay_Actions_ListRemoveFloatFormatter : MemoryPackFormatter<ListRemoveFloat>
@@ -75,6 +85,16 @@ public class Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack : Beyond_Gamep
 
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveFloat value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack();
+            wrapper.__instance = value ?? new ListRemoveFloat();
+            Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -84,6 +104,7 @@ public class Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack : Beyond_Gamep
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -68,6 +68,16 @@ public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gamepl
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack();
+            value.__instance = new ListRemoveUInt();
+        }
     }
 
     public class Beyond_Gameplay_Actions_ListRemoveUIntFormatter : MemoryPackFormatter<ListRemoveUInt>
@@ -75,6 +85,16 @@ public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gamepl
 
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListRemoveUInt value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack();
+            wrapper.__instance = value ?? new ListRemoveUInt();
+            Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -84,6 +104,7 @@ public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gamepl
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -90,6 +90,16 @@ public class Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack : IMem
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionGridTransform value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack();
+            wrapper.InitInstance(value ?? new LevelFactoryRegionGridTransform());
+            new Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
 
     }
@@ -100,6 +110,19 @@ public class Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack : IMem
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelFactoryRegionGridTransformForMemoryPack();
+                value.InitInstance(new LevelFactoryRegionGridTransform());
+            }
+            if (count > 0) value.__position__ = reader.ReadValue<Vector2Int>();
+            if (count > 1) value.__voxelPosition__ = reader.ReadValue<Vector3Int>();
+            if (count > 2) value.__face__ = reader.ReadValue<int>();
         }
     }
 }
@@ -179,6 +202,16 @@ public class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack : 
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryPredefineData.PowerGate value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack();
+            wrapper.InitInstance(value ?? new LevelFactoryPredefineData.PowerGate());
+            new Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -188,6 +221,21 @@ public class Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack : 
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelFactoryPredefineData_PowerGateForMemoryPack();
+                value.InitInstance(new LevelFactoryPredefineData.PowerGate());
+            }
+            if (count > 0) value.__instKey__ = reader.ReadValue<string>();
+            if (count > 1) value.__toInstKey__ = reader.ReadValue<string>();
+            if (count > 2) value.__toScene__ = reader.ReadValue<string>();
+            if (count > 3) value.__outLinkDirection__ = reader.ReadValue<Vector3>();
+            if (count > 4) value.__outLinkLength__ = reader.ReadValue<float>();
         }
     }
 }
@@ -271,6 +319,16 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack : IMemoryPa
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelFactoryRegionAreaData value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack();
+            wrapper.InitInstance(value ?? new LevelFactoryRegionAreaData());
+            new Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
         }
     }
 
@@ -280,6 +338,22 @@ public class Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack : IMemoryPa
         [Preserve()]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_LevelFactoryRegionAreaDataForMemoryPack();
+                value.InitInstance(new LevelFactoryRegionAreaData());
+            }
+            if (count > 0) value.__fenceHeight__ = reader.ReadValue<float>();
+            if (count > 1) value.__index__ = reader.ReadValue<int>();
+            if (count > 2) value.__isMain__ = reader.ReadValue<bool>();
+            if (count > 3) value.__levelCnt__ = reader.ReadValue<int>();
+            if (count > 4) value.__levelData__ = reader.ReadValue<List<LevelFactoryRegionAreaSingleLevel>>();
+            if (count > 5) value.__maxCnt__ = reader.ReadValue<int>();
         }
     }
 }

@@ -20,6 +20,16 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref ResetSummonTeamAI value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack();
+			wrapper.InitInstance(value ?? new ResetSummonTeamAI());
+			Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
 		}
 	}
 
@@ -29,6 +39,7 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -104,5 +115,15 @@ public class Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack : Beyond_Gam
 	[PreserveAttribute]
 	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_ResetSummonTeamAIForMemoryPack();
+			value.InitInstance(new ResetSummonTeamAI());
+		}
 	}
 }

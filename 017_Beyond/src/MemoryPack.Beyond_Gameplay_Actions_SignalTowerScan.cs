@@ -21,6 +21,16 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref SignalTowerScan value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack();
+			wrapper.InitInstance(value ?? new SignalTowerScan());
+			Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
 		}
 	}
 
@@ -30,6 +40,7 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -117,5 +128,16 @@ public class Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack : Beyond_Gamep
 	[PreserveAttribute]
 	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_SignalTowerScanForMemoryPack();
+			value.InitInstance(new SignalTowerScan());
+		}
+		if (count > 0) value.___target__ = reader.ReadValue<Param<EntityPtr>>();
 	}
 }

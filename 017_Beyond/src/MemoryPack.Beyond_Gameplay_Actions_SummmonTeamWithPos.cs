@@ -22,6 +22,16 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref SummmonTeamWithPos value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack();
+			wrapper.InitInstance(value ?? new SummmonTeamWithPos());
+			Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
 		}
 	}
 
@@ -31,6 +41,7 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -127,5 +138,17 @@ public class Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack : Beyond_Ga
 	[PreserveAttribute]
 	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_SummmonTeamWithPosForMemoryPack();
+			value.InitInstance(new SummmonTeamWithPos());
+		}
+		if (count > 0) value.__allowMove__ = reader.ReadValue<Param<bool>>();
+		if (count > 1) value.__positionList__ = reader.ReadValue<Param<List<Vector3>>>();
 	}
 }

@@ -22,6 +22,16 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref TemporarilyHideInteractOptions value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack();
+			wrapper.InitInstance(value ?? new TemporarilyHideInteractOptions());
+			Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper.GetValue();
 		}
 	}
 
@@ -31,6 +41,7 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 		[PreserveAttribute]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
 		{
+			Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -126,5 +137,17 @@ public class Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack : Beyon
 	[PreserveAttribute]
 	public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_TemporarilyHideInteractOptionsForMemoryPack();
+			value.InitInstance(new TemporarilyHideInteractOptions());
+		}
+		if (count > 0) value.___entity__ = reader.ReadValue<Param<EntityPtr>>();
+		if (count > 1) value.___value__ = reader.ReadValue<Param<float>>();
 	}
 }

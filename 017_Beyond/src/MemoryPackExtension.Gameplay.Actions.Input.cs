@@ -73,7 +73,19 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     /// </summary>
     public class Beyond_Gameplay_Actions_LevelCameraSetParamFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.LevelCameraSetParam>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelCameraSetParam value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelCameraSetParam value) {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack();
+            Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new global::Beyond.Gameplay.Actions.LevelCameraSetParam();
+        }
     }
 
     /// <summary>
@@ -84,7 +96,9 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     private sealed class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value) {
+            Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>
@@ -102,6 +116,25 @@ public class Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack : Beyond_G
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_LevelCameraSetParamForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.LevelCameraSetParam());
+        }
+        if (count > 0) value.__cameraCtrl__ = reader.ReadValue<Param<global::Beyond.Gameplay.View.CameraControllerBase>>();
+        if (count > 1) value.__horizontalAngle__ = reader.ReadValue<Param<float>>();
+        if (count > 2) value.__needTween__ = reader.ReadValue<Param<bool>>();
+        if (count > 3) value.__useHorizontalAngle__ = reader.ReadValue<Param<bool>>();
+        if (count > 4) value.__useLocalHorizontalAngle__ = reader.ReadValue<Param<bool>>();
+        if (count > 5) value.__useVerticalValue__ = reader.ReadValue<Param<bool>>();
+        if (count > 6) value.__useZoomScale__ = reader.ReadValue<Param<bool>>();
+        if (count > 7) value.__verticalValue__ = reader.ReadValue<Param<float>>();
+        if (count > 8) value.__zoomScale__ = reader.ReadValue<Param<float>>();
     }
 }
 /// <summary>
@@ -179,7 +212,19 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     }
     public class Beyond_Gameplay_Actions_OverrideCameraParamsFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.OverrideCameraParams>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideCameraParams value) {}
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref OverrideCameraParams value) {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
+            // members and the node is the caller's (or a new one).
+            var wrapper = new Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack();
+            Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value ??= new global::Beyond.Gameplay.Actions.OverrideCameraParams();
+        }
     }
 
     /// <summary>
@@ -189,7 +234,9 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     private sealed class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value) {
+            Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     [Preserve]
@@ -200,5 +247,31 @@ public class Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack : Beyond_
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_OverrideCameraParamsForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.OverrideCameraParams());
+        }
+        if (count > 0) value.__cameraCtrl__ = reader.ReadValue<Param<global::Beyond.Gameplay.View.CameraControllerBase>>();
+        if (count > 1) value.__enableHorizontalAngle__ = reader.ReadValue<Param<bool>>();
+        if (count > 2) value.__enableHorizontalLimit__ = reader.ReadValue<Param<bool>>();
+        if (count > 3) value.__enableYValue__ = reader.ReadValue<Param<bool>>();
+        if (count > 4) value.__enableYValueLimit__ = reader.ReadValue<Param<bool>>();
+        if (count > 5) value.__enableZoomScaleMax__ = reader.ReadValue<Param<bool>>();
+        if (count > 6) value.__enableZoomScaleMin__ = reader.ReadValue<Param<bool>>();
+        if (count > 7) value.__horizontalAngle__ = reader.ReadValue<Param<float>>();
+        if (count > 8) value.__maxHorizontalAngle__ = reader.ReadValue<Param<float>>();
+        if (count > 9) value.__maxYValue__ = reader.ReadValue<Param<float>>();
+        if (count > 10) value.__minHorizontalAngle__ = reader.ReadValue<Param<float>>();
+        if (count > 11) value.__minYValue__ = reader.ReadValue<Param<float>>();
+        if (count > 12) value.__removeHorizontalLimit__ = reader.ReadValue<Param<bool>>();
+        if (count > 13) value.__yValue__ = reader.ReadValue<Param<float>>();
+        if (count > 14) value.__zoomScaleMax__ = reader.ReadValue<Param<float>>();
+        if (count > 15) value.__zoomScaleMin__ = reader.ReadValue<Param<float>>();
     }
 }

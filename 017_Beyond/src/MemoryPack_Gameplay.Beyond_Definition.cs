@@ -81,12 +81,33 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack();
+			value.InitInstance(new ListAppendVector3());
+		}
 	}
 
 	public class Beyond_Gameplay_Actions_ListAppendVector3Formatter : MemoryPackFormatter<ListAppendVector3>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendVector3 value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack();
+			Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new ListAppendVector3();
 		}
 	}
 
@@ -100,6 +121,7 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }
@@ -276,12 +298,33 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack();
+			value.InitInstance(new ListAppendGameplayTag());
+		}
 	}
 
 	public class Beyond_Gameplay_Actions_ListAppendGameplayTagFormatter : MemoryPackFormatter<ListAppendGameplayTag>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendGameplayTag value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack();
+			Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new ListAppendGameplayTag();
 		}
 	}
 
@@ -291,6 +334,7 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

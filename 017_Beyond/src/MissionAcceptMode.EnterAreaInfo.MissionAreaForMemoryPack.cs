@@ -135,6 +135,18 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack();
+			value.InitInstance(new MissionAcceptMode.EnterAreaInfo.MissionArea());
+		}
+		if (count > 0) value.__levelId__ = reader.ReadValue<string>();
+		if (count > 1) value.__missionAreaId__ = reader.ReadValue<string>();
 	}
 
 	// Token: 0x02002C88 RID: 11400
@@ -146,6 +158,10 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 		[Address(RVA = "0x099E4910", Offset = "0x99E3310", VA = "0x00000001899E4910", Slot = "6")]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref MissionAcceptMode.EnterAreaInfo.MissionArea value)
 		{
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the (struct) node keeps the caller's value.
+			var wrapper = new Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack();
+			Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack.Deserialize(ref reader, ref wrapper);
 		}
 	}
 
@@ -160,6 +176,7 @@ public class Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemor
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack value)
 		{
+			Beyond_Gameplay_MissionAcceptMode_EnterAreaInfo_MissionAreaForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

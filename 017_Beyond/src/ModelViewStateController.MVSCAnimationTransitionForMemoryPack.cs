@@ -165,6 +165,20 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack();
+			value.InitInstance(new MVSCAnimationTransition());
+		}
+		if (count > 0) value.__conditionGroup__ = reader.ReadValue<MVSCTransitionConditionGroup>();
+		if (count > 1) value.__priority__ = reader.ReadValue<int>();
+		if (count > 2) value.__targetStateName__ = reader.ReadValue<string>();
+		if (count > 3) value.__transitionSetting__ = reader.ReadValue<MVSCTransitionSetting>();
 	}
 
 	// Token: 0x02002C8E RID: 11406
@@ -176,6 +190,17 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 		[Address(RVA = "0x099E6210", Offset = "0x99E4C10", VA = "0x00000001899E6210", Slot = "6")]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCAnimationTransition value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack();
+			Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new MVSCAnimationTransition();
 		}
 	}
 
@@ -190,6 +215,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransiti
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack value)
 		{
+			Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationTransitionForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

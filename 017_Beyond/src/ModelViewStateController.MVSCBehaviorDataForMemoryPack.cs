@@ -190,6 +190,22 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack();
+			value.InitInstance(new MVSCBehaviorData());
+		}
+		if (count > 0) value.__canLoopActive__ = reader.ReadValue<bool>();
+		if (count > 1) value.__needForceExecute__ = reader.ReadValue<bool>();
+		if (count > 2) value.__normalizedTimeFlowBasedActive__ = reader.ReadValue<bool>();
+		if (count > 3) value.__time__ = reader.ReadValue<float>();
+		if (count > 4) value.__timeFlowSwitch__ = reader.ReadValue<TimeFlowSwitch>();
+		if (count > 5) value.__type__ = reader.ReadValue<BehaviorType>();
 	}
 
 	// Token: 0x02002C8B RID: 11403
@@ -201,6 +217,17 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 		[Address(RVA = "0x099E5650", Offset = "0x99E4050", VA = "0x00000001899E5650", Slot = "6")]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref MVSCBehaviorData value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
+			// members and the node is the caller's (or a new one).
+			var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack();
+			Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value ??= new MVSCBehaviorData();
 		}
 	}
 
@@ -215,6 +242,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMe
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack value)
 		{
+			Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

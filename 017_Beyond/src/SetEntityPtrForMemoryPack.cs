@@ -118,6 +118,27 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr
                 { typeof(Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack), 0 },
             };
         }
+
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack;
+                    Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }
 
@@ -191,10 +212,25 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
 
     public class Beyond_Gameplay_Actions_SetEntityPtrFormatter : global::MemoryPackFormatter<SetEntityPtr>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref SetEntityPtr value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new SetEntityPtr();
+        }
     }
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack>
     {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

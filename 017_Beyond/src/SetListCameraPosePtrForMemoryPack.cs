@@ -130,6 +130,27 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
         {
             { typeof(global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack), 0 },
         };
+
+        [Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack;
+                    global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }
 
@@ -246,6 +267,16 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrFormatter :
         global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListCameraPosePtr>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListCameraPosePtr value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.SetListCameraPosePtr();
+        }
     }
 
     /// <summary>
@@ -255,5 +286,10 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     private sealed partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPackFormatter :
         global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

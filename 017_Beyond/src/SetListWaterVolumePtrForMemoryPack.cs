@@ -130,6 +130,27 @@ public abstract partial class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Co
         {
             { typeof(global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack), 0 },
         };
+
+        [Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack;
+                    global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }
 
@@ -246,6 +267,16 @@ public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack 
     public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrFormatter :
         global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.SetListWaterVolumePtr>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetListWaterVolumePtr value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Actions.SetListWaterVolumePtr();
+        }
     }
 
     /// <summary>
@@ -255,5 +286,10 @@ public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack 
     private sealed partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPackFormatter :
         global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack>
     {
+        [Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -128,6 +128,27 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
                 { typeof(Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack), 0 },
             };
         }
+
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack;
+                    Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack));
+                    break;
+            }
+        }
     }
 }
 
@@ -205,10 +226,25 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
 
     public class Beyond_Gameplay_Actions_SetScriptTaskPtrFormatter : global::MemoryPackFormatter<SetScriptTaskPtr>
     {
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref SetScriptTaskPtr value)
+        {
+            // The wrapper declares no members of its own, so the object header is all there is to read.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new SetScriptTaskPtr();
+        }
     }
 
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>
     {
+        [global::MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }
