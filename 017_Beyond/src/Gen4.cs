@@ -174,8 +174,8 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
                 value = null;
                 return;
             }
-            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
-            // members and the node is the caller's (or a new one).
+            // This wrapper declares no members and holds nothing, so the read is the object header
+            // only and the node is the caller's (or a new one).
             var wrapper = new Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack();
             Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack.Deserialize(ref reader, ref wrapper);
             value ??= new global::Beyond.Gameplay.Actions.ListContainsLangKey();
@@ -357,8 +357,8 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
                 value = null;
                 return;
             }
-            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
-            // members and the node is the caller's (or a new one).
+            // This wrapper declares no members and holds nothing, so the read is the object header
+            // only and the node is the caller's (or a new one).
             var wrapper = new Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack();
             Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
             value ??= new global::Beyond.Gameplay.Actions.ListContainsActionNodePtr();

@@ -202,8 +202,8 @@ public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPa
                 value = null;
                 return;
             }
-            // This wrapper's setters and GetValue hold nothing, so the read only consumes the
-            // members and the node is the caller's (or a new one).
+            // This wrapper declares no members and holds nothing, so the read is the object header
+            // only and the node is the caller's (or a new one).
             var wrapper = new Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack();
             Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
             value ??= new ListAddValueEnvironmentVolumePtr();

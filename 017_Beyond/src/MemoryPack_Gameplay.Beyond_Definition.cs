@@ -103,8 +103,8 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 				value = null;
 				return;
 			}
-			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
-			// members and the node is the caller's (or a new one).
+			// This wrapper declares no members and holds nothing, so the read is the object header
+			// only and the node is the caller's (or a new one).
 			var wrapper = new Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack();
 			Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value ??= new ListAppendVector3();
@@ -320,8 +320,8 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 				value = null;
 				return;
 			}
-			// This wrapper's setters and GetValue hold nothing, so the read only consumes the
-			// members and the node is the caller's (or a new one).
+			// This wrapper declares no members and holds nothing, so the read is the object header
+			// only and the node is the caller's (or a new one).
 			var wrapper = new Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack();
 			Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value ??= new ListAppendGameplayTag();
