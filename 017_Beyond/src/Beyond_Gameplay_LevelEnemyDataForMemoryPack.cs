@@ -197,21 +197,33 @@ public class Beyond_Gameplay_LevelEnemyDataForMemoryPack : Beyond_Gameplay_Level
                 value = new Beyond_Gameplay_LevelEnemyDataForMemoryPack();
                 value.__instance = new LevelEnemyData();
             }
-            if (count > 0) value.__aiBlackboard__ = reader.ReadValue<Dictionary<string, object>>();
-            if (count > 1) value.__bornBehaviorData__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyCommonPlayTemplate.BornBehaviorData>();
-            if (count > 2) value.__bornTemplateId__ = reader.ReadValue<string>();
-            if (count > 3) value.__enemyDefaultActionType__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyDefaultActionType>();
-            if (count > 4) value.__enemyGroupId__ = reader.ReadValue<int>();
-            if (count > 5) value.__enemyPatrolId__ = reader.ReadValue<ulong>();
-            if (count > 6) value.__extraDelayToRecycleTime__ = reader.ReadValue<float?>();
-            if (count > 7) value.__idleBreakAnimations__ = reader.ReadValue<string[]>();
-            if (count > 8) value.__isDangerousEnemy__ = reader.ReadValue<bool>();
-            if (count > 9) value.__level__ = reader.ReadValue<int>();
-            if (count > 10) value.__overrideAIAttrData__ = reader.ReadValue<global::Beyond.Gameplay.AI.Config.EnemyAIOverrideAttr>();
-            if (count > 11) value.__overrideAIConfig__ = reader.ReadValue<string>();
-            if (count > 12) value.__overrideIdleBreak__ = reader.ReadValue<bool>();
-            if (count > 13) value.__patrolCfgType__ = reader.ReadValue<global::Beyond.Gameplay.Core.EnemyPatrolCfgType>();
-            if (count > 14) value.__respawnable__ = reader.ReadValue<bool>();
+            // The base wrappers' members come first.
+            if (count > 0) value.__aoiRadiusType__ = reader.ReadValue<Beyond.Gameplay.Core.AoiRadiusEnum>();
+            if (count > 1) value.__belongLevelScriptId__ = reader.ReadValue<ulong>();
+            if (count > 2) value.__createState__ = reader.ReadValue<Beyond.Gameplay.Core.CreateState>();
+            if (count > 3) value.__dependencyGroupId__ = reader.ReadValue<ulong>();
+            if (count > 4) value.__entityDataIdKey__ = reader.ReadValue<string>();
+            if (count > 5) value.__entityType__ = reader.ReadValue<Beyond.Gameplay.Core.ObjectType>();
+            if (count > 6) value.__forceLoad__ = reader.ReadValue<bool>();
+            if (count > 7) value.__levelLogicId__ = reader.ReadValue<ulong>();
+            if (count > 8) value.__position__ = reader.ReadValue<UnityEngine.Vector3>();
+            if (count > 9) value.__rotation__ = reader.ReadValue<UnityEngine.Vector3>();
+            if (count > 10) value.__scale__ = reader.ReadValue<UnityEngine.Vector3>();
+            if (count > 11) value.__aiBlackboard__ = reader.ReadValue<Dictionary<string, object>>();
+            if (count > 12) value.__bornBehaviorData__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyCommonPlayTemplate.BornBehaviorData>();
+            if (count > 13) value.__bornTemplateId__ = reader.ReadValue<string>();
+            if (count > 14) value.__enemyDefaultActionType__ = reader.ReadValue<global::Beyond.Gameplay.AI.EnemyDefaultActionType>();
+            if (count > 15) value.__enemyGroupId__ = reader.ReadValue<int>();
+            if (count > 16) value.__enemyPatrolId__ = reader.ReadValue<ulong>();
+            if (count > 17) value.__extraDelayToRecycleTime__ = reader.ReadValue<float?>();
+            if (count > 18) value.__idleBreakAnimations__ = reader.ReadValue<string[]>();
+            if (count > 19) value.__isDangerousEnemy__ = reader.ReadValue<bool>();
+            if (count > 20) value.__level__ = reader.ReadValue<int>();
+            if (count > 21) value.__overrideAIAttrData__ = reader.ReadValue<global::Beyond.Gameplay.AI.Config.EnemyAIOverrideAttr>();
+            if (count > 22) value.__overrideAIConfig__ = reader.ReadValue<string>();
+            if (count > 23) value.__overrideIdleBreak__ = reader.ReadValue<bool>();
+            if (count > 24) value.__patrolCfgType__ = reader.ReadValue<global::Beyond.Gameplay.Core.EnemyPatrolCfgType>();
+            if (count > 25) value.__respawnable__ = reader.ReadValue<bool>();
         }
     }
 }

@@ -175,14 +175,26 @@ public class Beyond_Gameplay_LevelInteractiveDataForMemoryPack : Beyond_Gameplay
 			value = new Beyond_Gameplay_LevelInteractiveDataForMemoryPack();
 			value.InitInstance(new LevelInteractiveData());
 		}
-		if (count > 0) value.__componentProperties__ = reader.ReadValue<Dictionary<InteractiveComponentType, List<ParamKeyValue>>>();
-		if (count > 1) value.__globalIntKeyList__ = reader.ReadValue<List<int>>();
-		if (count > 2) value.__globalProperties__ = reader.ReadValue<List<ParamKeyValue>>();
-		if (count > 3) value.__hideInDialog__ = reader.ReadValue<bool>();
-		if (count > 4) value.__isClientOnly__ = reader.ReadValue<bool>();
-		if (count > 5) value.__isLocked__ = reader.ReadValue<bool>();
-		if (count > 6) value.__modelScale__ = reader.ReadValue<float>();
-		if (count > 7) value.__progressLockCondition__ = reader.ReadValue<ConditionRuntimeBase>();
-		if (count > 8) value.__properties__ = reader.ReadValue<List<ParamKeyValue>>();
+		// The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+		if (count > 0) reader.ReadValue<Beyond.Gameplay.Core.AoiRadiusEnum>();
+		if (count > 1) reader.ReadValue<ulong>();
+		if (count > 2) reader.ReadValue<Beyond.Gameplay.Core.CreateState>();
+		if (count > 3) reader.ReadValue<ulong>();
+		if (count > 4) reader.ReadValue<string>();
+		if (count > 5) reader.ReadValue<Beyond.Gameplay.Core.ObjectType>();
+		if (count > 6) reader.ReadValue<bool>();
+		if (count > 7) reader.ReadValue<ulong>();
+		if (count > 8) reader.ReadValue<UnityEngine.Vector3>();
+		if (count > 9) reader.ReadValue<UnityEngine.Vector3>();
+		if (count > 10) reader.ReadValue<UnityEngine.Vector3>();
+		if (count > 11) value.__componentProperties__ = reader.ReadValue<Dictionary<InteractiveComponentType, List<ParamKeyValue>>>();
+		if (count > 12) value.__globalIntKeyList__ = reader.ReadValue<List<int>>();
+		if (count > 13) value.__globalProperties__ = reader.ReadValue<List<ParamKeyValue>>();
+		if (count > 14) value.__hideInDialog__ = reader.ReadValue<bool>();
+		if (count > 15) value.__isClientOnly__ = reader.ReadValue<bool>();
+		if (count > 16) value.__isLocked__ = reader.ReadValue<bool>();
+		if (count > 17) value.__modelScale__ = reader.ReadValue<float>();
+		if (count > 18) value.__progressLockCondition__ = reader.ReadValue<ConditionRuntimeBase>();
+		if (count > 19) value.__properties__ = reader.ReadValue<List<ParamKeyValue>>();
 	}
 }

@@ -125,7 +125,26 @@ public class Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack : Beyond
                 value = new Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack();
                 value.InitInstance(new CameraControlStateCustom());
             }
-            if (count > 0) value.__customConfig__ = reader.ReadValue<CameraControlStateCustomConfig>();
+            // The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+            if (count > 0) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 1) reader.ReadValue<global::Cinemachine.CinemachineBlendDefinition.Style>();
+            if (count > 2) reader.ReadValue<float>();
+            if (count > 3) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 4) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 5) reader.ReadValue<float>();
+            if (count > 6) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 7) reader.ReadValue<Beyond.Gameplay.View.CameraControlBlendTimeType>();
+            if (count > 8) reader.ReadValue<bool>();
+            if (count > 9) reader.ReadValue<bool>();
+            if (count > 10) reader.ReadValue<bool>();
+            if (count > 11) reader.ReadValue<bool>();
+            if (count > 12) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 13) reader.ReadValue<global::UnityEngine.AnimationCurve>();
+            if (count > 14) reader.ReadValue<float>();
+            if (count > 15) reader.ReadValue<float>();
+            if (count > 16) reader.ReadValue<global::Cinemachine.CinemachineBlendDefinition.Style>();
+            if (count > 17) reader.ReadValue<float>();
+            if (count > 18) value.__customConfig__ = reader.ReadValue<CameraControlStateCustomConfig>();
         }
     }
 }

@@ -107,6 +107,9 @@ public class Beyond_Gameplay_Actions_SetActionNodePtrForMemoryPack :
                 return;
             }
             value ??= new global::Beyond.Gameplay.Actions.SetActionNodePtr();
+            // The base wrappers' members come first; the node formatter has no wrapper to hand them to, so they are read past.
+            if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.ActionNodePtr>>();
+            if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.ActionNodePtr>>();
         }
     }
 }

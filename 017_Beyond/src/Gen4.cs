@@ -159,6 +159,9 @@ public class Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack : global::
             value = new Beyond_Gameplay_Actions_ListContainsLangKeyForMemoryPack();
             value.InitInstance(new global::Beyond.Gameplay.Actions.ListContainsLangKey());
         }
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<global::Beyond.LangKey>>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.LangKey>>();
     }
 
     /// <summary>
@@ -342,6 +345,9 @@ public class Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack : gl
             value = new Beyond_Gameplay_Actions_ListContainsActionNodePtrForMemoryPack();
             value.InitInstance(new global::Beyond.Gameplay.Actions.ListContainsActionNodePtr());
         }
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<global::Beyond.Gameplay.Actions.ActionNodePtr>>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.ActionNodePtr>>();
     }
 
     /// <summary>

@@ -102,8 +102,11 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMe
             value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack();
             value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume());
         }
-        if (count > 0) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
-        if (count > 1) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
+        if (count > 2) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
+        if (count > 3) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolume>
@@ -208,7 +211,10 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListF
             value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack();
             value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList());
         }
-        if (count > 0) value.___triggerSlotIds__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>>>();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
+        if (count > 2) value.___triggerSlotIds__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderEnterTriggerVolumeList>
@@ -311,8 +317,11 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMe
             value = new Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack();
             value.InitInstance(new global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume());
         }
-        if (count > 0) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
-        if (count > 1) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.ScriptEventHeader.TriggerTarget>();
+        if (count > 2) value.___triggerSlotIdFilter__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<uint>>();
+        if (count > 3) value.___triggerSlotIdOutput__ = reader.ReadValue<global::Beyond.Gameplay.Actions.ParamOutput<uint>>();
     }
     
     public class Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnLeaderLeaveTriggerVolume>

@@ -247,6 +247,13 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemo
             value = new Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack();
             value.InitInstance(new GetInteractivePropertyListSpawnerPtr());
         }
+        
+        // The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+        
+        if (count > 0) reader.ReadValue<Param<EntityPtr>>();
+        
+        if (count > 1) reader.ReadValue<Param<string>>();
+        
     }
 
     static Beyond_Gameplay_Actions_GetInteractivePropertyListSpawnerPtrForMemoryPack() 

@@ -190,6 +190,9 @@ public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrForMemoryPa
             value.InitInstance(new ListAddValueEnvironmentVolumePtr());
         }
         return;
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Param<List<EnvironmentVolumePtr>>>();
+        if (count > 1) reader.ReadValue<Param<EnvironmentVolumePtr>>();
     }
 
     public class Beyond_Gameplay_Actions_ListAddValueEnvironmentVolumePtrFormatter : MemoryPackFormatter<ListAddValueEnvironmentVolumePtr>

@@ -183,6 +183,9 @@ public class Beyond_Gameplay_Actions_ListAddValueUInt64ForMemoryPack : Beyond_Ga
             value.InitInstance(new ListAddValueUInt64());
         }
         return;
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Param<List<ulong>>>();
+        if (count > 1) reader.ReadValue<Param<ulong>>();
     }
 
     public class Beyond_Gameplay_Actions_ListAddValueUInt64Formatter : MemoryPackFormatter<ListAddValueUInt64>

@@ -78,6 +78,9 @@ public class Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack : Beyond_Gamep
             value = new Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack();
             value.__instance = new ListRemoveFloat();
         }
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Param<List<float>>>();
+        if (count > 1) reader.ReadValue<Param<float>>();
     }
 
     public class Beyond_Gameplay_Actions_ListRemoveFloatFormatter : MemoryPackFormatter<ListRemoveFloat>

@@ -78,6 +78,9 @@ public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gamepl
             value = new Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack();
             value.__instance = new ListRemoveUInt();
         }
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Param<List<uint>>>();
+        if (count > 1) reader.ReadValue<Param<uint>>();
     }
 
     public class Beyond_Gameplay_Actions_ListRemoveUIntFormatter : MemoryPackFormatter<ListRemoveUInt>

@@ -91,7 +91,10 @@ public class Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack : Beyond_Gam
 			value = new Beyond_Gameplay_Actions_ListAppendVector3ForMemoryPack();
 			value.InitInstance(new ListAppendVector3());
 		}
-	}
+		// The base wrappers' members come first; their setters drop the values.
+		if (count > 0) reader.ReadValue<Param<List<Vector3>>>();
+		if (count > 1) reader.ReadValue<Param<List<Vector3>>>();
+}
 
 	public class Beyond_Gameplay_Actions_ListAppendVector3Formatter : MemoryPackFormatter<ListAppendVector3>
 	{
@@ -308,7 +311,10 @@ public class Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack : Beyond
 			value = new Beyond_Gameplay_Actions_ListAppendGameplayTagForMemoryPack();
 			value.InitInstance(new ListAppendGameplayTag());
 		}
-	}
+		// The base wrappers' members come first; their setters drop the values.
+		if (count > 0) reader.ReadValue<Param<List<GameplayTag>>>();
+		if (count > 1) reader.ReadValue<Param<List<GameplayTag>>>();
+}
 
 	public class Beyond_Gameplay_Actions_ListAppendGameplayTagFormatter : MemoryPackFormatter<ListAppendGameplayTag>
 	{

@@ -221,6 +221,9 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
                 return;
             }
             value ??= new SetEntityPtr();
+            // The base wrappers' members come first; the node formatter has no wrapper to hand them to, so they are read past.
+            if (count > 0) reader.ReadValue<Param<EntityPtr>>();
+            if (count > 1) reader.ReadValue<Param<EntityPtr>>();
         }
     }
 

@@ -235,6 +235,9 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
                 return;
             }
             value ??= new SetScriptTaskPtr();
+            // The base wrappers' members come first; the node formatter has no wrapper to hand them to, so they are read past.
+            if (count > 0) reader.ReadValue<Param<ScriptTaskPtr>>();
+            if (count > 1) reader.ReadValue<Param<ScriptTaskPtr>>();
         }
     }
 
