@@ -17,6 +17,17 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListAppendInt value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListAppendIntForMemoryPack();
+            __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.ListAppendInt();
+            Beyond_Gameplay_Actions_ListAppendIntForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -30,6 +41,7 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListAppendIntForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -91,6 +103,13 @@ public class Beyond_Gameplay_Actions_ListAppendIntForMemoryPack : Beyond_Gamepla
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendIntForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListAppendIntForMemoryPack();
     }
 
     /// <summary>

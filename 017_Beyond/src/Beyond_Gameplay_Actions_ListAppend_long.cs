@@ -48,6 +48,17 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 #region Formatter
 		public class Beyond_Gameplay_Actions_ListAppendInt64Formatter : MemoryPackFormatter<ListAppendInt64> {
 			public override void Deserialize(ref MemoryPackReader reader, scoped ref ListAppendInt64 value) {
+				if (reader.PeekIsNull())
+				{
+					reader.Advance(1);
+					value = null;
+					return;
+				}
+
+				var __tmp = new Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack();
+				__tmp.__realInstance = value ?? new ListAppendInt64();
+				Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack.Deserialize(ref reader, ref __tmp);
+				value = __tmp.__realInstance;
 			}
 		}
 
@@ -55,6 +66,7 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 		private sealed class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack> {
             [MemoryPack.Internal.Preserve]
 			public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
+				Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack.Deserialize(ref reader, ref value);
 			}
 		}
 #endregion
@@ -65,6 +77,13 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack value) {
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		value ??= new Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack();
 	}
 }
 

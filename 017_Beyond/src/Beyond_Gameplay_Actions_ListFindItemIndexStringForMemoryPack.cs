@@ -16,12 +16,32 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack : Beyo
     public class Beyond_Gameplay_Actions_ListFindItemIndexStringFormatter :
         MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndexString>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListFindItemIndexString value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListFindItemIndexString();
+            // The base level holds the node too: its setters put the list and value on it.
+            __tmp.InitInstance((Beyond.Gameplay.Actions.ListFindItemIndex<string>)__tmp.__realInstance);
+            Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     static Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack()

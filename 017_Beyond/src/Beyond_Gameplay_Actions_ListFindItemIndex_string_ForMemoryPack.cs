@@ -35,6 +35,27 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_string_ForMemory
         }
 
         private static readonly Dictionary<Type, ushort> __typeToTag;
+
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndex_string_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack;
+                    Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListFindItemIndex_string_ForMemoryPack));
+                    break;
+            }
+        }
     }
 
     static Beyond_Gameplay_Actions_ListFindItemIndex_string_ForMemoryPack()

@@ -46,6 +46,17 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack : B
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref ListGetIndexBackwardString value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack();
+            __tmp.__realInstance = value ?? new ListGetIndexBackwardString();
+            Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -57,6 +68,7 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack : B
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -89,6 +101,13 @@ public class Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack : B
     public new static void Deserialize(
         ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListGetIndexBackwardStringForMemoryPack();
     }
 }
 #endregion

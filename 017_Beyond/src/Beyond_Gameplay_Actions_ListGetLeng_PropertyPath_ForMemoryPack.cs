@@ -59,6 +59,13 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack();
     }
     /// <summary>
     /// Formatter for the wrapped node type, registered apart from the wrapper formatter below.
@@ -67,6 +74,17 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLengthPropertyPath value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack();
+            __tmp.__realInstance = value ?? new ListGetLengthPropertyPath();
+            Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
     /// <summary>
@@ -79,6 +97,7 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -105,6 +105,27 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_PropertyP
                 { typeof(Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack), 0 },
             };
         }
+
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_PropertyPath_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack;
+                    Beyond_Gameplay_Actions_ListGetRandomItemPropertyPathForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_PropertyPath_ForMemoryPack));
+                    break;
+            }
+        }
     }
 #pragma warning restore 1591
 }

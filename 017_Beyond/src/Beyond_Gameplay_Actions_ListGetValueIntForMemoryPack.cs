@@ -38,7 +38,19 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
 
   public partial class Beyond_Gameplay_Actions_ListGetValueIntFormatter
       : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueInt> {
-    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueInt value) { }
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueInt value) {
+        if (reader.PeekIsNull())
+        {
+            reader.Advance(1);
+            value = null;
+            return;
+        }
+
+        var __tmp = new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
+        __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListGetValueInt();
+        Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref __tmp);
+        value = __tmp.__realInstance;
+    }
   }
 
   [MemoryPack.Internal.Preserve]
@@ -46,6 +58,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
       : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack> {
     [MemoryPack.Internal.Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) {
+        Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 
@@ -53,5 +66,13 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
   /// Static entry point required by IMemoryPackable; preserved so IL2CPP does not strip it.
   /// </summary>
   [MemoryPack.Internal.Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) { }
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) {
+      if (!reader.TryReadObjectHeader(out var count))
+      {
+          value = null;
+          return;
+      }
+
+      value ??= new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
+  }
 }

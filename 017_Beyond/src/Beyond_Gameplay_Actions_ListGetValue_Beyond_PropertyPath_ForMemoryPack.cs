@@ -174,6 +174,15 @@ public class Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack : Bey
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetValuePropertyPath value)
             {
+                if (!reader.TryReadObjectHeader(out var count))
+                {
+                    value = null;
+                    return;
+                }
+
+                value ??= new global::Beyond.Gameplay.Actions.ListGetValuePropertyPath();
+                var __tmp = new Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack();
+                __tmp.__realInstance = value;
             }
         }
     [Preserve]
@@ -182,6 +191,7 @@ public class Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack : Bey
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetValuePropertyPathForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -249,6 +259,15 @@ public class Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack : Beyond_G
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListGetValueVector3 value)
             {
+                if (!reader.TryReadObjectHeader(out var count))
+                {
+                    value = null;
+                    return;
+                }
+
+                value ??= new global::Beyond.Gameplay.Actions.ListGetValueVector3();
+                var __tmp = new Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack();
+                __tmp.__realInstance = value;
             }
         }
     [Preserve]
@@ -257,6 +276,7 @@ public class Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack : Beyond_G
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetValueVector3ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -71,6 +71,23 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValue_int_ForMemory
 
     [MemoryPack.Internal.Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValue_int_ForMemoryPack value) {
+      if (!reader.TryReadUnionHeader(out ushort tag))
+      {
+        value = null;
+        return;
+      }
+
+      switch (tag)
+      {
+        case 0:
+          var __case0 = value as Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack;
+          Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref __case0);
+          value = __case0;
+          break;
+        default:
+          MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListGetValue_int_ForMemoryPack));
+          break;
+      }
     }
   }
 }

@@ -99,6 +99,13 @@ public class Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack : B
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack();
     }
 
     [Preserve]
@@ -107,6 +114,7 @@ public class Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack : B
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack? value)
         {
+            Beyond_Gameplay_Actions_ListIdenticalScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -84,12 +84,30 @@ public class Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack : Beyond_G
     [Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack();
     }
 
     public class Beyond_Gameplay_Actions_ListIdenticalStringFormatter : MemoryPackFormatter<ListIdenticalString>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdenticalString value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack();
+            __tmp.__realInstance = value ?? new ListIdenticalString();
+            Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -99,6 +117,7 @@ public class Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack : Beyond_G
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListIdenticalStringForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

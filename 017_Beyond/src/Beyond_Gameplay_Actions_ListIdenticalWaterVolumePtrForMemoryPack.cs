@@ -86,12 +86,30 @@ public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack : 
     [Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack();
     }
 
     public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrFormatter : MemoryPackFormatter<ListIdenticalWaterVolumePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListIdenticalWaterVolumePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack();
+            __tmp.__realInstance = value ?? new ListIdenticalWaterVolumePtr();
+            Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -101,6 +119,7 @@ public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack : 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

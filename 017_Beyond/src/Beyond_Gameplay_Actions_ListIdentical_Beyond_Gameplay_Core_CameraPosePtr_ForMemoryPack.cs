@@ -120,6 +120,23 @@ public abstract class Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListIdenticalCameraPosePtrForMemoryPack;
+                    Beyond_Gameplay_Actions_ListIdenticalCameraPosePtrForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListIdentical_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack));
+                    break;
+            }
         }
     }
 }

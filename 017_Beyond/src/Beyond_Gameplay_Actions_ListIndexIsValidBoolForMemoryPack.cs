@@ -44,6 +44,13 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack :
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		value ??= new Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack();
 	}
 
 	protected Beyond.Gameplay.Actions.ListIndexIsValidBool __instance
@@ -66,6 +73,17 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack :
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListIndexIsValidBool value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack();
+			__tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListIndexIsValidBool();
+			Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -75,6 +93,7 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack :
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

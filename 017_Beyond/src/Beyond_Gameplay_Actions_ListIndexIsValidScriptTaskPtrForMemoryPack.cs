@@ -43,6 +43,13 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMem
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		value ??= new Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack();
 	}
 
 	protected Beyond.Gameplay.Actions.ListIndexIsValidScriptTaskPtr __instance
@@ -65,6 +72,17 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMem
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListIndexIsValidScriptTaskPtr value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack();
+			__tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListIndexIsValidScriptTaskPtr();
+			Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -74,6 +92,7 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMem
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

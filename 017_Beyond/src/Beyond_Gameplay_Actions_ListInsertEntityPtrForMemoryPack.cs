@@ -70,6 +70,13 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack();
     }
 
     /// <summary>
@@ -80,6 +87,17 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListInsertEntityPtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack();
+            __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.ListInsertEntityPtr();
+            Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -90,6 +108,7 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     #pragma warning restore

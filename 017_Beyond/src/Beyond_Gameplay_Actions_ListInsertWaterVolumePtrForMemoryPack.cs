@@ -259,11 +259,29 @@ public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack : Bey
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack();
     }
     public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrFormatter : MemoryPackFormatter<ListInsertWaterVolumePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsertWaterVolumePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack();
+            __tmp.__realInstance = value ?? new ListInsertWaterVolumePtr();
+            Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
     [Preserve]
@@ -272,6 +290,7 @@ public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack : Bey
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -335,11 +354,29 @@ public class Beyond_Gameplay_Actions_ListInsertStringForMemoryPack : Beyond_Game
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListInsertStringForMemoryPack();
     }
     public class Beyond_Gameplay_Actions_ListInsertStringFormatter : MemoryPackFormatter<ListInsertString>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListInsertString value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListInsertStringForMemoryPack();
+            __tmp.__realInstance = value ?? new ListInsertString();
+            Beyond_Gameplay_Actions_ListInsertStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
     [Preserve]
@@ -348,6 +385,7 @@ public class Beyond_Gameplay_Actions_ListInsertStringForMemoryPack : Beyond_Game
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListInsertStringForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListInsertStringForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

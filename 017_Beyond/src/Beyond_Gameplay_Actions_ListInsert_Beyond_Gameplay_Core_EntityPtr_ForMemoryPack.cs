@@ -94,6 +94,23 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_En
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack;
+                    global::Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack));
+                    break;
+            }
         }
     }
     #pragma warning restore

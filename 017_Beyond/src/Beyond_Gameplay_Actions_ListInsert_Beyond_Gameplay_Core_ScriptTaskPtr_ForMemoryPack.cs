@@ -108,6 +108,23 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Sc
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as global::Beyond_Gameplay_Actions_ListInsertScriptTaskPtrForMemoryPack;
+                    global::Beyond_Gameplay_Actions_ListInsertScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack));
+                    break;
+            }
         }
     }
     #pragma warning restore

@@ -43,6 +43,17 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListMakeBool value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListMakeBool();
+            Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -53,6 +64,13 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack();
     }
 
     [global::MemoryPack.Internal.Preserve]
@@ -61,6 +79,7 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

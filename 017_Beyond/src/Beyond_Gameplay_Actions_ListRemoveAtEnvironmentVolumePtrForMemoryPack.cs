@@ -148,6 +148,17 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtEnvironmentVolumePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListRemoveAtEnvironmentVolumePtr();
+            Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -157,6 +168,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -220,6 +232,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPa
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack();
     }
 }
 #nullable restore

@@ -88,6 +88,17 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtGameplayTag value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListRemoveAtGameplayTag();
+            Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -115,6 +126,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -122,6 +134,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
     [global::MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack();
     }
 
 }

@@ -123,6 +123,17 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtScriptEntityPtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListRemoveAtScriptEntityPtr();
+            Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -132,6 +143,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
         {
+            Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -201,5 +213,12 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemor
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtScriptEntityPtrForMemoryPack();
     }
 }

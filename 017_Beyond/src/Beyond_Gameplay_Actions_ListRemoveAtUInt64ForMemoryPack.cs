@@ -144,6 +144,17 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtUInt64 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListRemoveAtUInt64();
+            Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -153,6 +164,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -216,6 +228,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack : Beyond_Ga
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack();
     }
 }
 #nullable restore

@@ -88,6 +88,17 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtVector3 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListRemoveAtVector3();
+            Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -115,6 +126,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -122,6 +134,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack : Beyond_G
     [global::MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack();
     }
 
 }

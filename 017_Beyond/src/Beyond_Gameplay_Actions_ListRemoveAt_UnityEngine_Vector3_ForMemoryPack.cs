@@ -140,7 +140,23 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_F
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
 
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack;
+                    Beyond_Gameplay_Actions_ListRemoveAtVector3ForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListRemoveAt_UnityEngine_Vector3_ForMemoryPack));
+                    break;
+            }
         }
     }
 

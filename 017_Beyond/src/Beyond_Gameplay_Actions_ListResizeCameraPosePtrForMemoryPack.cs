@@ -76,12 +76,30 @@ public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyo
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack();
     }
 
     public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResizeCameraPosePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResizeCameraPosePtr value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListResizeCameraPosePtr();
+            Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -91,6 +109,7 @@ public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyo
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

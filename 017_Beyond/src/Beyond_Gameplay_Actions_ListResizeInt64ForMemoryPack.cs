@@ -130,6 +130,17 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListResizeInt64 value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack();
+            __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListResizeInt64();
+            Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -139,6 +150,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
         {
+            Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -204,5 +216,12 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack();
     }
 }

@@ -41,15 +41,37 @@ public class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack : g
     /// <summary>
     /// Static entry point that the IMemoryPackable contract expects on the implementing type.
     /// </summary>
-    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
+    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack();
+    }
     public class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr> {
-        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr value){
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack();
+            __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.ListReverseScriptEntityPtr();
+            Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
+        }
     }
     /// <summary>
     /// Preserve on the class and on Deserialize keeps the formatter from being stripped when only
     /// reflection reaches it.
     /// </summary>
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack>{
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack value){
+            Beyond_Gameplay_Actions_ListReverseScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

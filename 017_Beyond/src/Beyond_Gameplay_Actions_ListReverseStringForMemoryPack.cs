@@ -66,18 +66,40 @@ public class Beyond_Gameplay_Actions_ListReverseStringForMemoryPack : Beyond_Gam
   public static new void RegisterFormatter() {}
 
   [Preserve]
-  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
+  public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {
+      if (!reader.TryReadObjectHeader(out var count))
+      {
+          value = null;
+          return;
+      }
+
+      value ??= new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
+  }
 
   public class Beyond_Gameplay_Actions_ListReverseStringFormatter : MemoryPackFormatter<ListReverseString>
   {
-    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseString value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseString value) {
+        if (reader.PeekIsNull())
+        {
+            reader.Advance(1);
+            value = null;
+            return;
+        }
+
+        var __tmp = new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
+        __tmp.__realInstance = value ?? new ListReverseString();
+        Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+        value = __tmp.__realInstance;
+    }
   }
 
   [Preserve]
   private sealed class Beyond_Gameplay_Actions_ListReverseStringForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListReverseStringForMemoryPack>
   {
     [Preserve]
-    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {}
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {
+        Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref value);
+    }
   }
 }
 

@@ -38,15 +38,37 @@ public class Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack : global::Be
     /// <summary>
     /// Static deserialize hook required by IMemoryPackable on this type.
     /// </summary>
-    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
+    [MemoryPack.Internal.Preserve] public static void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack();
+    }
     public class Beyond_Gameplay_Actions_ListSetValueInt64Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListSetValueInt64> {
-        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListSetValueInt64 value){}
+        public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond.Gameplay.Actions.ListSetValueInt64 value){
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack();
+            __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.ListSetValueInt64();
+            Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
+        }
     }
     /// <summary>
     /// Preserve keeps the wrapper formatter alive in IL2CPP builds where it is reached only
     /// indirectly.
     /// </summary>
     [MemoryPack.Internal.Preserve] private sealed class Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPackFormatter:MemoryPackFormatter<global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack>{
-        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){}
+        [MemoryPack.Internal.Preserve]public override void Deserialize(ref MemoryPackReader reader,scoped ref global::Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack value){
+            Beyond_Gameplay_Actions_ListSetValueInt64ForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

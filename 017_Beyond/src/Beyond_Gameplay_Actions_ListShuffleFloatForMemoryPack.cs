@@ -95,6 +95,13 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
     [MemoryPack.Internal.Preserve]
     public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack();
     }
     
     /// <summary>  
@@ -117,6 +124,17 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListShuffleFloat value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack();
+            __tmp.__realInstance = value ?? new ListShuffleFloat();
+            Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -132,6 +150,7 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

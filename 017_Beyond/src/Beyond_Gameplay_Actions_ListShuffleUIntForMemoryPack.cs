@@ -98,6 +98,13 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
     [MemoryPack.Internal.Preserve]
     public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        value ??= new Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack();
     }
     
     /// <summary>  
@@ -121,6 +128,17 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListShuffleUInt value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack();
+            __tmp.__realInstance = value ?? new ListShuffleUInt();
+            Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
 
@@ -136,6 +154,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

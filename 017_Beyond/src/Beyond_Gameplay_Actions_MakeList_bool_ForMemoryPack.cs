@@ -69,6 +69,23 @@ public abstract class Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack : Beyo
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack value)
         {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack;
+                    Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_MakeList_bool_ForMemoryPack));
+                    break;
+            }
         }
     }
 }

@@ -99,5 +99,26 @@ public abstract class Beyond_Gameplay_Actions_MissionEventHeaderForMemoryPack :ã
         {
             {typeof(global::Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack), 0}
         };
+
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEventHeaderForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as global::Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack;
+                    global::Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_MissionEventHeaderForMemoryPack));
+                    break;
+            }
+        }
     }
 }

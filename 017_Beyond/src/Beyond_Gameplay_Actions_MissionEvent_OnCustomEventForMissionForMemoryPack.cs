@@ -113,9 +113,27 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
     /// </summary>
     public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.MissionEvent.OnCustomEventForMission>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.MissionEvent.OnCustomEventForMission value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack();
+            __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.MissionEvent.OnCustomEventForMission();
+            Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
+        }
     }
         [Preserve]
         sealed class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack>
         {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack value)
+            {
+                Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref value);
+            }
         }
 }

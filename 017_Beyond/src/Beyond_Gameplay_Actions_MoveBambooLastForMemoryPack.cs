@@ -56,11 +56,38 @@ public class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack : Beyond_Gamepl
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack();
+            value.__realInstance = new MoveBambooLast();
+        }
+
+        if (count > 0)
+            value.__entity__ = reader.ReadValue<Param<Beyond.Gameplay.Core.EntityPtr>>();
+    }
 
     public class Beyond_Gameplay_Actions_MoveBambooLastFormatter : MemoryPackFormatter<MoveBambooLast>
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref MoveBambooLast value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref MoveBambooLast value) {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack();
+            __tmp.__realInstance = value ?? new MoveBambooLast();
+            Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
+        }
     }
 
     /// <summary>
@@ -71,6 +98,8 @@ public class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack : Beyond_Gamepl
     private sealed class Beyond_Gameplay_Actions_MoveBambooLastForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) { }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack value) {
+            Beyond_Gameplay_Actions_MoveBambooLastForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

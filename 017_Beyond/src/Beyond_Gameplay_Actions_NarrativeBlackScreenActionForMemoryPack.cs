@@ -149,9 +149,41 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 	}
 
 	public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionFormatter : global::MemoryPackFormatter<NarrativeBlackScreenAction> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref NarrativeBlackScreenAction value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+
+			value ??= new NarrativeBlackScreenAction();
+			var __tmp = new Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack();
+			__tmp.__realInstance = value;
+			if (count > 0)
+				__tmp.___presetAudioBehaviour__ = reader.ReadValue<Param<AudioBlackScreenBehaviour.EPresetBehaviour>>();
+			if (count > 1)
+				__tmp.___texts__ = reader.ReadValue<Param<List<LangKey>>>();
+			if (count > 2)
+				__tmp.___fadeInTime__ = reader.ReadValue<Param<float>>();
+			if (count > 3)
+				__tmp.___fadeOutTime__ = reader.ReadValue<Param<float>>();
+			if (count > 4)
+				__tmp.___textBeforeTime__ = reader.ReadValue<Param<float>>();
+			if (count > 5)
+				__tmp.___textAfterTime__ = reader.ReadValue<Param<float>>();
+			if (count > 6)
+				__tmp.___customAudioFlags__ = reader.ReadValue<Param<AudioBlackScreenBehaviour.ERetainFlag>>();
+			if (count > 7)
+				__tmp.___isBlack__ = reader.ReadValue<Param<bool>>();
+		}
 	}
 
 	[Preserve]
 	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value)
+		{
+			Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack.Deserialize(ref reader, ref value);
+		}
 	}
 }

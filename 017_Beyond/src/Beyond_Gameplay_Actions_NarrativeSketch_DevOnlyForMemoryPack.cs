@@ -17,6 +17,17 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref NarrativeSketch_DevOnly value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack();
+			__tmp.__realInstance = value ?? new NarrativeSketch_DevOnly();
+			Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -30,6 +41,7 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 
@@ -150,5 +162,29 @@ public class Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack : Beyo
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_NarrativeSketch_DevOnlyForMemoryPack();
+			value.__realInstance = new NarrativeSketch_DevOnly();
+		}
+
+		if (count > 0)
+			value.__imageBG__ = reader.ReadValue<Param<string>>();
+		if (count > 1)
+			value.__imageLeft__ = reader.ReadValue<Param<string>>();
+		if (count > 2)
+			value.__imageRight__ = reader.ReadValue<Param<string>>();
+		if (count > 3)
+			value.__maskAlpha__ = reader.ReadValue<Param<float>>();
+		if (count > 4)
+			value.__text__ = reader.ReadValue<Param<string>>();
+		if (count > 5)
+			value.__textBlack__ = reader.ReadValue<Param<bool>>();
 	}
 }

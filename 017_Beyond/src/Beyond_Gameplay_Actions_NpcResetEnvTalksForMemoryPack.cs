@@ -76,5 +76,19 @@ public partial class Beyond_Gameplay_Actions_NpcResetEnvTalksForMemoryPack : Bey
 
     public partial class Beyond_Gameplay_Actions_NpcResetEnvTalksFormatter : MemoryPackFormatter<NpcResetEnvTalks>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref NpcResetEnvTalks value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+
+            value ??= new NpcResetEnvTalks();
+            var __tmp = new Beyond_Gameplay_Actions_NpcResetEnvTalksForMemoryPack();
+            __tmp.__realInstance = value;
+            if (count > 0)
+                __tmp.___npcId__ = reader.ReadValue<Param<string>>();
+        }
     }
 }

@@ -71,7 +71,19 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState> value) {
+    if (reader.PeekIsNull())
+    {
+        reader.Advance(1);
+        value = null;
+        return;
+    }
+
+    var __tmp = new Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack();
+    __tmp.__instance = value ?? new Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>();
+    Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+    value = __tmp.__instance;
+}
 }
 
 /// <summary>
@@ -82,11 +94,30 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped 
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+        value = null;
+        return;
+    }
+
+    if (value == null)
+    {
+        value = new Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack();
+        value.__instance = new Beyond.Gameplay.Actions.ParamOutput<Beyond.GEnums.FacBuildingState>();
+    }
+
+    if (count > 0)
+        value.__paramTarget__ = reader.ReadValue<int>();
+    if (count > 1)
+        value.__path__ = reader.ReadValue<string>();
+}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack value) {
+    Beyond_Gameplay_Actions_ParamOutput_Beyond_GEnums_FacBuildingState_ForMemoryPack.Deserialize(ref reader, ref value);
+}
 }
 }

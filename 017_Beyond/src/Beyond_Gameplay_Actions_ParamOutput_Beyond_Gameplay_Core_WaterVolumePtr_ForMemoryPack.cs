@@ -69,11 +69,38 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolum
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack();
+			value.__instance = new ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr>();
+		}
+
+		if (count > 0)
+			value.__paramTarget__ = reader.ReadValue<int>();
+		if (count > 1)
+			value.__path__ = reader.ReadValue<string>();
 	}
 	public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr> >
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr>? value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack();
+			__tmp.__instance = value ?? new ParamOutput<Beyond.Gameplay.Core.WaterVolumePtr>();
+			Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__instance;
 		}
 	}
 	[MemoryPack.Internal.Preserve]
@@ -82,6 +109,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolum
 		[MemoryPack.Internal.Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack? value)
 		{
+			Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -73,7 +73,19 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>> value) {
+    if (reader.PeekIsNull())
+    {
+        reader.Advance(1);
+        value = null;
+        return;
+    }
+
+    var __tmp = new Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack();
+    __tmp.__instance = value ?? new Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>();
+    Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack.Deserialize(ref reader, ref __tmp);
+    value = __tmp.__instance;
+}
 }
 
 /// <summary>
@@ -84,11 +96,30 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped 
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+        value = null;
+        return;
+    }
+
+    if (value == null)
+    {
+        value = new Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack();
+        value.__instance = new Beyond.Gameplay.Actions.ParamOutput<System.Collections.Generic.List<string>>();
+    }
+
+    if (count > 0)
+        value.__paramTarget__ = reader.ReadValue<int>();
+    if (count > 1)
+        value.__path__ = reader.ReadValue<string>();
+}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack value) {
+    Beyond_Gameplay_Actions_ParamOutput_System_Collections_Generic_List_string__ForMemoryPack.Deserialize(ref reader, ref value);
+}
 }
 }

@@ -66,11 +66,38 @@ public class Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack : IMemoryPac
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack();
+			value.__instance = new ParamOutput<long>();
+		}
+
+		if (count > 0)
+			value.__paramTarget__ = reader.ReadValue<int>();
+		if (count > 1)
+			value.__path__ = reader.ReadValue<string>();
 	}
 	public class Beyond_Gameplay_Actions_ParamOutput_long_Formatter : MemoryPackFormatter<ParamOutput<long> >
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref ParamOutput<long>? value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack();
+			__tmp.__instance = value ?? new ParamOutput<long>();
+			Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__instance;
 		}
 	}
 	[MemoryPack.Internal.Preserve]
@@ -79,6 +106,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack : IMemoryPac
 		[MemoryPack.Internal.Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack? value)
 		{
+			Beyond_Gameplay_Actions_ParamOutput_long_ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

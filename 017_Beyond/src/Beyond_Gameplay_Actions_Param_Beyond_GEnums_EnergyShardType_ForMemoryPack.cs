@@ -73,11 +73,42 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemo
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack();
+			value.__instance = new Param<Beyond.GEnums.EnergyShardType>();
+		}
+
+		if (count > 0)
+			value.__constValue__ = reader.ReadValue<Beyond.GEnums.EnergyShardType>();
+		if (count > 1)
+			value.__idRef__ = reader.ReadValue<int>();
+		if (count > 2)
+			value.__paramSource__ = reader.ReadValue<int>();
+		if (count > 3)
+			value.__path__ = reader.ReadValue<string>();
 	}
 	public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_Formatter : MemoryPackFormatter<Param<Beyond.GEnums.EnergyShardType> >
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Beyond.GEnums.EnergyShardType>? value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack();
+			__tmp.__instance = value ?? new Param<Beyond.GEnums.EnergyShardType>();
+			Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__instance;
 		}
 	}
 	[MemoryPack.Internal.Preserve]
@@ -86,6 +117,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemo
 		[MemoryPack.Internal.Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack? value)
 		{
+			Beyond_Gameplay_Actions_Param_Beyond_GEnums_EnergyShardType_ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -70,11 +70,42 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_
 	[MemoryPack.Internal.Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack();
+			value.__instance = new Param<Beyond.Gameplay.Core.ScriptEndReason>();
+		}
+
+		if (count > 0)
+			value.__constValue__ = reader.ReadValue<Beyond.Gameplay.Core.ScriptEndReason>();
+		if (count > 1)
+			value.__idRef__ = reader.ReadValue<int>();
+		if (count > 2)
+			value.__paramSource__ = reader.ReadValue<int>();
+		if (count > 3)
+			value.__path__ = reader.ReadValue<string>();
 	}
 	public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_Formatter : MemoryPackFormatter<Param<Beyond.Gameplay.Core.ScriptEndReason> >
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<Beyond.Gameplay.Core.ScriptEndReason>? value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack();
+			__tmp.__instance = value ?? new Param<Beyond.Gameplay.Core.ScriptEndReason>();
+			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__instance;
 		}
 	}
 	[MemoryPack.Internal.Preserve]
@@ -83,6 +114,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_
 		[MemoryPack.Internal.Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack? value)
 		{
+			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_ScriptEndReason_ForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

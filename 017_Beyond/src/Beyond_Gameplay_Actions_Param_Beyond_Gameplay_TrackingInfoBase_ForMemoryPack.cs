@@ -90,7 +90,19 @@ public static bool Init() { bool c = false; return c; }
 
 public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>>
 {
-public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase> value) {}
+public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase> value) {
+    if (reader.PeekIsNull())
+    {
+        reader.Advance(1);
+        value = null;
+        return;
+    }
+
+    var __tmp = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack();
+    __tmp.__instance = value ?? new Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>();
+    Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack.Deserialize(ref reader, ref __tmp);
+    value = __tmp.__instance;
+}
 }
 
 /// <summary>
@@ -101,11 +113,34 @@ public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped 
 public static void RegisterFormatter() {}
 
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+        value = null;
+        return;
+    }
+
+    if (value == null)
+    {
+        value = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack();
+        value.__instance = new Beyond.Gameplay.Actions.Param<Beyond.Gameplay.TrackingInfoBase>();
+    }
+
+    if (count > 0)
+        value.__constValue__ = reader.ReadValue<Beyond.Gameplay.TrackingInfoBase>();
+    if (count > 1)
+        value.__idRef__ = reader.ReadValue<int>();
+    if (count > 2)
+        value.__paramSource__ = reader.ReadValue<int>();
+    if (count > 3)
+        value.__path__ = reader.ReadValue<string>();
+}
 
 [MemoryPack.Internal.Preserve]
 private sealed class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack>
 {
-[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {}
+[MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack value) {
+    Beyond_Gameplay_Actions_Param_Beyond_Gameplay_TrackingInfoBase_ForMemoryPack.Deserialize(ref reader, ref value);
+}
 }
 }

@@ -60,7 +60,24 @@ public static bool Init() { return default; }
 [MemoryPack.Internal.Preserve]
 public static void RegisterFormatter() {}
 [MemoryPack.Internal.Preserve]
-public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack value) {}
+public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack value) {
+	if (!reader.TryReadObjectHeader(out var count))
+	{
+		value = null;
+		return;
+	}
+
+	if (value == null)
+	{
+		value = new Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack();
+		value.__realInstance = new Beyond.Gameplay.Actions.PauseEnemyAI();
+	}
+
+	if (count > 0)
+		value.___pause__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Boolean>>();
+	if (count > 1)
+		value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+}
 	
 	private Beyond.Gameplay.Actions.PauseEnemyAI __realInstance;
 	private static bool s_init;
@@ -70,10 +87,28 @@ public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped re
 	/// </summary>
 	public class Beyond_Gameplay_Actions_PauseEnemyAIFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.PauseEnemyAI>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.PauseEnemyAI value)
+		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack();
+			__tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.PauseEnemyAI();
+			Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
+		}
 	}
 	
 	[MemoryPack.Internal.Preserve]
 	private sealed class Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack value)
+		{
+			Beyond_Gameplay_Actions_PauseEnemyAIForMemoryPack.Deserialize(ref reader, ref value);
+		}
 	}
 }

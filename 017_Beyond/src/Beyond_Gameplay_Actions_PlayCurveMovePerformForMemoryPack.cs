@@ -116,10 +116,30 @@ public partial class Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack :
 
     public partial class Beyond_Gameplay_Actions_PlayCurveMovePerformFormatter : MemoryPackFormatter<PlayCurveMovePerform>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayCurveMovePerform value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+
+            value ??= new PlayCurveMovePerform();
+            var __tmp = new Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack();
+            __tmp.__realInstance = value;
+            if (count > 0)
+                __tmp.__isMoving__ = reader.ReadValue<Param<bool>>();
+            if (count > 1)
+                __tmp.__target__ = reader.ReadValue<Param<EntityPtr>>();
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_PlayCurveMovePerformForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

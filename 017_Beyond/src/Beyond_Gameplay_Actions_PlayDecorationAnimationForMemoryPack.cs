@@ -112,9 +112,33 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 	}
 
 	public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationFormatter : global::MemoryPackFormatter<PlayDecorationAnimation> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayDecorationAnimation value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+
+			value ??= new PlayDecorationAnimation();
+			var __tmp = new Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack();
+			__tmp.__realInstance = value;
+			if (count > 0)
+				__tmp.___animationName__ = reader.ReadValue<Param<string>>();
+			if (count > 1)
+				__tmp.___groupName__ = reader.ReadValue<Param<string>>();
+			if (count > 2)
+				__tmp.___sceneName__ = reader.ReadValue<Param<string>>();
+			if (count > 3)
+				__tmp.___targetDynamicEntity__ = reader.ReadValue<Param<ulong>>();
+		}
 	}
 
 	[Preserve]
 	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value)
+		{
+			Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack.Deserialize(ref reader, ref value);
+		}
 	}
 }

@@ -87,9 +87,27 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 	}
 
 	public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionFormatter : global::MemoryPackFormatter<PlayDialogAndHideSceneObjectAction> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayDialogAndHideSceneObjectAction value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+
+			value ??= new PlayDialogAndHideSceneObjectAction();
+			var __tmp = new Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack();
+			__tmp.__realInstance = value;
+			if (count > 0)
+				__tmp.___dialogId__ = reader.ReadValue<Param<string>>();
+		}
 	}
 
 	[Preserve]
 	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value)
+		{
+			Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack.Deserialize(ref reader, ref value);
+		}
 	}
 }

@@ -52,6 +52,26 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack();
+            value.__realInstance = new PlayEffectOnNpcProxy();
+        }
+
+        if (count > 0)
+            value.___effectId__ = reader.ReadValue<Param<string>>();
+        if (count > 1)
+            value.___effectType__ = reader.ReadValue<Param<global::Beyond.NPC.Config.NpcEffectType>>();
+        if (count > 2)
+            value.___mountPoint__ = reader.ReadValue<Param<global::Beyond.Gameplay.MountPoint>>();
+        if (count > 3)
+            value.___npcProxyId__ = reader.ReadValue<Param<string>>();
     }
     /// <summary>
     /// Formatter for the action type itself, so that a PlayEffectOnNpcProxy nested in other data
@@ -61,6 +81,17 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayEffectOnNpcProxy value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack();
+            __tmp.__realInstance = value ?? new PlayEffectOnNpcProxy();
+            Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
     /// <summary>
@@ -73,6 +104,7 @@ public class Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack : Beyond_
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_PlayEffectOnNpcProxyForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     private static bool s_init;

@@ -85,6 +85,13 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		value ??= new Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack();
 	}
 
 	// Token: 0x04001353 RID: 4947
@@ -99,6 +106,17 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 		// Token: 0x06009F36 RID: 40758 RVA: 0x0930BEF0 File Offset: 0x0930A8F0
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRadioAndWait value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack();
+			__tmp.__realInstance = value ?? new PlayRadioAndWait();
+			Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -110,6 +128,7 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -128,6 +128,26 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_PlayRadioForMemoryPack();
+			value.__realInstance = new PlayRadio();
+		}
+
+		if (count > 0)
+			value.___fromBegin__ = reader.ReadValue<Param<bool>>();
+		if (count > 1)
+			value.___index__ = reader.ReadValue<Param<int>>();
+		if (count > 2)
+			value.___onlyOnce__ = reader.ReadValue<Param<bool>>();
+		if (count > 3)
+			value.___radioId__ = reader.ReadValue<Param<string>>();
 	}
 
 	// Token: 0x04001351 RID: 4945
@@ -142,6 +162,17 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 		// Token: 0x06009F27 RID: 40743 RVA: 0x0930ACD0 File Offset: 0x093096D0
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRadio value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_PlayRadioForMemoryPack();
+			__tmp.__realInstance = value ?? new PlayRadio();
+			Beyond_Gameplay_Actions_PlayRadioForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -153,6 +184,7 @@ public class Beyond_Gameplay_Actions_PlayRadioForMemoryPack : Beyond_Gameplay_Ac
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRadioForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_PlayRadioForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -189,6 +189,36 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack();
+			value.__realInstance = new PlayRemoteComm();
+		}
+
+		if (count > 0)
+			value.___fadeInTimeAfter__ = reader.ReadValue<Param<float>>();
+		if (count > 1)
+			value.___fadeInTimeBefore__ = reader.ReadValue<Param<float>>();
+		if (count > 2)
+			value.___fadeOutTimeAfter__ = reader.ReadValue<Param<float>>();
+		if (count > 3)
+			value.___fadeOutTimeBefore__ = reader.ReadValue<Param<float>>();
+		if (count > 4)
+			value.___remoteCommId__ = reader.ReadValue<Param<string>>();
+		if (count > 5)
+			value.___useBlackScreenAfter__ = reader.ReadValue<Param<bool>>();
+		if (count > 6)
+			value.___useBlackScreenBefore__ = reader.ReadValue<Param<bool>>();
+		if (count > 7)
+			value.__maskTypeAfter__ = reader.ReadValue<Param<CommonMaskType>>();
+		if (count > 8)
+			value.__maskTypeBefore__ = reader.ReadValue<Param<CommonMaskType>>();
 	}
 
 	// Token: 0x04001355 RID: 4949
@@ -203,6 +233,17 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 		// Token: 0x06009F4E RID: 40782 RVA: 0x0930D990 File Offset: 0x0930C390
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref PlayRemoteComm value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			var __tmp = new Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack();
+			__tmp.__realInstance = value ?? new PlayRemoteComm();
+			Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack.Deserialize(ref reader, ref __tmp);
+			value = __tmp.__realInstance;
 		}
 	}
 
@@ -214,6 +255,7 @@ public class Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack : Beyond_Gamepl
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_PlayRemoteCommForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -56,6 +56,22 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack();
+            value.__realInstance = new RemoveNPCDialog();
+        }
+
+        if (count > 0)
+            value.__dialogId__ = reader.ReadValue<Param<string>>();
+        if (count > 1)
+            value.__proxyId__ = reader.ReadValue<Param<string>>();
     }
     /// <summary>
     /// Formatter for the action type itself, so that a RemoveNPCDialog nested in other data can be
@@ -65,6 +81,17 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref RemoveNPCDialog value)
         {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+
+            var __tmp = new Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack();
+            __tmp.__realInstance = value ?? new RemoveNPCDialog();
+            Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack.Deserialize(ref reader, ref __tmp);
+            value = __tmp.__realInstance;
         }
     }
     /// <summary>
@@ -77,6 +104,7 @@ public class Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack : Beyond_Gamep
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_RemoveNPCDialogForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     private static bool s_init;
