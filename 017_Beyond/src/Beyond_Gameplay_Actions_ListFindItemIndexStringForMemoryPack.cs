@@ -40,6 +40,14 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack : Beyo
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack value)
         {
+            // The wrapper's Deserialize writes the list and value through the base level's node.
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Actions.ListFindItemIndexString());
+                value.InitInstance((Beyond.Gameplay.Actions.ListFindItemIndex<string>)value.GetValue());
+            }
+
             Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack.Deserialize(ref reader, ref value);
         }
     }

@@ -48,7 +48,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_string_ForMemory
             {
                 case 0:
                     var __case0 = value as Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack;
-                    Beyond_Gameplay_Actions_ListFindItemIndexStringForMemoryPack.Deserialize(ref reader, ref __case0);
+                    reader.ReadValue(ref __case0);
                     value = __case0;
                     break;
                 default:

@@ -112,7 +112,7 @@ public abstract class Beyond_Gameplay_Actions_MissionEventHeaderForMemoryPack :ã
             {
                 case 0:
                     var __case0 = value as global::Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack;
-                    global::Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref __case0);
+                    reader.ReadValue(ref __case0);
                     value = __case0;
                     break;
                 default:

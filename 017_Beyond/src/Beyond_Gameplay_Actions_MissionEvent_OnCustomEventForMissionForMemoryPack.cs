@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
             var __tmp = new Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack();
             __tmp.__realInstance = value ?? new global::Beyond.Gameplay.Actions.MissionEvent.OnCustomEventForMission();
             Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref __tmp);
-            value = __tmp.__realInstance;
+            value = __tmp?.__realInstance;
         }
     }
         [Preserve]
@@ -133,6 +133,13 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack value)
             {
+                // The wrapper's Deserialize writes through the wrapper and its action, so both must exist.
+                if (value == null)
+                {
+                    value = new Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack();
+                    value.InitInstance(new global::Beyond.Gameplay.Actions.MissionEvent.OnCustomEventForMission());
+                }
+
                 Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack.Deserialize(ref reader, ref value);
             }
         }

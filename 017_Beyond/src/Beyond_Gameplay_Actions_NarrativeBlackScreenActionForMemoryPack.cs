@@ -183,6 +183,14 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 	private sealed partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			value ??= new Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack();
 			Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}

@@ -138,6 +138,14 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 	private sealed partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			value ??= new Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack();
 			Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}

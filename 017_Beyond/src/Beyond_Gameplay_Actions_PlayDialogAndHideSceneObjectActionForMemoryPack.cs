@@ -107,6 +107,14 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 	private sealed partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack value)
 		{
+			if (reader.PeekIsNull())
+			{
+				reader.Advance(1);
+				value = null;
+				return;
+			}
+
+			value ??= new Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack();
 			Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
