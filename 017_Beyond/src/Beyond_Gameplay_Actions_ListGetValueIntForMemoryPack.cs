@@ -39,17 +39,17 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
   public partial class Beyond_Gameplay_Actions_ListGetValueIntFormatter
       : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueInt> {
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueInt value) {
-        if (reader.PeekIsNull())
-        {
-            reader.Advance(1);
-            value = null;
-            return;
-        }
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
 
-        var __tmp = new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
-        __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListGetValueInt();
-        Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref __tmp);
-        value = __tmp.__realInstance;
+      var __tmp = new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
+      __tmp.__realInstance = value ?? new Beyond.Gameplay.Actions.ListGetValueInt();
+      Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref __tmp);
+      value = __tmp.__realInstance;
     }
   }
 
@@ -58,7 +58,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
       : MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack> {
     [MemoryPack.Internal.Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) {
-        Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref value);
+      Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 
@@ -67,12 +67,12 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
   /// </summary>
   [MemoryPack.Internal.Preserve]
   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack value) {
-      if (!reader.TryReadObjectHeader(out var count))
-      {
-          value = null;
-          return;
-      }
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
 
-      value ??= new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
+    value ??= new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
   }
 }

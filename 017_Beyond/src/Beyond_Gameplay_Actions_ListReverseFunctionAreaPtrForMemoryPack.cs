@@ -68,29 +68,29 @@ public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack : B
 
   [Preserve]
   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {
-      if (!reader.TryReadObjectHeader(out var count))
-      {
-          value = null;
-          return;
-      }
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
 
-      value ??= new Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack();
+    value ??= new Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack();
   }
 
   public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrFormatter : MemoryPackFormatter<ListReverseFunctionAreaPtr>
   {
     public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseFunctionAreaPtr value) {
-        if (reader.PeekIsNull())
-        {
-            reader.Advance(1);
-            value = null;
-            return;
-        }
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
 
-        var __tmp = new Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack();
-        __tmp.__realInstance = value ?? new ListReverseFunctionAreaPtr();
-        Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
-        value = __tmp.__realInstance;
+      var __tmp = new Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack();
+      __tmp.__realInstance = value ?? new ListReverseFunctionAreaPtr();
+      Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref __tmp);
+      value = __tmp.__realInstance;
     }
   }
 
@@ -99,7 +99,7 @@ public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack : B
   {
     [Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack value) {
-        Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
+      Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }

@@ -67,29 +67,29 @@ public class Beyond_Gameplay_Actions_ListReverseStringForMemoryPack : Beyond_Gam
 
   [Preserve]
   public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {
-      if (!reader.TryReadObjectHeader(out var count))
-      {
-          value = null;
-          return;
-      }
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
 
-      value ??= new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
+    value ??= new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
   }
 
   public class Beyond_Gameplay_Actions_ListReverseStringFormatter : MemoryPackFormatter<ListReverseString>
   {
     public override void Deserialize(ref MemoryPackReader reader, scoped ref ListReverseString value) {
-        if (reader.PeekIsNull())
-        {
-            reader.Advance(1);
-            value = null;
-            return;
-        }
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
 
-        var __tmp = new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
-        __tmp.__realInstance = value ?? new ListReverseString();
-        Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref __tmp);
-        value = __tmp.__realInstance;
+      var __tmp = new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
+      __tmp.__realInstance = value ?? new ListReverseString();
+      Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref __tmp);
+      value = __tmp.__realInstance;
     }
   }
 
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListReverseStringForMemoryPack : Beyond_Gam
   {
     [Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListReverseStringForMemoryPack value) {
-        Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref value);
+      Beyond_Gameplay_Actions_ListReverseStringForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }

@@ -55,13 +55,13 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
   {
-      if (!reader.TryReadObjectHeader(out var count))
-      {
-          value = null;
-          return;
-      }
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
 
-      value ??= new Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack();
+    value ??= new Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack();
   }
 
   /// <summary>
@@ -72,17 +72,17 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
   {
     public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValueFloat value)
     {
-        if (reader.PeekIsNull())
-        {
-            reader.Advance(1);
-            value = null;
-            return;
-        }
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
 
-        var __tmp = new Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack();
-        __tmp.__realInstance = value ?? new ListSetValueFloat();
-        Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack.Deserialize(ref reader, ref __tmp);
-        value = __tmp.__realInstance;
+      var __tmp = new Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack();
+      __tmp.__realInstance = value ?? new ListSetValueFloat();
+      Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack.Deserialize(ref reader, ref __tmp);
+      value = __tmp.__realInstance;
     }
   }
 
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack : Beyond_Gam
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack? value)
     {
-        Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack.Deserialize(ref reader, ref value);
+      Beyond_Gameplay_Actions_ListSetValueFloatForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }

@@ -55,13 +55,13 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
   {
-      if (!reader.TryReadObjectHeader(out var count))
-      {
-          value = null;
-          return;
-      }
+    if (!reader.TryReadObjectHeader(out var count))
+    {
+      value = null;
+      return;
+    }
 
-      value ??= new Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack();
+    value ??= new Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack();
   }
 
   /// <summary>
@@ -72,17 +72,17 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
   {
     public override void Deserialize(ref MemoryPackReader reader, scoped ref ListSetValueUInt value)
     {
-        if (reader.PeekIsNull())
-        {
-            reader.Advance(1);
-            value = null;
-            return;
-        }
+      if (reader.PeekIsNull())
+      {
+        reader.Advance(1);
+        value = null;
+        return;
+      }
 
-        var __tmp = new Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack();
-        __tmp.__realInstance = value ?? new ListSetValueUInt();
-        Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack.Deserialize(ref reader, ref __tmp);
-        value = __tmp.__realInstance;
+      var __tmp = new Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack();
+      __tmp.__realInstance = value ?? new ListSetValueUInt();
+      Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack.Deserialize(ref reader, ref __tmp);
+      value = __tmp.__realInstance;
     }
   }
 
@@ -98,7 +98,7 @@ public class Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack : Beyond_Game
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack? value)
     {
-        Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack.Deserialize(ref reader, ref value);
+      Beyond_Gameplay_Actions_ListSetValueUIntForMemoryPack.Deserialize(ref reader, ref value);
     }
   }
 }
