@@ -81,6 +81,18 @@ public class Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack : Beyond_
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.RestoreCharacterGait());
+        }
+        if (count > 0) value.___character__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___handle__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.UInt32>>();
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack>
@@ -88,12 +100,17 @@ public class Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack : Beyond_
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     public class Beyond_Gameplay_Actions_RestoreCharacterGaitFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.RestoreCharacterGait>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.RestoreCharacterGait value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.RestoreCharacterGait());
+            Beyond_Gameplay_Actions_RestoreCharacterGaitForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

@@ -118,9 +118,20 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPac
     /// </summary>
     public class Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnBBVariableChanged>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ScriptEvent.OnBBVariableChanged value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ScriptEvent.OnBBVariableChanged());
+            Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
         [Preserve]
         sealed class Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack>
         {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack value)
+            {
+                Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack.Deserialize(ref reader, ref value);
+            }
         }
 }

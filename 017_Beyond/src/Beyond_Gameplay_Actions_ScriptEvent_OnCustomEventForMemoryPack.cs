@@ -109,9 +109,20 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack :　
     /// </summary>
     public class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ScriptEvent.OnCustomEvent>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ScriptEvent.OnCustomEvent value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ScriptEvent.OnCustomEvent());
+            Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
         [Preserve]
         sealed class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack>
         {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack value)
+            {
+                Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack.Deserialize(ref reader, ref value);
+            }
         }
 }

@@ -84,6 +84,19 @@ public class Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack : Beyond_Game
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.SetCharacterGait());
+        }
+        if (count > 0) value.___character__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___gait__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.MovementComponent.GroundedMoveGait>>();
+        if (count > 2) value.___handle__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<System.UInt32>>();
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack>
@@ -91,12 +104,17 @@ public class Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack : Beyond_Game
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     public class Beyond_Gameplay_Actions_SetCharacterGaitFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetCharacterGait>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetCharacterGait value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.SetCharacterGait());
+            Beyond_Gameplay_Actions_SetCharacterGaitForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

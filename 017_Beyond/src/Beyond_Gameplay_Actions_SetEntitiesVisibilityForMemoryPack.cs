@@ -105,12 +105,30 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.SetEntitiesVisibility());
+        }
+        if (count > 0) value.___isVisible__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+        if (count > 1) value.___resetVisible__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+        if (count > 2) value.___targetEntities__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.EntityPtr>>>();
+        if (count > 3) value.___visibleSource__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.ModelVisibleType>>();
     }
 
     public class Beyond_Gameplay_Actions_SetEntitiesVisibilityFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntitiesVisibility>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntitiesVisibility value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.SetEntitiesVisibility());
+            Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -124,6 +142,7 @@ public class Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack : Beyond
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_SetEntitiesVisibilityForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

@@ -86,12 +86,28 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.SetEntityEulerAngles());
+        }
+        if (count > 0) value.___eulerAngles__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<UnityEngine.Vector3>>();
+        if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
     }
 
     public class Beyond_Gameplay_Actions_SetEntityEulerAnglesFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAngles>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAngles value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.SetEntityEulerAngles());
+            Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -105,6 +121,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack : Beyond_
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_SetEntityEulerAnglesForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

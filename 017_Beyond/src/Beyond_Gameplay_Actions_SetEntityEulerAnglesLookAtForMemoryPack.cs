@@ -93,12 +93,29 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt());
+        }
+        if (count > 0) value.___lookatTarget__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___target__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 2) value.___yawOnly__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
     }
 
     public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtFormatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt>
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.SetEntityEulerAnglesLookAt());
+            Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -112,6 +129,7 @@ public class Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack : B
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_SetEntityEulerAnglesLookAtForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

@@ -82,6 +82,18 @@ public class Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack : Beyond
     [MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Actions.SetFunctionAreaEnable());
+        }
+        if (count > 0) value.___enable__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
+        if (count > 1) value.___functionAreaPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.FunctionAreaPtr>>();
     }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack>
@@ -89,12 +101,17 @@ public class Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack : Beyond
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     public class Beyond_Gameplay_Actions_SetFunctionAreaEnableFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.SetFunctionAreaEnable>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetFunctionAreaEnable value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.SetFunctionAreaEnable());
+            Beyond_Gameplay_Actions_SetFunctionAreaEnableForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

@@ -84,6 +84,16 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     [global::MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ShowStartDungeonBanner());
+        }
     }
 
     /// <summary>
@@ -94,6 +104,10 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ShowStartDungeonBanner value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ShowStartDungeonBanner());
+            Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -103,6 +117,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
         [MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -105,10 +105,26 @@ public partial class Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack :
 
     public partial class Beyond_Gameplay_Actions_StartEntityCurveMoveFormatter : MemoryPackFormatter<StartEntityCurveMove>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref StartEntityCurveMove value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack();
+            wrapper.InitInstance(value ?? new StartEntityCurveMove());
+            if (count > 0) wrapper.__target__ = reader.ReadValue<Param<EntityPtr>>();
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_StartEntityCurveMoveForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

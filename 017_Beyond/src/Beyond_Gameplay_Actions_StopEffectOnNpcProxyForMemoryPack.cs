@@ -96,5 +96,19 @@ public partial class Beyond_Gameplay_Actions_StopEffectOnNpcProxyForMemoryPack :
 
     public partial class Beyond_Gameplay_Actions_StopEffectOnNpcProxyFormatter : MemoryPackFormatter<StopEffectOnNpcProxy>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref StopEffectOnNpcProxy value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_StopEffectOnNpcProxyForMemoryPack();
+            wrapper.InitInstance(value ?? new StopEffectOnNpcProxy());
+            if (count > 0) wrapper.___effectId__ = reader.ReadValue<Param<string>>();
+            if (count > 1) wrapper.___mountPoint__ = reader.ReadValue<Param<MountPoint>>();
+            if (count > 2) wrapper.___npcProxyId__ = reader.ReadValue<Param<string>>();
+            value = wrapper.GetValue();
+        }
     }
 }

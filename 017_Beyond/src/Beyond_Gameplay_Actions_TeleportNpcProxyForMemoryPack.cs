@@ -93,5 +93,19 @@ public partial class Beyond_Gameplay_Actions_TeleportNpcProxyForMemoryPack : Bey
 
     public partial class Beyond_Gameplay_Actions_TeleportNpcProxyFormatter : MemoryPackFormatter<TeleportNpcProxy>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref TeleportNpcProxy value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_TeleportNpcProxyForMemoryPack();
+            wrapper.InitInstance(value ?? new TeleportNpcProxy());
+            if (count > 0) wrapper.___npcProxyId__ = reader.ReadValue<Param<string>>();
+            if (count > 1) wrapper.___pos__ = reader.ReadValue<Param<Vector3>>();
+            if (count > 2) wrapper.___rot__ = reader.ReadValue<Param<Vector3>>();
+            value = wrapper.GetValue();
+        }
     }
 }

@@ -113,10 +113,21 @@ public class Beyond_Gameplay_Actions_Vector3GetZForMemoryPack : Beyond_Gameplay_
 
     public class Beyond_Gameplay_Actions_Vector3GetZFormatter : MemoryPackFormatter<Vector3GetZ>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3GetZ value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_Vector3GetZForMemoryPack();
+            wrapper.InitInstance(value ?? new Vector3GetZ());
+            Beyond_Gameplay_Actions_Vector3GetZForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_Vector3GetZForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3GetZForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3GetZForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_Vector3GetZForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -122,10 +122,21 @@ public class Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack : B
 
     public class Beyond_Gameplay_Actions_Vector3LookRotationToEulerFormatter : MemoryPackFormatter<Vector3LookRotationToEuler>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3LookRotationToEuler value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack();
+            wrapper.InitInstance(value ?? new Vector3LookRotationToEuler());
+            Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_Vector3LookRotationToEulerForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -113,10 +113,21 @@ public class Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack : Beyond_Game
 
     public class Beyond_Gameplay_Actions_Vector3MagnitudeFormatter : MemoryPackFormatter<Vector3Magnitude>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3Magnitude value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack();
+            wrapper.InitInstance(value ?? new Vector3Magnitude());
+            Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_Vector3MagnitudeForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -123,10 +123,21 @@ public class Beyond_Gameplay_Actions_Vector3MinusForMemoryPack : Beyond_Gameplay
 
     public class Beyond_Gameplay_Actions_Vector3MinusFormatter : MemoryPackFormatter<Vector3Minus>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Vector3Minus value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_Vector3MinusForMemoryPack();
+            wrapper.InitInstance(value ?? new Vector3Minus());
+            Beyond_Gameplay_Actions_Vector3MinusForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_Vector3MinusForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_Vector3MinusForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3MinusForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_Vector3MinusForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 }

@@ -76,5 +76,17 @@ public partial class Beyond_Gameplay_Actions_WaitForNpcProxyReadyForMemoryPack :
 
     public partial class Beyond_Gameplay_Actions_WaitForNpcProxyReadyFormatter : MemoryPackFormatter<WaitForNpcProxyReady>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref WaitForNpcProxyReady value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_WaitForNpcProxyReadyForMemoryPack();
+            wrapper.InitInstance(value ?? new WaitForNpcProxyReady());
+            if (count > 0) wrapper.___npcProxyId__ = reader.ReadValue<Param<string>>();
+            value = wrapper.GetValue();
+        }
     }
 }

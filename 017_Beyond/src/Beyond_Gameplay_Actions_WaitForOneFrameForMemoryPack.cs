@@ -74,12 +74,26 @@ public class Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack : Beyond_Gamep
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack();
+			value.InitInstance(new Beyond.Gameplay.Actions.WaitForOneFrame());
+		}
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForOneFrameFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForOneFrame>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForOneFrame value)
 		{
+			var wrapper = new Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack();
+			wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.WaitForOneFrame());
+			Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 	[Preserve]
@@ -88,6 +102,7 @@ public class Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack : Beyond_Gamep
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_WaitForOneFrameForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -80,12 +80,27 @@ public class Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack : Beyond_Gamepl
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack();
+			value.InitInstance(new Beyond.Gameplay.Actions.WaitForSeconds());
+		}
+		if (count > 0) value.___seconds__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSeconds>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSeconds value)
 		{
+			var wrapper = new Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack();
+			wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.WaitForSeconds());
+			Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 	[Preserve]
@@ -94,6 +109,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack : Beyond_Gamepl
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_WaitForSecondsForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

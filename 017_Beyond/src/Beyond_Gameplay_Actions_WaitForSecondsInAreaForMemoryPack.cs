@@ -86,12 +86,30 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack : Beyond_
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack();
+			value.InitInstance(new Beyond.Gameplay.Actions.WaitForSecondsInArea());
+		}
+		if (count > 0) value.___areaEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 1) value.___failID__ = reader.ReadValue<int>();
+		if (count > 2) value.___seconds__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+		if (count > 3) value.___successID__ = reader.ReadValue<int>();
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsInAreaFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSecondsInArea>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSecondsInArea value)
 		{
+			var wrapper = new Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack();
+			wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.WaitForSecondsInArea());
+			Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 	[Preserve]
@@ -100,6 +118,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack : Beyond_
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_WaitForSecondsInAreaForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -84,12 +84,33 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
 	{
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value = null;
+			return;
+		}
+		if (value == null)
+		{
+			value = new Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack();
+			value.InitInstance(new Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume());
+		}
+		// The inherited area members first, through the base setters InitInstance points at this action.
+		if (count > 0) value.___areaEntity__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+		if (count > 1) value.___failID__ = reader.ReadValue<int>();
+		if (count > 2) value.___seconds__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<float>>();
+		if (count > 3) value.___successID__ = reader.ReadValue<int>();
+		if (count > 4) value.___scriptPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LevelScriptPtr>>();
+		if (count > 5) value.___triggerSlotId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<uint>>();
 	}
 	
 	public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume value)
 		{
+			var wrapper = new Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack();
+			wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.WaitForSecondsInTriggerVolume());
+			Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack.Deserialize(ref reader, ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 	[Preserve]
@@ -98,6 +119,7 @@ public class Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack 
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_WaitForSecondsInTriggerVolumeForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

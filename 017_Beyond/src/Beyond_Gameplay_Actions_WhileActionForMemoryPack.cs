@@ -14,6 +14,13 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
 {
     public class Beyond_Gameplay_Actions_WhileActionFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.WhileAction>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.WhileAction value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_WhileActionForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Actions.WhileAction());
+            Beyond_Gameplay_Actions_WhileActionForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [MemoryPackAllowSerialize]
@@ -66,6 +73,21 @@ public class Beyond_Gameplay_Actions_WhileActionForMemoryPack : Beyond_Gameplay_
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_WhileActionForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_WhileActionForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_WhileActionForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Actions_WhileActionForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Actions.WhileAction());
+            }
+            if (count > 0) value.___condition__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+            if (count > 1) value.___doID__ = reader.ReadValue<int>();
+        }
     }
     public static bool EmptyInit()
     {

@@ -11,11 +11,26 @@ public class Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack : Beyond_Bl
 {
     public class Beyond_Gameplay_Core_BlackboardImpactValueFormatter : MemoryPackFormatter<BlackboardImpactValue>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref BlackboardImpactValue value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack();
+            wrapper.InitInstance(value ?? new BlackboardImpactValue());
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack value)
+        {
+            Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     private static bool s_init = false;

@@ -9,11 +9,34 @@ public partial class Beyond_Gameplay_Core_BuffFindSettingsForMemoryPack : IMemor
 {
     public partial class Beyond_Gameplay_Core_BuffFindSettingsFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.BuffFindSettings>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BuffFindSettings value)
+        {
+            var wrapper = new Beyond_Gameplay_Core_BuffFindSettingsForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Core.BuffFindSettings());
+            new Beyond_Gameplay_Core_BuffFindSettingsForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Core_BuffFindSettingsForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_BuffFindSettingsForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_BuffFindSettingsForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Core_BuffFindSettingsForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Core.BuffFindSettings());
+            }
+            if (count > 0) value.__buffIdList__ = reader.ReadValue<List<string>>();
+            if (count > 1) value.__checkType__ = reader.ReadValue<Beyond.Gameplay.Core.BuffFindSettings.CheckType>();
+            if (count > 2) value.__tagQuery__ = reader.ReadValue<Beyond.Gameplay.Core.GameplayTagQuery>();
+        }
     }
 
 

@@ -216,6 +216,13 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     :
         global::MemoryPackFormatter<global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData value)
+        {
+            var wrapper = new Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData());
+            Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     /// <summary>
@@ -227,6 +234,10 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     :
         global::MemoryPackFormatter<global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
+        {
+            Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     /// <summary>
@@ -238,6 +249,22 @@ public class Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataFor
     [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC2500", Offset = "0x8CC0F00", VA = "0x8CC2500")]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_CameraRotateAction_CameraRotationActionDataForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Core.CameraRotateAction.CameraRotationActionData());
+        }
+        if (count > 0) value.__blendStyle__ = reader.ReadValue<global::Cinemachine.CinemachineBlendDefinition.Style>();
+        if (count > 1) value.__ccsPriority__ = reader.ReadValue<float>();
+        if (count > 2) value.__customCurve__ = reader.ReadValue<UnityEngine.AnimationCurve>();
+        if (count > 3) value.__duration__ = reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
+        if (count > 4) value.__inputConflictStrategy__ = reader.ReadValue<global::Beyond.Gameplay.View.CameraControlOneTimeRotateConfig.InputConflictStrategy>();
+        if (count > 5) value.__totalAngle__ = reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
     }
 
     [global::MemoryPack.Internal.PreserveAttribute]

@@ -11,11 +11,27 @@ public class Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPac
 {
     public class Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamFormatter : MemoryPackFormatter<DisablePartParam>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref DisablePartParam value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack();
+            wrapper.InitInstance(value ?? new DisablePartParam());
+            if (count > 0) wrapper.__clearBuff__ = reader.ReadValue<bool>();
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack value)
+        {
+            Beyond_Gameplay_Core_EnablePartsAction_DisablePartParamForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     private static bool s_init = false;

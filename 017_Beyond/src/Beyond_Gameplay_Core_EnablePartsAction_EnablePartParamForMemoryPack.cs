@@ -13,11 +13,32 @@ public class Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack
 {
     public class Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamFormatter : MemoryPackFormatter<EnablePartParam>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref EnablePartParam value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack();
+            wrapper.InitInstance(value ?? new EnablePartParam());
+            if (count > 0) wrapper.__hpValue__ = reader.ReadValue<BlackboardDouble>();
+            if (count > 1) wrapper.__hpSetType__ = reader.ReadValue<PartModifyAttrType>();
+            if (count > 2) wrapper.__poiseValue__ = reader.ReadValue<BlackboardDouble>();
+            if (count > 3) wrapper.__setHp__ = reader.ReadValue<bool>();
+            if (count > 4) wrapper.__setPoise__ = reader.ReadValue<bool>();
+            if (count > 5) wrapper.__poiseSetType__ = reader.ReadValue<PartModifyAttrType>();
+            value = wrapper.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack value)
+        {
+            Beyond_Gameplay_Core_EnablePartsAction_EnablePartParamForMemoryPack.Deserialize(ref reader, ref value);
+        }
     }
 
     private static bool s_init = false;

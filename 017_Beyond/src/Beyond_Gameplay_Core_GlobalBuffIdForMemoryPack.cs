@@ -8,11 +8,32 @@ public partial class Beyond_Gameplay_Core_GlobalBuffIdForMemoryPack : IMemoryPac
 {
     public partial class Beyond_Gameplay_Core_GlobalBuffIdFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.GlobalBuffId>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.GlobalBuffId value)
+        {
+            var wrapper = new Beyond_Gameplay_Core_GlobalBuffIdForMemoryPack();
+            wrapper.InitInstance(value);
+            new Beyond_Gameplay_Core_GlobalBuffIdForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue() ?? default;
+        }
     }
 
     [Preserve]
     private sealed partial class Beyond_Gameplay_Core_GlobalBuffIdForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_Core_GlobalBuffIdForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_GlobalBuffIdForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Core_GlobalBuffIdForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Core.GlobalBuffId());
+            }
+            if (count > 0) value.__id__ = reader.ReadValue<string>();
+        }
     }
 
 

@@ -102,7 +102,58 @@ public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFor
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter() { }
     [MemoryPack.Internal.Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData());
+        }
+        if (count > 0) value.__angleThreshold__ = reader.ReadValue<float>();
+        if (count > 1) value.__blendInCustomCurve__ = reader.ReadValue<global::UnityEngine.AnimationCurve>();
+        if (count > 2) value.__blendInStyle__ = reader.ReadValue<Cinemachine.CinemachineBlendDefinition.Style>();
+        if (count > 3) value.__blendInTime__ = reader.ReadValue<float>();
+        if (count > 4) value.__blendOutCustomCurve__ = reader.ReadValue<global::UnityEngine.AnimationCurve>();
+        if (count > 5) value.__blendOutStyle__ = reader.ReadValue<Cinemachine.CinemachineBlendDefinition.Style>();
+        if (count > 6) value.__blendOutTime__ = reader.ReadValue<float>();
+        if (count > 7) value.__cancelOnBeHit__ = reader.ReadValue<bool>();
+        if (count > 8) value.__cancelOnDrag__ = reader.ReadValue<bool>();
+        if (count > 9) value.__cancelOnMove__ = reader.ReadValue<bool>();
+        if (count > 10) value.__ccsPriority__ = reader.ReadValue<float>();
+        if (count > 11) value.__dampingTime__ = reader.ReadValue<float>();
+        if (count > 12) value.__disablePlayerInputInState__ = reader.ReadValue<bool>();
+        if (count > 13) value.__disablePlayerInputOnBlendIn__ = reader.ReadValue<bool>();
+        if (count > 14) value.__disablePlayerInputOnBlendOut__ = reader.ReadValue<bool>();
+        if (count > 15) value.__exitParam__ = reader.ReadValue<global::Beyond.Gameplay.View.CameraControlStateInitialParam>();
+        if (count > 16) value.__forceFollowMainChar__ = reader.ReadValue<bool>();
+        if (count > 17) value.__horizontalBaseAngleMax__ = reader.ReadValue<float>();
+        if (count > 18) value.__horizontalBaseAngleMin__ = reader.ReadValue<float>();
+        if (count > 19) value.__horizontalSpeedFactor__ = reader.ReadValue<float>();
+        if (count > 20) value.__horizontalTweenSpeed__ = reader.ReadValue<float>();
+        if (count > 21) value.__lookAt2Offset__ = reader.ReadValue<global::UnityEngine.Vector3>();
+        if (count > 22) value.__lookAtOffset__ = reader.ReadValue<global::UnityEngine.Vector3>();
+        if (count > 23) value.__mountPoint1__ = reader.ReadValue<Beyond.Gameplay.MountPoint>();
+        if (count > 24) value.__mountPoint2__ = reader.ReadValue<Beyond.Gameplay.MountPoint>();
+        if (count > 25) value.__overrideLookAt2Offset__ = reader.ReadValue<bool>();
+        if (count > 26) value.__overrideLookAtOffset__ = reader.ReadValue<bool>();
+        if (count > 27) value.__overrideTarget1__ = reader.ReadValue<bool>();
+        if (count > 28) value.__overrideTarget2__ = reader.ReadValue<bool>();
+        if (count > 29) value.__targetAlpha__ = reader.ReadValue<float>();
+        if (count > 30) value.__targetSettings__ = reader.ReadValue<Beyond.Gameplay.Core.TargetSettings>();
+        if (count > 31) value.__targetSettings2__ = reader.ReadValue<Beyond.Gameplay.Core.TargetSettings>();
+        if (count > 32) value.__useExitParam__ = reader.ReadValue<bool>();
+        if (count > 33) value.__verticalBaseValue__ = reader.ReadValue<float>();
+        if (count > 34) value.__verticalBaseValueMax__ = reader.ReadValue<float>();
+        if (count > 35) value.__verticalBaseValueMin__ = reader.ReadValue<float>();
+        if (count > 36) value.__verticalRelativeToTarget__ = reader.ReadValue<bool>();
+        if (count > 37) value.__verticalSpeedFactor__ = reader.ReadValue<float>();
+        if (count > 38) value.__verticalTweenSpeed__ = reader.ReadValue<float>();
+    }
 
     static Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack() { }
     /// <summary>
@@ -111,10 +162,19 @@ public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFor
     /// </summary>
     private Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData __realInstance;
     public class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData>
-    { public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData value) { } }
+    { public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData value)
+    {
+        var wrapper = new Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack();
+        wrapper.InitInstance(value ?? new Beyond.Gameplay.Core.LockCameraAimAction.LockCameraAimActionData());
+        Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+        value = wrapper?.GetValue();
+    } }
     [MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack>
-    { [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value) { } }
+    { [MemoryPack.Internal.Preserve] public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack value)
+    {
+        Beyond_Gameplay_Core_LockCameraAimAction_LockCameraAimActionDataForMemoryPack.Deserialize(ref reader, ref value);
+    } }
     /// <summary>
     /// Not read or written by any shown member.
     /// </summary>

@@ -122,10 +122,48 @@ public class Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionData
 
     public class Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataFormatter : MemoryPackFormatter<ImpulseDefinitionData>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ImpulseDefinitionData value)
+        {
+            var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack();
+            wrapper.InitInstance(value ?? new ImpulseDefinitionData());
+            Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack>
     {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack();
+                value.InitInstance(new ImpulseDefinitionData());
+            }
+            if (count > 0) value.__amplitudeGain__ = reader.ReadValue<float>();
+            if (count > 1) value.__cameraShake2D__ = reader.ReadValue<bool>();
+            if (count > 2) value.__customImpulseShape__ = reader.ReadValue<AnimationCurve>();
+            if (count > 3) value.__directionMode__ = reader.ReadValue<CinemachineImpulseManager.ImpulseEvent.DirectionMode>();
+            if (count > 4) value.__dissipationDistance__ = reader.ReadValue<float>();
+            if (count > 5) value.__dissipationMode__ = reader.ReadValue<CinemachineImpulseManager.ImpulseEvent.DissipationMode>();
+            if (count > 6) value.__dissipationRate__ = reader.ReadValue<float>();
+            if (count > 7) value.__frequencyGain__ = reader.ReadValue<float>();
+            if (count > 8) value.__impactRadius__ = reader.ReadValue<float>();
+            if (count > 9) value.__impulseChannel__ = reader.ReadValue<int>();
+            if (count > 10) value.__impulseDuration__ = reader.ReadValue<float>();
+            if (count > 11) value.__impulseShape__ = reader.ReadValue<CinemachineImpulseDefinition.ImpulseShapes>();
+            if (count > 12) value.__impulseType__ = reader.ReadValue<CinemachineImpulseDefinition.ImpulseTypes>();
+            if (count > 13) value.__propagationSpeed__ = reader.ReadValue<float>();
+            if (count > 14) value.__randomize__ = reader.ReadValue<bool>();
+            if (count > 15) value.__rawSignalPath__ = reader.ReadValue<string>();
+            if (count > 16) value.__repeatMode__ = reader.ReadValue<CinemachineImpulseDefinition.RepeatMode>();
+            if (count > 17) value.__timeEnvelope__ = reader.ReadValue<CinemachineImpulseManager.EnvelopeDefinition>();
+        }
     }
 }

@@ -83,6 +83,10 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup value)
         {
+            var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup());
+            new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -95,6 +99,18 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditionGroupForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup());
+            }
+            if (count > 0) value.__conditions__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionCondition>>();
+            if (count > 1) value.__logic__ = reader.ReadValue<Beyond.Gameplay.Core.ModelViewStateController.ConditionLogic>();
         }
     }
 }

@@ -91,6 +91,10 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting value)
         {
+            var wrapper = new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting());
+            new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -103,6 +107,22 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader,
                                          scoped ref Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+            {
+                value = new Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSettingForMemoryPack();
+                value.InitInstance(new Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting());
+            }
+            if (count > 0) value.__blendDuration__ = reader.ReadValue<float>();
+            if (count > 1) value.__easeType__ = reader.ReadValue<DG.Tweening.Ease>();
+            if (count > 2) value.__exitTime__ = reader.ReadValue<float>();
+            if (count > 3) value.__hasExitTime__ = reader.ReadValue<bool>();
+            if (count > 4) value.__isFixedDuration__ = reader.ReadValue<bool>();
+            if (count > 5) value.__offset__ = reader.ReadValue<float>();
         }
     }
 }

@@ -102,6 +102,16 @@ public class Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack : Beyond_G
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.SaveDamageContext.Data value)
         {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Core_SaveDamageContext_DataForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.Core.SaveDamageContext.Data());
+            if (count > 0) wrapper.__saveTo__ = reader.ReadValue<string>();
+            if (count > 1) wrapper.__valueType__ = reader.ReadValue<Beyond.Gameplay.Core.SaveDamageContext.ValueType>();
+            value = wrapper.GetValue();
         }
     }
 

@@ -81,11 +81,28 @@ public class Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPac
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack();
+            value.InitInstance(new FactoryDynamicRegionOccludeAreaGridData());
+        }
+        if (count > 0) value.__height__ = reader.ReadValue<int>();
+        if (count > 1) value.__lineList__ = reader.ReadValue<List<Line>>();
+        if (count > 2) value.__yPos__ = reader.ReadValue<int>();
     }
     public class Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataFormatter : MemoryPackFormatter<FactoryDynamicRegionOccludeAreaGridData?>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref FactoryDynamicRegionOccludeAreaGridData? value)
         {
+            var wrapper = new Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack();
+            wrapper.InitInstance(value ?? new FactoryDynamicRegionOccludeAreaGridData());
+            Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -95,6 +112,7 @@ public class Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPac
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack? value)
         {
+            Beyond_Gameplay_FactoryDynamicRegionOccludeAreaGridDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

@@ -74,12 +74,27 @@ public class Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack : Beyond.Me
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack();
+            value.InitInstance(new Beyond.Gameplay.LevelDataBlackBoxBluePrint());
+        }
+        if (count > 0) value.__presetBpKey__ = reader.ReadValue<System.Collections.Generic.List<string>>();
     }
 
     public class Beyond_Gameplay_LevelDataBlackBoxBluePrintFormatter : global::MemoryPackFormatter<Beyond.Gameplay.LevelDataBlackBoxBluePrint>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.LevelDataBlackBoxBluePrint value)
         {
+            var wrapper = new Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack();
+            wrapper.InitInstance(value ?? new Beyond.Gameplay.LevelDataBlackBoxBluePrint());
+            Beyond_Gameplay_LevelDataBlackBoxBluePrintForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 

@@ -133,5 +133,20 @@ public partial class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemory
 	private static bool s_init = false;
 	public class Beyond_Gameplay_LevelDataBlackBoxCompleteConditionFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.LevelDataBlackBoxCompleteCondition>
 	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.LevelDataBlackBoxCompleteCondition value)
+		{
+			if (!reader.TryReadObjectHeader(out var count))
+			{
+				value = null;
+				return;
+			}
+			var wrapper = new Beyond_Gameplay_LevelDataBlackBoxCompleteConditionForMemoryPack();
+			wrapper.InitInstance(value ?? new global::Beyond.Gameplay.LevelDataBlackBoxCompleteCondition());
+			if (count > 0) wrapper.__cannotCompleteWhenBlockedNodeExist__ = reader.ReadValue<bool>();
+			if (count > 1) wrapper.__cannotCompleteWhenDanglingConveyorExist__ = reader.ReadValue<bool>();
+			if (count > 2) wrapper.__cannotCompleteWhenPowerGenLessThanPowerCost__ = reader.ReadValue<bool>();
+			if (count > 3) wrapper.__cannotCompleteWhenOutOfPowerExist__ = reader.ReadValue<bool>();
+			value = wrapper.GetValue();
+		}
 	}
 }
