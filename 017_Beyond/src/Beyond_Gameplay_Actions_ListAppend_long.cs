@@ -84,7 +84,10 @@ public class Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack : Beyond_Gamep
 		}
 
 		value ??= new Beyond_Gameplay_Actions_ListAppendInt64ForMemoryPack();
-	}
+		// The base wrappers' members come first; their setters drop the values.
+		if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<long>>>();
+		if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<long>>>();
+}
 }
 
 #endregion

@@ -66,6 +66,8 @@ public class Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack : Be
         }
 
         value ??= new Beyond_Gameplay_Actions_ListGetLengthPropertyPathForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<PropertyPath>>>();
     }
     /// <summary>
     /// Formatter for the wrapped node type, registered apart from the wrapper formatter below.

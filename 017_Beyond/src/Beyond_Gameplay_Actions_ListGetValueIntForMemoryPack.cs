@@ -74,5 +74,8 @@ public partial class Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack : Beyo
     }
 
     value ??= new Beyond_Gameplay_Actions_ListGetValueIntForMemoryPack();
-  }
+    // The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+    if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+    if (count > 1) reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<int>>>();
+}
 }

@@ -93,6 +93,9 @@ public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack : 
         }
 
         value ??= new Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<WaterVolumePtr>>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<WaterVolumePtr>>>();
     }
 
     public class Beyond_Gameplay_Actions_ListIdenticalWaterVolumePtrFormatter : MemoryPackFormatter<ListIdenticalWaterVolumePtr>

@@ -51,7 +51,10 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack :
 		}
 
 		value ??= new Beyond_Gameplay_Actions_ListIndexIsValidBoolForMemoryPack();
-	}
+		// The base wrappers' members come first; their setters drop the values.
+		if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+		if (count > 1) reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<bool>>>();
+}
 
 	protected Beyond.Gameplay.Actions.ListIndexIsValidBool __instance
 	{

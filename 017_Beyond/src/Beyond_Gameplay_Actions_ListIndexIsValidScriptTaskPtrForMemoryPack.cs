@@ -50,7 +50,10 @@ public partial class Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMem
 		}
 
 		value ??= new Beyond_Gameplay_Actions_ListIndexIsValidScriptTaskPtrForMemoryPack();
-	}
+		// The base wrappers' members come first; their setters drop the values.
+		if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+		if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.ScriptTaskPtr>>>();
+}
 
 	protected Beyond.Gameplay.Actions.ListIndexIsValidScriptTaskPtr __instance
 	{

@@ -77,6 +77,10 @@ public class Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack :Beyond_Ga
         }
 
         value ??= new Beyond_Gameplay_Actions_ListInsertEntityPtrForMemoryPack();
+        // The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+        if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EntityPtr>>>();
+        if (count > 2) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
     }
 
     /// <summary>

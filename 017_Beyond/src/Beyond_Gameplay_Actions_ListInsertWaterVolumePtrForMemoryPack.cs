@@ -266,6 +266,10 @@ public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack : Bey
         }
 
         value ??= new Beyond_Gameplay_Actions_ListInsertWaterVolumePtrForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.WaterVolumePtr>>>();
+        if (count > 2) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.WaterVolumePtr>>();
     }
     public class Beyond_Gameplay_Actions_ListInsertWaterVolumePtrFormatter : MemoryPackFormatter<ListInsertWaterVolumePtr>
     {
@@ -361,6 +365,10 @@ public class Beyond_Gameplay_Actions_ListInsertStringForMemoryPack : Beyond_Game
         }
 
         value ??= new Beyond_Gameplay_Actions_ListInsertStringForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<string>>>();
+        if (count > 2) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
     }
     public class Beyond_Gameplay_Actions_ListInsertStringFormatter : MemoryPackFormatter<ListInsertString>
     {

@@ -71,6 +71,8 @@ public class Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack : Beyond_Gameplay
         }
 
         value ??= new Beyond_Gameplay_Actions_ListMakeBoolForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>[]>();
     }
 
     [global::MemoryPack.Internal.Preserve]

@@ -141,6 +141,9 @@ public class Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack : Beyo
         }
 
         value ??= new Beyond_Gameplay_Actions_ListRemoveAtGameplayTagForMemoryPack();
+        // The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+        if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Int32>>();
+        if (count > 1) reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.GameplayTag>>>();
     }
 
 }

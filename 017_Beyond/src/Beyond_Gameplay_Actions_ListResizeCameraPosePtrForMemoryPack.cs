@@ -83,6 +83,10 @@ public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack : Beyo
         }
 
         value ??= new Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.CameraPosePtr>>();
+        if (count > 1) reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 2) reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>>();
     }
 
     public class Beyond_Gameplay_Actions_ListResizeCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListResizeCameraPosePtr>

@@ -75,7 +75,9 @@ public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack : B
     }
 
     value ??= new Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrForMemoryPack();
-  }
+    // The base wrappers' members come first; their setters drop the values.
+    if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<FunctionAreaPtr>>>();
+}
 
   public class Beyond_Gameplay_Actions_ListReverseFunctionAreaPtrFormatter : MemoryPackFormatter<ListReverseFunctionAreaPtr>
   {

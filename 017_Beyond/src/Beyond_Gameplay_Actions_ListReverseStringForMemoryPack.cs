@@ -74,7 +74,9 @@ public class Beyond_Gameplay_Actions_ListReverseStringForMemoryPack : Beyond_Gam
     }
 
     value ??= new Beyond_Gameplay_Actions_ListReverseStringForMemoryPack();
-  }
+    // The base wrappers' members come first; their setters drop the values.
+    if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<string>>>();
+}
 
   public class Beyond_Gameplay_Actions_ListReverseStringFormatter : MemoryPackFormatter<ListReverseString>
   {

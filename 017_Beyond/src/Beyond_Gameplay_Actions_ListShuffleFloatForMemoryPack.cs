@@ -102,6 +102,8 @@ public class Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack : Beyond_Game
         }
 
         value ??= new Beyond_Gameplay_Actions_ListShuffleFloatForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<float>>>();
     }
     
     /// <summary>  

@@ -105,6 +105,8 @@ public class Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack : Beyond_Gamep
         }
 
         value ??= new Beyond_Gameplay_Actions_ListShuffleUIntForMemoryPack();
+        // The base wrappers' members come first; their setters drop the values.
+        if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>>>();
     }
     
     /// <summary>  

@@ -92,7 +92,11 @@ public class Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack : Beyond_Game
 		}
 
 		value ??= new Beyond_Gameplay_Actions_PlayRadioAndWaitForMemoryPack();
-	}
+		// The base wrappers' members come first; this wrapper does not hand its node to them, so they are read past.
+		if (count > 0) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
+		if (count > 1) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<bool>>();
+		if (count > 2) reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+}
 
 	// Token: 0x04001353 RID: 4947
 	private PlayRadioAndWait __realInstance;

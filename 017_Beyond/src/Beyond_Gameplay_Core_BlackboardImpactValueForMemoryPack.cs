@@ -21,6 +21,11 @@ public class Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack : Beyond_Bl
             var wrapper = new Beyond_Gameplay_Core_BlackboardImpactValueForMemoryPack();
             wrapper.InitInstance(value ?? new BlackboardImpactValue());
             value = wrapper.GetValue();
+            // The base wrappers' members come first.
+            if (count > 0) reader.ReadValue<string>();
+            if (count > 1) reader.ReadValue<bool>();
+            if (count > 2) reader.ReadValue<int>();
+            if (count > 3) reader.ReadValue<bool>();
         }
     }
 
