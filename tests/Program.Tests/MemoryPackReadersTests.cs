@@ -166,6 +166,31 @@ namespace Program.Tests
             Assert.True(action._isEnabled.constValue);
         }
 
+        // A reader whose base wrapper holds members: MemoryPack writes inherited members first, so the leader-leave
+        // list event reads its base's target script and trigger target before its own slot ids, and consumes them all.
+        [Fact]
+        public void OnLeaderLeaveTriggerVolumeList_ReadsTheBaseMembersFirst_ThenItsSlotIds()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<LevelScriptPtr>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<System.Collections.Generic.List<uint>>());
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(3);
+                w.WriteNullObjectHeader();
+                w.WriteUnmanaged(default(ScriptEventHeader.TriggerTarget));
+                w.WriteObjectHeader(1);
+                w.WriteValue(new System.Collections.Generic.List<uint> { 4, 5 });
+                return w;
+            });
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack wrapper = null;
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref wrapper);
+
+            Assert.Equal(new uint[] { 4, 5 }, wrapper.GetValue()._triggerSlotIds.constValue);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
+
         [Fact]
         public void ActionBaseSlot_NullUnionHeader_GivesNull_AndATagOutsideTheTableThrows()
         {
