@@ -47,7 +47,7 @@ namespace Beyond.Gameplay.Actions
 		{
 			string id = this._id.Get();
 			// Both outputs come from the same row, so they always describe the same item.
-			ItemData itemData = ConfigManager.GetItemData(id);
+			global::Beyond.Cfg.ItemData itemData = ConfigManager.GetItemData(id);
 			this._itemName.Set(itemData.name);
 			this._itemRarity.Set(itemData.rarity);
 		}

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// The game's config tables as the level loader reads them: level configs by numeric level id
     /// and map configs by map id string. A missing entry reads back as null.
     /// </summary>
-    public class ConfigManager
+    public partial class ConfigManager
     {
         private static ConfigManager s_instance;
 
