@@ -12,6 +12,12 @@ namespace UnityEngine
         public void ResetTrigger(string name) { }
         public void SetInteger(string name, int value) { }
         public void SetFloat(string name, float value) { }
+        public void SetBool(int id, bool value) { }
+        public void SetTrigger(int id) { }
+        public void SetInteger(int id, int value) { }
+        public void SetFloat(int id, float value) { }
+        /// <summary>The controller's parameters; no controller runs here, so there are none.</summary>
+        public AnimatorControllerParameter[] parameters => System.Array.Empty<AnimatorControllerParameter>();
 
         /// <summary>A stable id for a parameter or state name (the same name gives the same id).</summary>
         public static int StringToHash(string name)

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 namespace Beyond.Gameplay.View
 {
 	[SourceGenerator.AnimatorBlackboard]
-    public class AbilityEttAnimationBlackboard : Animation.AnimBlackboard, Animation.IAnimBlackboardGen
+    public partial class AbilityEttAnimationBlackboard : Animation.AnimBlackboard, Animation.IAnimBlackboardGen
 	{
 		#region Engine Builtins
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.View;
 /// <summary>
 /// Base for camera control modules. Each carries a priority, a blend priority and a tick order.
 /// </summary>
-public class CameraControlModule
+public partial class CameraControlModule
 {
 	/// <summary>
 	/// Lower values tick earlier: PRE, then FOLLOW, PRE_LOOK_AT, LOOK_AT, DEFAULT, and TAIL last.

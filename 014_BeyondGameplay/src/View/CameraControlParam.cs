@@ -5,5 +5,7 @@ namespace Beyond.Gameplay.View
 	/// </summary>
 	public class CameraControlParam
 	{
+		/// <summary>The zoom value (CameraControlAutoZoom damps it toward its own target).</summary>
+		public float zoom;
 	}
 }

@@ -17,5 +17,8 @@ namespace Beyond.Gameplay.View
         public static void Error(Module module, string message) => DLogger.Error($"[{module}] {message}");
 
         public static void Process(string message) => DLogger.Info(message);
+
+        /// <summary>An error line about a set-up the code does not expect (a test-time check).</summary>
+        public static void TestError(string message) => DLogger.Error(message);
     }
 }

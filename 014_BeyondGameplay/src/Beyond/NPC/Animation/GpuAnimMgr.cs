@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.NPC.Animation
 {
 	// Token: 0x02000108 RID: 264
-	public class GpuAnimMgr : NPCCrowdModuleManagerBase
+	public partial class GpuAnimMgr : NPCCrowdModuleManagerBase
 	{
 		private List<GpuAnimator> m_animators;
 

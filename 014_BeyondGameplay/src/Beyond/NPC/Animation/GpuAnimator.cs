@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.NPC.Animation
 {
 	// Token: 0x02000107 RID: 263
-	public class GpuAnimator
+	public partial class GpuAnimator
 	{
 		private NPCCrowdEntityComponent m_npcCrowd;
 
