@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// <summary>
     /// Keeps the visuals of the factory's pillars; RemoteFactoryManager holds one (pillarVisualManager). No caller names a member of it yet.
     /// </summary>
-    public class RemoteFactoryPillarVisualManager
+    public partial class RemoteFactoryPillarVisualManager
     {
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Factory.Core
 	/// <summary>
 	/// A path over grid cells on the ground plane, kept as the cells it passes in order.
 	/// </summary>
-	public struct GridPath
+	public partial struct GridPath
 	{
 		private Vector2Int[] m_gridPoints;
 

@@ -1,0 +1,9 @@
+namespace Beyond.Gameplay.Factory.Core
+{
+	/// <summary>
+	/// A grid rectangle of the factory core. Known only as a value the IFix wrappers (ILFixDynamicMethodWrapper.3.cs) pass and return; no caller names a member, so none are written.
+	/// </summary>
+	public struct RectIntData
+	{
+	}
+}
