@@ -43,7 +43,7 @@ public class AudioBehavior : IBehavior, IMVSCPoolable
         }
 
         // Failure is only logged; the handle output from the failed call is kept regardless.
-        if (!AudioManager.Instance.TryCloneAudioByKey(m_data.audioKey, m_context.OwnerTransform, out m_audioHandle))
+        if (!global::Beyond.Gameplay.Audio.AudioManager.Instance.TryCloneAudioByKey(m_data.audioKey, m_context.OwnerTransform, out m_audioHandle))
         {
             Dlogger.Error($"播放音频失败: {m_data.audioKey}");
         }

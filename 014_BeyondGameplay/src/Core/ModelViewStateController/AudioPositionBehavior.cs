@@ -41,7 +41,7 @@ public class AudioPositionBehavior : IBehavior, IMVSCPoolable
     {
         // A failed clone is only logged; execution continues and the handle keeps whatever the
         // call wrote out.
-        if (!AudioManager.Instance.TryCloneAudioByKey(m_data.audioKey, m_context.OwnerTransform, out m_audioHandle))
+        if (!global::Beyond.Gameplay.Audio.AudioManager.Instance.TryCloneAudioByKey(m_data.audioKey, m_context.OwnerTransform, out m_audioHandle))
         {
             Dlogger.Error($"播放音频失败: {m_data.audioKey}");
         }

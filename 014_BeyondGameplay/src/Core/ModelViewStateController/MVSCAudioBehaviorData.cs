@@ -5,7 +5,7 @@ using Beyond.Gameplay.Core.ModelViewStateController;
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
 [global::System.Serializable]
-public class MVSCAudioBehaviorData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+public partial class MVSCAudioBehaviorData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
 {
 	/// <summary>
 	/// Same field set as the positional audio data, kept as a separate serializable type so each is

@@ -5,7 +5,7 @@ using Beyond.Gameplay.Core.ModelViewStateController;
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
 [global::System.Serializable]
-public class MVSCAudioPositionBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
+public partial class MVSCAudioPositionBehaviourData : global::Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData
 {
 	public bool isDirectlyPlay;
 
