@@ -63,6 +63,11 @@ namespace Beyond.Gameplay
         public Vector3 position { get; }
         public float radius { get; }
 
+        /// <summary>The effect's renderers (this object and its children), looked up on first use.</summary>
+        private Renderer[] mCacheRenderers => m_cacheRenderers ??= GetComponentsInChildren<Renderer>(true);
+
+        private Renderer[] m_cacheRenderers;
+
         protected override void OnPlay()
         {
             // Parameters are read before the keyword is turned on, so the first frame with

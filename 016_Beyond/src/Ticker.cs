@@ -30,7 +30,13 @@ namespace Beyond
         Custom = 2048,
         /// <summary>The names 014's tickable post-model monos give no tick and the frame tick.</summary>
         NoTick = None,
-        EveryFrame = Frame
+        EveryFrame = Frame,
+        /// <summary>The names 014's VFX and Tianshitan monos give the late and the every-frame tick.</summary>
+        LateTick = Late,
+        Always = Frame,
+        /// <summary>The names VFXErosionConfig gives the frame tick and the game-logic update.</summary>
+        FRAME_TICK = Frame,
+        LOGIC_TICK = GameUpdate
     }
 
 	/// <summary>
@@ -180,6 +186,9 @@ namespace Beyond
         WorldUIController_Check = 16,
         [TickQuality(1, 1, 1)]
         VFXScaleInfluenceTiling = 17,
+        /// <summary>Named by VFXScaleInfluenceTiling (GPU work in the late tick); it takes the next free value, with VFXScaleInfluenceTiling's quality.</summary>
+        [TickQuality(1, 1, 1)]
+        LateTickGPU = 18,
     }
 
 	/// <summary>

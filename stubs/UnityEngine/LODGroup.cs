@@ -3,5 +3,7 @@ namespace UnityEngine
 {
     public partial class LODGroup : Component
     {
+        /// <summary>The group's levels (none are set up in this stand-in).</summary>
+        public LOD[] GetLODs() => new LOD[0];
     }
 }

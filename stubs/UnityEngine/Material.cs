@@ -32,5 +32,11 @@ namespace UnityEngine
         public void SetColor(string name, Color value) => SetColor(Shader.PropertyToID(name), value);
         public int GetInt(int nameID) => (int)GetFloat(nameID);
         public int GetInt(string name) => GetInt(Shader.PropertyToID(name));
+        public Material parent { get; set; }
+        public void SetVectorArray(int nameID, Vector4[] values) => m_Props[nameID] = values;
+        private readonly HashSet<string> m_Keywords = new HashSet<string>();
+        public bool IsKeywordEnabled(string keyword) => m_Keywords.Contains(keyword);
+        public void EnableKeyword(string keyword) => m_Keywords.Add(keyword);
+        public void DisableKeyword(string keyword) => m_Keywords.Remove(keyword);
     }
 }

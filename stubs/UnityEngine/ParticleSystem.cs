@@ -17,6 +17,12 @@ namespace UnityEngine
         /// <summary>Stops emitting new particles; the live ones play out.</summary>
         public void StopEmitting() => m_IsEmitting = false;
 
+        /// <summary>Whether the system is playing (emitting).</summary>
+        public bool isPlaying => m_IsEmitting;
+
+        /// <summary>Stops the system.</summary>
+        public void Stop() => m_IsEmitting = false;
+
         /// <summary>Removes the live particles.</summary>
         public void Clear() { }
 
