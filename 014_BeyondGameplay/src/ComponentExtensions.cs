@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace Beyond
+{
+    /// <summary>Component helpers of the project (only what the callers use).</summary>
+    public static class ComponentExtensions
+    {
+        /// <summary>The T on the component's object, added first when the object has none.</summary>
+        public static T GetOrAddComponent<T>(this Component component) where T : Component
+        {
+            var found = component.GetComponent<T>();
+            return found != null ? found : component.gameObject.AddComponent<T>();
+        }
+    }
+}
