@@ -44,7 +44,7 @@ namespace Beyond.Gameplay.Core
     }
 
     [Serializable]
-    public abstract class DynamicPropertyComponentData : BaseComponentData, IDynamicPropertyComponentData
+    public abstract partial class DynamicPropertyComponentData : BaseComponentData, IDynamicPropertyComponentData
     {
         /// <summary>
         /// Unity serializes this public list, so it holds the named values authored for the
