@@ -6,7 +6,7 @@ using Il2CppInspector.DLL;
 namespace Beyond.Gameplay.AI;
 
 [Serializable]
-public abstract class AIBehavior : AIClassPool
+public abstract partial class AIBehavior : AIClassPool
 {
     [Serializable]
     public abstract class AIBehaviorData

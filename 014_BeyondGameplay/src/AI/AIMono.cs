@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// The component on an AI-driven entity's object that the NodeCanvas AI tasks and conditions
     /// take as their agent.
     /// </summary>
-    public class AIMono : MonoBehaviour
+    public partial class AIMono : MonoBehaviour
     {
     }
 }

@@ -19,6 +19,10 @@ namespace Beyond.Gameplay.AI
 		[Token(Token = "0x4006335")]
 		PauseStart,
 		[Token(Token = "0x4006336")]
-		PauseEnd
+		PauseEnd,
+		/// <summary>Running its ticks (named by the NPC play-animation behaviours; value chosen next free).</summary>
+		Ticking = 6,
+		/// <summary>Asked to leave (named by the NPC play-animation behaviours; value chosen next free).</summary>
+		Exiting = 7
 	}
 }

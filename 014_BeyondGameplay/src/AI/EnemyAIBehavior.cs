@@ -25,7 +25,7 @@ public abstract class EnemyAIBehavior : AIBehavior {
 /// Typed base that keeps its behaviour data as T, so subclasses read their own data type without
 /// casting.
 /// </summary>
-public abstract class EnemyAIBehavior<T> : EnemyAIBehavior where T : EnemyAIBehavior.EnemyAIBehaviorData {
+public abstract partial class EnemyAIBehavior<T> : EnemyAIBehavior where T : EnemyAIBehavior.EnemyAIBehaviorData {
 	protected T m_data;
 
 	protected EnemyAIBehavior() {}

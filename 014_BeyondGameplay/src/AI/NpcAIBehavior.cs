@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.AI
     /// beside <see cref="EnemyAIBehavior"/> and <see cref="CharacterAIBehavior"/>.
     /// </summary>
     [Serializable]
-    public abstract class NpcAIBehavior : AIBehavior
+    public abstract partial class NpcAIBehavior : AIBehavior
     {
         /// <summary>Where the behaviour is in its run; the behaviours set and read it on tick.</summary>
         protected NpcAIBehaviorState m_behaviorState;
@@ -25,12 +25,15 @@ namespace Beyond.Gameplay.AI
     }
 
     /// <summary>An NPC behaviour with its own serialized data type.</summary>
-    public abstract class NpcAIBehavior<T> : NpcAIBehavior where T : NpcAIBehavior.NpcAIBehaviorData
+    public abstract partial class NpcAIBehavior<T> : NpcAIBehavior where T : NpcAIBehavior.NpcAIBehaviorData
     {
         protected T m_data;
 
         protected NpcAIBehavior() { }
 
-        public override void AssignData(AIBehavior.AIBehaviorData data) { }
+        public override void AssignData(AIBehavior.AIBehaviorData data)
+        {
+            m_data = data as T;
+        }
     }
 }
