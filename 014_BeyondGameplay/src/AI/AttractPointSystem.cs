@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace Beyond.Gameplay.AI
 {
-    public class UuidContainer<T> where T : LevelUuidObject
+    public partial class UuidContainer<T> where T : LevelUuidObject
     {
         /// <summary>
         /// Static in a generic class, so one counter is shared by every container with the same T.

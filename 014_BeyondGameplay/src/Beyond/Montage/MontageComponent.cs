@@ -31,7 +31,7 @@ namespace Beyond.Montage
         /// blendInTime and startTime are the callers' two timing values (the animation itself is
         /// the engine's part).
         /// </summary>
-        public bool TryPlayMontage(GameplayTag tag, out FMontageActionHandle handle, EAbortMode abortMode, float blendInTime, float startTime, MontageAction.MontageEndDelegate onEnd)
+        public bool TryPlayMontage(GameplayTag tag, out FMontageActionHandle handle, EAbortMode abortMode, float blendInTime, float startTime, MontageAction.MontageEndDelegate onEnd = null)
         {
             string name = tag.name;
             if (string.IsNullOrEmpty(name))
