@@ -4,3 +4,4 @@
 namespace Beyond.Core.Feature.GenericWrapper { }
 namespace Beyond.Core.Feature.ILRuntimeHack { }
 namespace Beyond.Reflection.DelegateGen { }
+namespace XLua.CSObjectWrap { }

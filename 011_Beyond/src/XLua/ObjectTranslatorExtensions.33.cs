@@ -5,9 +5,11 @@ using Beyond.Audio;
 using Beyond.Gameplay.Factory;
 using Beyond.UI;
 using CriWare;
-using CriWare.CriMana.Player;
+using static CriWare.CriMana.Player;
 using DG.Tweening;
 using UnityEngine;
+using GlobalSharedData = Beyond.Gameplay.Factory.GlobalSharedData;
+using UIState = Beyond.UI.UIState;
 namespace XLua
 {
 	public static partial class ObjectTranslatorExtensions
