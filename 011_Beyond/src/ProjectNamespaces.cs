@@ -5,3 +5,4 @@ namespace Beyond.Core.Feature.GenericWrapper { }
 namespace Beyond.Core.Feature.ILRuntimeHack { }
 namespace Beyond.Reflection.DelegateGen { }
 namespace XLua.CSObjectWrap { }
+namespace Beyond.Gameplay.Delta { }

@@ -13,6 +13,9 @@ namespace XLua
     {
         private readonly List<object> heldObjects = new List<object>();
 
+        /// <summary>The per-call cache the generated enum array helpers are handed; the stand-in keeps nothing in it.</summary>
+        public readonly object methodCallStackCache = new object();
+
         public ObjectTranslator(LuaEnv luaenv, IntPtr L)
         {
             objectPool = new SharpObjectPool(this);
