@@ -11,6 +11,11 @@ namespace Beyond.Gameplay
 	/// </summary>
 	public abstract class AIBarkActionBase
 	{
+		/// <summary>The state of a bark action; the Lua glue pushes and reads it (as an int). No file names a value of it yet.</summary>
+		public enum BarkState
+		{
+		}
+
 		/// <summary>Receives the bark type and trigger data of each bark that passed its trigger.</summary>
 		public System.Action<AIBarkType, BarkTriggerData?> onBark;
 

@@ -1,4 +1,4 @@
-namespace Beyond.Gameplay
+namespace Beyond.Gameplay.Core
 {
     /// <summary>
     /// State of a super pressure board group and of each board in it, as level script module data

@@ -42,6 +42,10 @@ namespace XLua.LuaDLL
         public static bool lua_toboolean(IntPtr L, int index) => S(L).ToBoolean(index);
         public static string lua_tostring(IntPtr L, int index) => S(L).ToString(index, false);
         public static IntPtr lua_touserdata(IntPtr L, int index) => S(L).ToUserData(index);
+        /// <summary>The block of the userdata at index; zero for any other Lua value.</summary>
+        public static IntPtr xlua_touserdata(IntPtr L, int index) => S(L).Type(index) == KeraLua.LuaType.UserData ? S(L).ToUserData(index) : IntPtr.Zero;
+        /// <summary>The block of the userdata (a C# object) at index; zero for any other Lua value.</summary>
+        public static IntPtr xlua_tocsobj(IntPtr L, int index) => xlua_touserdata(L, index);
         /// <summary>The block of the userdata at index, boxed; null for any other Lua value.</summary>
         public static object xlua_tovalue(IntPtr L, int index)
         {

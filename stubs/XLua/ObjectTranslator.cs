@@ -164,6 +164,52 @@ namespace XLua
             lock (ofState) ofState.Remove(L);
         }
 
+        /// <summary>The object store the glue reaches held values through, by their userdata blocks.</summary>
+        public TranslatorObjects objects => m_objects ??= new TranslatorObjects(this);
+        private TranslatorObjects m_objects;
+
+        /// <summary>The object the userdata block stands for; null for a block this translator did not make.</summary>
+        internal object HeldAt(IntPtr block)
+        {
+            int slot = block == IntPtr.Zero ? -1 : Marshal.ReadInt32(block);
+            return slot >= 0 && slot < heldObjects.Count ? heldObjects[slot] : null;
+        }
+
+        /// <summary>Makes the userdata block stand for o from now on.</summary>
+        internal void HoldAt(IntPtr block, object o)
+        {
+            int slot = Marshal.ReadInt32(block);
+            if (slot >= 0 && slot < heldObjects.Count) heldObjects[slot] = o;
+        }
+
+        /// <summary>As xLua's pushUD after xlua_pushenum: the stand-in's enum is already on the stack as a Lua integer, which carries no metatable, so nothing is left to do.</summary>
+        public void pushUD(IntPtr L, IntPtr udata, Type type)
+        {
+        }
+
+        /// <summary>Pushes an enum (or other value) as Push does: an enum becomes a Lua integer.</summary>
+        public void PushUdValue(IntPtr L, object val) => Push(L, val);
+
+        /// <summary>Replaces the value at index with val.</summary>
+        public void UpdateUdValue(IntPtr L, int index, object val) => UpdateExternal(L, index, val);
+
+        /// <summary>The stand-in's enums are plain Lua integers, which have no metatable of their own: nothing to set.</summary>
+        public void SetUserdataMetatable(IntPtr L, int index, string typeName)
+        {
+        }
+
+        /// <summary>The enum value at index, as the Lua integer it stands as.</summary>
+        public long GetUserdata(IntPtr L, int index) => KeraLua.Lua.FromIntPtr(L).ToInteger(index);
+
+        /// <summary>
+        /// Moves the value just pushed (value, on top) into the slot at index, index counted as the
+        /// stack was before that push.
+        /// </summary>
+        public void UpdateUserdata(IntPtr L, int index, long value)
+        {
+            KeraLua.Lua.FromIntPtr(L).Replace(index < 0 ? index - 1 : index);
+        }
+
         /// <summary>Holds o here and pushes a userdata carrying its slot number.</summary>
         internal void PushHeld(IntPtr L, object o)
         {

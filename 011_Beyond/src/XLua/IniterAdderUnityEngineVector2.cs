@@ -1,7 +1,7 @@
 using Beyond.Gameplay.Core;
 using System;
 using System.Runtime.CompilerServices;
-using Beyond.Gameplay.Core.Selector;
+using static Beyond.Gameplay.Core.Selector;
 using Il2CppInspector.DLL;
 
 namespace XLua

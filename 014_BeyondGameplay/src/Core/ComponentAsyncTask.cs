@@ -10,6 +10,11 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public class ComponentAsyncTask
     {
+        /// <summary>The state of an async task; the Lua glue pushes and reads it. No file names a value of it yet.</summary>
+        public enum State
+        {
+        }
+
         private BaseComponent m_component;
 
         private BaseComponent.ComponentState m_targetState;

@@ -6,5 +6,9 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public class DropItemBehaviourComponent
     {
+        /// <summary>Where the pickup of a dropped item came from; the Lua glue reads it from a script. No file names a value of it yet.</summary>
+        public enum PickupSource
+        {
+        }
     }
 }

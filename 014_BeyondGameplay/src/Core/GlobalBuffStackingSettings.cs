@@ -9,6 +9,11 @@ namespace Beyond.Gameplay.Core
     [Serializable]
     public class GlobalBuffStackingSettings
     {
+        /// <summary>How a global buff is told apart for stacking; the Lua glue reads it from a script. No file names a value of it yet.</summary>
+        public enum IdentifierType
+        {
+        }
+
         public enum StackingType
         {
             None = 0,

@@ -6,5 +6,9 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public interface ISubGame
     {
+        /// <summary>The state of a sub-game; the Lua glue reads it from a script. No file names a value of it yet.</summary>
+        public enum SubGameState
+        {
+        }
     }
 }

@@ -6,5 +6,9 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public class InteractiveCustomCurveMoveComponent : InteractiveCurveMoveComponent
     {
+        /// <summary>The state of the curve move; the Lua glue reads it from a script. No file names a value of it yet.</summary>
+        public enum ECurveMoveState
+        {
+        }
     }
 }

@@ -173,14 +173,14 @@ namespace Beyond.Reflection
 		/// The MountPoint arrives as an int in p1 and is cast unchecked before the call. Whatever
 		/// object the callback returns is passed back as is.
 		/// </summary>
-		public static object? ulongBeyond_Gameplay_Deco_MountPoint_objectCall(Delegate @delegate, ulong p0, int p1) { return (@delegate as Func<ulong,Gameplay.Deco.MountPoint,object>)(p0,(Gameplay.Deco.MountPoint)p1); }
+		public static object? ulongBeyond_Gameplay_Deco_MountPoint_objectCall(Delegate @delegate, ulong p0, int p1) { return (@delegate as Func<ulong,Gameplay.Deco_MountPoint,object>)(p0,(Gameplay.Deco_MountPoint)p1); }
 		public static void ulongstringint_voidCall(Delegate @delegate, ulong p0, string p1, int p2) { (@delegate as Action<ulong,string,int>)(p0,p1,p2); }
 		public static void ulongstringbool_voidCall(Delegate @delegate, ulong p0, string p1, bool p2) { (@delegate as Action<ulong,string,bool>)(p0,p1,p2); }
 		/// <summary>
 		/// MountPoint is the middle argument here, which differs from the object-returning overload
 		/// above.
 		/// </summary>
-		public static void ulongBeyond_Gameplay_Deco_MountPointstring_voidCall(Delegate @delegate, ulong p0, int p1, string p2) { (@delegate as Action<ulong,Gameplay.Deco.MountPoint,string>)(p0,(Gameplay.Deco.MountPoint)p1,p2); }
+		public static void ulongBeyond_Gameplay_Deco_MountPointstring_voidCall(Delegate @delegate, ulong p0, int p1, string p2) { (@delegate as Action<ulong,Gameplay.Deco_MountPoint,string>)(p0,(Gameplay.Deco_MountPoint)p1,p2); }
 		public static void ulongstringobjectUnityEngine_Vector3UnityEngine_Vector3_voidCall(Delegate @delegate, ulong p0, string p1, object? p2, Vector3 p3, Vector3 p4) { (@delegate as Action<ulong,string,object,Vector3,Vector3>)(p0,p1,p2,p3,p4); }
 		public static void objectulongulongintobject_voidCall(Delegate @delegate, object? p0, ulong p1, ulong p2, int p3, object? p4) { (@delegate as Action<object,ulong,ulong,int,object>)(p0,p1,p2,p3,p4); }
 		/// <summary>
