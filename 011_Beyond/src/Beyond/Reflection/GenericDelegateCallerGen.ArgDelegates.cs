@@ -74,7 +74,7 @@ namespace Beyond.Reflection
 
         public static class ObjectStringBoolObjectFloatObjectObjectHitStopAction_AffectTypeFStructSize16ArgDelegate
         {
-            public delegate void d_objectstringboolobjectfloatobjectobjectBeyond_Gameplay_Core_HitStopAction_AffectTypeFStructSize16_void(object p0, string p1, bool p2, object p3, float p4, object p5, object p6, global::Beyond.Gameplay.Core.HitStopAction_AffectType p7, global::Beyond.Reflection.StructSizeGen.FStructSize16 p8);
+            public delegate void d_objectstringboolobjectfloatobjectobjectBeyond_Gameplay_Core_HitStopAction_AffectTypeFStructSize16_void(object p0, string p1, bool p2, object p3, float p4, object p5, object p6, global::Beyond.Gameplay.Core.HitStopAction.AffectType p7, global::Beyond.Reflection.StructSizeGen.FStructSize16 p8);
         }
 
         public static class ObjectStringIntObjectBoolFunc
