@@ -123,8 +123,37 @@ public abstract class Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack : 
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack value)
         {
-            
+            // The union tag picks the concrete event wrapper, which reads the event after it.
+            object wrapper = value;
+            Union.ReadWrapper(ref reader, ref wrapper);
+            value = (Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack)wrapper;
         }
+
+        /// <summary>
+        /// The wrappers in tag order (0 to 18), as the MemoryPackUnion attributes number them.
+        /// </summary>
+        private static readonly WrapperUnionTable Union = new WrapperUnionTable(typeof(Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack), new[]
+        {
+            "Beyond_Gameplay_InteractiveEvent_AddTagForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_AddThrowCameraControlForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_AttachSkillForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_AttachToInstigatorForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_CastSkillForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_ClearAddedTagForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_ClearInstigatorForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_DetachFromInstigatorForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_DetachSkillForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_EnterThrowModeForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_ExitThrowModeForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_PlayAnimationActionForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_PlaySoundActionForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_RemoveAddedTagForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_RemoveTagForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_SetInstigatorForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_StopAnimationActionForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_ThrowByForceAndDirForMemoryPack",
+            "Beyond_Gameplay_InteractiveEvent_TriggerPickUpActionForMemoryPack",
+        });
         
         /// <summary>
         /// This maps each game EventData subtype to the same tag as the MemoryPackUnion attribute
@@ -133,25 +162,25 @@ public abstract class Beyond_Gameplay_InteractiveEvent_EventDataForMemoryPack : 
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new(19)
         {
-            { typeof(SetInstigatorEventData), 15 },
-            { typeof(EnterThrowModeEventData), 9 },
-            { typeof(RemoveTagEventData), 14 },
-            { typeof(RemoveAddedTagEventData), 13 },
-            { typeof(PlaySoundActionEventData), 12 },
-            { typeof(TriggerPickUpActionEventData), 18 },
-            { typeof(PlayAnimationActionEventData), 11 },
-            { typeof(ExitThrowModeEventData), 10 },
-            { typeof(StopAnimationActionEventData), 16 },
-            { typeof(ThrowByForceAndDirEventData), 17 },
-            { typeof(ClearInstigatorEventData), 6 },
-            { typeof(DetachSkillEventData), 8 },
-            { typeof(AddThrowCameraControlEventData), 1 },
-            { typeof(AttachSkillEventData), 2 },
-            { typeof(AttachToInstigatorEventData), 3 },
-            { typeof(AddTagEventData), 0 },
-            { typeof(ClearAddedTagEventData), 5 },
-            { typeof(DetachFromInstigatorEventData), 7 },
-            { typeof(CastSkillEventData), 4 }
+            { typeof(SetInstigator), 15 },
+            { typeof(EnterThrowMode), 9 },
+            { typeof(RemoveTag), 14 },
+            { typeof(RemoveAddedTag), 13 },
+            { typeof(PlaySoundAction), 12 },
+            { typeof(TriggerPickUpAction), 18 },
+            { typeof(PlayAnimationAction), 11 },
+            { typeof(ExitThrowMode), 10 },
+            { typeof(StopAnimationAction), 16 },
+            { typeof(ThrowByForceAndDir), 17 },
+            { typeof(ClearInstigator), 6 },
+            { typeof(DetachSkill), 8 },
+            { typeof(AddThrowCameraControl), 1 },
+            { typeof(AttachSkill), 2 },
+            { typeof(AttachToInstigator), 3 },
+            { typeof(AddTag), 0 },
+            { typeof(ClearAddedTag), 5 },
+            { typeof(DetachFromInstigator), 7 },
+            { typeof(CastSkill), 4 }
         };
     }
 }

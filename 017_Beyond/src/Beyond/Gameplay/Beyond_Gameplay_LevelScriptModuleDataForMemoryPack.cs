@@ -35,22 +35,25 @@ namespace Beyond.Gameplay
         {
             set
             {
+                ___instance.disableWhenCompleted = value;
             }
         }
         public ulong __id__
         {
             set
             {
+                ___instance.id = value;
             }
         }
         protected LevelScriptModuleData __instance
         {
             get
             {
-                return null;
+                return ___instance;
             }
             set
             {
+                ___instance = value;
             }
         }
         static Beyond_Gameplay_LevelScriptModuleDataForMemoryPack()
@@ -66,10 +69,11 @@ namespace Beyond.Gameplay
         }
         public LevelScriptModuleData GetValue()
         {
-            return null;
+            return ___instance;
         }
         public void InitInstance(LevelScriptModuleData t)
         {
+            ___instance = t;
         }
         public static bool Init()
         {
@@ -88,6 +92,10 @@ namespace Beyond.Gameplay
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref LevelScriptModuleData value)
             {
+                // The union tag picks the module's wrapper; the slot gets the module it built.
+                object wrapper = null;
+                Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter.Union.ReadWrapper(ref reader, ref wrapper);
+                value = ((Beyond_Gameplay_LevelScriptModuleDataForMemoryPack)wrapper)?.GetValue();
             }
         }
         [global::MemoryPack.Internal.Preserve]
@@ -103,7 +111,27 @@ namespace Beyond.Gameplay
             [global::MemoryPack.Internal.Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelScriptModuleDataForMemoryPack value)
             {
+                object wrapper = value;
+                Union.ReadWrapper(ref reader, ref wrapper);
+                value = (Beyond_Gameplay_LevelScriptModuleDataForMemoryPack)wrapper;
             }
+
+            /// <summary>
+            /// The module wrappers in tag order (0 to 9), as the MemoryPackUnion attributes number them.
+            /// </summary>
+            internal static readonly WrapperUnionTable Union = new WrapperUnionTable(typeof(Beyond_Gameplay_LevelScriptModuleDataForMemoryPack), new[]
+            {
+                "Beyond_Gameplay_BossBattlerDataForMemoryPack",
+                "Beyond_Gameplay_EncounterDataForMemoryPack",
+                "Beyond_Gameplay_FogNestControllerDataForMemoryPack",
+                "Beyond_Gameplay_GuideButterflyModuleDataForMemoryPack",
+                "Beyond_Gameplay_RaceDataForMemoryPack",
+                "Beyond_Gameplay_SpecialSightControllerDataForMemoryPack",
+                "Beyond_Gameplay_SuperPressureBoardGroupDataForMemoryPack",
+                "Beyond_Gameplay_TianshizhuangDataForMemoryPack",
+                "Beyond_Gameplay_WaterAbsorbedImpactDataForMemoryPack",
+                "Beyond_Gameplay_WaterProgressSyncDataForMemoryPack",
+            });
         }
     }
 }
