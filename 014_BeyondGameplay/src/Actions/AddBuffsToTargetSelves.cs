@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Graph action with a targets list, an effect id, blackboard options and a list output.
 /// </summary>
 [Serializable]
-public class AddBuffsToTargetSelves : ActionBase {
+public partial class AddBuffsToTargetSelves : ActionBase {
 	public AddBuffsToTargetSelves() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Action variant reading blackboard values from a list of key-value pairs.
 /// </summary>
 [Serializable]
-public class AddBuffsToTargetsFromGodEntity : ActionBase {
+public partial class AddBuffsToTargetsFromGodEntity : ActionBase {
 	public AddBuffsToTargetsFromGodEntity() { }
 
 	public override void CollectParams(ref List<IParamBindable> paramList) { }
