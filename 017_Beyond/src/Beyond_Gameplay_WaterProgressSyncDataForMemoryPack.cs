@@ -19,8 +19,8 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     /// </summary>
     protected new WaterProgressSyncData __instance
     {
-        get => null;
-        set { }
+        get => __realInstance;
+        set { __realInstance = value; }
     }
     /// <summary>
     /// The double-underscore properties have setters only, so the serializer can write fields into
@@ -28,30 +28,32 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     /// </summary>
     public float __decreaseCD__
     {
-        set { }
+        set { __instance.decreaseCD = value; }
     }
     public bool __decreaseIfReachMax__
     {
-        set { }
+        set { __instance.decreaseIfReachMax = value; }
     }
     public float __decreaseRatio__
     {
-        set { }
+        set { __instance.decreaseRatio = value; }
     }
     public List<EntityPtr> __entityPtrList__
     {
-        set { }
+        set { __instance.entityPtrList = value; }
     }
     public float __reachMaxDecreaseCD__
     {
-        set { }
+        set { __instance.reachMaxDecreaseCD = value; }
     }
     public void InitInstance(WaterProgressSyncData instance)
     {
+        __instance = instance;
+        base.InitInstance(instance);
     }
     public WaterProgressSyncData GetValue()
     {
-        return null;
+        return __instance;
     }
     /// <summary>
     /// EmptyInit and Init are declared new, so they hide the base class's static methods of the
@@ -63,6 +65,7 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     }
     public static void RegisterFormat()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_WaterProgressSyncDataFormatter());
     }
     public new static bool Init()
     {
@@ -75,10 +78,33 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     [Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_WaterProgressSyncDataForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_WaterProgressSyncDataForMemoryPackFormatter());
+        }
     }
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_WaterProgressSyncDataForMemoryPack();
+            value.InitInstance(new WaterProgressSyncData());
+        }
+        // The module base's fields first, then the data's own, each level in ordinal name order
+        // (the order of the setters above).
+        value.__disableWhenCompleted__ = reader.ReadValue<bool>();
+        value.__id__ = reader.ReadValue<ulong>();
+        value.__decreaseCD__ = reader.ReadValue<float>();
+        value.__decreaseIfReachMax__ = reader.ReadValue<bool>();
+        value.__decreaseRatio__ = reader.ReadValue<float>();
+        value.__entityPtrList__ = reader.ReadValue<List<EntityPtr>>();
+        value.__reachMaxDecreaseCD__ = reader.ReadValue<float>();
     }
 
     /// <summary>
@@ -89,6 +115,9 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref WaterProgressSyncData value)
         {
+            Beyond_Gameplay_WaterProgressSyncDataForMemoryPack wrapper = null;
+            Beyond_Gameplay_WaterProgressSyncDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -100,6 +129,7 @@ public class Beyond_Gameplay_WaterProgressSyncDataForMemoryPack : Beyond_Gamepla
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_WaterProgressSyncDataForMemoryPack value)
         {
+            Beyond_Gameplay_WaterProgressSyncDataForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 

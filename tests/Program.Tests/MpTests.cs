@@ -36,5 +36,42 @@ namespace Program.Tests
             Assert.Equal(InteractiveEventTarget.SavedInstigator, cast.target);
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+            // A level-script module slot: the union tag picks the module's wrapper (9 =
+        // WaterProgressSyncData), which reads the module base's fields (disableWhenCompleted, id)
+        // before the data's own, each level in ordinal name order.
+        [Fact]
+        public void LevelScriptModuleUnion_ReadsBaseFieldsFirst_ThenOwnInNameOrder()
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteUnionHeader(9);
+                writer.WriteObjectHeader(7);
+                writer.WriteUnmanaged(true);
+                writer.WriteUnmanaged(42UL);
+                writer.WriteUnmanaged(1.5f);
+                writer.WriteUnmanaged(true);
+                writer.WriteUnmanaged(0.25f);
+                writer.WriteNullCollectionHeader();
+                writer.WriteUnmanaged(3f);
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond.Gameplay.LevelScriptModuleData module = null;
+            new Beyond.Gameplay.Beyond_Gameplay_LevelScriptModuleDataForMemoryPack.Beyond_Gameplay_LevelScriptModuleDataFormatter().Deserialize(ref reader, ref module);
+
+            var water = Assert.IsType<Beyond.Gameplay.WaterProgressSyncData>(module);
+            Assert.True(water.disableWhenCompleted);
+            Assert.Equal(42UL, water.id);
+            Assert.Equal(1.5f, water.decreaseCD);
+            Assert.True(water.decreaseIfReachMax);
+            Assert.Equal(0.25f, water.decreaseRatio);
+            Assert.Null(water.entityPtrList);
+            Assert.Equal(3f, water.reachMaxDecreaseCD);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
