@@ -14,8 +14,8 @@ public class Beyond_Gameplay_SuperPressureBoardGroupDataForMemoryPack : Beyond.G
     public float __demonstrationStartDelayTime__ { set => __instance.demonstrationStartDelayTime = value; }
     public System.Collections.Generic.List<Beyond.Gameplay.Core.EntityPtr> __entityPtrList__ { set => __instance.entityPtrList = value; }
     public Beyond.Gameplay.SuperPressureBoardGroupGameType __gameType__ { set => __instance.gameType = value; }
-    public System.Collections.Generic.List<Beyond.Gameplay.SuperPressureBoardState> __initialEntityStates__ { set => __instance.initialEntityStates = value; }
-    public Beyond.Gameplay.SuperPressureBoardState __initialGroupState__ { set => __instance.initialGroupState = value; }
+    public System.Collections.Generic.List<Beyond.Gameplay.Core.SuperPressureBoardState> __initialEntityStates__ { set => __instance.initialEntityStates = value; }
+    public Beyond.Gameplay.Core.SuperPressureBoardState __initialGroupState__ { set => __instance.initialGroupState = value; }
     public Beyond.Gameplay.Core.EntityPtr __switchEntityPtr__ { set => __instance.switchEntityPtr = value; }
     public System.Collections.Generic.List<int> __waitActiveEntityOrderList__ { set => __instance.waitActiveEntityOrderList = value; }
     private static bool s_init;
@@ -88,8 +88,8 @@ public class Beyond_Gameplay_SuperPressureBoardGroupDataForMemoryPack : Beyond.G
         value.__demonstrationStartDelayTime__ = reader.ReadValue<float>();
         value.__entityPtrList__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.EntityPtr>>();
         value.__gameType__ = reader.ReadValue<Beyond.Gameplay.SuperPressureBoardGroupGameType>();
-        value.__initialEntityStates__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.SuperPressureBoardState>>();
-        value.__initialGroupState__ = reader.ReadValue<Beyond.Gameplay.SuperPressureBoardState>();
+        value.__initialEntityStates__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.Core.SuperPressureBoardState>>();
+        value.__initialGroupState__ = reader.ReadValue<Beyond.Gameplay.Core.SuperPressureBoardState>();
         value.__switchEntityPtr__ = reader.ReadValue<Beyond.Gameplay.Core.EntityPtr>();
         value.__waitActiveEntityOrderList__ = reader.ReadValue<System.Collections.Generic.List<int>>();
     }
