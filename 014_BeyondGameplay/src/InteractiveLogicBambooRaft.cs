@@ -366,13 +366,13 @@ public class InteractiveLogicBambooRaft : InteractiveLogicBase
 
     private List<Vector3> m_tailAnchor;
 
-    private List<EffectAnimation> m_headLongAnimations;
+    private List<EffectAnimation.EffectAnimation> m_headLongAnimations;
 
-    private List<EffectAnimation> m_headShortAnimations;
+    private List<EffectAnimation.EffectAnimation> m_headShortAnimations;
 
-    private List<EffectAnimation> m_tailLongAnimations;
+    private List<EffectAnimation.EffectAnimation> m_tailLongAnimations;
 
-    private List<EffectAnimation> m_tailShortAnimations;
+    private List<EffectAnimation.EffectAnimation> m_tailShortAnimations;
 
     private bool m_headLongShow;
 

@@ -27,10 +27,10 @@ namespace Beyond.Gameplay.Core
 
         [NonSerialized] private List<Vector3> m_headAnchor;
         [NonSerialized] private List<Vector3> m_tailAnchor;
-        private List<EffectAnimation> m_headLongAnimations;
-        private List<EffectAnimation> m_headShortAnimations;
-        private List<EffectAnimation> m_tailLongAnimations;
-        private List<EffectAnimation> m_tailShortAnimations;
+        private List<EffectAnimation.EffectAnimation> m_headLongAnimations;
+        private List<EffectAnimation.EffectAnimation> m_headShortAnimations;
+        private List<EffectAnimation.EffectAnimation> m_tailLongAnimations;
+        private List<EffectAnimation.EffectAnimation> m_tailShortAnimations;
         [NonSerialized] private bool m_headLongShow;
         [NonSerialized] private bool m_headShortShow;
         [NonSerialized] private bool m_tailLongShow;

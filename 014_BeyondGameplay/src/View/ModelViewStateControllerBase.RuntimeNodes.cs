@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using static Beyond.Gameplay.EffectAnimation;
+using Beyond.Gameplay.EffectAnimation;
 
 namespace Beyond.Gameplay.View
 {

@@ -7,7 +7,7 @@ using DG.Tweening;
 using CALRIVAN.Rendering.Runtime;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.View.Animation;
-using static Beyond.Gameplay.EffectAnimation;
+using Beyond.Gameplay.EffectAnimation;
 using Beyond.Gameplay.VSkill;
 using JetBrains.Annotations;
 using Beyond.Gameplay.EffectSFB;

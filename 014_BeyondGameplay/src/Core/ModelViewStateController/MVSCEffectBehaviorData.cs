@@ -1,5 +1,5 @@
 using Beyond.Gameplay.Core.ModelViewStateController;
-using static Beyond.Gameplay.EffectAnimation;
+using Beyond.Gameplay.EffectAnimation;
 
 namespace Beyond.Gameplay.Core.ModelViewStateController;
 
