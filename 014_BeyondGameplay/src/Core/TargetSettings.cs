@@ -19,7 +19,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [AlignRightClass]
     [Serializable]
-    public class TargetSettings : IBattleServerData<global::Proto.BATTLE_ACTION_TARGET_SETTING>
+    public partial class TargetSettings : IBattleServerData<global::Proto.BATTLE_ACTION_TARGET_SETTING>
     {
         /// <summary>
         /// 目标来源：选择算法 或者 选择救兵组
