@@ -386,7 +386,7 @@ namespace Beyond
     /// <summary>
     /// 事件分发器，分发器内管理多个事件，每个事件以EventKey唯一标识，一个事件允许绑定多个事件处理器，用于事件触发时的回调逻辑
     /// </summary>
-    public class EventDispatcher<TEventKey>
+    public partial class EventDispatcher<TEventKey>
     {
         /// <summary>
         /// 事件绑定表

@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Core;
 /// Holds one entity's components in insertion order and in a slot array indexed by component id,
 /// and walks them through PreInit, Init, Start and Finish.
 /// </summary>
-public class ComponentContainer
+public partial class ComponentContainer
 {
 	/// <summary>
 	/// Order matters: DispatchComponentEvent accepts only states from Inited through Started by
@@ -91,7 +91,7 @@ public class ComponentContainer
 		int id = ConcreteBaseHelper<TConcreteCom>.BaseId;
 		// The slot is cast without a type check, so it returns null when empty and relies on the
 		// id slot holding that concrete type.
-		return Unsafe.As<TConcreteCom>(plainComponents[id]);
+		return global::System.Runtime.CompilerServices.Unsafe.As<TConcreteCom>(plainComponents[id]);
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -110,7 +110,7 @@ public class ComponentContainer
 	{
 		if (m_plainComponents[ConcreteBaseHelper<TConcreteCom>.BaseId] != null)
 		{
-			comp = Unsafe.As<TConcreteCom>(m_plainComponents[ConcreteBaseHelper<TConcreteCom>.BaseId]);
+			comp = global::System.Runtime.CompilerServices.Unsafe.As<TConcreteCom>(m_plainComponents[ConcreteBaseHelper<TConcreteCom>.BaseId]);
 			return true;
 		}
 		comp = null;

@@ -35,6 +35,10 @@ namespace Beyond.Gameplay.Core
 		// Token: 0x0400AF20 RID: 44832
 		Teleported,
 		// Token: 0x0400AF21 RID: 44833
-		EntityVisibleChange
+		EntityVisibleChange,
+		// Not in the listing above: ComponentContainer (014 Core) dispatches these two when a
+		// component has inited or started; they follow the listed members.
+		CompInited,
+		CompStarted
 	}
 }
