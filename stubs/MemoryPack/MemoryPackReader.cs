@@ -48,6 +48,16 @@ public static class MemoryPackForkReaderMembers
         return true;
     }
 
+    /// <summary>
+    /// Reads the object header in front of a packed object and gives its state: the number of
+    /// properties the data holds (a writer with fewer properties wrote a smaller count); a null
+    /// object (header 255) holds none.
+    /// </summary>
+    public static MemoryPackObjectState ReadObjectState(ref this MemoryPackReader reader)
+    {
+        return new MemoryPackObjectState(reader.TryReadObjectHeader(out var count) ? count : (byte)0);
+    }
+
     /// <summary>Reads the object header in front of an object's fields; it must not be null.</summary>
     public static byte ReadUnmanagedObjectHeader(ref this MemoryPackReader reader) => reader.ReadObjectHeader();
 
