@@ -12,7 +12,12 @@ namespace MemoryPack
             this.memberCount = memberCount;
         }
 
-        /// <summary>How many properties the data holds for the object.</summary>
-        public int GetPropertyCount() => memberCount;
+        /// <summary>
+        /// The properties the data holds after the first one (the header's member count less one;
+        /// -1 when it holds none). Every reader of the state reads its first property before any
+        /// check and then reads on while this count is not used up, so a stored count of N
+        /// restores N properties, as their comments say (a count of 1 restores only the first).
+        /// </summary>
+        public int GetPropertyCount() => memberCount - 1;
     }
 }
