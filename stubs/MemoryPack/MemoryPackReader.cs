@@ -98,6 +98,13 @@ public static class MemoryPackForkReaderMembers
     public static bool ReadUnionHeader(ref this MemoryPackReader reader, out ushort tag)
         => reader.TryReadUnionHeader(out tag);
 
+    /// <summary>
+    /// Reads the union header in front of a union member and gives its tag (the fork's name; its
+    /// callers have ruled out the null marker first). False for a null header.
+    /// </summary>
+    public static bool ReadUnion(ref this MemoryPackReader reader, out ushort tag)
+        => reader.TryReadUnionHeader(out tag);
+
     /// <summary>Reads a collection length header; -1 for a null collection.</summary>
     public static int ReadArrayHeader(ref this MemoryPackReader reader)
         => reader.TryReadCollectionHeader(out var length) ? length : -1;
