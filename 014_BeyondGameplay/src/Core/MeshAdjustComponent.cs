@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Core;
 /// 模型表现调整组件，用于在不影响技能范围的情况下让模型自由匹配地形的高度和坡度
 /// </summary>
 [InitDependency(typeof(MovementComponent), false)]
-[InitDependency(typeof(View.ModelComponent), false)]
+[InitDependency(typeof(global::Beyond.Gameplay.View.ModelComponent), false)]
 public class MeshAdjustComponent : TickComponent
 {
     /// <summary>
@@ -124,7 +124,7 @@ public class MeshAdjustComponent : TickComponent
             m_squadDither.Tick(deltaTime);
 
         // 主目标模型
-        View.ModelComponent mainModel = base.entity.mainModel;
+        global::Beyond.Gameplay.View.ModelComponent mainModel = base.entity.mainModel;
 
         // 获取模型挂点
         Transform transform = mainModel ? mainModel.mainSceneRoot : base.entity.transform;

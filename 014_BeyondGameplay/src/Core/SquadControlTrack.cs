@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Core;
 [TrackClipType(typeof(SquadMemberControlAssetBase))]
 [TrackBindingType(typeof(GameObject))]
 [DisplayName("Beyond/SquadControlTrack")]
-public class SquadControlTrack : TrackAsset, Events.INotificationTrack
+public class SquadControlTrack : TrackAsset, global::Events.INotificationTrack
 {
 	private static IEnumerable s_availableSquadIndex;
 
