@@ -1,3 +1,4 @@
+using Beyond.UI;
 using UnityEngine;
 
 namespace Beyond
@@ -5,11 +6,10 @@ namespace Beyond
     /// <summary>Component helpers of the project (only what the callers use).</summary>
     public static class ComponentExtensions
     {
-        /// <summary>The T on the component's object, added first when the object has none.</summary>
+        /// <summary>The T on the component's object, added first when the object has none (UIExtensions.AddOrGetComponent).</summary>
         public static T GetOrAddComponent<T>(this Component component) where T : Component
         {
-            var found = component.GetComponent<T>();
-            return found != null ? found : component.gameObject.AddComponent<T>();
+            return component.gameObject.AddOrGetComponent<T>();
         }
     }
 }
