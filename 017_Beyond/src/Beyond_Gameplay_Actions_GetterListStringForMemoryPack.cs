@@ -16,6 +16,10 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetterListString value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetterListStringForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_GetterListStringForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -29,6 +33,7 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_GetterListStringForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 
@@ -61,5 +66,17 @@ public class Beyond_Gameplay_Actions_GetterListStringForMemoryPack : Beyond_Game
     /// can still find it after stripping.
     /// </summary>
     [Preserve]
-    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value) { }
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListStringForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterListStringForMemoryPack();
+        value.__realInstance ??= new GetterListString();
+        // The base level's setter puts the value on the node, so the base level holds it too.
+        value.InitInstance((Getter<System.Collections.Generic.List<string>>)value.__realInstance);
+        if (count > 0) value.___value__ = reader.ReadValue<Param<System.Collections.Generic.List<string>>>();
+    }
 }

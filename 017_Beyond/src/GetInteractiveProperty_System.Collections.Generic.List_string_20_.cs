@@ -61,6 +61,10 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     }
     public static void RegisterFormat()
     {
+        if (!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>>>())
+        {
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__Formatter());
+        }
     }
     public void InitInstance(global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>> instance)
     {
@@ -80,13 +84,15 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
             return false;
         // The registration happens before s_init is set. If Register throws, the flag stays false
         // and a later call tries again.
-        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack>(new global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter());
+        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack>(new Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter());
         global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack.s_init = true;
         return true;
     }
     [global::MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        Init();
+        RegisterFormat();
     }
     /// <summary>
     /// Preserve keeps the formatter and its members from being stripped. Stripping would be a risk
@@ -98,6 +104,19 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack value)
         {
+            // Tag 0 is the one concrete case; a null union header gives null.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            if (tag != 0)
+            {
+                global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack));
+            }
+            var __case0 = value as global::Beyond_Gameplay_Actions_GetInteractivePropertyListStringForMemoryPack;
+            global::Beyond_Gameplay_Actions_GetInteractivePropertyListStringForMemoryPack.Deserialize(ref reader, ref __case0);
+            value = __case0;
         }
         /// <summary>
         /// This maps each concrete type to its union tag. It must agree with the MemoryPackUnion
@@ -106,12 +125,17 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
         static Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter()
         {
+            __typeToTag = new System.Collections.Generic.Dictionary<System.Type, ushort> { { typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyListStringForMemoryPack), 0 } };
         }
     }
     public class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>>>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractiveProperty<global::System.Collections.Generic.List<string>> value)
         {
+            // The concrete node's wrapper reads the slot; the slot gets the node it built.
+            global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack wrapper = null;
+            new Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = (wrapper as global::Beyond_Gameplay_Actions_GetInteractivePropertyListStringForMemoryPack)?.GetValue();
         }
     }
 }

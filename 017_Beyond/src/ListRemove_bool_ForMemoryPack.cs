@@ -5,7 +5,6 @@ using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Debugger;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Event.SimpleEvent;
 using Beyond.Gameplay.Core;
@@ -25,6 +24,19 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_bool_ForMemoryP
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemove<bool> value)
         {
+            // A ListRemove<bool> slot holds a union: tag 0 is ListRemoveBool, read by its own formatter.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            if (tag != 0)
+            {
+                MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond.Gameplay.Actions.ListRemove<bool>));
+            }
+            var node = value as Beyond.Gameplay.Actions.ListRemoveBool;
+            new Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack.Beyond_Gameplay_Actions_ListRemoveBoolFormatter().Deserialize(ref reader, ref node);
+            value = node;
         }
     }
 
@@ -155,6 +167,10 @@ public class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack : Beyond_Gamepl
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveBool value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -239,5 +255,15 @@ public class Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack : Beyond_Gamepl
     [Preserve]
     new public static  void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack? value)
     {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListRemoveBoolForMemoryPack();
+        value.__realInstance ??= new Beyond.Gameplay.Actions.ListRemoveBool();
+        // The members' setters drop what they get, so the node takes the values itself: list, then value.
+        if (count > 0) value.__realInstance.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<bool>>>();
+        if (count > 1) value.__realInstance.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
     }
 }

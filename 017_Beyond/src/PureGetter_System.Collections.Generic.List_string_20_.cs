@@ -47,6 +47,9 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     }
     public static void RegisterFormat()
     {
+        // The formatter of the PureGetter<List<string>> slot, handed to the game type, which registers it.
+        global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>.Format ??= new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__Formatter();
+        global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>.RegisterFormat();
     }
     public void InitInstance(global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>> instance)
     {
@@ -64,13 +67,15 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
             return false;
         // The wrapper type is registered with its nested formatter. MemoryPack resolves formatters
         // by the exact generic type, so a subclass needs its own Init.
-        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack>(new global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPackFormatter());
+        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack>(new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPackFormatter());
         global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack.s_init = true;
         return true;
     }
     [global::MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        Init();
+        RegisterFormat();
     }
     // Preserve keeps this formatter alive through IL2CPP stripping, since it is only ever created
     // by reflection-free registration in Init.
@@ -80,7 +85,27 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack value)
         {
+            // The union tag picks the wrapper of the concrete node (tags as in the attributes above).
+            object wrapper = value;
+            Union.ReadWrapper(ref reader, ref wrapper);
+            value = (Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack)wrapper;
         }
+        /// <summary>
+        /// Tag i is the i-th name, as in the MemoryPackUnion attributes on the class.
+        /// </summary>
+        internal static readonly global::Beyond.MemoryPack.WrapperUnionTable Union = new global::Beyond.MemoryPack.WrapperUnionTable(typeof(Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack), new[]
+        {
+            "Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_string__ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetInteractivePropertyListStringForMemoryPack",
+            "Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_string__ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListStringForMemoryPack",
+            "Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_string__ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetterListStringForMemoryPack",
+            "Beyond_Gameplay_Actions_ListAppend_string_ForMemoryPack",
+            "Beyond_Gameplay_Actions_ListAppendStringForMemoryPack",
+            "Beyond_Gameplay_Actions_ListMakeStringForMemoryPack",
+            "Beyond_Gameplay_Actions_MakeList_string_ForMemoryPack",
+        });
         /// <summary>
         /// The tag table is per abstract type. Its entries must match the ten union attributes
         /// above.
@@ -88,12 +113,18 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
         private static readonly System.Collections.Generic.Dictionary<System.Type, ushort> __typeToTag;
         static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPackFormatter()
         {
+            __typeToTag = Union.TypeToTag;
         }
     }
     public class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__Formatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>>
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>> value)
         {
+            // The concrete node's wrapper reads the slot; the slot gets the node it built.
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack wrapper = null;
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack.RegisterFormatter();
+            reader.GetFormatter<Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack>().Deserialize(ref reader, ref wrapper);
+            value = (global::Beyond.Gameplay.Actions.PureGetter<global::System.Collections.Generic.List<string>>)global::Beyond.MemoryPack.WrapperUnionTable.Unwrap(wrapper);
         }
     }
 }

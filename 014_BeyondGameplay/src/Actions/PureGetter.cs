@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// the untyped base.
 /// </summary>
 [Serializable]
-public abstract class PureGetter<T> : PureGetter
+public abstract partial class PureGetter<T> : PureGetter
 {
     public abstract T GetResult();
 
