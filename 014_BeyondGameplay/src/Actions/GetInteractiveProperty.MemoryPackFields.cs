@@ -14,5 +14,10 @@ namespace Beyond.Gameplay.Actions
         public Param<EntityPtr> ___entity__ { get => _entity; set => _entity = value; }
 
         public Param<string> ___key__ { get => _key; set => _key = value; }
+
+        // The plain names the union wrappers' setters (the GetInteractiveProperty<List<...>> ones) write through.
+        public Param<EntityPtr> entity { get => _entity; set => _entity = value; }
+
+        public Param<string> key { get => _key; set => _key = value; }
     }
 }

@@ -1,0 +1,14 @@
+using System;
+using Beyond.Gameplay.Core;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// ListResize&lt;BuffPtr&gt; closed for the node data: the stored node names this class, and its MemoryPack wrapper
+    /// in 017 fills it.
+    /// </summary>
+    [Serializable]
+    public class ListResizeBuff : ListResize<BuffPtr>
+    {
+    }
+}
