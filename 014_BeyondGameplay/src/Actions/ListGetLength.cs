@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
   /// Abstract int getter over a single list; GetResult returns default, which is 0.
   /// </summary>
   [Serializable]
-  public abstract class ListGetLength<T> : PureGetter<int>
+  public abstract partial class ListGetLength<T> : PureGetter<int>
   {
     [SerializeField]
     public Param<List<T>> _list;
