@@ -21,7 +21,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
     static bool s_init = false;
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> ___value__ { set { __instance.___value__ = value; } }
+    public Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> ___value__ { set { __instance._value = value; } }
 
     /// <summary>
     /// The getter always returns default; the setter hands the getter to InitInstance, so the

@@ -1,4 +1,4 @@
-public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// The action that loaded data fills; reached through GetValue and replaced through
@@ -69,12 +69,12 @@ public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack : 
         value.InitInstance(instance);
     }
 
-    public class Beyond_Gameplay_Actions_ListGetValueBackwardVector3Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardVector3>
+    public partial class Beyond_Gameplay_Actions_ListGetValueBackwardVector3Formatter : global::MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardVector3>
     {
     }
 
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack>
     {
     }
 }

@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using MemoryPack;
+using MemoryPack.Internal;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// The formatter of ListGetValueBackwardVector3 that its MemoryPack wrapper's static Deserialize
+    /// reads the node through: after the object header (the member count), the members in the wrapper's
+    /// declared order (indexB, then list) onto the node, made here when none is passed. A null header
+    /// gives null; a short header leaves the later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public sealed class ListGetValueBackwardVector3Formatter : global::MemoryPackFormatter<ListGetValueBackwardVector3>
+    {
+        public static readonly ListGetValueBackwardVector3Formatter Instance = new ListGetValueBackwardVector3Formatter();
+
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetValueBackwardVector3 value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new ListGetValueBackwardVector3();
+            if (count > 0) value._indexB = reader.ReadValue<Param<int>>();
+            if (count > 1) value._list = reader.ReadValue<Param<List<UnityEngine.Vector3>>>();
+        }
+    }
+}
