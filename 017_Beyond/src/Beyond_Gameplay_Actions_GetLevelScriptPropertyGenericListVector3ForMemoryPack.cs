@@ -89,8 +89,19 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListVector3For
 
         value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListVector3ForMemoryPack();
         value.InitInstance(value.__realInstance ?? new GetLevelScriptPropertyGenericListVector3());
-        if (count > 0) value.___path__ = reader.ReadValue<Param<string>>();
-        if (count > 1) value.___target__ = reader.ReadValue<Param<LevelScriptPtr>>();
+        // Each member is read into the Param the getter holds (a new one where it holds none).
+        if (count > 0)
+        {
+            var path = value.__realInstance._path ?? new Param<string>();
+            reader.ReadValue(ref path);
+            value.___path__ = path;
+        }
+        if (count > 1)
+        {
+            var target = value.__realInstance._target ?? new Param<LevelScriptPtr>();
+            reader.ReadValue(ref target);
+            value.___target__ = target;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListVector3Formatter : MemoryPackFormatter<GetLevelScriptPropertyGenericListVector3>

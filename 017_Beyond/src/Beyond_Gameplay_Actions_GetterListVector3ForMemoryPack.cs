@@ -87,7 +87,9 @@ public class Beyond_Gameplay_Actions_GetterListVector3ForMemoryPack : global::Be
         value.InitInstance(value.__realInstance ?? new GetterListVector3());
         if (count > 0)
         {
-            value.__realInstance._value = reader.ReadValue<Param<List<Vector3>>>();
+            var member = value.__realInstance._value ?? new Param<List<Vector3>>();
+            reader.ReadValue(ref member);
+            value.__realInstance._value = member;
         }
     }
 

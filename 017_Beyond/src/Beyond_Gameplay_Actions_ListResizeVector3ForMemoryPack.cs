@@ -92,19 +92,22 @@ public class Beyond_Gameplay_Actions_ListResizeVector3ForMemoryPack : global::Be
         var node = value.__realInstance;
         if (count > 0)
         {
-            var defaultValue = reader.ReadValue<Param<Vector3>>();
+            var defaultValue = node.defaultValue ?? new Param<Vector3>();
+            reader.ReadValue(ref defaultValue);
             value.___defaultValue__ = defaultValue;
             node.defaultValue = defaultValue;
         }
         if (count > 1)
         {
-            var length = reader.ReadValue<Param<int>>();
+            var length = node.length ?? new Param<int>();
+            reader.ReadValue(ref length);
             value.___length__ = length;
             node.length = length;
         }
         if (count > 2)
         {
-            var list = reader.ReadValue<Param<List<Vector3>>>();
+            var list = node.list ?? new Param<List<Vector3>>();
+            reader.ReadValue(ref list);
             value.___list__ = list;
             node.list = list;
         }

@@ -7,7 +7,8 @@ namespace Beyond.Gameplay.Actions
     /// <summary>
     /// The formatter of ListGetValueBackwardVector3 that its MemoryPack wrapper's static Deserialize
     /// reads the node through: after the object header (the member count), the members in the wrapper's
-    /// declared order (indexB, then list) onto the node, made here when none is passed. A null header
+    /// declared order (indexB, then list) onto the node, made here when none is passed; each member is read
+    /// into the Param the node holds (a new one where it holds none), as the Param readers fill the one they are given. A null header
     /// gives null; a short header leaves the later members at their defaults.
     /// </summary>
     [Preserve]
@@ -24,8 +25,18 @@ namespace Beyond.Gameplay.Actions
                 return;
             }
             value ??= new ListGetValueBackwardVector3();
-            if (count > 0) value._indexB = reader.ReadValue<Param<int>>();
-            if (count > 1) value._list = reader.ReadValue<Param<List<UnityEngine.Vector3>>>();
+            if (count > 0)
+            {
+                var indexB = value._indexB ?? new Param<int>();
+                reader.ReadValue(ref indexB);
+                value._indexB = indexB;
+            }
+            if (count > 1)
+            {
+                var list = value._list ?? new Param<List<UnityEngine.Vector3>>();
+                reader.ReadValue(ref list);
+                value._list = list;
+            }
         }
     }
 }
