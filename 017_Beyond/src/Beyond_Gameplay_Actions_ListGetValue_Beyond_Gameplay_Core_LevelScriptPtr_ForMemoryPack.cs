@@ -12,8 +12,6 @@ using Beyond.Gameplay.CustomData;
 using Beyond.Gameplay.MustType;
 using Beyond.Gameplay.RemoteData;
 using Beyond.Gameplay.View;
-using Beyond.Gameplay.Buff;
-using Beyond.Gameplay.Skill.SkillDispatcher;
 using Beyond.MemoryPack;
 using Beyond.Gameplay.Core.MapData;
 
@@ -85,12 +83,17 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
             [Preserve]
             public static void RegisterFormatter()
             {
-                return;
+                RegisterFormat();
+                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_Formatter());
             }
         public class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.LevelScriptPtr>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.LevelScriptPtr> value)
             {
+                // Read through the union: the slot gets the node the concrete wrapper filled.
+                Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack wrapper = null;
+                new Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+                value = wrapper?.GetValue();
             }
         }
     [Preserve]
@@ -99,10 +102,32 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
         private static readonly Dictionary<Type, ushort> __typeToTag;
         static Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPackFormatter()
         {
+            __typeToTag = new Dictionary<Type, ushort>(1)
+            {
+                { typeof(Beyond_Gameplay_Actions_ListGetValueLevelScriptPtrForMemoryPack), 0 },
+            };
         }
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)
         {
+            // A union header, then the record of the wrapper its tag names; a null header gives null.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+
+            switch (tag)
+            {
+                case 0:
+                    var __case0 = value as Beyond_Gameplay_Actions_ListGetValueLevelScriptPtrForMemoryPack;
+                    Beyond_Gameplay_Actions_ListGetValueLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref __case0);
+                    value = __case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack));
+                    break;
+            }
         }
     }
 }
