@@ -5,7 +5,6 @@ using MemoryPack.Internal;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Condition;
-using Beyond.Gameplay.Debugger;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Event.SimpleEvent;
 using Beyond.Gameplay.Core;
@@ -19,13 +18,16 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
 , IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// Formatter for the game's own generic action type; its Deserialize body is empty, so it
-    /// leaves the passed value unchanged.
+    /// Formatter for the game's own generic action type: it reads the union through this wrapper and
+    /// gives the action the wrapper filled.
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemove<Beyond.Gameplay.Core.LsmPtr>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemove<Beyond.Gameplay.Core.LsmPtr> value)
         {
+            Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack wrapper = null;
+            Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -37,17 +39,18 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     sealed class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>
     {
         /// <summary>
-        /// The type-to-tag map is empty here although the union attribute above declares tag 0 for
-        /// the concrete LsmPtr wrapper.
+        /// Wrapper type to union tag, as the union attribute above declares: tag 0 for the concrete
+        /// LsmPtr wrapper.
         /// </summary>
         static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>()
         {
+            { typeof(Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack), 0 },
         };
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack? value)
         {
-            // Forwards to a static Deserialize looked up from the wrapper type; the concrete
-            // subclass declares one with its own value type.
+            // Forwards to the static Deserialize of this union, which reads the header and hands the
+            // record to the concrete wrapper its tag names.
             Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
@@ -76,6 +79,8 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     {
         set
         {
+            // Into the action InitInstance stored (the __instance getter gives null).
+            __realInstance._list = value;
         }
     }
     /// <summary>
@@ -86,14 +91,20 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     {
         set
         {
+            __realInstance._value = value;
         }
     }  
     /// <summary>
     /// Static flag for one-time setup; nothing shown reads or writes it.
     /// </summary>
     private static bool s_init;
+    /// <summary>
+    /// Registration runs from the static constructor, so the union formatter is in place as soon as
+    /// the type is first used.
+    /// </summary>
     static Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack()
     {
+        RegisterFormatter();
     }
     /// <summary>
     /// Beyond.Gameplay.Actions.ListRemove`1[Beyond.Gameplay.Core.LsmPtr]
@@ -111,6 +122,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     }
     public static void RegisterFormat()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_Formatter());
     }
     /// <summary>
     /// Beyond.Gameplay.Actions.ListRemove`1[Beyond.Gameplay.Core.LsmPtr]
@@ -144,6 +156,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay
     [Preserve]
     public static void RegisterFormatter()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPackFormatter());
     }
 }
 
@@ -156,13 +169,16 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
 , IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// Formatter for the concrete ListRemoveLsmPtr action; its Deserialize leaves the value
-    /// unchanged.
+    /// Formatter for the concrete ListRemoveLsmPtr action: it reads the record through this wrapper
+    /// and gives the action the wrapper filled.
     /// </summary>
     public class Beyond_Gameplay_Actions_ListRemoveLsmPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListRemoveLsmPtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveLsmPtr value)
         {
+            Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack wrapper = null;
+            Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -197,6 +213,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     private static bool s_init;
     static Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack()
     {
+        RegisterFormatter();
     }
     /// <summary>
     /// Beyond.Gameplay.Actions.ListRemoveLsmPtr
@@ -213,6 +230,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     }
     public static new void RegisterFormat()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveLsmPtrFormatter());
     }
     /// <summary>
     /// Beyond.Gameplay.Actions.ListRemoveLsmPtr
@@ -245,6 +263,7 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     [Preserve]
     new public static void RegisterFormatter()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPackFormatter());
     }
     /// <summary>
     /// Beyond.Gameplay.Actions.ListRemoveLsmPtr
@@ -252,5 +271,23 @@ public class Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack : Beyond_Game
     [Preserve]
     new public static  void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack? value)
     {
+        // A null object header stands for a null action, so no members are read.
+        if (!reader.TryReadObjectHeader(out byte memberCount))
+        {
+            value = null;
+            return;
+        }
+        // The list and the value to remove, in ordinal name order, as the in-build siblings read them.
+        if (memberCount != 2)
+        {
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack), 2, memberCount);
+        }
+        value ??= new Beyond_Gameplay_Actions_ListRemoveLsmPtrForMemoryPack();
+        var instance = value.__realInstance ?? new Beyond.Gameplay.Actions.ListRemoveLsmPtr();
+        value.InitInstance(instance);
+        // The setters of the base level write into the action its own InitInstance stored.
+        ((Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack)value).InitInstance(instance);
+        value.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>();
+        value.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LsmPtr>>();
     }
 }
