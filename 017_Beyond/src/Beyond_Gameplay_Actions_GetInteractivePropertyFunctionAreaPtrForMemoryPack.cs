@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     {
         if (global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init)
             return false;
-        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>(new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter());
+        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>(new Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter()); // its own nested formatter (was named as a global type, CS0400)
         global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init = true;
         return true;
     }

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// MemoryPack wrapper in 017 fills it.
     /// </summary>
     [Serializable]
-    public class GetInteractivePropertyFunctionAreaPtr : GetInteractiveProperty<Beyond.Gameplay.Core.FunctionAreaPtr>
+    public partial class GetInteractivePropertyFunctionAreaPtr : GetInteractiveProperty<Beyond.Gameplay.Core.FunctionAreaPtr>
     {
     }
 }

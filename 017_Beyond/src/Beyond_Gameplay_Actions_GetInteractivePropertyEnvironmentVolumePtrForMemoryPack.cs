@@ -1,0 +1,113 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Wraps a GetInteractivePropertyEnvironmentVolumePtr node (GetInteractiveProperty&lt;EnvironmentVolumePtr&gt; closed) for MemoryPack loading; the tag 0 case of its union base,
+/// written after its siblings of the same family with another type argument.
+/// </summary>
+public partial class Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack : Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Hides the base __instance with the closed node type; setting it hands the node to the base
+    /// too, so the member setters declared there write into the same node.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr __instance
+    {
+        get => __realInstance;
+        set => InitInstance(value);
+    }
+
+    public Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr instance)
+    {
+        __realInstance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr GetValue()
+    {
+        return __realInstance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPackFormatter());
+        Init();
+    }
+
+    /// <summary>
+    /// After the object header (the member count), the members in ordinal name order onto the node
+    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
+    /// later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack();
+        value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr());
+        if (count > 0) value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) value.___key__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+    }
+
+    public class Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyEnvironmentVolumePtr());
+            Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetInteractivePropertyEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

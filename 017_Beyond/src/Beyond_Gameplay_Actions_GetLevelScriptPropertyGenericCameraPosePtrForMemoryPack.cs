@@ -1,0 +1,113 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Wraps a GetLevelScriptPropertyGenericCameraPosePtr node (GetLevelScriptPropertyGeneric&lt;CameraPosePtr&gt; closed) for MemoryPack loading; the tag 0 case of its union base,
+/// written after its siblings of the same family with another type argument.
+/// </summary>
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Hides the base __instance with the closed node type; setting it hands the node to the base
+    /// too, so the member setters declared there write into the same node.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr __instance
+    {
+        get => __realInstance;
+        set => InitInstance(value);
+    }
+
+    public Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr instance)
+    {
+        __realInstance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr GetValue()
+    {
+        return __realInstance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPackFormatter());
+        Init();
+    }
+
+    /// <summary>
+    /// After the object header (the member count), the members in ordinal name order onto the node
+    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
+    /// later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack();
+        value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr());
+        if (count > 0) value.___path__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        if (count > 1) value.___target__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+    }
+
+    public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr());
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Wraps a GetLevelScriptPropertyGenericEnvironmentVolumePtr node (GetLevelScriptPropertyGeneric&lt;EnvironmentVolumePtr&gt; closed) for MemoryPack loading; the tag 0 case of its union base,
+/// written after its siblings of the same family with another type argument.
+/// </summary>
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Hides the base __instance with the closed node type; setting it hands the node to the base
+    /// too, so the member setters declared there write into the same node.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr __instance
+    {
+        get => __realInstance;
+        set => InitInstance(value);
+    }
+
+    public Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr instance)
+    {
+        __realInstance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr GetValue()
+    {
+        return __realInstance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPackFormatter());
+        Init();
+    }
+
+    /// <summary>
+    /// After the object header (the member count), the members in ordinal name order onto the node
+    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
+    /// later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack();
+        value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr());
+        if (count > 0) value.___path__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        if (count > 1) value.___target__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+    }
+
+    public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericEnvironmentVolumePtr());
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Wraps a GetterEnvironmentVolumePtr node (Getter&lt;EnvironmentVolumePtr&gt; closed) for MemoryPack loading; the tag 0 case of its union base,
+/// written after its siblings of the same family with another type argument.
+/// </summary>
+public partial class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack : Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Hides the base __instance with the closed node type; setting it hands the node to the base
+    /// too, so the member setters declared there write into the same node.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr __instance
+    {
+        get => __realInstance;
+        set => InitInstance(value);
+    }
+
+    public Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr instance)
+    {
+        __realInstance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr GetValue()
+    {
+        return __realInstance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPackFormatter());
+        Init();
+    }
+
+    /// <summary>
+    /// After the object header (the member count), the members in ordinal name order onto the node
+    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
+    /// later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack();
+        value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr());
+        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
+    }
+
+    public class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr());
+            Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}
