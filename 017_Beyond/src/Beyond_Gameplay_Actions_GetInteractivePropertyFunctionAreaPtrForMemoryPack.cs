@@ -75,6 +75,19 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (entity, key)
+        // onto the node this wrapper holds (made here when it holds none). A null header gives null;
+        // a short header leaves the later members at their defaults.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack();
+        var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr();
+        value.InitInstance(node);
+        if (count > 0) node._entity = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
+        if (count > 1) node._key = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>
@@ -92,6 +105,10 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr value)
         {
+            var wrapper = new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr());
+            global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

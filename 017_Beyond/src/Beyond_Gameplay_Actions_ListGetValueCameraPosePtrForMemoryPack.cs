@@ -86,12 +86,31 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (index, list)
+        // onto the node this wrapper holds (its __instance makes one when none is held). A null header
+        // gives null; a short header leaves the later members at their defaults.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack();
+        var node = value.__instance;
+        if (count > 0) node._index = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
+        if (count > 1) node._list = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>>();
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueCameraPosePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueCameraPosePtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack();
+            if (value != null)
+            {
+                wrapper.__instance = value;
+            }
+            Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
     
@@ -101,6 +120,7 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

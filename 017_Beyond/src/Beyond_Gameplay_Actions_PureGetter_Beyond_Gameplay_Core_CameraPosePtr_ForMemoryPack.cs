@@ -30,12 +30,13 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
     // return this type.
     private global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> __realInstance;
     static bool s_init;
-    protected global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> __instance { get => default; set { } }
+    protected global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> __instance { get => __realInstance; set => __realInstance = value; }
 
     // Static constructor of the wrapper type.
     static Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack()
 
     {
+        RegisterFormatter();
     }
 
     protected Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack()
@@ -43,26 +44,42 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
     }
 
     // Static hook with a bool result, kept alongside Init and the two register methods.
-    public static bool EmptyInit() => default;
+    public static bool EmptyInit() => true;
 
     public static void RegisterFormat()
     {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_Formatter());
     }
 
     public void InitInstance(global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> instance)
     {
+        __instance = instance;
     }
 
     // Returns the wrapped PureGetter of CameraPosePtr.
-    public global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> GetValue() => default;
+    public global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> GetValue() => __instance;
 
-    public static bool Init() => default;
+    public static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
 
     // Preserve keeps this method in IL2CPP builds where the linker would strip members that are
     // only reached by reflection.
     [global::MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter());
+        }
+        Init();
     }
 
     public partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr>>
@@ -73,6 +90,10 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
+            // The concrete node's wrapper reads it; the slot gets the node that wrapper built (null for a null union header).
+            object wrapper = null;
+            Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter.Union.ReadWrapper(ref reader, ref wrapper);
+            value = (global::Beyond.Gameplay.Actions.PureGetter<global::Beyond.Gameplay.Core.CameraPosePtr>)global::Beyond.MemoryPack.WrapperUnionTable.Unwrap(wrapper);
         }
     }
 
@@ -87,8 +108,28 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
         /// </summary>
         static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag;
 
+        /// <summary>
+        /// The union's tag table: tag i is the i-th wrapper below, as the MemoryPackUnion attributes give them.
+        /// </summary>
+        internal static readonly global::Beyond.MemoryPack.WrapperUnionTable Union = new global::Beyond.MemoryPack.WrapperUnionTable(typeof(Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack), new[]
+        {
+            "Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtrForMemoryPack",
+            "Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack",
+            "Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrForMemoryPack",
+            "Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack",
+        });
+
         static Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter()
         {
+            __typeToTag = Union.TypeToTag;
         }
 
         /// <summary>
@@ -97,6 +138,9 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
+            object wrapper = value;
+            Union.ReadWrapper(ref reader, ref wrapper);
+            value = (global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack)wrapper;
         }
     }
 }

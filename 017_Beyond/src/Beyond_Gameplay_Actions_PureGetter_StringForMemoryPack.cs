@@ -44,15 +44,15 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 	{
 		[Token(Token = "0x0600AD53")]
 		[Address(RVA = "0x094408A0", Offset = "0x943F2A0", VA = "0x00000001894408A0")]
-		get { return default; }
+		get { return __realInstance; }
 		[Token(Token = "0x0600AD54")]
 		[Address(RVA = "0x00E9A460", Offset = "0xE98E60", VA = "0x0000000180E9A460")]
-		set { }
+		set { __realInstance = value; }
 	}
 
 	[Token(Token = "0x0600AD58")]
 	[Address(RVA = "0x09440AF0", Offset = "0x943F4F0", VA = "0x0000000189440AF0")]
-	static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack() { }
+	static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack() { RegisterFormatter(); }
 
 	[Token(Token = "0x0600AD5A")]
 	[Address(RVA = "0x09440C00", Offset = "0x943F600", VA = "0x0000000189440C00")]
@@ -62,30 +62,46 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 	// one runs depends on the static type named at the call site.
 	[Token(Token = "0x0600AD51")]
 	[Address(RVA = "0x01F7B9C0", Offset = "0x1F7A3C0", VA = "0x0000000181F7B9C0")]
-	public new static bool EmptyInit() { return default; }
+	public new static bool EmptyInit() { return true; }
 
 	// Kept apart from RegisterFormatter below, which carries Preserve so Unity code stripping
 	// cannot remove it when nothing calls it directly.
 	[Token(Token = "0x0600AD52")]
 	[Address(RVA = "0x09440790", Offset = "0x943F190", VA = "0x0000000189440790")]
-	public static void RegisterFormat() { }
+	public static void RegisterFormat() { MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__Formatter()); }
 
 	[Token(Token = "0x0600AD55")]
 	[Address(RVA = "0x00E9A460", Offset = "0xE98E60", VA = "0x0000000180E9A460")]
-	public void InitInstance(PureGetter<List<EnvironmentVolumePtr>> instance) { }
+	public void InitInstance(PureGetter<List<EnvironmentVolumePtr>> instance) { __instance = instance; }
 
 	[Token(Token = "0x0600AD56")]
 	[Address(RVA = "0x094408A0", Offset = "0x943F2A0", VA = "0x00000001894408A0")]
-	public PureGetter<List<EnvironmentVolumePtr>> GetValue() { return default; }
+	public PureGetter<List<EnvironmentVolumePtr>> GetValue() { return __instance; }
 
 	[Token(Token = "0x0600AD57")]
 	[Address(RVA = "0x09440970", Offset = "0x943F370", VA = "0x0000000189440970")]
-	public static bool Init() { return default; }
+	public static bool Init()
+	{
+		if (s_init)
+		{
+			return true;
+		}
+		s_init = true;
+		RegisterFormat();
+		return true;
+	}
 
 	[Token(Token = "0x0600AD59")]
 	[Address(RVA = "0x09440AF0", Offset = "0x943F4F0", VA = "0x0000000189440AF0")]
 	[Preserve]
-	public static void RegisterFormatter() { }
+	public static void RegisterFormatter()
+	{
+		if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack>())
+		{
+			MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPackFormatter());
+		}
+		Init();
+	}
 
 	// Formatter for the plain game type, so readers that expect a PureGetter of a volume list can
 	// use it without the wrapper class.
@@ -94,7 +110,13 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 	{
 		[Token(Token = "0x0600AD5B")]
 		[Address(RVA = "0x09440C80", Offset = "0x943F680", VA = "0x0000000189440C80", Slot = "6")]
-		public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<List<EnvironmentVolumePtr>> value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref PureGetter<List<EnvironmentVolumePtr>> value)
+		{
+			// The concrete node's wrapper reads it; the slot gets the node that wrapper built (null for a null union header).
+			object wrapper = null;
+			Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPackFormatter.Union.ReadWrapper(ref reader, ref wrapper);
+			value = (PureGetter<List<EnvironmentVolumePtr>>)WrapperUnionTable.Unwrap(wrapper);
+		}
 	}
 
 	// Formatter for the abstract wrapper itself. It must resolve the union tag to a concrete
@@ -112,13 +134,35 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
 		[StaticFieldOffset(ThreadStatic = false, Offset = "0x00")]
 		private static readonly Dictionary<Type, ushort> __typeToTag;
 
+		/// <summary>
+		/// The union's tag table: tag i is the i-th wrapper below, as the MemoryPackUnion attributes give them.
+		/// </summary>
+		internal static readonly WrapperUnionTable Union = new WrapperUnionTable(typeof(Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack), new[]
+		{
+			"Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack",
+			"Beyond_Gameplay_Actions_GetInteractivePropertyListEnvironmentVolumePtrForMemoryPack",
+			"Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack",
+			"Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListEnvironmentVolumePtrForMemoryPack",
+			"Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack",
+			"Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMemoryPack",
+			"Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack",
+			"Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack",
+			"Beyond_Gameplay_Actions_ListMakeEnvironmentVolumePtrForMemoryPack",
+			"Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack",
+		});
+
 		[Token(Token = "0x0600AD5F")]
 		[Address(RVA = "0x09441530", Offset = "0x943FF30", VA = "0x0000000189441530")]
-		static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPackFormatter() { }
+		static Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPackFormatter() { __typeToTag = Union.TypeToTag; }
 
 		[Token(Token = "0x0600AD5D")]
 		[Address(RVA = "0x09440FB0", Offset = "0x943F9B0", VA = "0x0000000189440FB0", Slot = "6")]
 		[Preserve]
-		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value) { }
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack value)
+		{
+			object wrapper = value;
+			Union.ReadWrapper(ref reader, ref wrapper);
+			value = (Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EnvironmentVolumePtr__ForMemoryPack)wrapper;
+		}
 	}
 }

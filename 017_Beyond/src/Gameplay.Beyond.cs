@@ -89,14 +89,30 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Camera
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.CameraPosePtr> ___value__
     {
-        set {}
+        set
+        {
+            if (__instance != null)
+            {
+                __instance._value = value;
+            }
+        }
     }
 
     public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.CameraPosePtr>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
-
+            // Reads the node through the union wrapper: a GetterCameraPosePtr passed in is filled in place by the
+            // tag 0 case; the result is the node that case holds (null for a null union header).
+            Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack wrapper = null;
+            if (value is global::Beyond.Gameplay.Actions.GetterCameraPosePtr node)
+            {
+                var case0 = new Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack();
+                case0.InitInstance(node);
+                wrapper = case0;
+            }
+            new Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -132,7 +148,24 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_Camera
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
-
+            // The union header, then the case its tag names (a wrapper of that type passed in is
+            // filled in place). A null header gives a null wrapper.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack;
+                    Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack));
+                    break;
+            }
         }
     }
 }
@@ -209,7 +242,18 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
     {
-
+        // After the object header (the member count), value onto the node (made here when the
+        // wrapper holds none); the node is handed to both levels. A null header gives null.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack();
+        var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetterCameraPosePtr();
+        value.InitInstance(node);
+        ((Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack)value).InitInstance(node);
+        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
     }
 
     public new global::Beyond.Gameplay.Actions.GetterCameraPosePtr GetValue()
@@ -230,7 +274,10 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetterCameraPosePtr value)
         {
-
+            var wrapper = new Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetterCameraPosePtr());
+            Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -240,7 +287,7 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack value)
         {
-
+            Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
@@ -316,14 +363,30 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterV
     [MemoryPackAllowSerialize]
     public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.WaterVolumePtr> ___value__
     {
-        set {}
+        set
+        {
+            if (__instance != null)
+            {
+                __instance._value = value;
+            }
+        }
     }
 
     public class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.WaterVolumePtr>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Getter<global::Beyond.Gameplay.Core.WaterVolumePtr> value)
         {
-
+            // Reads the node through the union wrapper: a GetterWaterVolumePtr passed in is filled in place by the
+            // tag 0 case; the result is the node that case holds (null for a null union header).
+            Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack wrapper = null;
+            if (value is global::Beyond.Gameplay.Actions.GetterWaterVolumePtr node)
+            {
+                var case0 = new Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack();
+                case0.InitInstance(node);
+                wrapper = case0;
+            }
+            new Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -353,7 +416,24 @@ public abstract class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterV
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack value)
         {
-
+            // The union header, then the case its tag names (a wrapper of that type passed in is
+            // filled in place). A null header gives a null wrapper.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack;
+                    Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack));
+                    break;
+            }
         }
     }
 }
@@ -425,7 +505,18 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
     {
-
+        // After the object header (the member count), value onto the node (made here when the
+        // wrapper holds none); the node is handed to both levels. A null header gives null.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack();
+        var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetterWaterVolumePtr();
+        value.InitInstance(node);
+        ((Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack)value).InitInstance(node);
+        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.WaterVolumePtr>>();
     }
 
     public new global::Beyond.Gameplay.Actions.GetterWaterVolumePtr GetValue()
@@ -446,7 +537,10 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetterWaterVolumePtr value)
         {
-
+            var wrapper = new Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetterWaterVolumePtr());
+            Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -456,7 +550,7 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack value)
         {
-
+            Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
