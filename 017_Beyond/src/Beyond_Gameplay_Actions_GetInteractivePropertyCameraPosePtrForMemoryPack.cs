@@ -73,8 +73,9 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtr
 
     /// <summary>
     /// After the object header (the member count), the members in ordinal name order onto the node
-    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
-    /// later members at their defaults.
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtrForMemoryPack value)
@@ -86,8 +87,18 @@ public partial class Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtr
         }
         value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtrForMemoryPack();
         value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyCameraPosePtr());
-        if (count > 0) value.___entity__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
-        if (count > 1) value.___key__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr> ___entity = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>();
+            reader.ReadValue(ref ___entity);
+            value.___entity__ = ___entity;
+        }
+        if (count > 1)
+        {
+            global::Beyond.Gameplay.Actions.Param<string> ___key = new global::Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref ___key);
+            value.___key__ = ___key;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetInteractivePropertyCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetInteractivePropertyCameraPosePtr>

@@ -86,8 +86,20 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
         value ??= new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack();
         var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr();
         value.InitInstance(node);
-        if (count > 0) node._entity = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>();
-        if (count > 1) node._key = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>();
+            reader.ReadValue(ref __m);
+            node._entity = __m;
+        }
+        if (count > 1)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref __m);
+            node._key = __m;
+        }
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>

@@ -73,8 +73,9 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCamera
 
     /// <summary>
     /// After the object header (the member count), the members in ordinal name order onto the node
-    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
-    /// later members at their defaults.
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack value)
@@ -86,8 +87,18 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCamera
         }
         value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrForMemoryPack();
         value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr());
-        if (count > 0) value.___path__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
-        if (count > 1) value.___target__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>>();
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<string> ___path = new global::Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref ___path);
+            value.___path__ = ___path;
+        }
+        if (count > 1)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>();
+            reader.ReadValue(ref ___target);
+            value.___target__ = ___target;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericCameraPosePtr>

@@ -73,8 +73,9 @@ public partial class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemory
 
     /// <summary>
     /// After the object header (the member count), the members in ordinal name order onto the node
-    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
-    /// later members at their defaults.
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack value)
@@ -86,7 +87,12 @@ public partial class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemory
         }
         value ??= new Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrForMemoryPack();
         value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr());
-        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> ___value = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>();
+            reader.ReadValue(ref ___value);
+            value.___value__ = ___value;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetterEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetterEnvironmentVolumePtr>

@@ -73,8 +73,9 @@ public partial class Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMe
 
     /// <summary>
     /// After the object header (the member count), the members in ordinal name order onto the node
-    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
-    /// later members at their defaults.
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMemoryPack value)
@@ -86,7 +87,12 @@ public partial class Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMe
         }
         value ??= new Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMemoryPack();
         value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetterListEnvironmentVolumePtr());
-        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>>();
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>> ___value = new global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
+            reader.ReadValue(ref ___value);
+            value.___value__ = ___value;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetterListEnvironmentVolumePtr>

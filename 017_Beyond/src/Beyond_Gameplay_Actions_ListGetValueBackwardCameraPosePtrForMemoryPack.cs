@@ -73,8 +73,9 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrFo
 
     /// <summary>
     /// After the object header (the member count), the members in ordinal name order onto the node
-    /// (made here when the wrapper holds none). A null header gives null; a short header leaves the
-    /// later members at their defaults.
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
     /// </summary>
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrForMemoryPack value)
@@ -86,8 +87,18 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrFo
         }
         value ??= new Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrForMemoryPack();
         value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.ListGetValueBackwardCameraPosePtr());
-        if (count > 0) value.___indexB__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
-        if (count > 1) value.___list__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<int> ___indexB = new global::Beyond.Gameplay.Actions.Param<int>();
+            reader.ReadValue(ref ___indexB);
+            value.___indexB__ = ___indexB;
+        }
+        if (count > 1)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>> ___list = new global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+            reader.ReadValue(ref ___list);
+            value.___list__ = ___list;
+        }
     }
 
     public class Beyond_Gameplay_Actions_ListGetValueBackwardCameraPosePtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListGetValueBackwardCameraPosePtr>

@@ -96,8 +96,20 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
         }
         value ??= new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack();
         var node = value.__instance;
-        if (count > 0) node._index = reader.ReadValue<Beyond.Gameplay.Actions.Param<int>>();
-        if (count > 1) node._list = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>>();
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new Beyond.Gameplay.Actions.Param<int>();
+            reader.ReadValue(ref __m);
+            node._index = __m;
+        }
+        if (count > 1)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>();
+            reader.ReadValue(ref __m);
+            node._list = __m;
+        }
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueCameraPosePtr>

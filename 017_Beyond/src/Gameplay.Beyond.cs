@@ -253,7 +253,13 @@ public class Beyond_Gameplay_Actions_GetterCameraPosePtrForMemoryPack : Beyond_G
         var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetterCameraPosePtr();
         value.InitInstance(node);
         ((Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack)value).InitInstance(node);
-        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.CameraPosePtr>();
+            reader.ReadValue(ref __m);
+            value.___value__ = __m;
+        }
     }
 
     public new global::Beyond.Gameplay.Actions.GetterCameraPosePtr GetValue()
@@ -516,7 +522,13 @@ public class Beyond_Gameplay_Actions_GetterWaterVolumePtrForMemoryPack : Beyond_
         var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetterWaterVolumePtr();
         value.InitInstance(node);
         ((Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_WaterVolumePtr_ForMemoryPack)value).InitInstance(node);
-        if (count > 0) value.___value__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.WaterVolumePtr>>();
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.WaterVolumePtr>();
+            reader.ReadValue(ref __m);
+            value.___value__ = __m;
+        }
     }
 
     public new global::Beyond.Gameplay.Actions.GetterWaterVolumePtr GetValue()
