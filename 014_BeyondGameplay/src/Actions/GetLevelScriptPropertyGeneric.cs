@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
     /// Shared base for getters that read a typed property from a level script by path.
     /// </summary>
     [System.Serializable]
-    public abstract class GetLevelScriptPropertyGeneric<T> : PureGetter<T>
+    public abstract partial class GetLevelScriptPropertyGeneric<T> : PureGetter<T>
     {
 
         //目标的PID
