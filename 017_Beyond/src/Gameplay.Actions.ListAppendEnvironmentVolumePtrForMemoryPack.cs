@@ -61,6 +61,11 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr value)
         {
+            // Reads the node (into the given one, else a new one) through a wrapper holding it.
+            var wrapper = new Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack();
+            wrapper.__realInstance = value;
+            Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.__realInstance;
         }
     }
 
@@ -85,6 +90,28 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
     public static void Deserialize(ref MemoryPackReader reader,
         scoped ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (listA, listB)
+        // onto the node this wrapper holds (made here when it holds none), each Param read into a fresh
+        // one (the Param formatters fill the instance they are handed). A null header gives null.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack();
+        var node = value.__realInstance ??= new Beyond.Gameplay.Actions.ListAppendEnvironmentVolumePtr();
+        if (count > 0)
+        {
+            var listA = new Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
+            reader.ReadValue(ref listA);
+            node._listA = listA;
+        }
+        if (count > 1)
+        {
+            var listB = new Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.EnvironmentVolumePtr>>();
+            reader.ReadValue(ref listB);
+            node._listB = listB;
+        }
     }
 
     [Preserve]
@@ -99,6 +126,7 @@ public partial class Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMe
         public override void Deserialize(ref MemoryPackReader reader,
             scoped ref Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListAppendEnvironmentVolumePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
