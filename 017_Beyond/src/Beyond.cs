@@ -209,6 +209,11 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<List<global::Beyond.Gameplay.Core.FunctionAreaPtr>> value)
         {
+            // Reads the node through the union wrapper; the slot gets the node the tag's case built
+            // (null for a null union header).
+            global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPack wrapper = null;
+            new Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -255,6 +260,24 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPack value)
         {
+            // The union header, then the case its tag names (tag 0, the one case; a wrapper of that
+            // type passed in is read into). A null header gives a null wrapper.
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    var case0 = value as global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFunctionAreaPtrForMemoryPack;
+                    global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref case0);
+                    value = case0;
+                    break;
+                default:
+                    MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_FunctionAreaPtr__ForMemoryPack));
+                    break;
+            }
         }
     }
 }
@@ -346,12 +369,39 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtr
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (path, target)
+        // onto the node (made here when the wrapper holds none; the __instance setter hands it to every
+        // level), each Param read into a fresh one (the Param formatters fill the instance they are
+        // handed). A null header gives null.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack();
+        value.__instance = value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr();
+        if (count > 0)
+        {
+            var path = new Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref path);
+            value.___path__ = path;
+        }
+        if (count > 1)
+        {
+            var target = new Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LevelScriptPtr>();
+            reader.ReadValue(ref target);
+            value.___target__ = target;
+        }
     }
 
     public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack();
+            wrapper.__instance = value ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericLevelScriptPtr();
+            global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
@@ -361,6 +411,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtr
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack value)
         {
+            global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLevelScriptPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
