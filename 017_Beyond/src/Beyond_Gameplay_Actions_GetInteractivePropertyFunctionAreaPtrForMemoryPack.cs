@@ -60,7 +60,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     {
         if (global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init)
             return false;
-        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>(new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter());
+        global::MemoryPack.MemoryPackFormatterProvider.Register<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>(new Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter()); // its own nested formatter (was named as a global type, CS0400)
         global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.s_init = true;
         return true;
     }
@@ -75,6 +75,31 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (entity, key)
+        // onto the node this wrapper holds (made here when it holds none). A null header gives null;
+        // a short header leaves the later members at their defaults.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack();
+        var node = value.__instance ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr();
+        value.InitInstance(node);
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>();
+            reader.ReadValue(ref __m);
+            node._entity = __m;
+        }
+        if (count > 1)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new global::Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref __m);
+            node._key = __m;
+        }
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack>
@@ -92,6 +117,10 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMem
     {
         public override void Deserialize(scoped ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr value)
         {
+            var wrapper = new global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetInteractivePropertyFunctionAreaPtr());
+            global::Beyond_Gameplay_Actions_GetInteractivePropertyFunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
 }

@@ -86,12 +86,43 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
     {
+        // After the object header (the member count), the members in ordinal name order (index, list)
+        // onto the node this wrapper holds (its __instance makes one when none is held). A null header
+        // gives null; a short header leaves the later members at their defaults.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack();
+        var node = value.__instance;
+        if (count > 0)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new Beyond.Gameplay.Actions.Param<int>();
+            reader.ReadValue(ref __m);
+            node._index = __m;
+        }
+        if (count > 1)
+        {
+            // a fresh Param to read into: the Param formatters fill the instance they are handed
+            var __m = new Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>>();
+            reader.ReadValue(ref __m);
+            node._list = __m;
+        }
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueCameraPosePtr>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListGetValueCameraPosePtr value)
         {
+            var wrapper = new Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack();
+            if (value != null)
+            {
+                wrapper.__instance = value;
+            }
+            Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
     }
     
@@ -101,6 +132,7 @@ public class Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack : Be
         [global::MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack value)
         {
+            Beyond_Gameplay_Actions_ListGetValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }

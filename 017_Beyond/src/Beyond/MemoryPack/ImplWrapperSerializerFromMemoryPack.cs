@@ -3,20 +3,20 @@ using global::MemoryPack;
 namespace Beyond.MemoryPack
 {
     /// <summary>
-    /// The formatter that a wrapper's registration puts in for its game type: a slot of type
-    /// <typeparamref name="T"/> is read as the wrapper <typeparamref name="TWrapper"/> (by the
-    /// formatter registered for it), and the slot gets the game object that wrapper filled, its
-    /// GetValue (null for a null record).
+    /// The formatter a wrapper registers for the game type it stands for (TImpl): a TImpl slot is read
+    /// as the wrapper (TWrapper, through the wrapper's own formatter: for a union base wrapper the union
+    /// header and the case its tag names), and the slot gets the game object that wrapper built (its
+    /// GetValue; null for a null header).
     /// </summary>
-    public sealed class ImplWrapperSerializerFromMemoryPack<T, TWrapper> : global::MemoryPackFormatter<T>
-        where T : class
+    public sealed class ImplWrapperSerializerFromMemoryPack<TImpl, TWrapper> : global::MemoryPackFormatter<TImpl>
+        where TImpl : class
         where TWrapper : class
     {
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref T value)
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref TImpl value)
         {
             TWrapper wrapper = null;
             reader.ReadValue(ref wrapper);
-            value = (T)WrapperUnionTable.Unwrap(wrapper);
+            value = WrapperUnionTable.Unwrap(wrapper) as TImpl;
         }
     }
 }
