@@ -1,31 +1,13 @@
-using System.Collections.Generic;
-using MemoryPack;
 using MemoryPack.Internal;
 
 namespace Beyond.Gameplay.Actions
 {
     /// <summary>
-    /// The formatter of ListGetValueBackwardPropertyPath that its MemoryPack wrapper's static Deserialize
-    /// reads the node through: after the object header (the member count), the members in the wrapper's
-    /// declared order (indexB, then list) onto the node, made here when none is passed. A null header
-    /// gives null; a short header leaves the later members at their defaults.
+    /// The formatter of ListGetValueBackwardPropertyPath that its MemoryPack wrapper's static Deserialize reads the node through.
     /// </summary>
     [Preserve]
-    public sealed class ListGetValueBackwardPropertyPathFormatter : global::MemoryPackFormatter<ListGetValueBackwardPropertyPath>
+    public sealed class ListGetValueBackwardPropertyPathFormatter : ListGetValueBackwardNodeFormatter<ListGetValueBackwardPropertyPath, Beyond.PropertyPath>
     {
         public static readonly ListGetValueBackwardPropertyPathFormatter Instance = new ListGetValueBackwardPropertyPathFormatter();
-
-        [Preserve]
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetValueBackwardPropertyPath value)
-        {
-            if (!reader.TryReadObjectHeader(out var count))
-            {
-                value = null;
-                return;
-            }
-            value ??= new ListGetValueBackwardPropertyPath();
-            if (count > 0) value._indexB = reader.ReadValue<Param<int>>();
-            if (count > 1) value._list = reader.ReadValue<Param<List<Beyond.PropertyPath>>>();
-        }
     }
 }
