@@ -98,6 +98,8 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_GEnums_CompareOperator
         {
             // Stored order is path, parameter source, id reference, constant value, which is the
             // reverse of how the setters above are declared.
+            // A slot read with ReadValue<Param<Beyond.GEnums.CompareOperator>>() starts empty: the Param is made here.
+            value ??= new Param<Beyond.GEnums.CompareOperator>();
             var flag = reader.ReadObjectState();
             var propCount = flag.GetPropertyCount();
             reader.ReadObjectHeader();

@@ -94,6 +94,8 @@ public partial class Beyond_Gameplay_Actions_Param_int_ForMemoryPack : IMemoryPa
         {
             // Stored order is path, parameter source, id reference, constant value. Every field
             // here is an int except the path.
+            // A slot read with ReadValue<Param<int>>() starts empty: the Param is made here.
+            value ??= new Param<int>();
             var flag = reader.ReadObjectState();
             var propCount = flag.GetPropertyCount();
             reader.ReadObjectHeader();

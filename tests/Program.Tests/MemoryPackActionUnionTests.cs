@@ -1,0 +1,195 @@
+using System.Buffers;
+using System.Collections.Generic;
+using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
+using MemoryPack;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 017's generic action unions (PureGetter<T>, ListRemove<T>, ListGetValueBackward<T>): the union tag
+    // picks the wrapper of the concrete node, whose reader fills that node.
+    public class MemoryPackActionUnionTests
+    {
+        static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+            writer = body(writer);
+            writer.Flush();
+            return buffer.WrittenSpan.ToArray();
+        }
+
+        // Reads a Param<T> as an object header with only its constant value written (no Param reader of
+        // these types is in the build).
+        sealed class ConstParamFormatter<T> : MemoryPackFormatter<Param<T>>
+        {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<T> value)
+            {
+                if (!reader.TryReadObjectHeader(out _)) { value = null; return; }
+                value = new Param<T>(reader.ReadValue<T>());
+            }
+        }
+
+        // Tag 7 of the PureGetter<List<string>> union is ListAppendString's wrapper.
+        [Fact]
+        public void StringListGetterSlot_Tag7_ReadsAListAppendString_WithBothLists()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<string>>());
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_string__ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(7);
+                w.WriteObjectHeader(2);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<string> { "a", "b" });
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<string> { "c" });
+                return w;
+            });
+
+            PureGetter<List<string>> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            var append = Assert.IsType<ListAppendString>(getter);
+            Assert.Equal(new[] { "a", "b" }, append._listA.constValue);
+            Assert.Equal(new[] { "c" }, append._listB.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
+        [Fact]
+        public void ListRemoveLsmPtrSlot_UnionTag0_ReadsTheListThenTheValue_IntoAListRemoveLsmPtr()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<LsmPtr>>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<LsmPtr>());
+            Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.RegisterFormat();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(0);
+                w.WriteObjectHeader(2);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<LsmPtr> { new LsmPtr(7), new LsmPtr(9) });
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(new LsmPtr(9));
+                return w;
+            });
+
+            ListRemove<LsmPtr> action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            var remove = Assert.IsType<ListRemoveLsmPtr>(action);
+            Assert.Equal(new ulong[] { 7, 9 }, remove._list.constValue.ConvertAll(p => p.id));
+            Assert.Equal(9UL, remove._value.constValue.id);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
+        // A PureGetter<BuffPtr> slot: the union tag (3 = the ListGetValueBuff wrapper, by the name order of the
+        // BuffPtr getter wrappers) picks the leaf, which reads the index and list members after its object
+        // header onto a ListGetValueBuff node, and the slot gets that node.
+        [Fact]
+        public void BuffPtrGetterUnion_TagPicksListGetValueBuff_WhichFillsIndexAndList()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<BuffPtr>>());
+            Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.RegisterFormatter();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteUnionHeader(3);
+                writer.WriteObjectHeader(2);
+                // index: a Param<int> holding only its path.
+                writer.WriteObjectHeader(1);
+                writer.WriteObjectHeader(1);
+                writer.WriteString("i");
+                writer.WriteNullObjectHeader();
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            var getter = reader.ReadValue<PureGetter<BuffPtr>>();
+
+            var listGet = Assert.IsType<ListGetValueBuff>(getter);
+            Assert.Equal("i", listGet.___index__.__path__);
+            Assert.Null(listGet.___list__);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
+
+        // A PureGetter<EnvironmentVolumePtr> slot: the union tag picks the node's wrapper (10 =
+        // ListGetValueBackwardEnvironmentVolumePtr, the tags following the wrappers' name order), which reads
+        // the node's members after the object header in ordinal name order (indexB, list); a header that
+        // stores one member leaves the list unread, and the slot gets the node that wrapper built.
+        [Fact]
+        public void EnvironmentVolumeGetterUnion_TagPicksListGetValueBackward_ReadsStoredMembersInNameOrder()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteUnionHeader(10);
+                writer.WriteObjectHeader(1);
+                // indexB: a Param<int> holding only its path.
+                writer.WriteObjectHeader(1);
+                writer.WriteObjectHeader(1);
+                writer.WriteString("a.b");
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            PureGetter<Beyond.Gameplay.Core.EnvironmentVolumePtr> getter = null;
+            new Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack
+                .Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EnvironmentVolumePtr_Formatter()
+                .Deserialize(ref reader, ref getter);
+
+            var node = Assert.IsType<ListGetValueBackwardEnvironmentVolumePtr>(getter);
+            Assert.Equal("a.b", node._indexB.__path__);
+            Assert.Null(node._list);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
+
+        [Fact]
+        public void ListGetValueBackwardVector3Union_Tag0_ReadsTheLeafNode_AndStopsAfterIt()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteUnionHeader(0);
+                // The node holds one member (indexB); its list is not stored.
+                writer.WriteObjectHeader(1);
+                // indexB: a Param<int> with path and source stored.
+                writer.WriteObjectHeader(2);
+                writer.WriteObjectHeader(1);
+                writer.WriteString("i.b");
+                writer.WriteObjectHeader(1);
+                writer.WriteUnmanaged(3);
+                writer.WriteUnmanaged(3);
+                // Bytes of whatever follows the node: the reader must leave them.
+                writer.WriteUnmanaged(0x7777);
+                writer.Flush();
+            }
+
+            var formatter = new Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_ForMemoryPack.Beyond_Gameplay_Actions_ListGetValueBackward_UnityEngine_Vector3_Formatter();
+            ListGetValueBackward<Vector3> value = null;
+            int left;
+            using (var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var reader = new MemoryPackReader(buffer.WrittenSpan.ToArray(), state);
+                formatter.Deserialize(ref reader, ref value);
+                left = (int)reader.Remaining;
+            }
+
+            var node = Assert.IsType<ListGetValueBackwardVector3>(value);
+            Assert.Equal(("i.b", 3), (node._indexB.__path__, node._indexB.__paramSource__));
+            Assert.Null(node._list);
+            Assert.Equal(sizeof(int), left);
+        }
+    }
+}
