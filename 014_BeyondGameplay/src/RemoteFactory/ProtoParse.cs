@@ -22,7 +22,7 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public static bool ParseIsDisconnectedBuildingFromNode(INodeHandler node)
         {
-            return node.TryGetComponent(Proto.SCD_FAC_COM_TYPE.FacComCommon, out var comp) &&
+            return node.TryGetComponent(global::Proto.SCD_FAC_COM_TYPE.FacComCommon, out var comp) &&
                    comp.BasicInfo.EnableDisconnect;
         }
         
@@ -36,12 +36,12 @@ namespace Beyond.Gameplay.RemoteFactory
             return BuildingStatus.Normal;
         }
         
-        public static void SetComponentFormulaId(Proto.SCD_FAC_COM comp, string formulaId, string lastFormulaId)
+        public static void SetComponentFormulaId(global::Proto.SCD_FAC_COM comp, string formulaId, string lastFormulaId)
         {
             
         }
         
-        public static void SetComponentPutinItemId(Proto.SCD_FAC_COM comp, string itemId, string lastItemId)
+        public static void SetComponentPutinItemId(global::Proto.SCD_FAC_COM comp, string itemId, string lastItemId)
         {
             
         }
@@ -55,12 +55,12 @@ namespace Beyond.Gameplay.RemoteFactory
             /// Grid space is the horizontal plane: proto X and Z map to Vector2Int x and y, and Y
             /// is dropped.
             /// </summary>
-            public static Vector2Int PointFromProto(Proto.SCD_VEC3_INT p)
+            public static Vector2Int PointFromProto(global::Proto.SCD_VEC3_INT p)
             {
                 return new Vector2Int(p.X, p.Z);
             }
             
-            public static RectInt RangeFromProto(Proto.SCD_VEC3_INT p0, Proto.SCD_VEC3_INT p1)
+            public static RectInt RangeFromProto(global::Proto.SCD_VEC3_INT p0, global::Proto.SCD_VEC3_INT p1)
             {
                 return GridMath.TwoPointToRect(PointFromProto(p0), PointFromProto(p1));
             }
@@ -144,22 +144,22 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public static class Voxel
         {
-            public static Vector3Int PointFromProto(Proto.SCD_VEC3_INT p)
+            public static Vector3Int PointFromProto(global::Proto.SCD_VEC3_INT p)
             {
                 return new Vector3Int(p.X, p.Y, p.Z);
             }
             
-            public static CubeInt CubeFromProto(Proto.SCD_VEC3_INT p0, Proto.SCD_VEC3_INT p1)
+            public static CubeInt CubeFromProto(global::Proto.SCD_VEC3_INT p0, global::Proto.SCD_VEC3_INT p1)
             {
                 return GridMath.TwoPointToCube(PointFromProto(p0), PointFromProto(p1));
             }
             
-            public static CubeInt FromProtoRect(Proto.SCD_RECT_INT rectInt)
+            public static CubeInt FromProtoRect(global::Proto.SCD_RECT_INT rectInt)
             {
                 return CubeFromProto(rectInt.MinPoint, rectInt.MaxPoint);
             }
             
-            public static int FaceFromProto(Proto.SCD_VEC3_INT vec3Int)
+            public static int FaceFromProto(global::Proto.SCD_VEC3_INT vec3Int)
             {
                 return FaceFromVector3Int(new Vector3Int(vec3Int.X, vec3Int.Y, vec3Int.Z));
             }
@@ -169,7 +169,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 return vec3Int.FaceByVector3Int();
             }
             
-            public static Proto.SCD_VEC3_INT ProtoFromFace(int face)
+            public static global::Proto.SCD_VEC3_INT ProtoFromFace(int face)
             {
                 return face.Vector3IntByFace().ToProto();
             }

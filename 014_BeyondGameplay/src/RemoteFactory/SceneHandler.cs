@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// instances. The interface members below return placeholders because scene identity is not
     /// known here.
     /// </summary>
-    public class SceneHandler : ProtoMessageHandler<Proto.SCD_FACTORY_SYNC_SCENE>, ISceneInfo
+    public class SceneHandler : ProtoMessageHandler<global::Proto.SCD_FACTORY_SYNC_SCENE>, ISceneInfo
     {
         /// <summary>
         /// Tracks one ore deposit by its index into m_scenePanels and remembers the node currently
@@ -108,7 +108,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         Dictionary<int, MineInstance> m_mineInstances;
 
-        public void UpdateModifyProto(Proto.SC_FACTORY_MODIFY_CHAPTER_SCENE modScene)
+        public void UpdateModifyProto(global::Proto.SC_FACTORY_MODIFY_CHAPTER_SCENE modScene)
         {
         }
 
