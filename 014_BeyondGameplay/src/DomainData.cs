@@ -1,10 +1,14 @@
 namespace Beyond.Cfg
 {
     /// <summary>
-    /// One domain's config record (FacManualCraftSystem lists them). Its fields are read only by the
-    /// domain development files, which are still out of the build.
+    /// One domain's config record (FacManualCraftSystem lists them; CfgManager.cfgDomainDataMap keys
+    /// them by domain id). DomainDevelopmentData reads the id of the domain's development level table
+    /// and the domain's highest development level.
     /// </summary>
     public class DomainData
     {
+        public long lvId;
+
+        public uint lvMax;
     }
 }

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+
+namespace Beyond.Cfg
+{
+    /// <summary>
+    /// The config tables that the domain development files read by name: the domain records keyed by
+    /// domain id, and the development level table. Holders only; nothing in the build fills them yet.
+    /// </summary>
+    public static class CfgManager
+    {
+        public static readonly Dictionary<string, DomainData> cfgDomainDataMap = new Dictionary<string, DomainData>();
+
+        public static readonly CfgDomainDevelopmentLevel cfgCfgDomainDevelopmentLevel = new CfgDomainDevelopmentLevel();
+    }
+}

@@ -1,0 +1,70 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Proto
+{
+    /// <summary>
+    /// Protocol message taken by a handler of DomainDepotSystem, which reads no field of it. Its
+    /// schema is not in the repo, so no field is known: everything read is kept as unknown fields and
+    /// written back unchanged, and equality compares those. Descriptor is null for the same reason.
+    /// </summary>
+    public sealed partial class SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE : pb::IMessage<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE>, pb::IBufferMessage
+    {
+        private static readonly pb::MessageParser<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE> _parser = new pb::MessageParser<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE>(() => new SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE());
+        private pb::UnknownFieldSet _unknownFields;
+
+        public static pb::MessageParser<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE> Parser => _parser;
+
+        public static pbr::MessageDescriptor Descriptor => null;
+
+        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+        public SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE()
+        {
+        }
+
+        public SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE(SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE other)
+        {
+            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        public SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE Clone() => new SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE(this);
+
+        public bool Equals(SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
+        public override bool Equals(object other) => Equals(other as SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE);
+
+        public override int GetHashCode() => _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+
+        public int CalculateSize() => _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+
+        public void MergeFrom(SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE other)
+        {
+            if (other == null) return;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            }
+        }
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            _unknownFields?.WriteTo(ref output);
+        }
+    }
+}
