@@ -25,9 +25,6 @@ namespace Beyond.Gameplay.Core
 
         private readonly Dictionary<string, MontageRef> m_montageRefs = new Dictionary<string, MontageRef>();
 
-        /// <summary>The montages playing, by the handle PlayMontageProcedure returned for them.</summary>
-        private readonly Dictionary<int, AnimClipParameter> m_playingMontages = new Dictionary<int, AnimClipParameter>();
-
         private int m_nextHandle;
 
         /// <summary>
@@ -52,9 +49,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>Plays the montage on graphView; the handle returned (never -1) identifies it.</summary>
         public int PlayMontageProcedure(PlayableGraph graphView, AnimClipParameter param)
         {
-            int handle = m_nextHandle++;
-            m_playingMontages[handle] = param;
-            return handle;
+            return m_nextHandle++;
         }
     }
 }
