@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions;
 
 [Serializable]
-public class CameraRotateToVector : ActionBase
+public partial class CameraRotateToVector : ActionBase
 {
     [SerializeField] public Param<Vector3> _lookAtVector;
 
