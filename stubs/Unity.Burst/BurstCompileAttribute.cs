@@ -7,11 +7,6 @@ namespace Unity.Burst
     public class BurstCompileAttribute : Attribute
     {
         public BurstCompileAttribute() { }
-        public BurstCompileAttribute(FloatPrecision floatPrecision, FloatMode floatMode) { FloatPrecision = floatPrecision; FloatMode = floatMode; }
-        public FloatPrecision FloatPrecision { get; set; }
-        public FloatMode FloatMode { get; set; }
-        public OptimizeFor OptimizeFor { get; set; }
-        public bool DisableSafetyChecks { get; set; }
         public bool CompileSynchronously { get; set; }
         public bool DisableDirectCall { get; set; }
     }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class PpcamTests
+    public class PPVolumeTests
     {
         [Fact]
         public void DestroyPPVolume_WithoutFade_UnregistersTheVolume_WithFade_LeavesItToTheBlend()
