@@ -63,7 +63,7 @@ namespace Beyond.Gameplay
 			{
 				return false;
 			}
-			MonsterSpawnerMgr monsterSpawner = Singleton<GameLogicMainWorld>.instance.gameLogicStage.GetMonsterSpawner(this.spawnerId.value);
+			SpawnerRuntime monsterSpawner = Singleton<GameLogicMainWorld>.instance.gameLogicStage.GetMonsterSpawner(this.spawnerId.value);
 			return monsterSpawner != null && monsterSpawner.isCompleted;
 		}
 
@@ -74,7 +74,7 @@ namespace Beyond.Gameplay
 			{
 				return;
 			}
-			MonsterSpawnerMgr monsterSpawner = Singleton<GameLogicMainWorld>.instance.gameLogicStage.GetMonsterSpawner(this.spawnerId.value);
+			SpawnerRuntime monsterSpawner = Singleton<GameLogicMainWorld>.instance.gameLogicStage.GetMonsterSpawner(this.spawnerId.value);
 			// A missing spawner counts as 0 kills.
 			base.currentProgress = ((monsterSpawner != null) ? monsterSpawner.killedCount : 0);
 		}

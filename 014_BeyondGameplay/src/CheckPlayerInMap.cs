@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using static Beyond.Gameplay.MissionSystem;
 using Beyond.GEnums;
+using Beyond.Gameplay.Core;
 using UnityEngine;
 
 namespace Beyond.Gameplay;

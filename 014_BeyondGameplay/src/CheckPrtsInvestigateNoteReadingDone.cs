@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using Beyond.GEnums;
+using Beyond.Gameplay.Core;
 using UnityEngine;
 using UnityEngine.Serialization;
 

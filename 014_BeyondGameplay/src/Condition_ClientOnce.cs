@@ -60,7 +60,7 @@ namespace Beyond.Gameplay
     }
 
     [Serializable]
-    public abstract class GameConditionServer : GameCondition
+    public abstract partial class GameConditionServer : GameCondition
     {
         protected GameConditionServer()
         {
