@@ -12,7 +12,7 @@ namespace Beyond.Gameplay;
 /// configured operator.
 /// </summary>
 [Serializable]
-public class CheckPrtsInvestigateFinishedCount : GameConditionBoth
+public partial class CheckPrtsInvestigateFinishedCount : GameConditionBoth
 {
     [field: FormerlySerializedAs("domainId")]
     [field: SerializeField]
