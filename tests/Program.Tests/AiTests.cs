@@ -58,4 +58,34 @@ namespace Program.Tests
             Assert.Equal("Npc.Anim.Other", npc.montageComponent.currentTag);
         }
     }
+
+    // The enemy normal strategy data read through its 017 wrapper: an object header gives a fresh
+    // data object, a nil marker gives null; its RegisterFormat registers the reader at once.
+    public class EnemyStrategyDataReaderTests
+    {
+        static Beyond.Gameplay.AI.EnemyNormalStrategy.EnemyNormalStrategyData Read(bool nil)
+        {
+            Beyond_Gameplay_AI_EnemyNormalStrategy_EnemyNormalStrategyDataForMemoryPack.RegisterFormat();
+            var buffer = new System.Buffers.ArrayBufferWriter<byte>();
+            using (var state = global::MemoryPack.MemoryPackWriterOptionalStatePool.Rent(global::MemoryPack.MemoryPackSerializerOptions.Default))
+            {
+                var writer = new global::MemoryPack.MemoryPackWriter<System.Buffers.ArrayBufferWriter<byte>>(ref buffer, state);
+                if (nil) writer.WriteNullObjectHeader();
+                else writer.WriteObjectHeader(0);
+                writer.Flush();
+            }
+            using var rstate = global::MemoryPack.MemoryPackReaderOptionalStatePool.Rent(global::MemoryPack.MemoryPackSerializerOptions.Default);
+            var reader = new global::MemoryPack.MemoryPackReader(buffer.WrittenSpan, rstate);
+            var value = reader.ReadValue<Beyond.Gameplay.AI.EnemyNormalStrategy.EnemyNormalStrategyData>();
+            Assert.Equal(buffer.WrittenCount, reader.Consumed);
+            return value;
+        }
+
+        [Fact]
+        public void NormalStrategyData_IsMadeFromAnObjectHeader_AndANilGivesNull()
+        {
+            Assert.NotNull(Read(false));
+            Assert.Null(Read(true));
+        }
+    }
 }
