@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
     /// default. On init the methods marked [NetMsgHandler] are bound to their server messages
     /// through NetUtil, and unbound again on release.
     /// </summary>
-    public abstract class BasePlayerManager : BaseManager, IPlayerManager
+    public abstract partial class BasePlayerManager : BaseManager, IPlayerManager
     {
         protected override void InternalInit()
         {
