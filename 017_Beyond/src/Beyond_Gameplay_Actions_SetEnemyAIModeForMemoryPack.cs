@@ -2,8 +2,6 @@ using Beyond.MemoryPack;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Actions;
-using Common.Beyond.Actions;
-using Common.Beyond.Actions.Variables;
 using UnityEngine;
 using MemoryPack;
 

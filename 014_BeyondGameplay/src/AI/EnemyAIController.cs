@@ -22,6 +22,23 @@ namespace Beyond.Gameplay.AI
         /// <summary>Signals sent to the AI and not yet taken by it, oldest first.</summary>
         public IReadOnlyList<string> pendingSignals => m_pendingSignals;
 
+        /// <summary>
+        /// The mode a level script has put the AI in (SetEnemyAIMode); None while the AI follows
+        /// its own choice.
+        /// </summary>
+        public EnemyAIModeType appliedMode { get; private set; }
+
+        public void ApplyAIModeType(EnemyAIModeType mode)
+        {
+            appliedMode = mode;
+        }
+
+        /// <summary>Gives the mode back to the AI's own choice.</summary>
+        public void ResumeMode()
+        {
+            appliedMode = EnemyAIModeType.None;
+        }
+
         public void SetPatrol(ulong id)
         {
             patrolId = id;

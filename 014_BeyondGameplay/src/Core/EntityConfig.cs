@@ -1,0 +1,13 @@
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The config an entity was made from (Entity.EntityConfig): its template data, read by kind
+    /// (enemy: the enemy template, null for an entity of another kind).
+    /// </summary>
+    public class EntityConfig
+    {
+        public global::Beyond.Gameplay.EntityTemplateData template;
+
+        public global::Beyond.Gameplay.EnemyTemplateData enemy => template as global::Beyond.Gameplay.EnemyTemplateData;
+    }
+}
