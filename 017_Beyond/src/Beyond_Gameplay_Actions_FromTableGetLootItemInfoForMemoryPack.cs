@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoForMemoryPa
         }
     }
 
-    public class Beyond_Gameplay_Actions_FromTableGetLootItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo>
+    public partial class Beyond_Gameplay_Actions_FromTableGetLootItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetLootItemInfo? value)
          {

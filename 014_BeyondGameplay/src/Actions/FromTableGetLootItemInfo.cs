@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x2001574")]
-	public class FromTableGetLootItemInfo : ActionBase
+	public partial class FromTableGetLootItemInfo : ActionBase
 	{
 		[FieldOffset(Offset = "0xD0")]
 		[Token(Token = "0x40058C5")]
