@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class ActTests
+    public class DropTableAndReadingPopTests
     {
         // The loot step gives the row's item and a count drawn by weight (a weight of 0 is never
         // drawn); an unknown drop id gives no item and a count of 0.
