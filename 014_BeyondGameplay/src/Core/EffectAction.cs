@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 namespace Beyond.Gameplay.Core;
 
-public class EffectAction : AbilityAction<EffectAction.EffectActionData>
+public partial class EffectAction : AbilityAction<EffectAction.EffectActionData>
 {
 	/// <summary>
 	/// Holds a member name as a string; the attribute itself does not check that the name exists.
@@ -19,7 +19,7 @@ public class EffectAction : AbilityAction<EffectAction.EffectActionData>
 	}
 
 	[Serializable]
-	public class EffectActionData : AbilityActionData, IOfflinePreloadEffectSource
+	public partial class EffectActionData : AbilityActionData, IOfflinePreloadEffectSource
 	{
 		/// <summary>
 		/// Excluded from JSON, so it is never written to or read from saved data.

@@ -5,10 +5,10 @@ namespace Beyond.Gameplay.Core;
 /// Ability action that changes the playback speed of spawned effects selected by type and name; the
 /// affected instances are held so OnEnd can act on them.
 /// </summary>
-public class EffectControlAction : AbilityAction<EffectControlAction.EffectControlActionData>
+public partial class EffectControlAction : AbilityAction<EffectControlAction.EffectControlActionData>
 {
 	[global::System.Serializable]
-	public class EffectControlActionData : AbilityActionData
+	public partial class EffectControlActionData : AbilityActionData
 	{
 		public EffectType effectType;
 

@@ -6,10 +6,10 @@ namespace Beyond.Gameplay.Core;
 /// Find-target action that resolves its targets through a spawned effect identified by a blackboard
 /// effect id, and keeps working in OnTick.
 /// </summary>
-public class EffectFindTargetAction : FindTargetAction
+public partial class EffectFindTargetAction : FindTargetAction
 {
 	[global::System.Serializable]
-	public class Data : FindTargetActionData
+	public partial class Data : FindTargetActionData
 	{
 		/// <summary>
 		/// Read from the blackboard at run time, so the effect can be chosen per execution instead
