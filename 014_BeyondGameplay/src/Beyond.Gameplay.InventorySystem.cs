@@ -13,7 +13,7 @@ using ZSimpleJSON;
 
 namespace Beyond.Gameplay;
 
-public class InventorySystem : BasePlayerManager
+public partial class InventorySystem : BasePlayerManager
 {
 	// Fields
 	public static readonly HashSet<ItemType> MONEY_ITEM_TYPES;
@@ -499,7 +499,7 @@ public class InventorySystem : BasePlayerManager
 	/// One stack or instance: count applies to normal items, and instId/instData apply to instance
 	/// items.
 	/// </summary>
-	public class ItemBundle
+	public partial class ItemBundle
 	{
 		// Fields
 		public string id;

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay
 {
 	// Namespace: Beyond.Gameplay
 	[Serializable]
-	public class LevelFactoryRegionAreaSingleLevel
+	public partial class LevelFactoryRegionAreaSingleLevel
 	{
 		// Fields
 		[SerializeField] public int level; // 0x10

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay
 {
 	// Namespace: Beyond.Gameplay
 	[Serializable]
-	public class LevelFactoryRegionBuildableRangeMaskEntry
+	public partial class LevelFactoryRegionBuildableRangeMaskEntry
 	{
 		// Fields
 		public Vector2Int point; // 0x10

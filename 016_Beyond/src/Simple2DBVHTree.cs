@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Beyond
 {
-	public class Simple2DBVHTree
+	public partial class Simple2DBVHTree
 	{
 		private int m_maxDepth;
 

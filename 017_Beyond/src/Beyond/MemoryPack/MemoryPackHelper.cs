@@ -20,5 +20,15 @@ namespace Beyond.MemoryPack
             var register = wrapperType.GetMethod("RegisterFormatter", BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
             register?.Invoke(null, null);
         }
+
+        /// <summary>
+        /// The EmptyInit of a wrapper ("for static constructor non alloc call"): runs the static
+        /// constructor of T without making an object; the answer carries nothing and is always true.
+        /// </summary>
+        public static bool EmptyInit<T>()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+            return true;
+        }
     }
 }
