@@ -7,7 +7,7 @@ using Xunit;
 namespace Program.Tests
 {
     // 017's generated reader of the factory mask entry: a leading flags byte picks the layout.
-    public class C17Tests
+    public class FactoryRegionMaskEntryReaderTests
     {
         static byte[] Bytes(byte flags, params int[] ints)
         {
