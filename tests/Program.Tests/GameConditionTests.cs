@@ -96,5 +96,27 @@ namespace Program.Tests
                 Beyond.Game.Map._isPlayerInStation = false;
             }
         }
+
+        // The PRTS investigate condition reads the world's finished set when activated.
+        [Fact]
+        public void CheckPrtsInvestigateFinish_HoldsOnceItsObjectIsFinished()
+        {
+            var finished = Beyond.Gameplay.Core.GameWorld.prtsInvestigateSystem.finishedInvestigateObjectIds;
+            var condition = new CheckPrtsInvestigateFinish { _investigateId = new Param<string>("prts_test_object") };
+            condition.Activate();
+            Assert.False(condition.Result);
+            condition.Deactivate();
+
+            finished.Add("prts_test_object");
+            try
+            {
+                condition.Activate();
+                Assert.True(condition.Result);
+            }
+            finally
+            {
+                finished.Remove("prts_test_object");
+            }
+        }
     }
 }
