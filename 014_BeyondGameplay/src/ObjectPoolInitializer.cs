@@ -20,20 +20,20 @@ namespace Beyond.Gameplay
 			// Looks up a parameterless non-public instance constructor on the requested type. The
 			// null-forgiving operator only silences the warning: a type without such a constructor
 			// makes the call throw at runtime.
-			ObjectPool<Buff>.Constructor = (Type type) => (Buff)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<BaseComponent>.Constructor = (Type type) => (BaseComponent)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Buff>.Constructor = (Type type) => (Buff)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<BaseComponent>.Constructor = (Type type) => (BaseComponent)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
 			// EventContext is built directly with default kwargs rather than through reflection,
 			// so the requested type is ignored here.
-			ObjectPool<EventContext>.Constructor = (Type type) => new EventContext { kwargs = default(Args) };
-			ObjectPool<TargetHandle>.Constructor = (Type type) => (TargetHandle)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<BuffFindHandle>.Constructor = (Type type) => (BuffFindHandle)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<Core.Attributes>.Constructor = (Type type) => (Core.Attributes)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<Core.PhysicsCommandBase>.Constructor = (Type type) => (Core.PhysicsCommandBase)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<Core.TimeDilationInstance>.Constructor = (Type type) => (Core.TimeDilationInstance)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
-			ObjectPool<Core.TimelineAction>.Constructor = (Type type) => (Core.TimelineAction)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<EventContext>.Constructor = (Type type) => new EventContext { kwargs = default(Args) };
+			global::Beyond.PoolCore.ObjectPool<TargetHandle>.Constructor = (Type type) => (TargetHandle)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<BuffFindHandle>.Constructor = (Type type) => (BuffFindHandle)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Core.Attributes>.Constructor = (Type type) => (Core.Attributes)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Core.PhysicsCommandBase>.Constructor = (Type type) => (Core.PhysicsCommandBase)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Core.TimeDilationInstance>.Constructor = (Type type) => (Core.TimeDilationInstance)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Core.TimelineAction>.Constructor = (Type type) => (Core.TimelineAction)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
 			// Each pooled type listed here needs its own parameterless non-public constructor for
 			// this lookup to succeed.
-			ObjectPool<Core.Entity>.Constructor = (Type type) => (Core.Entity)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
+			global::Beyond.PoolCore.ObjectPool<Core.Entity>.Constructor = (Type type) => (Core.Entity)type.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, Array.Empty<Type>(), Array.Empty<ParameterModifier>())!.Invoke(Array.Empty<object>());
 		}
 	}
 }

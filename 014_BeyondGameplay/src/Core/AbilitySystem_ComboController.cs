@@ -308,7 +308,7 @@ namespace Beyond.Gameplay.Core
             }
         }
 
-        public class EventContext : IEventData, PoolCore.IReusable, IPtrObject
+        public partial class EventContext : IEventData, PoolCore.IReusable, IPtrObject
         {
             private uint m_instanceUid;
             public ObjectPtr<AbilitySystem> eventSource;
