@@ -92,7 +92,7 @@ public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoForMemoryPack :
         }
     }
 
-    public class Beyond_Gameplay_Actions_FromTableGetItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetItemInfo>
+    public partial class Beyond_Gameplay_Actions_FromTableGetItemInfoFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.FromTableGetItemInfo>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.FromTableGetItemInfo? value)
          {

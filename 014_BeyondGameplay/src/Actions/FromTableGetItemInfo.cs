@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x2001573")]
-	public class FromTableGetItemInfo : ActionBase
+	public partial class FromTableGetItemInfo : ActionBase
 	{
 		[FieldOffset(Offset = "0xD0")]
 		[Token(Token = "0x40058C2")]
