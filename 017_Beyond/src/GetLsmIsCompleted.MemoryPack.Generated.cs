@@ -1,5 +1,4 @@
 using global::Beyond.Gameplay.Core;
-using global::Beyond.Gameplay.Game;
 using global::Beyond.Gameplay.Persistence;
 using global::System;
 using global::System.Collections.Generic;

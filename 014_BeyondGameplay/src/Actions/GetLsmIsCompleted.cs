@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter for whether the given LSM in the linked level script has completed.
     /// </summary>
     [System.Serializable]
-    public class GetLsmIsCompleted : PureGetter<bool>
+    public partial class GetLsmIsCompleted : PureGetter<bool>
     {
         
         //链接进来的LevelScript的PID

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter for whether the given LSM in the linked level script is enabled.
     /// </summary>
     [System.Serializable]
-    public class GetLsmIsEnabled : PureGetter<bool>
+    public partial class GetLsmIsEnabled : PureGetter<bool>
     {
         
         //链接进来的LevelScript的PID

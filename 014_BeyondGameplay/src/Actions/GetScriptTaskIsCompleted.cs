@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter for whether a task of the linked level script has completed.
     /// </summary>
     [System.Serializable]
-    public class GetScriptTaskIsCompleted : PureGetter<bool>
+    public partial class GetScriptTaskIsCompleted : PureGetter<bool>
     {
         
         //链接进来的LevelScript的PID

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// task key together.
 /// </summary>
 [Serializable]
-public class GetScriptTaskIsNone : PureGetter<Boolean>
+public partial class GetScriptTaskIsNone : PureGetter<Boolean>
 {
 	[SerializeField]
 	public Param<LevelScriptPtr> _scriptPtr;
