@@ -4,10 +4,8 @@ namespace Beyond.Gameplay
 {
     public abstract partial class InteractiveLogicBase
     {
+        /// <summary>The interactions this logic has registered, by code (sent nowhere: no file shows what the server is told).</summary>
         private readonly Dictionary<string, InteractOnClickParam> m_registeredInteractions = new Dictionary<string, InteractOnClickParam>();
-
-        /// <summary>The interactions this logic has registered, by code.</summary>
-        public IReadOnlyDictionary<string, InteractOnClickParam> registeredInteractions => m_registeredInteractions;
 
         /// <summary>Registers an interaction under its code (replacing one with the same code).</summary>
         protected void NetworkRegisterInteraction(InteractOnClickParam param)
