@@ -1,24 +1,18 @@
-using System.Collections.Generic;
-
 namespace Beyond.Gameplay
 {
     public abstract partial class InteractiveLogicBase
     {
-        /// <summary>The interactions this logic has registered, by code (sent nowhere: no file shows what the server is told).</summary>
-        private readonly Dictionary<string, InteractOnClickParam> m_registeredInteractions = new Dictionary<string, InteractOnClickParam>();
-
-        /// <summary>Registers an interaction under its code (replacing one with the same code).</summary>
+        /// <summary>
+        /// Tells the server of an interaction this logic offers. No file shows the message, and
+        /// nothing in the client reads the interactions back, so nothing is sent or kept.
+        /// </summary>
         protected void NetworkRegisterInteraction(InteractOnClickParam param)
         {
-            if (param?.code != null)
-                m_registeredInteractions[param.code] = param;
         }
 
-        /// <summary>Removes the interaction registered under code, if any.</summary>
+        /// <summary>Tells the server the interaction under code is withdrawn; as above, nothing is sent.</summary>
         protected void NetworkRemoveInteraction(string code)
         {
-            if (code != null)
-                m_registeredInteractions.Remove(code);
         }
     }
 }
