@@ -7,11 +7,10 @@ namespace Beyond.Gameplay.Actions
 {
     /// <summary>
     /// The names under which part 017's MemoryPack wrappers read and write this action's members:
-    /// each passes through to the member named without the extra underscores, by ref,
-    /// as the wrappers also read into it with out.
+    /// each passes through to the member named without the extra underscores.
     /// </summary>
     public partial class DebugLogAction
     {
-        public ref Param<string> info => ref _info;
+        public Param<string> info { get => _info; set => _info = value; }
     }
 }
