@@ -10,6 +10,7 @@ namespace Unity.Profiling
         public void Begin(UnityEngine.Object contextUnityObject) { }
         public void End() { }
         public AutoScope Auto() => default;
+        public ProfilerMarker CreateChildMarker(string name) => new ProfilerMarker(name);
         public struct AutoScope : IDisposable { public void Dispose() { } }
     }
 }

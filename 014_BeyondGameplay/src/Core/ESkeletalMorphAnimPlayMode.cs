@@ -6,5 +6,7 @@ public enum ESkeletalMorphAnimPlayMode
 	// Token: 0x0400B4B1 RID: 46257
 	Loop,
 	// Token: 0x0400B4B2 RID: 46258
-	Single
+	Single,
+	// The next free value, for NPCDowngradeAnimator's PlayEarMorphAnim default.
+	PlayToEnd
 }

@@ -22,7 +22,9 @@ namespace Beyond.Montage
       End,
       Start,
       Loop,
-      Locomotion
+      Locomotion,
+      // The next free value, for NPCDowngradeAnimator's _TransitionToMainClipInternal default.
+      State1
     }
     public ENPCAnimationAvatarMaskType maskType;
 

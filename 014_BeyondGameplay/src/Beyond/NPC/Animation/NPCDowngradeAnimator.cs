@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using IFix.Core;
-using Beyond.AbilitySystem;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Animation;
 using Beyond.Gameplay.Core;
@@ -29,9 +28,6 @@ using Beyond.Gameplay.Services;
 using Beyond.NPC.Service.Crowd.Core;
 using Beyond.Resource;
 using Google.Protobuf.WellKnownTypes;
-using Network.Beyond;
-using Network.Beyond.Config.Static.Detail;
-using Network.Beyond.Proto;
 using Beyond.Gameplay.Module;
 using UnityEngine.Serialization;
 using Type = System.Type;
@@ -55,7 +51,7 @@ namespace Beyond.NPC.Animation
         /// object the component holds now, and npcComp must be set before any code touches
         /// m_npcLod.
         /// </summary>
-        private Beyond.NPC.Lod.NPCCrowdLOD m_npcLod {get{ return npcComp.npcLOD; } }
+        private Beyond.NPC.Lod.NPCCrowdLOD m_npcLod {get{ return npcComp.lod; } }
 
         /// <summary>
         /// Per-instance animator parameters, held by value as a struct, so edits made to a copy do
@@ -513,7 +509,7 @@ namespace Beyond.NPC.Animation
         public void ForceReturnIdle()
         {}
 
-        public void SetAnimatorStateToWalk(float animSpeedMultiplier = 1, float stepBeginDegree = 0f, float stepEndDegree = 0f, in FNPCCustomSettingFragment customSetting = null)
+        public void SetAnimatorStateToWalk(float animSpeedMultiplier = 1, float stepBeginDegree = 0f, float stepEndDegree = 0f, in FNPCCustomSettingFragment customSetting = default)
         {}
 
         public void SetAnimatorStateToRun(float animSpeedMultiplier = 1)
