@@ -8,7 +8,7 @@ using IFix.Core;
 using UnityEngine;
 using VEnterNPC.MbStrategies.MoveToPointStrategy;
 using ILogger = Beyond.Logger.ILogger;
-using Logger = Beyond.Logger.Logger;
+using Logger = Beyond.Logger;
 
 namespace Beyond.Gameplay.AI
 {

@@ -73,7 +73,7 @@ namespace Beyond.Gameplay.Core
                 {
                     if (this.m_handle != null)
                     {
-                        this.m_handle.Value.Release();
+                        this.m_handle.Release();
                         this.m_handle = null;
                     }
                     this.m_configLoaded = false;

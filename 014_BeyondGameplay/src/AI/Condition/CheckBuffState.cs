@@ -108,10 +108,10 @@ namespace Beyond.Gameplay.AI.Condition
             switch (buffType)
             {
                 case CheckBuffType.Id:
-                    checkResult = buff.Data.Id == buffId.value;
+                    checkResult = buff.buffData.id == buffId.value;
                     break;
                 case CheckBuffType.Tag:
-                    checkResult = buff.Data.Tags.HasTag(tag);
+                    checkResult = buff.buffData.ContainsTag(tag);
                     break;
             }
 
@@ -121,10 +121,10 @@ namespace Beyond.Gameplay.AI.Condition
             {
                 switch (buffEvent)
                 {
-                    case Buff.Event.OnStart:
+                    case Buff.Event.OnBuffStart:
                         m_eventMap[BuffEvent.Start] = true;
                         break;
-                    case Buff.Event.OnFinish:
+                    case Buff.Event.OnBuffFinish:
                         m_eventMap[BuffEvent.Finish] = true;
                         break;
                 }
