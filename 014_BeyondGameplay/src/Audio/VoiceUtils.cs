@@ -87,15 +87,15 @@ namespace Beyond.Gameplay.Audio
             var instance = AkEventCallbackMsg.CreateInstance<VoiceContextInstance>();
             instance.Initialize(new VoiceContext
             {
-                ChannelData = channel,
+                voiceChannel = channel,
                 Entity = responseEntity,
                 SpeakerType = voiceData.VoAudioSwitch,
-                WwiseEvent = wwiseEvent, 
-                VoiceId = voiceId,
+                wwiseEvent = wwiseEvent, 
+                voId = voiceId,
                 VoiceStrId = voiceData.Id, 
                 VoiceDuration = (uint)_GetVoDurationFromVoData(ref voiceData),
                 RandomVoice = false,
-                InterruptType = VoiceInterrputType.NONE,
+                interruptType = VoiceInterrputType.None,
                 VoiceVol = voiceData.VoiceVol,
                 VoiceFadeOut = voiceData.VoiceFadeOut,
             });

@@ -16,8 +16,8 @@ internal static class VoiceUtilsInternal
         // Random-type requests skip the gendered event groups entirely.
         if (voiceContext.VoiceType == VoiceType.Random)
         {
-            VoiceHelper.ApplyRandomVoiceTone(voiceContext.VoiceId,
-                ref voiceContext.WwiseEvent);
+            VoiceHelper.ApplyRandomVoiceTone(voiceContext.voId,
+                ref voiceContext.wwiseEvent);
             return;
         }
 
@@ -33,40 +33,40 @@ internal static class VoiceUtilsInternal
         if (serverRelatedEvents.Length == 0)
         {
             LogAudio.ErrorFormat(nameof(LogAudio),
-                "选择语音id时候发现配置为空 speakerChannel:{0} trigger:{1} 更多信息请看代码日志", voiceContext.ChannelData.chanName, voiceContext.RelatedVO.Trigger);
+                "选择语音id时候发现配置为空 speakerChannel:{0} trigger:{1} 更多信息请看代码日志", voiceContext.voiceChannel.chanName, voiceContext.RelatedVO.Trigger);
             return;
         }
 
-        string restoreWwiseEvent = voiceContext.WwiseEvent;
+        string restoreWwiseEvent = voiceContext.wwiseEvent;
         // A 50% roll picks event 0, but the weighted pick below always overwrites it, so only the
         // last assignment reaches playback.
         if (PalMath.RandomInt() % 100 + 1 <= 50)
         {
-            voiceContext.WwiseEvent = serverRelatedEvents[0];
-            VoiceHelper.ApplyRandomVoiceTone(voiceContext.VoiceId,
-                ref voiceContext.WwiseEvent);
+            voiceContext.wwiseEvent = serverRelatedEvents[0];
+            VoiceHelper.ApplyRandomVoiceTone(voiceContext.voId,
+                ref voiceContext.wwiseEvent);
         }
 
-        voiceContext.WwiseEvent = serverRelatedEvents[VoiceHelper.GetIdxByWeights(serverRelatedEvents.Length,
+        voiceContext.wwiseEvent = serverRelatedEvents[VoiceHelper.GetIdxByWeights(serverRelatedEvents.Length,
             voiceContext.RelatedVO.EventsWeights)];
-        VoiceHelper.ApplyRandomVoiceTone(voiceContext.VoiceId,
-            ref voiceContext.WwiseEvent);
+        VoiceHelper.ApplyRandomVoiceTone(voiceContext.voId,
+            ref voiceContext.wwiseEvent);
 
-        LogAudio.LogFormat(nameof(LogAudio), "播片间隙随机播放语音：weval:{0}, lastval:{1}",voiceContext.WwiseEvent, restoreWwiseEvent);
+        LogAudio.LogFormat(nameof(LogAudio), "播片间隙随机播放语音：weval:{0}, lastval:{1}",voiceContext.wwiseEvent, restoreWwiseEvent);
     }
 
     internal static void ApplyRandomVoiceTone(VoiceContext voiceContext)
     {
         if (voiceContext.VoiceType != VoiceType.Template)
         {
-            int oldVoiceId = voiceContext.VoiceId;
-            string oldWwiseEvent = voiceContext.WwiseEvent;
+            int oldVoiceId = voiceContext.voId;
+            string oldWwiseEvent = voiceContext.wwiseEvent;
             
-            voiceContext.VoiceId = TryReplaceVoiceIdWithTone(voiceContext.VoiceId, voiceContext.VariantIndex);    
-            VoiceHelper.ApplyRandomVoiceTone(voiceContext.VoiceId, ref voiceContext.WwiseEvent);
-            LogAudio.LogFormat(nameof(LogAudio), "随机挑选语调：voiceId:{0}, oldvoiceId:{1}, wwiseEvent:{2}, oldwwiseEvent:{3}", voiceContext.VoiceId, oldVoiceId, voiceContext.WwiseEvent, oldWwiseEvent);
+            voiceContext.voId = TryReplaceVoiceIdWithTone(voiceContext.voId, voiceContext.VariantIndex);    
+            VoiceHelper.ApplyRandomVoiceTone(voiceContext.voId, ref voiceContext.wwiseEvent);
+            LogAudio.LogFormat(nameof(LogAudio), "随机挑选语调：voiceId:{0}, oldvoiceId:{1}, wwiseEvent:{2}, oldwwiseEvent:{3}", voiceContext.voId, oldVoiceId, voiceContext.wwiseEvent, oldWwiseEvent);
         }
-        LogAudio.LogFormat(nameof(LogAudio), "播片间隙随机播放语音：weval:{0}, voiceId:{1},voiceType:{2}",voiceContext.WwiseEvent, voiceContext.VoiceId, voiceContext.VoiceType);
+        LogAudio.LogFormat(nameof(LogAudio), "播片间隙随机播放语音：weval:{0}, voiceId:{1},voiceType:{2}",voiceContext.wwiseEvent, voiceContext.voId, voiceContext.VoiceType);
     }
 
     internal static int TryReplaceVoiceIdWithTone(int voId, int variantIdx)
