@@ -1,4 +1,5 @@
 using Beyond.Gameplay.Actions;
+using MissionEvent = Beyond.Gameplay.Actions.MissionEvent;
 using Beyond.GEnums;
 using Beyond.MemoryPack;
 using MemoryPack;
