@@ -158,7 +158,7 @@ namespace Beyond.MemoryPack
                 m_ioHandle = trackedIO;
                 // A null handle counts as invalid, as does one that reports IsValid false; either
                 // way the synchronous stream fallback runs on this thread.
-                m_ioHandleValid = m_ioHandle is { IsValid: true };
+                m_ioHandleValid = m_ioHandle.IsValid();
                 if (!m_ioHandleValid)
                 {
                     DebugLogger.Log(DebugChannel.Generic, $"_TryMemoryPackDeserialize open failed {m_path} {result}");
