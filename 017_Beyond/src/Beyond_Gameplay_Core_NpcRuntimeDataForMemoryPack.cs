@@ -99,10 +99,10 @@ public class Beyond_Gameplay_Core_NpcRuntimeDataForMemoryPack : IMemoryPackDeSer
             // A dictionary read can yield null, and a payload with count below 9 also leaves
             // aiEntityInfo null, so callers must allow for a missing map.
             var aiEntityInfo = (markInt >= 9) ? reader.ReadValue<Dictionary<string, NpcAiInstanceData>>() : default(Dictionary<string, NpcAiInstanceData>);
-            var blackboard = (markInt >= 10) ? reader.ReadValue<MemoryPackContent<Beyond.Blackboard.Blackboard>>() : default(MemoryPackContent<Beyond.Blackboard.Blackboard>);
+            var blackboard = (markInt >= 10) ? reader.ReadValue<MemoryPackContent<Beyond.Blackboard>>() : default(MemoryPackContent<Beyond.Blackboard>);
             // A blackboard wrapper whose content is null collapses to the default wrapper, so
             // later code sees one empty state instead of two.
-            if (blackboard.Value == null) blackboard = default(MemoryPackContent<Beyond.Blackboard.Blackboard>);
+            if (blackboard.Value == null) blackboard = default(MemoryPackContent<Beyond.Blackboard>);
             value = new(templateID,npcEntityId,npcNameId,headIcon,(NpcInteractRangeType)interactRangeType,enableLookAt,enableMagicaCloth,enableMorph,aiEntityInfo,blackboard);
             // With memberCount 10, a payload holding 8 members makes the reader step by 2
             // positions.
