@@ -1,5 +1,6 @@
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
+using EntityHide = Beyond.Gameplay.Actions.EntityHide;
 using MemoryPack;
 using MemoryPack.Internal;
 
@@ -29,7 +30,7 @@ public partial class Beyond_Gameplay_Actions_EntityHideForMemoryPack : global::B
 		{
 			// Write-only by design: this adapter only restores values, so there is no getter to
 			// read the field back out.
-			__instance.entityPtr = value;
+			__instance._entityPtr = value;
 		}
 	}
 }
@@ -143,7 +144,7 @@ public partial class Beyond_Gameplay_Actions_EntityHideListForMemoryPack : globa
 		set
 		{
 			// The list parameter is assigned as given, without any per-element handling here.
-			__instance.entityListPtr = value;
+			__instance._entityListPtr = value;
 		}
 	}
 }
@@ -246,7 +247,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 		{
 			// Duration and ease are stored as given; no range check on duration is made here, so
 			// zero or negative values pass through unchanged.
-			__instance.duration = value;
+			__instance._duration = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -254,7 +255,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 	{
 		set
 		{
-			__instance.ease = value;
+			__instance._ease = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -264,7 +265,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 		{
 			// Both endPos and relativeMoveDistance are stored regardless of useRelative; this
 			// adapter does not choose between them.
-			__instance.endPos = value;
+			__instance._endPos = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -272,7 +273,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 	{
 		set
 		{
-			__instance.entity = value;
+			__instance._entity = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -280,7 +281,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 	{
 		set
 		{
-			__instance.relativeMoveDistance = value;
+			__instance._relativeMoveDistance = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -290,7 +291,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 		{
 			// tweenId is a ParamOutput rather than a Param, unlike the other properties; it is
 			// still assigned the restored value directly.
-			__instance.tweenId = value;
+			__instance._tweenId = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
@@ -298,7 +299,7 @@ public partial class Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPa
 	{
 		set
 		{
-			__instance.useRelative = value;
+			__instance._useRelative = value;
 		}
 	}
 }
