@@ -2,7 +2,6 @@
 // file of the first commit declares a type; the files call no type of them.
 namespace Beyond.Utils.Csharp.Extensions { }
 namespace Beyond.NPC.Animation.Service { }
-namespace Beyond.NPC.Service { }
 namespace Beyond.NPC.Service.Crowd.Core { }
 namespace Beyond.Resource.Service { }
 namespace Beyond.Gameplay.Misc { }
