@@ -170,7 +170,7 @@ namespace Rendering.Beyond.Ditherer { }
 namespace Beyond.BehaviourTree.NodeData { }
 namespace AStar.SafePool { }
 namespace AbilityUnsafe.Cook { }
-namespace Beyond.Audio.Jobs.AudioJobs { }
+namespace Beyond.Gameplay.AbilityUnsafe.Cook { }
 namespace Beyond.Gameplay.Conveyor { }
 namespace Beyond.Gameplay.Decoration { }
 namespace Beyond.Gameplay.Emittance.SubBaseComponent.Events { }

@@ -13,5 +13,13 @@ namespace Beyond.Gameplay.Factory
         public struct QueryResultDefer
         {
         }
+
+        /// <summary>
+        /// The result of a query run at once (AudioProcessor schedules its distance, culling and
+        /// group-emitter jobs over one). No caller in the build reads its fields yet.
+        /// </summary>
+        public struct QueryResult
+        {
+        }
     }
 }

@@ -69,5 +69,16 @@ namespace Beyond.Gameplay.Factory
         {
             m_reactiveEntities.Dispose();
         }
+
+        /// <summary>
+        /// The hook through which a reactive processor answers its events, over a span of T, with
+        /// a command buffer writer (AudioProcessor overrides it). Where the base hands it the span
+        /// and the writer no file shows, so nothing in the build calls it yet.
+        /// </summary>
+        protected virtual void Perform(ref EntityManager em,
+            ref EntityCommandBufferV2.EntityCommandBufferParallelWriter ecb,
+            in ECSSpan<T> dataSpans, ref GlobalEnv env, GroupType group, long time)
+        {
+        }
     }
 }
