@@ -28,7 +28,7 @@ namespace Beyond.Gameplay.View
 			CameraControlConfigRuntime.CameraArmSetting followArmSetting = config.followArmSetting;
 			// Reads followArmSetting, not the saved copy the follow component uses.
 			float single = MathUtils.GetSingle(followArmSetting.leastScreenHeight, followArmSetting.mostScreenHeight, verticalValue, 0f);
-			Rect screenComposition = base.ScreenComposition;
+			global::UnityEngine.Rect screenComposition = base.ScreenComposition;
 			// Only y is replaced; the rest of the composition rectangle is kept.
 			screenComposition.y = single;
 			base.ScreenComposition = screenComposition;

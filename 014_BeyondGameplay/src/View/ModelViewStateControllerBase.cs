@@ -906,7 +906,7 @@ namespace Beyond.Gameplay.View
             {
                 if (m_delayToToRecycleEffect != null)
                 {
-                    m_delayToToRecycleEffect.DelayTimeToRecycle(deltaTime);
+                    m_delayToToRecycleEffect.Tick(deltaTime);
                     return;
                 }
                 
