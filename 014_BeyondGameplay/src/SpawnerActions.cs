@@ -66,7 +66,7 @@ public static partial class SpawnerActions {
 	}
 
 	[Serializable]
-	public class RaiseEvent : SpawnerActionData {
+	public partial class RaiseEvent : SpawnerActionData {
 		// Fields
 		public String key;
 
@@ -95,7 +95,7 @@ public static partial class SpawnerActions {
 	/// Stops the step sequence under pauseKey.
 	/// </summary>
 	[Serializable]
-	public class Pause : SpawnerActionData {
+	public partial class Pause : SpawnerActionData {
 		// Fields
 		public String pauseKey;
 

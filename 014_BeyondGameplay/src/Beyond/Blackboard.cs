@@ -560,7 +560,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	}
 
 	[Serializable]
-	public class BlackboardVector3
+	public partial class BlackboardVector3
 	{
 		public BlackboardDouble x;
 
