@@ -15,6 +15,9 @@ public static class MemoryPackForkSerializationExceptionMembers
         public static void ThrowInvalidData(string message)
             => throw new MemoryPackSerializationException(message);
 
+        public static void ThrowInvalidData(Type type, int length)
+            => throw new MemoryPackSerializationException($"Data of {type.FullName} is invalid (header length {length}).");
+
         public static void ThrowInvalidPropertyKey(int memberId)
             => throw new MemoryPackSerializationException($"Member key {memberId} is unknown.");
 
