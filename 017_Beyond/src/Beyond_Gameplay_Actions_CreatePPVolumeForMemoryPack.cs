@@ -95,7 +95,7 @@ public class Beyond_Gameplay_Actions_CreatePPVolumeForMemoryPack : Beyond_Gamepl
             {
                 // Unsafe.As reinterprets the reference without a type check, which is why the
                 // interface test above has to come first.
-                Beyond_Gameplay_Actions_CreatePPVolumeForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Actions.CreatePPVolume, Beyond_Gameplay_Actions_CreatePPVolumeForMemoryPack>(ref value));
+                Beyond_Gameplay_Actions_CreatePPVolumeForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Actions.CreatePPVolume, Beyond_Gameplay_Actions_CreatePPVolumeForMemoryPack>(ref value));
             }
         }
     }

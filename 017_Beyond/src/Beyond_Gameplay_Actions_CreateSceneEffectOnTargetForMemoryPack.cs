@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_CreateSceneEffectOnTargetForMemoryPack : Be
             {
                 // The reference is reinterpreted as the adapter without a runtime check, so it
                 // relies on the interface test above.
-                Beyond_Gameplay_Actions_CreateSceneEffectOnTargetForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Actions.CreateSceneEffectOnTarget, Beyond_Gameplay_Actions_CreateSceneEffectOnTargetForMemoryPack>(ref value));
+                Beyond_Gameplay_Actions_CreateSceneEffectOnTargetForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Actions.CreateSceneEffectOnTarget, Beyond_Gameplay_Actions_CreateSceneEffectOnTargetForMemoryPack>(ref value));
             }
         }
     }

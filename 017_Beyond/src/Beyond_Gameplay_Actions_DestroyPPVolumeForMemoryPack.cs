@@ -38,7 +38,7 @@ public class Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack : Beyond_Gamep
 	[MemoryPack.MemoryPackAllowSerialize]    
     public global::Beyond.Gameplay.Actions.Param<System.Single>  ___fadeOut__
     {
-        set => __instance._fadeOut_ = value;
+        set => __instance._fadeOut = value;
     }
 	/// <summary>
 	/// Here the volume id is a plain Param&lt;int&gt; input, read as a value to match on.
@@ -46,7 +46,7 @@ public class Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack : Beyond_Gamep
 	[MemoryPack.MemoryPackAllowSerialize]    
     public global::Beyond.Gameplay.Actions.Param<System.Int32>  ___ppVolumeId__
     {
-        set => __instance._ppVolumeId_ = value;
+        set => __instance._ppVolumeId = value;
     }
 
     public Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack()
@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack : Beyond_Gamep
             // Values that are not also wrappers are skipped entirely and no data is read for them.
             if (value is IMemoryPackDeSerializeWrapper withWrapper)
             {
-                Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Actions.DestroyPPVolume, Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack>(ref value));
+                Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Actions.DestroyPPVolume, Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack>(ref value));
             }
         }
     }
@@ -99,8 +99,8 @@ public class Beyond_Gameplay_Actions_DestroyPPVolumeForMemoryPack : Beyond_Gamep
             // The base action fields are read first, then fade-out and volume id in that order;
             // the stream layout depends on it.
             value.BaseDeserialize(ref reader); 
-            reader.ReadPackable(ref value.__instance._fadeOut_);
-            reader.ReadPackable(ref value.__instance._ppVolumeId_);
+            reader.ReadPackable(ref value.__instance._fadeOut);
+            reader.ReadPackable(ref value.__instance._ppVolumeId);
         }
     }
     

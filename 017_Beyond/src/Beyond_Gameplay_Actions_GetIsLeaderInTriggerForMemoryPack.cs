@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack : Beyond_
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref GetIsLeaderInTrigger value)
 		{
 			// Reinterprets the node reference as this wrapper without conversion or type check.
-			Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack.Deserialize(ref reader, ref Unsafe.As<GetIsLeaderInTrigger, Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack>(ref value));
+			Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<GetIsLeaderInTrigger, Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack>(ref value));
 		}
 	}
 	[Preserve]

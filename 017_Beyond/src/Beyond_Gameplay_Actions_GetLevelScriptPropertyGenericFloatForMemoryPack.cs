@@ -161,7 +161,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericFloatForMemory
             // The cast is unchecked. It relies on value really being a
             // GetLevelScriptPropertyGeneric<float>, and the base formatter must already be
             // registered or GetFormatter cannot find it.
-            MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float>>().Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericFloat, global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float>>(ref value));
+            MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float>>().Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericFloat, global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<float>>(ref value));
         }
     }
     

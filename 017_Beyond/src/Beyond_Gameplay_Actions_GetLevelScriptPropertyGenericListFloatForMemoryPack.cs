@@ -155,7 +155,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListFloatForMe
             // This reinterprets the reference without a type check, so value must actually be a
             // GetLevelScriptPropertyGeneric<List<float>>, whose formatter must already be
             // registered.
-            MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>>>().Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListFloat, global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>>>(ref value));
+            MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>>>().Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListFloat, global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<float>>>(ref value));
         }
     }
     

@@ -22,7 +22,7 @@ public class Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack : Beyond
 		{
 			// Reinterprets the node reference as this wrapper without any conversion, so the
 			// wrapper's layout must match what the node reference points to.
-			Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack.Deserialize(ref reader, ref Unsafe.As<GetMountPointPosition, Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack>(ref value));
+			Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<GetMountPointPosition, Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack>(ref value));
 		}
 	}
 	[Preserve]

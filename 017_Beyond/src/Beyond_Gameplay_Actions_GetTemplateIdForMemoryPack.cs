@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack : Beyond_Gamepla
 		{
 			// Reinterprets the node reference as this wrapper without conversion, relying on
 			// matching layout.
-			Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack.Deserialize(ref reader, ref Unsafe.As<GetTemplateId, Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack>(ref value));
+			Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<GetTemplateId, Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack>(ref value));
 		}
 	}
 	[Preserve]

@@ -205,7 +205,7 @@ public class Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack : Be
         value.InitInstance(new global::Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr());
         // Reinterprets the reference as MemoryPackable so that ReadValue fills this wrapper in
         // place; the types must match in layout for this to hold.
-        reader.ReadValue(ref Unsafe.As<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack, MemoryPackable<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>>(ref value));
+        reader.ReadValue(ref global::System.Runtime.CompilerServices.Unsafe.As<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack, MemoryPackable<Beyond_Gameplay_Actions_ListInsertFunctionAreaPtrForMemoryPack>>(ref value));
     }
     /// <summary>
     /// MemoryPackFormatter for Beyond.Gameplay.Actions.ListInsertFunctionAreaPtr.

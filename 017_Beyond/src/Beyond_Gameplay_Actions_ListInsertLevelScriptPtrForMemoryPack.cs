@@ -103,7 +103,7 @@ public abstract class Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_Le
                     value.InitInstance(new global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr());
                     // The reference is reinterpreted as the concrete subclass so the versioned
                     // read fills the object just made.
-                    reader.ReadWithVersion(__memorypack_version, ref Unsafe.As<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>(ref value), __rest);
+                    reader.ReadWithVersion(__memorypack_version, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_ListInsert_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack, global::Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>(ref value), __rest);
                     return;
                 }
             }
@@ -174,7 +174,7 @@ public class Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack : Bey
         value = new Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack();
         value.InitInstance(new global::Beyond.Gameplay.Actions.ListInsertLevelScriptPtr());
         // Reinterpreted as MemoryPackable so ReadValue fills this same instance in place.
-        reader.ReadValue(ref Unsafe.As<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack, MemoryPackable<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>>(ref value));
+        reader.ReadValue(ref global::System.Runtime.CompilerServices.Unsafe.As<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack, MemoryPackable<Beyond_Gameplay_Actions_ListInsertLevelScriptPtrForMemoryPack>>(ref value));
     }
     /// <summary>
     /// MemoryPackFormatter for Beyond.Gameplay.Actions.ListInsertLevelScriptPtr.

@@ -16,7 +16,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Environm
             // The Unsafe.As reinterprets the Param reference as the wrapper type with no
             // conversion or check, so the wrapper and Param must stay layout-compatible for this
             // cast to read and write the right fields.
-            Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<EnvironmentVolumePtr>, Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<Param<EnvironmentVolumePtr>, Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>(ref value));
         }
     }
 

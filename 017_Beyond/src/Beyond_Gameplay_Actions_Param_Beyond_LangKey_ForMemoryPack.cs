@@ -14,7 +14,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack 
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<LangKey> value) {
             // Reinterprets the Param reference as this wrapper without checks, which relies on
             // both types keeping compatible layouts.
-            Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<LangKey>, Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<Param<LangKey>, Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack>(ref value));
         }
     }
 

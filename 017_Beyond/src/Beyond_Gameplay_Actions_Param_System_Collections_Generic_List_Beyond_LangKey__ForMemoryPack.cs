@@ -15,7 +15,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<List<LangKey>> value) {
             // Unsafe.As treats the Param reference as this wrapper with no runtime check; a layout
             // mismatch between the two would corrupt the value being read.
-            Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<List<LangKey>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<Param<List<LangKey>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyond_LangKey__ForMemoryPack>(ref value));
         }
     }
 

@@ -15,7 +15,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<List<float>> value) {
             // Reinterprets the Param reference as the wrapper without conversion, so both types
             // must keep compatible layouts for the shared Deserialize to fill the right fields.
-            Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<Param<List<float>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<Param<List<float>>, Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_float__ForMemoryPack>(ref value));
         }
     }
 

@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack : Beyond_
 		{
 			// Unsafe.As reinterprets the reference with no check; the wrapper must match the
 			// node's layout.
-			Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack.Deserialize(ref reader, ref Unsafe.As<SwitchGetFullEnabled, Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack>(ref value));
+			Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<SwitchGetFullEnabled, Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack>(ref value));
 		}
 	}
 	[Preserve]

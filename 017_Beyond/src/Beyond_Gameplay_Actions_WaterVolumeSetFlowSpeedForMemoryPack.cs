@@ -133,7 +133,7 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPac
             // Reinterprets the action reference as this wrapper without any conversion; this
             // relies on the slot holding a wrapper-compatible object, otherwise the null check
             // returns early.
-            Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPack.Deserialize(ref reader, ref Unsafe.As<WaterVolumeSetFlowSpeed, Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPack>(ref value));
+            Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<WaterVolumeSetFlowSpeed, Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPack>(ref value));
         }
     }
 }

@@ -93,7 +93,7 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen value)
         {
-            Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen, global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack>(ref value));
+            Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen, global::Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack>(ref value));
         }
     }
 

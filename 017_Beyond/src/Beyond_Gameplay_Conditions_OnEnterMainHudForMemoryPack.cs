@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack : Beyond_Gam
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnEnterMainHud value)
         {
-            Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnEnterMainHud, global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack>(ref value));
+            Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnEnterMainHud, global::Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack>(ref value));
         }
     }
 

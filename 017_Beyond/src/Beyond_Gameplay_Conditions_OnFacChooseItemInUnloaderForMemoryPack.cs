@@ -82,7 +82,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader value)
         {
-            Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader, global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack>(ref value));
+            Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader, global::Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack>(ref value));
         }
     }
 

@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacConveyorOperated value)
         {
-            Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacConveyorOperated, global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack>(ref value));
+            Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnFacConveyorOperated, global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack>(ref value));
         }
     }
 

@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : g
         {
             // No members of its own: the whole object body is read by the base wrapper through the
             // reinterpreted reference.
-            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
+            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
 
         }
         finally
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack : g
         /// Reinterprets the condition reference as this wrapper type and passes it on; value must
         /// really hold a wrapper for this to hold.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen value) => global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen, global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>(ref value));
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen value) => global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnNormalFriendPanelOpen, global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnNormalFriendPanelOpenForMemoryPack>

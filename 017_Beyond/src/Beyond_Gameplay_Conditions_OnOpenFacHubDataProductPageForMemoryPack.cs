@@ -113,7 +113,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack
         {
             // No members of its own: the whole object body is read by the base wrapper through the
             // reinterpreted reference.
-            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
+            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
 
         }
         finally
@@ -128,7 +128,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack
         /// Reinterprets the condition reference as this wrapper type and passes it on; value must
         /// really hold a wrapper for this to hold.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage, global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>(ref value));
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubDataProductPage, global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubDataProductPageForMemoryPack>

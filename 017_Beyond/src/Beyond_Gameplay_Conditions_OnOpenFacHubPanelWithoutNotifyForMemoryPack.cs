@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryP
         {
             // No members of its own: the whole object body is read by the base wrapper through the
             // reinterpreted reference.
-            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
+            global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack>(ref value));
 
         }
         finally
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryP
         /// Reinterprets the condition reference as this wrapper type and passes it on; value must
         /// really hold a wrapper for this to hold.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify, global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>(ref value));
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify value) => global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacHubPanelWithoutNotify, global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacHubPanelWithoutNotifyForMemoryPack>

@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : gl
             value.___selectItemId__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<string>>();
 
             // The base reader picks up where the selected item id left off in the same stream.
-            global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack>(ref value));
+            global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack, global::Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack>(ref value));
 
         }
         finally
@@ -142,7 +142,7 @@ public class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack : gl
         /// Reinterprets the condition reference as this wrapper type and passes it on; value must
         /// really hold a wrapper for this to hold.
         /// </summary>
-        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel value) => global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack.Deserialize(ref reader, ref Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel, global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>(ref value));
+        public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel value) => global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack.Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond.Gameplay.Conditions.OnOpenFacUnloaderPanel, global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>(ref value));
     }
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPackFormatter : global::MemoryPackFormatter<global::Beyond_Gameplay_Conditions_OnOpenFacUnloaderPanelForMemoryPack>

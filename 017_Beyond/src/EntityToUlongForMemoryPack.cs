@@ -150,72 +150,72 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : g
                     // type. Because of this, the reinterpreting ref cast on the next line always
                     // points at an object of the matching type.
                     value = new global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 1:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 2:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 3:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 4:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 5:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 6:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 7:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 8:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 9:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack>(ref value)!);
                     break;
                 case 10:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 11:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack>(ref value)!);
                     break;
                 case 12:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack>(ref value)!);
                     break;
                 case 13:
                     reader.ReadNullObjectHeader();
                     value = new global::Beyond_Gameplay_EntityToUlongForMemoryPack();
-                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_EntityToUlongForMemoryPack>(ref value)!);
+                    ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_EntityToUlongForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack?, global::Beyond_Gameplay_EntityToUlongForMemoryPack>(ref value)!);
                     break;
                 default:
                     // Throws for any tag outside 0 to 13, so truncated or foreign data fails
@@ -327,7 +327,7 @@ public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond
             // Reuses an instance the caller passed in. A new one is created only when none was
             // given.
             value ??= new global::Beyond_Gameplay_EntityToUlongForMemoryPack();
-            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_EntityToUlongForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>(ref value)!);
+            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_EntityToUlongForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>(ref value)!);
         }
     }
     /// <summary>
@@ -343,6 +343,6 @@ public partial class Beyond_Gameplay_EntityToUlongForMemoryPack : global::Beyond
             return;
         }
         value ??= new global::Beyond_Gameplay_EntityToUlongForMemoryPack();
-        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_EntityToUlongForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>(ref value)!);
+        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_EntityToUlongForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack>(ref value)!);
     }
 }

@@ -113,7 +113,7 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
             }
             // A caller-supplied instance is filled in place. Otherwise a new wrapper is created.
             value ??= new global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack();
-            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>(ref value)!);
+            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>(ref value)!);
         }
     }
     /// <summary>
@@ -129,7 +129,7 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
             return;
         }
         value ??= new global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack();
-        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>(ref value)!);
+        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack>(ref value)!);
     }
 }
 
@@ -229,7 +229,7 @@ public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : globa
             }
             // Keeps an instance the caller passed in. Otherwise a new wrapper is allocated.
             value ??= new global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack();
-            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>(ref value)!);
+            ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>(ref value)!);
         }
     }
     /// <summary>
@@ -244,6 +244,6 @@ public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : globa
             return;
         }
         value ??= new global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack();
-        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>()).Deserialize(ref reader, ref Unsafe.As<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>(ref value)!);
+        ((global::MemoryPack.IMemoryPackFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>()).Deserialize(ref reader, ref global::System.Runtime.CompilerServices.Unsafe.As<global::Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack?, global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>(ref value)!);
     }
 }
