@@ -5,7 +5,10 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.StandIn;
 
+// Options: the frame count, then `--data DIR` for another asset folder than data/.
 int frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 3;
+int dataAt = Array.IndexOf(args, "--data");
+if (dataAt >= 0 && dataAt + 1 < args.Length) UnityEngine.StandIn.DataFolder.Root = args[dataAt + 1];
 var updates = new List<string>();
 var lateUpdates = new List<string>();
 Player.MessageCalled += (target, message) =>

@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Application (Unity engine): a desktop player with its paths under the
-// working directory.
+// Stand-in for UnityEngine.Application (Unity engine): a desktop player whose paths are all the asset
+// folder, data/ (StandIn.DataFolder).
 namespace UnityEngine
 {
     public static partial class Application
@@ -8,9 +8,9 @@ namespace UnityEngine
         public static bool isPlaying => true;
         public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
         public static string version => "0.0.0";
-        public static string dataPath => System.IO.Path.Combine(System.Environment.CurrentDirectory, "Data");
-        public static string persistentDataPath => System.IO.Path.Combine(System.Environment.CurrentDirectory, "Persistent");
-        public static string streamingAssetsPath => System.IO.Path.Combine(dataPath, "StreamingAssets");
+        public static string dataPath => StandIn.DataFolder.Root;
+        public static string persistentDataPath => StandIn.DataFolder.Root;
+        public static string streamingAssetsPath => StandIn.DataFolder.Root;
         public static event LowMemoryCallback lowMemory;
         public delegate void LowMemoryCallback();
         public delegate void LogCallback(string condition, string stackTrace, LogType type);

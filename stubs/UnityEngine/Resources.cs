@@ -1,14 +1,11 @@
 // Stand-in for UnityEngine.Resources (Unity engine): loading assets from the player's Resources
-// folders. There are no built asset files here, so nothing is found (Load gives null, as Unity does
-// for a missing path).
+// folders, here the asset folder data/ (StandIn.DataFolder). A file comes back as a TextAsset with its
+// bytes; a missing path, or an asset of another type, gives null, as Unity does for a missing path.
 namespace UnityEngine
 {
     public static class Resources
     {
-        public static T Load<T>(string path) where T : Object
-        {
-            return null;
-        }
+        public static T Load<T>(string path) where T : Object => Load(path) as T;
 
         /// <summary>Frees assets nothing refers to; there are none to free here.</summary>
         public static AsyncOperation UnloadUnusedAssets()
@@ -18,7 +15,8 @@ namespace UnityEngine
 
         public static Object Load(string path)
         {
-            return null;
+            string file = StandIn.DataFolder.FindAsset(path);
+            return file == null ? null : new TextAsset(System.IO.File.ReadAllBytes(file)) { name = System.IO.Path.GetFileNameWithoutExtension(file) };
         }
     }
 }
