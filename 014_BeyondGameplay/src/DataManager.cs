@@ -1121,14 +1121,22 @@ namespace Beyond.Gameplay
         /// </summary>
         public UnityEngine.Coroutine LoadLevelScriptDataAsync(int levelIdNum, ulong scriptId, Action<bool, LevelScriptData> callback)
         {
-            return default(UnityEngine.Coroutine);
+            var handle = Beyond.MemoryPack.MemoryPackManager.DeSerializeAsyncUseHandle<LevelScriptData>(LevelScriptDataPath(levelIdNum, scriptId), null);
+            return global::Beyond.GameEntry.Instance.coroutineProxy.StartCoroutine(_AsyncWaitUntilNextFrame(callback, handle.value as LevelScriptData));
         }
+
+        /// <summary>The level script's MemoryPack data under the asset folder: Data/LevelScript/{levelIdNum}/{scriptId}.mpack.</summary>
+        public static string LevelScriptDataPath(int levelIdNum, ulong scriptId) => $"Data/LevelScript/{levelIdNum}/{scriptId}.mpack";
 
         /// <summary>
         /// Delivers a result to the callback as an `IEnumerator` step instead of invoking it
         /// immediately, so async callers always receive their callback from a coroutine.
         /// </summary>
-        private static IEnumerator _AsyncWaitUntilNextFrame<T>(Action<bool, T> callback, T data) => default(IEnumerator);
+        private static IEnumerator _AsyncWaitUntilNextFrame<T>(Action<bool, T> callback, T data)
+        {
+            yield return null;
+            callback?.Invoke(data != null, data);
+        }
 
         private bool _TryGetEntityTemplateByType(ObjectType entityType, out EntityTemplateData data)
         {

@@ -169,9 +169,10 @@ namespace Beyond
                 int offset = ret.m_buffer.GetInt32(index);
                 int originalSize = ret.m_buffer.GetInt32(index + sizeof(int));
                 // Length is the next start offset minus this one, so the table needs count + 1
-                // entries.
+                // entries; offsets count from the file's start, and the bytes are UTF-16 characters.
                 int len = originalSize - offset;
-                ret.m_length = len;
+                ret.m_buffer.buffer = ret.m_buffer.buffer.Slice(offset, len);
+                ret.m_length = len / sizeof(char);
             }
             else
             {
@@ -449,11 +450,13 @@ namespace Beyond
 
             public void Append(string value)
             {
+                m_buffer = m_buffer == null ? value : m_buffer + value;
+                m_length = m_buffer?.Length ?? 0;
             }
 
             public void Append(char* value,  int len)
             {
-                
+                Append(new string(value, 0, len));
             }
 
             public string GetBuffer()

@@ -282,9 +282,18 @@ public class Beyond_Gameplay_Actions_ActionMapAssetRawForMemoryPack
 
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ActionMapAssetRaw value)
         {
-            // Fixed 12-byte skip; the nested map and blackboard are not read and value stays as
-            // passed in.
-            reader.Advance(12);
+            // The object header, then the members in the wrapper's order: the node map, then the
+            // parameter blackboard.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_Actions_ActionMapAssetRawForMemoryPack();
+            wrapper.InitInstance(value ?? new ActionMapAssetRaw());
+            if (count > 0) wrapper.__dataMap__ = reader.ReadValue<ActionSerializedMap>();
+            if (count > 1) wrapper.__paramBlackboard__ = reader.ReadValue<ParamListForGraph>();
+            value = wrapper.GetValue();
         }
 
     }

@@ -1454,6 +1454,7 @@ namespace Beyond.Gameplay.Core
             levelIdNum = briefData.levelNum;
 
             runtimeState = RuntimeState.Loading;
+            global::Beyond.Gameplay.GameInstance.dataManager?.LoadLevelScriptDataAsync(levelIdNum, scriptPtr.scriptId, _OnLevelScriptDataLoaded);
 
             if (m_spawnerDelayToStartList == null)
             {

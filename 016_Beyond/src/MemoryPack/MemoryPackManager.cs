@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
+using Beyond.Core.Logger;
 using Beyond.GEnums;
 using Beyond.LUT;
 using Beyond.MemoryPack;
@@ -46,7 +47,7 @@ namespace Beyond.MemoryPack
             }
         }
 
-        public class PushToMainThreadActionWrapper : DelegateCacheWrapper<Object, Action<bool,Object>>
+        public partial class PushToMainThreadActionWrapper : DelegateCacheWrapper<Object, Action<bool,Object>>
         {
             /// <summary>
             /// Runs as the pool's release hook, so a recycled wrapper never keeps the previous
@@ -367,7 +368,9 @@ namespace Beyond.MemoryPack
         
         private static T _DeSerialize<T>(Stream stream)
         {
-            return default;
+            using var copy = new MemoryStream();
+            stream.CopyTo(copy);
+            return DeSerialize<T>(copy.GetBuffer().AsSpan(0, (int)copy.Length));
         }
 
         private static void _PushObjectToMainThread<T>(T t, Delegate action)
@@ -393,7 +396,7 @@ namespace Beyond.MemoryPack
         
         public static void DeSerializeAsync<T>(string path, Action<bool, T> action)
         {
-            
+            DeSerializeAsyncUseHandle(path, action);
         }
         public static void DeSerializeAsync<T>(StringPathHash path, Action<bool, T> action)
         {
@@ -401,7 +404,15 @@ namespace Beyond.MemoryPack
         
         public static DeSerializerHandle DeSerializeAsyncUseHandle<T>(string path, Action<bool, T> action, bool autoStart = true)
         {
-            return default;
+            var actionWrapper = s_actionWrapperPool.Allocate();
+            actionWrapper.Init(null, action == null ? null : new Action<bool, Object>((ok, value) => action(ok, value is T t ? t : default)));
+            var handle = new DeSerializerHandle();
+            handle.Init(path, actionWrapper);
+            if (autoStart)
+            {
+                handle.Start<T>();
+            }
+            return handle;
         }
 
         public static DeSerializerHandle DeSerializeAsyncUseHandle<T>(long pathHash, Action<bool, T> action, bool autoStart = true)
@@ -416,17 +427,25 @@ namespace Beyond.MemoryPack
 
         public static T DeSerialize<T>(byte[] data)
         {
-            return default;
+            return DeSerialize<T>(data.AsSpan());
         }
 
         public static T DeSerialize<T>(Stream stream)
         {
-            return default;
+            return _DeSerialize<T>(stream);
         }
         
+        /// <summary>
+        /// MemoryPack bytes after the TAG byte; anything else is read as JSON text (the fallback
+        /// the handle's loads take for data that is not mpack).
+        /// </summary>
         public static T DeSerialize<T>(Span<byte> data)
         {
-            return default;
+            if (data.Length > 0 && data[0] == TAG)
+            {
+                return MemoryPackSerializer.Deserialize<T>(data[1..]);
+            }
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(data));
         }
 
         private static void _Test()

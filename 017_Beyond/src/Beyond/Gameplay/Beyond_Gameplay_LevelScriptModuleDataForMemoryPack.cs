@@ -58,14 +58,20 @@ namespace Beyond.Gameplay
         }
         static Beyond_Gameplay_LevelScriptModuleDataForMemoryPack()
         {
+            Init();
         }
         public static bool EmptyInit()
         {
-            bool result = default(bool);
+            bool result = true;
             return result;
         }
         public static void RegisterFormat()
         {
+            if (!s_init)
+            {
+                s_init = true;
+                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelScriptModuleDataFormatter());
+            }
         }
         public LevelScriptModuleData GetValue()
         {
@@ -77,12 +83,14 @@ namespace Beyond.Gameplay
         }
         public static bool Init()
         {
-            bool result = default(bool);
+            RegisterFormat();
+            bool result = true;
             return result;
         }
         [global::MemoryPack.Internal.Preserve]
         public static void RegisterFormatter()
         {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelScriptModuleDataForMemoryPackFormatter());
         }
         /// <summary>
         /// Formats the game type itself, so a LevelScriptModuleData can be read without naming the

@@ -3,15 +3,15 @@ namespace Beyond.MemoryPack
     public partial class MemoryPackDeSerializerRegister
     {
         /// <summary>
-        /// Each hook here is private, static and parameterless, and returns the constant false
-        /// without touching any state, so calling one any number of times or in any order has no
-        /// effect beyond the returned value.
+        /// Each hook here is private, static and parameterless. The level script data hooks run
+        /// their wrapper's Init (which registers the type's formatter once); the others return the
+        /// constant false without touching any state.
         /// </summary>
-        private static bool s_Beyond_Gameplay_Actions_ActionMapAssetRawInitFunc() => false;
-        private static bool s_Beyond_Gameplay_Core_LevelScriptShapeInitFunc() => false;
+        private static bool s_Beyond_Gameplay_Actions_ActionMapAssetRawInitFunc() => Beyond_Gameplay_Actions_ActionMapAssetRawForMemoryPack.Init();
+        private static bool s_Beyond_Gameplay_Core_LevelScriptShapeInitFunc() => Beyond_Gameplay_Core_LevelScriptShapeForMemoryPack.Init();
         private static bool s_Beyond_Gameplay_AttributesDataInitFunc() => false;
-        private static bool s_Beyond_Gameplay_LevelScriptTaskDataInitFunc() => false;
-        private static bool s_Beyond_Gameplay_LevelScriptTriggerVolumeDataInitFunc() => false;
+        private static bool s_Beyond_Gameplay_LevelScriptTaskDataInitFunc() => global::Beyond.Gameplay.Beyond_Gameplay_LevelScriptTaskDataForMemoryPack.Init();
+        private static bool s_Beyond_Gameplay_LevelScriptTriggerVolumeDataInitFunc() => global::Beyond.Gameplay.Beyond_Gameplay_LevelScriptTriggerVolumeDataForMemoryPack.Init();
         private static bool s_Beyond_Gameplay_SpawnerEnemyLibraryItemInitFunc() => false;
         private static bool s_Beyond_Gameplay_SpawnerRouteDataInitFunc() => false;
         private static bool s_Beyond_Gameplay_SpawnerSettingsInitFunc() => false;

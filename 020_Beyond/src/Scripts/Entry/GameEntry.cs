@@ -26,6 +26,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
+            _PreloadData();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
