@@ -1,0 +1,75 @@
+using System.IO;
+using Beyond;
+using Beyond.Gameplay;
+using Beyond.MemoryPack;
+using MemoryPack;
+using Xunit;
+using Object = UnityEngine.Object;
+
+namespace Program.Tests
+{
+    // Jobs 5 and 13 from the start: the entry's Preload reads the string table of data/ and sets up
+    // MemoryPack; the data manager loads a level's script data from data/ through MemoryPackManager.
+    public class StringsAndLevelDataTests
+    {
+        static void WithStartedProgram(System.Action body)
+        {
+            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                UnityEngine.StandIn.Player.Run(1);
+                body();
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void Start_ReadsTheStringTable_EntryByIndex()
+        {
+            WithStartedProgram(() =>
+            {
+                Assert.Equal(3, DataCompressManager.s_Count);
+                Assert.Equal("Confirm", DataCompressManager.GetUnSafeString(0).ToString());
+                Assert.Equal("Loading...", DataCompressManager.GetUnSafeString(2).ToString());
+            });
+        }
+
+        [Fact]
+        public void LevelScriptData_FromData_ReachesTheCallback_WithBothModules()
+        {
+            WithStartedProgram(() =>
+            {
+                LevelScriptData loaded = null;
+                bool ok = false;
+                GameInstance.dataManager.LoadLevelScriptDataAsync(1001, 42, (success, data) => { ok = success; loaded = data; });
+                UnityEngine.StandIn.Player.Run(2);
+
+                Assert.True(ok);
+                Assert.Equal(2, loaded.maxStage);
+                Assert.Equal(LevelScriptEndType.Manual, loaded.endType);
+                var boss = Assert.IsType<BossBattlerData>(loaded.modules[1]);
+                Assert.True(boss.disableWhenCompleted);
+                var water = Assert.IsType<WaterProgressSyncData>(loaded.modules[2]);
+                Assert.Equal(2UL, water.id);
+            });
+        }
+
+        [Fact]
+        public void ModuleUnion_UnknownTag_IsRefused()
+        {
+            WithStartedProgram(() =>
+            {
+                var root = UnityEngine.StandIn.DataFolder.Root;
+                var bytes = File.ReadAllBytes(Path.Combine(root, "Data/LevelScript/1001/42.mpack"));
+                int firstModuleTag = System.Array.IndexOf(bytes, (byte)5, 40) - 1;
+                Assert.Equal(0, bytes[firstModuleTag]);
+                bytes[firstModuleTag] = 10;
+
+                Assert.Throws<MemoryPackSerializationException>(() => MemoryPackManager.DeSerialize<LevelScriptData>(bytes));
+            });
+        }
+    }
+}
