@@ -38,6 +38,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Start_ReadsThePathHashTable_AHashMapsBackToItsPath()
+        {
+            WithStartedProgram(() =>
+            {
+                long hash = Beyond.ManifestBinary.ManifestDataBinary.HashCodeEx4AutoLower("DATA/LevelScript/1001/42.MPACK");
+
+                Assert.Equal(Beyond.Resource.HashStringPathProcessor.GetABStringPathHash("data/levelscript/1001/42.mpack"), hash);
+                Assert.Equal("Data/LevelScript/1001/42.mpack", Beyond.Resource.HashStringPathProcessor.GetString(new Beyond.Resource.StringPathHash(hash)));
+                Assert.Null(Beyond.Resource.HashStringPathProcessor.GetString(new Beyond.Resource.StringPathHash(hash + 1)));
+            });
+        }
+
+        [Fact]
         public void LevelScriptData_FromData_ReachesTheCallback_WithBothModules()
         {
             WithStartedProgram(() =>

@@ -152,15 +152,15 @@ namespace Beyond.ManifestBinary
             return false;
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static long HashCodeEx4(nint value)
+        public static unsafe long HashCodeEx4(nint value)
         {
-            return default(long);
+            return HashUtils.HashStringToVFS(new string((char*)value), false);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static long HashCodeEx4AutoLower(nint value)
+        public static unsafe long HashCodeEx4AutoLower(nint value)
         {
-            return default(long);
+            return HashUtils.HashStringToVFS(new string((char*)value), true);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -172,17 +172,17 @@ namespace Beyond.ManifestBinary
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long HashCodeEx4(string value)
         {
-            return default(long);
+            return HashUtils.HashStringToVFS(value, false);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long HashCodeEx4AutoLower(string value)
         {
-            return default(long);
+            return HashUtils.HashStringToVFS(value, true);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long HashCodeEx4AutoLowerWithoutBurst(string value)
         {
-            return default(long);
+            return HashUtils.HashStringToVFS(value, true);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

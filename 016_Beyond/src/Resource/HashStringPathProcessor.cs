@@ -25,14 +25,20 @@ namespace Beyond.Resource
 
         public static void InitInitPathHash()
         {
+            s_runtimeBinary ??= new StringPathHashBinary();
+            s_runtimeBinary.InitInit();
         }
 
         public static void InitMainPathHash()
         {
+            s_runtimeBinary ??= new StringPathHashBinary();
+            s_runtimeBinary.InitMain();
         }
 
         public static void DisposePathHash()
         {
+            s_runtimeBinary?.Dispose();
+            s_runtimeBinary = null;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

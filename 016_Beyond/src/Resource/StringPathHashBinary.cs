@@ -85,11 +85,11 @@ namespace Beyond.Resource
             // When start is not below end, the table is left empty.
             while (current < end)
             {
-                // Each value is the long stored step bytes before its key, so a key at offset 48
-                // with step 16 takes its value from offset 32.
-                nint valuePtr = (nint)(nint)(targetPtr + current - step);
+                // Each entry is a stored MappingStr: the key (the path hash) at its start and the
+                // value (the int offset of its string) 8 bytes after it.
+                nint valuePtr = (nint)(nint)(targetPtr + current + sizeof(long));
                 nint keyPtr = (nint)(nint)(targetPtr + current);
-                long value = (*(long*)valuePtr);
+                long value = (*(int*)valuePtr);
                 long key = (*(long*)keyPtr);
                 // Insert into a multi-table keeps duplicate keys instead of replacing them.
                 mappingStrDictionary.Insert(key, new ManifestDataBinary.MappingStr()
