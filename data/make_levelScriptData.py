@@ -3,7 +3,8 @@
 # MemoryPackManager.TAG (1), then LevelScriptData in MemoryPack's layout as the 017 readers read it:
 # an object header of 14 members (actionMap .. modules, in the wrapper's name order; the later
 # members are left out), null for the graph and the collections, and two modules in the
-# LevelScriptModuleData union: tag 0 BossBattlerData (id 1) and tag 9 WaterProgressSyncData (id 2).
+# LevelScriptModuleData union: tag 0 BossBattlerData (id 1) and tag 9 WaterProgressSyncData (id 2,
+# holding one EntityPtr).
 import os, struct
 
 TAG = 1
@@ -20,9 +21,14 @@ def boss_battler(module_id):
     # disableWhenCompleted, id, activateAreaList, activateMode, stageDataList
     return bytes([0]) + header(5) + boolean(True) + u64(module_id) + NULL_COLLECTION + i32(0) + NULL_COLLECTION
 
+def entity_ptr(logic_id, slot_id, use_slot_id):
+    # EntityPtr: logicId, slotId, useSlotId
+    return header(3) + u64(logic_id) + struct.pack("<I", slot_id) + boolean(use_slot_id)
+
 def water_progress_sync(module_id):
     # disableWhenCompleted, id, decreaseCD, decreaseIfReachMax, decreaseRatio, entityPtrList, reachMaxDecreaseCD
-    return bytes([9]) + header(7) + boolean(False) + u64(module_id) + f32(2.0) + boolean(True) + f32(0.5) + NULL_COLLECTION + f32(4.0)
+    entities = i32(1) + entity_ptr(7001, 3, True)
+    return bytes([9]) + header(7) + boolean(False) + u64(module_id) + f32(2.0) + boolean(True) + f32(0.5) + entities + f32(4.0)
 
 def level_script_data(script_id, modules):
     body = header(14)

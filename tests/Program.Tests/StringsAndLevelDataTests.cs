@@ -67,6 +67,8 @@ namespace Program.Tests
                 Assert.True(boss.disableWhenCompleted);
                 var water = Assert.IsType<WaterProgressSyncData>(loaded.modules[2]);
                 Assert.Equal(2UL, water.id);
+                var entity = Assert.Single(water.entityPtrList);
+                Assert.Equal((7001UL, 3U, true), (entity.logicId, entity.slotId, entity.useSlotId));
             });
         }
 

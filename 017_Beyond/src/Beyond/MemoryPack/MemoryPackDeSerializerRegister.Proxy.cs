@@ -5,8 +5,8 @@ namespace Beyond.MemoryPack
 {
     /// <summary>
     /// The MemoryPack setup that the start runs once (IMemoryPackProxy.Init): every registration
-    /// hook of this class, then the level script data and its module union, the roots that level
-    /// loading reads.
+    /// hook of this class, then the level script data, its module union and the entity pointer
+    /// that the modules hold, which level loading reads.
     /// </summary>
     public partial class MemoryPackDeSerializerRegister : global::Beyond.IMemoryPackProxy
     {
@@ -21,6 +21,7 @@ namespace Beyond.MemoryPack
             }
             global::Beyond_Gameplay_LevelScriptDataForMemoryPack.Init();
             Beyond_Gameplay_LevelScriptModuleDataForMemoryPack.Init();
+            global::Beyond_Gameplay_Core_EntityPtrForMemoryPack.RegisterFormatter();
         }
     }
 }
