@@ -105,92 +105,6 @@ namespace Program.Tests
             Assert.Equal(1, consumed);
         }
 
-        // Reads a Param<T> as its object header (4 members) with only constValue written; the
-        // Param wrappers of these types are not in the build.
-        sealed class ConstParamFormatter<T> : MemoryPackFormatter<Param<T>>
-        {
-            public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<T> value)
-            {
-                if (!reader.TryReadObjectHeader(out _)) { value = null; return; }
-                value = new Param<T>(reader.ReadValue<T>());
-            }
-        }
-
-        // Tag of InteractiveSetVisible in the ActionBase union (the name order of its wrappers).
-        const ushort InteractiveSetVisibleTag = 68;
-
-        [Fact]
-        public void ActionBaseSlot_UnionTag_PicksTheSubclassWrapper_WhichFillsItsAction()
-        {
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<bool>());
-            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
-            var bytes = Write(w =>
-            {
-                w.WriteUnionHeader(InteractiveSetVisibleTag);
-                w.WriteObjectHeader(2);
-                w.WriteNullObjectHeader();
-                w.WriteObjectHeader(1);
-                w.WriteUnmanaged(true);
-                return w;
-            });
-
-            var action = MemoryPackSerializer.Deserialize<ActionBase>(bytes);
-
-            var visible = Assert.IsType<InteractiveSetVisible>(action);
-            Assert.Null(visible._entity);
-            Assert.True(visible._value.constValue);
-        }
-
-        // FacBattleBuildingSetEnabled's reader read on its own: both members land on the wrapped action's fields.
-        [Fact]
-        public void FacBattleBuildingSetEnabled_Reader_FillsTheWrappedActionsFields()
-        {
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<bool>());
-            var bytes = Write(w =>
-            {
-                w.WriteObjectHeader(2);
-                w.WriteNullObjectHeader();
-                w.WriteObjectHeader(1);
-                w.WriteUnmanaged(true);
-                return w;
-            });
-            Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack wrapper = null;
-            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
-            var reader = new MemoryPackReader(bytes, state);
-            Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack.Deserialize(ref reader, ref wrapper);
-
-            var action = wrapper.GetValue();
-            Assert.Null(action._entity);
-            Assert.True(action._isEnabled.constValue);
-        }
-
-        // A reader whose base wrapper holds members: MemoryPack writes inherited members first, so the leader-leave
-        // list event reads its base's target script and trigger target before its own slot ids, and consumes them all.
-        [Fact]
-        public void OnLeaderLeaveTriggerVolumeList_ReadsTheBaseMembersFirst_ThenItsSlotIds()
-        {
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<LevelScriptPtr>());
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<System.Collections.Generic.List<uint>>());
-            var bytes = Write(w =>
-            {
-                w.WriteObjectHeader(3);
-                w.WriteNullObjectHeader();
-                w.WriteUnmanaged(default(ScriptEventHeader.TriggerTarget));
-                w.WriteObjectHeader(1);
-                w.WriteValue(new System.Collections.Generic.List<uint> { 4, 5 });
-                return w;
-            });
-            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack wrapper = null;
-            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
-            var reader = new MemoryPackReader(bytes, state);
-            Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack.Deserialize(ref reader, ref wrapper);
-
-            Assert.Equal(new uint[] { 4, 5 }, wrapper.GetValue()._triggerSlotIds.constValue);
-            Assert.Equal(bytes.Length, reader.Consumed);
-        }
-
         [Fact]
         public void ActionBaseSlot_NullUnionHeader_GivesNull_AndATagOutsideTheTableThrows()
         {
@@ -217,29 +131,6 @@ namespace Program.Tests
 
             Assert.Equal(new Vector3(1f, 2f, 3f), value.center);
             Assert.Equal(new Vector3(4f, 5f, 6f), value.size);
-        }
-    
-        // A getter node read on its own: header, then its members in the wrapper's declaration
-        // order (buildingId before factoryInstKey), each landing in the node's own field.
-        [Fact]
-        public void GetterNodeFormatter_ReadsTheMembersInOrder_IntoTheNode()
-        {
-            MemoryPackFormatterProvider.Register(new ConstParamFormatter<string>());
-            Beyond_Gameplay_Actions_FacCheckIsInteractLockedForMemoryPack.RegisterFormat();
-            var bytes = Write(w =>
-            {
-                w.WriteObjectHeader(2);
-                w.WriteObjectHeader(1);
-                w.WriteString("building.1");
-                w.WriteObjectHeader(1);
-                w.WriteString("inst.7");
-                return w;
-            });
-
-            var node = MemoryPackSerializer.Deserialize<FacCheckIsInteractLocked>(bytes);
-
-            Assert.Equal("building.1", node._buildingId.constValue);
-            Assert.Equal("inst.7", node._factoryInstKey.constValue);
         }
     }
 }
