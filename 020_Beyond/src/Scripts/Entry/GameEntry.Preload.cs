@@ -4,12 +4,21 @@ namespace Beyond
     {
         /// <summary>
         /// What the Preload state reads and sets up before the game managers preload: the global
-        /// string table (globalStrings.fl), the path-hash table (Manifest/MappingStr.bin) and the MemoryPack registration that the data loads need.
+        /// string table (globalStrings.fl), the path-hash table (Manifest/MappingStr.bin) of the
+        /// initial data, and the MemoryPack registration that the data loads need.
         /// </summary>
         private void _PreloadData()
         {
             DataCompressManager.Init();
-            Beyond.Resource.HashStringPathProcessor.InitInitPathHash();
+            UnityEngine.Debug.Log($"GameEntry: string table {(DataCompressManager.IsInited ? DataCompressManager.s_Count + " entries" : "missing")}");
+            if (Beyond.VFS.StreamingAssetHandler.InitialInstance.VfsInstance.Exists(Beyond.ManifestBinary.HotUpdateExtension_BackdoorRedirect.GetMappingStrPath()))
+            {
+                Beyond.Resource.HashStringPathProcessor.InitInitPathHash();
+            }
+            else
+            {
+                UnityEngine.Debug.LogError($"GameEntry: no path-hash table {Beyond.ManifestBinary.HotUpdateExtension_BackdoorRedirect.GetMappingStrPath()} in the initial data");
+            }
             IMemoryPackProxy memoryPackProxy = new Beyond.MemoryPack.MemoryPackDeSerializerRegister();
             memoryPackProxy.Init();
         }
