@@ -2,7 +2,7 @@
 # .LoadLevelScriptDataAsync(1001, 42) reads through MemoryPackManager. The file is
 # MemoryPackManager.TAG (1), then LevelScriptData in MemoryPack's layout as the 017 readers read it:
 # an object header of 14 members (actionMap .. modules, in the wrapper's name order; the later
-# members are left out), null for the graph and the collections, and two modules in the
+# members are left out), an action map with no nodes, null collections, and two modules in the
 # LevelScriptModuleData union: tag 0 BossBattlerData (id 1) and tag 9 WaterProgressSyncData (id 2,
 # holding one EntityPtr).
 import os, struct
@@ -32,7 +32,8 @@ def water_progress_sync(module_id):
 
 def level_script_data(script_id, modules):
     body = header(14)
-    body += NULL_OBJECT          # actionMap
+    # actionMap: dataMap (actionList, getterList, headerList), paramBlackboard (value: no parameters)
+    body += header(2) + header(3) + NULL_COLLECTION * 3 + header(1) + i32(0)
     body += NULL_COLLECTION      # activeShapeList
     body += boolean(False)       # allowStartOnTravelPole
     body += boolean(True)        # allowTick

@@ -62,6 +62,8 @@ namespace Program.Tests
 
                 Assert.True(ok);
                 Assert.Equal(2, loaded.maxStage);
+                Assert.Null(loaded.actionMap.dataMap.actionList);
+                Assert.Empty(loaded.actionMap.paramBlackboard.value);
                 Assert.Equal(LevelScriptEndType.Manual, loaded.endType);
                 var boss = Assert.IsType<BossBattlerData>(loaded.modules[1]);
                 Assert.True(boss.disableWhenCompleted);

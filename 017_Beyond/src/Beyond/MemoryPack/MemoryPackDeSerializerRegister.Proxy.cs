@@ -5,8 +5,8 @@ namespace Beyond.MemoryPack
 {
     /// <summary>
     /// The MemoryPack setup that the start runs once (IMemoryPackProxy.Init): every registration
-    /// hook of this class, then the level script data, its module union and the entity pointer
-    /// that the modules hold, which level loading reads.
+    /// hook of this class, then the level script data, its module union, the entity pointer that
+    /// the modules hold and the parameter blackboard of its action map, which level loading reads.
     /// </summary>
     public partial class MemoryPackDeSerializerRegister : global::Beyond.IMemoryPackProxy
     {
@@ -22,6 +22,7 @@ namespace Beyond.MemoryPack
             global::Beyond_Gameplay_LevelScriptDataForMemoryPack.Init();
             Beyond_Gameplay_LevelScriptModuleDataForMemoryPack.Init();
             global::Beyond_Gameplay_Core_EntityPtrForMemoryPack.RegisterFormatter();
+            global::Beyond_Gameplay_ParamListForGraphForMemoryPack.Init();
         }
     }
 }

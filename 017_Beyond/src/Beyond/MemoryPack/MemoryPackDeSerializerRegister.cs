@@ -3,9 +3,10 @@ namespace Beyond.MemoryPack
     public partial class MemoryPackDeSerializerRegister
     {
         /// <summary>
-        /// Each hook here is private, static and parameterless. The level script data hooks run
-        /// their wrapper's Init (which registers the type's formatter once); the others return the
-        /// constant false without touching any state.
+        /// Each hook here is private, static and parameterless. The level script data hooks (the
+        /// action map, its node map, shapes, tasks, trigger volumes) run their wrapper's Init, which
+        /// registers the type's formatter once; the others return the constant false without
+        /// touching any state.
         /// </summary>
         private static bool s_Beyond_Gameplay_Actions_ActionMapAssetRawInitFunc() => Beyond_Gameplay_Actions_ActionMapAssetRawForMemoryPack.Init();
         private static bool s_Beyond_Gameplay_Core_LevelScriptShapeInitFunc() => Beyond_Gameplay_Core_LevelScriptShapeForMemoryPack.Init();
@@ -76,7 +77,7 @@ namespace Beyond.MemoryPack
         private static bool s_Beyond_Gameplay_GameDataWithIdInitFunc() => false;
         private static bool s_Beyond_Gameplay_View_ModelDataInitFunc() => false;
         private static bool s_Beyond_Gameplay_View_ModelExtraData_InteractiveInitFunc() => false;
-        private static bool s_Beyond_Gameplay_Actions_ActionSerializedMapInitFunc() => false;
+        private static bool s_Beyond_Gameplay_Actions_ActionSerializedMapInitFunc() => Beyond_Gameplay_Actions_ActionSerializedMapForMemoryPack.Init();
         private static bool s_Beyond_Gameplay_View_NameMountPointDefInitFunc() => false;
         private static bool s_Beyond_Gameplay_View_Animation_AnimationConfigExtraDataInitFunc() => false;
         private static bool s_Beyond_Gameplay_Core_SubGameInstanceDataInitFunc() => false;
