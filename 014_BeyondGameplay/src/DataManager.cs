@@ -1122,7 +1122,7 @@ namespace Beyond.Gameplay
         public UnityEngine.Coroutine LoadLevelScriptDataAsync(int levelIdNum, ulong scriptId, Action<bool, LevelScriptData> callback)
         {
             var handle = Beyond.MemoryPack.MemoryPackManager.DeSerializeAsyncUseHandle<LevelScriptData>(LevelScriptDataPath(levelIdNum, scriptId), null);
-            return global::Beyond.GameEntry.Instance.coroutineProxy.StartCoroutine(_AsyncWaitUntilNextFrame(callback, handle.value as LevelScriptData));
+            return global::Beyond.GameEntry.Instance?.coroutineProxy.StartCoroutine(_AsyncWaitUntilNextFrame(callback, handle.value as LevelScriptData));
         }
 
         /// <summary>The level script's MemoryPack data under the asset folder: Data/LevelScript/{levelIdNum}/{scriptId}.mpack.</summary>

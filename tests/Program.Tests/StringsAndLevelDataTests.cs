@@ -75,6 +75,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void LevelScriptData_NotInData_GivesTheCallbackNoData()
+        {
+            WithStartedProgram(() =>
+            {
+                bool? ok = null;
+                GameInstance.dataManager.LoadLevelScriptDataAsync(1001, 43, (success, data) => ok = success && data != null);
+                UnityEngine.StandIn.Player.Run(2);
+
+                Assert.False(ok);
+            });
+        }
+
+        [Fact]
         public void ModuleUnion_UnknownTag_IsRefused()
         {
             WithStartedProgram(() =>

@@ -19,10 +19,11 @@ namespace Beyond.VFS
             result = "no VFS block reader";
         }
 
-        /// <summary>The file at path under the streaming assets folder, opened for reading.</summary>
+        /// <summary>The file at path under the streaming assets folder, opened for reading; null when it is not there.</summary>
         public static Stream VFSFStreamOpenFile(string path)
         {
-            return File.OpenRead(Path.Combine(UnityEngine.Application.streamingAssetsPath, path));
+            var fullPath = Path.Combine(UnityEngine.Application.streamingAssetsPath, path);
+            return File.Exists(fullPath) ? File.OpenRead(fullPath) : null;
         }
     }
 }
