@@ -26,8 +26,8 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
-            _PreloadData();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
+            _PreloadData();
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
