@@ -34,7 +34,8 @@ public static class AudioUIUtil
 	[global::IFix.Core.IDTag(0)]
 	public static global::System.UInt32 PostUIEvent(global::System.String eventName, global::UnityEngine.GameObject uiGameObject)
 	{
-		return default(global::System.UInt32);
+		// A UI sound plays on the UI object it is posted for (none: the sound engine's global object).
+		return global::AkSoundEngine.PostEvent(eventName, uiGameObject);
 	}
 
 	/// <summary>
@@ -43,7 +44,7 @@ public static class AudioUIUtil
 	[global::IFix.Core.IDTag(1)]
 	public static global::System.UInt32 PostUIEvent(global::System.String eventName, global::System.String objPath)
 	{
-		return default(global::System.UInt32);
+		return PostUIEvent(eventName, string.IsNullOrEmpty(objPath) ? null : global::UnityEngine.GameObject.Find(objPath));
 	}
 
 	public static void OnUIPanelClose(global::Beyond.Audio.AudioUIUtil.UIAudioType uiAudioType)

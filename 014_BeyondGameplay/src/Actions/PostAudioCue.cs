@@ -6,7 +6,6 @@ namespace Beyond.Gameplay.Actions
 {
     /// <summary>
     /// The step that posts an audio cue; its MemoryPack wrapper in 017 fills the cue, its behaviour and parameters, and the output cue handler id.
-    /// What it does when run is given by no file.
     /// </summary>
     [Serializable]
     public class PostAudioCue : ActionBase
@@ -51,8 +50,14 @@ namespace Beyond.Gameplay.Actions
             paramList.Add(_cueHandlerId);
         }
 
+        /// <summary>Posts the cue with the step's parameters and hands out what the cue system answers.</summary>
         protected override void Execute(float deltaTime)
         {
+            var param = AudioCueSystem.CueParamConfig.GetParam(_behaviourType.GetValue(), _intParam.GetValue(),
+                _stringParam.GetValue(), _floatParam.GetValue(), _boolParam.GetValue(), _boolParam1.GetValue(),
+                _boolParam2.GetValue(), _placeholderMusicFadeInType.GetValue(), _volume0To10.GetValue());
+            uint cueHandlerId = AudioManager.PostAudioCue(_name.GetValue(), ref param);
+            _cueHandlerId?.Set(cueHandlerId);
         }
     }
 }

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
+using Beyond.GEnums;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Audio
 {
 	/// <summary>
-	/// The audio entry that audio expressions talk to: it posts sound events and cues and keeps
-	/// the global audio variables (bool variables are kept as the strings "true"/"false"). With no
-	/// sound engine behind it a post plays nothing and gives playing id 0.
+	/// The audio entry that audio expressions talk to: it posts sound events and cues through the
+	/// AudioManager and reads and writes the global audio variables, which are the cue system's
+	/// GLOBAL scope (the expressions keep bool variables as the strings "true"/"false").
 	/// </summary>
 	public class AudioController
 	{
@@ -20,56 +21,62 @@ namespace Beyond.Gameplay.Audio
 
 		public static AudioController Instance => s_instance ??= new AudioController();
 
-		private readonly Dictionary<string, string> m_globalStrings = new Dictionary<string, string>();
-
-		private readonly Dictionary<string, int> m_globalInts = new Dictionary<string, int>();
-
-		private readonly Dictionary<string, float> m_globalFloats = new Dictionary<string, float>();
+		/// <summary>The cue system of the game's AudioManager, whose GLOBAL scope holds the global audio variables.</summary>
+		private static AudioCueSystem cueSystem => AudioManager.GetManager().cueSystem;
 
 		public uint PostEvent(string eventName, uint postType)
 		{
-			return 0u;
+			return AudioManager.PostEvent(eventName);
 		}
 
 		public uint PostEvent(string eventName)
 		{
-			return 0u;
+			return AudioManager.PostEvent(eventName);
 		}
 
 		public uint PostEvent(string eventName, GameObject gameObject)
 		{
-			return 0u;
+			return AudioManager.PostEvent(gameObject, eventName);
 		}
 
 		public uint PostEvent(string eventName, Vector3 position)
 		{
-			return 0u;
+			return AudioManager.PlaySoundAtPosition(eventName, position);
 		}
 
 		public uint PostCue(string cueId)
 		{
-			return 0u;
+			return AudioManager.PostAudioCue(cueId);
 		}
 
 		public void SetGlobalString(string varName, string value)
 		{
-			m_globalStrings[varName] = value;
+			cueSystem.SetStringVar(varName, value, EAudioVarScope.GLOBAL);
 		}
 
 		public void SetGlobalInt(string varName, int value)
 		{
-			m_globalInts[varName] = value;
+			cueSystem.SetIntVar(varName, value, EAudioVarScope.GLOBAL);
 		}
 
 		public void SetGlobalFloat(string varName, float value)
 		{
-			m_globalFloats[varName] = value;
+			cueSystem.SetFloatVar(varName, value, EAudioVarScope.GLOBAL);
 		}
 
-		/// <summary>An unset variable reads as the empty string.</summary>
+		/// <summary>
+		/// An unset variable reads as the empty string; a variable the cue system holds as a bool reads as
+		/// "true"/"false", as the expressions write bools.
+		/// </summary>
 		public string GetGlobalString(string varName)
 		{
-			return m_globalStrings.TryGetValue(varName, out string value) ? value : string.Empty;
+			var cues = cueSystem;
+			string value = cues.GetStringVar(varName, EAudioVarScope.GLOBAL);
+			if (value == null && cues.TryGetBoolVar(varName, EAudioVarScope.GLOBAL, out bool boolValue))
+			{
+				value = boolValue ? "true" : "false";
+			}
+			return value ?? string.Empty;
 		}
 
 		/// <summary>
@@ -84,12 +91,12 @@ namespace Beyond.Gameplay.Audio
 
 		public int GetGlobalInt(string varName)
 		{
-			return m_globalInts.TryGetValue(varName, out int value) ? value : 0;
+			return cueSystem.GetIntVar(varName, EAudioVarScope.GLOBAL);
 		}
 
 		public float GetGlobalFloat(string varName)
 		{
-			return m_globalFloats.TryGetValue(varName, out float value) ? value : 0f;
+			return cueSystem.GetFloatVar(varName, EAudioVarScope.GLOBAL);
 		}
 	}
 }

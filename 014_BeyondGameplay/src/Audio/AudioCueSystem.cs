@@ -11,6 +11,7 @@ using Beyond.SparkBuffer.Runtime.Wrapper;
 using JetBrains.Annotations;
 using Sirenix.OdinInspector;
 using Slate;
+using Beyond.Audio;
 using UnityEngine;
 using Object = System.Object;
 using Vector3 = UnityEngine.Vector3;
@@ -325,6 +326,9 @@ namespace Beyond.Gameplay.Audio
                 Debugger.Log($"[Audio|AudioCueSystem] IManager.Init waitting for initialize!");
                 return;
             }
+
+            _LoadCueConfigs();
+            isInitialized = true;
         }
 
         [IFixPatch]
@@ -335,6 +339,10 @@ namespace Beyond.Gameplay.Audio
                 Debugger.Log($"[Audio|AudioCueSystem] IManager.Release no initialize!");
                 return;
             }
+
+            s_cueConfigs.Clear();
+            _CleanAllVars();
+            isInitialized = false;
         }
 
         [IFixPatch]
@@ -357,72 +365,88 @@ namespace Beyond.Gameplay.Audio
         
         public uint PostCue(string cueName)
         {
-            return 0;
+            return PostCue(AudioHashGenerator.Compute(cueName), cueName);
         }
 
         [IFixPatch]
         
         public uint PostCue(string cueName, ref CueParam param)
         {
-            return 0;
+            return PostCue(AudioHashGenerator.Compute(cueName), ref param, cueName);
         }
 
         [IFixPatch]
         
         public uint PostCue(string cueName, out System.Collections.Generic.List<uint> playingIds)
         {
-            // The out list always contains exactly one element, 0, and the method also returns 0.
-            playingIds = new System.Collections.Generic.List<uint>(1) { 0 };
-            return 0;
+            return PostCue(AudioHashGenerator.Compute(cueName), out playingIds, cueName);
         }
 
         [IFixPatch]
         
         public uint PostCue(string cueName, ref CueParam param, out System.Collections.Generic.List<uint> playingIds)
         {
-            playingIds = new System.Collections.Generic.List<uint>(1) { 0 };
-            return 0;
+            return PostCue(AudioHashGenerator.Compute(cueName), ref param, out playingIds, cueName);
         }
 
         [IFixPatch]
         
         public uint PostCue(string cueName, ref AudioExpressionUtil.ExprExecData execData)
         {
-            return 0;
+            return PostCue(AudioHashGenerator.Compute(cueName), ref execData, cueName);
         }
 
         [IFixPatch]
         
         public uint PostCue(uint cueId, string cueName = null)
         {
-            return 0;
+            var execData = _NewExecData();
+            return PostCue(cueId, ref execData, cueName);
         }
 
         [IFixPatch]
         public uint PostCue(uint cueId, ref CueParam param, string cueName = null)
         {
-            return 0;
+            _HandleCodeDefineCueBehaviour(cueId, ref param);
+            var execData = _NewExecData(ref param);
+            return PostCue(cueId, ref execData, cueName);
         }
 
         [IFixPatch]
         public uint PostCue(uint cueId, out System.Collections.Generic.List<uint> playingIds, string cueName = null)
         {
-            playingIds = new System.Collections.Generic.List<uint>(1) { 0 };
-            return 0;
+            var execData = _NewExecData();
+            uint playingId = PostCue(cueId, ref execData, cueName);
+            playingIds = execData.playingIds;
+            return playingId;
         }
 
         [IFixPatch]
         public uint PostCue(uint cueId, ref CueParam param, out System.Collections.Generic.List<uint> playingIds,
             string cueName = null)
         {
-            playingIds = new System.Collections.Generic.List<uint>(1) { 0 };
-            return 0;
+            _HandleCodeDefineCueBehaviour(cueId, ref param);
+            var execData = _NewExecData(ref param);
+            uint playingId = PostCue(cueId, ref execData, cueName);
+            playingIds = execData.playingIds;
+            return playingId;
         }
 
         [IFixPatch]
         public uint PostCue(uint cueId, ref AudioExpressionUtil.ExprExecData execData, string cueName = null)
         {
-            return 0;
+            // The cue's expressions run with the caller's data; the cue answers the first sound they started.
+            execData.playingIds ??= new System.Collections.Generic.List<uint>();
+            int firstId = execData.playingIds.Count;
+            if (s_cueConfigs.TryGetValue(cueId, out AudioCueConfig cueConfig))
+            {
+                cueConfig.Execute(ref execData);
+            }
+            else if (_TryGetUserDefineHandlers(cueId, out var levelHandlerDatas, out var directHandlerDatas))
+            {
+                _InvokeUserDefineHandlers(ref levelHandlerDatas, ref directHandlerDatas, ref execData);
+            }
+            return execData.playingIds.Count > firstId ? execData.playingIds[firstId] : AkSoundEngine.AK_INVALID_PLAYING_ID;
         }
 
         [IFixPatch]
@@ -445,7 +469,7 @@ namespace Beyond.Gameplay.Audio
         
         private static string _QueryCueName(uint cueId)
         {
-            return string.Empty;
+            return s_cueConfigs.TryGetValue(cueId, out AudioCueConfig cueConfig) ? cueConfig.name : string.Empty;
         }
 
         [IFixPatch]
@@ -510,11 +534,14 @@ namespace Beyond.Gameplay.Audio
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _MuteMusicCueDefaultHandler(uint cueId, CueParam param)
         {
+            AudioManager.GetManager().musicV2.MuteMusic(_MuteIdentifier(cueId, ref param),
+                param.boolParams[0], param.boolParams[1], param.boolParams[2]);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _UnmuteMusicCueDefaultHandler(uint cueId, CueParam param)
         {
+            AudioManager.GetManager().musicV2.UnmuteMusic(_MuteIdentifier(cueId, ref param));
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -528,6 +555,21 @@ namespace Beyond.Gameplay.Audio
         [IFixPatch]
         private void _HandleCodeDefineCueBehaviour(uint cueId, ref CueParam param)
         {
+            switch (param.behaviourType)
+            {
+                case EBehaviourType.SWITCH_CUSTOM_MUSIC:
+                    _PlayPlaceholderMusicCueDefaultHandler(cueId, param);
+                    break;
+                case EBehaviourType.STOP_CUSTOM_MUSIC:
+                    _StopPlaceholderMusicCueDefaultHandler(cueId, param);
+                    break;
+                case EBehaviourType.MUTE_MUSIC:
+                    _MuteMusicCueDefaultHandler(cueId, param);
+                    break;
+                case EBehaviourType.UNMUTE_MUSIC:
+                    _UnmuteMusicCueDefaultHandler(cueId, param);
+                    break;
+            }
         }
 
         /// <summary>

@@ -131,16 +131,25 @@ namespace Beyond.Gameplay.Audio
 
         public bool isInitialized { get; private set; }
 
+        /// <summary>The tag whose cue was posted last (NONE before any).</summary>
+        private EMusicTagKey m_priorTagKey = EMusicTagKey.NONE;
+
         public void Init()
         {
+            isInitialized = true;
         }
 
         public void Release()
         {
+            _ClearMusicTags();
+            m_muteIdentifierMap.Clear();
+            isInitialized = false;
         }
 
+        /// <summary>Music starts as exploration music; other tags of higher priority take over while they are set.</summary>
         public void StartMusic()
         {
+            _AddMusicTag(EMusicTagKey.EXPLORE);
         }
 
         public void OnGamePreload()
@@ -149,10 +158,19 @@ namespace Beyond.Gameplay.Audio
 
         public void OnEnterMainGame()
         {
+            StartMusic();
         }
 
         public void OnLeaveMainGame(GameState toState)
         {
+            _ClearMusicTags();
+        }
+
+        private void _ClearMusicTags()
+        {
+            m_existTagList.Clear();
+            m_existTagNodeMap.Clear();
+            _HandlePriorTagChange();
         }
 
         private void _RegisterStateChangeActions()
@@ -203,11 +221,22 @@ namespace Beyond.Gameplay.Audio
         [IFix.Core.IDTag(1)]
         public void MuteMusic(string identifier, bool stopOnNormalLoading, bool stopOnTeleportLoading, bool stopOnExitDialog)
         {
+            MuteMusic(identifier);
         }
 
+        /// <summary>The music bus is muted while any identifier holds it muted.</summary>
         [IFix.Core.IDTag(0)]
         public void MuteMusic(string identifier)
         {
+            if (m_muteIdentifierMap.ContainsKey(identifier))
+            {
+                return;
+            }
+            m_muteIdentifierMap.Add(identifier, AudioStateSystem.ActionHandler.INVALID_HANDLER);
+            if (m_muteIdentifierMap.Count == 1)
+            {
+                AudioManager.PostEvent(MUTE_EVENT_ID);
+            }
         }
 
         /// <summary>
@@ -216,23 +245,67 @@ namespace Beyond.Gameplay.Audio
         [IFix.Core.IDTag(1)]
         public void UnmuteMusic(string identifier)
         {
+            if (m_muteIdentifierMap.Remove(identifier) && m_muteIdentifierMap.Count == 0)
+            {
+                AudioManager.PostEvent(UNMUTE_EVENT_ID);
+            }
         }
 
         [IFix.Core.IDTag(0)]
         public void UnmuteMusic()
         {
+            if (m_muteIdentifierMap.Count == 0)
+            {
+                return;
+            }
+            m_muteIdentifierMap.Clear();
+            AudioManager.PostEvent(UNMUTE_EVENT_ID);
         }
 
+        /// <summary>Keeps the tags ordered from the most important (the largest key) down.</summary>
         private void _AddMusicTag(EMusicTagKey tagKey)
         {
+            if (m_existTagNodeMap.ContainsKey(tagKey))
+            {
+                return;
+            }
+            var tag = new MusicTag(tagKey);
+            var next = m_existTagList.First;
+            while (next != null && next.Value.tagKey > tagKey)
+            {
+                next = next.Next;
+            }
+            m_existTagNodeMap.Add(tagKey, next == null ? m_existTagList.AddLast(tag) : m_existTagList.AddBefore(next, tag));
+            _HandlePriorTagChange();
         }
 
         private void _RemoveMusicTag(EMusicTagKey tagKey)
         {
+            if (m_existTagNodeMap.Remove(tagKey, out var node))
+            {
+                m_existTagList.Remove(node);
+                _HandlePriorTagChange();
+            }
         }
 
+        /// <summary>When the most important tag changes, its cue (GLOBAL_CUE_MAP) is posted; with no tag left the music stops.</summary>
         private void _HandlePriorTagChange()
         {
+            var priorTagKey = m_existTagList.First?.Value.tagKey ?? EMusicTagKey.NONE;
+            if (priorTagKey == m_priorTagKey)
+            {
+                return;
+            }
+            m_priorTagKey = priorTagKey;
+            if (priorTagKey == EMusicTagKey.NONE)
+            {
+                AudioManager.StopSoundByPlayingId(m_musicPlayingId);
+                m_musicPlayingId = AkSoundEngine.AK_INVALID_PLAYING_ID;
+            }
+            else if (GLOBAL_CUE_MAP.TryGetValue(priorTagKey, out string cueName))
+            {
+                m_musicPlayingId = AudioManager.PostAudioCue(cueName);
+            }
         }
 
         private void _StartWatchDog()
