@@ -1,26 +1,39 @@
+using System.Linq;
+using Beyond;
 using EchoAudioManager = Beyond.Audio.EchoAudioManager;
 using Beyond.Gameplay.Audio;
 using Beyond.Gameplay.Core;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
 {
     public class AudioManagerTests
     {
+        /// <summary>
+        /// Job 21: the started program's music system posts the exploration music cue on entering the main game; the
+        /// cue's expressions (data/AudioCue.json) post its event and a second cue, each with its own playing id.
+        /// </summary>
         [Fact]
-        public void Init_MakesItsAudioManagers_TicksThem_AndIsTheManagerTheCuesReach()
+        public void Start_PostsTheMusicCue_AndItsExpressionsReachTheSoundEngine()
         {
-            var manager = new AudioManager();
-            manager.Init();
-            Assert.NotNull(manager.cueSystem);
-            Assert.NotNull(manager.listenerMoveProcessor);
-            Assert.Same(manager, AudioManager.GetManager());
-            Assert.Same(manager, Beyond.Singleton<AudioManager>.Instance);
-            Assert.Same(manager, GL.serviceContainer.Get<IAudioEventService>());
-            manager.Tick(0.1f);
-            manager.LateTick(0.1f);
-            manager.Release();
-            Assert.False(manager.isInitialized);
+            int from = AkSoundEngine.Posts.Count;
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            AkSoundEngine.Post music, ambience;
+            try
+            {
+                Player.Run(2);
+                var posts = AkSoundEngine.Posts.Skip(from).ToList();
+                music = Assert.Single(posts, p => p.eventName == "Play_Music_Explore");
+                ambience = Assert.Single(posts, p => p.eventName == "Play_Amb_Explore");
+                Assert.NotEqual(music.playingId, ambience.playingId);
+                Assert.DoesNotContain(posts, p => p.eventName == "Play_Music_Boss_Fight");
+            }
+            finally
+            {
+                UnityEngine.Object.DestroyImmediate(entry);
+            }
+            Assert.True(music.stopped);   // leaving the game stops the music the cue started
         }
 
         [Fact]
