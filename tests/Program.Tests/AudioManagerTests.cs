@@ -12,7 +12,7 @@ namespace Program.Tests
     {
         /// <summary>
         /// Job 21: the started program's music system posts the exploration music cue on entering the main game; the
-        /// cue's expressions (data/AudioCue.json) post its event and a second cue, each with its own playing id.
+        /// cue's expressions (data/AudioCueConfig.json) post its event and a second cue, each with its own playing id.
         /// </summary>
         [Fact]
         public void Start_PostsTheMusicCue_AndItsExpressionsReachTheSoundEngine()

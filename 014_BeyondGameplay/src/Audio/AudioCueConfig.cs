@@ -4,13 +4,13 @@ using MoleMole.Config;
 namespace Beyond.Gameplay.Audio
 {
     /// <summary>
-    /// One audio cue as the cue system reads it from its config file (data/AudioCue.json, a list of these): its
+    /// One audio cue as the cue system reads it from its config file (data/AudioCueConfig.json, a list of these): its
     /// name (its id is the sound engine's hash of the name, as AudioHashGenerator computes it), the condition under
     /// which it runs (an EMPTY expression: always) and the behaviour expressions it runs, in order.
     /// </summary>
     public class AudioCueConfig
     {
-        public const string CONFIG_PATH = "AudioCue";
+        public const string CONFIG_PATH = "AudioCueConfig";
 
         public string name;
         public AudioExpression condition;
