@@ -122,8 +122,8 @@ namespace Beyond.Gameplay
 
         public FormationSetting formationSetting
         {
-            get { return null; }
-            private set { }
+            get { return m_formationSetting; }
+            private set { m_formationSetting = value; FormationSetting.Instance = value; }
         }
 
         public Beyond.Gameplay.MovementSetting movementSetting
@@ -1075,6 +1075,7 @@ namespace Beyond.Gameplay
 
         protected override void OnInit()
         {
+            LoadGameConfigs();
         }
 
         protected override void OnRelease()
@@ -1196,7 +1197,9 @@ namespace Beyond.Gameplay
         }
         
         public void LoadGameConfigs()
-        {}
+        {
+            _LoadConstConfigs();
+        }
 
         /// <summary>
         /// 预加载Missiondata，为了表现GameEntry先等加载完这些数据
@@ -1206,7 +1209,9 @@ namespace Beyond.Gameplay
             return default(IEnumerator);
         }
         private void _LoadConstConfigs()
-        {}
+        {
+            formationSetting = _LoadSingleConfig<FormationSetting>(DataConst.FORMATION_SETTING_NAME);
+        }
 
         private void _LoadJsonConfigs()
         {}
@@ -1224,7 +1229,17 @@ namespace Beyond.Gameplay
         /// `Object` here is `UnityEngine.Object` through the using alias, so only Unity assets can
         /// be loaded by this path. Plain C# config classes go through the JSON loaders instead.
         /// </summary>
-        private T _LoadSingleConfig<T>(string configName) where T: Object => default(T);
+        private T _LoadSingleConfig<T>(string configName) where T: Object
+        {
+            // A config asset is kept as its serialized fields (JSON) under Settings/ of the assets.
+            var asset = Resources.Load<TextAsset>("Settings/" + configName);
+            if (asset == null)
+            {
+                Debug.LogError($"DataManager: config {configName} not found");
+                return null;
+            }
+            return (T)JsonConvert.DeserializeObject(System.Text.Encoding.UTF8.GetString(asset.bytes), typeof(T));
+        }
 
         /// <summary>
         /// 初始时加载

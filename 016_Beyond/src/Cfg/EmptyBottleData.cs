@@ -15,21 +15,21 @@ namespace Beyond.Cfg {
         public StringArray fullBottleItems {
             get {
                 object? val = m_bean.Get(0);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
-        public string id => m_bean.Get(1)?.AsString();
+        public string id => m_bean.GetString(1);
 
         /// <summary>
         /// Reads 0 when the field is missing.
         /// </summary>
-        public int liquidCapacity => m_bean.Get(2)?.AsInt() ?? 0;
+        public int liquidCapacity => m_bean.GetInt(2);
 
         public StringArray liquidItems {
             get {
                 object? val = m_bean.Get(3);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 

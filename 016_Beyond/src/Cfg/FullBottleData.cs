@@ -9,16 +9,16 @@ namespace Beyond.Cfg {
     public struct FullBottleData : IBeanWrapper {
         private Bean m_bean;
 
-        public string emptyBottleId => m_bean.Get(0)?.AsString();
+        public string emptyBottleId => m_bean.GetString(0);
 
-        public string id => m_bean.Get(1)?.AsString();
+        public string id => m_bean.GetString(1);
 
         /// <summary>
         /// Reads 0 when missing, so a zero capacity may mean the field was never set.
         /// </summary>
-        public int liquidCapacity => m_bean.Get(2)?.AsInt() ?? 0;
+        public int liquidCapacity => m_bean.GetInt(2);
 
-        public string liquidId => m_bean.Get(3)?.AsString();
+        public string liquidId => m_bean.GetString(3);
 
         public FullBottleData(Bean bean) {
             m_bean = bean;

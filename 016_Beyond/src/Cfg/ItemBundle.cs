@@ -9,9 +9,9 @@ namespace Beyond.Cfg {
     public struct ItemBundle : IBeanWrapper {
         private Bean m_bean;
 
-        public int count => m_bean.Get(0)?.AsInt() ?? 0;
+        public int count => m_bean.GetInt(0);
 
-        public string id => m_bean.Get(1)?.AsString();
+        public string id => m_bean.GetString(1);
 
         public ItemBundle(Bean bean) {
             m_bean = bean;

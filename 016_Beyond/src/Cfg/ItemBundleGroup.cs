@@ -16,7 +16,7 @@ namespace Beyond.Cfg {
         public BeanArray<ItemBundle> group {
             get {
                 object? val = m_bean.Get(0);
-                return val == null ? default : new BeanArray<ItemBundle>((Bean)val, ItemBundle.Creator);
+                return val == null ? default : new BeanArray<ItemBundle>((SparkBuffer.Runtime.Array?)val, ItemBundle.Creator);
             }
         }
 

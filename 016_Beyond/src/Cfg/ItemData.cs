@@ -15,7 +15,7 @@ namespace Beyond.Cfg {
         /// A missing field reads as false, and missing numeric fields below read as 0, so absence
         /// cannot be told apart from an explicit zero or false.
         /// </summary>
-        public bool backpackCanDiscard => m_bean.Get(0)?.AsBool() ?? false;
+        public bool backpackCanDiscard => m_bean.GetBool(0);
 
         /// <summary>
         /// A missing localized field yields null, and the public string wrapper then returns null
@@ -39,17 +39,17 @@ namespace Beyond.Cfg {
 
         public string desc => _desc.value;
 
-        public string iconCompositeId => m_bean.Get(3)?.AsString();
+        public string iconCompositeId => m_bean.GetString(3);
 
-        public string iconId => m_bean.Get(4)?.AsString();
+        public string iconId => m_bean.GetString(4);
 
-        public string id => m_bean.Get(5)?.AsString();
+        public string id => m_bean.GetString(5);
 
-        public int maxBackpackStackCount => m_bean.Get(6)?.AsInt() ?? 0;
+        public int maxBackpackStackCount => m_bean.GetInt(6);
 
-        public int maxStackCount => m_bean.Get(7)?.AsInt() ?? 0;
+        public int maxStackCount => m_bean.GetInt(7);
 
-        public string modelKey => m_bean.Get(8)?.AsString();
+        public string modelKey => m_bean.GetString(8);
 
         private I18nText _name {
             get {
@@ -63,7 +63,7 @@ namespace Beyond.Cfg {
         public StringArray noObtainWayConditionId {
             get {
                 object? val = m_bean.Get(10);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
@@ -79,41 +79,41 @@ namespace Beyond.Cfg {
         public StringArray noObtainWayId {
             get {
                 object? val = m_bean.Get(12);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
         public StringArray obtainWayIds {
             get {
                 object? val = m_bean.Get(13);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
         public StringArray outcomeItemIds {
             get {
                 object? val = m_bean.Get(14);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
-        public int rarity => m_bean.Get(15)?.AsInt() ?? 0;
+        public int rarity => m_bean.GetInt(15);
 
-        public bool showAllDepotCount => m_bean.Get(16)?.AsBool() ?? false;
+        public bool showAllDepotCount => m_bean.GetBool(16);
 
         /// <summary>
         /// A missing value casts 0 to the enum, giving whichever member has value 0.
         /// </summary>
-        public ItemShowingType showingType => (ItemShowingType)(m_bean.Get(17)?.AsInt() ?? 0);
+        public ItemShowingType showingType => (ItemShowingType)(m_bean.GetInt(17));
 
-        public int sortId1 => m_bean.Get(18)?.AsInt() ?? 0;
+        public int sortId1 => m_bean.GetInt(18);
 
-        public int sortId2 => m_bean.Get(19)?.AsInt() ?? 0;
+        public int sortId2 => m_bean.GetInt(19);
 
-        public ItemType type => (ItemType)(m_bean.Get(20)?.AsInt() ?? 0);
+        public ItemType type => (ItemType)(m_bean.GetInt(20));
 
         public ItemValuableDepotType valuableTabType
-            => (ItemValuableDepotType)(m_bean.Get(21)?.AsInt() ?? 0);
+            => (ItemValuableDepotType)(m_bean.GetInt(21));
 
         public ItemData(Bean bean) {
             m_bean = bean;

@@ -15,18 +15,18 @@ namespace Beyond.Cfg {
         public StringArray emptyBottleItems {
             get {
                 object? val = m_bean.Get(0);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
         public StringArray fullBottleItems {
             get {
                 object? val = m_bean.Get(1);
-                return val == null ? default : new StringArray((Bean)val);
+                return val == null ? default : new StringArray((SparkBuffer.Runtime.Array?)val);
             }
         }
 
-        public string id => m_bean.Get(2)?.AsString();
+        public string id => m_bean.GetString(2);
 
         public LiquidData(Bean bean) {
             m_bean = bean;

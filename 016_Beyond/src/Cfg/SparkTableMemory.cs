@@ -9,8 +9,14 @@ namespace Beyond.Cfg
         private static int   s_increasingCount;
         private static string s_sparkTableMMapFileName;
 
+        /// <summary>
+        /// Sets the readers' memory hooks: each table's bytes are copied into native memory, freed
+        /// when the table is cleared.
+        /// </summary>
         public static void Init()
         {
+            Beyond.SparkBuffer.Runtime.ByteReader.s_mallocMemory = _CreateSparkTableNativeArray;
+            Beyond.SparkBuffer.Runtime.ByteReader.s_freeMemory = _DisposeSparkTableNativeArray;
         }
 
         public static  void Increasing()
@@ -32,11 +38,14 @@ namespace Beyond.Cfg
 
         private static nint _CreateSparkTableNativeArray(byte[] data)
         {
-            return default (nint);
+            var ptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Math.Max(data.Length, 1));
+            System.Runtime.InteropServices.Marshal.Copy(data, 0, ptr, data.Length);
+            return ptr;
         }
 
         private static void _DisposeSparkTableNativeArray(nint ptr)
         {
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(ptr);
         }
     }
 }

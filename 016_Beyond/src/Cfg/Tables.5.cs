@@ -7,122 +7,162 @@ namespace Beyond.Cfg {
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap timelinesIdToStr { get { return default; } }
+        public static I2StringMap timelinesIdToStr => _IdToStr("timelinesId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap userAvatarFrameIdToNum { get { return default; } }
+        public static S2IntMap userAvatarFrameIdToNum => _IdToNum("userAvatarFrameId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap userAvatarFrameIdToStr { get { return default; } }
+        public static I2StringMap userAvatarFrameIdToStr => _IdToStr("userAvatarFrameId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap userAvatarIdToNum { get { return default; } }
+        public static S2IntMap userAvatarIdToNum => _IdToNum("userAvatarId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap userAvatarIdToStr { get { return default; } }
+        public static I2StringMap userAvatarIdToStr => _IdToStr("userAvatarId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weaponGachaPoolIdToNum { get { return default; } }
+        public static S2IntMap weaponGachaPoolIdToNum => _IdToNum("weaponGachaPoolId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weaponGachaPoolIdToStr { get { return default; } }
+        public static I2StringMap weaponGachaPoolIdToStr => _IdToStr("weaponGachaPoolId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weaponGemTermIdToNum { get { return default; } }
+        public static S2IntMap weaponGemTermIdToNum => _IdToNum("weaponGemTermId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weaponGemTermIdToStr { get { return default; } }
+        public static I2StringMap weaponGemTermIdToStr => _IdToStr("weaponGemTermId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap weekRaidTechToNum { get { return default; } }
+        public static S2IntMap weekRaidTechToNum => _IdToNum("weekRaidTech");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap weekRaidTechToStr { get { return default; } }
+        public static I2StringMap weekRaidTechToStr => _IdToStr("weekRaidTech");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap wikiIdToNum { get { return default; } }
+        public static S2IntMap wikiIdToNum => _IdToNum("wikiId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap wikiIdToStr { get { return default; } }
+        public static I2StringMap wikiIdToStr => _IdToStr("wikiId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static S2IntMap wikiTutorialIdToNum { get { return default; } }
+        public static S2IntMap wikiTutorialIdToNum => _IdToNum("wikiTutorialId");
 
         /// <summary>
         /// 扩展表
         /// </summary>
-        public static I2StringMap wikiTutorialIdToStr { get { return default; } }
+        public static I2StringMap wikiTutorialIdToStr => _IdToStr("wikiTutorialId");
 
         /// <summary>
         /// Table of non-player characters. The property type is NpcTable itself, unlike the
         /// constant tables below, which are nested in this class.
         /// </summary>
-        public static NpcTable npcTable { get { return null; } }
+        public static NpcTable npcTable => s_npcTable;
 
         /// <summary>
         /// Adds to the given list the tables that belong to the generated set, for the loaders to
         /// work through.
         /// </summary>
         private static void _FetchGenTablesToLoad(List<Table> table) {
+            foreach (var slot in typeof(Tables).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)) {
+                if (!typeof(Table).IsAssignableFrom(slot.FieldType) || slot.FieldType.IsAbstract) {
+                    continue;
+                }
+                var t = (Table)slot.GetValue(null);
+                if (t == null) {
+                    t = (Table)System.Activator.CreateInstance(slot.FieldType, true);
+                    slot.SetValue(null, t);
+                }
+                table.Add(t);
+            }
         }
         /// <summary>
         /// Adds every table to be loaded to the given list. The caller owns the list, and this
         /// method appends to it rather than creating a new one.
         /// </summary>
         private static void _FetchAllTablesToLoad(List<Table> tables) {
+            _FetchGenTablesToLoad(tables);
         }
         /// <summary>
         /// Loads, on the calling thread, the tables needed before anything else runs. The bool
         /// reports whether that step succeeded.
         /// </summary>
-        public static bool PreloadNecessaryTablesSync() { return default; }
+        public static bool PreloadNecessaryTablesSync() {
+            SparkTableMemory.Init();
+            global::Beyond.SparkBuffer.Runtime.SparkManager.runtime.Init();
+            Table.Config.Instance.sparkDataRootDir ??= PathDef.TABLE_DATA_PATH;
+            s_textTable ??= new TextTable();
+            return s_textTable.isInit || LoadTableSync(s_textTable);
+        }
         /// <summary>
         /// Starts loading all tables without blocking. The caller follows progress and completion
         /// through the returned task.
         /// </summary>
-        public static AsyncLoadTask LoadAllAsync(Tables.Options options) { return default; }
+        public static AsyncLoadTask LoadAllAsync(Tables.Options options) {
+            var tables = new List<Table>();
+            _FetchAllTablesToLoad(tables);
+            return new AsyncLoadTask(tables);
+        }
         /// <summary>
         /// Loads all tables on the calling thread and reports success as a bool. It takes the same
         /// Options as LoadAllAsync.
         /// </summary>
-        public static bool LoadAllSync(Tables.Options options) { return default; }
+        public static bool LoadAllSync(Tables.Options options) {
+            var task = LoadAllAsync(options);
+            while (task.MoveNext()) {
+            }
+            return task.succeeded;
+        }
         /// <summary>
         /// Unloads every table and clears the cached references. Any table a caller is still
         /// holding must not be used after this returns.
         /// </summary>
         public static void UnloadAndClearAll() {
+            var tables = new List<Table>();
+            _FetchAllTablesToLoad(tables);
+            foreach (var t in tables) {
+                t.Clear();
+            }
         }
         /// <summary>
         /// Loads one table on the calling thread. It is internal, so only code in this assembly
         /// calls it.
         /// </summary>
-        internal static bool LoadTableSync(Table table) { return default; }
+        internal static bool LoadTableSync(Table table) {
+            var path = _GetTablePath(table);
+            var bytes = global::Beyond.Resource.ResourceManager.LoadTable(path);
+            if (bytes == null) {
+                UnityEngine.Debug.LogError($"Tables: table {table.GetType().Name} not loaded, no file at {path}");
+                return false;
+            }
+            return table.Load(bytes);
+        }
 
         /// <summary>
         /// Fixed settings for achievements. This is a single-record table, read through its

@@ -197,7 +197,8 @@ namespace Beyond.Resource
         /// </summary>
         public static byte[] LoadTable(string path)
         {
-            return default;
+            var full = System.IO.Path.Combine(Application.streamingAssetsPath, path);
+            return System.IO.File.Exists(full) ? System.IO.File.ReadAllBytes(full) : null;
         }
 
         /// <summary>

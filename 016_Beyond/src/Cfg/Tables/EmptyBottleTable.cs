@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<EmptyBottleData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<EmptyBottleData>(map);
+                return new S2BeanMap<EmptyBottleData>(map, EmptyBottleData.Creator);
             }
         }
     }

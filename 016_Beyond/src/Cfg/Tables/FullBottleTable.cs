@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<FullBottleData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<FullBottleData>(map);
+                return new S2BeanMap<FullBottleData>(map, FullBottleData.Creator);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<ItemData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<ItemData>(map);
+                return new S2BeanMap<ItemData>(map, ItemData.Creator);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<LiquidData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<LiquidData>(map);
+                return new S2BeanMap<LiquidData>(map, LiquidData.Creator);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<PotentialTalentEffectData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<PotentialTalentEffectData>(map);
+                return new S2BeanMap<PotentialTalentEffectData>(map, PotentialTalentEffectData.Creator);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<RecycleBinData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<RecycleBinData>(map);
+                return new S2BeanMap<RecycleBinData>(map, RecycleBinData.Creator);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
         {
             protected override S2BeanMap<SnapshotFilterData> CreateMap(ref Map map)
             {
-                return new S2BeanMap<SnapshotFilterData>(map);
+                return new S2BeanMap<SnapshotFilterData>(map, SnapshotFilterData.Creator);
             }
         }
     }

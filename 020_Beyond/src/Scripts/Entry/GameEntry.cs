@@ -26,6 +26,8 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
+            if (global::Beyond.Cfg.Tables.PreloadNecessaryTablesSync() && global::Beyond.Cfg.Tables.LoadAllSync(new global::Beyond.Cfg.Tables.Options()))
+                Debug.Log("GameEntry: config tables loaded");
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
