@@ -23,10 +23,9 @@ namespace Program.Tests
         {
             var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
                 Int((int)ConditionType.NumberOfKills), Str("cond1"), Text("Defeat 3 foes"),
-                Int((int)CompareOperator.GreaterEqual), Int(3), null)));
-            root.GetBeanType(31).SetFields(
-                new[] { "conditionType", "conditionId", "desc", "compareOperator", "progressToCompare", "tips" },
-                new[] { SparkType.Enum, SparkType.String, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Bean });
+                Int((int)CompareOperator.GreaterEqual), Int(3), null),
+                (31, new[] { "conditionType", "conditionId", "desc", "compareOperator", "progressToCompare", "tips" },
+                new[] { SparkType.Enum, SparkType.String, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Bean })));
             var condition = new ConditionData(new Bean(root, 0, 31));
 
             Assert.Equal(ConditionType.NumberOfKills, condition.conditionType);
@@ -41,10 +40,9 @@ namespace Program.Tests
         public void EquipItemViewReadsFieldsAndTextThroughGetFieldAndGetStruct()
         {
             var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
-                Str("item_grenade"), Int(2), Float(1.5f), Text("Throws a grenade"))));
-            root.GetBeanType(32).SetFields(
-                new[] { "itemId", "chargeCount", "cooldown", "equipDesc" },
-                new[] { SparkType.String, SparkType.Int, SparkType.Float, SparkType.Bean });
+                Str("item_grenade"), Int(2), Float(1.5f), Text("Throws a grenade")),
+                (32, new[] { "itemId", "chargeCount", "cooldown", "equipDesc" },
+                new[] { SparkType.String, SparkType.Int, SparkType.Float, SparkType.Bean })));
             var item = new ItemEquipData(new Bean(root, 0, 32));
 
             Assert.Equal("item_grenade", item.itemId);

@@ -35,22 +35,22 @@ namespace Program.Tests
 
         const int TaskHash = 21;
 
-        static Bean Task(Root root)
+        /// <summary>A buffer holding one task record, with the task's bean type.</summary>
+        static Bean Task(Action<ByteWriter> write)
         {
-            root.GetBeanType(TaskHash).SetFields(
+            var root = Spark.Load(Spark.Write(write, (TaskHash,
                 new[] { "taskId", "addexp", "defaultEnable", "name", "opType", "sortId", "conditionIds" },
-                new[] { SparkType.String, SparkType.Int, SparkType.Bool, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Array });
+                new[] { SparkType.String, SparkType.Int, SparkType.Bool, SparkType.Bean, SparkType.Enum, SparkType.Int, SparkType.Array })));
             return new Bean(root, 0, TaskHash);
         }
 
         [Fact]
         public void ViewReadsFieldsByNameInAnyOrderTheSchemaGives()
         {
-            var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
+            var task = new BattlePassTaskData(Task(w => Spark.Bean(w,
                 Str("task7"), Int(120), Bool(true),
                 Spark.Nested(9, t => Spark.Bean(t, Int(1001), Str("Win a duel"))),
                 Int((int)BoolOperator.Or), null, StrArray("c1", "c2"))));
-            var task = new BattlePassTaskData(Task(root));
 
             Assert.Equal("task7", task.taskId);
             Assert.Equal(120, task.addexp);
@@ -64,8 +64,8 @@ namespace Program.Tests
         [Fact]
         public void UnknownNamesAndNullFieldsReadAsAbsent()
         {
-            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, Str("t"), null)));
-            var bean = Task(root);
+            var bean = Task(w => Spark.Bean(w, Str("t"), null));
+            var root = bean.root;
 
             Assert.Equal(-1, bean.GetFieldIndex("noSuchField"));
             Assert.Equal(5, bean.GetInt("noSuchField", 5));   // unknown name: the default
@@ -74,7 +74,6 @@ namespace Program.Tests
             Assert.Null(bean.Get("sortId"));                  // past the stored fields
             Assert.Equal("t", (string)bean["taskId"]);
             Assert.Null(new Bean(root, 0, 99).Get(0));        // no schema for this type: no kind
-            Assert.Throws<ArgumentException>(() => root.GetBeanType(3).SetFields(new[] { "a" }, new SparkType[0]));
         }
 
         [Fact]

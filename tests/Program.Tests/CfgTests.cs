@@ -77,15 +77,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void JumpViewReadsItsSystemAsEnumAndItsKeyedTextAsNullUntilTextsLoad()
+        public void JumpViewReadsItsSystemAsEnumAndItsKeyedTextFromTheLoadedTextTable()
         {
             var root = Spark.Load(Spark.Write(w => Spark.Bean(w,
-                Int((int)Beyond.GEnums.UnlockSystemType.Spaceship_Shop), Str("jump_desc_key"), null, Str("jump1"))));
+                Int((int)Beyond.GEnums.UnlockSystemType.Spaceship_Shop), Str("ui_common_cancel"), null, Str("jump1"))));
             var jump = new SystemJumpData(new Bean(root, 0, 0));
+            var unknown = new SystemJumpData(new Bean(Spark.Load(Spark.Write(w => Spark.Bean(w, null, Str("no_such_text")))), 0, 0));
 
             Assert.Equal(Beyond.GEnums.UnlockSystemType.Spaceship_Shop, jump.bindSystem);
             Assert.Equal("jump1", jump.id);
-            Assert.Null(jump.desc);
+            Assert.Equal("Cancel", jump.desc);      // data/'s text table, loaded by the table loader
+            Assert.Null(unknown.desc);
         }
     }
 }

@@ -9,150 +9,30 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Writes spark buffers for the tests with ByteWriter, and loads them into a Root.
+    /// Writes spark buffers for the tests (SparkWriter, which also writes data/'s table files) and
+    /// loads them into a Root; the readers' memory hooks and string pool are the ones the program's
+    /// table loader sets (Tables.PreloadNecessaryTablesSync).
     /// </summary>
     internal static class Spark
     {
-        internal sealed class Pool : IStringPool
-        {
-            readonly List<string> m_strings = new List<string> { null };
-
-            public int AddString(string str)
-            {
-                lock (m_strings) { m_strings.Add(str); return m_strings.Count - 1; }
-            }
-
-            public bool Holds(string str)
-            {
-                lock (m_strings) return m_strings.Contains(str);
-            }
-
-            public string GetString(int index)
-            {
-                lock (m_strings) return m_strings[index];
-            }
-
-            public void Clear() { }
-        }
-
-        public static readonly Pool pool = new Pool();
+        public static SparkManager pool => SparkManager.runtime;
 
         static Spark()
         {
-            ByteReader.s_mallocMemory = bytes =>
-            {
-                var ptr = Marshal.AllocHGlobal(bytes.Length);
-                Marshal.Copy(bytes, 0, ptr, bytes.Length);
-                return ptr;
-            };
-            ByteReader.s_freeMemory = Marshal.FreeHGlobal;
-            ByteReader.s_stringPool = pool;
+            Beyond.Cfg.Tables.PreloadNecessaryTablesSync();
         }
 
         public static Root Load(byte[] bytes) => new Root(new ByteReader(bytes));
 
-        public static byte[] Write(Action<ByteWriter> write)
-        {
-            var stream = new MemoryStream();
-            using (var writer = new ByteWriter(stream))
-            {
-                write(writer);
-                writer.WriteInt(0); // slack, so the last value does not end the buffer
-                return stream.ToArray();
-            }
-        }
+        public static byte[] Write(Action<ByteWriter> write, params (int, string[], SparkType[])[] types) => SparkWriter.Write(write, types);
 
-        public static void Align4(ByteWriter w)
-        {
-            while (w.position % 4 != 0) w.WriteByte(0);
-        }
+        public static int Bean(ByteWriter w, params Action<ByteWriter>[] fields) => SparkWriter.Bean(w, fields);
 
-        /// <summary>
-        /// A bean: field count, one offset per field (from the bean's start, -1 for a null
-        /// field given as null), then the field values. Returns the bean's position.
-        /// </summary>
-        public static int Bean(ByteWriter w, params Action<ByteWriter>[] fields)
-        {
-            Align4(w);
-            int start = w.position;
-            w.WriteInt(fields.Length);
-            foreach (var _ in fields) w.WriteInt(0);
-            var offsets = new int[fields.Length];
-            for (int i = 0; i < fields.Length; i++)
-            {
-                if (fields[i] == null) { offsets[i] = Common.NULL_PLACEHOLDER; continue; }
-                Align4(w);
-                offsets[i] = w.position - start;
-                fields[i](w);
-            }
-            int end = w.position;
-            for (int i = 0; i < fields.Length; i++) { w.SeekTo(start + 4 * (i + 1)); w.WriteInt(offsets[i]); }
-            w.SeekTo(end);
-            return start;
-        }
+        public static Action<ByteWriter> Nested(int typeHash, Action<ByteWriter> body) => SparkWriter.Nested(typeHash, body);
 
-        /// <summary>A bean field: type hash, then the nested bean right after its offset.</summary>
-        public static Action<ByteWriter> Nested(int typeHash, Action<ByteWriter> body) => w =>
-        {
-            w.WriteInt(typeHash);
-            w.WriteInt(0);
-            body(w);
-        };
+        public static long Fnv(string key) => SparkWriter.Fnv(key);
 
-        public static long Fnv(string key)
-        {
-            ulong hash = 14695981039346656037UL;
-            foreach (char c in key) hash = (hash ^ c) * 1099511628211UL;
-            return (long)hash;
-        }
-
-        /// <summary>
-        /// A map: count, slot count, entry positions in the given order, the slots (placed in
-        /// robin-hood order by hash), then each entry as a bean of key and value.
-        /// </summary>
-        public static void Map(ByteWriter w, int capacity, params (long hash, Action<ByteWriter> key, Action<ByteWriter> value)[] entries)
-        {
-            var slots = new (int entry, int dib)?[capacity];
-            for (int e = 0; e < entries.Length; e++)
-            {
-                (int entry, int dib) cur = (e, 0);
-                int idx = (int)((ulong)entries[e].hash % (ulong)capacity);
-                while (true)
-                {
-                    if (slots[idx] == null) { slots[idx] = cur; break; }
-                    if (slots[idx].Value.dib < cur.dib) { var t = slots[idx].Value; slots[idx] = cur; cur = t; }
-                    idx = (idx + 1) % capacity;
-                    cur.dib++;
-                }
-            }
-            int start = w.position;
-            w.WriteInt(entries.Length);
-            w.WriteInt(capacity);
-            foreach (var _ in entries) w.WriteInt(0);
-            int slotsPos = w.position;
-            for (int i = 0; i < capacity * 18; i++) w.WriteByte(0);
-            var positions = new int[entries.Length];
-            var lengths = new int[entries.Length];
-            for (int e = 0; e < entries.Length; e++)
-            {
-                positions[e] = Bean(w, entries[e].key, entries[e].value);
-                lengths[e] = w.position - positions[e];
-            }
-            int end = w.position;
-            for (int e = 0; e < entries.Length; e++) { w.SeekTo(start + 8 + 4 * e); w.WriteInt(positions[e]); }
-            for (int s = 0; s < capacity; s++)
-            {
-                w.SeekTo(slotsPos + 18 * s);
-                if (slots[s] == null) { w.WriteInt(-1); continue; }
-                var (entry, dib) = slots[s].Value;
-                w.WriteInt(positions[entry]);
-                w.WriteByte(1);
-                w.WriteByte((byte)dib);
-                w.WriteLong(entries[entry].hash);
-                w.WriteInt(lengths[entry]);
-            }
-            w.SeekTo(end);
-        }
+        public static void Map(ByteWriter w, int capacity, params (long, Action<ByteWriter>, Action<ByteWriter>)[] entries) => SparkWriter.Map(w, capacity, entries);
     }
 
     public class SparkBufferTests
@@ -182,7 +62,6 @@ namespace Program.Tests
             Assert.Equal(-2.25, r.ReadDouble());
             Assert.Equal("", r.ReadString());
             Assert.Equal(SparkType.Map, r.ReadSparkType());
-            Assert.True(Spark.pool.Holds("héllo")); // inline strings are handed to the pool
         }
 
         [Fact]

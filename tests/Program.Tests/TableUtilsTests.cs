@@ -32,25 +32,15 @@ namespace Program.Tests
         static Action<ByteWriter> IntArray(params int[] items) =>
             Arr(SparkType.Int, items.Length, w => { foreach (var i in items) w.WriteInt(i); });
 
-        /// <summary>The condition records' schema is set on the loaded root as the map is made.</summary>
-        class Conditions : Tables.ConditionTable
-        {
-            protected override Beyond.SparkBuffer.Runtime.Wrapper.S2BeanMap<ConditionData> CreateMap(ref Map map)
-            {
-                map.handle.GetBeanType(31).SetFields(
-                    new[] { "conditionType", "conditionId", "compareOperator", "progressToCompare" },
-                    new[] { SparkType.Enum, SparkType.String, SparkType.Enum, SparkType.Int });
-                return base.CreateMap(ref map);
-            }
-        }
-
         [Fact]
         public void EnsureConditionTakesAKnownIdOfTheAskedTypeAndWarnsOtherwise()
         {
-            var table = new Conditions();
+            var table = new Tables.ConditionTable();
             Assert.True(table.Load(Spark.Write(w => Spark.Map(w, 4,
                 (Spark.Fnv("kill3"), Str("kill3"), Spark.Nested(31, t => Spark.Bean(t,
-                    Int((int)ConditionType.NumberOfKills), Str("kill3"), Int((int)CompareOperator.GreaterEqual), Int(3))))))));
+                    Int((int)ConditionType.NumberOfKills), Str("kill3"), Int((int)CompareOperator.GreaterEqual), Int(3))))),
+                (31, new[] { "conditionType", "conditionId", "compareOperator", "progressToCompare" },
+                new[] { SparkType.Enum, SparkType.String, SparkType.Enum, SparkType.Int }))));
             ValidateContext.root.logToConsole = false;
             using var scope = ValidateContext.Begin(nameof(TableUtilsTests));
             var warnings = ValidateContext.current.infoList;
@@ -70,10 +60,9 @@ namespace Program.Tests
 
         static DynamicParam Param(ParamRealType real, ParamValueType type, Action<ByteWriter> ints, Action<ByteWriter> strs, Action<ByteWriter> vector)
         {
-            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, Int((int)real), Int((int)type), ints, strs, vector)));
-            root.GetBeanType(51).SetFields(
-                new[] { "realType", "valueType", "valueIntList", "valueStringList", "valueVector3" },
-                new[] { SparkType.Enum, SparkType.Enum, SparkType.Array, SparkType.Array, SparkType.Bean });
+            var root = Spark.Load(Spark.Write(w => Spark.Bean(w, Int((int)real), Int((int)type), ints, strs, vector),
+                (51, new[] { "realType", "valueType", "valueIntList", "valueStringList", "valueVector3" },
+                new[] { SparkType.Enum, SparkType.Enum, SparkType.Array, SparkType.Array, SparkType.Bean })));
             return new DynamicParam(new Bean(root, 0, 51));
         }
 

@@ -3,9 +3,9 @@ namespace Beyond.Cfg
     /// <summary>
     /// The texts of the loaded language, which the record views resolve their text fields through
     /// on every read (so a read follows the language loaded at the time). A text over a bean carries
-    /// its own string. A text given by id or key is found in the language's text table
-    /// (Tables.I18nTextTable_CN and its siblings, Cfg/Tables.14.cs), which is not in the build yet:
-    /// until it is, such a text reads as null.
+    /// its own string. A text given by key is found in the loaded text table (Tables.textTable); a
+    /// text given by id only (the per-language I18nTextTable_CN and its siblings), or a key the
+    /// table lacks, reads as null.
     /// </summary>
     public class I18nData
     {
@@ -20,7 +20,12 @@ namespace Beyond.Cfg
 
         public string Get(I18nText text)
         {
-            return text.hasBean ? text.value : null;
+            if (text.hasBean)
+            {
+                return text.value;
+            }
+            var table = Tables.textTable;
+            return text.key != null && table != null && table.isInit && table.TryGetValue(text.key, out var found) ? found.value : null;
         }
     }
 }

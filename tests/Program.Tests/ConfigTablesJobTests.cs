@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using Beyond;
+using Beyond.Cfg;
+using Beyond.Gameplay;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Job 6: the entry's Preload state loads the config tables from data/ (written by data/TableGen)
+    /// and DataManager its configs; the registry answers records.
+    /// </summary>
+    public class ConfigTablesJobTests
+    {
+        [Fact]
+        public void StartLoadsTheTablesFromDataAndTheRegistryAnswersRecords()
+        {
+            Tables.UnloadAndClearAll();
+            FormationSetting.Instance = null;
+            var go = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+
+                var items = Tables.itemTable;
+                Assert.True(items.isInit);
+                Assert.Equal(2, items.Count);
+                Assert.True(items.TryGetValue("item_gold", out var gold));
+                Assert.Equal("item_gold", gold.id);
+                Assert.Equal("Gold", gold.name);
+                Assert.Equal(3, gold.rarity);
+                Assert.Equal(999, gold.maxStackCount);
+                Assert.Null(gold.modelKey);                      // no value in the record
+                Assert.Equal("Potion", items["item_potion"].name);
+                Assert.False(items.TryGetValue("item_none", out _));
+                Assert.Throws<KeyNotFoundException>(() => items["item_none"]);
+
+                Assert.Equal("Confirm", Tables.textTable["ui_common_confirm"].value);
+                Assert.False(Tables.textTable.ContainsKey("ui_none"));
+                Assert.True(Tables.weaponBasicTable.isInit);     // every table is loaded, empty ones too
+
+                Assert.Equal(3, FormationSetting.Instance.maxCount);
+                Assert.Same(FormationSetting.Instance, GameInstance.dataManager.formationSetting);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+
+        [Fact]
+        public void AMissingTableFileFailsTheLoadAndLeavesTheTableUnloaded()
+        {
+            var data = DataFolder.Root;
+            var empty = System.IO.Directory.CreateTempSubdirectory().FullName;
+            Tables.UnloadAndClearAll();
+            try
+            {
+                DataFolder.Root = empty;
+                Assert.False(Tables.PreloadNecessaryTablesSync());
+                Assert.False(Tables.textTable.isInit);
+                Assert.False(Tables.LoadAllSync(new Tables.Options()));
+                Assert.False(Tables.itemTable.isInit);
+            }
+            finally
+            {
+                DataFolder.Root = data;
+                Assert.True(Tables.PreloadNecessaryTablesSync());
+                Assert.True(Tables.LoadAllSync(new Tables.Options()));
+                System.IO.Directory.Delete(empty, true);
+            }
+        }
+    }
+}
