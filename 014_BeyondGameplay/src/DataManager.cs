@@ -1211,7 +1211,19 @@ namespace Beyond.Gameplay
         private void _LoadConstConfigs()
         {
             formationSetting = _LoadSingleConfig<FormationSetting>(DataConst.FORMATION_SETTING_NAME);
+            var bark = _LoadJsonConfigByName<JObject>(AI_BARK_DATA_NAME, false);
+            if (bark != null)
+            {
+                CfgUtils.LoadAIBarkData(bark["barkData"]?.ToObject<List<AIBarkData>>(), bark["barkArrays"]?.ToObject<Dictionary<string, AIBarkDataArray>>(),
+                    bark["barkIds"]?.ToObject<Dictionary<string, int>>());
+            }
         }
+
+        /// <summary>
+        /// The AI bark config: the bark data, the bark arrays by bark id, the bark ids' switch
+        /// values (CfgUtils.LoadAIBarkData).
+        /// </summary>
+        private const string AI_BARK_DATA_NAME = "AIBarkData";
 
         private void _LoadJsonConfigs()
         {}
@@ -1250,7 +1262,16 @@ namespace Beyond.Gameplay
         /// JSON configs are constrained only to reference types. `canUseMemoryPack` lets a config
         /// opt into the alternate binary path; it is passed per name, not globally.
         /// </summary>
-        private T _LoadJsonConfigByName<T>(string configName, bool canUseMemoryPack) where T: class => default(T);
+        private T _LoadJsonConfigByName<T>(string configName, bool canUseMemoryPack) where T: class
+        {
+            var asset = Resources.Load<TextAsset>("Settings/" + configName);
+            if (asset == null)
+            {
+                Debug.LogError($"DataManager: config {configName} not found");
+                return null;
+            }
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes));
+        }
 
         /// <summary>
         /// Instance overload that uses the manager's default serializer settings. The static

@@ -43,6 +43,8 @@ namespace Program.Tests
 
                 Assert.Equal(3, FormationSetting.Instance.maxCount);
                 Assert.Same(FormationSetting.Instance, GameInstance.dataManager.formationSetting);
+                Assert.True(CfgUtils.HasAIBarkData());
+                Assert.Equal(2, CfgUtils.GetAIBarkDataArrayByBarkId("bark_battle_start").Length);
             }
             finally
             {
