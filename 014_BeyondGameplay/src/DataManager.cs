@@ -942,16 +942,16 @@ namespace Beyond.Gameplay
 
         public MapConfigTable mapConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_mapConfigTable; }
+            private set { m_mapConfigTable = value; }
         }
 
         private LevelConfigTable m_levelConfigTable = null;
 
         public LevelConfigTable levelConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_levelConfigTable; }
+            private set { m_levelConfigTable = value; }
         }
 
         private SpecialLevelToMapTable m_specialLevelToMapTable = null;
@@ -1102,8 +1102,10 @@ namespace Beyond.Gameplay
 
         public bool TryGetLevelConfig(string levelId, out ILevelConfig config)
         {
-            config = default(ILevelConfig);
-            return default(bool);
+            LevelConfig levelConfig = null;
+            var found = m_levelConfigTable != null && m_levelConfigTable.TryGetData(levelId, out levelConfig);
+            config = found ? levelConfig : null;
+            return found;
         }
 
         public LevelData LoadLevelData(string levelId)
@@ -1199,6 +1201,7 @@ namespace Beyond.Gameplay
         public void LoadGameConfigs()
         {
             _LoadConstConfigs();
+            _LoadJsonConfigs();
         }
 
         /// <summary>
@@ -1225,8 +1228,25 @@ namespace Beyond.Gameplay
         /// </summary>
         private const string AI_BARK_DATA_NAME = "AIBarkData";
 
+        /// <summary>
+        /// The level and map configs (by level id, by map id), which the level loader finds through
+        /// ConfigManager by the level's number and the map's id.
+        /// </summary>
         private void _LoadJsonConfigs()
-        {}
+        {
+            levelConfigTable = new LevelConfigTable();
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, LevelConfig>>(nameof(LevelConfigTable), false) ?? new Dictionary<string, LevelConfig>())
+            {
+                m_levelConfigTable.Set(pair.Key, pair.Value);
+                ConfigManager.Instance.levelConfigs[pair.Value.idNum] = pair.Value;
+            }
+            mapConfigTable = new MapConfigTable();
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, MapConfig>>(nameof(MapConfigTable), false) ?? new Dictionary<string, MapConfig>())
+            {
+                m_mapConfigTable.Set(pair.Key, pair.Value);
+                ConfigManager.Instance.mapConfigs[pair.Value.mapIdStr] = pair.Value;
+            }
+        }
 
         private void _PostProcessConfigs()
         {}
@@ -1601,8 +1621,7 @@ namespace Beyond.Gameplay
 
             public bool TryGetData(string mapIdStr, out MapConfig result)
             {
-                result = default(MapConfig);
-                return default(bool);
+                return m_data.TryGetValue(mapIdStr ?? string.Empty, out result);
             }
         }
         
@@ -1612,8 +1631,7 @@ namespace Beyond.Gameplay
 
             public bool TryGetData(string levelId, out LevelConfig config)
             {
-                config = default(LevelConfig);
-                return default(bool);
+                return m_data.TryGetValue(levelId ?? string.Empty, out config);
             }
         }
         

@@ -24,5 +24,11 @@ namespace Beyond.Gameplay
         {
             m_data.Clear();
         }
+
+        /// <summary>Sets the value under key (the loader fills the table with it).</summary>
+        public void Set(TKey key, TValue value)
+        {
+            m_data[key] = value;
+        }
     }
 }

@@ -45,6 +45,10 @@ namespace Program.Tests
                 Assert.Same(FormationSetting.Instance, GameInstance.dataManager.formationSetting);
                 Assert.True(CfgUtils.HasAIBarkData());
                 Assert.Equal(2, CfgUtils.GetAIBarkDataArrayByBarkId("bark_battle_start").Length);
+                Assert.True(GameInstance.dataManager.TryGetLevelConfig("map01_lv001", out var level));
+                Assert.False(GameInstance.dataManager.TryGetLevelConfig("map09_lv999", out _));
+                Assert.Same(level, Beyond.Gameplay.Core.ConfigManager.Instance.GetLevelConfig(1001));
+                Assert.Equal(1001, Beyond.Gameplay.Core.ConfigManager.Instance.GetMapConfig(level.mapIdStr).levelIds[0]);
             }
             finally
             {
