@@ -4,7 +4,7 @@ namespace Beyond.Cfg
 {
     /// <summary>
     /// The config tables that the domain development files read by name: the domain records keyed by
-    /// domain id, and the development level table. Holders only; nothing in the build fills them yet.
+    /// domain id (DataManager loads them with the game configs), and the development level table.
     /// </summary>
     public static class CfgManager
     {

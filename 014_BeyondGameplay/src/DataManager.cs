@@ -1176,10 +1176,27 @@ namespace Beyond.Gameplay
         private void _LoadInteractiveTemplateAsync(string templateId, Action<bool, InteractiveTemplateData> callback)
         {}
 
+        /// <summary>
+        /// The template loaded once (Settings/InteractiveTemplates/&lt;id&gt;) and kept in
+        /// interactiveTemplateDict; false for an id with no template.
+        /// </summary>
         public bool TryGetInteractiveTemplateById(string templateId, out InteractiveTemplateData result)
         {
-            result = default(InteractiveTemplateData);
-            return default(bool);
+            result = null;
+            if (string.IsNullOrEmpty(templateId))
+            {
+                return false;
+            }
+            interactiveTemplateDict ??= new Dictionary<string, InteractiveTemplateData>();
+            if (!interactiveTemplateDict.TryGetValue(templateId, out result))
+            {
+                result = _LoadJsonConfigByName<InteractiveTemplateData>("InteractiveTemplates/" + templateId, false);
+                if (result != null)
+                {
+                    interactiveTemplateDict[templateId] = result;
+                }
+            }
+            return result != null;
         }
 
         /// <summary>
@@ -1228,6 +1245,9 @@ namespace Beyond.Gameplay
         /// </summary>
         private const string AI_BARK_DATA_NAME = "AIBarkData";
 
+        /// <summary>The domains' config records by domain id (CfgManager.cfgDomainDataMap).</summary>
+        private const string DOMAIN_DATA_NAME = "DomainDataTable";
+
         /// <summary>
         /// The level and map configs (by level id, by map id), which the level loader finds through
         /// ConfigManager by the level's number and the map's id.
@@ -1239,6 +1259,10 @@ namespace Beyond.Gameplay
             {
                 m_levelConfigTable.Set(pair.Key, pair.Value);
                 ConfigManager.Instance.levelConfigs[pair.Value.idNum] = pair.Value;
+            }
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, DomainData>>(DOMAIN_DATA_NAME, false) ?? new Dictionary<string, DomainData>())
+            {
+                CfgManager.cfgDomainDataMap[pair.Key] = pair.Value;
             }
             mapConfigTable = new MapConfigTable();
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, MapConfig>>(nameof(MapConfigTable), false) ?? new Dictionary<string, MapConfig>())

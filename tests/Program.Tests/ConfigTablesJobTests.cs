@@ -49,6 +49,11 @@ namespace Program.Tests
                 Assert.False(GameInstance.dataManager.TryGetLevelConfig("map09_lv999", out _));
                 Assert.Same(level, Beyond.Gameplay.Core.ConfigManager.Instance.GetLevelConfig(1001));
                 Assert.Equal(1001, Beyond.Gameplay.Core.ConfigManager.Instance.GetMapConfig(level.mapIdStr).levelIds[0]);
+                Assert.Equal(101, CfgManager.cfgDomainDataMap["domain_1"].lvId);
+                Assert.True(GameInstance.dataManager.TryGetInteractiveTemplateById("int_chest_common", out var chest));
+                Assert.True(chest.hideInDialog);
+                Assert.Same(chest, GameInstance.dataManager.interactiveTemplateDict["int_chest_common"]);
+                Assert.False(GameInstance.dataManager.TryGetInteractiveTemplateById("int_none", out _));
             }
             finally
             {
