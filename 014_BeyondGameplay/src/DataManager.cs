@@ -40,7 +40,7 @@ namespace Beyond.Gameplay
     {
         #region Load
 
-        private readonly CameraShakeConfigTable m_cameraShakeConfigTable = null;
+        private readonly CameraShakeConfigTable m_cameraShakeConfigTable = new CameraShakeConfigTable();
 
         private IAssetLoader m_initialAssetLoader = null;
         private IAssetLoader m_mainAssetLoader = null;
@@ -61,7 +61,7 @@ namespace Beyond.Gameplay
 
         public CameraShakeConfigTable cameraShakeConfigTable
         {
-            get { return null; }
+            get { return m_cameraShakeConfigTable; }
         }
 
         private Audio.AudioGlobalConfig m_audioGlobalConfig = null;
@@ -1231,6 +1231,10 @@ namespace Beyond.Gameplay
         private void _LoadConstConfigs()
         {
             formationSetting = _LoadSingleConfig<FormationSetting>(DataConst.FORMATION_SETTING_NAME);
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, CameraShakeConfig>>(nameof(CameraShakeConfigTable), false) ?? new Dictionary<string, CameraShakeConfig>())
+            {
+                m_cameraShakeConfigTable.Set(pair.Key, pair.Value);
+            }
             var bark = _LoadJsonConfigByName<JObject>(AI_BARK_DATA_NAME, false);
             if (bark != null)
             {
@@ -1391,12 +1395,11 @@ namespace Beyond.Gameplay
         {
             public new bool ContainData(string key)
             {
-                return default(bool);
+                return m_data.ContainsKey(key ?? string.Empty);
             }
             public new bool TryGetData(string key, out CameraShakeConfig result)
             {
-                result = default(CameraShakeConfig);
-                return default(bool);
+                return m_data.TryGetValue(key ?? string.Empty, out result);
             }
 
             /// <summary>

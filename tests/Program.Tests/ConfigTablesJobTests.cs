@@ -50,6 +50,8 @@ namespace Program.Tests
                 Assert.Same(level, Beyond.Gameplay.Core.ConfigManager.Instance.GetLevelConfig(1001));
                 Assert.Equal(1001, Beyond.Gameplay.Core.ConfigManager.Instance.GetMapConfig(level.mapIdStr).levelIds[0]);
                 Assert.Equal(101, CfgManager.cfgDomainDataMap["domain_1"].lvId);
+                Assert.NotNull(GameInstance.dataManager.cameraShakeConfigTable.GetShakeConfig("camera_shake_config_hit_light"));
+                Assert.Null(GameInstance.dataManager.cameraShakeConfigTable.GetShakeConfig("camera_shake_config_none"));
                 Assert.True(GameInstance.dataManager.TryGetInteractiveTemplateById("int_chest_common", out var chest));
                 Assert.True(chest.hideInDialog);
                 Assert.Same(chest, GameInstance.dataManager.interactiveTemplateDict["int_chest_common"]);
