@@ -5,10 +5,13 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.StandIn;
 
-// Options: the frame count, then `--data DIR` for another asset folder than data/.
+// Options: the frame count, then `--data DIR` for another asset folder than data/, and the player's
+// input by frame (frames count from 1): `--key F[-G]:NAME` holds a KeyCode from frame F to G,
+// `--mouse F[-G]:BUTTON` a mouse button (0, 1, 2), `--pointer F:X,Y` puts the pointer there from F on.
 int frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 3;
 int dataAt = Array.IndexOf(args, "--data");
 if (dataAt >= 0 && dataAt + 1 < args.Length) UnityEngine.StandIn.DataFolder.Root = args[dataAt + 1];
+HostInput.Parse(args);
 var updates = new List<string>();
 var lateUpdates = new List<string>();
 Player.MessageCalled += (target, message) =>
@@ -22,6 +25,19 @@ for (int i = 0; i < frames; i++)
     updates.Clear();
     lateUpdates.Clear();
     Player.Frame(1f / 30f);
-    Console.WriteLine($"player: frame {i + 1} Update {string.Join(", ", updates)}; LateUpdate {string.Join(", ", lateUpdates)}");
+    Console.WriteLine($"player: frame {i + 1} Update {string.Join(", ", updates)}; LateUpdate {string.Join(", ", lateUpdates)}{Pressed()}");
 }
 Console.Out.Flush();
+
+// The input the player gives in this frame, as UnityEngine.Input reads it (down, held, up).
+static string Pressed()
+{
+    var keys = new List<string>();
+    foreach (UnityEngine.KeyCode key in Enum.GetValues(typeof(UnityEngine.KeyCode)))
+    {
+        if (UnityEngine.Input.GetKeyDown(key)) keys.Add(key + " down");
+        else if (UnityEngine.Input.GetKey(key)) keys.Add(key + " held");
+        else if (UnityEngine.Input.GetKeyUp(key)) keys.Add(key + " up");
+    }
+    return keys.Count == 0 ? "" : "; input " + string.Join(", ", keys);
+}

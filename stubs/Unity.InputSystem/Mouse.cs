@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.InputSystem.Mouse (Unity Input System package): the mouse, a pointer.
-// No mouse moves here.
+// Its position and buttons are what the host presses (StandIn.HostInput).
 namespace UnityEngine.InputSystem
 {
     public partial class Mouse : Pointer

@@ -4,7 +4,7 @@ namespace UnityEngine.InputSystem.Controls
 {
     public partial class Vector2Control
     {
-        private Vector2 m_value;
-        public Vector2 ReadValue() => m_value;
+        internal System.Func<Vector2> m_Read;
+        public Vector2 ReadValue() => m_Read != null ? m_Read() : default;
     }
 }

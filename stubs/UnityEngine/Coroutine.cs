@@ -11,6 +11,8 @@ namespace UnityEngine
         internal MonoBehaviour m_Owner;
         internal IEnumerator m_Routine;
         internal bool m_Done;
+        internal Coroutine m_Waiter;     // the coroutine that yielded this one as a nested IEnumerator
+        internal int m_Yields, m_Frame;  // how often and in which frame it last yielded
     }
 
     public sealed class WaitForSeconds : YieldInstruction

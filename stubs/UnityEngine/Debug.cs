@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Debug (Unity engine): writes what the program logs to the console.
 using System;
+using System.Diagnostics;
 
 namespace UnityEngine
 {
@@ -24,9 +25,11 @@ namespace UnityEngine
         public static void LogErrorFormat(string format, params object[] args) => Write("Error", string.Format(format, args), null);
         public static void LogException(Exception exception) => Write("Exception", exception, null);
         public static void LogException(Exception exception, Object context) => Write("Exception", exception, context);
-        public static void Assert(bool condition) { if (!condition) Write("Assert", "Assertion failed", null); }
-        public static void Assert(bool condition, object message) { if (!condition) Write("Assert", message, null); }
-        public static void Assert(bool condition, string message) { if (!condition) Write("Assert", message, null); }
+        // Unity compiles these only with UNITY_ASSERTIONS, which this build does not define, so their
+        // arguments are not evaluated either.
+        [Conditional("UNITY_ASSERTIONS")] public static void Assert(bool condition) { if (!condition) Write("Assert", "Assertion failed", null); }
+        [Conditional("UNITY_ASSERTIONS")] public static void Assert(bool condition, object message) { if (!condition) Write("Assert", message, null); }
+        [Conditional("UNITY_ASSERTIONS")] public static void Assert(bool condition, string message) { if (!condition) Write("Assert", message, null); }
         public static void DrawLine(Vector3 start, Vector3 end) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
         public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }

@@ -31,7 +31,11 @@ namespace UnityEngine.LowLevel
             foreach (var sys in list)
             {
                 if (sys.type != phase || sys.subSystemList == null) continue;
-                foreach (var sub in sys.subSystemList) sub.updateDelegate?.Invoke();
+                foreach (var sub in sys.subSystemList)
+                {
+                    try { sub.updateDelegate?.Invoke(); }
+                    catch (System.Exception e) { Debug.LogException(e); }
+                }
             }
         }
     }

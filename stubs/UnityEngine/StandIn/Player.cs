@@ -159,14 +159,17 @@ namespace UnityEngine.StandIn
             throw new NotSupportedException("Instantiate of " + original.GetType().Name);
         }
 
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine) => Start(owner, routine, null);
+
+        private static Coroutine Start(MonoBehaviour owner, IEnumerator routine, Coroutine waiter)
         {
-            var co = new Coroutine { m_Owner = owner, m_Routine = routine };
+            var co = new Coroutine { m_Owner = owner, m_Routine = routine, m_Waiter = waiter };
             s_Coroutines.Add(co);
+            if (waiter != null) s_Waits[waiter] = co;
             Advance(co);
             return co;
         }
-        internal static void StopCoroutine(Coroutine co) { if (co != null) { co.m_Done = true; s_Coroutines.Remove(co); } }
+        internal static void StopCoroutine(Coroutine co) { if (co != null) { co.m_Done = true; s_Coroutines.Remove(co); s_Waits.Remove(co); } }
         internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
             foreach (var co in s_Coroutines.ToArray()) if (co.m_Owner == (object)owner && co.m_Routine == routine) StopCoroutine(co);
@@ -181,13 +184,19 @@ namespace UnityEngine.StandIn
             CallMessage(owner, method);
         }
 
+        // Resumes the coroutines whose wait is over: after Update those that yielded in an earlier
+        // frame, after LateUpdate those waiting for the end of the frame. A coroutine resumed once in
+        // a pass (or by a nested one ending) waits for the next pass.
         private static void StepCoroutines(bool afterLateUpdate)
         {
-            foreach (var co in s_Coroutines.ToArray())
+            var due = new List<(Coroutine co, int yields)>();
+            foreach (var co in s_Coroutines) due.Add((co, co.m_Yields));
+            foreach (var (co, yields) in due)
             {
-                if (co.m_Done) continue;
+                if (co.m_Done || co.m_Yields != yields) continue;
                 s_Waits.TryGetValue(co, out var wait);
                 if ((wait is WaitForEndOfFrame) != afterLateUpdate) continue;
+                if (!afterLateUpdate && co.m_Frame >= Time.frameCount) continue;
                 if (!Ready(wait)) continue;
                 Advance(co);
             }
@@ -198,22 +207,40 @@ namespace UnityEngine.StandIn
             null => true,
             float until => Time.time >= until,
             Coroutine other => other.m_Done,
-            IEnumerator nested => !nested.MoveNext(),
+            AsyncOperation op => op.isDone,
             _ => true
         };
 
+        // Runs a coroutine to its next yield. A yielded IEnumerator (a CustomYieldInstruction too)
+        // runs as a nested coroutine at once, and the outer one goes on when it ends, as Unity does.
         private static void Advance(Coroutine co)
         {
             bool more;
             try { more = co.m_Routine.MoveNext(); }
-            catch (Exception e) { Debug.LogException(e); more = false; }
-            if (!more) { co.m_Done = true; s_Coroutines.Remove(co); s_Waits.Remove(co); return; }
+            catch (Exception e) { Debug.LogException(e); Finish(co, failed: true); return; }
+            if (co.m_Done) return;
+            if (!more) { Finish(co, failed: false); return; }
+            co.m_Yields++;
+            co.m_Frame = Time.frameCount;
             object y = co.m_Routine.Current;
+            if (y is IEnumerator nested) { Start(co.m_Owner, nested, co); return; }
             s_Waits[co] = y switch
             {
                 WaitForSeconds w => Time.time + w.m_Seconds,
                 _ => y
             };
+        }
+
+        // An ended nested coroutine hands on to the one waiting on it; one that threw ends that one too.
+        private static void Finish(Coroutine co, bool failed)
+        {
+            co.m_Done = true;
+            s_Coroutines.Remove(co);
+            s_Waits.Remove(co);
+            var waiter = co.m_Waiter;
+            if (waiter == null || waiter.m_Done || !s_Waits.TryGetValue(waiter, out var wait) || wait != co) return;
+            if (failed) Finish(waiter, true);
+            else Advance(waiter);
         }
 
         private static bool Runs(MonoBehaviour b) => s_State.TryGetValue(b, out var s) && s.Started && s.Enabled && !b.m_Destroyed;
