@@ -73,11 +73,12 @@ namespace Beyond.UI
 			}
 
 			/// <summary>
-			/// All three fields share offset 0, so only one is meaningful at a time. A reader must
+			/// The int and the float share offset 0 (.NET lets no reference overlap a value, so the
+			/// string stands at 8), and only one is meaningful at a time. A reader must
 			/// know which type was written, for example from the ParamValueType paired with the tag
 			/// in RichTextTag.
 			/// </summary>
-			[StructLayout(LayoutKind.Explicit, Size = 8, Pack = 1)]
+			[StructLayout(LayoutKind.Explicit, Size = 16, Pack = 1)]
 			public struct AnyTypeStruct
 			{
 				[FieldOffset(0)]
@@ -86,7 +87,7 @@ namespace Beyond.UI
 				[FieldOffset(0)]
 				public float floatValue;
 
-				[FieldOffset(0)]
+				[FieldOffset(8)]
 				public string stringValue;
 			}
 

@@ -155,9 +155,9 @@ namespace Beyond.Gameplay
 
         public static global::Beyond.Gameplay.GameplayRootContainer rootContainer => default;
 
-        public static bool isInGameplay => default;
+        public static bool isInGameplay => curState == GameState.Main;
 
-        public static GameState curState => default;
+        public static GameState curState => s_instance != null ? s_instance.m_gameFsm.curState : GameState.None;
 
         /// <summary>
         /// Assigning the scope directly does not itself run _OnScopeChange.

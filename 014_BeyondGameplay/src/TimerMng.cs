@@ -17,6 +17,7 @@ public static class TimerMng
         public float interval;
         public float left;
         public Action action;
+        public bool killed;
     }
 
     private static readonly List<Timer> s_timers = new List<Timer>();
@@ -33,7 +34,10 @@ public static class TimerMng
 
     public static void KillTimer(int timerId)
     {
-        s_timers.RemoveAll(t => t.id == timerId);
+        foreach (var t in s_timers)
+            if (t.id == timerId)
+                t.killed = true;
+        s_timers.RemoveAll(t => t.killed);
     }
 
     public static int count => s_timers.Count;
@@ -41,14 +45,16 @@ public static class TimerMng
     /// <summary>Advances the timers: deltaTime is the game time passed, unscaledDeltaTime the real time.</summary>
     public static void Tick(float deltaTime, float unscaledDeltaTime)
     {
-        for (int i = 0; i < s_timers.Count; i++)
+        // A copy is walked, so a timer killed or added by a callback leaves the others in step.
+        foreach (var timer in s_timers.ToArray())
         {
-            var timer = s_timers[i];
+            if (timer.killed)
+                continue;
             timer.left -= timer.ignoreTimeScale ? unscaledDeltaTime : deltaTime;
             if (timer.left > 0f)
                 continue;
             if (timer.once)
-                s_timers.RemoveAt(i--);
+                s_timers.Remove(timer);
             else
                 timer.left += timer.interval;
             timer.action();

@@ -41,7 +41,7 @@ namespace Beyond
         /// <param name="inHandler"></param>
         public void AddListener(Delegate inHandler, EventLifeScope eventLifeScope)
         {
-            // Only debug checks; a handler with no generic arguments makes index [0] throw here.
+            // Only debug checks, compiled with UNITY_ASSERTIONS alone (a handler with no generic arguments would make index [0] throw).
             Debug.Assert(inHandler.GetType().BaseType.BaseType == typeof(MulticastDelegate), "inHandler.HandlerType.BaseType.BaseType == typeof (MulticastDelegate)");
             Debug.Assert(!typeof(Beyond.IEventData).IsAssignableFrom(inHandler.GetType().GetGenericArguments()[0]), "typeof (IEventData).IsAssignableFrom(inHandler.HandlerType.GetGenericArguments()[0])");
 

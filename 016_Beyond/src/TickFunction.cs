@@ -49,13 +49,15 @@ namespace Beyond
         }
 
         /// <summary>
-        /// Ticks with the root's delta scaled by the owner's time scale. A zero delta is skipped
+        /// Ticks with the root's delta (the unscaled one where the owner group ignores the global
+        /// time scale) scaled by the group's own scale. A zero delta is skipped
         /// unless tickWhenTimeScaleZero is set.
         /// </summary>
-        internal void Exec(float deltaTime)
+        internal void Exec(float deltaTime, float unscaledDeltaTime)
         {
-            if (tickOwnerInfo != null)
-                deltaTime *= tickOwnerInfo.GetTimeScale();
+            var group = tickOwnerInfo?.owner;
+            if (group != null)
+                deltaTime = (group.GetIgnoreGlobalTimeScale() ? unscaledDeltaTime : deltaTime) * group.GetSelfTimeScale();
             if (deltaTime <= 0f && !tickWhenTimeScaleZero)
                 return;
             if (tickInterval > 0f)

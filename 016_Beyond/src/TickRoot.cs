@@ -26,7 +26,10 @@ namespace Beyond
 
         internal void AddPending(TickFunction function) => m_pending.Add(function);
 
-        public void ExecTick(float deltaTime)
+        public void ExecTick(float deltaTime) => ExecTick(deltaTime, deltaTime);
+
+        /// <summary>Runs the phase: deltaTime carries the global time scale, unscaledDeltaTime does not.</summary>
+        public void ExecTick(float deltaTime, float unscaledDeltaTime)
         {
             if (m_pending.Count > 0)
             {
@@ -54,7 +57,7 @@ namespace Beyond
                     m_working.RemoveAt(i--);
                     continue;
                 }
-                function.Exec(deltaTime);
+                function.Exec(deltaTime, unscaledDeltaTime);
             }
         }
     }

@@ -173,6 +173,8 @@ namespace Beyond
             if (m_timeScaleCacheDirty)
             {
                 m_timeScaleCacheDirty = false;
+                if (m_timeScale != m_timeScaleCache)
+                    TickMgr.SetGlobalTimeScale(m_timeScaleCache, m_tickOwnerInfoContainer.allGroups);
                 m_timeScale = m_timeScaleCache;
                 m_changeTimeScaleReason = m_changeTimeScaleReasonCache;
                 m_timeDilationInst = m_timeDilationInstCache;
@@ -189,7 +191,7 @@ namespace Beyond
             // Phase order within a frame: preFrame, then both timer groups, then fixed logic
             // ticks, then frame and postFrame. Callbacks that move between phases change what
             // state they observe.
-            m_preFrameTick.ExecTick(m_deltaTime);
+            m_preFrameTick.ExecTick(m_deltaTime, m_unscaledDeltaTime);
 
             m_unscaledTimerGroup.Tick(m_unscaledDeltaTime);
             m_scaledTimerGroup.Tick(m_deltaTime);
@@ -214,7 +216,7 @@ namespace Beyond
                     globalLogicFrameCnt += 1;
                     logicTickCount += 1;
 
-                    m_fixedTick.ExecTick(m_scaledLogicDeltaTime);
+                    m_fixedTick.ExecTick(m_scaledLogicDeltaTime, unscaledLogicDeltaTime);
                 }
             }
 
@@ -224,13 +226,13 @@ namespace Beyond
                 DLogger.Warning("Multiple logic ticks in one frame: " + logicTickCount);
             }
 
-            m_frameTick.ExecTick(m_deltaTime);
-            m_postFrameTick.ExecTick(m_deltaTime);
+            m_frameTick.ExecTick(m_deltaTime, m_unscaledDeltaTime);
+            m_postFrameTick.ExecTick(m_deltaTime, m_unscaledDeltaTime);
         }
 
         public void PreLateTick()
         {
-            m_preLateTick.ExecTick(m_deltaTime);
+            m_preLateTick.ExecTick(m_deltaTime, m_unscaledDeltaTime);
         }
 
         /// <summary>
@@ -241,7 +243,7 @@ namespace Beyond
             // isInLateTick is true only while late tick functions run; it is not reset if a tick
             // throws.
             m_isInLateTick = true;
-            m_lateTick.ExecTick(m_deltaTime);
+            m_lateTick.ExecTick(m_deltaTime, m_unscaledDeltaTime);
             m_isInLateTick = false;
         }
         
@@ -490,6 +492,7 @@ namespace Beyond
                 { m_preLateTick.groupType, m_preLateTick },
             };
 
+            TickMgr.GlobalTimeScaleCache = m_timeScale;
             m_tickOwnerInfoContainer = new TickOwnerInfoContainer(this);
             m_tickOwnerInfoContainer.Init();
 
@@ -669,6 +672,21 @@ namespace Beyond
             public TickOwnerInfo ignoreGlobalTimeScaleTickOwnerInfo;
 
             public TickOwnerInfo globalTimeScaleTickOwnerInfo;
+
+            /// <summary>Every group: the common, mono and manager pairs, then the entities' groups.</summary>
+            public IEnumerable<TickOwnerInfoGroup> allGroups
+            {
+                get
+                {
+                    yield return commonIgnoreGlobalTimeScaleGroup;
+                    yield return commonGlobalTimeScaleGroup;
+                    yield return monoIgnoreGlobalTimeScaleGroup;
+                    yield return monoGlobalTimeScaleGroup;
+                    yield return managerIgnoreGlobalTimeScaleGroup;
+                    yield return managerGlobalTimeScaleGroup;
+                    foreach (var group in entityOwnerInfoGroups) yield return group;
+                }
+            }
 
             public TickOwnerInfoContainer(TimeManager timeManager)
             {
