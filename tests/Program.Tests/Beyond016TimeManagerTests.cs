@@ -155,8 +155,7 @@ namespace Program.Tests
             [Fact]
         public void OwnedTickFunction_GetsItsGroupsScale_WhichIgnoresOrFollowsTheGlobalScale()
         {
-            var group = new TickOwnerInfoGroup(TickOwnerInfoGroupType.CommonGroup, false);
-            var info = new TickOwnerInfo(group);
+            var group = m_tm.GetTickOwnerInfoGroupByType(TickOwnerInfoGroupType.CommonGroup, false);
             uint half = group.AddSelfTimeScaleModifier(0.5f);
             group.AddSelfTimeScaleModifier(0.5f);
             Assert.Equal(0.25f, group.GetSelfTimeScale());
@@ -164,19 +163,21 @@ namespace Program.Tests
             group.RemoveSelfTimeScaleModifier(half);
             Assert.Equal(0.5f, group.GetSelfTimeScale());
 
-            // The final scale is only worked out again when the global scale or the flag changes.
-            Assert.Equal(1f, group.GetTimeScale());
-            TickMgr.GlobalTimeScaleCache = 0.5f;
-            group.OnGlobalTimeScaleChange(0.5f);
-            Assert.Equal(0.25f, group.GetTimeScale());
-            group.SetIgnoreGlobalTimeScale(true);
-            TickMgr.GlobalTimeScaleCache = 1f;
-            Assert.Equal(0.5f, group.GetTimeScale());
-
-            var deltas = new List<float>();
-            m_tm.NewTickFunctionWithTickOwner<FrameTickGroup>(TickCategory.Component, 0, deltas.Add, info, 0f);
+            // The manager's scale becomes the groups' global scale at the next frame.
+            var following = new List<float>();
+            var ignoring = new List<float>();
+            m_tm.NewTickFunctionWithTickOwner<FrameTickGroup>(TickCategory.Component, 0, following.Add, new TickOwnerInfo(group), 0f);
+            m_tm.NewTickFunctionWithoutTickOwner<FrameTickGroup>(null, TickCategory.Component, 0, ignoring.Add, 0f, true);
+            m_tm.StartChangeTimeScale(0.5f);
             m_tm.Tick(0.1f);
-            Assert.Equal(0.05f, deltas[0], 5);
+            Assert.Equal(0.25f, group.GetTimeScale());
+            Assert.Equal(0.025f, following[0], 5);
+            Assert.Equal(0.1f, ignoring[0], 5);
+
+            group.SetIgnoreGlobalTimeScale(true);
+            Assert.Equal(0.5f, group.GetTimeScale());
+            m_tm.Tick(0.1f);
+            Assert.Equal(0.05f, following[1], 5);
         }
             [Fact]
         public void PreLateTick_RunsFromThePlayerLoop_UntilTheManagerIsDestroyed()

@@ -13,19 +13,24 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void Dispatch_ReachesTheBoundHandler_AndUnBindStopsIt()
+        public void Dispatch_ReachesTheBoundHandler_PlainOrWithData_AndUnBindStopsIt()
         {
             var dispatcher = new EventDispatcher<int>();
             var seen = new List<int>();
             EventDelegateForClass<Hit> handler = h => seen.Add(h.value);
+            EventDelegate plain = () => seen.Add(0);
 
+            dispatcher.RegisterEvent(9, plain);
+            dispatcher.DispatchEvent(9);
+            dispatcher.UnregisterEvent(9, plain);
+            dispatcher.DispatchEvent(9);
             dispatcher.Bind(7, handler);
             dispatcher.Dispatch(7, new Hit { value = 1 });
             dispatcher.Dispatch(8, new Hit { value = 2 });
             dispatcher.UnBind(7, handler);
             dispatcher.Dispatch(7, new Hit { value = 3 });
 
-            Assert.Equal(new[] { 1 }, seen);
+            Assert.Equal(new[] { 0, 1 }, seen);
         }
 
         [Fact]

@@ -1,39 +1,35 @@
-using System.Collections;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.DynamicScene;
+using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
 {
+    // Job 0: the host's player loop starts the entry, which makes the session and enters the main game.
     public class GameInstanceStartTests
     {
-        private sealed class MainState : IGameStateMachine
-        {
-            public GameState curState => GameState.Main;
-            public bool CheckCanReturnToLoginState() => true;
-            public IEnumerator ReturnToLoginState() { yield break; }
-        }
-
         [Fact]
-        public void EnteringTheMainGameMakesTheWorldWithItsSceneManagersAndReleaseClearsThem()
+        public void TheEntryReachesMain_TheSessionAnswersItsState_AndLeavingReleasesTheWorld()
         {
-            GameInstance.CreateInstance(new MainState());
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {
-                GameInstance.instance.EnterMainGame();
-                Assert.NotNull(GameWorld.dynamicSceneManager);
+                Player.Run(2);
+                Assert.Equal(GameState.Main, GameInstance.curState);
+                Assert.True(GameInstance.isInGameplay);
                 Assert.Same(DynamicSceneManager.Instance, GameWorld.dynamicSceneManager);
-                Assert.NotNull(GameWorld.levelScriptManager);
-                Assert.NotNull(GameWorld.pointQuerySystem);
+                Assert.NotNull(GameWorld.levelLoader);
             }
             finally
             {
-                GameInstance.DestroyInstance();
+                Object.DestroyImmediate(entry);
             }
 
             Assert.Null(GameInstance.instance);
+            Assert.Equal(GameState.None, GameInstance.curState);
             Assert.Null(GameWorld.dynamicSceneManager);
             Assert.Null(SingletonContainer<GameWorld>.GetInstance<GameWorld>());
         }

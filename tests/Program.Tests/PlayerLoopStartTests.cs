@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.IO;
 using Beyond;
+using Beyond.Game;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -29,6 +32,50 @@ namespace Program.Tests
             finally
             {
                 Object.DestroyImmediate(entry);
+            }
+        }
+        [Fact]
+        public void ATimerKilledInItsOwnCallbackLeavesTheNextTimerOnItsFrame()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var fired = new List<int>();
+            int selfKilling = 0;
+            try
+            {
+                Player.Run(1);
+                int start = Time.frameCount;
+                selfKilling = TimerMng.AddTimer(false, false, 0.09f, () => TimerMng.KillTimer(selfKilling));
+                int repeat = TimerMng.AddTimer(false, false, 0.09f, () => fired.Add(Time.frameCount - start));
+                Player.Run(6);
+                TimerMng.KillTimer(repeat);
+
+                // 1/30 s frames: 0.09 s is over in the third frame and again in the sixth.
+                Assert.Equal(new[] { 3, 6 }, fired);
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
+
+        [Fact]
+        public void AFileInTheAssetFolderComesBackFromTheProgramsResourceLoads()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "p38-data-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "cfg"));
+            File.WriteAllBytes(Path.Combine(folder, "cfg", "probe.bytes"), new byte[] { 1, 2, 3 });
+            string before = DataFolder.Root;
+            DataFolder.Root = folder;
+            try
+            {
+                var asset = Beyond.Framework.Manager.ResMgr.Ins.LoadObject<TextAsset>("cfg/probe");
+                Assert.Equal(new byte[] { 1, 2, 3 }, asset.bytes);
+                Assert.Null(Beyond.Framework.Manager.ResMgr.Ins.LoadObject<TextAsset>("cfg/missing"));
+            }
+            finally
+            {
+                DataFolder.Root = before;
+                Directory.Delete(folder, true);
             }
         }
     }

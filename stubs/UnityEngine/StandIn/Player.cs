@@ -138,26 +138,7 @@ namespace UnityEngine.StandIn
             s_Objects.Remove(o);
         }
 
-        internal static Object Clone(Object original, Transform parent)
-        {
-            if (original is GameObject g)
-            {
-                var copy = new GameObject(g.name + "(Clone)");
-                copy.SetActive(false);
-                if (parent != null) copy.transform.SetParent(parent, false);
-                copy.transform.localPosition = g.transform.localPosition;
-                copy.transform.localRotation = g.transform.localRotation;
-                copy.transform.localScale = g.transform.localScale;
-                foreach (var c in g.m_Components)
-                    if (c is not Transform) copy.AddComponent(c.GetType());
-                copy.SetActive(g.activeSelf);
-                return copy;
-            }
-            if (original is ScriptableObject so) return ScriptableObject.CreateInstance(so.GetType());
-            // A component is instantiated with its whole object; the clone's matching component is returned.
-            if (original is Component comp) return ((GameObject)Clone(comp.gameObject, parent)).GetComponent(comp.GetType());
-            throw new NotSupportedException("Instantiate of " + original.GetType().Name);
-        }
+        internal static Object Clone(Object original, Transform parent) => Cloner.Clone(original, parent);
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine) => Start(owner, routine, null);
 
