@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using Beyond;
 using Beyond.Game;
@@ -77,6 +78,34 @@ namespace Program.Tests
                 DataFolder.Root = before;
                 Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void AToastCellIsACopyOfItsTemplate_RectTransformChildrenAndFields()
+        {
+            var root = new GameObject("Toasts", typeof(RectTransform));
+            root.SetActive(false);
+            var list = root.AddComponent<Beyond.UI.ToastList>();
+            var template = new GameObject("Cell", typeof(RectTransform), typeof(CanvasGroup));
+            template.transform.SetParent(root.transform, false);
+            ((RectTransform)template.transform).sizeDelta = new Vector2(40f, 12f);
+            new GameObject("Label", typeof(RectTransform)).transform.SetParent(template.transform, false);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            typeof(Beyond.UI.ToastList).GetField("_cellTemplate", flags).SetValue(list, template);
+            typeof(Beyond.UI.ToastList).GetField("_maxShowingCount", flags).SetValue(list, 1);
+            var cells = new List<GameObject>();
+            ((UnityEngine.Events.UnityEvent<GameObject, int>)list.onUpdateCell).AddListener((go, index) => cells.Add(go));
+            root.SetActive(true);
+
+            list.AddToast(1);
+
+            var cell = Assert.Single(cells);
+            Assert.NotSame(template, cell);
+            var rect = Assert.IsType<RectTransform>(cell.transform);
+            Assert.Equal(new Vector2(40f, 12f), rect.sizeDelta);
+            Assert.Equal("Label", Assert.Single(rect.Cast<Transform>()).name);
+            Assert.NotNull(cell.GetComponent<CanvasGroup>());
+            Object.DestroyImmediate(root);
         }
     }
 }
