@@ -14,6 +14,8 @@ namespace Program.Tests
         [Fact]
         public void TheEntryReachesMain_TheSessionAnswersItsState_AndLeavingReleasesTheWorld()
         {
+            // The start's type scans (managers, messages, handlers) read every type of the program.
+            Assert.NotEmpty(typeof(GameEntry).Assembly.GetTypes());
             var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {

@@ -107,5 +107,37 @@ namespace Program.Tests
             Assert.NotNull(cell.GetComponent<CanvasGroup>());
             Object.DestroyImmediate(root);
         }
+
+        [Fact]
+        public void AnOpenDropdownClosesOnTheFrameTheHostPressesOutsideIt_NotOnAPressInside()
+        {
+            var go = new GameObject("Dropdown", typeof(RectTransform));
+            go.SetActive(false);
+            var list = new GameObject("List", typeof(RectTransform));
+            list.transform.SetParent(go.transform, false);
+            var dropdown = go.AddComponent<Beyond.UI.UIDropdown>();
+            typeof(Beyond.UI.UIDropdown).GetField("_listContainer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(dropdown, (RectTransform)list.transform);
+            dropdown.onToggleOptList = new UnityEngine.Events.UnityEvent<bool>();
+            go.SetActive(true);
+            dropdown.ToggleOptions(true);
+            int at = Time.frameCount;
+            HostInput.MovePointer(at + 1, new Vector2(10f, 10f));
+            HostInput.Press(KeyCode.Mouse0, at + 1, at + 1);
+            HostInput.MovePointer(at + 3, new Vector2(500f, 500f));
+            HostInput.Press(KeyCode.Mouse0, at + 3, at + 4);
+            try
+            {
+                Player.Run(2);
+                Assert.True(dropdown.isListActive);
+                Player.Run(1);
+                Assert.False(dropdown.isListActive);
+            }
+            finally
+            {
+                HostInput.Clear();
+                Object.DestroyImmediate(go);
+            }
+        }
     }
 }
