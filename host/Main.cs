@@ -12,6 +12,7 @@ int frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 3;
 int dataAt = Array.IndexOf(args, "--data");
 if (dataAt >= 0 && dataAt + 1 < args.Length) UnityEngine.StandIn.DataFolder.Root = args[dataAt + 1];
 HostInput.Parse(args);
+UnityEngine.Vector3 s_pointer = default;
 var updates = new List<string>();
 var lateUpdates = new List<string>();
 Player.MessageCalled += (target, message) =>
@@ -29,8 +30,8 @@ for (int i = 0; i < frames; i++)
 }
 Console.Out.Flush();
 
-// The input the player gives in this frame, as UnityEngine.Input reads it (down, held, up).
-static string Pressed()
+// The input the player gives in this frame, as UnityEngine.Input reads it (down, held, up; the pointer when it moves).
+string Pressed()
 {
     var keys = new List<string>();
     foreach (UnityEngine.KeyCode key in Enum.GetValues(typeof(UnityEngine.KeyCode)))
@@ -39,5 +40,8 @@ static string Pressed()
         else if (UnityEngine.Input.GetKey(key)) keys.Add(key + " held");
         else if (UnityEngine.Input.GetKeyUp(key)) keys.Add(key + " up");
     }
+    var pointer = UnityEngine.Input.mousePosition;
+    if (pointer != s_pointer) keys.Add($"pointer at ({pointer.x}, {pointer.y})");
+    s_pointer = pointer;
     return keys.Count == 0 ? "" : "; input " + string.Join(", ", keys);
 }
