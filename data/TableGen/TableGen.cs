@@ -1,0 +1,84 @@
+// Writes the config table files under data/ in the spark buffer layout the program's readers read
+// (Beyond.SparkBuffer.Runtime: Map, Bean, Root's bean types): an empty table for every table that
+// Tables loads, and a few records for the item and text tables. Run from the repo root:
+//     dotnet run --project data/TableGen
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Beyond.Cfg;
+using Beyond.SparkBuffer;
+using Beyond.SparkBuffer.Runtime;
+using static SparkWriter;
+
+static class TableGen
+{
+    const int ITEM_TYPE = 0x17E4D47A;   // type hash of an item record
+    const int TEXT_TYPE = 0x7E47D0C1;   // type hash of a text record (id, text)
+
+    static readonly string[] ItemFields = { "backpackCanDiscard", "decoDesc", "desc", "iconCompositeId", "iconId", "id",
+        "maxBackpackStackCount", "maxStackCount", "modelKey", "name", "noObtainWayConditionId", "noObtainWayHint",
+        "noObtainWayId", "obtainWayIds", "outcomeItemIds", "rarity", "showAllDepotCount", "showingType", "sortId1",
+        "sortId2", "type", "valuableTabType" };
+    static readonly SparkType[] ItemKinds = { SparkType.Bool, SparkType.Bean, SparkType.Bean, SparkType.String, SparkType.String,
+        SparkType.String, SparkType.Int, SparkType.Int, SparkType.String, SparkType.Bean, SparkType.Array, SparkType.Bean,
+        SparkType.Array, SparkType.Array, SparkType.Array, SparkType.Int, SparkType.Bool, SparkType.Enum, SparkType.Int,
+        SparkType.Int, SparkType.Enum, SparkType.Enum };
+
+    static void Main(string[] args)
+    {
+        var data = args.Length > 0 ? args[0] : "data";
+        Table.Config.Instance.sparkDataRootDir = Beyond.PathDef.TABLE_DATA_PATH;
+        var fetch = typeof(Tables).GetMethod("_FetchAllTablesToLoad", BindingFlags.NonPublic | BindingFlags.Static);
+        var pathOf = typeof(Tables).GetMethod("_GetTablePath", BindingFlags.NonPublic | BindingFlags.Static);
+        var tables = new List<Table>();
+        fetch.Invoke(null, new object[] { tables });
+        foreach (var table in tables)
+        {
+            var path = Path.Combine(data, (string)pathOf.Invoke(null, new object[] { table }));
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            byte[] bytes;
+            if (table is Tables.ItemTable) bytes = Items();
+            else if (table is Tables.TextTable) bytes = Texts();
+            else if (IsMapTable(table.GetType())) bytes = Write(w => Map(w, 1));
+            else bytes = Write(w => Bean(w));
+            File.WriteAllBytes(path, bytes);
+        }
+        Console.WriteLine($"{tables.Count} table files written under {data}");
+    }
+
+    static bool IsMapTable(Type t)
+    {
+        for (; t != null; t = t.BaseType)
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(SparkMapTable<,,>)) return true;
+        return false;
+    }
+
+    static byte[] Items()
+    {
+        return Write(w => StrMap(w, 4,
+            Item("item_gold", "Gold", 3, 999),
+            Item("item_potion", "Potion", 1, 50)),
+            (ITEM_TYPE, ItemFields, ItemKinds));
+    }
+
+    static (string, Action<ByteWriter>) Item(string id, string name, int rarity, int maxStack)
+    {
+        var fields = new Action<ByteWriter>[ItemFields.Length];
+        fields[3] = w => w.WriteString("");
+        fields[4] = w => w.WriteString("icon_" + id);
+        fields[5] = w => w.WriteString(id);
+        fields[7] = w => w.WriteInt(maxStack);
+        fields[9] = Nested(TEXT_TYPE, w => Bean(w, v => v.WriteLong(0), v => v.WriteString(name)));
+        fields[15] = w => w.WriteInt(rarity);
+        return (id, Nested(ITEM_TYPE, w => Bean(w, fields)));
+    }
+
+    static byte[] Texts()
+    {
+        return Write(w => StrMap(w, 4,
+            ("ui_common_confirm", Nested(TEXT_TYPE, t => Bean(t, v => v.WriteLong(1001), v => v.WriteString("Confirm")))),
+            ("ui_common_cancel", Nested(TEXT_TYPE, t => Bean(t, v => v.WriteLong(1002), v => v.WriteString("Cancel"))))),
+            (TEXT_TYPE, new[] { "id", "text" }, new[] { SparkType.Long, SparkType.String }));
+    }
+}
