@@ -3,8 +3,9 @@ using System.Collections.Generic;
 namespace Beyond
 {
     /// <summary>
-    /// The game's texts by key in the current language. A key with no text yields the key itself,
-    /// so a missing text shows up as its key rather than as nothing.
+    /// The game's texts by key in the current language: the texts set here, else the loaded text
+    /// table (Cfg.Tables.textTable). A key with no text yields the key itself, so a missing text
+    /// shows up as its key rather than as nothing.
     /// </summary>
     public static class Localization
     {
@@ -22,6 +23,9 @@ namespace Beyond
         {
             if (key != null && s_texts.TryGetValue(key, out var text))
                 return text;
+            var table = Beyond.Cfg.Tables.textTable;
+            if (key != null && table != null && table.isInit && table.TryGetValue(key, out var found) && found.value != null)
+                return found.value;
             return key;
         }
     }

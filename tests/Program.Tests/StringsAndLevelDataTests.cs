@@ -38,6 +38,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Start_LocalisesAKey_FromTheLoadedTextTable_AndAnUnknownKeyStaysItself()
+        {
+            WithStartedProgram(() =>
+            {
+                Assert.Equal("Confirm", Localization.GetLang("ui_common_confirm"));
+                Assert.Equal("ui_none", Localization.GetLang("ui_none"));
+            });
+        }
+
+        [Fact]
         public void Start_ReadsThePathHashTable_AHashMapsBackToItsPath()
         {
             WithStartedProgram(() =>
