@@ -29,6 +29,7 @@ namespace Beyond
             if (global::Beyond.Cfg.Tables.PreloadNecessaryTablesSync() && global::Beyond.Cfg.Tables.LoadAllSync(new global::Beyond.Cfg.Tables.Options()))
                 Debug.Log("GameEntry: config tables loaded");
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
+            _PreloadData();
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
