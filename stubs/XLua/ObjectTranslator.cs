@@ -1,9 +1,11 @@
 // Stand-in for the xLua runtime's ObjectTranslator: moves C# values to and from a real Lua 5.4
 // stack (through the LuaDLL.Lua stand-in over KeraLua). Numbers, booleans and strings become Lua
-// values; any other object is held here and reaches Lua as a userdata carrying its slot number.
-// Only the members the project calls.
+// values; any other object is held here and reaches Lua as a userdata carrying its slot number,
+// with the metatable of C# objects (members by reflection, __call, __gc freeing the slot). It also
+// sets the global CS, through which Lua reaches C# types. Only the members the project calls.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using KeraLua;
 
@@ -12,6 +14,25 @@ namespace XLua
     public class ObjectTranslator
     {
         private readonly List<object> heldObjects = new List<object>();
+        private readonly Stack<int> freeSlots = new Stack<int>();
+
+        /// <summary>The C functions handed to Lua, kept alive as long as the translator.</summary>
+        private readonly List<KeraLua.LuaFunction> cfunctions = new List<KeraLua.LuaFunction>();
+
+        /// <summary>The registry reference of the Lua function that makes a raising Lua function of a C function.</summary>
+        private int raiserRef;
+
+        /// <summary>What a C function hands back in first place when it reports an error (the message follows).</summary>
+        private static readonly IntPtr ErrorMark = new IntPtr(0x5A17);
+
+        private const string ObjectMeta = "xlua_csobj";
+
+        // As xLua's native wrapper does: a C function that returned -1 (luaL_error) has its message
+        // raised as a Lua error once it is back in Lua.
+        private const string RaiserChunk =
+            "local mark = ...\n" +
+            "local function check(...) if (...) == mark then error((select(2, ...)), 2) end return ... end\n" +
+            "return function(f) return function(...) return check(f(...)) end end";
 
         /// <summary>The per-call cache the generated enum array helpers are handed; the stand-in keeps nothing in it.</summary>
         public readonly object methodCallStackCache = new object();
@@ -20,7 +41,82 @@ namespace XLua
         {
             objectPool = new SharpObjectPool(this);
             lock (ofState) ofState[L] = this;
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            if (s.LoadString(RaiserChunk, "xlua_raiser") != LuaStatus.OK) throw new LuaException(s.ToString(-1, false));
+            s.PushLightUserData(ErrorMark);
+            s.Call(1, 1);
+            raiserRef = s.Ref(LuaRegistry.Index);
+
+            s.NewMetaTable(ObjectMeta);
+            PushCSFunction(L, l => CSharpMembers.Index(l, this));
+            s.SetField(-2, "__index");
+            PushCSFunction(L, l => CSharpMembers.NewIndex(l, this));
+            s.SetField(-2, "__newindex");
+            PushCSFunction(L, l => CSharpMembers.Call(l, this));
+            s.SetField(-2, "__call");
+            PushCSFunction(L, l => { KeraLua.Lua.FromIntPtr(l).PushString(getObject(l, 1)?.ToString() ?? "null"); return 1; });
+            s.SetField(-2, "__tostring");
+            PushCSFunction(L, l => { KeraLua.Lua.FromIntPtr(l).PushBoolean(Equals(getObject(l, 1), getObject(l, 2))); return 1; });
+            s.SetField(-2, "__eq");
+            PushCSFunction(L, _Collect);
+            s.SetField(-2, "__gc");
+            s.Pop(1);
+
+            s.NewTable();
+            s.NewTable();
+            PushCSFunction(L, l => CSharpMembers.NamespaceIndex(l, this));
+            s.SetField(-2, "__index");
+            s.SetMetaTable(-2);
+            s.SetGlobal("CS");
         }
+
+        /// <summary>
+        /// Pushes a Lua function that runs the C# function: a C# exception or a returned -1 (the
+        /// message on top, as luaL_error leaves it) is raised as a Lua error.
+        /// </summary>
+        public void PushCSFunction(IntPtr L, Func<IntPtr, int> function)
+        {
+            KeraLua.LuaFunction guarded = l =>
+            {
+                KeraLua.Lua s = KeraLua.Lua.FromIntPtr(l);
+                string message;
+                try
+                {
+                    int results = function(l);
+                    if (results >= 0) return results;
+                    message = s.ToString(-1, false);
+                }
+                catch (Exception e)
+                {
+                    message = "c# exception:" + (e is TargetInvocationException { InnerException: not null } t ? t.InnerException : e).Message;
+                }
+                s.SetTop(0);
+                s.PushLightUserData(ErrorMark);
+                s.PushString(message);
+                return 2;
+            };
+            cfunctions.Add(guarded);
+            KeraLua.Lua state = KeraLua.Lua.FromIntPtr(L);
+            state.RawGetInteger(LuaRegistry.Index, raiserRef);
+            state.PushCFunction(guarded);
+            state.Call(1, 1);
+        }
+
+        /// <summary>__gc of a C# object: its slot is freed for the next object.</summary>
+        private int _Collect(IntPtr L)
+        {
+            IntPtr block = KeraLua.Lua.FromIntPtr(L).ToUserData(1);
+            int slot = block == IntPtr.Zero ? -1 : Marshal.ReadInt32(block);
+            if (slot >= 0 && slot < heldObjects.Count && heldObjects[slot] != null)
+            {
+                heldObjects[slot] = null;
+                freeSlots.Push(slot);
+            }
+            return 0;
+        }
+
+        /// <summary>How many C# objects Lua holds now.</summary>
+        public int heldCount => heldObjects.Count - freeSlots.Count;
 
         public static void report(string message)
         {
@@ -81,6 +177,54 @@ namespace XLua
                     return Convert.ChangeType(o, type);
             }
             return null;
+        }
+
+        /// <summary>
+        /// The value at index as type, as a C# method's parameter takes it: nil for a reference type,
+        /// a table for a struct or class by its field names, a Lua function for a delegate (or
+        /// LuaFunction), else as GetObject reads it. False when the value does not convert.
+        /// </summary>
+        internal bool TryGetAs(IntPtr L, int index, Type type, out object value)
+        {
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            index = s.AbsIndex(index);
+            value = null;
+            switch (s.Type(index))
+            {
+                case LuaType.None:
+                case LuaType.Nil:
+                    return !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
+                case LuaType.Function:
+                    if (type == typeof(object) || type == typeof(LuaFunction)) value = new LuaFunction(L, this, index);
+                    else if (typeof(Delegate).IsAssignableFrom(type)) value = CSharpMembers.MakeDelegate(type, new LuaFunction(L, this, index));
+                    return value != null;
+                case LuaType.Table:
+                    if (type.IsAbstract || type.IsPrimitive || type == typeof(string) || type == typeof(object)) return false;
+                    if (!type.IsValueType && type.GetConstructor(Type.EmptyTypes) == null) return false;
+                    value = Activator.CreateInstance(type);
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+                    {
+                        s.PushString(field.Name);
+                        s.RawGet(index);
+                        object fieldValue = null;
+                        bool read = !s.IsNil(-1) && TryGetAs(L, -1, field.FieldType, out fieldValue);
+                        s.Pop(1);
+                        if (read) field.SetValue(value, fieldValue);
+                    }
+                    return true;
+            }
+            value = GetObject(L, index, type);
+            return value != null;
+        }
+
+        /// <summary>A C# value read from Lua (long, double, string, ...) as type.</summary>
+        internal object ConvertValue(object value, Type type)
+        {
+            if (value == null) return type.IsValueType ? Activator.CreateInstance(type) : null;
+            if (type.IsInstanceOfType(value)) return value;
+            if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt64(value));
+            if (value is IConvertible && (type.IsPrimitive || type == typeof(string) || type == typeof(decimal))) return Convert.ChangeType(value, type);
+            return value;
         }
 
         /// <summary>
@@ -213,10 +357,14 @@ namespace XLua
         /// <summary>Holds o here and pushes a userdata carrying its slot number.</summary>
         internal void PushHeld(IntPtr L, object o)
         {
-            int slot = heldObjects.Count;
-            heldObjects.Add(o);
-            IntPtr block = KeraLua.Lua.FromIntPtr(L).NewUserData(sizeof(int));
+            int slot;
+            if (freeSlots.Count > 0) heldObjects[slot = freeSlots.Pop()] = o;
+            else { slot = heldObjects.Count; heldObjects.Add(o); }
+            KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
+            IntPtr block = s.NewUserData(sizeof(int));
             Marshal.WriteInt32(block, slot);
+            s.GetMetaTable(ObjectMeta);
+            s.SetMetaTable(-2);
         }
 
         /// <summary>As FastGetCSObj.</summary>
@@ -242,21 +390,6 @@ namespace XLua
         {
             KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
             throw new InvalidCastException("invalid " + s.TypeName(s.Type(index)) + " at index " + index);
-        }
-
-        /// <summary>
-        /// Reads the Vector3 at index, as xLua's generated pusher does: the value the translator holds
-        /// there; default when the slot holds none.
-        /// </summary>
-        public void Get(IntPtr L, int index, out UnityEngine.Vector3 val)
-        {
-            _Get(L, index, out val);
-        }
-
-        /// <summary>As Get for Vector3, for a Quaternion.</summary>
-        public void Get(IntPtr L, int index, out UnityEngine.Quaternion val)
-        {
-            _Get(L, index, out val);
         }
 
         /// <summary>The value at index as an object (xLua's Get&lt;T&gt; with T = object): what the translator holds there, or the Lua value.</summary>

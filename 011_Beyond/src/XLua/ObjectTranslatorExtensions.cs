@@ -68,6 +68,7 @@ public static partial class ObjectTranslatorExtensions
 	/// </summary>
 	public static void PushUnityEngineVector2(this ObjectTranslator translator, nint L, Vector2 val)
 	{
+		translator.PushAny(L, val);
 	}
 
 	/// <summary>
@@ -77,8 +78,12 @@ public static partial class ObjectTranslatorExtensions
 	/// </summary>
 	public static void Get(this ObjectTranslator translator, nint L, int index, out Vector2 val)
 	{
-		// The out value is assigned before return, so the caller always gets a defined value.
-		val = default(Vector2);
+		// A C# Vector2 the translator holds, or a table of its numbers, as CopyByValue reads them.
+		LuaTypes type = XLua.LuaAPI.lua_type(L, index);
+		if (type == LuaTypes.LUA_TUSERDATA || type == LuaTypes.LUA_TTABLE)
+			CopyByValue.Instance.UnPack(translator, L, index, out val);
+		else
+			val = default(Vector2);
 	}
 
 	/// <summary>
@@ -87,58 +92,87 @@ public static partial class ObjectTranslatorExtensions
 	/// </summary>
 	public static void UpdateUnityEngineVector2(this ObjectTranslator translator, nint L, int index, Vector2 val)
 	{
+		translator.UpdateAny(L, index, val);
 	}
 
 	public static void PushUnityEngineVector3(this ObjectTranslator translator, nint L, Vector3 val)
 	{
+		translator.PushAny(L, val);
 	}
 
 	public static void Get(this ObjectTranslator translator, nint L, int index, out Vector3 val)
 	{
-		val = default(Vector3);
+		// A C# Vector3 the translator holds, or a table of its numbers, as CopyByValue reads them.
+		LuaTypes type = XLua.LuaAPI.lua_type(L, index);
+		if (type == LuaTypes.LUA_TUSERDATA || type == LuaTypes.LUA_TTABLE)
+			CopyByValue.Instance.UnPack(translator, L, index, out val);
+		else
+			val = default(Vector3);
 	}
 
 	public static void UpdateUnityEngineVector3(this ObjectTranslator translator, nint L, int index, Vector3 val)
 	{
+		translator.UpdateAny(L, index, val);
 	}
 
 	public static void PushUnityEngineVector4(this ObjectTranslator translator, nint L, Vector4 val)
 	{
+		translator.PushAny(L, val);
 	}
 
 	public static void Get(this ObjectTranslator translator, nint L, int index, out Vector4 val)
 	{
-		val = default(Vector4);
+		// A C# Vector4 the translator holds, or a table of its numbers, as CopyByValue reads them.
+		LuaTypes type = XLua.LuaAPI.lua_type(L, index);
+		if (type == LuaTypes.LUA_TUSERDATA || type == LuaTypes.LUA_TTABLE)
+			CopyByValue.Instance.UnPack(translator, L, index, out val);
+		else
+			val = default(Vector4);
 	}
 
 	public static void UpdateUnityEngineVector4(this ObjectTranslator translator, nint L, int index, Vector4 val)
 	{
+		translator.UpdateAny(L, index, val);
 	}
 
 	public static void PushUnityEngineColor(this ObjectTranslator translator, nint L, Color val)
 	{
+		translator.PushAny(L, val);
 	}
 
 	public static void Get(this ObjectTranslator translator, nint L, int index, out Color val)
 	{
-		val = default(Color);
+		// A C# Color the translator holds, or a table of its numbers, as CopyByValue reads them.
+		LuaTypes type = XLua.LuaAPI.lua_type(L, index);
+		if (type == LuaTypes.LUA_TUSERDATA || type == LuaTypes.LUA_TTABLE)
+			CopyByValue.Instance.UnPack(translator, L, index, out val);
+		else
+			val = default(Color);
 	}
 
 	public static void UpdateUnityEngineColor(this ObjectTranslator translator, nint L, int index, Color val)
 	{
+		translator.UpdateAny(L, index, val);
 	}
 
 	public static void PushUnityEngineQuaternion(this ObjectTranslator translator, nint L, Quaternion val)
 	{
+		translator.PushAny(L, val);
 	}
 
 	public static void Get(this ObjectTranslator translator, nint L, int index, out Quaternion val)
 	{
-		val = default(Quaternion);
+		// A C# Quaternion the translator holds, or a table of its numbers, as CopyByValue reads them.
+		LuaTypes type = XLua.LuaAPI.lua_type(L, index);
+		if (type == LuaTypes.LUA_TUSERDATA || type == LuaTypes.LUA_TTABLE)
+			CopyByValue.Instance.UnPack(translator, L, index, out val);
+		else
+			val = default(Quaternion);
 	}
 
 	public static void UpdateUnityEngineQuaternion(this ObjectTranslator translator, nint L, int index, Quaternion val)
 	{
+		translator.UpdateAny(L, index, val);
 	}
 
 	public static void PushUnityEngineRay(this ObjectTranslator translator, nint L, Ray val)

@@ -28,6 +28,7 @@ namespace Beyond
             _SetState(GameState.Preload);
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
+            global::Beyond.Lua.LuaManager.CreateInstance().StartEntry();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
             _SetState(GameState.Main);
@@ -54,6 +55,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: OnDestroy");
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
+            global::Beyond.Lua.LuaManager.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
         }
