@@ -5,5 +5,10 @@ namespace Beyond.Gameplay.BeyondPerformance
     /// </summary>
     public class LogicQualityManager : global::Beyond.Gameplay.BaseGameManager
     {
+        /// <summary>At Preload the device's quality tier is picked from the settings and applied.</summary>
+        public override void OnGamePreload()
+        {
+            global::Beyond.QualityManager.Instance.InitAndApply();
+        }
     }
 }

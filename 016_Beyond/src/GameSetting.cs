@@ -218,10 +218,11 @@ public static partial class GameSetting
     {
         private get
         {
-            return null;
+            return s_settingTabValidator;
         }
         set
         {
+            s_settingTabValidator = value;
         }
     }
 
@@ -232,10 +233,11 @@ public static partial class GameSetting
     {
         private get
         {
-            return null;
+            return s_settingItemValidator;
         }
         set
         {
+            s_settingItemValidator = value;
         }
     }
 
@@ -275,10 +277,11 @@ public static partial class GameSetting
     { 
         get
         {
-            return default(GameSettingVideoQuality);
+            return s_defaultValueVideoQuality;
         }
         set
         {
+            s_defaultValueVideoQuality = value;
         }
     }
 
@@ -374,7 +377,9 @@ public static partial class GameSetting
     { 
         get
         {
-            return default(GameSettingVideoQuality);
+            return GameSettingGetInt(ID_VIDEO_QUALITY, out int value) && System.Enum.IsDefined(typeof(GameSettingVideoQuality), value)
+                ? (GameSettingVideoQuality)value
+                : defaultValueVideoQuality;
         }
     }
 
@@ -828,6 +833,7 @@ public static partial class GameSetting
 
     public static void InitGameSettingDataInPreloadState()
     {
+        _LoadSavedValues();
     }
 
     /// <summary>
@@ -848,14 +854,12 @@ public static partial class GameSetting
     /// </summary>
     private static float _GameSettingGetFloatWithDefault(string settingId, float defaultValue)
     {
-        float a = default;
-        return a;
+        return GameSettingGetFloat(settingId, out float value) ? value : defaultValue;
     }
 
     private static bool _GameSettingGetBoolWithDefault(string settingId, bool defaultValue)
     {
-        bool a = default;
-        return a;
+        return GameSettingGetBool(settingId, out bool value) ? value : defaultValue;
     }
 
     /// <summary>
@@ -866,29 +870,37 @@ public static partial class GameSetting
     public static bool GameSettingGetFloat(string settingId, out float value, int version = -1)
     {
         value = default;
-        bool a = default;
-        return a;
+        if (!_TryGetSavedValue(settingId, out object saved))
+            return false;
+        value = System.Convert.ToSingle(saved, System.Globalization.CultureInfo.InvariantCulture);
+        return true;
     }
 
     public static bool GameSettingGetInt(string settingId, out int value, int version = -1)
     {
         value = default;
-        bool a = default;
-        return a;
+        if (!_TryGetSavedValue(settingId, out object saved))
+            return false;
+        value = System.Convert.ToInt32(saved, System.Globalization.CultureInfo.InvariantCulture);
+        return true;
     }
 
     public static bool GameSettingGetString(string settingId, out string value)
     {
         value = null;
-        bool a = default;
-        return a;
+        if (!_TryGetSavedValue(settingId, out object saved))
+            return false;
+        value = System.Convert.ToString(saved, System.Globalization.CultureInfo.InvariantCulture);
+        return true;
     }
 
     public static bool GameSettingGetBool(string settingId, out bool value)
     {
         value = default;
-        bool a = default;
-        return a;
+        if (!_TryGetSavedValue(settingId, out object saved))
+            return false;
+        value = System.Convert.ToBoolean(saved, System.Globalization.CultureInfo.InvariantCulture);
+        return true;
     }
 
     /// <summary>
@@ -906,8 +918,10 @@ public static partial class GameSetting
     /// </summary>
     public static bool GameSettingSet<T>(string settingId, T value, bool ignoreValidate = false, int version = -1)
     {
-        bool a = default;
-        return a;
+        if (!ignoreValidate && !IsSettingItemValid(settingId))
+            return false;
+        s_savedValues[settingId] = value is System.Enum ? System.Convert.ToInt32(value) : value;
+        return true;
     }
 
     /// <summary>
@@ -944,8 +958,7 @@ public static partial class GameSetting
     /// </summary>
     public static bool IsSettingNotSet(string settingId)
     {
-        bool a = default;
-        return a;
+        return !s_savedValues.ContainsKey(settingId);
     }
 
     public static bool IsSettingTabValid(string settingTabId)
@@ -956,8 +969,7 @@ public static partial class GameSetting
 
     public static bool IsSettingItemValid(string settingId)
     {
-        bool a = default;
-        return a;
+        return s_settingItemValidator == null || s_settingItemValidator(settingId);
     }
 
     /// <summary>

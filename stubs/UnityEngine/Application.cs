@@ -7,6 +7,9 @@ namespace UnityEngine
         public static bool isEditor => false;
         public static bool isPlaying => true;
         public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
+
+        /// <summary>The frame rate the game asks for (-1: the platform's default).</summary>
+        public static int targetFrameRate { get; set; } = -1;
         public static string version => "0.0.0";
         public static string dataPath => StandIn.DataFolder.Root;
         public static string persistentDataPath => StandIn.DataFolder.Root;

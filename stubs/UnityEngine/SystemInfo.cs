@@ -11,5 +11,8 @@ namespace UnityEngine
         public static string operatingSystem => "StandIn OS";
 
         public static string deviceModel => "StandIn";
+
+        /// <summary>The machine's memory in MB, as the runtime sees it.</summary>
+        public static int systemMemorySize => (int)(System.GC.GetGCMemoryInfo().TotalAvailableMemoryBytes / (1024 * 1024));
     }
 }

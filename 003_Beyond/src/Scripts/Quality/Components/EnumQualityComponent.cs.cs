@@ -23,19 +23,21 @@ namespace Beyond.Scripts.Quality.Components
 		[NonSerialized]
 		private string[] m_strings;
 
+		// Indexes are positions among T's members (as GetEnumName and GetEnumCount count them),
+		// not values: an enum with gaps (1, 2, 4, 8) has the indexes 0 to 3.
 		public int GetEnumIndex(Enum enumValue)
 		{
-			return Convert.ToInt32(enumValue);
+			return Array.IndexOf(Enum.GetValues(typeof(T)), enumValue);
 		}
 
 		public int GetEnumIndex()
 		{
-			return this.GetValue().GetHashCode();
+			return this.GetEnumIndex(this.GetValue());
 		}
 
 		public int GetDefaultEnumIndex()
 		{
-			return this.enumValue.GetHashCode();
+			return this.GetEnumIndex(this.enumValue);
 		}
 
 		public int GetEnumCount()
@@ -44,13 +46,12 @@ namespace Beyond.Scripts.Quality.Components
 		}
 
 		/// <summary>
-		/// Index must be a defined value of T; Enum.ToObject accepts undefined numbers without
-		/// error, so an out-of-range index is stored as is.
+		/// Index is a position among T's members; one past the end throws.
 		/// </summary>
 		public void SetEnumIndex(int value)
 		{
-			this.m_currentValue = new int?(value);
-			T t = (T)Enum.ToObject(typeof(T), this.m_currentValue.Value);
+			T t = (T)Enum.GetValues(typeof(T)).GetValue(value);
+			this.m_currentValue = new int?(Convert.ToInt32(t));
 			this.enumValue = t;
 			this.m_currentValue = null;
 			base.SafeApply();

@@ -67,6 +67,7 @@ namespace Beyond.Scripts.Quality.Components
 
 		protected override void Apply()
 		{
+			Application.targetFrameRate = this.frameRate;
 		}
 
 		internal void DlSSChange(QualityTierComponent qualityTierComponent)
@@ -80,17 +81,17 @@ namespace Beyond.Scripts.Quality.Components
 
 		private bool _FPS30Enabled()
 		{
-			return false;
+			return this.GetValue() == FrameRateQualityEnum.FPS30;
 		}
 
 		private bool _FPS45Enabled()
 		{
-			return false;
+			return this.GetValue() == FrameRateQualityEnum.FPS45;
 		}
 
 		private bool _FPS60Enabled()
 		{
-			return false;
+			return this.GetValue() == FrameRateQualityEnum.FPS60;
 		}
 
 		private bool _FPSBNoLimitEnabled()
