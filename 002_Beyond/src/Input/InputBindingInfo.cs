@@ -131,6 +131,7 @@ namespace Beyond.Input
 		{
 			// Cancels any running repeat first, so a second start never leaves two timers firing.
 			this.StopContinuousTrigger();
+			this.m_continuousTriggerType = continuousTriggerType;
 			if (!this.enabled)
 			{
 				return;
@@ -147,8 +148,9 @@ namespace Beyond.Input
 			}
 			this.Trigger();
 			// Fires once at once, then after the first delay; with the defaults that is 0.5s, then
-			// every 0.2s in unscaled time.
-			this.m_continuousTriggerTimerId = Timer.AddTimer_Unscaled(InputBindingInfo.s_continuousTriggerFirstDelayTime, new Action(this._RealTriggerCallback));
+			// every 0.2s in unscaled time. EveryTick repeats it each frame.
+			float delay = this.m_continuousTriggerType == InputContinuousTriggerType.EveryTick ? 0f : InputBindingInfo.s_continuousTriggerFirstDelayTime;
+			this.m_continuousTriggerTimerId = Timer.AddTimer_Unscaled(delay, new Action(this._RealTriggerCallback));
 		}
 
 		public void StopContinuousTrigger()
@@ -168,7 +170,8 @@ namespace Beyond.Input
 			this.Trigger();
 			// Each repeat schedules the next one, so the chain runs until StopContinuousTrigger or
 			// disabling resets the id.
-			this.m_continuousTriggerTimerId = Timer.AddTimer_Unscaled(InputBindingInfo.s_continuousTriggerLoopDelayTime, new Action(this._RealTriggerCallback));
+			float delay = this.m_continuousTriggerType == InputContinuousTriggerType.EveryTick ? 0f : InputBindingInfo.s_continuousTriggerLoopDelayTime;
+			this.m_continuousTriggerTimerId = Timer.AddTimer_Unscaled(delay, new Action(this._RealTriggerCallback));
 		}
 
 		public void OnDelete()
@@ -264,5 +267,7 @@ namespace Beyond.Input
 		public static float s_continuousTriggerLoopQuickDelayTime = 0.05f;
 
 		private int m_continuousTriggerTimerId = -1;
+
+		private InputContinuousTriggerType m_continuousTriggerType;
 	}
 }

@@ -10,9 +10,20 @@ namespace Beyond.Input
 	public class SerializeFieldDictionaryPaired<TKey, TValue>
 	{
 		[SerializeField]
+		[Newtonsoft.Json.JsonProperty]
 		private List<TKey> m_keys = new List<TKey>();
 
 		[SerializeField]
+		[Newtonsoft.Json.JsonProperty]
 		private List<TValue> m_values = new List<TValue>();
+
+		public int Count => System.Math.Min(m_keys.Count, m_values.Count);
+
+		/// <summary>The pairs in their saved order.</summary>
+		public IEnumerable<KeyValuePair<TKey, TValue>> Pairs()
+		{
+			for (int i = 0; i < Count; i++)
+				yield return new KeyValuePair<TKey, TValue>(m_keys[i], m_values[i]);
+		}
 	}
 }

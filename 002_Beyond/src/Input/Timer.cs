@@ -14,6 +14,7 @@ namespace Beyond.Input
 			public int id;
 			public float left;
 			public Action callback;
+			public int addedFrame;
 		}
 
 		private sealed class Runner : MonoBehaviour
@@ -41,7 +42,7 @@ namespace Beyond.Input
 			{
 				s_nextId = 0;
 			}
-			s_timers.Add(new Entry { id = id, left = delay, callback = callback });
+			s_timers.Add(new Entry { id = id, left = delay, callback = callback, addedFrame = Time.frameCount });
 			return id;
 		}
 
@@ -50,10 +51,11 @@ namespace Beyond.Input
 			s_timers.RemoveAll(e => e.id == id);
 		}
 
-		// Runs every timer that is due after dt seconds; a callback may add or remove timers.
+		// Runs every timer that is due after dt seconds; a callback may add or remove timers. A
+		// timer counts down from the frame after the one it was added in.
 		public static void Tick(float dt)
 		{
-			Entry[] timers = s_timers.ToArray();
+			Entry[] timers = s_timers.FindAll(e => e.addedFrame < Time.frameCount).ToArray();
 			foreach (Entry e in timers)
 			{
 				e.left -= dt;

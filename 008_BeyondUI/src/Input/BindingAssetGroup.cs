@@ -18,6 +18,13 @@ namespace Beyond.Input
             public string actionId;
             public bool isKeyboardMouse;
             public bool isFixed;
+
+            /// <summary>The key (a KeyCode name) the binding reads.</summary>
+            public string key;
+
+            /// <summary>Whether holding the key repeats the action, and how.</summary>
+            public bool continuous;
+            public InputContinuousTriggerType continuousTriggerType;
         }
 
         public List<Binding> bindings = new List<Binding>();
@@ -32,6 +39,15 @@ namespace Beyond.Input
                 s_current.name = nameof(BindingAssetGroup);
             }
             return s_current;
+        }
+
+        /// <summary>Makes the asset in use the one read from the JSON text (its bindings list).</summary>
+        public static BindingAssetGroup Load(string json)
+        {
+            s_current = null;
+            BindingAssetGroup group = Get();
+            Newtonsoft.Json.JsonConvert.PopulateObject(json, group, new Newtonsoft.Json.JsonSerializerSettings { Converters = { new Newtonsoft.Json.Converters.StringEnumConverter() } });
+            return group;
         }
 
     }

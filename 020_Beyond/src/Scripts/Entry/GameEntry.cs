@@ -18,6 +18,8 @@ namespace Beyond
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
+            Beyond.Input.XInput.CreateInstance();
+            gameObject.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
             gameObject.AddComponent<TailGameLoop>();
             Debug.Log("GameEntry: TailGameLoop added (runs Update/LateUpdate after every other behaviour)");
         }
@@ -57,6 +59,7 @@ namespace Beyond
             Debug.Log("GameEntry: OnDestroy");
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
             global::Beyond.Lua.LuaManager.DestroyInstance();
+            Beyond.Input.XInput.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
         }
