@@ -25,6 +25,8 @@ namespace XLua
         /// <summary>Calls the function; a Lua error comes out as a LuaException.</summary>
         public object[] Call(params object[] args)
         {
+            if (ObjectTranslator.OfState(L) != translator)
+                throw new InvalidOperationException("the LuaEnv of this Lua function is disposed");
             KeraLua.Lua s = KeraLua.Lua.FromIntPtr(L);
             int top = s.GetTop();
             s.RawGetInteger(LuaRegistry.Index, reference);
@@ -51,7 +53,7 @@ namespace XLua
 
         public override void Dispose()
         {
-            if (reference == 0) return;
+            if (reference == 0 || ObjectTranslator.OfState(L) != translator) return;
             KeraLua.Lua.FromIntPtr(L).Unref(LuaRegistry.Index, reference);
             reference = 0;
         }

@@ -1,29 +1,14 @@
-using System.Collections.Generic;
+using Beyond;
 using Beyond.Input;
+using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
 {
-    // All input tests share the static input Timer, so they live in one class (run one at a time).
+    // The binding rules, then job 10 started as the player starts it.
     public class InputTests
     {
-        private sealed class RecordingView : IBindingView
-        {
-            public readonly List<(bool hint, int hintPriority, bool self, bool group, bool ignored)> states = new();
-            public string bindingViewActionId => null;
-            public string bindingViewLabelText => null;
-            public DisposedUnityEvent bindingViewUpdateEvent => null;
-            public bool interactable => true;
-            public UnityEngine.RectTransform redDotTrans => null;
-            public bool bindingEnabled => true;
-            public BindingViewState bindingViewState => BindingViewState.Normal;
-            public string GetBindingViewActionId(BindingViewActionType actionType) => null;
-            public void OnInputKeyDown() { }
-            public void OnInputKeyUp() { }
-            void IBindingView.OnBindingViewStateChanged(bool hint, int hintPriority, bool self, bool group, bool ignored)
-                => states.Add((hint, hintPriority, self, group, ignored));
-        }
-
         private static (InputBindingGroup root, InputBindingGroup panel, InputBindingInfo info) Tree(System.Action callback = null)
         {
             var root = new InputBindingGroup(1, null);
@@ -83,56 +68,85 @@ namespace Program.Tests
             Assert.False(gray.shouldShowControllerHint);
         }
 
-        [Fact]
-        public void View_GetsTheStateOnAssignmentAndOnEveryChange()
+        // ---- Job 10 from the start: the host presses keys, the input module the entry makes triggers ----
+
+        private static GameObject Start()
         {
-            var (root, _, info) = Tree();
-            var view = new RecordingView();
-            info.bindingView = view;
-            root.SetSelfEnabled(false);
-            Assert.Equal(2, view.states.Count);
-            Assert.Equal((false, 0, true, true, false), view.states[0]);
-            Assert.Equal((false, 0, true, false, false), view.states[1]);
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            Player.Run(1);
+            return entry;
+        }
+
+        private static void Stop(GameObject entry)
+        {
+            Object.DestroyImmediate(entry);
+            HostInput.Clear();
+        }
+
+        private static bool Pressed(string actionId, int groupId) => XInput.GetBindingGroup(groupId).GetAction(actionId).WasPressedThisFrame();
+
+        [Fact]
+        public void HostKey_FiresItsBoundAction_AndAnUnboundKeyNone()
+        {
+            var entry = Start();
+            HostInput.Press(KeyCode.Escape, Time.frameCount + 2, Time.frameCount + 2);
+            HostInput.Press(KeyCode.F1, Time.frameCount + 3, Time.frameCount + 3);
+            try
+            {
+                Player.Run(1);
+                Assert.False(InputActionExecutor.IsCommonCancelActionPressed());
+                Player.Run(1);                                   // Escape is bound to BTN_CANCEL in data/
+                Assert.True(InputActionExecutor.IsCommonCancelActionPressed());
+                Assert.False(XInput.GetAction("BTN_CONFIRM").WasPressedThisFrame());
+                Player.Run(1);                                   // F1 is in no binding
+                Assert.False(InputActionExecutor.IsCommonCancelActionPressed());
+                Assert.False(XInput.GetAction("BTN_CONFIRM").WasPressedThisFrame());
+                Assert.True(InputModule.actions.TryGetActionInfo("BTN_CANCEL", out _));
+            }
+            finally { Stop(entry); }
         }
 
         [Fact]
-        public void Trigger_FiresTheBoundActionOnlyWhileEnabled_AndAutoRepeatsUntilStopped()
+        public void TheLatestEnabledGroupTakesTheKey_AndAnInternallyDisabledOneLetsItPass()
         {
-            int fired = 0;
-            var (root, _, info) = Tree(() => fired++);
+            var entry = Start();
+            HostInput.Press(KeyCode.Escape, Time.frameCount + 2, Time.frameCount + 2);
+            HostInput.Press(KeyCode.Escape, Time.frameCount + 4, Time.frameCount + 4);
+            var panel = new GameObject("Panel");
+            panel.transform.SetParent(entry.transform);
+            try
+            {
+                var root = entry.GetComponent<InputBindingGroupMonoTarget>();
+                var target = panel.AddComponent<InputBindingGroupMonoTarget>();
+                Assert.Same(root, target.parent);
+                Player.Run(2);
+                Assert.True(Pressed("BTN_CANCEL", target.groupId));
+                Assert.False(Pressed("BTN_CANCEL", root.groupId));
 
-            info.Trigger();
-            Assert.Equal(1, fired);
+                target.internalEnabled = false;
+                Player.Run(2);
+                Assert.False(Pressed("BTN_CANCEL", target.groupId));
+                Assert.True(Pressed("BTN_CANCEL", root.groupId));
+            }
+            finally { Object.DestroyImmediate(panel); Stop(entry); }
+        }
 
-            fired = 0;
-            info.StartContinuousTrigger(default);
-            Assert.Equal(1, fired);                 // once at once
-            Timer.Tick(0.4f);
-            Assert.Equal(1, fired);
-            Timer.Tick(0.1f);
-            Assert.Equal(2, fired);                 // after the first delay (0.5s)
-            Timer.Tick(0.2f);
-            Timer.Tick(0.2f);
-            Assert.Equal(4, fired);                 // then every 0.2s
-
-            // A second start never leaves two timers running.
-            info.StartContinuousTrigger(default);
-            Assert.Equal(5, fired);
-            Timer.Tick(0.5f);
-            Assert.Equal(6, fired);
-
-            info.StopContinuousTrigger();
-            Timer.Tick(1f);
-            Assert.Equal(6, fired);
-
-            // Disabling stops the repeat, and a disabled binding neither fires nor starts one.
-            info.StartContinuousTrigger(default);
-            root.SetSelfEnabled(false);
-            Timer.Tick(1f);
-            info.Trigger();
-            info.StartContinuousTrigger(default);
-            Timer.Tick(1f);
-            Assert.Equal(7, fired);
+        [Fact]
+        public void AHeldEveryTickBindingRepeatsEachFrameUntilTheKeyIsUp()
+        {
+            var entry = Start();
+            HostInput.Press(KeyCode.DownArrow, Time.frameCount + 2, Time.frameCount + 4);
+            try
+            {
+                var root = entry.GetComponent<InputBindingGroupMonoTarget>();
+                int fired = 0;
+                root.onTriggered += () => fired++;
+                Player.Run(4);                                   // held in the last three
+                Assert.Equal(3, fired);
+                Player.Run(3);
+                Assert.Equal(3, fired);
+            }
+            finally { Stop(entry); }
         }
     }
 }

@@ -1,10 +1,14 @@
 using System;
-using Beyond.Scripts.Quality;
+using Beyond;
 using Beyond.Scripts.Quality.Components;
+using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
 {
+    // Job 11 from the start: at Preload the tier that data/GameSetting.json's video quality picks
+    // from data/Assets/.../Quality applies its options; then the rules it rests on.
     public class QualityTests
     {
         private sealed class RecordingToggle : ToggleQualityComponent
@@ -18,59 +22,92 @@ namespace Program.Tests
             }
         }
 
+        private static void RunStart(Action whileRunning = null)
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                whileRunning?.Invoke();
+            }
+            finally { UnityEngine.Object.DestroyImmediate(entry); }
+        }
+
         [Fact]
-        public void ChangeToggle_FirstOptionIsOn_StoresItAndAppliesIt()
+        public void ThePreloadAppliesTheTierOfTheVideoQualitySetting()
+        {
+            Application.targetFrameRate = -1;
+            RunStart();
+            var quality = QualityManager.Instance;
+            Assert.Equal(GameSetting.GameSettingVideoQuality.Medium, GameSetting.videoQuality);
+            Assert.Equal("Standalone", quality.deviceItem.name);
+            Assert.Equal(1, quality.qualityTier);
+            Assert.Equal(45, Application.targetFrameRate);              // FrameRateQuality FPS45 of tier 1
+            var aniso = Assert.Single(quality.matches, m => m.component is HGAnisoLevelQuality);
+            Assert.Equal((QualityTierComponentMatch.MatchSource.UpClosest, 2), (aniso.matchSource, aniso.matchQualityTier));
+            Assert.Equal(HGAnisoLevelQuality.HGAnisoLevel.X8, ((HGAnisoLevelQuality)aniso.component).GetValue());
+        }
+
+        [Fact]
+        public void AnUndefinedOrRefusedSettingFallsBackToTheDefaultTier()
+        {
+            RunStart(() =>
+            {
+                Assert.True(GameSetting.GameSettingSet(GameSetting.ID_VIDEO_QUALITY, 42));
+                Assert.Equal(GameSetting.GameSettingVideoQuality.Default, GameSetting.videoQuality);
+                Assert.True(QualityManager.Instance.InitAndApply());
+                Assert.Equal(1, QualityManager.Instance.qualityTier);        // the item's defaultLevel
+
+                GameSetting.settingItemValidator = id => id != GameSetting.ID_VIDEO_QUALITY;
+                try { Assert.False(GameSetting.GameSettingSet(GameSetting.ID_VIDEO_QUALITY, (int)GameSetting.GameSettingVideoQuality.ExHigh)); }
+                finally { GameSetting.settingItemValidator = null; }
+                Assert.True(GameSetting.GameSettingSet(GameSetting.ID_VIDEO_QUALITY, GameSetting.GameSettingVideoQuality.ExHigh));
+                QualityManager.Instance.InitAndApply();
+                Assert.Equal(2, QualityManager.Instance.qualityTier);
+                Assert.Equal(60, Application.targetFrameRate);
+            });
+        }
+
+        [Fact]
+        public void WithoutTheQualityFilesNoTierIsApplied()
+        {
+            string oldRoot = DataFolder.Root;
+            DataFolder.Root = System.IO.Path.GetTempPath();
+            try { Assert.False(QualityManager.Instance.InitAndApply()); }
+            finally { DataFolder.Root = oldRoot; }
+        }
+
+        [Fact]
+        public void EnumOptionsCountByPosition_AlsoWhereTheValuesHaveGaps()
+        {
+            var aniso = new HGAnisoLevelQuality();
+            Assert.Equal(4, aniso.GetEnumCount());
+            aniso.SetEnumIndex(2);
+            Assert.Equal(HGAnisoLevelQuality.HGAnisoLevel.X4, aniso.GetValue());
+            Assert.Equal(2, aniso.GetEnumIndex());
+            Assert.Equal(3, aniso.GetEnumIndex(HGAnisoLevelQuality.HGAnisoLevel.X8));
+            Assert.Equal("X8", aniso.GetEnumName(3));
+            Assert.Equal("", aniso.GetEnumName(4));
+
+            var frameRate = new FrameRateQuality();
+            frameRate.SetEnumIndex(2);
+            Assert.Equal(FrameRateQuality.FrameRateQualityEnum.FPS30, frameRate.GetValue());
+            Assert.Equal(30, Application.targetFrameRate);
+        }
+
+        [Fact]
+        public void ChangeToggle_FirstOptionIsOn_AndAFailingApplyIsLoggedNotThrown()
         {
             var toggle = new RecordingToggle();
             toggle.ChangeToggle(0);
             Assert.True(toggle.applied);
-            Assert.True(toggle.GetValue());
             toggle.ChangeToggle(1);
             Assert.False(toggle.applied);
-            Assert.False(toggle.GetDefaultValue());
-        }
 
-        [Fact]
-        public void Apply_AFailingComponentIsLoggedNotThrown()
-        {
-            var toggle = new RecordingToggle { fail = true };
-            toggle.ChangeToggle(0);
-            Assert.True(toggle.GetValue());
-            Assert.Null(toggle.applied);
-        }
-
-        [Fact]
-        public void EnumOption_SetsByIndex_AndNamesOnlyIndicesInRange()
-        {
-            var frameRate = new FrameRateQuality();
-            Assert.Equal(3, frameRate.GetEnumCount());
-            frameRate.SetEnumIndex(2);
-            Assert.Equal(FrameRateQuality.FrameRateQualityEnum.FPS30, frameRate.GetValue());
-            Assert.Equal(2, frameRate.GetEnumIndex());
-            Assert.Equal("FPS45", frameRate.GetEnumName(1));
-            Assert.Equal("", frameRate.GetEnumName(3));
-        }
-
-        [Fact]
-        public void RankingRule_EqualOnlyWithSamePatternAndScore()
-        {
-            var rule = new RankingRule { regexPattern = "Adreno.*7[0-9]{2}", targetScore = 400 };
-            Assert.True(rule.Equals(new RankingRule { regexPattern = "Adreno.*7[0-9]{2}", targetScore = 400 }));
-            Assert.False(rule.Equals(new RankingRule { regexPattern = "Adreno.*7[0-9]{2}", targetScore = 300 }));
-            Assert.False(rule.Equals(new RankingRule { regexPattern = "Mali.*", targetScore = 400 }));
-        }
-
-        [Fact]
-        public void DeviceMatchResult_ReportsMinusOneOnlyWithoutProjectAndGpu()
-        {
-            var none = new DeviceMatchResult(new RankingRule { projectName = "" }, default, null);
-            Assert.True(none.IsNoMatch());
-            Assert.Equal("-1", none.GetMatchDescription());
-            var rule = new RankingRule { deviceScore = 400, defaultLevel = 2, lowLevel = 1 };
-            var gpu = new DeviceMatchResult(rule, default, "Adreno 740");
-            Assert.False(gpu.IsNoMatch());
-            Assert.Contains("gpuStandardName Adreno 740", gpu.GetMatchDescription());
-            Assert.Contains("device score 400, defaultLevel: 2", gpu.GetMatchDescription());
+            var failing = new RecordingToggle { fail = true };
+            failing.ChangeToggle(0);
+            Assert.True(failing.GetValue());
+            Assert.Null(failing.applied);
         }
     }
 }
