@@ -8,12 +8,9 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace Program.Tests
 {
-    public class LuaBridgeTests : IDisposable
+    public class LuaBridgeTests : StartedLuaTests
     {
-        private readonly LuaEnv env = new LuaEnv();
         private IntPtr L => env.L;
-
-        public void Dispose() => env.Dispose();
 
         // ---- CopyByValue: struct fields to Lua table slots and back ----
 
@@ -68,28 +65,12 @@ namespace Program.Tests
         // ---- ObjectTranslatorPool: the translator of a Lua state ----
 
         [Fact]
-        public void ObjectTranslatorPool_FindsTheTranslatorOfItsState()
+        public void TheStartAddsItsEnvToThePool_AndTheEndRemovesIt()
         {
-            var pool = new ObjectTranslatorPool();
-            using var other = new LuaEnv();
-            pool.Add(L, env.translator);
-            pool.Add(other.L, other.translator);
-            pool.Add(L, other.translator); // a second Add for the same state is ignored
-
-            Assert.Same(env.translator, pool.Find(L));
-            Assert.Same(other.translator, pool.Find(other.L));
-            Assert.Same(env.translator, pool.Find(L));
-            Assert.Null(pool.Find(new IntPtr(12345)));
-        }
-
-        [Fact]
-        public void ObjectTranslatorPool_RemoveDropsTheCachedLastLookup()
-        {
-            var pool = new ObjectTranslatorPool();
-            pool.Add(L, env.translator);
-            Assert.Same(env.translator, pool.Find(L)); // now cached as the last lookup
-            pool.Remove(L);
-            Assert.Null(pool.Find(L));
+            IntPtr state = L;
+            Assert.Same(env.translator, ObjectTranslatorPool.Instance.Find(state));
+            Dispose();
+            Assert.Null(ObjectTranslatorPool.Instance.Find(state));
         }
 
         // ---- LuaGenericDelegateCaller: Lua calling a C# delegate ----

@@ -66,3 +66,24 @@ namespace Program.Tests
         }
     }
 }
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Base of the Lua bridge tests: they run on the Lua environment the started program made
+    /// (LuaManager's), which the program has added to ObjectTranslatorPool itself.
+    /// </summary>
+    public abstract class StartedLuaTests : IDisposable
+    {
+        private readonly GameObject entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+
+        protected StartedLuaTests()
+        {
+            Player.Run(1);
+        }
+
+        protected XLua.LuaEnv env => LuaManager.instance.luaEnv;
+
+        public virtual void Dispose() => UnityEngine.Object.DestroyImmediate(entry);
+    }
+}

@@ -13,23 +13,14 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace Program.Tests
 {
     /// <summary>The generated Lua delegate callers, struct copy and enum glue of part 011 on a real Lua state.</summary>
-    public class LuaGlueCallerTests : IDisposable
+    public class LuaGlueCallerTests : StartedLuaTests
     {
-        private readonly LuaEnv env = new LuaEnv();
         private IntPtr L => env.L;
 
-        public LuaGlueCallerTests() => ObjectTranslatorPool.Instance.Add(L, env.translator);
-
-        public void Dispose()
-        {
-            ObjectTranslatorPool.Instance.Remove(L);
-            env.Dispose();
-        }
-
+        // The generated caller as the start registered it (under its name less "Call").
         private int CallGen(string caller, Delegate target)
         {
-            MethodInfo m = typeof(LuaGenericDelegateCallerGen).GetMethod(caller, BindingFlags.NonPublic | BindingFlags.Static);
-            return (int)m.Invoke(null, new object[] { L, target, env.translator, new List<Type>() });
+            return LuaGenericDelegateCaller.GetCaller(caller.Substring(0, caller.Length - "Call".Length))(L, target, env.translator, new List<Type>());
         }
 
         // ---- LuaGenericDelegateCallerGen: structs through the _LuaInterface pieces ----

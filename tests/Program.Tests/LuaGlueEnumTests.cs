@@ -7,12 +7,9 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace Program.Tests
 {
     /// <summary>The enum glue of part 011 (ObjectTranslatorExtensions.8 and .10) over a real Lua state.</summary>
-    public class LuaGlueEnumTests : IDisposable
+    public class LuaGlueEnumTests : StartedLuaTests
     {
-        private readonly LuaEnv env = new LuaEnv();
         private IntPtr L => env.L;
-
-        public void Dispose() => env.Dispose();
 
         [Fact]
         public void GEnumsGet_NilReadsAsTheGluesDefaultMember()

@@ -7,12 +7,9 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>The generated glue of part 011 (ObjectTranslatorExtensions) over a real Lua state.</summary>
-    public class LuaGlueTests : IDisposable
+    public class LuaGlueTests : StartedLuaTests
     {
-        private readonly LuaEnv env = new LuaEnv();
         private IntPtr L => env.L;
-
-        public void Dispose() => env.Dispose();
 
         [Fact]
         public void EnumGet_TakesOnlyALuaNumber()
