@@ -1,5 +1,6 @@
 using System;
 using Beyond;
+using Beyond.Scripts.Entry;
 using Beyond.Scripts.Quality.Components;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -58,12 +59,12 @@ namespace Program.Tests
                 Assert.True(QualityManager.Instance.InitAndApply());
                 Assert.Equal(1, QualityManager.Instance.qualityTier);        // the item's defaultLevel
 
-                GameSetting.settingItemValidator = id => id != GameSetting.ID_VIDEO_QUALITY;
-                try { Assert.False(GameSetting.GameSettingSet(GameSetting.ID_VIDEO_QUALITY, (int)GameSetting.GameSettingVideoQuality.ExHigh)); }
-                finally { GameSetting.settingItemValidator = null; }
-                Assert.True(GameSetting.GameSettingSet(GameSetting.ID_VIDEO_QUALITY, GameSetting.GameSettingVideoQuality.ExHigh));
-                QualityManager.Instance.InitAndApply();
+                GameSettingSetter.graphicsQuality.Set(GameSetting.GameSettingVideoQuality.ExHigh);
                 Assert.Equal(2, QualityManager.Instance.qualityTier);
+                GameSetting.settingItemValidator = id => id != GameSetting.ID_VIDEO_QUALITY;
+                try { GameSettingSetter.graphicsQuality.Set(GameSetting.GameSettingVideoQuality.ExLow); }
+                finally { GameSetting.settingItemValidator = null; }
+                Assert.Equal(2, QualityManager.Instance.qualityTier);        // refused: neither saved nor applied
                 Assert.Equal(60, Application.targetFrameRate);
             });
         }

@@ -390,17 +390,17 @@ namespace XLua
         // RVA: 0x1128D90 Offset: 0x1127790 VA: 0x181128D90
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x06000669")]
         [Il2CppInspector.DLL.AddressAttribute(RVA = "0x01128D90", Offset = "0x1127790", VA = "0x0000000181128D90")]
-        public static void PushBeyondGEnumsEnvLang(this XLua.ObjectTranslator translator, System.IntPtr L, Beyond.GEnums.EnvLang val) { }
+        public static void PushBeyondGEnumsEnvLang(this XLua.ObjectTranslator translator, System.IntPtr L, Beyond.GEnums.EnvLang val) { XLua.LuaAPI.xlua_pushinteger(L, (int)val); }
 
         // RVA: 0x1129200 Offset: 0x1127C00 VA: 0x181129200
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0600066A")]
         [Il2CppInspector.DLL.AddressAttribute(RVA = "0x01129200", Offset = "0x1127C00", VA = "0x0000000181129200")]
-        public static void Get(this XLua.ObjectTranslator translator, System.IntPtr L, System.Int32 index, out Beyond.GEnums.EnvLang val) { val = default; }
+        public static void Get(this XLua.ObjectTranslator translator, System.IntPtr L, System.Int32 index, out Beyond.GEnums.EnvLang val) { val = XLua.LuaAPI.lua_type(L, index) == XLua.LuaTypes.LUA_TNUMBER ? (Beyond.GEnums.EnvLang)XLua.LuaAPI.xlua_tointeger(L, index) : default; }
 
         // RVA: 0x11296E0 Offset: 0x11280E0 VA: 0x1811296E0
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0600066B")]
         [Il2CppInspector.DLL.AddressAttribute(RVA = "0x011296E0", Offset = "0x11280E0", VA = "0x00000001811296E0")]
-        public static void UpdateBeyondGEnumsEnvLang(this XLua.ObjectTranslator translator, System.IntPtr L, System.Int32 index, Beyond.GEnums.EnvLang val) { }
+        public static void UpdateBeyondGEnumsEnvLang(this XLua.ObjectTranslator translator, System.IntPtr L, System.Int32 index, Beyond.GEnums.EnvLang val) { translator.UpdateEnumType(L, index, val); }
 
         // RVA: 0x1129B70 Offset: 0x1128570 VA: 0x181129B70
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x0600066C")]

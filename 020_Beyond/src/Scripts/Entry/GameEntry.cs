@@ -29,6 +29,7 @@ namespace Beyond
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
             GameSetting.InitGameSettingDataInPreloadState();
+            Beyond.Scripts.Entry.GameSettingSetter.InitSetterItems();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             global::Beyond.Lua.LuaManager.CreateInstance().StartEntry();

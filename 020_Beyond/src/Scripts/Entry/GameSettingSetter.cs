@@ -79,6 +79,33 @@ namespace Beyond.Scripts.Entry
 		/// </summary>
 		public static void InitSetterItems()
 		{
+			GameSettingSetter.audioGlobalVolume = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_AUDIO_GLOBAL_VOLUME, GameSettingSetter._OnAudioGlobalVolumeChange);
+			GameSettingSetter.audioMusicVolume = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_AUDIO_MUSIC_VOLUME, GameSettingSetter._OnAudioMusicVolumeChange);
+			GameSettingSetter.audioVoiceVolume = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_AUDIO_VOICE_VOLUME, GameSettingSetter._OnAudioVoiceVolumeChange);
+			GameSettingSetter.audioSfxVolume = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_AUDIO_SFX_VOLUME, GameSettingSetter._OnAudioSfxVolumeChange);
+			GameSettingSetter.audioSuspendUnfocused = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_AUDIO_SUSPEND_UNFOCUSED, GameSettingSetter._OnAudioSuspendUnfocusedChange);
+			GameSettingSetter.audioSuiteMode = new GameSettingSetter.GameSettingSetterItem<GameSetting.GameSettingAudioSuiteMode>(GameSetting.ID_AUDIO_SUITE_MODE, GameSettingSetter._OnAudioSuiteModeChange);
+			GameSettingSetter.audioController = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_AUDIO_CONTROLLER, GameSettingSetter._OnAudioControllerChange);
+			GameSettingSetter.audioSpatial = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_AUDIO_SPATIAL, GameSettingSetter._OnAudioSpatialAudioChange);
+			GameSettingSetter.controllerCameraSpeedX = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_CONTROLLER_CAMERA_SPEED_X, GameSettingSetter._OnControllerCameraSpeedXChange);
+			GameSettingSetter.controllerCameraSpeedY = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_CONTROLLER_CAMERA_SPEED_Y, GameSettingSetter._OnControllerCameraSpeedYChange);
+			GameSettingSetter.controllerCameraTopViewSpeed = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_CONTROLLER_CAMERA_TOP_VIEW_SPEED, GameSettingSetter._OnControllerCameraTopViewSpeedChange);
+			GameSettingSetter.controllerWalkRunRatio = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_CONTROLLER_WALK_RUN_RATIO, GameSettingSetter._OnControllerWalkRunRatioChange);
+			GameSettingSetter.cameraImpulseLevel = new GameSettingSetter.GameSettingSetterItem<GameSetting.CameraImpulseLevel>(GameSetting.ID_CAMERA_IMPULSE_LEVEL, GameSettingSetter._OnCameraImpulseLevelChange);
+			GameSettingSetter.enableCameraFar = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_ENABLE_CAMERA_FAR, GameSettingSetter._OnEnableCameraFarChange);
+			GameSettingSetter.controllerCameraReverseX = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_CONTROLLER_CAMERA_REVERSE_X, GameSettingSetter._OnControllerCameraReverseXChange);
+			GameSettingSetter.controllerCameraReverseY = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_CONTROLLER_CAMERA_REVERSE_Y, GameSettingSetter._OnControllerCameraReverseYChange);
+			GameSettingSetter.controllerAutoLockTarget = new GameSettingSetter.GameSettingSetterItem<GameSetting.GameSettingControllerAutoLockTarget>(GameSetting.ID_CONTROLLER_AUTO_LOCK_TARGET, GameSettingSetter._OnControllerAutoLockTargetChange);
+			GameSettingSetter.comboSkillCameraAlpha = new GameSettingSetter.GameSettingSetterItem<GameSetting.ComboSkillCameraAlpha>(GameSetting.ID_COMBO_SKILL_CAMERA_ALPHA, GameSettingSetter._OnComboSkillCameraAlphaChange);
+			GameSettingSetter.controllerAutoSprint = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_CONTROLLER_AUTO_SPRINT, GameSettingSetter._OnControllerAutoSprintChange);
+			GameSettingSetter.controllerMotion = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_CONTROLLER_MOTION, GameSettingSetter._OnControllerMotionChange);
+			GameSettingSetter.controllerTriggerEffect = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_CONTROLLER_TRIGGER_EFFECT, GameSettingSetter._OnControllerTriggerEffectChange);
+			GameSettingSetter.languageText = new GameSettingSetter.GameSettingSetterItem<EnvLang>(GameSetting.ID_LANGUAGE_TEXT, GameSettingSetter._OnLanguageTextChange);
+			GameSettingSetter.languageAudio = new GameSettingSetter.GameSettingSetterItem<GameSetting.GameSettingLanguageAudio>(GameSetting.ID_LANGUAGE_AUDIO, GameSettingSetter._OnLanguageAudioChange);
+			GameSettingSetter.graphicsQuality = new GameSettingSetter.GameSettingSetterItem<GameSetting.GameSettingVideoQuality>(GameSetting.ID_VIDEO_QUALITY, GameSettingSetter._OnGraphicsQualityChange);
+			GameSettingSetter.graphicsNotchPadding = new GameSettingSetter.GameSettingSetterItem<float>(GameSetting.ID_VIDEO_NOTCH_PADDING, GameSettingSetter._OnGraphicsNotchPaddingChange);
+			GameSettingSetter.otherShowSmartAlert = new GameSettingSetter.GameSettingSetterItem<bool>(GameSetting.ID_OTHER_SHOW_SMART_ALERT, GameSettingSetter._OnOtherShowSmartAlertChange);
+			GameSettingSetter.graphicsResolution = new GameSettingSetter.GameSettingSetterItem<int, int>(GameSetting.ID_VIDEO_RESOLUTION, GameSetting.ID_VIDEO_RESOLUTION_WIDTH, GameSetting.ID_VIDEO_RESOLUTION_HEIGHT, GameSettingSetter._OnGraphicsResolutionChange);
 		}
 
 		/// <summary>
@@ -180,6 +207,7 @@ namespace Beyond.Scripts.Entry
 
 		private static void _OnGraphicsQualityChange(GameSetting.GameSettingVideoQuality quality)
 		{
+			QualityManager.Instance.InitAndApply();
 		}
 
 		private static void _OnGraphicsResolutionChange(int width, int height)
@@ -209,6 +237,19 @@ namespace Beyond.Scripts.Entry
 			/// </summary>
 			public void Set(T1 value1, T2 value2, bool forceSetOtherSystem = false)
 			{
+				bool changed = GameSetting.GameSettingSet(this.m_settingId1, value1) & GameSetting.GameSettingSet(this.m_settingId2, value2);
+				if (changed || forceSetOtherSystem)
+				{
+					this.m_otherSystemSet?.Invoke(value1, value2);
+				}
+			}
+
+			public GameSettingSetterItem(string mainSettingId, string settingId1, string settingId2, Action<T1, T2> otherSystemSet)
+			{
+				this.m_mainSettingId = mainSettingId;
+				this.m_settingId1 = settingId1;
+				this.m_settingId2 = settingId2;
+				this.m_otherSystemSet = otherSystemSet;
 			}
 
 			private readonly string m_mainSettingId;
@@ -235,6 +276,18 @@ namespace Beyond.Scripts.Entry
 			/// </summary>
 			public void Set(T value, bool forceSetOtherSystem = false)
 			{
+				// A value the validators refuse is not saved, and the other system hears of it only
+				// when forced.
+				if (GameSetting.GameSettingSet(this.m_settingId, value) || forceSetOtherSystem)
+				{
+					this.m_otherSystemSet?.Invoke(value);
+				}
+			}
+
+			public GameSettingSetterItem(string settingId, Action<T> otherSystemSet)
+			{
+				this.m_settingId = settingId;
+				this.m_otherSystemSet = otherSystemSet;
 			}
 
 			private readonly string m_settingId;
