@@ -40,7 +40,7 @@ namespace Beyond.Gameplay
     {
         #region Load
 
-        private readonly CameraShakeConfigTable m_cameraShakeConfigTable = null;
+        private readonly CameraShakeConfigTable m_cameraShakeConfigTable = new CameraShakeConfigTable();
 
         private IAssetLoader m_initialAssetLoader = null;
         private IAssetLoader m_mainAssetLoader = null;
@@ -61,7 +61,7 @@ namespace Beyond.Gameplay
 
         public CameraShakeConfigTable cameraShakeConfigTable
         {
-            get { return null; }
+            get { return m_cameraShakeConfigTable; }
         }
 
         private Audio.AudioGlobalConfig m_audioGlobalConfig = null;
@@ -122,8 +122,8 @@ namespace Beyond.Gameplay
 
         public FormationSetting formationSetting
         {
-            get { return null; }
-            private set { }
+            get { return m_formationSetting; }
+            private set { m_formationSetting = value; FormationSetting.Instance = value; }
         }
 
         public Beyond.Gameplay.MovementSetting movementSetting
@@ -942,16 +942,16 @@ namespace Beyond.Gameplay
 
         public MapConfigTable mapConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_mapConfigTable; }
+            private set { m_mapConfigTable = value; }
         }
 
         private LevelConfigTable m_levelConfigTable = null;
 
         public LevelConfigTable levelConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_levelConfigTable; }
+            private set { m_levelConfigTable = value; }
         }
 
         private SpecialLevelToMapTable m_specialLevelToMapTable = null;
@@ -1075,6 +1075,7 @@ namespace Beyond.Gameplay
 
         protected override void OnInit()
         {
+            LoadGameConfigs();
         }
 
         protected override void OnRelease()
@@ -1101,8 +1102,10 @@ namespace Beyond.Gameplay
 
         public bool TryGetLevelConfig(string levelId, out ILevelConfig config)
         {
-            config = default(ILevelConfig);
-            return default(bool);
+            LevelConfig levelConfig = null;
+            var found = m_levelConfigTable != null && m_levelConfigTable.TryGetData(levelId, out levelConfig);
+            config = found ? levelConfig : null;
+            return found;
         }
 
         public LevelData LoadLevelData(string levelId)
@@ -1173,10 +1176,27 @@ namespace Beyond.Gameplay
         private void _LoadInteractiveTemplateAsync(string templateId, Action<bool, InteractiveTemplateData> callback)
         {}
 
+        /// <summary>
+        /// The template loaded once (Settings/InteractiveTemplates/&lt;id&gt;) and kept in
+        /// interactiveTemplateDict; false for an id with no template.
+        /// </summary>
         public bool TryGetInteractiveTemplateById(string templateId, out InteractiveTemplateData result)
         {
-            result = default(InteractiveTemplateData);
-            return default(bool);
+            result = null;
+            if (string.IsNullOrEmpty(templateId))
+            {
+                return false;
+            }
+            interactiveTemplateDict ??= new Dictionary<string, InteractiveTemplateData>();
+            if (!interactiveTemplateDict.TryGetValue(templateId, out result))
+            {
+                result = _LoadJsonConfigByName<InteractiveTemplateData>("InteractiveTemplates/" + templateId, false);
+                if (result != null)
+                {
+                    interactiveTemplateDict[templateId] = result;
+                }
+            }
+            return result != null;
         }
 
         /// <summary>
@@ -1196,7 +1216,10 @@ namespace Beyond.Gameplay
         }
         
         public void LoadGameConfigs()
-        {}
+        {
+            _LoadConstConfigs();
+            _LoadJsonConfigs();
+        }
 
         /// <summary>
         /// 预加载Missiondata，为了表现GameEntry先等加载完这些数据
@@ -1206,10 +1229,52 @@ namespace Beyond.Gameplay
             return default(IEnumerator);
         }
         private void _LoadConstConfigs()
-        {}
+        {
+            formationSetting = _LoadSingleConfig<FormationSetting>(DataConst.FORMATION_SETTING_NAME);
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, CameraShakeConfig>>(nameof(CameraShakeConfigTable), false) ?? new Dictionary<string, CameraShakeConfig>())
+            {
+                m_cameraShakeConfigTable.Set(pair.Key, pair.Value);
+            }
+            var bark = _LoadJsonConfigByName<JObject>(AI_BARK_DATA_NAME, false);
+            if (bark != null)
+            {
+                CfgUtils.LoadAIBarkData(bark["barkData"]?.ToObject<List<AIBarkData>>(), bark["barkArrays"]?.ToObject<Dictionary<string, AIBarkDataArray>>(),
+                    bark["barkIds"]?.ToObject<Dictionary<string, int>>());
+            }
+        }
 
+        /// <summary>
+        /// The AI bark config: the bark data, the bark arrays by bark id, the bark ids' switch
+        /// values (CfgUtils.LoadAIBarkData).
+        /// </summary>
+        private const string AI_BARK_DATA_NAME = "AIBarkData";
+
+        /// <summary>The domains' config records by domain id (CfgManager.cfgDomainDataMap).</summary>
+        private const string DOMAIN_DATA_NAME = "DomainDataTable";
+
+        /// <summary>
+        /// The level and map configs (by level id, by map id), which the level loader finds through
+        /// ConfigManager by the level's number and the map's id.
+        /// </summary>
         private void _LoadJsonConfigs()
-        {}
+        {
+            levelConfigTable = new LevelConfigTable();
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, LevelConfig>>(nameof(LevelConfigTable), false) ?? new Dictionary<string, LevelConfig>())
+            {
+                m_levelConfigTable.Set(pair.Key, pair.Value);
+                ConfigManager.Instance.levelConfigs[pair.Value.idNum] = pair.Value;
+            }
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, DomainData>>(DOMAIN_DATA_NAME, false) ?? new Dictionary<string, DomainData>())
+            {
+                CfgManager.cfgDomainDataMap[pair.Key] = pair.Value;
+            }
+            mapConfigTable = new MapConfigTable();
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, MapConfig>>(nameof(MapConfigTable), false) ?? new Dictionary<string, MapConfig>())
+            {
+                m_mapConfigTable.Set(pair.Key, pair.Value);
+                ConfigManager.Instance.mapConfigs[pair.Value.mapIdStr] = pair.Value;
+            }
+        }
 
         private void _PostProcessConfigs()
         {}
@@ -1224,7 +1289,17 @@ namespace Beyond.Gameplay
         /// `Object` here is `UnityEngine.Object` through the using alias, so only Unity assets can
         /// be loaded by this path. Plain C# config classes go through the JSON loaders instead.
         /// </summary>
-        private T _LoadSingleConfig<T>(string configName) where T: Object => default(T);
+        private T _LoadSingleConfig<T>(string configName) where T: Object
+        {
+            // A config asset is kept as its serialized fields (JSON) under Settings/ of the assets.
+            var asset = Resources.Load<TextAsset>("Settings/" + configName);
+            if (asset == null)
+            {
+                Debug.LogError($"DataManager: config {configName} not found");
+                return null;
+            }
+            return (T)JsonConvert.DeserializeObject(System.Text.Encoding.UTF8.GetString(asset.bytes), typeof(T));
+        }
 
         /// <summary>
         /// 初始时加载
@@ -1235,7 +1310,16 @@ namespace Beyond.Gameplay
         /// JSON configs are constrained only to reference types. `canUseMemoryPack` lets a config
         /// opt into the alternate binary path; it is passed per name, not globally.
         /// </summary>
-        private T _LoadJsonConfigByName<T>(string configName, bool canUseMemoryPack) where T: class => default(T);
+        private T _LoadJsonConfigByName<T>(string configName, bool canUseMemoryPack) where T: class
+        {
+            var asset = Resources.Load<TextAsset>("Settings/" + configName);
+            if (asset == null)
+            {
+                Debug.LogError($"DataManager: config {configName} not found");
+                return null;
+            }
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes));
+        }
 
         /// <summary>
         /// Instance overload that uses the manager's default serializer settings. The static
@@ -1311,12 +1395,11 @@ namespace Beyond.Gameplay
         {
             public new bool ContainData(string key)
             {
-                return default(bool);
+                return m_data.ContainsKey(key ?? string.Empty);
             }
             public new bool TryGetData(string key, out CameraShakeConfig result)
             {
-                result = default(CameraShakeConfig);
-                return default(bool);
+                return m_data.TryGetValue(key ?? string.Empty, out result);
             }
 
             /// <summary>
@@ -1565,8 +1648,7 @@ namespace Beyond.Gameplay
 
             public bool TryGetData(string mapIdStr, out MapConfig result)
             {
-                result = default(MapConfig);
-                return default(bool);
+                return m_data.TryGetValue(mapIdStr ?? string.Empty, out result);
             }
         }
         
@@ -1576,8 +1658,7 @@ namespace Beyond.Gameplay
 
             public bool TryGetData(string levelId, out LevelConfig config)
             {
-                config = default(LevelConfig);
-                return default(bool);
+                return m_data.TryGetValue(levelId ?? string.Empty, out config);
             }
         }
         

@@ -28,6 +28,8 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
+            if (global::Beyond.Cfg.Tables.PreloadNecessaryTablesSync() && global::Beyond.Cfg.Tables.LoadAllSync(new global::Beyond.Cfg.Tables.Options()))
+                Debug.Log("GameEntry: config tables loaded");
             GameSetting.InitGameSettingDataInPreloadState();
             Beyond.Scripts.Entry.GameSettingSetter.InitSetterItems();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
