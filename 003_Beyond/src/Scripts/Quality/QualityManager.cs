@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using Beyond.Scripts.Quality;
 using Beyond.Scripts.Quality.Components;
 using UnityEngine;
@@ -79,7 +78,8 @@ namespace Beyond
                 }
             }
             DLogger.MainInfo($"QualityManager: device {deviceItem.name} (score {deviceScore}), video quality {GameSetting.videoQuality}, tier {tier}: applied "
-                + string.Join(", ", matches.ConvertAll(m => $"{m.component.GetType().Name} ({m.matchSource} tier {m.matchQualityTier})")));
+                + string.Join(", ", matches.ConvertAll(m => $"{m.component.GetType().Name} ({m.matchSource} tier {m.matchQualityTier})"))
+                + $"; Application.targetFrameRate {Application.targetFrameRate}");
         }
 
         /// <summary>The tier levels: the exact one, then those above from the closest, then those below from the closest.</summary>
