@@ -18,6 +18,8 @@ namespace Beyond
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
+            Beyond.Input.XInput.CreateInstance();
+            gameObject.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
             gameObject.AddComponent<TailGameLoop>();
             Debug.Log("GameEntry: TailGameLoop added (runs Update/LateUpdate after every other behaviour)");
         }
@@ -28,9 +30,12 @@ namespace Beyond
             _SetState(GameState.Preload);
             if (global::Beyond.Cfg.Tables.PreloadNecessaryTablesSync() && global::Beyond.Cfg.Tables.LoadAllSync(new global::Beyond.Cfg.Tables.Options()))
                 Debug.Log("GameEntry: config tables loaded");
+            GameSetting.InitGameSettingDataInPreloadState();
+            Beyond.Scripts.Entry.GameSettingSetter.InitSetterItems();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
             _PreloadData();
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
+            global::Beyond.Lua.LuaManager.CreateInstance().StartEntry();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
             _SetState(GameState.Main);
@@ -57,6 +62,8 @@ namespace Beyond
         {
             Debug.Log("GameEntry: OnDestroy");
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
+            global::Beyond.Lua.LuaManager.DestroyInstance();
+            Beyond.Input.XInput.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
         }
