@@ -7,6 +7,7 @@ namespace Proto
     /// carries are not known to this client: they are kept as unknown fields, so a parsed message
     /// writes back the same bytes.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_BATTLE_OP")]
     public sealed class CS_BATTLE_OP : pb::IMessage<CS_BATTLE_OP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_BATTLE_OP> _parser = new pb::MessageParser<CS_BATTLE_OP>(() => new CS_BATTLE_OP());

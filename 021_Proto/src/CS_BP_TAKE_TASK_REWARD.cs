@@ -9,6 +9,7 @@ namespace Proto {
 
   #region Messages
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_BP_TAKE_TASK_REWARD")]
   public sealed partial class CS_BP_TAKE_TASK_REWARD : pb::IMessage<CS_BP_TAKE_TASK_REWARD>
       , pb::IBufferMessage
   {

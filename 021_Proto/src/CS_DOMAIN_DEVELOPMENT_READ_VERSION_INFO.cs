@@ -6,6 +6,7 @@ namespace Proto
     using Google.Protobuf;
     using Google.Protobuf.Reflection;
 
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO")]
     public sealed class CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO : IMessage<CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO>, IMessage, IEquatable<CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO>, IDeepCloneable<CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO>, IBufferMessage
     {
         // Fields

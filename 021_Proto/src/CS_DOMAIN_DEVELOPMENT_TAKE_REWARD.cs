@@ -6,6 +6,7 @@ namespace Proto
     using Google.Protobuf;
     using Google.Protobuf.Reflection;
 
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_DOMAIN_DEVELOPMENT_TAKE_REWARD")]
     public sealed class CS_DOMAIN_DEVELOPMENT_TAKE_REWARD : IMessage<CS_DOMAIN_DEVELOPMENT_TAKE_REWARD>, IMessage, IEquatable<CS_DOMAIN_DEVELOPMENT_TAKE_REWARD>, IDeepCloneable<CS_DOMAIN_DEVELOPMENT_TAKE_REWARD>, IBufferMessage
     {
         // Fields

@@ -8,6 +8,7 @@ namespace Proto {
   /// Client request to craft equipment from the recipe named by FormulaId. The recipe id is a
   /// string, not a number, so both ends must agree on its exact text, including case.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_EQUIP_PRODUCE")]
   public sealed class CS_EQUIP_PRODUCE : pb::IMessage<global::Proto.CS_EQUIP_PRODUCE>
       , pb::IBufferMessage
   {

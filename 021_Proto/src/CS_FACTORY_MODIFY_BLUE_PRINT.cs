@@ -11,6 +11,7 @@ using System.Linq;
 
 namespace Proto {
 
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FACTORY_MODIFY_BLUE_PRINT")]
   public sealed partial class CS_FACTORY_MODIFY_BLUE_PRINT : pb::IMessage<CS_FACTORY_MODIFY_BLUE_PRINT>, pb::IBufferMessage {
     /// <summary>
     /// Request to modify a saved blueprint: Index names the blueprint, ModifyData lists the edits

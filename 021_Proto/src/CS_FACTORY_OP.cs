@@ -7,6 +7,7 @@ namespace Proto
     /// carries are read by no caller in this client: they are kept as unknown fields, so a parsed
     /// message writes back the same bytes.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FACTORY_OP")]
     public sealed class CS_FACTORY_OP : pb::IMessage<CS_FACTORY_OP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_FACTORY_OP> _parser = new pb::MessageParser<CS_FACTORY_OP>(() => new CS_FACTORY_OP());

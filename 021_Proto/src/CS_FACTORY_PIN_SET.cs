@@ -11,6 +11,7 @@ namespace Proto
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FACTORY_PIN_SET")]
 public sealed class CS_FACTORY_PIN_SET : pb::IMessage<CS_FACTORY_PIN_SET>
     , pb::IBufferMessage
 {

@@ -11,6 +11,7 @@ namespace Proto
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FACTORY_STATISTIC_REQUIRE")]
 public sealed class CS_FACTORY_STATISTIC_REQUIRE : pb::IMessage<CS_FACTORY_STATISTIC_REQUIRE>
     , pb::IBufferMessage
 {

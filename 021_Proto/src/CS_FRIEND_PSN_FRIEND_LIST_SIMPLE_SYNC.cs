@@ -13,6 +13,7 @@ namespace Proto {
   /// platform. It carries an authorization code and the platform environment name.
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC")]
   public sealed class CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC : pb::IMessage<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC>
       , pb::IBufferMessage
   {

@@ -13,6 +13,7 @@ namespace Proto {
   /// field 1.
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_FRIEND_VISIT_SPACESHIP")]
   public sealed class CS_FRIEND_VISIT_SPACESHIP : pb::IMessage<CS_FRIEND_VISIT_SPACESHIP>
       , pb::IBufferMessage
   {

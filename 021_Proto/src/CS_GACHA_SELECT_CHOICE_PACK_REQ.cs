@@ -9,6 +9,7 @@ namespace Proto
     /// <summary>
     /// CS ガチャ選択肢パック選択リクエスト
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_GACHA_SELECT_CHOICE_PACK_REQ")]
     public sealed partial class CS_GACHA_SELECT_CHOICE_PACK_REQ : pb::IMessage<CS_GACHA_SELECT_CHOICE_PACK_REQ>
         , pb::IBufferMessage
     {

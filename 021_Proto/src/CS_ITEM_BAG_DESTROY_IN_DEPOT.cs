@@ -7,6 +7,7 @@ using Google.Protobuf.Reflection;
 
 namespace Proto
 {
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_ITEM_BAG_DESTROY_IN_DEPOT")]
     public sealed class CS_ITEM_BAG_DESTROY_IN_DEPOT : IMessage<CS_ITEM_BAG_DESTROY_IN_DEPOT>, IMessage, IEquatable<CS_ITEM_BAG_DESTROY_IN_DEPOT>, IDeepCloneable<CS_ITEM_BAG_DESTROY_IN_DEPOT>, IBufferMessage
     {
         static CS_ITEM_BAG_DESTROY_IN_DEPOT()

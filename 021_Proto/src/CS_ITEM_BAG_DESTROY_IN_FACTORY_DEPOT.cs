@@ -7,6 +7,7 @@ using Google.Protobuf.Reflection;
 
 namespace Proto
 {
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT")]
     public sealed class CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT : IMessage<CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT>, IMessage, IEquatable<CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT>, IDeepCloneable<CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT>, IBufferMessage
     {
         static CS_ITEM_BAG_DESTROY_IN_FACTORY_DEPOT()

@@ -11,6 +11,7 @@ using System.Diagnostics;
 namespace Proto {
 
   [Il2CppInspector.DLL.TokenAttribute(Token = "0x020008A1")]
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_ITEM_BAG_MOVE_IN_BAG")]
   public sealed partial class CS_ITEM_BAG_MOVE_IN_BAG : pb::IMessage<CS_ITEM_BAG_MOVE_IN_BAG>
       , pb::IBufferMessage
   {

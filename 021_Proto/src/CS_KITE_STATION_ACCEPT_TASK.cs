@@ -6,6 +6,7 @@ namespace Proto {
 	/// Client-to-server request to accept the task at position TaskIdx at the station named by
 	/// KiteStationId. Index 0 is never written and is read back as the default.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_KITE_STATION_ACCEPT_TASK")]
 	public sealed class CS_KITE_STATION_ACCEPT_TASK : pb::IMessage<CS_KITE_STATION_ACCEPT_TASK>, pb::IBufferMessage {
 		private static readonly pb::MessageParser<CS_KITE_STATION_ACCEPT_TASK> _parser = new pb::MessageParser<CS_KITE_STATION_ACCEPT_TASK>(() => new CS_KITE_STATION_ACCEPT_TASK());
 		private pb::UnknownFieldSet _unknownFields;

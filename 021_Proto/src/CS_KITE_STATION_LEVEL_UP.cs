@@ -7,6 +7,7 @@ namespace Proto {
 	/// at their default ("" or 0) are never written, so an unset level and level 0 look the same on
 	/// the wire.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_KITE_STATION_LEVEL_UP")]
 	public sealed class CS_KITE_STATION_LEVEL_UP : pb::IMessage<CS_KITE_STATION_LEVEL_UP>, pb::IBufferMessage {
 		private static readonly pb::MessageParser<CS_KITE_STATION_LEVEL_UP> _parser = new pb::MessageParser<CS_KITE_STATION_LEVEL_UP>(() => new CS_KITE_STATION_LEVEL_UP());
 		private pb::UnknownFieldSet _unknownFields;

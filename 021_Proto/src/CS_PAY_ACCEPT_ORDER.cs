@@ -8,6 +8,7 @@ namespace Proto {
 	/// Client-to-server message that confirms one or more payment orders, listed by their order ids
 	/// under field 1. Keep that number stable, since it is part of the wire contract.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_PAY_ACCEPT_ORDER")]
 	public sealed class CS_PAY_ACCEPT_ORDER : pb::IMessage<CS_PAY_ACCEPT_ORDER>
 	, pb::IMessage
 	, global::System.IEquatable<CS_PAY_ACCEPT_ORDER>

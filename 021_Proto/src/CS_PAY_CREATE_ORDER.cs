@@ -9,6 +9,7 @@ namespace Proto {
 	/// quantity. Field numbers 1 to 3 form the wire contract with the server, so never renumber or
 	/// reuse them. Add new fields only under new numbers.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_PAY_CREATE_ORDER")]
 	public sealed class CS_PAY_CREATE_ORDER : pb::IMessage<CS_PAY_CREATE_ORDER>
 	, pb::IMessage
 	, global::System.IEquatable<CS_PAY_CREATE_ORDER>

@@ -8,6 +8,7 @@ namespace Proto
     /// No field is known: everything read is kept as unknown fields and written back unchanged, and
     /// equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_QUERY_PLAYER_TAG_AND_GAME")]
     public sealed partial class CS_QUERY_PLAYER_TAG_AND_GAME : pb::IMessage<CS_QUERY_PLAYER_TAG_AND_GAME>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_QUERY_PLAYER_TAG_AND_GAME> _parser = new pb::MessageParser<CS_QUERY_PLAYER_TAG_AND_GAME>(() => new CS_QUERY_PLAYER_TAG_AND_GAME());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client request to end the racing dungeon run; it carries no field.
     /// Field numbers chosen here, in declaration order:  (no fields).
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_END")]
     public sealed partial class CS_RACING_DUNGEON_END : pb::IMessage<CS_RACING_DUNGEON_END>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_END> _parser = new pb::MessageParser<CS_RACING_DUNGEON_END>(() => new CS_RACING_DUNGEON_END());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client request for the achievements of one racing dungeon.
     /// Field numbers chosen here, in declaration order: DungeonId = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_GET_ACHIEVEMENT")]
     public sealed partial class CS_RACING_DUNGEON_GET_ACHIEVEMENT : pb::IMessage<CS_RACING_DUNGEON_GET_ACHIEVEMENT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_GET_ACHIEVEMENT> _parser = new pb::MessageParser<CS_RACING_DUNGEON_GET_ACHIEVEMENT>(() => new CS_RACING_DUNGEON_GET_ACHIEVEMENT());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client claim of a weekly reward node of a racing dungeon.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, FinishiedNodeId = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_GET_BATTLE_PASS")]
     public sealed partial class CS_RACING_DUNGEON_GET_BATTLE_PASS : pb::IMessage<CS_RACING_DUNGEON_GET_BATTLE_PASS>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_GET_BATTLE_PASS> _parser = new pb::MessageParser<CS_RACING_DUNGEON_GET_BATTLE_PASS>(() => new CS_RACING_DUNGEON_GET_BATTLE_PASS());

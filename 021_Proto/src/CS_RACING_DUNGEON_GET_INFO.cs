@@ -8,6 +8,7 @@ namespace Proto
     /// Client request for racing dungeon info; it carries no field.
     /// Field numbers chosen here, in declaration order:  (no fields).
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_GET_INFO")]
     public sealed partial class CS_RACING_DUNGEON_GET_INFO : pb::IMessage<CS_RACING_DUNGEON_GET_INFO>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_GET_INFO> _parser = new pb::MessageParser<CS_RACING_DUNGEON_GET_INFO>(() => new CS_RACING_DUNGEON_GET_INFO());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client claim of an achievement reward of a racing dungeon.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, AchievementId = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT")]
     public sealed partial class CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT : pb::IMessage<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT> _parser = new pb::MessageParser<CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT>(() => new CS_RACING_DUNGEON_RECEIVE_ACHIEVEMENT());

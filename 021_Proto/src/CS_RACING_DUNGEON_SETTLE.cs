@@ -8,6 +8,7 @@ namespace Proto
     /// Client request to settle the racing dungeon run; it carries no field.
     /// Field numbers chosen here, in declaration order:  (no fields).
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_SETTLE")]
     public sealed partial class CS_RACING_DUNGEON_SETTLE : pb::IMessage<CS_RACING_DUNGEON_SETTLE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_SETTLE> _parser = new pb::MessageParser<CS_RACING_DUNGEON_SETTLE>(() => new CS_RACING_DUNGEON_SETTLE());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client start of a racing dungeon run.
     /// Field numbers chosen here, in declaration order: Id = 1, Level = 2, ChooseTactics = 3.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_START")]
     public sealed partial class CS_RACING_DUNGEON_START : pb::IMessage<CS_RACING_DUNGEON_START>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RACING_DUNGEON_START> _parser = new pb::MessageParser<CS_RACING_DUNGEON_START>(() => new CS_RACING_DUNGEON_START());

@@ -8,6 +8,7 @@ namespace Proto
     /// config (ReadingSystem.ReqSetRichContentReadingPopFinish).
     /// Field number chosen here: LogicId = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RICH_CONTENT_READING_POP_FINISH")]
     public sealed partial class CS_RICH_CONTENT_READING_POP_FINISH : pb::IMessage<CS_RICH_CONTENT_READING_POP_FINISH>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_RICH_CONTENT_READING_POP_FINISH> _parser = new pb::MessageParser<CS_RICH_CONTENT_READING_POP_FINISH>(() => new CS_RICH_CONTENT_READING_POP_FINISH());

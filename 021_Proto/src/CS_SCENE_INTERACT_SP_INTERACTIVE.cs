@@ -12,6 +12,7 @@ namespace Proto {
   /// unknown fields.
   /// </summary>
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SCENE_INTERACT_SP_INTERACTIVE")]
   public sealed partial class CS_SCENE_INTERACT_SP_INTERACTIVE : pb::IMessage<CS_SCENE_INTERACT_SP_INTERACTIVE>
       , pb::IBufferMessage
   {

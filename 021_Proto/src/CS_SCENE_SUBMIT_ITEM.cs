@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SCENE_SUBMIT_ITEM")]
     public sealed partial class CS_SCENE_SUBMIT_ITEM : pb::IMessage<CS_SCENE_SUBMIT_ITEM>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SCENE_SUBMIT_ITEM> _parser = new pb::MessageParser<CS_SCENE_SUBMIT_ITEM>(() => new CS_SCENE_SUBMIT_ITEM());

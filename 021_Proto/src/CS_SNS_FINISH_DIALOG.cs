@@ -8,6 +8,7 @@ namespace Proto
     /// Client finishes an SNS dialog.
     /// Field numbers chosen here, in declaration order: ChatId = 1, DialogId = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_FINISH_DIALOG")]
     public sealed partial class CS_SNS_FINISH_DIALOG : pb::IMessage<CS_SNS_FINISH_DIALOG>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_FINISH_DIALOG> _parser = new pb::MessageParser<CS_SNS_FINISH_DIALOG>(() => new CS_SNS_FINISH_DIALOG());

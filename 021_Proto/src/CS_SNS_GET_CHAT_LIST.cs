@@ -8,6 +8,7 @@ namespace Proto
     /// Client request for the whole SNS chat list; it carries no field.
     /// Field numbers chosen here, in declaration order:  (no fields).
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_GET_CHAT_LIST")]
     public sealed partial class CS_SNS_GET_CHAT_LIST : pb::IMessage<CS_SNS_GET_CHAT_LIST>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_GET_CHAT_LIST> _parser = new pb::MessageParser<CS_SNS_GET_CHAT_LIST>(() => new CS_SNS_GET_CHAT_LIST());

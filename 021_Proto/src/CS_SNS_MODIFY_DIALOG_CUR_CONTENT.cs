@@ -8,6 +8,7 @@ namespace Proto
     /// Client moves an SNS dialog to its next content.
     /// Field numbers chosen here, in declaration order: ChatId = 1, DialogId = 2, NextContentId = 3.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_MODIFY_DIALOG_CUR_CONTENT")]
     public sealed partial class CS_SNS_MODIFY_DIALOG_CUR_CONTENT : pb::IMessage<CS_SNS_MODIFY_DIALOG_CUR_CONTENT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_MODIFY_DIALOG_CUR_CONTENT> _parser = new pb::MessageParser<CS_SNS_MODIFY_DIALOG_CUR_CONTENT>(() => new CS_SNS_MODIFY_DIALOG_CUR_CONTENT());

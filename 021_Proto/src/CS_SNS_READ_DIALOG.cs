@@ -8,6 +8,7 @@ namespace Proto
     /// Client marks one SNS dialog read.
     /// Field numbers chosen here, in declaration order: DialogId = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_READ_DIALOG")]
     public sealed partial class CS_SNS_READ_DIALOG : pb::IMessage<CS_SNS_READ_DIALOG>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_READ_DIALOG> _parser = new pb::MessageParser<CS_SNS_READ_DIALOG>(() => new CS_SNS_READ_DIALOG());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client marks several SNS dialogs read.
     /// Field numbers chosen here, in declaration order: DialogIds = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_READ_DIALOGS")]
     public sealed partial class CS_SNS_READ_DIALOGS : pb::IMessage<CS_SNS_READ_DIALOGS>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_READ_DIALOGS> _parser = new pb::MessageParser<CS_SNS_READ_DIALOGS>(() => new CS_SNS_READ_DIALOGS());

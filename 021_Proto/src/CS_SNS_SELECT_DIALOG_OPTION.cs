@@ -8,6 +8,7 @@ namespace Proto
     /// Client picks an option in an SNS dialog and moves to the next content.
     /// Field numbers chosen here, in declaration order: ChatId = 1, DialogId = 2, NextContentId = 3, OptionId = 4.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_SELECT_DIALOG_OPTION")]
     public sealed partial class CS_SNS_SELECT_DIALOG_OPTION : pb::IMessage<CS_SNS_SELECT_DIALOG_OPTION>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_SELECT_DIALOG_OPTION> _parser = new pb::MessageParser<CS_SNS_SELECT_DIALOG_OPTION>(() => new CS_SNS_SELECT_DIALOG_OPTION());

@@ -8,6 +8,7 @@ namespace Proto
     /// Client marks an SNS tab (chat and dialog) read.
     /// Field numbers chosen here, in declaration order: ChatId = 1, DialogId = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SNS_TAB_READ")]
     public sealed partial class CS_SNS_TAB_READ : pb::IMessage<CS_SNS_TAB_READ>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_SNS_TAB_READ> _parser = new pb::MessageParser<CS_SNS_TAB_READ>(() => new CS_SNS_TAB_READ());

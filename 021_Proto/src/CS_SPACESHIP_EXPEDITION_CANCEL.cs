@@ -5,6 +5,7 @@ using Google.Protobuf.Reflection;
 namespace Proto
 {
 	// Token: 0x02000CEB RID: 3307
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_EXPEDITION_CANCEL")]
 	public sealed partial class CS_SPACESHIP_EXPEDITION_CANCEL : IMessage<CS_SPACESHIP_EXPEDITION_CANCEL>, IMessage, IEquatable<CS_SPACESHIP_EXPEDITION_CANCEL>, IDeepCloneable<CS_SPACESHIP_EXPEDITION_CANCEL>, IBufferMessage
 	{
 		// Token: 0x04003F43

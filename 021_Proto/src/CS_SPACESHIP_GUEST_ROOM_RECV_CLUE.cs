@@ -7,6 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Proto {
 
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_GUEST_ROOM_RECV_CLUE")]
   public sealed partial class CS_SPACESHIP_GUEST_ROOM_RECV_CLUE : pb::IMessage<CS_SPACESHIP_GUEST_ROOM_RECV_CLUE>, pb::IBufferMessage {
     /// <summary>
     /// Same single shared parser pattern as the other messages; the factory gives each parse a

@@ -6,6 +6,7 @@ using Google.Protobuf.Reflection;
 
 namespace Proto;
 
+[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_LEVEL_UP_ROOM")]
 public sealed partial class CS_SPACESHIP_LEVEL_UP_ROOM : IMessage<CS_SPACESHIP_LEVEL_UP_ROOM>, IMessage, IEquatable<CS_SPACESHIP_LEVEL_UP_ROOM>, IDeepCloneable<CS_SPACESHIP_LEVEL_UP_ROOM>, IBufferMessage
 {
     private static readonly MessageParser<CS_SPACESHIP_LEVEL_UP_ROOM> _parser;

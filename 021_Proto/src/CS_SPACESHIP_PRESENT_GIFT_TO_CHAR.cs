@@ -5,6 +5,7 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
 
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_PRESENT_GIFT_TO_CHAR")]
     public sealed partial class CS_SPACESHIP_PRESENT_GIFT_TO_CHAR : pb::IMessage<CS_SPACESHIP_PRESENT_GIFT_TO_CHAR>
 #pragma warning disable CS0618 // Type or member is obsolete
         , pb::IBufferMessage

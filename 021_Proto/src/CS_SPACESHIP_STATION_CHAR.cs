@@ -10,6 +10,7 @@ using System.Diagnostics;
 namespace Proto
 {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_STATION_CHAR")]
     public sealed partial class CS_SPACESHIP_STATION_CHAR : pb::IMessage<CS_SPACESHIP_STATION_CHAR>
         , pb::IBufferMessage
     {

@@ -9,6 +9,7 @@ using System.Diagnostics;
 namespace Proto
 {
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE")]
     public sealed partial class CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE : pb::IMessage<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE>
         , pb::IBufferMessage
     {

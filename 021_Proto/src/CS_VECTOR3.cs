@@ -8,6 +8,7 @@ namespace Proto
     /// A position as the server sends it; ServerRelative tells whether it is still relative to the server's origin (DoodadSystem clears it once the position is local).
     /// Field numbers chosen here, in declaration order: X = 1, Y = 2, Z = 3, ServerRelative = 4.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_VECTOR3")]
     public sealed partial class CS_VECTOR3 : pb::IMessage<CS_VECTOR3>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<CS_VECTOR3> _parser = new pb::MessageParser<CS_VECTOR3>(() => new CS_VECTOR3());

@@ -7,6 +7,7 @@ namespace Proto
     /// carries are not known to this client: they are kept as unknown fields, so a parsed message
     /// writes back the same bytes.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("MSG_A1")]
     public sealed class MSG_A1 : pb::IMessage<MSG_A1>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<MSG_A1> _parser = new pb::MessageParser<MSG_A1>(() => new MSG_A1());

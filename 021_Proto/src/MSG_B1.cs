@@ -5,6 +5,7 @@ namespace Proto
     /// <summary>
     /// Proto3-style message. Every field is optional, and default values are omitted on the wire.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("MSG_B1")]
     public sealed class MSG_B1 : pb::IMessage<MSG_B1>, pb::IBufferMessage
     {
         #region Constants

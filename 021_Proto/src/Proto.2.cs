@@ -10,6 +10,7 @@ namespace Proto {
 	/// earned, the node ids whose rewards have already been received, and the node ids that are
 	/// unlocked.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RACING_DUNGEON_GET_BATTLE_PASS")]
 	public sealed class SC_RACING_DUNGEON_GET_BATTLE_PASS : pb::IMessage<SC_RACING_DUNGEON_GET_BATTLE_PASS>, pb::IBufferMessage {
 		static SC_RACING_DUNGEON_GET_BATTLE_PASS() {
 		}
@@ -293,6 +294,7 @@ namespace Proto {
 	/// This is the client request to receive battle pass rewards for one dungeon, either all at
 	/// once through ReceiveAll or for a single node through ReceivedNodeId.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD")]
 	public sealed class CS_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD : pb::IMessage<CS_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD>, pb::IBufferMessage {
 		static CS_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD() {
 		}

@@ -132,6 +132,7 @@ namespace Proto {
   /// SCENE_DROP.
   /// </summary>
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_DROP_CREATE")]
   public sealed class SC_SCENE_DROP_CREATE : pb::IMessage<SC_SCENE_DROP_CREATE>
       , pb::IBufferMessage
   {

@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_ACTIVITY_MODIFY")]
     public sealed partial class SC_ACTIVITY_MODIFY : pb::IMessage<SC_ACTIVITY_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_ACTIVITY_MODIFY> _parser = new pb::MessageParser<SC_ACTIVITY_MODIFY>(() => new SC_ACTIVITY_MODIFY());

@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_ACTIVITY_SYNC")]
     public sealed partial class SC_ACTIVITY_SYNC : pb::IMessage<SC_ACTIVITY_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_ACTIVITY_SYNC> _parser = new pb::MessageParser<SC_ACTIVITY_SYNC>(() => new SC_ACTIVITY_SYNC());

@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD")]
     public sealed partial class SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD : pb::IMessage<SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD> _parser = new pb::MessageParser<SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD>(() => new SC_BASE_MULTI_STAGE_ACTIVITY_RECEIVE_REWARD());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server adds bitset ids; MistMapSystem reads the ids (ActivitySystem and BitsetSystem read none).
     /// Field numbers chosen here, in declaration order: BitId = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BITSET_ADD")]
     public sealed partial class SC_BITSET_ADD : pb::IMessage<SC_BITSET_ADD>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_BITSET_ADD> _parser = new pb::MessageParser<SC_BITSET_ADD>(() => new SC_BITSET_ADD());

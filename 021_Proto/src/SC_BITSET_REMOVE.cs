@@ -8,6 +8,7 @@ namespace Proto
     /// Server removes bitset ids; MistMapSystem reads the ids (BitsetSystem reads none).
     /// Field numbers chosen here, in declaration order: BitId = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BITSET_REMOVE")]
     public sealed partial class SC_BITSET_REMOVE : pb::IMessage<SC_BITSET_REMOVE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_BITSET_REMOVE> _parser = new pb::MessageParser<SC_BITSET_REMOVE>(() => new SC_BITSET_REMOVE());

@@ -9,6 +9,7 @@ namespace Proto
     /// everything read is kept as unknown fields and written back unchanged, and equality compares
     /// those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BITSET_REMOVE_ALL")]
     public sealed partial class SC_BITSET_REMOVE_ALL : pb::IMessage<SC_BITSET_REMOVE_ALL>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_BITSET_REMOVE_ALL> _parser = new pb::MessageParser<SC_BITSET_REMOVE_ALL>(() => new SC_BITSET_REMOVE_ALL());

@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_LEVEL_MODIFY")]
     public sealed partial class SC_BP_LEVEL_MODIFY : pb::IMessage<SC_BP_LEVEL_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_BP_LEVEL_MODIFY> _parser = new pb::MessageParser<SC_BP_LEVEL_MODIFY>(() => new SC_BP_LEVEL_MODIFY());

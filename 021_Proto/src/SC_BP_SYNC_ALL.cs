@@ -9,6 +9,7 @@ namespace Proto {
     /// <summary>
     /// 赛季通行证
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_SYNC_ALL")]
     public sealed class SC_BP_SYNC_ALL : pb::IMessage<SC_BP_SYNC_ALL>
             , pb::IMessage
             , global::System.IEquatable<SC_BP_SYNC_ALL>, pb::IDeepCloneable<SC_BP_SYNC_ALL>

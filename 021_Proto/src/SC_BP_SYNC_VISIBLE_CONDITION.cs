@@ -6,6 +6,7 @@ namespace Proto {
   /// Server sync listing the conditions that make an object of kind ObjType with identifier Id
   /// visible.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_SYNC_VISIBLE_CONDITION")]
   public sealed class SC_BP_SYNC_VISIBLE_CONDITION : pb::IMessage<SC_BP_SYNC_VISIBLE_CONDITION>, pb::IBufferMessage {
     private static readonly pb::MessageParser<SC_BP_SYNC_VISIBLE_CONDITION> _parser = new pb::MessageParser<SC_BP_SYNC_VISIBLE_CONDITION>(() => new SC_BP_SYNC_VISIBLE_CONDITION());
     private pb::UnknownFieldSet _unknownFields;

@@ -9,6 +9,7 @@ namespace Proto {
 
   #region Messages
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_TAKE_TRACK_REWARD")]
   public sealed partial class SC_BP_TAKE_TRACK_REWARD : pb::IMessage<SC_BP_TAKE_TRACK_REWARD>
       , pb::IBufferMessage
   {

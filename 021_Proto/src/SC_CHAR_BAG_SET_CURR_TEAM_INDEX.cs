@@ -8,6 +8,7 @@ namespace Proto {
   /// Tells the client the active team index has changed within a scope. Zero values are left off
   /// the wire and decode as zero.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_CHAR_BAG_SET_CURR_TEAM_INDEX")]
   public sealed class SC_CHAR_BAG_SET_CURR_TEAM_INDEX : pb::IMessage<SC_CHAR_BAG_SET_CURR_TEAM_INDEX>, pb::IMessage, IEquatable<SC_CHAR_BAG_SET_CURR_TEAM_INDEX>, pb::IDeepCloneable<SC_CHAR_BAG_SET_CURR_TEAM_INDEX>, pb::IBufferMessage {
     private static readonly MessageParser<SC_CHAR_BAG_SET_CURR_TEAM_INDEX> _parser = new MessageParser<SC_CHAR_BAG_SET_CURR_TEAM_INDEX>(() => new SC_CHAR_BAG_SET_CURR_TEAM_INDEX());
     private UnknownFieldSet _unknownFields;

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS")]
     public sealed partial class SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS : pb::IMessage<SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS> _parser = new pb::MessageParser<SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS>(() => new SC_CHAR_BAG_SYNC_PERSISTENT_BUFFS());

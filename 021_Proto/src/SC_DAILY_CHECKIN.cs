@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DAILY_CHECKIN")]
     public sealed partial class SC_DAILY_CHECKIN : pb::IMessage<SC_DAILY_CHECKIN>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DAILY_CHECKIN> _parser = new pb::MessageParser<SC_DAILY_CHECKIN>(() => new SC_DAILY_CHECKIN());

@@ -8,6 +8,7 @@ namespace Proto
     /// schema is not in the repo, so no field is known: everything read is kept as unknown fields and
     /// written back unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP")]
     public sealed partial class SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP : pb::IMessage<SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP> _parser = new pb::MessageParser<SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP>(() => new SC_DOMAIN_DEPOT_COLLECT_DELEGATE_REWARD_RSP());

@@ -8,6 +8,7 @@ using pbc = Google.Protobuf.Collections;
 using pbr = Google.Protobuf.Reflection;
 
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEPOT_DAILY_REFRESH_TRIGGER")]
   public sealed partial class SC_DOMAIN_DEPOT_DAILY_REFRESH_TRIGGER : pb::IMessage<SC_DOMAIN_DEPOT_DAILY_REFRESH_TRIGGER>
       , pb::IBufferMessage {
     /// <summary>

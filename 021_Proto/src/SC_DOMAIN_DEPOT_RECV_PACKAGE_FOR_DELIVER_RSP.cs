@@ -8,6 +8,7 @@ namespace Proto
     /// schema is not in the repo, so no field is known: everything read is kept as unknown fields and
     /// written back unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP")]
     public sealed partial class SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP : pb::IMessage<SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP> _parser = new pb::MessageParser<SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP>(() => new SC_DOMAIN_DEPOT_RECV_PACKAGE_FOR_DELIVER_RSP());

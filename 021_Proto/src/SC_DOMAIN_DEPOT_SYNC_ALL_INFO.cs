@@ -8,6 +8,7 @@ using pbc = Google.Protobuf.Collections;
 using pbr = Google.Protobuf.Reflection;
 
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEPOT_SYNC_ALL_INFO")]
   public sealed partial class SC_DOMAIN_DEPOT_SYNC_ALL_INFO : pb::IMessage<SC_DOMAIN_DEPOT_SYNC_ALL_INFO>
       , pb::IBufferMessage {
     /// <summary>

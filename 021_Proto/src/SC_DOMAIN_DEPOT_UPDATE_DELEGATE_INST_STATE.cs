@@ -8,6 +8,7 @@ namespace Proto
     /// schema is not in the repo, so no field is known: everything read is kept as unknown fields and
     /// written back unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE")]
     public sealed partial class SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE : pb::IMessage<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE> _parser = new pb::MessageParser<SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE>(() => new SC_DOMAIN_DEPOT_UPDATE_DELEGATE_INST_STATE());

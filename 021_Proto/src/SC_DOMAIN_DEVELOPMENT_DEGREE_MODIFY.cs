@@ -7,6 +7,7 @@ namespace Proto
     /// Server change of one domain's development degree (DomainDevelopmentSystem).
     /// Field numbers chosen here, in declaration order: DomainId = 1, DomainDevelopmentDegree = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY")]
     public sealed partial class SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY : pb::IMessage<SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY>(() => new SC_DOMAIN_DEVELOPMENT_DEGREE_MODIFY());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server change of the content versions the player has read in one domain (DomainDevelopmentSystem).
     /// Field numbers chosen here, in declaration order: DomainId = 1, ReadVersions = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY")]
     public sealed partial class SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY : pb::IMessage<SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY>(() => new SC_DOMAIN_DEVELOPMENT_READ_VERSION_INFO_MODIFY());

@@ -7,6 +7,7 @@ namespace Proto
     /// Server change of the highest development level whose reward a domain has given (DomainDevelopmentSystem).
     /// Field numbers chosen here, in declaration order: DomainId = 1, RewardedLevel = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY")]
     public sealed partial class SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY : pb::IMessage<SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY>(() => new SC_DOMAIN_DEVELOPMENT_REWARDED_LEVEL_MODIFY());

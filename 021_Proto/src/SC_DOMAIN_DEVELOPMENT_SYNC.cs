@@ -7,6 +7,7 @@ namespace Proto
     /// Server sync of one domain's development state (DomainDevelopmentSystem).
     /// Field numbers chosen here, in declaration order: DomainDevelopmentData = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEVELOPMENT_SYNC")]
     public sealed partial class SC_DOMAIN_DEVELOPMENT_SYNC : pb::IMessage<SC_DOMAIN_DEVELOPMENT_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYNC> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYNC>(() => new SC_DOMAIN_DEVELOPMENT_SYNC());

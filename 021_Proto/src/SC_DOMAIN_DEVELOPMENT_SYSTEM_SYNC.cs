@@ -8,6 +8,7 @@ namespace Proto
     /// Server sync of the development state of every domain (DomainDevelopmentSystem).
     /// Field numbers chosen here, in declaration order: DomainDevelopmentList = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC")]
     public sealed partial class SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC : pb::IMessage<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC> _parser = new pb::MessageParser<SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC>(() => new SC_DOMAIN_DEVELOPMENT_SYSTEM_SYNC());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server change of one doodad group.
     /// Field numbers chosen here, in declaration order: DoodadGroup = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DOODAD_GROUP_MODIFY")]
     public sealed partial class SC_DOODAD_GROUP_MODIFY : pb::IMessage<SC_DOODAD_GROUP_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DOODAD_GROUP_MODIFY> _parser = new pb::MessageParser<SC_DOODAD_GROUP_MODIFY>(() => new SC_DOODAD_GROUP_MODIFY());

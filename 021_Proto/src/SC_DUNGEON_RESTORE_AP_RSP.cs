@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_DUNGEON_RESTORE_AP_RSP")]
     public sealed partial class SC_DUNGEON_RESTORE_AP_RSP : pb::IMessage<SC_DUNGEON_RESTORE_AP_RSP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_DUNGEON_RESTORE_AP_RSP> _parser = new pb::MessageParser<SC_DUNGEON_RESTORE_AP_RSP>(() => new SC_DUNGEON_RESTORE_AP_RSP());

@@ -8,6 +8,7 @@ namespace Proto {
   /// Server reply carrying one equipment instance id and its enhancement levels per attribute. Both
   /// ends decode it by field number, so the numbers below must stay as they are on both sides.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_EQUIP_ENHANCE")]
   public sealed class SC_EQUIP_ENHANCE : pb::IMessage<global::Proto.SC_EQUIP_ENHANCE>
       , pb::IBufferMessage
   {

@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_EQUIP_PRODUCE")]
     public sealed partial class SC_EQUIP_PRODUCE : pb::IMessage<SC_EQUIP_PRODUCE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_EQUIP_PRODUCE> _parser = new pb::MessageParser<SC_EQUIP_PRODUCE>(() => new SC_EQUIP_PRODUCE());

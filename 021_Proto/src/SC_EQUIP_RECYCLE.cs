@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_EQUIP_RECYCLE")]
     public sealed partial class SC_EQUIP_RECYCLE : pb::IMessage<SC_EQUIP_RECYCLE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_EQUIP_RECYCLE> _parser = new pb::MessageParser<SC_EQUIP_RECYCLE>(() => new SC_EQUIP_RECYCLE());

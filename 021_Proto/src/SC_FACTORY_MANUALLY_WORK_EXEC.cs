@@ -10,6 +10,7 @@ namespace Proto
     /// and written back unchanged, and equality compares those. Descriptor is null for the same
     /// reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_MANUALLY_WORK_EXEC")]
     public sealed partial class SC_FACTORY_MANUALLY_WORK_EXEC : pb::IMessage<SC_FACTORY_MANUALLY_WORK_EXEC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_MANUALLY_WORK_EXEC> _parser = new pb::MessageParser<SC_FACTORY_MANUALLY_WORK_EXEC>(() => new SC_FACTORY_MANUALLY_WORK_EXEC());

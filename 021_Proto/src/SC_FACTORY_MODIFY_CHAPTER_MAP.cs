@@ -4,6 +4,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Proto {
 #region Messages
+[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_MODIFY_CHAPTER_MAP")]
 public sealed partial class SC_FACTORY_MODIFY_CHAPTER_MAP : pb::IMessage<SC_FACTORY_MODIFY_CHAPTER_MAP>
     , pb::IBufferMessage
 {

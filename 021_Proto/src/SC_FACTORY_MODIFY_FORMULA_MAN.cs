@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_MODIFY_FORMULA_MAN")]
     public sealed partial class SC_FACTORY_MODIFY_FORMULA_MAN : pb::IMessage<SC_FACTORY_MODIFY_FORMULA_MAN>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_MODIFY_FORMULA_MAN> _parser = new pb::MessageParser<SC_FACTORY_MODIFY_FORMULA_MAN>(() => new SC_FACTORY_MODIFY_FORMULA_MAN());

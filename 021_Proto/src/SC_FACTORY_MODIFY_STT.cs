@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_MODIFY_STT")]
     public sealed partial class SC_FACTORY_MODIFY_STT : pb::IMessage<SC_FACTORY_MODIFY_STT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_MODIFY_STT> _parser = new pb::MessageParser<SC_FACTORY_MODIFY_STT>(() => new SC_FACTORY_MODIFY_STT());

@@ -7,6 +7,7 @@ namespace Proto
     /// carries are read by no caller in this client: they are kept as unknown fields, so a parsed
     /// message writes back the same bytes.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_OP_RET")]
     public sealed class SC_FACTORY_OP_RET : pb::IMessage<SC_FACTORY_OP_RET>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_OP_RET> _parser = new pb::MessageParser<SC_FACTORY_OP_RET>(() => new SC_FACTORY_OP_RET());

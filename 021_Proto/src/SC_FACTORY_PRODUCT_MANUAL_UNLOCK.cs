@@ -9,6 +9,7 @@ namespace Proto
     /// not in the repo and the handler reads no field: everything read is kept as unknown fields and
     /// written back unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_PRODUCT_MANUAL_UNLOCK")]
     public sealed partial class SC_FACTORY_PRODUCT_MANUAL_UNLOCK : pb::IMessage<SC_FACTORY_PRODUCT_MANUAL_UNLOCK>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_PRODUCT_MANUAL_UNLOCK> _parser = new pb::MessageParser<SC_FACTORY_PRODUCT_MANUAL_UNLOCK>(() => new SC_FACTORY_PRODUCT_MANUAL_UNLOCK());

@@ -5,6 +5,7 @@ using scg = global::System.Collections.Generic;
 namespace Proto {
 
   #region Messages
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_RELEASE_SCOPE")]
   public sealed partial class SC_FACTORY_RELEASE_SCOPE : pb::IMessage<SC_FACTORY_RELEASE_SCOPE>
       , pb::IBufferMessage
       {

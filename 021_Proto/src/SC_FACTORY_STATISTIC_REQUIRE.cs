@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_STATISTIC_REQUIRE")]
     public sealed partial class SC_FACTORY_STATISTIC_REQUIRE : pb::IMessage<SC_FACTORY_STATISTIC_REQUIRE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_STATISTIC_REQUIRE> _parser = new pb::MessageParser<SC_FACTORY_STATISTIC_REQUIRE>(() => new SC_FACTORY_STATISTIC_REQUIRE());

@@ -10,6 +10,7 @@ namespace Proto
     /// and written back unchanged, and equality compares those. Descriptor is null for the same
     /// reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FACTORY_SYNC")]
     public sealed partial class SC_FACTORY_SYNC : pb::IMessage<SC_FACTORY_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_FACTORY_SYNC> _parser = new pb::MessageParser<SC_FACTORY_SYNC>(() => new SC_FACTORY_SYNC());

@@ -7,6 +7,7 @@ using scg = global::System.Collections.Generic;
 namespace Proto {
 
   #region Messages
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_FRIEND_CHAT_LIST_TOP")]
   public sealed partial class SC_FRIEND_CHAT_LIST_TOP : pb::IMessage<SC_FRIEND_CHAT_LIST_TOP>
       , pb::IBufferMessage
   {

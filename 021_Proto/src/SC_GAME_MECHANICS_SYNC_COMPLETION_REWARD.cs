@@ -7,6 +7,7 @@ using Google.Protobuf.Reflection;
 
 namespace Proto
 {
+	[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD")]
 	public sealed class SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD : IMessage<SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD>, IMessage, IEquatable<SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD>, IDeepCloneable<SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD>, IBufferMessage
 	{
 		private static readonly MessageParser<SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD> _parser = new MessageParser<SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD>(() => new SC_GAME_MECHANICS_SYNC_COMPLETION_REWARD());

@@ -3,6 +3,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Proto {
 
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST")]
   public sealed partial class SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST : pb::IMessage<SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST>, pb::IBufferMessage {
     private static readonly pb::MessageParser<SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST> _parser = new pb::MessageParser<SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST>(() => new SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST());
     private pb::UnknownFieldSet _unknownFields;

@@ -8,6 +8,7 @@ namespace Proto
     /// No field is known: everything read is kept as unknown fields and written back unchanged, and
     /// equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GAME_PLAYER_VARS")]
     public sealed partial class SC_GAME_PLAYER_VARS : pb::IMessage<SC_GAME_PLAYER_VARS>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_GAME_PLAYER_VARS> _parser = new pb::MessageParser<SC_GAME_PLAYER_VARS>(() => new SC_GAME_PLAYER_VARS());

@@ -8,6 +8,7 @@ namespace Proto
     /// No field is known: everything read is kept as unknown fields and written back unchanged, and
     /// equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GAME_VAR_KV")]
     public sealed partial class SC_GAME_VAR_KV : pb::IMessage<SC_GAME_VAR_KV>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_GAME_VAR_KV> _parser = new pb::MessageParser<SC_GAME_VAR_KV>(() => new SC_GAME_VAR_KV());

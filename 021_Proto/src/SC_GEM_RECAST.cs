@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GEM_RECAST")]
     public sealed partial class SC_GEM_RECAST : pb::IMessage<SC_GEM_RECAST>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_GEM_RECAST> _parser = new pb::MessageParser<SC_GEM_RECAST>(() => new SC_GEM_RECAST());

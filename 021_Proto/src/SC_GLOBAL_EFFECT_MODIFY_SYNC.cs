@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GLOBAL_EFFECT_MODIFY_SYNC")]
     public sealed partial class SC_GLOBAL_EFFECT_MODIFY_SYNC : pb::IMessage<SC_GLOBAL_EFFECT_MODIFY_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_GLOBAL_EFFECT_MODIFY_SYNC> _parser = new pb::MessageParser<SC_GLOBAL_EFFECT_MODIFY_SYNC>(() => new SC_GLOBAL_EFFECT_MODIFY_SYNC());

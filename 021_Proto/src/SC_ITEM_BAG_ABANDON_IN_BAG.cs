@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_ITEM_BAG_ABANDON_IN_BAG")]
     public sealed partial class SC_ITEM_BAG_ABANDON_IN_BAG : pb::IMessage<SC_ITEM_BAG_ABANDON_IN_BAG>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_ITEM_BAG_ABANDON_IN_BAG> _parser = new pb::MessageParser<SC_ITEM_BAG_ABANDON_IN_BAG>(() => new SC_ITEM_BAG_ABANDON_IN_BAG());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_ITEM_BAG_COMMON_SYNC")]
     public sealed partial class SC_ITEM_BAG_COMMON_SYNC : pb::IMessage<SC_ITEM_BAG_COMMON_SYNC>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_ITEM_BAG_COMMON_SYNC> _parser = new pb::MessageParser<SC_ITEM_BAG_COMMON_SYNC>(() => new SC_ITEM_BAG_COMMON_SYNC());

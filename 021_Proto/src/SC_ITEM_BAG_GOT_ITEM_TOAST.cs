@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_ITEM_BAG_GOT_ITEM_TOAST")]
     public sealed partial class SC_ITEM_BAG_GOT_ITEM_TOAST : pb::IMessage<SC_ITEM_BAG_GOT_ITEM_TOAST>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_ITEM_BAG_GOT_ITEM_TOAST> _parser = new pb::MessageParser<SC_ITEM_BAG_GOT_ITEM_TOAST>(() => new SC_ITEM_BAG_GOT_ITEM_TOAST());

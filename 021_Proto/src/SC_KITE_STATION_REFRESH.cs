@@ -4,6 +4,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_KITE_STATION_REFRESH")]
   public sealed partial class SC_KITE_STATION_REFRESH : pb::IMessage<SC_KITE_STATION_REFRESH>
       , pb::IBufferMessage
   {

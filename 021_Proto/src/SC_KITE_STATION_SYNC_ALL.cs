@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_KITE_STATION_SYNC_ALL")]
     public sealed partial class SC_KITE_STATION_SYNC_ALL : pb::IMessage<SC_KITE_STATION_SYNC_ALL>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_KITE_STATION_SYNC_ALL> _parser = new pb::MessageParser<SC_KITE_STATION_SYNC_ALL>(() => new SC_KITE_STATION_SYNC_ALL());

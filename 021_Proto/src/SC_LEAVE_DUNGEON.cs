@@ -8,6 +8,7 @@ namespace Proto
     /// Server notice that the player left the dungeon; RacingDungeonSystem reads no field.
     /// Field numbers chosen here, in declaration order:  (no fields).
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_LEAVE_DUNGEON")]
     public sealed partial class SC_LEAVE_DUNGEON : pb::IMessage<SC_LEAVE_DUNGEON>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_LEAVE_DUNGEON> _parser = new pb::MessageParser<SC_LEAVE_DUNGEON>(() => new SC_LEAVE_DUNGEON());

@@ -11,6 +11,7 @@ namespace Proto {
 /// <summary>
 /// Server notice with no fields of its own: its arrival is the whole signal.
 /// </summary>
+[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_NEW_NOTICE_NOTIFY")]
 public sealed class SC_NEW_NOTICE_NOTIFY : pb::IMessage<SC_NEW_NOTICE_NOTIFY>
     , pb::IBufferMessage
 {

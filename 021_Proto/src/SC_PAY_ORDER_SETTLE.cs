@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_PAY_ORDER_SETTLE")]
     public sealed partial class SC_PAY_ORDER_SETTLE : pb::IMessage<SC_PAY_ORDER_SETTLE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_PAY_ORDER_SETTLE> _parser = new pb::MessageParser<SC_PAY_ORDER_SETTLE>(() => new SC_PAY_ORDER_SETTLE());

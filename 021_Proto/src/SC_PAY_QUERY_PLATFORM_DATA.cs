@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_PAY_QUERY_PLATFORM_DATA")]
     public sealed partial class SC_PAY_QUERY_PLATFORM_DATA : pb::IMessage<SC_PAY_QUERY_PLATFORM_DATA>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_PAY_QUERY_PLATFORM_DATA> _parser = new pb::MessageParser<SC_PAY_QUERY_PLATFORM_DATA>(() => new SC_PAY_QUERY_PLATFORM_DATA());

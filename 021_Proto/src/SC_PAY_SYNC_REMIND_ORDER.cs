@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_PAY_SYNC_REMIND_ORDER")]
     public sealed partial class SC_PAY_SYNC_REMIND_ORDER : pb::IMessage<SC_PAY_SYNC_REMIND_ORDER>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_PAY_SYNC_REMIND_ORDER> _parser = new pb::MessageParser<SC_PAY_SYNC_REMIND_ORDER>(() => new SC_PAY_SYNC_REMIND_ORDER());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server reply to an achievement reward claim, with the dungeon's achievements.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, Achievements = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD")]
     public sealed partial class SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD : pb::IMessage<SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD> _parser = new pb::MessageParser<SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD>(() => new SC_RACING_DUNGEON_ACHIEVEMENT_RECEIVE_REWARD());

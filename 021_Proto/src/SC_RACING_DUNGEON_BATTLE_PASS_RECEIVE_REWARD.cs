@@ -8,6 +8,7 @@ namespace Proto
     /// Server reply to a weekly reward claim: weekly exp (rooms completed), claimed rewards and claimed nodes.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, CompletedRoomCount = 2, GetedReward = 3, GetedNodes = 4.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD")]
     public sealed partial class SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD : pb::IMessage<SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD> _parser = new pb::MessageParser<SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD>(() => new SC_RACING_DUNGEON_BATTLE_PASS_RECEIVE_REWARD());

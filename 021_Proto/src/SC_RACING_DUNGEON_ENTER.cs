@@ -8,6 +8,7 @@ namespace Proto
     /// Server start of a racing dungeon run: team, buffs, level, tactics and the run time so far in milliseconds.
     /// Field numbers chosen here, in declaration order: Id = 1, Level = 2, CharTeam = 3, BuffList = 4, DurationTimeMs = 5, ChooseTactics = 6.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RACING_DUNGEON_ENTER")]
     public sealed partial class SC_RACING_DUNGEON_ENTER : pb::IMessage<SC_RACING_DUNGEON_ENTER>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_RACING_DUNGEON_ENTER> _parser = new pb::MessageParser<SC_RACING_DUNGEON_ENTER>(() => new SC_RACING_DUNGEON_ENTER());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server reply with the achievements of one racing dungeon.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, Achievements = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RACING_DUNGEON_GET_ACHIEVEMENT")]
     public sealed partial class SC_RACING_DUNGEON_GET_ACHIEVEMENT : pb::IMessage<SC_RACING_DUNGEON_GET_ACHIEVEMENT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_RACING_DUNGEON_GET_ACHIEVEMENT> _parser = new pb::MessageParser<SC_RACING_DUNGEON_GET_ACHIEVEMENT>(() => new SC_RACING_DUNGEON_GET_ACHIEVEMENT());

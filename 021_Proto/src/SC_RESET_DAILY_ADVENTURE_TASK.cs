@@ -9,6 +9,7 @@ namespace Proto
     /// known: everything read is kept as unknown fields and written back unchanged, and equality
     /// compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_RESET_DAILY_ADVENTURE_TASK")]
     public sealed partial class SC_RESET_DAILY_ADVENTURE_TASK : pb::IMessage<SC_RESET_DAILY_ADVENTURE_TASK>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_RESET_DAILY_ADVENTURE_TASK> _parser = new pb::MessageParser<SC_RESET_DAILY_ADVENTURE_TASK>(() => new SC_RESET_DAILY_ADVENTURE_TASK());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_REWARD_TOAST_BEGIN")]
     public sealed partial class SC_REWARD_TOAST_BEGIN : pb::IMessage<SC_REWARD_TOAST_BEGIN>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_REWARD_TOAST_BEGIN> _parser = new pb::MessageParser<SC_REWARD_TOAST_BEGIN>(() => new SC_REWARD_TOAST_BEGIN());

@@ -5,6 +5,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Proto {
   #region Messages
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_COLLECTION_MODIFY")]
   public sealed partial class SC_SCENE_COLLECTION_MODIFY : pb::IMessage<SC_SCENE_COLLECTION_MODIFY>
       , pb::IBufferMessage
       , global::System.IEquatable<SC_SCENE_COLLECTION_MODIFY> {

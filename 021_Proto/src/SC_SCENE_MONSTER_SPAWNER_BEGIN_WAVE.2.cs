@@ -2,6 +2,7 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace Proto {
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_MONSTER_SPAWNER_BEGIN_WAVE")]
     public sealed partial class SC_SCENE_MONSTER_SPAWNER_BEGIN_WAVE : pb::IMessage<SC_SCENE_MONSTER_SPAWNER_BEGIN_WAVE>
 #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     , pb::IBufferMessage

@@ -53,6 +53,7 @@ namespace Proto {
 
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN")]
   public sealed partial class SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN : pb::IMessage<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN>
       , pb::IBufferMessage {
     private static readonly pb::MessageParser<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN> _parser = new pb::MessageParser<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN>(() => new SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_BEGIN());

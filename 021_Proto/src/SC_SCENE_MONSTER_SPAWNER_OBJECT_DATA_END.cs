@@ -62,6 +62,7 @@ namespace Proto {
 
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END")]
   public sealed partial class SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END : pb::IMessage<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END>
       , pb::IBufferMessage {
     private static readonly pb::MessageParser<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END> _parser = new pb::MessageParser<SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END>(() => new SC_SCENE_MONSTER_SPAWNER_OBJECT_DATA_END());

@@ -2,6 +2,7 @@ using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace Proto {
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_MONSTER_SPAWNER_WAVE_COMPLETE")]
     public sealed partial class SC_SCENE_MONSTER_SPAWNER_WAVE_COMPLETE : pb::IMessage<SC_SCENE_MONSTER_SPAWNER_WAVE_COMPLETE>
 #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
     , pb::IBufferMessage

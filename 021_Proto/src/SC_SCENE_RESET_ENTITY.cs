@@ -10,6 +10,7 @@ namespace Proto
     /// is kept as unknown fields and written back unchanged, and equality compares those.
     /// Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_RESET_ENTITY")]
     public sealed partial class SC_SCENE_RESET_ENTITY : pb::IMessage<SC_SCENE_RESET_ENTITY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SCENE_RESET_ENTITY> _parser = new pb::MessageParser<SC_SCENE_RESET_ENTITY>(() => new SC_SCENE_RESET_ENTITY());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_SUBMIT_ETHER")]
     public sealed partial class SC_SCENE_SUBMIT_ETHER : pb::IMessage<SC_SCENE_SUBMIT_ETHER>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SCENE_SUBMIT_ETHER> _parser = new pb::MessageParser<SC_SCENE_SUBMIT_ETHER>(() => new SC_SCENE_SUBMIT_ETHER());

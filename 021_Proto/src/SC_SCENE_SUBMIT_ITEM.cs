@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_SUBMIT_ITEM")]
     public sealed partial class SC_SCENE_SUBMIT_ITEM : pb::IMessage<SC_SCENE_SUBMIT_ITEM>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SCENE_SUBMIT_ITEM> _parser = new pb::MessageParser<SC_SCENE_SUBMIT_ITEM>(() => new SC_SCENE_SUBMIT_ITEM());

@@ -12,6 +12,7 @@ using pbr = global::Google.Protobuf.Reflection;
 #region Designer generated code
 
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY")]
   public sealed partial class SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY : pb::IMessage<SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY>
       , pb::IBufferMessage
   {

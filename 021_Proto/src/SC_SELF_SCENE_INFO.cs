@@ -12,6 +12,7 @@ namespace Proto {
   /// <summary>
   ///场景信息
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SELF_SCENE_INFO")]
   public sealed partial class SC_SELF_SCENE_INFO : pb::IMessage<SC_SELF_SCENE_INFO>
       , pb::IBufferMessage
   {

@@ -7,6 +7,7 @@ namespace Proto {
   /// <summary>
   ///据点任命干员
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_SETTLEMENT_SET_OFFICER")]
   public sealed partial class CS_SETTLEMENT_SET_OFFICER : pb::IMessage<CS_SETTLEMENT_SET_OFFICER>
       , pb::IBufferMessage
   {
@@ -137,6 +138,7 @@ namespace Proto {
     }
   }
 
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SETTLEMENT_SET_OFFICER")]
   public sealed partial class SC_SETTLEMENT_SET_OFFICER : pb::IMessage<SC_SETTLEMENT_SET_OFFICER>
       , pb::IBufferMessage
   {

@@ -8,6 +8,7 @@ namespace Proto
     /// Server reply with the SNS dialogs and chats; SNSSystem merges dialogs first, then chats.
     /// Field numbers chosen here, in declaration order: DialogInfos = 1, ChatInfos = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SNS_GET_CHAT_LIST")]
     public sealed partial class SC_SNS_GET_CHAT_LIST : pb::IMessage<SC_SNS_GET_CHAT_LIST>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SNS_GET_CHAT_LIST> _parser = new pb::MessageParser<SC_SNS_GET_CHAT_LIST>(() => new SC_SNS_GET_CHAT_LIST());

@@ -6,6 +6,7 @@ using Google.Protobuf.Reflection;
 namespace Proto
 {
 	// Token: 0x02000CE9 RID: 3305
+	[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_EXPEDITION_START")]
 	public sealed partial class SC_SPACESHIP_EXPEDITION_START : IMessage<SC_SPACESHIP_EXPEDITION_START>, IMessage, IEquatable<SC_SPACESHIP_EXPEDITION_START>, IDeepCloneable<SC_SPACESHIP_EXPEDITION_START>, IBufferMessage
 	{
 		// Token: 0x04003F39

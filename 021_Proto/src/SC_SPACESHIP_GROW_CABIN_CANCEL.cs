@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_GROW_CABIN_CANCEL")]
     public sealed partial class SC_SPACESHIP_GROW_CABIN_CANCEL : pb::IMessage<SC_SPACESHIP_GROW_CABIN_CANCEL>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SPACESHIP_GROW_CABIN_CANCEL> _parser = new pb::MessageParser<SC_SPACESHIP_GROW_CABIN_CANCEL>(() => new SC_SPACESHIP_GROW_CABIN_CANCEL());

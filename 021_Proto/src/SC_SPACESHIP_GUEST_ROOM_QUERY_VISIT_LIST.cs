@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST")]
     public sealed partial class SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST : pb::IMessage<SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST> _parser = new pb::MessageParser<SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST>(() => new SC_SPACESHIP_GUEST_ROOM_QUERY_VISIT_LIST());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_MODIFY_ROOM")]
     public sealed partial class SC_SPACESHIP_MODIFY_ROOM : pb::IMessage<SC_SPACESHIP_MODIFY_ROOM>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SPACESHIP_MODIFY_ROOM> _parser = new pb::MessageParser<SC_SPACESHIP_MODIFY_ROOM>(() => new SC_SPACESHIP_MODIFY_ROOM());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_RECV_GIFT_FROM_CHAR")]
     public sealed partial class SC_SPACESHIP_RECV_GIFT_FROM_CHAR : pb::IMessage<SC_SPACESHIP_RECV_GIFT_FROM_CHAR>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SPACESHIP_RECV_GIFT_FROM_CHAR> _parser = new pb::MessageParser<SC_SPACESHIP_RECV_GIFT_FROM_CHAR>(() => new SC_SPACESHIP_RECV_GIFT_FROM_CHAR());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SPACESHIP_SYNC_ROOM_LEVEL_UP")]
     public sealed partial class SC_SPACESHIP_SYNC_ROOM_LEVEL_UP : pb::IMessage<SC_SPACESHIP_SYNC_ROOM_LEVEL_UP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SPACESHIP_SYNC_ROOM_LEVEL_UP> _parser = new pb::MessageParser<SC_SPACESHIP_SYNC_ROOM_LEVEL_UP>(() => new SC_SPACESHIP_SYNC_ROOM_LEVEL_UP());

@@ -8,6 +8,7 @@ namespace Proto {
   #region Messages
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_ALL_BITSET")]
   public sealed class SC_SYNC_ALL_BITSET : pb::IMessage<SC_SYNC_ALL_BITSET>
       , pb::IBufferMessage
   {

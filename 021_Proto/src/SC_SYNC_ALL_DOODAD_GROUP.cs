@@ -8,6 +8,7 @@ namespace Proto
     /// Server sync of all doodad groups: ids to drop first, then the groups to update.
     /// Field numbers chosen here, in declaration order: InvalidFactoryIds = 1, DoodadGroups = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_ALL_DOODAD_GROUP")]
     public sealed partial class SC_SYNC_ALL_DOODAD_GROUP : pb::IMessage<SC_SYNC_ALL_DOODAD_GROUP>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_ALL_DOODAD_GROUP> _parser = new pb::MessageParser<SC_SYNC_ALL_DOODAD_GROUP>(() => new SC_SYNC_ALL_DOODAD_GROUP());

@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_ALL_ROLE_SCENE")]
     public sealed partial class SC_SYNC_ALL_ROLE_SCENE : pb::IMessage<SC_SYNC_ALL_ROLE_SCENE>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_ALL_ROLE_SCENE> _parser = new pb::MessageParser<SC_SYNC_ALL_ROLE_SCENE>(() => new SC_SYNC_ALL_ROLE_SCENE());

@@ -11,6 +11,7 @@ namespace Proto {
 /// <summary>
 /// Server-to-client message carrying an object id and the attribute entries that changed for it.
 /// </summary>
+[global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_ATTR")]
 public sealed class SC_SYNC_ATTR : pb::IMessage<SC_SYNC_ATTR>
     , pb::IBufferMessage
 {

@@ -10,6 +10,7 @@ namespace Proto {
   /// optional temporary team, and team kind and scope. Proto3 rules apply, so a scalar left at
   /// zero, false or CharBagTeamInvalid is never written and reads back as that same default.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_CHAR_BAG_INFO")]
   public sealed class SC_SYNC_CHAR_BAG_INFO : pb::IMessage<SC_SYNC_CHAR_BAG_INFO>, pb::IMessage, IEquatable<SC_SYNC_CHAR_BAG_INFO>, pb::IDeepCloneable<SC_SYNC_CHAR_BAG_INFO>, pb::IBufferMessage {
     private static readonly MessageParser<SC_SYNC_CHAR_BAG_INFO> _parser = new MessageParser<SC_SYNC_CHAR_BAG_INFO>(() => new SC_SYNC_CHAR_BAG_INFO());
     private UnknownFieldSet _unknownFields;

@@ -8,6 +8,7 @@ namespace Proto
     /// Server push of changed achievements of one racing dungeon.
     /// Field numbers chosen here, in declaration order: DungeonId = 1, Achievements = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY")]
     public sealed partial class SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY : pb::IMessage<SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY> _parser = new pb::MessageParser<SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY>(() => new SC_SYNC_RACING_DUNGEON_ACHIEVEMENT_MODIFY());

@@ -4,6 +4,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 #region Designer generated code
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM")]
   public sealed partial class SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM : pb::IMessage<SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM>, pb::IBufferMessage {
 
     private static readonly pb::MessageParser<SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM> _parser = new pb::MessageParser<SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM>(() => new SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM());

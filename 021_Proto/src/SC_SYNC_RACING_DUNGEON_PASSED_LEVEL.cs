@@ -8,6 +8,7 @@ namespace Proto
     /// Passed level per racing dungeon id.
     /// Field numbers chosen here, in declaration order: Data = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_DUNGEON_PASSED_LEVEL")]
     public sealed partial class SC_SYNC_RACING_DUNGEON_PASSED_LEVEL : pb::IMessage<SC_SYNC_RACING_DUNGEON_PASSED_LEVEL>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_RACING_DUNGEON_PASSED_LEVEL> _parser = new pb::MessageParser<SC_SYNC_RACING_DUNGEON_PASSED_LEVEL>(() => new SC_SYNC_RACING_DUNGEON_PASSED_LEVEL());

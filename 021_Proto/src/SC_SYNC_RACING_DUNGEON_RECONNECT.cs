@@ -8,6 +8,7 @@ namespace Proto
     /// Server restore of a racing dungeon run after reconnect; ReconnectionDurationTime is the time spent disconnected, in seconds.
     /// Field numbers chosen here, in declaration order: DungeonInfo = 1, ReconnectionDurationTime = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_DUNGEON_RECONNECT")]
     public sealed partial class SC_SYNC_RACING_DUNGEON_RECONNECT : pb::IMessage<SC_SYNC_RACING_DUNGEON_RECONNECT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_RACING_DUNGEON_RECONNECT> _parser = new pb::MessageParser<SC_SYNC_RACING_DUNGEON_RECONNECT>(() => new SC_SYNC_RACING_DUNGEON_RECONNECT());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server settlement of a racing dungeon run.
     /// Field numbers chosen here, in declaration order: Data = 1.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_DUNGEON_SETTLEMENT")]
     public sealed partial class SC_SYNC_RACING_DUNGEON_SETTLEMENT : pb::IMessage<SC_SYNC_RACING_DUNGEON_SETTLEMENT>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_RACING_DUNGEON_SETTLEMENT> _parser = new pb::MessageParser<SC_SYNC_RACING_DUNGEON_SETTLEMENT>(() => new SC_SYNC_RACING_DUNGEON_SETTLEMENT());

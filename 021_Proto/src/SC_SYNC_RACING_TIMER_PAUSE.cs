@@ -4,6 +4,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 #region Designer generated code
 namespace Proto {
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_RACING_TIMER_PAUSE")]
   public sealed partial class SC_SYNC_RACING_TIMER_PAUSE : pb::IMessage<SC_SYNC_RACING_TIMER_PAUSE>, pb::IBufferMessage {
 
     private static readonly pb::MessageParser<SC_SYNC_RACING_TIMER_PAUSE> _parser = new pb::MessageParser<SC_SYNC_RACING_TIMER_PAUSE>(() => new SC_SYNC_RACING_TIMER_PAUSE());

@@ -8,6 +8,7 @@ namespace Proto
     /// Server push of changed SNS dialogs and chats, merged as the chat list reply is.
     /// Field numbers chosen here, in declaration order: DialogInfos = 1, ChatInfos = 2.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_SNS_DIALOG_MODIFY")]
     public sealed partial class SC_SYNC_SNS_DIALOG_MODIFY : pb::IMessage<SC_SYNC_SNS_DIALOG_MODIFY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_SNS_DIALOG_MODIFY> _parser = new pb::MessageParser<SC_SYNC_SNS_DIALOG_MODIFY>(() => new SC_SYNC_SNS_DIALOG_MODIFY());

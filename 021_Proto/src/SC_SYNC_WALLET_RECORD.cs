@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_WALLET_RECORD")]
     public sealed partial class SC_SYNC_WALLET_RECORD : pb::IMessage<SC_SYNC_WALLET_RECORD>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_SYNC_WALLET_RECORD> _parser = new pb::MessageParser<SC_SYNC_WALLET_RECORD>(() => new SC_SYNC_WALLET_RECORD());

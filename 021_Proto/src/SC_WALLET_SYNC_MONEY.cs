@@ -9,6 +9,7 @@ namespace Proto
     /// the repo, so no field is known: everything read is kept as unknown fields and written back
     /// unchanged, and equality compares those. Descriptor is null for the same reason.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_WALLET_SYNC_MONEY")]
     public sealed partial class SC_WALLET_SYNC_MONEY : pb::IMessage<SC_WALLET_SYNC_MONEY>, pb::IBufferMessage
     {
         private static readonly pb::MessageParser<SC_WALLET_SYNC_MONEY> _parser = new pb::MessageParser<SC_WALLET_SYNC_MONEY>(() => new SC_WALLET_SYNC_MONEY());

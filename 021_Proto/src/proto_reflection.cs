@@ -48,6 +48,7 @@ namespace Proto {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_GAME_MECHANICS_MODIFY_INST_TIME_FREEZE")]
   public sealed partial class SC_GAME_MECHANICS_MODIFY_INST_TIME_FREEZE : pb::IMessage<SC_GAME_MECHANICS_MODIFY_INST_TIME_FREEZE>, pb::IBufferMessage {
     /// <summary>
     /// One shared parser, since each parse creates a fresh instance through the factory.
@@ -224,6 +225,7 @@ namespace Proto {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_SYNC_GAME_MODE")]
   public sealed partial class SC_SYNC_GAME_MODE : pb::IMessage<SC_SYNC_GAME_MODE>, pb::IBufferMessage {
     /// <summary>
     /// One shared parser; each parse starts from a new empty instance.

@@ -73,10 +73,12 @@ public partial class BattleManager
     }
 
     /// <summary>
-    /// Sends through the game's network bus; without a connection the message is dropped.
+    /// Sends through the game's network bus; without a connection the message is dropped, and the
+    /// bus's network being this manager would only call itself again.
     /// </summary>
     public void SendMsg(IMessage msg, Action<int> onError)
     {
-        NetBus.network?.SendMsg(msg, onError);
+        if (!ReferenceEquals(NetBus.network, this))
+            NetBus.network?.SendMsg(msg, onError);
     }
 }

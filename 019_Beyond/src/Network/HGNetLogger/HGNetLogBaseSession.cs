@@ -73,13 +73,13 @@ namespace Beyond.Network.HGNetLogger
         protected volatile int m_threadTaskSignal;
 
         protected ELogChannel m_logChannel;
-        public bool isRunning { get; }
-        public bool isConnecting { get; }
-        public bool isRunningAndConnected { get; }
+        public bool isRunning => m_state == EHGNetSessionState.SessionRunning;
+        public bool isConnecting => m_state == EHGNetSessionState.Connecting;
+        public bool isRunningAndConnected => isRunning && m_tcpIO.IsConnected();
         /// <summary>
         /// 会话关闭的错误码。0表示未关闭。
         /// </summary>
-        public int closeErrorCode { get; }
+        public int closeErrorCode => m_closeErrorCode;
 
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Beyond.Network.HGNetLogger
         protected int m_tryReconnectTimes;
         protected long m_startReconnectTimestampMS;
 
-        public bool isAutoReconnect { get; }
+        public bool isAutoReconnect => m_isAutoReconnect;
 
         /// <summary>
         /// 当前是否在尝试自动重连，此时不能强行执行重连-避免造成重连错误
@@ -174,6 +174,19 @@ namespace Beyond.Network.HGNetLogger
 
         static HGNetLogBaseSession()
         {
+            s_recvBuffLen = 64 * 1024;
+            s_tcpSendTimeout = 5000;
+            s_sessionThreadSleepTimeMS = 1;
+            s_sessionThreadPauseSleepTimeMS = 10;
+        }
+
+        /// <summary>The session works over the one INetIO it is given.</summary>
+        protected HGNetLogBaseSession(INetIO tcpIO)
+        {
+            m_tcpIO = tcpIO;
+            m_recvQueue = new ConcurrentQueue<NetResponse>();
+            m_sendQueue = new ConcurrentQueue<NetRequest>();
+            m_state = EHGNetSessionState.Opened;
         }
 
         /// <summary>
@@ -198,7 +211,17 @@ namespace Beyond.Network.HGNetLogger
         {
             // A true result means only that the state checks passed; the connection itself may
             // still fail.
-            return default(bool);
+            if (m_state == EHGNetSessionState.Connecting || (m_state == EHGNetSessionState.SessionRunning && !forceReconnect))
+            {
+                return false;
+            }
+            CloseTCPMsgThreadTask();
+            m_lastConnectServerIp = serverIp;
+            m_lastConnectServerPort = serverPort;
+            m_closeErrorCode = (int)ENetCloseReason.None;
+            m_state = EHGNetSessionState.Connecting;
+            StartTCPMsgLoopThreadTask();
+            return true;
         }
 
         /// <summary>
@@ -232,7 +255,7 @@ namespace Beyond.Network.HGNetLogger
         [IDTag(1)]
         public virtual void Close(ENetCloseReason netCloseReason)
         {
-            
+            Close((int)netCloseReason);
         }
 
         /// <summary>
@@ -246,12 +269,15 @@ namespace Beyond.Network.HGNetLogger
         [IDTag(0)]
         public virtual void Close(int netCloseReason)
         {
-          
+            m_closeErrorCode = netCloseReason;
+            CloseTCPMsgThreadTask();
+            m_tcpIO.Close();
+            m_state = EHGNetSessionState.Closed;
         }
 
         protected void EnqueueSendMsg(NetRequest msg)
         {
-           
+            m_sendQueue.Enqueue(msg);
         }
 
         /// <summary>
@@ -259,7 +285,7 @@ namespace Beyond.Network.HGNetLogger
         /// </summary>
         public int GetSendQueueMsgCount()
         {
-            return default(int);
+            return m_sendQueue.Count;
         }
 
         /// <summary>
@@ -267,21 +293,22 @@ namespace Beyond.Network.HGNetLogger
         /// </summary>
         protected long IncrementCSSeqID()
         {
-            return default(long);
+            return System.Threading.Interlocked.Increment(ref m_csSeqId);
         }
 
         protected void SetCSSeqID(long id)
         {
+            System.Threading.Interlocked.Exchange(ref m_csSeqId, id);
         }
 
         protected long GetCSSeqID()
         {
-            return default(long);
+            return System.Threading.Interlocked.Read(ref m_csSeqId);
         }
 
         protected INetIO GetIO()
         {
-            return null;
+            return m_tcpIO;
         }
 
         #region 工作线程
@@ -291,11 +318,18 @@ namespace Beyond.Network.HGNetLogger
         /// </summary>
         protected void StartTCPMsgLoopThreadTask()
         {
-            
+            m_threadTaskSignal = 1;
+            m_threadTask = Task.Factory.StartNew(_SessionThread, TaskCreationOptions.LongRunning);
         }
 
         protected void CloseTCPMsgThreadTask()
         {
+            m_threadTaskSignal = 0;
+            if (m_threadTask != null && !m_threadTask.IsCompleted && Task.CurrentId != m_threadTask.Id)
+            {
+                m_threadTask.Wait(1000);
+            }
+            m_threadTask = null;
         }
 
         /// <summary>
@@ -308,6 +342,46 @@ namespace Beyond.Network.HGNetLogger
         /// </summary>
         private void _SessionThread()
         {
+            var netIO = m_tcpIO;
+            try
+            {
+                netIO.Connect(m_lastConnectServerIp, m_lastConnectServerPort, s_tcpSendTimeout, s_recvBuffLen, s_recvBuffLen);
+            }
+            catch (System.Exception e)
+            {
+                UnityEngine.Debug.LogError($"[Net] connect to {m_lastConnectServerIp}:{m_lastConnectServerPort} failed: {e.Message}");
+                m_closeErrorCode = (int)ENetCloseReason.ConnectFailed;
+                m_state = EHGNetSessionState.Closed;
+                return;
+            }
+            m_state = EHGNetSessionState.SessionRunning;
+            OnConnectedSucceed(netIO);
+            try
+            {
+                while (m_threadTaskSignal != 0)
+                {
+                    while (m_sendQueue.TryDequeue(out var req))
+                    {
+                        CheckAndWriteReqMsg(netIO, ref req);
+                        m_clientLastSendMsgMilliTs = System.Environment.TickCount64;
+                    }
+                    while (ReadMessageInSessionThread(netIO, out var resp))
+                    {
+                        m_clientLastReceiveMsgMilliTs = System.Environment.TickCount64;
+                        m_scSeqId++;
+                        CheckAndDealRespMessages(netIO, ref resp);
+                        m_recvQueue.Enqueue(resp);
+                    }
+                    SessionConnectTimeoutCheckerTick(netIO, m_clientLastReceiveMsgMilliTs, m_clientLastSendMsgMilliTs);
+                    SessionCheckSignalAndSleep();
+                }
+            }
+            catch (System.Exception e)
+            {
+                UnityEngine.Debug.LogError("[Net] session closed: " + e.Message);
+                m_closeErrorCode = (int)ENetCloseReason.ServerReconnectFailed;
+                m_state = EHGNetSessionState.Closed;
+            }
         }
 
         /// <summary>
@@ -315,6 +389,7 @@ namespace Beyond.Network.HGNetLogger
         /// </summary>
         protected void SessionCheckSignalAndSleep()
         {
+            System.Threading.Thread.Sleep(s_applicationIsPaused ? s_sessionThreadPauseSleepTimeMS : s_sessionThreadSleepTimeMS);
         }
 
         #endregion
