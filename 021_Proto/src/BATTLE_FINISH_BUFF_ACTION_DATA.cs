@@ -15,7 +15,7 @@ namespace Proto {
       , global::System.IEquatable<BATTLE_FINISH_BUFF_ACTION_DATA>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<BATTLE_FINISH_BUFF_ACTION_DATA> _parser;
+    private static readonly pb::MessageParser<BATTLE_FINISH_BUFF_ACTION_DATA> _parser = new pb::MessageParser<BATTLE_FINISH_BUFF_ACTION_DATA>(() => new BATTLE_FINISH_BUFF_ACTION_DATA());
 
     /// <summary>
     /// Holds wire fields that this schema does not recognise, kept apart from the named fields
@@ -29,7 +29,7 @@ namespace Proto {
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       get
       {
-        return null;
+        return _parser;
       }
     }
 

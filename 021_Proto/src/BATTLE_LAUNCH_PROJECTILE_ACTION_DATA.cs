@@ -25,7 +25,7 @@ namespace Proto
         public static pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_DATA> Parser { get { return _parser; } }
         public static pbr::MessageDescriptor Descriptor { get { return null; } }
 
-        private static readonly pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_DATA> _parser;
+        private static readonly pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_DATA> _parser = new pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_DATA>(() => new BATTLE_LAUNCH_PROJECTILE_ACTION_DATA());
 
         public BATTLE_LAUNCH_PROJECTILE_ACTION_DATA Clone() => default;
         public override bool Equals(object other) => default;

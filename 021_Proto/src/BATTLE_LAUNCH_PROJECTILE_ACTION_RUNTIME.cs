@@ -25,7 +25,7 @@ namespace Proto
         public static pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME> Parser { get { return _parser; } }
         public static pbr::MessageDescriptor Descriptor { get { return null; } }
 
-        private static readonly pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME> _parser;
+        private static readonly pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME> _parser = new pb::MessageParser<BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME>(() => new BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME());
         /// <summary>
         /// The details list is read and written through this codec with tag 2, so it must stay in
         /// step with DetailsFieldNumber.

@@ -15,7 +15,7 @@ namespace Proto
 		/// <summary>
 		/// Shared parser instance, one per type, exposed through the static Parser property.
 		/// </summary>
-		private static readonly MessageParser<CLT_TP_REASON_CUTSCENE_DETAIL> _parser;
+		private static readonly MessageParser<CLT_TP_REASON_CUTSCENE_DETAIL> _parser = new MessageParser<CLT_TP_REASON_CUTSCENE_DETAIL>(() => new CLT_TP_REASON_CUTSCENE_DETAIL());
 
 		/// <summary>
 		/// Holds fields with tags this class does not declare, so a parse-then-write round trip can
@@ -41,7 +41,7 @@ namespace Proto
 
 		[DebuggerNonUserCode]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-		public static MessageParser<CLT_TP_REASON_CUTSCENE_DETAIL> Parser => null;
+		public static MessageParser<CLT_TP_REASON_CUTSCENE_DETAIL> Parser => _parser;
 
 		[DebuggerNonUserCode]
 		[global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

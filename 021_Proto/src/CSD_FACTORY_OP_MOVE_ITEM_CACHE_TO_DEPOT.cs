@@ -112,7 +112,7 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CSD_FACTORY_OP_MOVE_ITEM_CACHE_TO_DEPOT> Parser { get { return null; } }
+    public static pb::MessageParser<CSD_FACTORY_OP_MOVE_ITEM_CACHE_TO_DEPOT> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]

@@ -13,7 +13,7 @@ namespace Proto {
   public sealed partial class CS_BP_TAKE_TASK_REWARD : pb::IMessage<CS_BP_TAKE_TASK_REWARD>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<CS_BP_TAKE_TASK_REWARD> _parser = null;
+    private static readonly pb::MessageParser<CS_BP_TAKE_TASK_REWARD> _parser = new pb::MessageParser<CS_BP_TAKE_TASK_REWARD>(() => new CS_BP_TAKE_TASK_REWARD());
     /// <summary>
     /// Keeps fields with numbers not declared here, so unrecognised data survives a parse and write
     /// round trip.
@@ -22,7 +22,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CS_BP_TAKE_TASK_REWARD> Parser { get { return null; } }
+    public static pb::MessageParser<CS_BP_TAKE_TASK_REWARD> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

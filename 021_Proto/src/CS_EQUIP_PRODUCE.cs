@@ -15,7 +15,7 @@ namespace Proto {
     /// <summary>
     /// One shared parser per message type, used to decode incoming bytes into new instances.
     /// </summary>
-    private static readonly pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> _parser;
+    private static readonly pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> _parser = new pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE>(() => new global::Proto.CS_EQUIP_PRODUCE());
 
     /// <summary>
     /// Keeps unrecognised field numbers so they are written out again on re-serialisation rather
@@ -34,7 +34,7 @@ namespace Proto {
     /// <summary>Gets the parser.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> Parser { get { return null; } }
+    public static pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

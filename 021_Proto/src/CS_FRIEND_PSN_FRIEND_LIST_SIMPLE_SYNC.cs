@@ -17,7 +17,7 @@ namespace Proto {
   public sealed class CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC : pb::IMessage<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC> _parser = null;
+    private static readonly pb::MessageParser<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC> _parser = new pb::MessageParser<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC>(() => new CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC());
     /// <summary>
     /// Keeps fields unknown to this version, so a newer sender's extra fields survive a parse and
     /// re-serialize.
@@ -26,7 +26,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC> Parser { get { return null; } }
+    public static pb::MessageParser<CS_FRIEND_PSN_FRIEND_LIST_SIMPLE_SYNC> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

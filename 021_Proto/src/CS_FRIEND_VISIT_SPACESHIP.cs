@@ -17,7 +17,7 @@ namespace Proto {
   public sealed class CS_FRIEND_VISIT_SPACESHIP : pb::IMessage<CS_FRIEND_VISIT_SPACESHIP>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<CS_FRIEND_VISIT_SPACESHIP> _parser = null;
+    private static readonly pb::MessageParser<CS_FRIEND_VISIT_SPACESHIP> _parser = new pb::MessageParser<CS_FRIEND_VISIT_SPACESHIP>(() => new CS_FRIEND_VISIT_SPACESHIP());
     /// <summary>
     /// Holds fields read from the wire that this version does not define, so they can be written
     /// back out unchanged.
@@ -26,7 +26,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<CS_FRIEND_VISIT_SPACESHIP> Parser { get { return null; } }
+    public static pb::MessageParser<CS_FRIEND_VISIT_SPACESHIP> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

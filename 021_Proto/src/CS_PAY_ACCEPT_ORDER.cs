@@ -15,7 +15,7 @@ namespace Proto {
 	, pb::IDeepCloneable<CS_PAY_ACCEPT_ORDER>
 	, pb::IBufferMessage
 	{
-		private static readonly pb::MessageParser<CS_PAY_ACCEPT_ORDER> _parser = null;
+		private static readonly pb::MessageParser<CS_PAY_ACCEPT_ORDER> _parser = new pb::MessageParser<CS_PAY_ACCEPT_ORDER>(() => new CS_PAY_ACCEPT_ORDER());
 		/// <summary>
 		/// Keeps fields with undeclared numbers, so that parsing and re-serializing the message
 		/// does not drop data from a newer peer.

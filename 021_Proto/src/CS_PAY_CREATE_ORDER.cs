@@ -16,7 +16,7 @@ namespace Proto {
 	, pb::IDeepCloneable<CS_PAY_CREATE_ORDER>
 	, pb::IBufferMessage
 	{
-		private static readonly pb::MessageParser<CS_PAY_CREATE_ORDER> _parser = null;
+		private static readonly pb::MessageParser<CS_PAY_CREATE_ORDER> _parser = new pb::MessageParser<CS_PAY_CREATE_ORDER>(() => new CS_PAY_CREATE_ORDER());
 		/// <summary>
 		/// Holds fields read from the wire whose numbers this class does not declare, so a newer
 		/// server or client message can pass through without losing data.

@@ -18,13 +18,13 @@ namespace Proto
         /// Static parser shared by all instances of this message type. It is held once per type,
         /// not per message.
         /// </summary>
-        static readonly pb::MessageParser<CS_SPACESHIP_STATION_CHAR> _parser = null;
+        static readonly pb::MessageParser<CS_SPACESHIP_STATION_CHAR> _parser = new pb::MessageParser<CS_SPACESHIP_STATION_CHAR>(() => new CS_SPACESHIP_STATION_CHAR());
         /// <summary>
         /// Holds fields read from the wire that this message type does not declare, so that a
         /// message that is parsed and then re-serialized can carry them along.
         /// </summary>
         private pb::UnknownFieldSet _unknownFields;
-        public static pb::MessageParser<CS_SPACESHIP_STATION_CHAR> Parser { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return null; } }
+        public static pb::MessageParser<CS_SPACESHIP_STATION_CHAR> Parser { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return _parser; } }
 
         public static pbr::MessageDescriptor Descriptor { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return null; } }
         [DebuggerNonUserCode]

@@ -13,13 +13,13 @@ namespace Proto
     public sealed partial class CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE : pb::IMessage<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE>
         , pb::IBufferMessage
     {
-        static readonly pb::MessageParser<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE> _parser;
+        static readonly pb::MessageParser<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE> _parser = new pb::MessageParser<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE>(() => new CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE());
         /// <summary>
         /// Keeps wire fields with numbers other than 1 and 2, so that data from a newer peer can
         /// pass through a parse and write cycle.
         /// </summary>
         private pb::UnknownFieldSet _unknownFields;
-        public static pb::MessageParser<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE> Parser { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return null; } }
+        public static pb::MessageParser<CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE> Parser { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return _parser; } }
 
         public static pbr::MessageDescriptor Descriptor { [DebuggerNonUserCode] [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] get { return null; } }
         [DebuggerNonUserCode]

@@ -15,7 +15,7 @@ namespace Proto {
       , global::System.IEquatable<KEYWORD_CONFIG_DATA>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<KEYWORD_CONFIG_DATA> _parser;
+    private static readonly pb::MessageParser<KEYWORD_CONFIG_DATA> _parser = new pb::MessageParser<KEYWORD_CONFIG_DATA>(() => new KEYWORD_CONFIG_DATA());
 
     /// <summary>
     /// Holds wire fields that this schema does not recognise, kept apart from the named fields
@@ -32,7 +32,7 @@ namespace Proto {
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       get
       {
-        return null;
+        return _parser;
       }
     }
 

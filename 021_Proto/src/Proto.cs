@@ -129,7 +129,7 @@ static FRIEND_BUSINESS_CARD_DATA_FRIEND() {
     get { return Descriptor; }
   }
 
-  private static readonly pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_FRIEND> _parser = null;
+  private static readonly pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_FRIEND> _parser = new pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_FRIEND>(() => new FRIEND_BUSINESS_CARD_DATA_FRIEND());
 
   /// <summary>
   /// Holds fields this type does not declare, so that they can be carried across a merge and a
@@ -239,7 +239,7 @@ static FRIEND_BUSINESS_CARD_DATA_STRANGER() {
     get { return Descriptor; }
   }
 
-  private static readonly pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_STRANGER> _parser = null;
+  private static readonly pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_STRANGER> _parser = new pb::MessageParser<FRIEND_BUSINESS_CARD_DATA_STRANGER>(() => new FRIEND_BUSINESS_CARD_DATA_STRANGER());
 
   Google.Protobuf.UnknownFieldSet _unknownFields;
   }

@@ -14,11 +14,11 @@ namespace Proto {
             , global::System.IEquatable<SCD_BP_LEVEL_DATA>, pb::IDeepCloneable<SCD_BP_LEVEL_DATA>
             , pb::IBufferMessage {
 
-        private static readonly pb::MessageParser<SCD_BP_LEVEL_DATA> _parser;
+        private static readonly pb::MessageParser<SCD_BP_LEVEL_DATA> _parser = new pb::MessageParser<SCD_BP_LEVEL_DATA>(() => new SCD_BP_LEVEL_DATA());
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
-        public static pb::MessageParser<SCD_BP_LEVEL_DATA> Parser { get {return default(pb::MessageParser<SCD_BP_LEVEL_DATA>);} }
+        public static pb::MessageParser<SCD_BP_LEVEL_DATA> Parser { get {return _parser;} }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]

@@ -12,7 +12,7 @@ namespace Proto
 public sealed class SCD_FACTORY_STATISTIC_LASTDAY : pb::IMessage<SCD_FACTORY_STATISTIC_LASTDAY>
     , pb::IBufferMessage
 {
-	private static readonly pb::MessageParser<SCD_FACTORY_STATISTIC_LASTDAY> _parser = null;
+	private static readonly pb::MessageParser<SCD_FACTORY_STATISTIC_LASTDAY> _parser = new pb::MessageParser<SCD_FACTORY_STATISTIC_LASTDAY>(() => new SCD_FACTORY_STATISTIC_LASTDAY());
 	/// <summary>
 	/// Holds fields with tags this type does not declare, so a newer schema can be read without
 	/// failing.
@@ -20,7 +20,7 @@ public sealed class SCD_FACTORY_STATISTIC_LASTDAY : pb::IMessage<SCD_FACTORY_STA
 	private pb::UnknownFieldSet _unknownFields;
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-	public static pb::MessageParser<SCD_FACTORY_STATISTIC_LASTDAY> Parser { get; }
+	public static pb::MessageParser<SCD_FACTORY_STATISTIC_LASTDAY> Parser { get { return _parser; } }
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 	public static pbr::MessageDescriptor Descriptor { get; }

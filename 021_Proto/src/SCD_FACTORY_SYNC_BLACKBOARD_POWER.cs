@@ -12,10 +12,10 @@ namespace Proto
 public sealed class SCD_FACTORY_SYNC_BLACKBOARD_POWER : pb::IMessage<SCD_FACTORY_SYNC_BLACKBOARD_POWER>
     , pb::IBufferMessage
 {
-	private static readonly pb::MessageParser<SCD_FACTORY_SYNC_BLACKBOARD_POWER> _parser = null;
+	private static readonly pb::MessageParser<SCD_FACTORY_SYNC_BLACKBOARD_POWER> _parser = new pb::MessageParser<SCD_FACTORY_SYNC_BLACKBOARD_POWER>(() => new SCD_FACTORY_SYNC_BLACKBOARD_POWER());
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-	public static pb::MessageParser<SCD_FACTORY_SYNC_BLACKBOARD_POWER> Parser { get; }
+	public static pb::MessageParser<SCD_FACTORY_SYNC_BLACKBOARD_POWER> Parser { get { return _parser; } }
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
 	public static pbr::MessageDescriptor Descriptor { get; }

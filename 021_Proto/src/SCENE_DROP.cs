@@ -13,7 +13,7 @@ namespace Proto {
   public sealed class SCENE_DROP : pb::IMessage<SCENE_DROP>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<SCENE_DROP> _parser;
+    private static readonly pb::MessageParser<SCENE_DROP> _parser = new pb::MessageParser<SCENE_DROP>(() => new SCENE_DROP());
     private pb::UnknownFieldSet _unknownFields;
     /// <summary>
     /// Field numbers are the protobuf wire tags. Renumbering one breaks decoding against any peer
@@ -49,7 +49,7 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     public static pb::MessageParser<SCENE_DROP> Parser {
-      get { return null; }
+      get { return _parser; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -136,7 +136,7 @@ namespace Proto {
   public sealed class SC_SCENE_DROP_CREATE : pb::IMessage<SC_SCENE_DROP_CREATE>
       , pb::IBufferMessage
   {
-    private static readonly pb::MessageParser<SC_SCENE_DROP_CREATE> _parser;
+    private static readonly pb::MessageParser<SC_SCENE_DROP_CREATE> _parser = new pb::MessageParser<SC_SCENE_DROP_CREATE>(() => new SC_SCENE_DROP_CREATE());
     private pb::UnknownFieldSet _unknownFields;
     /// <summary>
     /// Wire tag of the nested drop. Keep it stable for compatibility with peers.
@@ -151,7 +151,7 @@ namespace Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     public static pb::MessageParser<SC_SCENE_DROP_CREATE> Parser {
-      get { return null; }
+      get { return _parser; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -15,11 +15,11 @@ namespace Proto {
             , global::System.IEquatable<SC_BP_SYNC_ALL>, pb::IDeepCloneable<SC_BP_SYNC_ALL>
             , pb::IBufferMessage {
 
-        private static readonly pb::MessageParser<SC_BP_SYNC_ALL> _parser;
+        private static readonly pb::MessageParser<SC_BP_SYNC_ALL> _parser = new pb::MessageParser<SC_BP_SYNC_ALL>(() => new SC_BP_SYNC_ALL());
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
-        public static pb::MessageParser<SC_BP_SYNC_ALL> Parser { get {return default(pb::MessageParser<SC_BP_SYNC_ALL>);} }
+        public static pb::MessageParser<SC_BP_SYNC_ALL> Parser { get {return _parser;} }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]

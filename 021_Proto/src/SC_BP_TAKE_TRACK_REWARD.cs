@@ -17,7 +17,7 @@ namespace Proto {
     /// Shared, static parser instance exposed through Parser. Other messages that embed this type
     /// would parse it through this member.
     /// </summary>
-    private static readonly pb::MessageParser<SC_BP_TAKE_TRACK_REWARD> _parser = null;
+    private static readonly pb::MessageParser<SC_BP_TAKE_TRACK_REWARD> _parser = new pb::MessageParser<SC_BP_TAKE_TRACK_REWARD>(() => new SC_BP_TAKE_TRACK_REWARD());
     /// <summary>
     /// Holds fields whose numbers this class does not declare. This lets a reply from a newer
     /// server keep them through a parse and write round trip.
@@ -26,7 +26,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public static pb::MessageParser<SC_BP_TAKE_TRACK_REWARD> Parser { get { return null; } }
+    public static pb::MessageParser<SC_BP_TAKE_TRACK_REWARD> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -16,7 +16,7 @@ namespace Proto {
     /// One shared parser per message type. It is static, so every instance and thread uses the same
     /// object.
     /// </summary>
-    private static readonly pb::MessageParser<global::Proto.SC_EQUIP_ENHANCE> _parser;
+    private static readonly pb::MessageParser<global::Proto.SC_EQUIP_ENHANCE> _parser = new pb::MessageParser<global::Proto.SC_EQUIP_ENHANCE>(() => new global::Proto.SC_EQUIP_ENHANCE());
 
     /// <summary>
     /// Holds fields whose numbers this class does not know, so a newer peer's extra data can
@@ -48,7 +48,7 @@ namespace Proto {
     /// <summary>Gets the parser.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pb::MessageParser<global::Proto.SC_EQUIP_ENHANCE> Parser { get { return null; } }
+    public static pb::MessageParser<global::Proto.SC_EQUIP_ENHANCE> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -38,7 +38,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<CS_SETTLEMENT_SET_OFFICER> Parser { get { return null; } }
+    public static pb::MessageParser<CS_SETTLEMENT_SET_OFFICER> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -168,7 +168,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pb::MessageParser<SC_SETTLEMENT_SET_OFFICER> Parser { get { return null; } }
+    public static pb::MessageParser<SC_SETTLEMENT_SET_OFFICER> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
