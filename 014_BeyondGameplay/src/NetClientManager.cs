@@ -4,7 +4,8 @@ namespace Beyond.Network
     /// The game manager of the game's network client (GameManagerOrder.NetClientManager); GameInstance keeps it in its netClientManager slot.
     /// Each frame it takes the connection requests that the login queues on NetManager (connect to
     /// the game server named, or disconnect), and passes on what the session received. While the
-    /// session runs it is the network bus's network.
+    /// session runs it is the network bus's network. At its start it loads the waiting mask's table
+    /// (NetworkMaskConfig.table) from the asset folder.
     /// </summary>
     public class NetClientManager : global::Beyond.Gameplay.BaseGameManager
     {
@@ -13,6 +14,7 @@ namespace Beyond.Network
         protected override void OnInit()
         {
             NetManager.CreateInstance();
+            NetworkMaskConfig.table ??= NetworkMaskConfig.Load();
         }
 
         protected override void OnRelease()

@@ -30,21 +30,23 @@ namespace Proto {
     /// Map entries go on the wire as repeated key/value pairs under tag 2. This codec describes how
     /// one entry is encoded.
     /// </summary>
-    private static readonly pbc::MapField<string, long>.Codec _map_stackableItems_codec;
+    private static readonly pbc::MapField<string, long>.Codec _map_stackableItems_codec
+        = new pbc::MapField<string, long>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForInt64(16, 0L), 18);
     /// <summary>
     /// Keys are item ids as strings and values are counts. A map holds each key once, so an item id
     /// cannot appear twice in one drop.
     /// </summary>
-    private readonly pbc::MapField<string, long> stackableItems_;
+    private readonly pbc::MapField<string, long> stackableItems_ = new pbc::MapField<string, long>();
     /// <summary>
     /// Wire tag for the repeated item-entry list.
     /// </summary>
     public const int InstListFieldNumber = 3;
-    private static readonly pb::FieldCodec<Proto.SCD_ITEM_GRID> _repeated_instList_codec;
+    private static readonly pb::FieldCodec<Proto.SCD_ITEM_GRID> _repeated_instList_codec
+        = pb::FieldCodec.ForMessage(26, Proto.SCD_ITEM_GRID.Parser);
     /// <summary>
     /// Kept in order, and duplicates are allowed, unlike the stackable map.
     /// </summary>
-    private readonly pbc::RepeatedField<Proto.SCD_ITEM_GRID> instList_;
+    private readonly pbc::RepeatedField<Proto.SCD_ITEM_GRID> instList_ = new pbc::RepeatedField<Proto.SCD_ITEM_GRID>();
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
@@ -81,20 +83,25 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public SCENE_DROP Clone() {
-      return null;
+      var clone = new SCENE_DROP();
+      clone.MergeFrom(this);
+      return clone;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return false;}
+      return Equals(other as SCENE_DROP);}
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public bool Equals(SCENE_DROP other) {
-      return false;}
+      if (ReferenceEquals(other, null)) return false;
+      if (ReferenceEquals(other, this)) return true;
+      return DropId == other.DropId && StackableItems.Equals(other.StackableItems)
+          && instList_.Equals(other.instList_) && Equals(_unknownFields, other._unknownFields);}
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
-      return 0;}
+      return DropId.GetHashCode() ^ StackableItems.GetHashCode() ^ instList_.GetHashCode();}
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override string ToString() {
@@ -103,27 +110,63 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (DropId != 0UL) {
+        output.WriteRawTag(8);
+        output.WriteUInt64(DropId);
+      }
+      stackableItems_.WriteTo(ref output, _map_stackableItems_codec);
+      instList_.WriteTo(ref output, _repeated_instList_codec);
+      _unknownFields?.WriteTo(ref output);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
-      return 0;
+      int size = 0;
+      if (DropId != 0UL) size += 1 + pb::CodedOutputStream.ComputeUInt64Size(DropId);
+      size += stackableItems_.CalculateSize(_map_stackableItems_codec);
+      size += instList_.CalculateSize(_repeated_instList_codec);
+      if (_unknownFields != null) size += _unknownFields.CalculateSize();
+      return size;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void MergeFrom(SCENE_DROP other) {
+      if (other == null) return;
+      if (other.DropId != 0UL) DropId = other.DropId;
+      stackableItems_.MergeFrom(other.stackableItems_);
+      instList_.Add(other.instList_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch (tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 8:
+            DropId = input.ReadUInt64();
+            break;
+          case 18:
+            stackableItems_.AddEntriesFrom(ref input, _map_stackableItems_codec);
+            break;
+          case 26:
+            instList_.AddEntriesFrom(ref input, _repeated_instList_codec);
+            break;
+        }
+      }
     }
   }
 

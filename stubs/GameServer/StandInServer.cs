@@ -159,7 +159,14 @@ namespace GameServer
                 Log($"client connected from {tcp.Client.RemoteEndPoint}");
                 if (sendListOnConnect)
                 {
-                    SendList(client);
+                    try
+                    {
+                        SendList(client);
+                    }
+                    catch (Exception e)
+                    {
+                        Log("could not send the list: " + e.Message);
+                    }
                 }
                 client.StartReading();
             }

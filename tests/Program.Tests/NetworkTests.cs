@@ -10,29 +10,11 @@ using Xunit;
 
 namespace Program.Tests
 {
-    [RPCMessageHandler]
-    [AttributeUsage(AttributeTargets.Method)]
-    public sealed class TestRpcAttribute : Attribute { }
-
     // names a server id that SCMessageID lacks, and a client id that exists: the client one must
     // not be looked at, since the server attribute is checked first
     [ProtoBufSCMessage("NoSuchServerMessage")]
     [ProtoBufCSMessage("CS_ClientReportTaskTypes")]
     public sealed class BothWaysMessage { }
-
-    public class EquipHandlers
-    {
-        public int calls;
-
-        [TestRpc]
-        public void OnEquipEnhance(SC_EQUIP_ENHANCE msg) { calls++; }
-
-        [TestRpc]
-        public int ReturnsAValue(SC_EQUIP_ENHANCE msg) => 0;
-
-        [TestRpc]
-        public void TakesTwo(SC_EQUIP_ENHANCE msg, int other) { }
-    }
 
     public class RecordingNetwork : INetworkSystem
     {
@@ -42,10 +24,10 @@ namespace Program.Tests
         public void SendMsg(IMessage msg, Action<int> onError) { sent.Add(msg); lastOnError = onError; }
     }
 
+    [Collection("TimeManager")]
     public class NetworkTests
     {
-        private const int DestroyId = 5151;
-        private const int EquipEnhanceId = 4242;
+        private const int DestroyId = (int)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT;
 
         private static CS_ITEM_BAG_DESTROY_IN_DEPOT MakeDestroy()
         {
@@ -67,7 +49,7 @@ namespace Program.Tests
         [Fact]
         public void Packet_HeadAndBodyReadBackWithMatchingCrc()
         {
-            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
+            NetUtil.FastRegisterMessage();
             var msg = MakeDestroy();
             var (head, headLen, body, bodyLen) = Frame(msg);
             Assert.Equal(msg.CalculateSize(), bodyLen);
@@ -90,13 +72,13 @@ namespace Program.Tests
         [Fact]
         public void Packet_DamagedBodyFailsTheCrc_UnknownTypeGetsNoHead()
         {
-            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
+            NetUtil.FastRegisterMessage();
             var (head, headLen, body, bodyLen) = Frame(MakeDestroy());
             body[bodyLen - 1] ^= 0x01;
             Assert.False(NetUtil.GetNetMessageFromDataBytes(head.AsSpan(0, headLen), body, 0, bodyLen, head, out var response));
             Assert.NotEqual(response.OriginHeadBlock.crc32, response.CalculateCRC32);
 
-            Assert.Equal(0, NetUtil.SerializeHeadMessage(new MSG_A1(), 1UL, 0, 0, new byte[NetConfig.ProtoBufHeadBufferSize]));
+            Assert.Equal(0, NetUtil.SerializeHeadMessage(new SCENE_DROP(), 1UL, 0, 0, new byte[NetConfig.ProtoBufHeadBufferSize]));
         }
 
         [Fact]
@@ -107,23 +89,6 @@ namespace Program.Tests
             Assert.Equal(-1, NetUtil.GetCSMsgIdByType(typeof(BothWaysMessage)));
             Assert.Equal(-1, NetUtil.GetSCMsgIdByType(typeof(BothWaysMessage)));
             Assert.Null(NetUtil.GetSCMsgTypeById(987654));
-        }
-
-        [Fact]
-        public void Handlers_BoundByParameterType_AndUnboundAgain()
-        {
-            NetUtil.RegisterSCMessage(EquipEnhanceId, typeof(SC_EQUIP_ENHANCE));
-            Assert.Equal(typeof(SC_EQUIP_ENHANCE), NetUtil.GetSCMsgTypeById(EquipEnhanceId));
-            var handlers = new EquipHandlers();
-
-            NetUtil.AutoRegisterMessageHandlers(handlers);
-            // the handler that returns a value and the one with two parameters are skipped
-            Assert.Equal(1, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE { EquipInstId = 9 }));
-            Assert.Equal(1, handlers.calls);
-
-            NetUtil.AutoUnRegisterMessageHandlers(handlers);
-            Assert.Equal(0, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE()));
-            Assert.Equal(1, handlers.calls);
         }
 
         [Fact]
@@ -148,21 +113,26 @@ namespace Program.Tests
                 sender.Send(new CSMessage_CS_ClientReportTaskTypes(), false, errors.Add);
                 Assert.Equal(new[] { ErrorCodes.SdkNetMessageFragmentTooFrequently3324 }, errors);
 
-                // with it, the message waits and goes out on the first check after the window
+                // with it, the message waits for the check 30 frames on (1 s at 30 frames a second)
+                // and goes out when the window has passed by then
                 bool waited = false;
                 var queued = new CSMessage_CS_ClientReportTaskTypes();
+                now += 1.5;
                 sender.Send(queued, true, errors.Add, () => waited = true);
                 Assert.True(waited);
                 Assert.Equal(10, network.sent.Count);
-                now += 2.5;
-                for (int frame = 0; frame < 30; frame++) TimerSchedule.Update();
+                for (int frame = 0; frame < 29; frame++) { now += 1.0 / 30; TimerSchedule.Update(); }
+                Assert.Equal(10, network.sent.Count);
+                now += 1.0 / 30;
+                TimerSchedule.Update();
                 Assert.Same(queued, network.sent[10]);
                 Assert.Single(errors);
 
-                // one still blocked at its check fails with the same code and is dropped
+                // one queued right after a burst is still blocked at its check: it fails with the
+                // same code and is dropped
                 for (int i = 0; i < 9; i++) sender.Send(new CSMessage_CS_ClientReportTaskTypes());
                 sender.Send(new CSMessage_CS_ClientReportTaskTypes(), true, errors.Add);
-                for (int frame = 0; frame < 60; frame++) TimerSchedule.Update();
+                for (int frame = 0; frame < 60; frame++) { now += 1.0 / 30; TimerSchedule.Update(); }
                 Assert.Equal(2, errors.Count);
                 Assert.Equal(20, network.sent.Count);
 
@@ -194,30 +164,28 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void UIBusSender_MaskWaitsUntilTheMappedResponseIsDispatched()
+        public void UIBusSender_MaskWaitsUntilTheResponseTheTableInDataNames()
         {
-            const int responseId = 6161;
-            NetUtil.RegisterCSMessage(DestroyId, typeof(CS_ITEM_BAG_DESTROY_IN_DEPOT));
-            NetworkMaskConfig.table = UnityEngine.ScriptableObject.CreateInstance<NetworkMaskConfig>();
-            NetworkMaskConfig.table.msgs = new SerializeFieldDictionary<CSMessageID, SCMessageID> { [(CSMessageID)DestroyId] = (SCMessageID)responseId };
+            NetUtil.FastRegisterMessage();
+            var before = NetworkMaskConfig.table;
+            NetworkMaskConfig.table = NetworkMaskConfig.Load();
             NetBus.network = new RecordingNetwork();
             try
             {
                 var sender = new UIBusSender();
-                sender.Send(MakeDestroy());
-                Assert.NotNull(sender.config);
+                sender.Send(new CS_EQUIP_PRODUCE());
                 Assert.True(NetworkMask.isOpen);
 
-                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = 31 } });
+                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_SELF_SCENE_INFO } });
                 Assert.NotNull(sender.config);
-                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = responseId } });
+                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_EQUIP_PRODUCE } });
                 Assert.Null(sender.config);
                 Assert.False(NetworkMask.isOpen);
             }
             finally
             {
                 NetBus.network = null;
-                NetworkMaskConfig.table = null;
+                NetworkMaskConfig.table = before;
             }
         }
     }

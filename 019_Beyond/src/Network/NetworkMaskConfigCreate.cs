@@ -1,5 +1,6 @@
 using Google.Protobuf;
 using Proto;
+using UnityEngine;
 
 namespace Beyond.Network
 {
@@ -11,6 +12,22 @@ namespace Beyond.Network
     {
         /// <summary>The loaded asset mapping each client message to the server message answering it.</summary>
         public static NetworkMaskConfig table;
+
+        /// <summary>
+        /// The table asset from the asset folder (NetConsts.NETMASK_CONFIG_PATH, JSON: "msgs" maps a
+        /// client message name to the server message name answering it); null when there is none.
+        /// </summary>
+        public static NetworkMaskConfig Load()
+        {
+            var asset = Resources.Load<TextAsset>(NetConsts.NETMASK_CONFIG_PATH);
+            if (asset == null)
+            {
+                return null;
+            }
+            var config = CreateInstance<NetworkMaskConfig>();
+            Newtonsoft.Json.JsonConvert.PopulateObject(System.Text.Encoding.UTF8.GetString(asset.bytes), config);
+            return config;
+        }
 
         public static NetworkMaskConfig Create(IMessage msg)
         {
