@@ -42,6 +42,8 @@ namespace Beyond
 
 		private object m_dialogBlocker;
 
+		private LoginWorkFlow m_workflow;
+
 		/// <summary>
 		/// Set privately only; callers read it but cannot switch quick-start mode from outside.
 		/// </summary>
@@ -68,14 +70,19 @@ namespace Beyond
 		private void _ReleaseSplashScene()
 		{}
 
+		/// <summary>The login from the entry's Login state: the manager is set up, then the workflow runs to its end.</summary>
 		public IEnumerator InitCoroutine(bool quickStart)
 		{
-			yield break;
+			this.quickStart = quickStart;
+			_Init();
+			_PrepareBeforeLoginProcess();
+			yield return _LoginWorkFlowCoroutine(LoginController.instance);
 		}
 
+		/// <summary>A workflow runs again after a game was entered (a return to login).</summary>
 		public bool IsReLoginInProgress()
 		{
-			return false;
+			return IsWorkflowInProgress() && LoginGSNode.count > 0;
 		}
 
 		public static void OnReleaseMainGame()
@@ -83,7 +90,7 @@ namespace Beyond
 
 		public bool IsWorkflowInProgress()
 		{
-			return false;
+			return m_workflow != null && !m_workflow.isDisposed && !m_workflow.isFinished;
 		}
 
 		private IEnumerator _ClearLoginSceneCoroutine()
@@ -91,14 +98,20 @@ namespace Beyond
 			yield break;
 		}
 
+		/// <summary>Drops the workflow and its context (a return to login starts a new one).</summary>
 		public void Clear()
-		{}
+		{
+			_ClearWorkflowAndContext(true);
+		}
 
 		private void _ReleaseLoginScene()
 		{}
 
+		/// <summary>The callback runs once the running (or next) workflow has finished; at once if it has.</summary>
 		public void InvokeWhenWorkFlowFinished(Action callback)
-		{}
+		{
+			(m_workflowFinishLatch ??= new LatchUtils.InvokeWhenUnlock()).Add(callback);
+		}
 
 		public void SceneComponentOnly_Bind(LoginSceneComponent comp)
 		{}
@@ -106,8 +119,20 @@ namespace Beyond
 		private void _BindPendingComponents()
 		{}
 
+		/// <summary>Makes the services the login's nodes reach (accounts, messages, HTTP, the game server's queue).</summary>
 		private void _Init()
-		{}
+		{
+			m_workflowFinishLatch ??= new LatchUtils.InvokeWhenUnlock();
+			m_workflowStartLatch = new LatchUtils.InvokeWhenUnlock();
+			Beyond.Data.LocalDataBase.CreateInstance();
+			Beyond.Data.AccountManager.CreateInstance();
+			Beyond.Data.GameMessageModel.CreateInstance();
+			Beyond.Data.LoggerMgr.CreateInstance();
+			Beyond.Network.HttpNetManager.CreateInstance();
+			Beyond.Network.NetManager.CreateInstance();
+			Beyond.Network.EventPipeManager.CreateInstance();
+			LoginGSNode.RegisterAuthLogin();
+		}
 
 		public bool IsLoginSceneLoading()
 		{
@@ -115,15 +140,35 @@ namespace Beyond
 		}
 
 		private void _PrepareBeforeLoginProcess()
-		{}
+		{
+			_ClearWorkflowAndContext(false);
+			m_context = new LoginContext();
+		}
 
+		/// <summary>
+		/// Runs one workflow over the context; when it has passed all its nodes the login has
+		/// succeeded and the finish callbacks run.
+		/// </summary>
 		private IEnumerator _LoginWorkFlowCoroutine(LoginController nullableCtrl)
 		{
-			yield break;
+			var workflow = m_workflow = new LoginWorkFlow(m_context);
+			m_workflowStartLatch.Unlock("workflow");
+			yield return workflow.DoWorkFlow();
+			if (workflow != m_workflow || !workflow.isFinished)
+				yield break;
+			UnityEngine.Debug.Log($"LoginManager: login finished for account {m_context.onlineAccountUID}");
+			var finished = m_workflowFinishLatch;
+			m_workflowFinishLatch = new LatchUtils.InvokeWhenUnlock();
+			finished.Unlock("workflow");
 		}
 
 		private void _ClearWorkflowAndContext(bool isShutDownMode)
-		{}
+		{
+			m_workflow?.Dispose();
+			m_workflow = null;
+			if (isShutDownMode)
+				m_context = null;
+		}
 
 		public static IEnumerator FetchRemoteConfigUtilSuc(IRemoteConfig config, string configEnv, string keyErrorWithCode, string keyTimeout)
 		{

@@ -1,5 +1,6 @@
 // Stand-in for U8.SDK.U8SDK (the U8 vendor SDK: sign-in, store and payment). No store is
 // reachable: product queries fail and every payment ends cancelled, so nothing is ever paid.
+// Sign-in signs in the account a setting gives (data/U8SDK/account.json, or signInAccount).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,6 +36,23 @@ namespace U8.SDK
         // The SDK answers at the call; the returned routine has nothing left to wait for.
         private static IEnumerator Done() { yield break; }
 
-        public void qrcodeLogin() { }
+        /// <summary>The account to sign in instead of the setting's (the host's --account).</summary>
+        public static string signInAccount;
+
+        /// <summary>Hears each sign-in's result and the account as JSON ({"uid", "token"}).</summary>
+        public Action<U8Result, string> onLoginResult;
+
+        public void qrcodeLogin()
+        {
+            string account = null;
+            if (signInAccount != null)
+                account = "{\"uid\":\"" + signInAccount + "\",\"token\":\"standin-token-" + signInAccount + "\"}";
+            else
+            {
+                string file = UnityEngine.StandIn.DataFolder.FindAsset("U8SDK/account.json");
+                if (file != null) account = System.IO.File.ReadAllText(file);
+            }
+            onLoginResult?.Invoke(new U8Result(account != null ? U8Code.CODE_OK : U8Code.CODE_FAIL), account);
+        }
     }
 }

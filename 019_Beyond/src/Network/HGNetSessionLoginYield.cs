@@ -22,18 +22,22 @@ namespace Beyond.Network
 
             public void SetErrorInvaild()
             {
+                Set((int)ENetConnectErrorCode.Invalid, "invalid login");
             }
 
             public void SetErrorConnectError()
             {
+                Set((int)ENetConnectErrorCode.ConnectError, "connect error");
             }
 
             public void SetErrorConnectTimeOut()
             {
+                Set((int)ENetConnectErrorCode.TimeOut, "login timed out");
             }
 
             public void Clear()
             {
+                Set(0, null);
             }
 
             /// <summary>
@@ -41,6 +45,8 @@ namespace Beyond.Network
             /// </summary>
             public void Set(int code, string details)
             {
+                this.code = code;
+                this.details = details;
             }
         }
 
@@ -60,21 +66,28 @@ namespace Beyond.Network
         /// </summary>
         private object m_locker;
 
-        public bool isSucceed { get; }
+        public HGNetSessionLoginYield(MSG_A1 request)
+        {
+            m_request = request;
+            m_loginErrorInfo = new LoginErrorInfo();
+            m_locker = new object();
+        }
+
+        public bool isSucceed { get { lock (m_locker) return m_bIsFinish && m_resp != null; } }
 
         /// <summary>
         /// Read by Unity each frame; the coroutine resumes once this turns false.
         /// </summary>
-        public override bool keepWaiting { get; }
+        public override bool keepWaiting { get { lock (m_locker) return !m_bIsFinish; } }
 
         public MSG_A1 GetRequest()
         {
-            return null;
+            return m_request;
         }
 
         public MSG_B1 GetResponse()
         {
-            return null;
+            lock (m_locker) return m_resp;
         }
 
 
@@ -83,12 +96,12 @@ namespace Beyond.Network
         /// </summary>
         public int GetErrorCode()
         {
-            return default(int);
+            lock (m_locker) return m_loginErrorInfo.code;
         }
 
         public string GetErrorDetails()
         {
-            return null;
+            lock (m_locker) return m_loginErrorInfo.details;
         }
 
         /// <summary>
@@ -96,6 +109,7 @@ namespace Beyond.Network
         /// </summary>
         public void SetSucceed(MSG_B1 sc)
         {
+            lock (m_locker) { if (m_bIsFinish) return; m_resp = sc; m_loginErrorInfo.Clear(); m_bIsFinish = true; }
         }
 
         /// <summary>
@@ -103,14 +117,17 @@ namespace Beyond.Network
         /// </summary>
         public void SetNtfError(int ntfErrorCode, string ntfErrorDetails)
         {
+            lock (m_locker) { if (m_bIsFinish) return; m_loginErrorInfo.Set(ntfErrorCode, ntfErrorDetails); m_bIsFinish = true; }
         }
 
         public void SetConnectErrorError()
         {
+            lock (m_locker) { if (m_bIsFinish) return; m_loginErrorInfo.SetErrorConnectError(); m_bIsFinish = true; }
         }
 
         public void SetTimeOutError()
         {
+            lock (m_locker) { if (m_bIsFinish) return; m_loginErrorInfo.SetErrorConnectTimeOut(); m_bIsFinish = true; }
         }
     }
 }

@@ -9,5 +9,16 @@ namespace Beyond.Data
         public int loginAnnouncements { get; private set; }
 
         public void NSAnnounceGameLoginSuccess() => loginAnnouncements++;
+
+        /// <summary>The role the game server logged in, and its clock then (ms).</summary>
+        public string roleId { get; private set; }
+
+        public long loginServerTime { get; private set; }
+
+        public void OnGameLogin(string roleId, long serverTime)
+        {
+            this.roleId = roleId;
+            loginServerTime = serverTime;
+        }
     }
 }

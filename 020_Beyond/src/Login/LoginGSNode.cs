@@ -150,8 +150,10 @@ namespace Beyond.Login
 			}
 		}
 
+		/// <summary>The flow made by Work starts entering the game at once.</summary>
 		private void _OnWorkFinished()
 		{
+			this.m_flow?.EnterGame();
 		}
 
 		/// <summary>
@@ -188,9 +190,10 @@ namespace Beyond.Login
 		private partial class EnterGameServiceFlow : CustomYieldInstruction
 		{
 			/// <summary>
-			/// State 3 (aborting) and state 2 (finished) both stop the wait. Otherwise the state is
-			/// recomputed from m_curNode: with no node the flow counts as finished, and with a node
-			/// it is set to working (1). It keeps waiting while that result is not finished.
+			/// State 2 (finished) stops the wait; state 3 (aborting) keeps the workflow on this node
+			/// until the node's events fall it back (a rejected login stays on its error). Otherwise
+			/// the state is recomputed from m_curNode: with no node the flow counts as finished, and
+			/// with a node it is set to working (1).
 			/// </summary>
 			public override bool keepWaiting
 			{
@@ -460,7 +463,7 @@ namespace Beyond.Login
 					now = response.data.now;
 					GameLog.GameFlow.LOGI("_NetConnectAndGSLogin:, point1");
 					waitForCallback = new ObjectRef();
-					EventPipeManager.Instance.BroadcastEvent("GS.SendAuthLogin", null);
+					EventPipeManager.Instance.BroadcastEvent("GS.SendAuthLogin", waitForCallback);
 					GameLog.GameFlow.LOGI("_NetConnectAndGSLogin:, point2");
 					var enumerator = waitForCallback.WaitForValue();
 					yield return enumerator;
@@ -566,6 +569,7 @@ namespace Beyond.Login
 			/// </summary>
 			private void _ReLoginWhenErrorEncountered()
 			{
+				GameLog.GameFlow.LOGI("login rejected: the account signs in to the SDK again (RelogInSDK)");
 				LocalDataBase instance = LocalDataBase.Instance;
 				LocalAccountInfo localAccountInfo;
 				if (instance == null)
@@ -602,8 +606,14 @@ namespace Beyond.Login
 				}
 			}
 
+			/// <summary>
+			/// What the game server's login answer sets for the whole game: the role it logged in
+			/// (F1, the account's id) and the server's clock (F9, milliseconds).
+			/// </summary>
 			private static void _GlobalLoginSucBusiness(MSG_B1 msg)
 			{
+				GameEntry.Instance?.Player.OnGameLogin(msg.F1, msg.F9);
+				GameLog.GameFlow.LOGI("game server login answered: role " + msg.F1 + ", server time " + msg.F9);
 			}
 
 			private bool _FinishInitForEnterGame()

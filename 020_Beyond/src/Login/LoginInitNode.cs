@@ -11,15 +11,16 @@ namespace Beyond.Login {
     {
         private bool m_isSDKInited = false;
 
-        public override E type => default(E);
+        public override E type => E.Init;
 
         public LoginInitNode() { }
 
         /// <summary>
-        /// Always returns null here, so the workflow gets no yield instruction to wait on.
+        /// The resources' init: done once the start's preload has made and initialized the game
+        /// session (its managers load the resources and configs).
         /// </summary>
         public override CustomYieldInstruction Work() {
-            return null;
+            return new WaitUntil(() => global::Beyond.Gameplay.GameInstance.instance != null && global::Beyond.Gameplay.GameInstance.instance.isInitialized);
         }
 
         private IEnumerator _InitCoroutine() {

@@ -156,8 +156,21 @@ public class LoginWorkFlow : IDisposable
 
 		public Node curNode { get; private set; }
 
+		public Worker()
+		{
+			m_updateOnce = new HashSet<IWorkerUpdateOnce>();
+			m_buffer = new List<IWorkerUpdateOnce>();
+		}
+
+		/// <summary>
+		/// Stops waiting on the current node's work: a node that cannot be cancelled keeps it.
+		/// </summary>
 		public bool Cancel()
 		{
+			if (curNode != null && !curNode.CanCancel())
+				return false;
+			curNode?.Cancel();
+			isCancelled = true;
 			return true;
 		}
 
@@ -171,23 +184,43 @@ public class LoginWorkFlow : IDisposable
 
 		public void SetCurNode(Node node)
 		{
+			curNode = node;
+			isCancelled = false;
 		}
 
+		/// <summary>Queues one update of the instance for the next tick; false when it is queued already.</summary>
 		public bool UpdateOnce(IWorkerUpdateOnce inst)
 		{
-			return true;
+			return !isDisposed && inst != null && m_updateOnce.Add(inst);
 		}
 
 		public void TickInEmptyFrame()
 		{
+			_InternalTick();
 		}
+
+		/// <summary>Waits, frame by frame, until the node's work is done or cancelled, ticking the queued updates.</summary>
 		public IEnumerator Work(CustomYieldInstruction work)
 		{
-			yield break;
+			m_curWork = work;
+			while (!isDisposed && !isCancelled && m_curWork != null && m_curWork.keepWaiting)
+			{
+				_InternalTick();
+				yield return null;
+			}
+			m_curWork = null;
+			_InternalTick();
 		}
 
 		private void _InternalTick()
 		{
+			if (m_updateOnce.Count == 0)
+				return;
+			m_buffer.AddRange(m_updateOnce);
+			m_updateOnce.Clear();
+			foreach (var inst in m_buffer)
+				inst.Worker_UpdateOnce();
+			m_buffer.Clear();
 		}
 	}
 
@@ -212,30 +245,41 @@ public class LoginWorkFlow : IDisposable
 
 		static FWork()
 		{
+			IDLE = new FWork();
 		}
 		public void MarkFallback(int newIndex)
 		{
+			nodeIndex = newIndex;
+			didFallback = true;
 		}
 
+		/// <summary>True once after a fallback: the next node is then the one fallen back to.</summary>
 		public bool ConsumeFallback()
 		{
+			if (!didFallback)
+				return false;
+			didFallback = false;
 			return true;
 		}
 
 		public void MoveNextIndex()
 		{
+			nodeIndex++;
 		}
 
 		public static FWork Start()
 		{
-			// A default FWork has nodeIndex 0, didFallback false and isWorking false, so curNode
-			// starts at NODE_ORDER[0].
-			return new FWork();
+			// A started work begins at NODE_ORDER[0].
+			return new FWork { isWorking = true };
 		}
 
+		/// <summary>True once every node of NODE_ORDER has worked; the work then stops.</summary>
 		public bool WorkEnd()
 		{
-			return false;
+			if (nodeIndex < LoginWorkFlow.NODE_ORDER.Length)
+				return false;
+			isWorking = false;
+			return true;
 		}
 	}
 
@@ -261,72 +305,186 @@ public class LoginWorkFlow : IDisposable
 
     static LoginWorkFlow()
     {
+		NODE_ORDER = new ENode[]
+		{
+			ENode.CheckForUpdate, ENode.SDKInit, ENode.GameUpdate, ENode.Init, ENode.U8Login, ENode.HotUpdate,
+			ENode.ResCheck, ENode.Preload, ENode.PreloadPostDelay, ENode.Trans2GsLogin, ENode.GsLogin,
+			ENode.CreateRole, ENode.Finish
+		};
     }
 
+	public LoginWorkFlow(LoginContext context)
+	{
+		m_context = context;
+		m_worker = new Worker();
+		m_evtRecvrs = new HashSet<IEventReceiver>();
+		m_recvrBuffer = new List<IEventReceiver>();
+		m_work = FWork.IDLE;
+		m_nodes = _RegisterNodes();
+	}
+
+	/// <summary>True once the work has passed every node (the login has reached its end).</summary>
+	public bool isFinished { get; private set; }
+
+	/// <summary>The node the work is on now (None when it is not working).</summary>
+	public ENode curNode => m_work.isWorking ? m_work.curNode : ENode.None;
+
+	/// <summary>The first commit's nodes, each at its place in NODE_ORDER; the steps with no node pass at once.</summary>
     private Node[] _RegisterNodes()
     {
-		return null;
+		var nodes = new Node[NODE_ORDER.Length];
+		var stateMgr = new LoginStateMgr(m_context);
+		foreach (Node node in new Node[] { new LoginSDKInitNode(), new LoginInitNode(), new LoginGSNode(stateMgr) })
+		{
+			nodes[Array.IndexOf(NODE_ORDER, node.type)] = node;
+			node.Init(m_context, this);
+		}
+		return nodes;
     }
 
+	/// <summary>
+	/// Runs the nodes in NODE_ORDER, each until its work is done; a fallback moves the work back
+	/// to the node fallen back to. At the client flow's entry node it waits for the player's enter
+	/// game (or goes on at once in quick start).
+	/// </summary>
     public IEnumerator DoWorkFlow()
     {
-        yield break;
+		m_work = FWork.Start();
+		while (!isDisposed && !m_work.WorkEnd())
+		{
+			ENode cur = m_work.curNode;
+			Node node = m_nodes[m_work.nodeIndex];
+			Debug.Log($"LoginWorkFlow: node {cur}");
+			if (node != null)
+			{
+				m_worker.SetCurNode(node);
+				yield return m_worker.Work(node.Work());
+			}
+			else if (cur == LoginClientFlow.Default.entryNodeId)
+			{
+				yield return _WaitForEnterGame();
+			}
+			else
+			{
+				m_worker.TickInEmptyFrame();
+			}
+			if (!m_work.ConsumeFallback())
+				m_work.MoveNextIndex();
+		}
+		m_worker.SetCurNode(null);
+		isFinished = !isDisposed;
     }
+
+	/// <summary>
+	/// The enter-game panel queues the player's request in the logic service: the request is taken
+	/// here (after its response delay) and sent as V2C_EnterGame, which lets the server selection
+	/// be sent.
+	/// </summary>
+	private IEnumerator _WaitForEnterGame()
+	{
+		if (LoginManager.Instance != null && LoginManager.Instance.quickStart)
+			SendEvent(ELoginEvent.V2C_EnterGame);
+		while (!isDisposed && !m_context.canSendSelectServer)
+		{
+			if (GlobalService.logic.TryTake(out var request) && request.request is R_EntryGame)
+			{
+				float sendAt = Time.unscaledTime + request.param.rspDelay;
+				while (Time.unscaledTime < sendAt)
+					yield return null;
+				SendEvent(ELoginEvent.V2C_EnterGame, request.request);
+				request.onResponse?.Invoke(request.request);
+				continue;
+			}
+			m_worker.TickInEmptyFrame();
+			yield return null;
+		}
+	}
 
     public void Dispose()
     {
-		// Only sets the flag; it is set even if Dispose was already called.
+		// Sets the flag (again, if Dispose was already called) and stops the worker and nodes.
 		isDisposed = true;
+		m_worker?.Dispose();
+		if (m_nodes != null)
+			foreach (var node in m_nodes)
+				node?.Dispose();
     }
 
     public bool PeekFallbackStatus(out ENode fallbackNode)
     {
 		// fallbackNode is None whenever this returns false.
-		fallbackNode = ENode.None;
-		return false;
+		fallbackNode = m_work.didFallback ? m_work.curNode : ENode.None;
+		return m_work.didFallback;
     }
 
+	/// <summary>
+	/// Moves the work back to the target node once the current node's work ends; with validCheck
+	/// only a node on or before the current one is a target.
+	/// </summary>
 	public bool Fallback(ENode target, bool validCheck = true)
 	{
-		return false;
+		int index = Array.IndexOf(NODE_ORDER, target);
+		if (index < 0 || !m_work.isWorking)
+			return false;
+		if (validCheck && IsAfterWork(m_work.curNode, target))
+			return false;
+		m_work.MarkFallback(index);
+		return true;
 	}
 
 	public bool CancelAndFallback(ENode target, bool validCheck = true)
 	{
-		return false;
+		return Fallback(target, validCheck) && m_worker.Cancel();
 	}
 
+	/// <summary>The workflow's own events first, then the current node, then the receivers added.</summary>
 	public void SendEvent(ELoginEvent evt, object param = null)
 	{
+		if (_HandleGlobalEvent(evt, param))
+			return;
+		if (m_worker.curNode != null && m_worker.curNode.OnEvent(evt, param))
+			return;
+		m_recvrBuffer.AddRange(m_evtRecvrs);
+		foreach (var receiver in m_recvrBuffer)
+			receiver.OnEvent(evt, param);
+		m_recvrBuffer.Clear();
 	}
 
 	public void AddEventReceiver(IEventReceiver receiver)
 	{
+		m_evtRecvrs.Add(receiver);
 	}
 
 	public bool UpdateOnce(IWorkerUpdateOnce inst)
 	{
-		return false;
+		return m_worker.UpdateOnce(inst);
 	}
 
 	public static bool IsBeforeWork(ENode curNode, ENode check)
 	{
-		return false;
+		return Array.IndexOf(NODE_ORDER, curNode) < Array.IndexOf(NODE_ORDER, check);
 	}
 
 	public static bool IsOnOrAfterWork(ENode curNode, ENode check)
 	{
-		return false;
+		return !IsBeforeWork(curNode, check);
 	}
 
 	public static bool IsAfterWork(ENode target, ENode check)
 	{
-		return false;
+		return Array.IndexOf(NODE_ORDER, target) < Array.IndexOf(NODE_ORDER, check);
 	}
 
 	private bool _HandleGlobalEvent(ELoginEvent evt, object param)
 	{
-		return false;
+		switch (evt)
+		{
+			case ELoginEvent.V2C_EnterGame:
+				m_context.canSendSelectServer = true;
+				return true;
+			default:
+				return false;
+		}
 	}
 
 	private void _EventOnOpenAgeTips()

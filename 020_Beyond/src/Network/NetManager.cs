@@ -25,8 +25,12 @@ namespace Beyond.Network
 
         public int pendingCount => m_requests.Count;
 
+        /// <summary>The connection asked for last (the auth login is sent as its account).</summary>
+        public GSConnectOption lastConnectOption { get; private set; }
+
         public void EnqueueGSConnectingIfNeed(GSConnectOption option)
         {
+            lastConnectOption = option;
             foreach (var request in m_requests)
             {
                 if (request.type == ERequest.ConnectGS && _SameServer(request.option, option))

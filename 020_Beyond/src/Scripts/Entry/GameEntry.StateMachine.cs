@@ -19,10 +19,32 @@ namespace Beyond
             return m_curState > GameState.Login;
         }
 
+        /// <summary>Back to the login: the login manager is cleared and the login runs again.</summary>
         public IEnumerator ReturnToLoginState()
         {
-            _SetState(GameState.Login);
+            LoginManager.Instance?.Clear();
+            _EnterLoginState();
             yield break;
+        }
+
+        /// <summary>
+        /// The Login state: the login manager runs the login workflow (sign-in, role server, game
+        /// server); the main game is entered only once the workflow has finished.
+        /// </summary>
+        private void _EnterLoginState()
+        {
+            _SetState(GameState.Login);
+            var login = LoginManager.Instance ?? LoginManager.CreateInstance();
+            login.InvokeWhenWorkFlowFinished(_OnLoginSucceeded);
+            coroutineProxy.StartCoroutine(login.InitCoroutine(Beyond.Login.LoginSettings.Load().quickStart));
+        }
+
+        private void _OnLoginSucceeded()
+        {
+            if (m_curState != GameState.Login)
+                return;
+            _SetState(GameState.Main);
+            global::Beyond.Gameplay.GameInstance.instance?.EnterMainGame();
         }
 
         private void _SetState(GameState state)

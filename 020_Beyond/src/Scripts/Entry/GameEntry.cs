@@ -30,8 +30,7 @@ namespace Beyond
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
-            _SetState(GameState.Main);
-            global::Beyond.Gameplay.GameInstance.instance.EnterMainGame();
+            _EnterLoginState();
         }
 
         private void Update()
