@@ -143,45 +143,81 @@ namespace Program.Tests
             Assert.Same(item, context.selectedTextLang);
         }
 
-        [Fact]
-        public void GSNode_ARejectedRoleRequestDropsTheAuthenticationAndAsksTheSdkToSignInAgain()
+        // Runs the player loop from the entry, one 30 fps frame at a time with a little real time
+        // between frames (the role server answers over HTTP), until the condition holds.
+        private static bool RunUntil(System.Func<bool> done, int maxFrames = 600)
         {
-            var entryObject = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
-            var db = Beyond.Data.LocalDataBase.CreateInstance();
-            var accounts = Beyond.Data.AccountManager.CreateInstance();
-            var http = Beyond.Network.HttpNetManager.CreateInstance();
+            for (int i = 0; i < maxFrames && !done(); i++)
+            {
+                UnityEngine.StandIn.Player.Frame(1f / 30f);
+                System.Threading.Thread.Sleep(5);
+            }
+            return done();
+        }
+
+        private static GameServer.LoginHttp StartRoleServer(int roleCode)
+        {
+            var server = GameServer.LoginHttp.FromSettings(UnityEngine.StandIn.DataFolder.Root);
+            server.roleCode = roleCode;
+            server.Start();
+            return server;
+        }
+
+        [Fact]
+        public void Login_FromTheEntry_SignsInAsksTheRoleServerAndQueuesTheGameServerWithItsTicket()
+        {
+            using var server = StartRoleServer(0);
+            string roleRequest = null;
+            server.onRequest += (path, body) => { if (path == "UploadRoleInfoRequest") roleRequest = body; };
+            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {
-                string sentPath = null, sentBody = null;
-                http.transport = (path, body) =>
-                {
-                    sentPath = path;
-                    sentBody = body;
-                    return System.Threading.Tasks.Task.FromResult("{\"code\":1}");
-                };
-                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
-                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local, Authenticated = true };
-                var context = new LoginContext { canSendSelectServer = true, onlineAccountUID = "1001", token = "t" };
-                var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(context));
-                var flow = node.Work();
-                Assert.True(flow.keepWaiting);
-
-                flow.GetType().GetMethod("EnterGame").Invoke(flow, null);
-                UnityEngine.StandIn.Player.Run(3);
-
-                Assert.Equal("UploadRoleInfoRequest", sentPath);
-                Assert.Contains("\"uid\":\"1001\"", sentBody);
-                Assert.False(accounts.AccountInfo.Authenticated);
-                Assert.True(local.RelogInSDK);
+                Assert.True(RunUntil(() => Beyond.Network.NetManager.Instance?.lastConnectOption != null));
+                Assert.Contains("\"uid\":\"10001\"", roleRequest);
+                var option = Beyond.Network.NetManager.Instance.lastConnectOption;
+                Assert.Equal(("127.0.0.1", 21041, "10001"), (option.host, option.port, option.uid));
+                Assert.Equal(GameServer.LoginHttp.Sign("10001", option.timestamp, option.urandom), option.sign);
+                Assert.True(Beyond.Network.NetManager.Instance.Dequeue(out var request));
+                Assert.Equal(Beyond.Network.NetManager.ERequest.ConnectGS, request.type);
+                Assert.Equal(GameState.Login, GameEntry.Instance.curState);
             }
             finally
             {
-                Beyond.Network.HttpNetManager.DestroyInstance();
-                Beyond.Data.AccountManager.DestroyInstance();
-                Beyond.Data.LocalDataBase.DestroyInstance();
-                Object.DestroyImmediate(entryObject);
+                Object.DestroyImmediate(go);
+                Beyond.Network.NetManager.DestroyInstance();
             }
         }
+
+        [Fact]
+        public void Login_ARejectingRoleServerAndANoneRunningOneBothEndInTheReloginBranch_TheEntryStaysInLogin()
+        {
+            foreach (bool serverRuns in new[] { true, false })
+            {
+                using var server = serverRuns ? StartRoleServer(1) : null;
+                int requests = 0;
+                if (server != null) server.onRequest += (path, body) => requests++;
+                var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+                try
+                {
+                    Assert.True(RunUntil(() => Beyond.Data.AccountManager.Instance?.AccountInfo?.LocalAccount?.RelogInSDK == true));
+                    var account = Beyond.Data.AccountManager.Instance.AccountInfo;
+                    Assert.Equal("10001", account.LocalAccount.Account);
+                    Assert.False(account.Authenticated);
+                    Assert.Equal(serverRuns ? 1 : 0, requests);
+                    RunUntil(() => false, 30);
+                    Assert.Equal(GameState.Login, GameEntry.Instance.curState);
+                    Assert.Null(Beyond.Network.NetManager.Instance.lastConnectOption);
+                }
+                finally
+                {
+                    Object.DestroyImmediate(go);
+                    Beyond.Data.AccountManager.DestroyInstance();
+                    Beyond.Data.LocalDataBase.DestroyInstance();
+                    Beyond.Network.NetManager.DestroyInstance();
+                }
+            }
+        }
+
             private static void SetField(object target, string name, object value)
         {
             var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
