@@ -331,7 +331,17 @@ namespace Beyond.Gameplay
             DLogger.MainInfo($"GameInstance: initialized, {m_managers.Count} game managers ticking");
         }
 
-        public void LeaveMainGame(GameState toState) { }
+        /// <summary>Leaves the main game for the given state: the game managers hear of it, then the world is torn down.</summary>
+        public void LeaveMainGame(GameState toState)
+        {
+            m_managers.WhenLeaveMainGame(toState);
+            if (m_world != null)
+            {
+                m_world.Release();
+                m_world = null;
+            }
+            DLogger.MainInfo($"GameInstance: left the main game for {toState}");
+        }
 
         public void Release()
         {
@@ -362,13 +372,31 @@ namespace Beyond.Gameplay
             m_managers.WhenEnterMainGame();
         }
 
-        public void ReturnToLogin() { }
+        /// <summary>
+        /// Back to the login, once at a time and only from past the login: the main game is left and
+        /// the state machine runs the login again.
+        /// </summary>
+        public void ReturnToLogin()
+        {
+            if (m_exitGameLock != null || !m_gameFsm.CheckCanReturnToLoginState())
+                return;
+            m_exitGameLock = new ObjectRef();
+            global::Beyond.GameEntry.Instance.coroutineProxy.StartCoroutine(_ReturnToLoginCoroutine(m_gameFsm, m_exitGameLock));
+        }
 
         /// <summary>
         /// Static and given the state machine and lock as arguments, so the coroutine does not
         /// depend on this instance surviving while it runs.
         /// </summary>
-        private static IEnumerator _ReturnToLoginCoroutine(IGameStateMachine gameFSM, ObjectRef exitGameLock) { return default; }
+        private static IEnumerator _ReturnToLoginCoroutine(IGameStateMachine gameFSM, ObjectRef exitGameLock)
+        {
+            s_instance?.LeaveMainGame(GameState.Login);
+            global::Beyond.LoginManager.OnReleaseMainGame();
+            yield return gameFSM.ReturnToLoginState();
+            exitGameLock.Set(true);
+            if (s_instance != null && s_instance.m_exitGameLock == exitGameLock)
+                s_instance.m_exitGameLock = null;
+        }
 
         public void SwitchMode(string modeId) { }
 

@@ -85,8 +85,11 @@ namespace Beyond
 			return IsWorkflowInProgress() && LoginGSNode.count > 0;
 		}
 
+		/// <summary>The main game is released: its game-server connection is dropped.</summary>
 		public static void OnReleaseMainGame()
-		{}
+		{
+			Beyond.Network.NetManager.Instance?.EnqueueDisconnectGS();
+		}
 
 		public bool IsWorkflowInProgress()
 		{
@@ -152,6 +155,8 @@ namespace Beyond
 		private IEnumerator _LoginWorkFlowCoroutine(LoginController nullableCtrl)
 		{
 			var workflow = m_workflow = new LoginWorkFlow(m_context);
+			if (nullableCtrl != null)
+				m_context.viewProperty.Bind(nullableCtrl);
 			m_workflowStartLatch.Unlock("workflow");
 			yield return workflow.DoWorkFlow();
 			if (workflow != m_workflow || !workflow.isFinished)

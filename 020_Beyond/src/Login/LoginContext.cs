@@ -75,6 +75,9 @@ namespace Beyond
         /// <summary>Announces the alert dialog with its parameters to those that show it.</summary>
         public LoginEvent<LoginAlertDialog, LoginAlertDialog.FParams> evAlertDialog = new LoginEvent<LoginAlertDialog, LoginAlertDialog.FParams>();
 
+        /// <summary>The login's view model (the node the flow is on), which the controller and panels bind.</summary>
+        public LoginViewProperty viewProperty = new LoginViewProperty();
+
         /// <summary>The safe-area insets of the login screen.</summary>
         public DisplaySafeArea displaySafeArea = new DisplaySafeArea();
     }

@@ -355,6 +355,8 @@ public class LoginWorkFlow : IDisposable
 			ENode cur = m_work.curNode;
 			Node node = m_nodes[m_work.nodeIndex];
 			Debug.Log($"LoginWorkFlow: node {cur}");
+			m_context.viewProperty.value.currentNodeId = cur;
+			m_context.viewProperty.NotifyDataChanged();
 			if (node != null)
 			{
 				m_worker.SetCurNode(node);

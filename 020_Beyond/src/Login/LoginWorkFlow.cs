@@ -30,15 +30,38 @@ namespace Beyond.Login
         }
 
         /// <summary>
-        /// Getter-only and never assigned from m_value, so it keeps its default of null.
+        /// Getter-only: the value is made on first read and changed in place.
         /// </summary>
-        public T value { get; }
+        public T value { get { return m_value ??= new T(); } }
 
-        public void NotifyDataChanged() { }
+        /// <summary>
+        /// Marks the value changed; the binders hear of it on the workflow's next tick, or at once
+        /// when no workflow ticks the property.
+        /// </summary>
+        public void NotifyDataChanged()
+        {
+            m_isDataChanged = true;
+            if (m_workflow == null || m_workflow.isDisposed || !m_workflow.UpdateOnce(this))
+                Worker_UpdateOnce();
+        }
 
-        public void Bind(ILoginBinder<T> binder) { }
+        /// <summary>A binder hears the value now and at each change.</summary>
+        public void Bind(ILoginBinder<T> binder)
+        {
+            (m_binders ??= new HashSet<ILoginBinder<T>>()).Add(binder);
+            binder.OnValueChanged(value);
+        }
 
-        public void Worker_UpdateOnce() { }
+        public void Worker_UpdateOnce()
+        {
+            if (!m_isDataChanged)
+                return;
+            m_isDataChanged = false;
+            if (m_binders == null)
+                return;
+            foreach (var binder in new List<ILoginBinder<T>>(m_binders))
+                binder.OnValueChanged(value);
+        }
     }
 
     public partial class LoginViewModel
