@@ -8,6 +8,7 @@ namespace Proto
     /// server handed out for the game server to check. Fields it does not know are kept as unknown
     /// fields, so a parsed message writes back the same bytes.
     /// </summary>
+    [global::Beyond.HGNetLogger.ProtoBufCSMessage("MSG_A1")]
     public sealed class MSG_A1 : pb::IMessage<MSG_A1>, pb::IBufferMessage
     {
         public const int UidFieldNumber = 1;
