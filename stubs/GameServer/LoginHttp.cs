@@ -1,6 +1,7 @@
 // Stand-in for the game's role server (the login's HTTP side of the game server stand-in): answers the
 // login's requests (UploadRoleInfoRequest with the game server to connect to and a ticket, the archive
-// query and unbind report with code 0), as its settings file (data/GameServer/login.json) says.
+// query and unbind report with code 0), as its settings file (data/GameServer/login.json) says: where
+// it listens, the role answer's code (roleCode 1 rejects the account), an answer with no data.
 using System;
 using System.IO;
 using System.Net;
@@ -23,7 +24,8 @@ namespace GameServer
         /// <summary>Answers code 0 with no data (the client's "is null" branch).</summary>
         public bool emptyData;
 
-        public string gameHost = "127.0.0.1";
+        /// <summary>The game server handed out (the stand-in server sets its own address).</summary>
+        public string gameHost;
         public int gamePort;
         public int serverId = 1;
 
@@ -43,8 +45,6 @@ namespace GameServer
             {
                 roleCode = (int?)s["roleCode"] ?? 0,
                 emptyData = (bool?)s["emptyData"] ?? false,
-                gameHost = (string)s["gameServer"]["host"],
-                gamePort = (int)s["gameServer"]["port"],
                 serverId = (int?)s["serverId"] ?? 1,
             };
         }

@@ -144,8 +144,8 @@ namespace Program.Tests
         }
 
         // Runs the player loop from the entry, one 30 fps frame at a time with a little real time
-        // between frames (the role server answers over HTTP), until the condition holds.
-        private static bool RunUntil(System.Func<bool> done, int maxFrames = 600)
+        // between frames (the servers answer over HTTP and TCP), until the condition holds.
+        private static bool RunUntil(System.Func<bool> done, int maxFrames = 2000)
         {
             for (int i = 0; i < maxFrames && !done(); i++)
             {
@@ -155,31 +155,26 @@ namespace Program.Tests
             return done();
         }
 
-        private static GameServer.LoginHttp StartRoleServer(int roleCode)
+        private static GameServer.StandInServer StartServer()
         {
-            var server = GameServer.LoginHttp.FromSettings(UnityEngine.StandIn.DataFolder.Root);
-            server.roleCode = roleCode;
+            var root = UnityEngine.StandIn.DataFolder.Root;
+            var server = new GameServer.StandInServer(GameServer.ServerSettings.Load(root), new System.Collections.Generic.List<GameServer.ListedMessage>());
             server.Start();
             return server;
         }
 
         [Fact]
-        public void Login_FromTheEntry_SignsInAsksTheRoleServerAndQueuesTheGameServerWithItsTicket()
+        public void Login_FromTheEntry_SignsInThroughTheRoleAndGameServerAndEntersMainWithTheAccount()
         {
-            using var server = StartRoleServer(0);
-            string roleRequest = null;
-            server.onRequest += (path, body) => { if (path == "UploadRoleInfoRequest") roleRequest = body; };
+            using var server = StartServer();
             var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {
-                Assert.True(RunUntil(() => Beyond.Network.NetManager.Instance?.lastConnectOption != null));
-                Assert.Contains("\"uid\":\"10001\"", roleRequest);
-                var option = Beyond.Network.NetManager.Instance.lastConnectOption;
-                Assert.Equal(("127.0.0.1", 21041, "10001"), (option.host, option.port, option.uid));
-                Assert.Equal(GameServer.LoginHttp.Sign("10001", option.timestamp, option.urandom), option.sign);
-                Assert.True(Beyond.Network.NetManager.Instance.Dequeue(out var request));
-                Assert.Equal(Beyond.Network.NetManager.ERequest.ConnectGS, request.type);
-                Assert.Equal(GameState.Login, GameEntry.Instance.curState);
+                Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main));
+                Assert.Equal("10001", GameEntry.Instance.Player.roleId);
+                Assert.True(Beyond.Data.AccountManager.Instance.AccountInfo.Authenticated);
+                var login = Assert.IsType<Proto.MSG_A1>(Assert.Single(server.received, r => r.message is Proto.MSG_A1).message);
+                Assert.Equal("10001", login.Uid);
             }
             finally
             {
@@ -193,9 +188,13 @@ namespace Program.Tests
         {
             foreach (bool serverRuns in new[] { true, false })
             {
-                using var server = serverRuns ? StartRoleServer(1) : null;
+                using var server = serverRuns ? StartServer() : null;
                 int requests = 0;
-                if (server != null) server.onRequest += (path, body) => requests++;
+                if (server != null)
+                {
+                    server.loginHttp.roleCode = 1;
+                    server.loginHttp.onRequest += (path, body) => requests++;
+                }
                 var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
                 try
                 {

@@ -35,7 +35,7 @@ namespace Beyond.Login
 
         private partial class EnterGameServiceFlow
         {
-            /// <summary>Seconds the game server has to answer the login.</summary>
+            /// <summary>Seconds (real time) the game server has to answer the login.</summary>
             private const float LOGIN_TIMEOUT_SECS = 10f;
 
             public EnterGameServiceFlow(LoginContext context, LoginGSNode curNode)
@@ -68,8 +68,8 @@ namespace Beyond.Login
                     login.SetSucceed(MSG_B1.Parser.ParseFrom(resp.OriginBodyBuffer, resp.BodyOffset, (int)resp.OriginHeadBlock.length));
                 if (msgId >= 0)
                     NetBus.Listen((SCMessageID)msgId, onAnswer);
-                float deadline = Time.unscaledTime + LOGIN_TIMEOUT_SECS;
-                while (NetBus.network == null && Time.unscaledTime < deadline)
+                float deadline = Time.realtimeSinceStartup + LOGIN_TIMEOUT_SECS;
+                while (NetBus.network == null && Time.realtimeSinceStartup < deadline)
                     yield return null;
                 if (NetBus.network == null)
                     login.SetConnectErrorError();
@@ -77,7 +77,7 @@ namespace Beyond.Login
                     NetBus.network.SendMsg(login.GetRequest(), code => login.SetNtfError(code, "send failed"));
                 while (login.keepWaiting)
                 {
-                    if (Time.unscaledTime >= deadline)
+                    if (Time.realtimeSinceStartup >= deadline)
                         login.SetTimeOutError();
                     yield return null;
                 }
