@@ -14,10 +14,10 @@ namespace Program.Tests
         [Fact]
         public void TheEntryReachesMain_TheSessionAnswersItsState_AndLeavingReleasesTheWorld()
         {
-            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();
+            var entry = start.entry;
             try
             {
-                Player.Run(2);
                 Assert.Equal(GameState.Main, GameInstance.curState);
                 Assert.True(GameInstance.isInGameplay);
                 Assert.Same(DynamicSceneManager.Instance, GameWorld.dynamicSceneManager);
@@ -25,7 +25,7 @@ namespace Program.Tests
             }
             finally
             {
-                Object.DestroyImmediate(entry);
+                start.Dispose();
             }
 
             Assert.Null(GameInstance.instance);

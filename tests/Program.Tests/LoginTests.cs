@@ -143,17 +143,7 @@ namespace Program.Tests
             Assert.Same(item, context.selectedTextLang);
         }
 
-        // Runs the player loop from the entry, one 30 fps frame at a time with a little real time
-        // between frames (the servers answer over HTTP and TCP), until the condition holds.
-        private static bool RunUntil(System.Func<bool> done, int maxFrames = 2000)
-        {
-            for (int i = 0; i < maxFrames && !done(); i++)
-            {
-                UnityEngine.StandIn.Player.Frame(1f / 30f);
-                System.Threading.Thread.Sleep(5);
-            }
-            return done();
-        }
+        private static bool RunUntil(System.Func<bool> done, int maxFrames = 2000) => MainGameStart.RunUntil(done, maxFrames);
 
         private static GameServer.StandInServer StartServer()
         {
@@ -166,21 +156,27 @@ namespace Program.Tests
         [Fact]
         public void Login_FromTheEntry_SignsInThroughTheRoleAndGameServerAndEntersMainWithTheAccount()
         {
-            using var server = StartServer();
-            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
-            try
-            {
-                Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main));
-                Assert.Equal("10001", GameEntry.Instance.Player.roleId);
-                Assert.True(Beyond.Data.AccountManager.Instance.AccountInfo.Authenticated);
-                var login = Assert.IsType<Proto.MSG_A1>(Assert.Single(server.received, r => r.message is Proto.MSG_A1).message);
-                Assert.Equal("10001", login.Uid);
-            }
-            finally
-            {
-                Object.DestroyImmediate(go);
-                Beyond.Network.NetManager.DestroyInstance();
-            }
+            using var start = MainGameStart.Run();
+            Assert.Equal("10001", GameEntry.Instance.Player.roleId);
+            Assert.True(Beyond.Data.AccountManager.Instance.AccountInfo.Authenticated);
+            var login = Assert.IsType<Proto.MSG_A1>(Assert.Single(start.server.received, r => r.message is Proto.MSG_A1).message);
+            Assert.Equal("10001", login.Uid);
+        }
+
+        [Fact]
+        public void ReturnToLogin_TearsTheWorldDownAndLogsInAgainIntoANewWorld()
+        {
+            using var start = MainGameStart.Run();
+            var firstWorldBattle = Beyond.Gameplay.Core.GameWorld.battle;
+            Assert.NotNull(firstWorldBattle);
+
+            Beyond.Gameplay.GameInstance.instance.ReturnToLogin();
+            Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Login));
+            Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main));
+
+            Assert.Equal(2, System.Linq.Enumerable.Count(start.server.received, r => r.message is Proto.MSG_A1));
+            Assert.NotNull(Beyond.Gameplay.Core.GameWorld.battle);
+            Assert.NotSame(firstWorldBattle, Beyond.Gameplay.Core.GameWorld.battle);
         }
 
         [Fact]

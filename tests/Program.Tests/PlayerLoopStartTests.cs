@@ -17,10 +17,9 @@ namespace Program.Tests
         [Fact]
         public void LevelLoaderStepsRunTheirNestedCoroutinesToTheEnd_ThenWaitForTheServersCharacter()
         {
-            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();
             try
             {
-                Player.Run(1);
                 var loader = GameWorld.levelLoader;
                 loader.OpenLevel(990001, Vector3.zero, default);
                 Player.Run(10);
@@ -32,7 +31,7 @@ namespace Program.Tests
             }
             finally
             {
-                Object.DestroyImmediate(entry);
+                start.Dispose();
             }
         }
         [Fact]
