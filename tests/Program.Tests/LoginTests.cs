@@ -180,15 +180,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void Login_ARejectingRoleServerAndANoneRunningOneBothEndInTheReloginBranch_TheEntryStaysInLogin()
+        public void Login_ARejectingRoleAnswerAnEmptyOneAndNoServerAllEndInTheReloginBranch_TheEntryStaysInLogin()
         {
-            foreach (bool serverRuns in new[] { true, false })
+            foreach (string answer in new[] { "code 1", "no data", "no server" })
             {
+                bool serverRuns = answer != "no server";
                 using var server = serverRuns ? StartServer() : null;
                 int requests = 0;
                 if (server != null)
                 {
-                    server.loginHttp.roleCode = 1;
+                    server.loginHttp.roleCode = answer == "code 1" ? 1 : 0;
+                    server.loginHttp.emptyData = answer == "no data";
                     server.loginHttp.onRequest += (path, body) => requests++;
                 }
                 var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
