@@ -64,7 +64,6 @@ namespace GameServer
                 catch (Exception) { return; }
                 string path = ctx.Request.Url.AbsolutePath.Trim('/');
                 string body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                Console.WriteLine($"GameServer: HTTP {path} {body}");
                 onRequest?.Invoke(path, body);
                 byte[] answer = Encoding.UTF8.GetBytes(Answer(path, body));
                 ctx.Response.ContentType = "application/json";
