@@ -13,31 +13,13 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 8 (and 7): the program from its entry, with the game server stand-in in this process.
-    /// The connect request is queued as the login's GS step queues it (LoginGSNode); the rest is
-    /// the program's: NetClientManager connects, the session frames, checks and routes.
+    /// Job 8 (and 7): the program from its entry through its login (MainGameStart), with the game
+    /// server stand-in in this process; NetClientManager connects where the login asks, the session
+    /// frames, checks and routes.
     /// </summary>
     [Collection("TimeManager")]
     public class NetworkSessionTests
     {
-        private static StandInServer StartServer(params ListedMessage[] messages)
-        {
-            var settings = ServerSettings.Load(UnityEngine.StandIn.DataFolder.Root);
-            settings.port = 0; // any free port: a stand-in started by hand may hold the configured one
-            var server = new StandInServer(settings, messages.ToList());
-            server.Start();
-            return server;
-        }
-
-        private static void RunUntil(Func<bool> done)
-        {
-            for (int i = 0; i < 300 && !done(); i++)
-            {
-                UnityEngine.StandIn.Player.Run(1);
-                System.Threading.Thread.Sleep(5);
-            }
-        }
-
         [Fact]
         public void Session_FromTheStart_ServerMessagesReachTheirHandlersAndClientMessagesTheServer()
         {
@@ -46,22 +28,25 @@ namespace Program.Tests
                 message = "SC_SELF_SCENE_INFO",
                 fields = JObject.Parse("{ 'SceneNumId': 12, 'DropList': [ { 'DropId': 77, 'StackableItems': { 'item_gold': 5 } } ] }"),
             };
-            using var server = StartServer(
-                new ListedMessage { rawId = 65000, rawBody = "0801" },                          // an id no message has
-                new ListedMessage { message = "SC_SELF_SCENE_INFO", badCrc = true },            // refused
-                scene);
-            var entry = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             var got = new List<SC_SELF_SCENE_INFO>();
-            int sceneId = NetUtil.GetSCMsgIdByType(typeof(SC_SELF_SCENE_INFO));
-            Action<SC_SELF_SCENE_INFO> handler = got.Add;
-            Radio.onGlobalNetEvent.AddListener(sceneId, handler);
+            int sceneId = (int)SCMessageID.SC_SELF_SCENE_INFO;
+            Action<SC_SELF_SCENE_INFO> observer = got.Add;
+            Radio.onGlobalNetEvent.AddListener(sceneId, observer);
             try
             {
-                UnityEngine.StandIn.Player.Run(1);
-                NetManager.Instance.EnqueueGSConnectingIfNeed(new GSConnectOption("127.0.0.1", server.port, "10001", "t", "d", 0, "", ""));
-                RunUntil(() => got.Count > 0);
-
+                using var start = MainGameStart.Run(new List<ListedMessage>
+                {
+                    new ListedMessage { rawId = 65000, rawBody = "0801" },                      // an id no message has
+                    new ListedMessage { message = "SC_SELF_SCENE_INFO", badCrc = true },        // refused
+                    scene,
+                });
+                // the login's client message reached the server under its id, and the answer the
+                // login's handler with its fields
+                Assert.Contains(start.server.received, r => r.msgId == (uint)CSMessageID.MSG_A1 && r.message is MSG_A1 a && a.Uid == "10001");
+                Assert.Equal("10001", GameEntry.Instance.Player.roleId);
                 Assert.Same(NetBus.network, Beyond.Gameplay.GameInstance.netClientManager.session);
+
+                MainGameStart.RunUntil(() => got.Count > 0, 300);
                 var info = Assert.Single(got);
                 Assert.Equal(12, info.SceneNumId);
                 Assert.Equal(77UL, info.DropList.Single().DropId);
@@ -70,15 +55,14 @@ namespace Program.Tests
                 var destroy = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 2 };
                 destroy.Items.Add("item_a", 4);
                 BattleManager.Instance.SendMsg(destroy, null);
-                RunUntil(() => server.received.Length > 0);
-                var received = Assert.Single(server.received);
+                MainGameStart.RunUntil(() => start.server.received.Length > 1, 300);
+                var received = start.server.received.Last();
                 Assert.Equal((uint)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT, received.msgId);
                 Assert.Equal(destroy, received.message);
             }
             finally
             {
-                Radio.onGlobalNetEvent.RemoveListener(sceneId, handler);
-                UnityEngine.Object.DestroyImmediate(entry);
+                Radio.onGlobalNetEvent.RemoveListener(sceneId, observer);
             }
         }
 
