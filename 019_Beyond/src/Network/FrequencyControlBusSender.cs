@@ -22,9 +22,9 @@ namespace Beyond.Network
         private int m_loopId = -1;
 
         /// <summary>
-        /// Checks the waiting queue every frame; the 30 is passed to OnFrame unexplained. Whatever
-        /// is still blocked after one pass fails with the too-frequent error and is dropped, so
-        /// each queued message gets one retry.
+        /// Checks the waiting queue every 30 frames (OnFrame's interval: 1 s at the game's 30 frames
+        /// a second). Whatever is still blocked at that check fails with the too-frequent error and
+        /// is dropped, so each queued message gets one retry.
         /// </summary>
         void _TrySendWaitingMsg()
         {
