@@ -63,7 +63,7 @@ namespace Beyond.Network
                     Debuger.LogError($"[Net] frame of message {resp.msgId} refused: CRC {resp.CalculateCRC32} does not match the head's {resp.OriginHeadBlock.crc32}");
                     continue;
                 }
-                NetBus.Dispatch(in resp);
+                int heard = NetBus.Dispatch(in resp);
                 var type = NetUtil.GetSCMsgTypeById(resp.msgId);
                 if (type == null)
                 {
@@ -72,7 +72,8 @@ namespace Beyond.Network
                 }
                 var parser = s_parsers.GetOrAdd(type, t => (MessageParser)t.GetProperty("Parser").GetValue(null));
                 var msg = parser.ParseFrom(resp.OriginBodyBuffer, resp.BodyOffset, (int)resp.OriginHeadBlock.length);
-                Radio.onGlobalNetEvent.Invoke(resp.msgId, msg);
+                heard += Radio.onGlobalNetEvent.Invoke(resp.msgId, msg);
+                UnityEngine.Debug.Log($"[Net] received {type.Name} (id {resp.msgId}), {heard} handlers");
             }
             return count;
         }
