@@ -8,13 +8,14 @@ namespace Proto {
   /// Client request to craft equipment from the recipe named by FormulaId. The recipe id is a
   /// string, not a number, so both ends must agree on its exact text, including case.
   /// </summary>
+  [global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_EQUIP_PRODUCE")]
   public sealed class CS_EQUIP_PRODUCE : pb::IMessage<global::Proto.CS_EQUIP_PRODUCE>
       , pb::IBufferMessage
   {
     /// <summary>
     /// One shared parser per message type, used to decode incoming bytes into new instances.
     /// </summary>
-    private static readonly pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> _parser;
+    private static readonly pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> _parser = new pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE>(() => new global::Proto.CS_EQUIP_PRODUCE());
 
     /// <summary>
     /// Keeps unrecognised field numbers so they are written out again on re-serialisation rather
@@ -33,7 +34,7 @@ namespace Proto {
     /// <summary>Gets the parser.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public static pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> Parser { get { return null; } }
+    public static pb::MessageParser<global::Proto.CS_EQUIP_PRODUCE> Parser { get { return _parser; } }
 
     /// <summary>Gets the descriptor.</summary>
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

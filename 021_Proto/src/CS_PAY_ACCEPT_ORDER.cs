@@ -8,13 +8,14 @@ namespace Proto {
 	/// Client-to-server message that confirms one or more payment orders, listed by their order ids
 	/// under field 1. Keep that number stable, since it is part of the wire contract.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_PAY_ACCEPT_ORDER")]
 	public sealed class CS_PAY_ACCEPT_ORDER : pb::IMessage<CS_PAY_ACCEPT_ORDER>
 	, pb::IMessage
 	, global::System.IEquatable<CS_PAY_ACCEPT_ORDER>
 	, pb::IDeepCloneable<CS_PAY_ACCEPT_ORDER>
 	, pb::IBufferMessage
 	{
-		private static readonly pb::MessageParser<CS_PAY_ACCEPT_ORDER> _parser = null;
+		private static readonly pb::MessageParser<CS_PAY_ACCEPT_ORDER> _parser = new pb::MessageParser<CS_PAY_ACCEPT_ORDER>(() => new CS_PAY_ACCEPT_ORDER());
 		/// <summary>
 		/// Keeps fields with undeclared numbers, so that parsing and re-serializing the message
 		/// does not drop data from a newer peer.

@@ -9,13 +9,14 @@ namespace Proto {
 	/// quantity. Field numbers 1 to 3 form the wire contract with the server, so never renumber or
 	/// reuse them. Add new fields only under new numbers.
 	/// </summary>
+	[global::Beyond.HGNetLogger.ProtoBufCSMessage("CS_PAY_CREATE_ORDER")]
 	public sealed class CS_PAY_CREATE_ORDER : pb::IMessage<CS_PAY_CREATE_ORDER>
 	, pb::IMessage
 	, global::System.IEquatable<CS_PAY_CREATE_ORDER>
 	, pb::IDeepCloneable<CS_PAY_CREATE_ORDER>
 	, pb::IBufferMessage
 	{
-		private static readonly pb::MessageParser<CS_PAY_CREATE_ORDER> _parser = null;
+		private static readonly pb::MessageParser<CS_PAY_CREATE_ORDER> _parser = new pb::MessageParser<CS_PAY_CREATE_ORDER>(() => new CS_PAY_CREATE_ORDER());
 		/// <summary>
 		/// Holds fields read from the wire whose numbers this class does not declare, so a newer
 		/// server or client message can pass through without losing data.

@@ -16,10 +16,10 @@ namespace Program.Tests
         {
             // The start's type scans (managers, messages, handlers) read every type of the program.
             Assert.NotEmpty(typeof(GameEntry).Assembly.GetTypes());
-            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();
+            var entry = start.entry;
             try
             {
-                Player.Run(2);
                 Assert.Equal(GameState.Main, GameInstance.curState);
                 Assert.True(GameInstance.isInGameplay);
                 Assert.Same(DynamicSceneManager.Instance, GameWorld.dynamicSceneManager);
@@ -27,7 +27,7 @@ namespace Program.Tests
             }
             finally
             {
-                Object.DestroyImmediate(entry);
+                start.Dispose();
             }
 
             Assert.Null(GameInstance.instance);

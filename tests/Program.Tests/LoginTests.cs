@@ -143,45 +143,78 @@ namespace Program.Tests
             Assert.Same(item, context.selectedTextLang);
         }
 
-        [Fact]
-        public void GSNode_ARejectedRoleRequestDropsTheAuthenticationAndAsksTheSdkToSignInAgain()
+        private static bool RunUntil(System.Func<bool> done, int maxFrames = 2000) => MainGameStart.RunUntil(done, maxFrames);
+
+        private static GameServer.StandInServer StartServer()
         {
-            var entryObject = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
-            var db = Beyond.Data.LocalDataBase.CreateInstance();
-            var accounts = Beyond.Data.AccountManager.CreateInstance();
-            var http = Beyond.Network.HttpNetManager.CreateInstance();
-            try
+            var root = UnityEngine.StandIn.DataFolder.Root;
+            var server = new GameServer.StandInServer(GameServer.ServerSettings.Load(root), new System.Collections.Generic.List<GameServer.ListedMessage>());
+            server.Start();
+            return server;
+        }
+
+        [Fact]
+        public void Login_FromTheEntry_SignsInThroughTheRoleAndGameServerAndEntersMainWithTheAccount()
+        {
+            using var start = MainGameStart.Run();
+            Assert.Equal("10001", GameEntry.Instance.Player.roleId);
+            Assert.True(Beyond.Data.AccountManager.Instance.AccountInfo.Authenticated);
+            var login = Assert.IsType<Proto.MSG_A1>(Assert.Single(start.server.received, r => r.message is Proto.MSG_A1).message);
+            Assert.Equal("10001", login.Uid);
+        }
+
+        [Fact]
+        public void ReturnToLogin_TearsTheWorldDownAndLogsInAgainIntoANewWorld()
+        {
+            using var start = MainGameStart.Run();
+            var firstWorldBattle = Beyond.Gameplay.Core.GameWorld.battle;
+            Assert.NotNull(firstWorldBattle);
+
+            Beyond.Gameplay.GameInstance.instance.ReturnToLogin();
+            Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Login));
+            Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main));
+
+            Assert.Equal(2, System.Linq.Enumerable.Count(start.server.received, r => r.message is Proto.MSG_A1));
+            Assert.NotNull(Beyond.Gameplay.Core.GameWorld.battle);
+            Assert.NotSame(firstWorldBattle, Beyond.Gameplay.Core.GameWorld.battle);
+        }
+
+        [Fact]
+        public void Login_ARejectingRoleAnswerAnEmptyOneAndNoServerAllEndInTheReloginBranch_TheEntryStaysInLogin()
+        {
+            foreach (string answer in new[] { "code 1", "no data", "no server" })
             {
-                string sentPath = null, sentBody = null;
-                http.transport = (path, body) =>
+                bool serverRuns = answer != "no server";
+                using var server = serverRuns ? StartServer() : null;
+                int requests = 0;
+                if (server != null)
                 {
-                    sentPath = path;
-                    sentBody = body;
-                    return System.Threading.Tasks.Task.FromResult("{\"code\":1}");
-                };
-                var local = new Beyond.Data.LocalAccountInfo { Account = "acc" };
-                accounts.AccountInfo = new Beyond.Data.AccountInfo { LocalAccount = local, Authenticated = true };
-                var context = new LoginContext { canSendSelectServer = true, onlineAccountUID = "1001", token = "t" };
-                var node = new Beyond.Login.LoginGSNode(new Beyond.Login.LoginStateMgr(context));
-                var flow = node.Work();
-                Assert.True(flow.keepWaiting);
-
-                flow.GetType().GetMethod("EnterGame").Invoke(flow, null);
-                UnityEngine.StandIn.Player.Run(3);
-
-                Assert.Equal("UploadRoleInfoRequest", sentPath);
-                Assert.Contains("\"uid\":\"1001\"", sentBody);
-                Assert.False(accounts.AccountInfo.Authenticated);
-                Assert.True(local.RelogInSDK);
-            }
-            finally
-            {
-                Beyond.Network.HttpNetManager.DestroyInstance();
-                Beyond.Data.AccountManager.DestroyInstance();
-                Beyond.Data.LocalDataBase.DestroyInstance();
-                Object.DestroyImmediate(entryObject);
+                    server.loginHttp.roleCode = answer == "code 1" ? 1 : 0;
+                    server.loginHttp.emptyData = answer == "no data";
+                    server.loginHttp.onRequest += (path, body) => requests++;
+                }
+                var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+                try
+                {
+                    Assert.True(RunUntil(() => Beyond.Data.AccountManager.Instance?.AccountInfo?.LocalAccount?.RelogInSDK == true));
+                    var account = Beyond.Data.AccountManager.Instance.AccountInfo;
+                    Assert.Equal("10001", account.LocalAccount.Account);
+                    Assert.False(account.Authenticated);
+                    Assert.Equal(serverRuns ? 1 : 0, requests);
+                    RunUntil(() => false, 30);
+                    Assert.Equal(GameState.Login, GameEntry.Instance.curState);
+                    Assert.Null(Beyond.Network.NetManager.Instance.lastConnectOption);
+                }
+                finally
+                {
+                    Object.DestroyImmediate(go);
+                    Beyond.Data.AccountManager.DestroyInstance();
+                    Beyond.Data.LocalDataBase.DestroyInstance();
+                    Beyond.Network.NetManager.DestroyInstance();
+                }
             }
         }
+
             private static void SetField(object target, string name, object value)
         {
             var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;

@@ -38,8 +38,7 @@ namespace Beyond
             global::Beyond.Lua.LuaManager.CreateInstance().StartEntry();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
-            _SetState(GameState.Main);
-            global::Beyond.Gameplay.GameInstance.instance.EnterMainGame();
+            _EnterLoginState();
         }
 
         private void Update()

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Beyond;
+using Beyond.Gameplay.Core;
+using Beyond.Network;
+using GameServer;
+using Google.Protobuf;
+using Newtonsoft.Json.Linq;
+using Proto;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Job 8 (and 7): the program from its entry through its login (MainGameStart), with the game
+    /// server stand-in in this process; NetClientManager connects where the login asks, the session
+    /// frames, checks and routes.
+    /// </summary>
+    [Collection("TimeManager")]
+    public class NetworkSessionTests
+    {
+        [Fact]
+        public void Session_FromTheStart_ServerMessagesReachTheirHandlersAndClientMessagesTheServer()
+        {
+            var scene = new ListedMessage
+            {
+                message = "SC_SELF_SCENE_INFO",
+                fields = JObject.Parse("{ 'SceneNumId': 12, 'DropList': [ { 'DropId': 77, 'StackableItems': { 'item_gold': 5 } } ] }"),
+            };
+            var got = new List<SC_SELF_SCENE_INFO>();
+            int sceneId = (int)SCMessageID.SC_SELF_SCENE_INFO;
+            Action<SC_SELF_SCENE_INFO> observer = got.Add;
+            Radio.onGlobalNetEvent.AddListener(sceneId, observer);
+            try
+            {
+                using var start = MainGameStart.Run(new List<ListedMessage>
+                {
+                    new ListedMessage { rawId = 65000, rawBody = "0801" },                      // an id no message has
+                    new ListedMessage { message = "SC_SELF_SCENE_INFO", badCrc = true },        // refused
+                    scene,
+                });
+                // the login's client message reached the server under its id, and the answer the
+                // login's handler with its fields
+                Assert.Contains(start.server.received, r => r.msgId == (uint)CSMessageID.MSG_A1 && r.message is MSG_A1 a && a.Uid == "10001");
+                Assert.Equal("10001", GameEntry.Instance.Player.roleId);
+                Assert.Same(NetBus.network, Beyond.Gameplay.GameInstance.netClientManager.session);
+
+                MainGameStart.RunUntil(() => got.Count > 0, 300);
+                var info = Assert.Single(got);
+                Assert.Equal(12, info.SceneNumId);
+                Assert.Equal(77UL, info.DropList.Single().DropId);
+                Assert.Equal(5L, info.DropList.Single().StackableItems["item_gold"]);
+
+                var destroy = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 2 };
+                destroy.Items.Add("item_a", 4);
+                BattleManager.Instance.SendMsg(destroy, null);
+                MainGameStart.RunUntil(() => start.server.received.Length > 1, 300);
+                var received = start.server.received.Last();
+                Assert.Equal((uint)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT, received.msgId);
+                Assert.Equal(destroy, received.message);
+            }
+            finally
+            {
+                Radio.onGlobalNetEvent.RemoveListener(sceneId, observer);
+            }
+        }
+
+        [Fact]
+        public void MessageIds_EveryMessageClassHasOneAndTheHandlersBindUnderIt()
+        {
+            NetUtil.FastRegisterMessage();
+            Assert.Equal(typeof(SC_SELF_SCENE_INFO), NetUtil.GetSCMsgTypeById((int)SCMessageID.SC_SELF_SCENE_INFO));
+            Assert.Equal((int)CSMessageID.MSG_A1, NetUtil.GetCSMsgIdByType(typeof(MSG_A1)));
+            foreach (SCMessageID id in Enum.GetValues(typeof(SCMessageID)))
+            {
+                if (id != SCMessageID.None) Assert.NotNull(NetUtil.GetSCMsgTypeById((int)id));
+            }
+
+            // an in-build player system: each handler under its own message's id only
+            var system = new Beyond.Gameplay.GlobalEffectSystem();
+            system.Init();
+            try
+            {
+                Assert.Equal(1, Radio.onGlobalNetEvent.Invoke((int)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL, new SC_GLOBAL_EFFECT_SYNC_ALL()));
+                Assert.Equal(0, Radio.onGlobalNetEvent.Invoke(-1, new SC_GLOBAL_EFFECT_SYNC_ALL()));
+            }
+            finally
+            {
+                system.Release();
+            }
+            Assert.Equal(0, Radio.onGlobalNetEvent.Invoke((int)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL, new SC_GLOBAL_EFFECT_SYNC_ALL()));
+        }
+
+        [Fact]
+        public void Parsers_AMessageNestingAFormerlyNullParserReadsBack()
+        {
+            var msg = new SC_SELF_SCENE_INFO { SceneNumId = 3 };
+            var drop = new SCENE_DROP { DropId = 9 };
+            drop.StackableItems["item_a"] = 2;
+            msg.DropList.Add(drop);
+            var back = SC_SELF_SCENE_INFO.Parser.ParseFrom(msg.ToByteArray());
+            Assert.Equal(9UL, back.DropList.Single().DropId);
+            Assert.Equal(2L, back.DropList.Single().StackableItems["item_a"]);
+        }
+    }
+}
