@@ -37,12 +37,14 @@ public static class PipelineSettingHelper
 
 	private static string _LoadSetting(string settingName)
 	{
-		return null;
+		TextAsset textAsset = Resources.Load<TextAsset>(SETTING_FOLDER + settingName);
+		return textAsset == null ? null : textAsset.text;
 	}
 
 	private static string _GetFullSettingPath(string settingName)
 	{
-		return null;
+		settingName = settingName?.Trim();
+		return string.IsNullOrEmpty(settingName) ? null : SETTING_FOLDER + settingName;
 	}
 }
 }

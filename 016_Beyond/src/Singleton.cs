@@ -36,5 +36,8 @@ namespace Beyond
 
         /// <summary>The one instance, as the managers read it in their static members (the same as Instance).</summary>
         public static T Get() => Instance;
+
+        /// <summary>A plain singleton has no behaviour of its own: its routines run on the entry's coroutine proxy.</summary>
+        protected UnityEngine.Coroutine StartCoroutine(System.Collections.IEnumerator routine) => global::Beyond.GameEntry.Instance?.coroutineProxy?.StartCoroutine(routine);
     }
 }

@@ -11,5 +11,7 @@ namespace UnityEngine
         public TextAsset(byte[] bytes) { m_bytes = bytes ?? System.Array.Empty<byte>(); }
 
         public byte[] bytes => m_bytes;
+
+        public string text => System.Text.Encoding.UTF8.GetString(m_bytes);
     }
 }

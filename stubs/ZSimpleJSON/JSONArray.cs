@@ -16,6 +16,9 @@ namespace ZSimpleJSON
 
         public void Append(JSONNode item) => Add(item);
 
+        /// <summary>Adds every item of this array to <paramref name="target"/>.</summary>
+        public void CopyTo(JSONArray target) { foreach (var item in m_List) target.Add(item); }
+
         internal override void WriteTo(StringBuilder sb)
         {
             sb.Append('[');

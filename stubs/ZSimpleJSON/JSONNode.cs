@@ -11,6 +11,8 @@ namespace ZSimpleJSON
         public virtual int Count => 0;
         public virtual JSONNode Add(string key, JSONNode item) => this;
         public virtual void Add(JSONNode item) { }
+        public virtual System.Collections.Generic.IEnumerable<string> Keys => System.Array.Empty<string>();
+        public virtual int AsInt => this is JSONNumber n ? (int)n.Value : this is JSONBool b && b.Value ? 1 : 0;
 
         public override string ToString()
         {

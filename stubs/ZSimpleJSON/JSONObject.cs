@@ -13,6 +13,8 @@ namespace ZSimpleJSON
 
         public override int Count => m_Dict.Count;
 
+        public override IEnumerable<string> Keys => m_Order;
+
         public override JSONNode this[string key]
         {
             get => m_Dict.TryGetValue(key, out var v) ? v : null;
@@ -39,6 +41,14 @@ namespace ZSimpleJSON
         {
             value ??= new JSONObject();
             fill?.Invoke(value);
+            this[key] = value;
+            return value;
+        }
+
+        /// <summary>Sets <paramref name="key"/> to a node given as it is (a JSONObject is filled first).</summary>
+        public JSONNode JObject(string key, JSONNode value, Action<JSONObject> fill)
+        {
+            if (value is JSONObject obj || value == null) return JObject(key, value as JSONObject, fill);
             this[key] = value;
             return value;
         }

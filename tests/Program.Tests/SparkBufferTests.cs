@@ -80,7 +80,7 @@ namespace Program.Tests
             var offsets = new int[fields.Length];
             for (int i = 0; i < fields.Length; i++)
             {
-                if (fields[i] == null) { offsets[i] = Common.NULL_PLACEHOLDER; continue; }
+                if (fields[i] == null) { offsets[i] = Beyond.SparkBuffer.Common.NULL_PLACEHOLDER; continue; }
                 Align4(w);
                 offsets[i] = w.position - start;
                 fields[i](w);

@@ -1,4 +1,3 @@
-#if UNITY_EDITOR || HGTEST
 
 using Beyond.Dlogger;
 using Unity.Mathematics;
@@ -8,7 +7,7 @@ using ZSimpleJSON;
 
 namespace Beyond.SDK
 {
-    public class EventLogCommonData
+    public partial class EventLogCommonData
     {
         public const string LOG_ID = "client_event";
 
@@ -173,4 +172,3 @@ namespace Beyond.SDK
         }
     }
 }
-#endif

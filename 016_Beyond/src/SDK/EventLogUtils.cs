@@ -1,4 +1,3 @@
-#if UNITY_EDITOR || HGTEST
 
 using Beyond.Dlogger;
 using UnityEngine;
@@ -30,4 +29,3 @@ namespace Beyond.SDK
         }
     }
 }
-#endif

@@ -17,6 +17,7 @@ namespace Beyond
             _SetState(GameState.Init);
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
+            _LaunchPipelineAndTelemetry();
             Beyond.Network.NetUtil.FastRegisterMessage();
             gameObject.AddComponent<TailGameLoop>();
             Debug.Log("GameEntry: TailGameLoop added (runs Update/LateUpdate after every other behaviour)");
@@ -32,6 +33,7 @@ namespace Beyond
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
             _SetState(GameState.Main);
             global::Beyond.Gameplay.GameInstance.instance.EnterMainGame();
+            global::Beyond.SDK.EventLogManager.Instance.EnterGame();
         }
 
         private void Update()
@@ -41,6 +43,7 @@ namespace Beyond
             Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
             TimerSchedule.Update();
             Game.TimerMng.Tick(Time.deltaTime, Time.unscaledDeltaTime);
+            _TickTelemetry(Time.deltaTime);
         }
 
         private void LateUpdate()
