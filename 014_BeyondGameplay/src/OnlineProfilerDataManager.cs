@@ -198,6 +198,8 @@ namespace Beyond.Gameplay
 
 		public static void GetVersionProfilerData(JSONObject jsonObject)
 		{
+			jsonObject.JString("version", Application.version);
+			jsonObject.JString("platform", Application.platform.ToString());
 		}
 
 		public static void RegisterProfilerTime(OnlineProfilerTime timer)
@@ -238,6 +240,15 @@ namespace Beyond.Gameplay
 
 		public void LoginProfilerData()
 		{
+			JSONObject jsonObject = new JSONObject();
+			GetVersionProfilerData(jsonObject);
+			global::Beyond.SDK.EventLogManager.Instance.GameEvent_LoginProfileData(jsonObject);
+		}
+
+		/// <summary>Entering the main game is where the login ends: its profile data goes out then.</summary>
+		public override void OnEnterMainGame()
+		{
+			LoginProfilerData();
 		}
 
 		/// <summary>
