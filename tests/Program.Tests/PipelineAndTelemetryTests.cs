@@ -48,8 +48,10 @@ namespace Program.Tests
         [Fact]
         public void QueuedEventsWaitForTheTick_TheQuitEventGoesAtOnceWithAnEmptyPayload()
         {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            Player.Run(1);
+            Object.DestroyImmediate(entry);
             var log = EventLogManager.Instance;
-            log.Init();
             Assert.True(EventLogManager.s_useAsyncTrack);
             EventLogQueue.Instance.Tick();
             int sent = U8SDKMgr.TrackedEvents.Count;
