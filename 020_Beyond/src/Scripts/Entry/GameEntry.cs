@@ -19,6 +19,8 @@ namespace Beyond
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             _LaunchPipelineAndTelemetry();
             Beyond.Network.NetUtil.FastRegisterMessage();
+            Beyond.Input.XInput.CreateInstance();
+            gameObject.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
             gameObject.AddComponent<TailGameLoop>();
             Debug.Log("GameEntry: TailGameLoop added (runs Update/LateUpdate after every other behaviour)");
         }
@@ -27,8 +29,14 @@ namespace Beyond
         {
             Debug.Log("GameEntry: Start");
             _SetState(GameState.Preload);
+            if (global::Beyond.Cfg.Tables.PreloadNecessaryTablesSync() && global::Beyond.Cfg.Tables.LoadAllSync(new global::Beyond.Cfg.Tables.Options()))
+                Debug.Log("GameEntry: config tables loaded");
+            GameSetting.InitGameSettingDataInPreloadState();
+            Beyond.Scripts.Entry.GameSettingSetter.InitSetterItems();
             global::Beyond.Gameplay.GameInstance.CreateInstance(this);
+            _PreloadData();
             global::Beyond.Gameplay.GameInstance.instance.OnGamePreload();
+            global::Beyond.Lua.LuaManager.CreateInstance().StartEntry();
             _SetState(GameState.Start);
             global::Beyond.Gameplay.GameInstance.instance.OnGameStart();
             _SetState(GameState.Main);
@@ -57,6 +65,8 @@ namespace Beyond
         {
             Debug.Log("GameEntry: OnDestroy");
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
+            global::Beyond.Lua.LuaManager.DestroyInstance();
+            Beyond.Input.XInput.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
         }
