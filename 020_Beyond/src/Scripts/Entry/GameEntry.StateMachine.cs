@@ -45,6 +45,7 @@ namespace Beyond
                 return;
             _SetState(GameState.Main);
             global::Beyond.Gameplay.GameInstance.instance?.EnterMainGame();
+            global::Beyond.SDK.EventLogManager.Instance.EnterGame();
         }
 
         private void _SetState(GameState state)

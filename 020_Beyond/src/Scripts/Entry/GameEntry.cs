@@ -17,6 +17,7 @@ namespace Beyond
             _SetState(GameState.Init);
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
+            _LaunchPipelineAndTelemetry();
             Beyond.Network.NetUtil.FastRegisterMessage();
             Beyond.Input.XInput.CreateInstance();
             gameObject.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
@@ -48,6 +49,7 @@ namespace Beyond
             Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
             TimerSchedule.Update();
             Game.TimerMng.Tick(Time.deltaTime, Time.unscaledDeltaTime);
+            _TickTelemetry(Time.deltaTime);
         }
 
         private void LateUpdate()
