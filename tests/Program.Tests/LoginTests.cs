@@ -200,8 +200,8 @@ namespace Program.Tests
                     var account = Beyond.Data.AccountManager.Instance.AccountInfo;
                     Assert.Equal("10001", account.LocalAccount.Account);
                     Assert.False(account.Authenticated);
-                    Assert.Equal(serverRuns ? 1 : 0, requests);
                     RunUntil(() => false, 30);
+                    Assert.Equal(serverRuns ? 1 : 0, requests);   // counted on the server's thread, after it answered
                     Assert.Equal(GameState.Login, GameEntry.Instance.curState);
                     Assert.Null(Beyond.Network.NetManager.Instance.lastConnectOption);
                 }

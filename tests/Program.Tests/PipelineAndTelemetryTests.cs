@@ -21,15 +21,16 @@ namespace Program.Tests
         [Fact]
         public void Start_AppliesThePipelineSettings_AndSendsTheLaunchAndLoginEvents()
         {
+            EventLogQueue.Instance.Tick();   // what an earlier start left queued
             int applied = EditorFriendlyRPAsset.Applied.Count, sent = U8SDKMgr.TrackedEvents.Count;
-            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();
             try
             {
                 Player.Run(2);
             }
             finally
             {
-                Object.DestroyImmediate(entry);
+                start.Dispose();
             }
             Assert.Equal(new[] { "Settings/HGRenderPipelineSettings", "Settings/HGQualityLevelSettings" }, EditorFriendlyRPAsset.Applied.Skip(applied).Take(2));
             var events = U8SDKMgr.TrackedEvents.Skip(sent).ToList();
