@@ -439,10 +439,12 @@ namespace Beyond.UI
 		{
 			get
 			{
-				return null;
+				return base.text;
 			}
 			set
 			{
+				m_firstSetByCode = true;
+				base.text = value;
 			}
 		}
 

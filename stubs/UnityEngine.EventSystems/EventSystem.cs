@@ -14,5 +14,8 @@ namespace UnityEngine.EventSystems
         public bool IsPointerOverGameObject() => false;
         public bool IsPointerOverGameObject(int pointerId) => false;
         public BaseInputModule currentInputModule { get; set; }
+        // As in uGUI, the first enabled event system is the current one.
+        protected override void OnEnable() { base.OnEnable(); if (current == null) current = this; }
+        protected override void OnDisable() { if (current == this) current = null; base.OnDisable(); }
     }
 }

@@ -1,3 +1,4 @@
+using Beyond.UI;
 using UnityEngine;
 
 namespace Beyond
@@ -15,6 +16,7 @@ namespace Beyond
             Debug.Log("GameEntry: Awake");
             Instance = this;
             _SetState(GameState.Init);
+            _CreateUIRoot();
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
             Beyond.Network.NetUtil.FastRegisterMessage();
