@@ -224,8 +224,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				bool result = default(bool);
-				return result;
+				return m_dragStarted;
 			}
 		}
 
@@ -267,10 +266,14 @@ namespace Beyond.UI
 		/// </summary>
 		public void OnBeginDrag(PointerEventData eventData)
 		{
+			m_dragStarted = true;
+			m_dragPosition = eventData.position;
+			onDragBegin?.Invoke(eventData.position);
 		}
 
 		public void OnEndDrag(PointerEventData eventData)
 		{
+			DoEndDrag(eventData.position);
 		}
 
 		/// <summary>
@@ -279,10 +282,19 @@ namespace Beyond.UI
 		/// </summary>
 		public void DoEndDrag(Vector2 dragPos)
 		{
+			if (!m_dragStarted)
+				return;
+			m_dragStarted = false;
+			onDragEnd?.Invoke(dragPos);
 		}
 
 		public void OnDrag(PointerEventData eventData)
 		{
+			rawOnDrag?.Invoke(eventData);
+			if (!m_dragStarted || m_isInGestureZoom)
+				return;
+			m_dragPosition = eventData.position;
+			onDrag?.Invoke(eventData.delta);
 		}
 
 		/// <summary>
@@ -297,14 +309,20 @@ namespace Beyond.UI
 
 		public void OnPointerDown(PointerEventData eventData)
 		{
+			m_isPress = true;
+			OnDown(eventData);
 		}
 
 		public void OnPointerUp(PointerEventData eventData)
 		{
+			m_isPress = false;
+			onRelease?.Invoke(eventData);
 		}
 
 		public void OnPointerClick(PointerEventData eventData)
 		{
+			if (!m_dragStarted)
+				onClick?.Invoke(eventData);
 		}
 
 		public void OnPointerEnter(PointerEventData eventData)
@@ -333,8 +351,13 @@ namespace Beyond.UI
 		{
 		}
 
+		/// <summary>The wheel scrolls, and zooms by its delta when zoom is on.</summary>
 		public void OnScroll(PointerEventData eventData)
 		{
+			float value = eventData.scrollDelta.y;
+			onScroll?.Invoke(value);
+			if (enableZoom)
+				onZoom?.Invoke(value * _scrollZoomSensitivity, false);
 		}
 
 		/// <summary>

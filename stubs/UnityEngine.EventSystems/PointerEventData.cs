@@ -10,6 +10,7 @@ namespace UnityEngine.EventSystems
         public int pointerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
+        public Vector2 scrollDelta { get; set; }
         public Vector2 pressPosition { get; set; }
         public InputButton button { get; set; }
         public bool dragging { get; set; }

@@ -33,10 +33,36 @@ namespace UnityEngine.UI
 
         public virtual void OnInitializePotentialDrag(PointerEventData eventData) => m_Velocity = Vector2.zero;
         public virtual void OnBeginDrag(PointerEventData eventData) { }
-        public virtual void OnDrag(PointerEventData eventData) { }
+        // A drag moves the content with the pointer (canvas units are screen units here).
+        public virtual void OnDrag(PointerEventData eventData)
+        {
+            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || m_Content == null) return;
+            SetContentAnchoredPosition(m_Content.anchoredPosition + eventData.delta);
+        }
         public virtual void OnEndDrag(PointerEventData eventData) { }
-        public virtual void OnScroll(PointerEventData data) { }
-        protected virtual void LateUpdate() { }
-        protected virtual void SetContentAnchoredPosition(Vector2 position) { if (m_Content != null) m_Content.anchoredPosition = position; }
+        // The wheel scrolls up for a positive delta, as in uGUI (y inverted; a vertical-only view takes x as y).
+        public virtual void OnScroll(PointerEventData data)
+        {
+            if (!IsActive() || m_Content == null) return;
+            Vector2 delta = data.scrollDelta;
+            delta.y *= -1;
+            if (m_Vertical && !m_Horizontal) { if (Mathf.Abs(delta.x) > Mathf.Abs(delta.y)) delta.y = delta.x; delta.x = 0; }
+            SetContentAnchoredPosition(m_Content.anchoredPosition + delta * scrollSensitivity);
+        }
+        private Vector2 m_PrevPosition;
+        // As uGUI does, a moved content raises onValueChanged once in the frame's LateUpdate.
+        protected virtual void LateUpdate()
+        {
+            if (m_Content == null || m_Content.anchoredPosition == m_PrevPosition) return;
+            m_PrevPosition = m_Content.anchoredPosition;
+            onValueChanged.Invoke(normalizedPosition);
+        }
+        protected virtual void SetContentAnchoredPosition(Vector2 position)
+        {
+            if (m_Content == null) return;
+            if (!m_Horizontal) position.x = m_Content.anchoredPosition.x;
+            if (!m_Vertical) position.y = m_Content.anchoredPosition.y;
+            m_Content.anchoredPosition = position;
+        }
     }
 }

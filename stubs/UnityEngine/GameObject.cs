@@ -46,6 +46,7 @@ namespace UnityEngine
                 return c;
             }
             m_Components.Add(c);
+            StandIn.SerializedDefaults.Fill(c);
             StandIn.Player.ComponentAdded(c);
             return c;
         }

@@ -41,26 +41,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BigRectZoom_FollowsThePinchOfItsTouchPanel()
-        {
-            var root = new GameObject("Root", typeof(RectTransform)).GetComponent<RectTransform>();
-            var container = new GameObject("Container", typeof(RectTransform)).GetComponent<RectTransform>();
-            container.SetParent(root, false);
-            var panel = new GameObject("Touch", typeof(RectTransform)).AddComponent<UITouchPanel>();
-            panel.onDrag = new DisposedUnityEvent<Vector2>(panel);
-            panel.onZoom = new DisposedUnityEvent<float, bool>(panel);
-            var helper = new GameObject("Map", typeof(RectTransform)).AddComponent<UIBigRectHelper>();
-            Set(helper, "_containerBigRectTransform", container);
-            Set(helper, "_touchPanel", panel);
-            Set(helper, "_zoomThresholds", new List<float> { 0f, 1f, 2f });
-            typeof(UIBigRectHelper).GetMethod("OnAwake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(helper, null);
-
-            panel.onZoom.Invoke(1f, false);
-            Assert.Equal(2f, container.localScale.x, 4);
-            Assert.Equal(1, panel.onZoom.count);
-        }
-
-        [Fact]
         public void TargetFollower_FollowsItsMountOffsetInTheTargetsSpace_AndHasNoPositionWithoutATarget()
         {
             var follower = new GameObject("Follower", typeof(RectTransform)).AddComponent<UIAbilityTargetFollower>();

@@ -44,5 +44,39 @@ namespace Program.Tests
                 Object.DestroyImmediate(entry);
             }
         }
+        // The map view from data/: a drag on its touch panel pans the map, the wheel zooms it by powers of two,
+        // a zoom below the first threshold is taken up to it.
+        [Fact]
+        public void AMapViewPansOnADrag_AndZoomsOnTheWheel_ClampedAtItsFirstThreshold()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                UIManager.instance.OpenWindow("MapView", UILayer.Loading);
+                var view = UIManager.instance.GetWindowView("MapView");
+                var touch = view.transform.Find("Touch").gameObject;
+                var container = (RectTransform)view.transform.Find("Root/Container");
+                var pointer = new PointerEventData(EventSystem.current) { position = new Vector2(100, 100), delta = new Vector2(10, 0) };
+
+                ExecuteEvents.Execute<IBeginDragHandler>(touch, pointer, (h, d) => h.OnBeginDrag((PointerEventData)d));
+                ExecuteEvents.Execute<IDragHandler>(touch, pointer, (h, d) => h.OnDrag((PointerEventData)d));
+                ExecuteEvents.Execute<IEndDragHandler>(touch, pointer, (h, d) => h.OnEndDrag((PointerEventData)d));
+                Assert.True(container.anchoredPosition.x > 0f);
+                Assert.Equal(0f, container.anchoredPosition.y, 4);
+
+                pointer.scrollDelta = new Vector2(0, 1);
+                ExecuteEvents.Execute<IScrollHandler>(touch, pointer, (h, d) => h.OnScroll((PointerEventData)d));
+                Assert.Equal(2f, container.localScale.x, 4);
+                pointer.scrollDelta = new Vector2(0, -3);
+                ExecuteEvents.Execute<IScrollHandler>(touch, pointer, (h, d) => h.OnScroll((PointerEventData)d));
+                Assert.Equal(1f, container.localScale.x, 4);
+                UIManager.instance.CloseWindow("MapView");
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
     }
 }
