@@ -1,7 +1,8 @@
 // Stand-in for the engine's UnityEngine.AI.NavMesh (the navigation mesh's static queries); only the
 // members the project calls. Plain: the areas are the engine's three built-in ones (Walkable 0,
 // Not Walkable 1, Jump 2); any other name is undefined and gives -1, as the engine answers for a
-// name missing from the navigation settings.
+// name missing from the navigation settings. The scene's navigation mesh is the stand-in's flat
+// ground (StandIn.Ground): every point of it is walkable.
 namespace UnityEngine.AI
 {
     public static class NavMesh
@@ -19,11 +20,18 @@ namespace UnityEngine.AI
 
         public const int AllAreas = -1;
 
-        /// <summary>No navigation mesh is loaded here, so no point is ever found on one.</summary>
+        /// <summary>The point of the ground below or above the source, if it lies within maxDistance.</summary>
         public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
         {
-            hit = default;
-            return false;
+            Vector3 onGround = StandIn.Ground.Project(sourcePosition);
+            float distance = Mathf.Abs(sourcePosition.y - onGround.y);
+            if (distance > maxDistance)
+            {
+                hit = default;
+                return false;
+            }
+            hit = new NavMeshHit { position = onGround, normal = Vector3.up, distance = distance, hit = true };
+            return true;
         }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the engine's UnityEngine.Physics (the physics scene's queries); plain: with no physics
-// scene, a ray hits nothing.
+// Stand-in for the engine's UnityEngine.Physics (the physics scene's queries); plain: the one collider
+// is the stand-in's flat ground (StandIn.Ground).
 namespace UnityEngine
 {
     public static partial class Physics
@@ -9,11 +9,10 @@ namespace UnityEngine
             return System.Array.Empty<RaycastHit>();
         }
 
-        /// <summary>No colliders here, so a ray never hits.</summary>
+        /// <summary>A ray hits the ground where it crosses it within maxDistance.</summary>
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
         {
-            hitInfo = default;
-            return false;
+            return StandIn.Ground.Raycast(origin, direction.normalized, maxDistance, out hitInfo);
         }
 
         /// <summary>No colliders here, so a ray fills no hits.</summary>
@@ -22,11 +21,11 @@ namespace UnityEngine
             return 0;
         }
 
-        /// <summary>No colliders here, so a line never hits.</summary>
+        /// <summary>A line hits the ground where it crosses it.</summary>
         public static bool Linecast(Vector3 start, Vector3 end, out RaycastHit hitInfo, int layerMask)
         {
-            hitInfo = default;
-            return false;
+            Vector3 line = end - start;
+            return StandIn.Ground.Raycast(start, line.normalized, line.magnitude, out hitInfo);
         }
     }
 }

@@ -39,40 +39,40 @@ namespace Program.Tests
             Assert.False(toSludge);
         }
 
-        // --- FormationManager: the squad sets the active slots, which set the interaction radius ---
+        // --- FormationManager: the squad from the scene info sets the active slots, which set the interaction radius ---
 
         [Fact]
         public void Formation_squad_size_sets_active_slots_and_radius()
         {
-            var setting = ScriptableObject.CreateInstance<FormationSetting>();
-            setting.formationSlots = new[]
-            {
-                new FormationSetting.FormationSlotSetting { horizontalRange = 1f },
-                new FormationSetting.FormationSlotSetting { horizontalRange = 1.5f },
-                new FormationSetting.FormationSlotSetting { horizontalRange = 2f },
-            };
-            FormationSetting.Instance = setting;
+            FormationSetting.Instance = null;
+            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(Beyond.GameEntry));
             try
             {
-                var manager = new FormationManager();
-                manager.Init();
-                Assert.Equal(0.2f, manager.interactRadius, 4); // no followers: only the collider radius
+                UnityEngine.StandIn.Player.Run(1);
+                var formation = GameWorld.formationManager;
+                Assert.Equal(0.2f, formation.interactRadius, 4); // no followers: only the collider radius
 
-                var squad = new List<Entity> { new Entity(), new Entity() };
-                manager.UpdateCharacterList(in squad); // leader plus one follower: slot 0 is the outermost
-                Assert.Equal(1.2f, manager.interactRadius, 4);
-
-                manager.SetActiveSlotsCount(4); // above maxCount: ignored
-                Assert.Equal(1.2f, manager.interactRadius, 4);
-
-                var big = new List<Entity> { new Entity(), new Entity(), new Entity(), new Entity(), new Entity() };
-                manager.UpdateCharacterList(in big); // more than maxCount: all three slots
-                Assert.Equal(2.2f, manager.interactRadius, 4);
+                SendSquad(1); // the leader alone: no follower slot
+                Assert.Equal(0.2f, formation.interactRadius, 4);
+                SendSquad(2); // leader plus one follower: the first slot's range 2 (data/Settings/FormationSetting.json)
+                Assert.Equal(2.2f, formation.interactRadius, 4);
+                SendSquad(5); // more than maxCount (3): all three slots
+                Assert.Equal(3.2f, formation.interactRadius, 4);
             }
             finally
             {
-                FormationSetting.Instance = null;
+                Object.DestroyImmediate(go);
             }
+        }
+
+        private static void SendSquad(int count)
+        {
+            var detail = new Proto.SCENE_OBJECT_DETAIL_CONTAINER();
+            for (int i = 0; i < count; i++)
+            {
+                detail.CharList.Add(new Proto.SCENE_CHARACTER());
+            }
+            Beyond.Network.Radio.onGlobalNetEvent.Invoke(Beyond.Network.NetUtil.GetSCMsgIdByType(typeof(Proto.SC_SELF_SCENE_INFO)), new Proto.SC_SELF_SCENE_INFO { Detail = detail });
         }
     }
 }

@@ -92,8 +92,8 @@ namespace Beyond.Gameplay.Core
 		}
 
 		/// <summary>
-		/// Rebuilds the runtime slots from the settings for the current scheme and keeps the slot
-		/// count the list had before; with no slot list yet it only empties the lookups.
+		/// Rebuilds the runtime slots from the settings for the current scheme: the leader's slot
+		/// and one per slot setting; with no slot list yet it only empties the lookups.
 		/// </summary>
 		private void _Clear()
 		{
@@ -116,7 +116,7 @@ namespace Beyond.Gameplay.Core
 			this.m_followerTransforms.Clear();
 			if (this.m_formationSlots != null)
 			{
-				int count = this.m_formationSlots.Count;
+				int count = this.m_setting.maxCount;
 				List<Vector3> list = new List<Vector3>();
 				List<EntityType> list2 = new List<EntityType>();
 				list2.Add(EntityType.MainChar);
@@ -159,6 +159,7 @@ namespace Beyond.Gameplay.Core
 					}
 					// The fixed offset (100,100,100) is passed to every slot the same way.
 					FormationManager.RuntimeFormationSlot runtimeFormationSlot = new FormationManager.RuntimeFormationSlot(list, list2, list4, j, list5, new Vector3(100f, 100f, 100f));
+					runtimeFormationSlot.originalTransform.SetParent(this.m_centerTransform, false);
 					this.m_formationSlots.Add(runtimeFormationSlot);
 					// Follower transforms line up with m_formationSlots by index.
 					this.m_followerTransforms.Add(runtimeFormationSlot.originalTransform);
@@ -250,6 +251,16 @@ namespace Beyond.Gameplay.Core
 				return;
 			}
 			this.m_mainCharacter = squad[0];
+			// Each member takes the slot of its place in the squad, the leader slot 0.
+			this.m_runtimeCharSelector.Clear();
+			for (int i = 0; i < this.m_formationSlots.Count; i++)
+			{
+				this.m_formationSlots[i].SetBestFitChar(i < squad.Count ? squad[i] : null);
+				if (i < squad.Count)
+				{
+					this.m_runtimeCharSelector.Add(new FormationManager.RuntimeCharToSlot(squad[i], i));
+				}
+			}
 			// An empty squad is ignored and the previous leader and slots stay.
 			if (this.m_setting.maxCount > squad.Count)
 			{
@@ -260,6 +271,11 @@ namespace Beyond.Gameplay.Core
 				this.SetActiveSlotsCount(this.m_setting.maxCount);
 			}
 			this._UpdateBestFitCharacter();
+			this.m_charToSlotDict.Clear();
+			foreach (FormationManager.RuntimeCharToSlot runtimeCharToSlot in this.m_runtimeCharSelector)
+			{
+				this.m_charToSlotDict[runtimeCharToSlot.character] = new FormationManager.SlotWrapper { slot = runtimeCharToSlot.slot };
+			}
 		}
 
 		[IFix.Core.IDTag(0)]
@@ -707,8 +723,7 @@ namespace Beyond.Gameplay.Core
 			// Both centres are registered in the octree with mask 4.
 			this.m_interactCenterTransform.gameObject.AddComponent<OctreeData>().octreeMask = 4;
 			this.m_centerTransform.gameObject.AddComponent<OctreeData>().octreeMask = 4;
-			// _Clear copies the count of this list, so the slot list is created empty and rebuilt
-			// there.
+			// The slot list is created empty and rebuilt in _Clear from the settings.
 			this.m_formationSlots = new List<FormationManager.RuntimeFormationSlot>(this.m_setting.formationSlots.Length);
 			this.m_currentScheme = FormationSetting.FormationSlotScheme.FormationSlotSchemeIndoor;
 			this._Clear();
@@ -780,8 +795,14 @@ namespace Beyond.Gameplay.Core
 			this.m_formationSlots = null;
 		}
 
+		/// <summary>The slots hang under the centre, so their world positions follow it.</summary>
 		public void NotifyCenterChanged(float weight)
 		{
+			foreach (FormationManager.RuntimeFormationSlot runtimeFormationSlot in this.m_formationSlots)
+			{
+				runtimeFormationSlot.originalPos = runtimeFormationSlot.originalTransform.position;
+				runtimeFormationSlot.predictedPos = runtimeFormationSlot.originalPos;
+			}
 		}
 
 		public void NotifyMemberCenterChanged(float weight)

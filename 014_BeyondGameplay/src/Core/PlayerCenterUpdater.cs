@@ -73,8 +73,14 @@ namespace Beyond.Gameplay.Core
         {
         }
 
+        /// <summary>The player's centre is the squad leader's place; the formation's slots follow it.</summary>
         void _UpdatePlayerCenter()
         {
+            Entity leader = GameWorld.formationManager?.GetCharacterBySlotIndex(0);
+            if (leader != null && leader.transform != null)
+            {
+                GameWorld.formationManager.SetCenterPosAndRot(leader.position, leader.rotation);
+            }
         }
 
         void _UpdateWaterInteractionPlayerPositionV2()

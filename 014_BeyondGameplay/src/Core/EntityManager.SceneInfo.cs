@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using Beyond.Gameplay.AI;
+using Beyond.Network;
+using Proto;
+using UnityEngine;
+using UnityEngine.AI;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// The scene the server puts the player in (SC_SELF_SCENE_INFO): each character of its detail is
+    /// a member of the player's squad, the first the leader, and goes into the formation; each
+    /// monster is an enemy whose AI the AI manager ticks. Its handler is bound while the manager
+    /// lives. The messages carry no place yet, so the entities stand on the ground at the origin.
+    /// </summary>
+    public partial class EntityManager
+    {
+        /// <summary>The player's squad from the last scene info, leader first.</summary>
+        public readonly List<Entity> squad = new List<Entity>();
+
+        public readonly List<Entity> enemies = new List<Entity>();
+
+        protected override void OnInit()
+        {
+            base.OnInit();
+            NetUtil.AutoRegisterMessageHandlers(this);
+        }
+
+        protected override void OnRelease()
+        {
+            NetUtil.AutoUnRegisterMessageHandlers(this);
+            base.OnRelease();
+        }
+
+        [NetMsgHandler]
+        private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO msg)
+        {
+            if (msg.Detail == null)
+            {
+                return;
+            }
+            squad.Clear();
+            for (int i = 0; i < msg.Detail.CharList.Count; i++)
+            {
+                squad.Add(_CreateSceneEntity(ObjectType.Character, "Character" + i));
+            }
+            GameWorld.formationManager?.UpdateCharacterList(in squad);
+            for (int i = 0; i < msg.Detail.MonsterList.Count; i++)
+            {
+                Entity enemy = _CreateSceneEntity(ObjectType.Enemy, "Enemy" + i);
+                enemy.enemyAIComponent = new EnemyAIComponent();
+                enemy.enemyAIComponent.PreInit(enemy);
+                enemies.Add(enemy);
+                AIManager.GetInstance()?.AddEnemyAI(enemy.enemyAIComponent);
+            }
+        }
+
+        private Entity _CreateSceneEntity(ObjectType type, string name)
+        {
+            var go = new GameObject(name);
+            return new Entity
+            {
+                type = type,
+                name = name,
+                transform = go.transform,
+                navMeshAgent = go.AddComponent<NavMeshAgent>(),
+                entityMgr = this,
+            };
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using Beyond;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Beyond.Network;
+using Proto;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Job 18: from the start, the scene info's squad of two goes into the formation (both hold
+    /// slots that move with the centre) and its enemy's AI is ticked by the AI manager.
+    /// </summary>
+    public class FormationAiJobTests
+    {
+        [Fact]
+        public void SquadOfTwoHoldsSlotsThatFollowTheLeaderAndTheEnemyAiTicks()
+        {
+            FormationSetting.Instance = null;
+            var go = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                var detail = new SCENE_OBJECT_DETAIL_CONTAINER();
+                detail.CharList.Add(new SCENE_CHARACTER());
+                detail.CharList.Add(new SCENE_CHARACTER());
+                detail.MonsterList.Add(new SCENE_MONSTER());
+                // What the network session does with a received server message.
+                Radio.onGlobalNetEvent.Invoke(NetUtil.GetSCMsgIdByType(typeof(SC_SELF_SCENE_INFO)), new SC_SELF_SCENE_INFO { Detail = detail });
+
+                var squad = EntityManager.Instance.squad;
+                Assert.Equal(2, squad.Count);
+                var formation = GameWorld.formationManager;
+                Assert.NotNull(formation.GetSlot(squad[0]));
+                Vector3 followerSlot = formation.GetSlot(squad[1]).Value;
+                // The first follower slot is the scheme's first slot (FormationSetting.json): centre
+                // offset (0,0,-1) plus 1.5 along 150 degrees.
+                Assert.Equal(0.75f, followerSlot.x, 3);
+                Assert.Equal(-2.299f, followerSlot.z, 2);
+
+                squad[0].transform.position = new Vector3(10f, 0f, 0f);
+                Player.Run(1);
+                Assert.Equal(followerSlot + new Vector3(10f, 0f, 0f), formation.GetSlot(squad[1]).Value);
+                Assert.Equal(formation.GetSlot(squad[1]).Value, squad[1].navMeshAgent.destination);
+
+                var enemyAI = Assert.Single(AIManager.GetInstance().enemyAIs);
+                Assert.Same(EntityManager.Instance.enemies[0], enemyAI.entity);
+                Assert.True(enemyAI.CanTick);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
+        }
+    }
+}
