@@ -48,6 +48,24 @@ namespace Program.Tests
                 var enemyAI = Assert.Single(AIManager.GetInstance().enemyAIs);
                 Assert.Same(EntityManager.Instance.enemies[0], enemyAI.entity);
                 Assert.True(enemyAI.CanTick);
+
+                // The enemy asks the world's point query for a place round itself.
+                var source = new AbilitySystem();
+                source.PreInit(EntityManager.Instance.enemies[0]);
+                var evaluators = new System.Collections.Generic.List<PQSEvaluator>();
+                for (int i = 0; i < 12; i++) evaluators.Add(new PQSEvaluator()); // one per grid point
+                var query = new PQSData
+                {
+                    gridSource = PointQuerySystem.PQSGridSource.SELF,
+                    creator = new PQSCreator { radius = 2f },
+                    filter = new System.Collections.Generic.List<PQSFilter> { new PQSFilter { filterType = PQSFilterType.Filter_Distance, areaType = PQSFilterAreaType.SingleDiamond, radius = 3f } },
+                    evaluator = evaluators,
+                };
+                Vector3? point = GameWorld.pointQuerySystem.FindPoint(source, null, query);
+                Assert.NotNull(point);
+                Assert.InRange(Vector3.Distance(point.Value, Vector3.zero), 0.1f, 1.5f); // the filter keeps the grid points within 1.5
+                query.gridSource = PointQuerySystem.PQSGridSource.INVALID; // no grid for it: no point
+                Assert.Null(GameWorld.pointQuerySystem.FindPoint(source, null, query));
             }
             finally
             {

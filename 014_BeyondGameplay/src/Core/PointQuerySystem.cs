@@ -389,7 +389,7 @@ namespace Beyond.Gameplay.Core
             var center = (shape & PQSGridShape.CENTER) == PQSGridShape.NONE
                 ? source.locomotion.GetPosition()
                 : SkillManager.Instance.lastTargetPos;
-            return gridSource switch
+            var points = gridSource switch
             {
                 PQSGridSource.SELF => _GetPosFromPool(gridSource, center, shape, step, radius),
                 PQSGridSource.SELF_OPTIMIZE => _GetPosFromPool(gridSource, center, shape, step, radius),
@@ -408,6 +408,14 @@ namespace Beyond.Gameplay.Core
                 PQSGridSource.CHAR_SELF => _GetPosFromPool(gridSource, source.teamType != TeamType.Enemy ? ActorManager.Instance.player.locomotion.GetPosition() : ActorManager.Instance.enemyPlayer.locomotion.GetPosition(), shape, step, radius),
                 _ => null
             };
+            // A fresh pooled grid is filled with the creator's points round its centre.
+            if (points != null && points.Count == 0 && pqsData.creator != null)
+            {
+                pqsData.creator.m_param[0] = radius;
+                pqsData.creator.m_param[1] = step;
+                _CommonCreatePoint(source, center, pqsData.creator, ref points);
+            }
+            return points;
         }
         
         private List<Vector3> _GetPosFromPool(PQSGridSource owner, Vector3 center, PQSGridShape shape, float step, float radius)
