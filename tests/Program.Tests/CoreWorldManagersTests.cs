@@ -56,6 +56,12 @@ namespace Program.Tests
                 Assert.Equal(0.2f, formation.interactRadius, 4);
                 SendSquad(2); // leader plus one follower: the first slot's range 2 (data/Settings/FormationSetting.json)
                 Assert.Equal(2.2f, formation.interactRadius, 4);
+                // The interact centre goes 2.3 to the left of the point, onto the ground (y = 0) within 8.
+                formation.UpdateInteractCenter(new Vector3(5f, 3f, 0f), Quaternion.identity);
+                Assert.Equal(2.7f, formation.interactCenterPosition.x, 3);
+                Assert.Equal(0f, formation.interactCenterPosition.y, 3);
+                formation.UpdateInteractCenter(new Vector3(5f, 20f, 0f), Quaternion.identity); // no ground within 8: stays
+                Assert.Equal(0f, formation.interactCenterPosition.y, 3);
                 SendSquad(5); // more than maxCount (3): all three slots
                 Assert.Equal(3.2f, formation.interactRadius, 4);
             }
