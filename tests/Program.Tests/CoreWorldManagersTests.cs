@@ -45,10 +45,9 @@ namespace Program.Tests
         public void Formation_squad_size_sets_active_slots_and_radius()
         {
             FormationSetting.Instance = null;
-            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(Beyond.GameEntry));
+            var start = MainGameStart.Run();
             try
             {
-                UnityEngine.StandIn.Player.Run(1);
                 var formation = GameWorld.formationManager;
                 Assert.Equal(0.2f, formation.interactRadius, 4); // no followers: only the collider radius
 
@@ -67,7 +66,7 @@ namespace Program.Tests
             }
             finally
             {
-                Object.DestroyImmediate(go);
+                start.Dispose();
             }
         }
 

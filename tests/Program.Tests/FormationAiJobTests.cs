@@ -19,10 +19,9 @@ namespace Program.Tests
         public void SquadOfTwoHoldsSlotsThatFollowTheLeaderAndTheEnemyAiTicks()
         {
             FormationSetting.Instance = null;
-            var go = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();
             try
             {
-                Player.Run(1);
                 var detail = new SCENE_OBJECT_DETAIL_CONTAINER();
                 detail.CharList.Add(new SCENE_CHARACTER());
                 detail.CharList.Add(new SCENE_CHARACTER());
@@ -69,7 +68,7 @@ namespace Program.Tests
             }
             finally
             {
-                Object.DestroyImmediate(go);
+                start.Dispose();
             }
         }
     }

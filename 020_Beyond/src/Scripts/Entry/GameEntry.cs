@@ -65,6 +65,7 @@ namespace Beyond
         {
             Debug.Log("GameEntry: OnDestroy");
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
+            global::Beyond.LoginManager.DestroyInstance();
             global::Beyond.Lua.LuaManager.DestroyInstance();
             Beyond.Input.XInput.DestroyInstance();
             TimeManager.DestroyInstance();
