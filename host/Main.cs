@@ -15,6 +15,7 @@ HostInput.Parse(args);
 // `--account UID` signs that account in through the SDK stand-in instead of data/U8SDK/account.json's.
 int accountAt = Array.IndexOf(args, "--account");
 if (accountAt >= 0 && accountAt + 1 < args.Length) U8.SDK.U8SDK.signInAccount = args[accountAt + 1];
+UnityEngine.Vector3 s_pointer = default;
 var updates = new List<string>();
 var lateUpdates = new List<string>();
 Player.MessageCalled += (target, message) =>
@@ -32,8 +33,8 @@ for (int i = 0; i < frames; i++)
 }
 Console.Out.Flush();
 
-// The input the player gives in this frame, as UnityEngine.Input reads it (down, held, up).
-static string Pressed()
+// The input the player gives in this frame, as UnityEngine.Input reads it (down, held, up; the pointer when it moves).
+string Pressed()
 {
     var keys = new List<string>();
     foreach (UnityEngine.KeyCode key in Enum.GetValues(typeof(UnityEngine.KeyCode)))
@@ -42,5 +43,8 @@ static string Pressed()
         else if (UnityEngine.Input.GetKey(key)) keys.Add(key + " held");
         else if (UnityEngine.Input.GetKeyUp(key)) keys.Add(key + " up");
     }
+    var pointer = UnityEngine.Input.mousePosition;
+    if (pointer != s_pointer) keys.Add($"pointer at ({pointer.x}, {pointer.y})");
+    s_pointer = pointer;
     return keys.Count == 0 ? "" : "; input " + string.Join(", ", keys);
 }
