@@ -29,6 +29,7 @@ for (int i = 0; i < frames; i++)
     updates.Clear();
     lateUpdates.Clear();
     Player.Frame(1f / 30f);
+    System.Threading.Thread.Sleep(5); // a little real time per frame, as the servers answer over HTTP and TCP
     Console.WriteLine($"player: frame {i + 1} Update {string.Join(", ", updates)}; LateUpdate {string.Join(", ", lateUpdates)}{Pressed()}");
 }
 Console.Out.Flush();

@@ -135,7 +135,7 @@ namespace Beyond.Gameplay
         /// These static accessors give callers a path that needs no held instance reference; treat
         /// their values as valid only while a session exists.
         /// </summary>
-        public static global::Beyond.Gameplay.GamePlayer player => default;
+        public static global::Beyond.Gameplay.GamePlayer player => global::Beyond.Gameplay.Core.BattleManager.Instance?.localPlayer;
 
         public static global::Beyond.Gameplay.Core.BaseGameMode mode => default;
 
@@ -279,6 +279,7 @@ namespace Beyond.Gameplay
 
             instance = new GameInstance(gameFsm);
             DLogger.MainInfo("GameInstance: created");
+            global::Beyond.Network.NetBus.Listen(global::Proto.SCMessageID.SC_SELF_SCENE_INFO, _OnSelfSceneInfo);
             s_instance.PreInit();
             s_instance.Init();
         }
@@ -290,7 +291,24 @@ namespace Beyond.Gameplay
                 return;
             s_instance.Release();
             instance = null;
+            global::Beyond.Network.NetBus.UnListen(global::Proto.SCMessageID.SC_SELF_SCENE_INFO, _OnSelfSceneInfo);
+            selfSceneInfo = null;
             DLogger.MainInfo("GameInstance: destroyed");
+        }
+
+        /// <summary>
+        /// The server's last scene message. It comes right after the login's answer, often before
+        /// the world is made, so the session keeps it and the world's managers read it as they start.
+        /// </summary>
+        public static global::Proto.SC_SELF_SCENE_INFO selfSceneInfo { get; private set; }
+
+        public static event Action<global::Proto.SC_SELF_SCENE_INFO> onSelfSceneInfo;
+
+        private static void _OnSelfSceneInfo(in global::Beyond.Network.NetResponse response)
+        {
+            selfSceneInfo = global::Proto.SC_SELF_SCENE_INFO.Parser.ParseFrom(response.OriginBodyBuffer, response.BodyOffset, (int)response.OriginHeadBlock.length);
+            DLogger.MainInfo($"GameInstance: scene {selfSceneInfo.SceneNumId} from the server");
+            onSelfSceneInfo?.Invoke(selfSceneInfo);
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace Beyond.Gameplay
             var level = new GameLevel(levelCfg.idNum, levelCfg.id);
             m_levels[levelCfg.idNum] = level;
             curLevel = level;
+            GameInstance.instance?.OnLevelCreated(level);
             return level;
         }
 

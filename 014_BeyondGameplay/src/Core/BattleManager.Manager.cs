@@ -58,10 +58,13 @@ public partial class BattleManager
     protected override void OnInit()
     {
         Instance = this;
+        GameInstance.onSelfSceneInfo += _OnSelfSceneInfo;
+        if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
     }
 
     protected override void OnRelease()
     {
+        GameInstance.onSelfSceneInfo -= _OnSelfSceneInfo;
         if (Instance == this)
         {
             Instance = null;

@@ -100,10 +100,22 @@ namespace Beyond.Gameplay.Core
         protected override void OnInit()
         {
             s_loader = this;
+            GameInstance.onSelfSceneInfo += _OnSelfSceneInfo;
+            if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
+        }
+
+        /// <summary>
+        /// 服务器的场景信息：进入其场景对应的关卡（没有配置的关卡由 _LoadGameLevel 报警）
+        /// </summary>
+        private void _OnSelfSceneInfo(global::Proto.SC_SELF_SCENE_INFO msg)
+        {
+            var levelCfg = ConfigManager.Instance.GetLevelConfig(msg.SceneNumId);
+            OpenLevel(msg.SceneNumId, levelCfg != null ? levelCfg.playerInitPos : Vector3.zero, default);
         }
 
         protected override void OnRelease()
         {
+            GameInstance.onSelfSceneInfo -= _OnSelfSceneInfo;
             if (m_loadingCoroutine != null)
             {
                 HookLogic.Instance.StopCoroutine(m_loadingCoroutine);
@@ -836,6 +848,13 @@ namespace Beyond.Gameplay.Core
                 
                 protected override IEnumerator DoExecuteAsync()
                 {
+                    var level = s_loader._LoadGameLevel(m_pipeline.m_levelIdNum);
+                    if (level == null)
+                    {
+                        yield break;
+                    }
+                    GameInstance.instance?.OnLevelLoad(level);
+
                     m_state = State.WaitCharacter;
                     yield return _WaitCharacter();
                     
@@ -1010,10 +1029,21 @@ namespace Beyond.Gameplay.Core
                 {
                     m_startAsyncTasks[(int)LevelStartStage.Pre].Clear();
                     m_startAsyncTasks[(int)LevelStartStage.Post].Clear();
+                    var curLevel = LevelManager.Instance.curLevel;
+                    if (curLevel != null)
+                    {
+                        GameInstance.instance?.OnLevelStart(curLevel);
+                    }
                 }
 
                 private void _MarkLevelsReady()
                 {
+                    var curLevel = LevelManager.Instance.curLevel;
+                    if (curLevel != null)
+                    {
+                        GameInstance.instance?.OnLevelReady(curLevel);
+                        DLogger.MainInfo($"level {curLevel.levelIdNum} ready");
+                    }
                 }
 
                 private void _LuaOpenLevelPhase()
