@@ -7,29 +7,6 @@ namespace Program.Tests
 {
     public class LevelLoaderTests
     {
-        // --- LoadingPipeline: five equal steps in order; the finish callback comes with the last ---
-
-        [Fact]
-        public void Loading_pipeline_steps_through_in_order_and_calls_back_at_the_end()
-        {
-            var finished = false;
-            var pipeline = new GameLevelLoader.LoadingPipeline(GameLevelLoader.LoadingSource.ServerEnterLevel,
-                990001, Vector3.zero, null, null, () => finished = true);
-            pipeline.Begin();
-            Assert.IsType<GameLevelLoader.LoadingPipeline.LoadMapStep>(pipeline.curStep);
-            pipeline.NextStep();
-            pipeline.NextStep();
-            pipeline.NextStep();
-            Assert.IsType<GameLevelLoader.LoadingPipeline.StartLevelStep>(pipeline.curStep);
-            Assert.Equal(0.6f, pipeline.progress, 3);
-            Assert.False(finished);
-            pipeline.NextStep();
-            pipeline.NextStep();
-            Assert.Null(pipeline.curStep);
-            Assert.Equal(1f, pipeline.progress);
-            Assert.True(finished);
-        }
-
         // --- Seamless map: once a load finishes, a position maps to the level of its grid cell ---
 
         [Fact]

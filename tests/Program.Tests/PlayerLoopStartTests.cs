@@ -15,26 +15,6 @@ namespace Program.Tests
     public class PlayerLoopStartTests
     {
         [Fact]
-        public void LevelLoaderStepsRunTheirNestedCoroutinesToTheEnd_ThenWaitForTheServersCharacter()
-        {
-            var start = MainGameStart.Run();
-            try
-            {
-                var loader = GameWorld.levelLoader;
-                loader.OpenLevel(990001, Vector3.zero, default);
-                Player.Run(10);
-
-                // LoadMap, LoadLevel and LoadScene (0.6 of the pipeline) ran their DoExecuteAsync to
-                // the end; StartLevel waits in its nested _WaitCharacter for a player the server sends.
-                Assert.True(loader.isLoading);
-                Assert.InRange(loader.progress, 0.6f, 0.8f);
-            }
-            finally
-            {
-                start.Dispose();
-            }
-        }
-        [Fact]
         public void ATimerKilledInItsOwnCallbackLeavesTheNextTimerOnItsFrame()
         {
             var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using GameServer;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    // Job 16 from the start: after the login, the server stand-in's scene message makes the world
+    // load the level it names (data/Settings level and map configs).
+    public class LevelEntryJobTests
+    {
+        private static List<ListedMessage> SceneMessage(int sceneNumId) => new List<ListedMessage>
+        {
+            new ListedMessage { message = "SC_SELF_SCENE_INFO", fields = JObject.Parse("{ 'SceneNumId': " + sceneNumId + " }") },
+        };
+
+        [Fact]
+        public void TheScenesMessageAfterLogin_LoadsItsLevel_ForTheLocalPlayer()
+        {
+            var start = MainGameStart.Run(SceneMessage(1001));
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => LevelManager.Instance.curLevel != null && !GameWorld.levelLoader.isLoading));
+                Assert.Equal(1001, LevelManager.Instance.curLevel.levelIdNum);
+                Assert.Equal("map01_lv001", LevelManager.Instance.curLevel.levelCfg.id);
+                Assert.Same(BattleManager.Instance.localPlayer, GameInstance.player);
+                Assert.Equal(LoginType.Completed, GameInstance.player.loginType);
+                Assert.Equal(1001, GameInstance.player.curLevelId);
+                // The finished load hands the map to the seamless processor: positions map to the level.
+                Assert.Equal(1001, GameWorld.levelLoader.GetLevelIdByPos(GameInstance.player.position));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ASceneWithNoLevelConfig_TakesTheLoadersWarning_AndMakesNoLevel()
+        {
+            var log = new System.IO.StringWriter();
+            var oldOut = System.Console.Out;
+            System.Console.SetOut(log);
+            var start = MainGameStart.Run(SceneMessage(424242));
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => log.ToString().Contains("LoadAtPos") && !GameWorld.levelLoader.isLoading, 300));
+                Assert.Contains("LoadGameLevel Failed, no config of level 424242", log.ToString());
+                Assert.DoesNotContain("level 424242 ready", log.ToString());
+            }
+            finally
+            {
+                System.Console.SetOut(oldOut);
+                start.Dispose();
+            }
+        }
+    }
+}
