@@ -18,11 +18,10 @@ namespace Program.Tests
         public void Start_PostsTheMusicCue_AndItsExpressionsReachTheSoundEngine()
         {
             int from = AkSoundEngine.Posts.Count;
-            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            var start = MainGameStart.Run();   // Main comes after the login
             AkSoundEngine.Post music, ambience;
             try
             {
-                Player.Run(2);
                 var posts = AkSoundEngine.Posts.Skip(from).ToList();
                 music = Assert.Single(posts, p => p.eventName == "Play_Music_Explore");
                 ambience = Assert.Single(posts, p => p.eventName == "Play_Amb_Explore");
@@ -31,7 +30,7 @@ namespace Program.Tests
             }
             finally
             {
-                UnityEngine.Object.DestroyImmediate(entry);
+                start.Dispose();
             }
             Assert.True(music.stopped);   // leaving the game stops the music the cue started
         }

@@ -1363,14 +1363,14 @@ namespace Beyond.Gameplay.Core
             // the completion value for Error, Inactive and Resetting.
             UpdateState(state, ScriptEndReason.SERVER_FORCE_ENTITY_END, isDone);
 
-            // The server state is a flag set. The script counts as started when any one of these
-            // flags is present, so a state that combines several flags still matches. Adding a new
+            // The script counts as started when any one of these flags is present, or the state is
+            // Active (3, a value: as a flag it would match Disabled and Enabled too). Adding a new
             // "running" flag to LevelScriptState means adding it here too.
             UpdateScriptStarted((state & (LevelScriptState.PreActive | LevelScriptState.WaitForStateActive |
                                           LevelScriptState.WaitForSubEntityInit | LevelScriptState.WaitForWorldStart |
                                           LevelScriptState.WaitForSquadReady | LevelScriptState.TriggerLoadingWait | LevelScriptState.ActiveBegin
-                                          | LevelScriptState.RaiseCachedScriptEvent 
-                                          | LevelScriptState.Active)) != LevelScriptState.None);
+                                          | LevelScriptState.RaiseCachedScriptEvent)) != LevelScriptState.None
+                                || state == LevelScriptState.Active);
             
             UpdateStage(stage);
             
