@@ -1,3 +1,4 @@
+using Beyond.UI;
 using UnityEngine;
 
 namespace Beyond
@@ -15,8 +16,10 @@ namespace Beyond
             Debug.Log("GameEntry: Awake");
             Instance = this;
             _SetState(GameState.Init);
+            _CreateUIRoot();
             coroutineProxy = gameObject.AddComponent<Beyond.Misc.CoroutineProxy>();
             TimeManager.CreateInstance().Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
+            _LaunchPipelineAndTelemetry();
             Beyond.Network.NetUtil.FastRegisterMessage();
             Beyond.Input.XInput.CreateInstance();
             gameObject.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
@@ -48,6 +51,7 @@ namespace Beyond
             Debug.Log($"TimeManager: frame {TimeManager.Instance.frameCount}, logic frames {TimeManager.globalLogicFrameCnt}");
             TimerSchedule.Update();
             Game.TimerMng.Tick(Time.deltaTime, Time.unscaledDeltaTime);
+            _TickTelemetry(Time.deltaTime);
         }
 
         private void LateUpdate()
