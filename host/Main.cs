@@ -12,17 +12,10 @@ int frames = args.Length > 0 && int.TryParse(args[0], out var n) ? n : 3;
 int dataAt = Array.IndexOf(args, "--data");
 if (dataAt >= 0 && dataAt + 1 < args.Length) UnityEngine.StandIn.DataFolder.Root = args[dataAt + 1];
 HostInput.Parse(args);
-<<<<<<< HEAD
-// `--account UID` signs that account in through the SDK stand-in instead of data/U8SDK/account.json's.
-int accountAt = Array.IndexOf(args, "--account");
-if (accountAt >= 0 && accountAt + 1 < args.Length) U8.SDK.U8SDK.signInAccount = args[accountAt + 1];
-UnityEngine.Vector3 s_pointer = default;
-=======
 UnityEngine.Vector3 s_pointer = default;
 // `--account UID` signs that account in through the SDK stand-in instead of data/U8SDK/account.json's.
 int accountAt = Array.IndexOf(args, "--account");
 if (accountAt >= 0 && accountAt + 1 < args.Length) U8.SDK.U8SDK.signInAccount = args[accountAt + 1];
->>>>>>> main
 var updates = new List<string>();
 var lateUpdates = new List<string>();
 Player.MessageCalled += (target, message) =>

@@ -18,11 +18,7 @@ namespace Program.Tests
         public void Start_PostsTheMusicCue_AndItsExpressionsReachTheSoundEngine()
         {
             int from = AkSoundEngine.Posts.Count;
-<<<<<<< HEAD
-            var start = MainGameStart.Run();   // Main comes after the login
-=======
             var start = MainGameStart.Run();
->>>>>>> main
             AkSoundEngine.Post music, ambience;
             try
             {
