@@ -109,6 +109,12 @@ namespace GameServer
             onLog?.Invoke("server: " + text);
         }
 
+        /// <summary>Sends a message to every connected client now.</summary>
+        public void SendToAll(IMessage msg)
+        {
+            lock (m_clients) foreach (var c in m_clients) c.Send(msg);
+        }
+
         /// <summary>Sends every listed message to the client, in the file's order.</summary>
         public void SendList(ClientConnection client)
         {

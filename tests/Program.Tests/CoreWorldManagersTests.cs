@@ -51,9 +51,9 @@ namespace Program.Tests
                 var formation = GameWorld.formationManager;
                 Assert.Equal(0.2f, formation.interactRadius, 4); // no followers: only the collider radius
 
-                SendSquad(1); // the leader alone: no follower slot
+                SendSquad(start, 1); // the leader alone: no follower slot
                 Assert.Equal(0.2f, formation.interactRadius, 4);
-                SendSquad(2); // leader plus one follower: the first slot's range 2 (data/Settings/FormationSetting.json)
+                SendSquad(start, 2); // leader plus one follower: the first slot's range 2 (data/Settings/FormationSetting.json)
                 Assert.Equal(2.2f, formation.interactRadius, 4);
                 // The interact centre goes 2.3 to the left of the point, onto the ground (y = 0) within 8.
                 formation.UpdateInteractCenter(new Vector3(5f, 3f, 0f), Quaternion.identity);
@@ -61,7 +61,7 @@ namespace Program.Tests
                 Assert.Equal(0f, formation.interactCenterPosition.y, 3);
                 formation.UpdateInteractCenter(new Vector3(5f, 20f, 0f), Quaternion.identity); // no ground within 8: stays
                 Assert.Equal(0f, formation.interactCenterPosition.y, 3);
-                SendSquad(5); // more than maxCount (3): all three slots
+                SendSquad(start, 5); // more than maxCount (3): all three slots
                 Assert.Equal(3.2f, formation.interactRadius, 4);
             }
             finally
@@ -70,14 +70,15 @@ namespace Program.Tests
             }
         }
 
-        private static void SendSquad(int count)
+        private static void SendSquad(MainGameStart start, int count)
         {
             var detail = new Proto.SCENE_OBJECT_DETAIL_CONTAINER();
             for (int i = 0; i < count; i++)
             {
                 detail.CharList.Add(new Proto.SCENE_CHARACTER());
             }
-            Beyond.Network.Radio.onGlobalNetEvent.Invoke(Beyond.Network.NetUtil.GetSCMsgIdByType(typeof(Proto.SC_SELF_SCENE_INFO)), new Proto.SC_SELF_SCENE_INFO { Detail = detail });
+            start.server.SendToAll(new Proto.SC_SELF_SCENE_INFO { SceneNumId = 1001, Detail = detail });
+            Assert.True(MainGameStart.RunUntil(() => Beyond.Gameplay.Core.EntityManager.Instance.squad.Count == count));
         }
     }
 }

@@ -19,18 +19,14 @@ namespace Program.Tests
         public void SquadOfTwoHoldsSlotsThatFollowTheLeaderAndTheEnemyAiTicks()
         {
             FormationSetting.Instance = null;
-            var start = MainGameStart.Run();
+            // The server stand-in puts the player in a scene with a squad of two and one enemy.
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ {} ] } }") };
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
             try
             {
-                var detail = new SCENE_OBJECT_DETAIL_CONTAINER();
-                detail.CharList.Add(new SCENE_CHARACTER());
-                detail.CharList.Add(new SCENE_CHARACTER());
-                detail.MonsterList.Add(new SCENE_MONSTER());
-                // What the network session does with a received server message.
-                Radio.onGlobalNetEvent.Invoke(NetUtil.GetSCMsgIdByType(typeof(SC_SELF_SCENE_INFO)), new SC_SELF_SCENE_INFO { Detail = detail });
-
                 var squad = EntityManager.Instance.squad;
-                Assert.Equal(2, squad.Count);
+                Assert.True(MainGameStart.RunUntil(() => squad.Count == 2));   // the squad stands once the scene's level is ready
                 var formation = GameWorld.formationManager;
                 Assert.NotNull(formation.GetSlot(squad[0]));
                 Vector3 followerSlot = formation.GetSlot(squad[1]).Value;

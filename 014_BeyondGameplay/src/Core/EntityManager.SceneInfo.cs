@@ -10,8 +10,8 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     /// The scene the server puts the player in (SC_SELF_SCENE_INFO): each character of its detail is
     /// a member of the player's squad, the first the leader, and goes into the formation; each
-    /// monster is an enemy whose AI the AI manager ticks. Its handler is bound while the manager
-    /// lives. The messages carry no place yet, so the entities stand on the ground at the origin.
+    /// monster is an enemy whose AI the AI manager ticks. The manager reads the scene the session
+    /// kept (it often comes before the world is made) when the level it opens is ready. The messages carry no place yet, so the entities stand on the ground at the origin.
     /// </summary>
     public partial class EntityManager
     {
@@ -20,19 +20,12 @@ namespace Beyond.Gameplay.Core
 
         public readonly List<Entity> enemies = new List<Entity>();
 
-        protected override void OnInit()
+        public override void OnLevelReady(GameLevel newLevel)
         {
-            base.OnInit();
-            NetUtil.AutoRegisterMessageHandlers(this);
+            base.OnLevelReady(newLevel);
+            if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
         }
 
-        protected override void OnRelease()
-        {
-            NetUtil.AutoUnRegisterMessageHandlers(this);
-            base.OnRelease();
-        }
-
-        [NetMsgHandler]
         private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO msg)
         {
             if (msg.Detail == null)
