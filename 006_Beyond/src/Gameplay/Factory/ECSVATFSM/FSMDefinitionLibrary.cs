@@ -65,6 +65,20 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             {
                 FSMStateDefinition stateDef = new FSMStateDefinition();
                 stateDef.stateNameHash = new FixedString64Bytes(state.name);
+                byte stateIndex = (byte)Array.IndexOf(data.states, state);
+                stateDef.index = stateIndex;
+                stateDef.nameHash = state.name.GetHashCode();
+                stateDef.speed = state.speed;
+                // The state plays the clip it names: its length drives MotionTime.
+                AnimationClipData clip = data.animationClips?.Find(a => a.name == state.clipName);
+                if (clip != null)
+                {
+                    stateDef.clipNameHash = clip.name.GetHashCode();
+                    stateDef.length = clip.length;
+                    stateDef.isLoop = clip.isLoop;
+                    stateDef.startFrame = (uint)clip.startFrame;
+                    stateDef.totalFrames = (uint)clip.totalFrames;
+                }
                 FSMTransitionDefinitionAllocator transitionAllocator = new FSMTransitionDefinitionAllocator(32, Allocator.Temp);
                 foreach (var transition in state.transitions)
                 {
@@ -105,7 +119,10 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                     // where None counts as And.
                     transDef.andCondCount = (byte)conditionAllocator.conditions.FindAll(c => c.nextConditionType is FSMNextConditionType.And or FSMNextConditionType.None).Count;
                     transDef.orCondCount = (byte)conditionAllocator.conditions.FindAll(c => c.nextConditionType is FSMNextConditionType.Or).Count;
+                    transDef.fromStateIndex = stateIndex;
                     transitionAllocator.Add(transDef);
+                    // The definition's own list is what TryGetValidTransition reads.
+                    def.transitions.Add(transDef);
                 }
                 stateDef.transitions = transitionAllocator.CopyToFixedList(Allocator.Persistent);
                 stateAllocator.Add(stateDef);
@@ -114,6 +131,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                 s_stateNameHashToIndex[new int2(def.structureHash, state.name.GetHashCode())] = (byte)Array.FindIndex(data.states, s => s.name == state.name);
             }
             def.states = stateAllocator.CopyToFixedList(Allocator.Persistent);
+            def.defaultStateIndex = (byte)System.Math.Max(0, Array.FindIndex(data.states, s => s.name == data.defaultStateName));
 
             FSMParameterDefinitionAllocator paramAllocator = new FSMParameterDefinitionAllocator(32, Allocator.Temp);
             foreach (var parameter in data.parameters)
@@ -164,6 +182,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                 definition.TryGetParameterIndexAndType("MotionTime".GetHashCode(), out byte index, out ParameterType type);
                 Assert.IsTrue(type == ParameterType.MotionTime);
                 c.parameters.MotionTimeIndex = index;
+                VATFSMUpdateSystem.EnterState(ref c, ref definition, definition.defaultStateIndex);
             }
 
             rEntity.AddComponent(c, em);

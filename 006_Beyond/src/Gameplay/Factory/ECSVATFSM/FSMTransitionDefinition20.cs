@@ -18,6 +18,12 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         /// <summary>
         /// The first item; the pointer is good only while this struct stays where it is.
         /// </summary>
+        /// <summary>Appends a transition; the buffer holds 20 of 64 bytes.</summary>
+        public void Add(in T item)
+        {
+            fixed (byte* p = buffer) ((T*)p)[length++] = item;
+        }
+
         public void* GetUnsafeReadOnlyPtr()
         {
             fixed (byte* p = buffer) return p;

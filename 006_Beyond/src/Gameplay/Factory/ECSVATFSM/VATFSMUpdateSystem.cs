@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
     /// Steps the vertex-animation state machine of a logic entity: its VATFSMStateFragment, playing
     /// the definition its AnimStateMachine names.
     /// </summary>
-    public static class VATFSMUpdateSystem
+    public static unsafe class VATFSMUpdateSystem
     {
         /// <summary>
         /// Advances the current state's timer by deltaTime and sets the MotionTime parameter of
@@ -26,7 +26,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             if (handle == 0 &&
                 !FSMDefinitionLibrary.s_assetHashGuidToHandle.TryGetValue(fsm.data.structureGuid.GetHashCode(), out handle))
                 return;
-            ref readonly VATFSMDefinition def = ref VATFSM.s_defCtn.AsSpan()[(int)handle];
+            ref VATFSMDefinition def = ref VATFSM.s_defCtn.AsSpan()[(int)handle];
             if (fragment.currentState.stateIndex >= def.states.Length)
                 return;
 
@@ -35,7 +35,48 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             float motionTime = length > 0 ? fragment.currentState.stateTimer / length : 0;
             for (int i = 0; i < VATFSMStateFragment.ParameterSets.Count; i++)
                 fragment.parameters[i].SetFloatAt(fragment.parameters.MotionTimeIndex, motionTime);
+            // A transition whose conditions hold uses up its triggers and enters its destination.
+            if (fragment.TryGetValidTransition(ref def, out int slot))
+            {
+                ref readonly FSMTransitionDefinition transition =
+                    ref ((FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr())[fragment.transitionDataIndices[slot]];
+                for (int i = 0; i < VATFSMStateFragment.ParameterSets.Count; i++)
+                    fragment.parameters[i].ResetUsedTriggers(in transition, in def.parameters);
+                if (transition.destinationState < def.states.Length)
+                    EnterState(ref fragment, ref def, transition.destinationState);
+            }
             em.SetComponentData(entity, fragment);
+        }
+
+        /// <summary>
+        /// Makes stateIndex the current state, its timer 0, and fills the fragment's slots with the
+        /// definition's transitions that leave it (in definition order, up to
+        /// MAX_POST_TRANSITION_COUNT), each condition reading parameter set 0.
+        /// </summary>
+        public static void EnterState(ref VATFSMStateFragment fragment, ref VATFSMDefinition def, byte stateIndex)
+        {
+            fragment.currentState.stateIndex = stateIndex;
+            fragment.currentState.stateTimer = 0;
+            const int conds = INTERNAL_CONST.MAX_CONDITION_PER_TRANSITION_COUNT;
+            for (int i = 0; i < INTERNAL_CONST.MAX_POST_TRANSITION_COUNT; i++)
+                fragment.transitionMasks[i] = false;
+            for (int i = 0; i < INTERNAL_CONST.MAX_POST_TRANSITION_COUNT * conds; i++)
+            {
+                fragment.conditionMasks[i] = false;
+                fragment.conditionDataIndices[i] = 0;
+            }
+            var transitions = (FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr();
+            int slot = 0;
+            for (int t = 0; t < def.transitions.Length && slot < INTERNAL_CONST.MAX_POST_TRANSITION_COUNT; t++)
+            {
+                if (transitions[t].fromStateIndex != stateIndex)
+                    continue;
+                fragment.transitionMasks[slot] = true;
+                fragment.transitionDataIndices[slot] = (byte)t;
+                for (int c = 0; c < transitions[t].conditions.Length && c < conds; c++)
+                    fragment.conditionMasks[slot * conds + c] = true;
+                slot++;
+            }
         }
     }
 }
