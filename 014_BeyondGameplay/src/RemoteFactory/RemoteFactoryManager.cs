@@ -326,6 +326,8 @@ namespace Beyond.Gameplay.RemoteFactory
 
         protected override void OnInit()
         {
+            // The VAT state machines' definition maps, which the units' FSMs are loaded into.
+            Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.Initialize();
         }
 
         public override void OnGamePreload()
@@ -387,6 +389,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         protected override void OnRelease()
         {
+            Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.Dispose();
         }
 
         public override void PreTick(float deltaTime)
