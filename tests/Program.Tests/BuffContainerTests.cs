@@ -75,16 +75,17 @@ namespace Program.Tests
             Assert.False(lv3.isFinished);
         }
 
-        // --- lifetime: a limited buff finishes on the tick that reaches its lifetime, not before ---
+        // --- lifetime: a limited buff lasts its data's duration (read through the blackboard) and finishes on the tick that reaches it ---
         [Fact]
-        public void OnTick_FinishesLimitedBuffOnTheTickThatReachesItsLifetime()
+        public void OnTick_FinishesLimitedBuffOnTheTickThatReachesItsConfiguredDuration()
         {
             var owner = new OwnerSystem();
             Buff.BuffContainer container = owner.buffContainer;
             BuffData data = Data("timed", BuffStackingSettings.StackingType.Independent);
             data.lifeType = Buff.LifeType.Limited;
+            data.duration = new Blackboard.BlackboardDouble(1.0);
             Buff buff = container.CreateBuff(owner, data, default, out _).Object;
-            buff.RawSetLifeTime(1f);
+            Assert.Equal(1f, buff.lifeTime);
 
             for (int i = 0; i < 9; i++)
                 container.OnTick(0.1f, 0.1f);

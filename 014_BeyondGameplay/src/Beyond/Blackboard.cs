@@ -93,13 +93,14 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	[IFix.Core.IDTag(0)]
 	public float GetFloat(string key)
 	{
-		return default(float);
+		TryGetDouble(key, out double value);
+		return (float)value;
 	}
 
 	[IFix.Core.IDTag(1)]
 	public float GetFloat(BlackboardDouble input)
 	{
-		return default(float);
+		return (float)input.GetValue(this);
 	}
 
 	[IFix.Core.IDTag(0)]
@@ -150,15 +151,13 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	[IFix.Core.IDTag(0)]
 	public bool TryGetDouble(string key, out double value)
 	{
-		value = default(double);
-		return default(bool);
+		return _TryGetNumber(key, out value);
 	}
 
 	[IFix.Core.IDTag(1)]
 	public bool TryGetDouble(BlackboardDouble input, out double value)
 	{
-		value = default(double);
-		return default(bool);
+		return input.TryGetValue(this, out value);
 	}
 
 	[IFix.Core.IDTag(0)]
@@ -211,7 +210,7 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	/// </summary>
 	public double GetDoubleOrDefault(BlackboardDouble input, double defaultValue, bool showWarning = true)
 	{
-		return default(double);
+		return input.GetValueOrDefault(this, defaultValue);
 	}
 
 	public bool GetBoolOrDefault(BlackboardDouble input, bool defaultValue, bool showWarning = true)
@@ -232,14 +231,21 @@ public partial class Blackboard : List<Blackboard.DataPair>
 	[IFix.Core.IDTag(0)]
 	private bool _TryGetNumber(string key, out double value)
 	{
+		for (int i = 0; i < Count; i++)
+		{
+			if (this[i].key == key)
+			{
+				value = this[i].valueDouble;
+				return true;
+			}
+		}
 		value = default(double);
-		return default(bool);
+		return m_parentBlackboard != null && m_parentBlackboard._TryGetNumber(key, out value);
 	}
 
 	public bool TryGetNumber(BlackboardDouble input, out double value)
 	{
-		value = default(double);
-		return default(bool);
+		return input.TryGetValue(this, out value);
 	}
 
 	[IFix.Core.IDTag(1)]
@@ -427,29 +433,37 @@ public partial class Blackboard : List<Blackboard.DataPair>
 		/// </summary>
 		public virtual TReturnValue GetValue(Blackboard blackboard = null)
 		{
-			return default(TReturnValue);
+			return GetValueOrDefault(blackboard, default(TReturnValue));
 		}
 
 		public bool TryGetValue(Blackboard blackboard, out TReturnValue fValue)
 		{
+			if (!useBlackboardKey)
+			{
+				return _TryGetDirectValue(out fValue);
+			}
 			fValue = default(TReturnValue);
-			return default(bool);
+			return blackboard != null && TryGetValueInternal(blackboard, out fValue);
 		}
 
 		public TReturnValue GetValueOrDefault(Blackboard blackboard, TReturnValue defaultValue)
 		{
-			return default(TReturnValue);
+			if (!useBlackboardKey)
+			{
+				return GetDirectValue();
+			}
+			return blackboard != null ? GetValueOrDefaultInternal(blackboard, defaultValue) : defaultValue;
 		}
 
 		protected TReturnValue GetDirectValue()
 		{
-			return default(TReturnValue);
+			return CastSerializeValueToReturnValue();
 		}
 
 		private bool _TryGetDirectValue(out TReturnValue outValue)
 		{
-			outValue = default(TReturnValue);
-			return default(bool);
+			outValue = GetDirectValue();
+			return true;
 		}
 	}
 
@@ -464,37 +478,37 @@ public partial class Blackboard : List<Blackboard.DataPair>
 		{
 			get
 			{
-				return null;
+				return blackboardKey;
 			}
 			set
 			{
+				blackboardKey = value;
 			}
 		}
 
 		public BlackboardDouble Clone()
 		{
-			return null;
+			return (BlackboardDouble)MemberwiseClone();
 		}
 
 		protected override bool TryGetValueInternal(Blackboard blackboard, out double findValue)
 		{
-			findValue = default(double);
-			return default(bool);
+			return blackboard.TryGetDouble(blackboardKey, out findValue);
 		}
 
 		protected override double GetValueOrDefaultInternal(Blackboard blackboard, double defaultValue)
 		{
-			return default(double);
+			return blackboard.TryGetDouble(blackboardKey, out double found) ? found : defaultValue;
 		}
 
 		protected override double CastSerializeValueToReturnValue()
 		{
-			return default(double);
+			return value;
 		}
 
 		public override double GetValue(Blackboard blackboard = null)
 		{
-			return default(double);
+			return base.GetValue(blackboard);
 		}
 	}
 

@@ -2,8 +2,8 @@ using System; using System.Collections.Generic;
 namespace Beyond {
 public static class ActionBlackboardExtensions
 {
-    public static float GetValue(this Blackboard.BlackboardDouble param, ActionBlackboard blackboard) { return default; }
-    public static double GetDoubleValue(this Blackboard.BlackboardDouble param, ActionBlackboard blackboard) { return default; }
+    public static float GetValue(this Blackboard.BlackboardDouble param, ActionBlackboard blackboard) { return blackboard.GetFloat(param); }
+    public static double GetDoubleValue(this Blackboard.BlackboardDouble param, ActionBlackboard blackboard) { return blackboard.GetDouble(param); }
     public static string GetValue(this Blackboard.BlackboardString param, ActionBlackboard blackboard) { return null; }
     public static int GetValue(this Blackboard.BlackboardInt param, ActionBlackboard blackboard) { return default; }
     /// <summary>
@@ -44,7 +44,7 @@ public partial class ActionBlackboard : Blackboard
     /// The dynamic assigns for float and double report success with a bool, while the string one
     /// returns nothing.
     /// </summary>
-    public bool AssignDynamic(string key, float value) { return default; } public bool AssignDynamic(string key, double value) { return default; } public void AssignDynamic(string key, string value) { } public float GetFloat(string key) { return default; } public float GetFloat(Blackboard.BlackboardDouble input) { return default; } public double GetDouble(Blackboard.BlackboardDouble input) { return default; } public string GetString(string key) { return null; } public string GetString(Blackboard.BlackboardString input) { return null; } public int GetInt(string key) { return default; } public int GetInt(Blackboard.BlackboardInt input) { return default; } public bool TryGetString(string key, out string value) { value = default; return default; } public bool TryGetFloat(string key, out float value) { value = default; return default; } public bool TryGetDouble(string key, out double value) { value = default; return default; } public bool ContainsKey(string key) { return default; } public List<Blackboard.DataPair> GetAllDataPairs() { return null; } public void RemoveAllDynamic() { }
+    public bool AssignDynamic(string key, float value) { return default; } public bool AssignDynamic(string key, double value) { return default; } public void AssignDynamic(string key, string value) { } public float GetFloat(string key) { TryGetDouble(key, out double value); return (float)value; } public float GetFloat(Blackboard.BlackboardDouble input) { return (float)GetDouble(input); } public double GetDouble(Blackboard.BlackboardDouble input) { if (!input.useBlackboardKey) return input.GetValue(); TryGetDouble(input.blackboardKey, out double value); return value; } public string GetString(string key) { return null; } public string GetString(Blackboard.BlackboardString input) { return null; } public int GetInt(string key) { return default; } public int GetInt(Blackboard.BlackboardInt input) { return default; } public bool TryGetString(string key, out string value) { value = default; return default; } public bool TryGetFloat(string key, out float value) { value = default; return default; } public bool TryGetDouble(string key, out double value) { return base.TryGetDouble(key, out value) || (sourceBlackboard != null && sourceBlackboard.TryGetDouble(key, out value)); } public bool ContainsKey(string key) { return default; } public List<Blackboard.DataPair> GetAllDataPairs() { return null; } public void RemoveAllDynamic() { }
 }
 /// <summary>
 /// Wraps one Blackboard with no owner.
