@@ -27,12 +27,12 @@ namespace Program.Tests
 
         // --- a buff applied twice on a container: its stacking group decides whether a second one is made ---
         [Fact]
-        public void CreateBuff_StacksBySettings_InstExcludedKeepsOneIndependentAddsAnother()
+        public void CreateBuff_StacksBySettings_UniqueKeepsOneUnlimitedAddsAnother()
         {
             var owner = new OwnerSystem();
             Buff.BuffContainer container = owner.buffContainer;
 
-            var excluded = Data("excluded", BuffStackingSettings.StackingType.InstExcluded);
+            var excluded = Data("excluded", BuffStackingSettings.StackingType.Unique);
             ObjectPtr<Buff> first = container.CreateBuff(owner, excluded, default, out Buff ori);
             Assert.True(first.IsValid);
             Assert.Null(ori);
@@ -44,7 +44,7 @@ namespace Program.Tests
             Assert.Same(first.Object, ori);
             Assert.True(container.ContainsBuff("excluded"));
 
-            var independent = Data("independent", BuffStackingSettings.StackingType.Independent);
+            var independent = Data("independent", BuffStackingSettings.StackingType.Unlimited);
             container.CreateBuff(owner, independent, default, out _);
             container.CreateBuff(owner, independent, default, out ori);
             Assert.NotNull(ori);
@@ -60,7 +60,7 @@ namespace Program.Tests
             Buff.BuffContainer container = owner.buffContainer;
             Buff Add(string id, DispelLevel level)
             {
-                BuffData data = Data(id, BuffStackingSettings.StackingType.Independent);
+                BuffData data = Data(id, BuffStackingSettings.StackingType.Unlimited);
                 data.dispelConfig = new DispelConfig { canBeDispelled = true, dispelledLevel = level };
                 return container.CreateBuff(owner, data, default, out _).Object;
             }
@@ -81,7 +81,7 @@ namespace Program.Tests
         {
             var owner = new OwnerSystem();
             Buff.BuffContainer container = owner.buffContainer;
-            BuffData data = Data("timed", BuffStackingSettings.StackingType.Independent);
+            BuffData data = Data("timed", BuffStackingSettings.StackingType.Unlimited);
             data.lifeType = Buff.LifeType.Limited;
             data.duration = new Blackboard.BlackboardDouble(1.0);
             Buff buff = container.CreateBuff(owner, data, default, out _).Object;
@@ -93,6 +93,37 @@ namespace Program.Tests
 
             container.OnTick(0.1f, 0.1f);
             Assert.True(buff.isFinished);
+        }
+
+        // --- a second apply acts on the buff already there: Refresh restarts its time, Extend adds its duration, Enhance adds a layer up to the max ---
+        [Fact]
+        public void CreateBuff_SecondApply_RefreshExtendEnhanceTheBuffThere()
+        {
+            var owner = new OwnerSystem();
+            Buff.BuffContainer container = owner.buffContainer;
+            Buff Apply(string id, BuffStackingSettings.StackingType type)
+            {
+                BuffData data = Data(id, type);
+                data.lifeType = Buff.LifeType.Limited;
+                data.duration = new Blackboard.BlackboardDouble(2.0);
+                return container.CreateBuff(owner, data, default, out _).Object;
+            }
+
+            Buff refresh = Apply("refresh", BuffStackingSettings.StackingType.Refresh);
+            Buff extend = Apply("extend", BuffStackingSettings.StackingType.Extend);
+            Buff enhance = Apply("enhance", BuffStackingSettings.StackingType.Enhance);
+            for (int i = 0; i < 5; i++)
+                container.OnTick(0.1f, 0.1f);
+
+            Assert.Null(Apply("refresh", BuffStackingSettings.StackingType.Refresh));
+            Assert.Null(Apply("extend", BuffStackingSettings.StackingType.Extend));
+            for (int i = 0; i < 4; i++)
+                Apply("enhance", BuffStackingSettings.StackingType.Enhance);
+
+            Assert.Equal(2.5f, refresh.lifeTime, 3);
+            Assert.Equal(4f, extend.lifeTime, 3);
+            Assert.Equal(3, enhance.enhanceCnt);
+            Assert.Single(container.GetBuffEnumerable(), p => p.IsValid && p.Object.id == "enhance");
         }
     }
 }

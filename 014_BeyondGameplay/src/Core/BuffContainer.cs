@@ -204,8 +204,67 @@ namespace Beyond.Gameplay.Core
 
                 switch (m_stackingType)
                 {
+                    // Every apply is a buff of its own; for HighPriority the group's queue keeps
+                    // only the top one enabled (RefreshPriority).
+                    case BuffStackingSettings.StackingType.Unlimited:
+                    case BuffStackingSettings.StackingType.HighPriority:
                     case BuffStackingSettings.StackingType.Independent:
                         createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        break;
+
+                    // A new buff while the group holds fewer than the maximum.
+                    case BuffStackingSettings.StackingType.Stack:
+                    case BuffStackingSettings.StackingType.HighPriorityWithMaxStack:
+                        if (m_buffs.Count < m_maxStackCnt)
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        break;
+
+                    // The kinds below act on the buff already there and make one only when the
+                    // group is empty.
+                    case BuffStackingSettings.StackingType.Unique:
+                        if (oriBuffInst == null)
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        break;
+
+                    case BuffStackingSettings.StackingType.Enhance:
+                    case BuffStackingSettings.StackingType.EnhanceAndOverwriteDuration:
+                        if (oriBuffInst == null)
+                        {
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                            break;
+                        }
+                        if (oriBuffInst.enhanceCnt < m_maxStackCnt)
+                            oriBuffInst._Enhance();
+                        if (m_stackingType == BuffStackingSettings.StackingType.EnhanceAndOverwriteDuration)
+                            oriBuffInst.RawSetLifeTime(oriBuffInst.passedTime + oriBuffInst.blackboard.GetFloat(buffData.duration));
+                        break;
+
+                    case BuffStackingSettings.StackingType.Refresh:
+                        if (oriBuffInst == null)
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        else
+                            _SetBuffDurationRefresh(oriBuffInst, oriBuffInst);
+                        break;
+
+                    case BuffStackingSettings.StackingType.Extend:
+                        if (oriBuffInst == null)
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        else
+                            _SetBuffDurationExtend(oriBuffInst, oriBuffInst);
+                        break;
+
+                    case BuffStackingSettings.StackingType.OverwriteDuration:
+                        if (oriBuffInst == null)
+                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        else
+                            oriBuffInst.RawSetLifeTime(oriBuffInst.passedTime + oriBuffInst.blackboard.GetFloat(buffData.duration));
+                        break;
+
+                    // The new buff takes the old one's place and its remaining time.
+                    case BuffStackingSettings.StackingType.Modify:
+                        createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        if (oriBuffInst != null)
+                            _SetBuffDurationOverwrite(oriBuffInst, createdBuff);
                         break;
 
                     // InstExcluded only creates a buff when the group is empty; later applies are
