@@ -240,22 +240,14 @@ namespace Beyond.Gameplay.Core
                         break;
 
                     case BuffStackingSettings.StackingType.Refresh:
-                        if (oriBuffInst == null)
-                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
-                        else
-                            _SetBuffDurationRefresh(oriBuffInst, oriBuffInst);
-                        break;
-
                     case BuffStackingSettings.StackingType.Extend:
-                        if (oriBuffInst == null)
-                            createdBuff = _AllocateBuff(source, buffData, addBuffOption);
-                        else
-                            _SetBuffDurationExtend(oriBuffInst, oriBuffInst);
-                        break;
-
                     case BuffStackingSettings.StackingType.OverwriteDuration:
                         if (oriBuffInst == null)
                             createdBuff = _AllocateBuff(source, buffData, addBuffOption);
+                        else if (m_stackingType == BuffStackingSettings.StackingType.Refresh)
+                            _SetBuffDurationRefresh(oriBuffInst, oriBuffInst);
+                        else if (m_stackingType == BuffStackingSettings.StackingType.Extend)
+                            _SetBuffDurationExtend(oriBuffInst, oriBuffInst);
                         else
                             oriBuffInst.RawSetLifeTime(oriBuffInst.passedTime + oriBuffInst.blackboard.GetFloat(buffData.duration));
                         break;
