@@ -34,7 +34,16 @@ namespace Beyond.Gameplay
 		/// Each method marked NetMsgHandler takes one server message type as its only parameter.
 		/// </summary>
 		[NetMsgHandler]
-		public void Handle_SyncBattlePass(SC_BP_SYNC_ALL msg) { }
+		public void Handle_SyncBattlePass(SC_BP_SYNC_ALL msg)
+		{
+			// The full sync replaces the season and level state.
+			seasonData = new SeasonData();
+			if (msg.SeasonData != null)
+				seasonData.UpdateData(msg.SeasonData);
+			levelData = new LevelData();
+			if (msg.LevelData != null)
+				levelData.UpdateData(msg.LevelData);
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassLevel(SC_BP_LEVEL_MODIFY msg) { }
@@ -124,7 +133,11 @@ namespace Beyond.Gameplay
 			public int currExp;
 			// Methods
 
-			public void UpdateData(SCD_BP_LEVEL_DATA data) { }
+			public void UpdateData(SCD_BP_LEVEL_DATA data)
+			{
+				currLevel = data.CurLevel;
+				currExp = data.CurExp;
+			}
 
 		}
 

@@ -44,9 +44,10 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         public int CurLevel {
             get {
-                return default(int);
+                return curLevel_;
             }
             set {
+                curLevel_ = value;
             }
         }
 
@@ -63,9 +64,10 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         public int CurExp {
             get {
-                return default(int);
+                return curExp_;
             }
             set {
+                curExp_ = value;
             }
         }
 
@@ -102,32 +104,53 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public void WriteTo(pb::CodedOutputStream output) {
+            output.WriteRawMessage(this);
         }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+            if (CurLevel != 0) { output.WriteRawTag(8); output.WriteInt32(CurLevel); }
+            if (CurExp != 0) { output.WriteRawTag(16); output.WriteInt32(CurExp); }
+            _unknownFields?.WriteTo(ref output);
         }
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public int CalculateSize() {
-            return default(int);
+            int size = 0;
+            if (CurLevel != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(CurLevel);
+            if (CurExp != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(CurExp);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
         }
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public void MergeFrom(SCD_BP_LEVEL_DATA other) {
+            if (other == null) return;
+            if (other.CurLevel != 0) CurLevel = other.CurLevel;
+            if (other.CurExp != 0) CurExp = other.CurExp;
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public void MergeFrom(pb::CodedInputStream input) {
+            input.ReadRawMessage(this);
         }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0) {
+                switch (tag) {
+                    case 8: CurLevel = input.ReadInt32(); break;
+                    case 16: CurExp = input.ReadInt32(); break;
+                    default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+                }
+            }
         }
 
         static SCD_BP_LEVEL_DATA() {

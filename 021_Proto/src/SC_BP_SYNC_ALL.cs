@@ -45,9 +45,10 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         public SCD_BP_SEASON_DATA SeasonData {
             get {
-                return default(SCD_BP_SEASON_DATA);
+                return seasonData_;
             }
             set {
+                seasonData_ = value;
             }
         }
 
@@ -64,9 +65,10 @@ namespace Proto {
         [GeneratedCode("protoc", null)]
         public SCD_BP_LEVEL_DATA LevelData {
             get {
-                return default(SCD_BP_LEVEL_DATA);
+                return levelData_;
             }
             set {
+                levelData_ = value;
             }
         }
 
@@ -141,32 +143,55 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public void WriteTo(pb::CodedOutputStream output) {
+            output.WriteRawMessage(this);
         }
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+            if (seasonData_ != null) { output.WriteRawTag(10); output.WriteMessage(SeasonData); }
+            if (levelData_ != null) { output.WriteRawTag(18); output.WriteMessage(LevelData); }
+            _unknownFields?.WriteTo(ref output);
         }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         public int CalculateSize() {
-            return default(int);
+            int size = 0;
+            if (seasonData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(SeasonData);
+            if (levelData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(LevelData);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
         }
 
         [sd::DebuggerNonUserCodeAttribute]
         [GeneratedCode("protoc", null)]
         public void MergeFrom(SC_BP_SYNC_ALL other) {
+            if (other == null) return;
+            if (other.seasonData_ != null) (SeasonData ??= new SCD_BP_SEASON_DATA()).MergeFrom(other.SeasonData);
+            if (other.levelData_ != null) (LevelData ??= new SCD_BP_LEVEL_DATA()).MergeFrom(other.LevelData);
+            _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         public void MergeFrom(pb::CodedInputStream input) {
+            input.ReadRawMessage(this);
         }
 
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+            // The track and task managers (fields 3, 4) are kept as unknown fields: their
+            // message classes have no bodies yet.
+            uint tag;
+            while ((tag = input.ReadTag()) != 0) {
+                switch (tag) {
+                    case 10: input.ReadMessage(SeasonData ??= new SCD_BP_SEASON_DATA()); break;
+                    case 18: input.ReadMessage(LevelData ??= new SCD_BP_LEVEL_DATA()); break;
+                    default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+                }
+            }
         }
 
         #region Constructors

@@ -1,43 +1,29 @@
 using System.Collections.Generic;
-using Beyond;
-using Beyond.Network;
-using Proto;
+using Beyond.Gameplay;
+using GameServer;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Program.Tests
 {
-    // A player system as the 014 systems write them: its server-message handlers are private
-    // methods marked [NetMsgHandler], bound through 019's NetUtil.
-    public class EquipEnhanceLog
-    {
-        public readonly List<SC_EQUIP_ENHANCE> enhanced = new List<SC_EQUIP_ENHANCE>();
-
-        [NetMsgHandler]
-        private void _HandleEquipEnhance(SC_EQUIP_ENHANCE msg) { enhanced.Add(msg); }
-
-        [NetMsgHandler]
-        private static void _HandleNothing(SC_EQUIP_ENHANCE msg, int extra) { }
-    }
-
+    /// <summary>Job 20: the player's systems, made at the login, take the server's messages.</summary>
     public class GameplaySystemsTests
     {
-        private const int EquipEnhanceId = 4343;
-
         [Fact]
-        public void NetMsgHandler_PrivateHandlerReceivesItsServerMessage_UntilUnregistered()
+        public void AfterLogin_BattlePassSyncFromServer_FillsThePlayersBattlePassLevel()
         {
-            NetUtil.RegisterSCMessage(EquipEnhanceId, typeof(SC_EQUIP_ENHANCE));
-            var system = new EquipEnhanceLog();
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse("{ 'LevelData': { 'CurLevel': 12, 'CurExp': 340 } }") },
+            };
+            using var start = MainGameStart.Run(messages);
 
-            NetUtil.AutoRegisterMessageHandlers(system);
-            // only the one-parameter handler is bound
-            var msg = new SC_EQUIP_ENHANCE();
-            Assert.Equal(1, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, msg));
-            Assert.Same(msg, Assert.Single(system.enhanced));
-
-            NetUtil.AutoUnRegisterMessageHandlers(system);
-            Assert.Equal(0, Radio.onGlobalNetEvent.Invoke(EquipEnhanceId, new SC_EQUIP_ENHANCE()));
-            Assert.Single(system.enhanced);
+            BattlePassSystem battlePass = GamePlayer.current.GetSystem<BattlePassSystem>();
+            Assert.NotNull(battlePass);
+            Assert.True(battlePass.isInitialized);
+            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData != null, 300));
+            Assert.Equal(12, battlePass.levelData.currLevel);
+            Assert.Equal(340, battlePass.levelData.currExp);
         }
     }
 }

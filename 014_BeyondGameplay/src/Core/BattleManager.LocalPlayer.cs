@@ -13,7 +13,7 @@ public partial class BattleManager
     /// <summary>The world starts after the login: its player is logged in and enters the level the server names.</summary>
     private void _OnSelfSceneInfo(global::Proto.SC_SELF_SCENE_INFO msg)
     {
-        localPlayer ??= new GamePlayer();
+        localPlayer ??= GamePlayer.current ?? new GamePlayer();
         localPlayer.loginType = LoginType.Completed;
         localPlayer.curLevelId = msg.SceneNumId;
         var levelCfg = ConfigManager.Instance.GetLevelConfig(msg.SceneNumId);

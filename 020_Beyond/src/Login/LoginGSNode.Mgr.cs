@@ -65,7 +65,12 @@ namespace Beyond.Login
             {
                 int msgId = NetUtil.GetSCMsgIdByType(typeof(MSG_B1));
                 NetResponseHandler onAnswer = (in NetResponse resp) =>
+                {
                     login.SetSucceed(MSG_B1.Parser.ParseFrom(resp.OriginBodyBuffer, resp.BodyOffset, (int)resp.OriginHeadBlock.length));
+                    // at once: the player's systems must hear the messages that follow in the same frame
+                    if (login.isSucceed)
+                        _GlobalLoginSucBusiness(login.GetResponse());
+                };
                 if (msgId >= 0)
                     NetBus.Listen((SCMessageID)msgId, onAnswer);
                 float deadline = Time.realtimeSinceStartup + LOGIN_TIMEOUT_SECS;
@@ -83,9 +88,7 @@ namespace Beyond.Login
                 }
                 if (msgId >= 0)
                     NetBus.UnListen((SCMessageID)msgId, onAnswer);
-                if (login.isSucceed)
-                    _GlobalLoginSucBusiness(login.GetResponse());
-                else
+                if (!login.isSucceed)
                     GameLog.GameFlow.LOGE("game server login failed: {0} {1}", login.GetErrorCode(), login.GetErrorDetails());
                 callback?.Set(login.isSucceed);
             }

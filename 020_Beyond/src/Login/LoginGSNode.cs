@@ -608,11 +608,14 @@ namespace Beyond.Login
 
 			/// <summary>
 			/// What the game server's login answer sets for the whole game: the role it logged in
-			/// (F1, the account's id) and the server's clock (F9, milliseconds).
+			/// (F1, the account's id) and the server's clock (F9, milliseconds); the player is made
+			/// with its systems, which hear the server's messages from now on.
 			/// </summary>
 			private static void _GlobalLoginSucBusiness(MSG_B1 msg)
 			{
 				GameEntry.Instance?.Player.OnGameLogin(msg.F1, msg.F9);
+				global::Beyond.Gameplay.GamePlayer.current?.ReleaseSystems();
+				new global::Beyond.Gameplay.GamePlayer().OnLoginSucceeded();
 				GameLog.GameFlow.LOGI("game server login answered: role " + msg.F1 + ", server time " + msg.F9);
 			}
 
