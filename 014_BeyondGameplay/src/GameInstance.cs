@@ -291,6 +291,7 @@ namespace Beyond.Gameplay
                 return;
             s_instance.Release();
             instance = null;
+            global::Beyond.Gameplay.GamePlayer.current?.ReleaseSystems();
             global::Beyond.Network.NetBus.UnListen(global::Proto.SCMessageID.SC_SELF_SCENE_INFO, _OnSelfSceneInfo);
             selfSceneInfo = null;
             DLogger.MainInfo("GameInstance: destroyed");
