@@ -10,6 +10,7 @@ namespace Beyond.Gameplay
 	/// Player adventure state; methods tagged NetMsgHandler receive the matching server messages,
 	/// and the Take methods cover reward claims.
 	/// </summary>
+	[PlayerManager(PlayerManagerOrder.Adventure)]
 	public class AdventureSystem : BasePlayerManager
 	{
 		public AdventureSystem.AdventureWorldLevelData adventureWorldLevelData;

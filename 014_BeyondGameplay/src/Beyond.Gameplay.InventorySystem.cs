@@ -13,6 +13,7 @@ using ZSimpleJSON;
 
 namespace Beyond.Gameplay;
 
+[PlayerManager(PlayerManagerOrder.Inventory)]
 public partial class InventorySystem : BasePlayerManager
 {
 	// Fields

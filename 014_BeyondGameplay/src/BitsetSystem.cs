@@ -9,6 +9,7 @@ using IFix.Core;
 namespace Beyond.Gameplay
 {
 	// Token: 0x020008B0 RID: 2224
+	[PlayerManager(PlayerManagerOrder.BitsetSys)]
 	public class BitsetSystem : BasePlayerManager
 	{
 		// Token: 0x060034BC RID: 13500 RVA: 0x048CEB00 File Offset: 0x48CD500

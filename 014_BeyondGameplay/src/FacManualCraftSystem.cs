@@ -8,6 +8,7 @@ using Proto;
 
 namespace Beyond.Gameplay;
 
+[PlayerManager(PlayerManagerOrder.FacManualCraft)]
 public class FacManualCraftSystem : BasePlayerManager
 {
 	public class ManufactureData

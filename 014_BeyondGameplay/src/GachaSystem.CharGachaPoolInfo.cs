@@ -5,6 +5,7 @@ using Proto;
 namespace Beyond.Gameplay
 {
 	// Token: 0x02000938 RID: 2360
+	[PlayerManager(PlayerManagerOrder.Gacha)]
 	public partial class GachaSystem : BasePlayerManager
 	{
 		// Token: 0x0200093A RID: 2362

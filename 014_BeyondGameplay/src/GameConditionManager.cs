@@ -4,6 +4,7 @@ using Beyond.GEnums;
 
 namespace Beyond.Gameplay
 {
+    [PlayerManager(PlayerManagerOrder.ConditionManager)]
     public class GameConditionManager : BasePlayerManager
     {
         // Fields

@@ -6,6 +6,7 @@ using IFix.Core;
 using Proto;
 namespace Beyond.Gameplay
 {
+    [PlayerManager(PlayerManagerOrder.Spaceship)]
     public partial class SpaceshipSystem : BasePlayerManager
     {
         public bool isViewingFriend

@@ -27,6 +27,7 @@ using MemoryPack;
 
 namespace Beyond.Gameplay
 {
+	[PlayerManager(PlayerManagerOrder.Mission)]
 	public partial class MissionSystem : BasePlayerManager
 	{
         #region singleton

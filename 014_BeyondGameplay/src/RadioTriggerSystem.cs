@@ -10,6 +10,7 @@ namespace Beyond.Gameplay;
 /// Keeps the set of radio trigger logic ids already fired so each trigger can be checked before
 /// playing again.
 /// </summary>
+[PlayerManager(PlayerManagerOrder.RadioTrigger)]
 public class RadioTriggerSystem : BasePlayerManager
 {
     protected override void OnInit()
