@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.AI;
-using Beyond.Network;
 using Proto;
 using UnityEngine;
 using UnityEngine.AI;
