@@ -111,8 +111,8 @@ public partial class CSPopupPanel : MonoBehaviour
                 cancelTxt = localization.GetText("DUI_CANCEL");
             }
 
-            popupPanel.confirmBtn.text.SetText(confirmTxt);
-            popupPanel.cancelBtn.text.SetText(cancelTxt);
+            popupPanel.confirmBtn.text = confirmTxt;
+            popupPanel.cancelBtn.text = cancelTxt;
             // Links cancel to confirm so that navigation from cancel moves to confirm.
             popupPanel.cancelBtn.SetNextButtonPanel(popupPanel.confirmBtn);
         }
@@ -123,7 +123,7 @@ public partial class CSPopupPanel : MonoBehaviour
                 confirmTxt = localization.GetText("DUI_COMFIRM_SINGLE");
             }
 
-            popupPanel.confirmBtn.text.SetText(confirmTxt);
+            popupPanel.confirmBtn.text = confirmTxt;
         }
 
         popupPanel.warningImg.SetActive(showWarning);

@@ -43,6 +43,14 @@ namespace Beyond.UI
         /// <summary>The panel's canvas group, which takes its input on and off.</summary>
         public CanvasGroup CanvasGroup => GetComponent<CanvasGroup>();
 
+        /// <summary>The panel shows the UI: it is put under the panel and becomes its <see cref="m_ui"/>.</summary>
+        public void addUI(GameObject ui)
+        {
+            if (ui == null) return;
+            ui.transform.SetParent(transform, false);
+            m_ui = ui;
+        }
+
         /// <summary>Whether <paramref name="go"/> is this panel's object or lies under it.</summary>
         public bool IsChildUIGameObject(GameObject go)
         {

@@ -357,8 +357,11 @@ namespace Beyond.UI
 
         #region IPointerDown IPointerUp IPointerPress ILongPress()
 
+        /// <summary>A click on a button that is on and shown reaches its click listeners.</summary>
         public virtual void OnPointerClick(PointerEventData eventData)
         {
+            if (interactable == false || gameObject.activeInHierarchy == false) return;
+            onClick?.Invoke(eventData);
         }
 
         void _Press(PointerEventData eventData = null)
@@ -553,6 +556,19 @@ namespace Beyond.UI
         {
         }
         #endregion
+
+        /// <summary>The button that navigation from this one moves to.</summary>
+        public UIButton nextButtonPanel { get; private set; }
+
+        public void SetNextButtonPanel(UIButton next) => nextButtonPanel = next;
+
+        /// <summary>Adds a listener to the button's click, as AddEventListener_BtnClick.</summary>
+        public void AddButtonListener(Action<PointerEventData> call) => AddEventListener_BtnClick(call);
+
+        public void RemoveButtonListener(Action<PointerEventData> call)
+        {
+            onClick?.RemoveListener(new UnityAction<PointerEventData>(call));
+        }
 
         /// <summary>Adds a listener to the button's click (the event made if the button has none yet).</summary>
         public void AddEventListener_BtnClick(Action<PointerEventData> call)

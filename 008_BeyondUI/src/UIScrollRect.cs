@@ -8,6 +8,9 @@ namespace Beyond.UI
     /// </summary>
     public class UIScrollRect : ScrollRect, IUIClearable
     {
+        /// <summary>The uGUI scroll view itself.</summary>
+        public ScrollRect RawScrollRect => this;
+
         /// <summary>The rect the content is seen through: the viewport, or the scroll view itself without one.</summary>
         public RectTransform viewRect => viewport != null ? viewport : (RectTransform)transform;
 

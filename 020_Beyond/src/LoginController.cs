@@ -450,6 +450,14 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 
 	// Impl
 	IEnumerator _InitCoroutine() {
+		// The login's panels: the root panel under the function layer, handed the run's context.
+		var rootRef = new ObjectRef();
+		yield return _InstantiateUIFromRes<LoginRootPanel>(InitialPathDef.LOGIN_ROOT_PANEL_PATH, _uiFunc, rootRef);
+		m_rootPanel = rootRef.As<LoginRootPanel>();
+		if(m_rootPanel != null && m_options.context != null) {
+			m_options.context.rootPanel = m_rootPanel;
+			m_rootPanel.Init(m_options.context);
+		}
 		this.StartCoroutine(this.DoInvokeOnSpecifyConditionAtAwake(() => m_initLatch, () => {
 			SdkImpl.sceneState.isLogin = true;
 			// In this branch the login scene is loaded again and the game connection is dropped

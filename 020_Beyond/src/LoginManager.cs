@@ -76,6 +76,7 @@ namespace Beyond
 			this.quickStart = quickStart;
 			_Init();
 			_PrepareBeforeLoginProcess();
+			yield return _LoadLoginSceneCoroutine();
 			yield return _LoginWorkFlowCoroutine(LoginController.instance);
 		}
 
@@ -83,6 +84,12 @@ namespace Beyond
 		public bool IsReLoginInProgress()
 		{
 			return IsWorkflowInProgress() && LoginGSNode.count > 0;
+		}
+
+		/// <summary>The session's end drops the workflow and the login scene's UI.</summary>
+		protected override void OnDestroy()
+		{
+			Clear();
 		}
 
 		/// <summary>The main game is released: its game-server connection is dropped.</summary>
@@ -107,8 +114,27 @@ namespace Beyond
 			_ClearWorkflowAndContext(true);
 		}
 
+		/// <summary>The login scene's UI goes: its controller, with the panels it made.</summary>
 		private void _ReleaseLoginScene()
-		{}
+		{
+			var controller = LoginController.instance;
+			if (controller != null)
+				UnityEngine.Object.Destroy(controller.gameObject);
+		}
+
+		/// <summary>
+		/// The login scene's UI for this run: the controller (its prefab) under the UI root, handed
+		/// this run's context; it makes the login panels when it starts.
+		/// </summary>
+		private IEnumerator _LoadLoginSceneCoroutine()
+		{
+			if (!Beyond.UI.UIRoot.isAlive)
+				yield break;
+			LoginController controller = null;
+			yield return Beyond.Misc.AAUtils.GetPrefab<LoginController>(InitialPathDef.LOGIN_CONTROLLER_PATH,
+				prefab => controller = UnityEngine.Object.Instantiate(prefab, Beyond.UI.UIRoot.instance.transform));
+			controller?.InitUI(new LoginController.FOptions { context = m_context });
+		}
 
 		/// <summary>The callback runs once the running (or next) workflow has finished; at once if it has.</summary>
 		public void InvokeWhenWorkFlowFinished(Action callback)
@@ -162,6 +188,7 @@ namespace Beyond
 			if (workflow != m_workflow || !workflow.isFinished)
 				yield break;
 			UnityEngine.Debug.Log($"LoginManager: login finished for account {m_context.onlineAccountUID}");
+			_ReleaseLoginScene();
 			var finished = m_workflowFinishLatch;
 			m_workflowFinishLatch = new LatchUtils.InvokeWhenUnlock();
 			finished.Unlock("workflow");
@@ -172,7 +199,10 @@ namespace Beyond
 			m_workflow?.Dispose();
 			m_workflow = null;
 			if (isShutDownMode)
+			{
 				m_context = null;
+				_ReleaseLoginScene();
+			}
 		}
 
 		public static IEnumerator FetchRemoteConfigUtilSuc(IRemoteConfig config, string configEnv, string keyErrorWithCode, string keyTimeout)

@@ -29,6 +29,9 @@ namespace TMPro
         protected virtual Material LoadMaterial(string materialName) => null;
         protected virtual void SetSharedMaterial(Material mat) => m_sharedMaterial = mat;
         public void SetText(string sourceText) => text = sourceText;
+        // The project's fork: sets the text (how it reaches the material is the renderer's part).
+        public void SetTextAsMaterialProperty(string sourceText) => text = sourceText;
+        public Vector2 GetPreferredValues(string text, float width, float height) => new Vector2(width, string.IsNullOrEmpty(text) ? 0f : m_fontSize);
 
         public float fontSize { get => m_fontSize; set { m_fontSize = value; SetVerticesDirty(); } }
         // The horizontal part of the alignment: its low byte (TopLeft = Top 256 | Left 1).

@@ -78,5 +78,41 @@ namespace Program.Tests
                 Object.DestroyImmediate(entry);
             }
         }
+        // The C# popup from data/UI/CSPopup: it opens with its text and buttons (two, or one with its own label), a click
+        // closes it and runs that button's answer, and the next Show makes it again.
+        [Fact]
+        public void APopupOpensAsItsViewFromData_AndAButtonClosesItAndAnswers()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                bool confirmed = false, cancelled = false;
+                CSPopupPanel.Show("Quit?", () => confirmed = true, showCancel: true, onCancel: () => cancelled = true);
+                var popup = UIManager.instance.luaPanel.m_ui.GetComponent<CSPopupPanel>();
+                Assert.True(popup.transform.IsChildOf(UIRoot.instance.transform));
+                Assert.Equal("Quit?", popup.contentTxt.text);
+                Assert.True(popup.cancelBtn.gameObject.activeSelf && popup.bg1.activeSelf && !popup.bg2.activeSelf);
+                Assert.Equal("DUI_CONFIRM", popup.confirmBtn.text);
+
+                ExecuteEvents.Execute<IPointerClickHandler>(popup.cancelBtn.gameObject, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                Assert.True(cancelled && !confirmed);
+                Player.Run(1);
+                Assert.True(popup == null);
+
+                CSPopupPanel.Show("Saved", () => confirmed = true);
+                popup = UIManager.instance.luaPanel.m_ui.GetComponent<CSPopupPanel>();
+                Assert.False(popup.cancelBtn.gameObject.activeSelf || popup.bg1.activeSelf);
+                Assert.Equal("DUI_COMFIRM_SINGLE", popup.confirmBtn.text);
+                ExecuteEvents.Execute<IPointerClickHandler>(popup.confirmBtn.gameObject, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                Assert.True(confirmed);
+                Player.Run(1);
+                Assert.True(popup == null);
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
     }
 }

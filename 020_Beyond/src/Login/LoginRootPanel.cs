@@ -130,12 +130,14 @@ public partial class LoginRootPanel : MonoBehaviour
 
     /// <summary>
     /// Each child panel needs a UISwitchTween on its own GameObject; the panel starts with no view
-    /// shown.
+    /// shown, and a panel that binds the login's view model hears it from then on.
     /// </summary>
     private static void _InitChildPanel(ChildPanel childPanel, LoginContext context)
     {
         childPanel.OnLoginContext(context);
         childPanel.GetComponent<UISwitchTween>().SetNoneView();
+        if (childPanel is ILoginBinder<LoginViewModel> binder)
+            context.viewProperty.Bind(binder);
     }
 
 

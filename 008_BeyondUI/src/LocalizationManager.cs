@@ -1,0 +1,11 @@
+namespace Beyond.UI
+{
+    /// <summary>The UI's texts by key in the current language (the game's localization, <see cref="Beyond.Localization"/>).</summary>
+    public class LocalizationManager
+    {
+        public static LocalizationManager instance { get; } = new LocalizationManager();
+
+        /// <summary>The text of the key; a key with no text gives the key itself.</summary>
+        public string GetText(string key) => Beyond.Localization.GetLang(key);
+    }
+}

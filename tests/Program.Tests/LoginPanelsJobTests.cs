@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+using System.IO;
+using Beyond;
+using Beyond.Login;
+using Beyond.UI;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace Program.Tests
+{
+    // Job 22 (issue 50): the login's panels are opened by the program in the Login state, their views from data/, and
+    // the login's view model reaches them: the enter-game panel shows when the flow reaches its entry node, and its
+    // button's click lets the login go on into the main game.
+    public class LoginPanelsJobTests
+    {
+        /// <summary>The asset folder as it ships, but for a login settings file without quick start.</summary>
+        private static string DataWithoutQuickStart(string root)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "data-noquick-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Login"));
+            foreach (var entry in Directory.GetFileSystemEntries(root))
+                if (Path.GetFileName(entry) != "Login")
+                    File.CreateSymbolicLink(Path.Combine(dir, Path.GetFileName(entry)), entry);
+            string settings = File.ReadAllText(Path.Combine(root, "Login", "login_settings.json"));
+            File.WriteAllText(Path.Combine(dir, "Login", "login_settings.json"), settings.Replace("\"quickStart\": true", "\"quickStart\": false"));
+            return dir;
+        }
+
+        [Fact]
+        public void TheLoginPanelsOpenFromTheStart_AndTheEnterGameClickEntersTheGame()
+        {
+            string root = DataFolder.Root;
+            string data = DataWithoutQuickStart(root);
+            DataFolder.Root = data;
+            var server = new GameServer.StandInServer(GameServer.ServerSettings.Load(data), new List<GameServer.ListedMessage>());
+            server.Start();
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                GameObject enterGame = null;
+                Assert.True(MainGameStart.RunUntil(() =>
+                    (enterGame = LoginController.instance?.rootPanel?.transform.Find("EnterGame")?.gameObject) != null && enterGame.activeSelf));
+                var controller = LoginController.instance;
+                Assert.Same(UIRoot.instance.transform, controller.transform.parent);
+                Assert.Equal(GameState.Login, GameEntry.Instance.curState);
+                Assert.False(controller.rootPanel.transform.Find("GovTips").gameObject.activeSelf);
+
+                // The flow waits at the entry node for the player.
+                MainGameStart.RunUntil(() => false, 20);
+                Assert.Equal(GameState.Login, GameEntry.Instance.curState);
+
+                var button = enterGame.transform.Find("BtnEnterGame").gameObject;
+                ExecuteEvents.Execute<IPointerClickHandler>(button, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                Assert.False(enterGame.GetComponent<CanvasGroup>().interactable);
+                Assert.True(MainGameStart.RunUntil(() => GameEntry.Instance.curState == GameState.Main));
+                Player.Run(1);
+                Assert.True(controller == null);
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+                server.Dispose();
+                Beyond.Network.NetManager.DestroyInstance();
+                DataFolder.Root = root;
+                Directory.Delete(data, true);
+            }
+        }
+    }
+}
