@@ -457,6 +457,7 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 		if(m_rootPanel != null && m_options.context != null) {
 			m_options.context.rootPanel = m_rootPanel;
 			m_rootPanel.Init(m_options.context);
+			Debug.Log($"LoginController: login panels open ({m_rootPanel.name})");
 		}
 		this.StartCoroutine(this.DoInvokeOnSpecifyConditionAtAwake(() => m_initLatch, () => {
 			SdkImpl.sceneState.isLogin = true;

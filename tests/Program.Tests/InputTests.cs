@@ -74,6 +74,10 @@ namespace Program.Tests
         {
             var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             Player.Run(1);
+            // The Login state opens the login's panels, whose root's binding group is then the latest enabled and takes
+            // the keys; these tests look at the entry's groups, so it is switched off.
+            for (int i = 0; i < 10 && Beyond.LoginController.instance?.rootPanel == null; i++) Player.Run(1);
+            Beyond.LoginController.instance.rootPanel.GetComponent<InputBindingGroupMonoTarget>().internalEnabled = false;
             return entry;
         }
 

@@ -46,6 +46,8 @@ namespace Program.Tests
                 Assert.Same(UIRoot.instance.transform, controller.transform.parent);
                 Assert.Equal(GameState.Login, GameEntry.Instance.curState);
                 Assert.False(controller.rootPanel.transform.Find("GovTips").gameObject.activeSelf);
+                // The root panel's notch adapter applied the notch-adapted safe area on the UI root's scaler.
+                Assert.False(UIRoot.instance.GetComponent<UICanvasScaleHelper>().isSafeAreaDefault);
 
                 // The flow waits at the entry node for the player.
                 MainGameStart.RunUntil(() => false, 20);
