@@ -110,14 +110,8 @@ namespace Beyond.Gameplay
 
 		public static readonly OnlineProfilerTime PARTICLE_TICK_PROFILER;
 
-		private bool enableTick
-		{
-			get
-			{
-				bool result = default(bool);
-				return result;
-			}
-		}
+		/// <summary>The tick data goes out while the main game runs (entering it counts up, leaving counts down).</summary>
+		private bool enableTick => m_enableTickCount > 0;
 
 		static OnlineProfilerDataManager()
 		{
@@ -125,8 +119,7 @@ namespace Beyond.Gameplay
 
 		public int GetCurJankCount()
 		{
-			int result = default(int);
-			return result;
+			return m_curJankCount;
 		}
 
 		public void SendProfilerDataCPU(JSONObject jsonObject)
@@ -137,8 +130,17 @@ namespace Beyond.Gameplay
 		{
 		}
 
+		/// <summary>Runs once a frame from the player loop: samples the frame, and sends the tick data when it is due.</summary>
 		public void TickUpdate()
 		{
+			m_frameCount++;
+			CalcJank();
+			double now = Time.realtimeSinceStartupAsDouble;
+			if (enableTick && (long)((now - m_lastTickTime) * 1000) >= m_sendDataInterval)
+			{
+				SendProfilerDataTick();
+				m_lastTickTime = now;
+			}
 		}
 
 		public void CalcOnlineProfilerTime()
@@ -163,8 +165,13 @@ namespace Beyond.Gameplay
 			return result;
 		}
 
+		/// <summary>Counts the frame into each jank severity whose threshold its length passes.</summary>
 		public void CalcJank()
 		{
+			float frameMs = Time.unscaledDeltaTime * 1000f;
+			if (frameMs > JANK_THRESHOLD_MS) m_curJankCount++;
+			if (frameMs > BIG_JANK_THRESHOLD_MS) m_curBigJankCount++;
+			if (frameMs > HUGE_JANK_THRESHOLD_MS) m_curHugeJankCount++;
 		}
 
 		public UnSafeString CalcFPSRange()
@@ -172,8 +179,26 @@ namespace Beyond.Gameplay
 			return default(UnSafeString);
 		}
 
+		/// <summary>Puts <see cref="TickUpdate"/> into the player loop's PreLateUpdate, after the game's own update.</summary>
 		protected override void OnInit()
 		{
+			_SetInPlayerLoop(true);
+		}
+
+		private void _SetInPlayerLoop(bool inLoop)
+		{
+			var loop = PlayerLoop.GetCurrentPlayerLoop();
+			int index = loop.subSystemList == null ? -1 : Array.FindIndex(loop.subSystemList, sys => sys.type == typeof(UnityEngine.PlayerLoop.PreLateUpdate));
+			if (index < 0)
+				return;
+			var phase = loop.subSystemList[index];
+			var subSystems = new List<PlayerLoopSystem>(phase.subSystemList ?? new PlayerLoopSystem[0]);
+			subSystems.RemoveAll(sys => sys.type == typeof(OnlineProfilerDataManager));
+			if (inLoop)
+				subSystems.Add(new PlayerLoopSystem { type = typeof(OnlineProfilerDataManager), updateDelegate = TickUpdate });
+			phase.subSystemList = subSystems.ToArray();
+			loop.subSystemList[index] = phase;
+			PlayerLoop.SetPlayerLoop(loop);
 		}
 
 		public override void OnGamePreload()
@@ -182,10 +207,13 @@ namespace Beyond.Gameplay
 
 		public override void OnLeaveMainGame(GameState toState)
 		{
+			m_enableTickCount--;
 		}
 
+		/// <summary>Takes <see cref="TickUpdate"/> out of the player loop again.</summary>
 		protected override void OnRelease()
 		{
+			_SetInPlayerLoop(false);
 		}
 
 		private void _OnLoading(in EventData<string, string> args)
@@ -206,8 +234,19 @@ namespace Beyond.Gameplay
 		{
 		}
 
+		/// <summary>Sends the frames and janks counted since the last send.</summary>
 		public void SendProfilerDataTick()
 		{
+			JSONObject jsonObject = new JSONObject();
+			GetVersionProfilerData(jsonObject);
+			jsonObject.JNumber("frame_count", m_frameCount);
+			jsonObject.JNumber("jank", m_curJankCount - m_lastJankCount);
+			jsonObject.JNumber("big_jank", m_curBigJankCount - m_lastBigJankCount);
+			jsonObject.JNumber("huge_jank", m_curHugeJankCount - m_lastHugeJankCount);
+			m_lastJankCount = m_curJankCount;
+			m_lastBigJankCount = m_curBigJankCount;
+			m_lastHugeJankCount = m_curHugeJankCount;
+			global::Beyond.SDK.EventLogManager.Instance.GameEvent_TickProfileData(jsonObject);
 		}
 
 		private void _SendTask()
@@ -248,6 +287,7 @@ namespace Beyond.Gameplay
 		/// <summary>Entering the main game is where the login ends: its profile data goes out then.</summary>
 		public override void OnEnterMainGame()
 		{
+			m_enableTickCount++;
 			LoginProfilerData();
 		}
 

@@ -16,7 +16,8 @@ namespace Program.Tests
         /// <summary>
         /// Jobs 23 and 4 from the start: the entry loads the pipeline settings data/Settings/SettingFiles.txt lists
         /// (the empty entry after the last ';' is skipped), and the launch events (game start, game enter) and the
-        /// login profile data reach the SDK through the event queue.
+        /// login profile data reach the SDK through the event queue; in the main game each frame's profiler tick data
+        /// goes out from the player loop.
         /// </summary>
         [Fact]
         public void Start_AppliesThePipelineSettings_AndSendsTheLaunchAndLoginEvents()
@@ -40,6 +41,9 @@ namespace Program.Tests
             var login = Assert.Single(events, e => e.name == "GameEvent_LoginProfileData");
             Assert.Contains("\"version\":\"" + Application.version + "\"", login.json);
             Assert.Contains("\"eid\":\"GameEvent_LoginProfileData\"", login.json);
+            var ticks = events.Where(e => e.name == "GameEvent_TickProfileData").Select(e => e.json).ToList();
+            Assert.True(ticks.Count >= 2);
+            Assert.Matches("\"frame_count\":\\d+,\"jank\":\\d+,", ticks[^1]);
         }
 
         /// <summary>
