@@ -7,7 +7,7 @@
 # high byte of each lower-cased UTF-16 code unit.
 import os, struct
 
-PATHS = ["Data/LevelScript/1001/42.mpack", "Manifest/MappingStr.bin", "globalStrings.fl"]
+PATHS = ["Data/LevelScript/1001/42.mpack", "Data/LevelData/map01_lv001.json", "Manifest/MappingStr.bin", "globalStrings.fl"]
 HEAD1, HEAD2 = 0xFF11FF11, 0xF1F2F3F4
 
 def path_hash(path):

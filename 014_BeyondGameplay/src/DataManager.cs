@@ -1108,14 +1108,27 @@ namespace Beyond.Gameplay
             return found;
         }
 
+        /// <summary>
+        /// The level's data, read once from the files its level config names and kept by level id;
+        /// null for a level with no config or no data file.
+        /// </summary>
         public LevelData LoadLevelData(string levelId)
         {
-            return default(LevelData);
+            m_levelDataCache ??= new Dictionary<string, LevelData>();
+            if (levelId == null || !TryGetLevelConfig(levelId, out var levelCfg))
+            {
+                return null;
+            }
+            if (!m_levelDataCache.TryGetValue(levelId, out var levelData) && (levelData = LoadLevelDataByConfig(levelCfg)) != null)
+            {
+                m_levelDataCache[levelId] = levelData;
+            }
+            return levelData;
         }
 
         public LevelData LoadLevelDataByConfig(ILevelConfig levelCfg)
         {
-            return default(LevelData);
+            return LevelData.LoadLevelDataFromLevelConfig(levelCfg);
         }
 
         /// <summary>

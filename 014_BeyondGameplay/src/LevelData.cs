@@ -401,7 +401,15 @@ namespace Beyond.Gameplay
         /// </summary>
         public static LevelData LoadLevelDataFromLevelConfig(ILevelConfig config)
         {
-            return null;
+            // The first of the config's data paths holds the level's data (MemoryPack bytes after
+            // the tag, else JSON); a path with no file gives no data.
+            var paths = config?.levelDataPaths;
+            if (paths == null || paths.Count == 0)
+            {
+                return null;
+            }
+            using var stream = Beyond.VFS.BeyondHGVFSModule.VFSFStreamOpenFile(paths[0].path);
+            return stream == null ? null : MemoryPackManager.DeSerialize<LevelData>(stream);
         }
 
         public static void LoadLevelDataAsyncFromLevelConfig(string levelIdStr, Action<bool, LevelData> callback)

@@ -790,7 +790,9 @@ public static partial class GameSetting
     { 
         get
         {
-            return default(GEnums.EnvLang);
+            return GameSettingGetInt(ID_LANGUAGE_TEXT, out int value) && System.Enum.IsDefined(typeof(GEnums.EnvLang), value)
+                ? (GEnums.EnvLang)value
+                : defaultValueLanguageText;
         }
     }
 

@@ -1,6 +1,6 @@
 // Writes the config table files under data/ in the spark buffer layout the program's readers read
 // (Beyond.SparkBuffer.Runtime: Map, Bean, Root's bean types): an empty table for every table that
-// Tables loads, and a few records for the item and text tables. Run from the repo root:
+// Tables loads, and a few records for the item and text tables and the EN and CN texts by id. Run from the repo root:
 //     dotnet run --project data/TableGen
 using System;
 using System.Collections.Generic;
@@ -40,6 +40,8 @@ static class TableGen
             byte[] bytes;
             if (table is Tables.ItemTable) bytes = Items();
             else if (table is Tables.TextTable) bytes = Texts();
+            else if (table is Tables.I18nTextTable_EN) bytes = TextsById("Confirm", "Cancel");
+            else if (table is Tables.I18nTextTable_CN) bytes = TextsById("\u786E\u8BA4", "\u53D6\u6D88");
             else if (IsMapTable(table.GetType())) bytes = Write(w => Map(w, 1));
             else bytes = Write(w => Bean(w));
             File.WriteAllBytes(path, bytes);
@@ -80,5 +82,13 @@ static class TableGen
             ("ui_common_confirm", Nested(TEXT_TYPE, t => Bean(t, v => v.WriteLong(1001), v => v.WriteString("Confirm")))),
             ("ui_common_cancel", Nested(TEXT_TYPE, t => Bean(t, v => v.WriteLong(1002), v => v.WriteString("Cancel"))))),
             (TEXT_TYPE, new[] { "id", "text" }, new[] { SparkType.Long, SparkType.String }));
+    }
+
+    /// <summary>A per-language text table: text id 1001 and 1002 to the given texts.</summary>
+    static byte[] TextsById(string confirm, string cancel)
+    {
+        return Write(w => Map(w, 4,
+            (1001L, k => k.WriteLong(1001), v => v.WriteString(confirm)),
+            (1002L, k => k.WriteLong(1002), v => v.WriteString(cancel))));
     }
 }

@@ -1,6 +1,7 @@
 using System.IO;
 using Beyond;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using MemoryPack;
 using Xunit;
@@ -45,6 +46,47 @@ namespace Program.Tests
                 Assert.Equal("Confirm", Localization.GetLang("ui_common_confirm"));
                 Assert.Equal("ui_none", Localization.GetLang("ui_none"));
             });
+        }
+
+        [Fact]
+        public void Start_GivesATextById_InTheLanguageTheSettingsSet()
+        {
+            WithStartedProgram(() =>
+            {
+                // data/GameSetting.json sets the text language to EN.
+                Assert.Equal("Confirm", new Beyond.Cfg.I18nText(1001, 0, 0).value);
+                Assert.Null(new Beyond.Cfg.I18nText(1003, 0, 0).value);
+                GameSetting.GameSettingSet(GameSetting.ID_LANGUAGE_TEXT, Beyond.GEnums.EnvLang.CN, true);
+                try
+                {
+                    Assert.Equal("\u53D6\u6D88", new Beyond.Cfg.I18nText(1002, 0, 0).value);
+                }
+                finally
+                {
+                    GameSetting.GameSettingSet(GameSetting.ID_LANGUAGE_TEXT, Beyond.GEnums.EnvLang.EN, true);
+                }
+            });
+        }
+
+        [Fact]
+        public void EnteringALevel_ReadsItsLevelData_FromTheDataPathOfItsConfig()
+        {
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage>
+            {
+                new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse("{ 'SceneNumId': 1001 }") },
+            });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Beyond.Gameplay.LevelManager.Instance.curLevel != null && !GameWorld.levelLoader.isLoading));
+                Assert.True(GameWorld.levelLoader.TryGetLevelData("map01_lv001", out var levelData));
+                Assert.Equal(1001, levelData.levelIdNum);
+                Assert.Equal("Data/LevelScript/1001/42.mpack", levelData.levelScriptDataPathDict[42]);
+                Assert.Null(GameInstance.dataManager.LoadLevelData("map01_lv999"));
+            }
+            finally
+            {
+                start.Dispose();
+            }
         }
 
         [Fact]

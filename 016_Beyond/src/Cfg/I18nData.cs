@@ -4,8 +4,8 @@ namespace Beyond.Cfg
     /// The texts of the loaded language, which the record views resolve their text fields through
     /// on every read (so a read follows the language loaded at the time). A text over a bean carries
     /// its own string. A text given by key is found in the loaded text table (Tables.textTable); a
-    /// text given by id only (the per-language I18nTextTable_CN and its siblings), or a key the
-    /// table lacks, reads as null.
+    /// text given by id in the text table of the language set (GameSetting.languageText: the
+    /// I18nTextTable_CN table and its siblings). A key or id the table lacks reads as null.
     /// </summary>
     public class I18nData
     {
@@ -23,6 +23,10 @@ namespace Beyond.Cfg
             if (text.hasBean)
             {
                 return text.value;
+            }
+            if (text.key == null && text.id != 0)
+            {
+                return Tables.TryGetI18nText(GameSetting.languageText, text.id, out var byId) ? byId : null;
             }
             var table = Tables.textTable;
             return text.key != null && table != null && table.isInit && table.TryGetValue(text.key, out var found) ? found.value : null;
