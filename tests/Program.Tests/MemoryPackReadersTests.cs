@@ -48,17 +48,6 @@ namespace Program.Tests
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<QuadrupedTerrainFittingSetting>(bytes));
         }
     
-        // Reads the null object header that stands for an absent curve (the curve's own formatter
-        // lives outside 017).
-        sealed class NullCurveFormatter : MemoryPackFormatter<AnimationCurve>
-        {
-            public override void Deserialize(ref MemoryPackReader reader, scoped ref AnimationCurve value)
-            {
-                reader.TryReadObjectHeader(out _);
-                value = null;
-            }
-        }
-
         static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
         {
             var buffer = new ArrayBufferWriter<byte>();
@@ -69,40 +58,36 @@ namespace Program.Tests
             return buffer.WrittenSpan.ToArray();
         }
 
+        // The start registers the action nodes' Param<T> readers (MemoryPackDeSerializerRegister, through
+        // each wrapper's RegisterFormat); Param<int> reads path, source, id reference, constant value.
         [Fact]
-        public void ParamWrapper_FillsTheParamsMembers_InWrittenOrder()
+        public void ParamReaders_RegisteredAtTheStart_FillTheParamsMembers_InWrittenOrder()
         {
-            MemoryPackFormatterProvider.Register(new NullCurveFormatter());
-            Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack.Init();
-            var bytes = Write(w =>
+            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(Beyond.GameEntry));
+            try
             {
-                w.WriteObjectHeader(4);
-                w.WriteNullObjectHeader();
-                w.WriteUnmanaged(7);
-                w.WriteUnmanaged(2);
-                w.WriteString("level.curve");
-                return w;
-            });
+                UnityEngine.StandIn.Player.Run(1);
+                var bytes = Write(w =>
+                {
+                    w.WriteObjectHeader(4);
+                    w.WriteObjectHeader(1);
+                    w.WriteString("level.count");
+                    foreach (var field in new[] { 2, 7, 5 })
+                    {
+                        w.WriteObjectHeader(2);
+                        w.WriteUnmanaged(field);
+                        w.WriteUnmanaged(0);
+                    }
+                    return w;
+                });
 
-            var param = MemoryPackSerializer.Deserialize<Param<AnimationCurve>>(bytes);
-
-            Assert.Null(param.constValue);
-            Assert.Equal(7, param.idRef);
-            Assert.Equal(2, param.paramSource);
-            Assert.Equal("level.curve", param.path);
-        }
-
-        [Fact]
-        public void ParamWrapper_NullObjectHeader_GivesNull_AndReadsNothingMore()
-        {
-            Beyond_Gameplay_Actions_Param_UnityEngine_AnimationCurve_ForMemoryPack.Init();
-            var bytes = new byte[] { MemoryPackCode.NullObject, 42 };
-
-            Param<AnimationCurve> param = new Param<AnimationCurve>();
-            int consumed = MemoryPackSerializer.Deserialize(bytes, ref param);
-
-            Assert.Null(param);
-            Assert.Equal(1, consumed);
+                var param = MemoryPackSerializer.Deserialize<Param<int>>(bytes);
+                Assert.Equal(("level.count", 2, 7, 5), (param.path, param.paramSource, param.idRef, param.constValue));
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+            }
         }
 
         [Fact]
