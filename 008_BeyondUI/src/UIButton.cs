@@ -357,10 +357,12 @@ namespace Beyond.UI
 
         #region IPointerDown IPointerUp IPointerPress ILongPress()
 
-        /// <summary>A click on a button that is on and shown reaches its click listeners.</summary>
+        /// <summary>A click on a button that is on and shown plays its click sound and reaches its click listeners.</summary>
         public virtual void OnPointerClick(PointerEventData eventData)
         {
             if (interactable == false || gameObject.activeInHierarchy == false) return;
+            if (!string.IsNullOrEmpty(_audioOnClick))
+                AudioAdapter.PostEvent(_audioOnClick);
             onClick?.Invoke(eventData);
         }
 

@@ -54,7 +54,9 @@ namespace Program.Tests
                 Assert.Equal(GameState.Login, GameEntry.Instance.curState);
 
                 var button = enterGame.transform.Find("BtnEnterGame").gameObject;
+                int posted = AkSoundEngine.Posts.Count;
                 ExecuteEvents.Execute<IPointerClickHandler>(button, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                Assert.Equal("Play_ui_login_enter", Assert.Single(AkSoundEngine.Posts.GetRange(posted, AkSoundEngine.Posts.Count - posted)).eventName);
                 Assert.False(enterGame.GetComponent<CanvasGroup>().interactable);
                 Assert.True(MainGameStart.RunUntil(() => GameEntry.Instance.curState == GameState.Main));
                 Player.Run(1);
