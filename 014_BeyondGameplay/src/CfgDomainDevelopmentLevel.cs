@@ -16,5 +16,14 @@ namespace Beyond.Cfg
             m_dataByLvId.TryGetValue(lvId, out var data);
             return data;
         }
+
+        /// <summary>
+        /// Whether a level above the rewarded one, up to the domain's level, is still to be taken
+        /// (DomainDevelopmentSystem.HasLevelNotGerReward).
+        /// </summary>
+        public bool HasLevelNotGerReward(long lvId, uint lv, ulong rewardedLevel)
+        {
+            return lv > rewardedLevel;
+        }
     }
 }

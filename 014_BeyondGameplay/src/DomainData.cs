@@ -10,5 +10,8 @@ namespace Beyond.Cfg
         public long lvId;
 
         public uint lvMax;
+
+        /// <summary>The advertisement icon's name, "name_N" with N its version (DomainMaxLevelHasVersionDiff).</summary>
+        public string advertisementIcon;
     }
 }

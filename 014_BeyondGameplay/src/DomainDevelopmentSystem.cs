@@ -28,20 +28,20 @@ public class DomainDevelopmentSystem : BasePlayerManager
 
 	public void TakeLevelReward(string domainId, int rewardLevel)
 	{
-		TAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S = new TAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S();
-		tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S.DomainId = domainId;
+		CS_DOMAIN_DEVELOPMENT_TAKE_REWARD tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S = new CS_DOMAIN_DEVELOPMENT_TAKE_REWARD();
+		tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S.ChapterId = domainId;
 		// Negative rewardLevel wraps to a large uint when cast, so callers must pass a level of
 		// zero or more.
-		tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S.Level = (uint)rewardLevel;
-		GameInstance.Player.networkManager.Send(NetProtocol.C2S_TAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD, tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S.ToArray());
+		tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S.RewardedLevel = (uint)rewardLevel;
+		Raw(tAKE_DOMAIN_DEVELOPMENT_LEVEL_REWARD_C2S, "CS_DOMAIN_DEVELOPMENT_TAKE_REWARD");
 	}
 
 	public void SendRecordCurVersionInfo(string domainId)
 	{
-		GET_DOMAIN_DEVELOPMENT_VERSION_C2S gET_DOMAIN_DEVELOPMENT_VERSION_C2S = new GET_DOMAIN_DEVELOPMENT_VERSION_C2S();
-		gET_DOMAIN_DEVELOPMENT_VERSION_C2S.DomainId = domainId;
+		CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO gET_DOMAIN_DEVELOPMENT_VERSION_C2S = new CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO();
+		gET_DOMAIN_DEVELOPMENT_VERSION_C2S.ChapterId = domainId;
 		gET_DOMAIN_DEVELOPMENT_VERSION_C2S.Version = DomainDevelopment.version;
-		GameInstance.Player.networkManager.Send(NetProtocol.C2S_SEND_RECORD_CUR_DOMAIN_DEVELOPMENT_VERSION, gET_DOMAIN_DEVELOPMENT_VERSION_C2S.ToArray());
+		Raw(gET_DOMAIN_DEVELOPMENT_VERSION_C2S, "CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO");
 	}
 
 	[NetMsgHandler]
@@ -181,7 +181,7 @@ public class DomainDevelopmentSystem : BasePlayerManager
 		case DomainPoiType.FacInteract:
 		case DomainPoiType.WorkshopInteract:
 		case DomainPoiType.DlgInteract:
-		case DomainPoiType.Shop:
+		case DomainPoiType.DomainShop:
 		case DomainPoiType.RepPos:
 		case DomainPoiType.RandomActivity:
 			return true;

@@ -81,7 +81,7 @@ public class RacingDungeonSystem : BasePlayerManager
     /// </summary>
     public override void Tick(float deltaTime)
     {
-        if (!InitFinished) return;
+        if (!isInitialized) return;
         if (enableTimeCounting)
             if (m_isInMainHud)
             {
@@ -247,7 +247,7 @@ public class RacingDungeonSystem : BasePlayerManager
     /// </summary>
     void _OnInMainHudChanged(in EventData<bool> data)
     {
-        m_isInMainHud = data.param;
+        m_isInMainHud = data.value;
         if (!m_isInMainHud && m_receivedCompleteRoom)
         {
             racingDungeonData.completeRoomCount++;
@@ -466,13 +466,13 @@ public class RacingDungeonSystem : BasePlayerManager
         BeanArray<TeamEffectBBData> teamBuffData, float layer, bool useStrongerItemsEffect)
     {
         var bb = new Blackboard();
-        bb.Add("layer", layer);
-        for (var i = 0; i < buffData.Length; i++)
+        bb.Assign("layer", layer);
+        for (var i = 0; i < buffData.length; i++)
             if (!string.IsNullOrEmpty(buffData[i].descMasterGroup))
             {
                 var group = CfgMgr.Lookup<BuffGroupCfg, string>(buffData[i].descMasterGroup);
                 if (group != null)
-                    bb.Add("Group" + i, group.buffDescMaster.Desc);
+                    bb.Assign("Group" + i, group.buffDescMaster.Desc);
             }
 
         return bb;

@@ -13,6 +13,9 @@ namespace Proto
         private Google.Protobuf.UnknownFieldSet _unknownFields;
         public const int ChapterIdFieldNumber = 1;
         private string chapterId_ = "";
+        /// <summary>Field number for the "Version" field (not in the first commit's message: DomainDevelopmentSystem.SendRecordCurVersionInfo sets it; next free number).</summary>
+        public const int VersionFieldNumber = 2;
+        private string version_ = "";
         private static readonly MessageParser<CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO> _parser = new MessageParser<CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO>(() => new CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO());
 
         // Properties
@@ -24,11 +27,12 @@ namespace Proto
         MessageDescriptor IMessage.Descriptor { get => Descriptor; }
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
         public string ChapterId { get => this.chapterId_; set => this.chapterId_ = ProtoPreconditions.CheckNotNull<string>(value, "value"); }
+        public string Version { get => this.version_; set => this.version_ = ProtoPreconditions.CheckNotNull<string>(value, "value"); }
 
         // Methods
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
         public CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO Clone() => 
-            new CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO { chapterId_ = this.chapterId_, _unknownFields = UnknownFieldSet.Clone(this._unknownFields) };
+            new CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO { chapterId_ = this.chapterId_, version_ = this.version_, _unknownFields = UnknownFieldSet.Clone(this._unknownFields) };
         [DebuggerNonUserCode, GeneratedCode("protoc", null)]
         public override bool Equals(object other) => 
             this.Equals(other as CS_DOMAIN_DEVELOPMENT_READ_VERSION_INFO);
@@ -39,7 +43,7 @@ namespace Proto
             {
                 if (other != this)
                 {
-                    return !(this.ChapterId != other.ChapterId) ? object.Equals(this._unknownFields, other._unknownFields) : false;
+                    return !(this.ChapterId != other.ChapterId) && this.Version == other.Version ? object.Equals(this._unknownFields, other._unknownFields) : false;
                 }
                 else
                 {
@@ -81,6 +85,11 @@ namespace Proto
                 output.WriteRawTag(10);
                 output.WriteString(this.ChapterId);
             }
+            if (this.Version.Length != 0)
+            {
+                output.WriteRawTag(18);
+                output.WriteString(this.Version);
+            }
             if (this._unknownFields != null)
             {
                 this._unknownFields.WriteTo(ref output);
@@ -93,6 +102,10 @@ namespace Proto
             if (this.ChapterId.Length != 0)
             {
                 v += 1 + CodedOutputStream.ComputeStringSize(this.ChapterId);
+            }
+            if (this.Version.Length != 0)
+            {
+                v += 1 + CodedOutputStream.ComputeStringSize(this.Version);
             }
             if (this._unknownFields != null)
             {
@@ -108,6 +121,10 @@ namespace Proto
                 if (other.ChapterId.Length != 0)
                 {
                     this.ChapterId = other.ChapterId;
+                }
+                if (other.Version.Length != 0)
+                {
+                    this.Version = other.Version;
                 }
                 this._unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
             }
@@ -131,6 +148,9 @@ namespace Proto
                 {
                     case 10:
                         this.ChapterId = input.ReadString();
+                        break;
+                    case 18:
+                        this.Version = input.ReadString();
                         break;
                     default:
                         this._unknownFields = UnknownFieldSet.MergeFieldFrom(this._unknownFields, ref input);

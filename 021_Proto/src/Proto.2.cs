@@ -29,6 +29,9 @@ namespace Proto {
 			// RepeatedField. The string can be shared because strings are immutable.
 			receivedNodeId_ = other.receivedNodeId_.Clone();
 			unlockNodeId_ = other.unlockNodeId_.Clone();
+			completedRoomCount_ = other.completedRoomCount_;
+			getedReward_ = other.getedReward_.Clone();
+			getedNodes_ = other.getedNodes_.Clone();
 			_unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
 		}
 
@@ -89,6 +92,23 @@ namespace Proto {
 		public pbc::RepeatedField<int> UnlockNodeId {
 		    get { return unlockNodeId_; }
 		}
+
+		/// <summary>Field number for the "completed_room_count" field (not in the first commit's message: its handler reads it; next free number).</summary>
+		public const int CompletedRoomCountFieldNumber = 5;
+		private int completedRoomCount_;
+		public int CompletedRoomCount { get { return completedRoomCount_; } set { completedRoomCount_ = value; } }
+
+		/// <summary>Field number for the "geted_reward" field (added like CompletedRoomCount).</summary>
+		public const int GetedRewardFieldNumber = 6;
+		private static readonly pb::FieldCodec<string> _repeated_getedReward_codec = pb::FieldCodec.ForString(50);
+		private readonly pbc::RepeatedField<string> getedReward_ = new pbc::RepeatedField<string>();
+		public pbc::RepeatedField<string> GetedReward { get { return getedReward_; } }
+
+		/// <summary>Field number for the "geted_nodes" field (added like CompletedRoomCount; packed, tag 58).</summary>
+		public const int GetedNodesFieldNumber = 7;
+		private static readonly pb::FieldCodec<int> _repeated_getedNodes_codec = pb::FieldCodec.ForInt32(58);
+		private readonly pbc::RepeatedField<int> getedNodes_ = new pbc::RepeatedField<int>();
+		public pbc::RepeatedField<int> GetedNodes { get { return getedNodes_; } }
 	
 		private static readonly pb::MessageParser<SC_RACING_DUNGEON_GET_BATTLE_PASS> _parser = new pb::MessageParser<SC_RACING_DUNGEON_GET_BATTLE_PASS>(() => new SC_RACING_DUNGEON_GET_BATTLE_PASS());
 		private pb::UnknownFieldSet _unknownFields;
@@ -136,6 +156,9 @@ namespace Proto {
 			// order are not equal.
 			if (!receivedNodeId_.Equals(other.receivedNodeId_)) return false;
 			if (!unlockNodeId_.Equals(other.unlockNodeId_)) return false;
+			if (CompletedRoomCount != other.CompletedRoomCount) return false;
+			if (!getedReward_.Equals(other.getedReward_)) return false;
+			if (!getedNodes_.Equals(other.getedNodes_)) return false;
 			return Equals(_unknownFields, other._unknownFields);
 		}
 
@@ -150,6 +173,9 @@ namespace Proto {
 			if (BattlePassExp != 0) hash ^= BattlePassExp.GetHashCode();
 			hash ^= receivedNodeId_.GetHashCode();
 			hash ^= unlockNodeId_.GetHashCode();
+			if (CompletedRoomCount != 0) hash ^= CompletedRoomCount.GetHashCode();
+			hash ^= getedReward_.GetHashCode();
+			hash ^= getedNodes_.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
 			}
@@ -188,6 +214,12 @@ namespace Proto {
 			// accept fields in any order, so the order only affects the exact bytes.
 			receivedNodeId_.WriteTo(ref output, _repeated_receivedNodeId_codec);
 			unlockNodeId_.WriteTo(ref output, _repeated_unlockNodeId_codec);
+			if (CompletedRoomCount != 0) {
+				output.WriteRawTag(40);
+				output.WriteInt32(CompletedRoomCount);
+			}
+			getedReward_.WriteTo(ref output, _repeated_getedReward_codec);
+			getedNodes_.WriteTo(ref output, _repeated_getedNodes_codec);
 			if (_unknownFields != null) {
 				_unknownFields.WriteTo(ref output);
 			}
@@ -209,6 +241,11 @@ namespace Proto {
 			}
 			size += receivedNodeId_.CalculateSize(_repeated_receivedNodeId_codec);
 			size += unlockNodeId_.CalculateSize(_repeated_unlockNodeId_codec);
+			if (CompletedRoomCount != 0) {
+				size += 1 + pb::CodedOutputStream.ComputeInt32Size(CompletedRoomCount);
+			}
+			size += getedReward_.CalculateSize(_repeated_getedReward_codec);
+			size += getedNodes_.CalculateSize(_repeated_getedNodes_codec);
 			if (_unknownFields != null) {
 				size += _unknownFields.CalculateSize();
 			}
@@ -233,6 +270,11 @@ namespace Proto {
 			// ids side by side, because nothing deduplicates them.
 			receivedNodeId_.Add(other.receivedNodeId_);
 			unlockNodeId_.Add(other.unlockNodeId_);
+			if (other.CompletedRoomCount != 0) {
+				CompletedRoomCount = other.CompletedRoomCount;
+			}
+			getedReward_.Add(other.getedReward_);
+			getedNodes_.Add(other.getedNodes_);
 			// Unknown fields from both messages are kept. This lets an older client re-serialize a
 			// newer server's fields without losing them.
 			_unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -280,6 +322,19 @@ namespace Proto {
 					case 34:
 					case 32: {
 						unlockNodeId_.AddEntriesFrom(ref input, _repeated_unlockNodeId_codec);
+						break;
+					}
+					case 40: {
+						CompletedRoomCount = input.ReadInt32();
+						break;
+					}
+					case 50: {
+						getedReward_.AddEntriesFrom(ref input, _repeated_getedReward_codec);
+						break;
+					}
+					case 58:
+					case 56: {
+						getedNodes_.AddEntriesFrom(ref input, _repeated_getedNodes_codec);
 						break;
 					}
 				}

@@ -14,6 +14,7 @@ namespace Proto {
 
     public SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM(SC_SYNC_RACING_DUNGEON_COMPLETE_ROOM other) : this() {
       roomId_ = other.roomId_;
+      completeRoomCount_ = other.completeRoomCount_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
   }

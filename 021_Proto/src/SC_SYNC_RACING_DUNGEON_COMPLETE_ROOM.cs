@@ -45,6 +45,19 @@ namespace Proto {
       }
     }
 
+    /// <summary>Field number for the "CompleteRoomCount" field (not in the first commit's message: the racing dungeon's complete-room handler reads it; next free number).</summary>
+    public const int CompleteRoomCountFieldNumber = 2;
+    private int completeRoomCount_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public int CompleteRoomCount {
+      get { return completeRoomCount_; }
+      set {
+        completeRoomCount_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
@@ -61,6 +74,7 @@ namespace Proto {
         return true;
       }
       if (RoomId != other.RoomId) return false;
+      if (CompleteRoomCount != other.CompleteRoomCount) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -69,6 +83,7 @@ namespace Proto {
     public override int GetHashCode() {
       int hash = 1;
       if (RoomId != 0L) hash ^= RoomId.GetHashCode();
+      if (CompleteRoomCount != 0) hash ^= CompleteRoomCount.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -91,6 +106,10 @@ namespace Proto {
         output.WriteRawTag(8);
         output.WriteInt64(RoomId);
       }
+      if (CompleteRoomCount != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(CompleteRoomCount);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -104,6 +123,10 @@ namespace Proto {
         output.WriteRawTag(8);
         output.WriteInt64(RoomId);
       }
+      if (CompleteRoomCount != 0) {
+        output.WriteRawTag(16);
+        output.WriteInt32(CompleteRoomCount);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -115,6 +138,9 @@ namespace Proto {
       int size = 0;
       if (RoomId != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(RoomId);
+      }
+      if (CompleteRoomCount != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(CompleteRoomCount);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -130,6 +156,9 @@ namespace Proto {
       }
       if (other.RoomId != 0L) {
         RoomId = other.RoomId;
+      }
+      if (other.CompleteRoomCount != 0) {
+        CompleteRoomCount = other.CompleteRoomCount;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -154,6 +183,10 @@ namespace Proto {
             RoomId = input.ReadInt64();
             break;
           }
+          case 16: {
+            CompleteRoomCount = input.ReadInt32();
+            break;
+          }
         }
       }
       #endif
@@ -174,6 +207,10 @@ namespace Proto {
             break;
           case 8: {
             RoomId = input.ReadInt64();
+            break;
+          }
+          case 16: {
+            CompleteRoomCount = input.ReadInt32();
             break;
           }
         }

@@ -16,6 +16,7 @@ namespace Proto {
       paused_ = other.paused_;
       serverTimestamp_ = other.serverTimestamp_;
       totalPlaytime_ = other.totalPlaytime_;
+      durationTimeMs_ = other.durationTimeMs_;
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
   }

@@ -71,6 +71,19 @@ namespace Proto {
       }
     }
 
+    /// <summary>Field number for the "DurationTimeMs" field (not in the first commit's message: the racing dungeon's pause handler reads it; next free number).</summary>
+    public const int DurationTimeMsFieldNumber = 4;
+    private int durationTimeMs_;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+    public int DurationTimeMs {
+      get { return durationTimeMs_; }
+      set {
+        durationTimeMs_ = value;
+      }
+    }
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public override bool Equals(object other) {
@@ -89,6 +102,7 @@ namespace Proto {
       if (Paused != other.Paused) return false;
       if (ServerTimestamp != other.ServerTimestamp) return false;
       if (TotalPlaytime != other.TotalPlaytime) return false;
+      if (DurationTimeMs != other.DurationTimeMs) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -99,6 +113,7 @@ namespace Proto {
       if (Paused != false) hash ^= Paused.GetHashCode();
       if (ServerTimestamp != 0L) hash ^= ServerTimestamp.GetHashCode();
       if (TotalPlaytime != 0L) hash ^= TotalPlaytime.GetHashCode();
+      if (DurationTimeMs != 0) hash ^= DurationTimeMs.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -129,6 +144,10 @@ namespace Proto {
         output.WriteRawTag(24);
         output.WriteInt64(TotalPlaytime);
       }
+      if (DurationTimeMs != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(DurationTimeMs);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(output);
       }
@@ -150,6 +169,10 @@ namespace Proto {
         output.WriteRawTag(24);
         output.WriteInt64(TotalPlaytime);
       }
+      if (DurationTimeMs != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(DurationTimeMs);
+      }
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
       }
@@ -168,6 +191,9 @@ namespace Proto {
       }
       if (TotalPlaytime != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(TotalPlaytime);
+      }
+      if (DurationTimeMs != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(DurationTimeMs);
       }
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -189,6 +215,9 @@ namespace Proto {
       }
       if (other.TotalPlaytime != 0L) {
         TotalPlaytime = other.TotalPlaytime;
+      }
+      if (other.DurationTimeMs != 0) {
+        DurationTimeMs = other.DurationTimeMs;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
@@ -221,6 +250,10 @@ namespace Proto {
             TotalPlaytime = input.ReadInt64();
             break;
           }
+          case 32: {
+            DurationTimeMs = input.ReadInt32();
+            break;
+          }
         }
       }
       #endif
@@ -249,6 +282,10 @@ namespace Proto {
           }
           case 24: {
             TotalPlaytime = input.ReadInt64();
+            break;
+          }
+          case 32: {
+            DurationTimeMs = input.ReadInt32();
             break;
           }
         }

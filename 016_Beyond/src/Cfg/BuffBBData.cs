@@ -7,7 +7,7 @@ namespace Beyond.Cfg
     /// <summary>
     /// View over one buff blackboard record of a potential talent effect.
     /// </summary>
-    public struct BuffBBData : IBeanWrapper
+    public partial struct BuffBBData : IBeanWrapper
     {
         public static readonly Func<Bean, BuffBBData> Creator = bean => new BuffBBData(bean);
 

@@ -9,7 +9,7 @@ namespace Beyond.Cfg
     /// Struct wrapper over one packed record. Being a value type, each copy keeps its own bean
     /// handle, and SetBean on one copy leaves the others unchanged.
     /// </summary>
-    public struct DomainDevelopmentLevelData : IBeanWrapper
+    public partial struct DomainDevelopmentLevelData : IBeanWrapper
     {
         /// <summary>
         /// Cached delegate so callers can build wrappers from beans without allocating a new

@@ -29,6 +29,15 @@ namespace Beyond.GEnums {
 
         // "回收站
         // recycling bin"
-        RecycleBin
+        RecycleBin,
+
+        // Not in the first commit's enum: the point kinds DomainDevelopmentSystem maps to a read
+        // version (DomainPoiTypeToVersionType), after the first commit's members.
+        FacInteract,
+        WorkshopInteract,
+        DlgInteract,
+        RepPos,
+        RandomActivity,
+        DrawBoard
     }
 }
