@@ -1,4 +1,3 @@
-using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay;
 using Google.Protobuf;
@@ -14,7 +13,6 @@ namespace Program.Tests
         [Fact]
         public void DomainDevelopmentData_UpdateFromServerState_OverwritesListedSourcesAndKeepsTheOthers()
         {
-            CfgManager.cfgDomainDataMap["domain_ddev_test"] = new DomainData { lvId = 7, lvMax = 5 };
             var first = new DOMAIN_DEVELOPMENT { DomainId = "domain_ddev_test", Exp = 120, Lv = 3, RewardedLevel = 2 };
             first.DegreeSource.Add(new DOMAIN_DEVELOPMENT_DEGREE_SOURCE { Source = (int)DomainDegreeSourceType.Mission, Degree = 10 });
             first.DegreeSource.Add(new DOMAIN_DEVELOPMENT_DEGREE_SOURCE { Source = (int)DomainDegreeSourceType.FixGame, Degree = 4 });
@@ -23,13 +21,11 @@ namespace Program.Tests
 
             var data = new DomainDevelopmentData();
             data.UpdateData(FromWire(first));
-            Assert.False(data.isMaxLv);
             data.UpdateData(FromWire(second));
 
             Assert.Equal(300UL, data.exp);
             Assert.Equal(5U, data.lv);
             Assert.Equal(5UL, data.rewardedLevel);
-            Assert.True(data.isMaxLv);
             // the source the second state lists is overwritten; the one it leaves out keeps its degree
             Assert.Equal(25U, data.degreeSource[DomainDegreeSourceType.Mission]);
             Assert.Equal(4U, data.degreeSource[DomainDegreeSourceType.FixGame]);

@@ -34,6 +34,8 @@ namespace Program.Tests
             {
                 new ListedMessage { message = "SC_DOMAIN_DEVELOPMENT_SYNC", fields = JObject.Parse(
                     "{ 'DomainDevelopmentData': { 'DomainId': 'domain_1', 'Exp': 1200, 'Lv': 5, 'RewardedLevel': 3, 'ReadVersions': [ { 'Type': 2, 'Version': '7' } ] } }") },
+                // the domain depot's system is not in the build: its message reaches no handler, and the next goes on
+                new ListedMessage { message = "SC_DOMAIN_DEPOT_SYNC_ALL_INFO" },
                 new ListedMessage { message = "SC_RACING_DUNGEON_GET_BATTLE_PASS", fields = JObject.Parse(
                     "{ 'DungeonId': 'racing_1', 'CompletedRoomCount': 4, 'GetedReward': [ 'reward_1', 'reward_2', 'reward_3' ], 'GetedNodes': [ 1, 2, 3 ] }") },
             };
