@@ -27,7 +27,10 @@ namespace Program.Tests
             server.Start();
             var start = new MainGameStart(server);
             if (!RunUntil(() => GameEntry.Instance.curState == GameState.Main))
+            {
+                start.Dispose(); // frees the fixed ports, so that one slow start fails alone
                 throw new System.TimeoutException("the entry did not reach Main");
+            }
             return start;
         }
 
