@@ -1122,6 +1122,7 @@ namespace Beyond.Gameplay
             if (!m_levelDataCache.TryGetValue(levelId, out var levelData) && (levelData = LoadLevelDataByConfig(levelCfg)) != null)
             {
                 m_levelDataCache[levelId] = levelData;
+                UnityEngine.Debug.Log($"DataManager: level data of {levelId} read from {levelCfg.levelDataPaths[0].path}");
             }
             return levelData;
         }
