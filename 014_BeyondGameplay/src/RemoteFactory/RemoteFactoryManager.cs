@@ -114,11 +114,34 @@ namespace Beyond.Gameplay.RemoteFactory
         /// UnregisterInterestedUnitId take.
         /// </summary>
         List<uint> m_interestedUnitIdList;
+
+        /// <summary>The chapter the server's last full factory sync gave (null before one).</summary>
+        private ServerChapterInfo m_chapterInfo;
+
+        /// <summary>
+        /// The logic entities of the placed units whose unit config has a VAT state machine, by
+        /// node id, with the node's power state as last seen (its rise sends the unit its trigger).
+        /// </summary>
+        private readonly Dictionary<uint, (ZEntity entity, bool inPower)> m_unitEntities = new();
+
+        /// <summary>
+        /// The trigger parameter a unit's state machine receives when its node comes into power
+        /// (named after INodeHandler.inPower; chosen, as no file names the trigger a power change
+        /// sends).
+        /// </summary>
+        public const string POWER_ON_TRIGGER = "InPower";
+
+        /// <summary>
+        /// Conveyor speed in cells per second and the least distance between two cargo items in
+        /// cells, as the cargo prediction takes them (chosen: no table in the build gives them).
+        /// </summary>
+        public const float CONVEYOR_SPEED = 1f;
+        public const float CONVEYOR_CARGO_MIN_DIST = 1f;
         #endregion
 
         #region Properties
 
-        public IChapterInfo currentChapterInfo => null;
+        public IChapterInfo currentChapterInfo => m_chapterInfo;
 
         public RemoteFactoryNearBuildingQuery nearBuildingQuery => null;
 
@@ -128,7 +151,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public IGameWorldAgent gameWorldAgent => null;
 
-        public ITimer timer => null;
+        public ITimer timer => m_hgTimer;
 
         public RemoteFactoryInteract interact => null;
 
@@ -146,7 +169,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public BlackboxIntroEffectController blackboxIntroEffectController => null;
 
-        public FacRendererAssetReference facRendererAssetReference => null;
+        public FacRendererAssetReference facRendererAssetReference => m_facRendererAssetReference;
 
         public RemoteFactoryBatchSelect batchSelect => null;
 
@@ -174,7 +197,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public BlackboxGuideHintController blackboxGuideHintController => null;
 
-        public RemoteFactoryMapVoxelLayoutQuery mapVoxelLayoutQuery => null;
+        public RemoteFactoryMapVoxelLayoutQuery mapVoxelLayoutQuery => m_mapVoxelLayoutQuery;
 
         public RemoteFactoryFreeBusGraphManager freeBusGraphManager => null;
 
@@ -312,10 +335,49 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public IVoxelSpaceQuery GetVoxelSpaceQuery(string mapId) => null;
 
-        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => null;
+        /// <summary>The layout of the synced chapter's placed nodes (one layout: the sync gives one chapter).</summary>
+        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => m_mapVoxelLayoutQuery;
 
         protected override void InternalInit()
         {
+            m_hgTimer = new RemoteFactoryHGTimer();
+            m_mapVoxelLayoutQuery = new RemoteFactoryMapVoxelLayoutQuery();
+            m_facRendererAssetReference = new FacRendererAssetReference();
+            // The factory messages of the server (SC_FACTORY_SYNC) reach the handlers below.
+            global::Beyond.Network.NetUtil.AutoRegisterMessageHandlers(this);
+        }
+
+        /// <summary>
+        /// The server's full factory sync: the chapter's nodes are added, updated or removed, and the
+        /// factory timer takes the sync's server time.
+        /// </summary>
+        [global::Beyond.Network.NetMsgHandler]
+        private void _OnFactorySync(global::Proto.SC_FACTORY_SYNC msg)
+        {
+            bool isNew = m_chapterInfo == null;
+            m_chapterInfo ??= new ServerChapterInfo();
+            var added = new List<ServerChapterInfo.NodeHandler>();
+            var removed = new List<ServerChapterInfo.NodeHandler>();
+            m_chapterInfo.UpdateProto(msg, added, removed);
+            m_hgTimer.Sync(msg.Tms);
+            if (isNew)
+                OnNewChapterInfo(m_chapterInfo);
+            foreach (var node in removed)
+                OnNodeRemoving(node);
+            foreach (var node in added)
+                OnNodeAdded(node);
+            var nodes = new List<INodeHandler>();
+            m_chapterInfo.FillAllNodes(nodes);
+            var items = new List<SyncItem>();
+            foreach (var node in nodes)
+            {
+                _UpdateUnitPower(node);
+                items.Clear();
+                node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
+                if (items.Count > 0)
+                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: conveyor {node.nodeId} cargo predicted at {string.Join(", ", PredictCargoDistances(items, node.transform?.mesh?.lineLength ?? 1))} cells from its end");
+            }
+            global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: chapter {m_chapterInfo.chapterId} synced at {msg.Tms}, {nodes.Count} nodes");
         }
 
         protected virtual void InitGameWorldController() { }
@@ -385,6 +447,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
         protected override void InternalRelease()
         {
+            global::Beyond.Network.NetUtil.AutoUnRegisterMessageHandlers(this);
+            ref var em = ref ZEntityManager.Mgr;
+            foreach (var unit in m_unitEntities.Values)
+                em.DestroyEntity(unit.entity);
+            m_unitEntities.Clear();
+            m_chapterInfo = null;
         }
 
         protected override void OnRelease()
@@ -396,8 +464,20 @@ namespace Beyond.Gameplay.RemoteFactory
         {
         }
 
+        /// <summary>Advances the factory timer and steps each unit's VAT state machine.</summary>
         public override void Tick(float deltaTime)
         {
+            m_hgTimer?.Tick();
+            ref var em = ref ZEntityManager.Mgr;
+            foreach (var pair in m_unitEntities)
+            {
+                var entity = pair.Value.entity;
+                byte before = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex;
+                Beyond.Gameplay.Factory.ECSVATFSM.VATFSMUpdateSystem.Update(entity, deltaTime, ref em);
+                byte after = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex;
+                if (after != before)
+                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {pair.Key} VAT state {_StateName(entity, before)} -> {_StateName(entity, after)}");
+            }
         }
 
         public override void LateTick(float deltaTime)
@@ -438,12 +518,80 @@ namespace Beyond.Gameplay.RemoteFactory
         {
         }
 
+        /// <summary>
+        /// Lays the node out on the map's cells and, when its template's unit config has a VAT
+        /// state machine, makes its logic entity and registers the machine on it.
+        /// </summary>
         public void OnNodeAdded(INodeHandler node)
         {
+            m_mapVoxelLayoutQuery.AddNode(node);
+            if (node.transform != null && TrySampleNode(node.transform.position, out var sampled))
+                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
+            var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
+            var fsmData = config?.vatFSMDefinitionData;
+            if (fsmData?.states == null || fsmData.states.Length == 0)
+                return;
+            var guid = new FixedString64Bytes(string.IsNullOrEmpty(fsmData.fsmName) ? node.templateId : fsmData.fsmName);
+            if (!Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.s_assetHashGuidToHandle.ContainsKey(guid.GetHashCode()))
+                Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.InitFSMDefinition(guid.GetHashCode(), _WithNameHashes(fsmData));
+            ref var em = ref ZEntityManager.Mgr;
+            var entity = em._structChanges.CreateEntity();
+            em.AddComponent(entity, new Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Data
+            {
+                data = new Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Binding { structureGuid = guid },
+            });
+            Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.RegisterFSM(entity, ref em);
+            m_unitEntities[node.nodeId] = (entity, false);
+            global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) unit in VAT state {_StateName(entity, em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex)}");
         }
 
         public void OnNodeRemoving(INodeHandler node)
         {
+            m_mapVoxelLayoutQuery.RemoveNode(node);
+            if (m_unitEntities.Remove(node.nodeId, out var unit))
+                ZEntityManager.Mgr.DestroyEntity(unit.entity);
+        }
+
+        /// <summary>A unit whose node comes into power receives the power-on trigger.</summary>
+        private void _UpdateUnitPower(INodeHandler node)
+        {
+            if (!m_unitEntities.TryGetValue(node.nodeId, out var unit) || unit.inPower == node.inPower)
+                return;
+            m_unitEntities[node.nodeId] = (unit.entity, node.inPower);
+            if (node.inPower)
+                Beyond.Gameplay.Factory.ECSVATFSM.VATFSMUpdateSystem.ReceiveTrigger(unit.entity, POWER_ON_TRIGGER.GetHashCode(), ref ZEntityManager.Mgr);
+        }
+
+        private static string _StateName(ZEntity entity, byte stateIndex)
+        {
+            var fsm = ZEntityManager.Mgr.GetComponentData<Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Data>(entity);
+            return Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.GetStateName(fsm.data.definitionEntityHandle, stateIndex);
+        }
+
+        /// <summary>
+        /// The definition library matches parameters by their name hashes, which are the names'
+        /// string hashes (as its "MotionTime" lookup hashes them); an asset that gives a name
+        /// without its hash gets it here.
+        /// </summary>
+        private static Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData _WithNameHashes(Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData data)
+        {
+            foreach (var parameter in data.parameters ?? global::System.Array.Empty<Beyond.Gameplay.Factory.ECSVATFSM.ParameterData>())
+            {
+                if (parameter.nameHash == 0 && !string.IsNullOrEmpty(parameter.name))
+                    parameter.nameHash = parameter.name.GetHashCode();
+            }
+            foreach (var state in data.states)
+            {
+                foreach (var transition in state.transitions ?? new List<Beyond.Gameplay.Factory.ECSVATFSM.TransitionData>())
+                {
+                    foreach (var condition in transition.conditions ?? new List<Beyond.Gameplay.Factory.ECSVATFSM.ConditionData>())
+                    {
+                        if (condition.parameterNameHash == 0 && !string.IsNullOrEmpty(condition.parameterName))
+                            condition.parameterNameHash = condition.parameterName.GetHashCode();
+                    }
+                }
+            }
+            return data;
         }
 
         public void OnNodeMoved(INodeHandler node, Vector3Int previousPosition, Vector3Int previousDirection)
@@ -741,10 +889,17 @@ namespace Beyond.Gameplay.RemoteFactory
             return false;
         }
         #endregion
+        /// <summary>
+        /// The node standing on that cell of the synced chapter's layout; a cell no node stands on,
+        /// or one off the layout, gives null and false.
+        /// </summary>
         public bool TrySampleNode(Vector3Int position, out INodeHandler result)
         {
             result = null;
-            return false;
+            if (m_mapVoxelLayoutQuery == null || !m_mapVoxelLayoutQuery.Query(position, out var info))
+                return false;
+            result = info.placeInstance as INodeHandler;
+            return result != null;
         }
 
         #region 拆除
@@ -1104,6 +1259,12 @@ namespace Beyond.Gameplay.RemoteFactory
             return false;
         }
 
+        /// <summary>
+        /// The item that is on that grid cell (x, z) of a conveyor now: the conveyor's items are
+        /// placed along the belt by RemoteFactoryUtil.ConveyorCargoPosPrediction at the factory
+        /// timer's server time (its result read as each item's distance in cells to the belt's
+        /// end), and the cell's part index along the line says which item is on it.
+        /// </summary>
         public bool GetItemInLogisticPos(
             int chapterId,
             uint nodeId,
@@ -1111,7 +1272,36 @@ namespace Beyond.Gameplay.RemoteFactory
             out string itemId)
         {
             itemId = null;
+            if (m_chapterInfo == null || m_chapterInfo.chapterId != chapterId ||
+                m_chapterInfo.GetNode(nodeId) is not INodeHandler node || node.transform == null ||
+                !m_mapVoxelLayoutQuery.Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
+                !info.isConveyor || info.placeInstance != node)
+                return false;
+            var items = new List<SyncItem>();
+            node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
+            var distances = PredictCargoDistances(items, info.totalLength);
+            for (int i = 0; i < items.Count; i++)
+            {
+                int cell = Mathf.Clamp(Mathf.FloorToInt(info.totalLength - distances[i]), 0, info.totalLength - 1);
+                if (cell == info.partIndex)
+                {
+                    itemId = items[i].id;
+                    return true;
+                }
+            }
             return false;
+        }
+
+        /// <summary>Each item's predicted distance in cells to the end of a belt of that length, at the timer's server time.</summary>
+        public List<float> PredictCargoDistances(List<SyncItem> items, int beltLength)
+        {
+            var times = new List<long>(items.Count);
+            foreach (var item in items)
+                times.Add(item.tms);
+            var result = new List<float>(items.Count);
+            RemoteFactoryUtil.ConveyorCargoPosPrediction(m_hgTimer.serverTime, CONVEYOR_SPEED, beltLength,
+                CONVEYOR_CARGO_MIN_DIST, times, result);
+            return result;
         }
 
         public bool GetItemInLogisticPos(

@@ -25,7 +25,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 {
                     get
                     {
-                        return 0;
+                        return m_comp != null ? m_comp.position : 0;
                     }
                 }
 
@@ -33,12 +33,13 @@ namespace Beyond.Gameplay.RemoteFactory
                 {
                     get
                     {
-                        return null;
+                        return m_comp?.node;
                     }
                 }
 
                 public void Init(ComponentHandler comp)
                 {
+                    m_comp = comp;
                 }
 
                 public virtual void OnUpdateProto(T proto)

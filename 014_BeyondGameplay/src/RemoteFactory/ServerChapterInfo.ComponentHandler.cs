@@ -11,7 +11,9 @@ namespace Beyond.Gameplay.RemoteFactory
             [IFix.Core.IDTag(1)]
             public static SyncItem? From(global::Proto.SCD_FACTORY_SYNC_ITEM p)
             {
-                return null;
+                if (p == null)
+                    return null;
+                return new SyncItem { id = p.Id, count = p.Count, tms = p.Tms };
             }
 
             /// <summary>
@@ -45,6 +47,19 @@ namespace Beyond.Gameplay.RemoteFactory
             /// </summary>
             private void _UpdateSinglePayloadECS<T, U>(ref T payload, U proto) where T : ECSPayload<U>, new()
             {
+                if (payload == null)
+                {
+                    payload = new T();
+                    payload.Init(this);
+                }
+                payload.OnUpdateProto(proto);
+            }
+
+            /// <summary>Takes a box conveyor's state (the conveyor component of a synced node).</summary>
+            public void UpdateBoxConveyor(global::Proto.SCD_FAC_COM_BOX_CONVEYOR p, long syncTms)
+            {
+                tms = syncTms;
+                _UpdateSinglePayloadECS(ref boxConveyorPayload, p);
             }
 
             public IComponentPayload_Social social
@@ -82,7 +97,7 @@ namespace Beyond.Gameplay.RemoteFactory
             /// <summary>
             /// Timestamp passed with the latest update.
             /// </summary>
-            public long tms { get; }
+            public long tms { get; private set; }
 
             /// <summary>
             /// Applies a full component sync message together with its timestamp.

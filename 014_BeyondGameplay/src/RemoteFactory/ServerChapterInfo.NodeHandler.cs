@@ -58,6 +58,31 @@ namespace Beyond.Gameplay.RemoteFactory
 
             public bool isBattleBroken { get; set; }
 
+            /// <summary>
+            /// Takes the node as a full sync lists it: id, template, type, placement and power, and
+            /// for a box conveyor its conveyor component (at position 0, the node's one component).
+            /// </summary>
+            public void UpdateProto(global::Proto.SCD_FACTORY_SYNC_NODE p, long syncTms)
+            {
+                nodeId = p.NodeId;
+                templateId = p.TemplateId;
+                nodeType = p.NodeType;
+                tms = syncTms;
+                valid = true;
+                if (p.Transform != null)
+                    transform = new NodeTransform(p.Transform);
+                inPower = p.Power != null && p.Power.InPower;
+                if (p.BoxConveyor != null)
+                {
+                    if (GetComponentInPosition(0) is not ComponentHandler component)
+                    {
+                        component = new ComponentHandler { node = this, position = 0 };
+                        SetComponent(0, component);
+                    }
+                    component.UpdateBoxConveyor(p.BoxConveyor, syncTms);
+                }
+            }
+
             /// <summary>Puts the component at its position, replacing any there.</summary>
             public void SetComponent(int position, ComponentHandler component)
             {

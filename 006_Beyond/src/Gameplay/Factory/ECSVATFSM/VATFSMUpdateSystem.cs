@@ -49,6 +49,29 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         }
 
         /// <summary>
+        /// Sends the trigger parameter with that name hash to the entity's state machine: every
+        /// parameter set receives it, at hash 0 (FSMDefinitionLibrary leaves the conditions'
+        /// ToleranceOrHash unset, 0, which a TriggerReceived condition then waits for). The next
+        /// Update takes the transition it opens. False when the entity has no registered machine or
+        /// its definition no trigger of that name.
+        /// </summary>
+        public static bool ReceiveTrigger(Entity entity, int parameterNameHash, ref EntityManager em)
+        {
+            if (!em.TryGetComponent(entity, out VATFSMStateFragment fragment) ||
+                !em.TryGetComponent(entity, out AnimStateMachine.Data fsm) ||
+                fsm.data.definitionEntityHandle == 0)
+                return false;
+            ref VATFSMDefinition def = ref VATFSM.s_defCtn.AsSpan()[(int)fsm.data.definitionEntityHandle];
+            if (!def.TryGetParameterIndexAndType(parameterNameHash, out byte index, out ParameterType type) ||
+                type != ParameterType.Trigger)
+                return false;
+            for (int i = 0; i < VATFSMStateFragment.ParameterSets.Count; i++)
+                fragment.parameters[i].ReceiveTrigger(index, 0);
+            em.SetComponentData(entity, fragment);
+            return true;
+        }
+
+        /// <summary>
         /// Makes stateIndex the current state, its timer 0, and fills the fragment's slots with the
         /// definition's transitions that leave it (in definition order, up to
         /// MAX_POST_TRANSITION_COUNT), each condition reading parameter set 0.
