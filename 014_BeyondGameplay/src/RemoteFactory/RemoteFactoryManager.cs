@@ -552,6 +552,14 @@ namespace Beyond.Gameplay.RemoteFactory
                 ZEntityManager.Mgr.DestroyEntity(unit.entity);
         }
 
+        /// <summary>The logic entity of the node's unit (one whose unit config has a VAT state machine).</summary>
+        public bool TryGetUnitEntity(uint nodeId, out ZEntity entity)
+        {
+            bool found = m_unitEntities.TryGetValue(nodeId, out var unit);
+            entity = unit.entity;
+            return found;
+        }
+
         /// <summary>A unit whose node comes into power receives the power-on trigger.</summary>
         private void _UpdateUnitPower(INodeHandler node)
         {

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.IO;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Factory.ECSVATFSM;
+using Beyond.Gameplay.RemoteFactory;
+using UnityEngine;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Jobs 14 and 15 (the factory) from the start: the game server stand-in sends the factory
+    /// syncs of its own list (ServerMessages.json: two buildings and a conveyor, then the first
+    /// building in power), and RemoteFactoryManager builds the chapter from them.
+    /// </summary>
+    public class FactoryJobTests
+    {
+        private static List<GameServer.ListedMessage> FactorySyncs()
+        {
+            var listed = Newtonsoft.Json.JsonConvert.DeserializeObject<List<GameServer.ListedMessage>>(
+                File.ReadAllText(GameServer.StandInServer.DefaultMessagesFile));
+            return listed.FindAll(m => m.message == "SC_FACTORY_SYNC");
+        }
+
+        [Fact]
+        public void ServerSyncPlacesNodesRunsTheUnitStateMachineAndPredictsCargo()
+        {
+            var start = MainGameStart.Run(FactorySyncs());
+            try
+            {
+                var factory = GameInstance.remoteFactoryManager;
+                Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(3) != null));
+
+                // Each building covers the cube between its mesh corners, the conveyor the cells of its line.
+                Assert.True(factory.TrySampleNode(new Vector3Int(2, 0, 2), out var node));
+                Assert.Equal(1u, node.nodeId);
+                Assert.True(factory.TrySampleNode(new Vector3Int(6, 0, 1), out node));
+                Assert.Equal(2u, node.nodeId);
+                Assert.True(factory.TrySampleNode(new Vector3Int(4, 0, 1), out node));
+                Assert.Equal(3u, node.nodeId);
+                Assert.False(factory.TrySampleNode(new Vector3Int(4, 0, 0), out node));   // between them
+                Assert.Null(node);
+                Assert.False(factory.TrySampleNode(new Vector3Int(40, 0, 40), out _));    // off the layout
+
+                // The furnace's unit went from Idle to Work when its node came into power; the grinder has no unit config.
+                Assert.True(MainGameStart.RunUntil(() => UnitState(1) == "Work_Start"));
+
+                // The cargo on the 3-cell belt, predicted at the factory timer's server time (the
+                // sync's 100000 plus the frames since): read as cells to the belt's end, the later item
+                // stands 1.9 cells from it less 2 per second; both are on the middle cell for a while.
+                long elapsed = factory.timer.serverTime - 100000;
+                Assert.InRange(elapsed, 1, 300);
+                var items = new List<SyncItem>();
+                factory.currentChapterInfo.GetNode(3).GetComponentInPosition(0).boxConveyor.FillAllItems(items);
+                Assert.Equal(new long[] { 100500, 101400 }, items.ConvertAll(i => i.tms));
+                var distances = factory.PredictCargoDistances(items, 3);
+                Assert.Equal(1.901f - 0.002f * elapsed, distances[1], 3);
+                Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out string item));
+                Assert.Equal("item_iron_ore", item);
+                Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out _));
+                Assert.False(factory.GetItemInLogisticPos(1, 2, new Vector2Int(7, 1), out _));   // not a conveyor
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        private static string UnitState(uint nodeId)
+        {
+            ref var em = ref UnityEngine.TalveLio.ECS.EntityManager.Mgr;
+            Assert.True(GameInstance.remoteFactoryManager.TryGetUnitEntity(nodeId, out var entity));
+            var handle = em.GetComponentData<Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Data>(entity).data.definitionEntityHandle;
+            return FSMDefinitionLibrary.GetStateName(handle, em.GetComponentData<VATFSMStateFragment>(entity).currentState.stateIndex);
+        }
+    }
+}
