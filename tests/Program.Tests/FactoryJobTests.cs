@@ -66,6 +66,31 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void ALaterSyncRemovesTheNodesItNoLongerLists()
+        {
+            // After the listed syncs, one that keeps only the grinder, placed anew without a mesh (on its own cell).
+            var syncs = FactorySyncs();
+            syncs.Add(new GameServer.ListedMessage { message = "SC_FACTORY_SYNC", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"ChapterId\": 1, \"Tms\": 100000, \"Nodes\": [ { \"NodeId\": 2, \"TemplateId\": \"grinder_1\", \"Transform\": { \"Position\": { \"X\": 7, \"Z\": 1 } } } ] }") });
+            var start = MainGameStart.Run(syncs);
+            try
+            {
+                var factory = GameInstance.remoteFactoryManager;
+                Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(1) == null && factory.currentChapterInfo?.GetNode(2) != null));
+                Assert.False(factory.TrySampleNode(new Vector3Int(4, 0, 1), out _));   // the conveyor's cells are free
+                Assert.False(factory.TrySampleNode(new Vector3Int(0, 0, 0), out _));
+                Assert.False(factory.TryGetUnitEntity(1, out _));                        // and the furnace's unit is gone
+                Assert.True(factory.TrySampleNode(new Vector3Int(7, 0, 1), out var node));
+                Assert.Equal(2u, node.nodeId);
+                Assert.False(factory.TrySampleNode(new Vector3Int(6, 0, 0), out _));   // its old rect's cells are free
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         private static string UnitState(uint nodeId)
         {
             ref var em = ref UnityEngine.TalveLio.ECS.EntityManager.Mgr;

@@ -358,7 +358,8 @@ namespace Beyond.Gameplay.RemoteFactory
             m_chapterInfo ??= new ServerChapterInfo();
             var added = new List<ServerChapterInfo.NodeHandler>();
             var removed = new List<ServerChapterInfo.NodeHandler>();
-            m_chapterInfo.UpdateProto(msg, added, removed);
+            var moved = new List<(ServerChapterInfo.NodeHandler node, Vector3Int previousPosition, Vector3Int previousDirection)>();
+            m_chapterInfo.UpdateProto(msg, added, removed, moved);
             m_hgTimer.Sync(msg.Tms);
             if (isNew)
                 OnNewChapterInfo(m_chapterInfo);
@@ -366,6 +367,8 @@ namespace Beyond.Gameplay.RemoteFactory
                 OnNodeRemoving(node);
             foreach (var node in added)
                 OnNodeAdded(node);
+            foreach (var (node, previousPosition, previousDirection) in moved)
+                OnNodeMoved(node, previousPosition, previousDirection);
             var nodes = new List<INodeHandler>();
             m_chapterInfo.FillAllNodes(nodes);
             var items = new List<SyncItem>();
@@ -602,8 +605,11 @@ namespace Beyond.Gameplay.RemoteFactory
             return data;
         }
 
+        /// <summary>A node placed anew (another cell, direction or mesh) is laid out again on its new cells.</summary>
         public void OnNodeMoved(INodeHandler node, Vector3Int previousPosition, Vector3Int previousDirection)
         {
+            m_mapVoxelLayoutQuery.RemoveNode(node);
+            m_mapVoxelLayoutQuery.AddNode(node);
         }
 
         public void OnMapWireAdded(IMapWire wire)

@@ -10,6 +10,8 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public partial class NodeHandler : INodeHandler
         {
+            private global::Proto.SCD_FAC_TRANSFORM m_transformProto;
+
             private readonly SortedDictionary<int, ComponentHandler> m_components = new SortedDictionary<int, ComponentHandler>();
 
             public IChapterInfo belongChapter { get; set; }
@@ -69,8 +71,11 @@ namespace Beyond.Gameplay.RemoteFactory
                 nodeType = p.NodeType;
                 tms = syncTms;
                 valid = true;
-                if (p.Transform != null)
+                if (p.Transform != null && !p.Transform.Equals(m_transformProto))
+                {
+                    m_transformProto = p.Transform;
                     transform = new NodeTransform(p.Transform);
+                }
                 inPower = p.Power != null && p.Power.InPower;
                 if (p.BoxConveyor != null)
                 {

@@ -26,9 +26,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
         /// <summary>
         /// Takes a full sync: nodes it lists are added or updated in place, nodes it no longer lists
-        /// are removed. added and removed (either may be null) receive the nodes that came and went.
+        /// are removed. added and removed (either may be null) receive the nodes that came and went,
+        /// moved (may be null) the nodes already there whose placement changed, with their previous
+        /// cell and direction.
         /// </summary>
-        public void UpdateProto(global::Proto.SC_FACTORY_SYNC proto, List<NodeHandler> added, List<NodeHandler> removed)
+        public void UpdateProto(global::Proto.SC_FACTORY_SYNC proto, List<NodeHandler> added, List<NodeHandler> removed,
+            List<(NodeHandler node, UnityEngine.Vector3Int previousPosition, UnityEngine.Vector3Int previousDirection)> moved)
         {
             chapterId = proto.ChapterId;
             tms = proto.Tms;
@@ -41,8 +44,13 @@ namespace Beyond.Gameplay.RemoteFactory
                     node = new NodeHandler { belongChapter = this };
                     m_nodes.Add(p.NodeId, node);
                     added?.Add(node);
+                    node.UpdateProto(p, proto.Tms);
+                    continue;
                 }
+                var previous = node.transform;
                 node.UpdateProto(p, proto.Tms);
+                if (node.transform != previous)
+                    moved?.Add((node, previous?.position ?? default, previous?.direction ?? default));
             }
             foreach (var id in new List<uint>(m_nodes.Keys))
             {
