@@ -47,10 +47,15 @@ namespace Beyond.Gameplay
         /// </summary>
         public EnemyServerData(SCENE_MONSTER monster)
         {
+            m_enemyId = monster.TemplateId;
+            m_level = monster.Level;
+            m_hp = monster.HasHp ? monster.Hp : null;
         }
 
         public EnemyServerData(string enemyId, int level)
         {
+            m_enemyId = enemyId;
+            m_level = level;
         }
 
         /// <summary>

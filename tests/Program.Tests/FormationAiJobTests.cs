@@ -40,6 +40,7 @@ namespace Program.Tests
                 Assert.Equal(followerSlot + new Vector3(10f, 0f, 0f), formation.GetSlot(squad[1]).Value);
                 Assert.Equal(formation.GetSlot(squad[1]).Value, squad[1].navMeshAgent.destination);
 
+                Assert.True(MainGameStart.RunUntil(() => EntityManager.Instance.enemies.Count == 1)); // the enemy's node spawns it a few frames on
                 var enemyAI = Assert.Single(AIManager.GetInstance().enemyAIs);
                 Assert.Same(EntityManager.Instance.enemies[0], enemyAI.entity);
                 Assert.True(enemyAI.CanTick);

@@ -584,6 +584,7 @@ public partial class ComponentContainer
 			baseComponent = (BaseComponent)Activator.CreateInstance(compType);
 		}
 		baseComponent.isCreatedFromPool = s_enableAsyncInitingDone;
+		baseComponent.compId = compId >= 0 ? compId : ConcreteIdHelper.IdOf(compType);
 		// Every declared dependency must already be added, so components must be added
 		// dependency-first or this throws.
 		foreach (ConcreteBase dependenceId in baseComponent.dependenceIds)
@@ -596,6 +597,11 @@ public partial class ComponentContainer
 		}
 		m_components.Add(baseComponent);
 		m_plainComponents[baseComponent.compId] = baseComponent;
+		foreach (int baseId in baseIds ?? ConcreteIdHelper.BaseIdsOf(compType))
+		{
+			m_plainComponents[baseId] = baseComponent;
+		}
+		baseComponent.parentContainer = this;
 		// Components on the inner-events layer receive the event whose id is their layer value.
 		if (baseComponent.m_layerMask == GameLayerMask.InnerEvents)
 		{

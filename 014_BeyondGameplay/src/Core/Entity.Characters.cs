@@ -19,7 +19,17 @@ namespace Beyond.Gameplay.Core
 
         public global::Beyond.Gameplay.CentralDeciderComponent centralDeciderComponent { get; } = new global::Beyond.Gameplay.CentralDeciderComponent();
 
-        /// <summary>The entity's component of the given type; an entity holds none here.</summary>
-        public T FindComponentByType<T>() where T : class => null;
+        /// <summary>The entity's component of the given type (the first in its container), or null.</summary>
+        public T FindComponentByType<T>() where T : class
+        {
+            if (componentContainer == null)
+                return null;
+            foreach (BaseComponent component in componentContainer.GetAllComponents())
+            {
+                if (component is T found)
+                    return found;
+            }
+            return null;
+        }
     }
 }

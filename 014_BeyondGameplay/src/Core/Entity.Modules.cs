@@ -2,6 +2,9 @@ namespace Beyond.Gameplay.Core
 {
     public partial class Entity
     {
+        /// <summary>The entity's components (set when its node spawns it).</summary>
+        public ComponentContainer componentContainer;
+
         /// <summary>The entity's hit points; null on entities without health.</summary>
         public EntityHp hp;
 

@@ -91,10 +91,11 @@ namespace Beyond.Gameplay.Core
       public EntityManager.EntityNode.PipelineState pipelineState { get => m_pipelineState; private set => m_pipelineState = value; }
       public Entity entity { get => m_entity; private set => m_entity = value; }
       public BaseEntityData data { get => m_data; private set => m_data = value; }
-      public ObjectType objectType => default;
-      public ulong id => default;
+      /// <summary>The kind of the node's entity, by its data: a monster's data makes an enemy.</summary>
+      public ObjectType objectType => m_data is MonsterData ? ObjectType.Enemy : ObjectType.Invalid;
+      public ulong id => entityId;
       public UnityEngine.TalveLio.Streaming.GridIdentifier gridId => default;
-      public UnityEngine.Vector3 position => default;
+      public UnityEngine.Vector3 position => m_data != null ? m_data.position : default;
       /// <summary>
       /// Inlining is only a hint to the JIT and IL2CPP. It does not change behaviour.
       /// </summary>
@@ -102,7 +103,21 @@ namespace Beyond.Gameplay.Core
       public UnityEngine.TalveLio.Streaming.GridIdentifier GetCalculatedGridId() => default;
       public uint instanceUid { get => m_instanceUid; private set => m_instanceUid = value; }
       public List<ResourceRequirement> resRequirements { get => m_resRequirements; private set => m_resRequirements = value; }
-      public bool allResourcesReady => default;
+      /// <summary>Every resource the node requires has a ready order in the resource factory.</summary>
+      public bool allResourcesReady
+      {
+        get
+        {
+          foreach (string path in requires.arrPriorityResources)
+            if (!_IsResourceReady(path)) return false;
+          foreach (string path in requires.arrCommonResources)
+            if (!_IsResourceReady(path)) return false;
+          return true;
+        }
+      }
+
+      private static bool _IsResourceReady(string path)
+        => resourceFactory != null && resourceFactory.TryGetOrder(ResourceType.GameObject, path, out var order) && order.isReady;
       public ulong dependencyGroupId => default;
       public bool needResPrepare => default;
       private bool needSpawnQueue => default;
@@ -114,7 +129,16 @@ namespace Beyond.Gameplay.Core
       public void SetFacEntityReady(bool inFacEntityReady) { }
 
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
-      public static EntityNode CreateNode(BaseEntityData data) => default;
+      public static EntityNode CreateNode(BaseEntityData data)
+      {
+        var node = new EntityNode();
+        node.instanceUid = ++s_nodeCount;
+        node._Construct(data);
+        node.name = data.Breed() + data.id;
+        EntityManager.Instance.AddNode(node);
+        node._LaunchSpawnPipeline();
+        return node;
+      }
 
       public void AttachToGrid(EntityManager.NodeGrid grid) { }
       public void RemoveFromGrid() { }
@@ -128,8 +152,19 @@ namespace Beyond.Gameplay.Core
       [MethodImpl(MethodImplOptions.AggressiveInlining)]
       public void DisconnectEntity() { }
 
-      public void CallOnSpawned(Action<Entity> callback) { }
-      public void CallOnStarted(Action<Entity> callback) { }
+      /// <summary>Calls back once the entity is spawned (at once when it already is).</summary>
+      public void CallOnSpawned(Action<Entity> callback)
+      {
+        if (isSpawned) callback?.Invoke(m_entity);
+        else m_onSpawnedCallback += callback;
+      }
+
+      /// <summary>Calls back once the entity is started (at once when it already is).</summary>
+      public void CallOnStarted(Action<Entity> callback)
+      {
+        if (isStarted) callback?.Invoke(m_entity);
+        else m_onStartedCallback += callback;
+      }
 
       public void SetAoiState(EntityManager.EntityNode.AoiState state) { }
 
@@ -146,9 +181,30 @@ namespace Beyond.Gameplay.Core
       public void OnAllocate() { }
       public void OnRecycle() { }
 
-      public void SwitchToNextPipelineState() { }
+      public void SwitchToNextPipelineState() => _EnterPipeline(_GetNextPipelineState());
 
-      public Entity SpawnImmediately() => default;
+      /// <summary>
+      /// Spawns the entity now, whatever step of the pipeline the node is at, then starts it:
+      /// the spawn queue calls it for the node its turn came to.
+      /// </summary>
+      public Entity SpawnImmediately()
+      {
+        if (!isSpawned)
+        {
+          state = PipelineState.InSpawnQueue;
+          SwitchToNextPipelineState();
+          _SpawnEntity();
+        }
+        if (state == PipelineState.SpawnEntity)
+          SwitchToNextPipelineState();
+        if (isStarted)
+        {
+          Action<Entity> started = m_onStartedCallback;
+          m_onStartedCallback = null;
+          started?.Invoke(m_entity);
+        }
+        return m_entity;
+      }
       private void _CheckBeforeImmediateSpawn() { }
 
       public void SetSpawnSkipAoiCheck(int flagCount) { }
@@ -157,7 +213,35 @@ namespace Beyond.Gameplay.Core
       public void SetSpawnImmediatelyFlags() { }
 
       public void SpawnPreloaded() { }
-      private void _SpawnEntity() { }
+      /// <summary>
+      /// Makes the entity of the node's data: a monster for a monster's data, with its scene
+      /// object where the data stands, its component container with its ability system (whose
+      /// buff container is the entity's buff module) and its hp from its config's attributes.
+      /// </summary>
+      private void _SpawnEntity()
+      {
+        Entity newEntity = m_data is MonsterData monsterData ? new Monster { monsterData = monsterData } : new Entity();
+        newEntity.type = objectType;
+        newEntity.serverID = m_data.id;
+        newEntity.templateId = m_data.templateId;
+        newEntity.name = name;
+        newEntity.entityMgr = EntityManager.Instance;
+        monoGameObject = new UnityEngine.GameObject(name);
+        newEntity.transform = monoGameObject.transform;
+        newEntity.position = m_data.position;
+        newEntity.componentContainer = new ComponentContainer(newEntity);
+        AbilitySystem abilitySystem = newEntity.componentContainer.AddComponent<AbilitySystem>();
+        newEntity.componentContainer.PreInit();
+        newEntity.componentContainer.Init(false);
+        newEntity.componentContainer.AsyncCallAllComponentsInited();
+        newEntity.componentContainer.TryStart();
+        newEntity.buffModule = new BuffModule(abilitySystem.buffContainer);
+        m_data.entityInstance = newEntity;
+        entity = newEntity;
+        Action<Entity> spawned = m_onSpawnedCallback;
+        m_onSpawnedCallback = null;
+        spawned?.Invoke(newEntity);
+      }
       private void _WithdrawEntity() { }
       public void PendingRelease() { }
       private void _CancelPreload() { }

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     /// The scene the server puts the player in (SC_SELF_SCENE_INFO): each character of its detail is
     /// a member of the player's squad, the first the leader, and goes into the formation; each
-    /// monster is an enemy whose AI the AI manager ticks. The manager reads the scene the session
+    /// monster is an enemy (its server data, then a node whose spawn pipeline makes the entity) whose AI the AI manager ticks. The manager reads the scene the session
     /// kept (it often comes before the world is made) when the level it opens is ready. The messages carry no place yet, so the entities stand on the ground at the origin.
     /// </summary>
     public partial class EntityManager
@@ -37,14 +37,32 @@ namespace Beyond.Gameplay.Core
                 squad.Add(_CreateSceneEntity(ObjectType.Character, "Character" + i));
             }
             GameWorld.formationManager?.UpdateCharacterList(in squad);
-            for (int i = 0; i < msg.Detail.MonsterList.Count; i++)
+            foreach (SCENE_MONSTER monster in msg.Detail.MonsterList)
             {
-                Entity enemy = _CreateSceneEntity(ObjectType.Enemy, "Enemy" + i);
-                enemy.enemyAIComponent = new EnemyAIComponent();
-                enemy.enemyAIComponent.PreInit(enemy);
-                enemies.Add(enemy);
-                AIManager.GetInstance()?.AddEnemyAI(enemy.enemyAIComponent);
+                if (m_nodes.ContainsKey(monster.Id))
+                    continue;
+                var serverData = new EnemyServerData(monster);
+                var data = new MonsterData
+                {
+                    id = monster.Id,
+                    uid = monster.Id,
+                    templateId = serverData.enemyId,
+                    enemyLevel = serverData.level,
+                    serverData = serverData,
+                    breed = "Enemy",
+                };
+                EntityNode.CreateNode(data).CallOnSpawned(_OnEnemySpawned);
             }
+        }
+
+        /// <summary>A spawned enemy of the scene: its AI joins the AI manager.</summary>
+        private void _OnEnemySpawned(Entity enemy)
+        {
+            enemy.enemyAIComponent = new EnemyAIComponent();
+            enemy.enemyAIComponent.PreInit(enemy);
+            enemies.Add(enemy);
+            Debug.Log($"EntityManager: enemy {enemy} spawned, hp {enemy.hp?.GetValue(0)}");
+            AIManager.GetInstance()?.AddEnemyAI(enemy.enemyAIComponent);
         }
 
         private Entity _CreateSceneEntity(ObjectType type, string name)

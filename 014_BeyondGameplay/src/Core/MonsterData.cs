@@ -29,6 +29,9 @@ namespace Beyond.Gameplay.Core
             public bool isAwakenMonster;
         }
 
+        /// <summary>What the server says of the monster (null for one the client spawns on its own).</summary>
+        public EnemyServerData serverData;
+
         public ulong uid;
         public int tid;
         public int groupTid;
