@@ -26,10 +26,10 @@ namespace Beyond.Gameplay
 		{
 			[Token(Token = "0x6000C83")]
 			[Address(RVA = "0x50C7B20", Offset = "0x50C6520", VA = "0x1850C7B20")]
-			get { return default(double); }
+			get { return this[(int)attributeType]; }
 			[Token(Token = "0x6000C84")]
 			[Address(RVA = "0x50C7B50", Offset = "0x50C6550", VA = "0x1850C7B50")]
-			set { }
+			set { this[(int)attributeType] = value; }
 		}
 
 		/// <summary>
@@ -41,10 +41,14 @@ namespace Beyond.Gameplay
 		{
 			[Token(Token = "0x6000C85")]
 			[Address(RVA = "0x50C7B20", Offset = "0x50C6520", VA = "0x1850C7B20")]
-			get { return default(double); }
+			get { return m_attrs != null && index >= 0 && index < m_attrs.Length ? m_attrs[index] : 0d; }
 			[Token(Token = "0x6000C86")]
 			[Address(RVA = "0x50C7B50", Offset = "0x50C6550", VA = "0x1850C7B50")]
-			set { }
+			set
+			{
+				m_attrs ??= new double[(int)AttributeType.AttackPower + 1];
+				m_attrs[index] = value;
+			}
 		}
 
 		[Token(Token = "0x6000C88")]
@@ -120,6 +124,26 @@ namespace Beyond.Gameplay
 		[Token(Token = "0x4000DC3")]
 		[FieldOffset(Offset = "0x10")]
 		private double[] m_attrs;
+
+		/// <summary>
+		/// The data's form in a JSON config (an entity template in data/Settings): each attribute
+		/// by its AttributeType name; the ones not named stay 0.
+		/// </summary>
+		[Newtonsoft.Json.JsonProperty("attrs", ObjectCreationHandling = Newtonsoft.Json.ObjectCreationHandling.Replace)]
+		private System.Collections.Generic.Dictionary<AttributeType, double> jsonAttrs
+		{
+			get
+			{
+				var attrs = new System.Collections.Generic.Dictionary<AttributeType, double>();
+				for (int i = 0; m_attrs != null && i < m_attrs.Length; i++)
+					if (m_attrs[i] != 0d) attrs[(AttributeType)i] = m_attrs[i];
+				return attrs;
+			}
+			set
+			{
+				foreach (var pair in value) this[pair.Key] = pair.Value;
+			}
+		}
 
 		/// <summary>
 		/// One metadata row per attribute type, holding its default and its min and max bounds.

@@ -18,7 +18,22 @@ namespace Beyond.Gameplay
 		public bool TryGetBuff(string buffId, out BuffData buffData)
 		{
 			buffData = default(BuffData);
-			return default(bool);
+			if (string.IsNullOrEmpty(buffId))
+				return false;
+			m_cachedBuffTable ??= new Dictionary<string, BuffConfig>();
+			if (!m_cachedBuffTable.TryGetValue(buffId, out BuffConfig config))
+			{
+				if (buffPathTable == null || !buffPathTable.TryGetValue(buffId, out BuffConfigPathHolder holder))
+					return false;
+				// A buff config asset is kept as its serialized fields (JSON) at its path.
+				var asset = Resources.Load<TextAsset>(holder.path);
+				if (asset == null)
+					return false;
+				config = Newtonsoft.Json.JsonConvert.DeserializeObject<BuffConfig>(System.Text.Encoding.UTF8.GetString(asset.bytes));
+				m_cachedBuffTable[buffId] = config;
+			}
+			buffData = config?.buffData;
+			return buffData != null;
 		}
 
 		[Token(Token = "0x6000CB1")]

@@ -90,7 +90,7 @@ namespace Beyond.Gameplay
 
         public Beyond.Gameplay.BuffTable buffTable
         {
-            get { return null; }
+            get { return m_buffTable ??= _LoadSingleConfig<BuffTable>(DataConst.BUFF_TABLE); }
             private set { }
         }
 
@@ -1096,8 +1096,7 @@ namespace Beyond.Gameplay
 
         public bool TryGetEntityTemplate(ObjectType entityType, string templateId, out EntityTemplateData data)
         {
-            data = default(EntityTemplateData);
-            return default(bool);
+            return _TryGetEntityTemplateById(entityType, templateId, out data);
         }
 
         public bool TryGetLevelConfig(string levelId, out ILevelConfig config)
@@ -1156,11 +1155,25 @@ namespace Beyond.Gameplay
             return default(EntityTemplateData);
         }
 
+        /// <summary>
+        /// An enemy's template, loaded once from Settings/EnemyTemplates/&lt;id&gt; (JSON) and kept
+        /// by id; false for another kind or an id with no template.
+        /// </summary>
         private bool _TryGetEntityTemplateById(ObjectType entityType, string templateId, out EntityTemplateData data)
         {
-            data = default(EntityTemplateData);
-            return default(bool);
+            data = null;
+            if (entityType != ObjectType.Enemy || string.IsNullOrEmpty(templateId))
+                return false;
+            if (!m_entityTemplates.TryGetValue(templateId, out data))
+            {
+                data = _LoadJsonConfigByName<EnemyTemplateData>("EnemyTemplates/" + templateId, false);
+                if (data != null)
+                    m_entityTemplates[templateId] = data;
+            }
+            return data != null;
         }
+
+        private readonly Dictionary<string, EntityTemplateData> m_entityTemplates = new Dictionary<string, EntityTemplateData>();
 
         /// <summary>
         /// Takes the entity type as well as the id, so NPC templates can be resolved under the

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay
 		{
 			get
 			{
-				return default(ObjectType);
+				return ObjectType.Enemy;
 			}
 		}
 

@@ -145,19 +145,33 @@ namespace Beyond.Gameplay.Core {
 			return retBuff;
 		}
 
+		/// <summary>
+		/// The buff's data by its id from the buff table; an id the table lacks adds nothing.
+		/// </summary>
 		private ObjectPtr<Buff> _AddBuffInternal(AbilitySystem buffSource, string buffId, in Buff.AddBuffOption addBuffOption, out Buff oriBuffInst) {
 			oriBuffInst = null;
-			return null;
+			BuffTable buffTable = GameInstance.dataManager?.buffTable;
+			if (buffTable == null || !buffTable.TryGetBuff(buffId, out BuffData buffData)) {
+				Debug.LogWarning($"AddBuff: no buff data of {buffId}");
+				return null;
+			}
+			return AddBuffFinal(buffSource, buffData, in addBuffOption, out oriBuffInst);
 		}
 
 
+		/// <summary>The buff container makes (or stacks) the buff; a made one sets off OnAddedBuff.</summary>
 		public virtual ObjectPtr<Buff> AddBuffFinal(AbilitySystem buffSource, BuffData buffData, in Buff.AddBuffOption addBuffOption, out Buff oriBuffInst) {
 			oriBuffInst = null;
-			return null;
+			if (m_buffContainer == null)
+				return null;
+			ObjectPtr<Buff> buff = m_buffContainer.CreateBuff(buffSource, buffData, in addBuffOption, out oriBuffInst);
+			if (buff.IsValid)
+				TriggerEvent(Event.OnAddedBuff, null);
+			return buff;
 		}
 
 		public bool ContainsBuff(string id) {
-			return false;
+			return m_buffContainer != null && m_buffContainer.ContainsBuff(id);
 		}
 
 		/// <summary>
@@ -198,12 +212,12 @@ namespace Beyond.Gameplay.Core {
 		/// <summary>
 		/// 统一这个函数的用法吧，比如性能消耗啊，都统一
 		/// </summary>
-		public int GetBuffCountById(BuffId id)  { return 0; }
+		public int GetBuffCountById(BuffId id)  { return GetBuffCountById(id.buffId); }
 		
 		/// <summary>
 		/// 统一这个函数的用法吧，比如性能消耗啊，都统一
 		/// </summary>
-		public int GetBuffCountById(string id)  { return 0; }
+		public int GetBuffCountById(string id)  { return m_buffContainer != null ? m_buffContainer.GetBuffCountById(id) : 0; }
 
 		public int GetBuffCountByTag(GameplayTagQuery tagQuery) { return 0; }
 		
@@ -336,11 +350,21 @@ namespace Beyond.Gameplay.Core {
 			return false;
 		}
 		
-		public void TriggerEvent(Event eventType, EventContext context) { }
+		public void TriggerEvent(Event eventType, EventContext context) {
+			if (context != null) {
+				context.eventType = eventType;
+				context.eventSource = this;
+			}
+			m_eventDispatcher.DispatchEvent(eventType, context);
+		}
 
-		public void RegisterEvent(Event eventType, EventDelegateForClass<EventContext> callback) { }
+		public void RegisterEvent(Event eventType, EventDelegateForClass<EventContext> callback) {
+			m_eventDispatcher.RegisterEvent(eventType, callback);
+		}
 
-		public void UnregisterEvent(Event eventType, EventDelegateForClass<EventContext> callback) { }
+		public void UnregisterEvent(Event eventType, EventDelegateForClass<EventContext> callback) {
+			m_eventDispatcher.UnBind(eventType, callback);
+		}
 
 		public bool NeedTriggerEvent(Event eventType) { return false; }
 

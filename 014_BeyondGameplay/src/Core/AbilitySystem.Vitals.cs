@@ -28,13 +28,27 @@ namespace Beyond.Gameplay.Core
 
 		public virtual bool canBeBreakingAttacked => true;
 
-		/// <summary>Takes max hp from the data and starts full.</summary>
+		/// <summary>
+		/// At init the system takes its attributes from its entity's config, and the hp the server
+		/// gives (when it gives one) in place of a full start.
+		/// </summary>
+		protected override void OnInit()
+		{
+			base.OnInit();
+			InitAttributes(entity?.EntityConfig?.enemy?.attributesData);
+			if (entity is Monster { monsterData.serverData.hp: double serverHp })
+				SetHpInternal(serverHp);
+		}
+
+		/// <summary>Takes max hp from the data and starts full; the entity's hp follows.</summary>
 		protected virtual void InitAttributes(AttributesData attributesData)
 		{
 			if (attributesData == null)
 				return;
 			m_maxHp = attributesData[AttributeType.MaxHp];
 			m_hp = new SyncedValue<double>(m_maxHp);
+			if (entity != null)
+				entity.hp = new EntityHp((float)m_maxHp);
 		}
 
 		/// <summary>Sets hp within 0..max hp; reaching 0 from above runs OnHpZero.</summary>
@@ -43,6 +57,7 @@ namespace Beyond.Gameplay.Core
 			double old = m_hp.value;
 			double clamped = value < 0 ? 0 : (m_maxHp > 0 && value > m_maxHp ? m_maxHp : value);
 			m_hp.value = clamped;
+			entity?.hp?.SetValue(0, (float)clamped);
 			if (old > 0 && clamped <= 0)
 				OnHpZero();
 		}

@@ -1106,7 +1106,7 @@ namespace Beyond.Gameplay.Core
 
             public int GetBuffCountById(string id)
             {
-                return m_buffs.Count(buff => buff.IsValid && buff.Object.id == id && buff.Object.m_isFinishing == false);
+                return m_buffs.Count(buff => buff.IsValid && buff.Object.id == id && buff.Object.m_isFinishing == false && !buff.Object.isFinished);
             }
 
             public int GetBuffCountByTag(GameplayTagQuery tagQuery)

@@ -229,6 +229,8 @@ namespace Beyond.Gameplay.Core
         monoGameObject = new UnityEngine.GameObject(name);
         newEntity.transform = monoGameObject.transform;
         newEntity.position = m_data.position;
+        if (GameInstance.dataManager != null && GameInstance.dataManager.TryGetEntityTemplate(objectType, m_data.templateId, out var template))
+          newEntity.EntityConfig = new EntityConfig { template = template };
         newEntity.componentContainer = new ComponentContainer(newEntity);
         AbilitySystem abilitySystem = newEntity.componentContainer.AddComponent<AbilitySystem>();
         newEntity.componentContainer.PreInit();
