@@ -150,7 +150,7 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private bool m_radioTriggerZoneEnter;
 
-	private readonly ThreeDimRange m_angeCache;
+	private readonly ThreeDimRange m_angeCache = new ThreeDimRange();
 
 	private HashSet<ulong> m_inRepatriateTeammate;
 
@@ -211,22 +211,22 @@ public class FunctionAreaManager : BaseWorldManager
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public LevelFunctionAreaData GetAreaDataById(int index)
 	{
-		return null;
+		return m_levelAreaMap.TryGetValue(_FindLevelIdByIndex(index), out LevelFunctionAreaData data) ? data : null;
 	}
 
 	public int GetIndexByUniqueId(ulong id)
 	{
-		return 0;
+		return m_withIdFunctionAreaMap.TryGetValue(id, out int index) ? index : -1;
 	}
 
 	public LevelFunctionAreaData.FunctionAreaBaseData GetFunctionBaseData(int index)
 	{
-		return null;
+		return index >= 0 && index < m_baseDatas.Count ? m_baseDatas[index] : null;
 	}
 
 	public LevelFunctionAreaData.FunctionAreaBaseData GetFunctionBaseDataByUniqueId(ulong uniqueId)
 	{
-		return null;
+		return GetFunctionBaseData(GetIndexByUniqueId(uniqueId));
 	}
 
 	public LevelFunctionAreaData.SceneToastUIData GetSceneToastData(int index)
@@ -261,12 +261,12 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private bool _TryGetFunctionAreaState(ulong id)
 	{
-		return false;
+		return m_enabledIds.Contains(id);
 	}
 
 	private bool _HasModifyEnableState(ulong id)
 	{
-		return false;
+		return m_inGameSetAreaState.ContainsKey(id);
 	}
 
 	/// <summary>
@@ -275,22 +275,49 @@ public class FunctionAreaManager : BaseWorldManager
 	/// </summary>
 	public void SetFunctionAreaEnable(Core.FunctionAreaPtr functionAreaPtr, bool enable)
 	{
+		DoSetFunctionAreaEnable(functionAreaPtr.id, enable);
 	}
 
 	public void DoSetFunctionAreaEnable(ulong id, bool enable)
 	{
+		m_inGameSetAreaState[id] = enable;
+		if (enable)
+		{
+			m_enabledIds.Add(id);
+		}
+		else
+		{
+			m_enabledIds.Remove(id);
+		}
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public bool CheckInArea(ulong uniqueId, Vector3 pos)
 	{
-		return false;
+		int index = GetIndexByUniqueId(uniqueId);
+		return index >= 0 && _TryGetFunctionAreaState(uniqueId) && _CheckInRange(m_baseDatas[index], m_abRanges[index], pos);
 	}
 
+	/// <summary>
+	/// The area's own shape at its place and turn: a box of its size, or a sphere of its radius,
+	/// centred at its position plus its offset (the offset turns with the area, as a collider's
+	/// centre does). The range is the area's bounds in the tree; a point outside it is outside.
+	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	private bool _CheckInRange(LevelFunctionAreaData.FunctionAreaBaseData data, ThreeDimRange range, Vector3 pos)
 	{
-		return false;
+		m_angeCache.center = pos;
+		m_angeCache.size = Vector3.zero;
+		if (!((ISpaceRange)range).ContactRange(m_angeCache))
+		{
+			return false;
+		}
+		Vector3 local = Quaternion.Inverse(Quaternion.Euler(data.euler)) * (pos - data.postion) - data.offset;
+		if (data.shapeType == Core.TriggerObserverComponent.Shape.Sphere)
+		{
+			return local.sqrMagnitude <= data.radius * data.radius;
+		}
+		return Mathf.Abs(local.x) <= data.size.x * 0.5f && Mathf.Abs(local.y) <= data.size.y * 0.5f && Mathf.Abs(local.z) <= data.size.z * 0.5f;
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -514,15 +541,79 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private void _InitData()
 	{
+		m_abRanges = new List<ThreeDimRange>();
+		m_baseDatas = new List<LevelFunctionAreaData.FunctionAreaBaseData>();
+		m_abRangesSwaps = new List<ThreeDimRange>();
+		m_baseDatasSwaps = new List<LevelFunctionAreaData.FunctionAreaBaseData>();
+		m_intListCache = new List<int>();
+		m_cacheList = new List<int>();
+		m_activeIds = new HashSet<int>();
+		m_activeIdsSwap = new HashSet<int>();
+		m_pendingLeaveIds = new HashSet<int>();
+		m_enabledIds = new HashSet<ulong>();
+		m_levelRange = new Dictionary<int, (int, int)>();
+		m_levelRangeSwap = new Dictionary<int, (int, int)>();
+		m_levelAreaMap = new Dictionary<int, LevelFunctionAreaData>();
+		m_withIdFunctionAreaMap = new Dictionary<ulong, int>();
+		m_inGameSetAreaState = new Dictionary<ulong, bool>();
+		m_currentSet = new HashSet<int>();
+		m_enterTimeMap = new Dictionary<int, float>();
+		m_areaInCount = new Dictionary<EFunctionAreaType, int>();
+		m_shouldRebuild = false;
+		_RebuildOctForData();
 	}
 
+	/// <summary>
+	/// Puts every area's bounds into a new tree under its flat index. Chosen: leaves split in 3 slabs,
+	/// at most 4 levels deep (no file gives the numbers).
+	/// </summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	private void _RebuildOctForData()
 	{
+		m_oct = new SpaceTreeNotUseArray<int, ThreeDimRange>(4, 3);
+		for (int i = 0; i < m_abRanges.Count; i++)
+		{
+			m_oct.InsertObject(i, m_abRanges[i]);
+		}
 	}
 
+	/// <summary>
+	/// Lays the open levels' areas out again in one flat index space, level after level (the swap
+	/// containers are filled, then exchanged with the live ones), records each level's (first
+	/// index, count), maps unique ids to indices, takes each area's enable state (set in game, else
+	/// the level's default) and rebuilds the tree.
+	/// </summary>
 	private void _RebuildMap()
 	{
+		m_abRangesSwaps.Clear();
+		m_baseDatasSwaps.Clear();
+		m_levelRangeSwap.Clear();
+		m_activeIdsSwap.Clear();
+		m_withIdFunctionAreaMap.Clear();
+		m_enabledIds.Clear();
+		foreach (KeyValuePair<int, LevelFunctionAreaData> level in m_levelAreaMap)
+		{
+			int first = m_abRangesSwaps.Count;
+			int count = level.Value.ranges == null || level.Value.baseData == null ? 0 : System.Math.Min(level.Value.ranges.Count, level.Value.baseData.Count);
+			for (int i = 0; i < count; i++)
+			{
+				m_abRangesSwaps.Add(level.Value.ranges[i]);
+				m_baseDatasSwaps.Add(level.Value.baseData[i]);
+				ulong id = level.Value.baseData[i].uniqueId;
+				m_withIdFunctionAreaMap[id] = first + i;
+				if (m_inGameSetAreaState.TryGetValue(id, out bool enable) ? enable : !level.Value.baseData[i].defaultOff)
+				{
+					m_enabledIds.Add(id);
+				}
+			}
+			m_levelRangeSwap[level.Key] = (first, count);
+		}
+		(m_abRanges, m_abRangesSwaps) = (m_abRangesSwaps, m_abRanges);
+		(m_baseDatas, m_baseDatasSwaps) = (m_baseDatasSwaps, m_baseDatas);
+		(m_levelRange, m_levelRangeSwap) = (m_levelRangeSwap, m_levelRange);
+		(m_activeIds, m_activeIdsSwap) = (m_activeIdsSwap, m_activeIds);
+		_RebuildOctForData();
+		m_shouldRebuild = false;
 	}
 
 	private void _CheckOutOfActiveAreas()
@@ -537,12 +628,19 @@ public class FunctionAreaManager : BaseWorldManager
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	private int _FindLevelIdByIndex(int index)
 	{
+		foreach (KeyValuePair<int, (int, int)> level in m_levelRange)
+		{
+			if (index >= level.Value.Item1 && index < level.Value.Item1 + level.Value.Item2)
+			{
+				return level.Key;
+			}
+		}
 		return 0;
 	}
 
 	public bool CheckPosInRange(Vector3 pos, LevelFunctionAreaData.FunctionAreaBaseData needData, ThreeDimRange range)
 	{
-		return false;
+		return _CheckInRange(needData, range, pos);
 	}
 
 	/// <summary>
@@ -564,16 +662,29 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private bool _GetDefaultEnable(int index)
 	{
-		return false;
+		return !m_baseDatas[index].defaultOff;
 	}
 
 	private void _TickTeammate(Core.Entity mainChar)
 	{
 	}
 
+	/// <summary>Whether the position lies in an enabled area of the type: the tree gives the areas whose bounds touch it.</summary>
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public bool QueryPositionInArea(Vector3 position, EFunctionAreaType functionAreaType)
 	{
+		m_intListCache.Clear();
+		m_angeCache.center = position;
+		m_angeCache.size = Vector3.zero;
+		m_oct.QueryAllObjs(m_angeCache, m_intListCache);
+		foreach (int index in m_intListCache)
+		{
+			LevelFunctionAreaData.FunctionAreaBaseData data = m_baseDatas[index];
+			if (data.functionType == functionAreaType && _TryGetFunctionAreaState(data.uniqueId) && _CheckInRange(data, m_abRanges[index], position))
+			{
+				return true;
+			}
+		}
 		return false;
 	}
 
@@ -582,12 +693,19 @@ public class FunctionAreaManager : BaseWorldManager
 	{
 	}
 
+	/// <summary>Keeps the level's areas; the next late tick lays them out and rebuilds the tree.</summary>
 	private void _OnLevelOpen(int newLevelId, LevelFunctionAreaData data)
 	{
+		m_levelAreaMap[newLevelId] = data;
+		m_shouldRebuild = true;
 	}
 
 	private void _CloseLevel(int toCloseId)
 	{
+		_CloseEnabledAreas(toCloseId);
+		m_levelAreaMap.Remove(toCloseId);
+		m_levelRange.Remove(toCloseId);
+		m_shouldRebuild = true;
 	}
 
 	/// <summary>
@@ -596,10 +714,22 @@ public class FunctionAreaManager : BaseWorldManager
 	/// </summary>
 	private void _CloseEnabledAreas(int toCloseId)
 	{
+		if (!m_levelRange.TryGetValue(toCloseId, out (int, int) range))
+		{
+			return;
+		}
+		for (int i = range.Item1; i < range.Item1 + range.Item2; i++)
+		{
+			m_enabledIds.Remove(m_baseDatas[i].uniqueId);
+		}
 	}
 
 	private void _OnLevelClose(int oldLevelId)
 	{
+		if (m_levelAreaMap.ContainsKey(oldLevelId))
+		{
+			_CloseLevel(oldLevelId);
+		}
 	}
 
 	private int _GetAreaCnt(EFunctionAreaType areaType)
@@ -622,10 +752,12 @@ public class FunctionAreaManager : BaseWorldManager
 
 	protected override void OnInit()
 	{
+		_InitData();
 	}
 
 	protected override void OnRelease()
 	{
+		m_levelAreaMap?.Clear();
 	}
 
 	/// <summary>
@@ -635,10 +767,12 @@ public class FunctionAreaManager : BaseWorldManager
 	/// </summary>
 	public override void OnLevelLoaded(Core.GameLevel gameLevel)
 	{
+		OnGameLevelLoaded(gameLevel);
 	}
 
 	public override void OnLevelUnload(Core.GameLevel level)
 	{
+		OnGameLevelUnload(level);
 	}
 
 	public override void OnMapUnloaded(string mapIdStr)
@@ -648,6 +782,10 @@ public class FunctionAreaManager : BaseWorldManager
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	public override void LateTick(float deltaTime)
 	{
+		if (m_shouldRebuild)
+		{
+			_RebuildMap();
+		}
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -659,12 +797,19 @@ public class FunctionAreaManager : BaseWorldManager
 	{
 	}
 
+	/// <summary>Opens the function areas of the level's data (DataManager.LoadLevelData), if it has any.</summary>
 	public void OnGameLevelLoaded(Core.GameLevel level)
 	{
+		LevelFunctionAreaData data = GameInstance.dataManager?.LoadLevelData(level.levelId)?.functionArea;
+		if (data != null)
+		{
+			_OnLevelOpen(level.levelIdNum, data);
+		}
 	}
 
 	public void OnGameLevelUnload(Core.GameLevel level)
 	{
+		_OnLevelClose(level.levelIdNum);
 	}
 
 	public void OnMapUnloadedCallback(string mapIdStr)

@@ -279,17 +279,28 @@ namespace Beyond
                 }
             }
 
+            public SpaceTreeNodeNotUseArray()
+            {
+            }
+
+            /// <summary>A root node: depth 0, splitting up to maxDepth levels into splitNum slabs.</summary>
+            public SpaceTreeNodeNotUseArray(int maxDepth, int splitNum)
+            {
+                this.m_maxDepth = maxDepth;
+                this.m_splitNum = splitNum;
+            }
+
             // Token: 0x04002FC2 RID: 12226
-            public U range;
+            public U range = new U();
 
             // Token: 0x04002FC3 RID: 12227
             private List<SpaceTreeNodeNotUseArray<T, U>> m_children;
 
             // Token: 0x04002FC4 RID: 12228
-            private List<T> m_objs;
+            private List<T> m_objs = new List<T>();
 
             // Token: 0x04002FC5 RID: 12229
-            private List<U> m_ranges;
+            private List<U> m_ranges = new List<U>();
 
             // Token: 0x04002FC6 RID: 12230
             private int m_depth;

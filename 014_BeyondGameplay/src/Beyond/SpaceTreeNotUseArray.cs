@@ -10,6 +10,23 @@ namespace Beyond
         // Token: 0x02000768 RID: 1896
         public class SpaceTreeNotUseArray<T, U> where T : IEquatable<T> where U : class, ISpaceRange, new()
         {
+            /// <summary>An empty tree whose leaves split into splitNum slabs, at most maxDepth levels deep.</summary>
+            public SpaceTreeNotUseArray(int maxDepth, int splitNum)
+            {
+                this.m_root = new SpaceTreeNodeNotUseArray<T, U>(maxDepth, splitNum);
+            }
+
+            /// <summary>Stores obj over range (the root's InsertObject: an equal object whose old range the new one contains is updated).</summary>
+            public bool InsertObject(T obj, U range)
+            {
+                return this.m_root.InsertObject(obj, range);
+            }
+
+            public bool RemoveObj(T obj)
+            {
+                return this.m_root.RemoveObj(obj);
+            }
+
             // Token: 0x06002C99 RID: 11417
             public void QueryAllObjs(U range, List<T> objs)
             {
