@@ -11,7 +11,8 @@ namespace Program.Tests
 {
     /// <summary>
     /// Job 18: from the start, the scene info's squad of two goes into the formation (both hold
-    /// slots that move with the centre) and its enemy's AI is ticked by the AI manager.
+    /// slots that move with the centre), its enemy's AI is ticked by the AI manager, a point query
+    /// gives a point and the level's function areas are found by position.
     /// </summary>
     public class FormationAiJobTests
     {
@@ -61,6 +62,12 @@ namespace Program.Tests
                 Assert.InRange(Vector3.Distance(point.Value, Vector3.zero), 0.1f, 1.5f); // the filter keeps the grid points within 1.5
                 query.gridSource = PointQuerySystem.PQSGridSource.INVALID; // no grid for it: no point
                 Assert.Null(GameWorld.pointQuerySystem.FindPoint(source, null, query));
+
+                // The level's data (data/Data/LevelData/map01_lv001.json) has a safe-zone box round
+                // (20,0,0): the world's spatial tree over the function areas finds it by position.
+                var areas = GameWorld.functionAreaManager;
+                Assert.True(areas.QueryPositionInArea(new Vector3(22f, 1f, -3f), EFunctionAreaType.SafeZone));
+                Assert.False(areas.QueryPositionInArea(Vector3.zero, EFunctionAreaType.SafeZone));
             }
             finally
             {
