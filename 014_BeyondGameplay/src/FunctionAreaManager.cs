@@ -614,6 +614,7 @@ public class FunctionAreaManager : BaseWorldManager
 		(m_activeIds, m_activeIdsSwap) = (m_activeIdsSwap, m_activeIds);
 		_RebuildOctForData();
 		m_shouldRebuild = false;
+		Debug.Log($"FunctionAreaManager: {m_abRanges.Count} function areas of {m_levelRange.Count} level(s) in the spatial tree");
 	}
 
 	private void _CheckOutOfActiveAreas()
