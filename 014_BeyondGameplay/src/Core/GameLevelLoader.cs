@@ -655,9 +655,21 @@ namespace Beyond.Gameplay.Core
                     m_progress = 1.0f;
                 }
 
+                /// <summary>A level of another map than the current level's loads that map: the managers hear of it.</summary>
                 protected override void DoExecuteAfter()
                 {
                     base.DoExecuteAfter();
+                    var mapIdStr = m_pipeline.m_levelCfg?.mapIdStr;
+                    var oldMapIdStr = LevelManager.Instance.curLevel?.levelCfg?.mapIdStr;
+                    if (!string.IsNullOrEmpty(mapIdStr) && mapIdStr != oldMapIdStr)
+                    {
+                        if (oldMapIdStr != null)
+                        {
+                            GameInstance.instance?.OnMapUnloaded(oldMapIdStr);
+                        }
+                        BaseWorldManager.curMapId = mapIdStr;
+                        GameInstance.instance?.OnMapLoaded(mapIdStr);
+                    }
                 }
 
                 public void Noop()

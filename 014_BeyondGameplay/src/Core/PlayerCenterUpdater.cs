@@ -45,12 +45,16 @@ namespace Beyond.Gameplay.Core
             s_tagDialog = "Player.Dialog";
         }
 
+        /// <summary>The centre follows this transform (null: the squad leader again).</summary>
         public void SetProxyRef(Transform centerRef)
         {
+            m_centerRef = centerRef;
         }
 
+        /// <summary>Puts the centre's proxy at the position; it stays there while no leader or reference moves it.</summary>
         public void SetProxyPosition(Vector3 position)
         {
+            m_proxyTransform.position = position;
         }
 
 
@@ -67,13 +71,25 @@ namespace Beyond.Gameplay.Core
 
         protected override void OnInit()
         {
+            m_proxyTransform = new GameObject("PlayerCenterProxy").transform;
+            centerProxy = m_proxyTransform;
         }
 
         protected override void OnRelease()
         {
+            if (m_proxyTransform != null)
+            {
+                Object.Destroy(m_proxyTransform.gameObject);
+            }
+            m_proxyTransform = null;
+            centerProxy = null;
+            m_centerRef = null;
         }
 
-        /// <summary>The player's centre is the squad leader's place; the formation's slots follow it.</summary>
+        /// <summary>
+        /// The player's centre is the squad leader's place (or the reference's, when one is set); the formation's
+        /// slots follow the leader, and the dynamic scene streams its grids around the centre's proxy.
+        /// </summary>
         void _UpdatePlayerCenter()
         {
             Entity leader = GameWorld.formationManager?.GetCharacterBySlotIndex(0);
@@ -81,6 +97,19 @@ namespace Beyond.Gameplay.Core
             {
                 GameWorld.formationManager.SetCenterPosAndRot(leader.position, leader.rotation);
             }
+            if (m_proxyTransform == null)
+            {
+                return;
+            }
+            if (m_centerRef != null)
+            {
+                m_proxyTransform.position = m_centerRef.position;
+            }
+            else if (leader != null && leader.transform != null)
+            {
+                m_proxyTransform.position = leader.position;
+            }
+            GameWorld.dynamicSceneManager?.SetCenterPos(m_proxyTransform.position);
         }
 
         void _UpdateWaterInteractionPlayerPositionV2()

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Beyond;
+using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 
 namespace Beyond.Gameplay.Core.DynamicScene
@@ -13,6 +15,48 @@ namespace Beyond.Gameplay.Core.DynamicScene
         public DynamicSceneGridDealer()
         {
             manager = DynamicSceneManager.Instance;
+            m_selfTimeRatio = 1f;
+            m_streamingCenters = new NativeList<RuntimeStreamingCenter>(MAX_COUNT, Allocator.Persistent);
+            m_runtimeGridInfoArray = new SparseNativeArray<RuntimeGridInfo>();
+            m_gridIdToDataIndexMap = new NativeParallelHashMap<uint, int>(INIT_COUNT_FOR_SET, Allocator.Persistent);
+            m_currentInRangeGridSet = new UnsafeParallelHashSet<uint>(INIT_COUNT_FOR_SET, Allocator.Persistent);
+            m_cacheGridSet = new UnsafeParallelHashSet<uint>(INIT_COUNT_FOR_SET, Allocator.Persistent);
+            m_cacheGridSetForTemp = new UnsafeParallelHashSet<uint>(INIT_COUNT_FOR_SET, Allocator.Persistent);
+            m_gridLoader = new DynamicSceneGridLoadDealer(this);
+            m_gridUnLoader = new DynamicSceneGridUnLoadDealer(this);
+            m_gridHoldLoadCount = new Dictionary<uint, int>();
+            m_gridHoldUnloadCount = new Dictionary<uint, int>();
+            m_holdUnloadSet = new HashSet<uint>();
+            m_mainCenter = -1;
+            m_subCenter = -1;
+        }
+
+        /// <summary>Each grid's load status (a grid not held is NotLoaded); RuntimeGridInfo.status keeps its range kind.</summary>
+        private readonly Dictionary<uint, EGridStatus> m_gridStatus = new Dictionary<uint, EGridStatus>();
+
+        /// <summary>The loaders have dealt every grid waiting: the loading ones are active, the unloading ones gone.</summary>
+        private void _FinishDealtGrids()
+        {
+            m_cacheGridSetForTemp.Clear();
+            foreach (var pair in m_gridStatus)
+            {
+                if (pair.Value == EGridStatus.Loading || pair.Value == EGridStatus.UnLoading)
+                {
+                    m_cacheGridSetForTemp.Add(pair.Key);
+                }
+            }
+            foreach (uint grid in m_cacheGridSetForTemp)
+            {
+                if (GetGridStatus(grid) == EGridStatus.Loading)
+                {
+                    DoActivateGrid(grid);
+                }
+                else
+                {
+                    SetGridStatus(grid, EGridStatus.NotLoaded);
+                    DeleteGridData(grid);
+                }
+            }
         }
 
         /// <summary>The grid the main streaming center stands on and the grids in range of the centers.</summary>

@@ -64,13 +64,24 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public Vector2 GetCenter()
         {
-            return default;
+            return manager.currentCenter;
         }
 
         #region 流送中心点
 
+        /// <summary>The main streaming center follows the manager's center (the player's).</summary>
         public void UpdateMainCenter()
         {
+            Vector2 c = GetCenter();
+            var pos = new Vector3(c.x, 0f, c.y);
+            if (m_mainCenter < 0)
+            {
+                m_mainCenter = AllocateStreamingCenter(pos);
+            }
+            else
+            {
+                UpdateStreamingCenter(m_mainCenter, pos);
+            }
         }
 
         public void SetSecondCenter(Vector3 p)
@@ -89,7 +100,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public bool IsIdle()
         {
-            return default;
+            return m_gridLoader.IsIdle() && m_gridUnLoader.IsIdle();
         }
 
         public void InitGridResource(uint gridId)
@@ -103,11 +114,21 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public void DoLoadGrid(uint gridId)
         {
+            SetGridStatus(gridId, Loading);
+            m_gridUnLoader.RemoveGrid(gridId);
+            m_gridLoader.AddGrid(gridId);
         }
 
 
         public void DoUnLoadGrid(uint grid)
         {
+            if (GetGridStatus(grid) == NotLoaded)
+            {
+                return;
+            }
+            SetGridStatus(grid, UnLoading);
+            m_gridLoader.RemoveGrid(grid);
+            m_gridUnLoader.AddGrid(grid);
         }
 
         public void DeleteGridResource(uint grid)
@@ -116,16 +137,28 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public UnsafeParallelHashSet<uint> GetCurrentInRangeSet()
         {
-            return default;
+            return m_currentInRangeGridSet;
         }
 
         public void DeleteGridData(uint grid)
         {
+            m_gridStatus.Remove(grid);
         }
 
         /// <summary>设置Grid块状态</summary>
         public void SetGridStatus(uint grid, EGridStatus status)
         {
+            EGridStatus old = GetGridStatus(grid);
+            if (old == status)
+            {
+                return;
+            }
+            m_gridStatus[grid] = status;
+            if (status == Loaded || old == Loaded)
+            {
+                var at = manager.gridSys.GetGridPosAndLenCenter(grid).pos;
+                LogCenter.DynamicScene.LogInfo($"[grid] {(status == Loaded ? "active" : "deactive")} grid {grid} at ({at.x}, {at.y})");
+            }
         }
 
         /// <summary>
@@ -133,7 +166,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// </summary>
         public bool IsGridActive(uint grid)
         {
-            return default;
+            return GetGridStatus(grid) == Loaded;
         }
 
         /// <summary>
@@ -141,11 +174,21 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// </summary>
         public bool IsGridLoad(uint grid)
         {
-            return default;
+            return GetGridStatus(grid) == Loading;
         }
 
         public void ClearData(bool isRelease)
         {
+            m_gridLoader.Clear();
+            m_gridUnLoader.Clear();
+            m_streamingCenters.Clear();
+            m_currentCount = 0;
+            m_mainCenter = -1;
+            m_subCenter = -1;
+            m_currentInRangeGridSet.Clear();
+            m_gridIdToDataIndexMap.Clear();
+            m_runtimeGridInfoArray.Clear();
+            m_gridStatus.Clear();
         }
 
         public void RefreshGroup(uint gridId)
@@ -154,17 +197,37 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public EGridStatus GetGridStatus(uint gridId)
         {
-            return default;
+            return m_gridStatus.GetValueOrDefault(gridId, NotLoaded);
         }
 
         public float GetMinSqrDisOfCurrentStreamingCenters(uint grid)
         {
-            return default;
+            float min = float.MaxValue;
+            var gridCenter = manager.gridSys.GetGridPosAndLenCenter(grid).pos;
+            foreach (var center in m_streamingCenters)
+            {
+                if (center.isEnable)
+                {
+                    float dx = gridCenter.x - center.center.x, dy = gridCenter.y - center.center.y;
+                    min = math.min(min, dx * dx + dy * dy);
+                }
+            }
+            return min;
         }
 
+        /// <summary>A new streaming center at the position; its handle, or -1 when all MAX_COUNT are taken.</summary>
         public int AllocateStreamingCenter(Vector3 pos)
         {
-            return default;
+            if (m_currentCount >= MAX_COUNT)
+            {
+                return -1;
+            }
+            int index = m_currentCount++;
+            var center = new RuntimeStreamingCenter();
+            _InitStreamingCenter(ref center, pos, index);
+            m_streamingCenters.Add(center);
+            _UpdateStreamingCenter(index, m_cacheGridSet);
+            return index;
         }
 
         public void RemoveStreamingCenter(int handle)
@@ -173,22 +236,86 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         private void _UpdateAllStreamingCenter()
         {
+            for (int i = 0; i < m_streamingCenters.Length; i++)
+            {
+                _UpdateStreamingCenter(i, m_cacheGridSet);
+            }
         }
 
+        /// <summary>
+        /// Looks again at the grids the center's range covers and the grids in range before: a grid that enters the
+        /// range of a center is loaded, one that leaves every center's range is unloaded.
+        /// </summary>
         private void _UpdateStreamingCenter(int centerIndex, UnsafeParallelHashSet<uint> needCheckSet)
         {
+            RuntimeStreamingCenter center = m_streamingCenters[centerIndex];
+            float len = manager.gridLength;
+            needCheckSet.Clear();
+            foreach (uint grid in m_currentInRangeGridSet)
+            {
+                needCheckSet.Add(grid);
+            }
+            for (float x = center.range.xMin; x < center.range.xMax + len; x += len)
+            {
+                for (float y = center.range.yMin; y < center.range.yMax + len; y += len)
+                {
+                    needCheckSet.Add(manager.gridSys.GetGridId(new float2(x, y), len));
+                }
+            }
+            foreach (uint grid in needCheckSet)
+            {
+                ref RuntimeGridInfo info = ref RefFromGridId(grid);
+                if (info.status == NotLoaded)
+                {
+                    info.status = InStreamRange;
+                    info.worldPos = manager.gridSys.GetGridPosAndLenCenter(grid).pos;
+                }
+                info.RefreshStreamingSource(ref m_streamingCenters);
+                bool inRange = info.inRangeCount > 0;
+                if (inRange && !m_currentInRangeGridSet.Contains(grid))
+                {
+                    DoAddLogicGridInRange(grid);
+                }
+                else if (!inRange && m_currentInRangeGridSet.Contains(grid))
+                {
+                    DoRemoveLogicInRange(grid);
+                }
+            }
         }
 
         public void UpdateStreamingCenter(int handle, Vector3 pos)
         {
+            RuntimeStreamingCenter center = m_streamingCenters[handle];
+            Vector2 newCenter = new Vector2(pos.x, pos.z);
+            if (center.center == newCenter)
+            {
+                return;
+            }
+            _InitStreamingCenter(ref center, pos, handle);
+            m_streamingCenters[handle] = center;
+            _UpdateStreamingCenter(handle, m_cacheGridSet);
         }
 
+        /// <summary>
+        /// The center streams the grids whose middles lie within one and a half grids of it: the 3 x 3 grids around
+        /// the grid it stands in, changing as it crosses a grid's edge.
+        /// </summary>
         private void _InitStreamingCenter(ref RuntimeStreamingCenter runtimeData, Vector3 pos, int index)
         {
+            float half = manager.gridLength * 1.5f;
+            runtimeData.isEnable = true;
+            runtimeData.position = pos;
+            runtimeData.center = new Vector2(pos.x, pos.z);
+            runtimeData.newCenter = runtimeData.center;
+            runtimeData.index = index;
+            runtimeData.type = ESceneDataType.StreamData;
+            runtimeData.range = new UnityEngine.Rect(pos.x - half, pos.z - half, half * 2f, half * 2f);
         }
 
         public void DoAddLogicGridInRange(uint gridId)
         {
+            m_currentInRangeGridSet.Add(gridId);
+            DoLoadGrid(gridId);
         }
 
         public bool IsGridInHoldUnLoad(uint grid)
@@ -213,10 +340,17 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public void DoRemoveLogicInRange(uint gridId)
         {
+            m_currentInRangeGridSet.Remove(gridId);
+            DoUnLoadGrid(gridId);
         }
 
+        /// <summary>The main center follows the player; the loaders then load and unload the grids waiting.</summary>
         public void Tick()
         {
+            UpdateMainCenter();
+            m_gridLoader.Tick();
+            m_gridUnLoader.Tick();
+            _FinishDealtGrids();
         }
     }
 }

@@ -23,6 +23,16 @@ public class DynamicSceneGridDealerBase {
 
     protected readonly float m_ratio;
 
+    /// <summary>A dealer of the grid dealer's grids, sorted by the grid comparer.</summary>
+    protected DynamicSceneGridDealerBase(DynamicSceneGridDealer dealer, float ratio = 1f) {
+        m_gridIdToIndexMap = new Dictionary<uint, int>();
+        m_needDealGridList = new List<uint>();
+        m_compareFunc = _CompareGrid;
+        m_dealer = dealer;
+        m_manager = dealer.manager;
+        m_ratio = ratio;
+    }
+
     public void Clear() {
         m_gridIdToIndexMap.Clear();
         m_needDealGridList.Clear();

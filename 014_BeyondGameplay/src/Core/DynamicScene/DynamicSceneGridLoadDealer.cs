@@ -1,6 +1,9 @@
 namespace Beyond.Gameplay.Core.DynamicScene;
 
 public class DynamicSceneGridLoadDealer : DynamicSceneGridDealerBase {
+    public DynamicSceneGridLoadDealer(DynamicSceneGridDealer dealer) : base(dealer) {
+    }
+
     protected override bool DealGrid(uint gridId) {
         ref RuntimeGridInfo ptr = ref m_manager.gridManager.RefFromGridId(gridId);
         // A cell loads only when it is marked virtual, so a cell already loaded is skipped.

@@ -66,8 +66,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
         {
             int level = (int)(gridId >> SIZE_SHIFT);
             float len = 1 << level;
-            float x = (int)((gridId >> COORD_BITS) & COORD_MASK) * len;
-            float y = (int)(gridId & COORD_MASK) * len;
+            // The 12-bit coordinates are two's complement: grids west or south of the origin have negative ones.
+            float x = ((int)(((gridId >> COORD_BITS) & COORD_MASK) << (32 - COORD_BITS)) >> (32 - COORD_BITS)) * len;
+            float y = ((int)((gridId & COORD_MASK) << (32 - COORD_BITS)) >> (32 - COORD_BITS)) * len;
             minPos = new float2(x, y);
             maxPos = new float2(x + len, y + len);
         }

@@ -1,6 +1,9 @@
 namespace Beyond.Gameplay.Core.DynamicScene;
 
 public class DynamicSceneGridUnLoadDealer : DynamicSceneGridDealerBase {
+    public DynamicSceneGridUnLoadDealer(DynamicSceneGridDealer dealer) : base(dealer) {
+    }
+
     /// <summary>
     /// Every queued cell is kept when the queue is compacted before a tick.
     /// </summary>

@@ -39,6 +39,15 @@ public partial class DynamicSceneManager
     public DynamicSceneGrenadeCreator grenadeCreator => m_grenadeCreator;
     public DynamicVisualResourceSystem dynamicVisualResourceSys => m_dynamicVisualResourceSys;
 
+    /// <summary>The streaming center: the player's center, which PlayerCenterUpdater hands on each tick.</summary>
+    public void SetCenterPos(UnityEngine.Vector3 centerPos)
+    {
+        m_centerPos = centerPos;
+    }
+
+    /// <summary>The side of the loaded map's grids (its MapConf row), by which the streaming centers reach.</summary>
+    public float gridLength => Conf<MapConf>.First(map => map.Id == m_currentMapId).GridLength;
+
     /// <summary>The manager is set up once its systems are made.</summary>
     public bool IsInit() => m_systems != null;
 

@@ -1131,10 +1131,7 @@ public partial class DynamicSceneManager : BaseWorldManager
             return;
         }
 
-        // The counter rises only while the manager is valid. Validity also requires a count above
-        // zero, so this value is expected to be non-zero from elsewhere before the first tick.
-        ++m_externalTickCount;
-
+        // The counter rises in the world's Tick, so the manager turns valid on its first tick.
         int invalidSystemCount = 0;
         // Iterates a copy because entries are removed inside the loop. Systems that became idle or
         // necessary leave the invalid set.
@@ -1153,6 +1150,7 @@ public partial class DynamicSceneManager : BaseWorldManager
 
         LogCenter.DynamicScene.LogWarning($"[等待完成后] 遗留 {invalidSystemCount} 个无效动态场景系统");
         _BeforeTick();
+        m_gridDealer.Tick();
         for(var i = 0; i < m_validSystems.Count; i++)
         {
             DynamicSceneSystemBase dynamicSceneSystemBase = m_validSystems[i];
@@ -1175,6 +1173,8 @@ public partial class DynamicSceneManager : BaseWorldManager
 
         LogCenter.Gameplay.LogInfo(LogActionBuilder.Load($"动态环境地图[{mapIdStr}]"));
         m_mapHasLoaded = true;
+        m_currentMapId = mapIdStr;
+        SetSystemEnable(EDynamicSystem.StreamingArea, true);
         _UpdateValid();
     }
 
@@ -1361,6 +1361,11 @@ public partial class DynamicSceneManager : BaseWorldManager
         }
 
         m_watcher.Update(deltaTime);
+        ++m_externalTickCount;
+        if(m_curValid == false)
+        {
+            _UpdateValid();
+        }
         _UpdateTickByState();
     }
 

@@ -1,0 +1,50 @@
+using Beyond;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Job 19 from the start: the level's map (map01, grids of 128 in data/Settings/DynamicScene/MapConf.json) is
+    /// loaded by the level pipeline, and the dynamic scene streams the 3 x 3 grids around the player's centre (the
+    /// squad leader), changing them as the leader crosses a grid's edge.
+    /// </summary>
+    public class SceneStreamingMissionJobTests
+    {
+        [Fact]
+        public void MovingTheLeaderAcrossAGridEdgeChangesTheActiveGrids()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ] } }") };
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            try
+            {
+                var squad = EntityManager.Instance.squad;
+                Assert.True(MainGameStart.RunUntil(() => squad.Count == 1));
+                var dynamicScene = GameWorld.dynamicSceneManager;
+                bool Active(float x, float z) => dynamicScene.IsGridActive(dynamicScene.CalculateGridId(128, new Vector3(x, 0f, z)));
+
+                squad[0].transform.position = new Vector3(10f, 0f, 10f);
+                Player.Run(3);
+                Assert.Equal(new Vector2(10f, 10f), dynamicScene.currentCenter);
+                Assert.True(Active(-100f, -100f));   // the grid west-south of the leader's grid
+                Assert.True(Active(200f, 200f));
+                Assert.False(Active(300f, 10f));     // two grids east: out of range
+
+                // East across the edge at x = 128: the west column leaves, a new east column comes in.
+                squad[0].transform.position = new Vector3(140f, 0f, 10f);
+                Player.Run(3);
+                Assert.False(Active(-100f, 10f));
+                Assert.True(Active(300f, 10f));
+                Assert.Equal(9, dynamicScene.GetActiveGridSet().Count());
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+    }
+}
