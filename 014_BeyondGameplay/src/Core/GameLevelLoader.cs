@@ -100,6 +100,7 @@ namespace Beyond.Gameplay.Core
         protected override void OnInit()
         {
             s_loader = this;
+            BaseWorldManager.curMapId = null;   // a world's loader starts with no map loaded
             GameInstance.onSelfSceneInfo += _OnSelfSceneInfo;
             if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
         }
@@ -655,12 +656,12 @@ namespace Beyond.Gameplay.Core
                     m_progress = 1.0f;
                 }
 
-                /// <summary>A level of another map than the current level's loads that map: the managers hear of it.</summary>
+                /// <summary>A level of another map than the loaded one (BaseWorldManager.curMapId) loads that map: the managers hear of it.</summary>
                 protected override void DoExecuteAfter()
                 {
                     base.DoExecuteAfter();
                     var mapIdStr = m_pipeline.m_levelCfg?.mapIdStr;
-                    var oldMapIdStr = LevelManager.Instance.curLevel?.levelCfg?.mapIdStr;
+                    var oldMapIdStr = BaseWorldManager.curMapId;
                     if (!string.IsNullOrEmpty(mapIdStr) && mapIdStr != oldMapIdStr)
                     {
                         if (oldMapIdStr != null)
