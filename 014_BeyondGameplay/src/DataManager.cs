@@ -974,8 +974,8 @@ namespace Beyond.Gameplay
 
         public SpawnerConfigTable spawnerConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_spawnerConfigTable; }
+            private set { m_spawnerConfigTable = value; }
         }
 
         private GameModeTable m_gameModeTable = null;
@@ -1267,6 +1267,7 @@ namespace Beyond.Gameplay
         private void _LoadJsonConfigs()
         {
             levelConfigTable = new LevelConfigTable();
+            spawnerConfigTable = new SpawnerConfigTable();
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, LevelConfig>>(nameof(LevelConfigTable), false) ?? new Dictionary<string, LevelConfig>())
             {
                 m_levelConfigTable.Set(pair.Key, pair.Value);
@@ -1693,10 +1694,28 @@ namespace Beyond.Gameplay
             /// </summary>
             private const string LEVEL_FOLDER_PREFIX = "sc_";
             private const char LEVEL_FOLDER_SPLITTER = '_';
+            /// <summary>Where a spawner config is read from (MemoryPack bytes after the tag, else JSON), by config id.</summary>
+            public const string SPAWNER_CONFIG_PATH = "Data/SpawnerConfig/{0}";
+
+            /// <summary>The config of this id, read from its file on the first request and kept; false when there is no file.</summary>
             public bool TryGetData(string configId, out SpawnerConfigData result)
             {
-                result = default(SpawnerConfigData);
-                return default(bool);
+                if (configId == null)
+                {
+                    result = null;
+                    return false;
+                }
+                if (m_data.TryGetValue(configId, out result))
+                    return true;
+                var asset = Resources.Load<TextAsset>(string.Format(SPAWNER_CONFIG_PATH, configId));
+                result = asset != null ? Beyond.MemoryPack.MemoryPackManager.DeSerialize<SpawnerConfigData>(asset.bytes) : null;
+                if (result == null)
+                {
+                    Debug.LogError($"DataManager: spawner config {configId} not found");
+                    return false;
+                }
+                m_data[configId] = result;
+                return true;
             }
         }
 

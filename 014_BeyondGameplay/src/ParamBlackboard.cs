@@ -146,6 +146,7 @@ public partial class ParamBlackboard : ReusableObject
     [IFixIgnore]
     public void SetVariable(string key, ParamVariable variable, [Obfuscation(Exclude = true)] bool isServerOperate = false)
     {
+        (variableDict ??= new Dictionary<string, ParamVariable>())[key] = variable;
     }
     #endregion
     
@@ -182,7 +183,7 @@ public partial class ParamBlackboard : ReusableObject
     #region 常用解析接口
 
     [IFixIgnore]
-    public bool TryGetVariable(string key,               out ParamVariable                   value, [Obfuscation(Exclude = true)] bool showWarning = false) { value = null; return false; }
+    public bool TryGetVariable(string key,               out ParamVariable                   value, [Obfuscation(Exclude = true)] bool showWarning = false) { value = null; return variableDict != null && variableDict.TryGetValue(key, out value); }
     public bool TryGetVariable<T>(string key,            out ParamVariable<T>                value, [Obfuscation(Exclude = true)] bool showWarning = false){ value = null; return false; }
 
     [IFixIgnore]

@@ -59,6 +59,9 @@ namespace Proto
         CS_SPACESHIP_STATION_CHAR_CHANGE_WORK_STATE = 48,
         CS_VECTOR3 = 49,
         MSG_A1 = 50,
+        /// <summary>The spawner's wave messages, added after the others.</summary>
+        CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE = 51,
+        CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE = 52,
         /// <summary>Id under which NetworkFrequencyConfig limits the task-type report.</summary>
         CS_ClientReportTaskTypes = 3100
     }

@@ -19,6 +19,7 @@ namespace GameServer
         {
             sendListOnConnect = false;
             handlers[NetUtil.GetCSMsgIdByType(typeof(MSG_A1))] = (client, msg) => _OnLogin(client, (MSG_A1)msg);
+            _RegisterSpawnerHandlers();
         }
 
         partial void OnStart()

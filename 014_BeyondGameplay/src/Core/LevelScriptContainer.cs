@@ -7,5 +7,10 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public partial class LevelScriptContainer
     {
+        /// <summary>The level whose scripts these are.</summary>
+        public int levelIdNum;
+
+        /// <summary>The level's script runtimes by script id (LevelScriptManager makes them from the level data).</summary>
+        public readonly System.Collections.Generic.Dictionary<ulong, LevelScriptRuntime> runtimeDict = new System.Collections.Generic.Dictionary<ulong, LevelScriptRuntime>();
     }
 }

@@ -71,12 +71,22 @@ namespace Beyond.Gameplay.Core
         
         private int _GetLevelIdFromLevelScriptPtr(LevelScriptPtr levelScriptPtr)
         {
+            // The container holding the script: the pointer's level id when a container has it,
+            // else the level of the first container that holds the script id.
+            int levelId = levelScriptPtr.levelId;
+            if (m_scriptContainerDict.TryGetValue(levelId, out var byLevel) && byLevel.runtimeDict.ContainsKey(levelScriptPtr.scriptId))
+                return levelId;
+            foreach (var container in containerList)
+            {
+                if (container.runtimeDict.ContainsKey(levelScriptPtr.scriptId))
+                    return container.levelIdNum;
+            }
             return 0;
         }
         
         public bool GetInLoadingWait()
         {
-            return false;
+            return m_isInLoadingWait;
         }
 
         /// <summary>
@@ -87,12 +97,21 @@ namespace Beyond.Gameplay.Core
             bool showWarning = false)
         {
             result = null;
+            if (m_scriptContainerDict != null
+                && m_scriptContainerDict.TryGetValue(_GetLevelIdFromLevelScriptPtr(levelScriptPtr), out var container)
+                && container.runtimeDict.TryGetValue(levelScriptPtr.scriptId, out result))
+            {
+                return true;
+            }
+            if (showWarning)
+                Debug.LogWarning($"LevelScriptManager: no level script {levelScriptPtr.scriptId}");
             return false;
         }
 
         public LevelScriptRuntime GetLevelScript(LevelScriptPtr levelScriptPtr)
         {
-            return default;
+            TryGetLevelScript(levelScriptPtr, out var result);
+            return result;
         }
 
         /// <summary>
@@ -150,6 +169,11 @@ namespace Beyond.Gameplay.Core
             MapField<int, DYNAMIC_PARAMETER> serverDynamicParams, LevelScriptState state, bool isDone, int stage,
             RepeatedField<SCD_TRIGGER_VOLUME_INFO> triggerVolumeInfos)
         {
+            if (TryGetLevelScript(scriptPtr, out var runtime, true))
+            {
+                runtime.ServerSync(serverDynamicParams, isDone, state, stage, triggerVolumeInfos);
+                Debug.Log($"LevelScriptManager: level script {scriptPtr.scriptId} of level {runtime.levelIdNum} synced, state {runtime.state}, started {runtime.isStarted}");
+            }
         }
 
         public void ServerSyncDone(int levelIdNum)
@@ -178,6 +202,10 @@ namespace Beyond.Gameplay.Core
         public void ServerSyncLevelScriptProperties(LevelScriptPtr scriptPtr,
             MapField<int, DYNAMIC_PARAMETER> serverProperties)
         {
+            if (TryGetLevelScript(scriptPtr, out var runtime, true))
+            {
+                runtime.ServerSyncProperties(serverProperties);
+            }
         }
 
         public void ServerSyncLevelScriptIsDone(LevelScriptPtr scriptPtr, string sceneId, bool isDone)
@@ -253,10 +281,48 @@ namespace Beyond.Gameplay.Core
 
         public override void OnLevelLoaded(GameLevel gameLevel)
         {
+            // The level's scripts as its data lists them (brief data by script id); each runtime
+            // loads its script data, then the server's state of the scene's scripts is applied.
+            var levelData = GameInstance.dataManager?.LoadLevelData(gameLevel.levelId);
+            if (levelData?.levelScriptBriefDataDict == null || m_scriptContainerDict.ContainsKey(gameLevel.levelIdNum))
+                return;
+
+            var container = new LevelScriptContainer { levelIdNum = gameLevel.levelIdNum };
+            container.RuntimeContext.mapType = MapType.Server;
+            container.RuntimeContext.mapMode = MapMode.Default;
+            m_scriptContainerDict.Add(gameLevel.levelIdNum, container);
+            containerList.Add(container);
+            foreach (var pair in levelData.levelScriptBriefDataDict)
+            {
+                var briefData = pair.Value;
+                briefData.scriptId = pair.Key;
+                briefData.levelId = gameLevel.levelId;
+                briefData.levelNum = gameLevel.levelIdNum;
+                var runtime = RecycleHelper.SafeCreateObject<LevelScriptRuntime>();
+                container.runtimeDict.Add(pair.Key, runtime);
+                runtime.Init(new LevelScriptPtr(pair.Key), container, briefData);
+            }
+            Debug.Log($"LevelScriptManager: level {gameLevel.levelIdNum} has {container.runtimeDict.Count} level scripts");
+
+            var sceneInfo = GameInstance.selfSceneInfo;
+            if (sceneInfo == null || sceneInfo.SceneNumId != gameLevel.levelIdNum)
+                return;
+            foreach (var info in sceneInfo.LevelScripts)
+            {
+                ServerSyncLevelScript(new LevelScriptPtr(info.ScriptId), gameLevel.levelId, info.Properties, (LevelScriptState)info.State,
+                    info.IsDone, info.Stage, info.TriggerVolumeInfos);
+            }
         }
 
         public override void OnLevelUnload(GameLevel level)
         {
+            if (m_scriptContainerDict.Remove(level.levelIdNum, out var container))
+            {
+                containerList.Remove(container);
+                foreach (var runtime in container.runtimeDict.Values)
+                    runtime.Recycle();
+                container.runtimeDict.Clear();
+            }
         }
 
         public override void OnMapUnloaded(string mapIdStr)
@@ -265,18 +331,52 @@ namespace Beyond.Gameplay.Core
 
         private void _ClearAll()
         {
+            foreach (var container in containerList)
+            {
+                foreach (var runtime in container.runtimeDict.Values)
+                    runtime.Recycle();
+                container.runtimeDict.Clear();
+            }
+            containerList.Clear();
+            m_scriptContainerDict.Clear();
+            m_allSceneScriptStateGroupDict.Clear();
         }
 
         protected override void OnInit()
         {
+            containerList = new List<LevelScriptContainer>();
+            m_scriptContainerDict = new Dictionary<int, LevelScriptContainer>();
+            m_allSceneScriptStateGroupDict = new Dictionary<string, SceneLevelScriptStateGroup>();
+            NetBus.Listen(SCMessageID.SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY, _OnUpdateLevelScriptProperty);
         }
 
         protected override void OnRelease()
         {
+            NetBus.UnListen(SCMessageID.SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY, _OnUpdateLevelScriptProperty);
+            _ClearAll();
+        }
+
+        /// <summary>The server sets properties of a script of the scene (SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY).</summary>
+        private void _OnUpdateLevelScriptProperty(in NetResponse response)
+        {
+            var msg = SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY.Parser.ParseFrom(response.OriginBodyBuffer, response.BodyOffset, (int)response.OriginHeadBlock.length);
+            ServerSyncLevelScriptProperties(new LevelScriptPtr(msg.ScriptId), msg.Properties);
         }
 
         public override void Tick(float deltaTime)
         {
+            // Every script that allows it ticks; a started script that is set up starts the
+            // spawners placed under it.
+            foreach (var container in containerList)
+            {
+                foreach (var runtime in container.runtimeDict.Values)
+                {
+                    if (runtime.allowTick)
+                        runtime.Tick(deltaTime);
+                    if (runtime.isStarted && runtime.setupDone)
+                        SpawnerManager.instance?.TriggerStartOfLevelScript(runtime);
+                }
+            }
         }
 
         private void _UnscaledTick(float deltaTime)

@@ -571,7 +571,7 @@ namespace Beyond.Gameplay.Core
         public bool setupDone;
 
         // isActive
-        public bool isActive { get; }
+        public bool isActive => m_state == LevelScriptState.Active;
 
         // isStarted
         public bool isStarted {
@@ -631,7 +631,7 @@ namespace Beyond.Gameplay.Core
         public int maxStage { get; }
 
         // allowTick
-        public bool allowTick { get; }
+        public bool allowTick { get; private set; }
 
         // allowStartOnTravelPole
         public bool allowStartOnTravelPole { get; }
@@ -655,12 +655,12 @@ namespace Beyond.Gameplay.Core
         public Dictionary<int, string> propertyIdToKeyMap { get; }
 
         // refWorldEntityIdList
-        public List<ulong> refWorldEntityIdList { get; }
+        public List<ulong> refWorldEntityIdList { get; private set; }
 
         // loadingWaiting
         public bool loadingWaiting { get; }
 
-        public ulong scriptId { get; }
+        public ulong scriptId => m_scriptPtr.scriptId;
 
         // allowTriggerServerEvent
         public bool allowTriggerServerEvent { get; }
@@ -1410,6 +1410,7 @@ namespace Beyond.Gameplay.Core
             if (result != null)
             {
                 data = result;
+                runtimeState = RuntimeState.Loaded;
 
                 if (isActive && !setupDone)
                 {
@@ -1452,6 +1453,8 @@ namespace Beyond.Gameplay.Core
             this.briefData = briefData;
             levelId = briefData.levelId;
             levelIdNum = briefData.levelNum;
+            refWorldEntityIdList = briefData.refWorldEntityIdList ?? new List<ulong>();
+            properties = new ParamBlackboard { propertyIdToKeyMap = briefData.propertyIdToKeyMap };
 
             runtimeState = RuntimeState.Loading;
             global::Beyond.Gameplay.GameInstance.dataManager?.LoadLevelScriptDataAsync(levelIdNum, scriptPtr.scriptId, _OnLevelScriptDataLoaded);
@@ -1469,6 +1472,7 @@ namespace Beyond.Gameplay.Core
         public bool Setup(LevelScriptData data)
         {
             this.data = data;
+            allowTick = data.allowTick;
             // Marks the world entities as added, which lets spawners start and trigger volumes
             // register on Tick.
             _AddWorldRefEntityListToEntityManager();

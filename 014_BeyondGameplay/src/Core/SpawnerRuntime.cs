@@ -2233,7 +2233,7 @@ namespace Beyond.Gameplay.Core
             }
 
             /// <summary>
-            /// Sets the sent flag only once, so the wave is logged a single time per run.
+            /// Sets the sent flag only once, so the wave is logged and asked for a single time per run.
             /// </summary>
             public void TryToSendStart()
             {
@@ -2242,6 +2242,7 @@ namespace Beyond.Gameplay.Core
 
                 _Log(nameof(TryToSendStart));
                 m_sentBeginWave = true;
+                new global::Proto.CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE { SceneNumId = LevelManager.instance.curLevel.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
             }
             
             public void OnEntitySpawnDataAssigned(ulong entityLid)
@@ -2284,6 +2285,7 @@ namespace Beyond.Gameplay.Core
 
                 _Log(nameof(CheckAndSendConfirmWaveComplete));
                 m_sendConfirmComplete = true;
+                new global::Proto.CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE { SceneNumId = LevelManager.instance.curLevel.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
             }
 
             public void StartWave()
