@@ -3357,6 +3357,9 @@ namespace Beyond.Gameplay.Core
             m_levelIdNum = 0;
             m_isDone = false;
             m_stage = 0;
+            m_state = LevelScriptState.None;
+            m_isStarted = false;
+            m_isCompleted = false;
             setupDone = false;
             m_manualStartTriggered = false;
             m_manualEndTriggered = false;
