@@ -1270,6 +1270,9 @@ namespace Beyond.Gameplay
         /// </summary>
         private const string AI_BARK_DATA_NAME = "AIBarkData";
 
+        /// <summary>The spawner waves' table (GTableManager.global.tb_wave_info): a row per wave key.</summary>
+        private const string WAVE_INFO_TABLE_NAME = "WaveInfoTable";
+
         /// <summary>The domains' config records by domain id (CfgManager.cfgDomainDataMap).</summary>
         private const string DOMAIN_DATA_NAME = "DomainDataTable";
 
@@ -1281,6 +1284,10 @@ namespace Beyond.Gameplay
         {
             levelConfigTable = new LevelConfigTable();
             spawnerConfigTable = new SpawnerConfigTable();
+            foreach (var row in _LoadJsonConfigByName<List<WaveInfo>>(WAVE_INFO_TABLE_NAME, false) ?? new List<WaveInfo>())
+            {
+                GTableManager.global.tb_wave_info.Set(row);
+            }
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, LevelConfig>>(nameof(LevelConfigTable), false) ?? new Dictionary<string, LevelConfig>())
             {
                 m_levelConfigTable.Set(pair.Key, pair.Value);
