@@ -304,12 +304,17 @@ namespace Beyond.Gameplay.Core
             }
             Debug.Log($"LevelScriptManager: level {gameLevel.levelIdNum} has {container.runtimeDict.Count} level scripts");
 
-            var sceneInfo = GameInstance.selfSceneInfo;
-            if (sceneInfo == null || sceneInfo.SceneNumId != gameLevel.levelIdNum)
+            _OnSelfSceneInfo(GameInstance.selfSceneInfo);
+        }
+
+        /// <summary>The server's scene message (kept or new): the states of the loaded scene's scripts.</summary>
+        private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO sceneInfo)
+        {
+            if (sceneInfo == null || !m_scriptContainerDict.ContainsKey(sceneInfo.SceneNumId))
                 return;
             foreach (var info in sceneInfo.LevelScripts)
             {
-                ServerSyncLevelScript(new LevelScriptPtr(info.ScriptId), gameLevel.levelId, info.Properties, (LevelScriptState)info.State,
+                ServerSyncLevelScript(new LevelScriptPtr(info.ScriptId), sceneInfo.SceneId.ToString(), info.Properties, (LevelScriptState)info.State,
                     info.IsDone, info.Stage, info.TriggerVolumeInfos);
             }
         }
@@ -348,11 +353,13 @@ namespace Beyond.Gameplay.Core
             m_scriptContainerDict = new Dictionary<int, LevelScriptContainer>();
             m_allSceneScriptStateGroupDict = new Dictionary<string, SceneLevelScriptStateGroup>();
             NetBus.Listen(SCMessageID.SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY, _OnUpdateLevelScriptProperty);
+            GameInstance.onSelfSceneInfo += _OnSelfSceneInfo;
         }
 
         protected override void OnRelease()
         {
             NetBus.UnListen(SCMessageID.SC_SCENE_UPDATE_LEVEL_SCRIPT_PROPERTY, _OnUpdateLevelScriptProperty);
+            GameInstance.onSelfSceneInfo -= _OnSelfSceneInfo;
             _ClearAll();
         }
 

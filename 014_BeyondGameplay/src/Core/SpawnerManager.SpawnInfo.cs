@@ -51,12 +51,16 @@ namespace Beyond.Gameplay.Core
         /// <summary>When hidden exploration is next shown again (real time).</summary>
         public float exploreHideForceShowUntil { get; private set; }
 
-        /// <summary>Records the monster to spawn under its uid (a later spawn of the same uid replaces it).</summary>
+        /// <summary>
+        /// Records the monster to spawn under its uid (a later spawn of the same uid replaces it) and
+        /// hands it to the entity manager's spawn pipeline.
+        /// </summary>
         public void SpawnMonster(MonsterData monsterData)
         {
             if (monsterData == null)
                 return;
             m_spawnedMonsters[monsterData.uid] = monsterData;
+            EntityManager.EntityNode.CreateNode(monsterData);
         }
 
         /// <summary>Takes back the spawned monsters (and only those).</summary>
