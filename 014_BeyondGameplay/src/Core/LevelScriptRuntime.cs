@@ -3360,6 +3360,7 @@ namespace Beyond.Gameplay.Core
             m_state = LevelScriptState.None;
             m_isStarted = false;
             m_isCompleted = false;
+            allowTick = false;
             setupDone = false;
             m_manualStartTriggered = false;
             m_manualEndTriggered = false;
