@@ -12,6 +12,10 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public partial class SpawnerManager
     {
+        /// <summary>The levels whose spawners are placed, and started (a level the loader opens again keeps its spawners).</summary>
+        private readonly HashSet<int> m_placedLevels = new HashSet<int>();
+        private readonly HashSet<int> m_startedLevels = new HashSet<int>();
+
         protected override void OnInit()
         {
             NetBus.Listen(SCMessageID.SC_SCENE_MONSTER_SPAWNER_BEGIN_WAVE, _OnBeginWave);
@@ -28,7 +32,7 @@ namespace Beyond.Gameplay.Core
         public override void OnLevelLoaded(GameLevel gameLevel)
         {
             var levelData = GameInstance.dataManager?.LoadLevelData(gameLevel.levelId);
-            if (levelData?.spawners == null)
+            if (levelData?.spawners == null || !m_placedLevels.Add(gameLevel.levelIdNum))
                 return;
 
             foreach (var instData in levelData.spawners)
@@ -54,6 +58,8 @@ namespace Beyond.Gameplay.Core
 
         public override void OnLevelStart(GameLevel level)
         {
+            if (!m_placedLevels.Contains(level.levelIdNum) || !m_startedLevels.Add(level.levelIdNum))
+                return;
             foreach (var spawner in m_spawners)
                 spawner.OnLevelStart();
         }
@@ -101,6 +107,8 @@ namespace Beyond.Gameplay.Core
         {
             for (int i = m_spawners.Count - 1; i >= 0; i--)
                 Recycle(m_spawners[i]);
+            m_placedLevels.Clear();
+            m_startedLevels.Clear();
         }
     }
 }
