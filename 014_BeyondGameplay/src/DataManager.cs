@@ -974,8 +974,8 @@ namespace Beyond.Gameplay
 
         public SpawnerConfigTable spawnerConfigTable
         {
-            get { return null; }
-            private set { }
+            get { return m_spawnerConfigTable; }
+            private set { m_spawnerConfigTable = value; }
         }
 
         private GameModeTable m_gameModeTable = null;
@@ -1284,6 +1284,9 @@ namespace Beyond.Gameplay
         /// </summary>
         private const string AI_BARK_DATA_NAME = "AIBarkData";
 
+        /// <summary>The spawner waves' table (GTableManager.global.tb_wave_info): a row per wave key.</summary>
+        private const string WAVE_INFO_TABLE_NAME = "WaveInfoTable";
+
         /// <summary>The domains' config records by domain id (CfgManager.cfgDomainDataMap).</summary>
         private const string DOMAIN_DATA_NAME = "DomainDataTable";
 
@@ -1294,6 +1297,11 @@ namespace Beyond.Gameplay
         private void _LoadJsonConfigs()
         {
             levelConfigTable = new LevelConfigTable();
+            spawnerConfigTable = new SpawnerConfigTable();
+            foreach (var row in _LoadJsonConfigByName<List<WaveInfo>>(WAVE_INFO_TABLE_NAME, false) ?? new List<WaveInfo>())
+            {
+                GTableManager.global.tb_wave_info.Set(row);
+            }
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, LevelConfig>>(nameof(LevelConfigTable), false) ?? new Dictionary<string, LevelConfig>())
             {
                 m_levelConfigTable.Set(pair.Key, pair.Value);
@@ -1720,10 +1728,28 @@ namespace Beyond.Gameplay
             /// </summary>
             private const string LEVEL_FOLDER_PREFIX = "sc_";
             private const char LEVEL_FOLDER_SPLITTER = '_';
+            /// <summary>Where a spawner config is read from (MemoryPack bytes after the tag, else JSON), by config id.</summary>
+            public const string SPAWNER_CONFIG_PATH = "Data/SpawnerConfig/{0}";
+
+            /// <summary>The config of this id, read from its file on the first request and kept; false when there is no file.</summary>
             public bool TryGetData(string configId, out SpawnerConfigData result)
             {
-                result = default(SpawnerConfigData);
-                return default(bool);
+                if (configId == null)
+                {
+                    result = null;
+                    return false;
+                }
+                if (m_data.TryGetValue(configId, out result))
+                    return true;
+                var asset = Resources.Load<TextAsset>(string.Format(SPAWNER_CONFIG_PATH, configId));
+                result = asset != null ? Beyond.MemoryPack.MemoryPackManager.DeSerialize<SpawnerConfigData>(asset.bytes) : null;
+                if (result == null)
+                {
+                    Debug.LogError($"DataManager: spawner config {configId} not found");
+                    return false;
+                }
+                m_data[configId] = result;
+                return true;
             }
         }
 
