@@ -1176,6 +1176,11 @@ namespace Beyond.Gameplay
         private bool _TryGetEntityTemplateById(ObjectType entityType, string templateId, out EntityTemplateData data)
         {
             data = null;
+            if (entityType == ObjectType.Interactive && TryGetInteractiveTemplateById(templateId, out var interactive))
+            {
+                data = interactive;
+                return true;
+            }
             if (entityType != ObjectType.Enemy || string.IsNullOrEmpty(templateId))
                 return false;
             if (!m_entityTemplates.TryGetValue(templateId, out data))
@@ -1361,7 +1366,8 @@ namespace Beyond.Gameplay
                 Debug.LogError($"DataManager: config {configName} not found");
                 return null;
             }
-            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes));
+            // A [SerializeReference] list (a template's componentList) names each entry's type by "$type".
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes), new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
         }
 
         /// <summary>

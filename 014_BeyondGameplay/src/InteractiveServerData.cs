@@ -52,6 +52,7 @@ namespace Beyond.Gameplay
         /// </summary>
         public InteractiveServerData(global::Proto.SCENE_INTERACTIVE interactive, Dictionary<int, string> propertyIdToKeyMap)
         {
+            m_meta = interactive.Meta;
         }
 
         public override void OnRecycle()

@@ -92,7 +92,7 @@ namespace Beyond.Gameplay.Core
       public Entity entity { get => m_entity; private set => m_entity = value; }
       public BaseEntityData data { get => m_data; private set => m_data = value; }
       /// <summary>The kind of the node's entity, by its data: a monster's data makes an enemy.</summary>
-      public ObjectType objectType => m_data is MonsterData ? ObjectType.Enemy : ObjectType.Invalid;
+      public ObjectType objectType => m_data is MonsterData ? ObjectType.Enemy : m_data is InteractiveEntityData ? ObjectType.Interactive : ObjectType.Invalid;
       public ulong id => entityId;
       public UnityEngine.TalveLio.Streaming.GridIdentifier gridId => default;
       public UnityEngine.Vector3 position => m_data != null ? m_data.position : default;
@@ -233,6 +233,8 @@ namespace Beyond.Gameplay.Core
           newEntity.EntityConfig = new EntityConfig { template = template };
         newEntity.componentContainer = new ComponentContainer(newEntity);
         AbilitySystem abilitySystem = newEntity.componentContainer.AddComponent<AbilitySystem>();
+        foreach (BaseComponentData componentData in newEntity.EntityConfig?.template?.componentList ?? Array.Empty<BaseComponentData>())
+          newEntity.componentContainer.AddComponent(componentData.componentType).AssignData(componentData);
         newEntity.componentContainer.PreInit();
         newEntity.componentContainer.Init(false);
         newEntity.componentContainer.AsyncCallAllComponentsInited();

@@ -11,8 +11,14 @@ public class IntCoreSwitchCommonElectric : InteractiveLogicBaseComponent
     {
     }
 
+    /// <summary>A click turns the switch over: on (1) from off, off (0) from on.</summary>
     protected override void RegisterClickTriggerActions()
     {
+        RegisterSingleClickTriggerAction(() =>
+        {
+            if (propertyState == 0) ReqStateTo1();
+            else ReqStateTo0();
+        });
     }
 
     /// <summary>
@@ -20,14 +26,22 @@ public class IntCoreSwitchCommonElectric : InteractiveLogicBaseComponent
     /// </summary>
     protected void ReqStateTo1()
     {
+        _ReqChangeState(1);
     }
 
     protected void ReqStateTo0()
     {
+        _ReqChangeState(0);
     }
 
+    /// <summary>
+    /// The switch takes the state asked for (its change reaches OnCoreStateChanged); the build has no
+    /// request message to the server for it.
+    /// </summary>
     private void _ReqChangeState(int stateValue)
     {
+        propertyState = stateValue;
+        UnityEngine.Debug.Log($"IntCoreSwitchCommonElectric: switch state {stateValue}");
     }
 
     public void RefreshElectricState()

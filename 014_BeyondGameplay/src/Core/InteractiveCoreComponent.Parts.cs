@@ -13,8 +13,14 @@ namespace Beyond.Gameplay.Core
         /// <summary>The trigger index RaiseUIInteractEvent() raises with: the single-click slot.</summary>
         protected const int EntityUIInteractEventIndex = 0;
 
-        /// <summary>The entity's root component (null until one is given).</summary>
+        /// <summary>The entity's root component (its template lists it first); null while the entity has none.</summary>
         protected BaseRootComponent m_rootComponent;
+
+        protected override void OnPreInit()
+        {
+            base.OnPreInit();
+            m_rootComponent = entity?.GetComponent<BaseRootComponent>();
+        }
 
         /// <summary>Set while the object's effect life cycle is stopped: it is then not interactable.</summary>
         protected bool m_stopEffectLifeCycle;
