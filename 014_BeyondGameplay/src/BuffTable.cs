@@ -25,11 +25,12 @@ namespace Beyond.Gameplay
 			{
 				if (buffPathTable == null || !buffPathTable.TryGetValue(buffId, out BuffConfigPathHolder holder))
 					return false;
-				// A buff config asset is kept as its serialized fields (JSON) at its path.
+				// A buff config asset is kept as its serialized fields (JSON) at its path; a field Unity keeps
+				// by SerializeReference (an action data, a calculation) names its type in "$type".
 				var asset = Resources.Load<TextAsset>(holder.path);
 				if (asset == null)
 					return false;
-				config = Newtonsoft.Json.JsonConvert.DeserializeObject<BuffConfig>(System.Text.Encoding.UTF8.GetString(asset.bytes));
+				config = Newtonsoft.Json.JsonConvert.DeserializeObject<BuffConfig>(System.Text.Encoding.UTF8.GetString(asset.bytes), Beyond.JsonHelper.defaultDeserializeSettings);
 				m_cachedBuffTable[buffId] = config;
 			}
 			buffData = config?.buffData;

@@ -25,13 +25,13 @@ namespace Beyond.Gameplay.Core
 
 		protected virtual IBattleReuseObject.Options poolingOptions { get { return default(IBattleReuseObject.Options); } }
 
-		public IActionEnvironment actionEnvironment { get { return null; } private set { } }
+		public IActionEnvironment actionEnvironment { get { return m_actionEnvironment; } private set { m_actionEnvironment = value; } }
 
-		public ActionBlackboard blackboard { get { return null; } }
+		public ActionBlackboard blackboard { get { return m_actionEnvironment?.actionBlackboard; } }
 
-		public AbilitySystem owner { get { return null; } }
+		public AbilitySystem owner { get { return m_actionEnvironment?.owner.Object; } }
 
-		public AbilitySystem source { get { return null; } }
+		public AbilitySystem source { get { return m_actionEnvironment?.source.Object; } }
 
 		public bool isValid { get { return default(bool); } }
 
@@ -48,6 +48,7 @@ namespace Beyond.Gameplay.Core
 
 		public void Create()
 		{
+			OnCreate();
 		}
 
 		public void Reset(AbilityAction.ResetReason reason)
@@ -56,15 +57,24 @@ namespace Beyond.Gameplay.Core
 
 		public void ReAssign(IActionEnvironment environment)
 		{
+			m_actionEnvironment = environment;
+			OnReAssign(environment);
 		}
 
 		public void SetExecutingState(AbilityAction.ExecutingState state)
 		{
 		}
 
+		/// <summary>Runs the action on the targets; what it returns follows executeReturnType.</summary>
 		public bool Execute(TargetHandleView targetHandle)
 		{
-			return default(bool);
+			m_executeResult = ExecuteInternal(targetHandle);
+			return executeReturnType switch
+			{
+				ExecuteReturnType.AlwaysReturnTrue => true,
+				ExecuteReturnType.AlwaysReturnFalse => false,
+				_ => m_executeResult
+			};
 		}
 
 		public void Tick(float deltaTime)
@@ -109,6 +119,7 @@ namespace Beyond.Gameplay.Core
 
 		public virtual void AssignData(AbilityAction.AbilityActionData data, IActionEnvironment environment)
 		{
+			m_actionEnvironment = environment;
 		}
 
 		public void OnAllocate()
@@ -289,7 +300,13 @@ namespace Beyond.Gameplay.Core
 			/// </summary>
 			public AbilityAction NewAction(IActionEnvironment environment, bool createFromPool)
 			{
-				return null;
+				// An action of the data's own action type, given this data; no pool is kept, so
+				// both ways create one.
+				if (actionType == null || !(Activator.CreateInstance(actionType) is AbilityAction action))
+					return null;
+				action.Create();
+				action.AssignData(this, environment);
+				return action;
 			}
 
 			/// <summary>

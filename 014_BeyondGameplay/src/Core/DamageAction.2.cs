@@ -126,7 +126,7 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
         public bool hitEnvironment;
         public HitEnvData hitEnvData;
 
-        public override Type actionType => null;
+        public override Type actionType => typeof(DamageAction);
 
         public override global::Proto.SERVER_BATTLE_ACTION_TYPE serverActionType => default;
 
@@ -194,18 +194,44 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
     {
     }
 
+    /// <summary>
+    /// Damages each target of the handle, the action's source (or, with none, its owner)
+    /// attacking; true when any target took the damage.
+    /// </summary>
     protected override bool ExecuteInternal(TargetHandleView targetHandle)
     {
-        return default;
+        List<BattleTargetWrapper> targets = targetHandle.targets;
+        if (targets == null)
+            return false;
+        AbilitySystem effectSource = source ?? owner;
+        bool hit = false;
+        for (int i = 0; i < targets.Count; i++)
+            hit |= _ProcessDamage(effectSource, targetHandle, targets[i], false);
+        return hit;
     }
 
     /// <summary>
     /// transferredSource defaults to null, so callers that pass nothing process the hit with no
-    /// transferred source.
+    /// transferred source. A target that is no entity's ability system, or one already dead, takes
+    /// no damage (false); otherwise each damage unit's attack calculation, scaled by its atkScale,
+    /// comes off the target's hp.
     /// </summary>
     private bool _ProcessDamage(AbilitySystem effectSource, TargetHandleView inputTarget, in BattleTargetWrapper targetWrapper, bool isExtraTarget, ObjectPtr<AbilitySystem> transferredSource = default)
     {
-        return default;
+        AbilitySystem target = targetWrapper.entityPtr.Object;
+        if (target == null || !target.alive || m_data?.damageUnits == null)
+            return false;
+        double damage = 0;
+        foreach (DamageUnit unit in m_data.damageUnits)
+        {
+            CalcResult result = unit?.atkCalculation?.Evaluate(effectSource, target, blackboard, actionEnvironment?.context);
+            if (result == null)
+                continue;
+            damage += result.value * (unit.atkScale == null ? 1 : unit.atkScale.GetValue(blackboard));
+        }
+        target.SetHpDirectly(target.hp - damage, false);
+        m_hitTargetsCount++;
+        return true;
     }
 
     /// <summary>

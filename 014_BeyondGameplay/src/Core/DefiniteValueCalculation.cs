@@ -36,7 +36,10 @@ public class DefiniteValueCalculation : CalculationBase, IBattleServerData<DEFIN
         double[] defenderOverrideAttributes = null,
         DEV_BATTLE_CALCULATION_RUNTIME_ARGS argsForServer = null)
     {
-        return null;
+        double result = value.GetValue(blackboard);
+        if (applyScale)
+            result *= valueScale.GetValue(blackboard);
+        return new CalcResult(result, result, 0);
     }
 
     public DEFINITE_VALUE_CALCULATION ConvertToServer()

@@ -31,7 +31,7 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
 
     private readonly IBattleReuseObject.Options m_options;
 
-    public AbilityAction entryAction { get; }
+    public AbilityAction entryAction { get; private set; }
 
     public bool isEmpty { get; }
 
@@ -59,7 +59,7 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
         set => m_onlyExecuteWhenSourceIsGuard = value;
     }
 
-    public IActionEnvironment actionEnvironment { get; }
+    public IActionEnvironment actionEnvironment { get; private set; }
 
     /// <summary>
     /// This always returns the default Options value, not the readonly m_options field.
@@ -74,19 +74,24 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
 
     public static SequenceAction CreateSequenceAction(bool createFromPool = false)
     {
-        // As shown, this returns null whether or not createFromPool is set.
-        return null;
+        // No pool is kept, so both ways make a new sequence.
+        return new SequenceAction();
     }
 
     public bool Execute(TargetHandleView targetHandle, bool resetAfterExecute)
     {
-        // As shown, this always reports false whatever the target or reset flag.
-        return default(bool);
+        return ExecuteInstant(targetHandle);
     }
 
+    /// <summary>Runs the sequence's actions in order on the targets; true when any of them did.</summary>
     public bool ExecuteInstant(TargetHandleView targetHandle, AbilitySystem.EventContext eventContext = null)
     {
-        return default(bool);
+        bool result = false;
+        if (m_actions == null)
+            return false;
+        foreach (AbilityAction action in m_actions)
+            result |= action.Execute(targetHandle);
+        return result;
     }
 
     public void OnTick(float deltaTime)
@@ -103,14 +108,32 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
 
     public void ReAssign(IActionEnvironment env)
     {
+        actionEnvironment = env;
+        if (m_actions != null)
+            foreach (AbilityAction action in m_actions)
+                action.ReAssign(env);
     }
 
     private void _SetExecutingState(AbilityAction.ExecutingState state)
     {
     }
 
+    /// <summary>Makes the sequence's actions from its data (the first is the entry action) in the environment.</summary>
     public void Init(SequenceActionData sequenceActionData, IActionEnvironment environment, bool createFromPool)
     {
+        actionEnvironment = environment;
+        m_actions = new List<AbilityAction>();
+        onlyExecuteWhenSourceIsMainChar = sequenceActionData.onlyExecuteWhenSourceIsMainChar;
+        onlyExecuteWhenSourceIsGuard = sequenceActionData.onlyExecuteWhenSourceIsGuard;
+        if (sequenceActionData.actionData != null)
+            foreach (AbilityAction.AbilityActionData data in sequenceActionData.actionData)
+            {
+                AbilityAction action = data?.NewAction(environment, createFromPool);
+                if (action != null)
+                    m_actions.Add(action);
+            }
+        entryAction = m_actions.Count > 0 ? m_actions[0] : null;
+        m_selfValid = true;
     }
 
     /// <summary>
