@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Linq;
+using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using UnityEngine.StandIn;
@@ -9,7 +11,8 @@ namespace Program.Tests
     /// <summary>
     /// Job 17: from the start, the server's scene carries two monsters; the entity manager's spawn
     /// pipeline makes them (hp from their template in data/Settings/EnemyTemplates), a buff
-    /// applied by id (data/Settings/BuffTable.json) lives its configured 2 s on the world's tick.
+    /// applied by id (data/Settings/BuffTable.json) lives its configured 2 s on the world's tick; a
+    /// buff whose start runs a damage action (buff_common_hit, 150) lowers the entity's hp.
     /// </summary>
     public class EntityBattleJobTests
     {
@@ -38,11 +41,54 @@ namespace Program.Tests
                 Player.Run(15);                              // past its 2 s
                 Assert.Equal(0, ability.GetBuffCountById("buff_common_burn"));
                 Assert.False(ability.AddBuff(ability, "buff_unknown").IsValid);
+
+                AbilitySystem secondAbility = second.GetComponent<AbilitySystem>();
+                Assert.True(secondAbility.AddBuff(ability, "buff_common_hit").IsValid);
+                Assert.Equal(250f, second.hp.GetValue(0));   // 400 less the buff's damage of 150
+                Assert.Equal(250d, secondAbility.hp);
             }
             finally
             {
                 start.Dispose();
             }
+        }
+    
+        /// <summary>
+        /// Item 7: a damage whose target is no entity (a position) or an entity already dead takes
+        /// _ProcessDamage's own branch: nothing is hit and the action reports false.
+        /// </summary>
+        [Fact]
+        public void ADamageToNoEntityOrADeadOneHitsNothing()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5003, \"TemplateId\": \"eny_0001\", \"Level\": 1, \"Hp\": 200 } ] } }") };
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { scene });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                AbilitySystem target = enemies[0].GetComponent<AbilitySystem>();
+                var data = new DamageAction.DamageActionData { damageUnits = new List<DamageAction.DamageUnit> {
+                    new DamageAction.DamageUnit { atkCalculation = new DefiniteValueCalculation { value = new Blackboard.BlackboardDouble(150) } } } };
+                AbilityAction action = data.NewAction(null, false);
+
+                Assert.False(action.Execute(View(BattleTargetWrapper.Wrap(UnityEngine.Vector3.zero))));
+                Assert.True(action.Execute(View(BattleTargetWrapper.Wrap(target))));
+                Assert.True(action.Execute(View(BattleTargetWrapper.Wrap(target))));
+                Assert.Equal(0d, target.hp);                 // 200 less 300, held at 0
+                Assert.False(action.Execute(View(BattleTargetWrapper.Wrap(target))));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        static TargetHandleView View(BattleTargetWrapper wrapper)
+        {
+            TargetHandle handle = TargetHandle.CreateDirectly();
+            handle.AddTarget(wrapper);
+            return new TargetHandleView(handle);
         }
     }
 }
