@@ -11,8 +11,9 @@ namespace Program.Tests
 {
     // Job 16 from the start, its level scripts and spawner waves: level 1001's data
     // (data/Data/LevelData/map01_lv001.json) names script 42 and spawner 5001 placed under it
-    // (data/Data/SpawnerConfig/sc_wave_demo.json: wave 101); the scene message after the login
-    // gives the script's state; the server stand-in begins and completes the waves asked for.
+    // (data/Data/SpawnerConfig/sc_wave_demo.json: wave 101, whose group spawns one monster); the
+    // scene message after the login gives the script's state; the server stand-in begins and
+    // completes the waves asked for.
     public class LevelScriptSpawnerJobTests
     {
         private static List<ListedMessage> SceneWithScriptState(int state) => new List<ListedMessage>
@@ -21,6 +22,9 @@ namespace Program.Tests
         };
 
         private static SpawnerRuntime Spawner => SpawnerManager.instance?.GetSpawnerWithSpawnerUid(5001);
+
+        // The monster wave 101's group spawns (the spawner's first local uid, 1).
+        private static Monster SpawnedMonster => EntityManager.Instance?.GetEntityById<Monster>(1);
 
         private static LevelScriptRuntime Script42 => LevelScriptManager.Instance?.GetLevelScript(new LevelScriptPtr(42));
 
@@ -43,6 +47,14 @@ namespace Program.Tests
                 Assert.True(wave.isStarted);
                 var asked = start.server.received.Select(r => r.message).ToList();
                 Assert.Contains(asked, m => m is CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE begin && begin.SpawnerId == 5001 && begin.WaveId == 101 && begin.SceneNumId == 1001);
+
+                // The group's spawn action (package 1) places its monster at the spawner's point
+                // (10,0,0) less the route start (2,0,0) plus its own point (3,0,1), and it spawns.
+                var monster = SpawnedMonster;
+                Assert.NotNull(monster);
+                Assert.Equal(1, monster.monsterData.tid);
+                Assert.Equal(new UnityEngine.Vector3(11, 0, 1), monster.position);
+                Assert.NotNull(monster.componentContainer);
                 Assert.True(MainGameStart.RunUntil(() => start.server.received.Any(r => r.message is CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE c && c.WaveId == 101), 100));
             }
             finally

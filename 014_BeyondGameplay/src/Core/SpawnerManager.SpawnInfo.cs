@@ -53,13 +53,14 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>
         /// Records the monster to spawn under its uid (a later spawn of the same uid replaces it) and
-        /// hands it to the entity manager's spawn pipeline.
+        /// hands it to the entity manager's spawn pipeline, whose node goes by the data's id: the uid.
         /// </summary>
         public void SpawnMonster(MonsterData monsterData)
         {
             if (monsterData == null)
                 return;
             m_spawnedMonsters[monsterData.uid] = monsterData;
+            monsterData.id = monsterData.uid;
             EntityManager.EntityNode.CreateNode(monsterData);
         }
 

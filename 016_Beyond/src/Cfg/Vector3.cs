@@ -7,6 +7,7 @@ namespace Beyond.Cfg;
 /// <summary>
 /// Fully qualified throughout to avoid clashing with other Vector3 types in scope.
 /// </summary>
+[Newtonsoft.Json.JsonConverter(typeof(CfgVector3Converter))]
 public struct Vector3 : IBeanWrapper
 {
 	public static readonly Func<Bean, global::Beyond.Cfg.Vector3> Creator;

@@ -436,8 +436,9 @@ namespace Beyond.MemoryPack
         }
         
         /// <summary>
-        /// MemoryPack bytes after the TAG byte; anything else is read as JSON text (the fallback
-        /// the handle's loads take for data that is not mpack).
+        /// MemoryPack bytes after the TAG byte; anything else is read as JSON text by JsonHelper
+        /// (the fallback the handle's loads take for data that is not mpack), where "$type" names
+        /// the concrete class of an abstract member (a spawner's actions).
         /// </summary>
         public static T DeSerialize<T>(Span<byte> data)
         {
@@ -445,7 +446,7 @@ namespace Beyond.MemoryPack
             {
                 return MemoryPackSerializer.Deserialize<T>(data[1..]);
             }
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(data));
+            return JsonHelper.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(data));
         }
 
         private static void _Test()
