@@ -61,7 +61,8 @@ namespace Beyond.Gameplay.Core
                 return;
             m_spawnedMonsters[monsterData.uid] = monsterData;
             monsterData.id = monsterData.uid;
-            EntityManager.EntityNode.CreateNode(monsterData);
+            string from = $"spawner {spawnInfo.spawnerId} wave {spawnInfo.waveId}";
+            EntityManager.EntityNode.CreateNode(monsterData).CallOnSpawned(monster => Debug.Log($"SpawnerManager: monster {monster} (package {monsterData.tid}) of {from} spawned at {monster.position}"));
         }
 
         /// <summary>Takes back the spawned monsters (and only those).</summary>
