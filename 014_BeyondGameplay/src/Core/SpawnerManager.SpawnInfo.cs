@@ -53,14 +53,16 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>
         /// Records the monster to spawn under its uid (a later spawn of the same uid replaces it) and
-        /// hands it to the entity manager's spawn pipeline.
+        /// hands it to the entity manager's spawn pipeline, whose node goes by the data's id: the uid.
         /// </summary>
         public void SpawnMonster(MonsterData monsterData)
         {
             if (monsterData == null)
                 return;
             m_spawnedMonsters[monsterData.uid] = monsterData;
-            EntityManager.EntityNode.CreateNode(monsterData);
+            monsterData.id = monsterData.uid;
+            string from = $"spawner {spawnInfo.spawnerId} wave {spawnInfo.waveId}";
+            EntityManager.EntityNode.CreateNode(monsterData).CallOnSpawned(monster => Debug.Log($"SpawnerManager: monster {monster} (package {monsterData.tid}) of {from} spawned at {monster.position}"));
         }
 
         /// <summary>Takes back the spawned monsters (and only those).</summary>
