@@ -1170,8 +1170,8 @@ namespace Beyond.Gameplay
         }
 
         /// <summary>
-        /// An enemy's template, loaded once from Settings/EnemyTemplates/&lt;id&gt; (JSON) and kept
-        /// by id; false for another kind or an id with no template.
+        /// An interactive object's template (the interactive templates), or an enemy's, loaded once from
+        /// Settings/EnemyTemplates/&lt;id&gt; (JSON) and kept by id; false for another kind or an id with no template.
         /// </summary>
         private bool _TryGetEntityTemplateById(ObjectType entityType, string templateId, out EntityTemplateData data)
         {
@@ -1367,8 +1367,10 @@ namespace Beyond.Gameplay
                 return null;
             }
             // A [SerializeReference] list (a template's componentList) names each entry's type by "$type".
-            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes), new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(asset.bytes), s_jsonConfigSettings);
         }
+
+        private static readonly JsonSerializerSettings s_jsonConfigSettings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
 
         /// <summary>
         /// Instance overload that uses the manager's default serializer settings. The static

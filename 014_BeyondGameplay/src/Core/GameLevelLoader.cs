@@ -707,7 +707,7 @@ namespace Beyond.Gameplay.Core
                     yield return null;
 
                     // The level's data (DataManager reads it from the files the level config names).
-                    var levelCfg = ConfigManager.Instance.GetLevelConfig(m_pipeline.m_levelIdNum);
+                    var levelCfg = m_pipeline.m_levelCfg;
                     var levelData = levelCfg != null ? GameInstance.dataManager?.LoadLevelData(levelCfg.id) : null;
                     if (levelData != null && s_loader != null) s_loader.m_levelDataCache[levelCfg.id] = levelData;
                     GameAssetLoader.StopAssetTracking();
