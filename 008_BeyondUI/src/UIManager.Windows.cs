@@ -22,7 +22,8 @@ namespace Beyond.UI
         public void OpenWindow(string windowName, UILayer layer)
         {
             m_openWindows[windowName] = layer;
-            if (m_windowViews.ContainsKey(windowName) || !UIRoot.isAlive)
+            // A view destroyed with its root (the entry gone) is not open any more.
+            if ((m_windowViews.TryGetValue(windowName, out var open) && open != null) || !UIRoot.isAlive)
                 return;
             var prefab = Resources.Load<GameObject>(WINDOW_VIEW_FOLDER + windowName);
             if (prefab == null)

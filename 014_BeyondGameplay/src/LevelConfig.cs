@@ -296,7 +296,7 @@ public class LevelConfig : ILevelConfig, IMemoryPackSerialize
 	}
 
 	/// <summary>
-	/// Always null here; this member is not backed by any field.
+	/// The Unity scene of the level: the source scene of its default state.
 	/// </summary>
-	public string sceneName => null;
+	public string sceneName => m_defaultState?.sourceSceneName;
 }

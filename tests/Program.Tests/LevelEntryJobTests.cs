@@ -46,7 +46,7 @@ namespace Program.Tests
             var start = MainGameStart.Run(SceneMessage(424242));
             try
             {
-                Assert.True(MainGameStart.RunUntil(() => log.ToString().Contains("LoadAtPos") && !GameWorld.levelLoader.isLoading, 300));
+                Assert.True(MainGameStart.RunUntil(() => log.ToString().Contains("LoadAtPos") && !GameWorld.levelLoader.isLoading));
                 Assert.Contains("LoadGameLevel Failed, no config of level 424242", log.ToString());
                 Assert.DoesNotContain("level 424242 ready", log.ToString());
             }

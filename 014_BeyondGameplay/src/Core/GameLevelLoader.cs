@@ -130,6 +130,9 @@ namespace Beyond.Gameplay.Core
             m_seamlessProcessor.StopTraverse();
             m_levelDataCache.Clear();
             m_isLoading = false;
+            // The world's level goes with it: the next world's loader starts from no level and scene.
+            if (LevelManager.Instance.curLevel != null)
+                UnloadLevel(LevelManager.Instance.curLevel.levelIdNum);
 
             if (s_loader == this)
             {
