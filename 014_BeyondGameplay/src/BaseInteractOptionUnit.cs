@@ -52,6 +52,8 @@ namespace Beyond.Gameplay
             // Each Init draws a fresh uid, so a unit taken again from the pool is told apart from
             // its earlier use.
             instanceUid = (uint)UidHelper.GetNextOtherUniqueID();
+            // The unit's option is known by its group's entity and its index there.
+            identifier = InteractOptionIdentifier.CreateInstance(optionType, belongingUnit != null ? belongingUnit.entityId : 0UL, index);
         }
 
         /// <summary>
@@ -82,37 +84,61 @@ namespace Beyond.Gameplay
 
         private void _OnOptionCallback()
         {
+            m_belongingOptionGroup?.BeforeCallback(m_index);
+            ReportInteractLog();
+            m_rawCallback?.Invoke();
+            m_belongingOptionGroup?.AfterCallback(m_index);
         }
 
+        /// <summary>A lock option shows while its interactive is locked, any other while it is not.</summary>
         public bool CanShow(bool isLocked)
         {
-            return false;
+            return m_isLockOption == isLocked;
         }
 
         public void SwitchLockStatus(bool isLocked)
         {
+            if (!m_active)
+                return;
+            if (CanShow(isLocked)) _Show();
+            else _Hide(true);
         }
 
         public void Activate(EntityPtr entityPtr, bool isLocked)
         {
+            m_entityPtr = entityPtr;
+            m_active = true;
+            SwitchLockStatus(isLocked);
         }
 
+        /// <summary>True when the option was shown and is hidden now.</summary>
         public bool Deactivate(bool sendEvent)
         {
-            return false;
+            m_active = false;
+            return _Hide(sendEvent);
         }
 
         public void BeforeRemove()
         {
+            Deactivate(false);
         }
 
         private void _Show()
         {
+            if (m_shown)
+                return;
+            m_shown = true;
+            InnerShow();
         }
 
         private bool _Hide(bool sendEvent)
         {
-            return false;
+            if (!m_shown)
+                return false;
+            m_shown = false;
+            InteractManager.RemoveInteractOption(in m_identifier);
+            if (sendEvent) UnityEngine.Debug.Log($"InteractOption: option {m_identifier?.value} hidden");
+            return true;
         }
 
         protected abstract void InnerShow();

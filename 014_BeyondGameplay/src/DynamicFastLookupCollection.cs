@@ -89,6 +89,22 @@ namespace Beyond
 			m_slots.Clear();
 		}
 
+		/// <summary>Removes the key's entry; the entries after it move up one slot, keeping their order.</summary>
+		public bool Remove(TKey key)
+		{
+			if (!m_slots.TryGetValue(key, out int slot))
+			{
+				return false;
+			}
+			m_entries.RemoveAt(slot);
+			m_slots.Remove(key);
+			for (int i = slot; i < m_entries.Count; i++)
+			{
+				m_slots[m_entries[i].Key] = i;
+			}
+			return true;
+		}
+
 		/// <summary>
 		/// The dense entry list in insertion order, for callers that walk it by index each tick.
 		/// </summary>

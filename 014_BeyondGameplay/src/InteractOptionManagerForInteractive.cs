@@ -47,19 +47,40 @@ namespace Beyond.Gameplay
 
         protected override void OnInit()
         {
+            m_interactiveInfo = new DynamicFastLookupCollection<ulong, InteractiveOptionGroup>();
+            m_dirtyInteractiveSet = new HashSet<ulong>();
+            m_toRemove = new Stack<ulong>();
         }
 
         protected override void OnRelease()
         {
+            foreach (var item in m_interactiveInfo)
+            {
+                item.Value.Recycle();
+            }
+            m_interactiveInfo.Clear();
+            m_dirtyInteractiveSet.Clear();
         }
 
+        /// <summary>Drops the groups of entities that are gone, refreshes the dirty ones, then shows or hides each group's options.</summary>
         public override void Tick(float deltaTime)
         {
+            _ClearNonexistentEntity();
+            _RefreshDirty();
+            _CheckAndShow();
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _ClearNonexistentEntity()
         {
+            foreach (var item in m_interactiveInfo)
+            {
+                if (!item.Value.CheckEntityExist()) m_toRemove.Push(item.Key);
+            }
+            while (m_toRemove.Count > 0)
+            {
+                _RemoveInteractOptionGroup(m_toRemove.Pop());
+            }
         }
 
         /// <summary>
@@ -68,32 +89,48 @@ namespace Beyond.Gameplay
         /// </summary>
         public void BlockAllInteractOptionsForSec(float sec)
         {
+            m_globalBlockTime = UnityEngine.Time.time + sec;
         }
 
         private bool _GlobalBlocked()
         {
-            bool result = default(bool);
-            return result;
+            return UnityEngine.Time.time < m_globalBlockTime;
         }
 
         private void _CheckAndShow()
         {
+            bool globalBlock = _GlobalBlocked();
+            foreach (var item in m_interactiveInfo)
+            {
+                item.Value.CheckCanShowAndUpdateView(globalBlock);
+            }
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private void _RefreshDirty()
         {
+            foreach (ulong logicId in m_dirtyInteractiveSet)
+            {
+                if (m_interactiveInfo.TryGetValue(logicId, out var group)) group.RefreshDirty();
+            }
+            m_dirtyInteractiveSet.Clear();
         }
 
         public void RefreshDirty(ulong logicId)
         {
+            m_dirtyInteractiveSet.Add(logicId);
         }
 
         public bool TryGetRegisteredOptions(Entity entity, out InteractiveOptionGroup result)
         {
             result = null;
-            bool _result = default(bool);
-            return _result;
+            return entity != null && m_interactiveInfo.TryGetValue(entity.serverID, out result);
+        }
+
+        /// <summary>The entity's group, made on its first option.</summary>
+        private InteractiveOptionGroup _GetOrCreateGroup(Entity entity)
+        {
+            return m_interactiveInfo.GetOrAdd(entity.serverID, () => InteractiveOptionGroup.CreateInstance(entity));
         }
 
         /// <summary>
@@ -103,22 +140,22 @@ namespace Beyond.Gameplay
         [IDTag(2)]
         public int RegisterSingleOption(Entity entity, LangKey langKey, Action callback)
         {
-            int result = default(int);
-            return result;
+            return RegisterSingleOption(entity, langKey, callback, null);
         }
 
         [IDTag(1)]
         public int RegisterSingleOption(Entity entity, LangKey langKey, Action callback, string iconKey)
         {
-            int result = default(int);
-            return result;
+            return RegisterSingleOption(entity, langKey, callback, iconKey, InteractOptionType.Interactive);
         }
 
+        /// <summary>Returns the option's key in the entity's group (INVALID_OPTION_HANDLE with no entity).</summary>
         [IDTag(0)]
         public int RegisterSingleOption(Entity entity, LangKey langKey, Action callback, string iconKey, InteractOptionType optionType)
         {
-            int result = default(int);
-            return result;
+            if (entity == null)
+                return INVALID_OPTION_HANDLE;
+            return _GetOrCreateGroup(entity).RegisterSingleOption(langKey, callback, false, iconKey, optionType);
         }
 
         /// <summary>
@@ -127,8 +164,9 @@ namespace Beyond.Gameplay
         /// </summary>
         public int RegisterSingleLockOption(Entity entity, LangKey langKey, string iconKey, Action callback)
         {
-            int result = default(int);
-            return result;
+            if (entity == null)
+                return INVALID_OPTION_HANDLE;
+            return _GetOrCreateGroup(entity).RegisterSingleOption(langKey, callback, true, iconKey, InteractOptionType.Interactive);
         }
 
         /// <summary>
@@ -197,8 +235,7 @@ namespace Beyond.Gameplay
         [IDTag(1)]
         public bool RemoveSingleOption(Entity entity, int key)
         {
-            bool result = default(bool);
-            return result;
+            return entity != null && RemoveSingleOption(entity.serverID, key);
         }
 
         /// <summary>
@@ -208,21 +245,25 @@ namespace Beyond.Gameplay
         [IDTag(0)]
         public bool RemoveSingleOption(ulong entityLogicId, int key)
         {
-            bool result = default(bool);
-            return result;
+            if (!m_interactiveInfo.TryGetValue(entityLogicId, out var group) || !group.RemoveSingleOption(key))
+                return false;
+            // A group left with no option goes with its last one.
+            if (group.IsEmpty()) _RemoveInteractOptionGroup(entityLogicId);
+            return true;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private bool _RemoveInteractOptionGroup(ulong logicId)
         {
-            bool result = default(bool);
-            return result;
+            if (!m_interactiveInfo.TryGetValue(logicId, out var group))
+                return false;
+            group.Recycle();
+            return m_interactiveInfo.Remove(logicId);
         }
 
         public bool RemoveInteractOptionGroupForEntity(Entity entity)
         {
-            bool result = default(bool);
-            return result;
+            return entity != null && _RemoveInteractOptionGroup(entity.serverID);
         }
 
         /// <summary>
@@ -240,8 +281,7 @@ namespace Beyond.Gameplay
 
         public bool HasRegisteredOption(Entity entity)
         {
-            bool result = default(bool);
-            return result;
+            return TryGetRegisteredOptions(entity, out var group) && !group.IsEmpty();
         }
 
         public void ActivateRegisteredOptions(Entity entity)
@@ -301,7 +341,7 @@ namespace Beyond.Gameplay
             {
                 get
                 {
-                    return null;
+                    return m_entityPtr;
                 }
             }
 
@@ -309,15 +349,21 @@ namespace Beyond.Gameplay
             {
                 get
                 {
-                    uint result = default(uint);
-                    return result;
+                    return m_instanceUid;
                 }
 
                 private set
                 {
+                    m_instanceUid = value;
                 }
 
             }
+
+            /// <summary>
+            /// How near (in metres, on the ground plane) the squad leader must stand for the options
+            /// to show, while the entity has no trigger observer of its own. Chosen: no data gives it.
+            /// </summary>
+            public const float DEFAULT_TRIGGER_RADIUS = 3f;
             /// <summary>
             /// Set once, in the static constructor.
             /// </summary>
@@ -326,6 +372,8 @@ namespace Beyond.Gameplay
 
             static InteractiveOptionGroup()
             {
+                BASE_KEY = 0;
+                s_list = new List<BaseInteractOptionUnit>();
             }
 
             public void OnAllocate()
@@ -342,15 +390,26 @@ namespace Beyond.Gameplay
 
             public static InteractiveOptionGroup CreateInstance(Entity entity)
             {
-                return null;
+                var group = new InteractiveOptionGroup();
+                group.Init(entity);
+                return group;
             }
 
             public void Recycle()
             {
+                RemoveAllInteractOptions();
             }
 
             public void Init(Entity entity)
             {
+                instanceUid = (uint)UidHelper.GetNextOtherUniqueID();
+                entityId = entity.serverID;
+                m_entityPtr = new EntityPtr(entity.serverID);
+                allowAnyOptionShowing = true;
+                allowAnyOptionShowingToLeader = true;
+                m_freeKey = BASE_KEY;
+                m_unlockTime = 0f;
+                m_units = new DynamicFastLookupCollection<int, BaseInteractOptionUnit>();
             }
 
             public void SwitchIsLocked(bool isLocked)
@@ -365,9 +424,12 @@ namespace Beyond.Gameplay
             {
             }
 
+            /// <summary>The group's units in the order they were registered (a shared list, refilled on each call).</summary>
             public List<BaseInteractOptionUnit> GetAllOptionUnits()
             {
-                return null;
+                s_list.Clear();
+                s_list.AddRange(m_units.Values);
+                return s_list;
             }
 
             public bool CanOptionUnitShow(BaseInteractOptionUnit optionUnit)
@@ -381,8 +443,9 @@ namespace Beyond.Gameplay
             /// </summary>
             public int RegisterSingleOption(LangKey langKey, Action callBack, bool isLockOption, string iconKey, InteractOptionType optionType = InteractOptionType.Normal)
             {
-                int result = default(int);
-                return result;
+                int key = m_freeKey++;
+                m_units.Add(key, InteractiveInteractOptionUnit.CreateInstance(langKey, iconKey, optionType, key, isLockOption, callBack, this));
+                return key;
             }
 
             /// <summary>
@@ -434,6 +497,7 @@ namespace Beyond.Gameplay
 
             private void _RaiseEvent(int index)
             {
+                UnityEngine.Debug.Log($"InteractOption: option {index} of interactive {entityId} chosen");
             }
 
             /// <summary>
@@ -441,6 +505,7 @@ namespace Beyond.Gameplay
             /// </summary>
             public void BeforeCallback(int index)
             {
+                _RaiseEvent(index);
             }
 
             public void AfterCallback(int unsafeIndex)
@@ -462,29 +527,45 @@ namespace Beyond.Gameplay
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private void _DeactivateAllOptions()
             {
+                foreach (var item in m_units)
+                {
+                    item.Value.Deactivate(true);
+                }
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private void _ActivateOptions()
             {
+                foreach (var item in m_units)
+                {
+                    item.Value.Activate(m_entityPtr, m_isInteractiveLocked);
+                }
             }
 
             private bool _CanShowToLeader()
             {
-                bool result = default(bool);
-                return result;
+                return allowAnyOptionShowingToLeader && _IsLeaderInTrigger(_GetEntity());
             }
 
             private bool _CanShow()
             {
-                bool result = default(bool);
-                return result;
+                return allowAnyOptionShowing && UnityEngine.Time.time >= m_unlockTime && CheckEntityExist() && _CanShowToLeader();
             }
 
+            /// <summary>Whether the squad leader stands within the trigger radius of the entity (height left out).</summary>
             private bool _IsLeaderInTrigger(Entity entity)
             {
-                bool result = default(bool);
-                return result;
+                Entity leader = GameWorld.formationManager?.GetCharacterBySlotIndex(0);
+                if (entity == null || leader == null)
+                    return false;
+                UnityEngine.Vector3 offset = leader.position - entity.position;
+                offset.y = 0f;
+                return offset.sqrMagnitude <= DEFAULT_TRIGGER_RADIUS * DEFAULT_TRIGGER_RADIUS;
+            }
+
+            private Entity _GetEntity()
+            {
+                return EntityManager.Instance != null && EntityManager.Instance.TryGetNode(entityId, out var node) ? node.entity : null;
             }
 
             private bool _IsTeamAssist()
@@ -496,8 +577,8 @@ namespace Beyond.Gameplay
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public bool CheckEntityExist()
             {
-                bool result = default(bool);
-                return result;
+                Entity entity = _GetEntity();
+                return entity != null && entity.isAlive;
             }
 
             /// <summary>
@@ -507,6 +588,9 @@ namespace Beyond.Gameplay
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public void CheckCanShowAndUpdateView(bool globalBlock)
             {
+                m_queryResult = !globalBlock && _CanShow();
+                if (m_queryResult) _ActivateOptions();
+                else _DeactivateAllOptions();
             }
 
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -516,16 +600,29 @@ namespace Beyond.Gameplay
 
             public bool RemoveSingleOption(int key)
             {
-                bool result = default(bool);
-                return result;
+                if (!m_units.TryGetValue(key, out var unit))
+                    return false;
+                unit.BeforeRemove();
+                m_units.Remove(key);
+                unit.Recycle();
+                return true;
             }
 
             public void RemoveAllInteractOptions()
             {
+                if (m_units == null)
+                    return;
+                foreach (var item in m_units)
+                {
+                    item.Value.BeforeRemove();
+                    item.Value.Recycle();
+                }
+                m_units.Clear();
             }
 
             public void SetHideTime(float timeSec)
             {
+                m_unlockTime = UnityEngine.Time.time + timeSec;
             }
 
             /// <summary>
@@ -533,8 +630,7 @@ namespace Beyond.Gameplay
             /// </summary>
             public bool IsEmpty()
             {
-                bool result = default(bool);
-                return result;
+                return m_units == null || m_units.Count == 0;
             }
         }
 

@@ -14,11 +14,11 @@ namespace Beyond.Gameplay
         /// <summary>
         /// The kind is held per instance in m_optionType, unlike item prompts.
         /// </summary>
-        public override InteractOptionType optionType => default(InteractOptionType);
+        public override InteractOptionType optionType => m_optionType;
 
         public LangKey langKey { get; set; }
 
-        public bool indexPriority => default(bool);
+        public bool indexPriority => m_indexPriority;
 
         private string optionText => default(string);
 
@@ -29,6 +29,12 @@ namespace Beyond.Gameplay
             Action rawCallback,
             InteractOptionManagerForInteractive.InteractiveOptionGroup belongingUnit, bool indexPriority = false)
         {
+            m_langKey = langKey;
+            this.langKey = langKey;
+            m_iconKey = iconKey;
+            m_optionType = optionType;
+            m_indexPriority = indexPriority;
+            Init(isLockOption, index, rawCallback, belongingUnit);
         }
 
         /// <summary>
@@ -54,8 +60,11 @@ namespace Beyond.Gameplay
         {
         }
 
+        /// <summary>Shows the option to the player: InteractManager lists it until it is hidden.</summary>
         protected override void InnerShow()
         {
+            InteractManager.AddInteractOption(identifier, callback);
+            UnityEngine.Debug.Log($"InteractOption: option {identifier?.value} shown");
         }
 
         /// <summary>
@@ -67,7 +76,9 @@ namespace Beyond.Gameplay
             bool isLockOption, Action rawCallback, InteractOptionManagerForInteractive.InteractiveOptionGroup belongingUnit,
             bool indexFirst = false)
         {
-            return default(InteractiveInteractOptionUnit);
+            var unit = new InteractiveInteractOptionUnit();
+            unit._Init(langKey, iconKey, optionType, index, isLockOption, rawCallback, belongingUnit, indexFirst);
+            return unit;
         }
 
         public override void Recycle()

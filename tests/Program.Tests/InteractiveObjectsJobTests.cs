@@ -1,48 +1,48 @@
 using System.Collections.Generic;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
+using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 19 (issue 46, interactive objects): from the start, the server's scene carries two
-    /// interactive objects; the interactive manager makes the one whose template is in
-    /// data/Settings/InteractiveTemplates (a switch, its components from the template's list) through
-    /// the entity manager's spawn pipeline and leaves out the one with an unknown template. The
-    /// switch turns over on each click of its trigger slot.
+    /// Job 19 (issue 46, interactive objects): from the start, the server's scene carries the squad and three
+    /// interactive objects; the interactive manager makes the two whose template is in
+    /// data/Settings/InteractiveTemplates, where the level data places them (7001 beside the leader, 7003 far off),
+    /// and leaves out the one with an unknown template. The switch offers its click trigger as an interact option
+    /// while the leader is near; the interact key (F, BTN_INTERACT in data/Input) chooses it and the switch turns over.
     /// </summary>
     public class InteractiveObjectsJobTests
     {
         [Fact]
-        public void SceneSwitchIsMadeFromItsTemplateAndTurnsOverOnItsTrigger()
+        public void TheInteractKeyTurnsTheNearSwitchOver_AndTheFarOneGetsNoOption()
         {
             var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
-                "{ \"SceneNumId\": 1001, \"Detail\": { \"InteractiveList\": [ { \"Id\": 7001, \"TemplateId\": \"int_switch_common_electric\" }," +
-                " { \"Id\": 7002, \"TemplateId\": \"int_none\" } ] } }") };
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ], \"InteractiveList\": [ { \"Id\": 7001, \"TemplateId\": \"int_switch_common_electric\" }," +
+                " { \"Id\": 7002, \"TemplateId\": \"int_none\" }, { \"Id\": 7003, \"TemplateId\": \"int_switch_common_electric\" } ] } }") };
             var start = MainGameStart.Run(new List<GameServer.ListedMessage> { scene });
             try
             {
                 List<Entity> made = GameWorld.interactiveManager.interactives;
-                Assert.True(MainGameStart.RunUntil(() => made.Count == 1));
-                Player.Run(10);
-                Entity entity = Assert.Single(made);
-                Assert.Equal(7001UL, entity.serverID);
-                Assert.Equal(ObjectType.Interactive, entity.type);
+                Assert.True(MainGameStart.RunUntil(() => made.Count == 2));
+                Player.Run(5);
                 Assert.False(EntityManager.Instance.TryGetNode(7002, out _));   // unknown template: not made
+                IntCoreSwitchCommonElectric near = made.Find(e => e.serverID == 7001).GetComponent<IntCoreSwitchCommonElectric>();
+                IntCoreSwitchCommonElectric far = made.Find(e => e.serverID == 7003).GetComponent<IntCoreSwitchCommonElectric>();
+                Assert.Equal(1, InteractManager.shownOptionCount);              // the near switch's option only
 
-                var core = entity.GetComponent<IntCoreSwitchCommonElectric>();
-                Assert.Equal(0, core.propertyState);
-                core.OnReceiveUIInteract();
-                Assert.Equal(1, core.propertyState);
-                core.OnReceiveUIInteract();
-                Assert.Equal(0, core.propertyState);
-                core.OnReceiveUIInteract(1);                                   // no action in that slot
-                Assert.Equal(0, core.propertyState);
+                HostInput.Press(KeyCode.F, Time.frameCount + 2, Time.frameCount + 2);
+                HostInput.Press(KeyCode.F, Time.frameCount + 5, Time.frameCount + 5);
+                Player.Run(3);
+                Assert.Equal((1, 0), (near.propertyState, far.propertyState));
+                Player.Run(3);
+                Assert.Equal((0, 0), (near.propertyState, far.propertyState));
             }
             finally
             {
+                HostInput.Clear();
                 start.Dispose();
             }
         }

@@ -14,10 +14,11 @@ namespace Beyond.Gameplay.Core
         private TData m_data;
         private ParamBlackboard m_properties;
 
-        public TData data { get => default; private set { } }
+        public TData data { get => m_data; private set => m_data = value; }
         public ParamBlackboard properties { get => default; private set { } }
 
-        public override void AssignData(BaseComponentData inData) { }
+        /// <summary>The settings the spawn pipeline hands the component (its template's entry).</summary>
+        public override void AssignData(BaseComponentData inData) { m_data = inData as TData; }
 
         protected override bool InitSelf(bool isAsync) => default;
 

@@ -45,11 +45,18 @@ namespace Beyond.Gameplay.Core
 		[IFix.Core.IDTag(0)]
 		private void _Init(InteractOptionType type, string sourceId, int subIndex = 0)
 		{
+			this.type = type;
+			this.sourceId = sourceId;
+			this.subIndex = subIndex;
+			this.instanceUid = (uint)UidHelper.GetNextOtherUniqueID();
+			this.m_value = $"{(int)type}|{sourceId}|{subIndex}";
 		}
 
 		[IFix.Core.IDTag(1)]
 		private void _Init(InteractOptionType type, ulong sourceId, int subIndex = 0)
 		{
+			_Init(type, sourceId.ToString(), subIndex);
+			this.originalSourceId = sourceId;
 		}
 
 		[IFix.Core.IDTag(2)]
@@ -70,19 +77,23 @@ namespace Beyond.Gameplay.Core
 		}
 
 		/// <summary>
-		/// As shown, every CreateInstance overload returns null, so callers must handle a null
-		/// result.
+		/// The identifier's value joins type, source and sub index ("type|source|sub"), so two
+		/// options of one source differ by their sub index.
 		/// </summary>
 		[IFix.Core.IDTag(0)]
 		public static InteractOptionIdentifier CreateInstance(InteractOptionType type, string sourceId, int subIndex = 0)
 		{
-			return null;
+			var identifier = new InteractOptionIdentifier();
+			identifier._Init(type, sourceId, subIndex);
+			return identifier;
 		}
 
 		[IFix.Core.IDTag(1)]
 		public static InteractOptionIdentifier CreateInstance(InteractOptionType type, ulong sourceId, int subIndex = 0)
 		{
-			return null;
+			var identifier = new InteractOptionIdentifier();
+			identifier._Init(type, sourceId, subIndex);
+			return identifier;
 		}
 
 		[IFix.Core.IDTag(2)]

@@ -41,6 +41,23 @@ namespace Beyond.Gameplay.Core
         /// <summary>The components of type T on the same entity (none reachable from here).</summary>
         protected List<T> GetComponents<T>() where T : BaseComponent => new List<T>();
 
+        /// <summary>
+        /// Offers each click trigger slot to the player as an interact option of the entity: the world's
+        /// InteractOptionManagerForInteractive shows it while the squad leader is near, and choosing it
+        /// runs the slot's action (OnReceiveUIInteract), then raises the UI interact event.
+        /// </summary>
+        private void _RegisterClickTriggerOptions()
+        {
+            var optionManager = GameWorld.interactOptionManagerForInteractive;
+            if (optionManager == null || entity == null)
+                return;
+            foreach (int slot in m_triggerActionDict.Keys)
+            {
+                int triggerId = slot;
+                optionManager.RegisterSingleOption(entity, default, WrapUIInteractCallback(() => OnReceiveUIInteract(triggerId)));
+            }
+        }
+
         /// <summary>Gives up the repulsion the object intercepts; it holds none of its own.</summary>
         protected virtual void RelInterceptRepulsion()
         {

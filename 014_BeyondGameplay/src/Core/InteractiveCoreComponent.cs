@@ -491,6 +491,7 @@ namespace Beyond.Gameplay.Core
             // Property handlers are registered at start, after pre-start lookups, so the handlers
             // can rely on those components.
             RegisterAllPropertyHandlers();
+            _RegisterClickTriggerOptions();
             
             var context = this.rootComponent.executeContext;
             context.SetParameter(ExecuteContext.COMPONENT_KEY, this.rootComponent.blackboard);

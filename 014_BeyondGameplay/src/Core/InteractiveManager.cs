@@ -19,10 +19,14 @@ namespace Beyond.Gameplay.Core
         public override void OnLevelReady(GameLevel newLevel)
         {
             base.OnLevelReady(newLevel);
-            if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
+            if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo, GameInstance.dataManager?.LoadLevelData(newLevel.levelId)?.interactives);
         }
 
-        private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO msg)
+        /// <summary>
+        /// placements: the level data's interactives; an object stands where the entry of its id (levelLogicId)
+        /// puts it, at the origin when none does.
+        /// </summary>
+        private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO msg, List<LevelInteractiveData> placements)
         {
             if (msg.Detail == null)
             {
@@ -44,6 +48,8 @@ namespace Beyond.Gameplay.Core
                     breed = "Interactive",
                     serverData = new InteractiveServerData(interactive, template.propertyIdToKeyMap),
                 };
+                LevelInteractiveData placement = placements?.Find(entry => entry.levelLogicId == interactive.Id);
+                if (placement != null) data.position = placement.position;
                 EntityManager.EntityNode.CreateNode(data).CallOnSpawned(_OnInteractiveSpawned);
             }
         }
@@ -51,7 +57,7 @@ namespace Beyond.Gameplay.Core
         private void _OnInteractiveSpawned(Entity entity)
         {
             interactives.Add(entity);
-            Debug.Log($"InteractiveManager: interactive {entity.name} ({entity.templateId}) spawned");
+            Debug.Log($"InteractiveManager: interactive {entity.name} ({entity.templateId}) spawned at {entity.position}");
         }
     }
 }
