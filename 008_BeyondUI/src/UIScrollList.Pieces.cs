@@ -127,6 +127,16 @@ namespace Beyond.UI
             m_naviBindingGroupId = 0;
         }
 
+        /// <summary>
+        /// The length of all the list's lines along the scroll direction, each a cell and a space, which
+        /// the scroll target's clamp, the center index and the tween's guard read.
+        /// </summary>
+        private void _SetTotalLength()
+        {
+            int lineCount = Mathf.CeilToInt(count / (float)countPerLine);
+            m_totalLength = lineCount * (m_cellLength + (isVertical ? _space.y : _space.x));
+        }
+
         /// <summary>Scrolls the view on by <paramref name="offset"/> cells (back when negative), within the list.</summary>
         public void NaviOffsetPage(int offset)
         {

@@ -416,8 +416,6 @@ namespace Beyond.UI
             {
                 ScrollToIndex(m_curSelectedIndex > 0 ? m_curSelectedIndex : 0);
             }
-
-            m_lastScrollRectMovementType = _scrollRect.movementType;
         }
 
         protected override void OnDisable()
@@ -451,6 +449,8 @@ namespace Beyond.UI
             _container.localScale = Vector3.one;
 
             _scrollRect.onValueChanged.AddListener(OnScroll);
+            m_lastScrollRectMovementType = _scrollRect.movementType;
+            Init();
             UpdateCount(0);
             if (m_curSelectedIndex > 0)
             {
@@ -621,6 +621,7 @@ namespace Beyond.UI
 
             bool oldMulti = isMultiPage;
             count = newCount;
+            _SetTotalLength();
 
             if (count > 0)
             {
@@ -686,6 +687,7 @@ namespace Beyond.UI
 
             bool oldMulti = isMultiPage;
             count = newCount;
+            _SetTotalLength();
             TryWrapNaviSelectables();
 
             if (count > 0)
@@ -1041,7 +1043,7 @@ namespace Beyond.UI
             }
             else if (_scrollDirection == ScrollDirection.Vertical)
             {
-                cell.rectTransform.pivot = new Vector2(0, 1);
+                cell.rectTransform.pivot = new Vector2(0, 0);
                 cell.rectTransform.anchoredPosition = new Vector2(m_realPadding.left + (m_cellWidth + _space.x) * (index % countPerLine) + autoOffsetX,
                     inversedMultiner * (m_realPadding.bottom + m_realPadding.top + space.y - m_viewHeight) +
                     (isMultiPage
@@ -1622,7 +1624,7 @@ namespace Beyond.UI
                         break;
                 }
 
-                pos = Mathf.Clamp(pos, renderHeight - m_totalLength, renderHeight);
+                pos = Mathf.Clamp(-pos, renderHeight - m_totalLength, renderHeight);
                 pos *= inversedMultiner;
             }
 

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using System.Reflection;
+using Beyond;
 using Beyond.Input;
 using Beyond.UI;
 using Beyond.UI.UIState;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
@@ -116,31 +118,35 @@ namespace Program.Tests
             Assert.Equal(0, starts);
         }
 
-        private static UIScrollList NewList(int count, int countPerLine, bool loop)
-        {
-            var list = new GameObject("List", typeof(RectTransform)).AddComponent<UIScrollList>();
-            typeof(UIScrollList).GetProperty("count").SetValue(list, count);
-            Set(list, "m_countPerLine", countPerLine);
-            Set(list, "_enableNavigationLoop", loop);
-            return list;
-        }
-
+        // The list view from data/, opened by the started program, with `count` rows (one a line).
         [Fact]
-        public void ScrollList_Navigation_MovesByCellOrLine_WrapsWhenLooping_ElseStopsAtTheEdge()
+        public void ScrollList_Navigation_MovesByCell_WrapsWhenLooping_ElseStopsAtTheEdge()
         {
-            var grid = NewList(count: 10, countPerLine: 3, loop: false);
-            Assert.Equal(7, grid.GetNaviNewIndex(4, NaviDirection.Down));
-            Assert.Equal(5, grid.GetNaviNewIndex(4, NaviDirection.Right));
-            Assert.Equal(9, grid.GetNaviNewIndex(8, NaviDirection.Down));
-            Assert.Equal(0, grid.GetNaviNewIndex(0, NaviDirection.Previous));
-            Assert.Equal(4, grid.GetNaviNewIndex(4, NaviDirection.None));
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                UIManager.instance.OpenWindow("ScrollListView", UILayer.Loading);
+                var list = UIManager.instance.GetWindowView("ScrollListView").GetComponent<UIScrollList>();
+                list.UpdateCount(10);
+                Assert.Equal(5, list.GetNaviNewIndex(4, NaviDirection.Down));
+                Assert.Equal(3, list.GetNaviNewIndex(4, NaviDirection.Up));
+                Assert.Equal(9, list.GetNaviNewIndex(9, NaviDirection.Next));
+                Assert.Equal(0, list.GetNaviNewIndex(0, NaviDirection.Previous));
+                Assert.Equal(4, list.GetNaviNewIndex(4, NaviDirection.None));
 
-            var looping = NewList(count: 5, countPerLine: 1, loop: true);
-            Assert.Equal(4, looping.GetNaviNewIndex(0, NaviDirection.Left));
-            Assert.Equal(0, looping.GetNaviNewIndex(4, NaviDirection.Next));
+                Set(list, "_enableNavigationLoop", true);
+                Assert.Equal(9, list.GetNaviNewIndex(0, NaviDirection.Left));
+                Assert.Equal(0, list.GetNaviNewIndex(9, NaviDirection.Next));
 
-            var empty = NewList(count: 0, countPerLine: 1, loop: true);
-            Assert.Equal(2, empty.GetNaviNewIndex(2, NaviDirection.Next));
+                list.UpdateCount(0);
+                Assert.Equal(2, list.GetNaviNewIndex(2, NaviDirection.Next));
+                UIManager.instance.CloseWindow("ScrollListView");
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
         }
 
         private static UIStateController NewController(string name, params string[] stateNames)

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Beyond;
 using Beyond.UI;
 using UnityEngine;
@@ -78,6 +79,107 @@ namespace Program.Tests
                 Object.DestroyImmediate(entry);
             }
         }
+        // The rows of the list view whose cells lie (at least partly) in the view, in order. A cell's row is read from
+        // where the list put it: the rows are laid upward from the view's bottom (row 0 at -600 in the container), 100 apart.
+        private static List<int> RowsInView(GameObject view)
+        {
+            var viewCorners = new Vector3[4];
+            var cellCorners = new Vector3[4];
+            ((RectTransform)view.transform).GetWorldCorners(viewCorners);
+            var container = view.transform.Find("Container");
+            var rows = new List<int>();
+            for (int i = 0; i < container.childCount; i++)
+            {
+                var cell = (RectTransform)container.GetChild(i);
+                if (cell.name == "Cached" || !cell.gameObject.activeSelf) continue;
+                cell.GetWorldCorners(cellCorners);
+                if (cellCorners[1].y > viewCorners[0].y + 0.5f && cellCorners[0].y < viewCorners[1].y - 0.5f)
+                    rows.Add(Mathf.RoundToInt(cell.anchoredPosition.y / 100f) + 6);
+            }
+            rows.Sort();
+            return rows;
+        }
+
+        private static List<int> Range(int from, int to)
+        {
+            var rows = new List<int>();
+            for (int i = from; i <= to; i++) rows.Add(i);
+            return rows;
+        }
+
+        // The list view from data/ (600 high, rows of 100): 30 rows start on rows 0-5; a drag moves the rows along and
+        // the list lays the rows that come into view; ScrollToIndex(20) centres row 20.
+        [Fact]
+        public void AScrollListOf30_ShowsTheRowsInItsView_AfterADrag_AndAfterScrollToIndex20()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                UIManager.instance.OpenWindow("ScrollListView", UILayer.Loading);
+                var view = UIManager.instance.GetWindowView("ScrollListView");
+                var list = view.GetComponent<UIScrollList>();
+                list.UpdateCount(30);
+                Player.Run(1);
+                Assert.Equal(Range(0, 5), RowsInView(view));
+
+                var drag = new PointerEventData(EventSystem.current) { delta = new Vector2(0, -300) };
+                ExecuteEvents.Execute<IBeginDragHandler>(view, drag, (h, d) => h.OnBeginDrag((PointerEventData)d));
+                ExecuteEvents.Execute<IDragHandler>(view, drag, (h, d) => h.OnDrag((PointerEventData)d));
+                ExecuteEvents.Execute<IEndDragHandler>(view, drag, (h, d) => h.OnEndDrag((PointerEventData)d));
+                Player.Run(1);
+                Assert.Equal(Range(3, 8), RowsInView(view));
+
+                list.ScrollToIndex(20);
+                Player.Run(3);
+                Assert.Equal(Range(17, 23), RowsInView(view));
+                list.GetShowingCellsIndexRange(out int first, out int last);
+                Assert.Equal((17, 24), (first, last));
+                // row 20's middle is the view's middle
+                var container = (RectTransform)view.transform.Find("Container");
+                Assert.Equal(-1750f, container.anchoredPosition.y, 2);
+                UIManager.instance.CloseWindow("ScrollListView");
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
+
+        // An empty list lays no rows and lets its view move freely; a bad index scrolls nowhere; a count again brings back
+        // the view's own movement type (saved before Awake emptied the list).
+        [Fact]
+        public void AnEmptyScrollList_ShowsNoRows_AndABadIndexScrollsNowhere()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                UIManager.instance.OpenWindow("ScrollListView", UILayer.Loading);
+                var view = UIManager.instance.GetWindowView("ScrollListView");
+                var list = view.GetComponent<UIScrollList>();
+                var rect = view.GetComponent<UIScrollRect>();
+                var container = (RectTransform)view.transform.Find("Container");
+                list.UpdateCount(0);
+                Player.Run(1);
+                Assert.Empty(RowsInView(view));
+                Assert.Equal(UnityEngine.UI.ScrollRect.MovementType.Unrestricted, rect.movementType);
+
+                list.UpdateCount(30);
+                Assert.Equal(UnityEngine.UI.ScrollRect.MovementType.Clamped, rect.movementType);
+                list.ScrollToIndex(30, fastMode: true);
+                list.ScrollToIndex(-2, fastMode: true);
+                Player.Run(1);
+                Assert.Equal(0f, container.anchoredPosition.y);
+                Assert.Equal(Range(0, 5), RowsInView(view));
+                UIManager.instance.CloseWindow("ScrollListView");
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
+
         // The C# popup from data/UI/CSPopup: it opens with its text and buttons (two, or one with its own label), a click
         // closes it and runs that button's answer, and the next Show makes it again.
         [Fact]
