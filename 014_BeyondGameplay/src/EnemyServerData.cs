@@ -50,6 +50,7 @@ namespace Beyond.Gameplay
             m_enemyId = monster.TemplateId;
             m_level = monster.Level;
             m_hp = monster.HasHp ? monster.Hp : null;
+            m_serverBattleInfo = new ServerBattleInfo(monster.BuffList, null);
         }
 
         public EnemyServerData(string enemyId, int level)

@@ -29,6 +29,18 @@ namespace Beyond.Gameplay
             private set { m_serverSkills = value; }
         }
 
+        /// <summary>
+        /// The buffs of an entity's server message, each a ServerBuff whose blackboard inherits
+        /// from parentBlackboard; the server sent no skills with them.
+        /// </summary>
+        public ServerBattleInfo(IEnumerable<SERVER_BUFF> buffs, Blackboard parentBlackboard)
+        {
+            m_serverBuffs = new List<ServerBuff>();
+            m_serverSkills = new List<ServerSkill>();
+            foreach (SERVER_BUFF buff in buffs)
+                m_serverBuffs.Add(new ServerBuff(buff.BuffId, parentBlackboard, buff.IsServerInit) { instanceId = buff.InstId });
+        }
+
         public ServerBattleInfo DeepClone()
         {
             return null;

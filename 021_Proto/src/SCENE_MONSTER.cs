@@ -1,4 +1,5 @@
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace Proto
@@ -7,7 +8,8 @@ namespace Proto
     /// One monster of the scene, carried inside SCENE_OBJECT_DETAIL_CONTAINER; the client makes
     /// its EnemyServerData from it. Its schema is not in the repo: the fields are the ones
     /// EnemyServerData reads (the server's object id, the enemy template id, its level and its hp,
-    /// which may be absent), numbered here in that order: Id 1, TemplateId 2, Level 3, Hp 4.
+    /// which may be absent), numbered here in that order: Id 1, TemplateId 2, Level 3, Hp 4; then the
+    /// buffs the server holds on it (its ServerBattleInfo's buffs), BuffList 5.
     /// Anything else read is kept as unknown fields and written back unchanged.
     /// </summary>
     public sealed partial class SCENE_MONSTER : pb::IMessage<SCENE_MONSTER>, pb::IBufferMessage
@@ -31,6 +33,7 @@ namespace Proto
             templateId_ = other.templateId_;
             level_ = other.level_;
             hp_ = other.hp_;
+            buffList_ = other.buffList_.Clone();
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
@@ -55,11 +58,16 @@ namespace Proto
         public bool HasHp => hp_.HasValue;
         public void ClearHp() => hp_ = null;
 
+        public const int BuffListFieldNumber = 5;
+        private static readonly pb::FieldCodec<SERVER_BUFF> _repeated_buffList_codec = pb::FieldCodec.ForMessage(42, SERVER_BUFF.Parser);
+        private readonly pbc::RepeatedField<SERVER_BUFF> buffList_ = new pbc::RepeatedField<SERVER_BUFF>();
+        public pbc::RepeatedField<SERVER_BUFF> BuffList => buffList_;
+
         public bool Equals(SCENE_MONSTER other)
         {
             if (ReferenceEquals(other, null)) return false;
             if (ReferenceEquals(other, this)) return true;
-            if (Id != other.Id || TemplateId != other.TemplateId || Level != other.Level || hp_ != other.hp_) return false;
+            if (Id != other.Id || TemplateId != other.TemplateId || Level != other.Level || hp_ != other.hp_ || !buffList_.Equals(other.buffList_)) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
 
@@ -72,6 +80,7 @@ namespace Proto
             if (TemplateId.Length != 0) hash ^= TemplateId.GetHashCode();
             if (Level != 0) hash ^= Level.GetHashCode();
             if (HasHp) hash ^= Hp.GetHashCode();
+            hash ^= buffList_.GetHashCode();
             if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
             return hash;
         }
@@ -83,6 +92,7 @@ namespace Proto
             if (TemplateId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(TemplateId);
             if (Level != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(Level);
             if (HasHp) size += 1 + 8;
+            size += buffList_.CalculateSize(_repeated_buffList_codec);
             if (_unknownFields != null) size += _unknownFields.CalculateSize();
             return size;
         }
@@ -94,6 +104,7 @@ namespace Proto
             if (other.TemplateId.Length != 0) TemplateId = other.TemplateId;
             if (other.Level != 0) Level = other.Level;
             if (other.HasHp) Hp = other.Hp;
+            buffList_.Add(other.buffList_);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -123,6 +134,9 @@ namespace Proto
                     case 33:
                         Hp = input.ReadDouble();
                         break;
+                    case 42:
+                        buffList_.AddEntriesFrom(ref input, _repeated_buffList_codec);
+                        break;
                 }
             }
         }
@@ -149,6 +163,7 @@ namespace Proto
                 output.WriteRawTag(33);
                 output.WriteDouble(Hp);
             }
+            buffList_.WriteTo(ref output, _repeated_buffList_codec);
             _unknownFields?.WriteTo(ref output);
         }
     }

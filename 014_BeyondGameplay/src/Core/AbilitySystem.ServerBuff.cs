@@ -1,11 +1,28 @@
 namespace Beyond.Gameplay.Core
 {
-	// This method stood in AbilitySystem.2.cs and was moved here unchanged, so the rest of that
-	// file builds while ServerBuff (014 top folder) is out.
+	// This method stood in AbilitySystem.2.cs and was moved here, so the rest of that file builds
+	// apart from ServerBuff (014 top folder).
 	public partial class AbilitySystem
 	{
+		/// <summary>
+		/// Adds the buff the server holds: the buff of its id from the buff table, under the
+		/// server's instance id and with the server buff's blackboard; nothing goes back up.
+		/// </summary>
 		public ObjectPtr<Buff> AddServerBuff(AbilitySystem buffSource, ServerBuff serverBuff) {
-			return null;
+			var addBuffOption = new Buff.AddBuffOption {
+				uploadToServer = false,
+				serverInstId = serverBuff.instanceId,
+				assignItems = serverBuff.blackboard,
+			};
+			return AddBuff(buffSource, serverBuff.buffId, in addBuffOption, out _);
+		}
+
+		/// <summary>The buffs the server gave the entity in its scene message land on it.</summary>
+		private void _AddServerBuffsOfEntity() {
+			if (entity is not Monster { monsterData.serverData.serverBattleInfo.serverBuffs: { } serverBuffs })
+				return;
+			foreach (ServerBuff serverBuff in serverBuffs)
+				AddServerBuff(this, serverBuff);
 		}
 	}
 }

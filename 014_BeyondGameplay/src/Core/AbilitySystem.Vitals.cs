@@ -30,7 +30,7 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>
 		/// At init the system takes its attributes from its entity's config, and the hp the server
-		/// gives (when it gives one) in place of a full start.
+		/// gives (when it gives one) in place of a full start; then the server's buffs land on it.
 		/// </summary>
 		protected override void OnInit()
 		{
@@ -38,6 +38,7 @@ namespace Beyond.Gameplay.Core
 			InitAttributes(entity?.EntityConfig?.enemy?.attributesData);
 			if (entity is Monster { monsterData.serverData.hp: double serverHp })
 				SetHpInternal(serverHp);
+			_AddServerBuffsOfEntity();
 		}
 
 		/// <summary>Takes max hp from the data and starts full; the entity's hp follows.</summary>

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core;
+
+/// <summary>
+/// The heal counterpart of DamageAction: heals each target of its handle, the action's source
+/// (or, with none, its owner) healing. Written where no file declared a heal action; the heal
+/// pack, its context and the OnOutputHeal/OnReceiveHeal events stood without one.
+/// </summary>
+public class HealAction : AbilityAction<HealAction.HealActionData>
+{
+    [Serializable]
+    public class HealActionData : AbilityAction.AbilityActionData
+    {
+        public HealType healType;
+
+        /// <summary>The heal amount, as a damage unit's atkCalculation gives a damage.</summary>
+        [SerializeReference]
+        public CalculationBase healCalculation;
+
+        /// <summary>Scales the amount; data with none scales by 1.</summary>
+        public Blackboard.BlackboardDouble healScale;
+
+        public override Type actionType => typeof(HealAction);
+    }
+
+    protected override ExecuteReturnType executeReturnType { get; }
+
+    protected override bool ExecuteInternal(TargetHandleView targetHandle)
+    {
+        List<BattleTargetWrapper> targets = targetHandle.targets;
+        if (targets == null)
+            return false;
+        AbilitySystem healer = source ?? owner;
+        bool healed = false;
+        for (int i = 0; i < targets.Count; i++)
+            healed |= _ProcessHeal(healer, targets[i]);
+        return healed;
+    }
+
+    /// <summary>
+    /// A target that is no entity's ability system, or one already dead, is not healed (false);
+    /// otherwise its hp rises by the amount, up to its max hp, and the healer hears OnOutputHeal,
+    /// the target OnReceiveHeal, with the amount and what hp really gained.
+    /// </summary>
+    private bool _ProcessHeal(AbilitySystem healer, in BattleTargetWrapper targetWrapper)
+    {
+        AbilitySystem target = targetWrapper.entityPtr.Object;
+        if (target == null || !target.alive || m_data?.healCalculation == null)
+            return false;
+        CalcResult result = m_data.healCalculation.Evaluate(healer, target, blackboard, actionEnvironment?.context);
+        if (result == null)
+            return false;
+        double heal = result.value * (m_data.healScale == null ? 1 : m_data.healScale.GetValue(blackboard));
+        double before = target.hp;
+        target.SetHpDirectly(before + heal, false);
+        var context = new AbilitySystem.HealContext { finalHealValue = heal, realHealValue = target.hp - before };
+        healer?.TriggerEvent(AbilitySystem.Event.OnOutputHeal, context);
+        target.TriggerEvent(AbilitySystem.Event.OnReceiveHeal, context);
+        return true;
+    }
+}

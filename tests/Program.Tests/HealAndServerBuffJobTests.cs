@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using System.Linq;
+using Beyond;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using UnityEngine.StandIn;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Job 17, heal and server buffs: a buff the server lists on a monster of its scene lands on
+    /// the spawned monster and runs its configured time; a heal (buff_common_heal, 300 through a
+    /// HealAction) raises hp up to max hp; a heal to no entity or to a dead one heals nothing.
+    /// </summary>
+    public class HealAndServerBuffJobTests
+    {
+        static GameServer.ListedMessage Scene(string monsters) => new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+            fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ " + monsters + " ] } }") };
+
+        [Fact]
+        public void AServerBuffLandsOnTheMonsterAndExpiresAfterItsDuration()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(
+                "{ \"Id\": 5101, \"TemplateId\": \"eny_0001\", \"Level\": 1, \"BuffList\": [ { \"BuffId\": \"buff_common_burn\", \"InstId\": 9001, \"IsServerInit\": true } ] }") });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                AbilitySystem ability = enemies[0].GetComponent<AbilitySystem>();
+                Buff buff = ability.GetAllBuffList().Single();
+                Assert.Equal("buff_common_burn", buff.id);
+                Assert.True(buff.isServerBuff);
+                Assert.Equal(9001UL, buff.buffInstId);
+                Player.Run(50);                              // 1.67 s: still on
+                Assert.True(ability.ContainsBuff("buff_common_burn"));
+                Player.Run(15);                              // past its 2 s
+                Assert.Equal(0, ability.GetBuffCountById("buff_common_burn"));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AHealRaisesHpUpToMaxAndHealsNoDeadEntity()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(
+                "{ \"Id\": 5102, \"TemplateId\": \"eny_0001\", \"Level\": 1, \"Hp\": 500 }, { \"Id\": 5103, \"TemplateId\": \"eny_0001\", \"Level\": 1, \"Hp\": 0 }") });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 2));
+                Entity hurt = enemies.Single(e => e.serverID == 5102);
+                AbilitySystem ability = hurt.GetComponent<AbilitySystem>();
+                var received = new List<double>();
+                ability.RegisterEvent(AbilitySystem.Event.OnReceiveHeal, (context) => received.Add(((AbilitySystem.HealContext)context).realHealValue));
+
+                Assert.True(ability.AddBuff(ability, "buff_common_heal").IsValid);
+                Assert.Equal(800f, hurt.hp.GetValue(0));     // 500 + 300
+                Assert.True(ability.AddBuff(ability, "buff_common_heal").IsValid);
+                Assert.Equal(1000d, ability.hp);             // stops at the template's MaxHp
+                Assert.Equal(new[] { 300d, 200d }, received);
+
+                AbilitySystem dead = enemies.Single(e => e.serverID == 5103).GetComponent<AbilitySystem>();
+                var data = new HealAction.HealActionData { healCalculation = new DefiniteValueCalculation { value = new Blackboard.BlackboardDouble(300) } };
+                AbilityAction action = data.NewAction(null, false);
+                Assert.False(action.Execute(View(BattleTargetWrapper.Wrap(dead))));
+                Assert.Equal(0d, dead.hp);
+                Assert.False(action.Execute(View(BattleTargetWrapper.Wrap(UnityEngine.Vector3.zero))));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        static TargetHandleView View(BattleTargetWrapper wrapper)
+        {
+            TargetHandle handle = TargetHandle.CreateDirectly();
+            handle.AddTarget(wrapper);
+            return new TargetHandleView(handle);
+        }
+    }
+}
