@@ -14,15 +14,24 @@ namespace Beyond.Gameplay.Core
 				serverInstId = serverBuff.instanceId,
 				assignItems = serverBuff.blackboard,
 			};
-			return AddBuff(buffSource, serverBuff.buffId, in addBuffOption, out _);
+			ObjectPtr<Buff> buff = AddBuff(buffSource, serverBuff.buffId, in addBuffOption, out _);
+			UnityEngine.Debug.Log($"AbilitySystem: server buff {serverBuff.buffId} ({serverBuff.instanceId}) on {entity}: {(buff.IsValid ? "added" : "not added")} at {UnityEngine.Time.time:0.00} s");
+			return buff;
 		}
 
 		/// <summary>The buffs the server gave the entity in its scene message land on it.</summary>
 		private void _AddServerBuffsOfEntity() {
 			if (entity is not Monster { monsterData.serverData.serverBattleInfo.serverBuffs: { } serverBuffs })
 				return;
+			if (serverBuffs.Count > 0 && m_buffContainer != null)
+				m_buffContainer.buffEventActions += _LogServerBuffFinish;
 			foreach (ServerBuff serverBuff in serverBuffs)
 				AddServerBuff(this, serverBuff);
+		}
+
+		private void _LogServerBuffFinish(Buff.Event buffEvent, Buff buff) {
+			if (buffEvent == Buff.Event.OnBuffFinish && buff is { isServerBuff: true })
+				UnityEngine.Debug.Log($"AbilitySystem: server buff {buff.id} ({buff.buffInstId}) on {entity} finished at {UnityEngine.Time.time:0.00} s");
 		}
 	}
 }
