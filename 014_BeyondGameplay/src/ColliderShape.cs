@@ -5,6 +5,7 @@ namespace Beyond.Gameplay
     {
         Sphere = 0,
         Box = 1,
-        Capsule = 2
+        Capsule = 2,
+        Mesh = 3
     }
 }

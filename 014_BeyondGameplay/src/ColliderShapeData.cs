@@ -5,7 +5,7 @@ namespace Beyond.Gameplay;
 /// Serializable so Unity can store it inline inside assets and components that hold it.
 /// </summary>
 [Serializable]
-public class ColliderShapeData
+public partial class ColliderShapeData
 {
 	[SerializeField]
 	public ColliderShape _shape;
@@ -43,12 +43,12 @@ public class ColliderShapeData
 	public string _radiusKey;
 	[SerializeField]
 	public float _radius;
-	public ColliderShape shape => default(ColliderShape);
-	public Vector3 extent => default(Vector3);
+	public ColliderShape shape => _shape;
+	public Vector3 extent => _extent;
 	public Vector3 rotationOffset => default(Vector3);
-	public Vector3 center => default(Vector3);
-	public float height => default(float);
-	public float radius => default(float);
+	public Vector3 center => _center;
+	public float height => _height;
+	public float radius => _radius;
 	public bool useExtentKey => default(bool);
 	public string extentXKey => null;
 	public string extentYKey => null;

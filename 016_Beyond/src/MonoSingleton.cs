@@ -15,16 +15,28 @@ namespace Beyond
 		/// Static per closed generic type, so two different singletons never share this field.
 		/// </summary>
 		protected static T s_instance = null;
-		public static T instance { get { return null; } }
+		/// <summary>The one instance: on first use a new object holding the component.</summary>
+		public static T instance
+		{
+			get
+			{
+				if (s_instance == null)
+				{
+					s_instance = new GameObject(typeof(T).Name).AddComponent<T>();
+				}
+				s_instance.TryInit();
+				return s_instance;
+			}
+		}
 
 		//get the instance, but do not create one
-		public static T instanceOrNull { get { return null; } }
+		public static T instanceOrNull { get { return s_instance; } }
 
 		public static bool hasInstance
 		{
 			get
 			{
-				return false;
+				return s_instance != null;
 			}
 		}
 
@@ -36,6 +48,9 @@ namespace Beyond
 
 		protected void TryInit()
 		{
+			if (s_instanceInitialized) return;
+			s_instanceInitialized = true;
+			OnInit();
 		}
 
 		protected void TryUnInit()

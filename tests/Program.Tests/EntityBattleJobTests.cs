@@ -84,6 +84,52 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// Item 5: buff_common_blast's damage selects its targets (a sphere of 5 around its owner,
+        /// living systems other than the owner): the owner's buff damages the other server monster
+        /// and not the owner; alone, the owner's buff finds no one and damages no one.
+        /// </summary>
+        [Fact]
+        public void ABuffsSelectorDamagesTheOtherMonsterAroundItsOwner()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(5011, 5012) });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 2));
+                AbilitySystem owner = enemies[0].GetComponent<AbilitySystem>();
+                AbilitySystem other = enemies[1].GetComponent<AbilitySystem>();
+                Assert.True(owner.AddBuff(owner, "buff_common_blast").IsValid);
+                Assert.Equal(1000d, owner.hp);
+                Assert.Equal(850d, other.hp);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ABuffsSelectorThatFindsNoOneDamagesNoOne()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(5013) });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                AbilitySystem owner = enemies[0].GetComponent<AbilitySystem>();
+                Assert.True(owner.AddBuff(owner, "buff_common_blast").IsValid);
+                Assert.Equal(1000d, owner.hp);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        static GameServer.ListedMessage Scene(params ulong[] ids) => new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+            fields = Newtonsoft.Json.Linq.JObject.FromObject(new { SceneNumId = 1001, Detail = new { MonsterList = ids.Select(id => new { Id = id, TemplateId = "eny_0001", Level = 1 }) } }) };
+
         static TargetHandleView View(BattleTargetWrapper wrapper)
         {
             TargetHandle handle = TargetHandle.CreateDirectly();

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.AI
     /// AI component of a playable character (teammate AI): created from CharacterAIComponentData,
     /// its behaviours and graphs keep a reference to it.
     /// </summary>
-    public class CharacterAIComponent : TickComponent
+    public partial class CharacterAIComponent : TickComponent
     {
     }
 }

@@ -8,4 +8,10 @@ public static class BlackboardHelper
 	{
 		return key + "_" + uniqueKey;
 	}
+
+	/// <summary>The layers a character's colliders stand on.</summary>
+	public const int CHARACTER_LAYER_MASK = 1 << 8;
+
+	/// <summary>The global blackboard of an entity's world; none is kept yet.</summary>
+	public static Beyond.Gameplay.Core.IBlackboard GetGlobalBlackboard(Beyond.Gameplay.Core.Entity entity) => null;
 }

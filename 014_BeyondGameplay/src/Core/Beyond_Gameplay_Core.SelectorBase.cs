@@ -135,13 +135,13 @@ public partial class Selector
 			/// </summary>
 			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
-				CharacterAIComponent aiComponent = owner.GetAIComponent();
+				var aiComponent = owner.GetAIComponent();
 				if (aiComponent == null)
 				{
 					return;
 				}
-				List<Character> teamMembers = aiComponent.MyTeam.TeamMembers;
-				foreach (Character item in teamMembers)
+				var teamMembers = aiComponent.MyTeam.TeamMembers;
+				foreach (var item in teamMembers)
 				{
 					if (item.AbilitySystemComponent != owner)
 					{
@@ -169,7 +169,7 @@ public partial class Selector
 
 			public bool snapToNavmesh;
 
-			public BlackboardDouble sampleRadius = 1.0;
+			public BlackboardDouble sampleRadius = (BlackboardDouble)1.0;
 
 			/// <summary>
 			/// While this option is on, the fixed point is skipped and every character the group
@@ -261,8 +261,8 @@ public partial class Selector
 			/// </summary>
 			public override void FindTarget(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
-				Game localGame = OuterInstances.localGame;
-				foreach (Character item in FactoryRepository.character.Query(CharacterGroupType.NpcFriend, localGame))
+				var localGame = OuterInstances.localGame;
+				foreach (var item in FactoryRepository.character.Query(CharacterGroupType.NpcFriend, localGame))
 				{
 					IGuardCharacterData guardData = GuardCharacterDataHelper.GetGuardCharacterDataByInfoGuid(item.CharacterInfoGuid);
 					if (guardData != null && !GuardCharacterDataHelper.CheckGuardCharacterDataDown(guardData) && GuardCharacterDataHelper.CheckGuardCharacterDataInBattle(guardData))
@@ -1038,11 +1038,11 @@ public partial class Selector
 			protected override HashSet<BattleTargetWrapper> DoFindEntity(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandleView inputTarget = default, AbilityAction abilityAction = null)
 			{
 				Vector3 shapeCenter = owner.OnGetColliderShapeCenterAndExtent(in shapeData, center, blackboard);
-				switch (shapeData.shapeType)
+				switch (shapeData.shape)
 				{
-				case ColliderShapeType.Sphere:
+				case ColliderShape.Sphere:
 				{
-					HashSet<ECSColliderResultProxy> hashSet = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapSphere(shapeCenter, (float)DoubleCustomFunc.GetValueExt(in shapeData.radius, owner, null, inputTarget, blackboard), inputTarget, _CreateSphereInput(shapeCenter, blackboard), "ShapeFinder::OnGetBattleTargetWrapper::BC_0_Sph");
+					HashSet<ECSColliderResultProxy> hashSet = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapSphere(shapeCenter, (float)DoubleCustomFunc.GetValueExt(shapeData.radius, owner, null, inputTarget, blackboard), inputTarget, _CreateSphereInput(shapeCenter, blackboard), "ShapeFinder::OnGetBattleTargetWrapper::BC_0_Sph");
 					HashSet<BattleTargetWrapper> targets = PoolHelper<HashSet<BattleTargetWrapper>>.Alloc();
 					foreach (ECSColliderResultProxy collider in hashSet)
 					{
@@ -1051,7 +1051,7 @@ public partial class Selector
 					}
 					return targets;
 				}
-				case ColliderShapeType.Box:
+				case ColliderShape.Box:
 				{
 					HashSet<ECSColliderResultProxy> hashSet = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapBox(shapeCenter, owner.OnGetColliderShapeExtent(in shapeData, center, blackboard), inputTarget, _CreateBoxInput(center, direction, blackboard), "ShapeFinder::OnGetBattleTargetWrapper::BC_0_Box");
 					HashSet<BattleTargetWrapper> targets = PoolHelper<HashSet<BattleTargetWrapper>>.Alloc();
@@ -1062,9 +1062,9 @@ public partial class Selector
 					}
 					return targets;
 				}
-				case ColliderShapeType.Capsule:
+				case ColliderShape.Capsule:
 				{
-					HashSet<ECSColliderResultProxy> hashSet = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapCapsule(shapeCenter, (float)DoubleCustomFunc.GetValueExt(in shapeData.radius, owner, null, inputTarget, blackboard), (float)DoubleCustomFunc.GetValueExt(in shapeData.height, owner, null, inputTarget, blackboard), inputTarget, _CreateCapsuleInput(shapeCenter, blackboard), "ShapeFinder::OnGetBattleTargetWrapper::BC_0_Cap");
+					HashSet<ECSColliderResultProxy> hashSet = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapCapsule(shapeCenter, (float)DoubleCustomFunc.GetValueExt(shapeData.radius, owner, null, inputTarget, blackboard), (float)DoubleCustomFunc.GetValueExt(shapeData.height, owner, null, inputTarget, blackboard), inputTarget, _CreateCapsuleInput(shapeCenter, blackboard), "ShapeFinder::OnGetBattleTargetWrapper::BC_0_Cap");
 					HashSet<BattleTargetWrapper> targets = PoolHelper<HashSet<BattleTargetWrapper>>.Alloc();
 					foreach (ECSColliderResultProxy collider in hashSet)
 					{
@@ -1085,18 +1085,18 @@ public partial class Selector
 			protected override List<Vector3> DoFindPos(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard)
 			{
 				Vector3 item = center;
-				switch (shapeData.shapeType)
+				switch (shapeData.shape)
 				{
-				case ColliderShapeType.Sphere:
+				case ColliderShape.Sphere:
 					item = Vector3.zero;
 					break;
-				case ColliderShapeType.Box:
+				case ColliderShape.Box:
 					item = new Vector3(0f, 0f, direction.magnitude);
 					break;
-				case ColliderShapeType.Capsule:
+				case ColliderShape.Capsule:
 					item = Vector3.zero;
 					break;
-				case ColliderShapeType.Mesh:
+				case ColliderShape.Mesh:
 					item = Vector3.zero;
 					break;
 				}

@@ -7,6 +7,18 @@ public partial class Selector
 {
 	public partial class HitBoxFinder
 	{
+		public new partial class Data
+		{
+			/// <summary>
+			/// A hit point counts when it lies ahead of the attacker along the cast direction (or
+			/// when no direction is given).
+			/// </summary>
+			private static bool IsValid(UnityEngine.Vector3 hitPoint, AbilitySystem attacker, UnityEngine.Vector3 rayBoxDirection)
+			{
+				return rayBoxDirection == UnityEngine.Vector3.zero || UnityEngine.Vector3.Dot(hitPoint - attacker.Position, rayBoxDirection) >= 0f;
+			}
+		}
+
 		public enum CastDirection
 		{
 			ZForward,

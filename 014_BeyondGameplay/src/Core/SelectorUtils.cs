@@ -22,7 +22,22 @@ public static class SelectorUtils
         AbilityAction abilityAction = null,
         TargetHandleView inputTarget = default (TargetHandleView))
     {
-        // Always returns a default handle here; callers get no targets from this body.
-        return default (TargetHandle);
+        // The finder fills a new handle around the center (or, with none, as it finds without
+        // one); the validators then narrow it and the post processors order and trim it.
+        TargetHandle targetHandle = new TargetHandle();
+        if (selectorData?.finderData == null || owner == null)
+            return targetHandle;
+        if (center.HasValue)
+            selectorData.finderData.FindTarget(owner, center.Value, direction, blackboard, targetHandle, inputTarget, abilityAction);
+        else
+            selectorData.finderData.FindTargetWithoutCenter(owner, blackboard, targetHandle, inputTarget);
+        Vector3 origin = center ?? owner.Position;
+        if (selectorData.validatorData != null)
+            foreach (Selector.Validator.Data validator in selectorData.validatorData)
+                validator?.Validate(owner, origin, direction, blackboard, targetHandle);
+        if (selectorData.postProcessorData != null)
+            foreach (Selector.PostProcessor.Data postProcessor in selectorData.postProcessorData)
+                postProcessor?.PostProcess(owner, origin, direction, blackboard, targetHandle, abilityAction, inputTarget);
+        return targetHandle;
     }
 }

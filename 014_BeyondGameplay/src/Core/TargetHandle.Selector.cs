@@ -12,5 +12,11 @@ namespace Beyond.Gameplay.Core
         {
             m_targets.Add(target);
         }
+
+        /// <summary>Adds the target of a point a finder found.</summary>
+        public void AddTarget(in TargetPoint point)
+        {
+            m_targets.Add(point.target);
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// builds points and passes them with `in`, so it is a struct, and the named points are static
     /// readonly values of it.
     /// </summary>
-    public readonly struct TargetPoint
+    public readonly partial struct TargetPoint
     {
         /// <summary>The ability's owner (ActionTargetType.ActionOwner).</summary>
         public static readonly TargetPoint Ability_Owner = new TargetPoint(ActionTargetType.ActionOwner);

@@ -1,0 +1,23 @@
+using Beyond.Gameplay.Core;
+using UnityEngine;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// A character of the world as the selector's team and guard finders read it: its ability
+    /// system, position, character info and logic entity. (Inside Beyond.Gameplay.Core the bare name
+    /// Character is the namespace Beyond.Gameplay.Core.Character, so callers there hold it by var.)
+    /// </summary>
+    public class Character : Object
+    {
+        public AbilitySystem AbilitySystemComponent;
+
+        public string CharacterInfoGuid;
+
+        public Entity LogicEntity;
+
+        public bool isRiding;
+
+        public Vector3 Position => LogicEntity != null ? LogicEntity.position : Vector3.zero;
+    }
+}
