@@ -36,6 +36,9 @@ namespace Beyond.Gameplay.Core
         /// <summary>The forward the system faced when its ability started: its transform's.</summary>
         public Vector3 forwardBackUp => transform != null ? transform.forward : Vector3.forward;
 
+        /// <summary>The system's right, as the priority filter reads it beside its forward.</summary>
+        public Vector3 shakes => transform != null ? transform.right : Vector3.right;
+
         public ActionBlackboard blackboard { get; set; }
 
         /// <summary>Only the player's own systems are the player's; none is marked yet.</summary>

@@ -43,6 +43,22 @@ namespace Beyond.Gameplay.Core
         {
             return entity?.GetComponent<AbilitySystem>();
         }
+
+        public static BattleTargetWrapper CreateBattleTarget(int slotIndex)
+        {
+            return Wrap(slotIndex);
+        }
+
+        /// <summary>The target's slot in the squad (0 when it has none), as the slot post processor converts it.</summary>
+        public readonly int SlotType => slotIndex;
+
+        /// <summary>The transform of the target's entity (null for a position or slot).</summary>
+        public readonly Transform transform => Entity?.transform;
+
+        /// <summary>Gives the target back after a post processor dropped it; the wrappers are not pooled, so nothing is kept.</summary>
+        public readonly void Release()
+        {
+        }
     }
 
     public struct TargetBasicProperty

@@ -80,7 +80,7 @@ public partial class Selector
 
 			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
-				if (excludedTargetSettings.targetType == TargetType.None)
+				if (excludedTargetSettings.targetType == TargetSettings.TargetType.None)
 				{
 					targetHandle.targetList.ExcludeSelfAndLeader();
 				}

@@ -63,7 +63,10 @@ public static class FilterUtils
 		CurHpAsc,
 		CurHpDes,
 		CurHpRatioAsc,
-		CurHpRatioDes
+		CurHpRatioDes,
+		// Shapes the priority filter's angle threshold names (1° for Cone, 30° for Box).
+		Box,
+		Cone
 	}
 
 	/// <summary>

@@ -39,5 +39,14 @@ namespace Beyond.Gameplay.Core
         {
             m_targets.Clear();
         }
+
+        /// <summary>Removes the player's own character and its squad's leader (the squad's first) from the targets.</summary>
+        public void ExcludeSelfAndLeader()
+        {
+            var squad = EntityManager.Instance?.squad;
+            Entity leader = squad != null && squad.Count > 0 ? squad[0] : null;
+            m_targets.RemoveAll(target => target.Entity?.selfEntity != null
+                && (target.Entity.selfEntity == leader || target.Entity.selfEntity.type == ObjectType.Player));
+        }
     }
 }
