@@ -19,6 +19,12 @@ namespace Beyond.Gameplay.Core
 
         public SpawnerSetCache SpawnerSetCache { get; } = new SpawnerSetCache();
 
+        /// <summary>Whether the entity may take the other (an NPC-like entity) as the target of an interaction key.</summary>
+        public bool HasInteractiveKeyTarget(AbilitySelectableEntity target, string interactiveKey) => target != null && !string.IsNullOrEmpty(interactiveKey);
+
+        /// <summary>Whether the logic entity answers the interaction key.</summary>
+        public bool HasInteractiveKeyTarget(LogicEntity target, string interactiveKey) => target != null && target.interactiveKey == interactiveKey;
+
         public static implicit operator BattleTargetWrapper(AbilitySelectableEntity entity) => entity?.abilitySystem;
     }
 }

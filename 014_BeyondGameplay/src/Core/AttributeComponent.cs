@@ -16,5 +16,12 @@ namespace Beyond.Gameplay.Core
         }
 
         public readonly Stats estat = new Stats();
+    
+        /// <summary>The value of an attribute and the target it was read from; the component keeps no values yet, so 0.</summary>
+        public float TryGetAttributeValue(Beyond.GEnums.AttributeType attributeType, out BattleTargetWrapper target)
+        {
+            target = default;
+            return 0f;
+        }
     }
 }

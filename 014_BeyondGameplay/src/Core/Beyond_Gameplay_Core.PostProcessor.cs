@@ -168,7 +168,7 @@ public partial class Selector
 				// lists are not used.
 				if (maxCount == int.MaxValue)
 				{
-					targetHandle.targetList.targetWrapperList = collection;
+					targetHandle.targetList.targetWrapperList = (List<BattleTargetWrapper>)collection;
 					PoolHelper<List<BattleTargetWrapper>>.Release(frontList);
 					PoolHelper<List<BattleTargetWrapper>>.Release(backList);
 					return;

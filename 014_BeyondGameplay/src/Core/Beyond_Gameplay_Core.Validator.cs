@@ -102,7 +102,7 @@ public partial class Selector
 		{
 			public CompareType compareType;
 
-			public BlackboardDouble value = 0.5;
+			public BlackboardDouble value = (BlackboardDouble)0.5;
 
 			public override void Validate(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle)
 			{
@@ -115,13 +115,13 @@ public partial class Selector
 				double threshold = value.GetValue(blackboard);
 				switch (compareType)
 				{
-				case CompareType.BiggerThan:
+				case CompareType.GT:
 					if (abilitySystem.RealCurHpRadio <= threshold)
 					{
 						targetHandle.targetList.Clear();
 					}
 					break;
-				case CompareType.LessThan:
+				case CompareType.LT:
 					if (!(abilitySystem.RealCurHpRadio < threshold))
 					{
 						targetHandle.targetList.Clear();
@@ -133,13 +133,13 @@ public partial class Selector
 						targetHandle.targetList.Clear();
 					}
 					break;
-				case CompareType.EqualLess:
+				case CompareType.LE:
 					if (!(abilitySystem.RealCurHpRadio <= threshold))
 					{
 						targetHandle.targetList.Clear();
 					}
 					break;
-				case CompareType.EqualBigger:
+				case CompareType.GE:
 					if (!(abilitySystem.RealCurHpRadio >= threshold))
 					{
 						targetHandle.targetList.Clear();
@@ -294,7 +294,7 @@ public partial class Selector
 				{
 					return;
 				}
-				IEnumerator<Character> enumerator = FactoryRepository.character.Query(CharacterGroupType.Player).GetEnumerator();
+				var enumerator = FactoryRepository.character.Query(CharacterGroupType.Player).GetEnumerator();
 				if (!enumerator.MoveNext())
 				{
 					targetHandle.targetList.Clear();
@@ -307,7 +307,7 @@ public partial class Selector
 					BattleTargetWrapper battleTargetWrapper = targetWrapperList[i];
 					if (battleTargetWrapper.IsPlayer)
 					{
-						Character current = enumerator.Current;
+						var current = enumerator.Current;
 						if (battleTargetWrapper.belongTo != current.AbilitySystemComponent)
 						{
 							targetWrapperList.RemoveAt(i);

@@ -4,5 +4,10 @@ namespace Beyond.Gameplay.Core
     public class CharacterInfo
     {
         public string KeyID;
+
+        /// <summary>The key of the hostility rule the character follows.</summary>
+        public string HostilityRule;
+
+        public static implicit operator bool(CharacterInfo info) => info != null;
     }
 }

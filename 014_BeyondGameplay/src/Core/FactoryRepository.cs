@@ -13,7 +13,7 @@ namespace Beyond.FactoryUnsafe.Gameplay
         public class CharacterRepository
         {
             /// <summary>The characters of a group in a game; none is registered yet.</summary>
-            public IEnumerable<global::Beyond.Gameplay.Character> Query(CharacterGroupType group, Game game)
+            public IEnumerable<global::Beyond.Gameplay.Character> Query(CharacterGroupType group, Game game = null)
             {
                 yield break;
             }

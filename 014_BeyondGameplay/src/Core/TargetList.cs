@@ -4,7 +4,8 @@ namespace Beyond.Gameplay.Core
 {
     /// <summary>
     /// The selector's view of a target handle's targets: the same live list, read and replaced as
-    /// a whole by post-processors (sorting, priority filters) and added to one target at a time.
+    /// a whole by post-processors (sorting, priority filters), narrowed in place by validators and
+    /// added to one target at a time.
     /// </summary>
     public class TargetList
     {
@@ -17,8 +18,11 @@ namespace Beyond.Gameplay.Core
 
         public int Count => m_targets.Count;
 
-        /// <summary>The targets; setting it replaces them with the given ones, in their order.</summary>
-        public ICollection<BattleTargetWrapper> targetWrapperList
+        /// <summary>
+        /// The targets (the live list: validators remove from it in place); setting it replaces
+        /// them with the given ones, in their order.
+        /// </summary>
+        public List<BattleTargetWrapper> targetWrapperList
         {
             get => m_targets;
             set
@@ -38,6 +42,18 @@ namespace Beyond.Gameplay.Core
         public void Clear()
         {
             m_targets.Clear();
+        }
+
+        /// <summary>Removes the targets of the entity, adding them to removed when given.</summary>
+        public void RemoveEntity(Entity entity, List<BattleTargetWrapper> removed)
+        {
+            for (int i = m_targets.Count - 1; i >= 0; i--)
+            {
+                if (entity == null || m_targets[i].Entity?.selfEntity != entity)
+                    continue;
+                removed?.Add(m_targets[i]);
+                m_targets.RemoveAt(i);
+            }
         }
 
         /// <summary>Removes the player's own character and its squad's leader (the squad's first) from the targets.</summary>
