@@ -1,7 +1,6 @@
 // The bases of Selector (Finder, SelectorData, Validator, PostProcessor): moved here unchanged from
-// Beyond_Gameplay_Core.SelectorBase.cs, .Validator.cs and .PostProcessor.cs, so that TargetSettings and
-// the ability cycle build while the concrete finders, validators and post processors of those files
-// stay out (see build/out/014.props).
+// Beyond_Gameplay_Core.SelectorBase.cs, .Validator.cs and .PostProcessor.cs, which hold the concrete
+// finders, validators and post processors.
 using System;
 using System.Collections.Generic;
 using Beebyte.Obfuscator;

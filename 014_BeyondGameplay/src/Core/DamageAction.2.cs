@@ -195,12 +195,12 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
     }
 
     /// <summary>
-    /// Damages each target of the handle (or, when its target settings hold a selector, each
-    /// target the selector finds), the action's source (or, with none, its owner) attacking; true
-    /// when any target took the damage.
+    /// Damages each target of the handle, the action's source (or, with none, its owner)
+    /// attacking; true when any target took the damage.
     /// </summary>
     protected override bool ExecuteInternal(TargetHandleView targetHandle)
     {
+        // Target settings holding a selector choose the targets in place of the handle's.
         if (m_data?.targetSettings != null && m_data.targetSettings.hasSelector)
             targetHandle = new TargetHandleView(m_data.targetSettings.GetTargets(owner, source, targetHandle, blackboard, this));
         List<BattleTargetWrapper> targets = targetHandle.targets;
