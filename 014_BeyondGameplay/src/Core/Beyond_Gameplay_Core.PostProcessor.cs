@@ -80,7 +80,7 @@ public partial class Selector
 
 			public override void PostProcess(AbilitySystem owner, Vector3 center, Vector3 direction, ActionBlackboard blackboard, TargetHandle targetHandle, AbilityAction abilityAction = null, TargetHandleView inputTarget = default)
 			{
-				if (excludedTargetSettings.targetType == TargetType.None)
+				if (excludedTargetSettings.targetType == TargetSettings.TargetType.None)
 				{
 					targetHandle.targetList.ExcludeSelfAndLeader();
 				}
@@ -168,7 +168,7 @@ public partial class Selector
 				// lists are not used.
 				if (maxCount == int.MaxValue)
 				{
-					targetHandle.targetList.targetWrapperList = collection;
+					targetHandle.targetList.targetWrapperList = (List<BattleTargetWrapper>)collection;
 					PoolHelper<List<BattleTargetWrapper>>.Release(frontList);
 					PoolHelper<List<BattleTargetWrapper>>.Release(backList);
 					return;

@@ -200,6 +200,9 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
     /// </summary>
     protected override bool ExecuteInternal(TargetHandleView targetHandle)
     {
+        // Target settings holding a selector choose the targets in place of the handle's.
+        if (m_data?.targetSettings != null && m_data.targetSettings.hasSelector)
+            targetHandle = new TargetHandleView(m_data.targetSettings.GetTargets(owner, source, targetHandle, blackboard, this));
         List<BattleTargetWrapper> targets = targetHandle.targets;
         if (targets == null)
             return false;
