@@ -22,7 +22,7 @@ namespace Program.Tests
             FormationSetting.Instance = null;
             // The server stand-in puts the player in a scene with a squad of two and one enemy.
             var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
-                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ {} ] } }") };
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"TemplateId\": \"eny_0001\" } ] } }") };
             var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
             try
             {

@@ -1,6 +1,7 @@
 using System;
 using Beyond.Gameplay.Core;
 using NodeCanvas.Framework;
+using NodeCanvas.Framework.Internal;
 
 namespace Beyond.Gameplay.AI
 {
@@ -20,6 +21,9 @@ namespace Beyond.Gameplay.AI
         }
 
         protected Entity m_entity;
+
+        /// <summary>The graph's blackboard (EnemyAIBrain.GetModeBlackBoard/GetBattleBlackboard).</summary>
+        public BlackboardSource blackboard;
 
         public virtual void AssignData(AIGraphData data) { }
         public virtual bool DoResponse() => false;

@@ -22,6 +22,16 @@ namespace Beyond.Gameplay.AI
         public virtual void AssignData(AIStrategyData data) { }
         public virtual void Release() { }
 
+        /// <summary>Whether the brain holding the strategy paused it (EnemyAIBrain.Pause/Resume).</summary>
+        public bool paused { get; private set; }
+
+        public void Pause() => paused = true;
+
+        public void Resume() => paused = false;
+
+        /// <summary>The strategy takes no level of detail (EnemyAIBrain.ChangeTickIntervalRatio): nothing to change.</summary>
+        public void ChangeTickIntervalRatio() { }
+
         protected virtual void LoadStrategy() { }
         protected virtual void OnInit() { }
         protected virtual void OnTick(float deltaTime) { }

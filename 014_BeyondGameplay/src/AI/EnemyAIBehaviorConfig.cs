@@ -17,5 +17,11 @@ namespace Beyond.Gameplay.AI
 		[Token(Token = "0x400640B")]
 		[FieldOffset(Offset = "0x10")]
 		public List<EnemyAIBehavior.EnemyAIBehaviorData> dataList;
+
+		/// <summary>Whether a mode switched to this behaviour checks traversability.</summary>
+		public bool checkTraversable;
+
+		/// <summary>No behaviour configs: what a mode with a zero behaviorIndex is given.</summary>
+		public static readonly Dictionary<Beyond.Gameplay.AI.Config.EnemyBBTag, EnemyAIBehaviorConfig> Empty = new();
 	}
 }

@@ -151,14 +151,14 @@ namespace Beyond.Gameplay.AI
 			}
 			// Goes through SetCurCastSkillData so the old skill data is disposed and recycled, and
 			// the cast sequence skill and sequence list are cleared too.
-			this.SetCurCastSkillData(null);
+			this.SetCurCastSkillData(default);
 		}
 
 		public void Tick(float deltaTime)
 		{
 			// A pending refresh waits until the entity is alive and targetable, and the tick that
 			// performs it skips the mode's own Tick.
-			if (this.m_needRefresh && !this.m_entity.isDeath && this.m_entity.targetable)
+			if (this.m_needRefresh && !this.m_entity.IsDead() && this.m_entity.targetable)
 			{
 				this.ResetAIMode(true, false);
 				this.m_needRefresh = false;
@@ -344,7 +344,7 @@ namespace Beyond.Gameplay.AI
 			EnemyAIBehaviorConfig originalBehavior = enemyAIMode.originalBehavior;
 			if (behaviorType != null)
 			{
-				EnemyAIBehaviorConfig enemyAIBehaviorConfig;
+				EnemyAIBehaviorConfig enemyAIBehaviorConfig = null;
 				// Configs are looked up once per tag and cached. A cached config keeps the
 				// checkTraversable = false set when it was first loaded.
 				bool flag = this.m_behaviorDataCache == null || !this.m_behaviorDataCache.TryGetValue(behaviorType.Value, out enemyAIBehaviorConfig);
@@ -428,7 +428,7 @@ namespace Beyond.Gameplay.AI
 					{
 						EnemyAISeqSkillData enemyAISeqSkillData = EnemyAISeqSkillData.GetEnemyAISeqSkillData();
 						enemyAISeqSkillData.skillData = skillData[i];
-						enemyAISeqSkillData.timeMarker = marker[i];
+						enemyAISeqSkillData.marker = marker[i];
 						this.m_curSeqCastSkillData.Add(enemyAISeqSkillData);
 					}
 				}

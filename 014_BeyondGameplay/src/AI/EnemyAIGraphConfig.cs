@@ -16,5 +16,8 @@ namespace Beyond.Gameplay.AI
 		[Token(Token = "0x4006624")]
 		[FieldOffset(Offset = "0x10")]
 		public EnemyAIGraph.EnemyAIGraphData graph;
+
+		/// <summary>No graph configs: what a mode with a zero graphIndex is given.</summary>
+		public static readonly System.Collections.Generic.Dictionary<Beyond.Gameplay.AI.Config.EnemyBBTag, EnemyAIGraphConfig> Empty = new();
 	}
 }

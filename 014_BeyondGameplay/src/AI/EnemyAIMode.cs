@@ -4,7 +4,7 @@ using Beyond.Gameplay.Core;
 using NodeCanvas.Framework;
 namespace Beyond.Gameplay.AI
 {
-    public class EnemyAIMode : AIMode<EnemyAIModeType>
+    public partial class EnemyAIMode : AIMode<EnemyAIModeType>
     {
         public void InitData(Entity entity, EnemyAIModeType key, EnemyAIModeData data,
             Dictionary<EnemyBBTag, EnemyAIGraphConfig> graphData,
@@ -12,11 +12,11 @@ namespace Beyond.Gameplay.AI
         {
             base.InitModeData(entity, key);
             this.m_data = data;
-            base.InstantAIGraph(entity, data.graphIndex, graphData);
-            base.InstantAIBehaviors(entity, data.behaviorIndex, behaviorData);
+            this.InstantAIGraph(entity, data.graphIndex, graphData);
+            this.InstantAIBehaviors(entity, data.behaviorIndex, behaviorData);
             // Saves the behaviour under NoneTag before the traversable-check switch below, so the
             // original stays recoverable after that switch.
-            this.m_originalBehavior.TryAdd(EnemyBBTag.NoneTag, base.GetBehaviorConfig(EnemyBBTag.NoneTag));
+            this.m_originalBehavior.TryAdd(EnemyBBTag.NoneTag, this.GetBehaviorConfig(EnemyBBTag.NoneTag));
             // Traversable checking needs both the flag and a behaviour type. It enables the
             // blackboard switch and starts in that behaviour.
             bool check = this.m_data.checkTraversable && this.m_data.checkTraversableBehaviorType != null;
@@ -25,8 +25,8 @@ namespace Beyond.Gameplay.AI
             {
                 this.m_blackBoard.SetBool("EnableCheckTraversable", true);
                 EnemyAIBehaviorConfig checkTraversableBehavior =
-                    base.GetBehaviorConfig(this.m_data.checkTraversableBehaviorType.Value);
-                base.SwitchBehavior(checkTraversableBehavior);
+                    this.GetBehaviorConfig(this.m_data.checkTraversableBehaviorType.Value);
+                this.SwitchBehavior(checkTraversableBehavior);
             }
         }
 

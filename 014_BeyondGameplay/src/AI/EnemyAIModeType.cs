@@ -29,6 +29,10 @@ namespace Beyond.Gameplay.AI
 		[Token(Token = "0x400659D")]
 		AttackBuilding,
 		[Token(Token = "0x400659E")]
-		ScriptedMove
+		ScriptedMove,
+		// The brain's base mode, which ResetAIMode returns to (issue 45: the next free value)
+		Main,
+		// No mode: what the brain reads as the mode before the first switch (the next free value)
+		Void
 	}
 }

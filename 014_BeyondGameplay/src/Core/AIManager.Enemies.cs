@@ -4,8 +4,9 @@ using Beyond.Gameplay.AI;
 namespace Beyond.Gameplay
 {
     /// <summary>
-    /// The enemies' AI that the manager ticks each frame: each spawned enemy's AI component, ticked
-    /// while it is started, not paused and its control neither paused nor switched off.
+    /// The enemies' AI that the manager ticks each frame: each spawned enemy's AI component, whose
+    /// brain is ticked while the component is started, not paused and its control neither paused
+    /// nor switched off.
     /// </summary>
     public partial class AIManager
     {
@@ -13,11 +14,14 @@ namespace Beyond.Gameplay
 
         public IReadOnlyList<EnemyAIComponent> enemyAIs => m_enemyAIs;
 
-        /// <summary>Starts the component for its entity and ticks it from the next frame on.</summary>
+        /// <summary>Starts the component for its entity (unless its entity started it) and ticks it from the next frame on.</summary>
         public void AddEnemyAI(EnemyAIComponent component)
         {
-            component.Init();
-            component.Start();
+            if (!component.isStarted)
+            {
+                component.Init();
+                component.Start();
+            }
             m_enemyAIs.Add(component);
         }
 
@@ -32,7 +36,7 @@ namespace Beyond.Gameplay
             {
                 if (component.CanTick && !component.ctrl.isPaused && !component.ctrl.isDisable)
                 {
-                    component.Tick(deltaTime);
+                    component.brain?.Tick(deltaTime);
                 }
             }
         }

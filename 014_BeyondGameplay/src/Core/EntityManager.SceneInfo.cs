@@ -55,13 +55,20 @@ namespace Beyond.Gameplay.Core
             }
         }
 
-        /// <summary>A spawned enemy of the scene: its AI joins the AI manager.</summary>
-        private void _OnEnemySpawned(Entity enemy)
+        /// <summary>
+        /// A spawned enemy (of the scene or of a spawner): the AI component its template gave it
+        /// joins the AI manager; an enemy whose template lists none has no AI.
+        /// </summary>
+        internal void _OnEnemySpawned(Entity enemy)
         {
-            enemy.enemyAIComponent = new EnemyAIComponent();
-            enemy.enemyAIComponent.PreInit(enemy);
+            enemy.enemyAIComponent = enemy.componentContainer?.GetComponent<EnemyAIComponent>();
             enemies.Add(enemy);
             Debug.Log($"EntityManager: enemy {enemy} spawned, hp {enemy.hp?.GetValue(0)}");
+            if (enemy.enemyAIComponent == null)
+            {
+                Debug.LogWarning($"EntityManager: enemy {enemy} has no AI component in its template, no AI");
+                return;
+            }
             AIManager.GetInstance()?.AddEnemyAI(enemy.enemyAIComponent);
         }
 

@@ -62,7 +62,11 @@ namespace Beyond.Gameplay.Core
             m_spawnedMonsters[monsterData.uid] = monsterData;
             monsterData.id = monsterData.uid;
             string from = $"spawner {spawnInfo.spawnerId} wave {spawnInfo.waveId}";
-            EntityManager.EntityNode.CreateNode(monsterData).CallOnSpawned(monster => Debug.Log($"SpawnerManager: monster {monster} (package {monsterData.tid}) of {from} spawned at {monster.position}"));
+            EntityManager.EntityNode.CreateNode(monsterData).CallOnSpawned(monster =>
+            {
+                Debug.Log($"SpawnerManager: monster {monster} (package {monsterData.tid}) of {from} spawned at {monster.position}");
+                EntityManager.Instance?._OnEnemySpawned(monster);
+            });
         }
 
         /// <summary>Takes back the spawned monsters (and only those).</summary>

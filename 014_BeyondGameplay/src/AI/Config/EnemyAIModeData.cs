@@ -20,5 +20,16 @@ public class EnemyAIModeData : ScriptableObject
 	/// Being a dictionary, each EnemyBehaviorTag can map to only one EnemyBBTag.
 	/// </summary>
 	public SerializeFieldDictionary<EnemyBehaviorTag, EnemyBBTag> behavior;
+
+	/// <summary>Non-zero: the mode takes its graph from the enemy's graph configs (EnemyAIBrain.InitData).</summary>
+	public int graphIndex;
+
+	/// <summary>Non-zero: the mode takes its behaviours from the enemy's behaviour configs.</summary>
+	public int behaviorIndex;
+
+	/// <summary>With a behaviour type, the mode starts in that behaviour and checks traversability.</summary>
+	public bool checkTraversable;
+
+	public EnemyBehaviorTag? checkTraversableBehaviorType;
 }
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.AI.Config
 {
 	// Token: 0x02001BBA RID: 7098
-	public class EnemyAISeqSkillData
+	public partial class EnemyAISeqSkillData
 	{
 		// Token: 0x06009861 RID: 38497 RVA: 0x035DF360 Offset: 0x35DDD60
 		public void Copy(GameplayTag tag, EnemyAISkillData data)

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.AI.Config
 {
 	// Token: 0x02001BB9 RID: 7097
 	[Serializable]
-	public struct EnemyAISkillData
+	public partial struct EnemyAISkillData
 	{
 		// Token: 0x06009860 RID: 38496 RVA: 0x035DF260 Offset: 0x35DDC60
 		public void Clear()

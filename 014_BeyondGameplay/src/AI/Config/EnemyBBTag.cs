@@ -16,28 +16,27 @@ namespace Beyond.Gameplay.AI.Config
 		{
 			// Must agree with GetHashCode, because equal tags have to hash alike wherever the tag
 			// is used as a key.
-			return default(bool);
+			return this.tag.Equals(other.tag);
 		}
 
 		// Token: 0x06009858 RID: 38488 RVA: 0x035DEEC0 Offset: 0x35DD8C0
 		[IDTag(1)]
 		public override bool Equals(object obj)
 		{
-			return default(bool);
+			return obj is EnemyBBTag other && this.Equals(other);
 		}
 
 		// Token: 0x06009859 RID: 38489 RVA: 0x035DEF90 Offset: 0x35DD990
 		public override int GetHashCode()
 		{
-			// Must stay consistent with both Equals overloads. As written it returns 0 for every
-			// tag, so all tags land in the same hash bucket.
-			return default(int);
+			// Must stay consistent with both Equals overloads.
+			return this.tag.GetHashCode();
 		}
 
 		// Token: 0x0600985A RID: 38490 RVA: 0x035DEFE0 Offset: 0x35DD9E0
 		public override string ToString()
 		{
-			return null;
+			return this.tag.ToString();
 		}
 
 		// Token: 0x0600985B RID: 38491 RVA: 0x035DF070 Offset: 0x35DDA70
@@ -60,5 +59,16 @@ namespace Beyond.Gameplay.AI.Config
 
 		// Token: 0x04006EB8 RID: 28344
 		public GameplayTag tag;
+
+		/// <summary>The empty tag: a mode's own (original) behaviour.</summary>
+		public static readonly EnemyBBTag NoneTag = default;
+
+		public static bool operator ==(EnemyBBTag a, EnemyBBTag b) => a.Equals(b);
+
+		public static bool operator !=(EnemyBBTag a, EnemyBBTag b) => !a.Equals(b);
+
+		public static implicit operator EnemyBBTag(GameplayTag tag) => new EnemyBBTag { tag = tag };
+
+		public static implicit operator EnemyBehaviorTag(EnemyBBTag tag) => new EnemyBehaviorTag { tag = tag.tag };
 	}
 }

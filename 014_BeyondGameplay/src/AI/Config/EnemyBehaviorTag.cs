@@ -16,28 +16,27 @@ namespace Beyond.Gameplay.AI.Config
 		{
 			// Must agree with GetHashCode, because equal tags have to hash alike wherever the tag
 			// is used as a key.
-			return default(bool);
+			return this.tag.Equals(other.tag);
 		}
 
 		// Token: 0x06009851 RID: 38481 RVA: 0x035DEAA0 Offset: 0x35DD4A0
 		[IDTag(1)]
 		public override bool Equals(object obj)
 		{
-			return default(bool);
+			return obj is EnemyBehaviorTag other && this.Equals(other);
 		}
 
 		// Token: 0x06009852 RID: 38482 RVA: 0x035DEB70 Offset: 0x35DD570
 		public override int GetHashCode()
 		{
-			// Must stay consistent with both Equals overloads. As written it returns 0 for every
-			// tag, so all tags land in the same hash bucket.
-			return default(int);
+			// Must stay consistent with both Equals overloads.
+			return this.tag.GetHashCode();
 		}
 
 		// Token: 0x06009853 RID: 38483 RVA: 0x035DEBC0 Offset: 0x35DD5C0
 		public override string ToString()
 		{
-			return null;
+			return this.tag.ToString();
 		}
 
 		// Token: 0x06009854 RID: 38484 RVA: 0x035DEC50 Offset: 0x35DD650
