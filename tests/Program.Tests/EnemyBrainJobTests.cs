@@ -45,12 +45,13 @@ namespace Program.Tests
                 Assert.Equal(ran, brain.curMode.runTime);
                 ai.ctrl.isPaused = false;
 
-                // Switching to a configured mode enters it anew; forcing Main back resets it.
-                brain.SwitchAIMode(EnemyAIModeType.Idle);
+                // A level script's mode (SetEnemyAIMode → the control) enters it anew; resuming the
+                // AI's own choice takes the brain back to Main.
+                ai.ctrl.ApplyAIModeType(EnemyAIModeType.Idle);
                 Assert.True(brain.IsInMode(EnemyAIModeType.Idle));
                 Player.Run(5);
                 Assert.True(brain.curMode.runTime > 0f);
-                brain.ResetAIMode(true);
+                ai.ctrl.ResumeMode();
                 Assert.True(brain.IsInMode(EnemyAIModeType.Main));
                 Assert.Equal(EnemyAIModeType.Idle, brain.curMode.lastMode.key);
                 Assert.Equal(0f, brain.curMode.runTime);

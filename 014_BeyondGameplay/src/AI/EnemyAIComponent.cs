@@ -36,12 +36,14 @@ namespace Beyond.Gameplay.AI
             brain = new EnemyAIBrain();
             brain.InitData(this);
             brain.ResetAIMode(true, true);
+            ctrl.brain = brain;
         }
 
         protected override void OnFinish()
         {
             brain?.Release();
             brain = null;
+            ctrl.brain = null;
         }
     }
 }

@@ -28,15 +28,20 @@ namespace Beyond.Gameplay.AI
         /// </summary>
         public EnemyAIModeType appliedMode { get; private set; }
 
+        /// <summary>The enemy's brain, which takes the applied mode; set when the AI component makes it.</summary>
+        public EnemyAIBrain brain;
+
         public void ApplyAIModeType(EnemyAIModeType mode)
         {
             appliedMode = mode;
+            brain?.SwitchAIMode(mode);
         }
 
-        /// <summary>Gives the mode back to the AI's own choice.</summary>
+        /// <summary>Gives the mode back to the AI's own choice: the brain goes back to Main.</summary>
         public void ResumeMode()
         {
             appliedMode = EnemyAIModeType.None;
+            brain?.ResetAIMode(true);
         }
 
         public void SetPatrol(ulong id)
