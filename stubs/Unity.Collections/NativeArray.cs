@@ -14,6 +14,7 @@ namespace Unity.Collections
             if (length < 0) throw new ArgumentOutOfRangeException(nameof(length), "Length must be >= 0");
             m_Buffer = NewBuffer(length);
             m_AllocatorLabel = allocator;
+            KeepAlive(m_Buffer, allocator);
         }
 
         public NativeArray(T[] array, Allocator allocator)
@@ -22,6 +23,17 @@ namespace Unity.Collections
             m_Buffer = NewBuffer(array.Length);
             Array.Copy(array, m_Buffer, array.Length);
             m_AllocatorLabel = allocator;
+            KeepAlive(m_Buffer, allocator);
+        }
+
+        // Persistent native memory lives until it is disposed, also when no copy of the array is
+        // kept (the code may hold only a pointer into it): such buffers are held here until then.
+        private static readonly System.Collections.Generic.HashSet<T[]> s_persistent = new System.Collections.Generic.HashSet<T[]>();
+
+        private static void KeepAlive(T[] buffer, Allocator allocator)
+        {
+            if (allocator != Allocator.Persistent) return;
+            lock (s_persistent) s_persistent.Add(buffer);
         }
 
         public bool IsCreated => m_Buffer != null;
@@ -46,6 +58,7 @@ namespace Unity.Collections
         // existing memory (Allocator.None) owns nothing, so it is only let go.
         public void Dispose()
         {
+            if (m_Buffer != null) lock (s_persistent) s_persistent.Remove(m_Buffer);
             m_Buffer = null;
             m_AllocatorLabel = Allocator.Invalid;
         }
