@@ -42,6 +42,15 @@ namespace Program.Tests
                 Assert.Null(node);
                 Assert.False(factory.TrySampleNode(new Vector3Int(40, 0, 40), out _));    // off the layout
 
+                // The conveyor through the grid sampler: its chain in the game-world agent's region
+                // (the belt's cells x 3..5, z 1), cell (4, 1) the chain's second cell; a point off
+                // every region (the grinder's cell) finds nothing.
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(4, 1), out uint beltId, out int cellIndex, out string template, out var beltEntity));
+                Assert.Equal((3u, 1, "grid_belt_01"), (beltId, cellIndex, template));
+                Assert.True(UnityEngine.TalveLio.ECS.EntityManager.Mgr.Exists(beltEntity));
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(7, 1), out beltId, out cellIndex, out template, out _));
+                Assert.Equal((0u, -1, null), (beltId, cellIndex, template));
+
                 // The furnace's unit went from Idle to Work when its node came into power; the grinder has no unit config.
                 Assert.True(MainGameStart.RunUntil(() => UnitState(1) == "Work_Start"));
 
@@ -79,6 +88,7 @@ namespace Program.Tests
                 var factory = GameInstance.remoteFactoryManager;
                 Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(1) == null && factory.currentChapterInfo?.GetNode(2) != null));
                 Assert.False(factory.TrySampleNode(new Vector3Int(4, 0, 1), out _));   // the conveyor's cells are free
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(4, 1), out _, out _, out _, out _));
                 Assert.False(factory.TrySampleNode(new Vector3Int(0, 0, 0), out _));
                 Assert.False(factory.TryGetUnitEntity(1, out _));                        // and the furnace's unit is gone
                 Assert.True(factory.TrySampleNode(new Vector3Int(7, 0, 1), out var node));

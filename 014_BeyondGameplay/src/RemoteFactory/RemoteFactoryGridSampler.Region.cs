@@ -9,6 +9,16 @@ namespace Beyond.Gameplay.RemoteFactory
     /// </summary>
     public partial class RemoteFactoryGridSampler
     {
+        /// <summary>Samples the agent's regions and hooks what ClearUp unhooks.</summary>
+        public void Init(IGameWorldAgent gameWorldAgent)
+        {
+            m_gameWorldAgent = gameWorldAgent;
+            m_conveyorSampleMap = new System.Collections.Generic.Dictionary<UnityEngine.Vector2Int, SampleItem>();
+            m_gameWorldAgent.RegionCreate += _RegionCreate;
+            EvenBus.EventDispatcher<Environment.MapData.BuildMapFinishedEvent>.Register(
+                Environment.MapData.BuildMapFinishedEvent.EVENT_ID, _BuildMapFinished);
+        }
+
         private void _BuildMapFinished(Environment.MapData.BuildMapFinishedEvent evt)
         {
             m_conveyorSampleMap?.Clear();

@@ -149,7 +149,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public RemoteFactoryGameWorldController gameWorldController => null;
 
-        public IGameWorldAgent gameWorldAgent => null;
+        public IGameWorldAgent gameWorldAgent => m_gameWorldAgentDirect;
 
         public ITimer timer => m_hgTimer;
 
@@ -343,6 +343,10 @@ namespace Beyond.Gameplay.RemoteFactory
             m_hgTimer = new RemoteFactoryHGTimer();
             m_mapVoxelLayoutQuery = new RemoteFactoryMapVoxelLayoutQuery();
             m_facRendererAssetReference = new FacRendererAssetReference();
+            m_gameWorldAgentDirect = new RemoteFactoryGameWorldAgentDirect();
+            m_gridSampler = new RemoteFactoryGridSampler();
+            m_gridSampler.Init(m_gameWorldAgentDirect);
+            m_gameWorldAgentDirect.AddListener(m_gridSampler);
             // The factory messages of the server (SC_FACTORY_SYNC) reach the handlers below.
             global::Beyond.Network.NetUtil.AutoRegisterMessageHandlers(this);
         }
@@ -455,6 +459,8 @@ namespace Beyond.Gameplay.RemoteFactory
             foreach (var unit in m_unitEntities.Values)
                 em.DestroyEntity(unit.entity);
             m_unitEntities.Clear();
+            m_gridSampler?.ClearUp();
+            m_gameWorldAgentDirect?.Clear();
             m_chapterInfo = null;
         }
 
@@ -528,6 +534,7 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeAdded(INodeHandler node)
         {
             m_mapVoxelLayoutQuery.AddNode(node);
+            _SpawnLogisticChain(node);
             if (node.transform != null && TrySampleNode(node.transform.position, out var sampled))
                 global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
             var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
@@ -551,8 +558,29 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeRemoving(INodeHandler node)
         {
             m_mapVoxelLayoutQuery.RemoveNode(node);
+            m_gameWorldAgentDirect.RemoveChain(node.nodeId);
             if (m_unitEntities.Remove(node.nodeId, out var unit))
                 ZEntityManager.Mgr.DestroyEntity(unit.entity);
+        }
+
+        /// <summary>
+        /// A conveyor (or a conduit) is laid in the game-world agent as a chain over the grid cells
+        /// (x, z) its line mesh steps through, in the region of its map.
+        /// </summary>
+        private void _SpawnLogisticChain(INodeHandler node)
+        {
+            var mesh = node.transform?.mesh;
+            if (mesh == null || mesh.meshType != (int)FCMeshType.Line)
+                return;
+            var points = new List<Vector3Int>();
+            mesh.FillPoints(points);
+            if (points.Count == 0)
+                return;
+            var cells = new List<Vector3Int>();
+            GridMath.LineToDetailPointSlope(points, cells);
+            var gridCells = cells.ConvertAll(c => new Vector2Int(c.x, c.z));
+            m_gameWorldAgentDirect.SpawnChainEntity(node.transform.mapId.ToString(), node.nodeId, node.templateId,
+                node.nodeType == (int)FCNodeType.FluidConveyor, gridCells);
         }
 
         /// <summary>The logic entity of the node's unit (one whose unit config has a VAT state machine).</summary>
@@ -609,7 +637,9 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeMoved(INodeHandler node, Vector3Int previousPosition, Vector3Int previousDirection)
         {
             m_mapVoxelLayoutQuery.RemoveNode(node);
+            m_gameWorldAgentDirect.RemoveChain(node.nodeId);
             m_mapVoxelLayoutQuery.AddNode(node);
+            _SpawnLogisticChain(node);
         }
 
         public void OnMapWireAdded(IMapWire wire)
@@ -739,13 +769,7 @@ namespace Beyond.Gameplay.RemoteFactory
             out string templateId,
             out ZEntity unitEntity)
         {
-            // Out parameters must be assigned on every return path. A false result therefore still
-            // hands back node id 0, unit index 0, a null template id and a default entity.
-            outNodeId = 0;
-            outGridUnitIndex = 0;
-            templateId = null;
-            unitEntity = default;
-            return false;
+            return m_gridSampler.TrySampleConveyor(position, out outNodeId, out outGridUnitIndex, out templateId, out unitEntity);
         }
 
         /// <summary>
@@ -771,12 +795,7 @@ namespace Beyond.Gameplay.RemoteFactory
             out string templateId,
             out ZEntity unitEntity)
         {
-            // As with conveyors, every out value gets a defined default before returning.
-            outNodeId = 0;
-            outGridUnitIndex = 0;
-            templateId = null;
-            unitEntity = default;
-            return false;
+            return m_gridSampler.TrySamplePipe(position, out outNodeId, out outGridUnitIndex, out templateId, out unitEntity);
         }
 
         public bool TrySamplePipeInRect(
