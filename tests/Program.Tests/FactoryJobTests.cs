@@ -64,6 +64,10 @@ namespace Program.Tests
                 Assert.Equal(new long[] { 100500, 101400 }, items.ConvertAll(i => i.tms));
                 var distances = factory.PredictCargoDistances(items, 3);
                 Assert.Equal(1.901f - 0.002f * elapsed, distances[1], 3);
+                // The frame's cargo prediction (CargoPredictProcessor) on the belt's chain entity, at the same time.
+                var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(beltEntity);
+                Assert.Equal(factory.timer.serverTime, cargo.predictedTime);
+                Assert.Equal(distances, cargo.distances);
                 Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out string item));
                 Assert.Equal("item_iron_ore", item);
                 Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out _));

@@ -138,10 +138,26 @@ namespace Beyond.Gameplay.RemoteFactory
                 int index = pair.Value.chains.FindIndex(c => c.nodeId == nodeId);
                 if (index < 0)
                     continue;
+                DestroyChainEntity(pair.Value.chains[index].entity);
                 pair.Value.chains.RemoveAt(index);
                 _LayChains(pair.Key, pair.Value);
                 return;
             }
+        }
+
+        /// <summary>The chain entity of the node's conveyor or conduit.</summary>
+        public bool TryGetChainEntity(uint nodeId, out ECSEntity entity)
+        {
+            foreach (var region in m_regions.Values)
+            {
+                int index = region.chains.FindIndex(c => c.nodeId == nodeId);
+                if (index < 0)
+                    continue;
+                entity = region.chains[index].entity;
+                return true;
+            }
+            entity = default;
+            return false;
         }
 
         /// <summary>Destroys every chain and region entity.</summary>
@@ -153,8 +169,9 @@ namespace Beyond.Gameplay.RemoteFactory
         }
 
         /// <summary>
-        /// Makes every chain entity of the region again on the region's rect (its size changes as
-        /// chains come and go) and refills the region's pool and the scene cache.
+        /// Lays every chain of the region again on the region's rect (its size changes as chains
+        /// come and go), on the chain's entity (made for a new chain, kept with its other
+        /// components for one already laid), and refills the region's pool and the scene cache.
         /// </summary>
         private void _LayChains(string regionId, Region region)
         {
@@ -166,13 +183,15 @@ namespace Beyond.Gameplay.RemoteFactory
             for (int i = 0; i < region.chains.Count; i++)
             {
                 var chain = region.chains[i];
-                if (!chain.entity.Equals(default(ECSEntity)))
-                    DestroyChainEntity(chain.entity);
+                if (em.TryGetComponent<Conveyor>(chain.entity, out var oldConveyor))
+                    oldConveyor.ExGridChainData.data.data.Dispose();
+                if (em.TryGetComponent<FluidConduit>(chain.entity, out var oldConduit))
+                    oldConduit.ExGridChainData.data.data.Dispose();
                 var shapeData = new GridChainShapeData { width = region.rect.width, height = region.rect.height, data = new GridCells(region.rect.width * region.rect.height) };
                 foreach (var cell in chain.cells)
                     shapeData.data[(cell.y - region.rect.y) * shapeData.width + (cell.x - region.rect.x)] = GridState.Connected;
                 var chainData = new GridChainData { data = shapeData, root = new Vector2Int(region.rect.x, region.rect.y) };
-                var entity = em._structChanges.CreateEntity();
+                var entity = em.Exists(chain.entity) ? chain.entity : em._structChanges.CreateEntity();
                 if (chain.isPipe)
                     em.AddComponent(entity, new FluidConduit(chainData, chain.nodeId));
                 else

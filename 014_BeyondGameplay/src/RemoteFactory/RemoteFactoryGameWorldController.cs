@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// LateUpdate, TailLateUpdate, CleanUp) and removes ECS entities for regions and scenes that
     /// are gone.
     /// </summary>
-    public class RemoteFactoryGameWorldController
+    public partial class RemoteFactoryGameWorldController
     {
         public IGameWorldAgent exGameWorldAgent { get; set; }
 
@@ -209,6 +209,7 @@ namespace Beyond.Gameplay.RemoteFactory
         // 物体的普通行为逻辑, 一些IObjectGroup根据物体种类分批次执行规则（如水平掩码后更新垂直隔离），
         public virtual void UpdateGameWorld(ref EntityManager em, bool gradually)
         {
+            _ExecuteProcessors(ref em);
         }
 
         // 任何情况下流水线的统计计算都需要在遍历物体行为逻辑之后
@@ -228,7 +229,7 @@ namespace Beyond.Gameplay.RemoteFactory
         // 帧结束前的清理，一些flipflop缓冲区需要每帧在此结尾前清理
         public virtual void CleanUp(ref EntityManager em)
         {
-            
+            _CleanUpProcessors(ref em);
         }
 
         #endregion

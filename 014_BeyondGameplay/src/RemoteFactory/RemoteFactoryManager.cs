@@ -147,7 +147,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public RemoteFactorySystem system => null;
 
-        public RemoteFactoryGameWorldController gameWorldController => null;
+        public RemoteFactoryGameWorldController gameWorldController => m_gameWorldController;
 
         public IGameWorldAgent gameWorldAgent => m_gameWorldAgentDirect;
 
@@ -347,6 +347,7 @@ namespace Beyond.Gameplay.RemoteFactory
             m_gridSampler = new RemoteFactoryGridSampler();
             m_gridSampler.Init(m_gameWorldAgentDirect);
             m_gameWorldAgentDirect.AddListener(m_gridSampler);
+            InitGameWorldController();
             // The factory messages of the server (SC_FACTORY_SYNC) reach the handlers below.
             global::Beyond.Network.NetUtil.AutoRegisterMessageHandlers(this);
         }
@@ -381,13 +382,47 @@ namespace Beyond.Gameplay.RemoteFactory
                 _UpdateUnitPower(node);
                 items.Clear();
                 node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
+                _SetConveyorCargo(node, items);
                 if (items.Count > 0)
                     global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: conveyor {node.nodeId} cargo predicted at {string.Join(", ", PredictCargoDistances(items, node.transform?.mesh?.lineLength ?? 1))} cells from its end");
             }
             global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: chapter {m_chapterInfo.chapterId} synced at {msg.Tms}, {nodes.Count} nodes");
         }
 
-        protected virtual void InitGameWorldController() { }
+        /// <summary>
+        /// Makes the game-world controller over the agent and the timer, with the processors it
+        /// runs each frame (the conveyors' cargo prediction).
+        /// </summary>
+        /// <summary>
+        /// The conveyor's chain entity takes the items the sync gave it, which the cargo prediction
+        /// places along the belt each frame.
+        /// </summary>
+        private void _SetConveyorCargo(INodeHandler node, List<SyncItem> items)
+        {
+            if (node.GetComponentInPosition(0)?.boxConveyor == null || !m_gameWorldAgentDirect.TryGetChainEntity(node.nodeId, out var entity))
+                return;
+            ZEntityManager.Mgr.AddComponent(entity, new ConveyorCargoFragment
+            {
+                itemIds = items.ConvertAll(i => i.id),
+                inTimes = items.ConvertAll(i => i.tms),
+                length = node.transform?.mesh?.lineLength ?? 1,
+                speed = CONVEYOR_SPEED,
+                minDist = CONVEYOR_CARGO_MIN_DIST,
+                distances = new List<float>(),
+            });
+        }
+
+        protected virtual void InitGameWorldController()
+        {
+            TimerRF.Reset();
+            m_gameWorldController = new RemoteFactoryGameWorldController
+            {
+                exGameWorldAgent = m_gameWorldAgentDirect,
+                exTimer = m_hgTimer,
+                exRegionInfoProvider = this,
+            };
+            m_gameWorldController.AddProcessor(ref ZEntityManager.Mgr, new CargoPredictProcessor(), null);
+        }
 
         private void _CreateGlobalEnv(ref ZEntityManager em)
         {
@@ -460,6 +495,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 em.DestroyEntity(unit.entity);
             m_unitEntities.Clear();
             m_gridSampler?.ClearUp();
+            m_gameWorldController?.TearDownBaseProcessors(ref em);
             m_gameWorldAgentDirect?.Clear();
             m_chapterInfo = null;
         }
@@ -478,6 +514,13 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             m_hgTimer?.Tick();
             ref var em = ref ZEntityManager.Mgr;
+            if (m_gameWorldController != null)
+            {
+                TimerRF.Tick();
+                m_gameWorldController.PreUpdateGameWorld(ref em);
+                m_gameWorldController.UpdateGameWorld(ref em, false);
+                m_gameWorldController.LateUpdateGameWorld(ref em);
+            }
             foreach (var pair in m_unitEntities)
             {
                 var entity = pair.Value.entity;
@@ -491,6 +534,10 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public override void LateTick(float deltaTime)
         {
+            if (m_gameWorldController == null)
+                return;
+            m_gameWorldController.TailLateUpdateGameWorld(ref ZEntityManager.Mgr);
+            m_gameWorldController.CleanUp(ref ZEntityManager.Mgr);
         }
 
         public void OnHSInResp()
@@ -1294,9 +1341,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
         /// <summary>
         /// The item that is on that grid cell (x, z) of a conveyor now: the conveyor's items are
-        /// placed along the belt by RemoteFactoryUtil.ConveyorCargoPosPrediction at the factory
-        /// timer's server time (its result read as each item's distance in cells to the belt's
-        /// end), and the cell's part index along the line says which item is on it.
+        /// placed along the belt each frame by CargoPredictProcessor (RemoteFactoryUtil.ConveyorCargoPosPrediction
+        /// at the factory timer's server time, its result read as each item's distance in cells to
+        /// the belt's end), and the cell's part index along the line says which item is on it.
         /// </summary>
         public bool GetItemInLogisticPos(
             int chapterId,
@@ -1310,15 +1357,16 @@ namespace Beyond.Gameplay.RemoteFactory
                 !m_mapVoxelLayoutQuery.Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
                 !info.isConveyor || info.placeInstance != node)
                 return false;
-            var items = new List<SyncItem>();
-            node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
-            var distances = PredictCargoDistances(items, info.totalLength);
-            for (int i = 0; i < items.Count; i++)
+            if (!m_gameWorldAgentDirect.TryGetChainEntity(nodeId, out var entity) ||
+                !ZEntityManager.Mgr.TryGetComponent<ConveyorCargoFragment>(entity, out var cargo))
+                return false;
+            var distances = cargo.distances;
+            for (int i = 0; distances != null && i < distances.Count; i++)
             {
                 int cell = Mathf.Clamp(Mathf.FloorToInt(info.totalLength - distances[i]), 0, info.totalLength - 1);
                 if (cell == info.partIndex)
                 {
-                    itemId = items[i].id;
+                    itemId = cargo.itemIds[i];
                     return true;
                 }
             }
