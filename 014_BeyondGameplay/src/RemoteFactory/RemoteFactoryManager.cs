@@ -628,6 +628,8 @@ namespace Beyond.Gameplay.RemoteFactory
             var gridCells = cells.ConvertAll(c => new Vector2Int(c.x, c.z));
             m_gameWorldAgentDirect.SpawnChainEntity(node.transform.mapId.ToString(), node.nodeId, node.templateId,
                 node.nodeType == (int)FCNodeType.FluidConveyor, gridCells);
+            if (TrySampleConveyor(gridCells[0], out uint sampledId, out int cellIndex, out _, out _))
+                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: grid cell {gridCells[0]} samples conveyor {sampledId} (chain cell {cellIndex})");
         }
 
         /// <summary>The logic entity of the node's unit (one whose unit config has a VAT state machine).</summary>
