@@ -105,6 +105,43 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void ASecondConveyorWidensTheRegionAndBothAreSampledWithTheirCargo()
+        {
+            // After the listed syncs, one that adds a belt at x 9, z 1..3 (the region now spans x 3..9,
+            // z 1..3) and leaves the first belt one item.
+            var syncs = FactorySyncs();
+            var sync = (Newtonsoft.Json.Linq.JObject)syncs[syncs.Count - 1].fields.DeepClone();
+            var nodes = (Newtonsoft.Json.Linq.JArray)sync["Nodes"];
+            ((Newtonsoft.Json.Linq.JArray)nodes[2]["BoxConveyor"]["Items"]).RemoveAt(0);
+            nodes.Add(Newtonsoft.Json.Linq.JObject.Parse("{ \"NodeId\": 4, \"TemplateId\": \"grid_belt_01\", \"NodeType\": 6, \"Transform\": { \"Position\": { \"X\": 9, \"Z\": 1 }, " +
+                "\"Mesh\": { \"MeshType\": 1, \"Points\": [ { \"X\": 9, \"Z\": 1 }, { \"X\": 9, \"Z\": 3 } ] } }, \"BoxConveyor\": { \"Items\": [] } }"));
+            syncs.Add(new GameServer.ListedMessage { message = "SC_FACTORY_SYNC", fields = sync });
+            var start = MainGameStart.Run(syncs);
+            try
+            {
+                var factory = GameInstance.remoteFactoryManager;
+                Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(4) != null));
+                MainGameStart.RunUntil(() => false, 1);   // a frame more: the frame's cargo prediction
+                // Cells are laid row by row on the region's 7-cell width: (9, 3) is 2 * 7 + 6.
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(9, 3), out uint id, out int index, out _, out _));
+                Assert.Equal((4u, 20), (id, index));
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(4, 1), out id, out index, out _, out var belt));
+                Assert.Equal((3u, 1), (id, index));
+                // Inside the region but on no belt (the grinder's cell).
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(7, 1), out id, out index, out _, out _));
+                Assert.Equal((0u, -1), (id, index));
+                // The first belt kept its entity's cargo through the new layout, as the last sync gave it.
+                var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+                Assert.Equal(new long[] { 101400 }, cargo.inTimes);
+                Assert.Single(cargo.distances);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         private static string UnitState(uint nodeId)
         {
             ref var em = ref UnityEngine.TalveLio.ECS.EntityManager.Mgr;
