@@ -42,6 +42,15 @@ namespace Program.Tests
                 Assert.Null(node);
                 Assert.False(factory.TrySampleNode(new Vector3Int(40, 0, 40), out _));    // off the layout
 
+                // The conveyor through the grid sampler: its chain in the game-world agent's region
+                // (the belt's cells x 3..5, z 1), cell (4, 1) the chain's second cell; a point off
+                // every region (the grinder's cell) finds nothing.
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(4, 1), out uint beltId, out int cellIndex, out string template, out var beltEntity));
+                Assert.Equal((3u, 1, "grid_belt_01"), (beltId, cellIndex, template));
+                Assert.True(UnityEngine.TalveLio.ECS.EntityManager.Mgr.Exists(beltEntity));
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(7, 1), out beltId, out cellIndex, out template, out _));
+                Assert.Equal((0u, -1, null), (beltId, cellIndex, template));
+
                 // The furnace's unit went from Idle to Work when its node came into power; the grinder has no unit config.
                 Assert.True(MainGameStart.RunUntil(() => UnitState(1) == "Work_Start"));
 
@@ -55,6 +64,10 @@ namespace Program.Tests
                 Assert.Equal(new long[] { 100500, 101400 }, items.ConvertAll(i => i.tms));
                 var distances = factory.PredictCargoDistances(items, 3);
                 Assert.Equal(1.901f - 0.002f * elapsed, distances[1], 3);
+                // The frame's cargo prediction (CargoPredictProcessor) on the belt's chain entity, at the same time.
+                var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(beltEntity);
+                Assert.Equal(factory.timer.serverTime, cargo.predictedTime);
+                Assert.Equal(distances, cargo.distances);
                 Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out string item));
                 Assert.Equal("item_iron_ore", item);
                 Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out _));
@@ -79,11 +92,49 @@ namespace Program.Tests
                 var factory = GameInstance.remoteFactoryManager;
                 Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(1) == null && factory.currentChapterInfo?.GetNode(2) != null));
                 Assert.False(factory.TrySampleNode(new Vector3Int(4, 0, 1), out _));   // the conveyor's cells are free
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(4, 1), out _, out _, out _, out _));
                 Assert.False(factory.TrySampleNode(new Vector3Int(0, 0, 0), out _));
                 Assert.False(factory.TryGetUnitEntity(1, out _));                        // and the furnace's unit is gone
                 Assert.True(factory.TrySampleNode(new Vector3Int(7, 0, 1), out var node));
                 Assert.Equal(2u, node.nodeId);
                 Assert.False(factory.TrySampleNode(new Vector3Int(6, 0, 0), out _));   // its old rect's cells are free
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ASecondConveyorWidensTheRegionAndBothAreSampledWithTheirCargo()
+        {
+            // After the listed syncs, one that adds a belt at x 9, z 1..3 (the region now spans x 3..9,
+            // z 1..3) and leaves the first belt one item.
+            var syncs = FactorySyncs();
+            var sync = (Newtonsoft.Json.Linq.JObject)syncs[syncs.Count - 1].fields.DeepClone();
+            var nodes = (Newtonsoft.Json.Linq.JArray)sync["Nodes"];
+            ((Newtonsoft.Json.Linq.JArray)nodes[2]["BoxConveyor"]["Items"]).RemoveAt(0);
+            nodes.Add(Newtonsoft.Json.Linq.JObject.Parse("{ \"NodeId\": 4, \"TemplateId\": \"grid_belt_01\", \"NodeType\": 6, \"Transform\": { \"Position\": { \"X\": 9, \"Z\": 1 }, " +
+                "\"Mesh\": { \"MeshType\": 1, \"Points\": [ { \"X\": 9, \"Z\": 1 }, { \"X\": 9, \"Z\": 3 } ] } }, \"BoxConveyor\": { \"Items\": [] } }"));
+            syncs.Add(new GameServer.ListedMessage { message = "SC_FACTORY_SYNC", fields = sync });
+            var start = MainGameStart.Run(syncs);
+            try
+            {
+                var factory = GameInstance.remoteFactoryManager;
+                Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(4) != null));
+                MainGameStart.RunUntil(() => false, 1);   // a frame more: the frame's cargo prediction
+                // Cells are laid row by row on the region's 7-cell width: (9, 3) is 2 * 7 + 6.
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(9, 3), out uint id, out int index, out _, out _));
+                Assert.Equal((4u, 20), (id, index));
+                Assert.True(factory.TrySampleConveyor(new Vector2Int(4, 1), out id, out index, out _, out var belt));
+                Assert.Equal((3u, 1), (id, index));
+                // Inside the region but on no belt (the grinder's cell).
+                Assert.False(factory.TrySampleConveyor(new Vector2Int(7, 1), out id, out index, out _, out _));
+                Assert.Equal((0u, -1), (id, index));
+                // The first belt kept its entity's cargo through the new layout, as the last sync gave it.
+                var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+                Assert.Equal(new long[] { 101400 }, cargo.inTimes);
+                Assert.Single(cargo.distances);
             }
             finally
             {

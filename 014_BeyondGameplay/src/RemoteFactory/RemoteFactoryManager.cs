@@ -147,9 +147,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public RemoteFactorySystem system => null;
 
-        public RemoteFactoryGameWorldController gameWorldController => null;
+        public RemoteFactoryGameWorldController gameWorldController => m_gameWorldController;
 
-        public IGameWorldAgent gameWorldAgent => null;
+        public IGameWorldAgent gameWorldAgent => m_gameWorldAgentDirect;
 
         public ITimer timer => m_hgTimer;
 
@@ -343,6 +343,11 @@ namespace Beyond.Gameplay.RemoteFactory
             m_hgTimer = new RemoteFactoryHGTimer();
             m_mapVoxelLayoutQuery = new RemoteFactoryMapVoxelLayoutQuery();
             m_facRendererAssetReference = new FacRendererAssetReference();
+            m_gameWorldAgentDirect = new RemoteFactoryGameWorldAgentDirect();
+            m_gridSampler = new RemoteFactoryGridSampler();
+            m_gridSampler.Init(m_gameWorldAgentDirect);
+            m_gameWorldAgentDirect.AddListener(m_gridSampler);
+            InitGameWorldController();
             // The factory messages of the server (SC_FACTORY_SYNC) reach the handlers below.
             global::Beyond.Network.NetUtil.AutoRegisterMessageHandlers(this);
         }
@@ -377,13 +382,47 @@ namespace Beyond.Gameplay.RemoteFactory
                 _UpdateUnitPower(node);
                 items.Clear();
                 node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
+                _SetConveyorCargo(node, items);
                 if (items.Count > 0)
                     global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: conveyor {node.nodeId} cargo predicted at {string.Join(", ", PredictCargoDistances(items, node.transform?.mesh?.lineLength ?? 1))} cells from its end");
             }
             global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: chapter {m_chapterInfo.chapterId} synced at {msg.Tms}, {nodes.Count} nodes");
         }
 
-        protected virtual void InitGameWorldController() { }
+        /// <summary>
+        /// Makes the game-world controller over the agent and the timer, with the processors it
+        /// runs each frame (the conveyors' cargo prediction).
+        /// </summary>
+        /// <summary>
+        /// The conveyor's chain entity takes the items the sync gave it, which the cargo prediction
+        /// places along the belt each frame.
+        /// </summary>
+        private void _SetConveyorCargo(INodeHandler node, List<SyncItem> items)
+        {
+            if (node.GetComponentInPosition(0)?.boxConveyor == null || !m_gameWorldAgentDirect.TryGetChainEntity(node.nodeId, out var entity))
+                return;
+            ZEntityManager.Mgr.AddComponent(entity, new ConveyorCargoFragment
+            {
+                itemIds = items.ConvertAll(i => i.id),
+                inTimes = items.ConvertAll(i => i.tms),
+                length = node.transform?.mesh?.lineLength ?? 1,
+                speed = CONVEYOR_SPEED,
+                minDist = CONVEYOR_CARGO_MIN_DIST,
+                distances = new List<float>(),
+            });
+        }
+
+        protected virtual void InitGameWorldController()
+        {
+            TimerRF.Reset();
+            m_gameWorldController = new RemoteFactoryGameWorldController
+            {
+                exGameWorldAgent = m_gameWorldAgentDirect,
+                exTimer = m_hgTimer,
+                exRegionInfoProvider = this,
+            };
+            m_gameWorldController.AddProcessor(ref ZEntityManager.Mgr, new CargoPredictProcessor(), null);
+        }
 
         private void _CreateGlobalEnv(ref ZEntityManager em)
         {
@@ -455,6 +494,9 @@ namespace Beyond.Gameplay.RemoteFactory
             foreach (var unit in m_unitEntities.Values)
                 em.DestroyEntity(unit.entity);
             m_unitEntities.Clear();
+            m_gridSampler?.ClearUp();
+            m_gameWorldController?.TearDownBaseProcessors(ref em);
+            m_gameWorldAgentDirect?.Clear();
             m_chapterInfo = null;
         }
 
@@ -472,6 +514,13 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             m_hgTimer?.Tick();
             ref var em = ref ZEntityManager.Mgr;
+            if (m_gameWorldController != null)
+            {
+                TimerRF.Tick();
+                m_gameWorldController.PreUpdateGameWorld(ref em);
+                m_gameWorldController.UpdateGameWorld(ref em, false);
+                m_gameWorldController.LateUpdateGameWorld(ref em);
+            }
             foreach (var pair in m_unitEntities)
             {
                 var entity = pair.Value.entity;
@@ -485,6 +534,10 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public override void LateTick(float deltaTime)
         {
+            if (m_gameWorldController == null)
+                return;
+            m_gameWorldController.TailLateUpdateGameWorld(ref ZEntityManager.Mgr);
+            m_gameWorldController.CleanUp(ref ZEntityManager.Mgr);
         }
 
         public void OnHSInResp()
@@ -528,6 +581,7 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeAdded(INodeHandler node)
         {
             m_mapVoxelLayoutQuery.AddNode(node);
+            _SpawnLogisticChain(node);
             if (node.transform != null && TrySampleNode(node.transform.position, out var sampled))
                 global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
             var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
@@ -551,8 +605,31 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeRemoving(INodeHandler node)
         {
             m_mapVoxelLayoutQuery.RemoveNode(node);
+            m_gameWorldAgentDirect.RemoveChain(node.nodeId);
             if (m_unitEntities.Remove(node.nodeId, out var unit))
                 ZEntityManager.Mgr.DestroyEntity(unit.entity);
+        }
+
+        /// <summary>
+        /// A conveyor (or a conduit) is laid in the game-world agent as a chain over the grid cells
+        /// (x, z) its line mesh steps through, in the region of its map.
+        /// </summary>
+        private void _SpawnLogisticChain(INodeHandler node)
+        {
+            var mesh = node.transform?.mesh;
+            if (mesh == null || mesh.meshType != (int)FCMeshType.Line)
+                return;
+            var points = new List<Vector3Int>();
+            mesh.FillPoints(points);
+            if (points.Count == 0)
+                return;
+            var cells = new List<Vector3Int>();
+            GridMath.LineToDetailPointSlope(points, cells);
+            var gridCells = cells.ConvertAll(c => new Vector2Int(c.x, c.z));
+            m_gameWorldAgentDirect.SpawnChainEntity(node.transform.mapId.ToString(), node.nodeId, node.templateId,
+                node.nodeType == (int)FCNodeType.FluidConveyor, gridCells);
+            if (TrySampleConveyor(gridCells[0], out uint sampledId, out int cellIndex, out _, out _))
+                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: grid cell {gridCells[0]} samples conveyor {sampledId} (chain cell {cellIndex})");
         }
 
         /// <summary>The logic entity of the node's unit (one whose unit config has a VAT state machine).</summary>
@@ -609,7 +686,9 @@ namespace Beyond.Gameplay.RemoteFactory
         public void OnNodeMoved(INodeHandler node, Vector3Int previousPosition, Vector3Int previousDirection)
         {
             m_mapVoxelLayoutQuery.RemoveNode(node);
+            m_gameWorldAgentDirect.RemoveChain(node.nodeId);
             m_mapVoxelLayoutQuery.AddNode(node);
+            _SpawnLogisticChain(node);
         }
 
         public void OnMapWireAdded(IMapWire wire)
@@ -739,13 +818,7 @@ namespace Beyond.Gameplay.RemoteFactory
             out string templateId,
             out ZEntity unitEntity)
         {
-            // Out parameters must be assigned on every return path. A false result therefore still
-            // hands back node id 0, unit index 0, a null template id and a default entity.
-            outNodeId = 0;
-            outGridUnitIndex = 0;
-            templateId = null;
-            unitEntity = default;
-            return false;
+            return m_gridSampler.TrySampleConveyor(position, out outNodeId, out outGridUnitIndex, out templateId, out unitEntity);
         }
 
         /// <summary>
@@ -771,12 +844,7 @@ namespace Beyond.Gameplay.RemoteFactory
             out string templateId,
             out ZEntity unitEntity)
         {
-            // As with conveyors, every out value gets a defined default before returning.
-            outNodeId = 0;
-            outGridUnitIndex = 0;
-            templateId = null;
-            unitEntity = default;
-            return false;
+            return m_gridSampler.TrySamplePipe(position, out outNodeId, out outGridUnitIndex, out templateId, out unitEntity);
         }
 
         public bool TrySamplePipeInRect(
@@ -1275,9 +1343,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
         /// <summary>
         /// The item that is on that grid cell (x, z) of a conveyor now: the conveyor's items are
-        /// placed along the belt by RemoteFactoryUtil.ConveyorCargoPosPrediction at the factory
-        /// timer's server time (its result read as each item's distance in cells to the belt's
-        /// end), and the cell's part index along the line says which item is on it.
+        /// placed along the belt each frame by CargoPredictProcessor (RemoteFactoryUtil.ConveyorCargoPosPrediction
+        /// at the factory timer's server time, its result read as each item's distance in cells to
+        /// the belt's end), and the cell's part index along the line says which item is on it.
         /// </summary>
         public bool GetItemInLogisticPos(
             int chapterId,
@@ -1291,15 +1359,16 @@ namespace Beyond.Gameplay.RemoteFactory
                 !m_mapVoxelLayoutQuery.Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
                 !info.isConveyor || info.placeInstance != node)
                 return false;
-            var items = new List<SyncItem>();
-            node.GetComponentInPosition(0)?.boxConveyor?.FillAllItems(items);
-            var distances = PredictCargoDistances(items, info.totalLength);
-            for (int i = 0; i < items.Count; i++)
+            if (!m_gameWorldAgentDirect.TryGetChainEntity(nodeId, out var entity) ||
+                !ZEntityManager.Mgr.TryGetComponent<ConveyorCargoFragment>(entity, out var cargo))
+                return false;
+            var distances = cargo.distances;
+            for (int i = 0; distances != null && i < distances.Count; i++)
             {
                 int cell = Mathf.Clamp(Mathf.FloorToInt(info.totalLength - distances[i]), 0, info.totalLength - 1);
                 if (cell == info.partIndex)
                 {
-                    itemId = items[i].id;
+                    itemId = cargo.itemIds[i];
                     return true;
                 }
             }
