@@ -38,7 +38,7 @@ namespace Beyond.Gameplay
         /// </summary>
         private bool m_systemUnlocked =>
             PlayerUnlockSystem.instance.currentState == UnlockState.END &&
-            PlayerUnlockSystem.instance.IsUnlocked(SystemUnlockType.SNS);
+            PlayerUnlockSystem.instance.IsUnlocked(UnlockSystemType.SNS);
 
         /// <summary>
         /// Either medal count reaching its threshold forbids SNS; the two checks are independent.
@@ -175,7 +175,7 @@ namespace Beyond.Gameplay
         public bool IsForceSNSFirstShow(string dialogId)
         {
             return dialogInfoDic.TryGetValue(dialogId, out SNSDialogInfo v) &&
-                   v.dialogType == SNSDialogType.MISSION_FORCE && !v.isRead && v.curContentId == 1;
+                   v.dialogType == SNSDialogType.MissionForce && !v.isRead && v.curContentId == 1;
         }
 
         #endregion
@@ -196,14 +196,14 @@ namespace Beyond.Gameplay
             {
                 // && binds tighter than ||, so NORMAL chats are always listed and only FRIEND
                 // chats need a positive latest-dialog timestamp.
-                if (chatInfo.chatType == SNSChatType.NORMAL || 
-                    chatInfo.chatType == SNSChatType.FRIEND &&
+                if (chatInfo.chatType == SNSChatType.Normal || 
+                    chatInfo.chatType == SNSChatType.Friend &&
                     chatInfo.latestDialogTs > 0)
                 {
                     chatInfosDicForUI[SNSUIDef.GENERAL_TAG].Add(chatInfo.chatId);
                 }
 
-                if (chatInfo.chatType == SNSChatType.MISSION)
+                if (chatInfo.chatType == SNSChatType.Mission)
                 {
                     chatInfosDicForUI[SNSUIDef.MISSION_TAG].Add(chatInfo.chatId);                    
                 }
@@ -248,7 +248,7 @@ namespace Beyond.Gameplay
                             }
                             // This permanently retypes the cached chat as MISSION until the next
                             // server update overwrites chatType.
-                            chatInfoDic[chatIdStr].chatType = SNSChatType.MISSION;
+                            chatInfoDic[chatIdStr].chatType = SNSChatType.Mission;
                         }
                     }
                 }
@@ -351,7 +351,7 @@ namespace Beyond.Gameplay
                 // Every cached chat is reprocessed, not only those in this message, so dialog-id
                 // ordering stays consistent across partial syncs.
                 _ConvertDialogIdsByTs(chatInfo.dialogIds);
-                if (chatInfo.chatType == SNSChatType.MISSION)
+                if (chatInfo.chatType == SNSChatType.Mission)
                 {
                     // Mission dialog ids are only ever added; ids from chats that stop being
                     // MISSION are not removed.
@@ -406,7 +406,7 @@ namespace Beyond.Gameplay
             foreach (var chatInfo in chatInfoDic.Values)
             {
                 _ConvertDialogIdsByTs(chatInfo.dialogIds);
-                if (chatInfo.chatType == SNSChatType.MISSION)
+                if (chatInfo.chatType == SNSChatType.Mission)
                 {
                     missionRelatedSNSDialogIds ??= new HashSet<string>();
                     missionRelatedSNSDialogIds.UnionWith(chatInfo.dialogIds);

@@ -38,11 +38,21 @@ namespace Program.Tests
                 new ListedMessage { message = "SC_DOMAIN_DEPOT_SYNC_ALL_INFO" },
                 new ListedMessage { message = "SC_RACING_DUNGEON_GET_BATTLE_PASS", fields = JObject.Parse(
                     "{ 'DungeonId': 'racing_1', 'CompletedRoomCount': 4, 'GetedReward': [ 'reward_1', 'reward_2', 'reward_3' ], 'GetedNodes': [ 1, 2, 3 ] }") },
+                new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(
+                    "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'OptionResultIds': [ 'option_1' ] }," +
+                    " { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_1', 'Timestamp': 100, 'FinishTimestamp': 150, 'IsRead': true }," +
+                    " { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_m', 'CurContentId': 1 } ]," +
+                    " 'ChatInfos': [ { 'ChatId': 'chat_1', 'ChatType': 1, 'DialogIds': [ 'dialog_2', 'dialog_1' ] }, { 'ChatId': 'chat_m', 'ChatType': 6, 'DialogIds': [ 'dialog_m' ] } ] }") },
+                // a later sync of one dialog: the stored dialog is updated in place, the others stay
+                new ListedMessage { message = "SC_SYNC_SNS_DIALOG_MODIFY", fields = JObject.Parse(
+                    "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'FinishTimestamp': 250, 'IsRead': true } ] }") },
             };
             using var start = MainGameStart.Run(messages);
             var domain = GamePlayer.current.GetSystem<DomainDevelopmentSystem>();
             var racing = GamePlayer.current.GetSystem<RacingDungeonSystem>();
-            Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0, 300));
+            var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0
+                && sns.DialogHasEnd("dialog_2"), 300));
 
             // domain development: the server's state, its level checked against data/'s domain config
             DomainDevelopmentData data = domain.domainDevDataDic["domain_1"];
@@ -59,6 +69,16 @@ namespace Program.Tests
             Assert.True(racing.CheckWeeklyRewardHaveGet("racing_1", 2));
             Assert.False(racing.CheckWeeklyRewardHaveGet("racing_1", 4));
             Assert.True(racing.CheckCanGetWeeklyReward());
+
+            // SNS: dialogs and chats from the chat list, the later modify applied on top
+            Assert.Same(sns, SNSSystem.instance);
+            Assert.True(sns.DialogHasRead("dialog_1") && sns.DialogHasRead("dialog_2"));
+            Assert.False(sns.DialogHasRead("dialog_m"));
+            Assert.True(sns.IsForceSNSFirstShow("dialog_m"));
+            Assert.Equal(new[] { "dialog_1", "dialog_2" }, sns.chatInfoDic["chat_1"].dialogIds); // by timestamp
+            Assert.Equal(new[] { "chat_1" }, sns.chatInfosDicForUI[SNSUIDef.GENERAL_TAG]);
+            Assert.Equal(new[] { "chat_m" }, sns.chatInfosDicForUI[SNSUIDef.MISSION_TAG]);
+            Assert.Contains("dialog_m", sns.missionRelatedSNSDialogIds);
         }
     }
 }

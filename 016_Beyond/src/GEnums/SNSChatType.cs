@@ -14,4 +14,7 @@ public enum SNSChatType
     Char = 3,
     // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
     SNSChatTypeCount,
+    // Named by SNSSystem (FRIEND, MISSION); next free values.
+    Friend = 5,
+    Mission = 6,
 }

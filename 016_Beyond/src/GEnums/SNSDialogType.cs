@@ -22,4 +22,6 @@ public enum SNSDialogType
     Force = 2,
     // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
     SNSDialog,
+    // Named by SNSSystem (MISSION_FORCE); next free value.
+    MissionForce = 4,
 }

@@ -18,5 +18,6 @@ namespace Beyond.GEnums
         GeneralAbilityCore,
         GeneralAbilityBoss,
         GeneralAbilityBBD,
+        SNS,
     }
 }
