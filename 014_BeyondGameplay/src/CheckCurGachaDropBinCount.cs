@@ -11,7 +11,7 @@ namespace Beyond.Gameplay
     /// _needCount.
     /// </summary>
     [System.Serializable]
-    public class CheckCurGachaDropBinCount : GameConditionBothCareScope
+    public partial class CheckCurGachaDropBinCount : GameConditionBothCareScope
     {
         [SerializeField] public Param<int> _needCount;
 

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay
     /// exceed _maxRarity.
     /// </summary>
     [System.Serializable]
-    public class CheckCurGachaMaxRarity : GameConditionBothCareScope
+    public partial class CheckCurGachaMaxRarity : GameConditionBothCareScope
     {
         [SerializeField] public Param<int> _maxRarity;
 

@@ -18,6 +18,9 @@ namespace Beyond.Gameplay
 			// Token: 0x0600399F RID: 14751 RVA: 0x04977140 Offset: 0x04975B40
 			public CharGachaPoolInfo(SCD_GACHA_POOL_INFO infoMsg, GachaSystem system)
 			{
+				this.infoMsg = infoMsg;
+				this.m_system = system;
+				Tables.gachaCharPoolTable?.TryGetValue(infoMsg.GachaPoolId, out this.data);
 			}
 
 			// Token: 0x170008F0 RID: 2288

@@ -16,7 +16,7 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008D9 RID: 2265
 			// (get) Token: 0x06003983 RID: 14723 RVA: 0x04976430 Offset: 0x04974E30
-			public string id { get; }
+			public string id => infoMsg?.GachaPoolId;
 
 			// Token: 0x170008DA RID: 2266
 			// (get) Token: 0x06003984 RID: 14724 RVA: 0x0491C600 Offset: 0x0491B000

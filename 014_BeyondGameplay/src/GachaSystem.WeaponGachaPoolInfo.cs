@@ -17,6 +17,9 @@ namespace Beyond.Gameplay
 			// Token: 0x060039A4 RID: 14756 RVA: 0x049774E0 Offset: 0x04975EE0
 			public WeaponGachaPoolInfo(SCD_GACHA_POOL_INFO infoMsg, GachaSystem system)
 			{
+				this.infoMsg = infoMsg;
+				this.m_system = system;
+				Tables.gachaWeaponPoolTable?.TryGetValue(infoMsg.GachaPoolId, out this.data);
 			}
 
 			// Token: 0x04003725 RID: 14117

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.Cfg;
 using Beyond.GEnums;
 using Proto;
@@ -44,9 +45,9 @@ namespace Beyond.Gameplay
 				bool flag2 = msg.TestimonialConvertNtfs != null;
 				if (flag2)
 				{
-					// The list is held by reference from the message, not copied; the IsCheck
+					// The list is copied from the message, its entries are not; the IsCheck
 					// resets below write into the message's own entries.
-					this.testimonialConvertNtfs = msg.TestimonialConvertNtfs;
+					this.testimonialConvertNtfs = new List<SC_GACHA_TESTIMONIAL_CONVERT_NTF>(msg.TestimonialConvertNtfs);
 					for (int i = 0; i < this.testimonialConvertNtfs.Count; i++)
 					{
 						SC_GACHA_TESTIMONIAL_CONVERT_NTF sc_GACHA_TESTIMONIAL_CONVERT_NTF = this.testimonialConvertNtfs[i];
@@ -64,7 +65,7 @@ namespace Beyond.Gameplay
 				bool flag3 = msg.CategoryRoleDatas != null;
 				if (flag3)
 				{
-					this.categoryRoleDatas = msg.CategoryRoleDatas;
+					this.categoryRoleDatas = msg.CategoryRoleDatas.ToDictionary(kv => (CharacterGachaPoolType)kv.Key, kv => kv.Value);
 				}
 				else
 				{
@@ -81,7 +82,7 @@ namespace Beyond.Gameplay
 					{
 						// TryAdd keeps the first pool for a repeated PoolId; later duplicates in
 						// the same sync are dropped.
-						this.poolInfos.TryAdd(scd_GACHA_POOL_INFO.PoolId, gachaPoolInfoBase);
+						this.poolInfos.TryAdd(scd_GACHA_POOL_INFO.GachaPoolId, gachaPoolInfoBase);
 					}
 				}
 			}
@@ -112,10 +113,10 @@ namespace Beyond.Gameplay
 			foreach (SCD_GACHA_POOL_ROLE_DATA scd_GACHA_POOL_ROLE_DATA in msg.RoleDataList)
 			{
 				// Role data for an unknown pool is dropped rather than creating a pool entry.
-				bool flag = !this.poolInfos.ContainsKey(scd_GACHA_POOL_ROLE_DATA.PoolId);
+				bool flag = !this.poolInfos.ContainsKey(scd_GACHA_POOL_ROLE_DATA.GachaPoolId);
 				if (!flag)
 				{
-					GachaSystem.GachaPoolInfoBase gachaPoolInfoBase = this.poolInfos[scd_GACHA_POOL_ROLE_DATA.PoolId];
+					GachaSystem.GachaPoolInfoBase gachaPoolInfoBase = this.poolInfos[scd_GACHA_POOL_ROLE_DATA.GachaPoolId];
 					gachaPoolInfoBase.roleDataMsg = scd_GACHA_POOL_ROLE_DATA;
 				}
 			}
@@ -136,10 +137,10 @@ namespace Beyond.Gameplay
 			{
 				SCD_GACHA_POOL_ROLE_DATA scd_GACHA_POOL_ROLE_DATA = msg.RoleDataList[j];
 				// Pools not present locally are ignored, as in _HandleGachaModifyPoolRoleData.
-				bool flag = !this.poolInfos.ContainsKey(scd_GACHA_POOL_ROLE_DATA.PoolId);
+				bool flag = !this.poolInfos.ContainsKey(scd_GACHA_POOL_ROLE_DATA.GachaPoolId);
 				if (!flag)
 				{
-					GachaSystem.GachaPoolInfoBase gachaPoolInfoBase = this.poolInfos[scd_GACHA_POOL_ROLE_DATA.PoolId];
+					GachaSystem.GachaPoolInfoBase gachaPoolInfoBase = this.poolInfos[scd_GACHA_POOL_ROLE_DATA.GachaPoolId];
 					gachaPoolInfoBase.roleDataMsg = scd_GACHA_POOL_ROLE_DATA;
 				}
 			}

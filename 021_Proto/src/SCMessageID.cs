@@ -188,6 +188,12 @@ namespace Proto
         SC_SYNC_STAMINA = 177,
         SC_SYNC_WALLET = 178,
         SC_SYNC_WALLET_RECORD = 179,
-        SC_WALLET_SYNC_MONEY = 180
+        SC_WALLET_SYNC_MONEY = 180,
+        // GachaSystem's messages, which the first commit gives no id: the next free values.
+        SC_GACHA_MODIFY_POOL_INFO = 181,
+        SC_GACHA_MODIFY_POOL_ROLE_DATA = 182,
+        SC_GACHA_SYNC = 183,
+        SC_GACHA_SYNC_PULL_RESULT = 184,
+        SC_GACHA_TESTIMONIAL_CONVERT_NTF = 185
     }
 }

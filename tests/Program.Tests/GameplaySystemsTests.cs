@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Gameplay;
+using Beyond.GEnums;
 using GameServer;
 using Newtonsoft.Json.Linq;
 using Proto;
@@ -46,13 +47,18 @@ namespace Program.Tests
                 // a later sync of one dialog: the stored dialog is updated in place, the others stay
                 new ListedMessage { message = "SC_SYNC_SNS_DIALOG_MODIFY", fields = JObject.Parse(
                     "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'FinishTimestamp': 250, 'IsRead': true } ] }") },
+                // gacha: the full sync unchecks its notices; a later notice replaces its pool's
+                new ListedMessage { message = "SC_GACHA_SYNC", fields = JObject.Parse(
+                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
+                new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = JObject.Parse("{ 'PoolId': 'pool_char_1', 'IsCheck': true }") },
             };
             using var start = MainGameStart.Run(messages);
             var domain = GamePlayer.current.GetSystem<DomainDevelopmentSystem>();
             var racing = GamePlayer.current.GetSystem<RacingDungeonSystem>();
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            var gacha = GamePlayer.current.GetSystem<GachaSystem>();
             Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0
-                && sns.DialogHasEnd("dialog_2"), 300));
+                && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true, 300));
 
             // domain development: the server's state, its level checked against data/'s domain config
             DomainDevelopmentData data = domain.domainDevDataDic["domain_1"];
@@ -79,6 +85,12 @@ namespace Program.Tests
             Assert.Equal(new[] { "chat_1" }, sns.chatInfosDicForUI[SNSUIDef.GENERAL_TAG]);
             Assert.Equal(new[] { "chat_m" }, sns.chatInfosDicForUI[SNSUIDef.MISSION_TAG]);
             Assert.Contains("dialog_m", sns.missionRelatedSNSDialogIds);
+
+            // gacha: notices and role data from the sync; its pool is listed in no gacha pool table, so it is skipped
+            Assert.False(gacha.testimonialConvertNtfs[0].IsCheck);
+            Assert.Equal("pool_char_1", gacha.testimonialConvertNtfs[1].PoolId);
+            Assert.True(gacha.categoryRoleDatas.ContainsKey(CharacterGachaPoolType.Standard));
+            Assert.Empty(gacha.poolInfos);
         }
     }
 }
