@@ -1,6 +1,6 @@
 // Writes the config table files under data/ in the spark buffer layout the program's readers read
 // (Beyond.SparkBuffer.Runtime: Map, Bean, Root's bean types): an empty table for every table that
-// Tables loads, and a few records for the item and text tables and the EN and CN texts by id. Run from the repo root:
+// Tables loads, a few records for the item and text tables, one character gacha pool, and the EN and CN texts by id. Run from the repo root:
 //     dotnet run --project data/TableGen
 using System;
 using System.Collections.Generic;
@@ -15,6 +15,7 @@ static class TableGen
 {
     const int ITEM_TYPE = 0x17E4D47A;   // type hash of an item record
     const int TEXT_TYPE = 0x7E47D0C1;   // type hash of a text record (id, text)
+    const int GACHA_POOL_TYPE = 0x6AC4A0B1;   // type hash of a gacha pool record (id)
 
     static readonly string[] ItemFields = { "backpackCanDiscard", "decoDesc", "desc", "iconCompositeId", "iconId", "id",
         "maxBackpackStackCount", "maxStackCount", "modelKey", "name", "noObtainWayConditionId", "noObtainWayHint",
@@ -42,6 +43,7 @@ static class TableGen
             else if (table is Tables.TextTable) bytes = Texts();
             else if (table is Tables.I18nTextTable_EN) bytes = TextsById("Confirm", "Cancel");
             else if (table is Tables.I18nTextTable_CN) bytes = TextsById("\u786E\u8BA4", "\u53D6\u6D88");
+            else if (table is Tables.GachaCharPoolTable) bytes = GachaPool("pool_char_1");
             else if (IsMapTable(table.GetType())) bytes = Write(w => Map(w, 1));
             else bytes = Write(w => Bean(w));
             File.WriteAllBytes(path, bytes);
@@ -74,6 +76,13 @@ static class TableGen
         fields[9] = Nested(TEXT_TYPE, w => Bean(w, v => v.WriteLong(0), v => v.WriteString(name)));
         fields[15] = w => w.WriteInt(rarity);
         return (id, Nested(ITEM_TYPE, w => Bean(w, fields)));
+    }
+
+    /// <summary>A gacha pool table listing one pool id (GachaSystem tells a character pool from a weapon pool by its table).</summary>
+    static byte[] GachaPool(string id)
+    {
+        return Write(w => StrMap(w, 4, (id, Nested(GACHA_POOL_TYPE, b => Bean(b, v => v.WriteString(id))))),
+            (GACHA_POOL_TYPE, new[] { "id" }, new[] { SparkType.String }));
     }
 
     static byte[] Texts()

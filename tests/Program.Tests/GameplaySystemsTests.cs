@@ -49,7 +49,7 @@ namespace Program.Tests
                     "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'FinishTimestamp': 250, 'IsRead': true } ] }") },
                 // gacha: the full sync unchecks its notices; a later notice replaces its pool's
                 new ListedMessage { message = "SC_GACHA_SYNC", fields = JObject.Parse(
-                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
+                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1' }, 'pool_x': { 'GachaPoolId': 'pool_x' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
                 new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = JObject.Parse("{ 'PoolId': 'pool_char_1', 'IsCheck': true }") },
             };
             using var start = MainGameStart.Run(messages);
@@ -86,11 +86,11 @@ namespace Program.Tests
             Assert.Equal(new[] { "chat_m" }, sns.chatInfosDicForUI[SNSUIDef.MISSION_TAG]);
             Assert.Contains("dialog_m", sns.missionRelatedSNSDialogIds);
 
-            // gacha: notices and role data from the sync; its pool is listed in no gacha pool table, so it is skipped
+            // gacha: notices and role data from the sync; data/'s character pool table lists pool_char_1, no table pool_x
             Assert.False(gacha.testimonialConvertNtfs[0].IsCheck);
             Assert.Equal("pool_char_1", gacha.testimonialConvertNtfs[1].PoolId);
             Assert.True(gacha.categoryRoleDatas.ContainsKey(CharacterGachaPoolType.Standard));
-            Assert.Empty(gacha.poolInfos);
+            Assert.Equal("pool_char_1", Assert.IsType<GachaSystem.CharGachaPoolInfo>(Assert.Single(gacha.poolInfos).Value).id);
         }
     }
 }
