@@ -55,9 +55,9 @@ namespace Program.Tests
                 var destroy = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 2 };
                 destroy.Items.Add("item_a", 4);
                 BattleManager.Instance.SendMsg(destroy, null);
-                MainGameStart.RunUntil(() => start.server.received.Length > 1, 300);
-                var received = start.server.received.Last();
-                Assert.Equal((uint)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT, received.msgId);
+                // (the player's systems send their own requests after the login too: SNSSystem's chat list)
+                MainGameStart.RunUntil(() => start.server.received.Any(r => r.msgId == (uint)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT), 300);
+                var received = start.server.received.Last(r => r.msgId == (uint)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT);
                 Assert.Equal(destroy, received.message);
             }
             finally
