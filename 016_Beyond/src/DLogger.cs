@@ -37,6 +37,8 @@ namespace Beyond
             public static void Warning(ELogChannel channel, string category, object message) => UnityEngine.Debug.LogWarning($"[{channel}][{category}] {message}");
             public static void Error(ELogChannel channel, object message) => UnityEngine.Debug.LogError($"[{channel}] {message}");
             public static void Error(ELogChannel channel, string category, object message) => UnityEngine.Debug.LogError($"[{channel}][{category}] {message}");
+            public static void Error(ELogChannel channel, global::Beyond.Resource.RootCategory category, object message) => Error(channel, category.ToString(), message);
+            public static void Info(ELogChannel channel, global::Beyond.Resource.RootCategory category, object message) => Info(channel, category.ToString(), message);
             public static void Error(Exception exception, ELogChannel channel, object message) => UnityEngine.Debug.LogError($"[{channel}] {message}: {exception}");
         }
 

@@ -10,7 +10,7 @@ namespace Beyond
     /// over the bytes and m_length characters. Strings it translates itself are held in a pinned
     /// array with the custom head of <see cref="CustomDataManager"/>; Clear lets the array go.
     /// </summary>
-    public class UnSafeString
+    public partial class UnSafeString
     {
         public ByteString_Unsafe m_buffer;
 

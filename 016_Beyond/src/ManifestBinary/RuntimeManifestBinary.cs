@@ -7,7 +7,7 @@ namespace Beyond.ManifestBinary
     /// <see cref="ManifestDataBinary"/> read from the manifest file, and what a loaded asset
     /// needs to know of itself (<see cref="AssetInfoPack"/>).
     /// </summary>
-    public class RuntimeManifestBinary
+    public partial class RuntimeManifestBinary
     {
         private readonly ManifestDataBinary m_data;
 

@@ -1,6 +1,6 @@
 using Beyond.Debugger;
 using Beyond.Resource.Runtime;
-using Beyond.Resource.Runtime.Loadable;
+using static Beyond.Resource.Runtime.Loadable;
 using JetBrains.Annotations;
 
 using UnityEngine;
@@ -11,7 +11,7 @@ namespace Beyond.Resource
     /// Counts references per asset name hash; the first retain of an asset also retains every asset
     /// it references, and its last release releases them.
     /// </summary>
-    public class AssetReferencesCounter
+    public partial class AssetReferencesCounter
     {
         private readonly Manager m_manager;
         private readonly System.Collections.Generic.Dictionary<string, int> m_assetRefCndMap = new();

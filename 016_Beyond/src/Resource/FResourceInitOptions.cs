@@ -10,7 +10,7 @@ namespace Beyond.Resource;
 /// holds.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 4, Pack = 1)]
-public struct FResourceInitOptions
+public partial struct FResourceInitOptions
 {
 	public bool useAsyncMode;
 }

@@ -44,6 +44,12 @@ namespace Beyond.Resource
         /// </summary>
         public static bool memoryPackerFallbackToEditorJson => false;
 
+        /// <summary>A development build (the player's debug build flag).</summary>
+        public static bool isDevelopment => UnityEngine.Debug.isDebugBuild;
+
+        /// <summary>A build with GM commands: not this player.</summary>
+        public static bool isGmCommondBuild => false;
+
         #endregion
 
         /// <summary>

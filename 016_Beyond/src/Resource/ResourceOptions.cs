@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Beyond.GEnums;
 using Unity.Mathematics;
 using UnityEngine;
@@ -10,7 +11,7 @@ namespace Beyond.Resource
     /// base.
     /// </summary>
     [CreateAssetMenu(menuName = "Beyond/Options/ResourceOptions")]
-    public class ResourceOptions : SingletonScriptableObject<ResourceOptions> 
+    public partial class ResourceOptions : SingletonScriptableObject<ResourceOptions> 
     {
         // 是否把本地虚拟文件系统的索引加载到内存中，
         //      从虚拟文件系统中加载资源有两个版本：VFS和HotfixVFS                            
@@ -60,7 +61,10 @@ namespace Beyond.Resource
         {
             Normal,
             Busy,
-            Burst
+            Burst,
+            GiantBurst,
+            Unload,
+            Run,
         }
         
         [Tooltip("加载耗时开销预算(milliseconds)")]
@@ -71,8 +75,8 @@ namespace Beyond.Resource
         /// These properties forward to the ResourceManager singleton and so need it to exist when
         /// read.
         /// </summary>
-        public bool isDevelopment => ResourceManager.Instance.isDevelopment;
-        public bool isGmCommondBuild => ResourceManager.Instance.isGmCommondBuild;
+        public bool isDevelopment => ResourceManager.isDevelopment;
+        public bool isGmCommondBuild => ResourceManager.isGmCommondBuild;
         [Tooltip("Random range of delay time which EditorResourceManager mocks in seconds")]
         [SerializeField] private float2 _mockAsyncDelayRandomRangeInSeconds;
         /// <summary>
@@ -85,8 +89,8 @@ namespace Beyond.Resource
 
         #region Resource Root And Folders
 
-        public bool usingBundle => ResourceManager.Instance.usingBundle;
-        public bool usingVFS => ResourceManager.Instance.usingVFS;
+        public bool usingBundle => ResourceManager.usingBundle;
+        public bool usingVFS => ResourceManager.usingVFS;
         public EMemoryPackerJsonFallbackMode memoryPackerJsonFallbackMode => _memoryPackerJsonFallbackMode;
         // 加载计时线程默认的同步线程时间戳，未来可能需要根据低端机访问情况进一步检查分析这个数值
         public ResourceBudgetConfig GetUpdateThreshold(EResourceLoaderWorkMode mode) => _budgetConfigs.GetValueOrDefault(mode);

@@ -5,22 +5,22 @@ namespace Beyond.Resource.Runtime
 {
 	public abstract partial class BundleLoader
 	{
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_TAIL_UPDATE_ALL;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_LATE_UPDATE_ALL;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_UPDATE_ALL;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_WAIT_FOR_ALL_ASYNC_OPERATIONS_TO_COMPLETE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_UPDATE_BUNDLE_LOADING_STATE;
-		public static readonly Unity.Profiling.ProfilerMarker<int> BUNDLE_LOADER_MANAGER_UPDATE_OPERATION_STATE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_UNLOAD_SYNC;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_RELEASE_ASSET_REF;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_WAIT_FOR_ALL_ASYNC_OPERATIONS_TO_COMPLETE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_ASYNC_REQUEST_GET_BUNDLE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_BUNDLE_LOAD_FROM_FILE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_BUNDLE_LOAD_FROM_FILE_ASYNC;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_IMMEDIATE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_FORCE_LOAD_IMMEDIATE;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_ASYNC;
-		public static readonly Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_ASYNC_VFS;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_TAIL_UPDATE_ALL;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_LATE_UPDATE_ALL;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_UPDATE_ALL;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_WAIT_FOR_ALL_ASYNC_OPERATIONS_TO_COMPLETE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_LOADER_MANAGER_UPDATE_BUNDLE_LOADING_STATE;
+		public static readonly global::Unity.Profiling.ProfilerMarker<int> BUNDLE_LOADER_MANAGER_UPDATE_OPERATION_STATE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_UNLOAD_SYNC;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_RELEASE_ASSET_REF;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_WAIT_FOR_ALL_ASYNC_OPERATIONS_TO_COMPLETE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_ASYNC_REQUEST_GET_BUNDLE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_BUNDLE_LOAD_FROM_FILE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_BUNDLE_LOAD_FROM_FILE_ASYNC;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_IMMEDIATE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_FORCE_LOAD_IMMEDIATE;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_ASYNC;
+		public static readonly global::Unity.Profiling.ProfilerMarker BUNDLE_PROXY_LOAD_ASYNC_VFS;
 
 		/// <summary>
 		/// Zero is None, so a default LoadableManagerOperation carries no operation type.
@@ -100,7 +100,7 @@ namespace Beyond.Resource.Runtime
 			public int assetAsyncOperationRefHandleID;
 		}
 
-		public class Manager
+		public partial class Manager
 		{
 			private const int DEFAULT_MAX_CONCURRENT_OPERATIONS = 4096;
 			/// <summary>
@@ -252,7 +252,7 @@ namespace Beyond.Resource.Runtime
 			public long debugPathOrNameHashCache { get; private set; }
 		}
 
-		public partial class SceneProxy : BundleAssetProxy
+		public partial class SceneProxy : BundleAssetProxy, global::Beyond.Resource.ISceneHandle
 		{
 			private global::Beyond.ManifestBinary.RuntimeManifestBinary.AssetInfoPack m_info;
 			private global::Beyond.Resource.Runtime.Scene m_asset;
@@ -287,7 +287,7 @@ namespace Beyond.Resource.Runtime
 		/// Proxy objects are recycled through the two queues; a proxy taken from a pool may still
 		/// hold state from earlier use unless it is reset.
 		/// </summary>
-		public class BundleProxyContainer
+		public partial class BundleProxyContainer
 		{
 			private Manager m_loaderManager;
 			private Queue<AssetProxy> m_unusedAssetObjectPool;
@@ -309,7 +309,7 @@ namespace Beyond.Resource.Runtime
 			public List<BundleProxy> unloadingBundle { get; private set; }
 		}
 
-		public class BundleProxy
+		public partial class BundleProxy
 		{
 			private UnityEngine.AssetBundleCreateRequest m_loadRequest;
 			internal UnityEngine.AsyncOperation unloadRequest;

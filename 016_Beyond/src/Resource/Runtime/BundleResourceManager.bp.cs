@@ -7,24 +7,23 @@ using Beyond.Dlogger.Runtime;
 using Cysharp.Text;
 using Beyond.GEnums;
 using Beyond.ManifestBinary;
-using Beyond.Resource.ManifestData;
+using static Beyond.Resource.ManifestData;
 using Beyond.Resource.Runtime;
-using Beyond.Resource.Runtime.BundleLoader;
+using static Beyond.Resource.Runtime.BundleLoader;
 using Common.Beyond;
 using Common.Beyond.Extensions;
 using Common.Beyond.Resource;
-using ManifestDataBinary;
+using static Beyond.ManifestBinary.ManifestDataBinary;
 using Newtonsoft.Json;
 using Unity.Profiling;
 using Unity.Profiling.LowLevel;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
-using Beyond.Json;
 using Beyond.Resource.Runtime.Operation;
-using Beyond.Resource.Runtime.VFS;
 using Assert = UnityEngine.Assertions.Assert;
 using Object = UnityEngine.Object;
+using Debug = UnityEngine.Debug;
 
 namespace Beyond.Resource.Runtime
 {
@@ -34,7 +33,7 @@ namespace Beyond.Resource.Runtime
         /// Resolves manifest and bundle files against two roots: the persistent data folder first,
         /// then the read-only streaming assets folder.
         /// </summary>
-        public class FileRouter
+        public partial class FileRouter
         {
             private string m_localPath;
             private string m_streamingPath;

@@ -21,6 +21,9 @@ namespace Beyond.Resource.Runtime
 		public EUnloadStrategy unloadStrategy;
 		
 		public float keepTime;
+
+		// Whether the group loads through the budget loader (BudgetAssetLoader).
+		public bool useBudget;
 		
 		public static FPreloadGroupSetting DefaultSetting()
 		{

@@ -23,7 +23,7 @@ namespace Beyond.Resource.Runtime
 			Unloaded,
 		}
 
-		protected readonly Manager m_manager;
+		protected Manager m_manager;
 
 		private RefCount m_refCount;
 		private int m_remainingFrameToUnload;

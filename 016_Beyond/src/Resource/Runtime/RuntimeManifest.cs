@@ -16,7 +16,7 @@ using Debug = UnityEngine.Debug;
 /// <summary>
 /// Lookup tables over the binary manifest, keyed by asset path, bundle name and GUID.
 /// </summary>
-public class RuntimeManifest
+public partial class RuntimeManifest
 {
     #region init
     
@@ -319,7 +319,7 @@ public class RuntimeManifest
     /// <summary>
     /// Yields the assets that an asset references, resolving each ref index into manifest assets.
     /// </summary>
-    public struct AssetEnumerator: global::System.Collections.Generic.IEnumerator<ManifestData.Asset>
+    public partial struct AssetEnumerator: global::System.Collections.Generic.IEnumerator<ManifestData.Asset>
     {
         private readonly ManifestData m_manifestData;
         private readonly ManifestData.Asset m_assetData;
@@ -371,7 +371,7 @@ public class RuntimeManifest
 
     #region maintain
 
-    public struct AssetInfoPack
+    public partial struct AssetInfoPack
     {
         public RootCategory category;
         public string       assetPath;

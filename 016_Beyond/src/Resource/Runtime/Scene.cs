@@ -9,9 +9,9 @@ using UnityEngine.SceneManagement;
 /// Loads a Unity scene once its bundle dependencies are ready, then waits on the async load before
 /// completing.
 /// </summary>
-public class Scene: Loadable
+public partial class Scene: Loadable
 {
-    public struct Options
+    public partial struct Options
     {
         public LoadSceneMode loadSceneMode;
         public bool isAsync;
