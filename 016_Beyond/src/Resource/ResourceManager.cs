@@ -79,7 +79,7 @@ namespace Beyond.Resource
         /// </summary>
         public static EResourceManagerType GetResourceManagerType()
         {
-            return default;
+            return EResourceManagerType.BundleResource;
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static bool IsInitialized()
         {
-            return default;
+            return s_instance != null && s_instance.IsInitialized();
         }
 
         /// <summary>
@@ -97,7 +97,9 @@ namespace Beyond.Resource
         /// </summary>
         public static bool InitIfNot()
         {
-            return default;
+            if (isQuitting) return false;
+            _CreateBackendIfNot();
+            return s_instance.InitIfNot();
         }
 
         /// <summary>
@@ -107,24 +109,39 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static bool ManualInit(FResourceInitOptions options)
         {
-            return default;
+            _CreateBackendIfNot();
+            return s_instance.ManualInit(options);
         }
         
+        /// <summary>The backend of a player build: the bundle resource manager, set going each start.</summary>
+        private static void _CreateBackendIfNot()
+        {
+            if (s_instance != null) return;
+            var backend = Beyond.Resource.Runtime.BundleResourceManager.Instance;
+            backend.OnInit();
+            s_instance = backend;
+        }
+
         public static void UnInit()
         {
+            (s_instance as Beyond.Resource.Runtime.BundleResourceManager)?.Release();
+            s_instance = null;
         }
         
 
         public static void SetBusyMode(bool mode)
         {
+            instance?.SetBusyMode(mode);
         }
 
         public static void SetFastUnloadMode(bool mode)
         {
+            instance?.SetFastUnloadMode(mode);
         }
 
         public static void SetBurstMode(bool burstMode)
         {
+            instance?.SetBurstMode(burstMode);
         }
         
         /// <summary>
@@ -133,7 +150,7 @@ namespace Beyond.Resource
         /// </summary>
         public static bool IsAsyncIniting()
         {
-            return default;
+            return instance != null && instance.IsIniting();
         }
 
         #endregion
@@ -148,7 +165,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static bool CheckExists(string path, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() && instance.CheckExists(path, category);
         }
         
         /// <summary>
@@ -159,7 +176,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static bool CheckExists(StringPathHash hash, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() && instance.CheckExists(hash.path, category);
         }
         
         /// <summary>
@@ -168,7 +185,7 @@ namespace Beyond.Resource
         /// </summary>
         public static bool RawCheckExists(StringPathHash hash, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() && instance.CheckExists(hash.path, category);
         }
         
         /// <summary>
@@ -176,7 +193,7 @@ namespace Beyond.Resource
         /// </summary>
         public static bool CheckExistsWithStringPathHash(long stringPathHash)
         {
-            return default;
+            return CheckExists(new StringPathHash(stringPathHash));
         }
 
         #endregion
@@ -190,12 +207,18 @@ namespace Beyond.Resource
         /// <returns></returns>
         private static byte[] _LoadTextFileBytes(string path)
         {
-            return default;
+            var handle = Load(path, typeof(TextAsset));
+            var bytes = handle.isDone ? handle.Get<TextAsset>()?.bytes : null;
+            handle.Release();
+            return bytes;
         }
 
         private static byte[] _LoadTextFileBytes(StringPathHash hash)
         {
-            return default;
+            var handle = Load(hash, typeof(TextAsset));
+            var bytes = handle.isDone ? handle.Get<TextAsset>()?.bytes : null;
+            handle.Release();
+            return bytes;
         }
 
         /// <summary>
@@ -238,7 +261,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static FAssetProxyHandle Load<T>(ManifestData.GUIDProxy guid, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
         {
-            return default;
+            return InitIfNot() ? instance.Load(guid, typeof(T), category) : null;
         }
 
         /// <summary>
@@ -251,7 +274,7 @@ namespace Beyond.Resource
         public static FAssetProxyHandle LoadAsync<T>(ManifestData.GUIDProxy guid, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
             where T : UnityEngine.Object
         {
-            return default;
+            return InitIfNot() ? instance.LoadAsync(guid, typeof(T), category, priority) : null;
         }
         
         /// <summary>
@@ -260,6 +283,8 @@ namespace Beyond.Resource
         /// </summary>
         public static void LoadAsync<T>(ELogChannel channel, ManifestData.GUIDProxy guid, Action<bool,FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.LoadAsync(channel, guid, typeof(T), category, cb, priority);
+            else cb?.Invoke(false, null);
         }
 
         /// <summary>
@@ -273,15 +298,15 @@ namespace Beyond.Resource
         public static bool TryLoad<T>(ManifestData.GUIDProxy guid, out FAssetProxyHandle asset,
             RootCategory category = RootCategory.Default) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoad(guid, typeof(T), category, out asset);
         }
 
         public static bool TryLoadAsync<T>(ManifestData.GUIDProxy guid, out FAssetProxyHandle asset,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadAsync(guid, typeof(T), category, out asset, priority);
         }
         
         #region NoGeneric
@@ -295,7 +320,7 @@ namespace Beyond.Resource
         public static FAssetProxyHandle Load(ManifestData.GUIDProxy guid, Type type,
             RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.Load(guid, type, category) : null;
         }
 
         /// <summary>
@@ -307,7 +332,7 @@ namespace Beyond.Resource
         public static FAssetProxyUntrackedHandle LoadUntracked(ManifestData.GUIDProxy guid, Type type,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadUntracked(guid, type, category) : default;
         }
 
         /// <summary>
@@ -319,25 +344,27 @@ namespace Beyond.Resource
         public static FAssetProxyHandle LoadAsync(ManifestData.GUIDProxy guid, Type type,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadAsync(guid, type, category, priority) : null;
         }
 
         public static FAssetProxyUntrackedHandle LoadAsyncUntracked(ManifestData.GUIDProxy guid, Type type,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadAsyncUntracked(guid, type, category, priority) : default;
         }
 
         public static void LoadAsync(ELogChannel channel, ManifestData.GUIDProxy guid, Type type,
             Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.LoadAsync(channel, guid, type, category, cb, priority);
+            else cb?.Invoke(false, null);
         }
 
         public static bool TryLoad(ManifestData.GUIDProxy guid, Type type, out FAssetProxyHandle asset,
             RootCategory category = RootCategory.Default)
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoad(guid, type, category, out asset);
         }
         
         #endregion
@@ -356,7 +383,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static FAssetProxyHandle LoadSubAsset<T>(ManifestData.GUIDProxy guid, int name, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAsset(guid, name, typeof(T), category) : null;
         } 
 
         /// <summary>
@@ -368,11 +395,13 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static FAssetProxyHandle LoadSubAssetAsync<T>(ManifestData.GUIDProxy guid, int name, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAssetAsync(guid, name, typeof(T), category, priority) : null;
         }
 
         public static void LoadSubAssetAsync<T>(ELogChannel channel, ManifestData.GUIDProxy guid, int name, Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.LoadSubAssetAsync(channel, guid, name, typeof(T), category, cb, priority);
+            else cb?.Invoke(false, null);
         }
 
         /// <summary>
@@ -386,8 +415,8 @@ namespace Beyond.Resource
         /// <returns>加载成功</returns>
         public static bool TryLoadSubAsset<T>(ManifestData.GUIDProxy guid, int name, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadSubAsset(guid, name, typeof(T), category, out asset);
         }
 
         /// <summary>
@@ -401,8 +430,8 @@ namespace Beyond.Resource
         /// <returns>加载成功</returns>
         public static bool TryLoadSubAssetAsync<T>(ManifestData.GUIDProxy guid, int name, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadSubAssetAsync(guid, name, typeof(T), category, out asset, priority);
         }
 
 
@@ -418,7 +447,7 @@ namespace Beyond.Resource
         public static FAssetProxyHandle LoadSubAsset(ManifestData.GUIDProxy guid, int name, Type type,
             RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAsset(guid, name, type, category) : null;
         }
         
         /// <summary>
@@ -431,25 +460,27 @@ namespace Beyond.Resource
         public static FAssetProxyUntrackedHandle LoadSubAssetUntracked(ManifestData.GUIDProxy guid, int name, Type type,
             RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAssetUntracked(guid, name, type, category) : default;
         } 
 
 
         public static FAssetProxyHandle LoadSubAssetAsync(ManifestData.GUIDProxy guid, int nameHash, Type type,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAssetAsync(guid, nameHash, type, category, priority) : null;
         }
 
         public static FAssetProxyUntrackedHandle LoadSubAssetAsyncUntracked(ManifestData.GUIDProxy guid, int nameHash, Type type,
             RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadSubAssetAsyncUntracked(guid, nameHash, type, category, priority) : default;
         }
 
         public static void LoadSubAssetAsync(ELogChannel channel, ManifestData.GUIDProxy guid, int nameHash, Type type,
             Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.LoadSubAssetAsync(channel, guid, nameHash, type, category, cb, priority);
+            else cb?.Invoke(false, null);
         }
 
         /// <summary>
@@ -463,8 +494,8 @@ namespace Beyond.Resource
         public static bool TryLoadSubAsset(ManifestData.GUIDProxy guid, int nameHash, Type type,
             out FAssetProxyHandle asset, RootCategory category = RootCategory.Default)
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadSubAsset(guid, nameHash, type, category, out asset);
         }
 
         /// <summary>
@@ -478,8 +509,8 @@ namespace Beyond.Resource
         public static bool TryLoadSubAssetAsync(ManifestData.GUIDProxy guid, int nameHash, Type type,
             out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadSubAssetAsync(guid, nameHash, type, category, out asset, priority);
         }
         
         #endregion
@@ -497,7 +528,7 @@ namespace Beyond.Resource
         /// <returns>成功加载的场景对象</returns>
         public static ISceneHandle LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.LoadScene(sceneName, category, mode) : null;
         }
 
         /// <summary>
@@ -509,7 +540,7 @@ namespace Beyond.Resource
         /// <returns>场景加载迭代器</returns>
         public static ISceneHandle LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.LoadSceneAsync(sceneName, category, mode) : null;
         }
         #endregion
 
@@ -521,12 +552,12 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static IEnumerator UnloadUnusedAssets()
         {
-            return default;
+            return instance?.UnloadUnusedAssets();
         }
 
         public static IEnumerator UnloadAllAssets(bool unloadAllLoadedObjects)
         {
-            return default;
+            return instance?.UnloadAllAssets(unloadAllLoadedObjects);
         }
 
         /// <summary>
@@ -535,6 +566,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static void CleanUnloadTimer()
         {
+            instance?.CleanUnloadTimer();
         }
 
 
@@ -544,7 +576,7 @@ namespace Beyond.Resource
         /// </summary>
         public static IEnumerator CleanUnloadTimerAsync(float duration = 0.5f)
         {
-            return default;
+            return instance?.CleanUnloadTimerAsync(duration);
         }
 
         /// <summary>
@@ -554,7 +586,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static IEnumerator UnloadCategory(RootCategory category)
         {
-            return default;
+            return instance?.UnloadCategory(category);
         }
 
         /// <summary>
@@ -564,6 +596,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static void UnloadCategorySync(RootCategory category)
         {
+            instance?.UnloadCategorySync(category);
         }
 
         #endregion
@@ -592,7 +625,7 @@ namespace Beyond.Resource
         /// </summary>
         public static int GetNameHash(string name)
         {
-            return 0;
+            return name == null ? 0 : Animator.StringToHash(name);
         }
         
         #region SingletonCallback
@@ -602,6 +635,8 @@ namespace Beyond.Resource
         /// </summary>
         internal static void OnApplicationQuit()
         {
+            isQuitting = true;
+            UnInit();
         }
 
         #endregion
@@ -614,49 +649,52 @@ namespace Beyond.Resource
         /// </summary>
         public static FAssetProxyHandle Load<T>(StringPathHash path, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            return default;
+            return Load(path, typeof(T), category, priority);
         }
         
         public static FAssetProxyHandle LoadAsync<T>(StringPathHash path, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            return default;
+            return LoadAsync(path, typeof(T), category, priority);
         }
         
         public static void LoadAsync<T>(ELogChannel channel, StringPathHash path, Action<bool,FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            LoadAsync(channel, path, typeof(T), cb, category, priority);
         }
 
         public static FAssetProxyUntrackedHandle LoadAsyncUntracked(StringPathHash path, Type type,RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadAsyncUntracked(path, type, category, priority) : default;
         }
         
         public static bool TryLoad<T>(StringPathHash path, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoad(path, typeof(T), category, out asset);
         }
         
         public static bool TryLoadAsync<T>(StringPathHash path, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal) where T : UnityEngine.Object
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoadAsync(path, typeof(T), category, out asset, priority);
         }
         
         #region ReflectionLoad
 
         public static FAssetProxyHandle Load(StringPathHash path, Type type, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.Load(path, type, category) : null;
         }
         
         public static FAssetProxyHandle LoadAsync(StringPathHash path, Type type, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.LoadAsync(path, type, category, priority) : null;
         }
 
         public static void LoadAsync(ELogChannel channel, StringPathHash path, Type type, Action<bool, FAssetProxyHandle> cb, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.LoadAsync(channel, path, type, category, cb, priority);
+            else cb?.Invoke(false, null);
         }
         
         /// <summary>
@@ -665,8 +703,8 @@ namespace Beyond.Resource
         /// </summary>
         public static bool TryLoad(StringPathHash path, Type type, out FAssetProxyHandle asset, RootCategory category = RootCategory.Default)
         {
-            asset = default;
-            return default;
+            asset = null;
+            return InitIfNot() && instance.TryLoad(path, type, category, out asset);
         }
         #endregion
 
@@ -679,7 +717,7 @@ namespace Beyond.Resource
         /// </summary>
         public static FAssetProxyHandle InstantiatePrefab(ELogChannel channel, StringPathHash path, bool useBeyondInstantiate = true, Transform parent = null, bool worldPositionStays = false, RootCategory category = RootCategory.Default)
         {
-            return default;
+            return InitIfNot() ? instance.Instantiate(channel, path, Beyond.Resource.Runtime.EPrefabInstantiateModeType.SingleWithParentPosAndRot, useBeyondInstantiate, parent, worldPositionStays, Vector3.zero, Quaternion.identity, category) : null;
         }
         
         /// <summary>
@@ -693,23 +731,25 @@ namespace Beyond.Resource
         /// <returns></returns>
         public static FAssetProxyHandle InstantiatePrefabAsync(ELogChannel channel, StringPathHash path, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            return default;
+            return InitIfNot() ? instance.InstantiateAsync(channel, path, bIsHiddenMode ? Beyond.Resource.Runtime.EPrefabInstantiateModeType.Hidden : Beyond.Resource.Runtime.EPrefabInstantiateModeType.SingleWithParentPosAndRot, null, false, Vector3.zero, Quaternion.identity, category, priority) : null;
         }
         
         public static void InstantiatePrefabAsync(ELogChannel channel, StringPathHash path, Action<bool, FAssetProxyHandle> cb, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
+            if (InitIfNot()) instance.InstantiateAsync(channel, path, bIsHiddenMode ? Beyond.Resource.Runtime.EPrefabInstantiateModeType.Hidden : Beyond.Resource.Runtime.EPrefabInstantiateModeType.SingleWithParentPosAndRot, null, false, Vector3.zero, Quaternion.identity, category, cb, priority);
+            else cb?.Invoke(false, null);
         }
 
         public static bool TryInstantiate(ELogChannel channel, StringPathHash path, out FAssetProxyHandle obj, bool useBeyondInstantiate = true, RootCategory category = RootCategory.Default)  
         {
-            obj = default;
-            return default;
+            obj = null;
+            return InitIfNot() && instance.TryInstantiate(channel, path, Beyond.Resource.Runtime.EPrefabInstantiateModeType.SingleWithParentPosAndRot, useBeyondInstantiate, null, false, Vector3.zero, Quaternion.identity, category, out obj);
         }
         
         public static bool TryInstantiateAsync(ELogChannel channel, StringPathHash path, out FAssetProxyHandle obj, bool bIsHiddenMode = false, RootCategory category = RootCategory.Default, EResourceRequestPriority priority = EResourceRequestPriority.Normal)
         {
-            obj = default;
-            return default;
+            obj = null;
+            return InitIfNot() && instance.TryInstantiateAsync(channel, path, bIsHiddenMode ? Beyond.Resource.Runtime.EPrefabInstantiateModeType.Hidden : Beyond.Resource.Runtime.EPrefabInstantiateModeType.SingleWithParentPosAndRot, null, false, Vector3.zero, Quaternion.identity, category, out obj, priority);
         }
 
         #endregion   
@@ -719,7 +759,7 @@ namespace Beyond.Resource
         
         public static bool CheckExistsJson(StringPathHash path)
         {
-            return default;
+            return CheckExists(path);
         }
 
         #endregion
@@ -730,7 +770,7 @@ namespace Beyond.Resource
         /// </summary>
         public static T DeserializeFromJson<T>(string path, JsonSerializerSettings settings = null)
         {
-            return default;
+            return _DeserializeFromJson<T>(path, settings);
         }
 
         /// <summary>
@@ -766,7 +806,7 @@ namespace Beyond.Resource
         
         private static T _DeserializeFromJson<T>(string path, JsonSerializerSettings settings = null)
         {
-            return default;
+            return _DeserializeFromJson<T>(StringPathHash.CreateStringPathHash(path), settings);
         }
 
         private static IEnumerator _DeserializeJsonCallback<T>(StringPathHash hash, Action<bool, T> cb, JsonSerializerSettings settings, string path)
@@ -780,7 +820,7 @@ namespace Beyond.Resource
 
         public static T DeserializeFromJson<T>(StringPathHash hash, JsonSerializerSettings settings = null)
         {
-            return default;
+            return _DeserializeFromJson<T>(hash, settings);
         }
 
         public static void DeserializeFromJsonAsync<T>(StringPathHash hash, Action<bool, T> callback,
@@ -815,7 +855,9 @@ namespace Beyond.Resource
         
         private static T _DeserializeFromJson<T>(StringPathHash hash, JsonSerializerSettings settings = null)
         {
-            return default;
+            var bytes = _LoadTextFileBytes(hash);
+            if (bytes == null) return default;
+            return JsonConvert.DeserializeObject<T>(System.Text.Encoding.UTF8.GetString(bytes), settings);
         }
         
         /// <summary>

@@ -18,7 +18,17 @@ namespace Beyond.Resource.Runtime
         {
             m_loadableMgr = new BundleLoader.Manager(this);
             fileRouter = new FileRouter(Application.persistentDataPath, Application.streamingAssetsPath);
+        }
+
+        /// <summary>
+        /// Makes the manager's tick functions and puts the late one in the game's late tick, where
+        /// the loader ends asynchronous loads (LateTick); Release (OnUnInit) drops them again.
+        /// </summary>
+        public void OnInit()
+        {
+            if (m_tickFunction != null) return;
             _CreateTickFunction();
+            m_lateTickFunction.Enable(ETickGroup.LateUpdate, null);
         }
 
         public partial class FileRouter

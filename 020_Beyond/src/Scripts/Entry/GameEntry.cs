@@ -67,6 +67,7 @@ namespace Beyond
             global::Beyond.Gameplay.GameInstance.DestroyInstance();
             global::Beyond.LoginManager.DestroyInstance();
             global::Beyond.Lua.LuaManager.DestroyInstance();
+            global::Beyond.Resource.ResourceManager.UnInit();
             Beyond.Input.XInput.DestroyInstance();
             TimeManager.DestroyInstance();
             if (Instance == this) Instance = null;
