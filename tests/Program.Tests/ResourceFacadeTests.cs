@@ -3,7 +3,6 @@ using Beyond;
 using Beyond.Resource;
 using UnityEngine;
 using Xunit;
-using Object = UnityEngine.Object;
 
 namespace Program.Tests
 {
@@ -13,24 +12,10 @@ namespace Program.Tests
     {
         const string LevelDataPath = "Data/LevelData/map01_lv001.json";
 
-        static void WithStartedProgram(System.Action body)
-        {
-            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
-            try
-            {
-                UnityEngine.StandIn.Player.Run(1);
-                body();
-            }
-            finally
-            {
-                Object.DestroyImmediate(go);
-            }
-        }
-
         [Fact]
         public void Start_LoadThroughTheFacade_ReadsTheAssetFromData()
         {
-            WithStartedProgram(() =>
+            StringsAndLevelDataTests.WithStartedProgram(() =>
             {
                 Assert.True(ResourceManager.IsInitialized());
                 var handle = ResourceManager.Load<TextAsset>(StringPathHash.CreateStringPathHash(LevelDataPath));
@@ -44,7 +29,7 @@ namespace Program.Tests
         [Fact]
         public void MissingAsset_FailsTheLoad_AndAnAsyncLoadCallsBackInTheLoadersLateTick()
         {
-            WithStartedProgram(() =>
+            StringsAndLevelDataTests.WithStartedProgram(() =>
             {
                 Assert.False(ResourceManager.TryLoad<TextAsset>(StringPathHash.CreateStringPathHash("Data/LevelData/none.json"), out var missing));
                 Assert.True(missing.hasError);

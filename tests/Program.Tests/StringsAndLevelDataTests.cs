@@ -13,7 +13,7 @@ namespace Program.Tests
     // MemoryPack; the data manager loads a level's script data from data/ through MemoryPackManager.
     public class StringsAndLevelDataTests
     {
-        static void WithStartedProgram(System.Action body)
+        internal static void WithStartedProgram(System.Action body)
         {
             var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
