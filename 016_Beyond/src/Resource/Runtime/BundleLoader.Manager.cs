@@ -155,7 +155,7 @@ namespace Beyond.Resource.Runtime
                 return proxy;
             }
 
-            /// <summary>A hash key ("0x" and the hash) loads the path the path-hash table maps it to.</summary>
+            /// <summary>A hash key ("0x" and the hash) loads the path the path-hash table maps it to (none when no table is loaded).</summary>
             public AssetProxy _LoadAsset(UnSafeString hashKey, Type type, LoadAssetOption option)
                 => _LoadAsset(_PathOfHashKey(hashKey), type, option);
 
@@ -182,7 +182,7 @@ namespace Beyond.Resource.Runtime
             {
                 var key = hashKey.ToString();
                 if (key.StartsWith("0x") && long.TryParse(key.Substring(2), out var value))
-                    return HashStringPathProcessor.GetString(new StringPathHash(value));
+                    return HashStringPathProcessor.hasPathHashTable ? HashStringPathProcessor.GetString(new StringPathHash(value)) : null;
                 return key;
             }
 

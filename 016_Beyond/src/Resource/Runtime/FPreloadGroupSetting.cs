@@ -10,8 +10,8 @@ using UnityEngine;
 namespace Beyond.Resource.Runtime
 {
 	/// <summary>
-	/// Fixed at 8 bytes with pack 1, so the strategy enum and the float keep time must together fit
-	/// in exactly eight bytes.
+	/// Fixed at 8 bytes with pack 1: the strategy enum and the float keep time fill them; .NET lays
+	/// the struct out larger for useBudget, which lies past them.
 	/// </summary>
 	[Serializable]
 	[StructLayout(LayoutKind.Sequential, Size = 8, Pack = 1)]
