@@ -5,6 +5,11 @@ namespace Beyond.ManifestBinary
 {
     public partial class RuntimeManifestBinary
     {
+        /// <summary>The manifest of a start with no binary manifest file: it lists nothing.</summary>
+        public static readonly RuntimeManifestBinary empty = new RuntimeManifestBinary();
+
+        private RuntimeManifestBinary() { }
+
         /// <summary>A bundle of the manifest: its root category and the crc its file is named by.</summary>
         public struct BundleInfo
         {

@@ -90,8 +90,8 @@ namespace Beyond.Resource.Runtime
             public int totalLoadAssetOperation => m_loadOperationStats.totalLoadAssetOperationCount;
             public ResourceOptions.EResourceLoaderWorkMode loaderWorkMode => m_config?.LoaderWorkMode ?? default;
 
-            /// <summary>The manifest the resource manager loaded (null when none was read).</summary>
-            public RuntimeManifestBinary _manifest => m_resourceManager.runtimeManifest;
+            /// <summary>The manifest the resource manager loaded (an empty one when none was read).</summary>
+            public RuntimeManifestBinary _manifest => m_resourceManager.runtimeManifest ?? RuntimeManifestBinary.empty;
 
             public Manager(BundleResourceManager resourceManager)
             {
