@@ -79,14 +79,15 @@ namespace Beyond.Resource.Runtime
                 manager._OnAssetProxyUnloaded(this);
             }
 
-            /// <summary>Reads the asset's file at once: its bytes become a TextAsset.</summary>
+            /// <summary>Reads the asset's file at once: its bytes become a TextAsset; no file fails the load.</summary>
             public override bool LoadSync()
             {
                 status = ELoadStatus.Loading;
-                var file = manager._GetAssetFilePath(m_path);
+                // A sub-asset lies inside a bundle, and no bundle is read: only a whole asset file loads.
+                var file = m_subAssetName == null ? manager._GetAssetFilePath(m_path) : null;
                 if (file == null)
                 {
-                    errorCode = $"asset not found: {m_path}";
+                    errorCode = $"asset not found: {GetLogName()}";
                     status = ELoadStatus.FailedToLoad;
                     progress = 0f;
                 }

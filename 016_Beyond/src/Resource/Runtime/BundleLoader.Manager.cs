@@ -135,11 +135,19 @@ namespace Beyond.Resource.Runtime
             }
 
             public AssetProxy _LoadAsset(string processedPath, Type type, LoadAssetOption option)
+                => _LoadAsset(processedPath, null, type, option);
+
+            /// <summary>
+            /// The proxy of an asset (or of a sub-asset of it), made and loaded on first request:
+            /// at once, or in the next tick when the load is asynchronous.
+            /// </summary>
+            private AssetProxy _LoadAsset(string processedPath, string subAssetName, Type type, LoadAssetOption option)
             {
-                if (!m_assetProxies.TryGetValue((processedPath, type), out var proxy) || proxy.status == ELoadStatus.Unloaded)
+                var key = (subAssetName == null ? processedPath : processedPath + "##" + subAssetName, type);
+                if (!m_assetProxies.TryGetValue(key, out var proxy) || proxy.status == ELoadStatus.Unloaded)
                 {
-                    proxy = new AssetProxy(this, processedPath, null, type);
-                    m_assetProxies[(processedPath, type)] = proxy;
+                    proxy = new AssetProxy(this, processedPath, subAssetName, type);
+                    m_assetProxies[key] = proxy;
                     m_loadOperationStats.totalLoadAssetOperationCount++;
                     if (option.isAsync)
                     {
@@ -159,20 +167,21 @@ namespace Beyond.Resource.Runtime
             public AssetProxy _LoadAsset(UnSafeString hashKey, Type type, LoadAssetOption option)
                 => _LoadAsset(_PathOfHashKey(hashKey), type, option);
 
+            /// <summary>A GUID names an asset through the manifest's GUID table; the binary manifest gives none, so it names no file.</summary>
             public AssetProxy _LoadAsset(ManifestData.GUIDProxy guid, Type type, LoadAssetOption option)
-                => _LoadAsset(guid.ToString(), type, option);
+                => _LoadAsset(null, guid.ToString(), type, option);
 
             public AssetProxy _LoadAssetFromBundle(string subAsset, string processedPath, Type type, LoadAssetOption option)
-                => _LoadAsset(processedPath, type, option);
+                => _LoadAsset(processedPath, subAsset, type, option);
 
             public AssetProxy _LoadAssetFromBundle(int subAssetHashName, string processedPath, Type type, LoadAssetOption option)
-                => _LoadAsset(processedPath, type, option);
+                => _LoadAsset(processedPath, subAssetHashName.ToString(), type, option);
 
             public AssetProxy _LoadAssetFromBundle(string subAsset, UnSafeString hashKey, Type type, LoadAssetOption option)
-                => _LoadAsset(hashKey, type, option);
+                => _LoadAsset(_PathOfHashKey(hashKey), subAsset, type, option);
 
             public AssetProxy _LoadAssetFromBundle(int subAssetHashName, ManifestData.GUIDProxy guid, Type type, LoadAssetOption option)
-                => _LoadAsset(guid, type, option);
+                => _LoadAsset(null, guid.ToString(), type, option);
 
             public SceneProxy _LoadScene(string processedPath, LoadSceneOption option) => new SceneProxy(this, processedPath, option);
 
