@@ -1,0 +1,12 @@
+namespace Beyond.SDK;
+
+/// <summary>
+/// The SDK downloader. GenericDelegateCallerGen.10 names only its nested PauseReason (cast from an
+/// int); no file states the reasons, so none are declared.
+/// </summary>
+public class HGDownloader
+{
+    public enum PauseReason
+    {
+    }
+}
