@@ -194,6 +194,8 @@ namespace Proto
         SC_GACHA_MODIFY_POOL_ROLE_DATA = 182,
         SC_GACHA_SYNC = 183,
         SC_GACHA_SYNC_PULL_RESULT = 184,
-        SC_GACHA_TESTIMONIAL_CONVERT_NTF = 185
+        SC_GACHA_TESTIMONIAL_CONVERT_NTF = 185,
+        // MissionSystem's full sync, which the first commit gives no id: the next free value.
+        SC_SYNC_ALL_MISSION = 186
     }
 }
