@@ -4,6 +4,7 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Factory.ECSVATFSM;
 using Beyond.Gameplay.RemoteFactory;
 using UnityEngine;
+using UnityEngine.TalveLio.ECS;
 using Xunit;
 
 namespace Program.Tests
@@ -51,8 +52,12 @@ namespace Program.Tests
                 Assert.False(factory.TrySampleConveyor(new Vector2Int(7, 1), out beltId, out cellIndex, out template, out _));
                 Assert.Equal((0u, -1, null), (beltId, cellIndex, template));
 
-                // The furnace's unit went from Idle to Work when its node came into power; the grinder has no unit config.
+                // The furnace's unit went from Idle to Work when its node came into power (the grinder has no
+                // unit config), and its render entity was asked to play the new state.
                 Assert.True(MainGameStart.RunUntil(() => UnitState(1) == "Work_Start"));
+                Assert.True(factory.TryGetUnitEntity(1, out var unit));
+                var render = unit.GetComponentData<Beyond.Gameplay.Factory.RenderEntityComponent>().entity;
+                Assert.Equal("Work_Start".GetHashCode(), render.GetComponentData<Beyond.Gameplay.Factory.Prefab_Logistic_Core_Renderer_Key_ComponentStaticAnimation1_PlayStateRq_SetAnimatorParamRequestEntityComponent>().playStateHash);
 
                 // The cargo on the 3-cell belt, predicted at the factory timer's server time (the
                 // sync's 100000 plus the frames since): read as cells to the belt's end, the later item
@@ -68,6 +73,9 @@ namespace Program.Tests
                 var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(beltEntity);
                 Assert.Equal(factory.timer.serverTime, cargo.predictedTime);
                 Assert.Equal(distances, cargo.distances);
+                // The frame's cargo render buffer (swapped at the frame's end): each item on the belt's
+                // cells x 3..5 at z 1, at a cell's centre half a cell in: x = 5.5 less its distance.
+                Assert.Equal(distances.ConvertAll(d => 5.5f - d), CargoDrawn(factory).ConvertAll(p => p.x));
                 Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out string item));
                 Assert.Equal("item_iron_ore", item);
                 Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out _));
@@ -140,6 +148,15 @@ namespace Program.Tests
             {
                 start.Dispose();
             }
+        }
+
+        private static unsafe List<Unity.Mathematics.float3> CargoDrawn(RemoteFactoryManager factory)
+        {
+            var drawn = new List<Unity.Mathematics.float3>();
+            foreach (var batch in *factory.gameWorldController.globalEnv.cargoMatricesBufferReader)
+                for (int i = 0; i < batch.Count; i++)
+                    drawn.Add(batch[i].position);
+            return drawn;
         }
 
         private static string UnitState(uint nodeId)

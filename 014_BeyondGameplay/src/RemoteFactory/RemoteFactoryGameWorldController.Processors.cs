@@ -18,6 +18,9 @@ namespace Beyond.Gameplay.RemoteFactory
         /// <summary>The factory's global environment that the processors share.</summary>
         private GlobalEnv m_globalEnv;
 
+        /// <summary>The environment itself (RemoteFactoryManager creates its world and buffers in it).</summary>
+        public ref GlobalEnv globalEnv => ref m_globalEnv;
+
         /// <summary>The chapter the processors work on (the server's synced chapter).</summary>
         public int curChapterId { get; set; }
 

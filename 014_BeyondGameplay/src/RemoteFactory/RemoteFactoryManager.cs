@@ -408,6 +408,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 length = node.transform?.mesh?.lineLength ?? 1,
                 speed = CONVEYOR_SPEED,
                 minDist = CONVEYOR_CARGO_MIN_DIST,
+                cells = _LineCells(node),
                 distances = new List<float>(),
             });
         }
@@ -421,11 +422,35 @@ namespace Beyond.Gameplay.RemoteFactory
                 exTimer = m_hgTimer,
                 exRegionInfoProvider = this,
             };
+            _CreateGlobalEnv(ref ZEntityManager.Mgr);
+            m_gameWorldController.AddProcessor(ref ZEntityManager.Mgr, new VATFSMProcessor(), null);
             m_gameWorldController.AddProcessor(ref ZEntityManager.Mgr, new CargoPredictProcessor(), null);
         }
 
-        private void _CreateGlobalEnv(ref ZEntityManager em)
+        /// <summary>
+        /// The controller's global environment, which its processors share: the world, and the two
+        /// cargo render buffers that CargoPredictProcessor writes and swaps each frame.
+        /// </summary>
+        private unsafe void _CreateGlobalEnv(ref ZEntityManager em)
         {
+            ref var env = ref m_gameWorldController.globalEnv;
+            env._em = em;
+            env.cargoMatricesBufferWriter = _NewCargoBuffer();
+            env.cargoMatricesBufferReader = _NewCargoBuffer();
+        }
+
+        private static unsafe CargoRendererInfoCollection<CargoRendererInfo>* _NewCargoBuffer()
+        {
+            var buffer = (CargoRendererInfoCollection<CargoRendererInfo>*)UnsafeUtility.Malloc(
+                UnsafeUtility.SizeOf<CargoRendererInfoCollection<CargoRendererInfo>>(), 16, Allocator.Persistent);
+            *buffer = new CargoRendererInfoCollection<CargoRendererInfo>(RendererInfoBatch<CargoRendererInfo>.Capacity, Allocator.Persistent);
+            return buffer;
+        }
+
+        private static unsafe void _ReleaseCargoBuffer(CargoRendererInfoCollection<CargoRendererInfo>* buffer)
+        {
+            buffer->Dispose();
+            UnsafeUtility.Free(buffer, Allocator.Persistent);
         }
 
         protected override void OnInit()
@@ -492,10 +517,18 @@ namespace Beyond.Gameplay.RemoteFactory
             global::Beyond.Network.NetUtil.AutoUnRegisterMessageHandlers(this);
             ref var em = ref ZEntityManager.Mgr;
             foreach (var unit in m_unitEntities.Values)
-                em.DestroyEntity(unit.entity);
+                _DestroyUnit(unit.entity);
             m_unitEntities.Clear();
             m_gridSampler?.ClearUp();
             m_gameWorldController?.TearDownBaseProcessors(ref em);
+            unsafe
+            {
+                if (m_gameWorldController != null)
+                {
+                    _ReleaseCargoBuffer(m_gameWorldController.globalEnv.cargoMatricesBufferWriter);
+                    _ReleaseCargoBuffer(m_gameWorldController.globalEnv.cargoMatricesBufferReader);
+                }
+            }
             m_gameWorldAgentDirect?.Clear();
             m_chapterInfo = null;
         }
@@ -509,26 +542,27 @@ namespace Beyond.Gameplay.RemoteFactory
         {
         }
 
-        /// <summary>Advances the factory timer and steps each unit's VAT state machine.</summary>
+        /// <summary>
+        /// Advances the factory timer and runs the game-world controller's frame (its processors
+        /// step each unit's VAT state machine and the conveyors' cargo); logs each unit's state change.
+        /// </summary>
         public override void Tick(float deltaTime)
         {
             m_hgTimer?.Tick();
             ref var em = ref ZEntityManager.Mgr;
-            if (m_gameWorldController != null)
-            {
-                TimerRF.Tick();
-                m_gameWorldController.PreUpdateGameWorld(ref em);
-                m_gameWorldController.UpdateGameWorld(ref em, false);
-                m_gameWorldController.LateUpdateGameWorld(ref em);
-            }
+            var states = new Dictionary<uint, byte>();
+            foreach (var pair in m_unitEntities)
+                states[pair.Key] = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(pair.Value.entity).currentState.stateIndex;
+            TimerRF.Tick();
+            m_gameWorldController.PreUpdateGameWorld(ref em);
+            m_gameWorldController.UpdateGameWorld(ref em, false);
+            m_gameWorldController.LateUpdateGameWorld(ref em);
             foreach (var pair in m_unitEntities)
             {
                 var entity = pair.Value.entity;
-                byte before = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex;
-                Beyond.Gameplay.Factory.ECSVATFSM.VATFSMUpdateSystem.Update(entity, deltaTime, ref em);
                 byte after = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex;
-                if (after != before)
-                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {pair.Key} VAT state {_StateName(entity, before)} -> {_StateName(entity, after)}");
+                if (after != states[pair.Key])
+                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {pair.Key} VAT state {_StateName(entity, states[pair.Key])} -> {_StateName(entity, after)}");
             }
         }
 
@@ -597,6 +631,9 @@ namespace Beyond.Gameplay.RemoteFactory
             {
                 data = new Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Binding { structureGuid = guid },
             });
+            // The render entity that draws the unit, which its state changes are played on.
+            em.AddComponent(entity, new RenderEntityComponent { entity = em._structChanges.CreateEntity() });
+            em.AddComponent(entity, new BuildingComponent { buildingName = Name.Get(node.templateId) });
             Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.RegisterFSM(entity, ref em);
             m_unitEntities[node.nodeId] = (entity, false);
             global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) unit in VAT state {_StateName(entity, em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex)}");
@@ -607,7 +644,7 @@ namespace Beyond.Gameplay.RemoteFactory
             m_mapVoxelLayoutQuery.RemoveNode(node);
             m_gameWorldAgentDirect.RemoveChain(node.nodeId);
             if (m_unitEntities.Remove(node.nodeId, out var unit))
-                ZEntityManager.Mgr.DestroyEntity(unit.entity);
+                _DestroyUnit(unit.entity);
         }
 
         /// <summary>
@@ -616,20 +653,34 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         private void _SpawnLogisticChain(INodeHandler node)
         {
-            var mesh = node.transform?.mesh;
-            if (mesh == null || mesh.meshType != (int)FCMeshType.Line)
+            var cells = _LineCells(node);
+            if (cells.Count == 0)
                 return;
-            var points = new List<Vector3Int>();
-            mesh.FillPoints(points);
-            if (points.Count == 0)
-                return;
-            var cells = new List<Vector3Int>();
-            GridMath.LineToDetailPointSlope(points, cells);
             var gridCells = cells.ConvertAll(c => new Vector2Int(c.x, c.z));
             m_gameWorldAgentDirect.SpawnChainEntity(node.transform.mapId.ToString(), node.nodeId, node.templateId,
                 node.nodeType == (int)FCNodeType.FluidConveyor, gridCells);
             if (TrySampleConveyor(gridCells[0], out uint sampledId, out int cellIndex, out _, out _))
                 global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: grid cell {gridCells[0]} samples conveyor {sampledId} (chain cell {cellIndex})");
+        }
+
+        private static void _DestroyUnit(ZEntity entity)
+        {
+            ZEntityManager.Mgr.DestroyEntity(entity.GetComponentData<RenderEntityComponent>().entity);
+            ZEntityManager.Mgr.DestroyEntity(entity);
+        }
+
+        /// <summary>The cells a node's line mesh (a conveyor's or conduit's) steps through, from its start; none for another mesh.</summary>
+        private static List<Vector3Int> _LineCells(INodeHandler node)
+        {
+            var cells = new List<Vector3Int>();
+            var mesh = node.transform?.mesh;
+            if (mesh == null || mesh.meshType != (int)FCMeshType.Line)
+                return cells;
+            var points = new List<Vector3Int>();
+            mesh.FillPoints(points);
+            if (points.Count > 0)
+                GridMath.LineToDetailPointSlope(points, cells);
+            return cells;
         }
 
         /// <summary>The logic entity of the node's unit (one whose unit config has a VAT state machine).</summary>

@@ -24,7 +24,10 @@ namespace Beyond.Gameplay.Factory
         public override string name => nameof(CargoPredictProcessor);
         /// <summary>
         /// Places every conveyor's cargo along its belt at the server time (each item's distance
-        /// in cells to the belt's end, RemoteFactoryUtil.ConveyorCargoPosPrediction).
+        /// in cells to the belt's end, RemoteFactoryUtil.ConveyorCargoPosPrediction), and writes
+        /// each item's render instance into the frame's cargo buffer: on the belt's cells (a cell's
+        /// position is its grid point), at the item's distance from the belt's start (length less
+        /// its distance to the end), a cell's centre where it is half a cell in.
         /// </summary>
         public override JobHandle Execute(ref EntityManager em, long time, long dt, int frameCount, int curChapterId, int curMapId, ref GlobalEnv env, JobHandle jobHandle, NativeList<JobHandle> noneDependencies)
         {
@@ -37,9 +40,29 @@ namespace Beyond.Gameplay.Factory
                     cargo.minDist, cargo.inTimes, cargo.distances);
                 cargo.predictedTime = time;
                 em.SetComponentData(conveyors[i], cargo);
+                for (int j = 0; cargo.cells != null && j < cargo.distances.Count; j++)
+                {
+                    float along = math.clamp(cargo.length - cargo.distances[j] - 0.5f, 0, cargo.cells.Count - 1);
+                    int cell = (int)along;
+                    Vector3 position = Vector3.Lerp(cargo.cells[cell], cargo.cells[math.min(cell + 1, cargo.cells.Count - 1)], along - cell);
+                    unsafe
+                    {
+                        env.cargoMatricesBufferWriter->Add(new CargoRendererInfo
+                        {
+                            positionAndScale = new float4(position.x, position.y, position.z, 1),
+                            rotation = quaternion.identity,
+                        });
+                    }
+                }
             }
             conveyors.Dispose();
             return jobHandle;
+        }
+
+        /// <summary>At the frame's end the cargo written this frame becomes the buffer to draw (GlobalEnv.SwapCargoBuffer).</summary>
+        public override void CleanUp(ref EntityManager em, ref GlobalEnv env, System.Action<EntityManager, UnityEngine.TalveLio.ECS.Entity> hook = null)
+        {
+            env.SwapCargoBuffer();
         }
 
     }

@@ -6,8 +6,9 @@ namespace Beyond.Gameplay.Factory
     /// <summary>
     /// On a conveyor's chain entity: the cargo the server gave the belt (each item's id and the
     /// server time it came on, in belt order), the belt's length in cells, speed in cells per
-    /// second and least distance between two items, and what CargoPredictProcessor predicted of
-    /// them: each item's distance in cells to the belt's end at the server time predictedTime. No
+    /// second and least distance between two items, its cells from its start, and what
+    /// CargoPredictProcessor predicted of them: each item's distance in cells to the belt's end at
+    /// the server time predictedTime. No
     /// file gives this component; it takes 109, an id no other component of the build uses.
     /// </summary>
     public struct ConveyorCargoFragment : IComponentECS
@@ -23,6 +24,8 @@ namespace Beyond.Gameplay.Factory
         public float speed;
 
         public float minDist;
+
+        public List<UnityEngine.Vector3Int> cells;
 
         public List<float> distances;
 
