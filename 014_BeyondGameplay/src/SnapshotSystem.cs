@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Beyond;
 using Beyond.Dlogger;
+using Beyond.Event;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.Helper;
@@ -18,7 +19,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay;
 
-public class SnapshotSystem : BasePlayerManager
+public partial class SnapshotSystem : BasePlayerManager
 {
     private GlobalTagHandle m_forcePlayRadioHandle;
     private GlobalMultiTagHandle m_snapShotModeHandle;
@@ -77,13 +78,14 @@ public class SnapshotSystem : BasePlayerManager
         m_snapShotModeHandle =
             new GlobalMultiTagHandle(GameplayTag.Covert_Snapshot_Camera_On, _OnGlobalTagChanged);
         handleIsInSnapshotMode = GlobalManager.InitTagHandler(GameplayTag.Mode_Is_Snapshot);
+        camController = new SnapshotCameraController();
 
         _ClearIdentifyData();
     }
 
     private void _OnGlobalTagChanged(in EventData<GameplayTag, TagChangeEvent.Operation> data)
     {
-        bool changed = data.arg1.OperationChangesValue();
+        bool changed = data.value1.OperationChangesValue();
         if (changed) ToggleSnapshotMode(m_snapShotModeHandle.isOn);
     }
 
@@ -468,7 +470,7 @@ public class SnapshotSystem : BasePlayerManager
             return false;
         }
 
-        Vector3 nodeTargetOffset = entity.config.GetConfigNodeTargetOffset();
+        Vector3 nodeTargetOffset = entity.EntityConfig.GetConfigNodeTargetOffset();
         // Npcs tagged for head positioning report the head centre; others report position plus the
         // config offset.
         targetPos = !entityNpc.config.npcType.HasTag(NpcTag.Positioning_Head)
@@ -530,7 +532,7 @@ public class SnapshotSystem : BasePlayerManager
             return false;
         }
 
-        targetPos = entity.config.GetConfigNodeTargetOffset() + entity.position;
+        targetPos = entity.EntityConfig.GetConfigNodeTargetOffset() + entity.position;
         return true;
     }
 
@@ -566,7 +568,7 @@ public class SnapshotSystem : BasePlayerManager
             return false;
         }
 
-        Vector3 nodeTargetOffset = entity.config.GetConfigNodeTargetOffset();
+        Vector3 nodeTargetOffset = entity.EntityConfig.GetConfigNodeTargetOffset();
         targetPos = entity.position + nodeTargetOffset;
         return true;
     }
@@ -703,8 +705,8 @@ public class SnapshotSystem : BasePlayerManager
         // Team members are not ray tested for occlusion.
         Entity vehicle = entityPlayer.vehicle.seat.currentVehicle.Get();
         Vector3 nodeTargetOffset = vehicle.IsNullOrDisposed()
-            ? entity.config.GetConfigNodeTargetOffset()
-            : vehicle.config.GetConfigNodeTargetOffset();
+            ? entity.EntityConfig.GetConfigNodeTargetOffset()
+            : vehicle.EntityConfig.GetConfigNodeTargetOffset();
         targetPos = entity.position + nodeTargetOffset;
 
         return true;
@@ -716,7 +718,7 @@ public class SnapshotSystem : BasePlayerManager
     {
         targetPos = Vector3.zero;
 
-        RemoteFactoryNearBuildingQuery.NearByOctreeData d = data.value;
+        RemoteFactoryNearBuildingQuery.NearByOctreeData d = data.data;
         if (!SnapshotUtils.IsFacMatchIdentify(d.node, identifyId))
         {
             return false;
@@ -1047,7 +1049,7 @@ public class SnapshotSystem : BasePlayerManager
     {
         protected override EEntityType collectEntityType
         {
-            get { return EEntityType.Monster; }
+            get { return EEntityType.Enemy; }
         }
 
         protected override bool IsMatchIdentifyTarget(string identifyId, ObjectPtr<Entity> target, out Vector3 targetPos)

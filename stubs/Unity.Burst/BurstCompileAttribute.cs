@@ -7,6 +7,9 @@ namespace Unity.Burst
     public class BurstCompileAttribute : Attribute
     {
         public BurstCompileAttribute() { }
+        public BurstCompileAttribute(FloatPrecision floatPrecision, FloatMode floatMode) { }
+        public OptimizeFor OptimizeFor { get; set; }
+        public bool DisableSafetyChecks { get; set; }
         public bool CompileSynchronously { get; set; }
         public bool DisableDirectCall { get; set; }
     }

@@ -4,5 +4,8 @@ namespace UnityEngine
 {
     public struct QueryParameters
     {
+        public int layerMask;
+
+        public static QueryParameters Default => new QueryParameters { layerMask = -5 };
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public float distance { get; set; }
         public Collider collider { get; set; }
         public Transform transform => collider != null ? collider.transform : null;
+        /// <summary>The hit collider's instance id; 0 when the ray hit nothing.</summary>
+        public int colliderInstanceID => collider != null ? collider.GetInstanceID() : 0;
     }
 }

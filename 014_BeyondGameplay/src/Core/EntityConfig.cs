@@ -9,5 +9,8 @@ namespace Beyond.Gameplay.Core
         public global::Beyond.Gameplay.EntityTemplateData template;
 
         public global::Beyond.Gameplay.EnemyTemplateData enemy => template as global::Beyond.Gameplay.EnemyTemplateData;
+
+        /// <summary>Where on the entity a target marker goes, from its position. Not written: no job reaches the snapshot identify that asks.</summary>
+        public UnityEngine.Vector3 GetConfigNodeTargetOffset() => UnityEngine.Vector3.zero;
     }
 }

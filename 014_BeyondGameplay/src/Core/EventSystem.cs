@@ -10,7 +10,7 @@ namespace Beyond.Event
     /// that event; each kind has its Add/RemoveListener. In Beyond.Event, which the graph steps that call TriggerEvent import
     /// (SpawnerRuntime imports both Beyond.Event and Beyond.Gameplay.Event).
     /// </summary>
-    public class EventSystem
+    public partial class EventSystem
     {
         private static EventSystem s_instance;
 

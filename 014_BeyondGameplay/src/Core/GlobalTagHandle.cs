@@ -17,7 +17,20 @@ namespace Beyond.Gameplay.Core
 
         public GameplayTag tag;
 
-        public bool TagOn { get; set; }
+        private bool m_tagOn;
+
+        /// <summary>Turning it on or off counts the handle for its tag in GlobalStateMgr.</summary>
+        public bool TagOn
+        {
+            get => m_tagOn;
+            set
+            {
+                if (m_tagOn == value)
+                    return;
+                m_tagOn = value;
+                GlobalStateMgr.Instance().ChangeTagCount(tag, value);
+            }
+        }
 
         public GlobalTagHandle()
         {

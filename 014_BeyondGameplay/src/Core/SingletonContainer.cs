@@ -20,6 +20,12 @@ namespace Beyond.Gameplay.Core
                 s_instance = null;
         }
 
+        /// <summary>The held instance, or null.</summary>
+        public static T GetInstance()
+        {
+            return s_instance;
+        }
+
         /// <summary>The held instance as a TInstance, or null.</summary>
         public static TInstance GetInstance<TInstance>() where TInstance : class, T
         {

@@ -7,9 +7,16 @@ namespace Beyond.Gameplay.Core
 	/// </summary>
 	public class SquadManager
 	{
-		/// <summary>One squad; only named (an IFix wrapper returns one).</summary>
+		/// <summary>One squad (an IFix wrapper returns one): its members' slots.</summary>
 		public class Squad
 		{
+			/// <summary>One member's place in the squad (the snapshot's team identify reads its member id).</summary>
+			public class Slot
+			{
+				public int memberId;
+			}
+
+			public readonly System.Collections.Generic.List<Slot> memberSlots = new System.Collections.Generic.List<Slot>();
 		}
 	}
 }

@@ -83,4 +83,14 @@ public interface INodeHandler : IPlaceInstance
     /// </summary>
     /// <param name="result">结果集合</param>
     void FillAllComponents(List<IComponentHandler> result);
+
+    /// <summary>
+    /// The node's position (the snapshot's factory identify reads it; no node handler of the build gives one).
+    /// </summary>
+    UnityEngine.Vector3 position => default;
+
+    /// <summary>
+    /// The node's config (the snapshot's factory identify reads its target offset; no node handler of the build has one).
+    /// </summary>
+    Beyond.Gameplay.Core.EntityConfig config => null;
 }

@@ -12,6 +12,13 @@ namespace Beyond.Gameplay.RemoteFactory
         public struct NearByOctreeData
         {
             public INodeHandler node;
+
+            public uint nodeId;
+        }
+
+        /// <summary>The buildings within radius of the position. Not written: no job reaches the snapshot's factory identify that asks.</summary>
+        public static void Get(UnityEngine.Vector3 position, float radius, System.Collections.Generic.List<OctreeData<NearByOctreeData>> result)
+        {
         }
     }
 }

@@ -17,4 +17,8 @@ public enum SceneType
     /// Count of scene types, 2 here, for loops or array sizes; not a scene itself.
     /// </summary>
     MaxNum,
+    /// <summary>
+    /// A grid scene (snapshot mode does not change while one is loaded); the next free value.
+    /// </summary>
+    SceneGrid,
 }
