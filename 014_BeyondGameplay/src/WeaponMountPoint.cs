@@ -15,6 +15,7 @@ namespace Beyond.Gameplay
         Custom2,
         // Token: 0x04001D42 RID: 7490
         Custom3,
-        Default
+        Default,
+        Any
     }
 }

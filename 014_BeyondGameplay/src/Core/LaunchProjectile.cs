@@ -44,18 +44,18 @@ namespace Beyond.Gameplay.Core
 
             [Header("发射位置相关")]
             [Tooltip("如果有多个发射点，会发射多个子弹")]
-            public TargetSettings emitPos = new TargetSettings() { targetType = TargetType.Self };
+            public TargetSettings emitPos = new TargetSettings() { targetType = TargetSettings.TargetType.Self };
 
             /// <summary>
             /// When false, emitMountPoint and the weapon mount settings are not used for the emit
             /// bone.
             /// </summary>
             public bool overrideEmitBone = false;
-            public MountPoint emitMountPoint = MountPoint.TopHead;
+            public MountPoint emitMountPoint = MountPoint.Head;
             public bool useWeaponMp;
             public int weaponIndex;
             public WeaponMountPoint weaponMp = WeaponMountPoint.Any;
-            public DirectionType emitPosOffsetForward = DirectionType.Self;
+            public DirectionType emitPosOffsetForward = DirectionType.SameAsSelf;
             public Vector3 emitPosFixedOffset;
 
             [Tooltip("在±random的范围内随机")]
@@ -66,7 +66,7 @@ namespace Beyond.Gameplay.Core
             #region 目标位置
 
             [Header("目标位置相关")]
-            public TargetSettings targetSettings = new TargetSettings() { targetType = TargetType.CurrentTarget };
+            public TargetSettings targetSettings = new TargetSettings() { targetType = TargetSettings.TargetType.CurrentTarget };
 
             /// <summary>
             /// HitMountPoint 没有定义在TargetSetting里，因为落点的表达和其他的targetSettings有少许区别
@@ -75,7 +75,7 @@ namespace Beyond.Gameplay.Core
             public bool overrideHitBone;
 
             public MountPoint hitMountPoint = MountPoint.Chest;
-            public DirectionType hitBoneOffsetForward = DirectionType.Self;
+            public DirectionType hitBoneOffsetForward = DirectionType.SameAsSelf;
             public Vector3 hitBoneFixedOffset;
 
             [Tooltip("在±random的范围内随机")]
@@ -106,18 +106,15 @@ namespace Beyond.Gameplay.Core
             #endregion
 
             /// <summary>
-            /// Only the asset id and projectile template id go to the server; offsets, preset
-            /// points and on-hit skills stay client side, and the random seed index is always zero.
+            /// Only the projectile id and the blackboard flag go to the server; offsets, preset
+            /// points and on-hit skills stay client side.
             /// </summary>
             protected override object ConvertToServerDataInternal()
             {
-                return new BATTLE_LAUNCH_PROJECTILE_ACTION_RUNTIME
+                return new BATTLE_LAUNCH_PROJECTILE_ACTION_DATA
                 {
-                    LAUNCH_PROJECTILE_ACTION = new BATTLE_LAUNCH_PROJECTILE_ACTION()
-                    {
-                        AssetId = assetId,
-                        TemplateId = projectileId,
-                    }, RANDOM_SEED_IDX = 0
+                    ProjectileId = projectileId,
+                    AssignBlackboard = assignBlackboard,
                 };
             }
         }
@@ -130,7 +127,7 @@ namespace Beyond.Gameplay.Core
             /// Key under which the resolved preset point is stored.
             /// </summary>
             public string presetPointKey;
-            public TargetSettings presetPoint = new TargetSettings() { targetType = TargetType.Self };
+            public TargetSettings presetPoint = new TargetSettings() { targetType = TargetSettings.TargetType.Self };
         }
 
         private string m_hitSkill;
