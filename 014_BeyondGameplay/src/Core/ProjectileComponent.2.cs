@@ -4,7 +4,7 @@ using RuntimeQuality;
 
 namespace Beyond.Gameplay.Core
 {
-    using FlatBuffers.Gameplay;
+    using global::FlatBuffers.Gameplay;
 
     public partial class ProjectileComponent
     {

@@ -895,7 +895,7 @@ namespace Beyond.Gameplay.Core
             {
                 var hitPoint = _GetHitPoint(other, raycastHitPos);
                 
-                BattleTargetWrapper controllerTarget = null;
+                BattleTargetWrapper controllerTarget = default;
                 
                 // 将对父对象的碰撞转换发送到正确的阵营
                 AbilitySystem ability = AbilitySystem.FindAbility(other.colliderTransform);
@@ -1811,7 +1811,7 @@ namespace Beyond.Gameplay.Core
             m_soundCom?.OnRelease();
             m_soundCom = null;
 
-            startInputData = null;
+            startInputData = default;
             data = null;
             abilityCom = null;
             source = default;

@@ -137,7 +137,7 @@ public class ProjectileComponentData : BaseComponentData
 		/// Used only when mainEffectFinishType is Distance. The default is 1.0.
 		/// </summary>
 		[global::Sirenix.OdinInspector.ShowIf("@this.mainEffectFinishType == ProjectileMainEffectFinishType.Distance")]
-		public BlackboardDouble mainEffectFinishDistance = 1.0;
+		public BlackboardDouble mainEffectFinishDistance = (BlackboardDouble)1.0;
 
 		public List<EffectActionCfg> mainEffects;
 
@@ -263,7 +263,7 @@ public class ProjectileComponentData : BaseComponentData
 			/// their speed from speedCurve.
 			/// </summary>
 			[global::Sirenix.OdinInspector.ShowIf("$isStraightLine|| $isSpeedAndGravityParabola")]
-			public BlackboardDouble speed = 10f;
+			public BlackboardDouble speed = (BlackboardDouble)10f;
 
 			private string m_speedCurveInfo;
 
@@ -291,7 +291,7 @@ public class ProjectileComponentData : BaseComponentData
 			public bool limitAngularSpeed;
 
 			[global::Sirenix.OdinInspector.ShowIf("$showLimitAngularSpeed && limitAngularSpeed")]
-			public BlackboardDouble angularSpeed = 1f;
+			public BlackboardDouble angularSpeed = (BlackboardDouble)1f;
 
 			[global::Sirenix.OdinInspector.ShowIf("$showLimitAngularSpeed && limitAngularSpeed")]
 			public AnimationCurve angularSpeedCurve = new AnimationCurve(new Keyframe[1]
@@ -300,15 +300,15 @@ public class ProjectileComponentData : BaseComponentData
 			});
 
 			[global::Sirenix.OdinInspector.ShowIf("isVertexAndDurationParabola")]
-			public BlackboardDouble travelDuration = 0.5f;
+			public BlackboardDouble travelDuration = (BlackboardDouble)0.5f;
 
 			[global::UnityEngine.Tooltip("无论目标远近，高度固定")]
 			[global::Sirenix.OdinInspector.ShowIf("$isVertexAndDurationParabola || (isBezier && parabolaDef == ProjectileParabolaDef.VertexAndDuration)")]
-			public BlackboardDouble vertexYOffset = 0.7;
+			public BlackboardDouble vertexYOffset = (BlackboardDouble)0.7;
 
 			[global::Sirenix.OdinInspector.ShowIf("isSpeedAndGravityParabola")]
 			[global::UnityEngine.Tooltip("目标越近抛的越矮，目标越远抛的越高")]
-			public BlackboardDouble gravity = 9.8;
+			public BlackboardDouble gravity = (BlackboardDouble)9.8;
 
 			[global::Sirenix.OdinInspector.ShowIf("isBezier")]
 			public BezierPoint bezierMidPoint1;
