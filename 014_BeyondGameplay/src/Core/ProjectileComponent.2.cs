@@ -101,7 +101,7 @@ namespace Beyond.Gameplay.Core
                 Vector3 dir = (targetPos - curPos).XZVector3().normalized;
                 // The speed is read at startInputData.curStageIndex, not at the movement's segment
                 // index.
-                Vector3 posXZ = curPos + dir * (deltaTime * m_speedScale * m_moveModeData.segmentList[startInputData.curStageIndex].movementData.speed);
+                Vector3 posXZ = curPos + dir * (deltaTime * m_speedScale * data.moveSegments[startInputData.curStageIndex].movementData.speed);
                 
                 var ownerComponentTransformPosition = startPos.y;
                 posXZ = new Vector3(posXZ.x, ownerComponentTransformPosition, posXZ.z);
@@ -124,7 +124,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.OnStart(startPos, targetPos);
 
-                var moveData = m_moveModeData.segmentList[startInputData.curStageIndex].movementData;
+                var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
 
                 // The config subType is 0-based while the enum is 1-based, hence the -1.
                 if (moveData.subType == (int)ParabolaSubType.SpeedAndGravity - 1)
@@ -155,7 +155,7 @@ namespace Beyond.Gameplay.Core
             
             private void _InitWithSpeedAndGravity(Vector3 startPos, Vector3 targetPos)
             {
-                var moveData = m_moveModeData.segmentList[startInputData.curStageIndex].movementData;
+                var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
                 m_xzSpeed = moveData.xzSpeed;
                 m_ySpeed = moveData.ySpeed;
                 m_gravity = moveData.gravity;
@@ -167,7 +167,7 @@ namespace Beyond.Gameplay.Core
             /// </summary>
             private void _InitWithVertexAndDynamicDuration(Vector3 startPos, Vector3 targetPos)
             {
-                var moveData = m_moveModeData.segmentList[startInputData.curStageIndex].movementData;
+                var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
                 
                 float distance = Vector2.Distance(startPos.ToGroundVector2(), targetPos.ToGroundVector2());
 
@@ -219,7 +219,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.OnStart(startPos, targetPos);
 
-                var moveData = m_moveModeData.segmentList[startInputData.curStageIndex].movementData;
+                var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
                 if (!data.TryGetBezierPoint(m_moveModeData.bezierPointKey, out var bezierPoint))
                 {
                     bezierPoint = ProjectileComponentData.BezierPoint.defaultValue;
@@ -318,7 +318,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.OnStart(startPos, targetPos);
 
-                var moveData = m_moveModeData.segmentList[startInputData.curStageIndex].movementData;
+                var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
                 if (!data.TryGetBezierPoint(m_moveModeData.bezierPointKey, out var bezierPoint))
                 {
                     bezierPoint = ProjectileComponentData.BezierPoint.defaultValue;

@@ -95,7 +95,7 @@ namespace Beyond.Gameplay.Core
             {
                 get
                 {
-                    return curMoveMode.segmentList[curMoveSegmentIndex];
+                    return data.moveSegments[curMoveSegmentIndex];
                 }
             }
 
@@ -128,7 +128,7 @@ namespace Beyond.Gameplay.Core
                 get
                 {
                     int nextIndex = curMoveSegmentIndex + 1;
-                    return nextIndex >= curMoveMode.segmentList.Count;
+                    return nextIndex >= data.moveSegments.Count;
                 }
             }
 
@@ -136,7 +136,7 @@ namespace Beyond.Gameplay.Core
             {
                 get
                 {
-                    return data.shapeData[curMoveMode.shapeDataKey];
+                    return data.colliderShapeData;
                 }
             }
             
@@ -259,7 +259,7 @@ namespace Beyond.Gameplay.Core
                         // Example: a mode with 2 segments. When index 1 expires, the index becomes
                         // 2, which is at least the count of 2, so the projectile finishes with
                         // OutOfDuration.
-                        if (curMoveSegmentIndex >= curMoveMode.segmentList.Count)
+                        if (curMoveSegmentIndex >= data.moveSegments.Count)
                         {
                             curMoveSegmentIndex = -1;
                             m_ownerComponent.FinishProjectile(FinishReason.OutOfDuration);
@@ -288,7 +288,7 @@ namespace Beyond.Gameplay.Core
                 curMoveMode = data.moveModeDataList[data.curMoveModeIndex];
                 curMoveSegmentIndex = 0;
 
-                if (curMoveMode.type == ProjectileMoveType.TargetTrace)
+                if (curMoveMode.moveType == ProjectileMoveType.TargetTrace)
                 {
                     var traceOption = curMoveMode.TraceOption;
 
@@ -343,16 +343,16 @@ namespace Beyond.Gameplay.Core
                 // The enum value is 1-based and pipelineInfos is 0-based, so type N uses entry
                 // N-1. Example: with a count of 3, type 3 uses index 2, and type 4 fails this
                 // check.
-                if ((int)moveModeData.type > data.pipelineInfos.Count)
+                if ((int)moveModeData.moveType > data.pipelineInfos.Count)
                 {
                     m_ownerComponent.FinishProjectile(FinishReason.OutOfDuration);
                     return;
                 }
 
-                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.type - 1].pipelineType);
+                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.moveType - 1].pipelineType);
                 if (null == m_movePipeline)
                 {
-                    Debugger.LogError($"Projectile move pipeline is null, type: {moveModeData.type}");
+                    Debugger.LogError($"Projectile move pipeline is null, type: {moveModeData.moveType}");
                     m_ownerComponent.FinishProjectile(FinishReason.OutOfDuration);
                     return;
                 }
@@ -360,7 +360,7 @@ namespace Beyond.Gameplay.Core
                 // The segment length comes from the segment's own duration. This is separate from
                 // the overall m_durationTimer.
                 m_segmentTimer = PeriodicTimer.Create(-1);
-                m_segmentTimer.Start(moveModeData.segmentList[curMoveSegmentIndex].duration);
+                m_segmentTimer.Start(data.moveSegments[curMoveSegmentIndex].duration);
 
                 // float.MinValue means no ground height has been sampled yet for this segment.
                 m_groundedYPosition = float.MinValue;
@@ -528,26 +528,26 @@ namespace Beyond.Gameplay.Core
                 // the inner radius.
                 var halfVector = forward * (curScale.z * 0.5f - m_innerRadius);
                 var halfHeight = new Vector3(0, (curScale.y - curScale.x) * 0.5f, 0);
-                switch (shapeData.type)
+                switch (shapeData.shapeType)
                 {
-                    case ShapeType.Sphere:
+                    case ProjectileShapeType.Sphere:
                         enemyOption.CollectSphere();
                         break;
-                    case ShapeType.Capsule:
+                    case ProjectileShapeType.Capsule:
                         var halfVector1 = halfVector;
                         var p1 = m_ownerComponent.transform.position;
                         var p0 = ScaleUtil.ScaleWorldPosition(p1 + halfVector, m_ownerComponent.transform) - halfHeight;
                         enemyOption.CollectCapsule(p0, halfVector1 * 2, m_innerRadius, halfHeight * 2);
                         break;
-                    case ShapeType.Box:
+                    case ProjectileShapeType.Box:
                         enemyOption.CollectRotatedBox(m_ownerComponent.transform.position + halfVector, curScale, m_ownerComponent.transform.rotation);
                         break;
-                    case ShapeType.Cylinder:
+                    case ProjectileShapeType.Cylinder:
                         var center1 = m_ownerComponent.transform.position + halfVector;
                         var center0 = ScaleUtil.ScaleWorldPosition(center1, m_ownerComponent.transform) - halfHeight;
                         enemyOption.CollectCylinder(center0, curScale.x, curScale.y - curScale.x, m_ownerComponent.transform.rotation);
                         break;
-                    case ShapeType.Ring:
+                    case ProjectileShapeType.Ring:
                         float curInner = shapeData.innerRadius * shapeData.localScale3D.x * m_ownerComponent.transform.localScale.x;
                         enemyOption.CollectRing(curScale.x, curInner, curScale.y, curScale.z - curInner * 2, m_ownerComponent.transform);
                         break;
@@ -557,7 +557,7 @@ namespace Beyond.Gameplay.Core
                 // forced to one during the query so it is not applied twice, then restored
                 // afterwards.
                 var beforeScale = Vector3.one;
-                if (shapeData.type == ShapeType.Ring)
+                if (shapeData.shapeType == ProjectileShapeType.Ring)
                 {
                     beforeScale = m_ownerComponent.transform.localScale;
                     m_ownerComponent.transform.localScale = Vector3.one;
@@ -581,7 +581,7 @@ namespace Beyond.Gameplay.Core
                     }
                 }
                 
-                if (shapeData.type == ShapeType.Ring)
+                if (shapeData.shapeType == ProjectileShapeType.Ring)
                 {
                     m_ownerComponent.transform.localScale = beforeScale;
                 }
@@ -637,22 +637,22 @@ namespace Beyond.Gameplay.Core
                             radius = shapeData.innerRadius,
                             maxColliderCount = PhysicsManager.MAX_COLLIDER_COUNT,
                         };
-                        switch (shapeData.type)
+                        switch (shapeData.shapeType)
                         {
-                            case ShapeType.Sphere:
+                            case ProjectileShapeType.Sphere:
                                 option.CollectSphere();
                                 break;
-                            case ShapeType.Capsule:
-                                var halfVector = m_ownerComponent.GetDirection(ProjectileDirectionType.Start);;
+                            case ProjectileShapeType.Capsule:
+                                var halfVector = m_ownerComponent.GetDirection(ProjectileDirectionType.StartPosToTarget);;
                                 var halfHeight = new Vector3(0, -shapeData.localScale3D.z * 0.5f, 0);
                                 option.CollectCapsule(m_ownerComponent.transform.position + halfHeight, halfVector,
                                     shapeData.innerRadius, shapeData.localScale3D.z);
                                 break;
-                            case ShapeType.Box:
+                            case ProjectileShapeType.Box:
                                 option.CollectRotatedBox(m_ownerComponent.transform.position, shapeData.localScale3D,
                                     m_ownerComponent.transform.rotation);
                                 break;
-                            case ShapeType.Ring:
+                            case ProjectileShapeType.Ring:
                                 option.CollectRing(shapeData.localScale3D.x, shapeData.innerRadius,
                                     shapeData.localScale3D.y, shapeData.localScale3D.z - shapeData.innerRadius * 2,
                                     m_ownerComponent.transform);
@@ -690,15 +690,15 @@ namespace Beyond.Gameplay.Core
 
                     for (var index = 0; index < rayCount; ++index)
                     {
-                        switch (shapeData.type)
+                        switch (shapeData.shapeType)
                         {
-                            case ShapeType.Sphere:
-                            case ShapeType.Capsule:
-                            case ShapeType.Box:
+                            case ProjectileShapeType.Sphere:
+                            case ProjectileShapeType.Capsule:
+                            case ProjectileShapeType.Box:
                                 directions[index] = (preMovePos - m_ownerComponent.transform.position).normalized;
                                 origins[index] = m_ownerComponent.transform.position;
                                 break;
-                            case ShapeType.Ring:
+                            case ProjectileShapeType.Ring:
                                 var sin = Mathf.Sin((float)m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
                                 var cos = Mathf.Cos((float)m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
                                 directions[index] = new Vector3(cos, sin, 0);
@@ -717,7 +717,7 @@ namespace Beyond.Gameplay.Core
                         maxColliderCount = PhysicsManager.MAX_COLLIDER_COUNT
                     };
 
-                    if (shapeData.type == ShapeType.Box)
+                    if (shapeData.shapeType == ProjectileShapeType.Box)
                     {
                         Vector3 dir = forward.normalized;
                         Vector3 curPos = m_ownerComponent.transform.position;
@@ -836,7 +836,7 @@ namespace Beyond.Gameplay.Core
                             }
                         }
                         
-                        m_ownerComponent.SaveCurFrameTarget(new BattleTargetWrapper(target));
+                        m_ownerComponent.SaveCurFrameTarget((BattleTargetWrapper)target);
                         targetPos = target.entity.sceneEntity.transform.position;
                         
                         
@@ -918,15 +918,15 @@ namespace Beyond.Gameplay.Core
                     {
                         ability = controller.value;
                     }
-                    m_ownerComponent.SaveCurFrameTarget(new BattleTargetWrapper(ability));
-                    controllerTarget = new BattleTargetWrapper(ability);
+                    m_ownerComponent.SaveCurFrameTarget((BattleTargetWrapper)ability);
+                    controllerTarget = (BattleTargetWrapper)ability;
                 }
 
                 if (AttackHelper.CheckTargetIsValid(m_ownerComponent.source, controllerTarget, curMoveSegment.movementData.traceController))
                 {
                     // 如果目标也是弹道，算弹反
 
-                    if (controllerTarget.targetType == BattleTargetWrapper.TargetType.AbilitySystem)
+                    if (controllerTarget.type == BattleTargetType.Entity)
                     {
                         if (controllerTarget.abilityCom.entity.gameObject.TryGetComponent<ProjectileController>(out var projectileController))
                         {
@@ -974,7 +974,7 @@ namespace Beyond.Gameplay.Core
                     }
                 }
 
-                if (controllerTarget.targetType == BattleTargetWrapper.TargetType.AbilitySystem)
+                if (controllerTarget.type == BattleTargetType.Entity)
                 {
                     //目标类型为角色时，判定技能允许穿透
                     if (!m_hitLayerMask.Contains(1 << Blackboard.shared.Get(BKDefine.SKILL_TOUCHABLE_LAYER_INDEX)))
@@ -1062,11 +1062,11 @@ namespace Beyond.Gameplay.Core
                 }
 
                 var curMovementModeData = data.moveModeDataList[data.curMoveModeIndex];
-                var curMovementData = curMovementModeData.segmentList[data.curMoveSegmentIndex].movementData;
+                var curMovementData = data.moveSegments[data.curMoveSegmentIndex].movementData;
 
                 return curMoveSegment.movementData.traceController ? 
                     AttackHelper.CheckTargetIsValid(startInputData.source, target, curMovementData.traceController) : //只索敌眷属
-                    AttackHelper.CheckTargetIsValid(startInputData.source, new BattleTargetWrapper(target), true); //所有敌人都索敌
+                    AttackHelper.CheckTargetIsValid(startInputData.source, (BattleTargetWrapper)target, true); //所有敌人都索敌
             }
 
             /// <summary>
@@ -1081,7 +1081,7 @@ namespace Beyond.Gameplay.Core
                 }
 
                 var curMovementModeData = data.moveModeDataList[data.curMoveModeIndex];
-                var curMovementData = curMovementModeData.segmentList[data.curMoveSegmentIndex].movementData;
+                var curMovementData = data.moveSegments[data.curMoveSegmentIndex].movementData;
                 if (hittableObject.value.GetTargetType == BattleTargetWrapper.TargetType.Charge && curMovementData.traceChargeObject)
                 {
                     return AttackHelper.CheckFriendshipRelationship(startInputData.source, hittableObject.value.ownerAbility, curMovementData.traceController);
@@ -1121,7 +1121,7 @@ namespace Beyond.Gameplay.Core
                     }
                 }
                 
-                if (PhysicsManager.shared.CheckRingShape(p1, preMovePos, data.shapeData[curMoveMode.shapeDataKey]))
+                if (PhysicsManager.shared.CheckRingShape(p1, preMovePos, data.colliderShapeData))
                 {
                     return true;
                 }
@@ -1306,9 +1306,9 @@ namespace Beyond.Gameplay.Core
                 };
                 effectParam.customParams = customParams;
                 
-                for (int i = 0; i < data.reachEffect.Count; i++)
+                for (int i = 0; i < data.reachEffects.Count; i++)
                 {
-                    var hitEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.reachEffect[i]);
+                    var hitEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.reachEffects[i]);
                     if (hitEffectInstance == null)
                     {
                         continue;
@@ -1351,7 +1351,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.OnHit(targetHandle);
                 
-                for (int i = 0; i < data.hitEffect.Count; i++)
+                for (int i = 0; i < data.hitEffects.Count; i++)
                 {
                     EffectParam effectParam = new EffectParam(abilityCom, 90);
 
@@ -1379,7 +1379,7 @@ namespace Beyond.Gameplay.Core
                         multiplyLocalScaleForTransform = false;
                     }
                     
-                    var hitEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.hitEffect[i]);
+                    var hitEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.hitEffects[i]);
                     if (hitEffectInstance == null)
                     {
                         continue;
@@ -1413,7 +1413,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.OnBlock(blockPoint);
                 
-                for (int i = 0; i < data.blockEffect.Count; i++)
+                for (int i = 0; i < data.blockEffects.Count; i++)
                 {
                     EffectParam effectParam = new EffectParam(abilityCom, 90);
                     effectParam.position = blockPoint;
@@ -1438,7 +1438,7 @@ namespace Beyond.Gameplay.Core
                         multiplyLocalScaleForTransform = false;
                     }
                     
-                    var blockEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.blockEffect[i]);
+                    var blockEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.blockEffects[i]);
                     if (blockEffectInstance == null)
                     {
                         continue;
@@ -1482,9 +1482,9 @@ namespace Beyond.Gameplay.Core
                     {"ProjectileLocalScale" , localScale}
                 };
                 
-                for (int i = 0; i < data.mainEffect.Count; i++)
+                for (int i = 0; i < data.mainEffects.Count; i++)
                 {
-                    var mainEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.mainEffect[i]);
+                    var mainEffectInstance = effectParam.ownerAbilityCom.effectManager.CreateEffect(data.mainEffects[i]);
                     if (mainEffectInstance == null)
                     {
                         continue;
@@ -1587,7 +1587,7 @@ namespace Beyond.Gameplay.Core
 
                 float distance = Vector2.Distance(m_ownerComponent.transform.position.ToGroundVector2(),
                     data.startInputData.targetPos.ToGroundVector2());
-                var speed = data.moveModeDataList[0].segmentList[0].movementData.speed;
+                var speed = data.moveSegments[0].movementData.speed;
                 var preDistance = 10.0f;
                 var alertDuration = (distance - preDistance) / speed;
 
@@ -1596,10 +1596,10 @@ namespace Beyond.Gameplay.Core
 
             private void _SetGuardEffectAlpha(bool isNormalSkill)
             {
-                _SetGuardEffectAlphaInternal(data.launchEffect, isNormalSkill);
-                _SetGuardEffectAlphaInternal(data.reachEffect, isNormalSkill);
-                _SetGuardEffectAlphaInternal(data.blockEffect, isNormalSkill);
-                _SetGuardEffectAlphaInternal(data.hitEffect, isNormalSkill);
+                _SetGuardEffectAlphaInternal(data.launchEffects, isNormalSkill);
+                _SetGuardEffectAlphaInternal(data.reachEffects, isNormalSkill);
+                _SetGuardEffectAlphaInternal(data.blockEffects, isNormalSkill);
+                _SetGuardEffectAlphaInternal(data.hitEffects, isNormalSkill);
             }
         
             private void _SetGuardEffectAlphaInternal(List<EffectActionCfg> effectActionCfgs, bool guardEffect)
@@ -1936,7 +1936,7 @@ namespace Beyond.Gameplay.Core
             m_durationTimer.Start(data.duration);
 
             var arrowData = data.moveModeDataList[data.curMoveModeIndex];
-            if (arrowData.type == ProjectileMoveType.TargetTrace)
+            if (arrowData.moveType == ProjectileMoveType.TargetTrace)
             {
                 // Trace modes take the launch option's target position instead of the one
                 // collected at init.
@@ -1989,7 +1989,7 @@ namespace Beyond.Gameplay.Core
             transform.position = reachPoint;
             
             var curMovementModeData = data.moveModeDataList[data.curMoveModeIndex];
-            var curMovementData = curMovementModeData.segmentList[data.curMoveSegmentIndex].movementData;
+            var curMovementData = data.moveSegments[data.curMoveSegmentIndex].movementData;
             
             // 若指定了启动弹道，则延迟触发弹道到达效果
             if (curMovementData.subLaunchProjectileId != null)
@@ -2254,7 +2254,7 @@ namespace Beyond.Gameplay.Core
             // hit target / block flow
             if (targetHandle.isReal &&
                 AttackHelper.CheckFriendshipRelationship(source, targetHandle.abilityCom,
-                    data.moveModeDataList[data.curMoveModeIndex].segmentList[data.curMoveSegmentIndex].movementData.traceController))
+                    data.moveSegments[data.curMoveSegmentIndex].movementData.traceController))
             {
                 startInputData.damageEffectList.Clear();
 
@@ -2375,7 +2375,7 @@ namespace Beyond.Gameplay.Core
 
             switch (dirType)
             {
-                case ProjectileDirectionType.Start:
+                case ProjectileDirectionType.StartPosToTarget:
                 {
                     var curMoveMode = data.moveModeDataList[data.curMoveModeIndex];
                     return (curMoveMode == null || curMoveMode.UseAbilityDir) ? (transform.forward) : 
@@ -2384,7 +2384,7 @@ namespace Beyond.Gameplay.Core
                         (abilityCom.owner.transform.forward.normalized));
                 }
 
-                case ProjectileDirectionType.End:
+                case ProjectileDirectionType.SelfToTarget:
                     return (m_movementCom.targetPos - dir).normalized;
 
                 default:
