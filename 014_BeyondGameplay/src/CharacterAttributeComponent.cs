@@ -5,6 +5,9 @@ namespace Beyond.Gameplay
     /// <summary>A character's attribute values by attribute (0 where none is set).</summary>
     public class CharacterAttributeComponent
     {
+        /// <summary>A ranged character (enemies take melee characters first).</summary>
+        public bool isRanged;
+
         private readonly Dictionary<ECharacterAttr, uint> m_values = new Dictionary<ECharacterAttr, uint>();
 
         public uint this[ECharacterAttr attr]

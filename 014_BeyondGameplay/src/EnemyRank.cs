@@ -12,5 +12,10 @@ public enum EnemyRank
     Boss = 1,
 
     /// @brief 精英
-    Elite = 2
+    Elite = 2,
+
+    /// @brief Boss grades above the plain Boss that the formation's hate bonus tells apart (next free values)
+    SilverBoss = 3,
+
+    GoldBoss = 4
 }

@@ -31,6 +31,8 @@ namespace Program.Tests
                 Assert.Same(withAi.enemyAIComponent, ai);
                 // The monster with no template has no AI config: no component, not ticked.
                 Assert.Null(enemies.Single(e => e.serverID == 5003).enemyAIComponent);
+                // Nor a slot occupier: only the monster with a template is in the battle formation.
+                Assert.Equal(1, AIManager.GetInstance().battleFormationSystem.GetEnemyCount());
 
                 EnemyAIBrain brain = ai.brain;
                 Assert.True(brain.IsInMode(EnemyAIModeType.Main));

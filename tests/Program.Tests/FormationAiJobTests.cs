@@ -46,6 +46,24 @@ namespace Program.Tests
                 Assert.Same(EntityManager.Instance.enemies[0], enemyAI.entity);
                 Assert.True(enemyAI.CanTick);
 
+                // The battle formation (AIManager) has the squad and the enemy (its template gives it a
+                // slot occupier); it takes a slot of data/Settings/EnemyBattleFormationConfig.json.
+                var battle = AIManager.GetInstance().battleFormationSystem;
+                Entity enemy = EntityManager.Instance.enemies[0];
+                Player.Run(2);
+                Assert.Equal(1, battle.GetEnemyCount());
+                Assert.Equal(2, battle.characters.Count);
+                var slot = enemy.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
+                Assert.NotNull(slot);
+                Assert.Same(enemy, slot.GetEntityPtr().Get());
+                // The best score is the far row's far column; the slot stands along the enemy's facing
+                // (+z) from the leader (10,0,0), 19 off: the 5 of the leader's empty target history
+                // plus the outer radius of the squad (10: the follower stays at the origin), half the
+                // slot bonus (row 1 + 5 for a strict melee enemy), the slot's radius and 0.5.
+                Assert.Equal(1, slot.row);
+                Assert.Equal(1, slot.column);
+                Assert.Equal(new Vector3(10f, 0f, 19f), slot.GetSlotPos());
+
                 // The enemy asks the world's point query for a place round itself.
                 var source = new AbilitySystem();
                 source.PreInit(EntityManager.Instance.enemies[0]);

@@ -1,4 +1,5 @@
 using Beyond.Gameplay.Core;
+using UnityEngine;
 
 namespace Beyond.Gameplay.AI;
 
@@ -10,6 +11,26 @@ namespace Beyond.Gameplay.AI;
 public abstract class AISystem
 {
 	public virtual AISystemCategory systemCategory => default(AISystemCategory);
+
+	/// <summary>The scene object the system owns (made at Init); its instance id keys the system's event listeners.</summary>
+	public GameObject gameObject { get; private set; }
+
+	/// <summary>The AI manager starts, ticks and releases a system, and hands it the entities that enter or leave it.</summary>
+	public void Init()
+	{
+		gameObject = new GameObject(GetType().Name);
+		OnInit();
+	}
+
+	public void Tick(float deltaTime) => OnTick(deltaTime);
+
+	public void Release() => OnRelease();
+
+	public void LevelCreated(GameLevel newLevel) => OnLevelCreated(newLevel);
+
+	public void EnterSystem(Entity entity) => OnEnterSystem(entity);
+
+	public void ExitSystem(Entity entity) => OnExitSystem(entity);
 
 	protected virtual void OnInit()
 	{

@@ -6,6 +6,8 @@ namespace Beyond.Gameplay.AI
         // Token: 0x040069A5 RID: 27045
         Normal,
         // Token: 0x040069A6 RID: 27046
-        Important
+        Important,
+        // The battle formation's category (BattleFormationSystem); the next free value.
+        BattleFormation
     }
 }

@@ -13,7 +13,7 @@ using Beyond.Dlogger;
 
 namespace Beyond.Gameplay.AI
 {
-    public class BattleFormationSystem : AISystem
+    public partial class BattleFormationSystem : AISystem
     {
         public override AISystemCategory systemCategory
         {
@@ -220,7 +220,7 @@ namespace Beyond.Gameplay.AI
 
         protected override void OnRelease()
         {
-            BattleData bd = Manager<BattleManager>.GetInstance().GetBattleData();
+            BattleData bd = BattleManager.Instance.GetBattleData();
             if (bd != null)
             {
                 bd.RemoveBattleFormationSystem(this);
@@ -276,7 +276,7 @@ namespace Beyond.Gameplay.AI
 
         protected override void OnEnterSystem(Entity entity)
         {
-            switch (entity.type)
+            switch (entity.entityType)
             {
                 case EntityType.Monster:
                 {
@@ -304,7 +304,7 @@ namespace Beyond.Gameplay.AI
 
         protected override void OnExitSystem(Entity entity)
         {
-            switch (entity.type)
+            switch (entity.entityType)
             {
                 case EntityType.Monster:
                 {
@@ -442,15 +442,15 @@ namespace Beyond.Gameplay.AI
             m_characterCaches.Clear();
             foreach (ObjectPtr<Entity> character in m_characters)
             {
-                if (!character.IsValid())
+                if (!character.IsValid)
                 {
                     continue;
                 }
 
                 var num = character.Get().GetBattleNum();
-                if (!m_characterBattleNums.TryGetValue(character.GetHashCode(), out _))
+                if (!m_characterBattleNums.TryGetValue(character.GetLong(), out _))
                 {
-                    m_characterBattleNums.TryAdd(character.GetHashCode(), 0);
+                    m_characterBattleNums.TryAdd(character.GetLong(), 0);
                 }
 
                 if (needFillMain && num >= m_centerMinBattleNum && num <= m_centerMaxBattleNum)
@@ -463,7 +463,7 @@ namespace Beyond.Gameplay.AI
                     m_centerMinBattleNum = num;
                 }
 
-                var v = m_characterLockedNums.GetValueOrDefault(character.GetHashCode());
+                var v = m_characterLockedNums.GetValueOrDefault(character.GetLong());
                 var hasInSlot = m_characterSlots.Any(layer => layer.Contains(character.Get().GetComponent<SlotOccupier>().FormationSlot));
                 if (v == 0 && hasInSlot)
                 {
@@ -471,7 +471,7 @@ namespace Beyond.Gameplay.AI
                 }
                 else if (v != 0 && !hasInSlot)
                 {
-                    m_characterBattleNums[character.GetHashCode()] = 0;
+                    m_characterBattleNums[character.GetLong()] = 0;
                     m_predictTargetMainCount++;
                 }
 
@@ -490,14 +490,14 @@ namespace Beyond.Gameplay.AI
             bool mainCharSkipLastLoseTarget = s_skipComplexCalculation && !m_predictTargetMainCount.Equals(m_predictTargetMainCount);
             foreach (var e in m_enemies)
             {
-                if (!e.IsValid())
+                if (!e.IsValid)
                 {
                     return;
                 }
 
                 var enemy = e.Get<Entity>();
-                Monster monster;
-                if (enemy.type == EntityType.Monster && ((monster = enemy as Monster)?.DisabledAI ?? false))
+                Core.Monster monster;
+                if (enemy.entityType == EntityType.Monster && ((monster = enemy as Core.Monster)?.DisabledAI ?? false))
                 {
                     continue;
                 }
@@ -522,7 +522,7 @@ namespace Beyond.Gameplay.AI
                         lastLoseTargetTimeUpdate = true;
                     }
 
-                    mainCharLocked = target.TryGetTarget(out var tempTarget) && tempTarget.type == EntityType.Character;
+                    mainCharLocked = target.TryGetTarget(out var tempTarget) && tempTarget.entityType == EntityType.Character;
                     if (mainCharLocked)
                     {
                         targetLockTarget = tempTarget;
@@ -530,7 +530,7 @@ namespace Beyond.Gameplay.AI
                     else
                     {
                         var lastLockTarget = target.GetLastLockTarget();
-                        updateTargetByLock = lastLoseTargetTimeUpdate && lastLockTarget != null && (lastLockTarget.type == EntityType.Character || lastLockTarget.type == EntityType.Pet);
+                        updateTargetByLock = lastLoseTargetTimeUpdate && lastLockTarget != null && (lastLockTarget.entityType == EntityType.Character || lastLockTarget.entityType == EntityType.Pet);
                         if (updateTargetByLock)
                         {
                             targetLockTarget = lastLockTarget;
@@ -653,7 +653,7 @@ namespace Beyond.Gameplay.AI
                     {
                         if (enemy.IsPooled())
                         {
-                            m_resetList.Add(enemy.GetHashCode());
+                            m_resetList.Add(enemy.GetLong());
                         }
                     }
 
@@ -675,12 +675,12 @@ namespace Beyond.Gameplay.AI
                     for (int i = 0; i < enemyCount; ++i)
                     {
                         var enemy = m_enemies[i];
-                        if (!enemy.IsValid())
+                        if (!enemy.IsValid)
                         {
                             return;
                         }
                         Entity en = enemy.Get<Entity>();
-                        if (en.type == EntityType.Monster && ((Monster)en).DisabledAI)
+                        if (en.entityType == EntityType.Monster && ((Core.Monster)en).DisabledAI)
                         {
                             continue;
                         }
@@ -709,14 +709,14 @@ namespace Beyond.Gameplay.AI
                         {
                             if (targetCom.IsValid() && targetCom.TryGetComponent(out Entity tg))
                             {
-                                switch (tg.type)
+                                switch (tg.entityType)
                                 {
                                     case EntityType.Monster:
                                         target = _FindNearestCharacter(en, m_characterCaches);
                                         break;
                                     case EntityType.Character:
                                         {
-                                            if (((Character)tg).IsDead())
+                                            if (tg.IsDead())
                                             {
                                                 target = _FindNearestCharacter(en, m_characterCaches);
                                                 break;
@@ -759,24 +759,24 @@ namespace Beyond.Gameplay.AI
                                         // 第一次赋值玩家，优先选择当前最近的玩家
                                         target = _FindMaxWeightCharacter(en, m_characterCaches, targetCom.mainCharPosCache);
 
-                                        if (!m_characterBattleNums.ContainsKey(target.GetHashCode()))
+                                        if (!m_characterBattleNums.ContainsKey(target.GetLong()))
                                         {
-                                            m_characterBattleNums.Add(target.GetHashCode(), 1);
+                                            m_characterBattleNums.Add(target.GetLong(), 1);
                                         }
                                         else
                                         {
-                                            m_characterBattleNums[target.GetHashCode()] += 1;
+                                            m_characterBattleNums[target.GetLong()] += 1;
                                         }
                                     }
                                     else if (settlementEnemy && m_mainCharCurAttackEnemyServerId != en.serverID && m_characterBattleNums.Count > 0 && targetCom.GetLastLockTarget() != null)
                                     {
                                         target = targetCom.GetLastLockTarget().GetActualEntityPtr();
 
-                                        if (target.IsValid() && m_characterBattleNums.TryGetValue(target.GetHashCode(), out num))
+                                        if (target.IsValid && m_characterBattleNums.TryGetValue(target.GetLong(), out num))
                                         {
                                             if (num > m_centerMaxBattleNum)
                                             {
-                                                m_characterBattleNums[target.GetHashCode()] = num - (num - m_centerMaxBattleNum) / 2;
+                                                m_characterBattleNums[target.GetLong()] = num - (num - m_centerMaxBattleNum) / 2;
                                             }
                                         }
                                     }
@@ -798,8 +798,8 @@ namespace Beyond.Gameplay.AI
                                         break;
                                     }
 
-                                    var characterBattleNum = m_characterBattleNums.GetValueOrDefault(target.GetHashCode());
-                                    var characterLockedNum = m_characterLockedNums.GetValueOrDefault(target.GetHashCode());
+                                    var characterBattleNum = m_characterBattleNums.GetValueOrDefault(target.GetLong());
+                                    var characterLockedNum = m_characterLockedNums.GetValueOrDefault(target.GetLong());
 
                                     SlotOccupier actTargetSlotOccupier = targetEntity.GetComponent<SlotOccupier>();
                                     BattleFormationSlot actTargetSlot = actTargetSlotOccupier.FormationSlot;
@@ -816,7 +816,7 @@ namespace Beyond.Gameplay.AI
                                         actualLockMainCharCountCache += (actualLockMainCharCountCache - characterBattleNum) / (actualEnemyCurInterIndex - 1);
                                     }
 
-                                    var mainTargetEnemyCount = m_characterBattleNums.GetValueOrDefault(target.GetHashCode());
+                                    var mainTargetEnemyCount = m_characterBattleNums.GetValueOrDefault(target.GetLong());
 
                                     var enemyCenter = GetMainTargetNearbyEnemyCenter(32.0f);
                                     if (m_mainCharCurAttackEnemyServerId != en.serverID &&
@@ -830,7 +830,7 @@ namespace Beyond.Gameplay.AI
 
                                         if (characterBattleNum > 0)
                                         {
-                                            m_characterBattleNums[target.GetHashCode()] -= 1;
+                                            m_characterBattleNums[target.GetLong()] -= 1;
                                         }
                                     }
                                     else
@@ -887,11 +887,11 @@ namespace Beyond.Gameplay.AI
                                     }
                                 }
 
-                                var entity = target?.Get<Entity>();
+                                var entity = target.Get<Entity>();
                                 if (entity != null)
                                 {
                                     m_enemyUpdateTargetTime[en.serverID] = curTime;
-                                    _EnemySetTarget(en, entity, entity.type == EntityType.Character || entity.type == EntityType.Pet);
+                                    _EnemySetTarget(en, entity, entity.entityType == EntityType.Character || entity.entityType == EntityType.Pet);
                                     reselecting = false;
                                 }
                                 else
@@ -919,7 +919,7 @@ namespace Beyond.Gameplay.AI
                     for (int i = 0, cnt = m_enemies.Count; i < cnt; ++i)
                     {
                         var enemy = m_enemies[i];
-                        if (!enemy.IsValid())
+                        if (!enemy.IsValid)
                         {
                             return;
                         }
@@ -992,7 +992,7 @@ namespace Beyond.Gameplay.AI
 
             foreach (ObjectPtr<Entity> character in characterList)
             {
-                var characterId = character.GetHashCode();
+                var characterId = character.GetLong();
                 if (m_characterBattleNums.TryGetValue(characterId, out int num))
                 {
                     var weight = num * m_charDistanceDynamicWeight;
@@ -1074,7 +1074,7 @@ namespace Beyond.Gameplay.AI
             Vector3 center = Vector3.zero;
             foreach (ObjectPtr<Entity> enemy in m_enemies)
             {
-                if (!enemy.IsValid())
+                if (!enemy.IsValid)
                 {
                     return null;
                 }
@@ -1130,7 +1130,7 @@ namespace Beyond.Gameplay.AI
             var targetPtrs = new List<ObjectPtr<Entity>>();
             foreach (var ptr in m_enemies)
             {
-                if (ptr == null || !ptr.IsValid())
+                if (ptr == null || !ptr.IsValid)
                 {
                     return;
                 }
@@ -1141,7 +1141,7 @@ namespace Beyond.Gameplay.AI
             // 敌人设置主角为目标，因为主角死亡，所有会打本地玩家（包括自己）
             foreach (ObjectPtr<Entity> targetPtr in targetPtrs)
             {
-                if (targetPtr.IsValid())
+                if (targetPtr.IsValid)
                 {
                     Target target = targetPtr.Get<Target>();
                     target.lastLoseTargetTime = 0.0f;
@@ -1167,7 +1167,7 @@ namespace Beyond.Gameplay.AI
                 {
                     break;
                 }
-                if (target.type != EntityType.Character && target.type != EntityType.Pet)
+                if (target.entityType != EntityType.Character && target.entityType != EntityType.Pet)
                 {
                     targetPtrs.RemoveAt(index);
                     i--;
@@ -1213,32 +1213,32 @@ namespace Beyond.Gameplay.AI
         {
             switch (rank)
             {
-                case EnemyRank.Normal:
+                case EnemyRank.Mob:
                     switch (subRank)
                     {
-                        case EnemySubRank.Normal:
+                        case EnemySubRank.None:
                             return 5;
-                        case EnemySubRank.Advanced:
+                        case EnemySubRank.Elite_Tier_One:
                             return 10;
                     }
 
                     break;
-                case EnemyRank.EliteMonster:
+                case EnemyRank.Elite:
                     switch (subRank)
                     {
-                        case EnemySubRank.Normal:
+                        case EnemySubRank.None:
                             return 25;
-                        case EnemySubRank.Advanced:
+                        case EnemySubRank.Elite_Tier_One:
                             return 35;
                     }
 
                     break;
-                case EnemyRank.BronzeBoss:
+                case EnemyRank.Boss:
                     switch (subRank)
                     {
-                        case EnemySubRank.Normal:
+                        case EnemySubRank.None:
                             return 45;
-                        case EnemySubRank.Advanced:
+                        case EnemySubRank.Elite_Tier_One:
                             return 55;
                     }
 
@@ -1246,9 +1246,9 @@ namespace Beyond.Gameplay.AI
                 case EnemyRank.SilverBoss:
                     switch (subRank)
                     {
-                        case EnemySubRank.Normal:
+                        case EnemySubRank.None:
                             return 60;
-                        case EnemySubRank.Advanced:
+                        case EnemySubRank.Elite_Tier_One:
                             return 70;
                     }
 
@@ -1256,7 +1256,7 @@ namespace Beyond.Gameplay.AI
                 case EnemyRank.GoldBoss:
                     switch (subRank)
                     {
-                        case EnemySubRank.Normal:
+                        case EnemySubRank.None:
                             return 80;
                         default:
                             return 100;
@@ -1283,7 +1283,7 @@ namespace Beyond.Gameplay.AI
                 return null;
             }
 
-            return m_bossPqsConfigs[index].pqsData;
+            return m_bossPqsConfigs[index].pqsConfig;
         }
 
         private bool _InitBossFormationSlot(ObjectPtr<Entity> boss)
@@ -1362,17 +1362,17 @@ namespace Beyond.Gameplay.AI
             for (int i = 0, imax = m_enemies.Count; i < imax; ++i)
             {
                 var enemyPtr = m_enemies[i];
-                if (!enemyPtr.IsValid())
+                if (!enemyPtr.IsValid)
                 {
                     return true;
                 }
                 var enemy = enemyPtr.Get<Entity>();
-                if (enemy.type != EntityType.Monster)
+                if (enemy.entityType != EntityType.Monster)
                 {
                     continue;
                 }
 
-                if (enemy.GetBattleRank() != EnemyRank.BronzeBoss &&
+                if (enemy.GetBattleRank() != EnemyRank.Boss &&
                     enemy.GetBattleRank() != EnemyRank.SilverBoss &&
                     enemy.GetBattleRank() != EnemyRank.GoldBoss)
                 {
@@ -1405,31 +1405,31 @@ namespace Beyond.Gameplay.AI
         private void _TrySwitchBossPattern()
         {
             Entity boss = null;
-            Monster bossMonster = null;
+            Core.Monster bossMonster = null;
 
             ulong anyBossServerId = 0;
 
             for (int i = 0, imax = m_enemies.Count; i < imax; ++i)
             {
                 var enemyPtr = m_enemies[i];
-                if (!enemyPtr.IsValid())
+                if (!enemyPtr.IsValid)
                 {
                     return;
                 }
                 var enemy = enemyPtr.Get<Entity>();
-                if (enemy.type != EntityType.Monster)
+                if (enemy.entityType != EntityType.Monster)
                 {
                     continue;
                 }
 
-                if (enemy.GetBattleRank() != EnemyRank.BronzeBoss &&
+                if (enemy.GetBattleRank() != EnemyRank.Boss &&
                     enemy.GetBattleRank() != EnemyRank.SilverBoss &&
                     enemy.GetBattleRank() != EnemyRank.GoldBoss)
                 {
                     continue;
                 }
 
-                var monster = enemy as Monster;
+                var monster = enemy as Core.Monster;
                 if (monster.DisabledAI)
                 {
                     continue;
@@ -1467,7 +1467,7 @@ namespace Beyond.Gameplay.AI
 
                 m_curBossPtr = null;
 
-                Resource.Instance.loadMgr.UnloadSceneWhenIdle("scene/cgscene_pqs.bundle", SceneMode.Additive);
+                global::Beyond.Resource.Scene.Resource.Instance.loadMgr.UnloadSceneWhenIdle("scene/cgscene_pqs.bundle", SceneMode.Additive);
 
                 if (anyBossServerId == 0)
                 {
@@ -1477,7 +1477,7 @@ namespace Beyond.Gameplay.AI
                 return;
             }
 
-            if (boss == m_curBossPtr?.Get())
+            if (boss == m_curBossPtr.Get())
             {
                 return;
             }
@@ -1583,7 +1583,7 @@ namespace Beyond.Gameplay.AI
 
         public void DisposeFormationSlot()
         {
-            var battleManager = Manager<BattleManager>.GetInstance();
+            var battleManager = BattleManager.Instance;
             var battleData = battleManager.GetBattleData();
             var battleFormationSystem = battleData.Instance.GetBattleFormationSystem();
             var enemyFormationSlots = battleFormationSystem.m_enemySlots;
@@ -1667,7 +1667,7 @@ namespace Beyond.Gameplay.AI
 
             if (m_useBossForward)
             {
-                if (m_curBossPtr == null || !m_curBossPtr.IsValid())
+                if (m_curBossPtr == null || !m_curBossPtr.IsValid)
                 {
                     return Vector3.forward;
                 }
@@ -1678,7 +1678,7 @@ namespace Beyond.Gameplay.AI
                     return Vector3.forward;
                 }
 
-                if (self.TryGetComponent(out Target target) && target.lastLockTarget != null && target.lastLockTarget.Get() == boss)
+                if (self.TryGetComponent(out Target target) && target.lastLockTarget != null && target.lastLockTarget?.Get() == boss)
                 {
                     var bossCenter = boss.GetNavPosition() + m_rootOffset;
                     return (bossCenter - center).normalized;
@@ -1720,7 +1720,7 @@ namespace Beyond.Gameplay.AI
                     for (int j = 0, jmax = characterLayer.Count; j < jmax; ++j)
                     {
                         var slot = characterLayer[j];
-                        if ((actualEntity.serverID != 0 && actualEntity.serverID == slot.GetEntityPtr().GetHashCode()) || slot.GetEntityPtr() != null)
+                        if ((actualEntity.serverID != 0 && actualEntity.serverID == slot.GetEntityPtr().GetLong()) || slot.GetEntityPtr() != null)
                         {
                             continue;
                         }
@@ -1750,7 +1750,7 @@ namespace Beyond.Gameplay.AI
         {
             if (srcEnemy == null)
             {
-                Dlogger.Info("Enemy is null");
+                Core.Dlogger.Info("Enemy is null");
                 return;
             }
 
@@ -1827,7 +1827,7 @@ namespace Beyond.Gameplay.AI
 
             // 过滤战斗力问题
             var rank = entity.GetBattleRank();
-            if (rank != EnemyRank.Normal)
+            if (rank != EnemyRank.Mob)
             {
                 return false;
             }
@@ -1868,7 +1868,7 @@ namespace Beyond.Gameplay.AI
             var boundary = isNearPointsEmpty ? 0 : nearPops.Select(e => (e - center).sqrMagnitude).ToArray().Max();
             var boundaryRadius = Mathf.Sqrt(boundary) + 5f;
             
-            Dlogger.Info($"center: {center}, boundary {boundaryRadius}");
+            Core.Dlogger.Info($"center: {center}, boundary {boundaryRadius}");
 
             var rmax = m_enemySlots[0].Count - 1;
             var cmax = m_enemySlots[0][0].maxLayerColumnNum - 1;
@@ -1886,7 +1886,7 @@ namespace Beyond.Gameplay.AI
             var front = Mathf.RoundToInt(speed * rOffset);
             var side = Mathf.RoundToInt(speed * cOffset);
 
-            Dlogger.Info($"rOffset {rOffset}({front}) cOffset {cOffset}({side}) off {speed}");
+            Core.Dlogger.Info($"rOffset {rOffset}({front}) cOffset {cOffset}({side}) off {speed}");
             
             var slotEvaluates = new List<BattleFormationSlotEvaluate>();
             // use x,z eval
@@ -2064,13 +2064,13 @@ namespace Beyond.Gameplay.AI
                 return;
             }
 
-            var resLoadEvent = Resource.Instance.loadMgr.LoadByPath(cfgPath, true, out FAssetProxyHandle handle);
+            var resLoadEvent = global::Beyond.Resource.Scene.Resource.Instance.loadMgr.LoadByPath(cfgPath, true, out FAssetProxyHandle handle);
             if (resLoadEvent.b &&
                 !resLoadEvent.a
                 && handle != null)
             {
                 m_enemyConfigHandle = handle;
-                Asset asset = handle.Asset;
+                var asset = handle.Get();
                 if (asset == null)
                 {
                     handle.RemoveCallback();
@@ -2096,8 +2096,8 @@ namespace Beyond.Gameplay.AI
             // 如果满足合并条件，那么合并
             while (true)
             {
-                Vector2Int mergeDataCache = slot.mergeData?.Clone() ?? new Vector2Int();
-                Vector2Int wantedMergeData = mergeDataCache.Clone();
+                Vector2Int mergeDataCache = slot.mergeData ?? new Vector2Int();
+                Vector2Int wantedMergeData = mergeDataCache;
 
                 // 计算合并数据
                 int validMergeCount = _CalcValidMergeCount(layerSlots, slotX, slotY, mergeDataCache, out Vector2Int validData);
@@ -2135,7 +2135,7 @@ namespace Beyond.Gameplay.AI
 
         private int _CalcValidMergeCount(List<List<BattleFormationSlot>> layerSlots, int slotX, int slotY, Vector2Int mergeData, out Vector2Int validData)
         {
-            validData = mergeData.Clone();
+            validData = mergeData;
             for (int i = slotX - mergeData.x, imax = slotX + mergeData.x + 1; i < imax; ++i)
             {
                 if (i < 0 || i >= layerSlots.Count)
@@ -2157,7 +2157,7 @@ namespace Beyond.Gameplay.AI
                     }
                     else
                     {
-                        var dis = layerSlots[i][j].mergeUnitSize.sqrMagnitude;
+                        var dis = layerSlots[i][j].mergeUnitSize.Value.sqrMagnitude;
                         if (dis > mergeData.sqrMagnitude)
                         {
                             continue;

@@ -32,6 +32,7 @@ namespace Beyond.Gameplay
 
         public override void Tick(float deltaTime)
         {
+            m_battleFormationSystem?.Tick(deltaTime);
             foreach (EnemyAIComponent component in m_enemyAIs.ToArray())
             {
                 if (component.CanTick && !component.ctrl.isPaused && !component.ctrl.isDisable)

@@ -8,8 +8,9 @@ namespace Beyond.Gameplay.Core
 {
     /// <summary>
     /// The scene the server puts the player in (SC_SELF_SCENE_INFO): each character of its detail is
-    /// a member of the player's squad, the first the leader, and goes into the formation; each
-    /// monster is an enemy (its server data, then a node whose spawn pipeline makes the entity) whose AI the AI manager ticks. The manager reads the scene the session
+    /// a member of the player's squad, the first the leader (the main character, whose target history
+    /// its recorder keeps), and goes into the formation and the battle formation; each
+    /// monster is an enemy (its server data, then a node whose spawn pipeline makes the entity) that enters the battle formation (when its template gives it a slot occupier) and whose AI the AI manager ticks. The manager reads the scene the session
     /// kept (it often comes before the world is made) when the level it opens is ready. The messages carry no place yet, so the entities stand on the ground at the origin.
     /// </summary>
     public partial class EntityManager
@@ -37,6 +38,7 @@ namespace Beyond.Gameplay.Core
                 squad.Add(_CreateSceneEntity(ObjectType.Character, "Character" + i));
             }
             GameWorld.formationManager?.UpdateCharacterList(in squad);
+            squad.ForEach(member => AIManager.GetInstance()?.EnterBattleFormation(member));
             foreach (SCENE_MONSTER monster in msg.Detail.MonsterList)
             {
                 if (m_nodes.ContainsKey(monster.Id))
@@ -63,6 +65,10 @@ namespace Beyond.Gameplay.Core
         {
             enemy.enemyAIComponent = enemy.componentContainer?.GetComponent<EnemyAIComponent>();
             enemies.Add(enemy);
+            if (enemy.GetComponent<SlotOccupier>() != null)
+                AIManager.GetInstance()?.EnterBattleFormation(enemy);
+            else
+                Debug.Log($"EntityManager: enemy {enemy} has no slot occupier in its template, not in the battle formation");
             Debug.Log($"EntityManager: enemy {enemy} spawned, hp {enemy.hp?.GetValue(0)}");
             if (enemy.enemyAIComponent == null)
             {
@@ -75,7 +81,7 @@ namespace Beyond.Gameplay.Core
         private Entity _CreateSceneEntity(ObjectType type, string name)
         {
             var go = new GameObject(name);
-            return new Entity
+            var entity = new Entity
             {
                 type = type,
                 name = name,
@@ -83,6 +89,9 @@ namespace Beyond.Gameplay.Core
                 navMeshAgent = go.AddComponent<NavMeshAgent>(),
                 entityMgr = this,
             };
+            entity.componentContainer = new ComponentContainer(entity);
+            entity.componentContainer.AddComponent<MainCharTargetHistoryRecorderComponent>();
+            return entity;
         }
     }
 }

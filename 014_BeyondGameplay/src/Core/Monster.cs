@@ -19,6 +19,9 @@ namespace Beyond.Gameplay.Core
 
         public bool isDead => IsDead();
 
+        /// <summary>Set while the monster's AI is off; the battle formation passes it by.</summary>
+        public bool DisabledAI;
+
         public override EntityType entityType => EntityType.Monster;
     }
 }

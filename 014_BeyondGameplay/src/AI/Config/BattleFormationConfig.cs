@@ -19,6 +19,19 @@ public class BattleFormationConfig : ScriptableObject
     /// Seconds before a remembered slot or target is dropped.
     /// </summary>
     public float forgetTime;
+
+    /// <summary>
+    /// The formation's slots, by layer then row; the battle formation system takes them as its grid
+    /// (a slot's row and column place it in the grid, rowInterval and columnInterval space them).
+    /// </summary>
+    public List<List<BattleFormationSlot>> slots;
+
+    public float rowInterval;
+
+    public float columnInterval;
+
+    /// <summary>Slots made by splitting merged slots, as JSON that overwrites the config.</summary>
+    public string slotsConfigJson;
 }
 
 /// <summary>

@@ -18,4 +18,5 @@ public class BossBattleFormationConfig : ScriptableObject
     public Vector3 rootOffset;
     public List<BossBattleLayerConfig> battleLayerConfigs;
     public List<BattleFormationSlotEvaluate> evaluates;
+    public List<List<BattleFormationSlot>> slots;
 }
