@@ -6,8 +6,9 @@ using UnityEngine;
 namespace Beyond.Gameplay.AI
 {
     /// <summary>
-    /// One place of a battle formation (BattleFormationSystem): its layer, row and column in the
-    /// formation's grid, read from the formation config, and at run time the entity that holds it and
+    /// One place of a battle formation (BattleFormationSystem): its layer (the formation's list of
+    /// lists holds a layer's slots by row; a layer is a column of the grid), row and column, read from
+    /// the formation config, and at run time the entity that holds it and
     /// where it stands. ApplyPosition(center, forward, distance, ...) puts it at distance from the
     /// centre along forward; the entity that holds it heads there.
     /// </summary>
@@ -89,6 +90,7 @@ namespace Beyond.Gameplay.AI
             }
             m_entityPtr = entityPtr;
             ApplyPosition();
+            Debug.Log($"BattleFormationSlot: {entity} holds the slot of layer {layer}, row {row}, column {column} at {m_position}");
         }
 
         public void DetachEntity(Entity entity)
