@@ -1,3 +1,4 @@
+using System.Linq;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
@@ -11,7 +12,8 @@ namespace Program.Tests
 {
     /// <summary>
     /// Job 18: from the start, the scene info's squad of two goes into the formation (both hold
-    /// slots that move with the centre), its enemy's AI is ticked by the AI manager, a point query
+    /// slots that move with the centre), its enemies' AI is ticked by the AI manager, they take
+    /// battle formation slots round the leader, a point query
     /// gives a point and the level's function areas are found by position.
     /// </summary>
     public class FormationAiJobTests
@@ -22,7 +24,7 @@ namespace Program.Tests
             FormationSetting.Instance = null;
             // The server stand-in puts the player in a scene with a squad of two and one enemy.
             var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
-                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"TemplateId\": \"eny_0001\" } ] } }") };
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"Id\": 5001, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5002, \"TemplateId\": \"eny_0001\" } ] } }") };
             var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
             try
             {
@@ -41,27 +43,29 @@ namespace Program.Tests
                 Assert.Equal(followerSlot + new Vector3(10f, 0f, 0f), formation.GetSlot(squad[1]).Value);
                 Assert.Equal(formation.GetSlot(squad[1]).Value, squad[1].navMeshAgent.destination);
 
-                Assert.True(MainGameStart.RunUntil(() => EntityManager.Instance.enemies.Count == 1)); // the enemy's node spawns it a few frames on
-                var enemyAI = Assert.Single(AIManager.GetInstance().enemyAIs);
-                Assert.Same(EntityManager.Instance.enemies[0], enemyAI.entity);
+                Assert.True(MainGameStart.RunUntil(() => EntityManager.Instance.enemies.Count == 2)); // the enemies' nodes spawn them a few frames on
+                var enemyAI = AIManager.GetInstance().enemyAIs.Single(ai => ai.entity.serverID == 5001);
+                Assert.Equal(2, AIManager.GetInstance().enemyAIs.Count);
                 Assert.True(enemyAI.CanTick);
 
-                // The battle formation (AIManager) has the squad and the enemy (its template gives it a
-                // slot occupier); it takes a slot of data/Settings/EnemyBattleFormationConfig.json.
+                // The battle formation (AIManager) has the squad and the enemies (their template gives
+                // them a slot occupier); they take slots of data/Settings/EnemyBattleFormationConfig.json.
                 var battle = AIManager.GetInstance().battleFormationSystem;
-                Entity enemy = EntityManager.Instance.enemies[0];
+                Entity enemy = enemyAI.entity;
                 Player.Run(2);
-                Assert.Equal(1, battle.GetEnemyCount());
+                Assert.Equal(2, battle.GetEnemyCount());
                 Assert.Equal(2, battle.characters.Count);
                 var slot = enemy.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
                 Assert.NotNull(slot);
                 Assert.Same(enemy, slot.GetEntityPtr().Get());
-                // The best score is the far row's far column; the slot stands along the enemy's facing
-                // (+z) from the leader (10,0,0), 19 off: the 5 of the leader's empty target history
+                // Each enemy holds a slot of its own: the best scores are the far row's far column, then
+                // its near column.
+                var other = EntityManager.Instance.enemies.Single(e => e != enemy).GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
+                Assert.Equal(new[] { (1, 0), (1, 1) }, new[] { (slot.row, slot.column), (other.row, other.column) }.OrderBy(c => c));
+                // A slot stands along its enemy's facing (+z) from the leader (10,0,0), 19 off: the 5
+                // of the leader's empty target history
                 // plus the outer radius of the squad (10: the follower stays at the origin), half the
                 // slot bonus (row 1 + 5 for a strict melee enemy), the slot's radius and 0.5.
-                Assert.Equal(1, slot.row);
-                Assert.Equal(1, slot.column);
                 Assert.Equal(new Vector3(10f, 0f, 19f), slot.GetSlotPos());
 
                 // The enemy asks the world's point query for a place round itself.
