@@ -17,13 +17,18 @@ namespace Beyond.UI;
 public class HeadBarCtrl : UIPanelBase
 {
     // RVA: 0xAD9CD70 Offset: 0xAD9B770 VA: 0x18AD9CD70
-    static HeadBarCtrl() { }
+    static HeadBarCtrl()
+    {
+        s_abilitySystemsToShowBar = new HashSet<ObjectPtr<AbilitySystem>>();
+        s_abilitySystemsToHideBar = new HashSet<ObjectPtr<AbilitySystem>>();
+        s_surroundingEnemies = new HashSet<ObjectPtr<AbilitySystem>>();
+    }
 
     // RVA: 0x34A5E20 Offset: 0x34A4820 VA: 0x1834A5E20
     protected override TickType tickOption => default;
 
     // RVA: 0xAD9D020 Offset: 0xAD9BA20 VA: 0x18AD9D020
-    internal static bool _CheckAbilitySystem(global::Beyond.Gameplay.Core.AbilitySystem abilitySystem) => default;
+    internal static bool _CheckAbilitySystem(global::Beyond.Gameplay.Core.AbilitySystem abilitySystem) => abilitySystem != null && abilitySystem.entity != null;
 
     private bool forceHide
     {
@@ -230,13 +235,32 @@ public class HeadBarCtrl : UIPanelBase
     public void OnTimerTick(float deltaTime) { }
 
     // RVA: 0xAD9C360 Offset: 0xAD9AD60 VA: 0x18AD9C360
-    public HeadBarCtrl() { }
+    public HeadBarCtrl()
+    {
+        m_headBarDict = new Dictionary<ObjectPtr<AbilitySystem>, UIHeadBarFollower>();
+        m_headBarWithOutAnimDict = new Dictionary<ObjectPtr<AbilitySystem>, UIHeadBarFollower>();
+        m_mobHeadBarPool = new List<UIHeadBarFollower>();
+        m_eliteHeadBarPool = new List<UIHeadBarFollower>();
+        m_enemyPartHeadBarPool = new List<UIHeadBarFollower>();
+    }
 
     // RVA: 0xAD92B30 Offset: 0xAD91530 VA: 0x18AD92B30
-    public void OnCreate(Transform worldObjectRoot) { }
+    public void OnCreate(Transform worldObjectRoot)
+    {
+        m_worldObjectRoot = worldObjectRoot;
+        LevelManager.s_EventBus.Register<AbilitySystem>(EGameplayBusEvent.OnAddHeadBar, _OnAddHeadBar);
+    }
 
     // RVA: 0xAD93050 Offset: 0xAD91A50 VA: 0x18AD93050
-    public void OnClose() { }
+    public void OnClose()
+    {
+        LevelManager.s_EventBus.Unregister<AbilitySystem>(EGameplayBusEvent.OnAddHeadBar, _OnAddHeadBar);
+        foreach (UIHeadBarFollower bar in m_headBarDict.Values)
+        {
+            _RecycleBar(bar);
+        }
+        m_headBarDict.Clear();
+    }
 
     // RVA: 0xAD941A0 Offset: 0xAD92BA0 VA: 0x18AD941A0
     public void OnShow() { }
@@ -248,7 +272,11 @@ public class HeadBarCtrl : UIPanelBase
     public override void LateTick(float deltaTime) { }
 
     // RVA: 0xAD949D0 Offset: 0xAD933D0 VA: 0x18AD949D0
-    private void _OnAddHeadBar(in EventData<AbilitySystem> eventData) { }
+    private void _OnAddHeadBar(in EventData<AbilitySystem> eventData)
+    {
+        s_abilitySystemsToShowBar.Add(eventData.value);
+        _RefreshHeadBar(HeadBarRefreshReason.OnAddHeadBar);
+    }
 
     // RVA: 0xAD94A40 Offset: 0xAD93440 VA: 0x18AD94A40
     private void _OnRemoveHeadBar(in EventData<AbilitySystem, bool> eventData) { }
@@ -263,13 +291,35 @@ public class HeadBarCtrl : UIPanelBase
     private void _OnEnemyPartEnableChanged(in EventData<AbilitySystemForEnemyPart, bool> eventData) { }
 
     // RVA: 0xAD95D90 Offset: 0xAD94790 VA: 0x18AD95D90
-    private void _RefreshHeadBar(HeadBarCtrl.HeadBarRefreshReason reason) { }
+    private void _RefreshHeadBar(HeadBarCtrl.HeadBarRefreshReason reason)
+    {
+        foreach (ObjectPtr<AbilitySystem> abilitySystemPtr in s_abilitySystemsToShowBar)
+        {
+            if (m_headBarDict.ContainsKey(abilitySystemPtr) || !_CheckAbilitySystem(abilitySystemPtr.RefObj))
+            {
+                continue;
+            }
+            UIHeadBarFollower bar = _CreateBar<UIHeadBarFollower>(_GetHeadBarType(abilitySystemPtr));
+            bar.SetTarget(abilitySystemPtr.RefObj);
+            m_headBarDict[abilitySystemPtr] = bar;
+            Debug.Log($"HeadBarCtrl: {bar.headBarType} head bar over {abilitySystemPtr.RefObj.entity} ({reason})");
+        }
+        s_abilitySystemsToShowBar.Clear();
+    }
 
     // RVA: 0xAD97B00 Offset: 0xAD96500 VA: 0x18AD97B00
     private void _PrewarmHeadBar() { }
 
     // RVA: 0xAD97EC0 Offset: 0xAD968C0 VA: 0x18AD97EC0
-    private static HeadBarCtrl.HeadBarType _GetHeadBarType(ObjectPtr<AbilitySystem> abilitySystemPtr) => default;
+    private static HeadBarCtrl.HeadBarType _GetHeadBarType(ObjectPtr<AbilitySystem> abilitySystemPtr)
+    {
+        AbilitySystem abilitySystem = abilitySystemPtr.RefObj;
+        if (abilitySystem is AbilitySystemForEnemyPart)
+        {
+            return HeadBarType.EnemyPart;
+        }
+        return abilitySystem.entity.EntityConfig?.enemy?.rank == EnemyRank.Elite ? HeadBarType.Elite : HeadBarType.Mob;
+    }
 
     // RVA: 0xAD98030 Offset: 0xAD96A30 VA: 0x18AD98030
     private void _UpdateHeadBar(float deltaTime) { }
@@ -290,13 +340,50 @@ public class HeadBarCtrl : UIPanelBase
     /// The optional argument only selects among the three health bar prefabs and pools; the other
     /// bar types do not vary by it, so Mob is the default they pass.
     /// </summary>
-    private T _CreateBar<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower => default;
+    private T _CreateBar<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower
+    {
+        List<T> pool = _GetBarPool<T>(headBarType);
+        T bar;
+        if (pool.Count > 0)
+        {
+            bar = pool[pool.Count - 1];
+            pool.RemoveAt(pool.Count - 1);
+        }
+        else
+        {
+            bar = Instantiate(_GetBarPrefab<T>(headBarType), m_worldObjectRoot).GetComponent<T>();
+        }
+        bar.gameObject.SetActive(true);
+        return bar;
+    }
 
-    private void _RecycleBar<T>(T bar) where T : UIAbilityTargetFollower { }
+    private void _RecycleBar<T>(T bar) where T : UIAbilityTargetFollower
+    {
+        bar.Clear();
+        bar.gameObject.SetActive(false);
+        _GetBarPool<T>((bar as UIHeadBarFollower)?.headBarType ?? HeadBarType.Mob).Add(bar);
+    }
 
-    private List<T> _GetBarPool<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower => default;
+    private List<T> _GetBarPool<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower
+    {
+        object pool = headBarType switch
+        {
+            HeadBarType.Elite => m_eliteHeadBarPool,
+            HeadBarType.EnemyPart => m_enemyPartHeadBarPool,
+            _ => m_mobHeadBarPool,
+        };
+        return (List<T>)pool;
+    }
 
-    private GameObject _GetBarPrefab<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower => default;
+    private GameObject _GetBarPrefab<T>(HeadBarCtrl.HeadBarType headBarType = HeadBarCtrl.HeadBarType.Mob) where T : UIAbilityTargetFollower
+    {
+        return headBarType switch
+        {
+            HeadBarType.Elite => _eliteHeadBarPrefab,
+            HeadBarType.EnemyPart => _enemyPartHeadBarPrefab,
+            _ => _mobHeadBarPrefab,
+        };
+    }
 
     // RVA: 0xAD9C100 Offset: 0xAD9AB00 VA: 0x18AD9C100
     private void _OnInteractNpc(in EventData<string, Entity> eventData) { }

@@ -10,7 +10,7 @@ namespace Beyond.UI
 		{
 			get
 			{
-				return default(TickType);
+				return TickType.LateUpdate;
 			}
 		}
 
@@ -55,14 +55,20 @@ namespace Beyond.UI
 
 		public override void TailLateTick(float deltaTime)
 		{
+			_UpdatePos();
 		}
 
 		public virtual void SetTarget(AbilitySystem target)
 		{
+			m_target = target;
+			m_followTransform = target?.entity?.transform;
+			_UpdatePos();
 		}
 
 		public virtual void Clear()
 		{
+			m_target.Clear();
+			m_followTransform = null;
 		}
 
 		protected virtual void UpdateData(float deltaTime)
@@ -79,6 +85,11 @@ namespace Beyond.UI
 
 		private void _UpdatePos()
 		{
+			Vector3? position = followPosition;
+			if (position != null)
+			{
+				transform.position = position.Value;
+			}
 		}
 
 		private void _UpdateScale()

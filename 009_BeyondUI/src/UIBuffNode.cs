@@ -272,6 +272,12 @@ namespace Beyond.UI
 					buffCellGroup.buffCellDict.Add(buffPtr.GetData(), buffCell2);
 				}
 
+				// The cell takes its buff as the animation-less one does: the sprite callback below
+				// keeps a result only for a cell that holds this buff.
+				buffCell2.SetTargetBuff(buffPtr);
+				buffCell2.Enable();
+				buffCell2.gameObject.SetActive(true);
+
 				m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
 				{
 					if (buffCell2.buffId == buffData.id)

@@ -20,6 +20,8 @@ namespace Beyond.UI
 
 		public void SetTarget(AbilitySystem target)
 		{
+			m_target = target;
+			_normalBuffNode.Init(m_target);
 		}
 
 		public void ShowModifierAfterSetTarget(in AbilitySystem.Modifier modifier)
@@ -28,6 +30,8 @@ namespace Beyond.UI
 
 		public void Clear()
 		{
+			m_target.Clear();
+			_normalBuffNode.Clear();
 		}
 
 		public void Refresh()

@@ -22,6 +22,8 @@ namespace Beyond.UI
 
 		public override void SetTarget(AbilitySystem target)
 		{
+			BaseSetTarget(target);
+			_headBar.SetTarget(target);
 		}
 
 		public void ShowModifierAfterSetTarget(in AbilitySystem.Modifier modifier)
@@ -30,6 +32,8 @@ namespace Beyond.UI
 
 		public override void Clear()
 		{
+			BaseClear();
+			_headBar.Clear();
 		}
 
 		public void Refresh()
@@ -58,10 +62,12 @@ namespace Beyond.UI
 		/// </summary>
 		public void BaseSetTarget(AbilitySystem target)
 		{
+			base.SetTarget(target);
 		}
 
 		public void BaseClear()
 		{
+			base.Clear();
 		}
 
 		public void BaseUpdateData(float deltaTime)

@@ -9,4 +9,6 @@ public enum EGameplayBusEvent
     OnActivityUpdateData = 1,
     OnPlaywhileClosed = 2,
     PlayerPickupItem = 3,
+    /// <summary>An ability system that shows a head bar (an enemy) came into the world; HeadBarCtrl makes its bar.</summary>
+    OnAddHeadBar = 4,
 }

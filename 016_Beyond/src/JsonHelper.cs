@@ -19,6 +19,7 @@ namespace Beyond
 
         public static JsonSerializerSettings defaultDeserializeSettings => s_defaultDeserializeSettings ?? (s_defaultDeserializeSettings = new()
         {
+            ContractResolver = new SerializeFieldContractResolver(),
             SerializationBinder = new Binder(),
             TypeNameHandling = TypeNameHandling.All,
             MetadataPropertyHandling = MetadataPropertyHandling.Default,

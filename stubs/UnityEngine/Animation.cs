@@ -15,7 +15,12 @@ namespace UnityEngine
         public bool isPlaying => m_Playing != null && m_Playing.enabled;
         public AnimationState this[string name] => m_States.TryGetValue(name, out var s) ? s : null;
 
-        public void AddClip(AnimationClip clip, string newName) => m_States[newName] = new AnimationState { clip = clip, name = newName };
+        // A clip added under another name goes in as a copy that bears that name, as in Unity.
+        public void AddClip(AnimationClip clip, string newName)
+        {
+            if (clip != null && clip.name != newName) { clip = Object.Instantiate(clip); clip.name = newName; }
+            m_States[newName] = new AnimationState { clip = clip, name = newName };
+        }
         public AnimationClip GetClip(string name) => this[name]?.clip;
         public bool Play() => clip != null && Play(clip.name);
         public bool Play(string animation)

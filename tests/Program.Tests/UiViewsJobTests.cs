@@ -216,5 +216,33 @@ namespace Program.Tests
                 Object.DestroyImmediate(entry);
             }
         }
+
+        // Head-bar buff icons: the floating UI opens the head bars (data/UI/HeadBar); a monster of the server's scene gets
+        // a bar over its head, whose buff node shows the icon of the buff the server lists on it until the buff ends.
+        [Fact]
+        public void AServerBuffsIconShowsOnTheHeadBarOverItsMonster_UntilTheBuffEnds()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5201, \"TemplateId\": \"eny_0001\", \"Level\": 1, " +
+                    "\"BuffList\": [ { \"BuffId\": \"buff_common_shock\", \"InstId\": 9101, \"IsServerInit\": true } ] } ] } }") } });
+            try
+            {
+                var enemies = Beyond.Gameplay.Core.EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                Player.Run(2);
+                var bar = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentInChildren<UIHeadBarFollower>();
+                Assert.Equal(enemies[0].transform.position + new Vector3(0, 2, 0), bar.transform.position);
+                var cells = System.Array.FindAll(bar.GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
+                Assert.NotEmpty(cells);
+                Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
+
+                Player.Run(70);                              // past its 2 s
+                Assert.DoesNotContain(bar.GetComponentsInChildren<UIHeadBarBuffCell>(true), c => c.buffId != null);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }

@@ -56,14 +56,15 @@ namespace Beyond.Gameplay.Core
         }
 
         /// <summary>
-        /// A spawned enemy (of the scene or of a spawner): the AI component its template gave it
-        /// joins the AI manager; an enemy whose template lists none has no AI.
+        /// A spawned enemy (of the scene or of a spawner): its head bar is asked for (OnAddHeadBar), and the AI
+        /// component its template gave it joins the AI manager; an enemy whose template lists none has no AI.
         /// </summary>
         internal void _OnEnemySpawned(Entity enemy)
         {
             enemy.enemyAIComponent = enemy.componentContainer?.GetComponent<EnemyAIComponent>();
             enemies.Add(enemy);
             Debug.Log($"EntityManager: enemy {enemy} spawned, hp {enemy.hp?.GetValue(0)}");
+            LevelManager.s_EventBus.Raise(EGameplayBusEvent.OnAddHeadBar, enemy.GetComponent<AbilitySystem>());
             if (enemy.enemyAIComponent == null)
             {
                 Debug.LogWarning($"EntityManager: enemy {enemy} has no AI component in its template, no AI");

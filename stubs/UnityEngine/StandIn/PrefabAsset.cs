@@ -3,7 +3,7 @@
 // Resources.Load<GameObject> builds it once into a template kept out of the scene (under an inactive
 // holder, so nothing on it wakes), which Instantiate copies as Unity copies a prefab. A field value
 // is a string (an enum by name), number, boolean, array (array or List), an object for a struct or
-// [Serializable] class (its fields), or {"ref": "Child/Path", "component": "Type"}: an object of the
+// [Serializable] class (its fields; a dictionary's keys and values), or {"ref": "Child/Path", "component": "Type"}: an object of the
 // tree (the path from the root, "" for the root), as the field's type asks (GameObject, Transform or
 // a component of the field's type, or of "component" when given). Missing sprites stay null.
 using System;
@@ -94,6 +94,13 @@ namespace UnityEngine.StandIn
                 return t.GetComponent(value.TryGetProperty("component", out var c) ? FindType(c.GetString()) : type);
             }
             object obj = Activator.CreateInstance(type);
+            if (obj is IDictionary dict)
+            {
+                var args = type.GetGenericArguments();
+                foreach (var v in value.EnumerateObject())
+                    dict[args[0].IsEnum ? Enum.Parse(args[0], v.Name) : Convert.ChangeType(v.Name, args[0])] = Value(args[1], v.Value, root);
+                return obj;
+            }
             foreach (var v in value.EnumerateObject()) Set(obj, v.Name, v.Value, root);
             return obj;
         }
