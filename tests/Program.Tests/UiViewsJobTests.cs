@@ -235,6 +235,10 @@ namespace Program.Tests
                 var cells = System.Array.FindAll(bar.GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
                 Assert.NotEmpty(cells);
                 Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
+                // The same owner again, or none, makes no other bar.
+                Beyond.Gameplay.LevelManager.s_EventBus.Raise(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>());
+                Beyond.Gameplay.LevelManager.s_EventBus.Raise<Beyond.Gameplay.Core.AbilitySystem>(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, null);
+                Assert.Single(bar.transform.parent.GetComponentsInChildren<UIHeadBarFollower>());
 
                 Player.Run(70);                              // past its 2 s
                 Assert.DoesNotContain(bar.GetComponentsInChildren<UIHeadBarBuffCell>(true), c => c.buffId != null);
