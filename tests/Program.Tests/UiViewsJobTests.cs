@@ -233,7 +233,7 @@ namespace Program.Tests
                 var bar = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentInChildren<UIHeadBarFollower>();
                 Assert.Equal(enemies[0].transform.position + new Vector3(0, 2, 0), bar.transform.position);
                 var cells = System.Array.FindAll(bar.GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
-                Assert.NotEmpty(cells);
+                Assert.Equal(2, cells.Length);               // the animated cell and the one without animation
                 Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
                 // The same owner again, or none, makes no other bar.
                 Beyond.Gameplay.LevelManager.s_EventBus.Raise(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>());
