@@ -56,6 +56,7 @@ namespace Beyond.UI
 		public override void TailLateTick(float deltaTime)
 		{
 			_UpdatePos();
+			UpdateData(deltaTime);
 		}
 
 		public virtual void SetTarget(AbilitySystem target)

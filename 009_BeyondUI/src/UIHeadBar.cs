@@ -10,6 +10,11 @@ namespace Beyond.UI
 {
 	public class UIHeadBar : MonoBehaviour
 	{
+		public UIHeadBar()
+		{
+			m_hpStayTimer = new PeriodicTimer();
+		}
+
 		private void OnDestroy()
 		{
 		}
@@ -21,6 +26,8 @@ namespace Beyond.UI
 		public void SetTarget(AbilitySystem target)
 		{
 			m_target = target;
+			target.onHpChangedAction.Add(_OnHpChange);
+			_OnForceSetHp(target.entity);
 			_normalBuffNode.Init(m_target);
 		}
 
@@ -30,28 +37,93 @@ namespace Beyond.UI
 
 		public void Clear()
 		{
+			m_target.RefObj?.onHpChangedAction.Remove(_OnHpChange);
 			m_target.Clear();
 			_normalBuffNode.Clear();
 		}
 
+		/// <summary>Shows the target's hp and max hp as numbers, when the bar shows them.</summary>
 		public void Refresh()
 		{
+			AbilitySystem target = m_target.RefObj;
+			_hpNumberNode.gameObject.SetActive(_showHpNumber);
+			if (!_showHpNumber)
+				return;
+			_curHpText.text = global::System.Math.Ceiling(target.hp).ToString();
+			_maxHpText.text = global::System.Math.Ceiling(target.maxHp).ToString();
 		}
 
 		private void _OnHpChange(Entity entity, double change)
 		{
+			_CalculateHpChangeDisplay(m_target.RefObj, change);
 		}
 
+		/// <summary>Both fills show the target's hp at once, with no drain.</summary>
 		private void _OnForceSetHp(Entity entity)
 		{
+			AbilitySystem target = m_target.RefObj;
+			float fill = target.maxHp > 0 ? (float)(target.hp / target.maxHp) : 0f;
+			m_hpDisplayState = HpDisplayState.Normal;
+			m_currentHpChangeData = null;
+			m_targetFillValue = null;
+			_SetImageFill(_hpFastFillList, fill);
+			_SetImageFill(_hpSlowFillList, fill);
+			Refresh();
 		}
 
+		/// <summary>
+		/// The fast fill takes the new hp at once. A damage whose share of max hp (in percent) falls in a
+		/// range of the change config starts (or, at a priority not lower than the running one's, restarts)
+		/// the slow fill's stay, after which it drains to the new hp; with no such range, or on a heal,
+		/// the slow fill takes the new hp at once.
+		/// </summary>
 		private void _CalculateHpChangeDisplay(AbilitySystem target, double deltaValue)
 		{
+			float fill = target.maxHp > 0 ? (float)(target.hp / target.maxHp) : 0f;
+			_SetImageFill(_hpFastFillList, fill);
+			Refresh();
+			if (deltaValue < 0)
+			{
+				float damagePercent = (float)(-deltaValue / target.maxHp * 100);
+				HpChangeDisplayData data = _hpChangeConfig?.Find(d => damagePercent >= d.minDamagePercent && damagePercent <= d.maxDamagePercent);
+				if (data != null && (m_currentHpChangeData == null || data.priority >= m_currentHpChangeData.priority))
+				{
+					m_currentHpChangeData = data;
+					m_hpDisplayState = HpDisplayState.Stay;
+					m_hpStayTimer.Reset(data.stayTime);
+				}
+				if (m_currentHpChangeData != null)
+				{
+					m_targetFillValue = fill;
+					return;
+				}
+			}
+			m_hpDisplayState = HpDisplayState.Normal;
+			m_currentHpChangeData = null;
+			m_targetFillValue = null;
+			_SetImageFill(_hpSlowFillList, fill);
 		}
 
+		/// <summary>Stay: the slow fill waits its stay time. Decrease: it drains at its speed (percent of max hp a second) to the target fill.</summary>
 		private void _UpdateHpDisplay(float deltaTime)
 		{
+			if (m_hpDisplayState == HpDisplayState.Stay)
+			{
+				if (m_hpStayTimer.TickAndTime(deltaTime))
+					m_hpDisplayState = HpDisplayState.Decrease;
+			}
+			else if (m_hpDisplayState == HpDisplayState.Decrease)
+			{
+				float fill = _hpSlowFillList[0].fillAmount - m_currentHpChangeData.decreaseSpeed / 100f * deltaTime;
+				if (fill <= m_targetFillValue.Value)
+				{
+					fill = m_targetFillValue.Value;
+					m_hpDisplayState = HpDisplayState.Normal;
+					m_currentHpChangeData = null;
+					m_targetFillValue = null;
+				}
+				_SetImageFill(_hpSlowFillList, fill);
+			}
 		}
 
 		private void _OnPoiseChange(Entity entity, float change, bool hideUIEffect)
@@ -76,10 +148,15 @@ namespace Beyond.UI
 
 		private void _SetImageFill(List<UIImage> imageList, float fillValue)
 		{
+			foreach (UIImage image in imageList)
+			{
+				image.fillAmount = fillValue;
+			}
 		}
 
 		public void UpdateData(float deltaTime)
 		{
+			_UpdateHpDisplay(deltaTime);
 		}
 
 		[SerializeField]

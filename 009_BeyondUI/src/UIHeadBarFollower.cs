@@ -46,6 +46,7 @@ namespace Beyond.UI
 
 		protected override void UpdateData(float deltaTime)
 		{
+			_headBar.UpdateData(deltaTime);
 		}
 
 		private void _UpdateGuideLine()

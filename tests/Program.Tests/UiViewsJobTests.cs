@@ -248,5 +248,40 @@ namespace Program.Tests
                 start.Dispose();
             }
         }
+
+        // Head-bar hp: the bar over a server monster (hp 400 of 1000) shows its hp; a damage (buff_common_hit, 150) moves
+        // the fast fill and the numbers at once, while the slow fill stays 0.5 s, then drains (20% a second) to the new hp.
+        [Fact]
+        public void TheHeadBarShowsItsMonstersHp_AndFollowsADamage_TheSlowFillDrainingAfterItsStay()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5202, \"TemplateId\": \"eny_0001\", \"Hp\": 400 } ] } }") } });
+            try
+            {
+                var enemies = Beyond.Gameplay.Core.EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                Player.Run(2);
+                var bar = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentInChildren<UIHeadBarFollower>().transform.Find("Bar");
+                var fast = bar.Find("HpFast").GetComponent<UIImage>();
+                var slow = bar.Find("HpSlow").GetComponent<UIImage>();
+                Assert.Equal((0.4f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Assert.Equal(("400", "1000"), (bar.Find("HpNumber/Cur").GetComponent<UIText>().text, bar.Find("HpNumber/Max").GetComponent<UIText>().text));
+
+                var ability = enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>();
+                Assert.True(ability.AddBuff(ability, "buff_common_hit").IsValid);
+                Assert.Equal((0.25f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Assert.Equal("250", bar.Find("HpNumber/Cur").GetComponent<UIText>().text);
+                Player.Run(12);                              // 0.4 s: the slow fill stays
+                Assert.Equal(0.4f, slow.fillAmount);
+                Player.Run(12);                              // draining
+                Assert.InRange(slow.fillAmount, 0.2501f, 0.3999f);
+                Player.Run(30);
+                Assert.Equal(0.25f, slow.fillAmount, 4);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }

@@ -52,13 +52,15 @@ namespace Beyond.Gameplay.Core
 				entity.hp = new EntityHp((float)m_maxHp);
 		}
 
-		/// <summary>Sets hp within 0..max hp; reaching 0 from above runs OnHpZero.</summary>
+		/// <summary>Sets hp within 0..max hp; a change runs the hp change callbacks, reaching 0 from above runs OnHpZero.</summary>
 		protected virtual void SetHpInternal(double value, bool isHpRecovery = false, in AbilitySystem.Modifier? modifier = null)
 		{
 			double old = m_hp.value;
 			double clamped = value < 0 ? 0 : (m_maxHp > 0 && value > m_maxHp ? m_maxHp : value);
 			m_hp.value = clamped;
 			entity?.hp?.SetValue(0, (float)clamped);
+			if (clamped != old)
+				m_onHpChangedAction?.Invoke(entity, clamped - old);
 			if (old > 0 && clamped <= 0)
 				OnHpZero();
 		}
