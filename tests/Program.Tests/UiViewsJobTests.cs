@@ -250,7 +250,8 @@ namespace Program.Tests
         }
 
         // Head-bar hp: the bar over a server monster (hp 400 of 1000) shows its hp; a damage (buff_common_hit, 150) moves
-        // the fast fill and the numbers at once, while the slow fill stays 0.5 s, then drains (20% a second) to the new hp.
+        // the fast fill and the numbers at once, while the slow fill stays 0.5 s, then drains (20% a second) to the new hp;
+        // a heal moves both at once.
         [Fact]
         public void TheHeadBarShowsItsMonstersHp_AndFollowsADamage_TheSlowFillDrainingAfterItsStay()
         {
@@ -277,6 +278,14 @@ namespace Program.Tests
                 Assert.InRange(slow.fillAmount, 0.2501f, 0.3999f);
                 Player.Run(30);
                 Assert.Equal(0.25f, slow.fillAmount, 4);
+
+                // A heal (buff_common_heal, 300) during the stay of another hit ends it: both fills take the new hp.
+                ability.AddBuff(ability, "buff_common_hit");
+                Player.Run(3);
+                Assert.True(ability.AddBuff(ability, "buff_common_heal").IsValid);
+                Assert.Equal((0.4f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Player.Run(30);
+                Assert.Equal(0.4f, slow.fillAmount, 4);
             }
             finally
             {
