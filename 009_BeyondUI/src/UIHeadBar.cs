@@ -85,7 +85,7 @@ namespace Beyond.UI
 			if (deltaValue < 0)
 			{
 				float damagePercent = (float)(-deltaValue / target.maxHp * 100);
-				HpChangeDisplayData data = _hpChangeConfig?.Find(d => damagePercent >= d.minDamagePercent && damagePercent <= d.maxDamagePercent);
+				HpChangeDisplayData data = _hpChangeConfig.Find(d => damagePercent >= d.minDamagePercent && damagePercent <= d.maxDamagePercent);
 				if (data != null && (m_currentHpChangeData == null || data.priority >= m_currentHpChangeData.priority))
 				{
 					m_currentHpChangeData = data;
