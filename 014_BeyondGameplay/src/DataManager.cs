@@ -1295,6 +1295,12 @@ namespace Beyond.Gameplay
         /// <summary>The domains' config records by domain id (CfgManager.cfgDomainDataMap).</summary>
         private const string DOMAIN_DATA_NAME = "DomainDataTable";
 
+        /// <summary>The rare doodads' records by doodad group id (CfgManager.cfgRareDoodad).</summary>
+        private const string RARE_DOODAD_NAME = "RareDoodadTable";
+
+        /// <summary>The factory map's doodad groups by doodad inst id (FacMap.doodadData).</summary>
+        private const string DOODAD_GROUP_NAME = "DoodadGroupTable";
+
         /// <summary>
         /// The level and map configs (by level id, by map id), which the level loader finds through
         /// ConfigManager by the level's number and the map's id.
@@ -1315,6 +1321,14 @@ namespace Beyond.Gameplay
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, DomainData>>(DOMAIN_DATA_NAME, false) ?? new Dictionary<string, DomainData>())
             {
                 CfgManager.cfgDomainDataMap[pair.Key] = pair.Value;
+            }
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, RareDoodadData>>(RARE_DOODAD_NAME, false) ?? new Dictionary<string, RareDoodadData>())
+            {
+                CfgManager.cfgRareDoodad.dataCache[new CfgKey(pair.Key)] = pair.Value;
+            }
+            foreach (var pair in _LoadJsonConfigByName<Dictionary<string, SingleDoodadGroupData>>(DOODAD_GROUP_NAME, false) ?? new Dictionary<string, SingleDoodadGroupData>())
+            {
+                FacMap.doodadData.elements[pair.Key] = pair.Value;
             }
             mapConfigTable = new MapConfigTable();
             foreach (var pair in _LoadJsonConfigByName<Dictionary<string, MapConfig>>(nameof(MapConfigTable), false) ?? new Dictionary<string, MapConfig>())

@@ -10,6 +10,9 @@ namespace Beyond.Gameplay
         // Token: 0x04003585 RID: 13701
         Specialplant,
         // Token: 0x04003586 RID: 13702
-        Specialmine
+        Specialmine,
+        DefaultDoodadGroup,
+        DwarfDoodadGroup,
+        DwarfAutoDoodadGroup
     }
 }

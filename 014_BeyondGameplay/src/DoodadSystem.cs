@@ -190,7 +190,7 @@ public partial class DoodadSystem : BasePlayerManager
 	/// </summary>
 	private void _InitNewMineInfo(SingleMinePointTeamData minePointTeamData)
 	{
-		int key = int.Parse(minePointTeamData.LevelId);
+		int key = int.Parse(minePointTeamData.levelId);
 		if (!m_rareMineHashSet.TryGetValue(key, out var value))
 		{
 			value = new List<string>();
@@ -312,7 +312,7 @@ public partial class DoodadSystem : BasePlayerManager
 		runtimeMinePointTeamData.LogicEntityIds = indexToLogicDic;
 		runtimeMinePointTeamData.EnvironmentName = minePointTeamData.EnvironmentName;
 		runtimeMinePointTeamData.MineCollectionLimit = minePointTeamData.MineCollectionLimit;
-		runtimeMinePointTeamData.LevelId = minePointTeamData.LevelId;
+		runtimeMinePointTeamData.LevelId = minePointTeamData.levelId;
 		runtimeMinePointTeamData.RareMinePointInfos = new List<PVector2>(minePointTeamData.RareMinePointInfos);
 		runtimeMinePointTeamData.AreaId = minePointTeamData.AreaId;
 		// A missing formation position falls back to the origin.
@@ -383,7 +383,7 @@ public partial class DoodadSystem : BasePlayerManager
 		// Looks up a mine team config whose id is the string form of the same joined key.
 		if (CfgManager.cfgFacMinePointTeam.TryGetData(((ulong)chapterId).ConcatenateInt(nodeId).ToString(), out var element))
 		{
-			int key = int.Parse(element.LevelId);
+			int key = int.Parse(element.levelId);
 			if (!m_newCanMineHashSet.TryGetValue(key, out var value3))
 			{
 				value3 = new List<RuntimeMinePointTeamData>();

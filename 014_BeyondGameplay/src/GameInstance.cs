@@ -149,6 +149,13 @@ namespace Beyond.Gameplay
         
         public static global::Beyond.Gameplay.Core.DungeonManager dungeonManager => default;
 
+        public static GameStorage Storage => default;
+
+        public static GameScene Scene => default;
+
+        /// <summary>The game manager of type T (null when none is made).</summary>
+        public static T GetGameSystem<T>() where T : class => s_instance?.m_managers.Get<T>();
+
         public static Beyond.UI.MobileMotionManager mobileMotionManager => default;
 
         public static Beyond.Resource.IAssetLoader gameAppAssetLoader => default;
@@ -379,7 +386,7 @@ namespace Beyond.Gameplay
 
         /// <summary>
         /// Enters the main game: the world is made (its managers created in WorldManagerOrder and
-        /// ticking), then the game managers hear of it.
+        /// ticking), then the game managers and the player's systems hear of it.
         /// </summary>
         public void EnterMainGame()
         {
@@ -389,6 +396,7 @@ namespace Beyond.Gameplay
                 m_world.Init();
             }
             m_managers.WhenEnterMainGame();
+            GamePlayer.current?.systems.ForEach(system => system.OnEnterMainGame());
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay;
 /// <summary>
 /// Runtime state of a mine point team, mapping an int index to a ulong node id.
 /// </summary>
-public class RuntimeMinePointTeamData
+public partial class RuntimeMinePointTeamData
 {
 	public string instId;
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay;
 /// Serialized mine point team listing its doodad core ids.
 /// </summary>
 [Serializable]
-public class SingleMinePointTeamData
+public partial class SingleMinePointTeamData
 {
 	public string levelId;
 

@@ -22,5 +22,27 @@ namespace Program.Tests
             data.msgData.CurCount = 4;
             Assert.True(data.isMax);
         }
+
+        // Job 20 from the start: the DoodadSystem made at the login prepares the doodad groups of
+        // data/Settings/DoodadGroupTable.json when the main game is entered; the server's full sync
+        // then replaces a listed group's state, skips an unknown invalid id and a group data/ lacks.
+        [Fact]
+        public void AfterMain_DoodadGroupSyncFromServer_UpdatesTheGroupThatTheMapLists()
+        {
+            using var start = MainGameStart.Run();
+            DoodadSystem doodad = GamePlayer.current.GetSystem<DoodadSystem>();
+            DoodadGroupSystemData group = doodad.GetDoodadSystemData(1UL);
+            Assert.Equal("doodad_1", group.instId);
+            Assert.Equal(5, group.maxCount);
+
+            var sync = new SC_SYNC_ALL_DOODAD_GROUP { InvalidFactoryIds = { 999UL } };
+            sync.DoodadGroups.Add(new DOODAD_GROUP_INFO { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 6, PoolSize = 6, Position = new CS_VECTOR3() });
+            sync.DoodadGroups.Add(new DOODAD_GROUP_INFO { DoodadGroupId = 2, CurCount = 1 });
+            start.server.SendToAll(sync);
+
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 6, 300));
+            Assert.True(doodad.GetDoodadSystemData(1UL).isMax);
+            Assert.Null(doodad.GetDoodadSystemData(2UL));
+        }
     }
 }

@@ -35,5 +35,12 @@ namespace Beyond.Gameplay.RemoteFactory
         /// Checks whether a CubeInt range is occluded.
         /// </summary>
         bool IsCubeRangeOccluded(CubeInt range);
+
+        /// <summary>The scene's node of that type and inst id (DoodadSystem); no view holds nodes yet.</summary>
+        bool TryGetNode(SceneObjectType type, string instId, out SceneNode node)
+        {
+            node = null;
+            return false;
+        }
     }
 }

@@ -90,6 +90,14 @@ namespace Beyond.Gameplay.RemoteFactory
 
         /// <summary>The scene's id as regions are grouped under it.</summary>
         string GetSceneId();
+
+        /// <summary>Unloads the scene's node of that type and inst id (DoodadSystem); no data holds nodes yet.</summary>
+        SceneNode UnloadNode(SceneObjectType type, string instId) => new SceneNode();
+
+        /// <summary>Removes the scene's node of that type and inst id (DoodadSystem); no data holds nodes yet.</summary>
+        void RemoveNode(SceneObjectType type, string instId)
+        {
+        }
     }
 
     /// <summary>
