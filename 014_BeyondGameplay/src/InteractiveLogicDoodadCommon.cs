@@ -133,7 +133,7 @@ public class InteractiveLogicDoodadCommon : InteractiveLogicBase, INatureResourc
     /// Read from World on every access, so it always reflects the current world level and is never
     /// cached.
     /// </summary>
-    protected int worldLevel => World.WorldLevel;
+    protected int worldLevel => global::Beyond.Gameplay.Core.DynamicScene.World.WorldLevel;
     public override bool logicPassShowInteractOptions => false;
     public override bool viewPassShowInteractOption => false;
     

@@ -13,6 +13,9 @@ namespace Beyond.Gameplay
     {
         public virtual int modelLevel => 0;
 
+        /// <summary>Where the logic's entity stands.</summary>
+        protected UnityEngine.Vector3 position => entity.position;
+
         public virtual bool logicPassShowInteractOptions => true;
 
         public virtual bool canBeBark => true;

@@ -12,6 +12,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
     {
         public static World defaultIns { get; } = new World();
 
+        /// <summary>The world level (the adventure's current one), as the doodad logics read it.</summary>
+        public static int WorldLevel => GamePlayer.current?.GetSystem<AdventureSystem>()?.currentWorldLevel ?? 0;
+
         /// <summary>Entity id to its components, one of each type.</summary>
         private readonly Dictionary<ulong, Dictionary<Type, object>> m_entityComps = new Dictionary<ulong, Dictionary<Type, object>>();
 
