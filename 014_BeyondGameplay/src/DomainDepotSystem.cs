@@ -22,7 +22,7 @@ using Unsafe;
 
 namespace Beyond.Gameplay
 {
-    public class DomainDepotSystem : BasePlayerManager
+    public partial class DomainDepotSystem : BasePlayerManager
     {
         private readonly Dictionary<string, DomainDepotData> m_domainDepotDataDict;
         private readonly Dictionary<string, DomainDepotDeliverInfo> m_domainDepotDeliverDict;
@@ -60,13 +60,13 @@ namespace Beyond.Gameplay
 
         public ulong deliverInstId
         {
-            get { return 0; }
+            get { return m_deliverInstId; }
             private set { }
         }
 
         public int dailyTakeDelegateCount
         {
-            get { return 0; }
+            get { return m_dailyTakeDelegateCount; }
             private set { }
         }
 
@@ -186,8 +186,14 @@ namespace Beyond.Gameplay
         {
         }
 
+        /// <summary>
+        /// The server's day count of taken delegations and the delivery in progress; the depot and
+        /// deliver lists are not read (DOMAIN_DEPOT_INFO and DOMAIN_DEPOT_DELIVER_DATA have no fields in 021).
+        /// </summary>
         private void _InitAllDepotData(SC_DOMAIN_DEPOT_SYNC_ALL_INFO msg)
         {
+            m_dailyTakeDelegateCount = msg.DailyTakeDelegateCount;
+            m_deliverInstId = msg.CurDeliverInstId;
         }
 
         private void _ClearMsgMask()
@@ -215,6 +221,7 @@ namespace Beyond.Gameplay
         [NetMsgHandler]
         private void _HandleDomainDepotSyncAllInfo(SC_DOMAIN_DEPOT_SYNC_ALL_INFO msg)
         {
+            _InitAllDepotData(msg);
         }
 
         // 交付舱每日刷新
@@ -543,7 +550,7 @@ namespace Beyond.Gameplay
         {
             // Outputs are reset first so every false return leaves position at Vector3.zero and
             // levelId null; callers must check the return value rather than the position.
-            position = Vector3.zero;
+            position = global::UnityEngine.Vector3.zero;
             levelId = null;
 
             // 首先试回收箱，然后试路标，然后试区域

@@ -35,8 +35,9 @@ namespace Program.Tests
             {
                 new ListedMessage { message = "SC_DOMAIN_DEVELOPMENT_SYNC", fields = JObject.Parse(
                     "{ 'DomainDevelopmentData': { 'DomainId': 'domain_1', 'Exp': 1200, 'Lv': 5, 'RewardedLevel': 3, 'ReadVersions': [ { 'Type': 2, 'Version': '7' } ] } }") },
-                // the domain depot's system is not in the build: its message reaches no handler, and the next goes on
-                new ListedMessage { message = "SC_DOMAIN_DEPOT_SYNC_ALL_INFO" },
+                new ListedMessage { message = "SC_DOMAIN_DEPOT_SYNC_ALL_INFO", fields = JObject.Parse("{ 'DailyTakeDelegateCount': 2, 'CurDeliverInstId': 77 }") },
+                // no system of the build handles this one: it reaches no handler, and the next goes on
+                new ListedMessage { message = "SC_FRIEND_CHAT_LIST_DELETE" },
                 new ListedMessage { message = "SC_RACING_DUNGEON_GET_BATTLE_PASS", fields = JObject.Parse(
                     "{ 'DungeonId': 'racing_1', 'CompletedRoomCount': 4, 'GetedReward': [ 'reward_1', 'reward_2', 'reward_3' ], 'GetedNodes': [ 1, 2, 3 ] }") },
                 new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(
@@ -69,6 +70,11 @@ namespace Program.Tests
             Assert.False(domain.IsLevelRewarded("domain_1", 4));
             Assert.True(domain.TryReadVersion("domain_1", DOMAIN_DEVELOPMENT_READ_VERSION_TYPE.ReadDrawAdvertisementVersion, out var version));
             Assert.Equal("7", version);
+
+            // domain depot: the day's taken delegations and the delivery in progress
+            var depot = GamePlayer.current.GetSystem<DomainDepotSystem>();
+            Assert.Equal(2, depot.dailyTakeDelegateCount);
+            Assert.Equal(77UL, depot.deliverInstId);
 
             // racing dungeon: the weekly record from the fields the message carries past the first commit's
             Assert.Equal(4, racing.GetWeeklyExp("racing_1"));

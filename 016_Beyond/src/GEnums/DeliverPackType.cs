@@ -17,6 +17,9 @@ namespace Beyond.GEnums {
 
         // "大物品包，含体积大的包
         // Large item packs include large volume packs"
-        LargePack
+        LargePack,
+
+        // no pack (DomainDepotSystem's answer when no delivery is active); added at the next free value
+        None
     }
 }
