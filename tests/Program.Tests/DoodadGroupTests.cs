@@ -25,7 +25,8 @@ namespace Program.Tests
 
         // Job 20 from the start: the DoodadSystem made at the login prepares the doodad groups of
         // data/Settings/DoodadGroupTable.json when the main game is entered; the server's full sync
-        // then replaces a listed group's state, skips an unknown invalid id and a group data/ lacks.
+        // then replaces a listed group's state, skips an unknown invalid id and a group data/ lacks;
+        // a later change of the group replaces it again.
         [Fact]
         public void AfterMain_DoodadGroupSyncFromServer_UpdatesTheGroupThatTheMapLists()
         {
@@ -43,6 +44,12 @@ namespace Program.Tests
             Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 6, 300));
             Assert.True(doodad.GetDoodadSystemData(1UL).isMax);
             Assert.Null(doodad.GetDoodadSystemData(2UL));
+
+            // a later change of the listed group: its position is taken as local, its count replaced
+            start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
+                { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 2, PoolSize = 6, Position = new CS_VECTOR3 { ServerRelative = true } } });
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 2, 300));
+            Assert.False(doodad.GetDoodadSystemData(1UL).msgData.Position.ServerRelative);
         }
     }
 }
