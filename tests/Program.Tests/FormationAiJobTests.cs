@@ -67,6 +67,12 @@ namespace Program.Tests
                 // plus the outer radius of the squad (10: the follower stays at the origin), half the
                 // slot bonus (row 1 + 5 for a strict melee enemy), the slot's radius and 0.5.
                 Assert.Equal(new Vector3(10f, 0f, 19f), slot.GetSlotPos());
+                // The squad holds character slots (data/Settings/CharacterBattleFormationConfig.json),
+                // so each enemy chooses its target by the formation's rules: the squad member nearest
+                // to it (the follower at the origin), whom its Target component locks.
+                var leaderSlot = squad[0].GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
+                Assert.Equal((0, 0), (leaderSlot.layer, leaderSlot.row));
+                Assert.All(EntityManager.Instance.enemies, e => Assert.Same(squad[1], e.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget()));
 
                 // The enemy asks the world's point query for a place round itself.
                 var source = new AbilitySystem();

@@ -77,6 +77,33 @@ namespace Beyond.Gameplay.AI
             return best ?? entity.GetComponent<SlotOccupier>()?.FormationSlot;
         }
 
+        /// <summary>
+        /// A character entering the formation takes its first character slot, as
+        /// _FillInNearestCharacterSlot picks one (no file seats a character that holds none): the free
+        /// slot nearest the formation centre, a ranged character's from the second layer on.
+        /// </summary>
+        public void TakeCharacterSlot(Entity character)
+        {
+            Vector3 center = CalculateFormationCenter();
+            bool isRanged = character.TryGetComponent(out CharacterAttributeComponent attribute) && attribute.isRanged;
+            BattleFormationSlot nearest = null;
+            for (int i = isRanged ? 1 : 0; i < m_characterSlots.Count; ++i)
+            {
+                foreach (BattleFormationSlot slot in m_characterSlots[i])
+                {
+                    if (slot.FillInEnemy() && (nearest == null || (slot.GetSlotPos() - center).sqrMagnitude < (nearest.GetSlotPos() - center).sqrMagnitude))
+                    {
+                        nearest = slot;
+                    }
+                }
+            }
+            if (nearest != null && character.GetComponent<SlotOccupier>() != null)
+            {
+                nearest.PrepareAttachEntity(character, false);
+                nearest.AttachEntity(character);
+            }
+        }
+
         private string _ConvertSlotDataToJson(BattleFormationSlot slot) => JsonUtility.ToJson(slot);
     }
 }

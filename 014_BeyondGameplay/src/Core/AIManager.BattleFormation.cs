@@ -33,7 +33,21 @@ namespace Beyond.Gameplay
             m_battleFormationSystem.LevelCreated(newLevel);
         }
 
-        /// <summary>The entity (a squad member or a spawned enemy) enters the battle formation.</summary>
-        public void EnterBattleFormation(Entity entity) => m_battleFormationSystem?.EnterSystem(entity);
+        /// <summary>The entity (a squad member, which takes a character slot, or a spawned enemy) enters the battle formation.</summary>
+        public void EnterBattleFormation(Entity entity)
+        {
+            m_battleFormationSystem?.EnterSystem(entity);
+            if (entity.entityType == EntityType.Character)
+            {
+                m_battleFormationSystem?.TakeCharacterSlot(entity);
+            }
+        }
+
+        /// <summary>The world releases its managers: the battle formation is released with this one.</summary>
+        protected override void OnRelease()
+        {
+            m_battleFormationSystem?.Release();
+            m_battleFormationSystem = null;
+        }
     }
 }

@@ -91,6 +91,8 @@ namespace Beyond.Gameplay.Core
             };
             entity.componentContainer = new ComponentContainer(entity);
             entity.componentContainer.AddComponent<MainCharTargetHistoryRecorderComponent>();
+            entity.componentContainer.AddComponent<SlotOccupier>();
+            entity.componentContainer.AddComponent<Target>();
             return entity;
         }
     }
