@@ -1,4 +1,6 @@
 using AStar.SafePool;
+using Beyond.Resource;
+using Beyond.UI;
 using Beyond.Gameplay.Core.DynamicScene;
 using System;
 using System.Collections.Generic;
@@ -235,7 +237,7 @@ namespace Beyond.Gameplay
 			this.disOffset = offset;
 			// An empty usage string is logged and falls back to 3. Any other non-numeric text
 			// makes Convert.ToInt32 throw.
-			if (cfg.usage == "")
+			if (cfg.usage == 0)
 			{
 				Logger.LogErrorFormat("没有Usage配置，检查空气墙：ID为{0}的PolyLine\nAnchor:{1}", new object[]
 				{
@@ -269,7 +271,7 @@ namespace Beyond.Gameplay
 
 		private void _RegisterProxy()
 		{
-			DynamicSceneManager.instance.lodProxyRegistry.RegisterLodProxy(this);
+			DynamicSceneManager.Instance.RegisterProxy(this);
 		}
 
 		/// <summary>
@@ -515,7 +517,7 @@ namespace Beyond.Gameplay
 			ins.isCulling = true;
 			// The callback may arrive after this returns, so _InitEffectInstance checks m_particle
 			// and its gameObject.
-			this.m_particle = EffectManager.instance.AddEffect(particlePrefabName, ins);
+			this.m_particle = EffectManager.Instance.AddEffect(particlePrefabName, ins);
 		}
 
 		private void _InitEffectInstance(bool success)
@@ -592,7 +594,7 @@ namespace Beyond.Gameplay
 			{
 				// Adds the component to the shared colliderParent object, so moving its transform
 				// moves that parent object.
-				BoxCollider boxCollider = colliderParent.gameObject.AddMissingComponent<BoxCollider>();
+				BoxCollider boxCollider = colliderParent.gameObject.AddOrGetComponent<BoxCollider>();
 				boxCollider.size = this._GetScale(false);
 				boxCollider.transform.localPosition = this._GetTargetPosition(false);
 				boxCollider.transform.localRotation = Quaternion.LookRotation(this._GetForward());
@@ -711,7 +713,7 @@ namespace Beyond.Gameplay
 
 		public void Leave()
 		{
-			DynamicSceneManager.instance.lodProxyRegistry.UnregisterLodProxy(this);
+			DynamicSceneManager.Instance.UnRegisterProxy(this);
 			this._DestroyObstacle();
 			this._DestroyParticle();
 			this._DestroyCollider();

@@ -42,5 +42,13 @@ namespace Beyond.Gameplay
 		// Token: 0x04002168 RID: 8552
 		[SerializeField]
 		public string pushBackRadioId;
+
+		// The group's run-time members AirWall reads (declared nowhere): how far its walls' effects
+		// stand off the wall, and the object their colliders hang under.
+		[NonSerialized]
+		public float worldOffset;
+
+		[NonSerialized]
+		public Transform colliderParent;
 	}
 }

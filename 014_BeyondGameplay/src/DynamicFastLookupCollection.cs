@@ -9,7 +9,7 @@ namespace Beyond
 	/// through a key-to-slot map, so lookups are hash lookups and enumeration walks the dense list
 	/// in the order the entries were added.
 	/// </summary>
-	public class DynamicFastLookupCollection<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
+	public partial class DynamicFastLookupCollection<TKey, TValue> : IEnumerable<KeyValuePair<TKey, TValue>>
 	{
 		private readonly List<KeyValuePair<TKey, TValue>> m_entries = new List<KeyValuePair<TKey, TValue>>();
 

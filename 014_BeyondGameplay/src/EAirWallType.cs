@@ -12,6 +12,13 @@ namespace Beyond.Gameplay
 		Common,
 		// Token: 0x0400212F RID: 8495
 		[Token(Token = "0x400212F")]
-		Battle
+		Battle,
+		// The kinds AirWall colours its walls by (declared nowhere; the next free values).
+		Normal,
+		PlayerIgnore,
+		NotIgnorePlayer,
+		ItemTransmit,
+		SmashIron,
+		ItemDissolveStone
 	}
 }

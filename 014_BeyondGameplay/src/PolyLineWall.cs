@@ -31,5 +31,27 @@ namespace Beyond.Gameplay
         public float pushWarnDis;
         [SerializeField]
         public bool disableDefaultEffect;
+        // The members AirWall and AirWallAgent read (declared nowhere): the line's id, kind ("Rect": one
+        // wall from currentVertex to lastVertex, else one wall per control point, offsets from the
+        // point currentVertex, the last closing back to lastVertex, a plane (x, z) point), its anchor,
+        // its cut map (0: every one), how far its effect shows, and its wall kind.
+        [SerializeField]
+        public int id;
+        [SerializeField]
+        public string polyLineType;
+        [SerializeField]
+        public Vector2 lastVertex;
+        [SerializeField]
+        public Vector3 currentVertex;
+        [SerializeField]
+        public List<Vector3> controlPoint;
+        [SerializeField]
+        public Vector3 center;
+        [SerializeField]
+        public uint cutMapId;
+        [SerializeField]
+        public Vector2 visualRange;
+        [SerializeField]
+        public EAirWallType airWallType;
     }
 }

@@ -97,6 +97,16 @@ namespace Program.Tests
                 var areas = GameWorld.functionAreaManager;
                 Assert.True(areas.QueryPositionInArea(new Vector3(22f, 1f, -3f), EFunctionAreaType.SafeZone));
                 Assert.False(areas.QueryPositionInArea(Vector3.zero, EFunctionAreaType.SafeZone));
+
+                // The level's air walls (data/Assets/.../GameData/AirWall/map01_lv001.json): the
+                // data's tree finds the wall group a box may touch; the wall along x = 40 stops a box
+                // across it, not one beside it; the group at x = -40 is off by default.
+                var box = new Bounds(new Vector3(40f, 1f, 0f), Vector3.one * 2f);
+                Assert.True(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(36f, 1f, 0f);
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(-40f, 1f, 0f);
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
             }
             finally
             {

@@ -154,7 +154,7 @@ namespace Beyond
     {
         // Token: 0x0200076A RID: 1898
         [Serializable]
-        public class TwoDimRange : ISpaceRange
+        public partial class TwoDimRange : ISpaceRange
         {
             // Token: 0x1700065A RID: 1626
             // (get) Token: 0x06002CA3 RID: 11427 RVA: 0x04831520 File Offset: 0x0482FF20

@@ -15,7 +15,7 @@ namespace Beyond.Resource
     /// <summary>
     /// 资源管理器
     /// </summary>
-    public static class ResourceManager
+    public static partial class ResourceManager
     {
         #region Property
 

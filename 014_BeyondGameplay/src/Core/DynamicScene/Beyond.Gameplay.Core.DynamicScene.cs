@@ -550,7 +550,11 @@ namespace Beyond.Gameplay.Core.DynamicScene
 		// Token: 0x0400BF51
 		Static,
 		// Token: 0x0400BF52
-		Dynamic
+		Dynamic,
+		// AirWall's options, combined as flags (declared nowhere; the next free bits).
+		EcsCollider = 2,
+		IgnoreDist = 4,
+		Visual = 8
 	}
 
 	// Token: 0x02002AFA

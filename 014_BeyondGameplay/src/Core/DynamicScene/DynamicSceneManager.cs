@@ -1574,6 +1574,15 @@ public partial class DynamicSceneManager : BaseWorldManager
     {
         public float distance;
         public int lodLevel;
+        // The proxy and option a proxy's FillProxyInfo lists (AirWall; declared nowhere).
+        public uint instanceId;
+        public EDynamicSceneProxyOption option;
+
+        public LodRawInfo(uint instanceId, EDynamicSceneProxyOption option) : this()
+        {
+            this.instanceId = instanceId;
+            this.option = option;
+        }
 
         public int CompareTo(LodRawInfo other)
         {
