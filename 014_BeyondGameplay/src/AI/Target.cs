@@ -49,6 +49,10 @@ namespace Beyond.Gameplay.AI
             {
                 lastLockTarget = m_lockTarget;
             }
+            if (m_lockTarget != target)
+            {
+                Debug.Log($"Target: {actualEntity} locks {target}");
+            }
             m_lockTarget = target;
         }
 
