@@ -41,11 +41,6 @@ namespace Beyond.Gameplay
             return false;
         }
 
-        public void SetEnable(bool isEnable)
-        {
-            agents.ForEach(agent => agent.UpdateAirWallState(isEnable));
-        }
-
         /// <summary>Whether the group's walls are kept on because the group is asked for as a whole.</summary>
         public bool IsQueryByGroup() => m_queryByGroup;
 

@@ -105,6 +105,8 @@ namespace Program.Tests
                 Assert.True(GameWorld.airWall.CheckOverlap(ref box));
                 box.center = new Vector3(36f, 1f, 0f);
                 Assert.False(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(40f, 10f, 0f); // above the wall's height range (0..4)
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
                 box.center = new Vector3(-40f, 1f, 0f);
                 Assert.False(GameWorld.airWall.CheckOverlap(ref box));
             }

@@ -40,12 +40,6 @@ namespace Beyond.Gameplay.Core
             Debug.Log($"AirWallManager: {agents.Count} air-wall group(s) of level {gameLevel.levelId}, {data.oct.GetObjectCount()} in its spatial tree");
         }
 
-        public override void OnLevelUnload(GameLevel level)
-        {
-            m_sceneData.Remove(level.levelId);
-            m_groupAgents.Remove(level.levelId);
-        }
-
         /// <summary>Whether an enabled air wall of the loaded levels overlaps the box.</summary>
         public bool CheckOverlap(ref Bounds box)
         {
