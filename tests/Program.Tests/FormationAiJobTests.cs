@@ -26,6 +26,7 @@ namespace Program.Tests
             var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
                 "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"Id\": 5001, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5002, \"TemplateId\": \"eny_0001\" } ] } }") };
             var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            Beyond.Gameplay.AI.BattleFormationSystem battle = null;
             try
             {
                 var squad = EntityManager.Instance.squad;
@@ -50,7 +51,7 @@ namespace Program.Tests
 
                 // The battle formation (AIManager) has the squad and the enemies (their template gives
                 // them a slot occupier); they take slots of data/Settings/EnemyBattleFormationConfig.json.
-                var battle = AIManager.GetInstance().battleFormationSystem;
+                battle = AIManager.GetInstance().battleFormationSystem;
                 Entity enemy = enemyAI.entity;
                 Player.Run(2);
                 Assert.Equal(2, battle.GetEnemyCount());
@@ -114,6 +115,9 @@ namespace Program.Tests
             {
                 start.Dispose();
             }
+            // The entry's end releases the world's managers; the AI manager releases the battle formation.
+            Assert.Empty(battle.enemies);
+            Assert.Empty(battle.characters);
         }
     }
 }
