@@ -26,6 +26,7 @@ namespace Program.Tests
             var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
                 "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"Id\": 5001, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5002, \"TemplateId\": \"eny_0001\" } ] } }") };
             var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            Beyond.Gameplay.AI.BattleFormationSystem battle = null;
             try
             {
                 var squad = EntityManager.Instance.squad;
@@ -50,7 +51,7 @@ namespace Program.Tests
 
                 // The battle formation (AIManager) has the squad and the enemies (their template gives
                 // them a slot occupier); they take slots of data/Settings/EnemyBattleFormationConfig.json.
-                var battle = AIManager.GetInstance().battleFormationSystem;
+                battle = AIManager.GetInstance().battleFormationSystem;
                 Entity enemy = enemyAI.entity;
                 Player.Run(2);
                 Assert.Equal(2, battle.GetEnemyCount());
@@ -67,6 +68,12 @@ namespace Program.Tests
                 // plus the outer radius of the squad (10: the follower stays at the origin), half the
                 // slot bonus (row 1 + 5 for a strict melee enemy), the slot's radius and 0.5.
                 Assert.Equal(new Vector3(10f, 0f, 19f), slot.GetSlotPos());
+                // The squad holds character slots (data/Settings/CharacterBattleFormationConfig.json),
+                // so each enemy chooses its target by the formation's rules: the squad member nearest
+                // to it (the follower at the origin), whom its Target component locks.
+                var leaderSlot = squad[0].GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
+                Assert.Equal((0, 0), (leaderSlot.layer, leaderSlot.row));
+                Assert.All(EntityManager.Instance.enemies, e => Assert.Same(squad[1], e.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget()));
 
                 // The enemy asks the world's point query for a place round itself.
                 var source = new AbilitySystem();
@@ -91,11 +98,26 @@ namespace Program.Tests
                 var areas = GameWorld.functionAreaManager;
                 Assert.True(areas.QueryPositionInArea(new Vector3(22f, 1f, -3f), EFunctionAreaType.SafeZone));
                 Assert.False(areas.QueryPositionInArea(Vector3.zero, EFunctionAreaType.SafeZone));
+
+                // The level's air walls (data/Assets/.../GameData/AirWall/map01_lv001.json): the
+                // data's tree finds the wall group a box may touch; the wall along x = 40 stops a box
+                // across it, not one beside it; the group at x = -40 is off by default.
+                var box = new Bounds(new Vector3(40f, 1f, 0f), Vector3.one * 2f);
+                Assert.True(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(36f, 1f, 0f);
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(40f, 10f, 0f); // above the wall's height range (0..4)
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
+                box.center = new Vector3(-40f, 1f, 0f);
+                Assert.False(GameWorld.airWall.CheckOverlap(ref box));
             }
             finally
             {
                 start.Dispose();
             }
+            // The entry's end releases the world's managers; the AI manager releases the battle formation.
+            Assert.Empty(battle.enemies);
+            Assert.Empty(battle.characters);
         }
     }
 }
