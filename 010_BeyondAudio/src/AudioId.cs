@@ -6,7 +6,7 @@ namespace Beyond.Audio
 	// The id of one sound-engine object (event, state, switch ...) as the configs store it.
 	// GetValue gives the id the sound engine takes.
 	[Serializable]
-	public struct AudioId
+	public partial struct AudioId
 	{
 		[SerializeField]
 		private uint m_value;

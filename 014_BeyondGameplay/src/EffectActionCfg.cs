@@ -6,7 +6,7 @@ namespace Beyond.Gameplay
 {
     [System.Serializable]
     [AlignRightClass]
-    public class EffectActionCfg
+    public partial class EffectActionCfg
     {
         // 以下属性仅仅是为了在编辑器下显示，以及 editor shader 预览
         #region Odin Display

@@ -3,7 +3,7 @@ namespace Beyond.Gameplay
     /// <summary>
     /// The game manager of the game's physics queries (GameManagerOrder.PhysicsManager); GameInstance keeps it in its physicsManager slot.
     /// </summary>
-    public class PhysicsManager : BaseGameManager
+    public partial class PhysicsManager : BaseGameManager
     {
     }
 }

@@ -17,6 +17,8 @@ namespace Beyond.Gameplay
 		Bezier2D,
 		// Token: 0x04001B6B RID: 7019
 		[Token(Token = "0x4001B6B")]
-		Bezier3D
+		Bezier3D,
+		// Added: a move that traces its target (next free value).
+		TargetTrace
 	}
 }

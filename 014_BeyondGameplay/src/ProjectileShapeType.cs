@@ -17,6 +17,9 @@ namespace Beyond.Gameplay
 		Box,
 		// Token: 0x04001B66 RID: 7014
 		[Token(Token = "0x4001B66")]
-		Ring
+		Ring,
+		// Added: shapes ProjectileComponent collects (next free values).
+		Capsule,
+		Cylinder
 	}
 }

@@ -12,5 +12,7 @@ public enum SetLeaderReason
 	Revive,
 	ServerNotify,
 	ScriptControl,
-	ScriptAction
+	ScriptAction,
+	// Added (next free value): the leader set at the start or changed.
+	InitOrChange
 }

@@ -18,7 +18,7 @@ public partial struct EventData<T0, T1> : IEventData
 }
 
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
-public struct EventData<T0, T1, T2> : IEventData
+public partial struct EventData<T0, T1, T2> : IEventData
 {
     public T0 value0;
 

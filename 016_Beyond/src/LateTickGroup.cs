@@ -11,4 +11,5 @@ public enum LateTickGroup
     Camera,
     UI,
     FrameEnd,
+    ProjectileManager,
 }

@@ -11,6 +11,11 @@ namespace UnityEngine
         public ulong id;
         public Transform transform;
 
+        // The transform the collider stands under, its component (none in the stand-in) and the point the query found (its centre).
+        public Transform colliderTransform => transform;
+        public Component colliderComponent => null;
+        public Vector3 hitInfoPoint => center;
+
         /// <summary>Whether the collider still stands in the scene.</summary>
         public bool IsAlive() => transform != null;
 

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core;
 /// Something that combat can hit: exposes its colliders, its type and how hit effects apply.
 /// </summary>
 [Il2CppInspector.DLL.TokenAttribute(Token = "0x020021CC")]
-public interface IHittableObject : Beyond.IPtrObject
+public partial interface IHittableObject : Beyond.IPtrObject
 {
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x170020F1")]
 	System.Collections.Generic.List<UnityEngine.ECSColliderResultProxy> colliders

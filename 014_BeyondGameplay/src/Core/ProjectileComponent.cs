@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using Beyond.Audio;
 using Beyond.Dlogger;
 using Beyond.Gameplay.Audio;
+using Beyond.PoolCore;
 using static Beyond.Gameplay.Core.Skill;
 using FlatBuffers.Gameplay;
 using Newtonsoft.Json;
 using RuntimeQuality;
 using UnityEngine;
+using TargetType = Beyond.Gameplay.Core.BattleTargetWrapper.TargetType;
 
 namespace Beyond.Gameplay.Core
 {
@@ -845,7 +847,7 @@ namespace Beyond.Gameplay.Core
                         startInputData.targetRef.position = targetPos;
 
                         if (startInputData.targetRef.entityRef == null
-                            && startInputData.targetRef.abilityComRef.IsValid())
+                            && startInputData.targetRef.abilityComRef.IsValid)
                         {
                             startInputData.targetRef.entityRef = startInputData.targetRef.abilityComRef.entity;
                         }
@@ -876,7 +878,7 @@ namespace Beyond.Gameplay.Core
                         startInputData.targetRef.position = targetPos;
 
                         if (startInputData.targetRef.entityRef == null
-                            && startInputData.targetRef.abilityComRef.IsValid())
+                            && startInputData.targetRef.abilityComRef.IsValid)
                         {
                             startInputData.targetRef.entityRef = startInputData.targetRef.abilityComRef.entity;
                         }
@@ -902,7 +904,7 @@ namespace Beyond.Gameplay.Core
                 if (!_FilterAbilitySystem(ability))
                 {
                     // 法术弹道可以攻击充能对象、召唤（呼唤物）
-                    ObjectPtr<IHittableObject> hittableObject = other.colliderTransform.GetComponent<IHittableObject>();
+                    ObjectPtr<IHittableObject> hittableObject = new(other.colliderTransform.GetComponent<IHittableObject>());
                     if (!_FilterHittableObject(hittableObject))
                     {
                         return;
@@ -1147,7 +1149,7 @@ namespace Beyond.Gameplay.Core
                 base.OnInit(owner);
 
                 if (source.TryGetEntity(out var sourceEntity)
-                    && sourceEntity.abilityCom.TryGetComponent<Gameplay.Core.Skill.SkillCom>(
+                    && sourceEntity.abilityCom.TryGetComponent<Skill.SkillCom>(
                         out var skillCom))
                 { 
                     var validChannelId = GameContext.GetUniqueAudioIdByChannelId(skillCom.characterAbility.abilityCom.owner.GetAudioId, skillCom.skill.activeCfg.AudioChannelId, 0);
@@ -1586,7 +1588,7 @@ namespace Beyond.Gameplay.Core
                 }
 
                 float distance = Vector2.Distance(m_ownerComponent.transform.position.ToGroundVector2(),
-                    data.startInputData.targetPos.ToGroundVector2());
+                    data.startInputData.Value.targetPos.ToGroundVector2());
                 var speed = data.moveSegments[0].movementData.speed;
                 var preDistance = 10.0f;
                 var alertDuration = (distance - preDistance) / speed;
@@ -1652,11 +1654,7 @@ namespace Beyond.Gameplay.Core
             get;
             private set;
         }
-        public ProjectileStartInputData startInputData
-        {
-            get;
-            private set;
-        }
+        public ProjectileStartInputData startInputData;
         public ObjectPtr<AbilitySystem> source {
             get;
             private set;
@@ -2004,7 +2002,7 @@ namespace Beyond.Gameplay.Core
             data.reachCallback();
             
             // 在指定受击目标时，不允许投射物生成受击技能
-            if (startInputData.targetRef.abilityComRef.IsValid())
+            if (startInputData.targetRef.abilityComRef.IsValid)
             {
                 FinishProjectile(FinishReason.Reach);
                 return;
@@ -2019,7 +2017,7 @@ namespace Beyond.Gameplay.Core
                     var refPos = startInputData.targetPos;
                     if (!refEntity.hasSceneEntity)
                     {
-                        refEntity = abilityCom.owner;
+                        refEntity = abilityCom.entity;
                         refPos = reachPoint;
                     }
 
@@ -2107,7 +2105,7 @@ namespace Beyond.Gameplay.Core
 
                     if (!refEntity.hasSceneEntity)
                     {
-                        refEntity = abilityCom.owner;
+                        refEntity = abilityCom.entity;
                         refPos = transform.position;
                     }
 

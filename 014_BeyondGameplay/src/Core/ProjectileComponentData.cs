@@ -8,13 +8,13 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core;
 
 [ComponentDataDefinition(typeof(ProjectileComponent))]
-public class ProjectileComponentData : BaseComponentData
+public partial class ProjectileComponentData : BaseComponentData
 {
 		/// <summary>
 		/// Serializable value type. Copies of colliderShapeData do not share edits.
 		/// </summary>
 		[Serializable]
-		public struct ShapeData
+		public partial struct ShapeData
 		{
 			[global::Sirenix.OdinInspector.EnumButtons]
 			public ProjectileShapeType shapeType;
@@ -192,7 +192,7 @@ public class ProjectileComponentData : BaseComponentData
 		}
 
 		[Serializable]
-		public class MoveModeData
+		public partial class MoveModeData
 		{
 			private bool isStraightLine
 			{
@@ -326,7 +326,7 @@ public class ProjectileComponentData : BaseComponentData
 		}
 
 		[Serializable]
-		public struct BezierPoint
+		public partial struct BezierPoint
 		{
 			public bool usePresetPoint;
 
@@ -347,7 +347,7 @@ public class ProjectileComponentData : BaseComponentData
 		}
 
 		[Serializable]
-		public struct MoveSegment
+		public partial struct MoveSegment
 		{
 			public string startPointKey;
 

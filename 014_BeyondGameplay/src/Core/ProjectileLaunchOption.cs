@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core;
 /// <summary>
 /// Plain struct, so each copy shares the same presetPointMap reference rather than cloning it.
 /// </summary>
-public struct ProjectileLaunchOption
+public partial struct ProjectileLaunchOption
 {
 	public AbilitySystem source;
 

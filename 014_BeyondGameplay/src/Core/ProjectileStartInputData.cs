@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core;
 /// Holds the same start fields as ProjectileLaunchOption, without the skill names and source.
 /// </summary>
 [Serializable]
-public struct ProjectileStartInputData
+public partial struct ProjectileStartInputData
 {
 	public Vector3 startPos;
 

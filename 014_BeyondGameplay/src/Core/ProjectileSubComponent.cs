@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.Core
             protected ProjectileComponent m_ownerComponent;
             
             protected ProjectileComponentData data => m_ownerComponent.data;
-            protected ProjectileStartInputData startInputData => m_ownerComponent.startInputData;
+            protected ref ProjectileStartInputData startInputData => ref m_ownerComponent.startInputData;
             
             protected Entity entity => m_ownerComponent.owner;
             protected AbilitySystem abilityCom => m_ownerComponent.abilityCom;

@@ -78,7 +78,7 @@ public partial class Skill
         }
     }
 
-    public struct SkillCastInfo
+    public partial struct SkillCastInfo
     {
         public uint skillCastId;
         public Skill originSkill;

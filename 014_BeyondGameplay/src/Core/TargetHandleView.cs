@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     /// Read-only wrapper over a handle; a null handle gives empty or false results, except in
     /// Contains.
     /// </summary>
-    public readonly struct TargetHandleView
+    public readonly partial struct TargetHandleView
     {
         /// <summary>
         /// One shared handle created outside the pool, so EMPTY_VIEW is non-null but has no

@@ -29,7 +29,7 @@ namespace Beyond.PoolCore
         public static int Size;
         public static int ListCapacity;
     }
-    public static class ListPool<T>
+    public static partial class ListPool<T>
     {
         static ListPool()
         {

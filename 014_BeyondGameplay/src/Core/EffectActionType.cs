@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay.Core
+{
+    public enum EffectActionType
+    {
+        None = 0,
+        PlaySpecialEffect = 1,
+    }
+}
