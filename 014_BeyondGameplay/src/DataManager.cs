@@ -1170,8 +1170,9 @@ namespace Beyond.Gameplay
         }
 
         /// <summary>
-        /// An interactive object's template (the interactive templates), or an enemy's, loaded once from
-        /// Settings/EnemyTemplates/&lt;id&gt; (JSON) and kept by id; false for another kind or an id with no template.
+        /// An interactive object's template (the interactive templates), or an enemy's or a projectile's, loaded once from
+        /// Settings/EnemyTemplates/&lt;id&gt; or Settings/ProjectileTemplates/&lt;id&gt; (JSON) and kept by id; false for
+        /// another kind or an id with no template.
         /// </summary>
         private bool _TryGetEntityTemplateById(ObjectType entityType, string templateId, out EntityTemplateData data)
         {
@@ -1181,11 +1182,13 @@ namespace Beyond.Gameplay
                 data = interactive;
                 return true;
             }
-            if (entityType != ObjectType.Enemy || string.IsNullOrEmpty(templateId))
+            if ((entityType != ObjectType.Enemy && entityType != ObjectType.Projectile) || string.IsNullOrEmpty(templateId))
                 return false;
             if (!m_entityTemplates.TryGetValue(templateId, out data))
             {
-                data = _LoadJsonConfigByName<EnemyTemplateData>("EnemyTemplates/" + templateId, false);
+                data = entityType == ObjectType.Projectile
+                    ? _LoadJsonConfigByName<ProjectileTemplateData>("ProjectileTemplates/" + templateId, false)
+                    : _LoadJsonConfigByName<EnemyTemplateData>("EnemyTemplates/" + templateId, false);
                 if (data != null)
                     m_entityTemplates[templateId] = data;
             }

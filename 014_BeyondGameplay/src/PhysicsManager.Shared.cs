@@ -1,3 +1,4 @@
+using Beyond;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 
@@ -7,11 +8,24 @@ namespace Beyond.Gameplay
     {
         public const int MAX_COLLIDER_COUNT = 64;
 
-        public static PhysicsManager shared { get; } = new PhysicsManager();
+        /// <summary>The game's physics manager (GameInstance's physicsManager slot).</summary>
+        public static PhysicsManager shared => GameInstance.physicsManager;
 
+        /// <summary>
+        /// The colliders inside the option's collected shape, through the physics service: a
+        /// rotated box is queried by its centre and half size (the service's box is axis-aligned).
+        /// A shape the option did not collect finds nothing.
+        /// </summary>
         public void OverlapCollider(PhysicsOption option, out ECSColliderResultProxy[] results)
         {
-            results = System.Array.Empty<ECSColliderResultProxy>();
+            if (option.shape != PhysicsOption.ShapeKind.RotatedBox)
+            {
+                results = System.Array.Empty<ECSColliderResultProxy>();
+                return;
+            }
+            var found = MonoSingleton<ServiceCocLocator>.instance.Get<IPhysicsCommonService>().QueryOverlapBox(option.center, option.size * 0.5f, TargetHandleView.NULL_VIEW, default, "PhysicsManager::OverlapCollider");
+            results = new ECSColliderResultProxy[found.Count];
+            found.CopyTo(results);
         }
 
         public void SetOption(PhysicsOption option)

@@ -21,9 +21,17 @@ namespace Beyond.Gameplay.Core
 
         public string weaponStarKey => default;
 
+        /// <summary>The ability system of the spawned entity standing under the transform; null for none.</summary>
         public static AbilitySystem FindAbility(Transform transform)
         {
-            return default;
+            foreach (Entity spawned in EntityManager.Instance.GetSpawnedEntities())
+            {
+                if (spawned.transform == transform)
+                {
+                    return spawned.GetComponent<AbilitySystem>();
+                }
+            }
+            return null;
         }
 
         public static AbilitySystem FindAbility(Entity entity)
@@ -31,10 +39,11 @@ namespace Beyond.Gameplay.Core
             return default;
         }
 
+        /// <summary>The component of the given type on the ability system's entity.</summary>
         public static bool TryGetComponentByAbility<T>(ObjectPtr<AbilitySystem> ability, out T component) where T : BaseComponent
         {
-            component = default;
-            return false;
+            component = ability.Object?.entity?.GetComponent<T>();
+            return component != null;
         }
 
         public bool TryGetComponent<T>(out T component) where T : BaseComponent

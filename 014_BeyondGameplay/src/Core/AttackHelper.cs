@@ -11,9 +11,10 @@ namespace Beyond.Gameplay.Core
             return default;
         }
 
+        /// <summary>Whether the source may attack the target (AbilitySystem.CanAttackTarget; no faction rule yet).</summary>
         public static bool CheckTargetIsValid(AbilitySystem source, BattleTargetWrapper target, bool onlyController)
         {
-            return default;
+            return source != null && source.CanAttackTarget(target);
         }
 
         public static bool CheckFriendshipRelationship(AbilitySystem source, AbilitySystem target, bool onlyController)
@@ -21,9 +22,10 @@ namespace Beyond.Gameplay.Core
             return default;
         }
 
+        /// <summary>Whether the weapon's damage can hit the target: a living one (no immunity rule yet).</summary>
         public static bool CheckWeaponCanHit<T>(T damageEffectList, AbilitySystem target, object skillCfg)
         {
-            return default;
+            return target != null && target.alive;
         }
 
         public static void CollectFilterCharList(AbilitySystem ability, List<Entity.Wrapper> chars)

@@ -4,7 +4,9 @@ namespace Beyond.Gameplay.Core
 {
     /// <summary>
     /// A tick component that drives an entity's scene object: its owner entity, that entity's
-    /// transform and game object; CollectComponents runs when it starts.
+    /// transform and game object. It collects what it needs from the other components as soon
+    /// as it joins its entity (PreInit), before any component inits; PostDestroy finishes the
+    /// entity's components, so none of them ticks again.
     /// </summary>
     public abstract partial class BaseController : TickComponent
     {
@@ -16,12 +18,19 @@ namespace Beyond.Gameplay.Core
 
         public Entity entityEx => entity;
 
+        protected override void OnPreInit()
+        {
+            base.OnPreInit();
+            CollectComponents();
+        }
+
         protected virtual void CollectComponents()
         {
         }
 
         protected void PostDestroy()
         {
+            entity?.componentContainer?.Finish();
         }
     }
 }

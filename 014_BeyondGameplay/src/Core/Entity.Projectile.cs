@@ -24,6 +24,12 @@ namespace Beyond.Gameplay.Core
 
         private Entity m_ownerEntity;
 
+        /// <summary>Sets the entity that made this one (see GetOwner).</summary>
+        public void SetOwner(Entity ownerEntity)
+        {
+            m_ownerEntity = ownerEntity;
+        }
+
         public void DoFace()
         {
         }

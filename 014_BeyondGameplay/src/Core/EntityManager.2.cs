@@ -92,7 +92,7 @@ namespace Beyond.Gameplay.Core
       public Entity entity { get => m_entity; private set => m_entity = value; }
       public BaseEntityData data { get => m_data; private set => m_data = value; }
       /// <summary>The kind of the node's entity, by its data: a monster's data makes an enemy.</summary>
-      public ObjectType objectType => m_data is MonsterData ? ObjectType.Enemy : m_data is InteractiveEntityData ? ObjectType.Interactive : ObjectType.Invalid;
+      public ObjectType objectType => m_data is MonsterData ? ObjectType.Enemy : m_data is InteractiveEntityData ? ObjectType.Interactive : m_data is ProjectileEntityData ? ObjectType.Projectile : ObjectType.Invalid;
       public ulong id => entityId;
       public UnityEngine.TalveLio.Streaming.GridIdentifier gridId => default;
       public UnityEngine.Vector3 position => m_data != null ? m_data.position : default;
@@ -226,6 +226,7 @@ namespace Beyond.Gameplay.Core
         newEntity.templateId = m_data.templateId;
         newEntity.name = name;
         newEntity.entityMgr = EntityManager.Instance;
+        newEntity.SetOwner((m_data as ProjectileEntityData)?.ownerEntity);
         monoGameObject = new UnityEngine.GameObject(name);
         newEntity.transform = monoGameObject.transform;
         newEntity.position = m_data.position;

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// The manager's frame: it moves each dispatched node along its spawn pipeline (from waiting
     /// to spawn, through its resources' preparation, into the spawn queue), ticks the resource
     /// factory and the spawn queue, which spawns the queued nodes, and ticks the components of the
-    /// started entities.
+    /// started entities (all their Ticks, then all their PreLateTicks).
     /// </summary>
     public partial class EntityManager
     {
@@ -64,6 +64,8 @@ namespace Beyond.Gameplay.Core
             }
             foreach (TickComponent tickComponent in m_tickingComponents)
                 tickComponent.Tick(deltaTime);
+            foreach (TickComponent tickComponent in m_tickingComponents)
+                tickComponent.PreLateTick(deltaTime);
         }
     }
 }

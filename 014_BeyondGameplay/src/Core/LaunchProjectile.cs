@@ -142,9 +142,73 @@ namespace Beyond.Gameplay.Core
             get { return ExecuteReturnType.Async; } //Async 只是为了存储server数据
         }
 
+        /// <summary>
+        /// Launches the projectile of projectileId (its template in Settings/ProjectileTemplates)
+        /// from each emit point at the first target the target settings select: each launch spawns
+        /// a projectile entity, owned by this action's owner, whose component then flies. The
+        /// fixed offsets are turned with the owner's facing (SameAsSelf). The launch carries the
+        /// projectile's damage effects and the skills picked by how it ends. False when there is
+        /// no such projectile or no target.
+        /// </summary>
         protected override bool ExecuteInternal(TargetHandleView targetHandle)
         {
+            if (GameInstance.dataManager == null
+                || !GameInstance.dataManager.TryGetEntityTemplate(ObjectType.Projectile, m_data.projectileId, out var template)
+                || template.FindComponentData(typeof(ProjectileComponentData)) is not ProjectileComponentData projectileData)
+            {
+                return false;
+            }
+
+            TargetHandleView target = new TargetHandleView(m_data.targetSettings.GetTargets(owner, source, targetHandle, blackboard, this));
+            if (!target.isValid)
+            {
+                return false;
+            }
+
+            Quaternion facing = owner.entity.rotation;
+            Vector3 targetPos = _PointOf(target.firstTargetWrapper) + facing * m_data.hitBoneFixedOffset;
+
+            m_hitSkill = m_data.castSkillOnHit ? m_data.projectileSkillId : null;
+            m_blockSkill = m_data.castSkillOnBlock ? m_data.skillIdOnBlock : null;
+            m_reachSkill = m_data.castSkillOnReach ? m_data.skillIdOnReach : null;
+            m_finishSkill = m_data.castSkillOnFinish ? m_data.skillIdOnFinish : null;
+
+            var damageEffects = new Dictionary<string, DamageAction.DamageActionData>();
+            foreach (var damageEffect in projectileData.damageEffect)
+            {
+                damageEffects[damageEffect.Key] = damageEffect.Value.damage;
+            }
+
+            TargetHandleView emitPoints = new TargetHandleView(m_data.emitPos.GetTargets(owner, source, targetHandle, blackboard, this));
+            foreach (BattleTargetWrapper emitPoint in emitPoints.targets)
+            {
+                Vector3 startPos = _PointOf(emitPoint) + facing * m_data.emitPosFixedOffset;
+                var option = new ProjectileLaunchOption
+                {
+                    source = source ?? owner,
+                    startPos = startPos,
+                    targetWrapper = target.firstTargetWrapper,
+                    targetPosition = targetPos,
+                    targetRef = new WeaponTargetRef { abilityComRef = target.firstTarget, entityRef = target.firstTarget?.entity, position = targetPos },
+                    hitMountPoint = m_data.hitMountPoint,
+                    hitSkill = m_hitSkill,
+                    blockSkill = m_blockSkill,
+                    reachSkill = m_reachSkill,
+                    finishSkill = m_finishSkill,
+                    skillCastInfo = new Skill.SkillCastInfo { damageEffectList = damageEffects },
+                };
+                projectileData.launchOption = option;
+                var projectileEntityData = new ProjectileEntityData { templateId = m_data.projectileId, position = startPos, ownerEntity = owner.entity };
+                Entity projectile = EntityManager.EntityNode.CreateNode(projectileEntityData).SpawnImmediately();
+                projectile.GetComponent<ProjectileComponent>().Launch(in option);
+            }
             return true;
+        }
+
+        /// <summary>Where a target stands: its entity's position, or the target position.</summary>
+        private static Vector3 _PointOf(in BattleTargetWrapper target)
+        {
+            return target.Entity != null ? target.Entity.Position : target.Position ?? Vector3.zero;
         }
     }
 }

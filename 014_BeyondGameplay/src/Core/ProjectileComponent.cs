@@ -342,16 +342,16 @@ namespace Beyond.Gameplay.Core
                     return;
                 }
 
-                // The enum value is 1-based and pipelineInfos is 0-based, so type N uses entry
-                // N-1. Example: with a count of 3, type 3 uses index 2, and type 4 fails this
-                // check.
-                if ((int)moveModeData.moveType > data.pipelineInfos.Count)
+                // pipelineInfos holds one entry per move type, in the enum's order from 0, so type
+                // N uses entry N. Example: with a count of 3, type 2 uses index 2, and type 3 fails
+                // this check.
+                if ((int)moveModeData.moveType >= data.pipelineInfos.Count)
                 {
                     m_ownerComponent.FinishProjectile(FinishReason.OutOfDuration);
                     return;
                 }
 
-                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.moveType - 1].pipelineType);
+                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.moveType].pipelineType);
                 if (null == m_movePipeline)
                 {
                     Debugger.LogError($"Projectile move pipeline is null, type: {moveModeData.moveType}");
@@ -1712,7 +1712,7 @@ namespace Beyond.Gameplay.Core
 
         private int m_hitCount; // 命中次数
 
-        private TargetHandle m_curFrameTarget;
+        private TargetHandle m_curFrameTarget = TargetHandle.CreateDirectly();
 
         private int m_curFrameHitNum;
 
@@ -2279,7 +2279,7 @@ namespace Beyond.Gameplay.Core
             m_curFrameTarget.abilityCom = target.abilityCom;
             m_curFrameTarget.targetType = target.targetType;
             m_curFrameTarget.bindTarget = target.bindTarget;
-            m_curFrameTarget.targetPosition = target.position;
+            m_curFrameTarget.targetPosition = target.targetPosition;
         }
         
         /// <summary>
@@ -2421,6 +2421,12 @@ namespace Beyond.Gameplay.Core
             
             startInputData.targetRef = option.targetRef;
             startInputData.skillInvokeId = option.skillInvokeId;
+            m_skillCastInfo = option.skillCastInfo;
+            startInputData.damageEffectList = m_skillCastInfo.damageEffectList;
+            m_hitSkill = option.hitSkill;
+            m_blockSkill = option.blockSkill;
+            m_reachSkill = option.reachSkill;
+            m_finishSkill = option.finishSkill;
             // 设置子弹命中技能
             startInputData.curHittedSkillKey = data.hittedSkillKeyDefault;
 

@@ -83,6 +83,9 @@ public partial class ProjectileComponentData
 	public class DamageEffectInfo
 	{
 		public int layer;
+
+		/// <summary>The damage a hit of this effect causes.</summary>
+		public DamageAction.DamageActionData damage;
 	}
 
 	/// <summary>The targets a projectile has hit.</summary>

@@ -41,7 +41,12 @@ public partial struct ProjectileStartInputData
 
 	public bool isMSVGeneratedProjByYHReborn;
 
-	public Dictionary<string, int> damageEffectList;
+	public Dictionary<string, DamageAction.DamageActionData> damageEffectList;
 
 	public List<AbilitySystem> alertedList;
+
+	public ProjectileStartInputData()
+	{
+		alertedList = new List<AbilitySystem>();
+	}
 }

@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Core
             public int stateIndex;
             public float stiff;
             public object damageEffectParam;
-            public Dictionary<string, int> damageEffectList;
+            public Dictionary<string, DamageAction.DamageActionData> damageEffectList;
         }
     }
 }

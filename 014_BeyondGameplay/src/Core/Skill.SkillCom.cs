@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Beyond.Gameplay.Core
 {
     public partial class Skill
@@ -5,7 +7,9 @@ namespace Beyond.Gameplay.Core
         /// <summary>The skills of an ability system: casts skills and skill attacks, and causes their damage.</summary>
         public class SkillCom : BaseComponent
         {
-            public AbilitySystem characterAbility;
+            /// <summary>The ability system of the character the skills belong to.</summary>
+            public AbilitySystem characterAbility => entity?.GetComponent<AbilitySystem>();
+
             public Skill skill;
 
             public bool TryActivateSkill(string skillKey, SkillCastContext context, out ulong skillInvokeId)
@@ -14,11 +18,27 @@ namespace Beyond.Gameplay.Core
                 return default;
             }
 
+            /// <summary>
+            /// Causes the damage of each damage effect on the target: each runs as a damage action
+            /// on it. False when there is no target or no damage effect hit it.
+            /// </summary>
             public bool TryCauseDamage(AbilitySystem attacker, object fsm, AbilitySystem target, PositionInfo position,
-                object damageEffectParam, System.Collections.Generic.Dictionary<string, int> damageEffectList, ulong skillInvokeId,
+                object damageEffectParam, Dictionary<string, DamageAction.DamageActionData> damageEffectList, ulong skillInvokeId,
                 bool isCritical, float stiff, SkillCastInfo castInfo)
             {
-                return default;
+                if (target == null || damageEffectList == null)
+                {
+                    return false;
+                }
+
+                bool damaged = false;
+                foreach (DamageAction.DamageActionData damage in damageEffectList.Values)
+                {
+                    TargetHandle handle = TargetHandle.CreateDirectly();
+                    handle.AddTarget(BattleTargetWrapper.Wrap(target));
+                    damaged |= damage.NewAction(null, false).Execute(new TargetHandleView(handle));
+                }
+                return damaged;
             }
 
             public bool TryActivateSkillAttack(string skillKey, SkillAttackContext context)
