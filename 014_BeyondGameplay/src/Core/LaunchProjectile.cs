@@ -200,6 +200,7 @@ namespace Beyond.Gameplay.Core
                 projectileData.launchOption = option;
                 var projectileEntityData = new ProjectileEntityData { templateId = m_data.projectileId, position = startPos, ownerEntity = owner.entity };
                 Entity projectile = EntityManager.EntityNode.CreateNode(projectileEntityData).SpawnImmediately();
+                Debug.Log($"LaunchProjectile: {m_data.projectileId} launched by {owner.entity} from {startPos} toward {targetPos}");
                 projectile.GetComponent<ProjectileComponent>().Launch(in option);
             }
             return true;

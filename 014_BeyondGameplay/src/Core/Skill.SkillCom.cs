@@ -38,6 +38,7 @@ namespace Beyond.Gameplay.Core
                     handle.AddTarget(BattleTargetWrapper.Wrap(target));
                     damaged |= damage.NewAction(null, false).Execute(new TargetHandleView(handle));
                 }
+                UnityEngine.Debug.Log($"SkillCom: damage of {attacker?.entity} on {target.entity}: hp {target.hp}");
                 return damaged;
             }
 
