@@ -22,6 +22,8 @@ namespace Beyond.UI
 
 		public override void SetTarget(AbilitySystem target)
 		{
+			BaseSetTarget(target);
+			_headBar.SetTarget(target);
 		}
 
 		public void ShowModifierAfterSetTarget(in AbilitySystem.Modifier modifier)
@@ -30,6 +32,8 @@ namespace Beyond.UI
 
 		public override void Clear()
 		{
+			BaseClear();
+			_headBar.Clear();
 		}
 
 		public void Refresh()
@@ -42,6 +46,7 @@ namespace Beyond.UI
 
 		protected override void UpdateData(float deltaTime)
 		{
+			_headBar.UpdateData(deltaTime);
 		}
 
 		private void _UpdateGuideLine()
@@ -58,10 +63,12 @@ namespace Beyond.UI
 		/// </summary>
 		public void BaseSetTarget(AbilitySystem target)
 		{
+			base.SetTarget(target);
 		}
 
 		public void BaseClear()
 		{
+			base.Clear();
 		}
 
 		public void BaseUpdateData(float deltaTime)

@@ -216,5 +216,81 @@ namespace Program.Tests
                 Object.DestroyImmediate(entry);
             }
         }
+
+        // Head-bar buff icons: the floating UI opens the head bars (data/UI/HeadBar); a monster of the server's scene gets
+        // a bar over its head, whose buff node shows the icon of the buff the server lists on it until the buff ends.
+        [Fact]
+        public void AServerBuffsIconShowsOnTheHeadBarOverItsMonster_UntilTheBuffEnds()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5201, \"TemplateId\": \"eny_0001\", \"Level\": 1, " +
+                    "\"BuffList\": [ { \"BuffId\": \"buff_common_shock\", \"InstId\": 9101, \"IsServerInit\": true } ] } ] } }") } });
+            try
+            {
+                var enemies = Beyond.Gameplay.Core.EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                Player.Run(2);
+                var bar = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentInChildren<UIHeadBarFollower>();
+                Assert.Equal(enemies[0].transform.position + new Vector3(0, 2, 0), bar.transform.position);
+                var cells = System.Array.FindAll(bar.GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
+                Assert.Equal(2, cells.Length);               // the animated cell and the one without animation
+                Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
+                // The same owner again, or none, makes no other bar.
+                Beyond.Gameplay.LevelManager.s_EventBus.Raise(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>());
+                Beyond.Gameplay.LevelManager.s_EventBus.Raise<Beyond.Gameplay.Core.AbilitySystem>(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, null);
+                Assert.Single(bar.transform.parent.GetComponentsInChildren<UIHeadBarFollower>());
+
+                Player.Run(70);                              // past its 2 s
+                Assert.DoesNotContain(bar.GetComponentsInChildren<UIHeadBarBuffCell>(true), c => c.buffId != null);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // Head-bar hp: the bar over a server monster (hp 400 of 1000) shows its hp; a damage (buff_common_hit, 150) moves
+        // the fast fill and the numbers at once, while the slow fill stays 0.5 s, then drains (20% a second) to the new hp;
+        // a heal moves both at once.
+        [Fact]
+        public void TheHeadBarShowsItsMonstersHp_AndFollowsADamage_TheSlowFillDrainingAfterItsStay()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5202, \"TemplateId\": \"eny_0001\", \"Hp\": 400 } ] } }") } });
+            try
+            {
+                var enemies = Beyond.Gameplay.Core.EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                Player.Run(2);
+                var bar = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentInChildren<UIHeadBarFollower>().transform.Find("Bar");
+                var fast = bar.Find("HpFast").GetComponent<UIImage>();
+                var slow = bar.Find("HpSlow").GetComponent<UIImage>();
+                Assert.Equal((0.4f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Assert.Equal(("400", "1000"), (bar.Find("HpNumber/Cur").GetComponent<UIText>().text, bar.Find("HpNumber/Max").GetComponent<UIText>().text));
+
+                var ability = enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>();
+                Assert.True(ability.AddBuff(ability, "buff_common_hit").IsValid);
+                Assert.Equal((0.25f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Assert.Equal("250", bar.Find("HpNumber/Cur").GetComponent<UIText>().text);
+                Player.Run(12);                              // 0.4 s: the slow fill stays
+                Assert.Equal(0.4f, slow.fillAmount);
+                Player.Run(12);                              // draining
+                Assert.InRange(slow.fillAmount, 0.2501f, 0.3999f);
+                Player.Run(30);
+                Assert.Equal(0.25f, slow.fillAmount, 4);
+
+                // A heal (buff_common_heal, 300) during the stay of another hit ends it: both fills take the new hp.
+                ability.AddBuff(ability, "buff_common_hit");
+                Player.Run(3);
+                Assert.True(ability.AddBuff(ability, "buff_common_heal").IsValid);
+                Assert.Equal((0.4f, 0.4f), (fast.fillAmount, slow.fillAmount));
+                Player.Run(30);
+                Assert.Equal(0.4f, slow.fillAmount, 4);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }
