@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using Beyond.Audio;
 using Beyond.Dlogger;
 using Beyond.Gameplay.Audio;
+using Beyond.PoolCore;
 using static Beyond.Gameplay.Core.Skill;
 using FlatBuffers.Gameplay;
 using Newtonsoft.Json;
 using RuntimeQuality;
 using UnityEngine;
+using TargetType = Beyond.Gameplay.Core.BattleTargetWrapper.TargetType;
 
 namespace Beyond.Gameplay.Core
 {
@@ -340,16 +342,16 @@ namespace Beyond.Gameplay.Core
                     return;
                 }
 
-                // The enum value is 1-based and pipelineInfos is 0-based, so type N uses entry
-                // N-1. Example: with a count of 3, type 3 uses index 2, and type 4 fails this
-                // check.
-                if ((int)moveModeData.moveType > data.pipelineInfos.Count)
+                // pipelineInfos holds one entry per move type, in the enum's order from 0, so type
+                // N uses entry N. Example: with a count of 3, type 2 uses index 2, and type 3 fails
+                // this check.
+                if ((int)moveModeData.moveType >= data.pipelineInfos.Count)
                 {
                     m_ownerComponent.FinishProjectile(FinishReason.OutOfDuration);
                     return;
                 }
 
-                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.moveType - 1].pipelineType);
+                m_movePipeline = ObjectPool.shared.Fetch<ProjectileMovePipelineBase>(data.pipelineInfos[(int)moveModeData.moveType].pipelineType);
                 if (null == m_movePipeline)
                 {
                     Debugger.LogError($"Projectile move pipeline is null, type: {moveModeData.moveType}");
@@ -845,7 +847,7 @@ namespace Beyond.Gameplay.Core
                         startInputData.targetRef.position = targetPos;
 
                         if (startInputData.targetRef.entityRef == null
-                            && startInputData.targetRef.abilityComRef.IsValid())
+                            && startInputData.targetRef.abilityComRef.IsValid)
                         {
                             startInputData.targetRef.entityRef = startInputData.targetRef.abilityComRef.entity;
                         }
@@ -876,7 +878,7 @@ namespace Beyond.Gameplay.Core
                         startInputData.targetRef.position = targetPos;
 
                         if (startInputData.targetRef.entityRef == null
-                            && startInputData.targetRef.abilityComRef.IsValid())
+                            && startInputData.targetRef.abilityComRef.IsValid)
                         {
                             startInputData.targetRef.entityRef = startInputData.targetRef.abilityComRef.entity;
                         }
@@ -902,7 +904,7 @@ namespace Beyond.Gameplay.Core
                 if (!_FilterAbilitySystem(ability))
                 {
                     // 法术弹道可以攻击充能对象、召唤（呼唤物）
-                    ObjectPtr<IHittableObject> hittableObject = other.colliderTransform.GetComponent<IHittableObject>();
+                    ObjectPtr<IHittableObject> hittableObject = new(other.colliderTransform.GetComponent<IHittableObject>());
                     if (!_FilterHittableObject(hittableObject))
                     {
                         return;
@@ -1147,7 +1149,7 @@ namespace Beyond.Gameplay.Core
                 base.OnInit(owner);
 
                 if (source.TryGetEntity(out var sourceEntity)
-                    && sourceEntity.abilityCom.TryGetComponent<Gameplay.Core.Skill.SkillCom>(
+                    && sourceEntity.abilityCom.TryGetComponent<Skill.SkillCom>(
                         out var skillCom))
                 { 
                     var validChannelId = GameContext.GetUniqueAudioIdByChannelId(skillCom.characterAbility.abilityCom.owner.GetAudioId, skillCom.skill.activeCfg.AudioChannelId, 0);
@@ -1586,7 +1588,7 @@ namespace Beyond.Gameplay.Core
                 }
 
                 float distance = Vector2.Distance(m_ownerComponent.transform.position.ToGroundVector2(),
-                    data.startInputData.targetPos.ToGroundVector2());
+                    data.startInputData.Value.targetPos.ToGroundVector2());
                 var speed = data.moveSegments[0].movementData.speed;
                 var preDistance = 10.0f;
                 var alertDuration = (distance - preDistance) / speed;
@@ -1652,11 +1654,7 @@ namespace Beyond.Gameplay.Core
             get;
             private set;
         }
-        public ProjectileStartInputData startInputData
-        {
-            get;
-            private set;
-        }
+        public ProjectileStartInputData startInputData;
         public ObjectPtr<AbilitySystem> source {
             get;
             private set;
@@ -1714,7 +1712,7 @@ namespace Beyond.Gameplay.Core
 
         private int m_hitCount; // 命中次数
 
-        private TargetHandle m_curFrameTarget;
+        private TargetHandle m_curFrameTarget = TargetHandle.CreateDirectly();
 
         private int m_curFrameHitNum;
 
@@ -2004,7 +2002,7 @@ namespace Beyond.Gameplay.Core
             data.reachCallback();
             
             // 在指定受击目标时，不允许投射物生成受击技能
-            if (startInputData.targetRef.abilityComRef.IsValid())
+            if (startInputData.targetRef.abilityComRef.IsValid)
             {
                 FinishProjectile(FinishReason.Reach);
                 return;
@@ -2019,7 +2017,7 @@ namespace Beyond.Gameplay.Core
                     var refPos = startInputData.targetPos;
                     if (!refEntity.hasSceneEntity)
                     {
-                        refEntity = abilityCom.owner;
+                        refEntity = abilityCom.entity;
                         refPos = reachPoint;
                     }
 
@@ -2107,7 +2105,7 @@ namespace Beyond.Gameplay.Core
 
                     if (!refEntity.hasSceneEntity)
                     {
-                        refEntity = abilityCom.owner;
+                        refEntity = abilityCom.entity;
                         refPos = transform.position;
                     }
 
@@ -2281,7 +2279,7 @@ namespace Beyond.Gameplay.Core
             m_curFrameTarget.abilityCom = target.abilityCom;
             m_curFrameTarget.targetType = target.targetType;
             m_curFrameTarget.bindTarget = target.bindTarget;
-            m_curFrameTarget.targetPosition = target.position;
+            m_curFrameTarget.targetPosition = target.targetPosition;
         }
         
         /// <summary>
@@ -2423,6 +2421,12 @@ namespace Beyond.Gameplay.Core
             
             startInputData.targetRef = option.targetRef;
             startInputData.skillInvokeId = option.skillInvokeId;
+            m_skillCastInfo = option.skillCastInfo;
+            startInputData.damageEffectList = m_skillCastInfo.damageEffectList;
+            m_hitSkill = option.hitSkill;
+            m_blockSkill = option.blockSkill;
+            m_reachSkill = option.reachSkill;
+            m_finishSkill = option.finishSkill;
             // 设置子弹命中技能
             startInputData.curHittedSkillKey = data.hittedSkillKeyDefault;
 
