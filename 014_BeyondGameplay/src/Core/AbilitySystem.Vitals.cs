@@ -41,11 +41,12 @@ namespace Beyond.Gameplay.Core
 			_AddServerBuffsOfEntity();
 		}
 
-		/// <summary>Takes max hp from the data and starts full; the entity's hp follows.</summary>
+		/// <summary>Takes the attributes and max hp from the data and starts full; the entity's hp follows.</summary>
 		protected virtual void InitAttributes(AttributesData attributesData)
 		{
 			if (attributesData == null)
 				return;
+			m_attributes = Attributes.Create(attributesData);
 			m_maxHp = attributesData[AttributeType.MaxHp];
 			m_hp = new SyncedValue<double>(m_maxHp);
 			if (entity != null)

@@ -34,6 +34,12 @@ namespace Beyond.Gameplay.Core
             }
         }
 
+        /// <summary>An instance with no raw data loaded: every slot 0 until Reset loads an AttributesData.</summary>
+        public Attributes()
+        {
+            m_rawData = new double[baseValueSlotCount];
+        }
+
         public double GetBaseValue(int attributeType) => GetBaseValue((AttributeType)attributeType);
 
         /// <summary>A new array holding the base value of every slot.</summary>

@@ -508,14 +508,19 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         [Token(Token = "0x600BC52")]
         [Address(RVA = "0x3914E50", Offset = "0x3913850")]
-        public static Attributes Create(AttributesData rawData, AttributeType? mainAttrType = null, AttributeType? subAttrType = null, bool refreshImmediately = true, bool limitDmgResistScalar = false) { return null; }
+        public static Attributes Create(AttributesData rawData, AttributeType? mainAttrType = null, AttributeType? subAttrType = null, bool refreshImmediately = true, bool limitDmgResistScalar = false)
+        {
+            Attributes attributes = CreateDirectly();
+            attributes.Reset(rawData, mainAttrType, subAttrType, refreshImmediately, limitDmgResistScalar);
+            return attributes;
+        }
 
         /// <summary>
         /// Returns an instance without loading raw data into it.
         /// </summary>
         [Token(Token = "0x600BC53")]
         [Address(RVA = "0x3914F70", Offset = "0x3913970")]
-        public static Attributes CreateDirectly() { return null; }
+        public static Attributes CreateDirectly() { return new Attributes(); }
         
         [Token(Token = "0x600BC55")]
         [Address(RVA = "0x3915590", Offset = "0x3913F90")]
@@ -527,7 +532,13 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         [Token(Token = "0x600BC56")]
         [Address(RVA = "0x3915960", Offset = "0x3914360")]
-        public void Reset(AttributesData rawData, AttributeType? mainAttrType, AttributeType? subAttrType, bool refreshImmediately = true, bool limitDmgResistScalar = false) { }
+        public void Reset(AttributesData rawData, AttributeType? mainAttrType, AttributeType? subAttrType, bool refreshImmediately = true, bool limitDmgResistScalar = false)
+        {
+            for (int i = 0; i < m_rawData.Length; i++)
+                m_rawData[i] = rawData == null ? 0d : rawData[i];
+            m_mainAttrType = mainAttrType;
+            m_subAttrType = subAttrType;
+        }
 
         [Token(Token = "0x600BC57")]
         [Address(RVA = "0x3916120", Offset = "0x3914B20")]
@@ -570,7 +581,7 @@ namespace Beyond.Gameplay.Core
 
         [Token(Token = "0x600BC5F")]
         [Address(RVA = "0x39172C0", Offset = "0x3915CC0")]
-        public double GetValue(AttributeType attributeType) { return default(double); }
+        public double GetValue(AttributeType attributeType) { return GetBaseValue(attributeType); }
 
         /// <summary>
         /// The two masks filter separately: filterTypeMask picks the sources for the final terms,
@@ -586,11 +597,12 @@ namespace Beyond.Gameplay.Core
 
         [Token(Token = "0x600BC62")]
         [Address(RVA = "0x39174D0", Offset = "0x3915ED0")]
-        public double GetBaseValue(AttributeType attributeType, FilerTypeMask filterTypeMask = FilerTypeMask.All) { return default(double); }
+        // No modifier is held (AddModifier keeps none yet), so the base and the current value are the raw one.
+        public double GetBaseValue(AttributeType attributeType, FilerTypeMask filterTypeMask = FilerTypeMask.All) { return GetRawValue(attributeType); }
 
         [Token(Token = "0x600BC63")]
         [Address(RVA = "0x3917560", Offset = "0x3915F60")]
-        public double GetRawValue(AttributeType attributeType) { return default(double); }
+        public double GetRawValue(AttributeType attributeType) { return m_rawData[(int)attributeType]; }
 
         [Token(Token = "0x600BC64")]
         [Address(RVA = "0x39175E0", Offset = "0x3915FE0")]
