@@ -31,6 +31,7 @@ namespace Beyond.Gameplay
 				if (asset == null)
 					return false;
 				config = Newtonsoft.Json.JsonConvert.DeserializeObject<BuffConfig>(System.Text.Encoding.UTF8.GetString(asset.bytes), Beyond.JsonHelper.defaultDeserializeSettings);
+				config?.buffData?.MakeModifierContainers();
 				m_cachedBuffTable[buffId] = config;
 			}
 			buffData = config?.buffData;

@@ -224,17 +224,39 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
         AbilitySystem target = targetWrapper.entityPtr.Object;
         if (target == null || !target.alive || m_data?.damageUnits == null)
             return false;
-        double damage = 0;
+        // Worked out on a pack of both sides' attributes, which the damage modifiers of the
+        // attacker's and the defender's buffs process at each timing.
+        var packData = new DamagePackData { source = effectSource, target = target,
+            attackerAttributes = effectSource?.attribute?.GetBaseValues(), defenderAttributes = target.attribute?.GetBaseValues() };
+        _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming.PreAttack, ref packData, effectSource, target);
+        _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming.CalculationTime, ref packData, effectSource, target);
         foreach (DamageUnit unit in m_data.damageUnits)
         {
-            CalcResult result = unit?.atkCalculation?.Evaluate(effectSource, target, blackboard, actionEnvironment?.context);
+            CalcResult result = unit?.atkCalculation?.Evaluate(effectSource, target, blackboard, actionEnvironment?.context,
+                packData.attackerAttributes, packData.defenderAttributes);
             if (result == null)
                 continue;
-            damage += result.value * (unit.atkScale == null ? 1 : unit.atkScale.GetValue(blackboard));
+            packData.calcResult += result.value * (unit.atkScale == null ? 1 : unit.atkScale.GetValue(blackboard));
         }
-        target.SetHpDirectly(target.hp - damage, false);
+        _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming.AfterCalculation, ref packData, effectSource, target);
+        _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming.PreFinal, ref packData, effectSource, target);
+        target.SetHpDirectly(target.hp - packData.calcResult, false);
         m_hitTargetsCount++;
         return true;
+    }
+
+    /// <summary>
+    /// Runs, at one timing, the damage modifiers that the attacker's buffs bring on their attacker
+    /// side and those that the defender's buffs bring on their defender side.
+    /// </summary>
+    private void _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming timing, ref DamagePackData packData, AbilitySystem attacker, AbilitySystem defender)
+    {
+        foreach ((AbilitySystem system, DamageModifier.Data.EnableSide side) in new[] {
+            (attacker, DamageModifier.Data.EnableSide.Attacker), (defender, DamageModifier.Data.EnableSide.Defender) })
+            if (system != null)
+                foreach (Buff buff in system.GetAllBuffList())
+                    foreach (DamageModifier modifier in buff.GetDamageModifiers())
+                        modifier.ApplyModifier(timing, side, ref packData, blackboard, actionEnvironment?.context);
     }
 
     /// <summary>

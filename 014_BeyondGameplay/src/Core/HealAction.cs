@@ -50,15 +50,39 @@ public class HealAction : AbilityAction<HealAction.HealActionData>
         AbilitySystem target = targetWrapper.entityPtr.Object;
         if (target == null || !target.alive || m_data?.healCalculation == null)
             return false;
-        CalcResult result = m_data.healCalculation.Evaluate(healer, target, blackboard, actionEnvironment?.context);
+        // The heal is worked out on a pack of both sides' attributes: the heal modifiers of their
+        // buffs run on it before the calculation (which reads the pack's attributes) and after it.
+        HealPackData packData = HealPackData.Create(healer, target, m_data.healType, actionEnvironment);
+        _ApplyHealModifiers(HealProcessorBase.ProcessTiming.BeforeCalculation, ref packData, healer, target);
+        CalcResult result = m_data.healCalculation.Evaluate(healer, target, blackboard, actionEnvironment?.context,
+            packData.healerAttributes, packData.healReceiverAttributes);
         if (result == null)
             return false;
-        double heal = result.value * (m_data.healScale == null ? 1 : m_data.healScale.GetValue(blackboard));
+        packData.calcResult = result * (m_data.healScale == null ? 1 : m_data.healScale.GetValue(blackboard));
+        _ApplyHealModifiers(HealProcessorBase.ProcessTiming.AfterCalculation, ref packData, healer, target);
+        double heal = packData.calcResult.value;
         double before = target.hp;
         target.SetHpDirectly(before + heal, false);
         var context = new AbilitySystem.HealContext { finalHealValue = heal, realHealValue = target.hp - before };
         healer?.TriggerEvent(AbilitySystem.Event.OnOutputHeal, context);
         target.TriggerEvent(AbilitySystem.Event.OnReceiveHeal, context);
         return true;
+    }
+
+    /// <summary>
+    /// Runs, at one timing, the heal modifiers that the healer's buffs bring on their healer side
+    /// and those that the receiver's buffs bring on their receiver side.
+    /// </summary>
+    private static void _ApplyHealModifiers(HealProcessorBase.ProcessTiming timing, ref HealPackData packData, AbilitySystem healer, AbilitySystem receiver)
+    {
+        _ApplyHealModifiers(timing, HealModifier.Data.EnableSide.Healer, ref packData, healer);
+        _ApplyHealModifiers(timing, HealModifier.Data.EnableSide.HealReceiver, ref packData, receiver);
+    }
+
+    private static void _ApplyHealModifiers(HealProcessorBase.ProcessTiming timing, HealModifier.Data.EnableSide side, ref HealPackData packData, AbilitySystem system)
+    {
+        foreach (Buff buff in system.GetAllBuffList())
+            foreach (HealModifier modifier in buff.GetHealModifiers())
+                modifier.ApplyModifier(timing, side, ref packData, null);
     }
 }

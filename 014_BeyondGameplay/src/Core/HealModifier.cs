@@ -77,6 +77,10 @@ public partial class HealModifier
         Data.EnableSide side,
         ref HealPackData packData, BATTLE_MODIFIER_HANDLE modifierHandle)
     {
+        // A modifier acts on its own side of the heal only.
+        if (m_data == null || m_data.enableSide != side)
+            return;
+        _DoProcessHealPackData(processTiming, ref packData, modifierHandle);
     }
 
     /// <summary>
@@ -89,5 +93,11 @@ public partial class HealModifier
     private void _DoProcessHealPackData(HealProcessorBase.ProcessTiming processTiming, ref HealPackData packData,
         BATTLE_MODIFIER_HANDLE modifierHandle)
     {
+        // Each processor runs in its own timing only (HealProcessorBase.ProcessHealPackData), in
+        // list order, with the blackboard and context of the environment that brought the modifier.
+        if (m_data.healProcessors == null)
+            return;
+        foreach (HealProcessorBase processor in m_data.healProcessors)
+            processor?.ProcessHealPackData(processTiming, ref packData, m_actionEnvironment?.actionBlackboard, m_actionEnvironment?.context);
     }
 }
