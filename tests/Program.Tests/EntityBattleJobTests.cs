@@ -34,6 +34,8 @@ namespace Program.Tests
                 Assert.Equal(400f, second.hp.GetValue(0));   // the server's hp
 
                 AbilitySystem ability = first.GetComponent<AbilitySystem>();
+                Assert.Equal(50d, ability.attribute.GetValue(Beyond.GEnums.AttributeType.Atk));     // the template's attributes
+                Assert.Equal(20d, ability.attribute.GetBaseValue(Beyond.GEnums.AttributeType.Defend));
                 Assert.True(ability.AddBuff(ability, "buff_common_burn").IsValid);
                 Assert.Equal(1, first.buffModule.GetBuffCount("buff_common_burn"));
                 Player.Run(50);                              // 1.67 s of world ticks: still on

@@ -76,6 +76,41 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// A buff config's damage and heal modifier lists land with the buff (buff_common_guard: a
+        /// defender-side damage modifier whose only processor, DamageTextProcessor, sets how the
+        /// number shows, and a receiver-side heal modifier with none); a damage and a heal to its
+        /// owner run through them and keep their values.
+        /// </summary>
+        [Fact]
+        public void ABuffsConfiguredModifiersLandWithItAndTheDamageAndHealRunThroughThem()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(
+                "{ \"Id\": 5104, \"TemplateId\": \"eny_0001\", \"Level\": 1 }, { \"Id\": 5105, \"TemplateId\": \"eny_0001\", \"Level\": 1 }") });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 2));
+                AbilitySystem attacker = enemies.Single(e => e.serverID == 5104).GetComponent<AbilitySystem>();
+                AbilitySystem guarded = enemies.Single(e => e.serverID == 5105).GetComponent<AbilitySystem>();
+                Assert.True(guarded.AddBuff(guarded, "buff_common_guard").IsValid);
+                Buff guard = guarded.GetAllBuffList().Single();
+                DamageModifier damageModifier = guard.GetDamageModifiers().Single();
+                Assert.Equal(DamageModifier.Data.EnableSide.Defender, damageModifier.data.enableSide);
+                Assert.IsType<DamageTextProcessor>(damageModifier.data.damageProcessors.Single());
+                Assert.Single(guard.GetHealModifiers());
+
+                Assert.True(guarded.AddBuff(attacker, "buff_common_hit").IsValid);
+                Assert.Equal(850d, guarded.hp);
+                Assert.True(guarded.AddBuff(attacker, "buff_common_heal").IsValid);
+                Assert.Equal(1000d, guarded.hp);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         static TargetHandleView View(BattleTargetWrapper wrapper)
         {
             TargetHandle handle = TargetHandle.CreateDirectly();
