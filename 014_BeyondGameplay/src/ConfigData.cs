@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Config
     /// that type exports beside its own (IDialogExportExtraData). One per action type, found by
     /// GetConfigDataByDialogActionType.
     /// </summary>
-    public class ConfigData
+    public partial class ConfigData
     {
         private static readonly Dictionary<DialogActionEnum, ConfigData> s_configByDialogActionType = new();
 

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay;
 /// is loaded asynchronously and parented under m_levelParent.
 /// </summary>
 [Token(Token = "0x02000BF3")]
-public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase
+public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase, IPostModelMono
 {
     /// <summary>
     /// Models indexed by level; the list must cover every level that SetModelByLevel can be given.

@@ -26,7 +26,7 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		// from GetCurrentLevelModelId.
 		string attModelId = ConfigRouter.DoodadGradeConfig.GetAttModelId(this._data.Id, 0, 0);
 		string domainId2 = this._data.DomainId;
-		string level = this._data.Level;
+		string level = this._data.Level.ToString();
 		// Pairs the post-model component type with m_modelMono so the loaded model gets that
 		// component bound to it.
 		List<KeyValuePair<Type, IPostModelMono>> list2 = new List<KeyValuePair<Type, IPostModelMono>>
@@ -89,7 +89,7 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		string domainId = this._data.DomainId;
 		string currentLevelModelId = this.GetCurrentLevelModelId();
 		string domainId2 = this._data.DomainId;
-		string level = this._data.Level;
+		string level = this._data.Level.ToString();
 		GameModels.Resources.Model(domainId, currentLevelModelId, domainId2, level);
 	}
 
@@ -109,18 +109,18 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 	{
 		// Element 0 of OuterExistenceCount is the base upper limit; GetDisplayNextTimeRefreshNum
 		// reads element 1 of the same call.
-		int num = ConfigRouter.ExecuteConfig.OuterExistenceCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(this.m_domainId, (int)this.domainLevel, ConfigData.DomainDoodad.unionCount)))[0];
+		int num = ConfigRouter.ExecuteConfig.OuterExistenceCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(this.m_domainId, (int)this.domainLevel, Config.ConfigData.DomainDoodad.unionCount)))[0];
 		ulong num2 = 0UL;
 		// The key is ability id * 10000 + domain level, e.g. id 12 at level 3 gives 120003.
 		// Bonuses are added only when that entry exists.
-		if (ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num2))
+		if (Config.ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num2))
 		{
-			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
+			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
 			List<AttributeData> domainFinalAttribute = ConfigRouter.ExecuteConfig.GetDomainFinalAttribute<int>(domainDevelopArgs);
 			foreach (AttributeData attributeData in domainFinalAttribute)
 			{
 				// Every unionCount entry is added, so repeated entries add up.
-				if (attributeData.AttributeId == ConfigData.DomainDoodad.unionCount)
+				if (attributeData.AttributeId == Config.ConfigData.DomainDoodad.unionCount)
 				{
 					num += (int)attributeData.FinalValue;
 				}
@@ -132,7 +132,7 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 	// Token: 0x06001E26 RID: 7718
 	protected int GetDisplayNextTimeRefreshNum()
 	{
-		int[] array = ConfigRouter.ExecuteConfig.OuterExistenceCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(this.m_domainId, (int)this.domainLevel, ConfigData.DomainDoodad.unionCount)));
+		int[] array = ConfigRouter.ExecuteConfig.OuterExistenceCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(this.m_domainId, (int)this.domainLevel, Config.ConfigData.DomainDoodad.unionCount)));
 		// Expects the array to hold at least two entries.
 		return array[1];
 	}
@@ -149,7 +149,7 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 	{
 		// Remaining collects are the allowed count minus those already collected; zero or fewer
 		// means the limit is reached.
-		int num = ConfigRouter.ExecuteConfig.CanCollectCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(DomainDodData.DomainId, (int)this.worldLevel, ConfigData.DomainDoodad.totalCollectCount))) - this._data.HasCollectCount();
+		int num = ConfigRouter.ExecuteConfig.CanCollectCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(DomainDodData.DomainId, (int)this.worldLevel, Config.ConfigData.DomainDoodad.totalCollectCount))) - this._data.HasCollectCount();
 		return num > 0;
 	}
 
@@ -159,13 +159,13 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		int result = 0;
 		ulong num = 0UL;
 		// Uses the same key as GetDisplayUpperLimit and returns 0 when no entry exists.
-		if (ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num))
+		if (Config.ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num))
 		{
-			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
+			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
 			List<AttributeData> domainFinalAttribute = ConfigRouter.ExecuteConfig.GetDomainFinalAttribute<int>(domainDevelopArgs);
 			foreach (AttributeData attributeData in domainFinalAttribute)
 			{
-				if (attributeData.AttributeId == ConfigData.DomainDoodad.outerExistenceCount)
+				if (attributeData.AttributeId == Config.ConfigData.DomainDoodad.outerExistenceCount)
 				{
 					// A later matching entry overwrites an earlier one, unlike the summed
 					// unionCount.
@@ -281,4 +281,10 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 
 	// Token: 0x040025F3 RID: 9715
 	protected string m_curModelId;
+
+	/// <summary>The logic's doodad group.</summary>
+	protected LevelDoodadGroupData _data => this.m_data;
+
+	/// <summary>The world string the logic shows.</summary>
+	protected string WorldStr { get; set; }
 }

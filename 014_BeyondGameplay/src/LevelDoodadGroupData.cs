@@ -4,7 +4,7 @@ using Beyond.GEnums;
 using UnityEngine;
 using IFix.Core;
 using Il2CppInspector.DLL;
-namespace Beyond.Gameplay{[Serializable][Token(Token="0x0200031B")]public class LevelDoodadGroupData{[Token(Token="0x04001312"),FieldOffset(Offset="0x10")]
+namespace Beyond.Gameplay{[Serializable][Token(Token="0x0200031B")]public partial class LevelDoodadGroupData{[Token(Token="0x04001312"),FieldOffset(Offset="0x10")]
 		public ulong centerId = 0uL;
 
 		/// <summary>
@@ -147,7 +147,11 @@ namespace Beyond.Gameplay{[Serializable][Token(Token="0x0200031B")]public class 
 			[Il2CppInspector.DLL.TokenAttribute(Token = "0x04001320")]
 			[global::UnityEngine.HideInInspector]
 			Max = 5,
-			Purple = 6
+			Purple = 6,
+			Green,
+			Blue,
+			Orange,
+			Red
 		}
 
 	}}
