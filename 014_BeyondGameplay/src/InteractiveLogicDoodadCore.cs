@@ -285,6 +285,21 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 	/// <summary>The logic's doodad group.</summary>
 	protected LevelDoodadGroupData _data => this.m_data;
 
+	/// <summary>The logic's scene object id, as sent to the server.</summary>
+	protected ObjectUid _uid;
+
+	/// <summary>The server's id of the logic's scene; no file sets one.</summary>
+	protected ushort GetServerSceneId()
+	{
+		return 0;
+	}
+
+	/// <summary>Whether the scene is the player's own.</summary>
+	protected bool IsSceneSelfOwn()
+	{
+		return false;
+	}
+
 	/// <summary>The world string the logic shows.</summary>
 	protected string WorldStr { get; set; }
 }

@@ -23,7 +23,7 @@ public class InteractiveLogicDoodadMineCore : InteractiveLogicDoodadCore
 	protected override void OnScan(ParamBlackboard blackboard)
 	{
 		// Sets the mine scan display priority before the prompt is shown.
-		PlayerScanRangeHelper.SetScanResultDisplayPrior(ConfigData.CommonDestConfig.MineInteractScanPriority);
+		PlayerScanRangeHelper.SetScanResultDisplayPrior(Config.ConfigData.CommonDestConfig.MineInteractScanPriority);
 		this._CreateDoodadMineCoreUI();
 	}
 
@@ -48,11 +48,11 @@ public class InteractiveLogicDoodadMineCore : InteractiveLogicDoodadCore
 		}
 		// The prompt shows only when the UI check is false and the node can be mined. m_closeUI is
 		// cleared so the next update registers the cancel action again.
-		if (!MonoSingleton<UIRouter>.Instance.IsUIExprient() && this._data.CheckCanMine())
+		if (!MonoSingleton<UIRouter>.instance.IsUIExprient() && this._data.CheckCanMine())
 		{
 			this.m_closeUI = null;
-			this.WorldStr = ConfigData.WorldStrConfig.ReplaceStr(200034L, false);
-			UICommonPlayerInteractiveHelper.Show(ConfigData.GlobalConfig.getCollectActionText());
+			this.WorldStr = Config.ConfigData.WorldStrConfig.ReplaceStr(200034L, false);
+			UICommonPlayerInteractiveHelper.Show(Config.ConfigData.GlobalConfig.getCollectActionText());
 			// Every update event calls _UpdateDoodadMineCoreUI, which attaches the cancel action
 			// only once.
 			EventManager.Register<EventData<float>>(14187956956002501174UL, delegate(in EventData<float> data)
@@ -99,12 +99,12 @@ public class InteractiveLogicDoodadMineCore : InteractiveLogicDoodadCore
 	{
 		uint num = 0U;
 		ModelConfig.DoodadType.GetNameLangkeyAndGoon(this._data.GetPBType(), out num);
-		// 0 means there is no name key, so null is returned.
+		// 0 means there is no name key, so the default key is returned.
 		if (num != 0U)
 		{
 			return (LangKey)num;
 		}
-		return null;
+		return default;
 	}
 
 	// Token: 0x06001E43 RID: 7747
@@ -155,7 +155,7 @@ public class InteractiveLogicDoodadMineCore : InteractiveLogicDoodadCore
 			{
 				// Sends the stop-collect request with the scene id and object id, then hides the
 				// prompt and clears the world string.
-				GameBridge.InvokeGameplayFunc<ushort, ushort>(ConfigData.ServerFunctionList.PlayerReqStopCollectDoodad, base.GetServerSceneId(), this._uid.m_nObjectId, 0);
+				GameBridge.InvokeGameplayFunc<ushort, ushort>(Config.ConfigData.ServerFunctionList.PlayerReqStopCollectDoodad, base.GetServerSceneId(), this._uid.m_nObjectId, 0);
 				this._RemoveDoodadMineCoreUI();
 				this.WorldStr = string.Empty;
 			};

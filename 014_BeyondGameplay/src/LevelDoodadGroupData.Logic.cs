@@ -26,5 +26,21 @@ namespace Beyond.Gameplay
         {
             return 0;
         }
+
+        public bool CheckCanMine()
+        {
+            return false;
+        }
+
+        /// <summary>The level-up info index of the group's mining condition; 0 or less when none.</summary>
+        public int GetConditionIndex()
+        {
+            return 0;
+        }
+
+        public int GetPBType()
+        {
+            return 0;
+        }
     }
 }

@@ -17,5 +17,30 @@ namespace Beyond.Gameplay.Config
         public static readonly Dictionary<long, ulong> DomainBurstInfoTable = new Dictionary<long, ulong>();
 
         public static Dictionary<long, ulong> DomainBurstInfos => DomainBurstInfoTable;
+
+        public static ExecuteConfig ExecuteConfig => ConfigRouter.ExecuteConfig;
+
+        public static WorldStrConfig WorldStrConfig => ConfigRouter.WorldStrTool;
+
+        /// <summary>The scan priorities of the interactive prompts.</summary>
+        public static class CommonDestConfig
+        {
+            public static readonly int MineInteractScanPriority;
+            public static readonly int InteractScanPriority;
+        }
+
+        public static class GlobalConfig
+        {
+            public static string getCollectActionText()
+            {
+                return null;
+            }
+        }
+
+        /// <summary>The server's gameplay function ids (GameBridge.InvokeGameplayFunc).</summary>
+        public static class ServerFunctionList
+        {
+            public static readonly int PlayerReqStopCollectDoodad;
+        }
     }
 }

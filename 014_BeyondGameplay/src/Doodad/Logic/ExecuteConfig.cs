@@ -24,6 +24,11 @@ namespace Beyond.Gameplay.Config
             return 0;
         }
 
+        public LevelUpInfoConfig GetLevelUpInfoConfig(int index)
+        {
+            return null;
+        }
+
         public List<AttributeData> GetDomainFinalAttribute<T>(DomainDevelopArgs args)
         {
             return null;

@@ -6,5 +6,10 @@ namespace Beyond.UI
         public static void SetCommonPlayerInteractive(object interactive)
         {
         }
+
+        public bool IsUIExprient()
+        {
+            return false;
+        }
     }
 }
