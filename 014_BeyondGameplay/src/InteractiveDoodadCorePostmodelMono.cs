@@ -135,6 +135,9 @@ public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase, 
     [Address(RVA = "0x4B9F230", Offset = "0x4B9DC30", VA = "0x184B9F230")]
     public void SetView(LevelDoodadGroupData.EDoodadGroupLevel level) { }
 
+    /// <summary>The planted-back flowers' state of the plant logic (domain, flowers, counts, form level, busy).</summary>
+    public void SetPostBackFlowerData(Beyond.CtorData<string, int, long, int, long, int, bool> data) { }
+
     [Token(Token = "0x06004EAE")]
     [Address(RVA = "0x4B9F370", Offset = "0x4B9DD70", VA = "0x184B9F370")]
     public InteractiveDoodadCorePostmodelMono() { }

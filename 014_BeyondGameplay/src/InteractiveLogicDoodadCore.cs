@@ -300,6 +300,17 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		return false;
 	}
 
+	/// <summary>Hands data to the logic's post-model by the post-model's method name.</summary>
+	protected void SetDataExtend<T1, T2, T3>(string methodName, CtorData<T1, T2, T3> data)
+	{
+	}
+
+	/// <summary>Reads data of the logic's post-model by the post-model's method name.</summary>
+	protected CtorData<T1, T2, T3> GetExtendCustomLimitData<T1, T2, T3>(string methodName)
+	{
+		return default;
+	}
+
 	/// <summary>The world string the logic shows.</summary>
 	protected string WorldStr { get; set; }
 }

@@ -30,7 +30,7 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 	// Token: 0x06001E4E RID: 7758
 	protected override void OnScan(ParamBlackboard blackboard)
 	{
-		PlayerScanRangeHelper.SetScanResultDisplayPrior(ConfigData.CommonDestConfig.InteractScanPriority);
+		PlayerScanRangeHelper.SetScanResultDisplayPrior(Config.ConfigData.CommonDestConfig.InteractScanPriority);
 		this._CreateDoodadPlantCoreUI();
 	}
 
@@ -54,7 +54,7 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 		}
 		this.m_closeUI = null;
 		// The prompt shows Item2, the text with all three reward values filled in.
-		this.WorldStr = ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200041, false);
+		this.WorldStr = Config.ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200041, false);
 		UICommonPlayerInteractiveHelper.Show(this._GetNameAndSize().Item2);
 	}
 
@@ -66,8 +66,8 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 		long item2 = extendCustomLimitData.Param2;
 		long item3 = extendCustomLimitData.Param3;
 		// Item1 fills only $1; Item2 fills $1, $2 and $3 with the three reward values.
-		string item4 = global::Beyond.Common.String.Replace<string>(ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200042, false), "$1", item.ToString());
-		return new ValueTuple<string, string>(item4, global::Beyond.Common.String.Replace<string, long, long, long>(ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200043, false), "$1", "$2", "$3", item, item2, item3));
+		string item4 = Config.ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200042, false).Replace("$1", item.ToString());
+		return new ValueTuple<string, string>(item4, Config.ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200043, false).Replace("$1", item.ToString()).Replace("$2", item2.ToString()).Replace("$3", item3.ToString()));
 	}
 
 	// Token: 0x06001E52 RID: 7762
@@ -82,7 +82,7 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 		if (this._data != null)
 		{
 			// An earlier close action runs first, hiding the old prompt before a new one is set.
-			if (!this.m_closeUI.IsNullptr())
+			if (this.m_closeUI != null)
 			{
 				this.m_closeUI();
 				this.m_closeUI = null;
@@ -92,7 +92,7 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 				this._RemoveDoodadPlantCoreUI();
 				this.WorldStr = string.Empty;
 			};
-			this.WorldStr = ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200041, false);
+			this.WorldStr = Config.ConfigData.WorldStrConfig.ReplaceStr(TableLOCALIZATIONID.TableLOCALIZATIONID_200041, false);
 			UICommonPlayerInteractiveHelper.Show(this._GetNameAndSize().Item2);
 		}
 		else if (this.m_closeUI != null)
@@ -162,9 +162,9 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 		long num = domainDevelopArgs.m_levelUpData.Dungeonworld_level;
 		long num2 = 3L;
 		// Defaults to 3 when CUSTOMID_719 is absent; a parse failure is logged.
-		if (ConfigData.CustomConfig.TryGetValue(TableCustomEnum.CUSTOMID_719, out this._customConfig) && !long.TryParse(this._customConfig.DataValue, out num2))
+		if (Config.ConfigData.CustomConfig.TryGetValue(TableCustomEnum.CUSTOMID_719, out this._customConfig) && !long.TryParse(this._customConfig.DataValue, out num2))
 		{
-			Log.Error(global::Beyond.Common.Logging.LogCategory.None, "CUSTOMID_719 data value =>{0} 无法解析", new object[]
+			global::Beyond.Common.Logging.Log.Error(global::Beyond.Common.Logging.LogCategory.None, "CUSTOMID_719 data value =>{0} 无法解析", new object[]
 			{
 				this._customConfig.DataValue
 			});
@@ -174,11 +174,11 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 		long num3 = ConfigRouter.ExecuteConfig.CustomGetValue(TableCustomEnum.CUSTOMID_720, 5L);
 		long num4 = num3 - this.m_data.BackFlower;
 		long num5 = 0L;
-		if (ConfigData.FuncConfig.OnCallFunc(FuncTable.FuncIDTable.FUNCID_10000146, ref num5, new object[]
+		if (Config.ConfigData.FuncConfig.OnCallFunc(FuncTable.FuncIDTable.FUNCID_10000146, ref num5, new object[]
 		{
 			num,
 			AbilityDeputizeUtility.AbilityCheck_补新花数量分段(),
-			ConfigData.ExecuteConfig
+			Config.ConfigData.ExecuteConfig
 		}))
 		{
 			// When function 10000146 succeeds, its result replaces both the cap and the remaining
@@ -186,11 +186,11 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 			num3 = (num4 = num5);
 		}
 		long num6 = 0L;
-		if (ConfigData.FuncConfig.OnCallFunc(FuncTable.FuncIDTable.FUNCID_10000140, ref num6, new object[]
+		if (Config.ConfigData.FuncConfig.OnCallFunc(FuncTable.FuncIDTable.FUNCID_10000140, ref num6, new object[]
 		{
 			num,
 			AbilityDeputizeUtility.AbilityCheck_补新花数量分段(),
-			ConfigData.ExecuteConfig
+			Config.ConfigData.ExecuteConfig
 		}) && num6 < num4)
 		{
 			// Function 10000140 lowers both values only when its result is below the remaining
@@ -198,8 +198,8 @@ public partial class InteractiveLogicDoodadPlantCore : InteractiveLogicDoodadCor
 			num4 = (num3 = num6);
 		}
 		// num6 is passed as is, so it stays 0 when the function call fails.
-		int num7 = ConfigData.ExecuteConfig.CanCollectCount((int)this.m_data.BackFlower, (int)num3);
-		int num8 = (int)ConfigData.ExecuteConfig.getResFormConfigLevel((int)num);
+		int num7 = Config.ConfigData.ExecuteConfig.CanCollectCount((int)this.m_data.BackFlower, (int)num3);
+		int num8 = (int)Config.ConfigData.ExecuteConfig.getResFormConfigLevel((int)num);
 		// The last flag is true whenever the state is not normal.
 		CtorData<string, int, long, int, long, int, bool> ctorData = new CtorData<string, int, long, int, long, int, bool>(this.m_data.DomainId, (int)this.m_data.BackFlower, num6, num7, num3, num8, !this._StateNormal());
 		this.m_modelMono.SetPostBackFlowerData(ctorData);

@@ -7,5 +7,11 @@ namespace Beyond.Gameplay.Config
         {
             return 0;
         }
+
+        /// <summary>The segment of the new-flower count the player's abilities give.</summary>
+        public static int AbilityCheck_补新花数量分段()
+        {
+            return 0;
+        }
     }
 }

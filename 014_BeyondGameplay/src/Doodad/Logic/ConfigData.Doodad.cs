@@ -29,6 +29,17 @@ namespace Beyond.Gameplay.Config
             public static readonly int InteractScanPriority;
         }
 
+        public static readonly Dictionary<TableDefine.TableCustomEnum, CustomConfigItem> CustomConfig = new Dictionary<TableDefine.TableCustomEnum, CustomConfigItem>();
+
+        public static class FuncConfig
+        {
+            /// <summary>Calls the config function of the id with the args; false when it gives no result.</summary>
+            public static bool OnCallFunc(TableDefine.FuncTable.FuncIDTable funcId, ref long result, object[] args)
+            {
+                return false;
+            }
+        }
+
         public static class GlobalConfig
         {
             public static string getCollectActionText()

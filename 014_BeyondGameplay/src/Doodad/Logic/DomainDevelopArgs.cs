@@ -10,6 +10,7 @@ namespace Beyond.Gameplay.Config
         public string domainId;
         public int domainLevel;
         public int worldLevel;
+        public DomainLevelUpData m_levelUpData;
 
         public DomainDevelopArgs(ExecuteConfig executeConfig, Dictionary<long, ulong> burstInfoTable, string domainId, int domainLevel, int worldLevel)
         {

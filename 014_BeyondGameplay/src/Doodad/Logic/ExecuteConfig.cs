@@ -24,6 +24,11 @@ namespace Beyond.Gameplay.Config
             return 0;
         }
 
+        public long CustomGetValue(TableDefine.TableCustomEnum id, long defaultValue)
+        {
+            return defaultValue;
+        }
+
         public LevelUpInfoConfig GetLevelUpInfoConfig(int index)
         {
             return null;

@@ -7,5 +7,10 @@ namespace Beyond.Common.Logging
         {
             UnityEngine.Debug.LogError(string.Format(format, args));
         }
+
+        public static void Error(LogCategory category, string format, params object[] args)
+        {
+            UnityEngine.Debug.LogError(string.Format(format, args));
+        }
     }
 }

@@ -1,0 +1,7 @@
+namespace Beyond.Common.Logging
+{
+    public enum LogCategory
+    {
+        None
+    }
+}
