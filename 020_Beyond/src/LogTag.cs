@@ -1,7 +1,7 @@
 namespace Beyond
 {
     /// <summary>A log channel's tag by name ("entry".Tag() names the enter-game lines).</summary>
-    public readonly struct LogTag
+    public readonly partial struct LogTag
     {
         public LogTag(string name)
         {

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core;
 /// <summary>
 /// Level object that combat can hit, also reacting to interaction lock changes.
 /// </summary>
-public class HittableComponentForInt : BaseComponent, IHittableObject, IPtrObject, IDynamicPropertyComponent, ILockableInteractByInteractive
+public partial class HittableComponentForInt : BaseComponent, IHittableObject, IPtrObject, IDynamicPropertyComponent, ILockableInteractByInteractive
 {
     private GameObject m_battleShapeGo;
     private readonly List<ECSColliderResultProxy> m_colliders;

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core;
 
-public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, INatureResource
+public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, INatureResource
 {
     public enum EDoodadType
     {
@@ -135,8 +135,8 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
 
     protected override void RegisterAllPropertyHandlers()
     {
-        RegisterPropertyHandler("bp_hp_ratio", _OnHpRatioPropertyChanged);
-        RegisterPropertyHandler("state", _OnStatePropertyChanged);
+        RegisterBasePropertyHandler("bp_hp_ratio", _OnHpRatioPropertyChanged);
+        RegisterBasePropertyHandler("state", _OnStatePropertyChanged);
     }
 
     public override bool CanInteract()
@@ -199,7 +199,7 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
 
     private void _OnEntityStart()
     {
-        Beyond.Dlogger.DebugStack("===_OnEntityStart===");
+        Beyond.Dlogger.D.DebugStack("===_OnEntityStart===");
     }
 
     protected virtual void LoadPostModelByLevel()
@@ -330,7 +330,7 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
         SafeLog.Debug($"InteractiveDoodad{m_doodadId}-_OnIntReceiveAttack: {m_realAttackHp}-{m_maxHp}-{m_hpRatio}-{m_hpRatioRuntime}", LogTag.ActionTest);
 
         // m_attackFromBattle keeps its previous value when the blackboard carries no attack value.
-        if (blackboard.ContainsKey(EventDefine.AttackValue))
+        if (blackboard.ContainsValue(EventDefine.AttackValue))
         {
             m_attackFromBattle = blackboard.GetValue<float>(EventDefine.AttackValue);
         }
@@ -376,11 +376,11 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
             {
                 // The pooled blackboard goes back to the pool right after PlayDynamic, so the
                 // audio call must not keep a reference to it.
-                ParamBlackboard paramBlackboard = ObjectPool<ParamBlackboard>.Get();
+                ParamBlackboard paramBlackboard = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
                 paramBlackboard.SetValue(BBKeyDefine.PlayerInfo,
                     blackboard.GetValue<PlayerInfo>(BBKeyDefine.PlayerInfo));
-                AudioManager.PlayDynamic(dPlay3DAudioDataForStatus.audioString, GetHittedTransform(), paramBlackboard);
-                ObjectPool<ParamBlackboard>.Release(paramBlackboard);
+                Audio.AudioManager.PlayDynamic(dPlay3DAudioDataForStatus.audioString, GetHittedTransform(), paramBlackboard);
+                global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Release(paramBlackboard);
             }
         }
     }
@@ -437,9 +437,9 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
         var audio = GetDestoryBoxAudio();
         if (audio != null)
         {
-            var audioParam = ObjectPool<ParamBlackboard>.Get();
+            var audioParam = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
             audioParam.SetValue(BBKeyDefine.PlayerID, 0);
-            AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
+            Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
         }
     }
 
@@ -467,13 +467,13 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
             if (m_type == (int)EDoodadType.Box)
             {
                 _RegisterBeHit();
-                AudioManager.PlayStatic(m_actor.AssetInfo2.audio.PlayAudioVageAfterOpened, GetCenterTransform());
+                Audio.AudioManager.PlayStatic(m_actor.AssetInfo2.audio.PlayAudioVageAfterOpened, GetCenterTransform());
             }
             return;
         }
 
         // Interaction is ignored while the LOAD UI is open.
-        if (UIManager.IsOpened(ConstDefine.LOAD))
+        if (Beyond.UI.UIManager.IsOpened(ConstDefine.LOAD))
         {
             return;
         }
@@ -589,9 +589,9 @@ public class InteractiveDoodadCommonComponent : InteractiveLogicBaseComponent, I
             var audio = _GetIntNormalCollectAudio();
             if (!audio.IsNullOrEmpty())
             {
-                var audioParam = ObjectPool<ParamBlackboard>.Get();
+                var audioParam = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
                 audioParam.SetValue(BBKeyDefine.PlayerID, 0);
-                AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
+                Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
             }
         }
         else

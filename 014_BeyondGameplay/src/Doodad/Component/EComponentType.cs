@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.Core
+{
+    public enum EComponentType
+    {
+        EntityDataComponent
+    }
+}

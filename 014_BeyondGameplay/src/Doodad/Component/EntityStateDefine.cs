@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.Core
+{
+    public static class EntityStateDefine
+    {
+        public const string DoodadNoInteractable = "DoodadNoInteractable";
+    }
+}

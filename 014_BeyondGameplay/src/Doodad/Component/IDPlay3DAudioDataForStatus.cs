@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.Core
+{
+    public struct IDPlay3DAudioDataForStatus
+    {
+        public string audioString;
+    }
+}
