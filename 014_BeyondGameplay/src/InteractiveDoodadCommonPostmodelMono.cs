@@ -6,7 +6,7 @@ namespace Beyond.Gameplay;
 /// Shared visual for simple doodads: an animator and where to place their UI.
 /// </summary>
 [Token(Token = "0x02000BF2")]
-public class InteractiveDoodadCommonPostmodelMono : InteractivePostmodelMonoBase
+public class InteractiveDoodadCommonPostmodelMono : InteractivePostmodelMonoBase, IPostModelMono
 {
     /// <summary>
     /// Vertical offset for the UI, added above the object so it does not overlap the model.

@@ -105,6 +105,9 @@ public class InteractiveLogicDoodadCommon : InteractiveLogicBase, INatureResourc
     protected bool m_useGrade;
     protected int m_sceneId;
     protected LangKey m_label;
+    /// <summary>The doodad's group; no file sets it.</summary>
+    protected LevelDoodadGroupData _data;
+    protected InteractiveDoodadCommonPostmodelMono m_modelMono;
     
 
     protected ListenerHandle m_beHitHandlerId;

@@ -65,7 +65,7 @@ public class InteractiveLogicDoodadGrade : InteractiveLogicDoodadCommon
 		// The model id depends on the data id, the world level and the form level.
 		string attModelId = ConfigRouter.DoodadGradeConfig.GetAttModelId(this._data.Id, (int)this.worldLevel, (int)doodadFormLevel);
 		string domainId2 = DomainDodData.DomainId;
-		string level = this._data.Level;
+		string level = this._data.Level.ToString();
 		List<KeyValuePair<Type, IPostModelMono>> list2 = new List<KeyValuePair<Type, IPostModelMono>>();
 		list2.Add(new KeyValuePair<Type, IPostModelMono>(typeof(InteractiveDoodadCommonComponent), this.m_modelMono));
 		this._logicComponent.LoadModel(modelType, new ModelParam(GameModels.Resources.Model(domainId, attModelId, domainId2, level), list2, null, true));
@@ -118,4 +118,7 @@ public class InteractiveLogicDoodadGrade : InteractiveLogicDoodadCommon
 
 	// Token: 0x040025F6 RID: 9718
 	protected GameObject m_curModelGo;
+
+	/// <summary>The form level the model was last loaded for.</summary>
+	private InteractiveDoodadCommonComponent.EDoodadFormLevel _currentFormLevel;
 }

@@ -22,7 +22,10 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
         LevelTwo,
         LevelThree,
         LevelFour,
-        Max
+        Max,
+        Init,
+        Finish,
+        Girl
     }
 
     public struct TickInfo
