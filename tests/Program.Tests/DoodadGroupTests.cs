@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
 using Proto;
 using Xunit;
 
@@ -50,6 +52,25 @@ namespace Program.Tests
                 { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 2, PoolSize = 6, Position = new CS_VECTOR3 { ServerRelative = true } } });
             Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 2, 300));
             Assert.False(doodad.GetDoodadSystemData(1UL).msgData.Position.ServerRelative);
+        }
+    
+        // Job 20 from the start: a doodad object of the server's scene is made by its template
+        // (data/Settings/InteractiveTemplates/int_doodad_common.json), which gives it its logic, the
+        // doodad common component; that offers its click trigger beside the leader, but the doodad
+        // is not interactable, since its data state is set only with an actor no file makes.
+        [Fact]
+        public void DoodadOfTheScene_GetsItsLogicByItsTemplate()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ], \"InteractiveList\": [ { \"Id\": 7010, \"TemplateId\": \"int_doodad_common\" } ] } }") };
+            using var start = MainGameStart.Run(new List<GameServer.ListedMessage> { scene });
+            List<Entity> made = GameWorld.interactiveManager.interactives;
+            Assert.True(MainGameStart.RunUntil(() => made.Count == 1));
+            UnityEngine.StandIn.Player.Run(5);
+            var doodad = made[0].GetComponent<InteractiveDoodadCommonComponent>();
+            Assert.NotNull(doodad);
+            Assert.Equal(1, InteractManager.shownOptionCount);
+            Assert.False(doodad.CanInteract());
         }
     }
 }
