@@ -11,7 +11,7 @@ namespace Beyond.Gameplay;
 /// is loaded asynchronously and parented under m_levelParent.
 /// </summary>
 [Token(Token = "0x02000BF3")]
-public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase
+public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase, IPostModelMono
 {
     /// <summary>
     /// Models indexed by level; the list must cover every level that SetModelByLevel can be given.
@@ -134,6 +134,9 @@ public class InteractiveDoodadCorePostmodelMono : InteractivePostmodelMonoBase
     [Token(Token = "0x06004EAD")]
     [Address(RVA = "0x4B9F230", Offset = "0x4B9DC30", VA = "0x184B9F230")]
     public void SetView(LevelDoodadGroupData.EDoodadGroupLevel level) { }
+
+    /// <summary>The planted-back flowers' state of the plant logic (domain, flowers, counts, form level, busy).</summary>
+    public void SetPostBackFlowerData(Beyond.CtorData<string, int, long, int, long, int, bool> data) { }
 
     [Token(Token = "0x06004EAE")]
     [Address(RVA = "0x4B9F370", Offset = "0x4B9DD70", VA = "0x184B9F370")]
