@@ -46,5 +46,36 @@ namespace Program.Tests
                 start.Dispose();
             }
         }
+
+        /// <summary>
+        /// A NaN centre, or one past the 12-bit grid coordinates (where the ids wrap), takes RuntimeGridInfo's own
+        /// branch: no streaming range contains a grid's centre, so the active grids leave and none comes in.
+        /// </summary>
+        [Fact]
+        public void ANaNOrOutOfMapCentreActivatesNoGrid()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ] } }") };
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            try
+            {
+                var squad = EntityManager.Instance.squad;
+                Assert.True(MainGameStart.RunUntil(() => squad.Count == 1));
+                var dynamicScene = GameWorld.dynamicSceneManager;
+                foreach (var far in new[] { new Vector3(float.NaN, 0f, 10f), new Vector3(5e9f, 0f, 10f) })
+                {
+                    squad[0].transform.position = new Vector3(10f, 0f, 10f);
+                    Player.Run(3);
+                    Assert.Equal(9, dynamicScene.GetActiveGridSet().Count());
+                    squad[0].transform.position = far;
+                    Player.Run(3);
+                    Assert.Empty(dynamicScene.GetActiveGridSet());
+                }
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }

@@ -255,11 +255,12 @@ namespace Beyond.Gameplay.Core.DynamicScene
             {
                 needCheckSet.Add(grid);
             }
-            for (float x = center.range.xMin; x < center.range.xMax + len; x += len)
+            // Counted steps: far from the origin a float no longer moves by one grid length, so x += len would never end.
+            for (int i = 0; center.range.xMin + i * len < center.range.xMax + len; i++)
             {
-                for (float y = center.range.yMin; y < center.range.yMax + len; y += len)
+                for (int j = 0; center.range.yMin + j * len < center.range.yMax + len; j++)
                 {
-                    needCheckSet.Add(manager.gridSys.GetGridId(new float2(x, y), len));
+                    needCheckSet.Add(manager.gridSys.GetGridId(new float2(center.range.xMin + i * len, center.range.yMin + j * len), len));
                 }
             }
             foreach (uint grid in needCheckSet)
