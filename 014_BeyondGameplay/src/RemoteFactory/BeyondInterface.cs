@@ -280,6 +280,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
         void FrameUpdate(float deltaTime, UnityEngine.TalveLio.ECS.EntityManager em, bool entitiesJobForward);
 
+        /// <summary>Ends the factory frame at the given stage (no file gives the rule: empty by default).</summary>
+        void EndFrame(ref UnityEngine.TalveLio.ECS.EntityManager em, Beyond.Gameplay.Factory.FactoryTimeTask.TimingStage stage) { }
+
+        /// <summary>Heard when the frame rate or device temperature changes (no file gives the rule: empty by default).</summary>
+        void FpsOrTemperatureChanged(ref UnityEngine.TalveLio.ECS.EntityManager em) { }
+
         // Members RemoteFactoryGridSampler calls on the agent.
         /// <summary>Grid cells sampled per point; the rect sampling needs at least 1.</summary>
         int sampleGridInPoint { get; set; }

@@ -16,4 +16,7 @@ public interface ITimer
 	}
 
 	public void Tick();
+
+	/// <summary>The timer's frame rate (no file gives it: 0 by default).</summary>
+	public float FrameRate => 0;
 }

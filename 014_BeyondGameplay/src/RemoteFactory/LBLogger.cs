@@ -5,6 +5,10 @@ namespace Beyond.Gameplay.RemoteFactory
     {
         public static LBLogger Error { get; set; } = new LBLogger();
 
+        public static LBLogger Instance { get; set; } = new LBLogger();
+
         public void Log(string message) => DLogger.Error(message);
+
+        public void FixLogInfo(string channel, string message) => DLogger.Info($"[{channel}] {message}");
     }
 }

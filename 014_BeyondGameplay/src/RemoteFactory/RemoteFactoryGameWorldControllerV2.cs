@@ -343,7 +343,7 @@ namespace Beyond.Gameplay.RemoteFactory
                         var bo = em.GetComponent<BlackBoard>(governedRegionEntity);
                         bo.bb.SetData(Config.RemoteFactory.RegionLowQualityEdgingNumber, count);
                         bo.bb.SetFlag(Config.RemoteFactory.RegionCheckUpgradeLowQualityVisual, true);
-                        em.SetComponent(governedRegionEntity, bo);
+                        em.SetComponentData(governedRegionEntity, bo);
                     }
 
                     em.MutableDependencyAccess<fint[,]>(governedRegionEntity, (float[,] gridHeights) =>
@@ -441,7 +441,7 @@ namespace Beyond.Gameplay.RemoteFactory
             // Quality below LogicQualityLow uses the configured high frame limit; any other level
             // uses the default of one twelfth.
             float _mLowFrameRate = m_lowFrameRate;
-            if (data.Data1 < LogicQualityLevel.LogicQualityLow)
+            if (data.value0 < LogicQualityLevel.LogicQualityLow)
             {
                 _mLowFrameRate = 1f / UserConfig.RemoteFactorySwitchFrameLimitHigh;
             }
@@ -457,7 +457,7 @@ namespace Beyond.Gameplay.RemoteFactory
             // Temperatures above NominalL1 use the configured mid frame limit; otherwise one
             // twelfth of a second.
             float _mLowFrameRate = 1f / 12f;
-            if (data.Data1 > ThermalState.NominalL1)
+            if (data.value0 > ThermalState.NominalL1)
             {
                 _mLowFrameRate = 1f / UserConfig.RemoteFactorySwitchFrameLimitMid;
             }

@@ -9,6 +9,9 @@ namespace Beyond.Gameplay.RemoteFactory
     {
         public static int Frame { get; private set; }
 
+        /// <summary>The factory's frame updates per second, set from the timer's FrameRate.</summary>
+        public static float FrameUpdatePerSecond { get; set; }
+
         /// <summary>Moves the clock on by one factory frame.</summary>
         public static void Tick() => Frame++;
 

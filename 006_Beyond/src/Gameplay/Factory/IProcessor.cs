@@ -12,5 +12,11 @@ namespace Beyond.Gameplay.Factory
         float intervalSetting { get; }
 
         float curInterval { get; set; }
+
+        /// <summary>Sets the processor up in the world (no file gives a rule: empty by default).</summary>
+        void InitProcessor(ref UnityEngine.TalveLio.ECS.EntityManager em, ref GlobalEnv env, FactorySetting factorySetting) { }
+
+        /// <summary>Tears the processor down (no file gives a rule: empty by default).</summary>
+        void TearDown(ref UnityEngine.TalveLio.ECS.EntityManager em) { }
     }
 }

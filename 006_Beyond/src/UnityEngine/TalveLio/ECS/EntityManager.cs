@@ -8,7 +8,7 @@ namespace UnityEngine.TalveLio.ECS
     /// them (EntityQueryCache), its entity types and entity groups. A handle: copies of it work on
     /// the same world. Mgr is the game's world; Create makes another.
     /// </summary>
-    public struct EntityManager
+    public partial struct EntityManager
     {
         public StructChanges _structChanges;
 

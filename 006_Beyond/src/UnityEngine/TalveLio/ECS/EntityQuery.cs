@@ -7,7 +7,7 @@ namespace UnityEngine.TalveLio.ECS
     /// A query over the world's entities made by EntityManager.CreateEntityQuery: the entities
     /// that have every component asked for (enabled) and none of the excluded ones.
     /// </summary>
-    public struct EntityQuery
+    public partial struct EntityQuery
     {
         private readonly StructChanges m_entities;
         private readonly ComponentType[] m_types;

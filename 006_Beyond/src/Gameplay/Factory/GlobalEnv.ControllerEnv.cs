@@ -1,0 +1,6 @@
+namespace Beyond.Gameplay.Factory;
+
+public partial struct GlobalEnv
+{
+    public ControllerEnv controllerEnv;
+}
