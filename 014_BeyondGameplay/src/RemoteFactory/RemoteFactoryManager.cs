@@ -124,6 +124,9 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         private readonly Dictionary<uint, (ZEntity entity, bool inPower)> m_unitEntities = new();
 
+        /// <summary>Each unit's VAT state before the frame's update, by node id (Tick fills it anew each frame).</summary>
+        private readonly Dictionary<uint, byte> m_unitStatesBefore = new();
+
         /// <summary>
         /// The trigger parameter a unit's state machine receives when its node comes into power
         /// (named after INodeHandler.inPower; chosen, as no file names the trigger a power change
@@ -550,9 +553,9 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             m_hgTimer?.Tick();
             ref var em = ref ZEntityManager.Mgr;
-            var states = new Dictionary<uint, byte>();
+            m_unitStatesBefore.Clear();
             foreach (var pair in m_unitEntities)
-                states[pair.Key] = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(pair.Value.entity).currentState.stateIndex;
+                m_unitStatesBefore[pair.Key] = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(pair.Value.entity).currentState.stateIndex;
             TimerRF.Tick();
             m_gameWorldController.PreUpdateGameWorld(ref em);
             m_gameWorldController.UpdateGameWorld(ref em, false);
@@ -561,8 +564,8 @@ namespace Beyond.Gameplay.RemoteFactory
             {
                 var entity = pair.Value.entity;
                 byte after = em.GetComponentData<Beyond.Gameplay.Factory.ECSVATFSM.VATFSMStateFragment>(entity).currentState.stateIndex;
-                if (after != states[pair.Key])
-                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {pair.Key} VAT state {_StateName(entity, states[pair.Key])} -> {_StateName(entity, after)}");
+                if (after != m_unitStatesBefore[pair.Key])
+                    global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {pair.Key} VAT state {_StateName(entity, m_unitStatesBefore[pair.Key])} -> {_StateName(entity, after)}");
             }
         }
 
