@@ -9,16 +9,16 @@ namespace Beyond.Gameplay
     /// </summary>
     public static class RuntimeUtilities
     {
-        public static Vector2 HorizontalVec2(Vector3 v) => new Vector2(v.x, v.z);
+        public static Vector2 HorizontalVec2(Vector3 v) => v.XZ();
 
         public static Vector2 HorizontalVec2(Vector2 v) => v;
 
-        public static Vector3 HorizontalVec(Vector3 v) => new Vector3(v.x, 0f, v.z);
+        public static Vector3 HorizontalVec(Vector3 v) => v.X0Z();
 
-        public static Vector3 HorizontalVec(Vector2 v) => new Vector3(v.x, 0f, v.y);
+        public static Vector3 HorizontalVec(Vector2 v) => v.XZ();
 
         public static float HorizontalDistSqr(Vector2 a, Vector2 b) => (a - b).sqrMagnitude;
 
-        public static bool IsNull(object obj) => obj == null || (obj is Object unityObject && unityObject == null);
+        public static bool IsNull(object obj) => obj.IsUnityNull();
     }
 }
