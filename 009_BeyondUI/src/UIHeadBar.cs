@@ -62,7 +62,7 @@ namespace Beyond.UI
 		private void _OnForceSetHp(Entity entity)
 		{
 			AbilitySystem target = m_target.RefObj;
-			float fill = target.maxHp > 0 ? (float)(target.hp / target.maxHp) : 0f;
+			float fill = (float)target.RealCurHpRadio;
 			m_hpDisplayState = HpDisplayState.Normal;
 			m_currentHpChangeData = null;
 			m_targetFillValue = null;
@@ -79,7 +79,7 @@ namespace Beyond.UI
 		/// </summary>
 		private void _CalculateHpChangeDisplay(AbilitySystem target, double deltaValue)
 		{
-			float fill = target.maxHp > 0 ? (float)(target.hp / target.maxHp) : 0f;
+			float fill = (float)target.RealCurHpRadio;
 			_SetImageFill(_hpFastFillList, fill);
 			Refresh();
 			if (deltaValue < 0)
