@@ -558,9 +558,7 @@ namespace Beyond.Gameplay
                 Entity leader = GameWorld.formationManager?.GetCharacterBySlotIndex(0);
                 if (entity == null || leader == null)
                     return false;
-                UnityEngine.Vector3 offset = leader.position - entity.position;
-                offset.y = 0f;
-                return offset.sqrMagnitude <= DEFAULT_TRIGGER_RADIUS * DEFAULT_TRIGGER_RADIUS;
+                return (leader.position - entity.position).SqrMagnitudeXZ() <= DEFAULT_TRIGGER_RADIUS * DEFAULT_TRIGGER_RADIUS;
             }
 
             private Entity _GetEntity()
