@@ -309,7 +309,7 @@ public partial class DoodadSystem : BasePlayerManager
 		runtimeMinePointTeamData.BasicYield = minePointTeamData.BasicYield;
 		runtimeMinePointTeamData.MiningTime = minePointTeamData.MiningTime;
 		runtimeMinePointTeamData.BirthMode = (MinePointTeamBirthMode)minePointTeamData.BirthMode;
-		runtimeMinePointTeamData.LogicEntityIds = indexToLogicDic;
+		runtimeMinePointTeamData.indexToNodeDic = indexToLogicDic;
 		runtimeMinePointTeamData.EnvironmentName = minePointTeamData.EnvironmentName;
 		runtimeMinePointTeamData.MineCollectionLimit = minePointTeamData.MineCollectionLimit;
 		runtimeMinePointTeamData.LevelId = minePointTeamData.levelId;

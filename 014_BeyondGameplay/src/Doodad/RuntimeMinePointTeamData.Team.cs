@@ -6,9 +6,9 @@ using UnityEngine.TalveLio.ECS;
 namespace Beyond.Gameplay;
 
 /// <summary>
-/// A new mine team at run time as DoodadSystem builds it from its config: the config's values, its
-/// logic entity ids by offset, and the logic entities added since (the team can complete once it
-/// holds as many as it has ids).
+/// A new mine team at run time as DoodadSystem builds it from its config: the config's values and
+/// the logic entities added since (the team can complete once it holds as many as indexToNodeDic
+/// has ids).
 /// </summary>
 public partial class RuntimeMinePointTeamData
 {
@@ -19,8 +19,6 @@ public partial class RuntimeMinePointTeamData
 	public float MiningTime;
 
 	public MinePointTeamBirthMode BirthMode;
-
-	public Dictionary<int, ulong> LogicEntityIds;
 
 	public string EnvironmentName;
 
@@ -51,7 +49,7 @@ public partial class RuntimeMinePointTeamData
 		return dx * dx + dz * dz < distance * distance;
 	}
 
-	public bool CheckCanUpgradeToComplete() => LogicEntityIds != null && m_logicEntities.Count >= LogicEntityIds.Count;
+	public bool CheckCanUpgradeToComplete() => indexToNodeDic != null && m_logicEntities.Count >= indexToNodeDic.Count;
 
 	public void AddLogicEntity(in Entity logicEntity) => m_logicEntities.Add(logicEntity);
 
