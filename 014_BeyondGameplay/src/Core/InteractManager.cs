@@ -28,8 +28,6 @@ namespace Beyond.Gameplay.Core
             s_shownOptions.RemoveAll(option => option.identifier == identifier);
         }
 
-        public static bool IsInteractOptionShown(InteractOptionIdentifier optionIdentifier) => s_shownOptions.Exists(option => option.identifier == optionIdentifier);
-
         /// <summary>Runs the callback of the shown option at the index; false when none is there.</summary>
         public static bool TriggerInteractOption(int index = 0)
         {
