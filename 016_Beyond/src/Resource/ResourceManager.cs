@@ -207,10 +207,7 @@ namespace Beyond.Resource
         /// <returns></returns>
         private static byte[] _LoadTextFileBytes(string path)
         {
-            var handle = Load(path, typeof(TextAsset));
-            var bytes = handle.isDone ? handle.Get<TextAsset>()?.bytes : null;
-            handle.Release();
-            return bytes;
+            return _LoadTextFileBytes(StringPathHash.CreateStringPathHash(path));
         }
 
         private static byte[] _LoadTextFileBytes(StringPathHash hash)
