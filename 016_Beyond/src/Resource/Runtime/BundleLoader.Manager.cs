@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using Beyond.ManifestBinary;
 using Beyond.GEnums;
 
@@ -127,11 +126,8 @@ namespace Beyond.Resource.Runtime
             internal string _GetAssetFilePath(string processedPath)
             {
                 if (string.IsNullOrEmpty(processedPath)) return null;
-                var router = m_resourceManager.fileRouter;
-                var persistent = router.GetBundleFullPath(processedPath);
-                if (File.Exists(persistent)) return persistent;
-                var streaming = router.GetStreamingAssetFullPath(processedPath);
-                return File.Exists(streaming) ? streaming : null;
+                var path = m_resourceManager.fileRouter.GetValidPath(processedPath, out var isInPersData, out var isInStreaming);
+                return isInPersData || isInStreaming ? path : null;
             }
 
             public AssetProxy _LoadAsset(string processedPath, Type type, LoadAssetOption option)

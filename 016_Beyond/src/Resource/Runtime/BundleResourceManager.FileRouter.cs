@@ -11,8 +11,11 @@ namespace Beyond.Resource.Runtime
             /// (isInPersData), else the one in streaming assets (isInStreaming when it stands there).
             /// </summary>
             public string GetValidPath(uint crc, out bool isInPersData, out bool isInStreaming)
+                => GetValidPath(crc.ToString(), out isInPersData, out isInStreaming);
+
+            /// <summary>The file of the name under the roots, as for a bundle's crc above.</summary>
+            public string GetValidPath(string name, out bool isInPersData, out bool isInStreaming)
             {
-                var name = crc.ToString();
                 isInPersData = _TryGetPersistentAssetFullPath(name, out var fullPath);
                 if (isInPersData)
                 {
