@@ -14,12 +14,12 @@ namespace Beyond.Resource.Runtime
             /// <summary>The manifest whose asset references the counter follows.</summary>
             internal RuntimeManifest assetDatabase { get; set; }
 
-            private TValue _LoadFromCache<TValue>(Dictionary<long, TValue> cache, long bundleHashName, Func<long, TValue> create) where TValue : Loadable
+            private TValue _LoadFromCache<TKey, TValue>(Dictionary<TKey, TValue> cache, TKey key, Func<TKey, TValue> create) where TValue : Loadable
             {
-                if (!cache.TryGetValue(bundleHashName, out var loadable) || loadable.isUnloaded)
+                if (!cache.TryGetValue(key, out var loadable) || loadable.isUnloaded)
                 {
-                    loadable = create(bundleHashName);
-                    cache[bundleHashName] = loadable;
+                    loadable = create(key);
+                    cache[key] = loadable;
                     m_loadingList.Add(loadable);
                 }
                 loadable.m_refCount.AddRef();
@@ -35,14 +35,8 @@ namespace Beyond.Resource.Runtime
             private Asset _LoadFromCache(Dictionary<(long bundleHashName, long pathOrNameHash, Type type), Asset> cache,
                 (long bundleHashName, long pathOrNameHash, Type type) key, in RuntimeManifestBinary.AssetInfoPack info, Type type)
             {
-                if (!cache.TryGetValue(key, out var asset) || asset.isUnloaded)
-                {
-                    asset = m_pools.NewAsset(in info, type, this);
-                    cache[key] = asset;
-                    m_loadingList.Add(asset);
-                }
-                asset.m_refCount.AddRef();
-                return asset;
+                var assetInfo = info;
+                return _LoadFromCache(cache, key, _ => m_pools.NewAsset(in assetInfo, type, this));
             }
 
             /// <summary>Drops a cached asset and unloads it at once.</summary>
