@@ -445,7 +445,7 @@ namespace Beyond.Gameplay.AI
 						"So, mainSkillData : ",
 						(mainSkillData == null) ? null : mainSkillData.ToString(),
 						" does not have Seq SkillData, aiOwner : ",
-						this.m_entity.RuntimeObject.name,
+						this.m_entity.gameObject.name,
 						", isAlien : ",
 						this.m_entity.isAlien.ToString()
 					}));

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace Beyond.Gameplay.Core
 {
     /// <summary>What an enemy's brain (EnemyAIBrain) reads of its entity.</summary>
@@ -12,8 +10,5 @@ namespace Beyond.Gameplay.Core
         public bool targetable = true;
 
         public bool isAlien;
-
-        /// <summary>The entity's scene object.</summary>
-        public GameObject RuntimeObject => transform != null ? transform.gameObject : null;
     }
 }
