@@ -26,8 +26,6 @@ namespace Beyond.Gameplay.AI
 
         private bool m_paused;
 
-        private AIManager.EnemyAILod m_lod;
-
         public AIGraph graph => m_graph;
 
         public AIBlackBoard blackBoard => m_blackBoard;
@@ -125,9 +123,9 @@ namespace Beyond.Gameplay.AI
 
         public void Resume() => m_paused = false;
 
+        /// <summary>The mode's tick takes no level of detail (it only counts its time): nothing to change.</summary>
         public void ChangeTickIntervalRatio(AIManager.EnemyAILod lod)
         {
-            m_lod = lod;
         }
 
         /// <summary>Clears the blackboard and goes back to the mode's own behaviour.</summary>
