@@ -4,17 +4,14 @@ using Beyond.Gameplay.Core;
 namespace Beyond.Gameplay.AI
 {
     /// <summary>
-    /// The battle's formation data that the AI manager keeps: the battle formation systems, the
-    /// formation slots attached to them (enemy and character slots), and the formation's entities of a
-    /// kind sorted from the farthest from the formation centre to the nearest (SortedFC).
+    /// The battle's formation data that the AI manager keeps: the battle formation systems, and the
+    /// formation's entities of a kind sorted from the farthest from the formation centre to the nearest
+    /// (SortedFC). A system's slots stay in its own grid (its enemy and character slot layers): attaching
+    /// and detaching them here keeps nothing, since nothing reads them apart.
     /// </summary>
     public class BattleData
     {
         private readonly List<BattleFormationSystem> m_formationSystems = new List<BattleFormationSystem>();
-
-        private readonly HashSet<BattleFormationSlot> m_enemySlots = new HashSet<BattleFormationSlot>();
-
-        private readonly HashSet<BattleFormationSlot> m_characterSlots = new HashSet<BattleFormationSlot>();
 
         public BattleData Instance => this;
 
@@ -53,28 +50,18 @@ namespace Beyond.Gameplay.AI
 
         public void AttachSlotToFormationSystem(List<BattleFormationSlot> slots, bool isEnemy)
         {
-            foreach (BattleFormationSlot slot in slots)
-            {
-                AttachSlotToFormationSystem(slot, isEnemy);
-            }
         }
 
         public void AttachSlotToFormationSystem(BattleFormationSlot slot, bool isEnemy)
         {
-            (isEnemy ? m_enemySlots : m_characterSlots).Add(slot);
         }
 
         public void DetachSlotToFormationSystem(List<BattleFormationSlot> slots, bool isEnemy)
         {
-            foreach (BattleFormationSlot slot in slots)
-            {
-                DetachSlotToFormationSystem(slot, isEnemy);
-            }
         }
 
         public void DetachSlotToFormationSystem(BattleFormationSlot slot, bool isEnemy)
         {
-            (isEnemy ? m_enemySlots : m_characterSlots).Remove(slot);
         }
 
         /// <summary>A slot made at run time (split off a merged one) joins the formation's grid at its layer.</summary>
@@ -85,7 +72,6 @@ namespace Beyond.Gameplay.AI
                 formation[slot.layer].Add(slot);
                 slot.SetOwnerFormation(formation);
             }
-            AttachSlotToFormationSystem(slot, type == EntityType.Monster);
         }
     }
 }
