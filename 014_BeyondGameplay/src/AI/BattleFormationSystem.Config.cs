@@ -39,14 +39,14 @@ namespace Beyond.Gameplay.AI
                 return null;
             }
             var config = JsonConvert.DeserializeObject<BattleFormationConfig>(System.Text.Encoding.UTF8.GetString(asset.bytes));
-            foreach (List<BattleFormationSlot> layer in config.slots ?? new List<List<BattleFormationSlot>>())
+            config.slots ??= new List<List<BattleFormationSlot>>();
+            foreach (List<BattleFormationSlot> layer in config.slots)
             {
                 foreach (BattleFormationSlot slot in layer)
                 {
                     slot.SetOwnerFormation(config.slots);
                 }
             }
-            config.slots ??= new List<List<BattleFormationSlot>>();
             return config;
         }
 
