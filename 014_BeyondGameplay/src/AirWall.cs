@@ -235,8 +235,7 @@ namespace Beyond.Gameplay
 			this.heightRange = cfg.heightRange;
 			this.visualRange = cfg.visualRange;
 			this.disOffset = offset;
-			// An empty usage string is logged and falls back to 3. Any other non-numeric text
-			// makes Convert.ToInt32 throw.
+			// A zero usage (none configured) is logged and falls back to 3.
 			if (cfg.usage == 0)
 			{
 				Logger.LogErrorFormat("没有Usage配置，检查空气墙：ID为{0}的PolyLine\nAnchor:{1}", new object[]
