@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Text;
 using Beyond.Gameplay.AI.Config;
-using Newtonsoft.Json;
 using UnityEngine;
 
 namespace Beyond.Gameplay.AI
@@ -53,7 +51,7 @@ namespace Beyond.Gameplay.AI
         private static T _Load<T>(string path) where T : class
         {
             TextAsset asset = string.IsNullOrEmpty(path) ? null : Resources.Load<TextAsset>(path);
-            return asset == null ? null : JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(asset.bytes), JsonHelper.defaultDeserializeSettings);
+            return asset == null ? null : JsonHelper.DeserializeObject<T>(asset.text);
         }
     }
 }
