@@ -98,7 +98,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.Move(deltaTime, startPos, targetPos, isTracing);
                 
-                Vector3 dir = (targetPos - curPos).XZVector3().normalized;
+                Vector3 dir = (targetPos - curPos).X0Z().normalized;
                 // The speed is read at startInputData.curStageIndex, not at the movement's segment
                 // index.
                 Vector3 posXZ = curPos + dir * (deltaTime * m_speedScale * data.moveSegments[startInputData.curStageIndex].movementData.speed);
@@ -136,7 +136,7 @@ namespace Beyond.Gameplay.Core
                     _InitWithVertexAndDynamicDuration(startPos, targetPos);
                 }
                 
-                Vector3 dir = (targetPos - startPos).XZVector3().normalized;
+                Vector3 dir = (targetPos - startPos).X0Z().normalized;
                 m_xzDir = dir;
                 // Backward straight direction makes the projectile face away from its direction of
                 // travel.
@@ -148,7 +148,7 @@ namespace Beyond.Gameplay.Core
             {
                 base.SetStartDirection(startPos, targetPos);
                 
-                Vector3 dir = (targetPos - startPos).XZVector3().normalized;
+                Vector3 dir = (targetPos - startPos).X0Z().normalized;
                 
                 entity.transform.forward = dir;
             }
@@ -169,7 +169,7 @@ namespace Beyond.Gameplay.Core
             {
                 var moveData = data.moveSegments[startInputData.curStageIndex].movementData;
                 
-                float distance = Vector2.Distance(startPos.ToGroundVector2(), targetPos.ToGroundVector2());
+                float distance = Vector2.Distance(startPos.XZ(), targetPos.XZ());
 
                 // A zero xzSpeed divides by zero here.
                 var duration = (distance / moveData.xzSpeed);

@@ -1587,8 +1587,8 @@ namespace Beyond.Gameplay.Core
                     return;
                 }
 
-                float distance = Vector2.Distance(m_ownerComponent.transform.position.ToGroundVector2(),
-                    data.startInputData.Value.targetPos.ToGroundVector2());
+                float distance = Vector2.Distance(m_ownerComponent.transform.position.XZ(),
+                    data.startInputData.Value.targetPos.XZ());
                 var speed = data.moveSegments[0].movementData.speed;
                 var preDistance = 10.0f;
                 var alertDuration = (distance - preDistance) / speed;
