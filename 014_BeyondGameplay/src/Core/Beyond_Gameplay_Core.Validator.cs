@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Base.Beyond;
 using Beebyte.Obfuscator;
 using static Beyond.Blackboard;
