@@ -251,12 +251,17 @@ public class DamageAction : AbilityAction<DamageAction.DamageActionData>
     /// </summary>
     private void _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming timing, ref DamagePackData packData, AbilitySystem attacker, AbilitySystem defender)
     {
-        foreach ((AbilitySystem system, DamageModifier.Data.EnableSide side) in new[] {
-            (attacker, DamageModifier.Data.EnableSide.Attacker), (defender, DamageModifier.Data.EnableSide.Defender) })
-            if (system != null)
-                foreach (Buff buff in system.GetAllBuffList())
-                    foreach (DamageModifier modifier in buff.GetDamageModifiers())
-                        modifier.ApplyModifier(timing, side, ref packData, blackboard, actionEnvironment?.context);
+        _ApplyDamageModifiers(timing, DamageModifier.Data.EnableSide.Attacker, ref packData, attacker);
+        _ApplyDamageModifiers(timing, DamageModifier.Data.EnableSide.Defender, ref packData, defender);
+    }
+
+    private void _ApplyDamageModifiers(DamageProcessorBase.ProcessTiming timing, DamageModifier.Data.EnableSide side, ref DamagePackData packData, AbilitySystem system)
+    {
+        if (system == null)
+            return;
+        foreach (Buff buff in system.GetAllBuffList())
+            foreach (DamageModifier modifier in buff.GetDamageModifiers())
+                modifier.ApplyModifier(timing, side, ref packData, blackboard, actionEnvironment?.context);
     }
 
     /// <summary>
