@@ -31,11 +31,11 @@ namespace Beyond.Gameplay.Core
                     return false;
                 }
 
+                TargetHandle handle = TargetHandle.CreateDirectly();
+                handle.AddTarget(BattleTargetWrapper.Wrap(target));
                 bool damaged = false;
                 foreach (DamageAction.DamageActionData damage in damageEffectList.Values)
                 {
-                    TargetHandle handle = TargetHandle.CreateDirectly();
-                    handle.AddTarget(BattleTargetWrapper.Wrap(target));
                     damaged |= damage.NewAction(null, false).Execute(new TargetHandleView(handle));
                 }
                 UnityEngine.Debug.Log($"SkillCom: damage of {attacker?.entity} on {target.entity}: hp {target.hp}");
