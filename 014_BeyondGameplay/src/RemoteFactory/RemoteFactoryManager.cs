@@ -393,10 +393,6 @@ namespace Beyond.Gameplay.RemoteFactory
         }
 
         /// <summary>
-        /// Makes the game-world controller over the agent and the timer, with the processors it
-        /// runs each frame (the conveyors' cargo prediction).
-        /// </summary>
-        /// <summary>
         /// The conveyor's chain entity takes the items the sync gave it, which the cargo prediction
         /// places along the belt each frame.
         /// </summary>
@@ -416,6 +412,10 @@ namespace Beyond.Gameplay.RemoteFactory
             });
         }
 
+        /// <summary>
+        /// Makes the game-world controller over the agent and the timer, with the processors it
+        /// runs each frame (the units' VAT state machines and the conveyors' cargo prediction).
+        /// </summary>
         protected virtual void InitGameWorldController()
         {
             TimerRF.Reset();
