@@ -129,6 +129,32 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// A priority filter orders the server's monsters as entity targets (their position is
+        /// their entity's, not a position target's), nearest the centre first.
+        /// </summary>
+        [Fact]
+        public void APriorityFilterSortsEntityTargetsNearestFirst()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(5014, 5015) });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 2));
+                AbilitySystem far = enemies[0].GetComponent<AbilitySystem>(), near = enemies[1].GetComponent<AbilitySystem>();
+                enemies[0].position = new UnityEngine.Vector3(4, 0, 0);
+                TargetHandle handle = TargetHandle.CreateDirectly();
+                handle.AddTarget(far);
+                handle.AddTarget(near);
+                new Selector.PriorityFilter.Data { limitMaxNum = true, maxNum = 2 }.PostProcess(near, UnityEngine.Vector3.zero, UnityEngine.Vector3.forward, null, handle);
+                Assert.Equal(new[] { near, far }, handle.targetList.targetWrapperList.Select(t => t.Entity));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         static GameServer.ListedMessage Scene(params ulong[] ids) => new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
             fields = Newtonsoft.Json.Linq.JObject.FromObject(new { SceneNumId = 1001, Detail = new { MonsterList = ids.Select(id => new { Id = id, TemplateId = "eny_0001", Level = 1 }) } }) };
 
