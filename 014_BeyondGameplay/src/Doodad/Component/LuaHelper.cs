@@ -1,11 +1,11 @@
 namespace Beyond.Gameplay.Core
 {
-    /// <summary>Values the Lua side keeps: the AI's world level and the domain level (none set yet).</summary>
+    /// <summary>Values the Lua side keeps: the AI's world level (the world's, World.WorldLevel) and the domain level (none set yet).</summary>
     public static class LuaHelper
     {
         public static int AIWorldLevel()
         {
-            return 0;
+            return DynamicScene.World.WorldLevel;
         }
 
         public static uint GetDomainLevel()
