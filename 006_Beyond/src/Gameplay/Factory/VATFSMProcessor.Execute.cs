@@ -23,21 +23,13 @@ namespace Beyond.Gameplay.Factory
             for (int i = 0; i < units.Length; i++)
             {
                 byte before = em.GetComponentData<VATFSMStateFragment>(units[i]).currentState.stateIndex;
-                VATFSMUpdateSystem.Update(units[i], dt / 1000f, ref em);
+                VATFSMUpdateSystem.Update(units[i], dt / 1000f, ref em, out int taken);
                 byte after = em.GetComponentData<VATFSMStateFragment>(units[i]).currentState.stateIndex;
                 if (after == before || !em.TryGetComponent(units[i], out RenderEntityComponent _))
                     continue;
                 ref VATFSMDefinition def = ref VATFSM.s_defCtn.AsSpan()[(int)em.GetComponentData<AnimStateMachine.Data>(units[i]).data.definitionEntityHandle];
                 var rq = new SetAnimatorParamRequest { type = AnimatorParamType.PlayAnimation, paramHash = def.states[after].nameHash };
-                var transitions = (FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr();
-                for (int t = 0; t < def.transitions.Length; t++)
-                {
-                    if (transitions[t].fromStateIndex == before && transitions[t].destinationState == after)
-                    {
-                        rq.playTransition = transitions[t].duration;
-                        break;
-                    }
-                }
+                rq.playTransition = ((FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr())[taken].duration;
                 env.AddSetAnimatorParamRequest(units[i], rq);
             }
             units.Dispose();

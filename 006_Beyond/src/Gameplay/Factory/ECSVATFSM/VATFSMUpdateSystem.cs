@@ -15,10 +15,12 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         /// for a state the definition gives no length). The definition is the one of the entity's
         /// handle, or, before the handle is written (FSMDefinitionLibrary.RegisterFSM steps the
         /// machine once first), the one loaded for its structure guid. An entity without a
-        /// fragment or a definition is left as it is.
+        /// fragment or a definition is left as it is. taken is the definition index of the transition
+        /// it took, -1 when it took none.
         /// </summary>
-        public static void Update(Entity entity, float deltaTime, ref EntityManager em)
+        public static void Update(Entity entity, float deltaTime, ref EntityManager em, out int taken)
         {
+            taken = -1;
             if (!em.TryGetComponent(entity, out VATFSMStateFragment fragment) ||
                 !em.TryGetComponent(entity, out AnimStateMachine.Data fsm))
                 return;
@@ -38,8 +40,9 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             // A transition whose conditions hold uses up its triggers and enters its destination.
             if (fragment.TryGetValidTransition(ref def, out int slot))
             {
+                taken = fragment.transitionDataIndices[slot];
                 ref readonly FSMTransitionDefinition transition =
-                    ref ((FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr())[fragment.transitionDataIndices[slot]];
+                    ref ((FSMTransitionDefinition*)def.transitions.GetUnsafeReadOnlyPtr())[taken];
                 for (int i = 0; i < VATFSMStateFragment.ParameterSets.Count; i++)
                     fragment.parameters[i].ResetUsedTriggers(in transition, in def.parameters);
                 if (transition.destinationState < def.states.Length)
@@ -47,6 +50,8 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             }
             em.SetComponentData(entity, fragment);
         }
+
+        public static void Update(Entity entity, float deltaTime, ref EntityManager em) => Update(entity, deltaTime, ref em, out _);
 
         /// <summary>
         /// Sends the trigger parameter with that name hash to the entity's state machine: every
