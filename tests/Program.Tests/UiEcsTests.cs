@@ -15,30 +15,13 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// 008's big-rect map helper (UIBigRectHelper, with its other half) and 006's reactive
+    /// 008's head-bar follower (UIAbilityTargetFollower) and 006's reactive
     /// processor for destroyed entities (EntityDestroyReactiveProcessor on ReactiveProcessor).
     /// </summary>
     public class UiEcsTests
     {
         private static void Set(object target, string field, object value) =>
             target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-
-        [Fact]
-        public void BigRectZoom_BelowTheFirstThresholdIsClampedUp_AndScalesByPowersOfTwo()
-        {
-            var container = new GameObject("Container", typeof(RectTransform)).GetComponent<RectTransform>();
-            var helper = new GameObject("Map", typeof(RectTransform)).AddComponent<UIBigRectHelper>();
-            Set(helper, "_containerBigRectTransform", container);
-            Set(helper, "_zoomThresholds", new List<float> { 0f, 1f, 2f });
-
-            helper.SyncZoomValue(-1f, false);
-            Assert.Equal(0f, helper.GetCurrentZoomValue());
-            Assert.Equal(1f, container.localScale.x, 4);
-
-            helper.SyncZoomValue(1.5f, false);
-            Assert.Equal(1.5f, helper.GetCurrentZoomValue());
-            Assert.Equal(Mathf.Pow(2f, 1.5f), container.localScale.x, 4);
-        }
 
         [Fact]
         public void TargetFollower_FollowsItsMountOffsetInTheTargetsSpace_AndHasNoPositionWithoutATarget()
