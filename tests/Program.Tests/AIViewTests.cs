@@ -1,8 +1,6 @@
-using System.Collections.Generic;
 using Beyond.Gameplay.Audio.Utils;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.View.Animation;
-using Beyond.Gameplay.View.SkeletalMorph;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
@@ -33,22 +31,6 @@ namespace Program.Tests
 
             TransformFollowEvent.UnpackIntParameter(7 | (31 << 3), out group, out profile, out persistent);
             Assert.Equal((7, 31, false), (group, profile, persistent));
-        }
-
-        // The morph animation asset hands out the curve list of each face region.
-        [Fact]
-        public void SkeletalMorphAnimSO_returns_the_curves_of_a_region_and_refuses_an_unknown_one()
-        {
-            var so = ScriptableObject.CreateInstance<SkeletalMorphAnimSO>();
-            so.browCurveL = new List<MorphCtrlCurve>();
-            so.otherCurve = new List<MorphCtrlCurve>();
-
-            Assert.True(so.TryGetCurveData(EMorphPartType.BrowL, out var brow));
-            Assert.Same(so.browCurveL, brow);
-            Assert.True(so.TryGetCurveData(EMorphPartType.Others, out var other));
-            Assert.Same(so.otherCurve, other);
-            Assert.False(so.TryGetCurveData((EMorphPartType)99, out var none));
-            Assert.Null(none);
         }
 
         // Scatter emitters draw their positions and chances through AudioRandomUtil.

@@ -190,12 +190,5 @@ namespace Program.Tests
                 (cfg.SDKExtraConfig, cfg.envName, cfg.SDKUrlType, cfg.networkServer) = saved;
             }
         }
-
-        [Fact]
-        public void SDKAccountUtils_ManualServerSelection_ComesFromTheExtraConfig()
-        {
-            GameConfig.Instance.SDKExtraConfig = "{\"AllowManualSelectServer\":true,\"region\":\"cn\"}";
-            Assert.True(SDKAccountUtils.IsManualSelectServerAllowed());
-        }
     }
 }

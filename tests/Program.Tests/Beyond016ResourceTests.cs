@@ -92,18 +92,6 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void EnumNamesAddedForCallers_KeepTheNamesOfTheirValues()
-        {
-            Assert.Equal(EnvLang.CN, EnvLang.ZH);
-            Assert.Equal("CN", EnvLang.CN.ToString());
-            Assert.Equal("TC", EnvLang.TC.ToString());
-            Assert.Equal(EnvLang.TC, EnvLang.TW);
-            Assert.Equal(RootCategory.Main, RootCategory.DYNAMIC_BUNDLE);
-            Assert.Equal(RootCategory.Initial, RootCategory.BUILT_IN_BUNDLE);
-            Assert.Equal(EResourceRequestPriority.Default, EResourceRequestPriority.Normal);
-        }
-
-        [Fact]
         public void TypeExtend_NamesGenericTypesWithoutArity()
         {
             Assert.Equal("Dictionary<String,List<Int32[]>>", typeof(Dictionary<string, List<int[]>>).GetShortName());

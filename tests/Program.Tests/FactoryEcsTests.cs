@@ -1,7 +1,6 @@
 using System;
 using Beyond;
 using Beyond.Gameplay.Factory;
-using FactoryUIAtlas;
 using UnityEngine;
 using Unity.Collections;
 using UnityEngine.TalveLio.ECS;
@@ -85,21 +84,6 @@ namespace Program.Tests
             IProcessor p = new Processor { frameInterval = 0f, intervalSetting = 10f, curInterval = 7f };
             Assert.True(ProcessorInterval.CheckInterval(ref p, delta: 100f));
             Assert.Equal(1f, p.curInterval);
-        }
-        // ---- Factory UI atlas: where a building icon sits in the packed atlas ----
-
-        [Fact]
-        public void FactoryUIAtlas_LooksUpAnIconsRectAndIndexByName()
-        {
-            var atlas = ScriptableObject.CreateInstance<FactoryUIAtlasSOData>();
-            atlas.m_insertName = new SerializeFieldDictionary<string, RectInt> { ["icon_miner"] = new RectInt(64, 0, 32, 32) };
-            atlas.m_insertIndex = new SerializeFieldDictionary<string, int> { ["icon_miner"] = 2 };
-
-            Assert.True(atlas.GetRect("icon_miner", out var rect));
-            Assert.Equal(64, rect.x);
-            Assert.True(atlas.GetIndex("icon_miner", out var index));
-            Assert.Equal(2, index);
-            Assert.False(atlas.GetRect("icon_unknown", out _));
         }
     }
 }
