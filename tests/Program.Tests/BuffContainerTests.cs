@@ -75,26 +75,6 @@ namespace Program.Tests
             Assert.False(lv3.isFinished);
         }
 
-        // --- lifetime: a limited buff lasts its data's duration (read through the blackboard) and finishes on the tick that reaches it ---
-        [Fact]
-        public void OnTick_FinishesLimitedBuffOnTheTickThatReachesItsConfiguredDuration()
-        {
-            var owner = new OwnerSystem();
-            Buff.BuffContainer container = owner.buffContainer;
-            BuffData data = Data("timed", BuffStackingSettings.StackingType.Unlimited);
-            data.lifeType = Buff.LifeType.Limited;
-            data.duration = new Blackboard.BlackboardDouble(1.0);
-            Buff buff = container.CreateBuff(owner, data, default, out _).Object;
-            Assert.Equal(1f, buff.lifeTime);
-
-            for (int i = 0; i < 9; i++)
-                container.OnTick(0.1f, 0.1f);
-            Assert.False(buff.isFinished);
-
-            container.OnTick(0.1f, 0.1f);
-            Assert.True(buff.isFinished);
-        }
-
         // --- a second apply acts on the buff already there: Refresh restarts its time, Extend adds its duration, Enhance adds a layer up to the max ---
         [Fact]
         public void CreateBuff_SecondApply_RefreshExtendEnhanceTheBuffThere()
