@@ -2,15 +2,18 @@ using System.Collections.Generic;
 using AIBarkData = Beyond.Gameplay.AIBarkData;
 using CfgUtils = Beyond.Cfg.CfgUtils;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
 using Xunit;
 
 namespace Program.Tests
 {
     public class AIBarkTests
     {
+        // The world's bark manager, made at the start; the bark config is made input in place of data/'s.
         [Fact]
         public void PostAIBarkEvent_RefusesUnknownAndDisabledBarks_AndAnotherOfTheSameTypeWithinItsCooldownUnlessItMaySkip()
         {
+            using var start = MainGameStart.Run();
             CfgUtils.LoadAIBarkData(
                 new[]
                 {
@@ -26,16 +29,13 @@ namespace Program.Tests
                     ["off"] = new AIBarkDataArray { DataArray = new[] { 0 }, ValueArray = new[] { 1 } },
                 },
                 new Dictionary<string, int> { ["off"] = 1 });
-            UnityEngine.StandIn.Player.Frame(1f);
-            var manager = new AIBarkManager();
-            manager.Init();
+            AIBarkManager manager = GameWorld.aiBarkManager;
 
             Assert.False(manager.PostAIBarkEvent("unknown"));
             Assert.False(manager.PostAIBarkEvent("off"));
             Assert.True(manager.PostAIBarkEvent("first"));
             Assert.False(manager.PostAIBarkEvent("second"));
             Assert.True(manager.PostAIBarkEvent("skipper"));
-            manager.Release();
         }
     }
 }

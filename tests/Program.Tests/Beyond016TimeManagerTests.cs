@@ -10,15 +10,17 @@ namespace Program.Tests
     public class Beyond016TimeManagerTests : IDisposable
     {
         private readonly TimeManager m_tm;
+        private readonly UnityEngine.GameObject m_entry;
 
+        // The TimeManager that the entry's Awake makes at the program's start, ticked here by hand.
         public Beyond016TimeManagerTests()
         {
             TimeManager.DestroyInstance();
-            m_tm = TimeManager.CreateInstance();
-            m_tm.Initialize(30, 0, 0);
+            m_entry = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            m_tm = TimeManager.Instance;
         }
 
-        public void Dispose() => TimeManager.DestroyInstance();
+        public void Dispose() => UnityEngine.Object.DestroyImmediate(m_entry);
 
         [Fact]
         public void Tick_RunsOneFixedLogicTickPerWholeInterval_AndKeepsTheRemainder()
@@ -152,7 +154,8 @@ namespace Program.Tests
             Assert.Equal(1f, m_tm.timeScale);
             Assert.False(m_tm.StopChangeTimeScale(none));
         }
-            [Fact]
+
+        [Fact]
         public void OwnedTickFunction_GetsItsGroupsScale_WhichIgnoresOrFollowsTheGlobalScale()
         {
             var group = m_tm.GetTickOwnerInfoGroupByType(TickOwnerInfoGroupType.CommonGroup, false);
@@ -179,7 +182,8 @@ namespace Program.Tests
             m_tm.Tick(0.1f);
             Assert.Equal(0.05f, following[1], 5);
         }
-            [Fact]
+
+        [Fact]
         public void PreLateTick_RunsFromThePlayerLoop_UntilTheManagerIsDestroyed()
         {
             int calls = 0;

@@ -8,31 +8,24 @@ namespace Program.Tests
 {
     public class CoreWorldManagersTests
     {
-        private static VoxelVolumeManager NewVoxelManager(params ulong[] ids)
-        {
-            var manager = new VoxelVolumeManager();
-            manager.Init();
-            foreach (ulong id in ids)
-            {
-                manager.AddVoxelVolume(id);
-                manager.GenerateVoxelData(id, null, Vector3.zero, new ErosionSludgeDataV2 { sludgeSize = 4, thickness = 1f }, 0f, 5f, 1f, false);
-            }
-            return manager;
-        }
-
         // --- VoxelVolumeManager: a downward ray finds the sludge; id 0 never counts; unknown ids miss ---
 
         [Fact]
         public void Voxel_raycast_reports_the_hit_volume_by_id()
         {
-            var manager = NewVoxelManager(7);
+            using var start = MainGameStart.Run();
+            VoxelVolumeManager manager = GameWorld.voxelVolumeManager; // the world's, made at the start
+            foreach ((ulong id, Vector3 at) in new[] { (7UL, Vector3.zero), (0UL, new Vector3(100f, 0f, 100f)) })
+            {
+                manager.AddVoxelVolume(id);
+                manager.GenerateVoxelData(id, null, at, new ErosionSludgeDataV2 { sludgeSize = 4, thickness = 1f }, 0f, 5f, 1f, false);
+            }
             Assert.True(manager.RaycastVoxel(new Vector3(1.5f, 10f, 1.5f), Vector3.down, out var hit, 20f));
             Assert.Equal(7UL, hit.hitVoxelVolumeId);
             Assert.True(hit.hit);
             Assert.False(manager.RaycastVoxel(new Vector3(10f, 10f, 10f), Vector3.down, out _, 20f)); // beside the grid
 
-            var zeroOnly = NewVoxelManager(0);
-            Assert.False(zeroOnly.RaycastVoxel(new Vector3(1.5f, 10f, 1.5f), Vector3.down, out var zeroHit, 20f));
+            Assert.False(manager.RaycastVoxel(new Vector3(101.5f, 10f, 101.5f), Vector3.down, out var zeroHit, 20f));
             Assert.True(zeroHit.hit); // the volume was met, but success is read from the id
 
             Assert.False(manager.ApplyWaterDrone(99, Vector3.zero, 1f, 1f, false, 0.5f, out bool toSludge));

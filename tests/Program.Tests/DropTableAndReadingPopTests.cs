@@ -37,13 +37,14 @@ namespace Program.Tests
         }
 
         // A pop-up reads as done only when its config's global logic id is in the synced read set;
-        // an unconfigured pop-up reads as unread.
+        // an unconfigured pop-up reads as unread. The player's reading system is the one the login makes.
         [Fact]
         public void Reading_pop_is_done_by_the_global_logic_id_of_its_config()
         {
+            using var start = MainGameStart.Run();
             CfgMgr.Add("pop_act_read", new ReadingPopCfg { globalLogicId = 9101 });
             CfgMgr.Add("pop_act_unread", new ReadingPopCfg { globalLogicId = 9102 });
-            var reading = new ReadingSystem();
+            var reading = GamePlayer.current.GetSystem<ReadingSystem>();
             Assert.False(reading.GetReadingPopReadDone("pop_act_read"));
 
             reading.AddToReadingPopReadSet(new RepeatedField<uint> { 9101, 4242 });

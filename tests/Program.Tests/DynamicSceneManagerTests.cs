@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.DynamicScene;
 using Xunit;
 
@@ -10,7 +11,8 @@ namespace Program.Tests
         [Fact]
         public void ExtraSceneRegistrationKeepsTheNewestUniqueId()
         {
-            var manager = new DynamicSceneManager();
+            using var start = MainGameStart.Run();
+            DynamicSceneManager manager = GameWorld.dynamicSceneManager; // the world's, made at the start
             manager.RegisterDynamicExtraScene(7, "cabin-a");
             manager.RegisterDynamicExtraScene(7, "cabin-b");
             Assert.True(manager.TryGetDynamicExtraSceneUniqueId(7, out var uniqueId));
@@ -27,8 +29,8 @@ namespace Program.Tests
         [Fact]
         public void ExtraSceneLoadReadsTheLogicIdOnlyForEntitiesWithARuntimeFlag()
         {
-            var manager = new DynamicSceneManager();
-            var system = new DynamicSceneExtraSceneSystem();
+            using var start = MainGameStart.Run();
+            var system = (DynamicSceneExtraSceneSystem)GameWorld.dynamicSceneManager.GetSystem(EDynamicSystem.ExtraScene);
             var entities = DynamicSceneMap.Instance.reflectWorld.entityManager;
 
             // No runtime flag: the entity is skipped without reading the logic map.
