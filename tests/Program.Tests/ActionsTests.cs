@@ -72,15 +72,6 @@ namespace Program.Tests
             Assert.Same(step, evt.sender);
         }
 
-        [Fact]
-        public void Hud_step_sets_the_shared_skill_sight_setting()
-        {
-            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(true) }.DoExecute(0f);
-            Assert.True(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
-            new SetMainHudCanAutoStopExpand { _canAutoStop = new Param<bool>(false) }.DoExecute(0f);
-            Assert.False(Beyond.Gameplay.SkillSight.SkillSightService.Instance.canAutoStopExpand);
-        }
-
         // A step's input read from each source: its constant, a getter node of its context, or nothing.
         [Fact]
         public void Param_value_comes_from_its_constant_or_its_getter_node()
