@@ -14,12 +14,13 @@ namespace Program.Tests
     {
         private readonly TimeManager m_tm;
         private readonly PreloadManager m_manager;
+        private readonly UnityEngine.GameObject m_entry;
 
         public Beyond016PreloadTests()
         {
             TimeManager.DestroyInstance();
-            m_tm = TimeManager.CreateInstance();
-            m_tm.Initialize(30, 0, 0);
+            m_entry = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry)); // its Awake makes the TimeManager
+            m_tm = TimeManager.Instance;
             m_manager = PreloadManager.Get();
             // No file of the first commit calls the singleton's OnInit (its base's start is in no file).
             typeof(PreloadManager).GetMethod("OnInit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_manager, null);
@@ -29,7 +30,7 @@ namespace Program.Tests
         public void Dispose()
         {
             typeof(PreloadManager).GetMethod("OnUnInit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_manager, null);
-            TimeManager.DestroyInstance();
+            UnityEngine.Object.DestroyImmediate(m_entry);
         }
 
         private void Frame()
