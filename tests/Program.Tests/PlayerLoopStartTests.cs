@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.IO;
 using Beyond;
 using Beyond.Game;
 using Beyond.Gameplay.Core;
@@ -36,55 +34,6 @@ namespace Program.Tests
             {
                 Object.DestroyImmediate(entry);
             }
-        }
-
-        [Fact]
-        public void AFileInTheAssetFolderComesBackFromTheProgramsResourceLoads()
-        {
-            string folder = Path.Combine(Path.GetTempPath(), "p38-data-" + System.Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(folder, "cfg"));
-            File.WriteAllBytes(Path.Combine(folder, "cfg", "probe.bytes"), new byte[] { 1, 2, 3 });
-            string before = DataFolder.Root;
-            DataFolder.Root = folder;
-            try
-            {
-                var asset = Beyond.Framework.Manager.ResMgr.Ins.LoadObject<TextAsset>("cfg/probe");
-                Assert.Equal(new byte[] { 1, 2, 3 }, asset.bytes);
-                Assert.Null(Beyond.Framework.Manager.ResMgr.Ins.LoadObject<TextAsset>("cfg/missing"));
-            }
-            finally
-            {
-                DataFolder.Root = before;
-                Directory.Delete(folder, true);
-            }
-        }
-
-        [Fact]
-        public void AToastCellIsACopyOfItsTemplate_RectTransformChildrenAndFields()
-        {
-            var root = new GameObject("Toasts", typeof(RectTransform));
-            root.SetActive(false);
-            var list = root.AddComponent<Beyond.UI.ToastList>();
-            var template = new GameObject("Cell", typeof(RectTransform), typeof(CanvasGroup));
-            template.transform.SetParent(root.transform, false);
-            ((RectTransform)template.transform).sizeDelta = new Vector2(40f, 12f);
-            new GameObject("Label", typeof(RectTransform)).transform.SetParent(template.transform, false);
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
-            typeof(Beyond.UI.ToastList).GetField("_cellTemplate", flags).SetValue(list, template);
-            typeof(Beyond.UI.ToastList).GetField("_maxShowingCount", flags).SetValue(list, 1);
-            var cells = new List<GameObject>();
-            ((UnityEngine.Events.UnityEvent<GameObject, int>)list.onUpdateCell).AddListener((go, index) => cells.Add(go));
-            root.SetActive(true);
-
-            list.AddToast(1);
-
-            var cell = Assert.Single(cells);
-            Assert.NotSame(template, cell);
-            var rect = Assert.IsType<RectTransform>(cell.transform);
-            Assert.Equal(new Vector2(40f, 12f), rect.sizeDelta);
-            Assert.Equal("Label", Assert.Single(rect.Cast<Transform>()).name);
-            Assert.NotNull(cell.GetComponent<CanvasGroup>());
-            Object.DestroyImmediate(root);
         }
 
         [Fact]

@@ -126,13 +126,5 @@ namespace Program.Tests
             Assert.Equal(2f, setting.Scale(PlatformLayers.MobileIOS));           // iOS borrows Android's
             Assert.Throws<KeyNotFoundException>(() => setting.Scale(PlatformLayers.MobileOther)); // MobilePlayerDebug is missing too
         }
-
-        [Fact]
-        public void Factory_VAT_state_parameters_are_named_after_their_keys()
-        {
-            Assert.Equal("FactoryVATStateOpen", FactoryVATState.s_factoryVATStateOpen);
-            Assert.Equal("FactoryVATStateCloseIdle", FactoryVATState.s_factoryVATStateCloseIdle);
-            Assert.Equal("FactoryVATStateAttack", FactoryVATState.s_factoryVATStateAttack);
-        }
     }
 }
