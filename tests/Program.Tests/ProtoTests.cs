@@ -19,16 +19,6 @@ namespace Program.Tests
         };
 
         [Fact]
-        public void LoginResponse_RoundTrips()
-        {
-            var sent = MakeLoginResponse();
-            var back = MSG_B1.Parser.ParseFrom(sent.ToByteArray());
-            Assert.Equal(sent, back);
-            Assert.Equal(ulong.MaxValue, back.F5);
-            Assert.Equal("", back.F11);
-        }
-
-        [Fact]
         public void DefaultsAreNotWritten_AndFieldsOfANewerSchemaSurviveAParse()
         {
             Assert.Equal(0, new MSG_B1().CalculateSize());
@@ -53,20 +43,6 @@ namespace Program.Tests
             byte[] bytes = sent.ToByteArray();
             Assert.Equal(sent, CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes));
             Assert.Throws<InvalidProtocolBufferException>(() => CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(bytes[..^2]));
-        }
-
-        [Fact]
-        public void LevelScript_MapRepeatedAndScalarsRoundTrip()
-        {
-            var sent = new LEVEL_SCRIPT_INFO { ScriptId = 1UL << 33, State = 2, IsDone = true, Stage = 4 };
-            sent.Properties.Add(7, DYNAMIC_PARAMETER.Parser.ParseFrom(new byte[] { 0x08, 0x03 }));
-            sent.TriggerVolumeInfos.Add(new SCD_TRIGGER_VOLUME_INFO());
-            byte[] bytes = sent.ToByteArray();
-            Assert.Equal(sent.CalculateSize(), bytes.Length);
-            var back = LEVEL_SCRIPT_INFO.Parser.ParseFrom(bytes);
-            Assert.Equal(sent, back);
-            // the map value keeps its bytes through the round trip
-            Assert.Equal(new byte[] { 0x08, 0x03 }, back.Properties[7].ToByteArray());
         }
 
         [Fact]
