@@ -38,12 +38,13 @@ namespace Program.Tests
             Assert.Null(new PQSGridSource(null, null, PQSGridSourceType.Environment).GetCenterPosition(param));
         }
 
-        // The alert cache keeps one entry per source: a repeated source overwrites its slot.
+        // The alert cache of the world's point query system (from the start) keeps one entry per
+        // source: a repeated source overwrites its slot.
         [Fact]
         public void Alert_cache_keeps_one_slot_per_source()
         {
-            var pqs = new PointQuerySystem();
-            pqs.Init();
+            using var start = MainGameStart.Run();
+            var pqs = GameWorld.pointQuerySystem;
             Assert.Equal(0, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 5 }));
             Assert.Equal(1, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 7 }));
             Assert.Equal(0, pqs.AddAlert(true, new BroadcastAlertData { sourceId = 5, center = Vector3.one }));
@@ -53,7 +54,6 @@ namespace Program.Tests
 
             pqs.RemoveAlert(true, 0);
             Assert.Equal(7, pqs.enemyCheckArea[0].sourceId);
-            pqs.Release();
         }
     }
 }

@@ -8,10 +8,13 @@ namespace Program.Tests
     public class SpawnerRuntimeTests
     {
         // The server's spawn details arrive in any order; after sorting by action id they land on the
-        // group's spawn actions by position, each detail keyed by its spawn index.
+        // group's spawn actions by position, each detail keyed by its spawn index. The config goes to
+        // the started world's spawner manager; the spawner is set up from its placement as the
+        // manager sets up a placed one.
         [Fact]
         public void Spawn_details_are_matched_to_the_group_actions_by_action_id()
         {
+            using var start = MainGameStart.Run();
             var group = new SpawnerGroupData
             {
                 groupId = 1,
@@ -29,8 +32,7 @@ namespace Program.Tests
                     [1] = new SpawnerWaveData { waveId = 1, waveKey = "w", groupMap = new Dictionary<int, SpawnerGroupData> { [1] = group } },
                 },
             };
-            var manager = new SpawnerManager();
-            manager.TryLoadConfigDataAsync("cfg", config);
+            SpawnerManager.instance.TryLoadConfigDataAsync("cfg", config);
             var instData = new LevelSpawnerInstData { configId = "cfg", waveIds = { 101 }, groupIds = { new List<int> { 201 } } };
 
             var spawner = new SpawnerRuntime();
