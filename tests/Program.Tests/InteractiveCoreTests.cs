@@ -10,28 +10,11 @@ namespace Program.Tests
     {
         private sealed class Probe : InteractiveLogicBaseComponent
         {
-            public void AddClick(Action action) => RegisterSingleClickTriggerAction(action);
-
             public void HandleServer(string key, Delegate handler)
             {
                 m_serverPropertyHandlers ??= new Dictionary<string, Delegate>();
                 m_serverPropertyHandlers[key] = handler;
             }
-        }
-
-        // --- InteractiveCoreComponent: a UI interact runs the action of its trigger slot; other slots do nothing ---
-
-        [Fact]
-        public void Ui_interact_runs_the_single_click_action_of_slot_zero_only()
-        {
-            var component = new Probe();
-            int clicks = 0;
-            component.AddClick(() => clicks++);
-
-            component.OnReceiveUIInteract();
-            component.OnReceiveUIInteract(3);
-
-            Assert.Equal(1, clicks);
         }
 
         // --- InteractiveCoreComponent: a server property change reaches the handler of its key and value type ---

@@ -12,7 +12,8 @@ namespace Program.Tests
     /// interactive objects; the interactive manager makes the two whose template is in
     /// data/Settings/InteractiveTemplates, where the level data places them (7001 beside the leader, 7003 far off),
     /// and leaves out the one with an unknown template. The switch offers its click trigger as an interact option
-    /// while the leader is near; the interact key (F, BTN_INTERACT in data/Input) chooses it and the switch turns over.
+    /// while the leader is near; the interact key (F, BTN_INTERACT in data/Input) chooses it and the switch turns over;
+    /// an interact on a slot that holds no action does nothing.
     /// </summary>
     public class InteractiveObjectsJobTests
     {
@@ -39,6 +40,8 @@ namespace Program.Tests
                 Assert.Equal((1, 0), (near.propertyState, far.propertyState));
                 Player.Run(3);
                 Assert.Equal((0, 0), (near.propertyState, far.propertyState));
+                near.OnReceiveUIInteract(3);                                    // a slot with no action: nothing
+                Assert.Equal(0, near.propertyState);
             }
             finally
             {
