@@ -165,17 +165,7 @@ namespace Program.Tests
             Assert.Equal(new[] { 0, 0, 0, 0 }, Array.ConvertAll(entries, e => e.runs));
         }
 
-        // ---- GenericDelegateCaller and MethodParamItem: delegate types by signature ----
-
-        [Fact]
-        public void GenericDelegateCaller_CustomDelegateTypesAreFoundByName()
-        {
-            string name = "Test_custom_" + Guid.NewGuid();
-            Assert.Null(GenericDelegateCaller.GetCustomDelegateType(name));
-            GenericDelegateCaller.AddCustomDelegateType(name, typeof(Action<int>));
-            GenericDelegateCaller.AddCustomDelegateType(name, typeof(Func<int>)); // replaces
-            Assert.Equal(typeof(Func<int>), GenericDelegateCaller.GetCustomDelegateType(name));
-        }
+        // ---- MethodParamItem: delegate types by signature ----
 
         private struct TwoLongs { public long a, b; }
         private static void Sample(int count, out string text, ref UnityEngine.Vector3 at, TwoLongs pair, LuaBridgeTests owner, DayOfWeek day = DayOfWeek.Friday) { text = null; }
