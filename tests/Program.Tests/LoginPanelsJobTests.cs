@@ -12,7 +12,7 @@ namespace Program.Tests
 {
     // Job 22 (issue 50): the login's panels are opened by the program in the Login state, their views from data/, and
     // the login's view model reaches them: the enter-game panel shows when the flow reaches its entry node, and its
-    // button's click lets the login go on into the main game.
+    // button's click lets the login go on into the main game. The root panel's input and the age tips button on the way.
     public class LoginPanelsJobTests
     {
         /// <summary>The asset folder as it ships, but for a login settings file without quick start.</summary>
@@ -45,7 +45,20 @@ namespace Program.Tests
                 var controller = LoginController.instance;
                 Assert.Same(UIRoot.instance.transform, controller.transform.parent);
                 Assert.Equal(GameState.Login, GameEntry.Instance.curState);
-                Assert.False(controller.rootPanel.transform.Find("GovTips").gameObject.activeSelf);
+                var rootPanel = controller.rootPanel;
+                var gov = rootPanel.transform.Find("GovTips").GetComponent<LoginGovTipsPanel>();
+                Assert.False(gov.gameObject.activeSelf);
+                // The root panel takes its input through its binding group while it lives.
+                var input = Beyond.Input.InputEventCenter.GetApplicable(rootPanel.GetComponent<Beyond.Input.InputBindingGroupMonoTarget>().Target);
+                Assert.True(input.IsRegistered(rootPanel));
+                // The age tips button shows when the tips are needed, unless the tips panel is already on top.
+                var tips = new LoginViewModel();
+                tips.gmContext.needAgeTips = true;
+                gov.OnValueChanged(tips);
+                Assert.True(gov.gameObject.activeSelf);
+                tips.uiStack.Push(typeof(LoginGovTipsPanel));
+                gov.OnValueChanged(tips);
+                Assert.False(gov.gameObject.activeSelf);
                 // The root panel's notch adapter applied the notch-adapted safe area on the UI root's scaler.
                 Assert.False(UIRoot.instance.GetComponent<UICanvasScaleHelper>().isSafeAreaDefault);
 
@@ -61,6 +74,7 @@ namespace Program.Tests
                 Assert.True(MainGameStart.RunUntil(() => GameEntry.Instance.curState == GameState.Main));
                 Player.Run(1);
                 Assert.True(controller == null);
+                Assert.False(input.IsRegistered(rootPanel));
             }
             finally
             {

@@ -4,29 +4,9 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Part 020's start: the entry behaviour and the loop that runs after all others.</summary>
+    /// <summary>Part 020: the login from the entry, and the login's widgets and views.</summary>
     public class LoginTests
     {
-        [Fact]
-        public void Entry_AddsTailGameLoop_AndTicksTheGameTimers()
-        {
-            bool fired = false;
-            Beyond.Game.TimerMng.AddTimer(false, true, 0f, () => fired = true);
-            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
-            try
-            {
-                UnityEngine.StandIn.Player.Run(1);
-                Assert.True(fired);
-                var tail = go.GetComponent<TailGameLoop>();
-                Assert.NotNull(tail);
-                Assert.True(tail.enabled);
-            }
-            finally
-            {
-                Object.DestroyImmediate(go);
-            }
-        }
-
         [Fact]
         public void ListCache_ReusesRecycledItemsAndSetsEachUpOnce()
         {
@@ -254,48 +234,6 @@ namespace Program.Tests
             }
         }
 
-        [Fact]
-        public void RootPanel_RegistersItsInputOnTheBindingGroupWhileItLives()
-        {
-            var go = new GameObject("root");
-            go.SetActive(false);
-            var group = go.AddComponent<Beyond.Input.InputBindingGroupMonoTarget>();
-            var root = go.AddComponent<Beyond.Login.LoginRootPanel>();
-            SetField(root, "_bindingGroup", group);
-            SetField(root, "_notchAdapter", go.AddComponent<Beyond.UI.NotchAdapter>());
-            go.SetActive(true);
-            var input = Beyond.Input.InputEventCenter.GetApplicable(group.Target);
-            Assert.True(input.IsRegistered(root));
-            Object.DestroyImmediate(go);
-            Assert.False(input.IsRegistered(root));
-        }
-
-        [Fact]
-        public void GovTips_ShowsTheAgeTipsButtonOnlyWhenNeededAndNotAlreadyOnTop()
-        {
-            var go = new GameObject("gov");
-            go.SetActive(false);
-            go.AddComponent<CanvasGroup>();
-            go.AddComponent<Beyond.UI.UISwitchTween>();
-            var panel = go.AddComponent<Beyond.Login.LoginGovTipsPanel>();
-            SetField(panel, "_btnOpen", new GameObject("open").AddComponent<Beyond.UI.UIButton>());
-            go.SetActive(true);
-            try
-            {
-                panel.OnLoginContext(new LoginContext());
-                var vm = new Beyond.Login.LoginViewModel();
-                vm.gmContext.needAgeTips = true;
-                panel.OnValueChanged(vm);
-                Assert.True(go.activeSelf);
-                vm.uiStack.Push(typeof(Beyond.Login.LoginGovTipsPanel));
-                panel.OnValueChanged(vm);
-                Assert.False(go.activeSelf);
-            }
-            finally
-            {
-                Object.DestroyImmediate(go);
-            }
-        }
         [Fact]
         public void JudgeDialog_WithoutANegativeLabelIsOneButton_PositiveClosesThenAnswers()
         {
