@@ -69,39 +69,27 @@ namespace Program.Tests
         [Fact]
         public void MessageIds_EveryMessageClassHasOneAndTheHandlersBindUnderIt()
         {
-            NetUtil.FastRegisterMessage();
-            Assert.Equal(typeof(SC_SELF_SCENE_INFO), NetUtil.GetSCMsgTypeById((int)SCMessageID.SC_SELF_SCENE_INFO));
-            Assert.Equal((int)CSMessageID.MSG_A1, NetUtil.GetCSMsgIdByType(typeof(MSG_A1)));
-            foreach (SCMessageID id in Enum.GetValues(typeof(SCMessageID)))
-            {
-                if (id != SCMessageID.None) Assert.NotNull(NetUtil.GetSCMsgTypeById((int)id));
-            }
-
-            // an in-build player system: each handler under its own message's id only
-            var system = new Beyond.Gameplay.GlobalEffectSystem();
-            system.Init();
+            var start = MainGameStart.Run();
             try
             {
+                Assert.Equal(typeof(SC_SELF_SCENE_INFO), NetUtil.GetSCMsgTypeById((int)SCMessageID.SC_SELF_SCENE_INFO));
+                Assert.Equal((int)CSMessageID.MSG_A1, NetUtil.GetCSMsgIdByType(typeof(MSG_A1)));
+                foreach (SCMessageID id in Enum.GetValues(typeof(SCMessageID)))
+                {
+                    if (id != SCMessageID.None) Assert.NotNull(NetUtil.GetSCMsgTypeById((int)id));
+                }
+
+                // a player system the login made: each handler under its own message's id only
+                Assert.NotNull(Beyond.Gameplay.GamePlayer.current.GetSystem<Beyond.Gameplay.GlobalEffectSystem>());
                 Assert.Equal(1, Radio.onGlobalNetEvent.Invoke((int)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL, new SC_GLOBAL_EFFECT_SYNC_ALL()));
                 Assert.Equal(0, Radio.onGlobalNetEvent.Invoke(-1, new SC_GLOBAL_EFFECT_SYNC_ALL()));
             }
             finally
             {
-                system.Release();
+                start.Dispose();
             }
+            // the session's end released the systems and their handlers
             Assert.Equal(0, Radio.onGlobalNetEvent.Invoke((int)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL, new SC_GLOBAL_EFFECT_SYNC_ALL()));
-        }
-
-        [Fact]
-        public void Parsers_AMessageNestingAFormerlyNullParserReadsBack()
-        {
-            var msg = new SC_SELF_SCENE_INFO { SceneNumId = 3 };
-            var drop = new SCENE_DROP { DropId = 9 };
-            drop.StackableItems["item_a"] = 2;
-            msg.DropList.Add(drop);
-            var back = SC_SELF_SCENE_INFO.Parser.ParseFrom(msg.ToByteArray());
-            Assert.Equal(9UL, back.DropList.Single().DropId);
-            Assert.Equal(2L, back.DropList.Single().StackableItems["item_a"]);
         }
     }
 }

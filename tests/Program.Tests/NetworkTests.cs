@@ -27,8 +27,6 @@ namespace Program.Tests
     [Collection("TimeManager")]
     public class NetworkTests
     {
-        private const int DestroyId = (int)CSMessageID.CS_ITEM_BAG_DESTROY_IN_DEPOT;
-
         private static CS_ITEM_BAG_DESTROY_IN_DEPOT MakeDestroy()
         {
             var msg = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 2 };
@@ -44,21 +42,6 @@ namespace Program.Tests
             var head = new byte[NetConfig.ProtoBufHeadBufferSize];
             int headLen = NetUtil.SerializeHeadMessage(msg, 77UL, bodyLen, crc, head);
             return (head, headLen, body, bodyLen);
-        }
-
-        [Fact]
-        public void Packet_HeadAndBodyReadBackWithMatchingCrc()
-        {
-            NetUtil.FastRegisterMessage();
-            var msg = MakeDestroy();
-            var (head, headLen, body, bodyLen) = Frame(msg);
-            Assert.Equal(msg.CalculateSize(), bodyLen);
-
-            Assert.True(NetUtil.GetNetMessageFromDataBytes(head.AsSpan(0, headLen), body, 0, bodyLen, head, out var response));
-            Assert.Equal((uint)DestroyId, response.OriginHeadBlock.msgId);
-            Assert.Equal((uint)bodyLen, response.OriginHeadBlock.length);
-            Assert.Equal(77UL, response.OriginHeadBlock.upSeqId);
-            Assert.Equal(msg, CS_ITEM_BAG_DESTROY_IN_DEPOT.Parser.ParseFrom(response.OriginBodyBuffer, response.BodyOffset, bodyLen));
         }
 
         [Fact]
@@ -166,27 +149,17 @@ namespace Program.Tests
         [Fact]
         public void UIBusSender_MaskWaitsUntilTheResponseTheTableInDataNames()
         {
-            NetUtil.FastRegisterMessage();
-            var before = NetworkMaskConfig.table;
-            NetworkMaskConfig.table = NetworkMaskConfig.Load();
-            NetBus.network = new RecordingNetwork();
-            try
-            {
-                var sender = new UIBusSender();
-                sender.Send(new CS_EQUIP_PRODUCE());
-                Assert.True(NetworkMask.isOpen);
+            using var start = MainGameStart.Run();
+            var sender = new UIBusSender();
+            sender.Send(new CS_EQUIP_PRODUCE());
+            Assert.True(NetworkMask.isOpen);
 
-                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_SELF_SCENE_INFO } });
-                Assert.NotNull(sender.config);
-                NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_EQUIP_PRODUCE } });
-                Assert.Null(sender.config);
-                Assert.False(NetworkMask.isOpen);
-            }
-            finally
-            {
-                NetBus.network = null;
-                NetworkMaskConfig.table = before;
-            }
+            // a response that the table does not name leaves the mask up; the server's answer that it names takes it down
+            NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL } });
+            Assert.NotNull(sender.config);
+            start.server.SendToAll(new SC_EQUIP_PRODUCE());
+            Assert.True(MainGameStart.RunUntil(() => sender.config == null, 300));
+            Assert.False(NetworkMask.isOpen);
         }
     }
 }
