@@ -6,13 +6,13 @@ namespace Program.Tests
 {
     public class NatureResourceManagerTests
     {
-        // --- ids count per type under the type's bits; an operation holds its resource until it finishes ---
+        // --- the world's manager: ids count per type under the type's bits; an operation holds its resource until it finishes ---
 
         [Fact]
         public void Resource_ids_count_per_type_and_an_operation_holds_its_resource_until_finished()
         {
-            var manager = new NatureResourceManager();
-            manager.Init();
+            using var start = MainGameStart.Run();
+            var manager = GameWorld.natureResourceManager;
             ulong tree = manager.AllocateUniqueIdWithType(ENatureType.Tree);
             Assert.Equal(((ulong)ENatureType.Tree << 32) + 1, tree);
             Assert.Equal(tree + 1, manager.AllocateUniqueIdWithType(ENatureType.Tree));
