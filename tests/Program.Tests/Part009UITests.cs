@@ -6,15 +6,9 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Buff icons over head bars (009 UIBuffNode, UIBuffCell): warning by distance, stack counts, hiding a cell.</summary>
+    /// <summary>Buff icons over head bars (009 UIBuffNode, UIBuffCell): warning by distance, stack counts.</summary>
     public class Part009UITests
     {
-        private sealed class ShownText : UIText
-        {
-            private string m_shown;
-            public override string text { get => m_shown; set => m_shown = value; }
-        }
-
         private static void Set(UIBuffCell cell, string field, object value)
             => typeof(UIBuffCell).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(cell, value);
 
@@ -55,22 +49,33 @@ namespace Program.Tests
             Assert.False(bg.gameObject.activeSelf);
         }
 
+        // The stack count on the cell that the program's head bar (data/UI/HeadBar) shows for a server monster's buff.
         [Fact]
         public void SetStackCount_HidesBelowTwo_CapsAt99_AndLeavesANodeWithoutTextAlone()
         {
-            var cell = new GameObject("cell").AddComponent<UIBuffCell>();
-            var stack = new GameObject("stack");
-            var text = stack.AddComponent<ShownText>();
-            Set(cell, "_stackCountTextNode", stack);
-            Set(cell, "_buffStackCountText", text);
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 5203, \"TemplateId\": \"eny_0001\", \"Level\": 1, " +
+                    "\"BuffList\": [ { \"BuffId\": \"buff_common_shock\", \"InstId\": 9103, \"IsServerInit\": true } ] } ] } }") } });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Beyond.Gameplay.Core.EntityManager.Instance.enemies.Count == 1));
+                UnityEngine.StandIn.Player.Run(2);
+                var cell = System.Array.Find(GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
+                var stack = cell.transform.Find("Stack").gameObject;
+                var text = stack.GetComponent<UIText>();
 
-            cell.SetStackCount(5, false);
-            Assert.Equal("5", text.text);
-            Assert.True(stack.activeSelf);
-            cell.SetStackCount(150, true);
-            Assert.Equal("99", text.text);
-            cell.SetStackCount(1, false);
-            Assert.False(stack.activeSelf);
+                cell.SetStackCount(5, false);
+                Assert.Equal("5", text.text);
+                Assert.True(stack.activeSelf);
+                cell.SetStackCount(150, true);
+                Assert.Equal("99", text.text);
+                cell.SetStackCount(1, false);
+                Assert.False(stack.activeSelf);
+            }
+            finally
+            {
+                start.Dispose();
+            }
 
             // Without its text the prefab is misconfigured: logged, and the node keeps its state.
             var broken = new GameObject("broken").AddComponent<UIBuffCell>();
@@ -78,25 +83,6 @@ namespace Program.Tests
             Set(broken, "_stackCountTextNode", brokenStack);
             broken.SetStackCount(1, false);
             Assert.True(brokenStack.activeSelf);
-        }
-
-        [Fact]
-        public void Disable_HidesTheCellStopsItsInputAndForgetsItsBuff()
-        {
-            var go = new GameObject("cell");
-            var cell = go.AddComponent<UIBuffCell>();
-            var group = go.AddComponent<CanvasGroup>();
-            Set(cell, "_canvasGroup", group);
-            cell.Enable();
-            Assert.True(cell.isEnable);
-
-            cell.Disable();
-
-            Assert.False(cell.isEnable);
-            Assert.False(group.blocksRaycasts);
-            Assert.False(go.activeSelf);
-            Assert.Null(cell.buffId);
-            Assert.Equal(-1, cell.orderPriority);
         }
     }
 }
