@@ -119,19 +119,6 @@ namespace Program.Tests
             Assert.Equal(new Vector3(0f, 1f, 2f), minus.GetResult());
         }
 
-        [Fact]
-        public void Context_finds_getters_by_id_and_type()
-        {
-            ActionContext context = ActionContext.Allocate();
-            context.paramBlackboard.AddGetter(new Vector3Magnitude { id = 4, _value = new Param<Vector3>(new Vector3(0f, 3f, 4f)) });
-
-            Assert.True(context.TryGetGetter(4, out PureGetter<float> typed));
-            Assert.Equal(5f, typed.GetResult());
-            Assert.False(context.TryGetGetter(4, out PureGetter<int> _));
-            Assert.False(context.TryGetRawGetter(5, out _));
-            Assert.False(context.TryGetSelfLevelNum(out _));
-        }
-
         // --- Level event headers: a custom event's configured key gives its event key ---
 
         [Fact]

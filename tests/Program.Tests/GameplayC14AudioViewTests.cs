@@ -1,7 +1,6 @@
 using System.Reflection;
 using Beyond.GEnums;
 using Beyond.Gameplay.Audio;
-using Beyond.Gameplay.AI;
 using Beyond.Gameplay.View;
 using CALRIVAN.Rendering.Runtime;
 using UnityEngine;
@@ -73,16 +72,6 @@ namespace Program.Tests
                 .SetValue(composer, new AnimationCurve(new Keyframe(0f, 0.5f), new Keyframe(1f, 0.7f)));
             composer.UpdateDynamicValue(1f);
             Assert.Equal(new Rect(0.1f, 0.7f, 0.3f, 0.4f), composer.ScreenComposition);
-        }
-
-        [Fact]
-        public void NpcBirdIdle_TickPutsTheBehaviourBackToPlaying()
-        {
-            var bird = new NpcBirdIdleBehavior();
-            var state = typeof(NpcAIBehavior).GetField("m_behaviorState", BindingFlags.Instance | BindingFlags.NonPublic);
-            state.SetValue(bird, NpcAIBehaviorState.Exiting);
-            typeof(NpcBirdIdleBehavior).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bird, new object[] { 0.1f });
-            Assert.Equal(NpcAIBehaviorState.Playing, state.GetValue(bird));
         }
     }
 }

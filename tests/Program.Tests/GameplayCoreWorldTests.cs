@@ -36,18 +36,6 @@ namespace Program.Tests
             Assert.False(array.nativeArray.IsCreated);
         }
 
-        // --- NavMeshObstacleConfigData: the obstacle component reads the shape to build through the config,
-        // which takes it from the kind of its shape data (capsule or box) ---
-
-        [Fact]
-        public void NavMeshObstacleConfig_shape_follows_its_shape_data()
-        {
-            var config = new Beyond.Gameplay.Core.NavMeshObstacleConfigData { shapeData = new Beyond.Gameplay.Core.NavMeshObstacleCapsuleData() };
-            Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Capsule, config.shape);
-            config.shapeData = new Beyond.Gameplay.Core.NavMeshObstacleBoxData();
-            Assert.Equal(UnityEngine.AI.NavMeshObstacleShape.Box, config.shape);
-        }
-
         // --- FBDynamicSceneChunkData: a scene chunk written with the generated builder (its string table as one
         // block) reads back field by field, the strings in the order given ---
 

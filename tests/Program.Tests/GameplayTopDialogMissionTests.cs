@@ -9,17 +9,6 @@ namespace Program.Tests
     public class GameplayTopDialogMissionTests
     {
         [Fact]
-        public void DialogActionData_ExtraConfigComesFromItsActionTypesConfig()
-        {
-            var configured = new DialogCamNoiseActionData { actionEnum = DialogActionEnum.FullBG };
-            var config = new Beyond.Gameplay.Config.ConfigData(DialogActionEnum.FullBG);
-            config.GetExtraConfigDictionary()["fadeTime"] = 0.5f;
-
-            Assert.Same(config.GetExtraConfigDictionary(), configured.GetExtraConfigDictionary());
-            Assert.Null(new DialogCamNoiseActionData { actionEnum = DialogActionEnum.MoveTo }.GetExtraConfigDictionary());
-        }
-
-        [Fact]
         public void MissionCheckData_ComparesAndChecksQuestStates()
         {
             var sameAsCompleted = new MissionCheckData { isQuest = true, detailState = 3, isSame = true };

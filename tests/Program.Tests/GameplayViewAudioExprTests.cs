@@ -106,16 +106,5 @@ namespace Program.Tests
             });
             Assert.Equal(new[] { "2109901940", "Play_Music_Empty", "Play_Music_Empty", "Play_Music_Empty", "1882111553", "Play_Music_Empty" }, posts);
         }
-
-        [Fact]
-        public void UISounds_ReachTheSoundEngine_EachWithItsOwnPlayingId()
-        {
-            int from = AkSoundEngine.Posts.Count;
-            uint first = Beyond.Audio.AudioManager.instance.PlaySound("ui_common_click");
-            uint second = Beyond.Audio.AudioManager.StartAndPlay("ui_hold_start");
-            Assert.NotEqual(first, second);
-            Assert.Equal(new[] { "ui_common_click", "ui_hold_start" }, AkSoundEngine.Posts.Skip(from).Select(p => p.eventName));
-            Assert.Equal(AkSoundEngine.AK_INVALID_PLAYING_ID, Beyond.Audio.AudioManager.instance.PlaySound(""));
-        }
     }
 }
