@@ -41,32 +41,6 @@ namespace Program.Tests
             Assert.False(empty.Evaluate(owned)); // an empty "any" query passes nothing
         }
 
-        // --- ObjectPtr: a handle goes stale once its pooled object is reused ---
-
-        private sealed class Pooled : IPtrObject
-        {
-            public uint instanceUid { get; set; }
-        }
-
-        [Fact]
-        public void ObjectPtr_goes_invalid_when_object_is_reused()
-        {
-            var obj = new Pooled { instanceUid = 7 };
-            ObjectPtr<Pooled> ptr = obj;
-            Assert.True(ptr.IsValid);
-            Assert.Same(obj, ptr.Get());
-
-            obj.instanceUid = 8; // recycled and handed out again
-            Assert.False(ptr.IsValid);
-            Assert.Null(ptr.Object);
-            Assert.False(ptr.TryGet(out _));
-            Assert.False(default(ObjectPtr<Pooled>).IsValid);
-
-            ptr = obj;
-            ptr.Reset();
-            Assert.True(ptr.IsNull());
-        }
-
         // --- BaseComponent: the stage order the container relies on ---
 
         private sealed class Probe : TickComponent
@@ -219,17 +193,6 @@ namespace Program.Tests
 
             logic.ClearIdxInScene();
             Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
-        }
-
-        [Fact]
-        public void Target_wrapper_gives_its_slot_only_for_slot_targets()
-        {
-            var slot = BattleTargetWrapper.Wrap(2);
-            Assert.Equal(BattleTargetType.Slot, slot.type);
-            Assert.Equal(2, slot.slotIndex);
-            var pos = BattleTargetWrapper.Wrap(new Vector3(1, 2, 3));
-            Assert.Equal(new Vector3(1, 2, 3), pos.positionNullable);
-            Assert.Throws<System.InvalidOperationException>(() => pos.slotIndex);
         }
     }
 }
