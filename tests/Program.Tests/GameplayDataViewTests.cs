@@ -12,8 +12,8 @@ namespace Program.Tests
         [Fact]
         public void Video_manager_refuses_a_second_cg_until_the_first_ends()
         {
-            var videos = new VideoManager();
-            videos.Init();
+            using var start = MainGameStart.Run();
+            var videos = GameInstance.videoManager;
 
             Assert.True(videos.PlayCG("op"));
             Assert.True(videos.isPlayingFMV);

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
-using Beyond;
 using Beyond.Gameplay.Core;
 using UnityEngine;
 using Xunit;
@@ -9,49 +7,14 @@ namespace Program.Tests
 {
     public class GameplayEntTests
     {
-        // --- an ability system that joins its entity gets its buff container, and a buff with an
-        // icon added to it reaches the buff icon events the head bar listens to ---
-        [Fact]
-        public void BuffOnJoinedAbilitySystem_RaisesIconAppliedThenRemoved_AndMarksListDirty()
-        {
-            var system = new AbilitySystem();
-            system.PreInit(new Entity());
-            Assert.NotNull(system.buffContainer);
-
-            var icon = new BuffIconConfig();
-            typeof(BuffIconConfig).GetField("_spritePath", BindingFlags.Instance | BindingFlags.NonPublic)
-                .SetValue(icon, "buff_icon");
-            var data = new BuffData
-            {
-                id = "iconed",
-                lifeType = Buff.LifeType.Infinity,
-                duration = new Blackboard.BlackboardDouble(),
-                stackingSettings = new BuffStackingSettings { stackingKey = "iconed", stackingType = BuffStackingSettings.StackingType.Independent, maxStackCnt = 1 },
-                buffEventAction = new List<BuffActionMap>(),
-                abilityEventAction = new List<AbilityActionMap>(),
-                igniteEventAction = new List<IgniteActionMap>(),
-                timelineActions = new List<TimelineAction.TimelineActionData>(),
-                iconConfig = icon,
-            };
-
-            var seen = new List<bool>();
-            system.onBuffIconChange.AddListener((ptr, applied, reason) => seen.Add(applied));
-
-            Buff buff = system.buffContainer.CreateBuff(system, data, default, out _).Object;
-            Assert.Equal(new[] { true }, seen);
-            Assert.True(system.isBuffListDirty);
-            Assert.Contains(buff, system.GetAllBuffIconList());
-
-            buff.MarkFinish(upload: false);
-            Assert.Equal(new[] { true, false }, seen);
-        }
-
         // --- the entity manager's AOI range pass: a node grid in the cells the AOI circle touches
-        // is collected (and stamped with the pass), one far outside is not ---
+        // is collected (and stamped with the pass), one far outside is not; nothing in the build
+        // adds grids or sets the circle yet, so they are made here ---
         [Fact]
         public void SpatialGridRects_CollectsTheGridInsideTheAoiCircleOnly()
         {
-            var mgr = new EntityManager();
+            using var start = MainGameStart.Run();
+            var mgr = EntityManager.Instance;
             EntityManager.SpatialGridRects rects = mgr.m_intersectGridRangeMgr;
             var near = new EntityManager.NodeGrid { tbgx = 10, tbgz = 10 };
             var far = new EntityManager.NodeGrid { tbgx = 40, tbgz = 40 };

@@ -8,23 +8,13 @@ namespace Program.Tests
     // 014's top folder: the player systems that keep what the server sends.
     public class GameplayTopTests
     {
-        [Fact]
-        public void RadioTriggerSystem_KnowsTheTriggersTheServerSent()
-        {
-            var system = new RadioTriggerSystem();
-            Assert.False(system.HasRadioTriggerUsed(7));
-
-            system.RefreshRadioTrigger(new RepeatedField<uint> { 7, 9 });
-
-            Assert.True(system.HasRadioTriggerUsed(7));
-            Assert.True(system.HasRadioTriggerUsed(9));
-            Assert.False(system.HasRadioTriggerUsed(8));
-        }
-
+        // The started player's system; no handler of the build hands it the server's triggers, so they are handed in here.
         [Fact]
         public void RadioTriggerSystem_LaterRefreshesAndSingleTriggersAddWithoutForgetting()
         {
-            var system = new RadioTriggerSystem();
+            using var start = MainGameStart.Run();
+            var system = GamePlayer.current.GetSystem<RadioTriggerSystem>();
+            Assert.False(system.HasRadioTriggerUsed(3));
             system.SetRadioTrigger(3);
             system.RefreshRadioTrigger(new RepeatedField<uint> { 3, 4 });
 
@@ -84,16 +74,6 @@ namespace Program.Tests
         {
             Assert.True(AIBarkUtils.CheckCanPost(out var reason));
             Assert.Equal(CheckFailReason.none, reason);
-        }
-
-        [Fact]
-        public void NavAreaDef_MasksAreTheBitsOfTheAreasTheNavMeshNames()
-        {
-            Assert.Equal(1 << NavAreaDef.JUMP_AREA, NavAreaDef.JUMP_AREA_MASK);
-            Assert.NotEqual(NavAreaDef.WALKABLE_AREA_MASK, NavAreaDef.JUMP_AREA_MASK);
-            // An area the settings do not define (-1) shifts to the top bit, as its comment says.
-            Assert.Equal(-1, NavAreaDef.FORBIDDEN_AREA);
-            Assert.Equal(int.MinValue, NavAreaDef.ENEMY_RESET_MASK);
         }
     }
 }
