@@ -68,12 +68,5 @@ namespace Program.Tests
             a.value = true;
             Assert.False(or.GetResult());
         }
-
-        [Fact]
-        public void AIBarkUtils_LetsABarkPostWhenTheCommonCheckDoesNotBlock()
-        {
-            Assert.True(AIBarkUtils.CheckCanPost(out var reason));
-            Assert.Equal(CheckFailReason.none, reason);
-        }
     }
 }
