@@ -38,24 +38,17 @@ namespace Program.Tests
         };
 
         [Fact]
-        public void EachDefinitionKeepsItsOwnStateIndicesAndDisposeFreesThemAll()
+        public void EachDefinitionKeepsItsOwnStateIndices()
         {
             int a = 101, b = 202;
             var reversed = Data();
             global::System.Array.Reverse(reversed.states);
-            FSMDefinitionLibrary.Initialize();
-            try
-            {
-                FSMDefinitionLibrary.InitFSMDefinition(a, Data());
-                FSMDefinitionLibrary.InitFSMDefinition(b, reversed);
-                Assert.Equal((byte)0, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(a, "Idle".GetHashCode())]);
-                Assert.Equal((byte)1, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(b, "Idle".GetHashCode())]);
-                Assert.Equal("Work_Start", FSMDefinitionLibrary.GetStateName(FSMDefinitionLibrary.s_assetHashGuidToHandle[b], 0));
-            }
-            finally
-            {
-                FSMDefinitionLibrary.Dispose();
-            }
+            using var start = MainGameStart.Run();   // the factory manager's init makes the library
+            FSMDefinitionLibrary.InitFSMDefinition(a, Data());
+            FSMDefinitionLibrary.InitFSMDefinition(b, reversed);
+            Assert.Equal((byte)0, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(a, "Idle".GetHashCode())]);
+            Assert.Equal((byte)1, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(b, "Idle".GetHashCode())]);
+            Assert.Equal("Work_Start", FSMDefinitionLibrary.GetStateName(FSMDefinitionLibrary.s_assetHashGuidToHandle[b], 0));
         }
     }
 }

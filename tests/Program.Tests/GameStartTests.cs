@@ -55,28 +55,19 @@ namespace Program.Tests
         [Fact]
         public void Managers_tick_on_the_time_manager_in_their_frame_groups_until_stopped()
         {
-            TimeManager.DestroyInstance();
-            var timeManager = TimeManager.CreateInstance();
-            try
-            {
-                timeManager.Initialize(30, 0, 0);
-                var log = new List<string>();
-                var managers = new ManagerCollection<BaseWorldManager, WorldManagerAttribute, WorldManagerOrder>();
-                managers.Add(new DefaultGroupProbe { log = log });
-                managers.Add(new EarlyGroupProbe { log = log });
-                managers.StartTicking();
-                managers.StartTicking();
-                timeManager.Tick(0.033f);
-                Assert.Equal(new[] { "early", "default" }, log);
+            using var start = MainGameStart.Run();   // the entry's TimeManager ticks each frame
+            var log = new List<string>();
+            var managers = new ManagerCollection<BaseWorldManager, WorldManagerAttribute, WorldManagerOrder>();
+            managers.Add(new DefaultGroupProbe { log = log });
+            managers.Add(new EarlyGroupProbe { log = log });
+            managers.StartTicking();
+            managers.StartTicking();
+            MainGameStart.RunUntil(() => false, 1);
+            Assert.Equal(new[] { "early", "default" }, log);
 
-                managers.StopTicking();
-                timeManager.Tick(0.033f);
-                Assert.Equal(2, log.Count);
-            }
-            finally
-            {
-                TimeManager.DestroyInstance();
-            }
+            managers.StopTicking();
+            MainGameStart.RunUntil(() => false, 1);
+            Assert.Equal(2, log.Count);
         }
 
         // --- ManagerCollection: the build's world managers are found in WorldManagerOrder ---
