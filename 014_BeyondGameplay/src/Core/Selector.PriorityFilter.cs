@@ -26,7 +26,7 @@ public partial class Selector
 			/// </summary>
 			private static bool IsValid(FilterInput filterInput, in BattleTargetWrapper target)
 			{
-				Vector3 toTarget = (target.positionNullable ?? target.transform.position) - filterInput.Origin.Position;
+				Vector3 toTarget = TargetPosition(target) - filterInput.Origin.Position;
 				if (toTarget.magnitude <= filterInput.PosThreshold)
 					return true;
 				return Vector3.Angle(filterInput.PartForward, toTarget) <= filterInput.AngleThreshold;
@@ -56,8 +56,11 @@ public partial class Selector
 	/// <summary>Sorts targets by their distance to a point, nearest (or, descending, farthest) first.</summary>
 	private static void SortByDistance(List<BattleTargetWrapper> targets, Vector3 point, bool descending)
 	{
-		targets.Sort((a, b) => (descending ? -1 : 1) * ((a.positionNullable ?? a.transform.position) - point).sqrMagnitude.CompareTo(((b.positionNullable ?? b.transform.position) - point).sqrMagnitude));
+		targets.Sort((a, b) => (descending ? -1 : 1) * (TargetPosition(a) - point).sqrMagnitude.CompareTo((TargetPosition(b) - point).sqrMagnitude));
 	}
+
+	/// <summary>Where a target stands: a position target's position, else its entity's (as TargetHandle reads it).</summary>
+	private static Vector3 TargetPosition(in BattleTargetWrapper target) => target.positionNullable ?? target.transform.position;
 
 	/// <summary>Lists of targets lent to the priority filter: a copy of the given targets.</summary>
 	private class TargetCollectionPool
