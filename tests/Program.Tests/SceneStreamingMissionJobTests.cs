@@ -14,12 +14,15 @@ namespace Program.Tests
     /// </summary>
     public class SceneStreamingMissionJobTests
     {
+        /// <summary>Starts the program with the server's scene message for level 1001 and a squad of one.</summary>
+        private static MainGameStart StartWithOneCharacter() => MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> {
+            new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ] } }") } });
+
         [Fact]
         public void MovingTheLeaderAcrossAGridEdgeChangesTheActiveGrids()
         {
-            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
-                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ] } }") };
-            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            var start = StartWithOneCharacter();
             try
             {
                 var squad = EntityManager.Instance.squad;
@@ -54,9 +57,7 @@ namespace Program.Tests
         [Fact]
         public void ANaNOrOutOfMapCentreActivatesNoGrid()
         {
-            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
-                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ] } }") };
-            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { scene });
+            var start = StartWithOneCharacter();
             try
             {
                 var squad = EntityManager.Instance.squad;
