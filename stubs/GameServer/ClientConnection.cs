@@ -1,6 +1,6 @@
 // Stand-in for the game server's side of one client connection (the game's server): reads whole
 // frames in the program's framing, checks each body's CRC, parses it by its client id's type, and
-// writes server messages with their server ids.
+// writes server messages with their server ids, up to the client's receive limit.
 using System;
 using System.Net.Sockets;
 using System.Threading;
@@ -30,30 +30,46 @@ namespace GameServer
             new Thread(_Read) { IsBackground = true, Name = "GameServer client" }.Start();
         }
 
-        /// <summary>Sends a server message under its id (or under rawId when that is not 0).</summary>
-        public void Send(IMessage msg, uint rawId = 0, bool badCrc = false)
+        /// <summary>
+        /// Sends a server message under its id (or under rawId when that is not 0); a body over the
+        /// client's receive limit is refused (logged, false).
+        /// </summary>
+        public bool Send(IMessage msg, uint rawId = 0, bool badCrc = false)
         {
             int id = rawId != 0 ? (int)rawId : NetUtil.GetSCMsgIdByType(msg.GetType());
             if (id == -1)
             {
                 throw new ArgumentException("no server message id for " + msg.GetType().Name);
             }
+            int bodyLen = msg.CalculateSize();
+            if (!_Fits(msg.GetType().Name, bodyLen)) return false;
             lock (m_sendLock)
             {
-                int bodyLen = NetUtil.SerializeBodyMessage(msg, m_sendBuffer, out int crc, NetFrame.BODY_OFFSET);
+                msg.WriteTo(new Span<byte>(m_sendBuffer, NetFrame.BODY_OFFSET, bodyLen));
+                int crc = Beyond.Utils.CRC32.GetCrc32(m_sendBuffer, NetFrame.BODY_OFFSET, bodyLen);
                 _Write((uint)id, bodyLen, badCrc ? ~crc : crc);
             }
+            return true;
         }
 
-        /// <summary>Sends a body as it is under any id.</summary>
-        public void SendRaw(uint msgId, byte[] body, bool badCrc = false)
+        /// <summary>Sends a body as it is under any id (refused when over the client's receive limit).</summary>
+        public bool SendRaw(uint msgId, byte[] body, bool badCrc = false)
         {
+            if (!_Fits("raw id " + msgId, body.Length)) return false;
             lock (m_sendLock)
             {
                 Buffer.BlockCopy(body, 0, m_sendBuffer, NetFrame.BODY_OFFSET, body.Length);
                 int crc = Beyond.Utils.CRC32.GetCrc32(m_sendBuffer, NetFrame.BODY_OFFSET, body.Length);
                 _Write(msgId, body.Length, badCrc ? ~crc : crc);
             }
+            return true;
+        }
+
+        private bool _Fits(string what, int bodyLen)
+        {
+            if (bodyLen <= NetUtil.MAX_RECEIVE_PACK_BODY_SIZE) return true;
+            m_server.Log($"{what} refused: its body of {bodyLen} bytes is over the client's {NetUtil.MAX_RECEIVE_PACK_BODY_SIZE}-byte receive limit");
+            return false;
         }
 
         private void _Write(uint msgId, int bodyLen, int crc)

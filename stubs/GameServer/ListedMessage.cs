@@ -1,6 +1,6 @@
 // Stand-in for what the game's server sends in a session: one entry of ServerMessages.json, the
 // server message's class name (a member of Proto.SCMessageID) and its fields as JSON, or a raw
-// id and body (hex) for frames no class describes.
+// id and body (hex) for frames no class describes; an entry may wait (delay) after the one before it.
 using System;
 using Google.Protobuf;
 using Newtonsoft.Json;
@@ -21,6 +21,9 @@ namespace GameServer
 
         /// <summary>Sends the frame with a CRC that does not match its body.</summary>
         public bool badCrc;
+
+        /// <summary>Seconds to wait after the previous entry was sent (0: at once).</summary>
+        public float delay;
 
         /// <summary>The message built from its class and fields.</summary>
         public IMessage Build()

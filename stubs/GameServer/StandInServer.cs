@@ -2,7 +2,8 @@
 // framing (NetFrame: head length, GlobalHeadBlock head, body; CRC-32 of the body) and message ids
 // (Proto.SCMessageID/CSMessageID, registered by NetUtil.FastRegisterMessage). Each client message
 // is recorded and handed to the handler its id has in the table; the messages ServerMessages.json
-// lists are sent in order once a session starts (at connect, unless a handler starts it later).
+// lists are sent in order once a session starts (at connect, unless a handler starts it later), each
+// after its delay.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,20 +116,37 @@ namespace GameServer
             lock (m_clients) foreach (var c in m_clients) c.Send(msg);
         }
 
-        /// <summary>Sends every listed message to the client, in the file's order.</summary>
-        public void SendList(ClientConnection client)
+        /// <summary>
+        /// Sends every listed message to the client, in the file's order; from an entry with a delay on,
+        /// the rest goes from a background task that waits each entry's delay first.
+        /// </summary>
+        public void SendList(ClientConnection client) => _SendList(client, 0, false);
+
+        private void _SendList(ClientConnection client, int from, bool waited)
         {
-            foreach (var entry in listed)
+            for (int i = from; i < listed.Count; i++)
             {
+                var entry = listed[i];
+                if (entry.delay > 0 && !(waited && i == from))
+                {
+                    int next = i;
+                    System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(entry.delay)).ContinueWith(_ =>
+                    {
+                        if (!m_running) return;
+                        try { _SendList(client, next, true); }
+                        catch (Exception e) { Log("could not send the list: " + e.Message); }
+                    });
+                    return;
+                }
                 if (entry.message == null)
                 {
-                    client.SendRaw(entry.rawId, Convert.FromHexString(entry.rawBody ?? ""), entry.badCrc);
-                    Log($"sent raw id {entry.rawId}");
+                    if (client.SendRaw(entry.rawId, Convert.FromHexString(entry.rawBody ?? ""), entry.badCrc))
+                        Log($"sent raw id {entry.rawId}");
                     continue;
                 }
                 var msg = entry.Build();
-                client.Send(msg, entry.rawId, entry.badCrc);
-                Log($"sent {entry.message} (id {NetUtil.GetSCMsgIdByType(msg.GetType())}){(entry.badCrc ? " with a bad CRC" : "")}");
+                if (client.Send(msg, entry.rawId, entry.badCrc))
+                    Log($"sent {entry.message} (id {NetUtil.GetSCMsgIdByType(msg.GetType())}){(entry.badCrc ? " with a bad CRC" : "")}");
             }
         }
 

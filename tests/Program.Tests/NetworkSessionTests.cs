@@ -67,6 +67,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServerList_AnEntryWaitsItsDelayAndBodiesUpToTheReceiveLimitGoWhole()
+        {
+            ListedMessage Entry(string poolId, float delay = 0) =>
+                new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = new JObject { ["PoolId"] = poolId }, delay = delay };
+            var got = new List<(string pool, DateTime at)>();
+            int id = (int)SCMessageID.SC_GACHA_TESTIMONIAL_CONVERT_NTF;
+            Action<SC_GACHA_TESTIMONIAL_CONVERT_NTF> observer = m => got.Add((m.PoolId, DateTime.UtcNow));
+            Radio.onGlobalNetEvent.AddListener(id, observer);
+            try
+            {
+                using var start = MainGameStart.Run(new List<ListedMessage>
+                {
+                    Entry(new string('a', 64 * 1024)),                          // over the client's send limit, under its receive limit
+                    Entry(new string('b', NetUtil.MAX_RECEIVE_PACK_BODY_SIZE)), // over the receive limit: refused
+                    Entry("later", 1.5f),
+                });
+                MainGameStart.RunUntil(() => got.Count >= 2, 1000);
+                Assert.Equal(new[] { 64 * 1024, 5 }, got.Select(g => g.pool.Length));
+                Assert.True(got[1].at - got[0].at >= TimeSpan.FromSeconds(1.3), $"the delayed entry came after {got[1].at - got[0].at}");
+            }
+            finally
+            {
+                Radio.onGlobalNetEvent.RemoveListener(id, observer);
+            }
+        }
+
+        [Fact]
         public void MessageIds_EveryMessageClassHasOneAndTheHandlersBindUnderIt()
         {
             var start = MainGameStart.Run();
