@@ -25,19 +25,20 @@ public static class HGGraphicsUtils
 	/// class.
 	/// </summary>
 	[TokenAttribute(Token = "0x17000016")]
-	public static extern int maxAnisoLevel
+	public static int maxAnisoLevel
 	{
-		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TokenAttribute(Token = "0x0600009D")]
 		[AddressAttribute(RVA = "0x0B3E9710", Offset = "0xB3E8110", VA = "0x000000018B3E9710")]
 		[FreeFunction("GetHGMaxAnisoLevel")]
-		get;
-		[MethodImpl(MethodImplOptions.InternalCall)]
+		get => s_maxAnisoLevel;
 		[TokenAttribute(Token = "0x0600009E")]
 		[AddressAttribute(RVA = "0x0B3E9760", Offset = "0xB3E8160", VA = "0x000000018B3E9760")]
 		[FreeFunction("SetHGMaxAnisoLevel")]
-		set;
+		set => s_maxAnisoLevel = value;
 	}
+
+	// Stand-in for the engine fork's native setting behind the two free functions: the value set is kept and read back.
+	private static int s_maxAnisoLevel;
 
 	/// <summary>
 	/// enableECSRenderer, enableHGNewGraphicsAPI and enableCppRenderPath are read-only from script,

@@ -47,6 +47,7 @@ namespace Program.Tests
             var aniso = Assert.Single(quality.matches, m => m.component is HGAnisoLevelQuality);
             Assert.Equal((QualityTierComponentMatch.MatchSource.UpClosest, 2), (aniso.matchSource, aniso.matchQualityTier));
             Assert.Equal(HGAnisoLevelQuality.HGAnisoLevel.X8, ((HGAnisoLevelQuality)aniso.component).GetValue());
+            Assert.Equal(8, UnityEngine.TalveLio.HGGraphicsUtils.maxAnisoLevel);  // applied to the engine's setting
         }
 
         [Fact]
@@ -60,11 +61,12 @@ namespace Program.Tests
                 Assert.Equal(1, QualityManager.Instance.qualityTier);        // the item's defaultLevel
 
                 GameSettingSetter.graphicsQuality.Set(GameSetting.GameSettingVideoQuality.ExHigh);
-                Assert.Equal(2, QualityManager.Instance.qualityTier);
+                Assert.Equal(3, QualityManager.Instance.qualityTier);
+                Assert.Equal(4, UnityEngine.TalveLio.HGGraphicsUtils.maxAnisoLevel); // tier 3's own X4
                 GameSetting.settingItemValidator = id => id != GameSetting.ID_VIDEO_QUALITY;
                 try { GameSettingSetter.graphicsQuality.Set(GameSetting.GameSettingVideoQuality.ExLow); }
                 finally { GameSetting.settingItemValidator = null; }
-                Assert.Equal(2, QualityManager.Instance.qualityTier);        // refused: neither saved nor applied
+                Assert.Equal(3, QualityManager.Instance.qualityTier);        // refused: neither saved nor applied
                 Assert.Equal(60, Application.targetFrameRate);
             });
         }

@@ -17,6 +17,7 @@ public class HGAnisoLevelQuality : EnumQualityComponent<HGAnisoLevelQuality.HGAn
 	}
 	protected override void Apply()
 	{
+		UnityEngine.TalveLio.HGGraphicsUtils.maxAnisoLevel = (int)GetValue();
 	}
 	/// <summary>
 	/// Public entry beside the protected Apply.
