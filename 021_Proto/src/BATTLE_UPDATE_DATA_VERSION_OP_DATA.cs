@@ -30,7 +30,7 @@ public sealed partial class BATTLE_UPDATE_DATA_VERSION_OP_DATA : pb::IMessage<BA
     public const int ClientDataVersionFieldNumber = 1;
     [global::Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x18")]
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0400040A")]
-    private string clientDataVersion_;
+    private string clientDataVersion_ = "";
     [global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0400040B")]
     public const int ProtoVersionFieldNumber = 2;
     [global::Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x20")]

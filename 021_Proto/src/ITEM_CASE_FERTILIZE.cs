@@ -39,7 +39,7 @@ namespace Proto {
 
     /// <summary>Field number for the "chapter_id" field.</summary>
     public const int ChapterIdFieldNumber = 1;
-    private string chapterId_;
+    private string chapterId_ = "";
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string ChapterId {

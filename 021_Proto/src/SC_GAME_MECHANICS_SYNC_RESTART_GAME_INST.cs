@@ -33,7 +33,7 @@ namespace Proto {
 
     /// <summary>Field number for the "game_id" field.</summary>
     public const int GameIdFieldNumber = 1;
-    private string gameId_;
+    private string gameId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public string GameId {
@@ -57,7 +57,7 @@ namespace Proto {
 
     /// <summary>Field number for the "game_inst_id" field.</summary>
     public const int GameInstIdFieldNumber = 3;
-    private string gameInstId_;
+    private string gameInstId_ = "";
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public string GameInstId {

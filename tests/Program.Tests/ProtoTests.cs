@@ -34,6 +34,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void EmptyMessagesWithStringFields_MeasureAndParseBack()
+        {
+            static void RoundTrip<T>(MessageParser<T> parser) where T : IMessage<T>, new()
+            {
+                var empty = new T();
+                Assert.Equal(0, empty.CalculateSize());
+                Assert.Equal(empty, parser.ParseFrom(empty.ToByteArray()));
+            }
+            RoundTrip(SC_GAME_MECHANICS_SYNC_RESTART_GAME_INST.Parser);
+            RoundTrip(ITEM_CASE_FERTILIZE.Parser);
+            RoundTrip(BATTLE_UPDATE_DATA_VERSION_OP_DATA.Parser);
+        }
+
+        [Fact]
         public void MapAndRepeatedFields_RoundTrip_TruncatedInputIsRejected()
         {
             var sent = new CS_ITEM_BAG_DESTROY_IN_DEPOT { Depot = 3 };
