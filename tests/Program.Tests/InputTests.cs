@@ -70,14 +70,14 @@ namespace Program.Tests
 
         // ---- Job 10 from the start: the host presses keys, the input module the entry makes triggers ----
 
-        private static GameObject Start()
+        private static GameObject Start(bool loginInputOff = true)
         {
             var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             Player.Run(1);
             // The Login state opens the login's panels, whose root's binding group is then the latest enabled and takes
             // the keys; these tests look at the entry's groups, so it is switched off.
             for (int i = 0; i < 10 && Beyond.LoginController.instance?.rootPanel == null; i++) Player.Run(1);
-            Beyond.LoginController.instance.rootPanel.GetComponent<InputBindingGroupMonoTarget>().internalEnabled = false;
+            Beyond.LoginController.instance.rootPanel.GetComponent<InputBindingGroupMonoTarget>().internalEnabled = !loginInputOff;
             return entry;
         }
 
@@ -133,6 +133,28 @@ namespace Program.Tests
                 Assert.True(Pressed("BTN_CANCEL", root.groupId));
             }
             finally { Object.DestroyImmediate(panel); Stop(entry); }
+        }
+
+        [Fact]
+        public void WithTheLoginsGroupOffItsKeysTriggerNothing_OnAgainTheyDo()
+        {
+            var entry = Start(loginInputOff: false);
+            HostInput.Press(KeyCode.Escape, Time.frameCount + 2, Time.frameCount + 2);
+            HostInput.Press(KeyCode.Escape, Time.frameCount + 4, Time.frameCount + 4);
+            try
+            {
+                var login = Beyond.LoginController.instance.rootPanel;
+                int loginGroup = login.GetComponent<InputBindingGroupMonoTarget>().groupId;
+                login.ToggleLoginBindingGroup(false);
+                Player.Run(2);
+                Assert.False(Pressed("BTN_CANCEL", loginGroup));
+                Assert.True(Pressed("BTN_CANCEL", entry.GetComponent<InputBindingGroupMonoTarget>().groupId));
+
+                login.ToggleLoginBindingGroup(true);
+                Player.Run(2);
+                Assert.True(Pressed("BTN_CANCEL", loginGroup));
+            }
+            finally { Stop(entry); }
         }
 
         [Fact]

@@ -4,7 +4,8 @@ using UnityEngine;
 namespace Beyond.Input
 {
 	/// <summary>
-	/// The group follows this component's enabled state, its parent group and internalEnabled, so
+	/// The group follows this component's enabled state, its parent group, internalEnabled and the
+	/// groups made on it in InputEventCenter (all on), so
 	/// UI panel covering can block input while enabled stays under the panel's own control.
 	/// </summary>
 	public partial class InputBindingGroupMonoTarget : MonoBehaviour, IBindingGroupTarget
@@ -21,7 +22,7 @@ namespace Beyond.Input
 		{
 			get
 			{
-				return this.m_init && this.enabled && this.internalEnabled;
+				return this.m_init && this.enabled && this.internalEnabled && InputEventCenter.AllGroupsEnabled(this);
 			}
 		}
 
