@@ -130,6 +130,7 @@ namespace GameServer
                 if (entry.delay > 0 && !(waited && i == from))
                 {
                     int next = i;
+                    Log($"{entry.message ?? "raw id " + entry.rawId} waits {entry.delay} s");
                     System.Threading.Tasks.Task.Delay(TimeSpan.FromSeconds(entry.delay)).ContinueWith(_ =>
                     {
                         if (!m_running) return;
