@@ -1137,12 +1137,12 @@ namespace Beyond.Gameplay
         /// </summary>
         public UnityEngine.Coroutine LoadLevelScriptDataAsync(int levelIdNum, ulong scriptId, Action<bool, LevelScriptData> callback)
         {
-            var handle = Beyond.MemoryPack.MemoryPackManager.DeSerializeAsyncUseHandle<LevelScriptData>(LevelScriptDataPath(levelIdNum, scriptId), null);
-            return global::Beyond.GameEntry.Instance?.coroutineProxy.StartCoroutine(_AsyncWaitUntilNextFrame(callback, handle.value as LevelScriptData));
+            // The script's MemoryPack data is where its level's data says (LevelData.levelScriptDataPathDict).
+            string path = null;
+            LoadLevelData(ConfigManager.Instance.GetLevelConfig(levelIdNum)?.id)?.levelScriptDataPathDict?.TryGetValue(scriptId, out path);
+            var handle = path != null ? Beyond.MemoryPack.MemoryPackManager.DeSerializeAsyncUseHandle<LevelScriptData>(path, null) : null;
+            return global::Beyond.GameEntry.Instance?.coroutineProxy.StartCoroutine(_AsyncWaitUntilNextFrame(callback, handle?.value as LevelScriptData));
         }
-
-        /// <summary>The level script's MemoryPack data under the asset folder: Data/LevelScript/{levelIdNum}/{scriptId}.mpack.</summary>
-        public static string LevelScriptDataPath(int levelIdNum, ulong scriptId) => $"Data/LevelScript/{levelIdNum}/{scriptId}.mpack";
 
         /// <summary>
         /// Delivers a result to the callback as an `IEnumerator` step instead of invoking it

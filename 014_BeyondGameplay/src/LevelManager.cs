@@ -21,14 +21,18 @@ namespace Beyond.Gameplay
         /// <summary>The level created last and not unloaded yet.</summary>
         public GameLevel curLevel { get; private set; }
 
-        /// <summary>Makes the level of this config, keeps it by its numeric id and makes it the current one.</summary>
+        /// <summary>
+        /// Makes the level of this config and keeps it by its numeric id; it becomes the current one
+        /// when there is none or it is the local player's level (a seamless neighbour is not).
+        /// </summary>
         public GameLevel CreateLevel(ILevelConfig levelCfg)
         {
             if (levelCfg == null)
                 return null;
             var level = new GameLevel(levelCfg.idNum, levelCfg.id);
             m_levels[levelCfg.idNum] = level;
-            curLevel = level;
+            if (curLevel == null || BattleManager.Instance?.localPlayer?.curLevelId == levelCfg.idNum)
+                curLevel = level;
             GameInstance.instance?.OnLevelCreated(level);
             return level;
         }

@@ -19,6 +19,10 @@ namespace Beyond.Gameplay
         [NonSerialized]
         public List<List<int>> groupIds = new List<List<int>>();
 
+        /// <summary>The level that placed the spawner (its messages carry this scene id).</summary>
+        [NonSerialized]
+        public int levelIdNum;
+
         /// <summary>Seed handed to every monster this spawner makes.</summary>
         [NonSerialized]
         public int aiSeed;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.MemoryPack;
 
 namespace Beyond.Gameplay;
@@ -11,8 +12,8 @@ namespace Beyond.Gameplay;
 public partial class SpawnerConfigData : IMemoryPackSerialize {
 	// Properties
 	public Dictionary<String, SpawnerEnemyLibraryItem> enemyLibraryDict {
-		get { return null; }
-		set { }
+		get { return m_enemyLibraryDict ??= enemyLibrary?.ToDictionary(item => item.key); }
+		set { m_enemyLibraryDict = value; }
 	}
 
 	// Fields

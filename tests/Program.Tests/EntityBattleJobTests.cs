@@ -155,6 +155,38 @@ namespace Program.Tests
             }
         }
 
+        // A server monster brought to hp 0 (100 less buff_common_hit's 150) dies: it is dead, leaves
+        // its battle formation slot and its target; a later damage or heal changes nothing.
+        [Fact]
+        public void AMonsterAtHpZeroDies_AndReleasesItsSlotAndTarget()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [ { \"Id\": 5021, \"TemplateId\": \"eny_0001\", \"Hp\": 100 } ] } }") };
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { scene });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => EntityManager.Instance.enemies.Count == 1
+                    && EntityManager.Instance.enemies[0].GetComponent<Beyond.Gameplay.AI.Target>()?.GetLockTarget() != null));
+                Entity monster = EntityManager.Instance.enemies[0];
+                AbilitySystem ability = monster.GetComponent<AbilitySystem>();
+                Assert.NotNull(monster.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot);
+
+                Assert.True(ability.AddBuff(ability, "buff_common_hit").IsValid);
+                Assert.True(monster.IsDead());
+                Player.Run(3);
+                Assert.Null(monster.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot);
+                Assert.Null(monster.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget());
+                Assert.Equal(0, AIManager.GetInstance().battleFormationSystem.GetEnemyCount());
+                ability.AddBuff(ability, "buff_common_heal");
+                ability.AddBuff(ability, "buff_common_hit");
+                Assert.Equal(0d, ability.hp);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         static GameServer.ListedMessage Scene(params ulong[] ids) => new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
             fields = Newtonsoft.Json.Linq.JObject.FromObject(new { SceneNumId = 1001, Detail = new { MonsterList = ids.Select(id => new { Id = id, TemplateId = "eny_0001", Level = 1 }) } }) };
 

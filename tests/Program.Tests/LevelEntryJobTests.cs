@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
 using GameServer;
 using Newtonsoft.Json.Linq;
+using Proto;
 using Xunit;
 
 namespace Program.Tests
@@ -30,6 +32,30 @@ namespace Program.Tests
                 Assert.Equal(1001, GameInstance.player.curLevelId);
                 // The finished load hands the map to the seamless processor: positions map to the level.
                 Assert.Equal(1001, GameWorld.levelLoader.GetLevelIdByPos(GameInstance.player.position));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // The player walks into map01's first row, level 1002's grid: the seamless neighbour is made and
+        // gets its load, start and ready (its script 61, listed by the scene, starts its spawner 6101),
+        // while the player's level 1001 stays current; each spawner asks with its own level's scene id.
+        [Fact]
+        public void WalkingIntoTheNeighboursGrid_StartsTheNeighbour_AndKeepsThePlayersLevelCurrent()
+        {
+            var start = MainGameStart.Run(new List<ListedMessage> { new ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = JObject.Parse("{ 'SceneNumId': 1001, 'LevelScripts': [ { 'ScriptId': 42, 'State': 3 }, { 'ScriptId': 61, 'State': 3 } ] }") } });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => SpawnerManager.instance?.GetSpawnerWithSpawnerUid(5001)?.isStarted == true));
+                GameInstance.player.position = new UnityEngine.Vector3(10, 0, -200);
+                Assert.True(MainGameStart.RunUntil(() => start.server.received.Any(r => r.message is CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE { SpawnerId: 6101 }), 600));
+                Assert.Equal(1001, LevelManager.Instance.curLevel.levelIdNum);
+                var begun = start.server.received.Select(r => r.message).OfType<CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE>().ToList();
+                Assert.Contains(begun, b => b.SpawnerId == 5001 && b.SceneNumId == 1001);
+                Assert.Contains(begun, b => b.SpawnerId == 6101 && b.SceneNumId == 1002);
             }
             finally
             {

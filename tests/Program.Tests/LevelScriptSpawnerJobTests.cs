@@ -28,6 +28,11 @@ namespace Program.Tests
 
         private static LevelScriptRuntime Script42 => LevelScriptManager.Instance?.GetLevelScript(new LevelScriptPtr(42));
 
+        private static List<ListedMessage> Scene(string scripts) => new List<ListedMessage>
+        {
+            new ListedMessage { message = "SC_SELF_SCENE_INFO", fields = JObject.Parse("{ 'SceneNumId': 1001, 'LevelScripts': " + scripts + " }") },
+        };
+
         [Fact]
         public void TheLevelsScriptRuns_AndItsSpawnersWaveBeginsOnTheServersAnswer_AndCompletes()
         {
@@ -56,6 +61,87 @@ namespace Program.Tests
                 Assert.Equal(new UnityEngine.Vector3(11, 0, 1), monster.position);
                 Assert.NotNull(monster.componentContainer);
                 Assert.True(MainGameStart.RunUntil(() => start.server.received.Any(r => r.message is CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE c && c.WaveId == 101), 100));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // The spawned monster takes its template from the spawner's enemy library (package 1:
+        // eny_0003, MaxHp 100) and its spawner holds it; brought to hp 0 it dies and the spawner counts it.
+        [Fact]
+        public void ASpawnersMonster_HasItsTemplate_AndItsSpawnerHoldsIt_AndCountsItsDeath()
+        {
+            var start = MainGameStart.Run(SceneWithScriptState((int)Beyond.GEnums.LevelScriptState.Active));
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => SpawnedMonster?.componentContainer != null, 600));
+                var monster = SpawnedMonster;
+                AbilitySystem ability = monster.GetComponent<AbilitySystem>();
+                Assert.Equal("eny_0003", monster.templateId);
+                Assert.Equal(100d, ability.hp);
+                Assert.True(Spawner.spawnedEntityDict.ContainsKey(monster.id));
+
+                Assert.True(ability.AddBuff(ability, "buff_common_hit").IsValid);
+                Assert.True(monster.IsDead());
+                Assert.Equal(1, Spawner.killedCount);
+                Assert.False(Spawner.spawnedEntityDict.ContainsKey(monster.id));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // A server stage and done flag on the script leave the level's load going: it is ready, and
+        // the script is set up and starts its spawner.
+        [Fact]
+        public void AServerStageAndDoneFlag_LeaveTheLevelReady()
+        {
+            var start = MainGameStart.Run(Scene("[ { 'ScriptId': 42, 'State': 3, 'Stage': 2, 'IsDone': true } ]"));
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Spawner?.isStarted == true && !GameWorld.levelLoader.isLoading, 600));
+                Assert.True(Script42.isDone);
+                Assert.Equal(2, Script42.stage);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // A script that a later scene message turns Active is set up then, and starts its spawner.
+        [Fact]
+        public void AScriptTurnedActiveLater_IsSetUp_AndItsSpawnerStarts()
+        {
+            var start = MainGameStart.Run(SceneWithScriptState((int)Beyond.GEnums.LevelScriptState.Disabled));
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Script42?.data != null && !GameWorld.levelLoader.isLoading, 600));
+                var later = new SC_SELF_SCENE_INFO { SceneNumId = 1001 };
+                later.LevelScripts.Add(new LEVEL_SCRIPT_INFO { ScriptId = 42, State = (int)Beyond.GEnums.LevelScriptState.Active });
+                start.server.SendToAll(later);
+                Assert.True(MainGameStart.RunUntil(() => Spawner?.isStarted == true, 600));
+                Assert.True(Script42.setupDone);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
+        // Script 43's data is read from the path its level data gives (Data/LevelScript/map01_lv001/43.mpack).
+        [Fact]
+        public void AScriptsData_IsReadFromItsLevelDatasPath()
+        {
+            var start = MainGameStart.Run(Scene("[ { 'ScriptId': 43, 'State': 3 } ]"));
+            try
+            {
+                var script = (LevelScriptRuntime)null;
+                Assert.True(MainGameStart.RunUntil(() => (script = LevelScriptManager.Instance?.GetLevelScript(new LevelScriptPtr(43)))?.setupDone == true, 600));
+                Assert.Equal(2, script.data.modules.Count);
             }
             finally
             {

@@ -19,6 +19,13 @@ namespace Beyond.Gameplay.AI
 
         public bool InsideFormationSlot() => FormationSlot != null;
 
+        /// <summary>A dead entity frees its slot and leaves the battle formation.</summary>
+        protected override void OnDie()
+        {
+            FormationSlot?.DetachEntity(entity);
+            AIManager.GetInstance()?.battleFormationSystem?.ExitSystem(entity);
+        }
+
         /// <summary>A strict melee entity takes the formation's front rows.</summary>
         public bool IsMeeleStrict() => m_data != null && m_data.meleeStrict;
     }

@@ -56,6 +56,9 @@ namespace Beyond.Gameplay.AI
             m_lockTarget = target;
         }
 
+        /// <summary>A dead entity locks no target.</summary>
+        protected override void OnDie() => m_lockTarget = null;
+
         public static implicit operator bool(Target target) => !ReferenceEquals(target, null);
     }
 }

@@ -71,8 +71,11 @@ namespace Beyond.Gameplay.Core
 			SetHpInternal(targetHp);
 		}
 
+		/// <summary>Hp ran out: the entity's node dies (EntityManager.EntityNode.Die).</summary>
 		protected virtual void OnHpZero()
 		{
+			if (entity != null && EntityManager.Instance != null && EntityManager.Instance.TryGetNode(entity.id, out var node))
+				node.Die();
 		}
 
 		/// <summary>Whether the hp bar is hidden.</summary>

@@ -144,7 +144,20 @@ namespace Beyond.Gameplay.Core
       public void RemoveFromGrid() { }
       public void RequestGridUpdate() { }
 
-      public void Die() { }
+      /// <summary>
+      /// The spawned entity dies once: it is marked dead, its started components hear of it
+      /// (ComponentContainer.OnEntityDie), and the spawner that spawned it counts it.
+      /// </summary>
+      public void Die()
+      {
+        if (m_isDead || m_entity == null)
+          return;
+        m_isDead = true;
+        m_entity.Die();
+        m_entity.componentContainer?.OnEntityDie();
+        if (m_data is MonsterData { spawner: not null } monster)
+          monster.spawner.OnEntityDie(id, monster.waveId, monster.groupId, monster.actionId);
+      }
       public void Release() { }
 
       [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -194,7 +194,11 @@ namespace Beyond.Gameplay.Core
             if (level == null)
             {
                 m_seamlessProcessor.RemoveLoaded(levelIdNum);
+                yield break;
             }
+            GameInstance.instance?.OnLevelLoad(level);
+            GameInstance.instance?.OnLevelStart(level);
+            GameInstance.instance?.OnLevelReady(level);
         }
 
         private GameLevel _LoadGameLevel(int levelIdNum)
@@ -1096,6 +1100,7 @@ namespace Beyond.Gameplay.Core
                     if (s_loader != null && m_pipeline.m_mapConfig != null)
                     {
                         s_loader.m_seamlessProcessor.SetupMap(m_pipeline.m_mapConfig);
+                        s_loader.m_seamlessProcessor.AddLoaded(m_pipeline.m_levelIdNum);
                         s_loader.m_seamlessProcessor.StartTraverse();
                     }
 

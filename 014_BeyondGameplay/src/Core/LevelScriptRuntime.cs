@@ -1467,6 +1467,14 @@ namespace Beyond.Gameplay.Core
             {
                 m_delayToSetupScriptEntityDataSet = new HashSet<ulong>();
             }
+            // The script's action context (its graphs' blackboard under the container's, the executor
+            // of its own entity actions) and its trigger lists, which the server's stage and done flag reach.
+            actionContext ??= ActionContext.Allocate();
+            actionContext.entityActionExecutor ??= RecycleHelper.SafeCreateObject<ActionExecutor>();
+            ResetActionGraphParamBlackboard();
+            triggerOnScriptActiveList ??= new List<ObjectPtr<EventActionTrigger>>();
+            triggerOnScriptPreActiveList ??= new List<ObjectPtr<EventActionTrigger>>();
+            triggerOnScriptPreStartList ??= new List<ObjectPtr<EventActionTrigger>>();
         }
 
         public bool Setup(LevelScriptData data)
@@ -2712,6 +2720,11 @@ namespace Beyond.Gameplay.Core
                 case LevelScriptState.Active:
                 {
                     isStarted = true;
+                    // Turned Active once its data is in: it is set up now (else _OnLevelScriptDataLoaded does it).
+                    if (data != null && !setupDone && container.RuntimeContext.mapMode.IsMatchedMapMode(briefData.defaultTemplate.includeMapMode))
+                    {
+                        setupDone = Setup(data);
+                    }
                     break;
                 }
 

@@ -33,6 +33,9 @@ namespace Beyond.Gameplay.Core
         public EnemyServerData serverData;
 
         public ulong uid;
+        /// <summary>The spawner that spawned it, and the wave, group and action it came from (none for a server monster).</summary>
+        public SpawnerRuntime spawner;
+        public int waveId, groupId, actionId;
         public int tid;
         public int groupTid;
         public float beginTime;

@@ -41,6 +41,7 @@ namespace Beyond.Gameplay.Core
                     continue;
                 TryLoadConfigDataAsync(instData.configId, config);
                 // The ids the level gives the waves and groups: those of the config's own records.
+                instData.levelIdNum = gameLevel.levelIdNum;
                 instData.waveIds.Clear();
                 instData.groupIds.Clear();
                 foreach (var wave in config.waveList)
@@ -61,7 +62,8 @@ namespace Beyond.Gameplay.Core
             if (!m_placedLevels.Contains(level.levelIdNum) || !m_startedLevels.Add(level.levelIdNum))
                 return;
             foreach (var spawner in m_spawners)
-                spawner.OnLevelStart();
+                if (spawner.instData.levelIdNum == level.levelIdNum)
+                    spawner.OnLevelStart();
         }
 
         public override void OnLevelUnload(GameLevel level)

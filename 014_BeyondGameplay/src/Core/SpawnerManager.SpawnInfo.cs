@@ -25,6 +25,7 @@ namespace Beyond.Gameplay.Core
             public SpawnerMonsterBornTypeEnum monsterBirthType;
             public bool isPermitToCompleteWhenAllAlive;
             public int curGroupId;
+            public int curActionId;
             public SpawnerGroupMode curGroupMode;
             public string curGroupModeTargetKey;
             public int curGroupModeKillCount;
@@ -54,6 +55,8 @@ namespace Beyond.Gameplay.Core
         /// <summary>
         /// Records the monster to spawn under its uid (a later spawn of the same uid replaces it) and
         /// hands it to the entity manager's spawn pipeline, whose node goes by the data's id: the uid.
+        /// Its template is the enemy of its spawner's library entry keyed by its package id; once
+        /// spawned, its spawner's timeline tracks it (spawner, wave, group and action of spawnInfo).
         /// </summary>
         public void SpawnMonster(MonsterData monsterData)
         {
@@ -61,10 +64,18 @@ namespace Beyond.Gameplay.Core
                 return;
             m_spawnedMonsters[monsterData.uid] = monsterData;
             monsterData.id = monsterData.uid;
+            monsterData.spawner = GetSpawnerWithSpawnerUid(spawnInfo.spawnerId);
+            monsterData.groupId = spawnInfo.curGroupId;
+            monsterData.actionId = spawnInfo.curActionId;
+            if (monsterData.spawner?.timeline.groupBlockDict.TryGetValue(monsterData.groupId, out var group) == true)
+                monsterData.waveId = group.parent.waveId;
+            if (monsterData.spawner?.configData.enemyLibraryDict?.TryGetValue(monsterData.tid.ToString(), out var enemy) == true)
+                monsterData.templateId = enemy.enemyId;
             string from = $"spawner {spawnInfo.spawnerId} wave {spawnInfo.waveId}";
             EntityManager.EntityNode.CreateNode(monsterData).CallOnSpawned(monster =>
             {
                 Debug.Log($"SpawnerManager: monster {monster} (package {monsterData.tid}) of {from} spawned at {monster.position}");
+                monsterData.spawner?.timeline.OnEntitySpawned(monster, monsterData.waveId, monsterData.groupId, monsterData.actionId);
                 EntityManager.Instance?._OnEnemySpawned(monster);
             });
         }

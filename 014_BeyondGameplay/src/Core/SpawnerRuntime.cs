@@ -1455,6 +1455,7 @@ namespace Beyond.Gameplay.Core
                 // data.
                 spawner.TryGetPatrolData(actionId, default, out var patrolData);
                 timeline.spawner.instData.spawnerManager.spawnInfo.spawnerId = spawner.configData.uid;
+                timeline.spawner.instData.spawnerManager.spawnInfo.curActionId = actionId;
                 
                 for (var idx = 0; idx < actionDataSpawnMonsterFromTemplate.enemyPositionList.Count; idx++)
                 {
@@ -1807,6 +1808,7 @@ namespace Beyond.Gameplay.Core
                         SpawnerRuntime spawnerRuntime = LevelManager.instance.curLevel.spawnerManager.GetSpawnerWithSpawnerUid(spawner.instData.spawnerId);
                         spawnerRuntime.TryGetPatrolData(actionId, default, out var patrolData);
                         spawner.instData.spawnerManager.spawnInfo.spawnerId = spawner.configData.uid;
+                        spawner.instData.spawnerManager.spawnInfo.curActionId = actionId;
                         
                         for (int idx = 0; idx < actionDataSpawnMonsterFromTemplate.preBornData.preBornPositionList.Count; idx++)
                         {
@@ -2242,7 +2244,7 @@ namespace Beyond.Gameplay.Core
 
                 _Log(nameof(TryToSendStart));
                 m_sentBeginWave = true;
-                new global::Proto.CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE { SceneNumId = LevelManager.instance.curLevel.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
+                new global::Proto.CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE { SceneNumId = spawner.instData.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
             }
             
             public void OnEntitySpawnDataAssigned(ulong entityLid)
@@ -2285,7 +2287,7 @@ namespace Beyond.Gameplay.Core
 
                 _Log(nameof(CheckAndSendConfirmWaveComplete));
                 m_sendConfirmComplete = true;
-                new global::Proto.CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE { SceneNumId = LevelManager.instance.curLevel.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
+                new global::Proto.CS_SCENE_MONSTER_SPAWNER_CONFIRM_WAVE_COMPLETE { SceneNumId = spawner.instData.levelIdNum, SpawnerId = spawner.instData.spawnerId, WaveId = waveId }.Send();
             }
 
             public void StartWave()
