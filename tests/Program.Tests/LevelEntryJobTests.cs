@@ -39,7 +39,7 @@ namespace Program.Tests
             }
         }
 
-        // The player walks into map01's first row, level 1002's grid: the seamless neighbour is made and
+        // The player walks into map01's first column, level 1002's grid: the seamless neighbour is made and
         // gets its load, start and ready (its script 61, listed by the scene, starts its spawner 6101),
         // while the player's level 1001 stays current; each spawner asks with its own level's scene id.
         [Fact]
@@ -50,7 +50,7 @@ namespace Program.Tests
             try
             {
                 Assert.True(MainGameStart.RunUntil(() => SpawnerManager.instance?.GetSpawnerWithSpawnerUid(5001)?.isStarted == true));
-                GameInstance.player.position = new UnityEngine.Vector3(10, 0, -200);
+                GameInstance.player.position = new UnityEngine.Vector3(-200, 0, 12);
                 Assert.True(MainGameStart.RunUntil(() => start.server.received.Any(r => r.message is CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE { SpawnerId: 6101 }), 600));
                 Assert.Equal(1001, LevelManager.Instance.curLevel.levelIdNum);
                 var begun = start.server.received.Select(r => r.message).OfType<CS_SCENE_MONSTER_SPAWNER_BEGIN_WAVE>().ToList();

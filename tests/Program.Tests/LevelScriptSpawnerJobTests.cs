@@ -132,15 +132,15 @@ namespace Program.Tests
             }
         }
 
-        // Script 43's data is read from the path its level data gives (Data/LevelScript/map01_lv001/43.mpack).
+        // Script 44's data is read from the path its level data gives (Data/LevelScript/map01_lv001/44.mpack).
         [Fact]
         public void AScriptsData_IsReadFromItsLevelDatasPath()
         {
-            var start = MainGameStart.Run(Scene("[ { 'ScriptId': 43, 'State': 3 } ]"));
+            var start = MainGameStart.Run(Scene("[ { 'ScriptId': 44, 'State': 3 } ]"));
             try
             {
                 var script = (LevelScriptRuntime)null;
-                Assert.True(MainGameStart.RunUntil(() => (script = LevelScriptManager.Instance?.GetLevelScript(new LevelScriptPtr(43)))?.setupDone == true, 600));
+                Assert.True(MainGameStart.RunUntil(() => (script = LevelScriptManager.Instance?.GetLevelScript(new LevelScriptPtr(44)))?.setupDone == true, 600));
                 Assert.Equal(2, script.data.modules.Count);
             }
             finally
