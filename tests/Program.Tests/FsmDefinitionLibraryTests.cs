@@ -11,7 +11,7 @@ namespace Program.Tests
     {
         private static ECSVATFSMDefinitionData Data() => new ECSVATFSMDefinitionData
         {
-            states = new[]
+            states = new List<StateData>
             {
                 new StateData
                 {
@@ -30,7 +30,7 @@ namespace Program.Tests
                 },
                 new StateData { name = "Work_Start", transitions = new List<TransitionData>() },
             },
-            parameters = new[]
+            parameters = new List<ParameterData>
             {
                 new ParameterData { nameHash = "Speed".GetHashCode(), parameterType = "Float" },
                 new ParameterData { nameHash = "MotionTime".GetHashCode(), parameterType = "MotionTime" },
@@ -42,7 +42,7 @@ namespace Program.Tests
         {
             int a = 101, b = 202;
             var reversed = Data();
-            global::System.Array.Reverse(reversed.states);
+            reversed.states.Reverse();
             using var start = MainGameStart.Run();   // the factory manager's init makes the library
             FSMDefinitionLibrary.InitFSMDefinition(a, Data());
             FSMDefinitionLibrary.InitFSMDefinition(b, reversed);

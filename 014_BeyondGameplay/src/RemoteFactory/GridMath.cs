@@ -331,6 +331,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
             for (int i = 0; i < points.Count - 1; i++)
             {
+                // The cell the previous leg stopped on, one short of this leg's start (a bend).
+                if (i > 0)
+                    detailPoints.Add(points[i - 1]);
                 int dx = global::System.Math.Abs(points[i].x - points[i + 1].x);
                 int dz = global::System.Math.Abs(points[i].z - points[i + 1].z);
 
@@ -397,7 +400,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 }
             }
             // The last segment's stepped start and the endpoint are added here because each loop
-            // stops one cell short.
+            // stops one cell short (an inner leg's is added as the next leg starts).
             detailPoints.Add(points[points.Count - 2]);
             detailPoints.Add(points[points.Count - 1]);
         }

@@ -14,7 +14,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-    public static class ProtoParse
+    public static partial class ProtoParse
     {
         /// <summary>
         /// True only when the node has the common component and that component's basic info enables
@@ -48,7 +48,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
         #region 栅格
 
-        public static class Grid
+        public static partial class Grid
         {
             
             /// <summary>
@@ -101,25 +101,6 @@ namespace Beyond.Gameplay.RemoteFactory
                 return LineMeshSpatialIndex.IsMeshIntersectWithGridPath3D(mesh, gridPath, gridPathHeight);
             }
             
-            /// <summary>
-            /// Each leg counts as its longer horizontal axis (Chebyshev), matching diagonal steps;
-            /// for example (0,0,0) to (3,0,1) adds 3. Height is ignored.
-            /// </summary>
-            public static int CalculateLineMeshHorizontalLengthWithAnchors(List<Vector3Int> anchors)
-            {
-                if (anchors is not { Count: > 1 })
-                    return 0;
-
-                int totalLength = 0;
-
-                for (int i = 1; i < anchors.Count; i++)
-                    totalLength += math.max(
-                        global::System.Math.Abs(anchors[i - 1].x - anchors[i].x), 
-                        global::System.Math.Abs(anchors[i - 1].z - anchors[i].z));
-                
-                return totalLength;
-            }
-
             /// <summary>
             /// A size of 1 on the facing axis means the line runs along the other axis, so that
             /// axis's length minus 1 is used.

@@ -338,8 +338,8 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public IVoxelSpaceQuery GetVoxelSpaceQuery(string mapId) => null;
 
-        /// <summary>The layout of the synced chapter's placed nodes (one layout: the sync gives one chapter).</summary>
-        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => m_mapVoxelLayoutQuery;
+        /// <summary>The layout of the placed nodes of that map (its id as the string of the nodes' int map id); null for another id.</summary>
+        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => int.TryParse(mapId, out int id) ? m_mapVoxelLayoutQuery.GetLayout(id) : null;
 
         protected override void InternalInit()
         {
@@ -623,7 +623,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
             var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
             var fsmData = config?.vatFSMDefinitionData;
-            if (fsmData?.states == null || fsmData.states.Length == 0)
+            if (fsmData?.states == null || fsmData.states.Count == 0)
                 return;
             var guid = new FixedString64Bytes(string.IsNullOrEmpty(fsmData.fsmName) ? node.templateId : fsmData.fsmName);
             if (!Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.s_assetHashGuidToHandle.ContainsKey(guid.GetHashCode()))
@@ -717,7 +717,7 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         private static Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData _WithNameHashes(Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData data)
         {
-            foreach (var parameter in data.parameters ?? global::System.Array.Empty<Beyond.Gameplay.Factory.ECSVATFSM.ParameterData>())
+            foreach (var parameter in data.parameters ?? new List<Beyond.Gameplay.Factory.ECSVATFSM.ParameterData>())
             {
                 if (parameter.nameHash == 0 && !string.IsNullOrEmpty(parameter.name))
                     parameter.nameHash = parameter.name.GetHashCode();
@@ -1026,13 +1026,13 @@ namespace Beyond.Gameplay.RemoteFactory
         }
         #endregion
         /// <summary>
-        /// The node standing on that cell of the synced chapter's layout; a cell no node stands on,
+        /// The node standing on that cell of the current map's layout; a cell no node stands on,
         /// or one off the layout, gives null and false.
         /// </summary>
         public bool TrySampleNode(Vector3Int position, out INodeHandler result)
         {
             result = null;
-            if (m_mapVoxelLayoutQuery == null || !m_mapVoxelLayoutQuery.Query(position, out var info))
+            if (m_mapVoxelLayoutQuery == null || !m_mapVoxelLayoutQuery.GetLayout(currentMapId).Query(position, out var info))
                 return false;
             result = info.placeInstance as INodeHandler;
             return result != null;
@@ -1410,7 +1410,7 @@ namespace Beyond.Gameplay.RemoteFactory
             itemId = null;
             if (m_chapterInfo == null || m_chapterInfo.chapterId != chapterId ||
                 m_chapterInfo.GetNode(nodeId) is not INodeHandler node || node.transform == null ||
-                !m_mapVoxelLayoutQuery.Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
+                !m_mapVoxelLayoutQuery.GetLayout(node.transform.mapId).Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
                 !info.isConveyor || info.placeInstance != node)
                 return false;
             if (!m_gameWorldAgentDirect.TryGetChainEntity(nodeId, out var entity) ||

@@ -50,18 +50,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
             public void FillPoints(List<Vector3Int> result) => result.AddRange(m_points);
 
-            /// <summary>Cells a line mesh is laid on (GridMath.LineToDetailPointSlope); 0 for another mesh.</summary>
-            public int lineLength
-            {
-                get
-                {
-                    if (meshType != (int)global::Beyond.GEnums.FCMeshType.Line || m_points.Count == 0)
-                        return 0;
-                    var cells = new List<Vector3Int>();
-                    GridMath.LineToDetailPointSlope(new List<Vector3Int>(m_points), cells);
-                    return cells.Count;
-                }
-            }
+            /// <summary>
+            /// A line mesh's length over its anchors (ProtoParse.Grid.CalculateLineMeshHorizontalLengthWithAnchors:
+            /// from its first cell to its last, one less than the cells it is laid on); 0 for another mesh.
+            /// </summary>
+            public int lineLength => meshType == (int)global::Beyond.GEnums.FCMeshType.Line
+                ? ProtoParse.Grid.CalculateLineMeshHorizontalLengthWithAnchors(m_points) : 0;
         }
     }
 }

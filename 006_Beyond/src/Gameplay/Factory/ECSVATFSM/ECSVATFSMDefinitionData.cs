@@ -15,17 +15,11 @@ public class ECSVATFSMDefinitionData
 
 	public string defaultStateName;
 
-	/// <summary>
-	/// An array, as FSMDefinitionLibrary finds states by index in it (Array.FindIndex).
-	/// </summary>
-	public StateData[] states;
+	public List<StateData> states;
 
 	public List<TransitionData> transitions;
 
-	/// <summary>
-	/// An array, as FSMDefinitionLibrary finds parameters by index in it (Array.FindIndex).
-	/// </summary>
-	public ParameterData[] parameters;
+	public List<ParameterData> parameters;
 
 	public List<AnimationClipData> animationClips;
 }

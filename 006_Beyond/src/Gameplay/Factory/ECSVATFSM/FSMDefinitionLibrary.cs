@@ -65,7 +65,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
             {
                 FSMStateDefinition stateDef = new FSMStateDefinition();
                 stateDef.stateNameHash = new FixedString64Bytes(state.name);
-                byte stateIndex = (byte)Array.IndexOf(data.states, state);
+                byte stateIndex = (byte)data.states.IndexOf(state);
                 stateDef.index = stateIndex;
                 stateDef.nameHash = state.name.GetHashCode();
                 stateDef.speed = state.speed;
@@ -93,20 +93,22 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                         // A "_Start" suffix is stripped before matching, so "Run_Start" answers to
                         // "Run". No match gives -1, which wraps to 255 as a byte and reads like
                         // ANY_STATE_INDEX.
-                        transDef.destinationState = (byte)Array.FindIndex(data.states, s => 
+                        transDef.destinationState = (byte)data.states.FindIndex(s => 
                         {
                             var name = s.name.EndsWith("_Start") ? s.name.Replace("_Start", "") : s.name;
                             return name == transition.destinationState;
                         });
                     }
                     transDef.orderWeight = transition.order;
+                    transDef.duration = transition.duration;
+                    transDef.exitTime = transition.exitTime;
                     FSMConditionDefinitionAllocator conditionAllocator = new FSMConditionDefinitionAllocator(32, Allocator.Temp);
                     foreach (var condition in transition.conditions)
                     {
                         FSMCondition condDef = new FSMCondition();
                         // An unknown parameter hash also becomes 255 here, which _Evaluate would
                         // index without a check.
-                        condDef.parameterIndex = (byte)Array.FindIndex(data.parameters, p => p.nameHash == condition.parameterNameHash);
+                        condDef.parameterIndex = (byte)data.parameters.FindIndex(p => p.nameHash == condition.parameterNameHash);
                         condDef.threshold = new IntOrFloat(condition.floatValue);
                         // Enum.Parse throws on a name that is not in the enum, which stops loading
                         // this definition.
@@ -128,10 +130,10 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                 stateAllocator.Add(stateDef);
                 // The key pairs def.structureHash with the state name hash, so equal names in
                 // different definitions stay separate.
-                s_stateNameHashToIndex[new int2(def.structureHash, state.name.GetHashCode())] = (byte)Array.FindIndex(data.states, s => s.name == state.name);
+                s_stateNameHashToIndex[new int2(def.structureHash, state.name.GetHashCode())] = (byte)data.states.FindIndex(s => s.name == state.name);
             }
             def.states = stateAllocator.CopyToFixedList(Allocator.Persistent);
-            def.defaultStateIndex = (byte)System.Math.Max(0, Array.FindIndex(data.states, s => s.name == data.defaultStateName));
+            def.defaultStateIndex = (byte)System.Math.Max(0, data.states.FindIndex(s => s.name == data.defaultStateName));
 
             FSMParameterDefinitionAllocator paramAllocator = new FSMParameterDefinitionAllocator(32, Allocator.Temp);
             foreach (var parameter in data.parameters)
@@ -140,7 +142,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
                 parDef.parameterNameHash = parameter.nameHash;
                 parDef.parameterType = (ParameterType)Enum.Parse(typeof(ParameterType), parameter.parameterType);
                 paramAllocator.Add(parDef);
-                s_parameterNameHashToIndex[new int2(def.structureHash, parameter.nameHash)] = (byte)Array.FindIndex(data.parameters, p => p.nameHash == parameter.nameHash);
+                s_parameterNameHashToIndex[new int2(def.structureHash, parameter.nameHash)] = (byte)data.parameters.FindIndex(p => p.nameHash == parameter.nameHash);
             }
             def.parameters = paramAllocator.CopyToFixedList128(Allocator.Persistent);
 

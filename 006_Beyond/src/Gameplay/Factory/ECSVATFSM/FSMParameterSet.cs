@@ -58,9 +58,11 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         }
 
         /// <summary>
-        /// The parameter index of the trigger received last; -1 when none is.
+        /// The parameter index of the trigger received last; -1 when none is, or when a taken
+        /// transition has used it since (ResetUsedTriggers), so that it fires once.
         /// </summary>
-        public int GetReceivedTrigger() => m_receivedTriggerSlot - 1;
+        public int GetReceivedTrigger() =>
+            m_receivedTriggerSlot > 0 && !GetTriggerUsedBitAt((byte)(m_receivedTriggerSlot - 1)) ? m_receivedTriggerSlot - 1 : -1;
 
         public bool GetTriggerUsedBitAt(byte index) => (m_triggerUsedBits & (1u << index)) != 0;
 
