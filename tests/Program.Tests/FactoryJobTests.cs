@@ -59,26 +59,26 @@ namespace Program.Tests
                 var render = unit.GetComponentData<Beyond.Gameplay.Factory.RenderEntityComponent>().entity;
                 Assert.Equal("Work_Start".GetHashCode(), render.GetComponentData<Beyond.Gameplay.Factory.Prefab_Logistic_Core_Renderer_Key_ComponentStaticAnimation1_PlayStateRq_SetAnimatorParamRequestEntityComponent>().playStateHash);
 
-                // The cargo on the 3-cell belt, predicted at the factory timer's server time (the
-                // sync's 100000 plus the frames since): read as cells to the belt's end, the later item
-                // stands 1.9 cells from it less 2 per second; both are on the middle cell for a while.
+                // The cargo on the 3-cell belt (length 2), predicted at the factory timer's server time
+                // (the sync's 100000 plus the frames since): both items enter after it, so each stands
+                // more than the belt's length from its end, 0.8 cells apart, and is drawn at its start.
                 long elapsed = factory.timer.serverTime - 100000;
                 Assert.InRange(elapsed, 1, 300);
                 var items = new List<SyncItem>();
                 factory.currentChapterInfo.GetNode(3).GetComponentInPosition(0).boxConveyor.FillAllItems(items);
-                Assert.Equal(new long[] { 100500, 101400 }, items.ConvertAll(i => i.tms));
-                var distances = factory.PredictCargoDistances(items, 3);
-                Assert.Equal(1.901f - 0.002f * elapsed, distances[1], 3);
+                var distances = factory.PredictCargoDistances(items, 2);
+                Assert.Equal(3.4 - elapsed / 1000.0, distances[1], 0.01);
+                Assert.Equal(0.8, distances[1] - distances[0], 0.01);
                 // The frame's cargo prediction (CargoPredictProcessor) on the belt's chain entity, at the same time.
                 var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(beltEntity);
                 Assert.Equal(factory.timer.serverTime, cargo.predictedTime);
                 Assert.Equal(distances, cargo.distances);
-                // The frame's cargo render buffer (swapped at the frame's end): each item on the belt's
-                // cells x 3..5 at z 1, at a cell's centre half a cell in: x = 5.5 less its distance.
-                Assert.Equal(distances.ConvertAll(d => 5.5f - d), CargoDrawn(factory).ConvertAll(p => p.x));
-                Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out string item));
+                // The frame's cargo render buffer (swapped at the frame's end): on the line through the
+                // belt's cells x 3..5 at z 1, at the belt's start.
+                Assert.Equal(new[] { 3f, 3f }, CargoDrawn(factory).ConvertAll(p => p.x));
+                Assert.True(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out string item));
                 Assert.Equal("item_iron_ore", item);
-                Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(3, 1), out _));
+                Assert.False(factory.GetItemInLogisticPos(1, 3, new Vector2Int(4, 1), out _));
                 Assert.False(factory.GetItemInLogisticPos(1, 2, new Vector2Int(7, 1), out _));   // not a conveyor
             }
             finally
@@ -148,6 +148,110 @@ namespace Program.Tests
             {
                 start.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Starts with the first sync of data/GameServer/FactoryMessages.json (chapter 2: the smelter 21
+        /// out of power, a unit with no states, the bent belt 24 with three items, a pipe, an unknown
+        /// template, node 27 on map 3); SendSync sends a later entry of that list between frames.
+        /// </summary>
+        internal static MainGameStart StartFactory()
+        {
+            var start = MainGameStart.Run(FactoryList().GetRange(0, 1));
+            Assert.True(MainGameStart.RunUntil(() => GameInstance.remoteFactoryManager.currentChapterInfo?.GetNode(27) != null));
+            MainGameStart.RunUntil(() => false, 1);   // a frame more: the frame's cargo prediction
+            return start;
+        }
+
+        internal static void SendSync(MainGameStart start, int entry) => start.server.SendToAll(FactoryList()[entry].Build());
+
+        private static List<GameServer.ListedMessage> FactoryList() => Newtonsoft.Json.JsonConvert.DeserializeObject<List<GameServer.ListedMessage>>(
+            File.ReadAllText(Path.Combine(UnityEngine.StandIn.DataFolder.Root, "GameServer", "FactoryMessages.json")));
+
+        [Fact]
+        public void AUsedPowerOnTriggerDoesNotFireAgain()
+        {
+            using var start = StartFactory();
+            Assert.Equal("Off", UnitState(21));
+            SendSync(start, 1);   // in power: Off -> Warm_Start -> Run -> Off
+            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Run", 300));
+            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Off", 300));
+            SendSync(start, 2);   // out of power: three seconds on, it is still off
+            Assert.False(MainGameStart.RunUntil(() => UnitState(21) != "Off", 90));
+        }
+
+        [Fact]
+        public void PlayRequestsCarryTheirTransitionsDurations()
+        {
+            using var start = StartFactory();
+            Assert.True(GameInstance.remoteFactoryManager.TryGetUnitEntity(21, out var unit));
+            var render = unit.GetComponentData<Beyond.Gameplay.Factory.RenderEntityComponent>().entity;
+            SendSync(start, 1);
+            var played = new List<(int, float)>();
+            MainGameStart.RunUntil(() =>
+            {
+                if (UnityEngine.TalveLio.ECS.EntityManager.Mgr.TryGetComponent(render, out Beyond.Gameplay.Factory.Prefab_Logistic_Core_Renderer_Key_ComponentStaticAnimation1_PlayStateRq_SetAnimatorParamRequestEntityComponent rq) &&
+                    (played.Count == 0 || played[^1] != (rq.playStateHash, rq.transition)))
+                    played.Add((rq.playStateHash, rq.transition));
+                return played.Count == 3;
+            }, 300);
+            Assert.Equal(new List<(int, float)> { ("Warm_Start".GetHashCode(), 0.25f), ("Run".GetHashCode(), 0.1f), ("Off".GetHashCode(), 0.4f) }, played);
+        }
+
+        [Fact]
+        public void EachMapHasItsOwnLayout()
+        {
+            using var start = StartFactory();
+            var factory = GameInstance.remoteFactoryManager;
+            Assert.True(factory.TrySampleNode(new Vector3Int(12, 0, 11), out var node));   // the main map's smelter
+            Assert.Equal(21u, node.nodeId);
+            Assert.True(factory.GetMapVoxelLayout("3").Query(new Vector3Int(12, 0, 11), out var info));
+            Assert.Equal(27u, ((INodeHandler)info.placeInstance).nodeId);
+            SendSync(start, 2);   // node 27 is no longer listed
+            Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo.GetNode(27) == null));
+            Assert.True(factory.TrySampleNode(new Vector3Int(12, 0, 11), out node));
+            Assert.Equal(21u, node.nodeId);
+            Assert.False(factory.GetMapVoxelLayout("3").Query(new Vector3Int(12, 0, 11), out _));
+        }
+
+        [Fact]
+        public void ABentBeltCoversEveryCellOfItsPath()
+        {
+            using var start = StartFactory();
+            var factory = GameInstance.remoteFactoryManager;
+            // Belt 24: (12, 12) to (16, 12), then to (16, 14); (15, 12) is the cell before the bend.
+            var path = new List<Vector3Int> { new(12, 0, 12), new(13, 0, 12), new(14, 0, 12), new(15, 0, 12), new(16, 0, 12), new(16, 0, 13), new(16, 0, 14) };
+            foreach (var cell in path)
+            {
+                Assert.True(factory.TrySampleNode(cell, out var node));
+                Assert.Equal(24u, node.nodeId);
+            }
+            Assert.True(factory.TrySampleConveyor(new Vector2Int(15, 12), out uint id, out _, out _, out var belt));
+            Assert.Equal(24u, id);
+            Assert.Equal(path, UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt).cells);
+        }
+
+        [Fact]
+        public void CargoMovesAtConveyorSpeedInEntryOrderOverTheBeltsLength()
+        {
+            using var start = StartFactory();
+            var factory = GameInstance.remoteFactoryManager;
+            Assert.True(factory.TrySampleConveyor(new Vector2Int(12, 12), out _, out _, out _, out var belt));
+            var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+            Assert.Equal(6f, cargo.length);   // ProtoParse.Grid.CalculateLineMeshHorizontalLengthWithAnchors: 4 + 2
+            // The copper entered first (198500), then the two iron (199600, 200400): the copper is nearest the end.
+            Assert.Equal(new long[] { 198500, 199600, 200400 }, cargo.inTimes);
+            Assert.Equal("item_copper_ore", cargo.itemIds[0]);
+            var before = new List<float>(cargo.distances);
+            long t0 = cargo.predictedTime;
+            Assert.Equal(0.8, before[1] - before[0], 0.01);   // the prediction's least gap: 0.8 of minDist
+            Assert.Equal(0.8, before[2] - before[1], 0.01);
+            MainGameStart.RunUntil(() => false, 30);
+            cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+            float moved = (cargo.predictedTime - t0) / 1000f * RemoteFactoryManager.CONVEYOR_SPEED;
+            Assert.InRange(moved, 0.5f, 2f);
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(before[i] - moved, cargo.distances[i], 0.01);
         }
 
         private static unsafe List<Unity.Mathematics.float3> CargoDrawn(RemoteFactoryManager factory)

@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.Gameplay.Factory.ECSVATFSM;
 using Unity.Collections;
 using Unity.Mathematics;
+using UnityEngine.TalveLio.ECS;
 using Xunit;
 
 namespace Program.Tests
@@ -49,6 +51,20 @@ namespace Program.Tests
             Assert.Equal((byte)0, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(a, "Idle".GetHashCode())]);
             Assert.Equal((byte)1, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(b, "Idle".GetHashCode())]);
             Assert.Equal("Work_Start", FSMDefinitionLibrary.GetStateName(FSMDefinitionLibrary.s_assetHashGuidToHandle[b], 0));
+        }
+
+        [Fact]
+        public void AUnitConfigsListsOfStatesAndParametersLoadFromData()
+        {
+            // data/Factory/UnitConfig/smelter_1.json, read into the first commit's List<StateData>/List<ParameterData>.
+            using var start = FactoryJobTests.StartFactory();
+            var factory = Beyond.Gameplay.GameInstance.remoteFactoryManager;
+            Assert.True(factory.TryGetUnitEntity(21, out var unit));
+            uint handle = unit.GetComponentData<Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Data>().data.definitionEntityHandle;
+            Assert.Equal(new[] { "Off", "Warm_Start", "Run", "Jammed" }, new[] { 0, 1, 2, 3 }.Select(i => FSMDefinitionLibrary.GetStateName(handle, (byte)i)));
+            Assert.Equal((byte)0, FSMDefinitionLibrary.s_parameterNameHashToIndex[new int2(new FixedString64Bytes("smelter_1").GetHashCode(), "InPower".GetHashCode())]);
+            Assert.False(factory.TryGetUnitEntity(22, out _));   // storage_1: a unit config with no states
+            Assert.False(factory.TryGetUnitEntity(26, out _));   // no unit config
         }
     }
 }

@@ -400,6 +400,7 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             if (node.GetComponentInPosition(0)?.boxConveyor == null || !m_gameWorldAgentDirect.TryGetChainEntity(node.nodeId, out var entity))
                 return;
+            items = _InEntryOrder(items);
             ZEntityManager.Mgr.AddComponent(entity, new ConveyorCargoFragment
             {
                 itemIds = items.ConvertAll(i => i.id),
@@ -1419,7 +1420,8 @@ namespace Beyond.Gameplay.RemoteFactory
             var distances = cargo.distances;
             for (int i = 0; distances != null && i < distances.Count; i++)
             {
-                int cell = Mathf.Clamp(Mathf.FloorToInt(info.totalLength - distances[i]), 0, info.totalLength - 1);
+                // The cells stand one apart from the belt's start; an item is on the cell nearest it.
+                int cell = Mathf.Clamp(Mathf.RoundToInt(cargo.length - distances[i]), 0, cargo.cells.Count - 1);
                 if (cell == info.partIndex)
                 {
                     itemId = cargo.itemIds[i];
@@ -1429,16 +1431,25 @@ namespace Beyond.Gameplay.RemoteFactory
             return false;
         }
 
-        /// <summary>Each item's predicted distance in cells to the end of a belt of that length, at the timer's server time.</summary>
+        /// <summary>
+        /// Each item's predicted distance in cells to the end of a belt of that length, at the timer's
+        /// server time, the items in the order they entered (RemoteFactoryUtil.ConveyorCargoDistances).
+        /// </summary>
         public List<float> PredictCargoDistances(List<SyncItem> items, int beltLength)
         {
-            var times = new List<long>(items.Count);
-            foreach (var item in items)
-                times.Add(item.tms);
+            var times = _InEntryOrder(items).ConvertAll(i => i.tms);
             var result = new List<float>(items.Count);
-            RemoteFactoryUtil.ConveyorCargoPosPrediction(m_hgTimer.serverTime, CONVEYOR_SPEED, beltLength,
+            RemoteFactoryUtil.ConveyorCargoDistances(m_hgTimer.serverTime, CONVEYOR_SPEED, beltLength,
                 CONVEYOR_CARGO_MIN_DIST, times, result);
             return result;
+        }
+
+        /// <summary>A belt's items in the order they entered it (by their Tms), the first to enter first.</summary>
+        private static List<SyncItem> _InEntryOrder(List<SyncItem> items)
+        {
+            var ordered = new List<SyncItem>(items);
+            ordered.Sort((a, b) => a.tms.CompareTo(b.tms));
+            return ordered;
         }
 
         public bool GetItemInLogisticPos(

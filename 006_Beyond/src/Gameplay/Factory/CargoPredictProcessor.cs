@@ -24,10 +24,11 @@ namespace Beyond.Gameplay.Factory
         public override string name => nameof(CargoPredictProcessor);
         /// <summary>
         /// Places every conveyor's cargo along its belt at the server time (each item's distance
-        /// in cells to the belt's end, RemoteFactoryUtil.ConveyorCargoPosPrediction), and writes
-        /// each item's render instance into the frame's cargo buffer: on the belt's cells (a cell's
-        /// position is its grid point), at the item's distance from the belt's start (length less
-        /// its distance to the end), a cell's centre where it is half a cell in.
+        /// in cells to the belt's end, RemoteFactoryUtil.ConveyorCargoDistances), and writes each
+        /// item's render instance into the frame's cargo buffer: on the line through the belt's
+        /// cells (a cell's position is its grid point, one apart from the first to the last, the
+        /// belt's length), at the item's distance from the belt's start (length less its distance
+        /// to the end).
         /// </summary>
         public override JobHandle Execute(ref EntityManager em, long time, long dt, int frameCount, int curChapterId, int curMapId, ref GlobalEnv env, JobHandle jobHandle, NativeList<JobHandle> noneDependencies)
         {
@@ -36,13 +37,13 @@ namespace Beyond.Gameplay.Factory
             {
                 var cargo = em.GetComponentData<ConveyorCargoFragment>(conveyors[i]);
                 cargo.distances ??= new System.Collections.Generic.List<float>();
-                Beyond.Gameplay.RemoteFactory.RemoteFactoryUtil.ConveyorCargoPosPrediction(time, cargo.speed, cargo.length,
+                Beyond.Gameplay.RemoteFactory.RemoteFactoryUtil.ConveyorCargoDistances(time, cargo.speed, cargo.length,
                     cargo.minDist, cargo.inTimes, cargo.distances);
                 cargo.predictedTime = time;
                 em.SetComponentData(conveyors[i], cargo);
                 for (int j = 0; cargo.cells != null && j < cargo.distances.Count; j++)
                 {
-                    float along = math.clamp(cargo.length - cargo.distances[j] - 0.5f, 0, cargo.cells.Count - 1);
+                    float along = math.clamp(cargo.length - cargo.distances[j], 0, cargo.cells.Count - 1);
                     int cell = (int)along;
                     Vector3 position = Vector3.Lerp(cargo.cells[cell], cargo.cells[math.min(cell + 1, cargo.cells.Count - 1)], along - cell);
                     unsafe

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Factory
 {
     /// <summary>
     /// On a conveyor's chain entity: the cargo the server gave the belt (each item's id and the
-    /// server time it came on, in belt order), the belt's length in cells, speed in cells per
+    /// server time it came on, in the order they entered), the belt's length in cells (from its first cell to its last), speed in cells per
     /// second and least distance between two items, its cells from its start, and what
     /// CargoPredictProcessor predicted of them: each item's distance in cells to the belt's end at
     /// the server time predictedTime. No
