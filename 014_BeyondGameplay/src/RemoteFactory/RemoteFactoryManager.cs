@@ -620,8 +620,8 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             m_mapVoxelLayoutQuery.AddNode(node);
             _SpawnLogisticChain(node);
-            if (node.transform != null && TrySampleNode(node.transform.position, out var sampled))
-                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
+            if (node.transform != null && m_mapVoxelLayoutQuery.GetLayout(node.transform.mapId).Query(node.transform.position, out var sampled))
+                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} of map {node.transform.mapId} samples node {(sampled.placeInstance as INodeHandler)?.nodeId}");
             var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
             var fsmData = config?.vatFSMDefinitionData;
             if (fsmData?.states == null || fsmData.states.Count == 0)
