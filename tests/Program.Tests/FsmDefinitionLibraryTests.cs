@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.Gameplay.Factory.ECSVATFSM;
 using Unity.Collections;
 using Unity.Mathematics;
+using UnityEngine.TalveLio.ECS;
 using Xunit;
 
 namespace Program.Tests
@@ -11,7 +13,7 @@ namespace Program.Tests
     {
         private static ECSVATFSMDefinitionData Data() => new ECSVATFSMDefinitionData
         {
-            states = new[]
+            states = new List<StateData>
             {
                 new StateData
                 {
@@ -30,7 +32,7 @@ namespace Program.Tests
                 },
                 new StateData { name = "Work_Start", transitions = new List<TransitionData>() },
             },
-            parameters = new[]
+            parameters = new List<ParameterData>
             {
                 new ParameterData { nameHash = "Speed".GetHashCode(), parameterType = "Float" },
                 new ParameterData { nameHash = "MotionTime".GetHashCode(), parameterType = "MotionTime" },
@@ -42,13 +44,27 @@ namespace Program.Tests
         {
             int a = 101, b = 202;
             var reversed = Data();
-            global::System.Array.Reverse(reversed.states);
+            reversed.states.Reverse();
             using var start = MainGameStart.Run();   // the factory manager's init makes the library
             FSMDefinitionLibrary.InitFSMDefinition(a, Data());
             FSMDefinitionLibrary.InitFSMDefinition(b, reversed);
             Assert.Equal((byte)0, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(a, "Idle".GetHashCode())]);
             Assert.Equal((byte)1, FSMDefinitionLibrary.s_stateNameHashToIndex[new int2(b, "Idle".GetHashCode())]);
             Assert.Equal("Work_Start", FSMDefinitionLibrary.GetStateName(FSMDefinitionLibrary.s_assetHashGuidToHandle[b], 0));
+        }
+
+        [Fact]
+        public void AUnitConfigsListsOfStatesAndParametersLoadFromData()
+        {
+            // data/Factory/UnitConfig/smelter_1.json, read into the first commit's List<StateData>/List<ParameterData>.
+            using var start = FactoryJobTests.StartFactory();
+            var factory = Beyond.Gameplay.GameInstance.remoteFactoryManager;
+            Assert.True(factory.TryGetUnitEntity(21, out var unit));
+            uint handle = unit.GetComponentData<Beyond.Gameplay.Core.Logic.Comp.AnimStateMachine.Data>().data.definitionEntityHandle;
+            Assert.Equal(new[] { "Off", "Warm_Start", "Run", "Jammed" }, new[] { 0, 1, 2, 3 }.Select(i => FSMDefinitionLibrary.GetStateName(handle, (byte)i)));
+            Assert.Equal((byte)0, FSMDefinitionLibrary.s_parameterNameHashToIndex[new int2(new FixedString64Bytes("smelter_1").GetHashCode(), "InPower".GetHashCode())]);
+            Assert.False(factory.TryGetUnitEntity(22, out _));   // storage_1: a unit config with no states
+            Assert.False(factory.TryGetUnitEntity(26, out _));   // no unit config
         }
     }
 }

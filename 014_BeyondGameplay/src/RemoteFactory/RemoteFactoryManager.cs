@@ -338,8 +338,8 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public IVoxelSpaceQuery GetVoxelSpaceQuery(string mapId) => null;
 
-        /// <summary>The layout of the synced chapter's placed nodes (one layout: the sync gives one chapter).</summary>
-        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => m_mapVoxelLayoutQuery;
+        /// <summary>The layout of the placed nodes of that map (its id as the string of the nodes' int map id); null for another id.</summary>
+        public IMapVoxelLayout GetMapVoxelLayout(string mapId) => int.TryParse(mapId, out int id) ? m_mapVoxelLayoutQuery.GetLayout(id) : null;
 
         protected override void InternalInit()
         {
@@ -400,6 +400,7 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             if (node.GetComponentInPosition(0)?.boxConveyor == null || !m_gameWorldAgentDirect.TryGetChainEntity(node.nodeId, out var entity))
                 return;
+            items = _InEntryOrder(items);
             ZEntityManager.Mgr.AddComponent(entity, new ConveyorCargoFragment
             {
                 itemIds = items.ConvertAll(i => i.id),
@@ -619,11 +620,11 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             m_mapVoxelLayoutQuery.AddNode(node);
             _SpawnLogisticChain(node);
-            if (node.transform != null && TrySampleNode(node.transform.position, out var sampled))
-                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} samples node {sampled.nodeId}");
+            if (node.transform != null && m_mapVoxelLayoutQuery.GetLayout(node.transform.mapId).Query(node.transform.position, out var sampled))
+                global::Beyond.DLogger.MainInfo($"RemoteFactoryManager: node {node.nodeId} ({node.templateId}) placed, cell {node.transform.position} of map {node.transform.mapId} samples node {(sampled.placeInstance as INodeHandler)?.nodeId}");
             var config = m_facRendererAssetReference.GetUnitConfig(node.templateId);
             var fsmData = config?.vatFSMDefinitionData;
-            if (fsmData?.states == null || fsmData.states.Length == 0)
+            if (fsmData?.states == null || fsmData.states.Count == 0)
                 return;
             var guid = new FixedString64Bytes(string.IsNullOrEmpty(fsmData.fsmName) ? node.templateId : fsmData.fsmName);
             if (!Beyond.Gameplay.Factory.ECSVATFSM.FSMDefinitionLibrary.s_assetHashGuidToHandle.ContainsKey(guid.GetHashCode()))
@@ -717,7 +718,7 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         private static Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData _WithNameHashes(Beyond.Gameplay.Factory.ECSVATFSM.ECSVATFSMDefinitionData data)
         {
-            foreach (var parameter in data.parameters ?? global::System.Array.Empty<Beyond.Gameplay.Factory.ECSVATFSM.ParameterData>())
+            foreach (var parameter in data.parameters ?? new List<Beyond.Gameplay.Factory.ECSVATFSM.ParameterData>())
             {
                 if (parameter.nameHash == 0 && !string.IsNullOrEmpty(parameter.name))
                     parameter.nameHash = parameter.name.GetHashCode();
@@ -1026,13 +1027,13 @@ namespace Beyond.Gameplay.RemoteFactory
         }
         #endregion
         /// <summary>
-        /// The node standing on that cell of the synced chapter's layout; a cell no node stands on,
+        /// The node standing on that cell of the current map's layout; a cell no node stands on,
         /// or one off the layout, gives null and false.
         /// </summary>
         public bool TrySampleNode(Vector3Int position, out INodeHandler result)
         {
             result = null;
-            if (m_mapVoxelLayoutQuery == null || !m_mapVoxelLayoutQuery.Query(position, out var info))
+            if (m_mapVoxelLayoutQuery == null || !m_mapVoxelLayoutQuery.GetLayout(currentMapId).Query(position, out var info))
                 return false;
             result = info.placeInstance as INodeHandler;
             return result != null;
@@ -1410,7 +1411,7 @@ namespace Beyond.Gameplay.RemoteFactory
             itemId = null;
             if (m_chapterInfo == null || m_chapterInfo.chapterId != chapterId ||
                 m_chapterInfo.GetNode(nodeId) is not INodeHandler node || node.transform == null ||
-                !m_mapVoxelLayoutQuery.Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
+                !m_mapVoxelLayoutQuery.GetLayout(node.transform.mapId).Query(new Vector3Int(pos.x, node.transform.position.y, pos.y), out var info) ||
                 !info.isConveyor || info.placeInstance != node)
                 return false;
             if (!m_gameWorldAgentDirect.TryGetChainEntity(nodeId, out var entity) ||
@@ -1419,7 +1420,8 @@ namespace Beyond.Gameplay.RemoteFactory
             var distances = cargo.distances;
             for (int i = 0; distances != null && i < distances.Count; i++)
             {
-                int cell = Mathf.Clamp(Mathf.FloorToInt(info.totalLength - distances[i]), 0, info.totalLength - 1);
+                // The cells stand one apart from the belt's start; an item is on the cell nearest it.
+                int cell = Mathf.Clamp(Mathf.RoundToInt(cargo.length - distances[i]), 0, cargo.cells.Count - 1);
                 if (cell == info.partIndex)
                 {
                     itemId = cargo.itemIds[i];
@@ -1429,16 +1431,25 @@ namespace Beyond.Gameplay.RemoteFactory
             return false;
         }
 
-        /// <summary>Each item's predicted distance in cells to the end of a belt of that length, at the timer's server time.</summary>
+        /// <summary>
+        /// Each item's predicted distance in cells to the end of a belt of that length, at the timer's
+        /// server time, the items in the order they entered (RemoteFactoryUtil.ConveyorCargoDistances).
+        /// </summary>
         public List<float> PredictCargoDistances(List<SyncItem> items, int beltLength)
         {
-            var times = new List<long>(items.Count);
-            foreach (var item in items)
-                times.Add(item.tms);
+            var times = _InEntryOrder(items).ConvertAll(i => i.tms);
             var result = new List<float>(items.Count);
-            RemoteFactoryUtil.ConveyorCargoPosPrediction(m_hgTimer.serverTime, CONVEYOR_SPEED, beltLength,
+            RemoteFactoryUtil.ConveyorCargoDistances(m_hgTimer.serverTime, CONVEYOR_SPEED, beltLength,
                 CONVEYOR_CARGO_MIN_DIST, times, result);
             return result;
+        }
+
+        /// <summary>A belt's items in the order they entered it (by their Tms), the first to enter first.</summary>
+        private static List<SyncItem> _InEntryOrder(List<SyncItem> items)
+        {
+            var ordered = new List<SyncItem>(items);
+            ordered.Sort((a, b) => a.tms.CompareTo(b.tms));
+            return ordered;
         }
 
         public bool GetItemInLogisticPos(
