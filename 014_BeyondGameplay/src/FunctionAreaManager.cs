@@ -189,7 +189,8 @@ public class FunctionAreaManager : BaseWorldManager
 
 	public bool IsMainCharInAreaById(ulong uniqueId)
 	{
-		return false;
+		int index = GetIndexByUniqueId(uniqueId);
+		return index >= 0 && m_activeIds.Contains(index);
 	}
 
 	private void _OnAreaEnable(int index)
@@ -202,10 +203,19 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private void _OnAreaLeave(int index)
 	{
+		m_activeIds.Remove(index);
+		_RemoveAreaCnt(m_baseDatas[index].functionType);
+		m_areaFunctionDealer?.OnLeave(index);
+		Debug.Log($"FunctionAreaManager: main character leaves {m_baseDatas[index].functionType} area {m_baseDatas[index].uniqueId}");
 	}
 
+	/// <summary>The main character entered the area: it is active (IsMainCharInAreaById) and counts for its type.</summary>
 	private void _OnAreaEnter(int index)
 	{
+		m_activeIds.Add(index);
+		_AddAreaCnt(m_baseDatas[index].functionType);
+		m_areaFunctionDealer?.OnEnter(index);
+		Debug.Log($"FunctionAreaManager: main character enters {m_baseDatas[index].functionType} area {m_baseDatas[index].uniqueId}");
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -559,6 +569,9 @@ public class FunctionAreaManager : BaseWorldManager
 		m_currentSet = new HashSet<int>();
 		m_enterTimeMap = new Dictionary<int, float>();
 		m_areaInCount = new Dictionary<EFunctionAreaType, int>();
+		m_inRepatriateTeammate = new HashSet<ulong>();
+		m_cacheSet = new HashSet<ulong>();
+		m_ulongListCache = new List<ulong>();
 		m_shouldRebuild = false;
 		_RebuildOctForData();
 	}
@@ -585,6 +598,11 @@ public class FunctionAreaManager : BaseWorldManager
 	/// </summary>
 	private void _RebuildMap()
 	{
+		m_ulongListCache.Clear();
+		foreach (int index in m_activeIds)
+		{
+			m_ulongListCache.Add(m_baseDatas[index].uniqueId);
+		}
 		m_abRangesSwaps.Clear();
 		m_baseDatasSwaps.Clear();
 		m_levelRangeSwap.Clear();
@@ -608,6 +626,10 @@ public class FunctionAreaManager : BaseWorldManager
 			}
 			m_levelRangeSwap[level.Key] = (first, count);
 		}
+		foreach (ulong id in m_ulongListCache)
+		{
+			m_activeIdsSwap.Add(m_withIdFunctionAreaMap[id]); // the active areas stay active under their new index
+		}
 		(m_abRanges, m_abRangesSwaps) = (m_abRangesSwaps, m_abRanges);
 		(m_baseDatas, m_baseDatasSwaps) = (m_baseDatasSwaps, m_baseDatas);
 		(m_levelRange, m_levelRangeSwap) = (m_levelRangeSwap, m_levelRange);
@@ -617,8 +639,21 @@ public class FunctionAreaManager : BaseWorldManager
 		Debug.Log($"FunctionAreaManager: {m_abRanges.Count} function areas of {m_levelRange.Count} level(s) in the spatial tree");
 	}
 
+	/// <summary>An active area the main character no longer stands in (or that was switched off) is left.</summary>
 	private void _CheckOutOfActiveAreas()
 	{
+		m_cacheList.Clear();
+		foreach (int index in m_activeIds)
+		{
+			if (!_TryGetFunctionAreaState(m_baseDatas[index].uniqueId) || !_CheckInRange(m_baseDatas[index], m_abRanges[index], m_currentPos))
+			{
+				m_cacheList.Add(index);
+			}
+		}
+		foreach (int index in m_cacheList)
+		{
+			_OnAreaLeave(index);
+		}
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -659,6 +694,17 @@ public class FunctionAreaManager : BaseWorldManager
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	private void _CheckNewActiveArea()
 	{
+		m_intListCache.Clear();
+		m_angeCache.center = m_currentPos;
+		m_angeCache.size = Vector3.zero;
+		m_oct.QueryAllObjs(m_angeCache, m_intListCache);
+		foreach (int index in m_intListCache)
+		{
+			if (!m_activeIds.Contains(index) && _TryGetFunctionAreaState(m_baseDatas[index].uniqueId) && _CheckInRange(m_baseDatas[index], m_abRanges[index], m_currentPos))
+			{
+				_OnAreaEnter(index);
+			}
+		}
 	}
 
 	private bool _GetDefaultEnable(int index)
@@ -666,8 +712,23 @@ public class FunctionAreaManager : BaseWorldManager
 		return !m_baseDatas[index].defaultOff;
 	}
 
+	/// <summary>Every TEAM_MATE_COUNT_INTERVAL ticks: the squad members besides the main character that stand in a repatriate zone.</summary>
 	private void _TickTeammate(Core.Entity mainChar)
 	{
+		if (++m_teamMateCnt < TEAM_MATE_COUNT_INTERVAL)
+		{
+			return;
+		}
+		m_teamMateCnt = 0;
+		m_cacheSet.Clear();
+		foreach (Core.Entity member in Core.EntityManager.Instance.squad)
+		{
+			if (member != mainChar && QueryPositionInArea(member.position, EFunctionAreaType.RepatriateZone))
+			{
+				m_cacheSet.Add(member.serverID);
+			}
+		}
+		(m_inRepatriateTeammate, m_cacheSet) = (m_cacheSet, m_inRepatriateTeammate);
 	}
 
 	/// <summary>Whether the position lies in an enabled area of the type: the tree gives the areas whose bounds touch it.</summary>
@@ -692,6 +753,16 @@ public class FunctionAreaManager : BaseWorldManager
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
 	private void _DoTick(float deltaTime)
 	{
+		Core.Entity mainChar = AOI.EntityAOI.instance.mainChar;
+		if (mainChar == null)
+		{
+			return;
+		}
+		m_lastTickedPos = m_currentPos;
+		m_currentPos = mainChar.position;
+		_CheckOutOfActiveAreas();
+		_CheckNewActiveArea();
+		_TickTeammate(mainChar);
 	}
 
 	/// <summary>Keeps the level's areas; the next late tick lays them out and rebuilds the tree.</summary>
@@ -722,6 +793,10 @@ public class FunctionAreaManager : BaseWorldManager
 		for (int i = range.Item1; i < range.Item1 + range.Item2; i++)
 		{
 			m_enabledIds.Remove(m_baseDatas[i].uniqueId);
+			if (m_activeIds.Contains(i))
+			{
+				_OnAreaLeave(i);
+			}
 		}
 	}
 
@@ -745,10 +820,12 @@ public class FunctionAreaManager : BaseWorldManager
 
 	private void _AddAreaCnt(EFunctionAreaType areaType)
 	{
+		m_areaInCount[areaType] = m_areaInCount.GetValueOrDefault(areaType) + 1;
 	}
 
 	private void _RemoveAreaCnt(EFunctionAreaType areaType)
 	{
+		m_areaInCount[areaType] = m_areaInCount.GetValueOrDefault(areaType) - 1;
 	}
 
 	protected override void OnInit()
@@ -787,6 +864,7 @@ public class FunctionAreaManager : BaseWorldManager
 		{
 			_RebuildMap();
 		}
+		_DoTick(deltaTime);
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]

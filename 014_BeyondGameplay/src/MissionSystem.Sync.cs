@@ -8,8 +8,8 @@ namespace Beyond.Gameplay
 	/// <summary>
 	/// The mission state from the server and the HUD orders it makes: the system is made at login
 	/// with the other player systems; OnInit sets up the HUD queues its order pre-work fills, and the
-	/// full sync (SC_SYNC_ALL_MISSION) replaces the missions and quests and puts an order on the queue
-	/// for each quest that starts or stops processing.
+	/// full sync (SC_SYNC_ALL_MISSION) replaces the missions and quests (those it leaves out go) and puts an
+	/// order on the queue for each quest that starts or stops processing.
 	/// </summary>
 	public partial class MissionSystem
 	{
@@ -37,6 +37,28 @@ namespace Beyond.Gameplay
 		[NetMsgHandler]
 		private void _OnSyncAllMission(SC_SYNC_ALL_MISSION msg)
 		{
+			// A full sync lists every mission and quest: a processing quest it leaves out stops, a mission it leaves out goes.
+			var listedMissions = new HashSet<string>();
+			var listedQuests = new HashSet<string>();
+			foreach (MISSION_DATA missionMsg in msg.Missions)
+			{
+				listedMissions.Add(missionMsg.MissionId);
+				foreach (QUEST_DATA questMsg in missionMsg.Quests)
+				{
+					listedQuests.Add(questMsg.QuestId);
+				}
+			}
+			foreach (MissionData old in new List<MissionData>(missions.Values))
+			{
+				foreach (string questId in old.processingQuestIds.FindAll(id => !listedQuests.Contains(id)))
+				{
+					_SyncQuest(old, new QUEST_DATA { QuestId = questId });
+				}
+				if (!listedMissions.Contains(old.missionId))
+				{
+					missions.Remove(old.missionId);
+				}
+			}
 			foreach (MISSION_DATA missionMsg in msg.Missions)
 			{
 				if (!Enum.IsDefined(typeof(MissionState), missionMsg.MissionState))

@@ -18,6 +18,67 @@ namespace Program.Tests
     /// </summary>
     public class FormationAiJobTests
     {
+        /// <summary>Starts the program with the server's scene: a squad of three and four monsters, one of an unknown template.</summary>
+        private static MainGameStart StartWithSquadOfThree()
+        {
+            FormationSetting.Instance = null;
+            var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { new GameServer.ListedMessage {
+                message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {}, {} ], \"MonsterList\": [" +
+                    " { \"Id\": 5001, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5002, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5003, \"TemplateId\": \"eny_0001\" }, { \"Id\": 5004, \"TemplateId\": \"eny_none\" } ] } }") } });
+            MainGameStart.RunUntil(() => EntityManager.Instance.squad.Count == 3 && EntityManager.Instance.enemies.Count == 4);
+            return start;
+        }
+
+        [Fact]
+        public void TheSquadStandsAtTheLevelsStartPositionWithItsComponentsStarted()
+        {
+            using var start = StartWithSquadOfThree();
+            foreach (Entity member in EntityManager.Instance.squad)
+            {
+                // data/Settings/LevelConfigTable.json: level 1001's playerInitPos.
+                Assert.Equal(new Vector3(10f, 0f, 12f), member.position);
+                Assert.True(member.componentContainer.allCompStarted);
+                Assert.All(member.componentContainer.GetAllComponents(), component => Assert.True(component.isStarted));
+            }
+        }
+
+        [Fact]
+        public void TheLeaderKeepsItsOwnDestinationAndEachFollowerHeadsForItsOwnSlot()
+        {
+            using var start = StartWithSquadOfThree();
+            var squad = EntityManager.Instance.squad;
+            squad[0].transform.position = new Vector3(20f, 0f, 5f);
+            squad[0].navMeshAgent.SetDestination(new Vector3(30f, 0f, 5f));
+            Player.Run(2);
+            Assert.Equal(new Vector3(30f, 0f, 5f), squad[0].navMeshAgent.destination);
+            Vector3 first = squad[1].navMeshAgent.destination, second = squad[2].navMeshAgent.destination;
+            Assert.Equal(GameWorld.formationManager.GetSlot(squad[1]).Value, first);
+            Assert.Equal(GameWorld.formationManager.GetSlot(squad[2]).Value, second);
+            Assert.NotEqual(first, second);
+            Assert.All(new[] { first, second }, slot => Assert.InRange(Vector3.Distance(slot, squad[0].position), 1f, 4f));
+        }
+
+        [Fact]
+        public void EnemiesHeadForTheirSlotsAndTheSlotsFollowTheLeader()
+        {
+            using var start = StartWithSquadOfThree();
+            var occupied = EntityManager.Instance.enemies.Where(e => e.GetComponent<Beyond.Gameplay.AI.SlotOccupier>() != null).ToList();
+            Assert.Equal(3, occupied.Count); // eny_none has no template, so no slot occupier
+            Player.Run(2);
+            Beyond.Gameplay.AI.BattleFormationSlot SlotOf(Entity e) => e.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
+            Assert.All(occupied, e => Assert.Equal(SlotOf(e).GetSlotPos(), e.navMeshAgent.destination));
+            var before = occupied.Select(e => SlotOf(e).GetSlotPos()).ToList();
+
+            // The leader walks 20 m east: at the formation's next refresh each slot keeps its place from it.
+            EntityManager.Instance.squad[0].transform.position += new Vector3(20f, 0f, 0f);
+            Player.Run(30);
+            for (int i = 0; i < occupied.Count; i++)
+            {
+                Assert.Equal(before[i] + new Vector3(20f, 0f, 0f), SlotOf(occupied[i]).GetSlotPos());
+                Assert.Equal(SlotOf(occupied[i]).GetSlotPos(), occupied[i].navMeshAgent.destination);
+            }
+        }
+
         [Fact]
         public void SquadOfTwoHoldsSlotsThatFollowTheLeaderAndTheEnemyAiTicks()
         {
@@ -63,17 +124,17 @@ namespace Program.Tests
                 // its near column.
                 var other = EntityManager.Instance.enemies.Single(e => e != enemy).GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
                 Assert.Equal(new[] { (1, 0), (1, 1) }, new[] { (slot.row, slot.column), (other.row, other.column) }.OrderBy(c => c));
-                // A slot stands along its enemy's facing (+z) from the leader (10,0,0), 19 off: the 5
+                // A slot stands along its enemy's facing (+z) from the leader (10,0,0), 21 off: the 5
                 // of the leader's empty target history
-                // plus the outer radius of the squad (10: the follower stays at the origin), half the
+                // plus the outer radius of the squad (12: the follower stays at the level start (10,0,12)), half the
                 // slot bonus (row 1 + 5 for a strict melee enemy), the slot's radius and 0.5.
-                Assert.Equal(new Vector3(10f, 0f, 19f), slot.GetSlotPos());
+                Assert.Equal(new Vector3(10f, 0f, 21f), slot.GetSlotPos());
                 // The squad holds character slots (data/Settings/CharacterBattleFormationConfig.json),
                 // so each enemy chooses its target by the formation's rules: the squad member nearest
-                // to it (the follower at the origin), whom its Target component locks.
+                // to it (the leader at (10,0,0); the follower stands at (10,0,12)), whom its Target component locks.
                 var leaderSlot = squad[0].GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot;
                 Assert.Equal((0, 0), (leaderSlot.layer, leaderSlot.row));
-                Assert.All(EntityManager.Instance.enemies, e => Assert.Same(squad[1], e.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget()));
+                Assert.All(EntityManager.Instance.enemies, e => Assert.Same(squad[0], e.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget()));
 
                 // The enemy asks the world's point query for a place round itself.
                 var source = new AbilitySystem();

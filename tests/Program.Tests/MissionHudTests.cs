@@ -42,7 +42,8 @@ namespace Program.Tests
                 Sync("{ 'MissionId': 'm_a', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_a1', 'QuestState': 2 } ] }," +
                      "{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b1', 'QuestState': 2 } ] }"),
                 Sync("{ 'MissionId': 'm_x', 'MissionState': 9, 'Quests': [ { 'QuestId': 'q_x', 'QuestState': 2 } ] }," +
-                     "{ 'MissionId': 'm_a', 'MissionState': 3, 'Quests': [ { 'QuestId': 'q_a1', 'QuestState': 3 } ] }"),
+                     "{ 'MissionId': 'm_a', 'MissionState': 3, 'Quests': [ { 'QuestId': 'q_a1', 'QuestState': 3 } ] }," +
+                     "{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b1', 'QuestState': 2 } ] }"),
             });
             MissionSystem system = GamePlayer.current.GetSystem<MissionSystem>();
             Assert.True(MainGameStart.RunUntil(() => system.GetMissionState("m_a") == MissionState.Completed, 300));
@@ -55,6 +56,25 @@ namespace Program.Tests
             // the unknown state: no mission, no quest
             Assert.Equal(MissionState.None, system.GetMissionState("m_x"));
             Assert.False(system.currentQuests.ContainsKey("q_x"));
+        }
+
+        [Fact]
+        public void AFullSyncLeavesOnlyWhatItLists()
+        {
+            using var start = MainGameStart.Run(new List<ListedMessage>
+            {
+                Sync("{ 'MissionId': 'm_a', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_a1', 'QuestState': 2 } ] }," +
+                     "{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b1', 'QuestState': 2 }, { 'QuestId': 'q_b2', 'QuestState': 2 } ] }"),
+                Sync("{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b2', 'QuestState': 2 } ] }"),
+            });
+            MissionSystem system = GamePlayer.current.GetSystem<MissionSystem>();
+            Assert.True(MainGameStart.RunUntil(() => system.missionHudOrderCount == 5, 300));
+
+            // m_a (completed: no longer listed) and q_b1 leave with their queued orders; q_b2 keeps its order
+            Assert.Equal(new[] { "3:m_b/q_b2" }, Queue(system));
+            Assert.Equal(MissionState.None, system.GetMissionState("m_a"));
+            Assert.Equal(new[] { "q_b2" }, system.GetProcessingQuestsByMissionId("m_b"));
+            Assert.Equal(new[] { "q_b2" }, system.currentQuests.Keys);
         }
     }
 }

@@ -8,9 +8,10 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 19 from the start: the level's map (map01, grids of 128 in data/Settings/DynamicScene/MapConf.json) is
-    /// loaded by the level pipeline, and the dynamic scene streams the 3 x 3 grids around the player's centre (the
-    /// squad leader), changing them as the leader crosses a grid's edge.
+    /// Job 19 from the start: the level's map (map01, GridLength 100 in data/Settings/DynamicScene/MapConf.json: grid
+    /// ids carry power-of-two sizes, so its grids are those of 128) is loaded by the level pipeline, and the dynamic
+    /// scene streams the 3 x 3 grids around the player's centre (the squad leader), changing them as the leader
+    /// crosses a grid's edge.
     /// </summary>
     public class SceneStreamingMissionJobTests
     {
@@ -33,6 +34,8 @@ namespace Program.Tests
                 squad[0].transform.position = new Vector3(10f, 0f, 10f);
                 Player.Run(3);
                 Assert.Equal(new Vector2(10f, 10f), dynamicScene.currentCenter);
+                Assert.Equal(9, dynamicScene.GetActiveGridSet().Count());
+                Assert.All(dynamicScene.GetActiveGridSet(), grid => Assert.Equal(128f, dynamicScene.gridSys.GetGridPosAndLenCenter(grid).len));
                 Assert.True(Active(-100f, -100f));   // the grid west-south of the leader's grid
                 Assert.True(Active(200f, 200f));
                 Assert.False(Active(300f, 10f));     // two grids east: out of range

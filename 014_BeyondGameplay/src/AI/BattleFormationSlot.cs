@@ -41,6 +41,10 @@ namespace Beyond.Gameplay.AI
         [NonSerialized]
         private Vector3 m_position;
 
+        /// <summary>The formation centre the slot was placed from.</summary>
+        [NonSerialized]
+        private Vector3 m_center;
+
         [NonSerialized]
         private List<List<BattleFormationSlot>> m_ownerFormation;
 
@@ -110,7 +114,16 @@ namespace Beyond.Gameplay.AI
         public void ApplyPosition(Vector3 center, Vector3 forward, float distance, int step)
         {
             forward.y = 0.0f;
+            m_center = center;
             m_position = center + forward.normalized * distance;
+            ApplyPosition();
+        }
+
+        /// <summary>The slot keeps its place from the formation centre as the centre moves; its entity heads there.</summary>
+        public void FollowCenter(Vector3 center)
+        {
+            m_position += center - m_center;
+            m_center = center;
             ApplyPosition();
         }
 

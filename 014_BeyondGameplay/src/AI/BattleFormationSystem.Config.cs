@@ -104,6 +104,22 @@ namespace Beyond.Gameplay.AI
             }
         }
 
+        /// <summary>The enemies' slots move with the formation centre (the main character), keeping their places from it.</summary>
+        private void _FollowFormationCenter()
+        {
+            Vector3 center = CalculateFormationCenter();
+            foreach (List<BattleFormationSlot> layer in m_enemySlots)
+            {
+                foreach (BattleFormationSlot slot in layer)
+                {
+                    if (!slot.FillInEnemy())
+                    {
+                        slot.FollowCenter(center);
+                    }
+                }
+            }
+        }
+
         private string _ConvertSlotDataToJson(BattleFormationSlot slot) => JsonUtility.ToJson(slot);
     }
 }

@@ -430,6 +430,7 @@ namespace Beyond.Gameplay.AI
 
             m_refreshTargetInstantly = false;
             m_lastRefreshTargetTime = Time.time;
+            _FollowFormationCenter();
 
             // 更新主角数据
             m_actualLockMainCharRatio = 0.0f;

@@ -11,7 +11,9 @@ namespace Beyond.Gameplay.Core
     /// a member of the player's squad, the first the leader (the main character, whose target history
     /// its recorder keeps), and goes into the formation and the battle formation; each
     /// monster is an enemy (its server data, then a node whose spawn pipeline makes the entity) that enters the battle formation (when its template gives it a slot occupier) and whose AI the AI manager ticks. The manager reads the scene the session
-    /// kept (it often comes before the world is made) when the level it opens is ready. The messages carry no place yet, so the entities stand on the ground at the origin.
+    /// kept (it often comes before the world is made) when the level it opens is ready. The squad stands at the
+    /// level's start position (the local player's), its components started as the spawn pipeline starts an enemy's; each
+    /// enemy gets a nav agent, so that it walks to its battle formation slot.
     /// </summary>
     public partial class EntityManager
     {
@@ -63,6 +65,7 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         internal void _OnEnemySpawned(Entity enemy)
         {
+            enemy.navMeshAgent ??= enemy.gameObject.AddComponent<NavMeshAgent>();
             enemy.enemyAIComponent = enemy.componentContainer?.GetComponent<EnemyAIComponent>();
             enemies.Add(enemy);
             if (enemy.GetComponent<SlotOccupier>() != null)
@@ -94,6 +97,11 @@ namespace Beyond.Gameplay.Core
             entity.componentContainer.AddComponent<MainCharTargetHistoryRecorderComponent>();
             entity.componentContainer.AddComponent<SlotOccupier>();
             entity.componentContainer.AddComponent<Target>();
+            entity.position = BattleManager.Instance?.localPlayer?.position ?? Vector3.zero; // the level's start position
+            entity.componentContainer.PreInit();
+            entity.componentContainer.Init(false);
+            entity.componentContainer.AsyncCallAllComponentsInited();
+            entity.componentContainer.TryStart();
             return entity;
         }
     }

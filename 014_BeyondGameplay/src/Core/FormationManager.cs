@@ -242,7 +242,7 @@ namespace Beyond.Gameplay.Core
 
 		/// <summary>
 		/// squad[0] is taken as the leader. A squad of 4 with maxCount 6 gives 3 active follower
-		/// slots; a squad at or above maxCount gets maxCount.
+		/// slots (one per follower); a squad with more followers than maxCount gets maxCount.
 		/// </summary>
 		public void UpdateCharacterList(in List<Entity> squad)
 		{
@@ -251,18 +251,19 @@ namespace Beyond.Gameplay.Core
 				return;
 			}
 			this.m_mainCharacter = squad[0];
-			// Each member takes the slot of its place in the squad, the leader slot 0.
+			// Each member takes the slot of its place in the squad, the leader slot 0; the followers' list
+			// (steered to their slots) holds the others.
 			this.m_runtimeCharSelector.Clear();
 			for (int i = 0; i < this.m_formationSlots.Count; i++)
 			{
 				this.m_formationSlots[i].SetBestFitChar(i < squad.Count ? squad[i] : null);
-				if (i < squad.Count)
+				if (0 < i && i < squad.Count)
 				{
 					this.m_runtimeCharSelector.Add(new FormationManager.RuntimeCharToSlot(squad[i], i));
 				}
 			}
 			// An empty squad is ignored and the previous leader and slots stay.
-			if (this.m_setting.maxCount > squad.Count)
+			if (this.m_setting.maxCount >= squad.Count)
 			{
 				this.SetActiveSlotsCount(squad.Count - 1);
 			}
@@ -272,6 +273,7 @@ namespace Beyond.Gameplay.Core
 			}
 			this._UpdateBestFitCharacter();
 			this.m_charToSlotDict.Clear();
+			this.m_charToSlotDict[squad[0]] = new FormationManager.SlotWrapper { slot = 0 };
 			foreach (FormationManager.RuntimeCharToSlot runtimeCharToSlot in this.m_runtimeCharSelector)
 			{
 				this.m_charToSlotDict[runtimeCharToSlot.character] = new FormationManager.SlotWrapper { slot = runtimeCharToSlot.slot };
