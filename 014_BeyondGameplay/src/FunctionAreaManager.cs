@@ -721,7 +721,7 @@ public class FunctionAreaManager : BaseWorldManager
 		}
 		m_teamMateCnt = 0;
 		m_cacheSet.Clear();
-		foreach (Core.Entity member in Core.EntityManager.Instance.squad)
+		foreach (Core.Entity member in Core.GameWorld.entityManager.squad)
 		{
 			if (member != mainChar && QueryPositionInArea(member.position, EFunctionAreaType.RepatriateZone))
 			{
