@@ -93,8 +93,7 @@ public partial class DoodadSystem : BasePlayerManager
 	}
 
 	/// <summary>
-	/// Rare lists are appended on every call without clearing, so entering the main game again
-	/// without a release adds duplicates.
+	/// The groups are prepared once per login: here, or earlier by a sync that came first.
 	/// </summary>
 	public override void OnEnterMainGame()
 	{
@@ -103,6 +102,8 @@ public partial class DoodadSystem : BasePlayerManager
 
 	private void _PrepareData()
 	{
+		if (m_isDataPrepared) return;
+		m_isDataPrepared = true;
 		_PrepareAllDoodadData();
 		_PrepareAllMinePointTeamData();
 	}
@@ -589,6 +590,8 @@ public partial class DoodadSystem : BasePlayerManager
 	[NetMsgHandler]
 	private void _HandleAllDoodadGroupSyncAll(SC_SYNC_ALL_DOODAD_GROUP msg)
 	{
+		// The sync can come with the login answer, before the main game is entered.
+		_PrepareData();
 		// Invalid ids are removed first, so the group updates below skip them.
 		foreach (ulong invalidFactoryId in msg.InvalidFactoryIds)
 		{
@@ -626,6 +629,7 @@ public partial class DoodadSystem : BasePlayerManager
 	[NetMsgHandler]
 	private void _HandleDoodadGroupModify(SC_DOODAD_GROUP_MODIFY msg)
 	{
+		_PrepareData();
 		DOODAD_GROUP_INFO dOODAD_GROUP_INFO = msg.DoodadGroup;
 		// An unknown group is first pushed into the local doodad map through a delta packet, and
 		// its record is then built from the map entry.

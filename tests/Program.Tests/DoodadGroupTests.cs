@@ -37,6 +37,23 @@ namespace Program.Tests
             Assert.False(doodad.GetDoodadSystemData(1UL).msgData.Position.ServerRelative);
         }
     
+        // The server sends its doodad sync right after the login answer, before the main game is
+        // entered: the groups are made ready for it, it is kept, and a later change applies on top.
+        [Fact]
+        public void DoodadGroupSyncWithTheLoginAnswer_IsAppliedToTheGroupsAndKeptAtMain()
+        {
+            var sync = new GameServer.ListedMessage { message = "SC_SYNC_ALL_DOODAD_GROUP", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"DoodadGroups\": [ { \"DoodadGroupId\": 1, \"FactoryLevelId\": 1001, \"CurCount\": 3, \"PoolSize\": 6 } ] }") };
+            using var start = MainGameStart.Run(new List<GameServer.ListedMessage> { sync });
+            DoodadSystem doodad = GamePlayer.current.GetSystem<DoodadSystem>();
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 3, 30));
+            Assert.Equal(6, doodad.GetDoodadSystemData(1UL).maxCount);
+
+            start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
+                { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 6, PoolSize = 6, Position = new CS_VECTOR3() } });
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).isMax, 300));
+        }
+
         // Job 20 from the start: a doodad object of the server's scene is made by its template
         // (data/Settings/InteractiveTemplates/int_doodad_common.json), which gives it its logic, the
         // doodad common component; that offers its click trigger beside the leader, but the doodad
