@@ -46,10 +46,18 @@ namespace Beyond.Gameplay
 		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassLevel(SC_BP_LEVEL_MODIFY msg) { }
+		public void Handle_SyncBattlePassLevel(SC_BP_LEVEL_MODIFY msg)
+		{
+			if (msg.LevelData != null)
+				(levelData ??= new LevelData()).UpdateData(msg.LevelData);
+		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassBuyLevel(SC_BP_BUY_LEVEL msg) { }
+		public void Handle_SyncBattlePassBuyLevel(SC_BP_BUY_LEVEL msg)
+		{
+			if (msg.LevelData != null)
+				(levelData ??= new LevelData()).UpdateData(msg.LevelData);
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassTrack(SC_BP_TRACK_MGR_MODIFY msg) { }
@@ -61,7 +69,10 @@ namespace Beyond.Gameplay
 		public void Handle_SyncBattlePassTaskCondition(SC_BP_SYNC_TASK_COMPLETE_CONDITION msg) { }
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassAbscentCount(SC_BP_ABSCENT_COUNT_MODIFY msg) { }
+		public void Handle_SyncBattlePassAbscentCount(SC_BP_ABSCENT_COUNT_MODIFY msg)
+		{
+			(seasonData ??= new SeasonData()).absentCount = msg.AbsentCount;
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassTaskLabel(SC_BP_SYNC_TASK_LABEL_MODIFY msg) { }
@@ -121,7 +132,14 @@ namespace Beyond.Gameplay
 			public long canBuyLevelTime;
 			// Methods
 
-			public void UpdateData(SCD_BP_SEASON_DATA data) { }
+			public void UpdateData(SCD_BP_SEASON_DATA data)
+			{
+				seasonId = data.SeasonId;
+				absentCount = data.AbsentCount;
+				openTime = data.OpenTime;
+				closeTime = data.CloseTime;
+				canBuyLevelTime = data.CanBuyLevelTime;
+			}
 
 		}
 

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay
 		{
 			// Token: 0x170008EF RID: 2287
 			// (get) Token: 0x0600399A RID: 14746 RVA: 0x01F7B9C0 Offset: 0x01F7A3C0
-			public override bool isChar { get; }
+			public override bool isChar => true;
 
 			// Token: 0x0600399F RID: 14751 RVA: 0x04977140 Offset: 0x04975B40
 			public CharGachaPoolInfo(SCD_GACHA_POOL_INFO infoMsg, GachaSystem system)
@@ -25,7 +25,9 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008F0 RID: 2288
 			// (get) Token: 0x0600399B RID: 14747 RVA: 0x04976ED0 Offset: 0x049758D0
-			public override int totalPullCount { get; }
+			// No message carries counts shared with other pools (SCD_GACHA_POOL_CATEGORY_ROLE_DATA has no
+			// fields) and nothing sets shareSoftGuarantee, so the overrides read the pool's own counts.
+			public override int totalPullCount => base.totalPullCount;
 
 			// Token: 0x170008F1 RID: 2289
 			// (get) Token: 0x0600399C RID: 14748 RVA: 0x049768C0 Offset: 0x049752C0
@@ -41,11 +43,11 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008F2 RID: 2290
 			// (get) Token: 0x0600399D RID: 14749 RVA: 0x04976FA0 Offset: 0x049759A0
-			public override int softGuaranteeProgress { get; }
+			public override int softGuaranteeProgress => base.softGuaranteeProgress;
 
 			// Token: 0x170008F3 RID: 2291
 			// (get) Token: 0x0600399E RID: 14750 RVA: 0x04977070 Offset: 0x04975A70
-			public override int star5SoftGuaranteeProgress { get; }
+			public override int star5SoftGuaranteeProgress => base.star5SoftGuaranteeProgress;
 
 			// Token: 0x060039A0 RID: 14752 RVA: 0x049768C0 Offset: 0x049752C0
 			public int BaseTotalPullCount()

@@ -20,19 +20,19 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008DA RID: 2266
 			// (get) Token: 0x06003984 RID: 14724 RVA: 0x0491C600 Offset: 0x0491B000
-			public long openTime { get; }
+			public long openTime => infoMsg.OpenTime;
 
 			// Token: 0x170008DB RID: 2267
 			// (get) Token: 0x06003985 RID: 14725 RVA: 0x0491C6A0 Offset: 0x0491B0A0
-			public long closeTime { get; }
+			public long closeTime => infoMsg.CloseTime;
 
 			// Token: 0x170008DC RID: 2268
 			// (get) Token: 0x06003986 RID: 14726 RVA: 0x04976450 Offset: 0x04974E50
-			public long personalCloseTime { get; }
+			public long personalCloseTime => roleDataMsg?.TimestampToClose ?? 0L;
 
 			// Token: 0x170008DD RID: 2269
 			// (get) Token: 0x06003987 RID: 14727 RVA: 0x04976460 Offset: 0x04974E60
-			public bool isClosed { get; }
+			public bool isClosed => infoMsg.IsClosed || roleDataMsg?.IsClosed == true;
 
 			// Token: 0x170008DE RID: 2270
 			// (get) Token: 0x06003988 RID: 14728 RVA: 0x049765B0 Offset: 0x04974FB0
@@ -48,31 +48,31 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008E1 RID: 2273
 			// (get) Token: 0x0600398B RID: 14731 RVA: 0x049768C0 Offset: 0x049752C0
-			public virtual int totalPullCount { get; }
+			public virtual int totalPullCount => roleDataMsg?.TotalPullCount ?? 0;
 
 			// Token: 0x170008E2 RID: 2274
 			// (get) Token: 0x0600398C RID: 14732 RVA: 0x049768D0 Offset: 0x049752D0
-			public int hardGuaranteeProgress { get; }
+			public int hardGuaranteeProgress => roleDataMsg?.HardGuaranteeProgress ?? 0;
 
 			// Token: 0x170008E3 RID: 2275
 			// (get) Token: 0x0600398D RID: 14733 RVA: 0x049768E0 Offset: 0x049752E0
-			public virtual int softGuaranteeProgress { get; }
+			public virtual int softGuaranteeProgress => roleDataMsg?.SoftGuaranteeProgress ?? 0;
 
 			// Token: 0x170008E4 RID: 2276
 			// (get) Token: 0x0600398E RID: 14734 RVA: 0x049768F0 Offset: 0x049752F0
-			public virtual int star5SoftGuaranteeProgress { get; }
+			public virtual int star5SoftGuaranteeProgress => roleDataMsg?.Star5SoftGuaranteeProgress ?? 0;
 
 			// Token: 0x170008E5 RID: 2277
 			// (get) Token: 0x0600398F RID: 14735 RVA: 0x047EAF40 Offset: 0x047E9940
-			public int upGotCount { get; }
+			public int upGotCount => roleDataMsg?.UpGotCount ?? 0;
 
 			// Token: 0x170008E6 RID: 2278
 			// (get) Token: 0x06003990 RID: 14736 RVA: 0x04976900 Offset: 0x04975300
-			public int star6GotCount { get; }
+			public int star6GotCount => roleDataMsg?.Star6GotCount ?? 0;
 
 			// Token: 0x170008E7 RID: 2279
 			// (get) Token: 0x06003991 RID: 14737 RVA: 0x04976910 Offset: 0x04975310
-			public int freeTenPullCount { get; }
+			public int freeTenPullCount => roleDataMsg?.FreeTenPullCount ?? 0;
 
 			// Token: 0x170008E8 RID: 2280
 			// (get) Token: 0x06003992 RID: 14738 RVA: 0x04976920 Offset: 0x04975320
@@ -80,7 +80,7 @@ namespace Beyond.Gameplay
 
 			// Token: 0x170008E9 RID: 2281
 			// (get) Token: 0x06003993 RID: 14739 RVA: 0x04976980 Offset: 0x04975380
-			public int choicePackCount { get; }
+			public int choicePackCount => roleDataMsg?.ChoicePackCount ?? 0;
 
 			// Token: 0x170008EA RID: 2282
 			// (get) Token: 0x06003994 RID: 14740 RVA: 0x04976990 Offset: 0x04975390

@@ -16,7 +16,8 @@ namespace Program.Tests
         {
             var messages = new List<ListedMessage>
             {
-                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse("{ 'LevelData': { 'CurLevel': 12, 'CurExp': 340 } }") },
+                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse(
+                    "{ 'SeasonData': { 'SeasonId': 'season_2', 'OpenTime': 1700, 'CloseTime': 2700 }, 'LevelData': { 'CurLevel': 12, 'CurExp': 340 } }") },
             };
             using var start = MainGameStart.Run(messages);
 
@@ -26,6 +27,14 @@ namespace Program.Tests
             Assert.True(MainGameStart.RunUntil(() => battlePass.levelData != null, 300));
             Assert.Equal(12, battlePass.levelData.currLevel);
             Assert.Equal(340, battlePass.levelData.currExp);
+            Assert.Equal("season_2", battlePass.seasonData.seasonId);
+            Assert.Equal(1700, battlePass.seasonData.openTime);
+            Assert.Equal(2700, battlePass.seasonData.closeTime);
+
+            // a later level change replaces level and exp
+            start.server.SendToAll(new SC_BP_LEVEL_MODIFY { LevelData = new SCD_BP_LEVEL_DATA { CurLevel = 13, CurExp = 20 } });
+            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData.currLevel == 13, 300));
+            Assert.Equal(20, battlePass.levelData.currExp);
         }
 
         [Fact]
@@ -50,8 +59,10 @@ namespace Program.Tests
                     "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'FinishTimestamp': 250, 'IsRead': true } ] }") },
                 // gacha: the full sync unchecks its notices; a later notice replaces its pool's
                 new ListedMessage { message = "SC_GACHA_SYNC", fields = JObject.Parse(
-                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1' }, 'pool_x': { 'GachaPoolId': 'pool_x' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
+                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1', 'OpenTime': 1700 }, 'pool_x': { 'GachaPoolId': 'pool_x' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
                 new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = JObject.Parse("{ 'PoolId': 'pool_char_1', 'IsCheck': true }") },
+                new ListedMessage { message = "SC_GACHA_MODIFY_POOL_ROLE_DATA", fields = JObject.Parse(
+                    "{ 'RoleDataList': [ { 'GachaPoolId': 'pool_char_1', 'TotalPullCount': 37, 'HardGuaranteeProgress': 12, 'SoftGuaranteeProgress': 7, 'Star5SoftGuaranteeProgress': 3 } ] }") },
             };
             using var start = MainGameStart.Run(messages);
             var domain = GamePlayer.current.GetSystem<DomainDevelopmentSystem>();
@@ -59,7 +70,8 @@ namespace Program.Tests
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
             var gacha = GamePlayer.current.GetSystem<GachaSystem>();
             Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0
-                && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true, 300));
+                && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true
+                && gacha.poolInfos.TryGetValue("pool_char_1", out var pool) && pool.roleDataMsg != null, 300));
 
             // domain development: the server's state, its level checked against data/'s domain config
             DomainDevelopmentData data = domain.domainDevDataDic["domain_1"];
@@ -97,6 +109,11 @@ namespace Program.Tests
             Assert.Equal("pool_char_1", gacha.testimonialConvertNtfs[1].PoolId);
             Assert.True(gacha.categoryRoleDatas.ContainsKey(CharacterGachaPoolType.Standard));
             Assert.Equal("pool_char_1", Assert.IsType<GachaSystem.CharGachaPoolInfo>(Assert.Single(gacha.poolInfos).Value).id);
+            // the pool reads its open time from the sync, its counts from the later role data
+            GachaSystem.GachaPoolInfoBase charPool = gacha.poolInfos["pool_char_1"];
+            Assert.True(charPool.isChar);
+            Assert.Equal(1700, charPool.openTime);
+            Assert.Equal((37, 12, 7, 3), (charPool.totalPullCount, charPool.hardGuaranteeProgress, charPool.softGuaranteeProgress, charPool.star5SoftGuaranteeProgress));
         }
     }
 }
