@@ -501,6 +501,7 @@ namespace Beyond.Gameplay
         {
             m_world?.OnMapUnloaded(mapId);
             m_managers.WhenMapUnloaded(mapId);
+            GamePlayer.current?.systems.ForEach(system => system.OnMapUnloaded(mapId));
         }
 
         public void OnSceneLoaded(Core.GameLevelLoader.LoadingSource loadingSource, string levelId) { }

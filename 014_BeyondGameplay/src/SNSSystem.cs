@@ -109,8 +109,14 @@ namespace Beyond.Gameplay
             m_loginCheckFinished = false;
         }
 
+        /// <summary>
+        /// Starts a forced dialog: it is handed to the main HUD's action queue, where it stays until
+        /// EndForceDialog.
+        /// </summary>
         private void _StartSNSForceSNS(string chatId, string dialogId)
         {
+            inMainHudActionQueueForceSNSDialogs.Add((chatId, dialogId));
+            Debug.Log($"SNSSystem: force dialog {dialogId} of chat {chatId} started");
         }
         
         #region key API
@@ -156,6 +162,19 @@ namespace Beyond.Gameplay
 
         public void EndForceDialog(bool interrupt)
         {
+            if (inMainHudActionQueueForceSNSDialogs.Count == 0)
+            {
+                return;
+            }
+
+            var ended = inMainHudActionQueueForceSNSDialogs[0];
+            inMainHudActionQueueForceSNSDialogs.RemoveAt(0);
+            pendingForceSNSDialogs.Remove(ended);
+            m_onForceDialogCompleteAction?.Invoke();
+            if (!interrupt)
+            {
+                _TryStartForceSNS();
+            }
         }
 
         public bool DialogHasRead(string dialogId)
@@ -429,8 +448,28 @@ namespace Beyond.Gameplay
             pendingForceSNSDialogs.Add((chatId, dialogId));
         }
 
+        /// <summary>
+        /// Queues the forced dialogs the server has sent that are not finished yet, then starts the
+        /// first queued one unless one is running or SNS is forbidden.
+        /// </summary>
         private void _TryStartForceSNS()
         {
+            foreach (SNSDialogInfo info in dialogInfoDic.Values)
+            {
+                if (info.dialogType == SNSDialogType.MissionForce && !info.isEnd &&
+                    !pendingForceSNSDialogs.Contains((info.chatId, info.dialogId)))
+                {
+                    _OnForceSNSAdd(info.chatId, info.dialogId);
+                }
+            }
+
+            if (pendingForceSNSDialogs.Count == 0 || inMainHudActionQueueForceSNSDialogs.Count > 0 || forbidSNS)
+            {
+                return;
+            }
+
+            var (chatId, dialogId) = pendingForceSNSDialogs[0];
+            _StartSNSForceSNS(chatId, dialogId);
         }
 
         private void _OnSNSTabReadStateChange(string chatId, string dialogId)

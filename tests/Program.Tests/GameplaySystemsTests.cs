@@ -37,6 +37,30 @@ namespace Program.Tests
             Assert.Equal(20, battlePass.levelData.currExp);
         }
 
+        // SNS: a forced dialog of the chat list is started at the next change of map after the
+        // login (SNS is not unlocked in this build, so the list itself starts none); a finished one is not.
+        [Fact]
+        public void ForcedDialogOfTheChatList_StartsAtTheNextMapChange()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_SELF_SCENE_INFO", fields = JObject.Parse("{ 'SceneNumId': 1001, 'Detail': { 'CharList': [ {} ] } }") },
+                new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(
+                    "{ 'DialogInfos': [ { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_done', 'Timestamp': 100, 'FinishTimestamp': 150 }," +
+                    " { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_m', 'CurContentId': 1, 'Timestamp': 300 } ]," +
+                    " 'ChatInfos': [ { 'ChatId': 'chat_m', 'ChatType': 6, 'DialogIds': [ 'dialog_m', 'dialog_done' ] } ] }") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 2 && BaseWorldManager.curMapId == "map01", 300));
+            Assert.False(sns.HasPendingForceSNS());
+
+            start.server.SendToAll(new SC_SELF_SCENE_INFO { SceneNumId = 2001 });
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 300));
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.pendingForceSNSDialogs);
+        }
+
         [Fact]
         public void AfterLogin_DomainDevelopmentAndRacingDungeonMessages_FillTheirSystemsFromTheServer()
         {
