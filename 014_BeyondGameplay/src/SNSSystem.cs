@@ -167,14 +167,11 @@ namespace Beyond.Gameplay
                 return;
             }
 
+            // The next one starts at the next check, once the server has marked this one finished.
             var ended = inMainHudActionQueueForceSNSDialogs[0];
             inMainHudActionQueueForceSNSDialogs.RemoveAt(0);
             pendingForceSNSDialogs.Remove(ended);
             m_onForceDialogCompleteAction?.Invoke();
-            if (!interrupt)
-            {
-                _TryStartForceSNS();
-            }
         }
 
         public bool DialogHasRead(string dialogId)

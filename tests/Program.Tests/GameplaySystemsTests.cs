@@ -95,7 +95,7 @@ namespace Program.Tests
             var gacha = GamePlayer.current.GetSystem<GachaSystem>();
             Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0
                 && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true
-                && gacha.poolInfos.TryGetValue("pool_char_1", out var pool) && pool.roleDataMsg != null, 300));
+                && gacha.poolInfos.TryGetValue("pool_char_1", out var pool) && pool.roleDataMsg != null));
 
             // domain development: the server's state, its level checked against data/'s domain config
             DomainDevelopmentData data = domain.domainDevDataDic["domain_1"];
