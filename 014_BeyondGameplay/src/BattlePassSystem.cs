@@ -43,6 +43,9 @@ namespace Beyond.Gameplay
 			levelData = new LevelData();
 			if (msg.LevelData != null)
 				levelData.UpdateData(msg.LevelData);
+			trackData = new TrackData();
+			if (msg.BpTrackMgr != null)
+				trackData.UpdateData(msg.BpTrackMgr, true);
 		}
 
 		[NetMsgHandler]
@@ -60,7 +63,11 @@ namespace Beyond.Gameplay
 		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassTrack(SC_BP_TRACK_MGR_MODIFY msg) { }
+		public void Handle_SyncBattlePassTrack(SC_BP_TRACK_MGR_MODIFY msg)
+		{
+			if (msg.BpTrackMgr != null)
+				(trackData ??= new TrackData()).UpdateData(msg.BpTrackMgr);
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassVisibleCondition(SC_BP_SYNC_VISIBLE_CONDITION msg) { }
@@ -179,9 +186,26 @@ namespace Beyond.Gameplay
 			private const int BIT_PER_UINT64 = 64;
 			// Methods
 
-			public void UpdateInfo(SCD_BP_TRACK_REWARD_DATA data) { }
+			public void UpdateInfo(SCD_BP_TRACK_REWARD_DATA data)
+			{
+				trackId = data.TrackId;
+				recurringTimes = data.RecurringTimes;
+				_UpdateGainedLevel(data.RewardState);
+			}
 
-			private void _UpdateGainedLevel(IList<ulong> rewardState) { }
+			/// <summary>Bit n of word i marks level 64 i + n as taken.</summary>
+			private void _UpdateGainedLevel(IList<ulong> rewardState)
+			{
+				rewardGainedLevel = new HashSet<int>();
+				for (int i = 0; i < rewardState.Count; i++)
+				{
+					for (int bit = 0; bit < BIT_PER_UINT64; bit++)
+					{
+						if ((rewardState[i] & (1UL << bit)) != 0)
+							rewardGainedLevel.Add(i * BIT_PER_UINT64 + bit);
+					}
+				}
+			}
 
 		}
 
@@ -191,7 +215,22 @@ namespace Beyond.Gameplay
 			public ListDict<string, TrackReward> trackRewards;
 			// Methods
 
-			public void UpdateData(SCD_BP_TRACK_MGR data, bool isFullSync = false) { }
+			/// <summary>A full sync replaces every track; otherwise the tracks sent are updated or added.</summary>
+			public void UpdateData(SCD_BP_TRACK_MGR data, bool isFullSync = false)
+			{
+				trackRewards ??= new ListDict<string, TrackReward>();
+				if (isFullSync)
+					trackRewards.Clear();
+				foreach (SCD_BP_TRACK_REWARD_DATA trackData in data.TrackRewards)
+				{
+					if (!trackRewards.TryGetValue(trackData.TrackId, out TrackReward reward))
+					{
+						reward = new TrackReward();
+						trackRewards.Add(trackData.TrackId, reward);
+					}
+					reward.UpdateInfo(trackData);
+				}
+			}
 
 		}
 

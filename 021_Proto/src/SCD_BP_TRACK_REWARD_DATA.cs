@@ -1,78 +1,155 @@
 using pb = global::Google.Protobuf;
-using pbc = global::Google.Protobuf.Collections;
-using pbr = global::Google.Protobuf.Reflection;
+using System.CodeDom.Compiler;
+using sd = global::System.Diagnostics;
 
-namespace Proto
-{
+namespace Proto {
+
     /// <summary>
-    /// Protocol message read by BattlePassSystem. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// One track's reward state. Written as protoc writes it (the schema is not in the repo): the fields
+    /// BattlePassSystem reads, numbered in the order TrackReward.UpdateInfo reads them.
     /// </summary>
-    public sealed partial class SCD_BP_TRACK_REWARD_DATA : pb::IMessage<SCD_BP_TRACK_REWARD_DATA>, pb::IBufferMessage
-    {
+    public sealed class SCD_BP_TRACK_REWARD_DATA : pb::IMessage<SCD_BP_TRACK_REWARD_DATA>
+            , pb::IMessage
+            , global::System.IEquatable<SCD_BP_TRACK_REWARD_DATA>, pb::IDeepCloneable<SCD_BP_TRACK_REWARD_DATA>
+            , pb::IBufferMessage {
+
         private static readonly pb::MessageParser<SCD_BP_TRACK_REWARD_DATA> _parser = new pb::MessageParser<SCD_BP_TRACK_REWARD_DATA>(() => new SCD_BP_TRACK_REWARD_DATA());
         private pb::UnknownFieldSet _unknownFields;
 
-        public static pb::MessageParser<SCD_BP_TRACK_REWARD_DATA> Parser => _parser;
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public static pb::MessageParser<SCD_BP_TRACK_REWARD_DATA> Parser { get {return _parser;} }
 
-        public static pbr::MessageDescriptor Descriptor => null;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public static pb::Reflection.MessageDescriptor Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
 
-        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        pb::Reflection.MessageDescriptor pb::IMessage.Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
 
-        public SCD_BP_TRACK_REWARD_DATA()
-        {
+        /// <summary>The track's id.</summary>
+        public const int TrackIdFieldNumber = 1;
+        private string trackId_ = "";
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public string TrackId {
+            get { return trackId_; }
+            set { trackId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
         }
 
-        public SCD_BP_TRACK_REWARD_DATA(SCD_BP_TRACK_REWARD_DATA other)
-        {
-            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        /// <summary>How often the track's rewards recurred.</summary>
+        public const int RecurringTimesFieldNumber = 2;
+        private int recurringTimes_;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public int RecurringTimes {
+            get { return recurringTimes_; }
+            set { recurringTimes_ = value; }
         }
 
-        public SCD_BP_TRACK_REWARD_DATA Clone() => new SCD_BP_TRACK_REWARD_DATA(this);
+        /// <summary>The levels whose reward was taken, 64 to a word (bit n of word i: level 64 i + n).</summary>
+        public const int RewardStateFieldNumber = 3;
+        private static readonly pb::FieldCodec<ulong> _repeated_rewardState_codec = pb::FieldCodec.ForUInt64(26);
+        private readonly global::Google.Protobuf.Collections.RepeatedField<ulong> rewardState_ = new global::Google.Protobuf.Collections.RepeatedField<ulong>();
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public global::Google.Protobuf.Collections.RepeatedField<ulong> RewardState {
+            get { return rewardState_; }
+        }
 
-        public bool Equals(SCD_BP_TRACK_REWARD_DATA other)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public SCD_BP_TRACK_REWARD_DATA Clone() {
+            var clone = new SCD_BP_TRACK_REWARD_DATA();
+            clone.trackId_ = trackId_;
+            clone.recurringTimes_ = recurringTimes_;
+            clone.rewardState_.Add(rewardState_.Clone());
+            clone._unknownFields = pb::UnknownFieldSet.Clone(_unknownFields);
+            return clone;
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override bool Equals(object other) { return Equals(other as SCD_BP_TRACK_REWARD_DATA); }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public bool Equals(SCD_BP_TRACK_REWARD_DATA other) {
             if (ReferenceEquals(other, null)) return false;
             if (ReferenceEquals(other, this)) return true;
+            if (TrackId != other.TrackId) return false;
+            if (RecurringTimes != other.RecurringTimes) return false;
+            if (!RewardState.Equals(other.RewardState)) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
 
-        public override bool Equals(object other) => Equals(other as SCD_BP_TRACK_REWARD_DATA);
-
-        public override int GetHashCode()
-        {
-            return _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override int GetHashCode() {
+            int hash = 1;
+            if (TrackId.Length != 0) hash ^= TrackId.GetHashCode();
+            if (RecurringTimes != 0) hash ^= RecurringTimes.GetHashCode();
+            hash ^= rewardState_.GetHashCode();
+            if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+            return hash;
         }
 
-        public int CalculateSize()
-        {
-            return _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override string ToString() { return default(string); }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+            if (TrackId.Length != 0) { output.WriteRawTag(10); output.WriteString(TrackId); }
+            if (RecurringTimes != 0) { output.WriteRawTag(16); output.WriteInt32(RecurringTimes); }
+            rewardState_.WriteTo(ref output, _repeated_rewardState_codec);
+            _unknownFields?.WriteTo(ref output);
         }
 
-        public void MergeFrom(SCD_BP_TRACK_REWARD_DATA other)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public int CalculateSize() {
+            int size = 0;
+            if (TrackId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(TrackId);
+            if (RecurringTimes != 0) size += 1 + pb::CodedOutputStream.ComputeInt32Size(RecurringTimes);
+            size += rewardState_.CalculateSize(_repeated_rewardState_codec);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void MergeFrom(SCD_BP_TRACK_REWARD_DATA other) {
             if (other == null) return;
-
+            if (other.TrackId.Length != 0) TrackId = other.TrackId;
+            if (other.RecurringTimes != 0) RecurringTimes = other.RecurringTimes;
+            rewardState_.Add(other.rewardState_);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
-        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
 
-        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
-
-        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
             uint tag;
-            while ((tag = input.ReadTag()) != 0)
-            {
-                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            while ((tag = input.ReadTag()) != 0) {
+                switch (tag) {
+                    case 10: TrackId = input.ReadString(); break;
+                    case 16: RecurringTimes = input.ReadInt32(); break;
+                    case 24:
+                    case 26: rewardState_.AddEntriesFrom(ref input, _repeated_rewardState_codec); break;
+                    default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+                }
             }
-        }
-
-        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
-        {
-            _unknownFields?.WriteTo(ref output);
         }
     }
 }

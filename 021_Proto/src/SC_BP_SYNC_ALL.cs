@@ -85,9 +85,10 @@ namespace Proto {
         [GeneratedCode("protoc", null)]
         public SCD_BP_TRACK_MGR BpTrackMgr {
             get {
-                return default(SCD_BP_TRACK_MGR);
+                return bpTrackMgr_;
             }
             set {
+                bpTrackMgr_ = value;
             }
         }
 
@@ -151,6 +152,7 @@ namespace Proto {
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
             if (seasonData_ != null) { output.WriteRawTag(10); output.WriteMessage(SeasonData); }
             if (levelData_ != null) { output.WriteRawTag(18); output.WriteMessage(LevelData); }
+            if (bpTrackMgr_ != null) { output.WriteRawTag(26); output.WriteMessage(BpTrackMgr); }
             _unknownFields?.WriteTo(ref output);
         }
 
@@ -160,6 +162,7 @@ namespace Proto {
             int size = 0;
             if (seasonData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(SeasonData);
             if (levelData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(LevelData);
+            if (bpTrackMgr_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(BpTrackMgr);
             if (_unknownFields != null) size += _unknownFields.CalculateSize();
             return size;
         }
@@ -170,6 +173,7 @@ namespace Proto {
             if (other == null) return;
             if (other.seasonData_ != null) (SeasonData ??= new SCD_BP_SEASON_DATA()).MergeFrom(other.SeasonData);
             if (other.levelData_ != null) (LevelData ??= new SCD_BP_LEVEL_DATA()).MergeFrom(other.LevelData);
+            if (other.bpTrackMgr_ != null) (BpTrackMgr ??= new SCD_BP_TRACK_MGR()).MergeFrom(other.BpTrackMgr);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -182,13 +186,13 @@ namespace Proto {
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-            // The track and task managers (fields 3, 4) are kept as unknown fields: their
-            // message classes have no bodies yet.
+            // The task manager (field 4) is kept as unknown fields: its classes have no bodies yet.
             uint tag;
             while ((tag = input.ReadTag()) != 0) {
                 switch (tag) {
                     case 10: input.ReadMessage(SeasonData ??= new SCD_BP_SEASON_DATA()); break;
                     case 18: input.ReadMessage(LevelData ??= new SCD_BP_LEVEL_DATA()); break;
+                    case 26: input.ReadMessage(BpTrackMgr ??= new SCD_BP_TRACK_MGR()); break;
                     default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
                 }
             }

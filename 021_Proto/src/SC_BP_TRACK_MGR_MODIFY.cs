@@ -1,79 +1,121 @@
 using pb = global::Google.Protobuf;
-using pbc = global::Google.Protobuf.Collections;
-using pbr = global::Google.Protobuf.Reflection;
+using System.CodeDom.Compiler;
+using sd = global::System.Diagnostics;
 
-namespace Proto
-{
+namespace Proto {
+
     /// <summary>
-    /// Protocol message read by BattlePassSystem. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// The battle pass tracks changed. Written as protoc writes it (the schema is not in the repo): the fields
+    /// BattlePassSystem reads, numbered in the order its handler reads them.
     /// </summary>
     [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_TRACK_MGR_MODIFY")]
-    public sealed partial class SC_BP_TRACK_MGR_MODIFY : pb::IMessage<SC_BP_TRACK_MGR_MODIFY>, pb::IBufferMessage
-    {
+    public sealed class SC_BP_TRACK_MGR_MODIFY : pb::IMessage<SC_BP_TRACK_MGR_MODIFY>
+            , pb::IMessage
+            , global::System.IEquatable<SC_BP_TRACK_MGR_MODIFY>, pb::IDeepCloneable<SC_BP_TRACK_MGR_MODIFY>
+            , pb::IBufferMessage {
+
         private static readonly pb::MessageParser<SC_BP_TRACK_MGR_MODIFY> _parser = new pb::MessageParser<SC_BP_TRACK_MGR_MODIFY>(() => new SC_BP_TRACK_MGR_MODIFY());
         private pb::UnknownFieldSet _unknownFields;
 
-        public static pb::MessageParser<SC_BP_TRACK_MGR_MODIFY> Parser => _parser;
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        public static pb::MessageParser<SC_BP_TRACK_MGR_MODIFY> Parser { get {return _parser;} }
 
-        public static pbr::MessageDescriptor Descriptor => null;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public static pb::Reflection.MessageDescriptor Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
 
-        pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+        [sd::DebuggerNonUserCodeAttribute]
+        [GeneratedCode("protoc", null)]
+        pb::Reflection.MessageDescriptor pb::IMessage.Descriptor { get {return default(pb::Reflection.MessageDescriptor);} }
 
-        public SC_BP_TRACK_MGR_MODIFY()
-        {
+        /// <summary>The changed tracks.</summary>
+        public const int BpTrackMgrFieldNumber = 1;
+        private SCD_BP_TRACK_MGR bpTrackMgr_;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public SCD_BP_TRACK_MGR BpTrackMgr {
+            get { return bpTrackMgr_; }
+            set { bpTrackMgr_ = value; }
         }
 
-        public SC_BP_TRACK_MGR_MODIFY(SC_BP_TRACK_MGR_MODIFY other)
-        {
-            _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public SC_BP_TRACK_MGR_MODIFY Clone() {
+            var clone = new SC_BP_TRACK_MGR_MODIFY();
+            clone.bpTrackMgr_ = bpTrackMgr_?.Clone();
+            clone._unknownFields = pb::UnknownFieldSet.Clone(_unknownFields);
+            return clone;
         }
 
-        public SC_BP_TRACK_MGR_MODIFY Clone() => new SC_BP_TRACK_MGR_MODIFY(this);
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override bool Equals(object other) { return Equals(other as SC_BP_TRACK_MGR_MODIFY); }
 
-        public bool Equals(SC_BP_TRACK_MGR_MODIFY other)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public bool Equals(SC_BP_TRACK_MGR_MODIFY other) {
             if (ReferenceEquals(other, null)) return false;
             if (ReferenceEquals(other, this)) return true;
+            if (!Equals(BpTrackMgr, other.BpTrackMgr)) return false;
             return Equals(_unknownFields, other._unknownFields);
         }
 
-        public override bool Equals(object other) => Equals(other as SC_BP_TRACK_MGR_MODIFY);
-
-        public override int GetHashCode()
-        {
-            return _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override int GetHashCode() {
+            int hash = 1;
+            if (bpTrackMgr_ != null) hash ^= BpTrackMgr.GetHashCode();
+            if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+            return hash;
         }
 
-        public int CalculateSize()
-        {
-            return _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public override string ToString() { return default(string); }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void WriteTo(pb::CodedOutputStream output) { output.WriteRawMessage(this); }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+            if (bpTrackMgr_ != null) { output.WriteRawTag(10); output.WriteMessage(BpTrackMgr); }
+            _unknownFields?.WriteTo(ref output);
         }
 
-        public void MergeFrom(SC_BP_TRACK_MGR_MODIFY other)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public int CalculateSize() {
+            int size = 0;
+            if (bpTrackMgr_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(BpTrackMgr);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
+        }
+
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void MergeFrom(SC_BP_TRACK_MGR_MODIFY other) {
             if (other == null) return;
-
+            if (other.bpTrackMgr_ != null) (BpTrackMgr ??= new SCD_BP_TRACK_MGR()).MergeFrom(other.BpTrackMgr);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
-        public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        public void MergeFrom(pb::CodedInputStream input) { input.ReadRawMessage(this); }
 
-        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
-
-        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
-        {
+        [GeneratedCode("protoc", null)]
+        [sd::DebuggerNonUserCodeAttribute]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
             uint tag;
-            while ((tag = input.ReadTag()) != 0)
-            {
-                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            while ((tag = input.ReadTag()) != 0) {
+                switch (tag) {
+                    case 10: input.ReadMessage(BpTrackMgr ??= new SCD_BP_TRACK_MGR()); break;
+                    default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
+                }
             }
-        }
-
-        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
-        {
-            _unknownFields?.WriteTo(ref output);
         }
     }
 }

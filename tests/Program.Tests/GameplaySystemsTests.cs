@@ -17,7 +17,8 @@ namespace Program.Tests
             var messages = new List<ListedMessage>
             {
                 new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse(
-                    "{ 'SeasonData': { 'SeasonId': 'season_2', 'OpenTime': 1700, 'CloseTime': 2700 }, 'LevelData': { 'CurLevel': 12, 'CurExp': 340 } }") },
+                    "{ 'SeasonData': { 'SeasonId': 'season_2', 'OpenTime': 1700, 'CloseTime': 2700 }, 'LevelData': { 'CurLevel': 12, 'CurExp': 340 }," +
+                    " 'BpTrackMgr': { 'TrackRewards': [ { 'TrackId': 'track_free', 'RewardState': [ 6 ] } ] } }") },
             };
             using var start = MainGameStart.Run(messages);
 
@@ -30,11 +31,17 @@ namespace Program.Tests
             Assert.Equal("season_2", battlePass.seasonData.seasonId);
             Assert.Equal(1700, battlePass.seasonData.openTime);
             Assert.Equal(2700, battlePass.seasonData.closeTime);
+            Assert.Equal(new[] { 1, 2 }, battlePass.trackData.trackRewards["track_free"].rewardGainedLevel); // bits of the reward state
 
             // a later level change replaces level and exp
             start.server.SendToAll(new SC_BP_LEVEL_MODIFY { LevelData = new SCD_BP_LEVEL_DATA { CurLevel = 13, CurExp = 20 } });
             Assert.True(MainGameStart.RunUntil(() => battlePass.levelData.currLevel == 13, 300));
             Assert.Equal(20, battlePass.levelData.currExp);
+            // and a track change replaces that track's taken levels
+            var track = new SC_BP_TRACK_MGR_MODIFY { BpTrackMgr = new SCD_BP_TRACK_MGR() };
+            track.BpTrackMgr.TrackRewards.Add(new SCD_BP_TRACK_REWARD_DATA { TrackId = "track_free", RewardState = { 14UL } });
+            start.server.SendToAll(track);
+            Assert.True(MainGameStart.RunUntil(() => battlePass.trackData.trackRewards["track_free"].rewardGainedLevel.Contains(3), 300));
         }
 
         // SNS: a forced dialog of the chat list is started at the next change of map after the
