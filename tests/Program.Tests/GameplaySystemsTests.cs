@@ -16,7 +16,9 @@ namespace Program.Tests
         {
             var messages = new List<ListedMessage>
             {
-                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse("{ 'LevelData': { 'CurLevel': 12, 'CurExp': 340 } }") },
+                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse(
+                    "{ 'SeasonData': { 'SeasonId': 'season_2', 'OpenTime': 1700, 'CloseTime': 2700 }, 'LevelData': { 'CurLevel': 12, 'CurExp': 340 }," +
+                    " 'BpTrackMgr': { 'TrackRewards': [ { 'TrackId': 'track_free', 'RewardState': [ 6 ] } ] } }") },
             };
             using var start = MainGameStart.Run(messages);
 
@@ -26,6 +28,44 @@ namespace Program.Tests
             Assert.True(MainGameStart.RunUntil(() => battlePass.levelData != null, 300));
             Assert.Equal(12, battlePass.levelData.currLevel);
             Assert.Equal(340, battlePass.levelData.currExp);
+            Assert.Equal("season_2", battlePass.seasonData.seasonId);
+            Assert.Equal(1700, battlePass.seasonData.openTime);
+            Assert.Equal(2700, battlePass.seasonData.closeTime);
+            Assert.Equal(new[] { 1, 2 }, battlePass.trackData.trackRewards["track_free"].rewardGainedLevel); // bits of the reward state
+
+            // a later level change replaces level and exp
+            start.server.SendToAll(new SC_BP_LEVEL_MODIFY { LevelData = new SCD_BP_LEVEL_DATA { CurLevel = 13, CurExp = 20 } });
+            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData.currLevel == 13, 300));
+            Assert.Equal(20, battlePass.levelData.currExp);
+            // and a track change replaces that track's taken levels
+            var track = new SC_BP_TRACK_MGR_MODIFY { BpTrackMgr = new SCD_BP_TRACK_MGR() };
+            track.BpTrackMgr.TrackRewards.Add(new SCD_BP_TRACK_REWARD_DATA { TrackId = "track_free", RewardState = { 14UL } });
+            start.server.SendToAll(track);
+            Assert.True(MainGameStart.RunUntil(() => battlePass.trackData.trackRewards["track_free"].rewardGainedLevel.Contains(3), 300));
+        }
+
+        // SNS: a forced dialog of the chat list is started at the next change of map after the
+        // login (SNS is not unlocked in this build, so the list itself starts none); a finished one is not.
+        [Fact]
+        public void ForcedDialogOfTheChatList_StartsAtTheNextMapChange()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_SELF_SCENE_INFO", fields = JObject.Parse("{ 'SceneNumId': 1001, 'Detail': { 'CharList': [ {} ] } }") },
+                new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(
+                    "{ 'DialogInfos': [ { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_done', 'Timestamp': 100, 'FinishTimestamp': 150 }," +
+                    " { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_m', 'CurContentId': 1, 'Timestamp': 300 } ]," +
+                    " 'ChatInfos': [ { 'ChatId': 'chat_m', 'ChatType': 6, 'DialogIds': [ 'dialog_m', 'dialog_done' ] } ] }") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 2 && BaseWorldManager.curMapId == "map01", 300));
+            Assert.False(sns.HasPendingForceSNS());
+
+            start.server.SendToAll(new SC_SELF_SCENE_INFO { SceneNumId = 2001 });
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 300));
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.pendingForceSNSDialogs);
         }
 
         [Fact]
@@ -50,8 +90,10 @@ namespace Program.Tests
                     "{ 'DialogInfos': [ { 'ChatId': 'chat_1', 'DialogType': 1, 'DialogId': 'dialog_2', 'Timestamp': 200, 'FinishTimestamp': 250, 'IsRead': true } ] }") },
                 // gacha: the full sync unchecks its notices; a later notice replaces its pool's
                 new ListedMessage { message = "SC_GACHA_SYNC", fields = JObject.Parse(
-                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1' }, 'pool_x': { 'GachaPoolId': 'pool_x' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
+                    "{ 'PoolInfo': { 'pool_char_1': { 'GachaPoolId': 'pool_char_1', 'OpenTime': 1700 }, 'pool_x': { 'GachaPoolId': 'pool_x' } }, 'TestimonialConvertNtfs': [ { 'PoolId': 'pool_w', 'IsCheck': true }, { 'PoolId': 'pool_char_1', 'IsCheck': true } ], 'CategoryRoleDatas': { '2': { } } }") },
                 new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = JObject.Parse("{ 'PoolId': 'pool_char_1', 'IsCheck': true }") },
+                new ListedMessage { message = "SC_GACHA_MODIFY_POOL_ROLE_DATA", fields = JObject.Parse(
+                    "{ 'RoleDataList': [ { 'GachaPoolId': 'pool_char_1', 'TotalPullCount': 37, 'HardGuaranteeProgress': 12, 'SoftGuaranteeProgress': 7, 'Star5SoftGuaranteeProgress': 3 } ] }") },
             };
             using var start = MainGameStart.Run(messages);
             var domain = GamePlayer.current.GetSystem<DomainDevelopmentSystem>();
@@ -59,7 +101,8 @@ namespace Program.Tests
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
             var gacha = GamePlayer.current.GetSystem<GachaSystem>();
             Assert.True(MainGameStart.RunUntil(() => domain.domainDevDataDic.ContainsKey("domain_1") && racing.GetWeeklyExp("racing_1") > 0
-                && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true, 300));
+                && sns.DialogHasEnd("dialog_2") && gacha.testimonialConvertNtfs?[1].IsCheck == true
+                && gacha.poolInfos.TryGetValue("pool_char_1", out var pool) && pool.roleDataMsg != null));
 
             // domain development: the server's state, its level checked against data/'s domain config
             DomainDevelopmentData data = domain.domainDevDataDic["domain_1"];
@@ -97,6 +140,11 @@ namespace Program.Tests
             Assert.Equal("pool_char_1", gacha.testimonialConvertNtfs[1].PoolId);
             Assert.True(gacha.categoryRoleDatas.ContainsKey(CharacterGachaPoolType.Standard));
             Assert.Equal("pool_char_1", Assert.IsType<GachaSystem.CharGachaPoolInfo>(Assert.Single(gacha.poolInfos).Value).id);
+            // the pool reads its open time from the sync, its counts from the later role data
+            GachaSystem.GachaPoolInfoBase charPool = gacha.poolInfos["pool_char_1"];
+            Assert.True(charPool.isChar);
+            Assert.Equal(1700, charPool.openTime);
+            Assert.Equal((37, 12, 7, 3), (charPool.totalPullCount, charPool.hardGuaranteeProgress, charPool.softGuaranteeProgress, charPool.star5SoftGuaranteeProgress));
         }
     }
 }
