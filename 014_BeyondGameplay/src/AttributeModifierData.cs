@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
 
 		[Token(Token = "0x20001FA")]
 		[Serializable]
-		public class AttributeModifier : IBattleServerData<BATTLE_ATTR_MODIFIER>
+		public partial class AttributeModifier : IBattleServerData<BATTLE_ATTR_MODIFIER>
 		{
 			[Token(Token = "0x6000C93")]
 			[Address(RVA = "0x50C8880", Offset = "0x50C7280", VA = "0x1850C8880", Slot = "4")]

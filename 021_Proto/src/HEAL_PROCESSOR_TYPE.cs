@@ -7,6 +7,8 @@ namespace Proto
     /// </summary>
     public enum HEAL_PROCESSOR_TYPE
     {
-        HEAL_PROCESSOR_TYPE_NONE = 0
+        HEAL_PROCESSOR_TYPE_NONE = 0,
+        // The instant attribute modifier for heals names it; its number is in no file (next free value).
+        INSTANT_MODIFY_ATTRIBUTE_FORHEAL_PROCESSOR = 1
     }
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
+using Beyond.GEnums;
 using UnityEngine.StandIn;
 using Xunit;
 
@@ -79,7 +80,7 @@ namespace Program.Tests
         /// <summary>
         /// A buff config's damage and heal modifier lists land with the buff (buff_common_guard: a
         /// defender-side damage modifier whose only processor, DamageTextProcessor, sets how the
-        /// number shows, and a receiver-side heal modifier with none); a damage and a heal to its
+        /// number shows, and a receiver-side heal modifier whose instant attribute modifier adds 100 Atk to the heal's copy); a damage and a heal to its
         /// owner run through them and keep their values.
         /// </summary>
         [Fact]
@@ -99,11 +100,16 @@ namespace Program.Tests
                 Assert.Equal(DamageModifier.Data.EnableSide.Defender, damageModifier.data.enableSide);
                 Assert.IsType<DamageTextProcessor>(damageModifier.data.damageProcessors.Single());
                 Assert.Single(guard.GetHealModifiers());
+                var instant = (InstantModifyAttributeForHeal)guard.buffData.healModifier.Single().healProcessors.Single();
+                Assert.False(instant.GetValue(AttributeType.Atk, out _, out _, out _, out _));
 
                 Assert.True(guarded.AddBuff(attacker, "buff_common_hit").IsValid);
                 Assert.Equal(850d, guarded.hp);
                 Assert.True(guarded.AddBuff(attacker, "buff_common_heal").IsValid);
                 Assert.Equal(1000d, guarded.hp);
+                // The heal ran the receiver's instant modifier: it loaded +100 Atk onto the heal's attributes.
+                Assert.True(instant.GetValue(AttributeType.Atk, out double addition, out _, out _, out _));
+                Assert.Equal(100d, addition);
             }
             finally
             {

@@ -12,6 +12,9 @@ namespace Beyond.Gameplay.Core
     [SkipRename]
     public abstract class DamageProcessorBase
     {
+        // The object a processor's parameters are read from: the processor itself (its configured fields).
+        public object GetParameterObject() => this;
+
         public abstract DAMAGE_PROCESSOR_TYPE type { get; }
 
         public abstract ProcessTiming processTiming { get; }

@@ -73,6 +73,8 @@ namespace Beyond.Gameplay.Core
             // a buff's sources (next free bit).
             Buff_StackingSettings = 256,
             Buff_All = Buff | Buff_StackingSettings,
+            // Named by the instant attribute modifiers, which write a pack's current values (next free bit).
+            ModifiesCurrentValue = 512,
             /// <summary>
             /// With every bit set, this value matches any source, including ones added later.
             /// </summary>

@@ -10,6 +10,9 @@ namespace Beyond.Gameplay.Core
     [Beebyte.Obfuscator.SkipRename]
     public abstract class HealProcessorBase : IBattleServerData<BATTLE_HEAL_PROCESSOR>
     {
+        // The object a processor's parameters are read from: the processor itself (its configured fields).
+        public object GetParameterObject() => this;
+
         public void ProcessHealPackData(ProcessTiming timing, ref HealPackData packData, ActionBlackboard blackboard,IActionEnvironment.Context context,BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM argsForServer = null)
         {
             // Each processor runs in one timing only; calls made at any other timing do nothing.

@@ -1,4 +1,5 @@
 using static Beyond.Gameplay.Core.Attributes;
+using ParadoxNotion.Design;
 using Proto;
 using Sirenix.OdinInspector;
 using UnityEngine;
@@ -36,13 +37,13 @@ namespace Beyond.Gameplay.Core
             m_attributeModifierLoader.Load(modifier,this.GetParameterObject(), blackboard);
 
             var targetMainTable = modifyTargetSide == DamageScaleProcessor.DamageScaleSide.source
-                ? packData.source
-                : packData.target;
+                ? packData.attackerAttributes
+                : packData.defenderAttributes;
 
             var percentModifiers = m_attributeModifierLoader.GetPercentModifiers();
             var fixedModifiers = m_attributeModifierLoader.GetFixedValueModifiers();
 
-            var attributes = targetMainTable.outAttributes;
+            var attributes = targetMainTable;
        
             for (var i = 0; i < percentModifiers.Count; ++i)
             {
@@ -50,10 +51,10 @@ namespace Beyond.Gameplay.Core
                 var attributeType = kv.Key;
                 var value = kv.Value;
                 // A final scalar of zero would wipe out the whole change, so zero is read as unset
-                // and replaced with GEnums.FinalScalar.
+                // and replaced with PercentModifyValue.FinalScalar.
                 if (value.finalScalar == 0.0)
                     value = new PercentModifyValue(value.addition, value.multiplier, value.finalAddition,
-                        GEnums.FinalScalar);
+                        PercentModifyValue.FinalScalar);
                 var currentValue = attributes[(int) attributeType];
                 // Percent change is added onto the current value, e.g. addition 10, multiplier 2,
                 // finalAddition 5, scalar 1 add (10 * 2 + 5) * 1 = 25.
@@ -243,7 +244,7 @@ namespace Beyond.Gameplay.Core
                 // Zero final scalar is treated as unset, as in the damage variant.
                 if (value.finalScalar == 0.0)
                     value = new PercentModifyValue(value.addition, value.multiplier, value.finalAddition,
-                        GEnums.FinalScalar);
+                        PercentModifyValue.FinalScalar);
                 var currentValue = attributes[(int) attributeType];
                 currentValue += (value.addition * value.multiplier + value.finalAddition) * value.finalScalar;
                 attributes[(int) attributeType] = currentValue;
@@ -266,7 +267,7 @@ namespace Beyond.Gameplay.Core
             var finalScalar1 = false;
             
             // Mask goes into a local here, so attributeMask stays as it was.
-            AttributeMaskHelper.SetByType(attributeType, out var mask);
+            var mask = default(AttributeMask); AttributeMaskHelper.SetByType(attributeType, ref mask);
             
             addition = default;
             var modifiers = m_attributeModifierLoader.GetPercentModifiers();
@@ -322,7 +323,7 @@ namespace Beyond.Gameplay.Core
             var finalAddition1 = false;
             var finalScalar1 = false;
             
-            AttributeMaskHelper.SetByType(attributeType, out var mask);
+            var mask = default(AttributeMask); AttributeMaskHelper.SetByType(attributeType, ref mask);
             
             addition = default;
             var modifiers = m_attributeModifierLoader.GetPercentModifiers();
@@ -415,12 +416,12 @@ namespace Beyond.Gameplay.Core
             // Target picks packData.target; any other side, the default from included, picks
             // source.
             var targetMainTable = modifyTargetSide == DamageScaleProcessor.DamageScaleSide.target?
-                packData.target : packData.source;
+                packData.defenderAttributes : packData.attackerAttributes;
 
             var percentModifiers = m_attributeModifierLoader.GetPercentModifiers();
             var fixedModifiers = m_attributeModifierLoader.GetFixedValueModifiers();
 
-            var attributes = targetMainTable.out_poiseAttributes;
+            var attributes = targetMainTable;
             for (var i = 0; i < percentModifiers.Count; ++i)
             {
                 var kv = percentModifiers[i];
@@ -429,7 +430,7 @@ namespace Beyond.Gameplay.Core
                 // Zero final scalar is treated as unset, as in the other variants.
                 if (value.finalScalar == 0.0)
                     value = new PercentModifyValue(value.addition, value.multiplier, value.finalAddition,
-                        GEnums.FinalScalar);
+                        PercentModifyValue.FinalScalar);
                 var currentValue = attributes[(int) attributeType];
                 currentValue += (value.addition * value.multiplier + value.finalAddition) * value.finalScalar;
                 attributes[(int) attributeType] = currentValue;
@@ -452,7 +453,7 @@ namespace Beyond.Gameplay.Core
             var finalScalar1 = false;
             
             // Mask goes into a local, so attributeMask stays as it was.
-            AttributeMaskHelper.SetByType(attributeType, out var mask);
+            var mask = default(AttributeMask); AttributeMaskHelper.SetByType(attributeType, ref mask);
             
             addition = default;
             var modifiers = m_attributeModifierLoader.GetPercentModifiers();
@@ -508,7 +509,7 @@ namespace Beyond.Gameplay.Core
             var finalAddition1 = false;
             var finalScalar1 = false;
             
-            AttributeMaskHelper.SetByType(attributeType, out var mask);
+            var mask = default(AttributeMask); AttributeMaskHelper.SetByType(attributeType, ref mask);
             
             addition = default;
             var modifiers = m_attributeModifierLoader.GetPercentModifiers();

@@ -10,6 +10,9 @@ namespace Beyond.Gameplay.Core
 	[SkipRename]
 	public abstract class PoiseProcessorBase
 	{
+		// The object a processor's parameters are read from: the processor itself (its configured fields).
+		public object GetParameterObject() => this;
+
 		// Token: 0x170020A1 RID: 8353
 		// (get) Token: 0x0600BE66 RID: 48742
 		public abstract PoiseProcessorBase.ProcessTiming processTiming { get; }
@@ -37,7 +40,9 @@ namespace Beyond.Gameplay.Core
 			// Token: 0x04008C47 RID: 35911
 			AfterCalculation,
 			// Token: 0x04008C48 RID: 35912
-			BeforeCalculation
+			BeforeCalculation,
+			// Named by InstantModifyAttributeForPoise (next free value).
+			CalculationTime
 		}
 	}
 }
