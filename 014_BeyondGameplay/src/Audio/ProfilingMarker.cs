@@ -17,6 +17,23 @@ namespace Beyond.Gameplay
 
         public Scope MarkAccessSource() => new Scope(this);
 
+        /// <summary>The system's level state: invalidated, then refreshed with how many items it holds.</summary>
+        public readonly LevelStateMarker LevelState = new LevelStateMarker();
+
+        public sealed class LevelStateMarker
+        {
+            public bool valid { get; private set; }
+            public uint count { get; private set; }
+
+            public void MarkInvalidate() => valid = false;
+
+            public void MarkRefreshed(uint count)
+            {
+                this.count = count;
+                valid = true;
+            }
+        }
+
         public void MarkActionDescribe()
         {
         }

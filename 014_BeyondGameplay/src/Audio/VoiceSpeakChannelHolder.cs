@@ -4,6 +4,7 @@ using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay.Core;
 using Beyond.PoolCore;
+using static Beyond.Logger;
 using static Beyond.Gameplay.Audio.VoiceHelper;
 using static Beyond.Gameplay.Core.WwiseExtension;
 
@@ -49,7 +50,7 @@ public static class VoiceSpeakChannelHolder
             ChannelData data = s_pool.Allocate();
             data.chanName = Cfgs.SpeakerChannelDatas.DataList[i].SpeakerChannel;
             data.status = VoChannelStatus.Idle;
-            data.currentInterruptType = VoiceInterrputType.NONE;
+            data.currentInterruptType = VoiceInterrputType.None;
             data.speakerType = VoHelper.GetSpeakerType(Cfgs.SpeakerChannelDatas.DataList[i].SpeakerChannel);
             SpeakerChannelData vocd;
             if (VoHelper.TryGetVoChannelDataConfigKey(data.chanName, out uint chanDataConfigKey))
@@ -64,7 +65,7 @@ public static class VoiceSpeakChannelHolder
             // A channel with no config row falls back to the global repeat cooldown instead of the
             // default row's own value.
             data.cdTime = vocd == SpeakerChannelData.DEFAULT ? 
-                VoiceChannelConstant.VOICE_REPEATED_PLAY_COOLDOWN_MS0 : vocd.VoiceRepeatCoolDown;
+                VoiceChannelConstant.VOICE_REPEATED_PLAY_COOLDOWN_MS0 : vocd.cdTime;
             data.currentPriority = -1;
             data.lastPlayTime = -1;
             data.currentVoHandleId = 0;
@@ -80,9 +81,9 @@ public static class VoiceSpeakChannelHolder
         ChannelData defaultChannel = s_pool.Allocate();
         defaultChannel.chanName = DEFAULT_CHANNEL_NAME;
         defaultChannel.status = VoChannelStatus.Idle;
-        defaultChannel.currentInterruptType = VoiceInterrputType.NONE;
+        defaultChannel.currentInterruptType = VoiceInterrputType.None;
         defaultChannel.speakerType = VoSpeakerType.NPC;
-        defaultChannel.cdTime = SpeakerChannelData.DEFAULT.VoiceRepeatCoolDown;
+        defaultChannel.cdTime = SpeakerChannelData.DEFAULT.cdTime;
         defaultChannel.currentPriority = -1;
         defaultChannel.lastPlayTime = -1;
         defaultChannel.currentVoHandleId = 0;
@@ -104,13 +105,13 @@ public static class VoiceSpeakChannelHolder
     /// </summary>
     internal static void StopChannel(ChannelData channel)
     {
-        channel.status = VoChannelStatus.Pause;
+        channel.status = VoChannelStatus.Paused;
         channel.currentPriority = -1;
         channel.cdTime = VoiceChannelConstant.VOICE_REPEATED_PLAY_COOLDOWN_MS0;
         channel.lastPlayTime = -1;
         channel.currentVoHandleId = 0;
         channel.relatedAudioObjectId = 0;
-        channel.currentInterruptType = VoiceInterrputType.NONE;
+        channel.currentInterruptType = VoiceInterrputType.None;
     }
 
     /// <summary>
@@ -125,14 +126,14 @@ public static class VoiceSpeakChannelHolder
         
         foreach (ChannelData channel in s_channels.Values)
         {
-            if (channel.status == VoChannelStatus.Idle || channel.status == VoChannelStatus.Pause)
+            if (channel.status == VoChannelStatus.Idle || channel.status == VoChannelStatus.Paused)
             {
                 continue;
             }
 
-            if (channel.status == VoChannelStatus.Playing)
+            if (channel.status == VoChannelStatus.Speaking)
             {
-                channel.status = VoChannelStatus.Pause;
+                channel.status = VoChannelStatus.Paused;
             }
         }
         
@@ -150,12 +151,12 @@ public static class VoiceSpeakChannelHolder
         ProfilingContext.GameplaySystem.AudioVoice.LevelState.MarkRefreshed((uint)s_channels.Count);
         foreach (ChannelData channel in s_channels.Values)
         {
-            if (channel.status == VoChannelStatus.Idle || channel.status == VoChannelStatus.Playing)
+            if (channel.status == VoChannelStatus.Idle || channel.status == VoChannelStatus.Speaking)
             {
                 continue;
             }
 
-            if (channel.status == VoChannelStatus.Pause)
+            if (channel.status == VoChannelStatus.Paused)
             {
                 // 没被恢复的Cooldown，跳过
                 if (deltaTime - channel.lastPlayTime < channel.cdTime)
@@ -163,7 +164,7 @@ public static class VoiceSpeakChannelHolder
                     continue;
                 }
 
-                channel.status = VoChannelStatus.Playing;
+                channel.status = VoChannelStatus.Speaking;
             }
         }
     }
@@ -176,7 +177,7 @@ public static class VoiceSpeakChannelHolder
         int maxPriority = -1;
         foreach (ChannelData channel in s_channels.Values)
         {
-            if (channel.status == VoChannelStatus.Playing && maxPriority < channel.currentPriority)
+            if (channel.status == VoChannelStatus.Speaking && maxPriority < channel.currentPriority)
             {
                 maxPriority = channel.currentPriority;
             }
@@ -208,9 +209,9 @@ public static class VoiceSpeakChannelHolder
         channel = s_pool.Allocate();
         channel.chanName = speakerChannel;
         channel.status = VoChannelStatus.Idle;
-        channel.currentInterruptType = VoiceInterrputType.NONE;
+        channel.currentInterruptType = VoiceInterrputType.None;
         channel.speakerType = VoSpeakerType.NPC;
-        channel.cdTime = SpeakerChannelData.DEFAULT.VoiceRepeatCoolDown;
+        channel.cdTime = SpeakerChannelData.DEFAULT.cdTime;
         channel.currentPriority = -1;
         channel.lastPlayTime = -1;
         channel.currentVoHandleId = 0;

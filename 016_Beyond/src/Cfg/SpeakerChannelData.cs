@@ -10,7 +10,7 @@ namespace Beyond.Cfg
   /// each access, so field indices must match the packed layout, not the order properties are
   /// declared in.
   /// </summary>
-  public struct SpeakerChannelData : IBeanWrapper
+  public partial struct SpeakerChannelData : IBeanWrapper
   {
     /// <summary>
     /// Delegate handed to generic map and array wrappers so they can build this view from a bean.

@@ -9,5 +9,7 @@ public enum VoSpeakerType
 	Boss,
 	Minions,
 	UI,
-	Narrating
+	Narrating,
+	// Named by the voice channels as the default speaker (next free value).
+	NPC
 }
