@@ -25,7 +25,7 @@ namespace Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
-    public static pbr::MessageDescriptor Descriptor { get; } = global::Proto.Iqq.Descriptor.MessageTypes[1040];
+    public static pbr::MessageDescriptor Descriptor => global::Proto.Iqq.Descriptor.MessageTypes[1040];
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
