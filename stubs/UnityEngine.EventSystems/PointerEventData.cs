@@ -17,6 +17,9 @@ namespace UnityEngine.EventSystems
         public int clickCount { get; set; }
         public GameObject pointerPress { get; set; }
         public GameObject pointerDrag { get; set; }
+        public GameObject pointerEnter { get; set; }
+        public bool eligibleForClick { get; set; }
+        public bool useDragThreshold { get; set; } = true;
         public RaycastResult pointerCurrentRaycast { get; set; }
         public RaycastResult pointerPressRaycast { get; set; }
         public Camera pressEventCamera => pointerPressRaycast.module?.eventCamera;

@@ -30,6 +30,18 @@ namespace UnityEngine.UI
         public virtual void Rebuild(CanvasUpdate update) { }
         public virtual void LayoutComplete() { }
         public virtual void GraphicUpdateComplete() { }
-        public virtual bool Raycast(Vector2 sp, Camera eventCamera) => isActiveAndEnabled;
+        // As uGUI: up the hierarchy, a canvas group that blocks no raycasts or a raycast filter that refuses the point stops the hit.
+        public virtual bool Raycast(Vector2 sp, Camera eventCamera)
+        {
+            if (!isActiveAndEnabled) return false;
+            for (var t = transform; t != null; t = t.parent)
+            {
+                var group = t.GetComponent<CanvasGroup>();
+                if (group != null && !group.blocksRaycasts) return false;
+                foreach (var filter in t.GetComponents<ICanvasRaycastFilter>())
+                    if (filter is not Behaviour b || b.enabled) if (!filter.IsRaycastLocationValid(sp, eventCamera)) return false;
+            }
+            return true;
+        }
     }
 }

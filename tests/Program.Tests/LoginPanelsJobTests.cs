@@ -28,6 +28,15 @@ namespace Program.Tests
             return dir;
         }
 
+        /// <summary>The host's pointer moves to the screen point, and the left button goes down and up there.</summary>
+        private static void Click(Vector2 at)
+        {
+            int f = Time.frameCount;
+            HostInput.MovePointer(f + 1, at);
+            HostInput.Press(KeyCode.Mouse0, f + 2, f + 2);
+            Player.Run(4);
+        }
+
         [Fact]
         public void TheLoginPanelsOpenFromTheStart_AndTheEnterGameClickEntersTheGame()
         {
@@ -66,9 +75,13 @@ namespace Program.Tests
                 MainGameStart.RunUntil(() => false, 20);
                 Assert.Equal(GameState.Login, GameEntry.Instance.curState);
 
-                var button = enterGame.transform.Find("BtnEnterGame").gameObject;
+                // The player clicks beside the button (nothing happens), then on it, through the host's pointer and mouse.
+                Vector2 at = enterGame.transform.Find("BtnEnterGame").position;
                 int posted = AkSoundEngine.Posts.Count;
-                ExecuteEvents.Execute<IPointerClickHandler>(button, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                Click(at + new Vector2(400, 0));
+                Assert.Equal(posted, AkSoundEngine.Posts.Count);
+                Assert.True(enterGame.GetComponent<CanvasGroup>().interactable);
+                Click(at);
                 Assert.Equal("Play_ui_login_enter", Assert.Single(AkSoundEngine.Posts.GetRange(posted, AkSoundEngine.Posts.Count - posted)).eventName);
                 Assert.False(enterGame.GetComponent<CanvasGroup>().interactable);
                 Assert.True(MainGameStart.RunUntil(() => GameEntry.Instance.curState == GameState.Main));
@@ -78,6 +91,7 @@ namespace Program.Tests
             }
             finally
             {
+                HostInput.Clear();
                 Object.DestroyImmediate(entry);
                 server.Dispose();
                 Beyond.Network.NetManager.DestroyInstance();

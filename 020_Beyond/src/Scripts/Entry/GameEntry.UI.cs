@@ -9,7 +9,7 @@ namespace Beyond
     {
         /// <summary>
         /// The UI the first scene holds: the root (InternalUI.UI_ROOT) with its canvas, scaler and
-        /// raycaster, and the event system that becomes EventSystem.current. Kept across the states.
+        /// raycaster, and the event system (with its input module) that becomes EventSystem.current. Kept across the states.
         /// </summary>
         private void _CreateUIRoot()
         {
@@ -21,7 +21,7 @@ namespace Beyond
             root.AddComponent<CanvasScaler>();
             root.AddComponent<GraphicRaycaster>();
             root.AddComponent<UIRoot>();
-            new GameObject("EventSystem").AddComponent<EventSystem>().transform.SetParent(root.transform, false);
+            new GameObject("EventSystem", typeof(EventSystem), typeof(StandaloneInputModule)).transform.SetParent(root.transform, false);
             Debug.Log($"GameEntry: UI root made (event system {(EventSystem.current != null ? "current" : "missing")})");
         }
     }
