@@ -7,7 +7,8 @@
 # high byte of each lower-cased UTF-16 code unit.
 import os, struct
 
-PATHS = ["Data/LevelScript/1001/42.mpack", "Data/LevelData/map01_lv001.json", "Manifest/MappingStr.bin", "globalStrings.fl"]
+PATHS = ["Data/LevelScript/1001/42.mpack", "Data/LevelData/map01_lv001.json", "Manifest/MappingStr.bin", "globalStrings.fl",
+         "Assets/Beyond/DynamicAssets/Gameplay/UI/Sprites/BuffIcon/icon_buff_shock.png"]
 HEAD1, HEAD2 = 0xFF11FF11, 0xF1F2F3F4
 
 def path_hash(path):

@@ -35,7 +35,6 @@ namespace UnityEngine
         {
             var c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
-            c.name = name;
             // As in the engine, adding a RectTransform (a Transform subtype) replaces the plain
             // Transform, keeping its parent.
             if (c is Transform t && m_Components.Count > 0 && m_Components[0].GetType() == typeof(Transform))

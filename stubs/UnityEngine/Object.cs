@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Object (Unity engine): names, instance ids, Destroy and the engine's
+// Stand-in for UnityEngine.Object (Unity engine): names (a component's is its object's), instance ids, Destroy and the engine's
 // "destroyed objects compare equal to null" rule.
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,13 @@ namespace UnityEngine
         private readonly int m_InstanceID = System.Threading.Interlocked.Increment(ref s_NextInstanceId);
         internal bool m_Destroyed;
 
-        public string name { get; set; }
+        private string m_Name;
+        // As in the engine, a component's name is its GameObject's (reading and renaming).
+        public string name
+        {
+            get => this is Component c && c.m_GameObject is not null ? c.m_GameObject.m_Name : m_Name;
+            set { if (this is Component c && c.m_GameObject is not null) c.m_GameObject.m_Name = value; else m_Name = value; }
+        }
         public HideFlags hideFlags { get; set; }
 
         public int GetInstanceID() => m_InstanceID;

@@ -9,5 +9,7 @@ namespace UnityEngine
         public Vector4 border { get; set; }
         public float pixelsPerUnit { get; set; } = 100f;
         public Bounds bounds { get; set; }
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+            => new Sprite { texture = texture, rect = rect, pivot = pivot, name = texture?.name };
     }
 }

@@ -235,6 +235,11 @@ namespace Program.Tests
                 var cells = System.Array.FindAll(bar.GetComponentsInChildren<UIHeadBarBuffCell>(), c => c.isEnable);
                 Assert.Equal(2, cells.Length);               // the animated cell and the one without animation
                 Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
+                // Each shows the buff's icon, the sprite of its image file in data/ (8×8).
+                Assert.All(cells, c => Assert.Equal(("icon_buff_shock", 8), (c.curSprite?.name, c.curSprite?.texture.width)));
+                // The window's view goes by the window's name: found under the UI root, and so named by its components.
+                var window = UIRoot.instance.transform.Find("HeadBar");
+                Assert.Equal("HeadBar", window.GetComponent<HeadBarCtrl>().name);
                 // The same owner again, or none, makes no other bar.
                 Beyond.Gameplay.LevelManager.s_EventBus.Raise(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>());
                 Beyond.Gameplay.LevelManager.s_EventBus.Raise<Beyond.Gameplay.Core.AbilitySystem>(Beyond.Gameplay.EGameplayBusEvent.OnAddHeadBar, null);

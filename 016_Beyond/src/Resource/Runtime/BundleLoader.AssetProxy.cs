@@ -79,7 +79,10 @@ namespace Beyond.Resource.Runtime
                 manager._OnAssetProxyUnloaded(this);
             }
 
-            /// <summary>Reads the asset's file at once: its bytes become a TextAsset; no file fails the load.</summary>
+            /// <summary>
+            /// Reads the asset's file at once: its bytes become a TextAsset, or, asked as a Sprite, a sprite of the
+            /// whole image; no file, or no image, fails the load.
+            /// </summary>
             public override bool LoadSync()
             {
                 status = ELoadStatus.Loading;
@@ -93,13 +96,20 @@ namespace Beyond.Resource.Runtime
                 }
                 else
                 {
-                    m_asset = new UnityEngine.TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileNameWithoutExtension(file) };
-                    status = ELoadStatus.SuccessToLoad;
+                    m_asset = m_type == typeof(UnityEngine.Sprite) ? _LoadSprite(file) : new UnityEngine.TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileNameWithoutExtension(file) };
+                    status = m_asset != null ? ELoadStatus.SuccessToLoad : ELoadStatus.FailedToLoad;
                     progress = 1f;
                 }
                 manager._OnAssetProxyDone(this);
                 _InvokeCompleted();
                 return status == ELoadStatus.SuccessToLoad;
+            }
+
+            private static UnityEngine.Sprite _LoadSprite(string file)
+            {
+                var texture = new UnityEngine.Texture2D(2, 2) { name = Path.GetFileNameWithoutExtension(file) };
+                if (!UnityEngine.ImageConversion.LoadImage(texture, File.ReadAllBytes(file))) return null;
+                return UnityEngine.Sprite.Create(texture, new UnityEngine.Rect(0f, 0f, texture.width, texture.height), new UnityEngine.Vector2(0.5f, 0.5f));
             }
 
             /// <summary>Starts loading; the manager's next tick reads the file (UpdateLoading).</summary>
