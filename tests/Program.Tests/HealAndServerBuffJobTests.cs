@@ -11,7 +11,7 @@ namespace Program.Tests
     /// <summary>
     /// Job 17, heal and server buffs: a buff the server lists on a monster of its scene lands on
     /// the spawned monster and runs its configured time; a heal (buff_common_heal, 300 through a
-    /// HealAction) raises hp up to max hp; a heal to no entity or to a dead one heals nothing.
+    /// HealAction) raises hp up to max hp; its start's sound action plays until it ends; a heal to no entity or to a dead one heals nothing.
     /// </summary>
     public class HealAndServerBuffJobTests
     {
@@ -32,10 +32,15 @@ namespace Program.Tests
                 Assert.Equal("buff_common_burn", buff.id);
                 Assert.True(buff.isServerBuff);
                 Assert.Equal(9001UL, buff.buffInstId);
+                // Its start's sound action posted its loop on the monster, to stop at the end (its data's _stopOnEnd).
+                var loop = AkSoundEngine.Posts.Last(p => p.eventName == "Play_buff_burn_loop");
+                Assert.NotEqual(0UL, loop.gameObjectId);
                 Player.Run(50);                              // 1.67 s: still on
                 Assert.True(ability.ContainsBuff("buff_common_burn"));
+                Assert.False(loop.stopped);
                 Player.Run(15);                              // past its 2 s
                 Assert.Equal(0, ability.GetBuffCountById("buff_common_burn"));
+                Assert.True(loop.stopped);
             }
             finally
             {

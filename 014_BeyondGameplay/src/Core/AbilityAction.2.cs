@@ -68,6 +68,7 @@ namespace Beyond.Gameplay.Core
 		/// <summary>Runs the action on the targets; what it returns follows executeReturnType.</summary>
 		public bool Execute(TargetHandleView targetHandle)
 		{
+			m_executingState = AbilityAction.ExecutingState.ExecutedNotStartTick;
 			m_executeResult = ExecuteInternal(targetHandle);
 			return executeReturnType switch
 			{
@@ -81,8 +82,13 @@ namespace Beyond.Gameplay.Core
 		{
 		}
 
+		/// <summary>Ends the action once: its OnEnd runs.</summary>
 		public void End()
 		{
+			if (m_executingState == AbilityAction.ExecutingState.Ended)
+				return;
+			m_executingState = AbilityAction.ExecutingState.Ended;
+			OnEnd();
 		}
 
 		public void JumpToEnd()

@@ -131,6 +131,7 @@ namespace Beyond.Gameplay.Core
             _RemoveModifier();
             m_container.buffEventActions?.Invoke(Event.OnBuffFinish, this);
             _ExecuteBuffAction(Event.OnBuffFinish);
+            _EndBuffActions();
             m_isFinished = true;
             m_isFinishing = false;
         }
@@ -287,6 +288,7 @@ namespace Beyond.Gameplay.Core
                 _ExecuteBuffAction(Event.OnBuffDisable);
 
             _ExecuteBuffAction(Event.OnBuffFinish);
+            _EndBuffActions();
             m_isEnabled = false;
             m_isFinished = true;
         }
@@ -459,6 +461,14 @@ namespace Beyond.Gameplay.Core
         {
             // Actions target the owner unless a target is passed.
             m_buffActions.Execute(buffEvent, target == null ? owner.Object : target, this);
+        }
+
+        /// <summary>The buff's actions end with it.</summary>
+        private void _EndBuffActions()
+        {
+            foreach (List<SequenceAction> list in m_buffActions.Values)
+                foreach (SequenceAction action in list)
+                    action?.End();
         }
 
         private void _EndChannelingAction()

@@ -10,9 +10,57 @@ namespace Beyond.Gameplay.Core;
 /// </summary>
 public class PlaySoundAction : AbilityAction<PlaySoundAction.PlaySoundActionData>
 {
+	/// <summary>
+	/// Posts the sound event through the audio manager on each target's entity (the target settings' selection when
+	/// they hold a selector; with no target, the owner's), keeping the playing ids for the stop at the end.
+	/// </summary>
 	protected override bool ExecuteInternal(TargetHandleView targetHandle)
 	{
-		return false;
+		if (m_data == null || string.IsNullOrEmpty(m_data._soundEvent))
+			return false;
+		if (m_data.targetSettings != null && m_data.targetSettings.hasSelector)
+			targetHandle = new TargetHandleView(m_data.targetSettings.GetTargets(owner, source, targetHandle, blackboard, this));
+		m_audioInstanceIds ??= new List<uint>();
+		m_startTimestamp = UnityEngine.Time.time;
+		List<BattleTargetWrapper> targets = targetHandle.targets;
+		if (targets == null || targets.Count == 0)
+			_Post(owner);
+		else
+			foreach (BattleTargetWrapper target in targets)
+				_Post(target.entityPtr.Object);
+		return m_audioInstanceIds.Count > 0;
+	}
+
+	private void _Post(AbilitySystem target)
+	{
+		if (target?.entity == null)
+			return;
+		uint playingId = global::Beyond.Gameplay.Audio.AudioManager.PostEvent(target.entity, m_data._soundEvent);
+		if (playingId != 0)
+			m_audioInstanceIds.Add(playingId);
+	}
+
+	/// <summary>
+	/// With _stopOnEnd the sounds started stop at the action's end, fading over _stopFadeDurationMs; not before
+	/// _canInterruptTimeMs from the start (the later of the two stops them).
+	/// </summary>
+	protected override void OnEnd()
+	{
+		if (m_data == null || !m_data._stopOnEnd || m_audioInstanceIds == null || m_audioInstanceIds.Count == 0)
+			return;
+		var playingIds = new List<uint>(m_audioInstanceIds);
+		m_audioInstanceIds.Clear();
+		int fadeMs = m_data._stopFadeDurationMs;
+		void Stop()
+		{
+			foreach (uint playingId in playingIds)
+				global::Beyond.Gameplay.Audio.AudioManager.StopSoundByPlayingId(playingId, fadeMs);
+		}
+		float wait = m_data._canInterruptTimeMs / 1000f - (UnityEngine.Time.time - m_startTimestamp);
+		if (wait > 0f)
+			global::Beyond.Game.TimerMng.AddTimer(false, true, wait, Stop);
+		else
+			Stop();
 	}
 
     [Serializable]

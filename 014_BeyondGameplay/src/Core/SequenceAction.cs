@@ -98,8 +98,12 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
     {
     }
 
+    /// <summary>Ends the sequence's actions.</summary>
     public void End()
     {
+        if (m_actions != null)
+            foreach (AbilityAction action in m_actions)
+                action.End();
     }
 
     public void Reset(AbilityAction.ResetReason reason)
