@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     // Job 16 from the start: after the login, the server stand-in's scene message makes the world
-    // load the level it names (data/Settings level and map configs).
+    // load the level it names (data/Settings level and map configs); the loading moves the music.
     public class LevelEntryJobTests
     {
         private static List<ListedMessage> SceneMessage(int sceneNumId) => new List<ListedMessage>
@@ -19,6 +19,7 @@ namespace Program.Tests
         [Fact]
         public void TheScenesMessageAfterLogin_LoadsItsLevel_ForTheLocalPlayer()
         {
+            int from = AkSoundEngine.Posts.Count;
             var start = MainGameStart.Run(SceneMessage(1001));
             try
             {
@@ -30,6 +31,12 @@ namespace Program.Tests
                 Assert.Equal(1001, GameInstance.player.curLevelId);
                 // The finished load hands the map to the seamless processor: positions map to the level.
                 Assert.Equal(1001, GameWorld.levelLoader.GetLevelIdByPos(GameInstance.player.position));
+                // The loading moved the music: its cue's loading music while the loading window was open, then the
+                // exploration music again (data/AudioCueConfig.json).
+                var posts = AkSoundEngine.Posts.GetRange(from, AkSoundEngine.Posts.Count - from);
+                var loading = Assert.Single(posts, p => p.eventName == "Play_Music_Loading");
+                var explore = posts.FindLast(p => p.eventName == "Play_Music_Explore");
+                Assert.True(loading.stopped && !explore.stopped && posts.IndexOf(explore) > posts.IndexOf(loading));
             }
             finally
             {

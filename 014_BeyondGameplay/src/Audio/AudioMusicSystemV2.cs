@@ -136,11 +136,16 @@ namespace Beyond.Gameplay.Audio
 
         public void Init()
         {
+            _RegisterStateChangeActions();
             isInitialized = true;
         }
 
         public void Release()
         {
+            var stateSystem = AudioManager.GetManager().stateSystem;
+            foreach (var handler in m_stateChangeHandlers)
+                stateSystem?.UnregisterTransitionAction(handler);
+            m_stateChangeHandlers.Clear();
             _ClearMusicTags();
             m_muteIdentifierMap.Clear();
             isInitialized = false;
@@ -173,8 +178,33 @@ namespace Beyond.Gameplay.Audio
             _HandlePriorTagChange();
         }
 
+        /// <summary>The state system's transitions this system registered (released with it).</summary>
+        private readonly List<AudioStateSystem.ActionHandler> m_stateChangeHandlers = new List<AudioStateSystem.ActionHandler>();
+
+        /// <summary>
+        /// The audio states move the music's tags: a loading (normal or teleport) holds LOADING and a fight COMBAT
+        /// while the state lasts.
+        /// </summary>
         private void _RegisterStateChangeActions()
         {
+            var stateSystem = AudioManager.GetManager().stateSystem;
+            if (stateSystem == null)
+                return;
+            void Bind(AudioStateSystem.EAudioState state, EMusicTagKey tagKey)
+            {
+                m_stateChangeHandlers.Add(stateSystem.RegisterTransitionAction(
+                    new[] { new AudioStateSystem.SimpleCondition(state, AudioStateSystem.EEnterLeaveConditionType.ENTER) }, (_, _) => _AddMusicTag(tagKey)));
+                m_stateChangeHandlers.Add(stateSystem.RegisterTransitionAction(
+                    new[] { new AudioStateSystem.SimpleCondition(state, AudioStateSystem.EEnterLeaveConditionType.LEAVE) }, (_, to) =>
+                    {
+                        // A tag two states share (the two loadings) goes when neither holds.
+                        if (tagKey != EMusicTagKey.LOADING || (to & (AudioStateSystem.EAudioState.LOADING | AudioStateSystem.EAudioState.TELEPORT_LOADING)) == 0)
+                            _RemoveMusicTag(tagKey);
+                    }));
+            }
+            Bind(AudioStateSystem.EAudioState.LOADING, EMusicTagKey.LOADING);
+            Bind(AudioStateSystem.EAudioState.TELEPORT_LOADING, EMusicTagKey.LOADING);
+            Bind(AudioStateSystem.EAudioState.FIGHT, EMusicTagKey.COMBAT);
         }
 
         /// <summary>
@@ -304,6 +334,8 @@ namespace Beyond.Gameplay.Audio
             }
             else if (GLOBAL_CUE_MAP.TryGetValue(priorTagKey, out string cueName))
             {
+                // One music at a time: the cue of the new tag takes the place of the one playing.
+                AudioManager.StopSoundByPlayingId(m_musicPlayingId);
                 m_musicPlayingId = AudioManager.PostAudioCue(cueName);
             }
         }

@@ -40,21 +40,59 @@ public partial class AudioStateSystem : IAudioManager
     public EAudioState currentState
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        get => default;
+        get => m_currentState;
     }
-    public bool isInitialized {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => default;[MethodImpl(MethodImplOptions.AggressiveInlining)] private set {} }
-    private void _InitActionDict() {}
-    private void _ReleaseActions() {}
+    public bool isInitialized {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => m_isInitialized;[MethodImpl(MethodImplOptions.AggressiveInlining)] private set => m_isInitialized = value; }
+    private void _InitActionDict()
+    {
+        m_orderedActionDictList = new List<Dictionary<uint, StateChangeAction>>();
+        for (int i = 0; i < (int)EActionOrder.COUNT; i++)
+            m_orderedActionDictList.Add(new Dictionary<uint, StateChangeAction>());
+    }
+    private void _ReleaseActions() => m_orderedActionDictList = null;
 
     /// <summary>
     /// 注册状态变化观察器.
     /// </summary>
-    public ActionHandler RegisterTransitionAction(IEnumerable<ICondition> conditions, Action<EAudioState, EAudioState> onTrigger, bool isOneShot = false, EActionOrder actionOrder = EActionOrder.DEFAULT) => default;
-    public void UnregisterTransitionAction(in ActionHandler handler) {}
-    private void _UnregisterTransitionAction(uint id) {}
-    public bool IsValidHandler(in ActionHandler handler) => default;
-    public void Init() {}
-    public void Release() {}
+    public ActionHandler RegisterTransitionAction(IEnumerable<ICondition> conditions, Action<EAudioState, EAudioState> onTrigger, bool isOneShot = false, EActionOrder actionOrder = EActionOrder.DEFAULT)
+    {
+        if (m_orderedActionDictList == null || onTrigger == null)
+            return ActionHandler.INVALID_HANDLER;
+        var action = new StateChangeAction { conditions = conditions, onTrigger = onTrigger, isOneShot = isOneShot, validationId = StateChangeAction.GenerateValidId() };
+        m_orderedActionDictList[(int)actionOrder][action.handleId] = action;
+        return new ActionHandler(action);
+    }
+    public void UnregisterTransitionAction(in ActionHandler handler)
+    {
+        if (IsValidHandler(handler))
+            _UnregisterTransitionAction(handler.handlerId);
+    }
+    private void _UnregisterTransitionAction(uint id)
+    {
+        foreach (var dict in m_orderedActionDictList)
+            dict.Remove(id);
+    }
+    public bool IsValidHandler(in ActionHandler handler)
+    {
+        if (m_orderedActionDictList == null)
+            return false;
+        foreach (var dict in m_orderedActionDictList)
+            if (dict.TryGetValue(handler.handlerId, out var action))
+                return action.validationId == handler.validationId;
+        return false;
+    }
+    public void Init()
+    {
+        _InitActionDict();
+        m_currentState = EAudioState.NONE;
+        isInitialized = true;
+    }
+    public void Release()
+    {
+        _ReleaseActions();
+        m_currentState = EAudioState.NONE;
+        isInitialized = false;
+    }
     public void OnGamePreload() {}
     public void OnEnterMainGame() {}
     public void OnLeaveMainGame(GameState toState) {}
@@ -65,19 +103,19 @@ public partial class AudioStateSystem : IAudioManager
     /// 处于无状态（EAudioState.None）.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public bool CurrentIsNone() => default;
+    public bool CurrentIsNone() => m_currentState == EAudioState.NONE;
 
     /// <summary>
     /// 处于非无状态（EAudioState.None）.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public bool CurrentIsNotNone() => default;
+    public bool CurrentIsNotNone() => m_currentState != EAudioState.NONE;
 
     /// <summary>
     /// 处于指定状态.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    public bool CurrentHasState(EAudioState state) => default;
+    public bool CurrentHasState(EAudioState state) => (m_currentState & state) != 0;
 
     /// <summary>
     /// 初始化标签条件映射表.
@@ -97,14 +135,33 @@ public partial class AudioStateSystem : IAudioManager
     /// <summary>
     /// Teleport loading is set as its own flag, TELEPORT_LOADING, separate from LOADING.
     /// </summary>
-    private void _OnLoadingPanelTriggered(bool isOpen, bool isTeleportLoading = false) {}
+    private void _OnLoadingPanelTriggered(bool isOpen, bool isTeleportLoading = false)
+    {
+        EAudioState flag = isTeleportLoading ? EAudioState.TELEPORT_LOADING : EAudioState.LOADING;
+        EAudioState to = isOpen ? m_currentState | flag : m_currentState & ~flag;
+        if (to != m_currentState)
+            _OnAudioStateChanged(m_currentState, to);
+    }
+
+    /// <summary>The loading panel opened or closed (the level loader tells it, as it opens and closes it).</summary>
+    public void OnLoadingPanelTriggered(bool isOpen, bool isTeleportLoading = false) => _OnLoadingPanelTriggered(isOpen, isTeleportLoading);
     public void OnInFactoryAreaMainRegionChanged(bool inFactoryArea) {}
 
     /// <summary>
     /// 状态变更处理核心.
     /// </summary>
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
-    private void _OnAudioStateChanged(EAudioState from, EAudioState to) {}
+    private void _OnAudioStateChanged(EAudioState from, EAudioState to)
+    {
+        m_currentState = to;
+        if (m_orderedActionDictList == null)
+            return;
+        // In order; an action may register or unregister others, so each order's actions are walked from a copy.
+        foreach (var dict in m_orderedActionDictList)
+            foreach (var action in new List<StateChangeAction>(dict.Values))
+                if (action.HandleStateChange(from, to) && action.isOneShot)
+                    _UnregisterTransitionAction(action.handleId);
+    }
 
     /// <summary>
     /// 状态变化行为.
@@ -131,10 +188,20 @@ public partial class AudioStateSystem : IAudioManager
         public IEnumerable<ICondition> conditions;
         public bool isOneShot;
         public Action<EAudioState, EAudioState> onTrigger;
-        public uint handleId {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => default; }
-        private static uint _GenerateNewId() => default;
-        public static int GenerateValidId() => default;
-        public bool HandleStateChange(EAudioState from, EAudioState to) => default;
+        public uint handleId {[MethodImpl(MethodImplOptions.AggressiveInlining)] get => m_handleId; }
+        public StateChangeAction() => m_handleId = _GenerateNewId();
+        private static uint _GenerateNewId() => ++s_handleIdCounter;
+        public static int GenerateValidId() => ++s_validationIdCounter;
+        /// <summary>Runs the action when every condition is met by the change; true when it ran.</summary>
+        public bool HandleStateChange(EAudioState from, EAudioState to)
+        {
+            if (conditions != null)
+                foreach (ICondition condition in conditions)
+                    if (condition != null && !condition.IsMet(from, to))
+                        return false;
+            onTrigger?.Invoke(from, to);
+            return true;
+        }
         public void OnAllocate() {}
         public void OnRecycle() {}
     }
@@ -153,7 +220,7 @@ public partial class AudioStateSystem : IAudioManager
         /// <summary>
         /// 仅供系统内部构造句柄.
         /// </summary>
-        internal ActionHandler(StateChangeAction stateChangeAction) : this(StateChangeAction.INVALID_HANDLER_ID, StateChangeAction.INVALID_VALIDATION_ID) {}
+        internal ActionHandler(StateChangeAction stateChangeAction) : this(stateChangeAction.handleId, stateChangeAction.validationId) {}
         private ActionHandler(uint hId, int vId)
         {
             handlerId = hId;
@@ -186,11 +253,21 @@ public partial class AudioStateSystem : IAudioManager
     {
         public readonly EAudioState state;
         public readonly EEnterLeaveConditionType conditionType;
-        public bool IsMet(EAudioState from, EAudioState to) => default;
+        public SimpleCondition(EAudioState state, EEnterLeaveConditionType conditionType)
+        {
+            this.state = state;
+            this.conditionType = conditionType;
+        }
+        public bool IsMet(EAudioState from, EAudioState to) => conditionType switch
+        {
+            EEnterLeaveConditionType.ENTER => _IsEnter(from, to),
+            EEnterLeaveConditionType.LEAVE => _IsLeave(from, to),
+            _ => _IsEnter(from, to) || _IsLeave(from, to),
+        };
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private bool _IsEnter(EAudioState from, EAudioState to) => default;
+        private bool _IsEnter(EAudioState from, EAudioState to) => (from & state) == 0 && (to & state) != 0;
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private bool _IsLeave(EAudioState from, EAudioState to) => default;
+        private bool _IsLeave(EAudioState from, EAudioState to) => (from & state) != 0 && (to & state) == 0;
     }
 
     /// <summary>

@@ -1236,6 +1236,7 @@ namespace Beyond.Gameplay.Core
                 if (m_hasLoading && UIManager.instance != null)
                 {
                     UIManager.instance.OpenWindow(UI_InGame_Loading_PanelSmallInsigated.WindowName, UILayer.Loading);
+                    Singleton<global::Beyond.Gameplay.Audio.AudioManager>.instanceOrNull?.stateSystem?.OnLoadingPanelTriggered(true);
 
                     yield return Yielders.NextFrame;
                 }
@@ -1244,6 +1245,7 @@ namespace Beyond.Gameplay.Core
             private void _CloseLoadingPanel()
             {
                 // Loading界面需要手动关闭（因为在旅店关闭无缝地图时，切换到旅店的载入界面和旅店那边直接切UI不完全相同，因此需要靠这个关闭）
+                Singleton<global::Beyond.Gameplay.Audio.AudioManager>.instanceOrNull?.stateSystem?.OnLoadingPanelTriggered(false);
                 if (UIManager.instance != null)
                 {
                     // 重写Lobby页面调用的错误
