@@ -29,7 +29,7 @@ namespace Program.Tests
         }
 
         /// <summary>The host's pointer moves to the screen point, and the left button goes down and up there.</summary>
-        private static void Click(Vector2 at)
+        internal static void Click(Vector2 at)
         {
             int f = Time.frameCount;
             HostInput.MovePointer(f + 1, at);

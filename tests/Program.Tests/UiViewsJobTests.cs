@@ -123,11 +123,14 @@ namespace Program.Tests
                 Player.Run(1);
                 Assert.Equal(Range(0, 5), RowsInView(view));
 
-                var drag = new PointerEventData(EventSystem.current) { delta = new Vector2(0, -300) };
-                ExecuteEvents.Execute<IBeginDragHandler>(view, drag, (h, d) => h.OnBeginDrag((PointerEventData)d));
-                ExecuteEvents.Execute<IDragHandler>(view, drag, (h, d) => h.OnDrag((PointerEventData)d));
-                ExecuteEvents.Execute<IEndDragHandler>(view, drag, (h, d) => h.OnEndDrag((PointerEventData)d));
-                Player.Run(1);
+                // The player drags the view 300 down with the host's pointer and left button.
+                Vector2 at = view.transform.position;
+                int f = Time.frameCount;
+                HostInput.MovePointer(f + 1, at);
+                HostInput.MovePointer(f + 2, at + new Vector2(0, -150));
+                HostInput.MovePointer(f + 3, at + new Vector2(0, -300));
+                HostInput.Press(KeyCode.Mouse0, f + 1, f + 3);
+                Player.Run(4);
                 Assert.Equal(Range(3, 8), RowsInView(view));
 
                 list.ScrollToIndex(20);
@@ -142,6 +145,7 @@ namespace Program.Tests
             }
             finally
             {
+                HostInput.Clear();
                 Object.DestroyImmediate(entry);
             }
         }
@@ -197,22 +201,21 @@ namespace Program.Tests
                 Assert.True(popup.cancelBtn.gameObject.activeSelf && popup.bg1.activeSelf && !popup.bg2.activeSelf);
                 Assert.Equal("DUI_CONFIRM", popup.confirmBtn.text);
 
-                ExecuteEvents.Execute<IPointerClickHandler>(popup.cancelBtn.gameObject, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                LoginPanelsJobTests.Click(popup.cancelBtn.transform.position);
                 Assert.True(cancelled && !confirmed);
-                Player.Run(1);
                 Assert.True(popup == null);
 
                 CSPopupPanel.Show("Saved", () => confirmed = true);
                 popup = UIManager.instance.luaPanel.m_ui.GetComponent<CSPopupPanel>();
                 Assert.False(popup.cancelBtn.gameObject.activeSelf || popup.bg1.activeSelf);
                 Assert.Equal("DUI_COMFIRM_SINGLE", popup.confirmBtn.text);
-                ExecuteEvents.Execute<IPointerClickHandler>(popup.confirmBtn.gameObject, new PointerEventData(EventSystem.current), (h, d) => h.OnPointerClick((PointerEventData)d));
+                LoginPanelsJobTests.Click(popup.confirmBtn.transform.position);
                 Assert.True(confirmed);
-                Player.Run(1);
                 Assert.True(popup == null);
             }
             finally
             {
+                HostInput.Clear();
                 Object.DestroyImmediate(entry);
             }
         }

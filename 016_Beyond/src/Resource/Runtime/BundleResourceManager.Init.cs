@@ -17,15 +17,16 @@ namespace Beyond.Resource.Runtime
         private BundleResourceManager()
         {
             m_loadableMgr = new BundleLoader.Manager(this);
-            fileRouter = new FileRouter(Application.persistentDataPath, Application.streamingAssetsPath);
         }
 
         /// <summary>
-        /// Makes the manager's tick functions and puts the late one in the game's late tick, where
-        /// the loader ends asynchronous loads (LateTick); Release (OnUnInit) drops them again.
+        /// Takes the player's data paths for its file router, makes the manager's tick functions and puts the late
+        /// one in the game's late tick, where the loader ends asynchronous loads (LateTick); Release (OnUnInit) drops
+        /// them again.
         /// </summary>
         public void OnInit()
         {
+            fileRouter = new FileRouter(Application.persistentDataPath, Application.streamingAssetsPath);
             if (m_tickFunction != null) return;
             _CreateTickFunction();
             m_lateTickFunction.Enable(ETickGroup.LateUpdate, null);
