@@ -16,7 +16,8 @@ namespace UnityEngine.EventSystems
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults)
         {
             raycastResults.Clear();
-            foreach (var raycaster in FindObjectsOfType<BaseRaycaster>())
+            BaseRaycaster.s_Enabled.RemoveAll(r => r == null);
+            foreach (var raycaster in BaseRaycaster.s_Enabled.ToArray())
                 if (raycaster.IsActive()) raycaster.Raycast(eventData, raycastResults);
             raycastResults.Sort((a, b) => a.sortingOrder != b.sortingOrder ? b.sortingOrder.CompareTo(a.sortingOrder) : b.depth.CompareTo(a.depth));
         }
