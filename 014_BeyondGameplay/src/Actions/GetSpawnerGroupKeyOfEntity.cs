@@ -33,14 +33,14 @@ namespace Beyond.Gameplay.Actions
 		public override string GetResult()
 		{
 			int low = this._entityPtr.Get().low;
-			SpawnSubSystem spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnSubSystem>();
+			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			// Returns null when the spawn system is absent, when no spawner matches, or when the
-			// spawner is not a Spawner3.
+			// spawner is not a SpawnerRuntime.
 			if (spawnSubSystem == null)
 			{
 				return null;
 			}
-			Spawner3 spawner = spawnSubSystem.TryGetSpawner(low) as Spawner3;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low) as SpawnerRuntime;
 			if (spawner == null)
 			{
 				return null;

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 /// <summary>
 /// Settings for one mine at a grid cell; isValid marks whether the entry may be used.
 /// </summary>
-public class MineData
+public partial class MineData
 {
 	public string itemId;
 
