@@ -34,6 +34,8 @@ namespace TMPro
         public Vector2 GetPreferredValues(string text, float width, float height) => new Vector2(width, string.IsNullOrEmpty(text) ? 0f : m_fontSize);
 
         public float fontSize { get => m_fontSize; set { m_fontSize = value; SetVerticesDirty(); } }
+        // The upper bound of the auto-size range.
+        public float fontSizeMax { get; set; } = 72f;
         // The horizontal part of the alignment: its low byte (TopLeft = Top 256 | Left 1).
         public HorizontalAlignmentOptions horizontalAlignment
         {

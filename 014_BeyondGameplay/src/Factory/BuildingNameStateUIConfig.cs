@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Factory
 	/// </summary>
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x02000CB9")]
 	[System.Serializable]
-	public class BuildingNameStateUIConfig
+	public partial class BuildingNameStateUIConfig
 	{
 		// Fields
 		[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Factory
 	/// Awake and OnDestroy, and OnLanguageChanged for text that follows the game language, as hooks
 	/// the pieces override.
 	/// </summary>
-	public class FactoryUIBase : MonoBehaviour
+	public partial class FactoryUIBase : MonoBehaviour
 	{
 		protected virtual void Awake()
 		{
