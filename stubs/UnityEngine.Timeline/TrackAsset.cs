@@ -13,6 +13,7 @@ namespace UnityEngine.Timeline
         public override Playable CreatePlayable(PlayableGraph graph, GameObject go) => Playable.Null;
         public virtual void GatherProperties(PlayableDirector director, IPropertyCollector driver) { }
         protected virtual void OnCreateClip(TimelineClip clip) { }
+        public Object binding { get; set; }
         public IEnumerable<TrackAsset> GetChildTracks() => System.Array.Empty<TrackAsset>();
         public TrackAsset parent => null;
         public virtual IEnumerable<PlayableBinding> outputs => System.Array.Empty<PlayableBinding>();

@@ -19,7 +19,7 @@ using UnityEngine.Timeline;
 
 namespace Beyond.Gameplay.Core
 {
-	public abstract class CinematicTimelineManagerBase : BaseWorldManager
+	public abstract partial class CinematicTimelineManagerBase : BaseWorldManager
 	{
 		private const string CUTSCENE_ROOT_NAME = "CutsceneRoot";
 
@@ -708,7 +708,7 @@ namespace Beyond.Gameplay.Core
 		/// Per-playback state for one cutscene: bound entities, copies, decorations, effects,
 		/// movies and the caches needed to undo them when it stops.
 		/// </summary>
-		public class TimelineHandle : ITimelineHandle
+		public partial class TimelineHandle : ITimelineHandle
 		{
 			public CutsceneRootComponent root;
 			public CinematicData data;

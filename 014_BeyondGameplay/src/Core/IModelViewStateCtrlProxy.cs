@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// decoration and interactive copy). Written from its callers: the cutscene holds and passes it,
     /// and ModelViewStateControllerBase drives the animator through it and listens to its events.
     /// </summary>
-    public interface IModelViewStateCtrlProxy
+    public partial interface IModelViewStateCtrlProxy
     {
         void SetFloat(string name, float value);
         void SetInteger(string name, int value);

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     /// The clip of LeftSubtitleTrack; it blends nothing and plays no behaviour of its own.
     /// </summary>
-    public class LeftSubtitlePlayableAsset : PlayableAsset, ITimelineClipAsset
+    public partial class LeftSubtitlePlayableAsset : PlayableAsset, ITimelineClipAsset
     {
         public ClipCaps clipCaps => ClipCaps.None;
 

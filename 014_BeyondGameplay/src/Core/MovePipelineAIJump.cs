@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     {
         private Vector3 m_direction;
 
-        public override MovementComponent.MoveMode mode => MovementComponent.MoveMode.Jump;
+        public override MovementComponent.MoveMode mode => MovementComponent.MoveMode.AIJumping;
 
         public override void OnEnter(IMovePipeline prevPipeline)
         {

@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    public sealed class MovementComponent : LogicComponentWithDynamicProperty<CharacterMovementComponentData>
+    public sealed partial class MovementComponent : LogicComponentWithDynamicProperty<CharacterMovementComponentData>
     {
         public enum MoveMode
         {
