@@ -6,7 +6,7 @@ namespace Beyond.Gameplay;
 /// Editor asset grouping the emissive colour, cycle and base colour settings used for glow.
 /// </summary>
 [CreateAssetMenu(fileName = "InteractiveEmissiveConfig", menuName = "Beyond/Gameplay/InteractiveEmissiveConfig")]
-public class InteractiveEmissiveConfig : ScriptableObject
+public partial class InteractiveEmissiveConfig : ScriptableObject
 {
 	public EmissiveColorConfig colorConfig;
 

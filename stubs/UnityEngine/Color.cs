@@ -23,6 +23,9 @@ namespace UnityEngine
         public static Color grey => gray;
         public static Color clear => new Color(0f, 0f, 0f, 0f);
 
+        /// <summary>The colour in linear space (sRGB decoding of r, g, b; alpha kept).</summary>
+        public Color linear => new Color(ToLinear(r), ToLinear(g), ToLinear(b), a);
+        private static float ToLinear(float c) => c <= 0.04045f ? c / 12.92f : (float)Math.Pow((c + 0.055f) / 1.055f, 2.4f);
         public static Color Lerp(Color a, Color b, float t) => LerpUnclamped(a, b, Mathf.Clamp01(t));
         public static Color LerpUnclamped(Color a, Color b, float t) => new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
         public static void RGBToHSV(Color rgb, out float H, out float S, out float V)

@@ -76,6 +76,27 @@ public static class AkSoundEngine
         if (post != null) post.stopped = true;
     }
 
+    public static void StopPlayingID(uint in_playingID, uint in_uTransitionDuration) => StopPlayingID(in_playingID, (int)in_uTransitionDuration);
+
+    /// <summary>The value last set for the RTPC on the object (0 when none was set).</summary>
+    public static void GetRTPCValue(string in_pszRtpcName, ulong in_gameObjectID, out float out_rValue)
+    {
+        out_rValue = 0f;
+        string head = $"rtpc {in_pszRtpcName}=", tail = $"@{in_gameObjectID}";
+        lock (Settings)
+        {
+            for (int i = Settings.Count - 1; i >= 0; i--)
+            {
+                var s = Settings[i];
+                if (s.StartsWith(head) && s.EndsWith(tail))
+                {
+                    float.TryParse(s.Substring(head.Length, s.Length - head.Length - tail.Length), out out_rValue);
+                    return;
+                }
+            }
+        }
+    }
+
     public static void ExecuteActionOnPlayingID(AkActionOnPlayingIDType in_ActionType, uint in_playingID, int in_uTransitionDuration)
     {
         var post = FindPost(in_playingID);

@@ -73,7 +73,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
             }
             else
             {
-                transition = EmissivePropertyHandler.s_transitionPool.Get();
+                transition = EmissivePropertyHandler.s_transitionPool.Take();
                 transition.node = comp;
                 transition.startColor = this.m_defaultBaseColor;
                 transition.hasBaseColor = true;
@@ -246,7 +246,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
             for (int i = 0; i < this.m_transitionsToRemove.Count; i++)
             {
                 this.m_activeTransitions.Remove(this.m_transitionsToRemove[i].node);
-                EmissivePropertyHandler.s_transitionPool.Return(this.m_transitionsToRemove[i]);
+                EmissivePropertyHandler.s_transitionPool.Put(this.m_transitionsToRemove[i]);
             }
             this.m_transitionsToRemove.Clear();
         }
@@ -278,7 +278,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
             {
                 foreach (var transition in this.m_activeTransitions.Values)
                 {
-                    EmissivePropertyHandler.s_transitionPool.Return(transition);
+                    EmissivePropertyHandler.s_transitionPool.Put(transition);
                 }
             }
             this.m_activeTransitions.Clear();

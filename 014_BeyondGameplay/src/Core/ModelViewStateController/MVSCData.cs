@@ -241,7 +241,13 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// 将[此事件上一次发送的值，Track上的值]之间的差值发出去
         /// </summary>
         [InspectorName("发送delta值")]
-        DeltaValue = 2
+        DeltaValue = 2,
+
+        /// <summary>Registers the marker's node under its key (AudioHandler.RegisterOrUpdateAudioRtpc).</summary>
+        Play = 3,
+
+        /// <summary>Stops the sound on the key's target object.</summary>
+        Stop = 4
     }
 
     /// <summary>

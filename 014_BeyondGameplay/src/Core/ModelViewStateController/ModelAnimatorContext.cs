@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
     /// length of the state now playing (behaviours turn their normalised trigger time into seconds
     /// with it) and the latest tick info.
     /// </summary>
-    public class ModelAnimatorContext
+    public partial class ModelAnimatorContext
     {
         private Transform m_ownerTransform;
 

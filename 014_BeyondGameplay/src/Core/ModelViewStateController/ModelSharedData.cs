@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
     /// <summary>
     /// Data of one model that the model view state controller's handlers (audio, emissive) share.
     /// </summary>
-    public class ModelSharedData
+    public partial class ModelSharedData
     {
     }
 }

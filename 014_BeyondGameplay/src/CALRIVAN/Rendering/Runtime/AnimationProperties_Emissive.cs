@@ -6,7 +6,7 @@ namespace CALRIVAN.Rendering.Runtime
 	/// Animatable emissive properties of a model node: the emissive colour and the base colour,
 	/// which the model view state's emissive transitions blend.
 	/// </summary>
-	public class AnimationProperties_Emissive : MonoBehaviour
+	public partial class AnimationProperties_Emissive : MonoBehaviour
 	{
 		public Color emissiveColor;
 
