@@ -8,10 +8,9 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 19 from the start: the level's map (map01, GridLength 100 in data/Settings/DynamicScene/MapConf.json: grid
-    /// ids carry power-of-two sizes, so its grids are those of 128) is loaded by the level pipeline, and the dynamic
-    /// scene streams the 3 x 3 grids around the player's centre (the squad leader), changing them as the leader
-    /// crosses a grid's edge.
+    /// Job 19 from the start: the level's map (map01, GridLength 100 in data/Settings/DynamicScene/MapConf.json) is
+    /// loaded by the level pipeline, and the dynamic scene streams the 3 x 3 grids of 100 around the player's centre
+    /// (the squad leader), changing them as the leader crosses a grid's edge.
     /// </summary>
     public class SceneStreamingMissionJobTests
     {
@@ -29,22 +28,23 @@ namespace Program.Tests
                 var squad = EntityManager.Instance.squad;
                 Assert.True(MainGameStart.RunUntil(() => squad.Count == 1));
                 var dynamicScene = GameWorld.dynamicSceneManager;
-                bool Active(float x, float z) => dynamicScene.IsGridActive(dynamicScene.CalculateGridId(128, new Vector3(x, 0f, z)));
+                bool Active(float x, float z) => dynamicScene.IsGridActive(dynamicScene.CalculateGridId(100, new Vector3(x, 0f, z)));
 
                 squad[0].transform.position = new Vector3(10f, 0f, 10f);
                 Player.Run(3);
                 Assert.Equal(new Vector2(10f, 10f), dynamicScene.currentCenter);
                 Assert.Equal(9, dynamicScene.GetActiveGridSet().Count());
-                Assert.All(dynamicScene.GetActiveGridSet(), grid => Assert.Equal(128f, dynamicScene.gridSys.GetGridPosAndLenCenter(grid).len));
-                Assert.True(Active(-100f, -100f));   // the grid west-south of the leader's grid
-                Assert.True(Active(200f, 200f));
-                Assert.False(Active(300f, 10f));     // two grids east: out of range
+                Assert.All(dynamicScene.GetActiveGridSet(), grid => Assert.Equal(100f, dynamicScene.gridSys.GetGridPosAndLenCenter(grid).len));
+                for (int i = -1; i <= 1; i++)        // the 3 x 3 grids of 100 around the leader's grid [0, 100)
+                    for (int j = -1; j <= 1; j++)
+                        Assert.True(Active(50f + 100f * i, 50f + 100f * j));
+                Assert.False(Active(250f, 10f));     // two grids east: out of range
 
-                // East across the edge at x = 128: the west column leaves, a new east column comes in.
-                squad[0].transform.position = new Vector3(140f, 0f, 10f);
+                // East across the edge at x = 100: the west column leaves, a new east column comes in.
+                squad[0].transform.position = new Vector3(110f, 0f, 10f);
                 Player.Run(3);
-                Assert.False(Active(-100f, 10f));
-                Assert.True(Active(300f, 10f));
+                Assert.False(Active(-50f, 10f));
+                Assert.True(Active(250f, 10f));
                 Assert.Equal(9, dynamicScene.GetActiveGridSet().Count());
             }
             finally

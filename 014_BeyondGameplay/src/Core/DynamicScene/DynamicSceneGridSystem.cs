@@ -10,7 +10,10 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// </summary>
     public class DynamicSceneGridSystem
     {
-        /// <summary>Grid ids pack the grid size's power of two above bit 24 over a 12-bit x and y.</summary>
+        /// <summary>
+        /// Grid ids pack the grid size above bit 24 over a 12-bit x and y: a power of two as its exponent (below 32),
+        /// any other size as 32 plus its place in the sizes asked so far.
+        /// </summary>
         private const int COORD_BITS = 12;
         private const uint COORD_MASK = (1u << COORD_BITS) - 1;
         private const int SIZE_SHIFT = COORD_BITS * 2;
@@ -37,20 +40,32 @@ namespace Beyond.Gameplay.Core.DynamicScene
             public Vector3 pos3 => new Vector3(pos.x, 0f, pos.y);
         }
 
-        private static int _SizeLevel(float size)
+        private readonly List<float> m_otherSizes = new List<float>();
+
+        private int _SizeLevel(float size)
         {
             int level = 0;
             while ((1 << level) < size && level < 31)
             {
                 level++;
             }
-            return level;
+            if ((1 << level) == size)
+            {
+                return level;
+            }
+            if (!m_otherSizes.Contains(size))
+            {
+                m_otherSizes.Add(size);
+            }
+            return 32 + m_otherSizes.IndexOf(size);
         }
+
+        private float _SizeOf(int level) => level < 32 ? 1 << level : m_otherSizes[level - 32];
 
         public uint GetGridId(float2 pos, float size)
         {
             int level = _SizeLevel(math.max(1f, size));
-            float len = 1 << level;
+            float len = _SizeOf(level);
             uint x = (uint)(int)math.floor(pos.x / len) & COORD_MASK;
             uint y = (uint)(int)math.floor(pos.y / len) & COORD_MASK;
             return ((uint)level << SIZE_SHIFT) | (x << COORD_BITS) | y;
@@ -64,8 +79,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public void GetGridPosAndLen(uint gridId, out float2 minPos, out float2 maxPos)
         {
-            int level = (int)(gridId >> SIZE_SHIFT);
-            float len = 1 << level;
+            float len = _SizeOf((int)(gridId >> SIZE_SHIFT));
             // The 12-bit coordinates are two's complement: grids west or south of the origin have negative ones.
             float x = ((int)(((gridId >> COORD_BITS) & COORD_MASK) << (32 - COORD_BITS)) >> (32 - COORD_BITS)) * len;
             float y = ((int)((gridId & COORD_MASK) << (32 - COORD_BITS)) >> (32 - COORD_BITS)) * len;

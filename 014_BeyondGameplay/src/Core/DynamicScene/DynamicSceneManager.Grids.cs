@@ -45,11 +45,8 @@ public partial class DynamicSceneManager
         m_centerPos = centerPos;
     }
 
-    /// <summary>
-    /// The side of the loaded map's grids, by which the streaming centers reach: the grid layer its MapConf row's
-    /// GridLength falls in (grid ids carry power-of-two sizes, so a GridLength of 100 streams grids of 128).
-    /// </summary>
-    public float gridLength => gridSys.GetGridPosAndLenCenter(gridSys.GetGridId(default, Conf<MapConf>.First(map => map.Id == m_currentMapId).GridLength)).len;
+    /// <summary>The side of the loaded map's grids (its MapConf row), by which the streaming centers reach.</summary>
+    public float gridLength => Conf<MapConf>.First(map => map.Id == m_currentMapId).GridLength;
 
     /// <summary>The manager is set up once its systems are made.</summary>
     public bool IsInit() => m_systems != null;
