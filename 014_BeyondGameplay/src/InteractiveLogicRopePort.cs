@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay
 {
-    public class InteractiveLogicRopePort : InteractiveLogicBase
+    public partial class InteractiveLogicRopePort : InteractiveLogicBase
     {
         /// <summary>
         /// Value passed when switching the port to its unlocked state; it must match the state name

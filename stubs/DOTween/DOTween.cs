@@ -36,6 +36,15 @@ namespace DG.Tweening
 
         public static Sequence Sequence() => new Sequence();
 
+        /// <summary>Plays the tweens of the target or id forward (tweens here only play forward): their count.</summary>
+        public static int PlayForward(object targetOrId)
+        {
+            int n = 0;
+            foreach (var t in s_Active)
+                if (t.active && (Equals(t.id, targetOrId) || Equals(t.target, targetOrId))) n++;
+            return n;
+        }
+
         public static int Kill(object targetOrId, bool complete = false)
         {
             int n = 0;

@@ -15,5 +15,6 @@ namespace DG.Tweening
         }
         public static TweenerCore<Vector3, Vector3, VectorOptions> DOScale(this Transform target, float endValue, float duration)
             => DOScale(target, new Vector3(endValue, endValue, endValue), duration);
+        public static int DOPlayForward(this Component target) => DOTween.PlayForward(target);
     }
 }

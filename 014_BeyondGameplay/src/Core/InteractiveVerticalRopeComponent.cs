@@ -6,6 +6,7 @@ using Beyond.Gameplay.Animation;
 using Beyond.Gameplay.Condition;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Perform;
+using Beyond.Timer;
 using DG.Tweening;
 using UnityEngine;
 
@@ -233,7 +234,7 @@ public class InteractiveVerticalRopeComponent : InteractiveLogicBaseComponent
         this.RegisterPropertyChangedCallback(LogicPropertyKeys.LOGIC_PROP_KEY, new ParamBlackboard.OnPropertyChanged(this._OnLogicPropertyChanged));
         if (this.m_targetLogicContoller.disableMcc)
         {
-            this.m_targetEntity.SendMessage("EEntityMsg_RequireLockComponent", MovementType.Wall.GetName(), default);
+            this.m_targetEntity.SendMessage("EEntityMsg_RequireLockComponent", MovementType.Wall.ToString(), default);
         }
 
         if (!this.paramBlackboard.GetOrDefault<bool>("comic", false) && this.m_lightVfx.IsNotNullOrEmpty())
@@ -302,7 +303,7 @@ public class InteractiveVerticalRopeComponent : InteractiveLogicBaseComponent
 
         this.m_isNoCam = this.paramBlackboard.GetOrDefault<bool>("isNoCam", false);
         this.m_lightVfx = this.paramBlackboard.GetOrDefault<string>("lightVfx", null);
-        this.m_rope = _owner.renderObject.Find("3_Rope");
+        this.m_rope = _owner.renderObject.transform.Find("3_Rope");
         // An explicit "duration" parameter overrides the rope port's move duration.
         if (this.paramBlackboard.HasParam("duration"))
         {
@@ -513,6 +514,6 @@ public class InteractiveVerticalRopeComponent : InteractiveLogicBaseComponent
     private void _SetRopePosRotationScale()
     {
         // X and Z come from the top point, and Y sits 0.1 above the bottom point.
-        this.m_owner.Position = new Vector3(this.paramBlackboard.GetPosition("top").Value.x, this.paramBlackboard.GetPosition("bottom").Value.y + 0.1f, this.paramBlackboard.GetPosition("top").Value.z);
+        this.m_owner.position = new Vector3(this.paramBlackboard.GetPosition("top").Value.x, this.paramBlackboard.GetPosition("bottom").Value.y + 0.1f, this.paramBlackboard.GetPosition("top").Value.z);
     }
 }

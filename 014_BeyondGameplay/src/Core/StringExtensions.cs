@@ -1,7 +1,7 @@
 namespace Beyond
 {
     /// <summary>String checks that the gameplay code calls as extensions.</summary>
-    public static class StringExtensions
+    public static partial class StringExtensions
     {
         public static bool IsNotNullOrEmpty(this string value)
         {
