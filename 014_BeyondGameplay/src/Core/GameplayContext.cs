@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
     /// The context of the running gameplay (GameLogicContext.gameplayContext): holds its camera system, which the
     /// dialog camera actions drive.
     /// </summary>
-    public class GameplayContext
+    public partial class GameplayContext
     {
         public CameraSystem cameraSystem;
     }

@@ -145,7 +145,7 @@ public partial class Skill
         public bool TrySwitchToAddBuff(TargetHandleView inputTarget) { return default; }
     }
 
-    public class AllowNextSkillQuery
+    public partial class AllowNextSkillQuery
     {
         public GameplayTagQuery query;
     }
