@@ -34,6 +34,9 @@ namespace Beyond.Gameplay.AI
         [Serializable]
         public class EnemyMainCharExceedRangeData : EnemyAIBehaviorData
         {
+            public float repeatTime;
+            public string toEndAnimName;
+
             public override Type actionType
             {
                 get

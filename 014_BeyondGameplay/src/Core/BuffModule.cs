@@ -13,6 +13,13 @@ namespace Beyond.Gameplay.Core
             this.container = container;
         }
 
+        /// <summary>The container's buff events (start, finish, ...), as the AI conditions listen to them.</summary>
+        public event System.Action<Buff.Event, Buff> buffEvent
+        {
+            add { container.buffEventActions += value; }
+            remove { container.buffEventActions -= value; }
+        }
+
         /// <summary>The number of live stacks of the buff with that id (0 without a container).</summary>
         public int GetBuffCount(string buffId)
         {

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.AI.Condition
     /// </summary>
     [Category("Beyond/Common")]
     [Description("监听Buff事件")]
-    public class CheckBuffState : ConditionTask<AIMono>
+    public partial class CheckBuffState : ConditionTask<AIMono>
     {
         public enum BuffEvent
         {
