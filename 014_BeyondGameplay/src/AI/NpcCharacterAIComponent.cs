@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.AI
     /// The AI state an NPC object keeps for its behaviours: how it keeps its focus (set by
     /// NpcFocusBehavior while that behaviour runs, None otherwise).
     /// </summary>
-    public class NpcCharacterAIComponent
+    public partial class NpcCharacterAIComponent
     {
         public FocusBehavior m_focusBehavior;
     }

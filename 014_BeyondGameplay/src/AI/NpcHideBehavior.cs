@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.AI
     ///         - 事件配置需注意这类问题
     /// </summary>
     [Serializable]
-    public class NpcHideBehavior : NpcAIBehavior<NpcHideBehavior.NpcHideBehaviorData>
+    public partial class NpcHideBehavior : NpcAIBehavior<NpcHideBehavior.NpcHideBehaviorData>
     {
         [Serializable]
         public class NpcHideBehaviorData : NpcAIBehavior.NpcAIBehaviorData

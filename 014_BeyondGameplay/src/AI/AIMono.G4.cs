@@ -1,0 +1,49 @@
+using Beyond.Gameplay.AI;
+using Beyond.Gameplay.Core.CharInteractPerform;
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>What the NPC behaviours read and call on their NPC's object besides its model and AI state.</summary>
+    public partial class AIMono
+    {
+        public NpcBehaviorManager behaviorManager { get; } = new NpcBehaviorManager();
+
+        public NpcEnvManager envMgr { get; } = new NpcEnvManager();
+
+        public NpcDataCalculate dataCalculate { get; } = new NpcDataCalculate();
+
+        public NpcActionManager actionManager { get; } = new NpcActionManager();
+
+        public NpcStatusManager statusMgr { get; } = new NpcStatusManager();
+
+        public NpcDataCollect dataCollect { get; } = new NpcDataCollect();
+
+        public NpcDefaultStatus defaultStatus { get; } = new NpcDefaultStatus();
+
+        /// <summary>The transform the AI moves and turns: the NPC object's own.</summary>
+        public Transform aiTransform => transform;
+
+        public Transform characterTransform => transform;
+
+        /// <summary>Height of the NPC above the ground below it (its height when no ground is hit).</summary>
+        public float getDistanceToGround()
+        {
+            var pos = transform.position;
+            return Physics.Raycast(pos, Vector3.down, out RaycastHit hit, float.MaxValue, ~0, QueryTriggerInteraction.Ignore)
+                ? hit.distance
+                : pos.y;
+        }
+
+        /// <summary>Starts a perform of the NPC (the perform id goes with its extra data); its started handle.</summary>
+        public CharPerformHandleBase PerformCharacter(CharInteractDefine.TYPE type, string performId, ref CharPerformExData exData)
+        {
+            var handle = new CharPerformMainHandle();
+            handle.neInteractPerformExData = exData;
+            handle.Start();
+            return handle;
+        }
+
+        public void StopCharPerform(CharPerformHandleBase handle) => handle?.Stop();
+    }
+}
