@@ -21,6 +21,11 @@ namespace Beyond.Gameplay.Core
 
         public NpcDefaultStatus defaultStatus { get; } = new NpcDefaultStatus();
 
+        public NpcEventCenter eventCenter { get; } = new NpcEventCenter();
+
+        /// <summary>The NPC's model root that flying moves (the object's own transform without one).</summary>
+        public Transform baseModel => meshRoot != null ? meshRoot : transform;
+
         /// <summary>The transform the AI moves and turns: the NPC object's own.</summary>
         public Transform aiTransform => transform;
 

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.AI;
 /// heading, and flies it segment by segment.
 /// </summary>
 [Serializable]
-public class NpcBirdFlyBehavior : NpcAIBehavior<NpcBirdFlyBehavior.NpcBirdFlyBehaviorData>
+public partial class NpcBirdFlyBehavior : NpcAIBehavior<NpcBirdFlyBehavior.NpcBirdFlyBehaviorData>
 {
     [Serializable]
     public class NpcBirdFlyBehaviorData : NpcAIBehavior.NpcAIBehaviorData
