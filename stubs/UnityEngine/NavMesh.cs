@@ -33,5 +33,12 @@ namespace UnityEngine.AI
             hit = new NavMeshHit { position = onGround, normal = Vector3.up, distance = distance, hit = true };
             return true;
         }
+    
+        /// <summary>The path between the two points over the flat ground: straight, from the one to the other.</summary>
+        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
+        {
+            path.Set(new[] { StandIn.Ground.Project(sourcePosition), StandIn.Ground.Project(targetPosition) }, NavMeshPathStatus.PathComplete);
+            return true;
+        }
     }
 }

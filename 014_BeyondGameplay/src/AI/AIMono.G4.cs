@@ -26,6 +26,26 @@ namespace Beyond.Gameplay.Core
         /// <summary>The NPC's model root that flying moves (the object's own transform without one).</summary>
         public Transform baseModel => meshRoot != null ? meshRoot : transform;
 
+        public GameplayAgent gameplayAgent { get; } = new GameplayAgent();
+
+        public NpcStats stats { get; } = new NpcStats();
+
+        /// <summary>What the NPC's agent does now (standing still until a behaviour sets a movement).</summary>
+        public AiMovement ai => m_ai ??= new AiIdle(this);
+
+        private AiMovement m_ai;
+
+        /// <summary>The animator parameter the NPC's walk animations follow (0 stands, 1 idles).</summary>
+        public int animatorParameter;
+
+        public void SetAi(AiMovement movement)
+        {
+            m_ai = movement;
+            movement.Start();
+        }
+
+        public void SetAnimatorParameter(int value) => animatorParameter = value;
+
         /// <summary>The transform the AI moves and turns: the NPC object's own.</summary>
         public Transform aiTransform => transform;
 

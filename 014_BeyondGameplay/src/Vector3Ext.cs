@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Beyond
+{
+    /// <summary>Vector helpers the gameplay calls on a vector.</summary>
+    public static class Vector3Ext
+    {
+        /// <summary>The angle in degrees between this vector and the other.</summary>
+        public static float Angle(this Vector3 from, Vector3 to) => Vector3.Angle(from, to);
+    }
+}
