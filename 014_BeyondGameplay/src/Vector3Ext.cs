@@ -7,5 +7,8 @@ namespace Beyond
     {
         /// <summary>The angle in degrees between this vector and the other.</summary>
         public static float Angle(this Vector3 from, Vector3 to) => Vector3.Angle(from, to);
+
+        /// <summary>The distance between this point and the other.</summary>
+        public static void Distance(this Vector3 a, Vector3 b, out float distance) => distance = Vector3.Distance(a, b);
     }
 }

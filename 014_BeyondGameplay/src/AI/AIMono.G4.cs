@@ -26,7 +26,24 @@ namespace Beyond.Gameplay.Core
         /// <summary>The NPC's model root that flying moves (the object's own transform without one).</summary>
         public Transform baseModel => meshRoot != null ? meshRoot : transform;
 
-        public GameplayAgent gameplayAgent { get; } = new GameplayAgent();
+        public GameplayAgent gameplayAgent => m_gameplayAgent ??= new GameplayAgent(transform);
+
+        private GameplayAgent m_gameplayAgent;
+
+        public NpcBehaviourTree behaviourTree => m_behaviourTree ??= new NpcBehaviourTree { callerBehavior = this, callerNpc = this };
+
+        private NpcBehaviourTree m_behaviourTree;
+
+        /// <summary>The id of the prefab the NPC was made from.</summary>
+        public string prefabId;
+
+        /// <summary>The last debug sphere asked for (where, colour, radius, seconds).</summary>
+        public (Vector3 position, Color color, float radius, float duration) lastDebugSphere;
+
+        public void ShowDebugSphere(bool shortestLifeTime, Vector3 position, Color color, float radius, float duration)
+        {
+            lastDebugSphere = (position, color, radius, duration);
+        }
 
         public NpcStats stats { get; } = new NpcStats();
 

@@ -14,6 +14,8 @@ namespace Beyond.Gameplay.AI
 
         public GameplayAgent agent => npc.gameplayAgent;
 
+        public NpcBehaviourTree behaviourTree => npc.behaviourTree;
+
         /// <summary>Called once when the NPC takes this movement.</summary>
         public abstract void Start();
     }

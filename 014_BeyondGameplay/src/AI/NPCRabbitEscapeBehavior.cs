@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.AI
 	/// timeout, montage end or stall.
 	/// </summary>
 	[Serializable]
-	public class NPCRabbitEscapeBehavior : NpcAIBehavior<global::Beyond.Gameplay.AI.NPCRabbitEscapeBehavior.NPCRabbitEscapeBehaviorData>
+	public partial class NPCRabbitEscapeBehavior : NpcAIBehavior<global::Beyond.Gameplay.AI.NPCRabbitEscapeBehavior.NPCRabbitEscapeBehaviorData>
 	{
 		[Serializable]
 		public class NPCRabbitEscapeBehaviorData : NpcAIBehavior.NpcAIBehaviorData
