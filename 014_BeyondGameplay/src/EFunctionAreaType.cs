@@ -65,6 +65,9 @@ namespace Beyond.Gameplay
 		TempRepatriateZone,
 		// Token: 0x04002A1C RID: 10780
 		[Token(Token = "0x4002A1C")]
-		CarryTagZone
+		CarryTagZone,
+		Unknown,
+		Birth,
+		EnemySafeZone
 	}
 }

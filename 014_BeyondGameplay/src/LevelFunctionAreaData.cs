@@ -19,7 +19,7 @@ namespace Beyond.Gameplay
     /// LFA脚本数据
     /// </summary>
     [Serializable]
-    public class LevelFunctionAreaData
+    public partial class LevelFunctionAreaData
     {
         // 功能域-基础数据
         [Serializable]

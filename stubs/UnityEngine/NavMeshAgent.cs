@@ -12,6 +12,12 @@ namespace UnityEngine.AI
         public Vector3 destination { get; set; }
         public Vector3 desiredVelocity => Vector3.zero;
 
+        public bool isStopped { get; set; }
+        public bool updateRotation { get; set; } = true;
+        public float remainingDistance => Vector3.Distance(transform.position, destination);
+
+        public bool CalculatePath(Vector3 targetPosition, NavMeshPath path) => NavMesh.CalculatePath(transform.position, targetPosition, NavMesh.AllAreas, path);
+
         public bool SetDestination(Vector3 target)
         {
             destination = target;

@@ -63,6 +63,21 @@ namespace Beyond.Gameplay.Core
 
         public void SetAnimatorParameter(int value) => animatorParameter = value;
 
+        /// <summary>The NPC's navigation agent component; null without one.</summary>
+        public UnityEngine.AI.NavMeshAgent moveAgent => GetComponent<UnityEngine.AI.NavMeshAgent>();
+
+        /// <summary>How far the agent still has to go (0 without an agent).</summary>
+        public float remainingDistance => moveAgent != null ? moveAgent.remainingDistance : 0f;
+
+        public NpcAclSampleRoot aclSampleRoot => m_aclSampleRoot ??= new NpcAclSampleRoot(baseModel);
+
+        private NpcAclSampleRoot m_aclSampleRoot;
+
+        /// <summary>Whether a behaviour holds the NPC in its own state (its animation), set by the behaviours.</summary>
+        public bool inBehaviourState;
+
+        public void SetBehaviourState(bool value) => inBehaviourState = value;
+
         /// <summary>The transform the AI moves and turns: the NPC object's own.</summary>
         public Transform aiTransform => transform;
 

@@ -75,9 +75,9 @@ public class NpcBattleConfrontBehavior : NpcAIBehavior<NpcBattleConfrontBehavior
         // Each pass probes a point rotated 60 degrees from the direction to the blocking area's
         // center, snapped to 3-unit steps. The loop only ends when GetData returns null or an area
         // outside s_needSet, so a ring of blocked areas keeps it spinning.
-        while (m_needData != null && s_needSet.Contains(m_needData.areaType))
+        while (m_needData != null && s_needSet.Contains(m_needData.functionType))
         {
-            Vector3 giveUpDir = (Vector3)m_needData.centerPosition - behaviourOwner.transform.position;
+            Vector3 giveUpDir = (Vector3)m_needData.postion - behaviourOwner.transform.position;
             giveUpDir.y = 0;
             Vector3 dir = Quaternion.Euler(0, 60f, 0) * giveUpDir;
 
