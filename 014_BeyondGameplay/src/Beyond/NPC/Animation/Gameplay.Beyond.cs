@@ -100,7 +100,7 @@ namespace Beyond.NPC.Animation
 
 	[Serializable]
 	[Token(Token = "0x02000112")]
-	public class NPCCPUAnimationLookAtControllerParams
+	public partial class NPCCPUAnimationLookAtControllerParams
 	{
 		// Fields
 		[FieldOffset(Offset = "0x10")]
