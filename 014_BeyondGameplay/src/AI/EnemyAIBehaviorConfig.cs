@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.AI
 	/// </summary>
 	[Token(Token = "0x20018C6")]
 	[Serializable]
-	public class EnemyAIBehaviorConfig
+	public partial class EnemyAIBehaviorConfig
 	{
 		[SerializeReference]
 		[Token(Token = "0x400640B")]

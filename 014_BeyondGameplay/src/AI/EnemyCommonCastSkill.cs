@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.AI;
 /// Runs one skill cast as steps: move, rotate, cast, then wait until the skill reports it has
 /// finished.
 /// </summary>
-public class EnemyCommonCastSkill {
+public partial class EnemyCommonCastSkill {
 	private AIEntity m_aiTarget;
 	/// <summary>
 	/// Nullable so a cast aimed at a position can be told apart from one with no position set.

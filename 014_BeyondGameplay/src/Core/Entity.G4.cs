@@ -32,5 +32,15 @@ namespace Beyond.Gameplay.Core
         public AbilityManager abilityManager => m_abilityManager ??= new AbilityManager();
 
         public bool IsNullOrDestroyed() => !m_isAlive;
+
+        private EntityBuffComponent m_buffComponent;
+        private EntityMoveComponent m_moveComponent;
+
+        public EntityBuffComponent buffComponent => m_buffComponent ??= new EntityBuffComponent(this);
+
+        public EntityMoveComponent moveComponent => m_moveComponent ??= new EntityMoveComponent();
+
+        /// <summary>The transform at the root of the entity's object.</summary>
+        public UnityEngine.Transform rootTransform => transform;
     }
 }
