@@ -10,8 +10,8 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
 {
     private global::Beyond.Gameplay.Core.GameplayTagQuery __instance;
     protected global::Beyond.Gameplay.Core.GameplayTagQuery ___instance { get => __instance; set => __instance = value; }
-    public global::Beyond.Gameplay.Core.GameplayTagQuery.QueryType __queryType__ { set => ___instance.___queryType___ = value; }
-    public global::Beyond.Gameplay.Core.GameplayTag[] __tags__ { set => ___instance.___tags___ = value; }
+    public global::Beyond.Gameplay.Core.GameplayTagQuery.QueryType __queryType__ { set => __instance.___queryType___ = value; }
+    public global::Beyond.Gameplay.Core.GameplayTag[] __tags__ { set => __instance.___tags___ = value; }
 
     public void InitInstance(global::Beyond.Gameplay.Core.GameplayTagQuery instance)
     {
@@ -76,8 +76,8 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
     {
-        reader.ReadValue(out value.___instance.___queryType___);
-        reader.ReadValue(out value.___instance.___tags___);
+        reader.ReadValue(out value.__instance.___queryType___);
+        reader.ReadValue(out value.__instance.___tags___);
     }
 
     [global::MemoryPack.Internal.Preserve]
@@ -88,8 +88,8 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
         {
             // This must stay in the same order as the static Deserialize above, since both read
             // the same layout.
-            reader.ReadValue(out value.___instance.___queryType___);
-            reader.ReadValue(out value.___instance.___tags___);
+            reader.ReadValue(out value.__instance.___queryType___);
+            reader.ReadValue(out value.__instance.___tags___);
         }
     }
 }

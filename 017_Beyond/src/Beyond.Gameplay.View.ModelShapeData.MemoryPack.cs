@@ -159,11 +159,11 @@ public class Beyond_Gameplay_View_ModelShapeDataForMemoryPack : IMemoryPackDeSer
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.View.ModelShapeData value)
         {
             // Reading goes through the wrapper type, and then the inner game object is unwrapped.
-            // The null-conditional lets a null record pass through as null.
+            // A null record gives the default shape (ModelShapeData is a struct).
             var memory = reader.ReadValue<Beyond_Gameplay_View_ModelShapeDataForMemoryPack>();
             
             var ret = memory?.GetValue();
-            value = ret;
+            value = ret ?? default;
         }
     }
 

@@ -18,7 +18,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay
         {
             // Null gets a fresh action; a non-null value is filled in place.
             if (value == null)
-                value = new ListAppend<ActionNodePtr>();
+                value = new ListAppendActionNodePtr();
             value.Deserialize(ref reader);
         }
 

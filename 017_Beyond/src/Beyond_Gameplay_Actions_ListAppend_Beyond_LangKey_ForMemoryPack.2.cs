@@ -17,7 +17,7 @@ public partial class Beyond_Gameplay_Actions_ListAppend_Beyond_LangKey_ForMemory
         {
             // A null slot gets a fresh action; a non-null one is filled in place.
             if (value == null)
-                value = new ListAppend<LangKey>();
+                value = new ListAppendLangKey();
             value.Deserialize(ref reader);
         }
 

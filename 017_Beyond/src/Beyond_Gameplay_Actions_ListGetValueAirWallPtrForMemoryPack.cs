@@ -49,7 +49,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
             // The field is assigned before InitInstance receives it, so a re-entrant read of
             // __instance during initialization returns this object instead of allocating a second
             // one.
-            InitInstance(__realInstance = new Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.AirWallPtr>());
+            InitInstance(__realInstance = new Beyond.Gameplay.Actions.ListGetValueAirWallPtr());
             return __realInstance;
         }
         // Assigning null clears the cached action; the next read then builds a fresh default one.

@@ -53,7 +53,7 @@ public abstract partial class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_E
 
     public void InitInstance(Set<EnvironmentVolumePtr> instance)
     {
-        instance ??= new Set<EnvironmentVolumePtr>();
+        instance ??= new SetEnvironmentVolumePtr();
         __realInstance = instance;
         base.__instance = instance;
         instance.name = "Set_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack";

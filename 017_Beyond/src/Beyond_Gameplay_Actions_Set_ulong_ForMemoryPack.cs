@@ -52,7 +52,7 @@ public abstract partial class Beyond_Gameplay_Actions_Set_ulong_ForMemoryPack : 
 
     public void InitInstance(Set<ulong> instance)
     {
-        instance ??= new Set<ulong>();
+        instance ??= new SetUInt64();
         __realInstance = instance;
         base.__instance = instance;
         instance.name = "Set_ulong_ForMemoryPack";

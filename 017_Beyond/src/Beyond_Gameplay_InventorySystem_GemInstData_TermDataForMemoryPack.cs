@@ -22,8 +22,8 @@ public class Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack :
     /// <summary>
     /// With no instance attached, these setters would dereference a null TermData.
     /// </summary>
-    public int __cost__ { set => ___instance.cost = value; }
-    public string __termId__ { set => ___instance.termId = value; }
+    public int __cost__ { set => __instance.cost = value; }
+    public string __termId__ { set => __instance.termId = value; }
 
     static Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack()
     {

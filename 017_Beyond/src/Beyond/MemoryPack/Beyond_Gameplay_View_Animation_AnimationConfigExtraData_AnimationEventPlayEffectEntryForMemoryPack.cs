@@ -39,27 +39,27 @@ namespace Beyond.MemoryPack
         
         public string __effectName__
         {
-            set => ___instance.effectName = value;
+            set => __instance.effectName = value;
         }
         
         public string __eventName__
         {
-            set => ___instance.eventName = value;
+            set => __instance.eventName = value;
         }
         
         public bool __followPosition__
         {
-            set => ___instance.followPosition = value;
+            set => __instance.followPosition = value;
         }
         
         public bool __followRotation__
         {
-            set => ___instance.followRotation = value;
+            set => __instance.followRotation = value;
         }
         
         public string __targetBonePath__
         {
-            set => ___instance.targetBonePath = value;
+            set => __instance.targetBonePath = value;
         }
     
         public static void RegisterFormat()

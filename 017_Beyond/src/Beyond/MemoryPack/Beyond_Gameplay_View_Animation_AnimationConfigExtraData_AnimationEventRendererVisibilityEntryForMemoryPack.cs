@@ -39,7 +39,7 @@ namespace Beyond.MemoryPack
         
         public string[] __rendererNamePrefixes__
         {
-            set => ___instance.rendererNamePrefixes = value;
+            set => __instance.rendererNamePrefixes = value;
         }
     
         public static void RegisterFormat()

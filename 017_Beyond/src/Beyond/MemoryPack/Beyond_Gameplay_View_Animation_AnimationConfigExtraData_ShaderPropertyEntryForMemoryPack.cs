@@ -39,17 +39,17 @@ namespace Beyond.MemoryPack
         
         public Beyond.Rendering.EntityVFXRendererMask __mask__
         {
-            set => ___instance.mask = value;
+            set => __instance.mask = value;
         }
         
         public string __name__
         {
-            set => ___instance.name = value;
+            set => __instance.name = value;
         }
         
         public UnityEngine.Rendering.ShaderPropertyType __type__
         {
-            set => ___instance.type = value;
+            set => __instance.type = value;
         }
     
         public static void RegisterFormat()

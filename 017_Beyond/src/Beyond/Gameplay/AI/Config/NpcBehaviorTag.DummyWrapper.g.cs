@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.AI.Config
         /// </summary>
         protected Beyond.Gameplay.AI.Config.NpcBehaviorTag ___instance { get => __instance; set => __instance = value; }
         [MemoryPackAllowSerialize]
-        public Beyond.Gameplay.Core.GameplayTag __tag__ { set => ___instance.__tag__ = value; }
+        public Beyond.Gameplay.Core.GameplayTag __tag__ { set => __instance.__tag__ = value; }
 
 
         /// <summary>
