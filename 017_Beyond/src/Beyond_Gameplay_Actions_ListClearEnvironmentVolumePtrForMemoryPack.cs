@@ -67,7 +67,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Env
                 // it to null.
                 if (value != null)
                 {
-                    __instance.list= value.GetValue();
+                    __instance.list= value;
                 }
             }
         }
@@ -91,7 +91,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Env
             // object.
             __realInstance = value;
             if (__realInstance == null)
-                __realInstance = new Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EnvironmentVolumePtr>();
+                __realInstance = new Beyond.Gameplay.Actions.ListClearEnvironmentVolumePtr();
             base.__instance = __realInstance;
         }
     }

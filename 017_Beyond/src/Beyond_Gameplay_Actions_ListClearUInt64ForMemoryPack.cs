@@ -68,7 +68,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_ulong_ForMemoryPack : Be
                 // it to null.
                 if (value != null)
                 {
-                    __instance.list= value.GetValue();
+                    __instance.list= value;
                 }
             }
         }
@@ -92,7 +92,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_ulong_ForMemoryPack : Be
             // object.
             __realInstance = value;
             if (__realInstance == null)
-                __realInstance = new Beyond.Gameplay.Actions.ListClear<ulong>();
+                __realInstance = new Beyond.Gameplay.Actions.ListClearUInt64();
             base.__instance = __realInstance;
         }
     }

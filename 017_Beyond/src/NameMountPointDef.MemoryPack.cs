@@ -26,12 +26,12 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
 
     public Beyond.Gameplay.MountPoint __mountPoint__
     {
-        set { ___instance.mountPoint = value; }
+        set { __instance.mountPoint = value; }
     }
 
     public string __name__
     {
-        set { ___instance.name = value; }
+        set { __instance.name = value; }
     }
 
     /// <summary>
@@ -92,8 +92,8 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
         // are always read in this order: mountPoint, then name.
         reader.ReadObjectHeader(2, out var __memberCount);
 
-		value.___instance.mountPoint = reader.ReadValue<Beyond.Gameplay.MountPoint>();
-		value.___instance.name = reader.ReadValue<System.String>();
+		value.__instance.mountPoint = reader.ReadValue<Beyond.Gameplay.MountPoint>();
+		value.__instance.name = reader.ReadValue<System.String>();
     }
 
     /// <summary>

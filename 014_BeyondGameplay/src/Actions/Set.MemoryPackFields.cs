@@ -19,5 +19,8 @@ namespace Beyond.Gameplay.Actions
         public Param<T> ___key__ { get => _key; set => _key = value; }
 
         public Param<T> ___value__ { get => _value; set => _value = value; }
+
+        /// <summary>The name a wrapper gives the action it makes.</summary>
+        public string name;
     }
 }

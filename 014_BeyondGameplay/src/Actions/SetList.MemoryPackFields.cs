@@ -19,5 +19,8 @@ namespace Beyond.Gameplay.Actions
         public Param<List<T>> key { get => _key; set => _key = value; }
 
         public Param<List<T>> value { get => _value; set => _value = value; }
+
+        /// <summary>The wrapper that read this action.</summary>
+        public object __proxy;
     }
 }
