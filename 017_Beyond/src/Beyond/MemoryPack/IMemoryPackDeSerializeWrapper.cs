@@ -16,5 +16,8 @@ namespace Beyond.MemoryPack
 
         /// <summary>Makes the wrapper that a read goes into.</summary>
         static void MakeInstance<T>(ref T value) where T : new() => value = new T();
+
+        /// <summary>Brings in the formatter of T (MemoryPack's provider looks it up, running T's own registration).</summary>
+        static void Init<T>() => global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<T>();
     }
 }
