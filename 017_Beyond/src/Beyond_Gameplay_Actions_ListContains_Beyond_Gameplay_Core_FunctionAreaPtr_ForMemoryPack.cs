@@ -129,7 +129,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<FunctionAreaPtr> value)
         {
-            value = new ListContains<FunctionAreaPtr>();
+            value = new ListContainsFunctionAreaPtr();
         }
     }
     

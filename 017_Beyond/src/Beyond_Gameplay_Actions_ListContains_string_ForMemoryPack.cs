@@ -129,7 +129,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListContains<string> value)
         {
-            value = new ListContains<string>();
+            value = new ListContainsString();
         }
     }
     

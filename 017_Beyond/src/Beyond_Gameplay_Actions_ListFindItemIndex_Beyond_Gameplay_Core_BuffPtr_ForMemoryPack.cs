@@ -15,8 +15,8 @@ using Beyond.Gameplay.Core;
       /// Setter only: the first property write creates the wrapped ListFindItemIndex, so either
       /// property may be written first.
       /// </summary>
-      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>> ___list__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr>(); __instance.___list__ = value; } }
-      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.BuffPtr> ___value__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr>(); __instance.___value__ = value; } }
+      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>> ___list__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndexBuff(); __instance.___list__ = value; } }
+      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.BuffPtr> ___value__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndexBuff(); __instance.___value__ = value; } }
       protected global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr> __instance { get { return __realInstance; } set { __realInstance = value; } }
       static Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack() {
       }

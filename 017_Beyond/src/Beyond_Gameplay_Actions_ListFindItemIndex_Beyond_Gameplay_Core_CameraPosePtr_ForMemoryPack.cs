@@ -99,7 +99,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
                 }
                 else
                 {
-                    value = new Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.CameraPosePtr>();
+                    value = new Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr();
                     if (value_list__)
                     value.list = reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
                     

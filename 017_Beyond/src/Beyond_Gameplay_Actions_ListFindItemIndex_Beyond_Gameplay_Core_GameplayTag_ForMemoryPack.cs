@@ -15,8 +15,8 @@ using Beyond.Gameplay.Core;
       /// Writing either property creates the wrapped instance lazily on first use, so the two
       /// setters do not depend on order.
       /// </summary>
-      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> ___list__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag>(); __instance.___list__ = value; } }
-      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.GameplayTag> ___value__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag>(); __instance.___value__ = value; } }
+      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>> ___list__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndexGameplayTag(); __instance.___list__ = value; } }
+      [MemoryPackAllowSerializeAttribute] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.GameplayTag> ___value__ { set { if(__instance == null) __instance = new global::Beyond.Gameplay.Actions.ListFindItemIndexGameplayTag(); __instance.___value__ = value; } }
       protected global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag> __instance { get { return __realInstance; } set { __realInstance = value; } }
       static Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack() {
       }

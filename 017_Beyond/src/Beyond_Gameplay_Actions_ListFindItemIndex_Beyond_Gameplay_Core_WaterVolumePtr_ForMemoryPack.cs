@@ -69,7 +69,7 @@ public partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_C
             reader.ReadObject<Param<global::Beyond.Gameplay.Core.WaterVolumePtr>>();
             // Always replaces value with a new instance, even when the caller passed one in, and
             // never returns null.
-            value = new Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.WaterVolumePtr>();
+            value = new Beyond.Gameplay.Actions.ListFindItemIndexWaterVolumePtr();
         }
     }
 

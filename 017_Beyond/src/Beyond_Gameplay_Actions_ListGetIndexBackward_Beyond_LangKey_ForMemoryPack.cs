@@ -32,7 +32,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_LangKe
         get
         {
             // Lazy creation lets the list and number setters run in any order during loading.
-            this.__realInstance ??= new ListGetIndexBackward<global::Beyond.LangKey>();
+            this.__realInstance ??= new ListGetIndexBackwardLangKey();
             return this.__realInstance;
         }
         set => this.__realInstance = value;

@@ -35,7 +35,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_float_ForMemo
         {
             // Created lazily so the write-only properties can be assigned during deserialization
             // before any instance was handed in through InitInstance.
-            this.__realInstance ??= new ListGetIndexBackward<float>();
+            this.__realInstance ??= new ListGetIndexBackwardFloat();
             return this.__realInstance;
         }
         set => this.__realInstance = value;

@@ -27,7 +27,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		{
 			// Setters can run in any order, so the first one creates the action and later ones
 			// reuse it.
-			this.__instance ??= new ListRemoveAt<EntityPtr>();
+			this.__instance ??= new ListRemoveAtEntityPtr();
 			this.__instance.__index__ = value;
 		}
 	}
@@ -39,7 +39,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		{
 			// Lazy creation matches the index setter, so the list can be set without setting the
 			// index.
-			this.__instance ??= new ListRemoveAt<EntityPtr>();
+			this.__instance ??= new ListRemoveAtEntityPtr();
 			this.__instance.__list__ = value;
 		}
 	}

@@ -28,7 +28,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		{
 			// Either setter may run first during deserialization, so whichever arrives first
 			// creates the wrapped action and the second writes into that same instance.
-			this.__instance ??= new ListRemoveAt<ScriptTaskPtr>();
+			this.__instance ??= new ListRemoveAtScriptTaskPtr();
 			this.__instance.__index__ = value;
 		}
 	}
@@ -40,7 +40,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
 		{
 			// Same lazy creation as the index setter, so setting the list alone still yields a
 			// usable instance with only the list filled.
-			this.__instance ??= new ListRemoveAt<ScriptTaskPtr>();
+			this.__instance ??= new ListRemoveAtScriptTaskPtr();
 			this.__instance.__list__ = value;
 		}
 	}

@@ -87,7 +87,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : 
                 action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
                 index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
                 listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>>>(ref reader);
-                value = new Beyond.Gameplay.Actions.ListRemoveAt<bool>();
+                value = new Beyond.Gameplay.Actions.ListRemoveAtBool();
                 value.yieldAction = action;
                 value.index = index;
                 value.list = listParam;
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack : 
                 action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
                 index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
                 listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<System.Boolean>>>(ref reader);
-                value = new Beyond.Gameplay.Actions.ListRemoveAt<bool>();
+                value = new Beyond.Gameplay.Actions.ListRemoveAtBool();
                 value.yieldCommand = command;
                 value.yieldAction = action;
                 value.index = index;

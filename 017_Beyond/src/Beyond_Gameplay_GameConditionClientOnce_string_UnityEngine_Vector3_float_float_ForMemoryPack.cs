@@ -138,7 +138,7 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine
                 return;
             }
             // 防止被反序列化对象的结构体在反序列化构造时候替换掉其 `__instance`
-            ((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).__realInstance = new global::Beyond.Gameplay.GameConditionClientOnce<string, UnityEngine.Vector3, float, float>();
+            ((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).__realInstance = new global::Beyond.Gameplay.Conditions.OnFacPrepareBuildingEnterArea();
 
             // A fresh instance is created just before this, so the read always fills a new object
             // rather than one left over from an earlier call.

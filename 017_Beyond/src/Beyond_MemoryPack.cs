@@ -268,7 +268,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_UnityEngine_Vec
 		{
 			if (value == null)
 			{
-				value = new ListAddUniqueValue<Vector3>();
+				value = new ListAddUniqueValueVector3();
 			}
 			// The list and value params are taken from the current instance so the reads start
 			// from their present contents; with a new instance these are the defaults of

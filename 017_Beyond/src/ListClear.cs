@@ -104,7 +104,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_int_ForMemoryPack : Beyo
         {
             // The ref is assigned before reading. The caller therefore already holds the new
             // object if ReadPackable throws partway.
-            var __realInstance = new global::Beyond.Gameplay.Actions.ListClear<int>();
+            var __realInstance = new global::Beyond.Gameplay.Actions.ListClearInt();
             value = __realInstance;
             reader.ReadPackable(__realInstance);
         }
@@ -224,7 +224,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Buf
         // deserialize
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.BuffPtr> value)
         {
-            var __realInstance = new global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.BuffPtr>();
+            var __realInstance = new global::Beyond.Gameplay.Actions.ListClearBuff();
             value = __realInstance;
             reader.ReadPackable(__realInstance);
         }

@@ -87,7 +87,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
                 action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
                 index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
                 listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
-                value = new Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.LsmPtr>();
+                value = new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr();
                 value.yieldAction = action;
                 value.index = index;
                 value.list = listParam;
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
                 action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
                 index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
                 listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
-                value = new Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.LsmPtr>();
+                value = new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr();
                 value.yieldCommand = command;
                 value.yieldAction = action;
                 value.index = index;

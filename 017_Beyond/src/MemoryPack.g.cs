@@ -263,7 +263,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<uint> value)
         {
-            value = new global::Beyond.Gameplay.Actions.SetList<uint>();
+            value = new global::Beyond.Gameplay.Actions.SetListUInt();
         }
     }
 
@@ -559,7 +559,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.SetList<float> value)
         {
-            value = new global::Beyond.Gameplay.Actions.SetList<float>();
+            value = new global::Beyond.Gameplay.Actions.SetListFloat();
         }
     }
 

@@ -294,7 +294,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_float_ForMemoryPack
 	public void InitInstance(Beyond.Gameplay.Actions.SaveProperty<float> instance)
 	{
 		__instance = instance;
-		__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<float>();
+		__realInstance ??= new Beyond.Gameplay.Actions.SaveFloat();
 		if (instance == null)
 		{
 			return;
@@ -306,7 +306,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_float_ForMemoryPack
 	public Beyond.Gameplay.Actions.SaveProperty<float> GetValue()
 	{
 		Init();
-		__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<float>();
+		__realInstance ??= new Beyond.Gameplay.Actions.SaveFloat();
 		if (__realInstance == null)
 		{
 			return __instance;
@@ -318,7 +318,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_float_ForMemoryPack
 	protected Beyond.Gameplay.Actions.SaveProperty<float> __instance {
 		get
 		{
-			__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<float>();
+			__realInstance ??= new Beyond.Gameplay.Actions.SaveFloat();
 			return __realInstance;
 		}
 		set
@@ -523,7 +523,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_int_ForMemoryPack
 	public void InitInstance(Beyond.Gameplay.Actions.SaveProperty<int> instance)
 	{
 		__instance = instance;
-		__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<int>();
+		__realInstance ??= new Beyond.Gameplay.Actions.SaveInt();
 		if (instance == null)
 		{
 			return;
@@ -535,7 +535,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_int_ForMemoryPack
 	public Beyond.Gameplay.Actions.SaveProperty<int> GetValue()
 	{
 		Init();
-		__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<int>();
+		__realInstance ??= new Beyond.Gameplay.Actions.SaveInt();
 		if (__realInstance == null)
 		{
 			return __instance;
@@ -547,7 +547,7 @@ public partial class Beyond_Gameplay_Actions_SaveProperty_int_ForMemoryPack
 	protected Beyond.Gameplay.Actions.SaveProperty<int> __instance {
 		get
 		{
-			__realInstance ??= new Beyond.Gameplay.Actions.SaveProperty<int>();
+			__realInstance ??= new Beyond.Gameplay.Actions.SaveInt();
 			return __realInstance;
 		}
 		set
