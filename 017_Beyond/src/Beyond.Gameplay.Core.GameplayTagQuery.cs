@@ -76,8 +76,8 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack value)
     {
-        reader.ReadValue(out value.__instance.___queryType___);
-        reader.ReadValue(out value.__instance.___tags___);
+        reader.ReadValue(out value.__instance.queryType);
+        reader.ReadValue(out value.__instance.tags);
     }
 
     [global::MemoryPack.Internal.Preserve]
@@ -88,8 +88,8 @@ public class Beyond_Gameplay_Core_GameplayTagQueryForMemoryPack : IMemoryPackDeS
         {
             // This must stay in the same order as the static Deserialize above, since both read
             // the same layout.
-            reader.ReadValue(out value.__instance.___queryType___);
-            reader.ReadValue(out value.__instance.___tags___);
+            reader.ReadValue(out value.__instance.queryType);
+            reader.ReadValue(out value.__instance.tags);
         }
     }
 }

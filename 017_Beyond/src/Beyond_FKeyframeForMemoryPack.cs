@@ -9,42 +9,42 @@ public partial class Beyond_FKeyframeForMemoryPack : Beyond.MemoryPack.IMemoryPa
     /// </summary>
     public float __inTangent__
     {
-        set => ___instance.__inTangent__ = value;
+        set => __instance.inTangent = value;
     }
 
     public float __inWeight__
     {
-        set => ___instance.__inWeight__ = value;
+        set => __instance.inWeight = value;
     }
 
     public float __outTangent__
     {
-        set => ___instance.__outTangent__ = value;
+        set => __instance.outTangent = value;
     }
 
     public float __outWeight__
     {
-        set => ___instance.__outWeight__ = value;
+        set => __instance.outWeight = value;
     }
 
     public int __tangentMode__
     {
-        set => ___instance.__tangentMode__ = value;
+        set => __instance.tangentMode = value;
     }
 
     public float __time__
     {
-        set => ___instance.__time__ = value;
+        set => __instance.time = value;
     }
 
     public float __value__
     {
-        set => ___instance.__value__ = value;
+        set => __instance.value = value;
     }
 
     public int __weightedMode__
     {
-        set => ___instance.__weightedMode__ = value;
+        set => __instance.weightedMode = value;
     }
 
     #region
@@ -123,6 +123,18 @@ public partial class Beyond_FKeyframeForMemoryPack : Beyond.MemoryPack.IMemoryPa
 
 
     #region Beyond.FKeyframe Formatter
+
+    /// <summary>
+    /// Reads the keyframe's members in the order its setters are declared, each into the wrapped
+    /// keyframe (its formatters below call this).
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_FKeyframeForMemoryPack value)
+    {
+        value ??= new Beyond_FKeyframeForMemoryPack();
+        reader.DeserializePackable(ref value);
+    }
+
 
     [Preserve]
     public static void RegisterFormatter()

@@ -30,67 +30,67 @@ using Beyond.Gameplay.Core;
 		}
 		public float __castAngle__{
 			set{
-				___instance.castAngle = value;
+				__instance.castAngle = value;
 			}
 		}
 
 		[MemoryPack.MemoryPackAllowSerializeAttribute]public Beyond.Blackboard.BlackboardDouble __castDistance__{
 			set{
-				___instance.castDistance = value;
+				__instance.castDistance = value;
 			}
 		}
 
 		public Beyond.Gameplay.CheckCastDistanceType __checkCastDistanceType__{
 			set{
-				___instance.checkCastDistanceType = value;
+				__instance.checkCastDistanceType = value;
 			}
 		}
 
 		public bool __checkHeightDiff__{
 			set{
-				___instance.checkHeightDiff = value;
+				__instance.checkHeightDiff = value;
 			}
 		}
 
 		public float __cooldownTime__{
 			set{
-				___instance.cooldownTime = value;
+				__instance.cooldownTime = value;
 			}
 		}
 
 		[MemoryPack.MemoryPackAllowSerializeAttribute]public Beyond.Gameplay.Core.CastData.CostData __costData__{
 			set{
-				___instance.costData = value;
+				__instance.costData = value;
 			}
 		}
 
 		[MemoryPack.MemoryPackAllowSerializeAttribute]public Beyond.Blackboard.BlackboardDouble __heightDiffLimit__{
 			set{
-				___instance.heightDiffLimit = value;
+				__instance.heightDiffLimit = value;
 			}
 		}
 
 		public int __maxChargeTime__{
 			set{
-				___instance.maxChargeTime = value;
+				__instance.maxChargeTime = value;
 			}
 		}
 
 		public Beyond.Gameplay.CastRotateType __rotateType__{
 			set{
-				___instance.rotateType = value;
+				__instance.rotateType = value;
 			}
 		}
 
 		public int __startCdFrame__{
 			set{
-				___instance.startCdFrame = value;
+				__instance.startCdFrame = value;
 			}
 		}
 
 		public bool __useCustomCastDistance__{
 			set{
-				___instance.useCustomCastDistance = value;
+				__instance.useCustomCastDistance = value;
 			}
 		}
 
@@ -307,19 +307,19 @@ using Beyond.Gameplay.Core;
 		}
 		public Beyond.Gameplay.Core.AbilityAction.AbilityActionData[] __actionData__{
 			set{
-				___instance.actionData = value;
+				__instance.actionData = value;
 			}
 		}
 
 		public bool __onlyExecuteWhenSourceIsGuard__{
 			set{
-				___instance.onlyExecuteWhenSourceIsGuard = value;
+				__instance.onlyExecuteWhenSourceIsGuard = value;
 			}
 		}
 
 		public bool __onlyExecuteWhenSourceIsMainChar__{
 			set{
-				___instance.onlyExecuteWhenSourceIsMainChar = value;
+				__instance.onlyExecuteWhenSourceIsMainChar = value;
 			}
 		}
 
@@ -487,7 +487,7 @@ using Beyond.Gameplay.Core;
 			__instance = value;}}
 		public System.Collections.Generic.List<Beyond.Gameplay.Core.GameplayTag> __predefinedTag__{
 			set{
-				___instance.predefinedTag = value;
+				__instance.predefinedTag = value;
 			}
 		}
 
@@ -670,7 +670,7 @@ using Beyond.Gameplay.Core;
 		}
 		public string __buffId__{
 			set{
-				___instance.buffId = value;
+				__instance.buffId = value;
 			}
 		}
 

@@ -18,9 +18,9 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
     /// through these properties.
     /// </summary>
     [MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::UnityEngine.Vector3 __eulerAngles__ { set => ___instance.eulerAngles = value; }
+    public global::UnityEngine.Vector3 __eulerAngles__ { set => __instance.eulerAngles = value; }
     [MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::UnityEngine.Vector3 __position__ { set => ___instance.position = value; }
+    public global::UnityEngine.Vector3 __position__ { set => __instance.position = value; }
     
     
     private global::Beyond.PosRot __instance;
@@ -158,7 +158,7 @@ public class Beyond_PosRotForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSeriali
 
 public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
-    public ulong __id__ { set => ___instance.id = value; }
+    public ulong __id__ { set => __instance.id = value; }
     
     private global::Beyond.Gameplay.Core.FunctionAreaPtr __instance;
     protected global::Beyond.Gameplay.Core.FunctionAreaPtr ___instance
@@ -266,19 +266,19 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
 
 public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDataForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
-    public string __animationClipName__ { set => ___instance.animationClipName = value; }
-    public string __basedParamKey__ { set => ___instance.basedParamKey = value; }
-    public System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData> __behaviors__ { set => ___instance.behaviors = value; }
-    public bool __isEmpty__ { set => ___instance.isEmpty = value; }
-    public bool __isHaveClip__ { set => ___instance.isHaveClip = value; }
-    public bool __isLoop__ { set => ___instance.isLoop = value; }
-    public bool __isStartingNode__ { set => ___instance.isStartingNode = value; }
-    public float __smoothTime__ { set => ___instance.smoothTime = value; }
-    public string __stateName__ { set => ___instance.stateName = value; }
-    public Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimtionStateType __stateType__ { set => ___instance.stateType = value; }
-    public float __timeScale__ { set => ___instance.timeScale = value; }
-    public float __totalTime__ { set => ___instance.totalTime = value; }
-    public System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationTransition> __transitions__ { set => ___instance.transitions = value; }
+    public string __animationClipName__ { set => __instance.animationClipName = value; }
+    public string __basedParamKey__ { set => __instance.basedParamKey = value; }
+    public System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCBehaviorData> __behaviors__ { set => __instance.behaviors = value; }
+    public bool __isEmpty__ { set => __instance.isEmpty = value; }
+    public bool __isHaveClip__ { set => __instance.isHaveClip = value; }
+    public bool __isLoop__ { set => __instance.isLoop = value; }
+    public bool __isStartingNode__ { set => __instance.isStartingNode = value; }
+    public float __smoothTime__ { set => __instance.smoothTime = value; }
+    public string __stateName__ { set => __instance.stateName = value; }
+    public Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimtionStateType __stateType__ { set => __instance.stateType = value; }
+    public float __timeScale__ { set => __instance.timeScale = value; }
+    public float __totalTime__ { set => __instance.totalTime = value; }
+    public System.Collections.Generic.List<Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationTransition> __transitions__ { set => __instance.transitions = value; }
     
     private global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData __instance;
     protected global::Beyond.Gameplay.Core.ModelViewStateController.MVSCAnimationStateData ___instance
@@ -402,9 +402,9 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCAnimationStateDat
 
 public class Beyond_Montage_EventInfoForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Montage_EventInfoForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
-    public global::Beyond.Montage.NPCMontageAnim.EMontageStateType __stateType__ { set => ___instance.stateType = value; }
-    public float __time__ { set => ___instance.time = value; }
-    public bool __trigger__ { set => ___instance.trigger = value; }
+    public global::Beyond.Montage.NPCMontageAnim.EMontageStateType __stateType__ { set => __instance.stateType = value; }
+    public float __time__ { set => __instance.time = value; }
+    public bool __trigger__ { set => __instance.trigger = value; }
     
     private global::Beyond.Montage.EventInfo __instance;
     protected global::Beyond.Montage.EventInfo ___instance

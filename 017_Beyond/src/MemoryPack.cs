@@ -29,7 +29,7 @@ public partial class Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMe
     /// </summary>
     public int ___endFrame__
     {
-        set { ___instance._endFrame = value; }
+        set { __instance._endFrame = value; }
     }
 
     /// <summary>
@@ -39,18 +39,18 @@ public partial class Beyond_Gameplay_Core_TimelineAction_TimelineActionDataForMe
     [MemoryPackAllowSerialize]
     public SequenceActionData ___sequenceActionData__
     {
-        set { ___instance._sequenceActionData = value; }
+        set { __instance._sequenceActionData = value; }
     }
 
     public int ___startFrame__
     {
-        set { ___instance._startFrame = value; }
+        set { __instance._startFrame = value; }
     }
 
     [MemoryPackAllowSerialize]
     public ForceSyncAnimData __forceSyncAnimData__
     {
-        set { ___instance.forceSyncAnimData = value; }
+        set { __instance.forceSyncAnimData = value; }
     }
 
     /// <summary>
@@ -251,32 +251,32 @@ public partial class Beyond_Blackboard_AssignPairForMemoryPack : IMemoryPackable
 
     public DataPair.ValueType __directValueType__
     {
-        set { ___instance.directValueType = value; }
+        set { __instance.directValueType = value; }
     }
 
     public string __inputValueKey__
     {
-        set { ___instance.inputValueKey = value; }
+        set { __instance.inputValueKey = value; }
     }
 
     public float __numericValue__
     {
-        set { ___instance.numericValue = value; }
+        set { __instance.numericValue = value; }
     }
 
     public string __stringValue__
     {
-        set { ___instance.stringValue = value; }
+        set { __instance.stringValue = value; }
     }
 
     public string __targetKey__
     {
-        set { ___instance.targetKey = value; }
+        set { __instance.targetKey = value; }
     }
 
     public bool __useDirectValue__
     {
-        set { ___instance.useDirectValue = value; }
+        set { __instance.useDirectValue = value; }
     }
 
     static Beyond_Blackboard_AssignPairForMemoryPack()
@@ -362,17 +362,17 @@ public partial class Beyond_Gameplay_AttributeModifierData_AttributeModifierForM
 
     public AttributeType __attributeType__
     {
-        set { ___instance.attributeType = value; }
+        set { __instance.attributeType = value; }
     }
 
     public ModifierType __formulaItem__
     {
-        set { ___instance.formulaItem = value; }
+        set { __instance.formulaItem = value; }
     }
 
     public ModifyAttributeType __modifyAttributeType__
     {
-        set { ___instance.modifyAttributeType = value; }
+        set { __instance.modifyAttributeType = value; }
     }
 
     /// <summary>
@@ -381,7 +381,7 @@ public partial class Beyond_Gameplay_AttributeModifierData_AttributeModifierForM
     [MemoryPackAllowSerialize]
     public BlackboardDouble __param__
     {
-        set { ___instance.param = value; }
+        set { __instance.param = value; }
     }
 
     static Beyond_Gameplay_AttributeModifierData_AttributeModifierForMemoryPack()
