@@ -6,7 +6,7 @@ namespace Beyond.Rendering
     /// Menu path places this asset in the create menu under a Chinese-named submenu.
     /// </summary>
     [CreateAssetMenu(fileName = "EntityVFXAsset", menuName = "ScriptableObjects/角色特效/AddictiveMaterial")]
-    public class EntityVFXAddictiveMaterialAsset : EntityVFXAssetBase
+    public partial class EntityVFXAddictiveMaterialAsset : EntityVFXAssetBase
     {
         public EntityVFXAddictiveMaterialData data;
     }

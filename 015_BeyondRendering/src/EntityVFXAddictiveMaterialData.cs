@@ -9,7 +9,7 @@ namespace Beyond.Rendering {
     /// </summary>
     [Token(Token="0x0200002F")]
     [System.Serializable]
-    public class EntityVFXAddictiveMaterialData
+    public partial class EntityVFXAddictiveMaterialData
     {
         // Fields
         [FieldOffset(Offset="0x10")]

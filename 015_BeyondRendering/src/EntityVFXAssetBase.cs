@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Beyond.Rendering
 {
-    public class EntityVFXAssetBase : ScriptableObject
+    public partial class EntityVFXAssetBase : ScriptableObject
     {
         [SerializeField]
         public bool useECSRenderer;

@@ -8,7 +8,7 @@ namespace Beyond.Rendering {
     /// </summary>
     [Token(Token="0x0200002C")]
     [System.Serializable]
-    public class EntityVFXCurve
+    public partial class EntityVFXCurve
     {
         // Fields
         [FieldOffset(Offset="0x10")]

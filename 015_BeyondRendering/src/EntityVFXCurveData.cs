@@ -9,7 +9,7 @@ namespace Beyond.Rendering {
     /// </summary>
     [Token(Token="0x0200002E")]
     [System.Serializable]
-    public class EntityVFXCurveData
+    public partial class EntityVFXCurveData
     {
         // Fields
         [FieldOffset(Offset="0x10")]

@@ -7,7 +7,7 @@ using UnityEngine;
 namespace Beyond.Rendering
 {
 	[Token(Token = "0x2000050")]
-	public static class EntityVFXUtils
+	public static partial class EntityVFXUtils
 	{
 		[Token(Token = "0x600013B")]
 		[Address(RVA = "0xA0CD570", Offset = "0xA0CBF70", VA = "0x18A0CD570")]

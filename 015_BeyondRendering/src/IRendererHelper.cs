@@ -6,7 +6,7 @@ namespace Beyond.Rendering
     /// Gameplay calls these to drive visibility, dithering, materials and shadows on one rendered
     /// entity.
     /// </summary>
-    public interface IRendererHelper
+    public partial interface IRendererHelper
     {
         public void Reset();
 

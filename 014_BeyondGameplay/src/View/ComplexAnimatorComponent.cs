@@ -438,7 +438,7 @@ namespace Beyond.Gameplay.View
             /// loaded.
             /// </summary>
             [NonSerialized] public int shaderPropId;
-            public EntityVFXRendererMask rendererMask;
+            public global::Beyond.Rendering.EntityVFXRendererMask rendererMask;
 
             public RuntimeShaderPropertyEntry(in AnimationConfigExtraData.ShaderPropertyEntry editorEntry)
             {

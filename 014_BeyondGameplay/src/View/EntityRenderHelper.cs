@@ -324,35 +324,35 @@ namespace Beyond.Gameplay.View
         {
         }
 
-        public void AddMaterialToAllRenderer(Material material, EntityVFXRendererMask rendererMask)
+        public void AddMaterialToAllRenderer(Material material, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void RemoveMaterialFromAllRenderer(Material material, EntityVFXRendererMask rendererMask)
+        public void RemoveMaterialFromAllRenderer(Material material, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetKeywordEnableToAllMaterial(string keyword, bool enable, EntityVFXRendererMask rendererMask)
+        public void SetKeywordEnableToAllMaterial(string keyword, bool enable, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetFloatToAllMaterial(int nameId, float value, EntityVFXRendererMask rendererMask)
+        public void SetFloatToAllMaterial(int nameId, float value, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetFloatToCustomPerDraw(EntityRenderHelperCustomPerDrawType type, float value, EntityVFXRendererMask rendererMask)
+        public void SetFloatToCustomPerDraw(EntityRenderHelperCustomPerDrawType type, float value, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetVectorToCustomPerDraw(EntityRenderHelperVectorCustomPerDrawType type, Vector4 value, EntityVFXRendererMask rendererMask)
+        public void SetVectorToCustomPerDraw(EntityRenderHelperVectorCustomPerDrawType type, Vector4 value, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetTextureToAllMaterial(int nameId, Texture value, EntityVFXRendererMask rendererMask)
+        public void SetTextureToAllMaterial(int nameId, Texture value, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
-        public void SetVectorToAllMaterial(int nameId, Vector4 value, EntityVFXRendererMask rendererMask)
+        public void SetVectorToAllMaterial(int nameId, Vector4 value, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 
@@ -399,7 +399,7 @@ namespace Beyond.Gameplay.View
         {
         }
 
-        public void SetDepthOnlyEnabledToAllMaterial(bool enable, EntityVFXRendererMask rendererMask)
+        public void SetDepthOnlyEnabledToAllMaterial(bool enable, global::Beyond.Rendering.EntityVFXRendererMask rendererMask)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.View;
 /// Ending phases. Values go to a shared property block, or straight to the material when
 /// m_usingInstanceMaterial is true.
 /// </summary>
-public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
+public partial class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 {
 	private enum State
 	{
@@ -79,7 +79,7 @@ public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 		{
 			m_data.rendererMask.SetEntityLayer(entityLayer);
 		}
-		m_rendererMask = EntityVFXRendererMask.Create(base.name, m_entityRenderHelper, m_data.rendererMask, m_data.addMask.maxCount);
+		m_rendererMask = EntityVFXRendererMask.Create(base.Name, m_entityRenderHelper, m_data.rendererMask, m_data.addMask.maxCount);
 		m_material = m_rendererMask.Mat;
 		// Needs a material with a main texture, or this line throws.
 		m_wrapMode = m_material.mainTexture.wrapMode;
@@ -87,7 +87,7 @@ public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 
 	public override EntityVFXPriorityType GetPriorityType()
 	{
-		return m_data.priority;
+		return m_data.priorityType;
 	}
 
 	protected override void OnDestroy()
@@ -244,7 +244,7 @@ public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 		{
 			schedule = Mathf.Clamp01(m_passTime / m_data.addMask.startTime);
 		}
-		_UpdateCurveList(m_data.sCurveList, schedule);
+		_UpdateCurveList(m_data.customCurves, schedule);
 	}
 
 	private void _UpdateLoop()
@@ -255,7 +255,7 @@ public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 		}
 		m_loopPassTime = m_passTime - m_data.addMask.startTime;
 		_UpdateAddictiveProperties();
-		_UpdateCurveList(m_data.lCurveList, 1f);
+		_UpdateCurveList(m_data.customLoopCurves, 1f);
 	}
 
 	private void _UpdateStop()
@@ -279,7 +279,7 @@ public class EntityVFXAdditiveMaterialController : EntityVFXControllerBase
 				return;
 			}
 		}
-		_UpdateCurveList(m_data.eCurveList, schedule);
+		_UpdateCurveList(m_data.customEndCurves, schedule);
 	}
 
 	private void _UpdateCurveList(List<EntityVFXCurveData> curveDataList, float schedule)

@@ -341,7 +341,7 @@ namespace Beyond.Gameplay.View.Animation {
         public struct ShaderPropertyEntry {
             [Token(Token = "0x04007DF9")]
             [FieldOffset(Offset = "0x00")]
-            public EntityVFXRendererMask mask;
+            public global::Beyond.Rendering.EntityVFXRendererMask mask;
 
             [Token(Token = "0x04007DFA")]
             [FieldOffset(Offset = "0x04")]

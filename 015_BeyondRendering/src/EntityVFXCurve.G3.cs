@@ -1,0 +1,10 @@
+namespace Beyond.Rendering
+{
+	public partial class EntityVFXCurve
+	{
+		public float Evaluate(float time)
+		{
+			return curve.Evaluate(time);
+		}
+	}
+}
