@@ -72,7 +72,14 @@ namespace Beyond.Gameplay.Core
             /// Explicit 201 keeps Bomb apart from both the character range and the 101 to 105
             /// projectile range.
             /// </summary>
-            Bomb = 201
+            Bomb = 201,
+
+            BattleWalk = 202,
+            BattleRun = 203,
+            BattleSquatWalk = 204,
+            Swimming = 205,
+            Diving = 206,
+            Climb = 207
         }
 
         /// <summary>
