@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core;
 
 [Serializable]
-public class WireModelData
+public partial class WireModelData
 {
     // Fields
     public bool inLocalSpace;
