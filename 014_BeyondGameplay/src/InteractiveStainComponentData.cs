@@ -57,11 +57,11 @@ namespace Beyond.Gameplay
         /// </summary>
         private void _TryAssign<T>(ParamBlackboard properties, string key, Action<T> setter)
         {
-            if (properties.ContainsKey(key))
+            if (properties.ContainsValue(key))
             {
                 // The list handed over by the blackboard is stored as is, so later changes to it
                 // show up here.
-                setter(properties.ValueAt<T>(key));
+                setter(properties.GetValue<T>(key));
             }
         }
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 	/// give a link's start and end edges.
 	/// </summary>
 	[Serializable]
-	public class LinkData
+	public partial class LinkData
 	{
 		public bool isExt;
 

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay
     /// 可修改或移动的Navframe数据
     /// </summary>
     [ExecuteAlways]
-    public class NavMeshMoveableSurface : InteractivePostmodelMonoBase
+    public partial class NavMeshMoveableSurface : InteractivePostmodelMonoBase
     {
         public enum ENavmeshMoveableType
         {
@@ -316,9 +316,9 @@ namespace Beyond.Gameplay
         {
             // Re-dispatches the same event for tiles this surface tracks, so any handler for that
             // event runs again.
-            if (m_careNavSurfTileId.Contains(param.eventParam))
+            if (m_careNavSurfTileId.Contains(param.value))
             {
-                GlobalEventMgr.instance.DispatchEvent(CommonEventType.NavMeshChunkLoad, new EventData<ulong>(uint64: param.eventParam));
+                GlobalEventMgr.instance.DispatchEvent(CommonEventType.NavMeshChunkLoad, new EventData<ulong>(value: param.value));
             }
         }
 

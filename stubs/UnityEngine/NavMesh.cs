@@ -18,6 +18,21 @@ namespace UnityEngine.AI
             }
         }
 
+        // Added data and links are only given handles: the stand-in's navigation mesh stays its flat ground.
+        private static int s_lastId;
+
+        public static NavMeshDataInstance AddNavMeshData(NavMeshData navMeshData, Vector3 position, Quaternion rotation)
+            => navMeshData == null ? default : new NavMeshDataInstance { id = ++s_lastId };
+
+        public static void RemoveNavMeshData(NavMeshDataInstance handle) { }
+
+        public static void UpdateNavMeshData(NavMeshDataInstance handle, NavMeshData navMeshData, Vector3 position, Quaternion rotation) { }
+
+        public static NavMeshLinkInstance AddLink(NavMeshLinkData link, Vector3 position, Quaternion rotation)
+            => new NavMeshLinkInstance { id = ++s_lastId, costModifier = link.costModifier, bidirectional = link.bidirectional };
+
+        public static void RemoveLink(NavMeshLinkInstance handle) { }
+
         public const int AllAreas = -1;
 
         /// <summary>The point of the ground below or above the source, if it lies within maxDistance.</summary>

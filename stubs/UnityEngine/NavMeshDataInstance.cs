@@ -4,5 +4,10 @@ namespace UnityEngine.AI
 {
     public partial struct NavMeshDataInstance
     {
+        internal int id;
+
+        public bool valid => id != 0;
+
+        public Object owner { get; set; }
     }
 }

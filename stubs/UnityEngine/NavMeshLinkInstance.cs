@@ -4,5 +4,14 @@ namespace UnityEngine.AI
 {
     public partial struct NavMeshLinkInstance
     {
+        internal int id;
+
+        public bool valid => id != 0;
+
+        public Object owner { get; set; }
+
+        public float costModifier { get; set; }
+
+        public bool bidirectional { get; set; }
     }
 }
