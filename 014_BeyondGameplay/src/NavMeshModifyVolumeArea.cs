@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Serialization;
 using UnityEngine.AI;
 using DD;
+using Beyond.Gameplay.Core;
 
 namespace Beyond.Gameplay
 {

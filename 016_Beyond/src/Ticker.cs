@@ -36,7 +36,9 @@ namespace Beyond
         Always = Frame,
         /// <summary>The names VFXErosionConfig gives the frame tick and the game-logic update.</summary>
         FRAME_TICK = Frame,
-        LOGIC_TICK = GameUpdate
+        LOGIC_TICK = GameUpdate,
+        /// <summary>The name NavMeshModifyVolumeArea gives no tick.</summary>
+        Invalid = None
     }
 
 	/// <summary>

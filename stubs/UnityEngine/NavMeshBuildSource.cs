@@ -3,5 +3,8 @@ namespace UnityEngine.AI
 {
     public struct NavMeshBuildSource
     {
+        public NavMeshBuildSourceShape shape { get; set; }
+        public int area { get; set; }
+        public Object sourceObject { get; set; }
     }
 }

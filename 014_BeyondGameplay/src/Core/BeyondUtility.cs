@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.Core
 {
     /// <summary>Small string helpers of the gameplay code.</summary>
-    public static class BeyondUtility
+    public static partial class BeyondUtility
     {
         /// <summary>The text without a trailing percent sign ("120%" gives "120").</summary>
         public static string TrimPercentSuffix(string text)
