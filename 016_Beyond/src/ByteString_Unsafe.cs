@@ -10,7 +10,7 @@ namespace Beyond
     /// a length, read as a Span through <see cref="buffer"/>. It owns nothing; whoever made the
     /// memory keeps it alive while the string is used.
     /// </summary>
-    public unsafe struct ByteString_Unsafe
+    public unsafe partial struct ByteString_Unsafe
     {
         private byte* m_ptr;
         private int m_size;
