@@ -12,6 +12,9 @@ namespace Beyond.Resource
             return Get<T>();
         }
 
+        /// <summary>The loaded asset as T, without checking that it is loaded.</summary>
+        public T UNSAFE_GetAsset<T>() where T : UnityEngine.Object => Get<T>();
+
         public static implicit operator FAssetProxyHandle(FAssetProxyUntrackedHandle handle) => Create(handle.proxy);
     }
 }

@@ -7,7 +7,7 @@ using UnityEngine;
 
 namespace CALRIVAN.Rendering.Runtime
 {
-	public class ReceptionRoomCharPosterHelper : VFXPlayableTickableMonoBase
+	public partial class ReceptionRoomCharPosterHelper : VFXPlayableTickableMonoBase
 	{
 		/// <summary>
 		/// Suffix that tells a per-object material copy's name apart from its source material's
@@ -58,7 +58,7 @@ namespace CALRIVAN.Rendering.Runtime
 		/// </summary>
 		public void Enqueue(Texture2D targetPosterTexture, string propertyName= "_BaseColorMap") { }
 		public void PlayPeekAnim() { }
-		public void Dequeue() { }
+		public void Dequeue() { if (poserExpList.Count > 0) poserExpList.RemoveAt(0); }
 		private void _ResetRenderOrder() { }
 		private Material _GetInstanceMaterial(Renderer renderer) { return default(Material); }
 		protected void SetMaterialTexture(Renderer renderer, string name, Texture texture) { }
