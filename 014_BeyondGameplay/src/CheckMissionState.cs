@@ -15,7 +15,7 @@ namespace Beyond.Gameplay;
 /// </summary>
 [Serializable]
 [HelpURL("https://docs.example/docx/mission-state")]
-public class CheckMissionState : GameConditionBoth
+public partial class CheckMissionState : GameConditionBoth
 {
     [SerializeField]
     public Param<string> _missionId;
@@ -57,7 +57,7 @@ public class CheckMissionState : GameConditionBoth
 
     private void _OnMissionStateChange(in EventData<string, ProtoT> data)
     {
-        _checkProgress(data.arg1, data.arg2);
+        _checkProgress(data.value0, data.value1);
         // Marks the cached result dirty after each state change so the next read reevaluates
         // instead of returning the stale value.
         base.MarkConditionResultCacheDirty();

@@ -15,7 +15,7 @@ namespace Beyond.Gameplay;
 /// </summary>
 [Serializable]
 [HelpURL("https://docs.example/docx/mission-succeed-id")]
-public class CheckMissionSucceedId : GameConditionBoth
+public partial class CheckMissionSucceedId : GameConditionBoth
 {
     [SerializeField]
     public Param<string> _missionId;
@@ -62,7 +62,7 @@ public class CheckMissionSucceedId : GameConditionBoth
     /// </summary>
     private void _OnMissionStateChange(in EventData<string, MissionSystem.MissionState> data)
     {
-        _checkProgress(data.arg1, data.arg2);
+        _checkProgress(data.value0, data.value1);
     }
     protected override void OnDeactivate()
     {

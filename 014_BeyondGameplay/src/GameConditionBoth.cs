@@ -6,7 +6,7 @@ using Beyond.Gameplay.Actions;
 namespace Beyond.Gameplay
 {
     [Serializable]
-    public abstract class GameConditionBoth : GameCondition, IParamSource
+    public abstract partial class GameConditionBoth : GameCondition, IParamSource
     {
         /// <summary>
         /// 收集所有参数
