@@ -48,7 +48,7 @@ namespace Beyond.Gameplay
         protected void EventCallback(in EventData<long, long> param)
         {
             // A value of -1 is treated as 0; any other value is cast to int, so large longs wrap.
-            progress = param.mData2 == -1? 0 : (int)param.mData2;
+            progress = param.value1 == -1? 0 : (int)param.value1;
         }
 
         protected override void OnDeactivate()
