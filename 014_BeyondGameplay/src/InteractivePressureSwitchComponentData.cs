@@ -40,7 +40,7 @@ namespace Beyond.Gameplay
         /// </summary>
         private void _TryAssign<T>(ParamBlackboard properties, string key, Action<T> setter)
         {
-            if (properties.TryGet<T>(key, out var value))
+            if (properties.TryGetValue<T>(key, out T value))
                 setter(value);
         }
         #endregion

@@ -7,13 +7,11 @@ namespace Beyond.Gameplay
     {
         public static MgrManager instance { get; } = new MgrManager();
 
-        /// <summary>
-        /// The proxy of the asset at path, with whether it is loaded and whether it failed. No file gives the
-        /// table that maps a location path to its proxy, so every path answers an empty proxy.
-        /// </summary>
+        /// <summary>The proxy of the asset at path (loading it), with whether it is loaded and whether it failed.</summary>
         public bool FGetAssetLocProxy(string path, out FAssetProxyUntrackedHandle proxyHandle, out bool isDone, out bool hasError)
         {
-            proxyHandle = default;
+            var handle = AssetProxyManager.GetAssetByPath(path, typeof(UnityEngine.Object), false);
+            proxyHandle = FAssetProxyUntrackedHandle.Create(handle?.assetProxy);
             isDone = proxyHandle.isDone;
             hasError = proxyHandle.hasError;
             return proxyHandle.isValid;
