@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.View
 {
-    public class EntityRenderHelper : TickableMono, IRendererHelper, ICaptureMesh, IVFXPlayable
+    public partial class EntityRenderHelper : TickableMono, IRendererHelper, ICaptureMesh, IVFXPlayable
     {
         /// <summary>
         /// Neutral time scale. It matches the initial value of m_customTimeScale, so a helper that
