@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
 {
     // Token: 0x02001EDC RID: 7900
     [Serializable]
-    public class AnimatorParamAction
+    public partial class AnimatorParamAction
     {
         // Token: 0x04008485 RID: 33925
         [HideInInspector]

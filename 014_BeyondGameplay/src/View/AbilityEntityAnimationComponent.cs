@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.View
 
          protected override int montageLayerCount => 8;
          
-        public AbilityEttAnimationBlackboard animInput => blackBoard as AbilityEttAnimationBlackboard;
+        public AbilityEttAnimationBlackboard animInput => m_blackboard as AbilityEttAnimationBlackboard;
 
         protected override void OnPreInit()
         {
