@@ -54,7 +54,7 @@ namespace Beyond.Gameplay.Actions
 			string Id = this._doodadId.Get();
 			// The doodad may come back null for an unknown id, and each output below checks for
 			// that.
-			ConfigHelper.GetDoodadInfo<DoodadData>(Id, out Doodad doodad, out DoodadData doodadData);
+			ConfigHelper.GetDoodadInfo<DoodadData>(Id, out Table.Doodad doodad, out DoodadData doodadData);
 			// An unknown doodad gives false, false and a default label rather than keeping old
 			// output values.
 			this._isPickable.Set(doodad != null && doodad.canPickUp);
