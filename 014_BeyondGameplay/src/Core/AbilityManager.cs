@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace Beyond.Gameplay.Core
 {
     /// <summary>An entity's named abilities (Entity.abilityManager).</summary>
-    public class AbilityManager
+    public partial class AbilityManager
     {
         private readonly Dictionary<string, object> m_abilities = new Dictionary<string, object>();
 

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
     /// The config an entity was made from (Entity.EntityConfig): its template data, read by kind
     /// (enemy: the enemy template, null for an entity of another kind).
     /// </summary>
-    public class EntityConfig
+    public partial class EntityConfig
     {
         public global::Beyond.Gameplay.EntityTemplateData template;
 
