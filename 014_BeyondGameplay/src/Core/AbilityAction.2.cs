@@ -13,7 +13,7 @@ using Debug = UnityEngine.Debug;
 namespace Beyond.Gameplay.Core
 {
 	[Beebyte.Obfuscator.SkipRename]
-	public abstract class AbilityAction : IComparable<AbilityAction>, IBattleReuseObject, IReusable
+	public abstract partial class AbilityAction : IComparable<AbilityAction>, IBattleReuseObject, IReusable
 	{
 		protected abstract AbilityAction.ExecuteReturnType executeReturnType { get; }
 

@@ -1,0 +1,11 @@
+namespace Beyond.Gameplay.Core
+{
+	public abstract partial class AbilityAction
+	{
+		/// <summary>The action's own handle on what it spawned (read by CameraImpulseAction).</summary>
+		protected ActionTargetHandle _targetHandle = new ActionTargetHandle();
+
+		/// <summary>Finishes the action: ends it once.</summary>
+		protected void Finish() => End();
+	}
+}

@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay.Core
+{
+	/// <summary>An action's handle on what it spawned; its recycler destroys spawned things by id.</summary>
+	public class ActionTargetHandle
+	{
+		public ActionRecycler recycler { get; } = new ActionRecycler();
+	}
+}
