@@ -19,6 +19,6 @@ namespace Beyond.Gameplay.AI
         public float GetMaxValue() => Mathf.Max(min, max);
 
         /// <summary>a to b by t, unclamped.</summary>
-        public static float Lerp(float a, float b, float t) => a + (b - a) * t;
+        public static float Lerp(float a, float b, float t) => Mathf.LerpUnclamped(a, b, t);
     }
 }
