@@ -46,6 +46,9 @@ namespace Beyond.Gameplay
 			trackData = new TrackData();
 			if (msg.BpTrackMgr != null)
 				trackData.UpdateData(msg.BpTrackMgr, true);
+			taskData = new TaskData();
+			if (msg.BpTaskMgr != null)
+				taskData.UpdateData(msg.BpTaskMgr);
 		}
 
 		[NetMsgHandler]
@@ -70,10 +73,33 @@ namespace Beyond.Gameplay
 		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassVisibleCondition(SC_BP_SYNC_VISIBLE_CONDITION msg) { }
+		public void Handle_SyncBattlePassVisibleCondition(SC_BP_SYNC_VISIBLE_CONDITION msg)
+		{
+			if (taskData?.taskInfos == null)
+				return;
+			switch (msg.ObjType)
+			{
+				case BP_VISIBLE_CONDS_OBJ_TYPE.BPVOT_TASK_LABEL:
+					if (taskData.taskLabels.TryGetValue(msg.Id, out TaskLabel label))
+						label.TryUpdateConditions(msg.Conditions);
+					break;
+				case BP_VISIBLE_CONDS_OBJ_TYPE.BPVOT_TASK_GROUP:
+					if (taskData.taskGroups.TryGetValue(msg.Id, out TaskGroup group))
+						group.TryUpdateConditions(msg.Conditions);
+					break;
+				case BP_VISIBLE_CONDS_OBJ_TYPE.BPVOT_TASK:
+					if (taskData.taskInfos.TryGetValue(msg.Id, out TaskInfo task))
+						task.TryUpdateVisibleConditions(msg.Conditions);
+					break;
+			}
+		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassTaskCondition(SC_BP_SYNC_TASK_COMPLETE_CONDITION msg) { }
+		public void Handle_SyncBattlePassTaskCondition(SC_BP_SYNC_TASK_COMPLETE_CONDITION msg)
+		{
+			if (taskData?.taskInfos != null && taskData.taskInfos.TryGetValue(msg.TaskId, out TaskInfo task))
+				task.TryUpdateCompleteConditions(msg.Conditions);
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassAbscentCount(SC_BP_ABSCENT_COUNT_MODIFY msg)
@@ -82,10 +108,17 @@ namespace Beyond.Gameplay
 		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassTaskLabel(SC_BP_SYNC_TASK_LABEL_MODIFY msg) { }
+		public void Handle_SyncBattlePassTaskLabel(SC_BP_SYNC_TASK_LABEL_MODIFY msg)
+		{
+			(taskData ??= new TaskData()).UpdateLabels(msg.Labels);
+		}
 
 		[NetMsgHandler]
-		public void Handle_SyncBattlePassTaskState(SC_BP_TASK_STATE_MODIFY msg) { }
+		public void Handle_SyncBattlePassTaskState(SC_BP_TASK_STATE_MODIFY msg)
+		{
+			if (taskData?.taskInfos != null && taskData.taskInfos.TryGetValue(msg.TaskId, out TaskInfo task))
+				task.taskState = msg.TaskState;
+		}
 
 		[NetMsgHandler]
 		public void Handle_SyncBattlePassTakeTrackReward(SC_BP_TAKE_TRACK_REWARD msg) { }
@@ -262,7 +295,26 @@ namespace Beyond.Gameplay
 			/// <summary>
 			/// Returns a bool, so callers can tell whether this update reported a change.
 			/// </summary>
-			public bool TryUpdateInfo(IList<SCD_BP_CONDITION_DATA> dataList) { return default; }
+			public bool TryUpdateInfo(IList<SCD_BP_CONDITION_DATA> dataList)
+			{
+				bool changed = false;
+				foreach (SCD_BP_CONDITION_DATA data in dataList)
+				{
+					if (!TryGetValue(data.CondId, out ConditionData condition))
+					{
+						condition = new ConditionData { conditionId = data.CondId };
+						Add(data.CondId, condition);
+						changed = true;
+					}
+					if (condition.val != data.Value || condition.finish != data.Flag)
+					{
+						condition.val = data.Value;
+						condition.finish = data.Flag;
+						changed = true;
+					}
+				}
+				return changed;
+			}
 
 		}
 
@@ -304,11 +356,26 @@ namespace Beyond.Gameplay
 
 			// Methods
 
-			public void UpdateInfo(SCD_BP_TASK data) { }
+			public void UpdateInfo(SCD_BP_TASK data)
+			{
+				taskId = data.TaskId;
+				visibleConditions = new ConditionList();
+				TryUpdateVisibleConditions(data.VisibleConditions);
+				completeConditions = new ConditionList();
+				TryUpdateCompleteConditions(data.CompleteConditions);
+				visibleTime = data.VisibleTms;
+				taskState = data.TaskState;
+			}
 
-			public bool TryUpdateVisibleConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+			public bool TryUpdateVisibleConditions(IList<SCD_BP_CONDITION_DATA> conditions)
+			{
+				return (visibleConditions ??= new ConditionList()).TryUpdateInfo(conditions);
+			}
 
-			public bool TryUpdateCompleteConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+			public bool TryUpdateCompleteConditions(IList<SCD_BP_CONDITION_DATA> conditions)
+			{
+				return (completeConditions ??= new ConditionList()).TryUpdateInfo(conditions);
+			}
 
 		}
 
@@ -347,9 +414,22 @@ namespace Beyond.Gameplay
 
 			// Methods
 
-			public void UpdateData(SCD_BP_TASK_GROUP data) { }
+			public void UpdateData(SCD_BP_TASK_GROUP data)
+			{
+				taskGroupId = data.TaskGroupId;
+				visibleConditions = new ConditionList();
+				TryUpdateConditions(data.VisibleConditions);
+				visibleTime = data.VisibleTms;
+				disableTime = data.DisableTms;
+				taskIds = new List<string>();
+				foreach (SCD_BP_TASK task in data.Tasks)
+					taskIds.Add(task.TaskId);
+			}
 
-			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions)
+			{
+				return (visibleConditions ??= new ConditionList()).TryUpdateInfo(conditions);
+			}
 
 		}
 
@@ -379,9 +459,21 @@ namespace Beyond.Gameplay
 
 			// Methods
 
-			public void UpdateData(SCD_BP_TASK_LABEL data) { }
+			public void UpdateData(SCD_BP_TASK_LABEL data)
+			{
+				labelId = data.TaskLabelId;
+				visibleConditions = new ConditionList();
+				TryUpdateConditions(data.VisibleConditions);
+				visibleTime = data.VisibleTms;
+				groupIds = new List<string>();
+				foreach (SCD_BP_TASK_GROUP group in data.Groups)
+					groupIds.Add(group.TaskGroupId);
+			}
 
-			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions) { return default; }
+			public bool TryUpdateConditions(IList<SCD_BP_CONDITION_DATA> conditions)
+			{
+				return (visibleConditions ??= new ConditionList()).TryUpdateInfo(conditions);
+			}
 
 		}
 
@@ -399,14 +491,48 @@ namespace Beyond.Gameplay
 			public Dictionary<string, TaskInfo> taskInfos;
 			// Methods
 
-			public void UpdateData(SCD_BP_TASK_MGR data) { }
+			/// <summary>The full sync: every label, group and task is replaced.</summary>
+			public void UpdateData(SCD_BP_TASK_MGR data)
+			{
+				taskLabels = new Dictionary<string, TaskLabel>();
+				taskGroups = new Dictionary<string, TaskGroup>();
+				taskInfos = new Dictionary<string, TaskInfo>();
+				_UpdateLabels(data.Labels);
+			}
 
-			public void UpdateLabels(IList<SCD_BP_TASK_LABEL> labels) { }
+			/// <summary>A change: the labels sent, with their groups and tasks, are updated or added.</summary>
+			public void UpdateLabels(IList<SCD_BP_TASK_LABEL> labels)
+			{
+				taskLabels ??= new Dictionary<string, TaskLabel>();
+				taskGroups ??= new Dictionary<string, TaskGroup>();
+				taskInfos ??= new Dictionary<string, TaskInfo>();
+				_UpdateLabels(labels);
+			}
 
 			/// <summary>
 			/// The public UpdateLabels and this private _UpdateLabels take the same label list.
 			/// </summary>
-			private void _UpdateLabels(IList<SCD_BP_TASK_LABEL> labels) { }
+			private void _UpdateLabels(IList<SCD_BP_TASK_LABEL> labels)
+			{
+				foreach (SCD_BP_TASK_LABEL labelData in labels)
+				{
+					if (!taskLabels.TryGetValue(labelData.TaskLabelId, out TaskLabel label))
+						taskLabels.Add(labelData.TaskLabelId, label = new TaskLabel());
+					label.UpdateData(labelData);
+					foreach (SCD_BP_TASK_GROUP groupData in labelData.Groups)
+					{
+						if (!taskGroups.TryGetValue(groupData.TaskGroupId, out TaskGroup group))
+							taskGroups.Add(groupData.TaskGroupId, group = new TaskGroup());
+						group.UpdateData(groupData);
+						foreach (SCD_BP_TASK taskInfoData in groupData.Tasks)
+						{
+							if (!taskInfos.TryGetValue(taskInfoData.TaskId, out TaskInfo task))
+								taskInfos.Add(taskInfoData.TaskId, task = new TaskInfo());
+							task.UpdateInfo(taskInfoData);
+						}
+					}
+				}
+			}
 
 		}
 

@@ -7,6 +7,10 @@ namespace Proto
     /// </summary>
     public enum BP_VISIBLE_CONDS_OBJ_TYPE
     {
-        BPVOT_RESIN = 0
+        BPVOT_RESIN = 0,
+        // The kinds BattlePassSystem's visible-condition handler tells apart, which no file names: the next free values.
+        BPVOT_TASK_LABEL = 1,
+        BPVOT_TASK_GROUP = 2,
+        BPVOT_TASK = 3
     }
 }

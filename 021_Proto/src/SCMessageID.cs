@@ -196,6 +196,8 @@ namespace Proto
         SC_GACHA_SYNC_PULL_RESULT = 184,
         SC_GACHA_TESTIMONIAL_CONVERT_NTF = 185,
         // MissionSystem's full sync, which the first commit gives no id: the next free value.
-        SC_SYNC_ALL_MISSION = 186
+        SC_SYNC_ALL_MISSION = 186,
+        // SystemUnlockManager's sync of the unlocked systems, which the first commit gives no id: the next free value.
+        SC_SYNC_SYSTEM_UNLOCK = 187
     }
 }

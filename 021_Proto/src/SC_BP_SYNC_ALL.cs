@@ -105,9 +105,10 @@ namespace Proto {
         [sd::DebuggerNonUserCodeAttribute]
         public SCD_BP_TASK_MGR BpTaskMgr {
             get {
-                return default(SCD_BP_TASK_MGR);
+                return bpTaskMgr_;
             }
             set {
+                bpTaskMgr_ = value;
             }
         }
 
@@ -153,6 +154,7 @@ namespace Proto {
             if (seasonData_ != null) { output.WriteRawTag(10); output.WriteMessage(SeasonData); }
             if (levelData_ != null) { output.WriteRawTag(18); output.WriteMessage(LevelData); }
             if (bpTrackMgr_ != null) { output.WriteRawTag(26); output.WriteMessage(BpTrackMgr); }
+            if (bpTaskMgr_ != null) { output.WriteRawTag(34); output.WriteMessage(BpTaskMgr); }
             _unknownFields?.WriteTo(ref output);
         }
 
@@ -163,6 +165,7 @@ namespace Proto {
             if (seasonData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(SeasonData);
             if (levelData_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(LevelData);
             if (bpTrackMgr_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(BpTrackMgr);
+            if (bpTaskMgr_ != null) size += 1 + pb::CodedOutputStream.ComputeMessageSize(BpTaskMgr);
             if (_unknownFields != null) size += _unknownFields.CalculateSize();
             return size;
         }
@@ -174,6 +177,7 @@ namespace Proto {
             if (other.seasonData_ != null) (SeasonData ??= new SCD_BP_SEASON_DATA()).MergeFrom(other.SeasonData);
             if (other.levelData_ != null) (LevelData ??= new SCD_BP_LEVEL_DATA()).MergeFrom(other.LevelData);
             if (other.bpTrackMgr_ != null) (BpTrackMgr ??= new SCD_BP_TRACK_MGR()).MergeFrom(other.BpTrackMgr);
+            if (other.bpTaskMgr_ != null) (BpTaskMgr ??= new SCD_BP_TASK_MGR()).MergeFrom(other.BpTaskMgr);
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
@@ -186,13 +190,13 @@ namespace Proto {
         [GeneratedCode("protoc", null)]
         [sd::DebuggerNonUserCodeAttribute]
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-            // The task manager (field 4) is kept as unknown fields: its classes have no bodies yet.
             uint tag;
             while ((tag = input.ReadTag()) != 0) {
                 switch (tag) {
                     case 10: input.ReadMessage(SeasonData ??= new SCD_BP_SEASON_DATA()); break;
                     case 18: input.ReadMessage(LevelData ??= new SCD_BP_LEVEL_DATA()); break;
                     case 26: input.ReadMessage(BpTrackMgr ??= new SCD_BP_TRACK_MGR()); break;
+                    case 34: input.ReadMessage(BpTaskMgr ??= new SCD_BP_TASK_MGR()); break;
                     default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input); break;
                 }
             }

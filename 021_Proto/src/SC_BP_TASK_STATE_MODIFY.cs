@@ -5,9 +5,7 @@ using pbr = global::Google.Protobuf.Reflection;
 namespace Proto
 {
     /// <summary>
-    /// Protocol message read by BattlePassSystem. Its schema is not in the repo, so no field is
-    /// known: everything read is kept as unknown fields and written back unchanged, and equality
-    /// compares those. Descriptor is null for the same reason.
+    /// A battle pass task's new state. Written as protoc writes it (the schema is not in the repo), fields numbered in the order BattlePassSystem reads them: 1 TaskId, 2 TaskState.
     /// </summary>
     [global::Beyond.HGNetLogger.ProtoBufSCMessage("SC_BP_TASK_STATE_MODIFY")]
     public sealed partial class SC_BP_TASK_STATE_MODIFY : pb::IMessage<SC_BP_TASK_STATE_MODIFY>, pb::IBufferMessage
@@ -25,55 +23,99 @@ namespace Proto
         {
         }
 
-        public SC_BP_TASK_STATE_MODIFY(SC_BP_TASK_STATE_MODIFY other)
+        public SC_BP_TASK_STATE_MODIFY(SC_BP_TASK_STATE_MODIFY other) : this()
         {
+            taskId_ = other.taskId_;
+            taskState_ = other.taskState_;
             _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
         }
 
         public SC_BP_TASK_STATE_MODIFY Clone() => new SC_BP_TASK_STATE_MODIFY(this);
 
-        public bool Equals(SC_BP_TASK_STATE_MODIFY other)
+        /// <summary>Field number for the "TaskId" field.</summary>
+        public const int TaskIdFieldNumber = 1;
+        private string taskId_ = "";
+        public string TaskId
         {
-            if (ReferenceEquals(other, null)) return false;
-            if (ReferenceEquals(other, this)) return true;
-            return Equals(_unknownFields, other._unknownFields);
+            get { return taskId_; }
+            set { taskId_ = pb::ProtoPreconditions.CheckNotNull(value, "value"); }
+        }
+
+        /// <summary>Field number for the "TaskState" field.</summary>
+        public const int TaskStateFieldNumber = 2;
+        private global::Proto.BP_TASK_STATE taskState_ = 0;
+        public global::Proto.BP_TASK_STATE TaskState
+        {
+            get { return taskState_; }
+            set { taskState_ = value; }
         }
 
         public override bool Equals(object other) => Equals(other as SC_BP_TASK_STATE_MODIFY);
 
+        public bool Equals(SC_BP_TASK_STATE_MODIFY other)
+        {
+            if (ReferenceEquals(other, null)) return false;
+            if (ReferenceEquals(other, this)) return true;
+            if (TaskId != other.TaskId) return false;
+            if (TaskState != other.TaskState) return false;
+            return Equals(_unknownFields, other._unknownFields);
+        }
+
         public override int GetHashCode()
         {
-            return _unknownFields != null ? _unknownFields.GetHashCode() : 1;
+            int hash = 1;
+            if (TaskId.Length != 0) hash ^= TaskId.GetHashCode();
+            if (TaskState != 0) hash ^= TaskState.GetHashCode();
+            if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+            return hash;
+        }
+
+        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
+
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+        {
+            if (TaskId.Length != 0) { output.WriteRawTag(10); output.WriteString(TaskId); }
+            if (TaskState != 0) { output.WriteRawTag(16); output.WriteEnum((int)TaskState); }
+            _unknownFields?.WriteTo(ref output);
         }
 
         public int CalculateSize()
         {
-            return _unknownFields != null ? _unknownFields.CalculateSize() : 0;
+            int size = 0;
+            if (TaskId.Length != 0) size += 1 + pb::CodedOutputStream.ComputeStringSize(TaskId);
+            if (TaskState != 0) size += 1 + pb::CodedOutputStream.ComputeEnumSize((int)TaskState);
+            if (_unknownFields != null) size += _unknownFields.CalculateSize();
+            return size;
         }
 
         public void MergeFrom(SC_BP_TASK_STATE_MODIFY other)
         {
             if (other == null) return;
-
+            if (other.TaskId.Length != 0) TaskId = other.TaskId;
+            if (other.TaskState != 0) TaskState = other.TaskState;
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
         public void MergeFrom(pb::CodedInputStream input) => input.ReadRawMessage(this);
-
-        public void WriteTo(pb::CodedOutputStream output) => output.WriteRawMessage(this);
 
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
         {
             uint tag;
             while ((tag = input.ReadTag()) != 0)
             {
-                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                switch (tag)
+                {
+                    default:
+                        _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                    case 10:
+                        TaskId = input.ReadString();
+                        break;
+                    case 16:
+                        TaskState = (global::Proto.BP_TASK_STATE)input.ReadEnum();
+                        break;
+                }
             }
-        }
-
-        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
-        {
-            _unknownFields?.WriteTo(ref output);
         }
     }
 }

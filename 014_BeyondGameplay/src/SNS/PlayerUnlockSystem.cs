@@ -1,20 +1,20 @@
-using System.Collections.Generic;
 using Beyond.GEnums;
 
 namespace Beyond.Gameplay
 {
     /// <summary>
     /// The player's system unlocks as SNSSystem reads them: the unlock flow's state and the systems
-    /// unlocked. No message of this build fills them, so the flow stays at None and nothing is unlocked.
+    /// unlocked, both those of the current player's SystemUnlockManager (None and nothing unlocked
+    /// before the server's unlock sync, or without a player).
     /// </summary>
     public class PlayerUnlockSystem
     {
         public static readonly PlayerUnlockSystem instance = new PlayerUnlockSystem();
 
-        public UnlockState currentState;
+        private static SystemUnlockManager s_manager => GamePlayer.current?.GetSystem<SystemUnlockManager>();
 
-        private readonly HashSet<UnlockSystemType> m_unlocked = new HashSet<UnlockSystemType>();
+        public UnlockState currentState => s_manager?.unlockState ?? UnlockState.None;
 
-        public bool IsUnlocked(UnlockSystemType type) => m_unlocked.Contains(type);
+        public bool IsUnlocked(UnlockSystemType type) => s_manager?.IsSystemUnlockByType(type) ?? false;
     }
 }
