@@ -68,6 +68,63 @@ namespace Program.Tests
             Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.pendingForceSNSDialogs);
         }
 
+        // Battle pass tasks: the full sync's task manager, then a task's complete condition and state, a
+        // group's visible condition and a new label change them.
+        [Fact]
+        public void BattlePassTaskMessages_FillAndChangeTheTasks()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_BP_SYNC_ALL", fields = JObject.Parse(
+                    "{ 'BpTaskMgr': { 'Labels': [ { 'TaskLabelId': 'label_1', 'VisibleTms': 1700, 'Groups': [ { 'TaskGroupId': 'group_1', 'Tasks': [" +
+                    " { 'TaskId': 'task_1', 'CompleteConditions': [ { 'CondId': 'cond_1', 'Value': 0 } ] } ] } ] } ] } }") },
+                new ListedMessage { message = "SC_BP_SYNC_TASK_COMPLETE_CONDITION", fields = JObject.Parse("{ 'TaskId': 'task_1', 'Conditions': [ { 'CondId': 'cond_1', 'Value': 1, 'Flag': true } ] }") },
+                new ListedMessage { message = "SC_BP_TASK_STATE_MODIFY", fields = JObject.Parse("{ 'TaskId': 'task_1', 'TaskState': 2 }") },
+                new ListedMessage { message = "SC_BP_SYNC_VISIBLE_CONDITION", fields = JObject.Parse("{ 'ObjType': 2, 'Id': 'group_1', 'Conditions': [ { 'CondId': 'cond_v', 'Value': 12, 'Flag': true } ] }") },
+                new ListedMessage { message = "SC_BP_SYNC_TASK_LABEL_MODIFY", fields = JObject.Parse("{ 'Labels': [ { 'TaskLabelId': 'label_2', 'Groups': [ { 'TaskGroupId': 'group_2', 'Tasks': [ { 'TaskId': 'task_2' } ] } ] } ] }") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var battlePass = GamePlayer.current.GetSystem<BattlePassSystem>();
+            Assert.True(MainGameStart.RunUntil(() => battlePass.taskData?.taskLabels?.ContainsKey("label_2") == true, 300));
+
+            BattlePassSystem.TaskData tasks = battlePass.taskData;
+            Assert.Equal(new[] { "group_1" }, tasks.taskLabels["label_1"].groupIds);
+            Assert.Equal(1700, tasks.taskLabels["label_1"].visibleTime);
+            Assert.Equal(new[] { "task_1" }, tasks.taskGroups["group_1"].taskIds);
+            BattlePassSystem.ConditionData done = tasks.taskInfos["task_1"].completeConditions["cond_1"];
+            Assert.True(done.finish && done.val == 1);
+            Assert.Equal((BP_TASK_STATE)2, tasks.taskInfos["task_1"].taskState);
+            Assert.True(tasks.taskGroups["group_1"].visibleConditions["cond_v"].finish);
+            Assert.Equal(new[] { "task_2" }, tasks.taskGroups["group_2"].taskIds);
+            Assert.True(tasks.taskInfos.ContainsKey("task_1")); // a label change keeps the others
+        }
+
+        // System unlocks: the server's unlock sync decides whether the chat list starts a forced SNS
+        // dialog; with SNS locked it does not, once an unlock sync names SNS a later dialog sync does.
+        [Fact]
+        public void SystemUnlockSync_UnlockingSNS_LetsTheDialogSyncStartTheForcedDialog()
+        {
+            const string chatList = "{ 'DialogInfos': [ { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_m', 'CurContentId': 1, 'Timestamp': 300 } ]," +
+                " 'ChatInfos': [ { 'ChatId': 'chat_m', 'ChatType': 6, 'DialogIds': [ 'dialog_m' ] } ] }";
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_SYNC_SYSTEM_UNLOCK", fields = JObject.Parse($"{{ 'UnlockSystems': [ {(int)UnlockSystemType.ST_ENTRANCE} ] }}") },
+                new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(chatList) },
+            };
+            using var start = MainGameStart.Run(messages);
+            var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            var unlocks = GamePlayer.current.GetSystem<SystemUnlockManager>();
+            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 1 && unlocks.unlockState == UnlockState.END, 300));
+            Assert.True(unlocks.IsSystemUnlockByType(UnlockSystemType.ST_ENTRANCE));
+            Assert.False(sns.HasPendingForceSNS());
+
+            var unlockSns = new SC_SYNC_SYSTEM_UNLOCK { UnlockSystems = { (int)UnlockSystemType.ST_ENTRANCE, (int)UnlockSystemType.SNS } };
+            start.server.SendToAll(unlockSns);
+            start.server.SendToAll(new ListedMessage { message = "SC_SYNC_SNS_DIALOG_MODIFY", fields = JObject.Parse(chatList) }.Build());
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 300));
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
+        }
+
         [Fact]
         public void AfterLogin_DomainDevelopmentAndRacingDungeonMessages_FillTheirSystemsFromTheServer()
         {
