@@ -1,6 +1,6 @@
 namespace Beyond.Gameplay
 {
-    /// <summary>The unlock flow's state: None before it runs, END when it has run (SNSSystem names END).</summary>
+    /// <summary>The unlock flow's state: None before the server's unlock sync, END once SystemUnlockManager has applied it (SNSSystem names END).</summary>
     public enum UnlockState
     {
         None,
