@@ -462,6 +462,7 @@ namespace Beyond.Gameplay
         {
             m_world?.OnLevelStart(gameLevel);
             m_managers.WhenLevelStart(gameLevel);
+            GamePlayer.current?.systems.ForEach(system => system.OnLevelStart(gameLevel));
         }
 
         public void OnLevelCreated(GameLevel gameLevel)
