@@ -384,7 +384,7 @@ namespace Beyond.Gameplay
 
         public SkillSetting skillSetting
         {
-            get { return null; }
+            get { return m_skillSetting ??= _LoadSingleConfig<SkillSetting>(DataConst.SKILL_SETTING); }
             private set { }
         }
 

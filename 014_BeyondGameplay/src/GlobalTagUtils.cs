@@ -19,11 +19,17 @@ namespace Beyond.Gameplay
         }
 
         // RVA: 0x39D5690 Offset: 0x39D4090 VA: 0x1839D5690
+        /// <summary>The squad is in a fight while the global in-fight tag is on (the battle manager holds it).</summary>
         public static bool IsInFight()
         {
-            // As shown this always returns false, so callers never see a combat state.
-            return false;
+            return GlobalStateMgr.Instance().IsTagOn(ToGlobalTag(PredefinedTag.SquadInFight));
         }
+
+        /// <summary>
+        /// The global tag of a predefined tag. No predefined tag asset is loaded (DataManager's
+        /// gameplayTagPredefined answers none), so the tag is named after the predefined one.
+        /// </summary>
+        public static GameplayTag ToGlobalTag(PredefinedTag tag) => new GameplayTag(tag.ToString());
 
         // RVA: 0x39D53A0 Offset: 0x39D3DA0 VA: 0x1839D53A0
         public static bool IsGlobalTagStateNormal()

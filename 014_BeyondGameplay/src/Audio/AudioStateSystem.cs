@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Beyond.Gameplay.Core;
@@ -84,12 +85,14 @@ public partial class AudioStateSystem : IAudioManager
     public void Init()
     {
         _InitActionDict();
+        _InitGameplayTagRelationMap();
         m_currentState = EAudioState.NONE;
         isInitialized = true;
     }
     public void Release()
     {
         _ReleaseActions();
+        _ReleaseGameplayTagRelationMap();
         m_currentState = EAudioState.NONE;
         isInitialized = false;
     }
@@ -120,18 +123,45 @@ public partial class AudioStateSystem : IAudioManager
     /// <summary>
     /// 初始化标签条件映射表.
     /// </summary>
-    private void _InitGameplayTagRelationMap() {}
+    private void _InitGameplayTagRelationMap()
+    {
+        foreach (var condition in GAMEPLAY_TAG_CONDITION_LIST)
+            foreach (var tag in condition.GetRelatedGameplayTags())
+            {
+                if (!m_tagRelationMap.TryGetValue(tag, out var conditions))
+                {
+                    m_tagRelationMap.Add(tag, conditions = new List<GameplayTagCondition>());
+                    GlobalStateMgr.Instance().AddTagListener(tag, _OnRelationTagChanged);
+                }
+                conditions.Add(condition);
+            }
+    }
 
     /// <summary>
     /// 释放标签条件映射表.
     /// </summary>
-    private void _ReleaseGameplayTagRelationMap() {}
+    private void _ReleaseGameplayTagRelationMap()
+    {
+        foreach (var tag in m_tagRelationMap.Keys)
+            GlobalStateMgr.Instance().RemoveTagListener(tag, _OnRelationTagChanged);
+        m_tagRelationMap.Clear();
+    }
     private void _BindLoadingPanelEvents() {}
     private void _UnBindLoadingPanelEvents() {}
     private void _OnOpenLoadingPanel(in EventData<string, string> data) {}
     private void _OnCloseLoadingPanel() {}
     private void _OnOpenTeleportLoadingPanel(in EventData<TeleportUIType> data) {}
-    private void _OnRelationTagChanged(in EventData<GameplayTag, TagChangeEvent.Operation> data) {}
+    /// <summary>A related tag went on or off: each condition that reads it sets or clears its state flag.</summary>
+    private void _OnRelationTagChanged(in EventData<GameplayTag, TagChangeEvent.Operation> data)
+    {
+        if (!m_tagRelationMap.TryGetValue(data.value0, out var conditions))
+            return;
+        EAudioState to = m_currentState;
+        foreach (var condition in conditions)
+            to = condition.IsActivated() ? to | condition.bindingAudioStateFlag : to & ~condition.bindingAudioStateFlag;
+        if (to != m_currentState)
+            _OnAudioStateChanged(m_currentState, to);
+    }
     /// <summary>
     /// Teleport loading is set as its own flag, TELEPORT_LOADING, separate from LOADING.
     /// </summary>
@@ -335,12 +365,27 @@ public partial class AudioStateSystem : IAudioManager
         /// </summary>
         private readonly GameplayTag[] m_negativeGameplayTags;
         private readonly PredefinedTag[] m_negativePredefinedTags;
-        public bool IsActivated() => default;
+        public GameplayTagCondition(EAudioState bindingAudioStateFlag, PredefinedTag[] predefinedTags)
+        {
+            this.bindingAudioStateFlag = bindingAudioStateFlag;
+            m_gameplayTags = m_negativeGameplayTags = System.Array.Empty<GameplayTag>();
+            m_predefinedTags = predefinedTags;
+            m_negativePredefinedTags = System.Array.Empty<PredefinedTag>();
+        }
+
+        /// <summary>Activated while any of its tags is on and none of its negative tags.</summary>
+        public bool IsActivated()
+        {
+            static bool IsOn(GameplayTag tag) => GlobalStateMgr.Instance().IsTagOn(tag);
+            return (m_gameplayTags.Any(IsOn) || m_predefinedTags.Any(p => IsOn(GlobalTagUtils.ToGlobalTag(p))))
+                && !m_negativeGameplayTags.Any(IsOn) && !m_negativePredefinedTags.Any(p => IsOn(GlobalTagUtils.ToGlobalTag(p)));
+        }
 
         /// <summary>
         /// 返回此条件包含的所有相关标签.
         /// </summary>
-        public IEnumerable<GameplayTag> GetRelatedGameplayTags() => default;
+        public IEnumerable<GameplayTag> GetRelatedGameplayTags() => m_gameplayTags.Concat(m_negativeGameplayTags)
+            .Concat(m_predefinedTags.Concat(m_negativePredefinedTags).Select(GlobalTagUtils.ToGlobalTag));
         public override string ToString() => default;
         public string ToDebugString() => default;
     }

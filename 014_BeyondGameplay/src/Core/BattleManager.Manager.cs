@@ -58,6 +58,7 @@ public partial class BattleManager
     protected override void OnInit()
     {
         Instance = this;
+        m_trulyExitFightDelay = GameInstance.dataManager?.skillSetting?.trulyExitFightDelay ?? 0f;
         GameInstance.onSelfSceneInfo += _OnSelfSceneInfo;
         if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
     }
@@ -65,6 +66,7 @@ public partial class BattleManager
     protected override void OnRelease()
     {
         GameInstance.onSelfSceneInfo -= _OnSelfSceneInfo;
+        GlobalManager.ReleaseMultiTagHandler(ref m_inFightTagHandle);
         if (Instance == this)
         {
             Instance = null;
