@@ -50,6 +50,20 @@ public abstract class Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack : gl
         return true;
     }
 
+    private static readonly Dictionary<Type, Func<Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack>> s_wrapperFactories = new();
+
+    /// <summary>
+    /// Keeps the factory that makes a new wrapper of one level event's kind (a level event
+    /// wrapper hands it in at its EmptyInit); a later call for the same kind replaces it.
+    /// </summary>
+    protected static void HookInit<TWrapper>(Func<TWrapper> factory) where TWrapper : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack
+    {
+        lock (s_wrapperFactories) s_wrapperFactories[typeof(TWrapper)] = factory;
+    }
+
+    /// <summary>The gameplay part of a level event wrapper's Init: the level event header's own registration.</summary>
+    protected static void Init_Gameplay() => Init();
+
     public void InitInstance(LevelEventHeader instance)
     {
         __instance = instance;

@@ -54,4 +54,24 @@ public abstract class Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMem
     public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack
     {
     }
+    /// <summary>
+    /// The registration of the base data's own formatter, which the derived data wrappers run with
+    /// theirs (a formatter already registered for the base data is kept).
+    /// </summary>
+    public static class Beyond_Gameplay_Core_AbilityAction_AbilityActionData
+    {
+        public static void RegisterFormatter() => MemoryPackFormatterProvider.TryRegister(new Beyond_Gameplay_Core_AbilityAction_AbilityActionDataFormatter());
+    }
+
+    /// <summary>The formatter of the base data: it stores nothing, so nothing is read.</summary>
+    public class Beyond_Gameplay_Core_AbilityAction_AbilityActionDataFormatter : MemoryPackFormatter<AbilityAction.AbilityActionData>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref AbilityAction.AbilityActionData value)
+        {
+        }
+
+        /// <summary>Reads the base part of a derived data wrapper (as the wrapper's own Deserialize: nothing).</summary>
+        public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack
+            => Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack.Deserialize(ref reader, ref value);
+    }
 }

@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack : Beyond_Gamep
             // mode.
             if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack>())
             {
-                if (Beyond.Debug.GameBeyondDebug.DebugMode)
+                if (UnityEngine.Debug.isDebugBuild)
                 {
                     UnityEngine.Debug.LogWarning(
                         $"{nameof(Beyond_Gameplay_Core_ShelterAction_DataForMemoryPack)} already registered");

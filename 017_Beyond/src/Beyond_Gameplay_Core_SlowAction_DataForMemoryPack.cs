@@ -80,7 +80,7 @@ public class Beyond_Gameplay_Core_SlowAction_DataForMemoryPack : Beyond_Gameplay
             // debug mode is on.
             if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_SlowAction_DataForMemoryPack>())
             {
-                if (Beyond.Debug.GameBeyondDebug.DebugMode)
+                if (UnityEngine.Debug.isDebugBuild)
                 {
                     UnityEngine.Debug.LogWarning(
                         $"{nameof(Beyond_Gameplay_Core_SlowAction_DataForMemoryPack)} already registered");

@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack : Beyond_Ga
             // mode.
             if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack>())
             {
-                if (Beyond.Debug.GameBeyondDebug.DebugMode)
+                if (UnityEngine.Debug.isDebugBuild)
                 {
                     UnityEngine.Debug.LogWarning(
                         $"{nameof(Beyond_Gameplay_Core_VulnerableAction_DataForMemoryPack)} already registered");

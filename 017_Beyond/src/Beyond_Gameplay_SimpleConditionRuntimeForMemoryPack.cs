@@ -23,6 +23,12 @@ public abstract class Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack : Beyo
     {
     }
 
+    /// <summary>Starts the wrapper on the given leaf condition (none when null).</summary>
+    protected Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack(SimpleConditionRuntime runtime)
+    {
+        this.runtime = runtime;
+    }
+
     public string __mapId__ { set => runtime.mapId = value; }
 
     public new static bool EmptyInit() => s_init;

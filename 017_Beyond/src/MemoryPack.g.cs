@@ -157,13 +157,13 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     [MemoryPack.MemoryPackAllowSerialize()]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>> ___key__ 
     {
-        set { this.__instance.__key__ = value.Value; }
+        set { this.__instance.__key__ = value; }
     }
 
     [MemoryPack.MemoryPackAllowSerialize()]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<uint>> ___value__ 
     {
-        set { this.__instance.__value__ = value.Value; }
+        set { this.__instance.__value__ = value; }
     }
 
     private global::Beyond.Gameplay.Actions.SetList<uint> __realInstance;
@@ -453,13 +453,13 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
     [MemoryPack.MemoryPackAllowSerialize()]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<float>> ___key__ 
     {
-        set { this.__instance.__key__ = value.Value; }
+        set { this.__instance.__key__ = value; }
     }
 
     [MemoryPack.MemoryPackAllowSerialize()]
     public global::Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<float>> ___value__ 
     {
-        set { this.__instance.__value__ = value.Value; }
+        set { this.__instance.__value__ = value; }
     }
 
     private global::Beyond.Gameplay.Actions.SetList<float> __realInstance;

@@ -1,0 +1,14 @@
+// Stands in for the public ThrowHelper of the MemoryPack fork (1.9 line) that its generated
+// readers call; MemoryPack.Core 1.22.0 keeps its own ThrowHelper internal.
+using System;
+
+// Global namespace on purpose: found before the inaccessible MemoryPack.Internal.ThrowHelper that
+// `using MemoryPack.Internal;` brings in.
+public static class ThrowHelper
+{
+    /// <summary>Throws the given exception as the reader's invalid-operation error.</summary>
+    public static void ThrowInvalidOperationException(Exception exception)
+    {
+        throw new InvalidOperationException(exception.Message, exception);
+    }
+}
