@@ -65,7 +65,7 @@ namespace Beyond.Gameplay.Core {
 
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x02002511")]
 	[global::Beyond.Gameplay.ComponentDataDefinitionAttribute(typeof(global::Beyond.Gameplay.Core.ModelScalerComponent))]
-	public class ModelScalerComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
+	public partial class ModelScalerComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x170024D2")]
 		public override global::Beyond.Gameplay.InteractiveComponentType interactiveComponentType {
 			[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0600DD04")]
@@ -95,7 +95,7 @@ namespace Beyond.Gameplay.Core {
 	[global::System.Serializable]
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x02002513")]
 	[global::Beyond.Gameplay.ComponentDataDefinitionAttribute(typeof(global::Beyond.Gameplay.Core.MoveControlLogicComponent))]
-	public class MoveControlLogicComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
+	public partial class MoveControlLogicComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x170024D3")]
 		public override global::Beyond.Gameplay.InteractiveComponentType interactiveComponentType {
 			[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0600DD09")]
@@ -389,7 +389,7 @@ namespace Beyond.Gameplay.Core {
 
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0200251C")]
 	[global::Beyond.Gameplay.ComponentDataDefinitionAttribute(typeof(global::Beyond.Gameplay.Core.NavmeshDynamicBakeAreaComponent))]
-	public class NavmeshDynamicBakeAreaComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
+	public partial class NavmeshDynamicBakeAreaComponentData : global::Beyond.Gameplay.Core.DynamicPropertyComponentData {
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x170024D4")]
 		public override global::Beyond.Gameplay.InteractiveComponentType interactiveComponentType {
 			[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0600DD23")]
