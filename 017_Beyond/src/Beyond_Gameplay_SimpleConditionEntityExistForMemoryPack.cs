@@ -8,6 +8,7 @@ using global::System.Runtime.CompilerServices;
 using global::Common.Beyond;
 using global::Beyond.Network.Proto;
 using global::CSSerializationRegistry;
+using global::Entry.Beyond;
 
 /// <summary>
 /// Wraps a SimpleConditionEntityExist so the serializer can rebuild it on load and push field

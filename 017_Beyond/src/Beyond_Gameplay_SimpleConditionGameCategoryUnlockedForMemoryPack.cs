@@ -12,6 +12,7 @@ using global::System.Runtime.CompilerServices;
 using global::Common.Beyond;
 using global::Beyond.Network.Proto;
 using global::CSSerializationRegistry;
+using global::Entry.Beyond;
 
 /// <summary>
 /// Wraps a SimpleConditionGameCategoryUnlocked for save and load, forwarding the category string to

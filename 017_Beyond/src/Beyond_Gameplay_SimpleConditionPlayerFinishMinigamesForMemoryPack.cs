@@ -13,6 +13,7 @@ using global::System.Runtime.CompilerServices;
 using global::Common.Beyond;
 using global::Beyond.Network.Proto;
 using global::CSSerializationRegistry;
+using global::Entry.Beyond;
 
 /// <summary>
 /// Wraps a SimpleConditionPlayerFinishMinigames for save and load, forwarding the minigame id list

@@ -166,6 +166,7 @@ namespace BeyondFramework.Common { }
 namespace CALRIVAN.Extensions { }
 namespace CALRIVAN.GeneratedTypeUtil { }
 namespace CSSerializationRegistry { }
+namespace Entry.Beyond { }
 namespace FactoryUnsafe.MemoryPack { }
 namespace Global.Pool { }
 namespace HotReloadSupport { }
