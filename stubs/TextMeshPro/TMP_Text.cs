@@ -20,6 +20,10 @@ namespace TMPro
         public int maxVisibleCharacters { get; set; } = 99999;
         public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
         public TMP_TextInfo textInfo => m_textInfo;
+        // The box the laid-out text takes in local space (the stand-in lays out no glyphs: empty at the origin).
+        public Bounds bounds => new Bounds(Vector3.zero, Vector3.zero);
+        // Pushes the vertices of textInfo.meshInfo back to the text's meshes (the stand-in keeps no meshes).
+        public virtual void UpdateVertexData(TMP_VertexDataUpdateFlags flags) { }
         public virtual float preferredWidth => m_fontSize * 0.5f * m_text.Length;
         public virtual float preferredHeight => m_text.Length == 0 ? 0f : m_fontSize;
 

@@ -5,5 +5,7 @@ namespace TMPro
     {
         public int characterCount;
         public int lineCount;
+        // One entry per sub-mesh (material) of the text.
+        public TMP_MeshInfo[] meshInfo = new TMP_MeshInfo[0];
     }
 }

@@ -3,5 +3,7 @@ namespace TMPro
 {
     public enum TMP_VertexDataUpdateFlags
     {
+        None = 0,
+        Vertices = 1
     }
 }

@@ -79,7 +79,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
     /// TransformDesc.
     /// </summary>
     [Serializable]
-    public class CharRotateToActionData : CharActData
+    public partial class CharRotateToActionData : CharActData
     {
         // Fields
         public Beyond.Gameplay.CharInteractPerformEnums.ActorType targetActorType;

@@ -31,6 +31,8 @@ namespace Beyond.Gameplay.Core.DynamicScene
         public readonly SceneGraph graph = new SceneGraph();
         public readonly SceneAI ai = new SceneAI();
         public readonly CutSceneManager cutSceneManager = new CutSceneManager();
+        /// <summary>The cutscene or video playing in the world, with its finish events.</summary>
+        public readonly CutscenePlayer CutscenePlayer = new CutscenePlayer();
 
         public World()
         {
