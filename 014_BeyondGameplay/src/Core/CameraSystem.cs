@@ -15,6 +15,9 @@ namespace Beyond.Gameplay.Core
 
         public TrackCameraController trackCameraController;
 
+        /// <summary>The dialogue camera that the dialog camera actions set and clear.</summary>
+        public readonly DialogueCameraManager dialogueCameraMgr = new DialogueCameraManager();
+
         public void PushMode(CameraModeData modeData, CameraModePriority priority)
         {
             m_modes[priority] = modeData;

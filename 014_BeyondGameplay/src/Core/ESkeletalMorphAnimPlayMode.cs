@@ -8,7 +8,5 @@ public enum ESkeletalMorphAnimPlayMode
 	// Token: 0x0400B4B2 RID: 46258
 	Single,
 	// The next free value, for NPCDowngradeAnimator's PlayEarMorphAnim default.
-	PlayToEnd,
-	// The next free value, for NPCCPUAnimator's skeletal-morph defaults.
-	Reset
+	PlayToEnd
 }

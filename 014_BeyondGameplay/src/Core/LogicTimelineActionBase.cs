@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Core
 
         private bool m_isPlaying;
 
-        private float m_playedTime;
+        protected float m_playedTime;
 
         public bool isPlaying => m_isPlaying;
 

@@ -3,19 +3,29 @@ using System.Collections.Generic;
 using UnityEngine;
 using BeyondDynamicBone;
 using Beyond.Dlogger;
+using Beyond.Extensions;
 using Beyond.Resource;
 using Beyond.NPC.Avatar;
 using Beyond.NPC.Lod;
+using Beyond.NPC.Reaction;
+using Beyond.NPC.Melody;
 using Beyond.Extension;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
+using Beyond.Gameplay.Debug;
 using Beyond.Montage;
 using Beyond.NPC.Config;
+using Beyond.NPC.Utility;
+using Beyond.NPC.View;
+using Beyond.Common.Utility.Core;
+using Beyond.NPC.View.Face;
+using Beyond.NPC.View.Material;
 using Beyond.Gameplay.View.SkeletalMorph;
 using Beyond.Rendering;
 using Beyond.Gameplay.Levels;
 using Beyond.Gameplay.RogueLike;
 using Beyond.Gameplay.View.LipSync;
+using FIX_SCRIPT;
 using Beyond.GcLogSigning;
 using Beyond.NPC.Ability;
 using Beyond.NPC.ChilliDataInterop;
@@ -1196,27 +1206,27 @@ namespace Beyond.NPC.Animation
         }
 
         public void PlayMorphAnim(GameplayTag animTag, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
         {
         }
 
         public void PlayEarMorphAnim(GameplayTag animTag, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once)
         {
         }
 
         public void PlayMorphAnim(string animName, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once)
         {
         }
 
         public void PlayMorphAnim(SkeletalMorphAnimSO animSo, ESkeletalMorphTrackerType type, float weight,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
         {
         }
 
         public void PlayEarMorphAnim(SkeletalMorphAnimSO animSo, ESkeletalMorphTrackerType type, float weight,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
         {
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Beyond;
 using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.Pool;
 using UnityEngine.Splines;
 
 namespace CALRIVAN.Rendering.Runtime

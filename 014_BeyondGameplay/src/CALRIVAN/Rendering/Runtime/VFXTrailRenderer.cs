@@ -12,7 +12,7 @@ namespace CALRIVAN.Rendering.Runtime;
 /// </summary>
 [ExecuteAlways]
 [RequireComponent(typeof(MeshFilter), typeof(MeshRenderer))]
-public class VFXTrailRenderer : VFXPlayableTickableMonoBase
+public partial class VFXTrailRenderer : VFXPlayableTickableMonoBase
 {
     private const float MAX_POSITION = 1000000f;
     private const float MIN_SCALE = 0.001f;
