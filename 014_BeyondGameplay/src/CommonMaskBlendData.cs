@@ -13,7 +13,7 @@ namespace Beyond.Gameplay
 	/// </summary>
 	[Token(Token = "0x20001F1")]
 	[Serializable]
-	public class CommonMaskBlendData
+	public partial class CommonMaskBlendData
 	{
 		/// <summary>
 		/// Read-only from outside; the class shows no setter, so callers cannot override the

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
     /// ShutDownBlackScreenAfterTeleport.
     /// </summary>
     [Serializable]
-    public abstract class ClientCutsceneTeleport : ActionBase
+    public abstract partial class ClientCutsceneTeleport : ActionBase
     {
         [SerializeField]
         public Param<Vector3> _position;

@@ -20,5 +20,16 @@ namespace Beyond.Message
             }
             return (T)doer;
         }
+
+        /// <summary>The doer of this type (a Doer subclass), made the first time it is asked for.</summary>
+        public Doer GetDoer(Type doerType)
+        {
+            if (!m_doers.TryGetValue(doerType, out Doer doer))
+            {
+                doer = (Doer)Activator.CreateInstance(doerType);
+                m_doers.Add(doerType, doer);
+            }
+            return doer;
+        }
     }
 }
