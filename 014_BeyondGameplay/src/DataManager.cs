@@ -36,7 +36,7 @@ using Object = UnityEngine.Object;
 
 namespace Beyond.Gameplay
 {
-    public class DataManager : BaseGameManager
+    public partial class DataManager : BaseGameManager
     {
         #region Load
 

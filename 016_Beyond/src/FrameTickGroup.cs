@@ -34,6 +34,8 @@ namespace Beyond
         /// </summary>
         FixedLateUpdate = 19,
         /// <summary>Named by ModelViewStateControllerBase; it takes the next free value.</summary>
-        LateUpdate = 20
+        LateUpdate = 20,
+        /// <summary>Named by TianshitanControl; it takes the next free value.</summary>
+        GroupD = 21
     }
 }

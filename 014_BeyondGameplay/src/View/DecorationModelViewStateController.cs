@@ -7,13 +7,13 @@ using UnityEngine;
 namespace Beyond.Gameplay.View
 {
 	[AddComponentMenu("Level Editor/场景deco演出状态组件(DecorationModelViewStateController)")]
-	public class DecorationModelViewStateController : ModelViewStateControllerBase
+	public partial class DecorationModelViewStateController : ModelViewStateControllerBase
 	{
 		/// <summary>
 		/// Per-material runtime entry built from a GlobalMatControlConfig; the original values are
 		/// kept as a float list and an int list so either parameter type can be put back.
 		/// </summary>
-		protected class RunTimeGlobalValMatCtrlConfigNode
+		protected partial class RunTimeGlobalValMatCtrlConfigNode
 		{
 			public LODGroup matNode;
 
