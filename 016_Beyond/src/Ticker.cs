@@ -38,7 +38,10 @@ namespace Beyond
         FRAME_TICK = Frame,
         LOGIC_TICK = GameUpdate,
         /// <summary>The name NavMeshModifyVolumeArea gives no tick.</summary>
-        Invalid = None
+        Invalid = None,
+        /// <summary>The names QuadrupedIKRigging gives the fixed and the frame tick.</summary>
+        FixedTick = Fixed,
+        Tick = Frame
     }
 
 	/// <summary>

@@ -5,9 +5,15 @@ namespace UnityEngine
     public partial class Animator : Behaviour
     {
         public int layerCount => 0;
+        private readonly System.Collections.Generic.Dictionary<int, float> m_LayerWeights = new System.Collections.Generic.Dictionary<int, float>();
+        private readonly System.Collections.Generic.Dictionary<string, bool> m_Bools = new System.Collections.Generic.Dictionary<string, bool>();
+        /// <summary>The weight set for the layer (the base layer 0 weighs 1, others 0 until set).</summary>
+        public float GetLayerWeight(int layerIndex) => m_LayerWeights.TryGetValue(layerIndex, out var w) ? w : layerIndex == 0 ? 1f : 0f;
+        public void SetLayerWeight(int layerIndex, float weight) => m_LayerWeights[layerIndex] = weight;
+        public bool GetBool(string name) => m_Bools.TryGetValue(name, out var v) && v;
         public void Play(string stateName) { }
         public void Update(float deltaTime) { }
-        public void SetBool(string name, bool value) { }
+        public void SetBool(string name, bool value) => m_Bools[name] = value;
         public void SetTrigger(string name) { }
         public void ResetTrigger(string name) { }
         public void SetInteger(string name, int value) { }

@@ -10,7 +10,7 @@ namespace UnityEngine
         }
 
         /// <summary>A ray hits the ground where it crosses it within maxDistance.</summary>
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction)
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask, QueryTriggerInteraction queryTriggerInteraction = QueryTriggerInteraction.UseGlobal)
         {
             return StandIn.Ground.Raycast(origin, direction.normalized, maxDistance, out hitInfo);
         }

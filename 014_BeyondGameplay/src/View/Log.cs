@@ -18,6 +18,12 @@ namespace Beyond.Gameplay.View
 
         public static void Process(string message) => DLogger.Info(message);
 
+        /// <summary>The level of a line that goes to the log file as a warning (RuntimeException.Ensure's level).</summary>
+        public const string FileWarning = "FileWarning";
+
+        /// <summary>A line about an object, the object's name in brackets before the message.</summary>
+        public static void PrintWithBracket(UnityEngine.Object context, string message) => DLogger.Info($"[{(context != null ? context.name : "null")}] {message}");
+
         /// <summary>An error line about a set-up the code does not expect (a test-time check).</summary>
         public static void TestError(string message) => DLogger.Error(message);
     }

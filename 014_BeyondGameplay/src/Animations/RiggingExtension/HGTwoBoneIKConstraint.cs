@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Animations.RiggingExtension;
 /// <summary>
 /// Binds the two-bone IK job, its serialized data and its binder into one rig constraint component.
 /// </summary>
-public class HGTwoBoneIKConstraint : RigConstraint<HGTwoBoneIKConstraintJob, HGTwoBoneIKConstraintData, HGTwoBoneIKConstraintJobBinder<HGTwoBoneIKConstraintData>>
+public partial class HGTwoBoneIKConstraint : RigConstraint<HGTwoBoneIKConstraintJob, HGTwoBoneIKConstraintData, HGTwoBoneIKConstraintJobBinder<HGTwoBoneIKConstraintData>>
 {
     protected override void OnValidate()
     {
