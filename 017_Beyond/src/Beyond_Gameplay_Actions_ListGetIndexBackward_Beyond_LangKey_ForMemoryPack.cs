@@ -18,13 +18,13 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_LangKe
     public Param<List<global::Beyond.LangKey>> ___list__
     {
         // Writes into the wrapped action at once; the wrapper has no readable copy.
-        set => this.__instance.list = value;
+        set => this.__instance._list = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<int> ___number__
     {
-        set => this.__instance.number = value;
+        set => this.__instance._number = value;
     }
 
     protected ListGetIndexBackward<global::Beyond.LangKey> __instance

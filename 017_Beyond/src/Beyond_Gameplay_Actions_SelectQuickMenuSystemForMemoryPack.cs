@@ -6,7 +6,6 @@ using Beyond.Gameplay.Logic;
 using Beyond.Gameplay.View;
 using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.TimeLines;
-using Beyond.Gameplay.Localization;
 using Beyond.Common;
 using BeyondFramework.Common;
 

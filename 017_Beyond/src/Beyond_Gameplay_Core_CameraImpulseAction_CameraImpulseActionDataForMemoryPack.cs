@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.CameraImpulseAction;
+using static Beyond.Gameplay.Core.CameraImpulseAction;
 using MemoryPack;
 using MemoryPack.Internal;
 
@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         set
         {
             // A null bone node name is stored without any check.
-            this.__instance.__boneNode__ = value;
+            this.__instance._boneNode = value;
         }
     }
 
@@ -118,7 +118,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0750", Offset = "0x8CBF150", VA = "0x8CC0750")]
         set
         {
-            this.__instance.__followTarget__ = value;
+            this.__instance._followTarget = value;
         }
     }
     /// <summary>
@@ -135,7 +135,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         {
             // The target field has a different name from the property, so a by-name match would
             // miss it.
-            this.__instance.___impulseDefinitionData____ = value;
+            this.__instance._impulseDefinitionData = value;
         }
     }
 
@@ -149,7 +149,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC07F0", Offset = "0x8CBF1F0", VA = "0x8CC07F0")]
         set
         {
-            this.__instance.__mountPoint__ = value;
+            this.__instance._mountPoint = value;
         }
     }
     /// <summary>
@@ -164,7 +164,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0820", Offset = "0x8CBF220", VA = "0x8CC0820")]
         set
         {
-            this.__instance.___positionOffset____ = value;
+            this.__instance._positionOffset = value;
         }
     }
 
@@ -179,7 +179,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0850", Offset = "0x8CBF250", VA = "0x8CC0850")]
         set
         {
-            this.__instance.__realCameraShake2D__ = value;
+            this.__instance.realCameraShake2D = value;
         }
     }
 
@@ -190,7 +190,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC0880", Offset = "0x8CBF280", VA = "0x8CC0880")]
         set
         {
-            this.__instance.__releaseWhenActionEnds__ = value;
+            this.__instance.releaseWhenActionEnds = value;
         }
     }
     /// <summary>
@@ -205,7 +205,7 @@ public class Beyond_Gameplay_Core_CameraImpulseAction_CameraImpulseActionDataFor
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CC08B0", Offset = "0x8CBF2B0", VA = "0x8CC08B0")]
         set
         {
-            this.__instance.___targetSettings____ = value;
+            this.__instance.targetSettings = value;
         }
     }
 
