@@ -11,6 +11,9 @@ public abstract class MemoryPackFormatter<T> : global::MemoryPack.MemoryPackForm
     /// <summary>The formatter of the wrapped type that a wrapper's registration sets on its formatter (held only).</summary>
     public IMemoryPackFormatter DefaultSerializeFormatter { get; set; }
 
+    /// <summary>True and the null marker consumed when the next object is null.</summary>
+    protected static bool IsNull(ref MemoryPackReader reader) => reader.ReadIsNull();
+
     public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T value)
     {
         throw new NotSupportedException($"{GetType().Name} only deserializes {typeof(T).Name}.");
