@@ -51,16 +51,16 @@ using Beyond.Gameplay.Core;
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.GameplayTag> value) {
 
             var __array1677__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>);
-            MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>? __array1677__Formatter = null;
+            global::MemoryPack.MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>? __array1677__Formatter = null;
             if (__array1677__Formatter == null) __array1677__Formatter = MemoryPackFormatterProvider.GetFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>()!;
             __array1677__Formatter.Deserialize(ref reader, ref __array1677__!);
             var __array1678__ = default(global::Beyond.Gameplay.Core.GameplayTag);
-            MemoryPackFormatter<global::Beyond.Gameplay.Core.GameplayTag>? __array1678__Formatter = null;
+            global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.GameplayTag>? __array1678__Formatter = null;
             if (__array1678__Formatter == null) __array1678__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.GameplayTag>()!;
             __array1678__Formatter.Deserialize(ref reader, ref __array1678__!);
             // The list and tag read from the stream are assigned straight to the existing target,
             // which must not be null here.
-            value.___list__ = __array1677__; value.___value__ = __array1678__; value.enabled = reader.ReadValue<bool>();
+            value.___list__ = new(__array1677__); value.___value__ = new(__array1678__); value.enabled = reader.ReadValue<bool>();
         }
     }
 
