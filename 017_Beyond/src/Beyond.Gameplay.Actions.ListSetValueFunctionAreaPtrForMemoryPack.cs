@@ -7,8 +7,6 @@ using System.Buffers;
 using Beyond;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Buff;
-using Beyond.Gameplay.Skill;
 using Beyond.Gameplay;
 
 public class Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack>, IMemoryPackFormatterRegister

@@ -4,7 +4,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // Token: 0x02001D00 RID: 7424
-public class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack>, IMemoryPackFormatterRegister
 {
     // Token: 0x0600AA7E RID: 43646 RVA: 0x0940F150 File Offset: 0x0940DB50
     public Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack()

@@ -4,7 +4,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // Token: 0x02001D03 RID: 7427
-public class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack>, IMemoryPackFormatterRegister
 {
     // Token: 0x0600AA8F RID: 43663 RVA: 0x094102C0 File Offset: 0x0940ECC0
     public Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack()

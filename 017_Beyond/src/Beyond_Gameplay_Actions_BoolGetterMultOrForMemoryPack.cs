@@ -4,7 +4,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // Token: 0x02001D09 RID: 7433
-public class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack>, IMemoryPackFormatterRegister
 {
     // Token: 0x0600AAAF RID: 43695 RVA: 0x09412380 File Offset: 0x09410D80
     public Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack()

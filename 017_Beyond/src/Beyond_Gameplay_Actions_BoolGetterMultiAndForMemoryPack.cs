@@ -4,7 +4,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // Token: 0x02001D06 RID: 7430
-public class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack>, IMemoryPackFormatterRegister
 {
     // Token: 0x0600AA9F RID: 43679 RVA: 0x09411320 File Offset: 0x0940FD20
     public Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack()

@@ -5,7 +5,6 @@ using Beyond.Gameplay.Core;
 using MemoryPack;
 using MemoryPack.Internal;
 using Beyond;
-using Cmd.Beyond;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 using Vector4 = UnityEngine.Vector4;

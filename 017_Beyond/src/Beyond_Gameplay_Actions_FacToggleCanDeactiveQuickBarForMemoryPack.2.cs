@@ -51,7 +51,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleCanDeactiveQuickBarForMemo
         // Write-only. The value exists only to be pushed into the wrapped action during reading.
         set
         {
-            __instance.isLock.Value = value.___value;
+            __instance._isLock = value;
         }
     }
 

@@ -51,7 +51,7 @@ public partial class Beyond_Gameplay_Actions_FacToggleSubBuildingOptUseIndexName
         // Write-only. The value exists only to be pushed into the wrapped action during reading.
         set
         {
-            __instance.haveIndex.Value = value.___value;
+            __instance._haveIndex = value;
         }
     }
 

@@ -51,7 +51,7 @@ public partial class Beyond_Gameplay_Actions_FactoryRegionUnlockNotifyUIForMemor
         // Write-only. The value exists only to be pushed into the wrapped action during reading.
         set
         {
-            __instance.regionId.Value = value.___value;
+            __instance._regionId = value;
         }
     }
 

@@ -51,7 +51,7 @@ public partial class Beyond_Gameplay_Actions_FocusOnInteractOptionForMemoryPack 
         // Write-only. The value exists only to be pushed into the wrapped action during reading.
         set
         {
-            __instance.optionName.Value = value.___value;
+            __instance._optionName = value;
         }
     }
 

@@ -21,12 +21,12 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
     /// Setting the path creates the action on first use, so fields may arrive in any order and all
     /// land on the same instance.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___path__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.ScriptTaskPtr>(); } __instance.___path__ = value; } }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___path__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptTaskPtr(); } __instance.path = value; } }
     /// <summary>
     /// Same lazy creation as the path setter; whichever of the two runs first creates the action
     /// and the other reuses it.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.ScriptTaskPtr>(); } __instance.___target__ = value; } }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptTaskPtr(); } __instance.target = value; } }
 
     /// <summary>
     /// The setter only fills an empty slot, so once an action exists a later assignment is ignored

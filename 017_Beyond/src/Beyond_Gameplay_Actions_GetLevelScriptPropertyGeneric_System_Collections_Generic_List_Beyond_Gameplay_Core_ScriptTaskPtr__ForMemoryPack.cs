@@ -21,12 +21,12 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
     /// Creates the list-valued action on first use, so path and target can be set in either order
     /// and share one instance.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___path__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr(); } __instance.___path__ = value; } }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<string> ___path__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr(); } __instance.path = value; } }
     /// <summary>
     /// Mirrors the path setter: it creates the action only if it is still missing, then stores the
     /// target on it.
     /// </summary>
-    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr(); } __instance.___target__ = value; } }
+    [MemoryPackAllowSerialize] public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target__ { set { if (__instance is null) { __realInstance = new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr(); } __instance.target = value; } }
 
     /// <summary>
     /// The setter ignores a value when an action already exists, so an earlier setter or

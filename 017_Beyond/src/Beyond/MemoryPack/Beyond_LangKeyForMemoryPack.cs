@@ -16,7 +16,6 @@ using Beyond.Gameplay.World.RuntimeSelection;
 using Beyond.Input;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Tutorial;
-using Beyond.Gameplay.MissionSystem.Common;
 using static Beyond.Localization;
 using MemoryPack;
 using MemoryPack.Internal;
