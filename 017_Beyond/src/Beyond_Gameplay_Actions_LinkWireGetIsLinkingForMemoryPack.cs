@@ -40,6 +40,7 @@ public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack : Beyond_
     }
     
     static bool s_init;
+    static bool Needregister = true;
     public static void RegisterFormat()
     {
         // Needregister is not declared here, so it comes from the base class; clearing it stops a

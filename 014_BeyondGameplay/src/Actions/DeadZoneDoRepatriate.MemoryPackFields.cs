@@ -2,6 +2,7 @@ using Beyond.Gameplay.Core;
 using System.Collections.Generic;
 using System;
 using UnityEngine;
+using Beyond.Gameplay.FlowNodes;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -11,6 +12,11 @@ namespace Beyond.Gameplay.Actions
     /// </summary>
     public partial class DeadZoneDoRepatriate
     {
+        /// <summary>The flow-node data that the action's MemoryPack record carries beside its members (read, not used).</summary>
+        public Dictionary<string, object> actions;
+
+        public List<ActionFlowNode.PortPair> __exitPorts__;
+
         public Param<float> damageRatioPerFall__ { get => _damageRatioPerFall; set => _damageRatioPerFall = value; }
     }
 }

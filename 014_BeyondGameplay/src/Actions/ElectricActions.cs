@@ -95,7 +95,7 @@ public class ElectricNodeGetSignalPhase : PureGetter<int>
 /// either role.
 /// </summary>
 [Serializable]
-public class ElectricNodeSetConnection : ActionBase
+public partial class ElectricNodeSetConnection : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> _source;
@@ -122,7 +122,7 @@ public class ElectricNodeSetConnection : ActionBase
 /// Action node that sets a boolean state on one entity from _value.
 /// </summary>
 [Serializable]
-public class ElectricNodeSetPausePowerGenerate : ActionBase
+public partial class ElectricNodeSetPausePowerGenerate : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> _entity;
