@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions
     /// </summary>
     [HelpURL("https://docs.example/docx/change-tmp-text")]
     [Serializable]
-    public class DebugChangeTMPText : ActionBase, IDevOnly
+    public partial class DebugChangeTMPText : ActionBase, IDevOnly
     {
         /// <summary>
         /// _target picks the entity whose TMP text is replaced with _content.

@@ -7,10 +7,10 @@ namespace Beyond.Gameplay.Actions
 {
     /// <summary>
     /// The names under which part 017's MemoryPack wrappers read and write this action's members:
-    /// each passes through to the member named without the extra underscores.
+    /// each hands back the member named without the extra underscores by reference (a reader reads into it with out).
     /// </summary>
     public partial class DebugLogAction
     {
-        public Param<string> info { get => _info; set => _info = value; }
+        public ref Param<string> info => ref _info;
     }
 }
