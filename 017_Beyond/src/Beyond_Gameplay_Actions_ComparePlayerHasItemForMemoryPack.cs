@@ -33,22 +33,20 @@ public class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack : Beyond_
     [global::MemoryPack.MemoryPackAllowSerialize]
     public Param<global::Beyond.GEnums.CompareOperator> ___comparer__
     {
-        // Copy writes into the node's existing Param rather than replacing it, so anything that
-        // already references that Param sees the new value.
-        set => __instance.__comparer__.Copy(value);
+        set => __instance._comparer = value;
     }
     
     [global::MemoryPack.MemoryPackAllowSerialize]
     public Param<string> ___itemId__
     {
-        // The item id is copied as it arrives; it is not checked here against any item table.
-        set => __instance.__itemId__.Copy(value);
+        // The item id is taken as it arrives; it is not checked here against any item table.
+        set => __instance._itemId = value;
     }
     
     [global::MemoryPack.MemoryPackAllowSerialize]
     public Param<int> ___progressToCompare__
     {
-        set => __instance.__progressToCompare__.Copy(value);
+        set => __instance._progressToCompare = value;
     }
 
     public Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack()
@@ -61,10 +59,10 @@ public class Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPack : Beyond_
     }
     
     static bool s_init;
+    static bool Needregister = true;
     public static void RegisterFormat()
     {
-        // Needregister is not declared here, so it comes from the base class; clearing it stops a
-        // second formatter from being registered.
+        // Clearing Needregister stops a second formatter from being registered.
         if (Needregister)
         {
             global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ComparePlayerHasItemForMemoryPackFormatter());

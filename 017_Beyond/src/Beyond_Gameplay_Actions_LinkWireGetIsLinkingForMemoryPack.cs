@@ -43,8 +43,7 @@ public class Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPack : Beyond_
     static bool Needregister = true;
     public static void RegisterFormat()
     {
-        // Needregister is not declared here, so it comes from the base class; clearing it stops a
-        // second formatter from being registered.
+        // Clearing Needregister stops a second formatter from being registered.
         if (Needregister)
         {
             global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LinkWireGetIsLinkingForMemoryPackFormatter());
