@@ -7,7 +7,6 @@ using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
-using MemoryPackFormatterProvider = MemoryPack.MemoryPackFormatterProvider;
 using Set = Beyond.Gameplay.Actions.Set<Beyond.Gameplay.Core.SpawnerPtr>;
 using SetSpawnerPtr = Beyond.Gameplay.Actions.SetSpawnerPtr;
 
@@ -41,6 +40,11 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_SpawnerPt
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_SpawnerPtr_Formatter());
     }
+
+    /// <summary>The key and value that the formatter reads, kept for the action (read by nothing in the build).</summary>
+    protected Param<SpawnerPtr> m_key;
+
+    protected Param<SpawnerPtr> m_value;
 
     /// <summary>
     /// Write-only properties that the formatter uses to fill the inherited m_key and m_value

@@ -144,5 +144,16 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter());
     }
 
-
+    /// <summary>
+    /// Reads this level's members after the object header, list then value, as the leaf hands them
+    /// on; the setters keep nothing.
+    /// </summary>
+    [global::MemoryPack.Internal.PreserveAttribute]
+    public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack
+    {
+        if (!reader.TryReadObjectHeader(out byte count))
+            return;
+        if (count > 0) value.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.GameplayTag>>>();
+        if (count > 1) value.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.GameplayTag>>();
+    }
 }

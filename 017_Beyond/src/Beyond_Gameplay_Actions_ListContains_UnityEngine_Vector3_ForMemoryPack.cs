@@ -143,5 +143,16 @@ public abstract class Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_F
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_ForMemoryPackFormatter());
     }
 
-
+    /// <summary>
+    /// Reads this level's members after the object header, list then value, as the leaf hands them
+    /// on; the setters keep nothing.
+    /// </summary>
+    [global::MemoryPack.Internal.PreserveAttribute]
+    public static void Deserialize<T>(ref MemoryPackReader reader, scoped ref T value) where T : Beyond_Gameplay_Actions_ListContains_UnityEngine_Vector3_ForMemoryPack
+    {
+        if (!reader.TryReadObjectHeader(out byte count))
+            return;
+        if (count > 0) value.___list__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::UnityEngine.Vector3>>>();
+        if (count > 1) value.___value__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector3>>();
+    }
 }

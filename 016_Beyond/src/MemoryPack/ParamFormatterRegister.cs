@@ -35,7 +35,7 @@ namespace Beyond.MemoryPack
         public static void Register()
         {
             // Each call registers a new instance with MemoryPack's provider.
-            MemoryPackFormatterProvider.Register(new ParamFormatter<T>());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new ParamFormatter<T>());
         }
     }
 

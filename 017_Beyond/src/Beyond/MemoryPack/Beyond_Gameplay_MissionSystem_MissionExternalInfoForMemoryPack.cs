@@ -61,10 +61,10 @@ public abstract partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoF
     /// </summary>
     public static void RegisterFormat()
     {
-        if(!MemoryPackFormatterProvider.IsRegistered<MissionExternalInfo>())
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_MissionSystem_MissionExternalInfoFormatter());
-        if(!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_MissionSystem_MissionExternalInfoForMemoryPack>())
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_MissionSystem_MissionExternalInfoForMemoryPackFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<MissionExternalInfo>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_MissionSystem_MissionExternalInfoFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_MissionSystem_MissionExternalInfoForMemoryPack>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_MissionSystem_MissionExternalInfoForMemoryPackFormatter());
     }
 
     public MissionExternalInfo GetValue()

@@ -164,10 +164,10 @@ public partial class Beyond_Gameplay_QuestInfoForMemoryPack : IMemoryPackDeSeria
     /// </summary>
     public static void RegisterFormat()
     {
-        if(!MemoryPackFormatterProvider.IsRegistered<QuestInfo>())
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_QuestInfoFormatter());
-        if(!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_QuestInfoForMemoryPack>())
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_QuestInfoForMemoryPackFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<QuestInfo>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_QuestInfoFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_QuestInfoForMemoryPack>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_QuestInfoForMemoryPackFormatter());
     }
 
     public static bool Init()

@@ -64,7 +64,7 @@ namespace Beyond.MemoryPack
     
         public static void RegisterFormat()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPackFormatter());
         }
 
         private static bool s_init;
@@ -73,7 +73,7 @@ namespace Beyond.MemoryPack
         {
             if (!s_init)
             {
-                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPackFormatter());
+                global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryForMemoryPackFormatter());
                 s_init = true;
             }
             return true;
@@ -87,7 +87,7 @@ namespace Beyond.MemoryPack
         [Preserve]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventPlayEffectEntryFormatter());
         }
 
         [Preserve]

@@ -44,7 +44,7 @@ namespace Beyond.MemoryPack
     
         public static void RegisterFormat()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPackFormatter());
         }
 
         private static bool s_init;
@@ -53,7 +53,7 @@ namespace Beyond.MemoryPack
         {
             if (!s_init)
             {
-                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPackFormatter());
+                global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryForMemoryPackFormatter());
                 s_init = true;
             }
             return true;
@@ -67,7 +67,7 @@ namespace Beyond.MemoryPack
         [Preserve]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_AnimationEventRendererVisibilityEntryFormatter());
         }
 
         [Preserve]

@@ -54,7 +54,7 @@ namespace Beyond.MemoryPack
     
         public static void RegisterFormat()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPackFormatter());
         }
 
         private static bool s_init;
@@ -63,7 +63,7 @@ namespace Beyond.MemoryPack
         {
             if (!s_init)
             {
-                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPackFormatter());
+                global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryForMemoryPackFormatter());
                 s_init = true;
             }
             return true;
@@ -77,7 +77,7 @@ namespace Beyond.MemoryPack
         [Preserve]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationConfigExtraData_ShaderPropertyEntryFormatter());
         }
 
         [Preserve]

@@ -134,20 +134,20 @@ namespace Beyond.MemoryPack
             {
                 return false;
             }
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoFormatter());
             s_init = true;
             return true;
         }
         [PreserveAttribute]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPackFormatter());
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_AnimationMontageSetSoFormatter());
         }
         [PreserveAttribute]
         public static void Deserialize(scoped ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPack value)
         {
-            MemoryPackFormatterProvider.Deserialize<Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPack>(ref reader, ref value);
+            global::MemoryPack.MemoryPackFormatterProvider.Deserialize<Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPack>(ref reader, ref value);
         }
     }
 }

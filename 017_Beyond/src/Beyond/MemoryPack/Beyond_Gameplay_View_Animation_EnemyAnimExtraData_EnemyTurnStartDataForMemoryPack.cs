@@ -49,7 +49,7 @@ namespace Beyond.MemoryPack
     
         public static void RegisterFormat()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPackFormatter());
         }
 
         private static bool s_init;
@@ -58,7 +58,7 @@ namespace Beyond.MemoryPack
         {
             if (!s_init)
             {
-                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPackFormatter());
+                global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataForMemoryPackFormatter());
                 s_init = true;
             }
             return true;
@@ -72,7 +72,7 @@ namespace Beyond.MemoryPack
         [Preserve]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_EnemyAnimExtraData_EnemyTurnStartDataFormatter());
         }
 
         [Preserve]

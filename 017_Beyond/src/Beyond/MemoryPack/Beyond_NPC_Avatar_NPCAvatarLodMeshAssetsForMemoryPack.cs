@@ -441,20 +441,20 @@ namespace Beyond.MemoryPack
             {
                 return false;
             }
-            MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsFormatter());
             s_init = true;
             return true;
         }
         [PreserveAttribute]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPackFormatter());
-            MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsFormatter());
         }
         [PreserveAttribute]
         public static void Deserialize(scoped ref MemoryPackReader reader, scoped ref Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack value)
         {
-            MemoryPackFormatterProvider.Deserialize<Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack>(ref reader, ref value);
+            global::MemoryPack.MemoryPackFormatterProvider.Deserialize<Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack>(ref reader, ref value);
         }
     }
 }

@@ -151,20 +151,20 @@ namespace Beyond.MemoryPack
             {
                 return false;
             }
-            MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyFormatter());
             s_init = true;
             return true;
         }
         [PreserveAttribute]
         public static void RegisterFormatter()
         {
-            MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyForMemoryPackFormatter());
-            MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyForMemoryPackFormatter());
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Resource_ManifestData_GUIDProxyFormatter());
         }
         [PreserveAttribute]
         public static void Deserialize(scoped ref MemoryPackReader reader, scoped ref Beyond_Resource_ManifestData_GUIDProxyForMemoryPack value)
         {
-            MemoryPackFormatterProvider.Deserialize<Beyond_Resource_ManifestData_GUIDProxyForMemoryPack>(ref reader, ref value);
+            global::MemoryPack.MemoryPackFormatterProvider.Deserialize<Beyond_Resource_ManifestData_GUIDProxyForMemoryPack>(ref reader, ref value);
         }
     }
 }

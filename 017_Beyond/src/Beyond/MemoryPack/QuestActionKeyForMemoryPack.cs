@@ -77,10 +77,10 @@ public partial class QuestActionKeyForMemoryPack : IMemoryPackDeSerializeWrapper
     /// </summary>
     public static void RegisterFormat()
     {
-        if(!MemoryPackFormatterProvider.IsRegistered<QuestActionKey>())
-            MemoryPackFormatterProvider.Register(new QuestActionKeyFormatter());
-        if(!MemoryPackFormatterProvider.IsRegistered<QuestActionKeyForMemoryPack>())
-            MemoryPackFormatterProvider.Register(new QuestActionKeyForMemoryPackFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<QuestActionKey>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new QuestActionKeyFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<QuestActionKeyForMemoryPack>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new QuestActionKeyForMemoryPackFormatter());
     }
 
     public static bool Init()
