@@ -12,6 +12,6 @@ namespace Beyond.MemoryPack
         /// wraps).
         /// </summary>
         public static void RegisterFormatter<TWrapper, TFormatter>() where TFormatter : IMemoryPackFormatter, new()
-            => MemoryPackFormatterProvider.RegisterFormatter<TFormatter>();
+            => global::MemoryPack.MemoryPackFormatterProvider.RegisterFormatter<TFormatter>();
     }
 }
