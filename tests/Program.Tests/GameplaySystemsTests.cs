@@ -126,6 +126,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SystemUnlockSync_AfterTheChatList_StartsTheForcedDialogAtTheLevelStart()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_SELF_SCENE_INFO", fields = JObject.Parse("{ 'SceneNumId': 1001, 'Detail': { 'CharList': [ { } ] } }") },
+                new ListedMessage { message = "SC_SNS_GET_CHAT_LIST", fields = JObject.Parse(
+                    "{ 'DialogInfos': [ { 'ChatId': 'chat_m', 'DialogType': 4, 'DialogId': 'dialog_m', 'CurContentId': 1, 'Timestamp': 300 } ]," +
+                    " 'ChatInfos': [ { 'ChatId': 'chat_m', 'ChatType': 6, 'DialogIds': [ 'dialog_m' ] } ] }") },
+                new ListedMessage { message = "SC_SYNC_SYSTEM_UNLOCK", fields = JObject.Parse($"{{ 'UnlockSystems': [ {(int)UnlockSystemType.SNS} ] }}") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var sns = GamePlayer.current.GetSystem<SNSSystem>();
+            // the chat list came while SNS was locked: only the level start's once-per-login check starts the dialog
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 600));
+            Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
+        }
+
+        [Fact]
         public void AfterLogin_DomainDevelopmentAndRacingDungeonMessages_FillTheirSystemsFromTheServer()
         {
             var messages = new List<ListedMessage>
