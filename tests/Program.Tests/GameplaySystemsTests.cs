@@ -139,7 +139,7 @@ namespace Program.Tests
             using var start = MainGameStart.Run(messages);
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
             // the chat list came while SNS was locked: only the level start's once-per-login check starts the dialog
-            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 600));
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0));
             Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
         }
 
