@@ -78,7 +78,7 @@ public class Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack : Beyond_Game
             // debug mode.
             if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack>())
             {
-                if (Beyond.Debug.GameBeyondDebug.DebugMode)
+                if (UnityEngine.Debug.isDebugBuild)
                 {
                     UnityEngine.Debug.LogWarning(
                         $"{nameof(Beyond_Gameplay_Core_EnhancedAction_DataForMemoryPack)} already registered");

@@ -6,7 +6,8 @@ namespace Beyond.Gameplay.Actions
 {
     /// <summary>
     /// The names under which part 017's MemoryPack wrappers read and write this action's fields:
-    /// each passes through to the field of the same name with one leading underscore.
+    /// each passes through to the field of the same name with one leading underscore
+    /// (the float union's setters write the bare names).
     /// </summary>
     public partial class ListGetIndexBackward<T>
     {
@@ -17,5 +18,9 @@ namespace Beyond.Gameplay.Actions
         public Param<List<T>> ___list__ { get => _list; set => _list = value; }
 
         public Param<int> ___number__ { get => _number; set => _number = value; }
+
+        public Param<List<T>> list { get => _list; set => _list = value; }
+
+        public Param<int> number { get => _number; set => _number = value; }
     }
 }
