@@ -13,5 +13,11 @@ namespace Beyond.Gameplay.Actions
         public Param<List<T>> ___list__ { get => _list; set => _list = value; }
 
         public Param<List<T>> list { get => _list; set => _list = value; }
+
+        /// <summary>Takes the list param of an action read through its wrapper (017's ListClear&lt;SpawnerPtr&gt;/&lt;AirWallPtr&gt; formatters).</summary>
+        public void InitInstance(ListClear<T> source)
+        {
+            _list = source._list;
+        }
     }
 }
