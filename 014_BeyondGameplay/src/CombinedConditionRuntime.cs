@@ -11,7 +11,7 @@ namespace Beyond.Gameplay;
 /// Tree node that folds its sub-conditions with AND or OR and can invert the folded result.
 /// </summary>
 [Serializable]
-public sealed class CombinedConditionRuntime : ConditionRuntimeBase
+public sealed partial class CombinedConditionRuntime : ConditionRuntimeBase
 {
     public enum ConditionOperator
     {

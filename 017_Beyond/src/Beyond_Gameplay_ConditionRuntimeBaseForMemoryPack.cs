@@ -47,7 +47,7 @@ using Beyond.Gameplay;
 [MemoryPackUnion((ushort)29, typeof(Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack))]
 [MemoryPackUnion((ushort)18, typeof(Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack))]
 [MemoryPackUnion((ushort)19, typeof(Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack))]
-public abstract class Beyond_Gameplay_ConditionRuntimeBaseForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_ConditionRuntimeBaseForMemoryPack : Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     // This field is the only storage behind both the __instance property and GetValue, so setting
     // it through either path is seen by the other.

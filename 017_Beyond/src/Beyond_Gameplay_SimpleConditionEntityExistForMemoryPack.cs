@@ -14,7 +14,7 @@ using global::Entry.Beyond;
 /// Wraps a SimpleConditionEntityExist so the serializer can rebuild it on load and push field
 /// values into it through write-only properties.
 /// </summary>
-public class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SimpleConditionEntityExist __realInstance;
     protected global::Beyond.Gameplay.SimpleConditionEntityExist __instance
@@ -83,7 +83,7 @@ public class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Ga
     {
         global::CSSerializationRegistry.CSSerializationRegistryCenter.TryRegister<global::Beyond.Gameplay.SimpleConditionEntityExist, global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>(global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack.Beyond_Gameplay_SimpleConditionEntityExistFormatter.Instance);
     }
-    public class Beyond_Gameplay_SimpleConditionEntityExistFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionEntityExist>
+    public partial class Beyond_Gameplay_SimpleConditionEntityExistFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionEntityExist>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionEntityExist value)
         {
@@ -91,7 +91,7 @@ public class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack : Beyond_Ga
         }
     }
     [Preserve]
-    private sealed class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>
+    private sealed partial class Beyond_Gameplay_SimpleConditionEntityExistForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionEntityExistForMemoryPack value)

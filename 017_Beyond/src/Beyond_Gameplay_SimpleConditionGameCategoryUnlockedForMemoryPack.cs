@@ -18,7 +18,7 @@ using global::Entry.Beyond;
 /// Wraps a SimpleConditionGameCategoryUnlocked for save and load, forwarding the category string to
 /// the wrapped condition.
 /// </summary>
-public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked __realInstance;
     protected global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked __instance
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
     {
         global::CSSerializationRegistry.CSSerializationRegistryCenter.TryRegister<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked, global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>(global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack.Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter.Instance);
     }
-    public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked>
+    public partial class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionGameCategoryUnlocked value)
         {
@@ -95,7 +95,7 @@ public class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack : 
         }
     }
     [Preserve]
-    private sealed class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>
+    private sealed partial class Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionGameCategoryUnlockedForMemoryPack value)

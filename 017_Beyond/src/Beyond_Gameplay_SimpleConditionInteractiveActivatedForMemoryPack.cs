@@ -18,7 +18,7 @@ using global::Entry.Beyond;
 /// Wraps a SimpleConditionInteractiveActivated for save and load, forwarding its ulong id to the
 /// wrapped condition.
 /// </summary>
-public class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SimpleConditionInteractiveActivated __realInstance;
     protected global::Beyond.Gameplay.SimpleConditionInteractiveActivated __instance
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : 
     {
         global::CSSerializationRegistry.CSSerializationRegistryCenter.TryRegister<global::Beyond.Gameplay.SimpleConditionInteractiveActivated, global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>(global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack.Beyond_Gameplay_SimpleConditionInteractiveActivatedFormatter.Instance);
     }
-    public class Beyond_Gameplay_SimpleConditionInteractiveActivatedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionInteractiveActivated>
+    public partial class Beyond_Gameplay_SimpleConditionInteractiveActivatedFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionInteractiveActivated>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionInteractiveActivated value)
         {
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack : 
         }
     }
     [Preserve]
-    private sealed class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>
+    private sealed partial class Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionInteractiveActivatedForMemoryPack value)

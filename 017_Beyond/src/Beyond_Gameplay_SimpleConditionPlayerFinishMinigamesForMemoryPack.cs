@@ -19,7 +19,7 @@ using global::Entry.Beyond;
 /// Wraps a SimpleConditionPlayerFinishMinigames for save and load, forwarding the minigame id list
 /// to the wrapped condition.
 /// </summary>
-public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack : Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames __realInstance;
     protected global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames __instance
@@ -88,7 +88,7 @@ public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack :
     {
         global::CSSerializationRegistry.CSSerializationRegistryCenter.TryRegister<global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames, global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>(global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack.Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesFormatter.Instance);
     }
-    public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames>
+    public partial class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames>
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerFinishMinigames value)
         {
@@ -96,7 +96,7 @@ public class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack :
         }
     }
     [Preserve]
-    private sealed class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>
+    private sealed partial class Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPackFormatter : MemoryPackFormatter<global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack>
     {
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_SimpleConditionPlayerFinishMinigamesForMemoryPack value)

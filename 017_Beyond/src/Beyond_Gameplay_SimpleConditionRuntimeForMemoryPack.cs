@@ -2,6 +2,8 @@ using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.MemoryPack;
 using Beyond.Gameplay;
+using System.Linq;
+using System.Reflection;
 
 /// <summary>
 /// Abstract base of the wrappers that read one leaf condition (SimpleConditionRuntime). The
@@ -64,5 +66,43 @@ public abstract class Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack : Beyo
         var mapId = reader.ReadString();
         if (value != null && value.runtime != null)
             value.runtime.mapId = mapId;
+    }
+
+    /// <summary>Members of the record left after the base part (counted by PreDeserialize, read by PostDeserialize).</summary>
+    private int m_pendingMembers;
+
+    /// <summary>
+    /// Reads the head of a wrapper record before the wrapper's own members: the object header, then the base part
+    /// (mapId) into the condition the wrapper holds. A null or empty header leaves nothing to read.
+    /// </summary>
+    public void PreDeserialize(ref MemoryPackReader reader)
+    {
+        m_pendingMembers = 0;
+        if (!reader.TryReadObjectHeader(out byte count) || count == 0)
+            return;
+        var mapId = reader.ReadString();
+        var condition = runtime ?? GetType().GetField("__realInstance", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as SimpleConditionRuntime;
+        if (condition != null)
+            condition.mapId = mapId;
+        m_pendingMembers = count - 1;
+    }
+
+    /// <summary>
+    /// Reads the rest of the record: the wrapper's own settable members in declaration order, each through the
+    /// formatter of its type.
+    /// </summary>
+    public void PostDeserialize(ref MemoryPackReader reader)
+    {
+        var members = GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly)
+            .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0)
+            .OrderBy(p => p.MetadataToken)
+            .ToArray();
+        for (int i = 0; i < m_pendingMembers && i < members.Length; i++)
+        {
+            object member = null;
+            reader.GetFormatter(members[i].PropertyType).Deserialize(ref reader, ref member);
+            members[i].SetValue(this, member);
+        }
+        m_pendingMembers = 0;
     }
 }
