@@ -2,6 +2,7 @@ using System;
 using Beyond.MemoryPack;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
+using Log = Beyond.DLogger;
 
 /// <summary>
 /// MemoryPack Formatter for Beyond.Gameplay.CheckSpaceshipRoomLevelForMemoryPack

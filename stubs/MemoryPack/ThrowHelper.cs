@@ -11,4 +11,10 @@ public static class ThrowHelper
     {
         throw new InvalidOperationException(exception.Message, exception);
     }
+
+    /// <summary>Throws as the fork does when an object header that must stand is missing (a null object).</summary>
+    public static void ThrowInvalidOperationException_ObjectHeader()
+    {
+        throw new InvalidOperationException("The object header is missing: a null object stands where an object is read.");
+    }
 }

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using Beyond.GEnums;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Checks that the spaceship room of an id is built. Written for 017's reader (a case of the both-care-scope condition union): it holds the fields its
+    /// reader sets; no file states the check, so it gives false.
+    /// </summary>
+    [System.Serializable]
+    public class CheckSpaceshipRoomBuiltById : GameConditionBothCareScope
+    {
+
+        public override ConditionType conditionType => ConditionType.CheckSpaceshipRoomBuiltById;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}
