@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// cannot serialize an open generic type.
 /// </summary>
 [System.Serializable]
-public abstract class MakeList<T> : PureGetter<List<T>>
+public abstract partial class MakeList<T> : PureGetter<List<T>>
 {
     /// <summary>
     /// Hidden from the default inspector, but still serialized so the entries survive saving.

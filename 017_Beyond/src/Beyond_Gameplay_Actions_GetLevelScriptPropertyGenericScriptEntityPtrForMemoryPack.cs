@@ -1,0 +1,124 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+#pragma warning disable CS0108
+
+/// <summary>
+/// Wraps a GetLevelScriptPropertyGenericScriptEntityPtr node (GetLevelScriptPropertyGeneric&lt;ScriptEntityPtr&gt; closed) for MemoryPack loading; the tag 0 case of its union base,
+/// written after its siblings of the same family with another type argument.
+/// </summary>
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack : Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr __realInstance;
+    private static bool s_init;
+
+    /// <summary>
+    /// Hides the base __instance with the closed node type; setting it hands the node to the base
+    /// too, so the member setters declared there write into the same node.
+    /// </summary>
+    protected new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr __instance
+    {
+        get => __realInstance;
+        set => InitInstance(value);
+    }
+
+    public Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack()
+    {
+    }
+
+    static Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    public void InitInstance(global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr instance)
+    {
+        __realInstance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr GetValue()
+    {
+        return __realInstance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPackFormatter());
+        Init();
+    }
+
+    /// <summary>
+    /// After the object header (the member count), the members in ordinal name order onto the node
+    /// (made here when the wrapper holds none); each Param is read into a fresh one, as the Param
+    /// formatters fill the instance they are handed. A null header gives null; a short header leaves
+    /// the later members at their defaults.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack();
+        value.InitInstance(value.__realInstance ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr());
+        if (count > 0)
+        {
+            global::Beyond.Gameplay.Actions.Param<string> ___path = new global::Beyond.Gameplay.Actions.Param<string>();
+            reader.ReadValue(ref ___path);
+            value.___path__ = ___path;
+        }
+        if (count > 1)
+        {
+            global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr> ___target = new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LevelScriptPtr>();
+            reader.ReadValue(ref ___target);
+            value.___target__ = ___target;
+        }
+    }
+
+    public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericScriptEntityPtr());
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack>
+    {
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack value)
+        {
+            Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}
