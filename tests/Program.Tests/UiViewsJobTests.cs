@@ -239,7 +239,7 @@ namespace Program.Tests
                 Assert.Equal(2, cells.Length);               // the animated cell and the one without animation
                 Assert.All(cells, c => Assert.Equal("buff_common_shock", c.buffId));
                 // Each shows the buff's icon, the sprite of its image file in data/ (8×8), once its load (asynchronous) ends.
-                MainGameStart.RunUntil(() => System.Array.TrueForAll(cells, c => c.curSprite != null), 10);
+                MainGameStart.RunUntil(() => System.Array.TrueForAll(cells, c => c.curSprite != null));
                 Assert.All(cells, c => Assert.Equal(("icon_buff_shock", 8), (c.curSprite?.name, c.curSprite?.texture.width)));
                 // The window's view goes by the window's name: found under the UI root, and so named by its components.
                 var window = UIRoot.instance.transform.Find("HeadBar");
