@@ -20,6 +20,7 @@ namespace XLua.LuaDLL
         public static void xlua_pushinteger(IntPtr L, int value) => S(L).PushInteger(value);
         public static void lua_pushint64(IntPtr L, long value) => S(L).PushInteger(value);
         public static void xlua_pushuint64(IntPtr L, ulong value) => S(L).PushInteger((long)value);
+        public static void xlua_pushint64(IntPtr L, long value) => S(L).PushInteger(value);
         public static void lua_pushnumber(IntPtr L, double value) => S(L).PushNumber(value);
         public static void lua_pushboolean(IntPtr L, bool value) => S(L).PushBoolean(value);
         public static void lua_pushstring(IntPtr L, string value) => S(L).PushString(value);
@@ -38,6 +39,7 @@ namespace XLua.LuaDLL
         public static int xlua_tointeger(IntPtr L, int index) => (int)S(L).ToInteger(index);
         public static long lua_toint64(IntPtr L, int index) => S(L).ToInteger(index);
         public static ulong xlua_touint64(IntPtr L, int index) => (ulong)S(L).ToInteger(index);
+        public static long xlua_toint64(IntPtr L, int index) => S(L).ToInteger(index);
         public static double lua_tonumber(IntPtr L, int index) => S(L).ToNumber(index);
         public static bool lua_toboolean(IntPtr L, int index) => S(L).ToBoolean(index);
         public static string lua_tostring(IntPtr L, int index) => S(L).ToString(index, false);

@@ -397,5 +397,11 @@ namespace XLua
         {
             _Get(L, index, out val);
         }
+
+        /// <summary>The value at index as an int (xLua's Get&lt;T&gt; with T = int): the Lua number, truncated to 32 bits.</summary>
+        public void Get(IntPtr L, int index, out int val)
+        {
+            val = (int)KeraLua.Lua.FromIntPtr(L).ToInteger(index);
+        }
     }
 }
