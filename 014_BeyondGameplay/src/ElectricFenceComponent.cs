@@ -50,7 +50,7 @@ public class ElectricFenceComponent : InteractiveLogicBaseComponent
                 }
                 else
                 {
-                    Dlogger.Error("Can not Create effect " + effectName);
+                    Core.Dlogger.Error("Can not Create effect " + effectName);
                 }
             }
         }
@@ -144,7 +144,7 @@ public class ElectricFenceComponent : InteractiveLogicBaseComponent
         {
             var transform = this.transform;
             _ShowHitEffect(transform.position, transform.rotation);
-            AudioManager.PlaySound2D("onHit");
+            Audio.AudioManager.PlaySound2D("onHit");
         }
     }
 }

@@ -5,7 +5,7 @@ using Core;
 namespace Beyond.Gameplay;
 
 [ComponentDataDefinition(typeof(ElectricFenceComponent))]
-public class ElectricFenceComponentData : InteractiveCoreComponentData
+public partial class ElectricFenceComponentData : InteractiveCoreComponentData
 {
     public override InteractiveComponentType interactiveComponentType
     {
