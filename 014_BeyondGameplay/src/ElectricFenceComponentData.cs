@@ -1,5 +1,6 @@
 using System;
 using Beyond.Gameplay.Core;
+using Check = Core.Check;
 using Core;
 
 namespace Beyond.Gameplay;
