@@ -29,7 +29,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	{
 		set
 		{
-			base.___paramName__ = value;
+			__instance.___paramName__ = value;
 		}
 	}
 	[MemoryPack.MemoryPackAllowSerializeAttribute()]
@@ -37,7 +37,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	{
 		set
 		{
-			base.___target__ = value;
+			__instance.___target__ = value;
 		}
 	}
 	[MemoryPack.MemoryPackAllowSerializeAttribute()]
@@ -45,7 +45,7 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	{
 		set
 		{
-			base.___value__ = value;
+			__instance.___value__ = value;
 		}
 	}
 	

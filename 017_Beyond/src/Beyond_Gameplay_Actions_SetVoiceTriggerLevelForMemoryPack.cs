@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	{
 		set
 		{
-			base.___triggerLevel__ = value;
+			__instance.___triggerLevel__ = value;
 		}
 	}
 	

@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	{
 		set
 		{
-			base.___audioId__ = value;
+			__instance.___audioId__ = value;
 		}
 	}
 	[MemoryPack.MemoryPackAllowSerializeAttribute()]
@@ -38,7 +38,7 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	{
 		set
 		{
-			base.___fadeTimeMs__ = value;
+			__instance.___fadeTimeMs__ = value;
 		}
 	}
 	

@@ -29,7 +29,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	{
 		set
 		{
-			base.___fadeOutTime__ = value;
+			__instance.___fadeOutTime__ = value;
 		}
 	}
 	[MemoryPack.MemoryPackAllowSerializeAttribute()]
@@ -37,7 +37,7 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	{
 		set
 		{
-			base.___voiceHandle__ = value;
+			__instance.___voiceHandle__ = value;
 		}
 	}
 	

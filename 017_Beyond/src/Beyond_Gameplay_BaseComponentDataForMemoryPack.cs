@@ -7,7 +7,7 @@ using Beyond.Gameplay;
 /// Abstract base of the wrappers that read an entity component's settings (BaseComponentData).
 /// It holds the data object the concrete wrapper fills; BaseComponentData stores no fields of its own.
 /// </summary>
-public abstract class Beyond_Gameplay_BaseComponentDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_BaseComponentDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private static bool s_init;
     private BaseComponentData __realInstance;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
 /// </summary>
 [Il2CppInspector.DLL.TokenAttribute(Token="0x02002724")]
 [global::Beyond.Gameplay.ComponentDataDefinitionAttribute(typeof(global::Beyond.Gameplay.Core.BaseRootComponent))]
-public class BaseRootComponentData : global::Beyond.Gameplay.BaseComponentData
+public partial class BaseRootComponentData : global::Beyond.Gameplay.BaseComponentData
 {
 	// Methods
 	[Il2CppInspector.DLL.TokenAttribute(Token="0x0600EF49")]

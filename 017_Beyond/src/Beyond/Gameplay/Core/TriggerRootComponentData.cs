@@ -8,5 +8,7 @@ namespace Beyond.Gameplay.Core
     [Serializable]
     public class TriggerRootComponentData : RootComponentData
     {
+        /// <summary>Whether the trigger is affected; its reader reads it after the origin frame.</summary>
+        public bool m_affected;
     }
 }

@@ -1,0 +1,53 @@
+using System.Linq;
+using Beyond.Gameplay.Actions;
+using MemoryPack;
+
+public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
+{
+    /// <summary>
+    /// The constructor the audio and voice action wrappers call with false; no wrapper reads the
+    /// flag back, so it is not kept.
+    /// </summary>
+    protected Beyond_Gameplay_Actions_ActionBaseForMemoryPack(bool flag)
+    {
+    }
+
+    /// <summary>
+    /// Reads the action into this wrapper, as the fork's generated read does: the object header, then
+    /// the wrapper's public settable members in declared order (their setters write the action).
+    /// A wrapper that holds no action yet first makes one of the type its most derived level wraps.
+    /// </summary>
+    public void Deserialize(ref MemoryPackReader reader)
+    {
+        if (__instance == null)
+        {
+            for (var level = GetType(); level != null && __instance == null; level = level.BaseType)
+            {
+                var field = level.GetField("__realInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                if (field != null && typeof(ActionBase).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
+                {
+                    InitWrapperInstance((ActionBase)System.Activator.CreateInstance(field.FieldType));
+                }
+            }
+        }
+        if (!reader.TryReadObjectHeader(out byte count))
+        {
+            return;
+        }
+        var members = GetType()
+            .GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)
+            .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(MemoryPackIgnoreAttribute), true))
+            .OrderBy(p => p.MetadataToken)
+            .ToArray();
+        if (count > members.Length)
+        {
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(GetType(), (byte)members.Length, count);
+        }
+        for (int i = 0; i < count; i++)
+        {
+            object member = null;
+            reader.GetFormatter(members[i].PropertyType).Deserialize(ref reader, ref member);
+            members[i].SetValue(this, member);
+        }
+    }
+}
