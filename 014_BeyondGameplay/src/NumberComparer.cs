@@ -19,5 +19,7 @@ public enum NumberComparer
 	[Token(Token = "0x04002FD4")]
 	LessThan,
 	[Token(Token = "0x04002FD5")]
-	LessEqual
+	LessEqual,
+	/// <summary>No comparer chosen yet: the starting value the Vector3Compare wrapper gives its comparer (a free value, outside the stored 0 to 5).</summary>
+	Unknown = -1
 }

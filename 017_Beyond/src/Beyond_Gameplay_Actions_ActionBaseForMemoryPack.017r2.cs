@@ -19,17 +19,7 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
     /// </summary>
     public void Deserialize(ref MemoryPackReader reader)
     {
-        if (__instance == null)
-        {
-            for (var level = GetType(); level != null && __instance == null; level = level.BaseType)
-            {
-                var field = level.GetField("__realInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-                if (field != null && typeof(ActionBase).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
-                {
-                    InitWrapperInstance((ActionBase)System.Activator.CreateInstance(field.FieldType));
-                }
-            }
-        }
+        EnsureActionInstance();
         if (!reader.TryReadObjectHeader(out byte count))
         {
             return;
@@ -48,6 +38,54 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
             object member = null;
             reader.GetFormatter(members[i].PropertyType).Deserialize(ref reader, ref member);
             members[i].SetValue(this, member);
+        }
+    }
+
+    /// <summary>Hands the action to every wrapper level (the SetInSafeZone/ToggleDitherAction wrappers' InitInstance).</summary>
+    protected void InitActionInstance(ActionBase instance)
+    {
+        InitWrapperInstance(instance);
+    }
+
+    /// <summary>
+    /// Gives a wrapper that holds no action yet a new one of the type its most derived level wraps
+    /// (every level gets it, see InitWrapperInstance).
+    /// </summary>
+    protected void EnsureActionInstance()
+    {
+        for (var level = GetType(); level != null && __instance == null; level = level.BaseType)
+        {
+            var field = level.GetField("__realInstance", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+            if (field != null && typeof(ActionBase).IsAssignableFrom(field.FieldType) && !field.FieldType.IsAbstract)
+            {
+                InitWrapperInstance((ActionBase)System.Activator.CreateInstance(field.FieldType));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Also the reader of an action's base part, which the generated readers (Vector3DirectionSplitRotation,
+    /// SpawnerPtrListAppendValue) call first with the action or with their wrapper.
+    /// </summary>
+    public partial class Beyond_Gameplay_Actions_ActionBaseFormatter
+    {
+        /// <summary>
+        /// Reads the base part of a node ahead of its own members: the node's object header (ActionBase
+        /// holds no member these readers read). A null header gives null; otherwise a missing node is
+        /// made (a wrapper with its action).
+        /// </summary>
+        public static void Deserialize<T>(ref MemoryPackReader reader, ref T value) where T : class
+        {
+            if (!reader.TryReadObjectHeader(out byte _))
+            {
+                value = null;
+                return;
+            }
+            value ??= (T)System.Activator.CreateInstance(typeof(T));
+            if (value is Beyond_Gameplay_Actions_ActionBaseForMemoryPack wrapper)
+            {
+                wrapper.EnsureActionInstance();
+            }
         }
     }
 }

@@ -137,7 +137,7 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : 
     /// Reads a ActionBase slot: the concrete node's wrapper reads it, and the slot gets
     /// the node that wrapper built (null for a null union header).
     /// </summary>
-    public class Beyond_Gameplay_Actions_ActionBaseFormatter : MemoryPackFormatter<ActionBase>
+    public partial class Beyond_Gameplay_Actions_ActionBaseFormatter : MemoryPackFormatter<ActionBase>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ActionBase value)
         {

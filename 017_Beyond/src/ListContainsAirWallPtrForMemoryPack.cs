@@ -150,7 +150,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         }
     }
 }
-public class Beyond_Gameplay_Actions_ListContainsAirWallPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack,
+public partial class Beyond_Gameplay_Actions_ListContainsAirWallPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack,
     IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsAirWallPtrForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListContainsAirWallPtr __realInstance;

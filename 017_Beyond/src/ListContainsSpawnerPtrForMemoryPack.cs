@@ -150,7 +150,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         }
     }
 }
-public class Beyond_Gameplay_Actions_ListContainsSpawnerPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack,
+public partial class Beyond_Gameplay_Actions_ListContainsSpawnerPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack,
     IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsSpawnerPtrForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListContainsSpawnerPtr __realInstance;

@@ -18,6 +18,55 @@ public static class MemoryPackFork_017r2_Members
         return value != null;
     }
 
+    /// <summary>
+    /// Reads the header of the next tagged member (the ShowCountdownUI/NewItemToast readers check its
+    /// tag): the member's tag byte. 1.22.0's layout holds no member count or length per member, so
+    /// one member and an unknown length (-1) are given.
+    /// </summary>
+    public static void GetNextMemberHeader(ref this MemoryPackReader reader, out int memberCount, out int tag, out int byteCountOrLength)
+    {
+        reader.ReadUnmanaged(out byte tagByte);
+        tag = tagByte;
+        memberCount = 1;
+        byteCountOrLength = -1;
+    }
+
+    /// <summary>Throws for a member whose tag is not the one expected at this place.</summary>
+    public static void ThrowUnexpectedTag(ref this MemoryPackReader reader, int expected, int actual)
+    {
+        throw new MemoryPackSerializationException($"Member tag {actual} read where tag {expected} was expected.");
+    }
+
+    /// <summary>Reads a member through its formatter (a class object as well) and gives it back twice, as the fork's read does.</summary>
+    public static T ReadUnmanagedWithContinuationAllowSerializeClassObj<T>(ref this MemoryPackReader reader, out T value)
+    {
+        value = reader.ReadValue<T>();
+        return value;
+    }
+
+    /// <summary>The string-member form of ReadUnmanagedWithContinuationAllowSerializeClassObj (a Param&lt;string&gt; is read through its formatter).</summary>
+    public static T ReadStringWithContinuationAllowSerializeClassObj<T>(ref this MemoryPackReader reader, out T value)
+    {
+        value = reader.ReadValue<T>();
+        return value;
+    }
+
+    /// <summary>
+    /// True when a property (an object) follows, without reading it: the SetInSafeZone and
+    /// ToggleDitherAction formatters ask before their wrapper reads the object. 1.22.0's data has no
+    /// version to check; a null object answers false.
+    /// </summary>
+    public static bool AdvanceToNextPropertyWithVersionCheck(ref this MemoryPackReader reader)
+    {
+        return reader.Remaining > 0 && !reader.PeekIsNull();
+    }
+
+    /// <summary>Advances by a count given as a long (the Remaining count that a failed read skips).</summary>
+    public static void Advance(ref this MemoryPackReader reader, long count)
+    {
+        reader.Advance(checked((int)count));
+    }
+
     extension(MemoryPackFormatterProvider)
     {
         /// <summary>The formatter registered for <paramref name="type"/>, or null when none is.</summary>

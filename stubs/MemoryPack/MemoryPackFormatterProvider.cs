@@ -115,10 +115,13 @@ public static class MemoryPackForkFormatterProviderMembers
 
         /// <summary>
         /// The fork's Register&lt;TFormatter&gt;() for a formatter class: registers a new TFormatter for
-        /// the type it formats. (1.22.0's Register&lt;T&gt;() takes an IMemoryPackFormatterRegister.)
+        /// the type it formats; true once it is (EmptyInit joins it with Init by &amp;&amp;). (1.22.0's Register&lt;T&gt;() takes an IMemoryPackFormatterRegister.)
         /// </summary>
-        public static void Register<TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
-            => RegisterFormatter<TFormatter>();
+        public static bool Register<TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
+        {
+            RegisterFormatter<TFormatter>();
+            return true;
+        }
 
         /// <summary>
         /// The fork's registration of TDerived as union member <paramref name="tag"/> of TBase: the

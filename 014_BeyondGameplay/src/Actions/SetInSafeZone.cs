@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions;
 /// Sends a campfire's safe-zone state to the campfire doer.
 /// </summary>
 [Serializable]
-public class SetInSafeZone : ActionBase
+public partial class SetInSafeZone : ActionBase
 {
 	[SerializeField]
 	public Param<EntityPtr> _campfire;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// 将指定索引的整数列表值替换为指定值
     /// </summary>
     [Serializable]
-    public class SetIntListAtIndex : ActionBase
+    public partial class SetIntListAtIndex : ActionBase
     {
         /// <summary>
         /// _key is bound to the list to edit, _index picks the slot and _value is what gets written

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Scripted step that takes a localized text key and an unsigned countdown id.
     /// </summary>
     [Serializable]
-    public class ShowCountdownUI : ActionBase
+    public partial class ShowCountdownUI : ActionBase
     {
         [SerializeField]
         public Param<LangKey> _langKey;

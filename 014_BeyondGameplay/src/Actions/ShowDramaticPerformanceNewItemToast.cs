@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Scripted step whose single parameter is the item id string for the toast.
     /// </summary>
     [Serializable]
-    public class ShowDramaticPerformanceNewItemToast : ActionBase
+    public partial class ShowDramaticPerformanceNewItemToast : ActionBase
     {
         [SerializeField]
         public Param<string> _itemId;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// Switches camera dither on or off. The action completes in the same frame.
 /// </summary>
 [Serializable]
-public class ToggleDitherAction : ActionBase
+public partial class ToggleDitherAction : ActionBase
 {
 	[SerializeField]
 	public Param<bool> enableDither;

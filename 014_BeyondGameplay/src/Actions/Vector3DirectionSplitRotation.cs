@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Actions
 {
 	[Serializable]
-	public class Vector3DirectionSplitRotation : ActionBase
+	public partial class Vector3DirectionSplitRotation : ActionBase
 	{
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{
