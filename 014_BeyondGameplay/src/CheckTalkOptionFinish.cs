@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
     /// </summary>
     [Serializable]
     [UnityEngine.HelpURL("https://docs.example/docx/talk-option-finish")]
-    public class CheckTalkOptionFinish : GameConditionBoth
+    public partial class CheckTalkOptionFinish : GameConditionBoth
     {
         [SerializeField] public Param<string> _dialogId;
         [SerializeField] public Param<int> _finishId;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay;
 /// Level event node for anchor wave probe hits; it outputs the entity and the probe's integer id.
 /// </summary>
 [Serializable]
-public class OnAnchorWaveProbeHit : LevelEventHeader
+public partial class OnAnchorWaveProbeHit : LevelEventHeader
 {
 	public override bool hasFilterMode
 	{

@@ -24,6 +24,15 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
         {
             return;
         }
+        ReadMembers(ref reader, count);
+    }
+
+    /// <summary>
+    /// Reads <paramref name="count"/> members into this wrapper: its public settable members in
+    /// declared order, each through its formatter (their setters write the action).
+    /// </summary>
+    private void ReadMembers(ref MemoryPackReader reader, int count)
+    {
         var members = GetType()
             .GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)
             .Where(p => p.CanWrite && p.GetIndexParameters().Length == 0 && !p.IsDefined(typeof(MemoryPackIgnoreAttribute), true))
@@ -31,7 +40,7 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
             .ToArray();
         if (count > members.Length)
         {
-            MemoryPackSerializationException.ThrowInvalidPropertyCount(GetType(), (byte)members.Length, count);
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(GetType(), (byte)members.Length, (byte)count);
         }
         for (int i = 0; i < count; i++)
         {
@@ -39,6 +48,34 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
             reader.GetFormatter(members[i].PropertyType).Deserialize(ref reader, ref member);
             members[i].SetValue(this, member);
         }
+    }
+
+    /// <summary>
+    /// Reads the base part of a derived wrapper ahead of its own members (the ToggleBuildingPosHint
+    /// and TravelPole wrappers call it with themselves): ActionBase holds no member a wrapper reads,
+    /// so nothing is read. (<paramref name="baseOnly"/> keeps this overload out of the wrappers'
+    /// Deserialize method groups that readers hand on as MemoryPackDeserializeMethod delegates.)
+    /// </summary>
+    public static void Deserialize<T>(ref MemoryPackReader reader, ref T value, bool baseOnly = true) where T : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
+    {
+    }
+
+    /// <summary>Reads the <paramref name="memberCount"/> members that an array header announced into the wrapper.</summary>
+    protected static void DeserializeCore<T>(int memberCount, ref MemoryPackReader reader, ref T value) where T : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
+    {
+        value.ReadMembers(ref reader, memberCount);
+    }
+
+    /// <summary>The registration a wrapper's Init runs first: the base's own (the ActionBase slot reader).</summary>
+    protected static void Register()
+    {
+        Init();
+    }
+
+    /// <summary>The static setup a wrapper's RegisterFormat runs before registering its formatter: the base's registration.</summary>
+    protected static void StaticInit()
+    {
+        RegisterFormatter();
     }
 
     /// <summary>Hands the action to every wrapper level (the SetInSafeZone/ToggleDitherAction wrappers' InitInstance).</summary>

@@ -148,7 +148,7 @@ public class Beyond_Gameplay_CheckTalkOptionFinishForMemoryPack : Beyond_Gamepla
                 throw;
             }
             
-            Log.ErrorFormat("Object:{0} Path:{1} Exception:{2}", __instance.GetType().Name, MemoryPack.MemoryPackFormatterProvider.GetPathFromFirstCalledMemoryPackableObject(), ex);
+            Beyond.Dlogger.Log.Error("Object:{0} Path:{1} Exception:{2}", __instance.GetType().Name, MemoryPack.MemoryPackFormatterProvider.GetPathFromFirstCalledMemoryPackableObject(), ex);
             
             throw;
         }

@@ -8,7 +8,7 @@ using Beyond.Gameplay.Core;
 /// It holds the data object the concrete wrapper fills; the wrappers hand it on through
 /// base.__instance and base.InitInstance. The base data has no stored fields of its own to read.
 /// </summary>
-public abstract class Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private static bool s_init;
     private AbilityAction.AbilityActionData __realInstance;

@@ -11,7 +11,7 @@ using Beyond.Gameplay.Core;
 /// Wrapper for the OnAnchorWaveProbeHit level event; it carries the event's two output parameters
 /// on top of the level-event header.
 /// </summary>
-public class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack
+public partial class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack
 	, IMemoryPackable<Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack>, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	/// <summary>

@@ -67,6 +67,25 @@ public static class MemoryPackFork_017r2_Members
         reader.Advance(checked((int)count));
     }
 
+    /// <summary>
+    /// Starts the read of a node the reader already made (the ListGetValueBackward readers): reads its
+    /// object header and gives back the node's wrapper (the class named after the node's full type
+    /// name with '.' and '+' as '_' and "ForMemoryPack" appended) holding the node, whose setters the
+    /// reader then fills.
+    /// </summary>
+    public static object HandleDeserialize<T>(ref this MemoryPackReader reader, T value) where T : class
+    {
+        reader.TryReadObjectHeader(out byte _);
+        var type = value.GetType();
+        var wrapperType = type.Assembly.GetType(type.FullName.Replace('.', '_').Replace('+', '_') + "ForMemoryPack", true);
+        var wrapper = Activator.CreateInstance(wrapperType, true);
+        var init = wrapperType.GetMethod("InitInstance", new[] { type });
+        if (init == null)
+            throw new MemoryPackSerializationException($"{wrapperType.Name} takes no {type.Name}.");
+        init.Invoke(wrapper, new object[] { value });
+        return wrapper;
+    }
+
     extension(MemoryPackFormatterProvider)
     {
         /// <summary>The formatter registered for <paramref name="type"/>, or null when none is.</summary>

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions;
 /// preview, so turning off needs no id or position.
 /// </summary>
 [Serializable]
-public class ToggleBuildingPosHint : ActionBase
+public partial class ToggleBuildingPosHint : ActionBase
 {
     public enum EBuildingRot
     {

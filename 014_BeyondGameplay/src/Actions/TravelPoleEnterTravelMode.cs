@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 /// flag.
 /// </summary>
 [Serializable]
-public class TravelPoleEnterTravelMode : ActionBase
+public partial class TravelPoleEnterTravelMode : ActionBase
 {
     [SerializeField]
     public Param<EntityPtr> _powerPole;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Hands a travel pole over to a cutscene by id; the body runs only on its first tick.
 /// </summary>
 [Serializable]
-public class TravelPoleHandoverToCutscene : ActionBase
+public partial class TravelPoleHandoverToCutscene : ActionBase
 {
     [SerializeField]
     public Param<string> _cutsceneId;

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core;
 
-public class VoiceInterruptAction : AbilityAction<VoiceInterruptAction.VoiceInterruptActionData>
+public partial class VoiceInterruptAction : AbilityAction<VoiceInterruptAction.VoiceInterruptActionData>
 {
 	protected override bool ExecuteInternal(TargetHandleView targetHandle)
 	{
@@ -14,7 +14,7 @@ public class VoiceInterruptAction : AbilityAction<VoiceInterruptAction.VoiceInte
 	protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
 
 	[Serializable]
-	public class VoiceInterruptActionData : AbilityActionData
+	public partial class VoiceInterruptActionData : AbilityActionData
 	{
 		public override global::System.Type actionType => typeof(VoiceInterruptAction);
 

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core;
 
-public class VoiceTriggerAction : AbilityAction<VoiceTriggerAction.VoiceTriggerActionData>
+public partial class VoiceTriggerAction : AbilityAction<VoiceTriggerAction.VoiceTriggerActionData>
 {
 	protected override bool ExecuteInternal(TargetHandleView targetHandle)
 	{
@@ -14,7 +14,7 @@ public class VoiceTriggerAction : AbilityAction<VoiceTriggerAction.VoiceTriggerA
 	protected override AbilityAction.ExecuteReturnType executeReturnType => default(AbilityAction.ExecuteReturnType);
 
 	[Serializable]
-	public class VoiceTriggerActionData : AbilityActionData
+	public partial class VoiceTriggerActionData : AbilityActionData
 	{
 		public override global::System.Type actionType => typeof(VoiceTriggerAction);
 
