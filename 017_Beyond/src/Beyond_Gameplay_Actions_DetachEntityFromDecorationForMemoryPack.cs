@@ -41,15 +41,15 @@ public class Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack : B
     }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<string>  ___groupName__ { set => __instance.groupName = value; }
+    public Beyond.Gameplay.Actions.Param<string>  ___groupName__ { set => __instance._groupName = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<string>  ___nodeName__ { set => __instance.nodeName = value; }
+    public Beyond.Gameplay.Actions.Param<string>  ___nodeName__ { set => __instance._nodeName = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<string>  ___sceneName__ { set => __instance.sceneName = value; }
+    public Beyond.Gameplay.Actions.Param<string>  ___sceneName__ { set => __instance._sceneName = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>  ___target__ { set => __instance.target = value; }
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>  ___target__ { set => __instance._target = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<ulong>  ___targetDynamicEntity__ { set => __instance.targetDynamicEntity = value; }
+    public Beyond.Gameplay.Actions.Param<ulong>  ___targetDynamicEntity__ { set => __instance._targetDynamicEntity = value; }
 
     public Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack()
     {

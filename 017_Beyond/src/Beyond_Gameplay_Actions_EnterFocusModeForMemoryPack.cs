@@ -38,7 +38,7 @@ public class Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack : Beyond_Gamepl
     }
 
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<string>  ___instId__ { set => __instance.instId = value; }
+    public Beyond.Gameplay.Actions.Param<string>  ___instId__ { set => __instance._instId = value; }
 
     public Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack()
     {

@@ -50,7 +50,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_Environm
             // A new Param is built on every set, so a constant never shares state with an instance
             // fetched by id.
             var __instance = new Param<EnvironmentVolumePtr>();
-            __instance.value = value;
+            __instance.constValue = value;
             this.___instance = __instance;
         }
     }

@@ -46,7 +46,7 @@ public partial class Beyond_Gameplay_Actions_Param_Beyond_LangKey_ForMemoryPack 
             // A fresh Param per set keeps a constant key separate from any shared instance
             // obtained by id.
             var __instance = new Param<LangKey>();
-            __instance.value = value;
+            __instance.constValue = value;
             this.___instance = __instance;
         }
     }

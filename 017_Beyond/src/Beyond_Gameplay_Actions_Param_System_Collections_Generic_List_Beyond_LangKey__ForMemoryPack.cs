@@ -46,7 +46,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
             // Each set makes a fresh Param, but the key list is stored by reference, so it is
             // shared with the caller and may be null.
             var __instance = new Param<List<LangKey>>();
-            __instance.value = value;
+            __instance.constValue = value;
             this.___instance = __instance;
         }
     }

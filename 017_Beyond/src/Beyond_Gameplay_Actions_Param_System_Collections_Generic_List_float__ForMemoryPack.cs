@@ -46,7 +46,7 @@ public partial class Beyond_Gameplay_Actions_Param_System_Collections_Generic_Li
             // The list itself is stored as given, not copied, so later changes by the caller show
             // through, and a null list becomes a Param holding null.
             var __instance = new Param<List<float>>();
-            __instance.value = value;
+            __instance.constValue = value;
             this.___instance = __instance;
         }
     }

@@ -89,10 +89,10 @@ public partial class Beyond_LangKeyForMemoryPack : IMemoryPackDeSerializeWrapper
     /// </summary>
     public static void RegisterFormat()
     {
-        if(!MemoryPackFormatterProvider.IsRegistered<LangKey>())
-            MemoryPackFormatterProvider.Register(new Beyond_LangKeyFormatter());
-        if(!MemoryPackFormatterProvider.IsRegistered<Beyond_LangKeyForMemoryPack>())
-            MemoryPackFormatterProvider.Register(new Beyond_LangKeyForMemoryPackFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<LangKey>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_LangKeyFormatter());
+        if(!global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<Beyond_LangKeyForMemoryPack>())
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_LangKeyForMemoryPackFormatter());
     }
 
     public static bool Init()
