@@ -1,5 +1,6 @@
 // Stands in for members of the MemoryPack fork (1.9 line) that 017's readers call and MemoryPack.Core
-// 1.22.0 lacks (session 68, branch s68-017r1): the provider's Unity asset GUID registry.
+// 1.22.0 lacks (session 68, branch s68-017r1): the provider's Unity asset GUID registry, the reader's
+// count of members left beyond the object header and its read of a wrapper record.
 using System;
 using System.Collections.Generic;
 using MemoryPack;
@@ -27,6 +28,21 @@ public static class MemoryPackFork_017r1_Members
                 if (!types.Contains(typeof(T)))
                     types.Add(typeof(T));
             }
+        }
+    }
+
+    extension(ref MemoryPackReader reader)
+    {
+        /// <summary>
+        /// The fork's count of a record's members still to read beyond those its object header
+        /// counts: 1.22.0's reader reads a record's members by its header alone, so none remain.
+        /// </summary>
+        public int RemainingMemberCount => 0;
+
+        /// <summary>Reads a wrapper record through the formatter registered for the wrapper.</summary>
+        public TWrapper ReadFormatterWrapper<TWrapper>()
+        {
+            return reader.ReadValue<TWrapper>();
         }
     }
 }
