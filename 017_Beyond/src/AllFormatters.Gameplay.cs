@@ -155,7 +155,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
         {
             // The string is assigned as is, so a null or empty path inside a non-null Param
             // reaches the action unchanged.
-            this.__realInstance.listPath = value!.value;
+            this.__realInstance._listPath = value!.value;
         }
     }
     
@@ -169,7 +169,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
         {
             // The flag is copied independently of the clamp indices. These setters run in whatever
             // order the formatter assigns members, and they do not depend on one another.
-            this.__realInstance.needClamp = value!.value;
+            this.__realInstance._needClamp = value!.value;
         }
     }
     
@@ -183,7 +183,7 @@ public class Beyond_Gameplay_Actions_ScrollToItemBagTargetItemForMemoryPack : gl
         {
             // A null or empty item id inside the Param is passed through unchanged. Only a null
             // Param itself throws.
-            this.__realInstance.targetItemId = value!.value;
+            this.__realInstance._targetItemId = value!.value;
         }
     }
 
@@ -323,7 +323,7 @@ public class Beyond_Gameplay_Actions_SendLuaEventForMemoryPack : global::Beyond_
         {
             // Copies only the event name string, and a null name inside the Param is stored
             // unchanged. A null Param throws here.
-            this.__realInstance.eventName = value!.value;
+            this.__realInstance._eventName = value!.value;
         }
     }
 
@@ -463,7 +463,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
         {
             // Copies the switch on its own. Type and reason are set by separate setters, so any
             // one of them can be assigned without the others.
-            this.__realInstance.isForbid = value!.value;
+            this.__realInstance._isForbid = value!.value;
         }
     }
     
@@ -477,7 +477,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
         {
             // The reason string is stored unchanged, including null or empty. Only a null Param
             // throws.
-            this.__realInstance.reason = value!.value;
+            this.__realInstance._reason = value!.value;
         }
     }
     
@@ -491,7 +491,7 @@ public class Beyond_Gameplay_Actions_SetForbidForMemoryPack : global::Beyond_Gam
         {
             // The enum value is copied without a range check, so an undefined ForbidType number
             // read from the stream reaches the action as is.
-            this.__realInstance.type = value!.value;
+            this.__realInstance._type = value!.value;
         }
     }
 

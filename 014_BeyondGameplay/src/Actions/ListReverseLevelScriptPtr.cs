@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// MemoryPack wrapper in 017 fills it.
     /// </summary>
     [Serializable]
-    public class ListReverseLevelScriptPtr : ListReverse<Beyond.Gameplay.Core.LevelScriptPtr>
+    public partial class ListReverseLevelScriptPtr : ListReverse<Beyond.Gameplay.Core.LevelScriptPtr>
     {
     }
 }

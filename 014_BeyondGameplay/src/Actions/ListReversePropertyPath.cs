@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// MemoryPack wrapper in 017 fills it.
     /// </summary>
     [Serializable]
-    public class ListReversePropertyPath : ListReverse<Beyond.PropertyPath>
+    public partial class ListReversePropertyPath : ListReverse<Beyond.PropertyPath>
     {
     }
 }
