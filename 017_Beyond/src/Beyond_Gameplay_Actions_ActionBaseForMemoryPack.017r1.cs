@@ -63,4 +63,15 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
     {
         Init();
     }
+
+    /// <summary>
+    /// Reads a concrete action wrapper's record through this base, as the camera wrappers' static
+    /// Deserialize hands it here (they name it Deserialize, which this base has for its union slot
+    /// only): after the object header, the wrapper's member setters in declaration
+    /// order (see DeserializePackable), each writing into the wrapper's action.
+    /// </summary>
+    public static void DeserializeRecord<TWrapper>(ref MemoryPackReader reader, scoped ref TWrapper value) where TWrapper : Beyond_Gameplay_Actions_ActionBaseForMemoryPack
+    {
+        reader.DeserializePackable(ref value);
+    }
 }

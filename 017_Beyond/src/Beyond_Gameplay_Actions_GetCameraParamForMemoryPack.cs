@@ -50,7 +50,7 @@ public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gamepl
 	{
 		// Write-only setter that forwards to the wrapped instance, so InitInstance must run first;
 		// with no instance set, any assignment throws NullReferenceException.
-		set => this.__instance.__cameraCtrl__ = value;
+		set => this.__instance.cameraCtrl = value;
 	}
 
 	/// <summary>
@@ -60,43 +60,43 @@ public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gamepl
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Single> __pitchMax__
 	{
-		set => this.__instance.__pitchMax__ = value;
+		set => this.__instance.pitchMax = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Single> __pitchMin__
 	{
-		set => this.__instance.__pitchMin__ = value;
+		set => this.__instance.pitchMin = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3> __position__
 	{
-		set => this.__instance.__position__ = value;
+		set => this.__instance.position = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<UnityEngine.Vector3> __rotation__
 	{
-		set => this.__instance.__rotation__ = value;
+		set => this.__instance.rotation = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Boolean> __success__
 	{
-		set => this.__instance.__success__ = value;
+		set => this.__instance.success = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Single> __zoomScaleMax__
 	{
-		set => this.__instance.__zoomScaleMax__ = value;
+		set => this.__instance.zoomScaleMax = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Single> __zoomScaleMin__
 	{
-		set => this.__instance.__zoomScaleMin__ = value;
+		set => this.__instance.zoomScaleMin = value;
 	}
 
 	/// <summary>
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Actions_GetCameraParamForMemoryPack : Beyond_Gamepl
 
 		// Shared action fields are read by the base wrapper, which keeps the stream position in
 		// step with the base layout.
-		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.Deserialize(ref reader, ref value);
+		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.DeserializeRecord(ref reader, ref value);
 	}
 
 	[global::MemoryPack.Internal.Preserve]

@@ -49,7 +49,7 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 	{
 		// Write-only setter into the wrapped instance; InitInstance must have supplied an instance
 		// or this throws NullReferenceException.
-		set => this.__instance.__direction__ = value;
+		set => this.__instance.direction = value;
 	}
 
 	/// <summary>
@@ -59,31 +59,31 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> __lookAt__
 	{
-		set => this.__instance.__lookAt__ = value;
+		set => this.__instance.lookAt = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.NodeLookAtType> __lookAtType__
 	{
-		set => this.__instance.__lookAtType__ = value;
+		set => this.__instance.lookAtType = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.MountPoint> __mountPoint__
 	{
-		set => this.__instance.__mountPoint__ = value;
+		set => this.__instance.mountPoint = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<System.String> __npcProxyId__
 	{
-		set => this.__instance.__npcProxyId__ = value;
+		set => this.__instance.npcProxyId = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> __position__
 	{
-		set => this.__instance.__position__ = value;
+		set => this.__instance.position = value;
 	}
 
 	/// <summary>
@@ -92,13 +92,13 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Boolean> __result__
 	{
-		set => this.__instance.__result__ = value;
+		set => this.__instance.result = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<UnityEngine.Vector3> __rotation__
 	{
-		set => this.__instance.__rotation__ = value;
+		set => this.__instance.rotation = value;
 	}
 
 	/// <summary>
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_IsLookAtPointInScreenForMemoryPack : Beyond
 
 		// Base action fields are read first through the shared base wrapper, in the base layout's
 		// order.
-		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.Deserialize(ref reader, ref value);
+		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.DeserializeRecord(ref reader, ref value);
 	}
 
 	[global::MemoryPack.Internal.Preserve]

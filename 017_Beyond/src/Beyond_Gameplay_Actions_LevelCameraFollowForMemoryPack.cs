@@ -48,7 +48,7 @@ public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gam
 	{
 		// Write-only forwarder into the wrapped instance; calling it before InitInstance throws
 		// NullReferenceException.
-		set => this.__instance.__alpha__ = value;
+		set => this.__instance.alpha = value;
 	}
 
 	/// <summary>
@@ -57,26 +57,26 @@ public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gam
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.View.CameraControlState> __controlState__
 	{
-		set => this.__instance.__controlState__ = value;
+		set => this.__instance.controlState = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.ParamOutput<System.Int32> __controlStateId__
 	{
-		set => this.__instance.__controlStateId__ = value;
+		set => this.__instance.controlStateId = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> __follow1__
 	{
 		// First and second follow targets arrive as separate entity params.
-		set => this.__instance.__follow1__ = value;
+		set => this.__instance.follow1 = value;
 	}
 
 	[global::MemoryPack.MemoryPackAllowSerialize]
 	public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> __follow2__
 	{
-		set => this.__instance.__follow2__ = value;
+		set => this.__instance.follow2 = value;
 	}
 
 	/// <summary>
@@ -108,7 +108,7 @@ public class Beyond_Gameplay_Actions_LevelCameraFollowForMemoryPack : Beyond_Gam
 		}
 
 		// Base action fields are read by the shared base wrapper.
-		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.Deserialize(ref reader, ref value);
+		Beyond_Gameplay_Actions_ActionBaseForMemoryPack.DeserializeRecord(ref reader, ref value);
 	}
 
 	[global::MemoryPack.Internal.Preserve]

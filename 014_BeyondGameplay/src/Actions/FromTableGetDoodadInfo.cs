@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x2001572")]
-	public class FromTableGetDoodadInfo : ActionBase
+	public partial class FromTableGetDoodadInfo : ActionBase
 	{
 		[FieldOffset(Offset = "0xD0")]
 		[Token(Token = "0x40058BE")]

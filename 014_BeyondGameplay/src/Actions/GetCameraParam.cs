@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 // Token: 0x0200134C RID: 4940
 [Serializable]
 [Token(Token = "0x200134C")]
-public class GetCameraParam : ActionBase
+public partial class GetCameraParam : ActionBase
 {
 	/// <summary>
 	/// Registers this node's bindable params in the graph's list. The list is passed by ref, so

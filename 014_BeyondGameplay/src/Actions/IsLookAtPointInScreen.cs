@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 // Token: 0x02001351 RID: 4945
 [Serializable]
 [Token(Token = "0x2001351")]
-public class IsLookAtPointInScreen : ActionBase
+public partial class IsLookAtPointInScreen : ActionBase
 {
 	/// <summary>
 	/// Appends the target-selection params and the result output to the caller's list.

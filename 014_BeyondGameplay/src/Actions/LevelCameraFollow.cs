@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions;
 // Token: 0x02001352 RID: 4946
 [Serializable]
 [Token(Token = "0x2001352")]
-public class LevelCameraFollow : ActionBase
+public partial class LevelCameraFollow : ActionBase
 {
 	/// <summary>
 	/// Appends follow1, follow2, alpha and both control-state outputs to the caller's list.
