@@ -32,7 +32,7 @@ public class CheckPlayerInMap : GameConditionBoth
     /// <summary>
     /// Static, so it holds only the most recently activated instance's callback.
     /// </summary>
-    private static Action s_levelStartCallback;
+    private static System.Action s_levelStartCallback;
 
     /// <summary>
     /// Drops the pending callback reference when a level starts.

@@ -22,7 +22,7 @@ namespace Beyond.Gameplay
 
         /// <summary>Raised when the condition has been checked again.</summary>
         [NonSerialized]
-        public Action onUpdate;
+        public System.Action onUpdate;
 
         /// <summary>Collects the params of conditions that have them (the IParamSource ones).</summary>
         public void CollectParams(ref List<IParamBindable> paramList)

@@ -205,7 +205,7 @@ namespace Beyond.Gameplay
         /// <summary>
         /// Multicast delegate of actions waiting to run when the world starts.
         /// </summary>
-        private Action m_worldStartActions;
+        private System.Action m_worldStartActions;
 
         /// <summary>
         /// Set together with m_gameModeDelayToSwitch; the flag, not a null check, says whether a

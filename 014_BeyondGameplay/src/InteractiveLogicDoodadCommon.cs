@@ -77,7 +77,7 @@ public class InteractiveLogicDoodadCommon : InteractiveLogicBase, INatureResourc
     private bool m_effectInitialized;
     private string m_effectOnCollect;
     private string m_effectOnHit;
-    private Action m_callback;
+    private System.Action m_callback;
 
     private bool m_sendable;
     private HittableComponentForInt m_hittableCom;

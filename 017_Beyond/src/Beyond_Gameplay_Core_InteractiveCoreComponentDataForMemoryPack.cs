@@ -103,7 +103,7 @@ using UnityEngine;
 [MemoryPackUnion(90, typeof(Beyond_Gameplay_InteractiveStainComponentDataForMemoryPack))]
 [MemoryPackUnion(91, typeof(Beyond_Gameplay_ScannableTraceComponentDataForMemoryPack))]
 [MemoryPackUnion(92, typeof(Beyond_Gameplay_UnrealWallComponentDataForMemoryPack))]
-public abstract class Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack : Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	// Wraps access to the loaded game data for derived wrappers.
 	protected InteractiveCoreComponentData __instance

@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemo
         // The field is still null while the constructor runs unless a base constructor set it, so
         // the controller type tag is only written when an instance already exists.
         if(__instance != null)
-            __instance.__logicType__ = (int)InteractiveLogicType.Controller;
+            __instance.__logicType__ = (int)Beyond.Gameplay.Core.InteractiveLogicType.Controller;
     }
 
     /// <summary>

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
-using Beyond.Gameplay.Actions.Attribute;
 using Beyond.Gameplay.Battle;
 using Beyond.Gameplay.Condition;
 using Beyond.Gameplay.DriveTask;

@@ -12,7 +12,6 @@ using MemoryPack;
 using MemoryPack.Compression;
 using MemoryPack.Internal;
 using UnityEngine;
-using Beyond.Sequence;
 using Beyond.GameBase;
 using Beyond.Common;
 using Beyond.Audio;

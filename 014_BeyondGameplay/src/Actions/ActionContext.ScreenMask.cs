@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
         /// <summary>
         /// Runs the work once the screen mask is shown. The build draws no screen mask, so the work runs at once.
         /// </summary>
-        public void RunAfterScreenMask(Action callback)
+        public void RunAfterScreenMask(System.Action callback)
         {
             callback?.Invoke();
         }

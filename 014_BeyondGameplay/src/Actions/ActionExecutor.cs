@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Actions
 
 		public EventParams eventParams;
 
-		public Action onFinishCallback;
+		public System.Action onFinishCallback;
 
 		/// <summary>Whether the executor goes back to the pool when it finishes.</summary>
 		public bool needRecycle;
@@ -35,7 +35,7 @@ namespace Beyond.Gameplay.Actions
 			return new ObjectPtr<ActionExecutor>(this);
 		}
 
-		public void Setup(ActionContext context, int startNodeID, EventParams eventParams, Action onFinishCallback, bool needRecycle, ActionExecutor parent)
+		public void Setup(ActionContext context, int startNodeID, EventParams eventParams, System.Action onFinishCallback, bool needRecycle, ActionExecutor parent)
 		{
 			this.context = context;
 			currentNodeID = startNodeID;
@@ -54,7 +54,7 @@ namespace Beyond.Gameplay.Actions
 				return;
 			}
 			finished = true;
-			Action callback = onFinishCallback;
+			System.Action callback = onFinishCallback;
 			onFinishCallback = null;
 			callback?.Invoke();
 		}

@@ -12,19 +12,19 @@ namespace Beyond.Gameplay.Actions
 		/// reusing a value changes which overload that tag refers to.
 		/// </summary>
 		[IDTag(1)]
-		public  ActionExecutor Run(ActionBase action, EventParams eventParams, Action onFinishCallback = null, bool needRecycle = true)
+		public  ActionExecutor Run(ActionBase action, EventParams eventParams, System.Action onFinishCallback = null, bool needRecycle = true)
 		{
 			return null;
 		}
 
 		[IDTag(2)]
-		public  ActionExecutor Run(ActionContext context, int startNodeID, EventParams eventParams, Action onFinishCallback = null, bool needRecycle = false, ActionExecutor parent = null)
+		public  ActionExecutor Run(ActionContext context, int startNodeID, EventParams eventParams, System.Action onFinishCallback = null, bool needRecycle = false, ActionExecutor parent = null)
 		{
 			return null;
 		}
 
 		[IDTag(0)]
-		public  void Run(ActionExecutor executor, int startNodeID, EventParams eventParams, Action onFinishCallback = null, bool needRecycle = false, ActionExecutor parent = null)
+		public  void Run(ActionExecutor executor, int startNodeID, EventParams eventParams, System.Action onFinishCallback = null, bool needRecycle = false, ActionExecutor parent = null)
 		{
 		}
 

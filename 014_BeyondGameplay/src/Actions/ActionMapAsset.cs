@@ -59,7 +59,7 @@ public class ActionMapAsset : ScriptableObject
     {
     }
 
-    public void RunAction(int startNodeID, Action onFinishCallback)
+    public void RunAction(int startNodeID, System.Action onFinishCallback)
     {
     }
 

@@ -27,7 +27,7 @@ public class PlayDialogAndHideSceneObjectAction : StartCinematicAndHideSceneObje
 	/// <summary>
 	/// Returns a bool and takes callbacks for when the cinematic is ready and when it finishes.
 	/// </summary>
-	protected override bool PlayCinematic(Action onCinematicReady, Action onCinematicFinish)
+	protected override bool PlayCinematic(System.Action onCinematicReady, System.Action onCinematicFinish)
 	{
 		return default(bool);
 	}
@@ -39,7 +39,7 @@ public class PlayDialogAndHideSceneObjectAction : StartCinematicAndHideSceneObje
 	{
 	}
 
-	public bool BasePlayCinematic(Action onCinematicReady, Action onCinematicFinish)
+	public bool BasePlayCinematic(System.Action onCinematicReady, System.Action onCinematicFinish)
 	{
 		return default(bool);
 	}

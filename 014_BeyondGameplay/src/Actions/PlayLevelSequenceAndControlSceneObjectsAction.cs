@@ -28,7 +28,7 @@ namespace Beyond.Gameplay.Actions
         {
         }
 
-        protected override bool PlayCinematic(Action onCinematicFinish)
+        protected override bool PlayCinematic(System.Action onCinematicFinish)
         {
             return default;
         }

@@ -28,7 +28,7 @@ namespace Beyond.Gameplay.Actions
         /// <summary>
         /// Unlike the control variant, this receives a ready callback as well as a finish callback.
         /// </summary>
-        protected override bool PlayCinematic(Action onCinematicReady, Action onCinematicFinish)
+        protected override bool PlayCinematic(System.Action onCinematicReady, System.Action onCinematicFinish)
         {
             return default;
         }

@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Actions
         protected virtual bool enableOverrideMaskConfig => true;
 
         /// <summary>Starts the cinematic; false when it could not be started.</summary>
-        protected abstract bool PlayCinematic(Action onCinematicFinish);
+        protected abstract bool PlayCinematic(System.Action onCinematicFinish);
 
         protected override void Execute(float deltaTime)
         {

@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.Actions
         protected bool cinematicReady => m_cinematicReady;
 
         /// <summary>Starts the cinematic; false when it could not be started.</summary>
-        protected abstract bool PlayCinematic(Action onCinematicReady, Action onCinematicFinish);
+        protected abstract bool PlayCinematic(System.Action onCinematicReady, System.Action onCinematicFinish);
 
         protected override void Execute(float deltaTime)
         {

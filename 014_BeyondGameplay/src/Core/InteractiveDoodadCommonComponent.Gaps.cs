@@ -39,7 +39,7 @@ public partial class InteractiveDoodadCommonComponent
         }
     }
 
-    protected void RegisterClickTriggerAction(EffectTriggerType triggerType, Action action)
+    protected void RegisterClickTriggerAction(EffectTriggerType triggerType, System.Action action)
     {
         RegisterSingleClickTriggerAction(action);
     }
@@ -94,11 +94,11 @@ public partial class InteractiveDoodadCommonComponent
     {
     }
 
-    private void AddWaitRespSignal(string eventName, float timeout, Action onTimeout)
+    private void AddWaitRespSignal(string eventName, float timeout, System.Action onTimeout)
     {
     }
 
-    private void _OnUIInteractAnim(Action onFinish)
+    private void _OnUIInteractAnim(System.Action onFinish)
     {
     }
 

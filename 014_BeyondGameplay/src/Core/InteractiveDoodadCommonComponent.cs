@@ -503,7 +503,7 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
         HttpGuildService.Instance.SendDoodadCommonPick((ulong)m_actor.uuid);
     }
 
-    private void _ReqDoodadCommonBreak(ulong hpRatio, Action callback = null)
+    private void _ReqDoodadCommonBreak(ulong hpRatio, System.Action callback = null)
     {
         // With no resource id, no request is sent and the callback never runs.
         if (string.IsNullOrEmpty(m_doodadId))

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [Serializable]
     [ComponentDataDefinition(typeof(InteractiveLogicController))]
-    public class InteractiveLogicControllerComponentData : DynamicPropertyComponentData
+    public partial class InteractiveLogicControllerComponentData : DynamicPropertyComponentData
     {
         public override InteractiveComponentType interactiveComponentType => InteractiveComponentType.InteractiveLogicController;
     }

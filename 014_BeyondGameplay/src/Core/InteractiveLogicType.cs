@@ -21,6 +21,8 @@ namespace Beyond.Gameplay.Core
 		// Token: 0x0400A1EF RID: 41455
 		GameplayLock,
 		// Token: 0x0400A1F0 RID: 41456
-		LeaderInTrigger
+		LeaderInTrigger,
+		// The logic controller's own type (its MemoryPack wrapper sets it); next free value.
+		Controller = 9
 	}
 }

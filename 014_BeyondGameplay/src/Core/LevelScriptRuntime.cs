@@ -293,8 +293,8 @@ namespace Beyond.Gameplay.Core
             public uint eventHandlerId;
             public static uint s_listenerCounter;
 
-            private Action m_onProgressChangeAction;
-            private Action m_onIsCompleteChangeAction;
+            private System.Action m_onProgressChangeAction;
+            private System.Action m_onIsCompleteChangeAction;
             
             /// <summary>
             /// Unregisters first, so registering a second time does not stack subscriptions. It
@@ -410,12 +410,12 @@ namespace Beyond.Gameplay.Core
                 eventHandlerId = uint.MaxValue;
             }
 
-            public void AddOnProgressChangedAction(Action action)
+            public void AddOnProgressChangedAction(System.Action action)
             {
                 m_onProgressChangeAction += action;
             }
             
-            public void RemoveOnProgressChangedAction(Action action)
+            public void RemoveOnProgressChangedAction(System.Action action)
             {
                 m_onProgressChangeAction -= action;
             }
@@ -425,12 +425,12 @@ namespace Beyond.Gameplay.Core
                 m_onIsCompleteChangeAction?.Invoke();
             }
             
-            public void AddOnIsCompleteChangeAction(Action action)
+            public void AddOnIsCompleteChangeAction(System.Action action)
             {
                 m_onIsCompleteChangeAction += action;
             }
             
-            public void RemoveOnIsCompleteChangeAction(Action action)
+            public void RemoveOnIsCompleteChangeAction(System.Action action)
             {
                 m_onIsCompleteChangeAction -= action;
             }
@@ -948,7 +948,7 @@ namespace Beyond.Gameplay.Core
             // auto stage建议不设置了, 因为会有冲突的行为
         }
         
-        public void SetTaskMainObjectiveProgressChangedAction(ScriptTaskPtr taskKey, Action action)
+        public void SetTaskMainObjectiveProgressChangedAction(ScriptTaskPtr taskKey, System.Action action)
         {
             if (taskKey.levelScriptPtr != scriptPtr
                 || !taskRuntimeDict.ContainsKey(taskKey)
@@ -967,7 +967,7 @@ namespace Beyond.Gameplay.Core
             }
         }
 
-        public void RemoveTaskMainObjectiveProgressChangedAction(ScriptTaskPtr taskKey, Action action)
+        public void RemoveTaskMainObjectiveProgressChangedAction(ScriptTaskPtr taskKey, System.Action action)
         {
             if (taskKey.levelScriptPtr != scriptPtr
                 || !taskRuntimeDict.ContainsKey(taskKey)
@@ -986,7 +986,7 @@ namespace Beyond.Gameplay.Core
             }
         }
 
-        public void SetTaskMainObjectiveIsCompleteChangedAction(ScriptTaskPtr taskKey, Action action)
+        public void SetTaskMainObjectiveIsCompleteChangedAction(ScriptTaskPtr taskKey, System.Action action)
         {
             if (taskKey.levelScriptPtr != scriptPtr
                 || !taskRuntimeDict.ContainsKey(taskKey)
@@ -1005,7 +1005,7 @@ namespace Beyond.Gameplay.Core
             }
         }
 
-        public void RemoveTaskMainObjectiveIsCompleteChangedAction(ScriptTaskPtr taskKey, Action action)
+        public void RemoveTaskMainObjectiveIsCompleteChangedAction(ScriptTaskPtr taskKey, System.Action action)
         {
             if (taskKey.levelScriptPtr != scriptPtr
                 || !taskRuntimeDict.ContainsKey(taskKey)

@@ -1,0 +1,13 @@
+using System;
+
+namespace Beyond.Gameplay.Core
+{
+	/// <summary>
+	/// Settings read by its MemoryPack wrapper (Beyond_Gameplay_Core_DomainDepotSystemComponentDataForMemoryPack), a case of the interactive
+	/// core union; declared in no file. The wrapper sets none of its fields, so it holds no member of its own.
+	/// </summary>
+	[Serializable]
+	public class DomainDepotSystemComponentData : SystemLayerInteractiveComponentData
+	{
+	}
+}

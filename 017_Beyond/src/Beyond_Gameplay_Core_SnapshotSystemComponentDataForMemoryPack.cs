@@ -1,0 +1,100 @@
+using System.Runtime.CompilerServices;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wrapper for SnapshotSystemComponentData, a case of the interactive core union declared in no file, written in the
+/// shape of its siblings (the multi-state, coin and two-state wrappers).
+/// </summary>
+public class Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack : Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack>, IMemoryPackFormatterRegister
+{
+	public class Beyond_Gameplay_Core_SnapshotSystemComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SnapshotSystemComponentData>
+	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SnapshotSystemComponentData value)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Preserve keeps this formatter through Unity managed code stripping, since IL2CPP builds may
+	/// reach it only through registration.
+	/// </summary>
+	[Preserve]
+	private sealed class Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack value)
+		{
+		}
+	}
+
+	private global::Beyond.Gameplay.Core.SnapshotSystemComponentData __realInstance;
+
+	/// <summary>
+	/// One flag per closed wrapper type, not per instance. It defaults to false.
+	/// </summary>
+	private static bool s_init;
+
+	protected global::Beyond.Gameplay.Core.SnapshotSystemComponentData __instance
+    {
+        get
+        {
+	        return null;
+        }
+        set
+        {
+        }
+    }
+
+	public Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack()
+	{
+	}
+
+	/// <summary>
+	/// The runtime runs this at most once, before the first static member access or instance
+	/// creation.
+	/// </summary>
+	static Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack()
+	{
+	}
+
+	public void InitInstance(global::Beyond.Gameplay.Core.SnapshotSystemComponentData instance)
+	{
+	}
+
+	public global::Beyond.Gameplay.Core.SnapshotSystemComponentData GetValue()
+	{
+        return null;
+	}
+
+	public static bool EmptyInit()
+	{
+		// Nothing assigns this before the return, so the result is false.
+		bool result = default;
+		return result;
+	}
+
+	public static void RegisterFormat()
+	{
+	}
+
+	public static bool Init()
+	{
+		bool result = default;
+		return result;
+	}
+
+	[Preserve]
+	public static void RegisterFormatter()
+	{
+	}
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SnapshotSystemComponentDataForMemoryPack value)
+	{
+	}
+}

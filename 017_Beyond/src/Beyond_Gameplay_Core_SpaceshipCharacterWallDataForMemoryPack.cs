@@ -1,0 +1,100 @@
+using System.Runtime.CompilerServices;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wrapper for SpaceshipCharacterWallData, a case of the interactive core union declared in no file, written in the
+/// shape of its siblings (the multi-state, coin and two-state wrappers).
+/// </summary>
+public class Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack : Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack>, IMemoryPackFormatterRegister
+{
+	public class Beyond_Gameplay_Core_SpaceshipCharacterWallDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.SpaceshipCharacterWallData>
+	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.SpaceshipCharacterWallData value)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Preserve keeps this formatter through Unity managed code stripping, since IL2CPP builds may
+	/// reach it only through registration.
+	/// </summary>
+	[Preserve]
+	private sealed class Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack value)
+		{
+		}
+	}
+
+	private global::Beyond.Gameplay.Core.SpaceshipCharacterWallData __realInstance;
+
+	/// <summary>
+	/// One flag per closed wrapper type, not per instance. It defaults to false.
+	/// </summary>
+	private static bool s_init;
+
+	protected global::Beyond.Gameplay.Core.SpaceshipCharacterWallData __instance
+    {
+        get
+        {
+	        return null;
+        }
+        set
+        {
+        }
+    }
+
+	public Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack()
+	{
+	}
+
+	/// <summary>
+	/// The runtime runs this at most once, before the first static member access or instance
+	/// creation.
+	/// </summary>
+	static Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack()
+	{
+	}
+
+	public void InitInstance(global::Beyond.Gameplay.Core.SpaceshipCharacterWallData instance)
+	{
+	}
+
+	public global::Beyond.Gameplay.Core.SpaceshipCharacterWallData GetValue()
+	{
+        return null;
+	}
+
+	public static bool EmptyInit()
+	{
+		// Nothing assigns this before the return, so the result is false.
+		bool result = default;
+		return result;
+	}
+
+	public static void RegisterFormat()
+	{
+	}
+
+	public static bool Init()
+	{
+		bool result = default;
+		return result;
+	}
+
+	[Preserve]
+	public static void RegisterFormatter()
+	{
+	}
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_SpaceshipCharacterWallDataForMemoryPack value)
+	{
+	}
+}

@@ -1,0 +1,100 @@
+using System.Runtime.CompilerServices;
+using Beyond.Gameplay;
+using Beyond.Gameplay.Core;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Formatters;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Wrapper for InfraredGroupComponentData, a case of the interactive core union declared in no file, written in the
+/// shape of its siblings (the multi-state, coin and two-state wrappers).
+/// </summary>
+public class Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack : Beyond_Gameplay_Core_InteractiveCoreComponentDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack>, IMemoryPackFormatterRegister
+{
+	public class Beyond_Gameplay_InfraredGroupComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.InfraredGroupComponentData>
+	{
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InfraredGroupComponentData value)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Preserve keeps this formatter through Unity managed code stripping, since IL2CPP builds may
+	/// reach it only through registration.
+	/// </summary>
+	[Preserve]
+	private sealed class Beyond_Gameplay_InfraredGroupComponentDataForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack value)
+		{
+		}
+	}
+
+	private global::Beyond.Gameplay.InfraredGroupComponentData __realInstance;
+
+	/// <summary>
+	/// One flag per closed wrapper type, not per instance. It defaults to false.
+	/// </summary>
+	private static bool s_init;
+
+	protected global::Beyond.Gameplay.InfraredGroupComponentData __instance
+    {
+        get
+        {
+	        return null;
+        }
+        set
+        {
+        }
+    }
+
+	public Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack()
+	{
+	}
+
+	/// <summary>
+	/// The runtime runs this at most once, before the first static member access or instance
+	/// creation.
+	/// </summary>
+	static Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack()
+	{
+	}
+
+	public void InitInstance(global::Beyond.Gameplay.InfraredGroupComponentData instance)
+	{
+	}
+
+	public global::Beyond.Gameplay.InfraredGroupComponentData GetValue()
+	{
+        return null;
+	}
+
+	public static bool EmptyInit()
+	{
+		// Nothing assigns this before the return, so the result is false.
+		bool result = default;
+		return result;
+	}
+
+	public static void RegisterFormat()
+	{
+	}
+
+	public static bool Init()
+	{
+		bool result = default;
+		return result;
+	}
+
+	[Preserve]
+	public static void RegisterFormatter()
+	{
+	}
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InfraredGroupComponentDataForMemoryPack value)
+	{
+	}
+}
