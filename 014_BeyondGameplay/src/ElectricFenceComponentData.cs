@@ -1,11 +1,12 @@
 using System;
 using Beyond.Gameplay.Core;
+using Check = Core.Check;
 using Core;
 
 namespace Beyond.Gameplay;
 
 [ComponentDataDefinition(typeof(ElectricFenceComponent))]
-public class ElectricFenceComponentData : InteractiveCoreComponentData
+public partial class ElectricFenceComponentData : InteractiveCoreComponentData
 {
     public override InteractiveComponentType interactiveComponentType
     {
