@@ -11,7 +11,7 @@ using UnityEngine;
 namespace Beyond.Gameplay
 {
 	[Serializable]
-	public class CheckMissionDaysNumAfterComplete : GameConditionServerCareScopeWithCompareOperator, IBlockQuestCondition
+	public partial class CheckMissionDaysNumAfterComplete : GameConditionServerCareScopeWithCompareOperator, IBlockQuestCondition
 	{
 		[SerializeField]
 		public Param<string> missionId;
@@ -62,7 +62,7 @@ namespace Beyond.Gameplay
 			TimeSpan otherDateTime = now.Date.Subtract(unscheduledUpdateTime.Date);
 			// Adds the manager's refresh offset and then takes the absolute value, so the shown
 			// count is never negative. For example, an offset of -1 with 3 days gives 2.
-			long num = Math.Abs((long)instance.diffDaysAfterRefresh + otherDateTime.Days);
+			long num = System.Math.Abs((long)instance.diffDaysAfterRefresh + otherDateTime.Days);
 			long value = this.dayCount.value;
 			// Invariant formatting keeps the digits independent of culture. Placeholder 0 is days
 			// elapsed and 1 is the required dayCount; the timezone tip follows.
