@@ -8,6 +8,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions
 {
+  using Dlog = global::Beyond.DLogger;
   /// <summary>
   /// Scrolls a UI scroll rect, found by key in the entity's ScriptMovieComponent, so that a named
   /// child of its content comes into view.
