@@ -64,7 +64,7 @@ public class FacPlayInteractLockedRadio : ActionBase
 		using (Utf16ValueStringBuilder stringBuilder = ZString.CreateStringBuilder())
 		{
 			// Only the first entry of the list is used; an empty list throws when it is indexed.
-			List<IMessageData> intValueList = FactoryUtil.GetIntValueList(_factoryInstKey.Value);
+			List<IMessageData> intValueList = global::Beyond.Gameplay.Factory.FactoryUtil.GetIntValueList(_factoryInstKey.Value);
 			// The radio identifier is the first value's text, then the building id, then a fixed
 			// suffix, with no separators between them.
 			stringBuilder.Append(intValueList[0].ToString());

@@ -69,7 +69,7 @@ public class FacSetInteractLockedState : ActionBase
 		string value = _instKey.Value;
 		// Only the first value of the key is used as the building's instance id; an empty list
 		// throws.
-		List<IMessageData> intValueList = FactoryUtil.GetIntValueList(value);
+		List<IMessageData> intValueList = global::Beyond.Gameplay.Factory.FactoryUtil.GetIntValueList(value);
 		FactoryManager instance = FactoryManager.instance;
 		// Convert.ToInt32 throws when the entry cannot be converted to an int.
 		int insId = System.Convert.ToInt32(intValueList[0]);

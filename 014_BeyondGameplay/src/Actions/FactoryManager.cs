@@ -7,7 +7,7 @@ namespace Beyond.Factory
     /// FacSystemSwitch, SetFacTopView, SetFacTopViewCustomRange and the FacSetEnable* steps).
     /// Written from those callers.
     /// </summary>
-    public class FactoryManager
+    public partial class FactoryManager
     {
         public static FactoryManager instance { get; } = new FactoryManager();
 

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Factory
     /// Static members are shared by every caller, so anything stored in these caches persists
     /// between calls and is not tied to any instance.
     /// </summary>
-    public static class FactoryUtil
+    public static partial class FactoryUtil
     {
         /// <summary>
         /// Writes the queued heights into the regions' data: the n-th height goes to the n-th
