@@ -28,20 +28,33 @@ namespace Beyond.Gameplay.Core
 
             public BlackboardDouble blowOffDistance;
 
-            public float distanceRandomRange;
+            public BlackboardDouble distanceRandomRange;
 
             public bool overwriteHeight;
 
             public BlackboardDouble blowOffHeight;
 
             /// <summary>Seconds the blow-off lasts, from leaving the ground to landing.</summary>
-            public float totalTime;
+            public BlackboardDouble totalTime;
 
             public bool isExtra;
 
             public ControlledStateDeadOption deadOption = ControlledStateDeadOption.Default;
 
             public string uniqueId;
+
+            // The fields as the data's reader (part 017) reads them, in its wire order.
+            internal ref TargetSettings __attackerTargetSettings__ => ref attackerTargetSettings;
+            internal ref BlackboardDouble __blowOffDistance__ => ref blowOffDistance;
+            internal ref BlackboardDouble __blowOffHeight__ => ref blowOffHeight;
+            internal ref ControlledStateDeadOption __deadOption__ => ref deadOption;
+            internal ref DirectionSettings __directionSettings__ => ref directionSettings;
+            internal ref BlackboardDouble __distanceRandomRange__ => ref distanceRandomRange;
+            internal ref bool __isExtra__ => ref isExtra;
+            internal ref bool __overwriteHeight__ => ref overwriteHeight;
+            internal ref TargetSettings __targetSettings__ => ref targetSettings;
+            internal ref BlackboardDouble __totalTime__ => ref totalTime;
+            internal ref string __uniqueId__ => ref uniqueId;
         }
 
         protected override ExecuteReturnType executeReturnType => ExecuteReturnType.End;
@@ -57,8 +70,9 @@ namespace Beyond.Gameplay.Core
                 return false;
             AbilitySystem blowOffSource = _GetBlowOffSource(targetHandle);
             float distance = m_data.blowOffDistance == null ? 0f : (float)m_data.blowOffDistance.GetValue(blackboard);
-            if (m_data.distanceRandomRange > 0f)
-                distance = Mathf.Max(0f, distance + UnityEngine.Random.Range(-m_data.distanceRandomRange, m_data.distanceRandomRange));
+            float randomRange = m_data.distanceRandomRange == null ? 0f : (float)m_data.distanceRandomRange.GetValue(blackboard);
+            if (randomRange > 0f)
+                distance = Mathf.Max(0f, distance + UnityEngine.Random.Range(-randomRange, randomRange));
             // Without overwriteHeight the target keeps to the ground (no height of its own).
             float height = m_data.overwriteHeight && m_data.blowOffHeight != null ? (float)m_data.blowOffHeight.GetValue(blackboard) : 0f;
             bool any = false;
@@ -98,7 +112,9 @@ namespace Beyond.Gameplay.Core
             Vector3 direction = target.Position - (blowOffSource != null ? blowOffSource.Position : target.Position);
             direction.y = 0f;
             direction = direction.sqrMagnitude > 0f ? direction.normalized : (target.entity != null ? target.entity.rotation * Vector3.back : Vector3.back);
-            float time = m_data.totalTime > 0f ? m_data.totalTime : 1f;
+            float time = m_data.totalTime == null ? 0f : (float)m_data.totalTime.GetValue(blackboard);
+            if (time <= 0f)
+                time = 1f;
             blowOff.ApplyBlowOff(blowOffSource, distance / time, 4f * height / time, direction, true, 0, 0, false);
         }
     }
