@@ -9,6 +9,8 @@ namespace Proto
     {
         HEAL_PROCESSOR_TYPE_NONE = 0,
         // The instant attribute modifier for heals names it; its number is in no file (next free value).
-        INSTANT_MODIFY_ATTRIBUTE_FORHEAL_PROCESSOR = 1
+        INSTANT_MODIFY_ATTRIBUTE_FORHEAL_PROCESSOR = 1,
+        // The heal result modifier (ModifyHealCalcResult) names it; its number is in no file (next free value).
+        BATTLE_MODIFY_HEAL_CALCULATE_RESULT = 2
     }
 }

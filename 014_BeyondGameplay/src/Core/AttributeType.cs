@@ -82,5 +82,8 @@ namespace Beyond.GEnums
         InstantCustomAttribute1,
         StrengthenMaxPoise,
         AttackPower,
+        // Read by the damage and heal result modifiers (AttrName.Bloodline); its number is in no file: the first
+        // free slot past the ten instant custom attributes.
+        Bloodline = InstantCustomAttribute1 + 10,
     }
 }

@@ -57,7 +57,7 @@ namespace Beyond.Gameplay.Core
 			// server can repeat the same scaling.
 			MODIFY_CALCULATE_RESULT_PROCESSOR modify_CALCULATE_RESULT_PROCESSOR = new MODIFY_CALCULATE_RESULT_PROCESSOR
 			{
-				modifyType = this.modifyType,
+				modifyType = (int)this.modifyType,
 				baseMultiplier = this.baseMultiplier.ConvertToServer(),
 				multiplierCnt = this.multiplierCnt.ConvertToServer()
 			};

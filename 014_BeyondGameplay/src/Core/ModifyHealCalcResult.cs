@@ -42,7 +42,7 @@ namespace Beyond.Gameplay.Core
 				{
 					// The permille attribute value is scaled by 0.001 and added to the base. For
 					// example, 1.0 + 250 * 0.001 = 1.25 times the heal.
-					num += AttributeUtil.CalcPermillageDecoratedAttribute(ref BlackboardUtil.GetValue(this.multiplierCnt, blackboard), ref packData.attackerAttributes, ref packData.defenderAttributes, AttrName.Bloodline) * 0.001;
+					num += AttributeUtil.CalcPermillageDecoratedAttribute(ref BlackboardUtil.GetValue(this.multiplierCnt, blackboard), ref packData.healerAttributes, ref packData.healReceiverAttributes, AttrName.Bloodline) * 0.001;
 					// This works on the finished heal value, which matches the AfterCalculation
 					// timing.
 					packData.calcResult *= num;
@@ -57,9 +57,9 @@ namespace Beyond.Gameplay.Core
 			// format.
 			BATTLE_MODIFY_HEAL_CALC_RESULT battle_MODIFY_HEAL_CALC_RESULT = new BATTLE_MODIFY_HEAL_CALC_RESULT
 			{
-				modifyType = this.modifyType,
-				baseMultiplier = this.baseMultiplier.ConvertToServer(),
-				multiplierCnt = this.multiplierCnt.ConvertToServer()
+				ModifyType = (int)this.modifyType,
+				Multiplier = this.baseMultiplier.ConvertToServer(),
+				MultiplierCnt = this.multiplierCnt.ConvertToServer()
 			};
 			return battle_MODIFY_HEAL_CALC_RESULT;
 		}
