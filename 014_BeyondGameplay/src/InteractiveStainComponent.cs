@@ -91,7 +91,7 @@ namespace Beyond.Gameplay
 				}
 				if (a.code != 0)
 				{
-					DebugLogger.LogErrorFormat(component.logInfo, "InteractiveStainComponent change state error:{0},{1}", new object[]
+					global::Beyond.Core.Logger.DebugLogger.LogErrorFormat(component.logInfo, "InteractiveStainComponent change state error:{0},{1}", new object[]
 					{
 						a.code,
 						a.message

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay;
 
-public class InteractiveStainPostModelMono : MonoBehaviour
+public partial class InteractiveStainPostModelMono : MonoBehaviour
 {
 	[SerializeField]
 	private Transform[] _stainRoots;

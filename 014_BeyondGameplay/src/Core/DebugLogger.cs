@@ -1,7 +1,7 @@
 namespace Beyond.Core.Logger
 {
     /// <summary>Gameplay's logger calls; they write through the project's DLogger.</summary>
-    public static class DebugLogger
+    public static partial class DebugLogger
     {
         public static void LogError(string message) => global::Beyond.DLogger.LogError(message);
 

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.View
     [StartDependency(typeof(ComplexAnimatorComponent), true)]
     [InitDependency(typeof(ArtRefModelComponent), true)]
     [InitDependency(typeof(DynamicModelComponent), true)]
-    public class ModelComponent : BaseModelComponent
+    public partial class ModelComponent : BaseModelComponent
     {
         // RVA: 0x3771BF0 Offset: 0x37705F0 VA: 0x183771BF0
         public ModelComponent() { }

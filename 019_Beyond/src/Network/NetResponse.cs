@@ -4,7 +4,7 @@ namespace Beyond.Network
     /// One received packet: its parsed head, the buffer holding its body, the CRC-32 computed over
     /// the body, and the result code handed to the handlers (0 is success).
     /// </summary>
-    public struct NetResponse
+    public partial struct NetResponse
     {
         public int code;
 
