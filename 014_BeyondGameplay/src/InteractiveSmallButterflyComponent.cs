@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
     /// 小蝴蝶table
     /// </summary>
     [StartDependency(typeof(TriggerObserverComponent), false)]
-    public class InteractiveSmallButterflyComponent : InteractiveLogicBaseComponent
+    public partial class InteractiveSmallButterflyComponent : InteractiveLogicBaseComponent
     {
         #region Params
         private const string IS_HIDE = "is_hide";
@@ -118,7 +118,7 @@ namespace Beyond.Gameplay
             // through out.
             if (m_triggerDelayHandle > 0)
             {
-                Runtime.Timers.RemoveTimer(out m_triggerDelayHandle);
+                Runtime.Timers.RemoveTimer(ref m_triggerDelayHandle);
             }
         }
         #endregion

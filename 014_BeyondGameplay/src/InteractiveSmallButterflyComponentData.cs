@@ -7,7 +7,7 @@ namespace Beyond.Gameplay
 {
     [Serializable]
     [ComponentDataDefinition(typeof(InteractiveSmallButterflyComponent))]
-    public class InteractiveSmallButterflyComponentData : InteractiveCoreComponentData
+    public partial class InteractiveSmallButterflyComponentData : InteractiveCoreComponentData
     {
         public override InteractiveComponentType interactiveComponentType => InteractiveComponentType.SmallButterfly;
 

@@ -1,7 +1,15 @@
+using UnityEngine;
+
 namespace Beyond.Gameplay.Core
 {
     public abstract partial class InteractiveLogicBaseComponent
     {
+        /// <summary>The signals of the interactive entities.</summary>
+        protected EntitySignals ecs => EntitySignals.instance;
+
+        /// <summary>The object instanced for the entity (the entity's own object).</summary>
+        protected GameObject m_instancedObj => entity?.gameObject;
+
         /// <summary>The entity's parameters, as the logic holds them.</summary>
         protected ParamBlackboard entityParam => paramBlackboard;
 
