@@ -113,7 +113,7 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_int_ForMemoryPack 
         {
             // The tag chooses which concrete condition to read. Tags other than 0 to 2 throw below
             // instead of being skipped.
-            var num = reader.GetUnionTag3(Deserialize_3);
+            var num = reader.ReadUnionHeader();
             switch(num)
             {
                 case 2:reader.ReadValue(out Beyond_Gameplay_Conditions_OnGetItemOfTypeForMemoryPack v0);value = v0;break;

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay
+{
+    /// <summary>
+    /// Condition node that its MemoryPack wrapper (Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack) reads; declared nowhere else: the fields
+    /// that wrapper sets.
+    /// </summary>
+    [Serializable]
+    public class CheckSnapshotIdentifySuccess : GameConditionClient
+    {
+        [SerializeField]
+        public Param<string> __identifyGroupId__;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}

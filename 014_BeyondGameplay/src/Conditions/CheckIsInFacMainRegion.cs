@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Conditions
+{
+    /// <summary>
+    /// Condition node that its MemoryPack wrapper (Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack) reads; declared nowhere else: the fields
+    /// that wrapper sets.
+    /// </summary>
+    [Serializable]
+    public class CheckIsInFacMainRegion : GameConditionClient
+    {
+        [SerializeField]
+        public Param<bool> IsInFacMainRegion;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}

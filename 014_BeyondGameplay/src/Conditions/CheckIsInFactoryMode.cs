@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Conditions
+{
+    /// <summary>
+    /// Condition node that its MemoryPack wrapper (Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack) reads; declared nowhere else: the fields
+    /// that wrapper sets.
+    /// </summary>
+    [Serializable]
+    public class CheckIsInFactoryMode : GameConditionClient
+    {
+        [SerializeField]
+        public Param<bool> IsInFactoryMode;
+
+        public override void CollectParams(ref List<IParamBindable> paramList)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Beyond.Gameplay.Actions;
+
+namespace Beyond.Gameplay.Conditions
+{
+    /// <summary>
+    /// Condition node that its MemoryPack wrapper (Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack) reads; declared nowhere else: the fields
+    /// that wrapper sets.
+    /// </summary>
+    [Serializable]
+    public class CheckIsOpenSnapShot : GameConditionClientOnce<bool>
+    {
+        [SerializeField]
+        public Param<bool> isOpen;
+
+        public override bool value1 => default;
+    }
+}

@@ -1,0 +1,102 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+
+/// <summary>
+/// Wraps a CheckDramaticPerformanceBagFinish condition, union variant 15 of the client union: its wrapper was declared in no file, so no
+/// file gives its members: an object header of no members gives the condition, one that counts members
+/// takes the reader's unknown-members error; a null header gives null.
+/// </summary>
+public class Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish __realInstance;
+    protected new global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish __instance { get => __realInstance; set => __realInstance = value; }
+    private static bool s_init;
+
+    public Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack()
+    {
+        InitInstance(new global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish());
+    }
+
+    static Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    /// <summary>
+    /// Hands the instance to the base level too, so the base wrapper's GetValue returns it.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckDramaticPerformanceBagFinishFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormat();
+        }
+        return s_init;
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPackFormatter());
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack();
+        if (count != 0)
+        {
+            reader.ReadUnknownProperties(count);
+        }
+    }
+
+    public class Beyond_Gameplay_CheckDramaticPerformanceBagFinishFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckDramaticPerformanceBagFinish value)
+        {
+            Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack wrapper = null;
+            Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack value)
+        {
+            Beyond_Gameplay_CheckDramaticPerformanceBagFinishForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+
+/// <summary>
+/// Wraps a CheckPlayerGender condition, union variant 23 of the client union: its wrapper was declared in no file, so no
+/// file gives its members: an object header of no members gives the condition, one that counts members
+/// takes the reader's unknown-members error; a null header gives null.
+/// </summary>
+public class Beyond_Gameplay_CheckPlayerGenderForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_CheckPlayerGenderForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.CheckPlayerGender __realInstance;
+    protected new global::Beyond.Gameplay.CheckPlayerGender __instance { get => __realInstance; set => __realInstance = value; }
+    private static bool s_init;
+
+    public Beyond_Gameplay_CheckPlayerGenderForMemoryPack()
+    {
+        InitInstance(new global::Beyond.Gameplay.CheckPlayerGender());
+    }
+
+    static Beyond_Gameplay_CheckPlayerGenderForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    /// <summary>
+    /// Hands the instance to the base level too, so the base wrapper's GetValue returns it.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.CheckPlayerGender instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.CheckPlayerGender GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckPlayerGenderFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormat();
+        }
+        return s_init;
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_CheckPlayerGenderForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckPlayerGenderForMemoryPackFormatter());
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckPlayerGenderForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_CheckPlayerGenderForMemoryPack();
+        if (count != 0)
+        {
+            reader.ReadUnknownProperties(count);
+        }
+    }
+
+    public class Beyond_Gameplay_CheckPlayerGenderFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckPlayerGender>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CheckPlayerGender value)
+        {
+            Beyond_Gameplay_CheckPlayerGenderForMemoryPack wrapper = null;
+            Beyond_Gameplay_CheckPlayerGenderForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_CheckPlayerGenderForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_CheckPlayerGenderForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckPlayerGenderForMemoryPack value)
+        {
+            Beyond_Gameplay_CheckPlayerGenderForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+
+/// <summary>
+/// Wraps a CheckIsWeaponEquipped condition, union variant 45 of the client union: its wrapper was declared in no file, so no
+/// file gives its members: an object header of no members gives the condition, one that counts members
+/// takes the reader's unknown-members error; a null header gives null.
+/// </summary>
+public class Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped __realInstance;
+    protected new global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped __instance { get => __realInstance; set => __realInstance = value; }
+    private static bool s_init;
+
+    public Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack()
+    {
+        InitInstance(new global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped());
+    }
+
+    static Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    /// <summary>
+    /// Hands the instance to the base level too, so the base wrapper's GetValue returns it.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_CheckIsWeaponEquippedFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormat();
+        }
+        return s_init;
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPackFormatter());
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack();
+        if (count != 0)
+        {
+            reader.ReadUnknownProperties(count);
+        }
+    }
+
+    public class Beyond_Gameplay_Conditions_CheckIsWeaponEquippedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.CheckIsWeaponEquipped value)
+        {
+            Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack wrapper = null;
+            Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack value)
+        {
+            Beyond_Gameplay_Conditions_CheckIsWeaponEquippedForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+
+/// <summary>
+/// Wraps a OnUILevelMapEnterLevel condition, union variant 95 of the client union and 56 of the client-once union: its wrapper was declared in no file, so no
+/// file gives its members: an object header of no members gives the condition, one that counts members
+/// takes the reader's unknown-members error; a null header gives null.
+/// </summary>
+public class Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack>, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel __realInstance;
+    protected new global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel __instance { get => __realInstance; set => __realInstance = value; }
+    private static bool s_init;
+
+    public Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack()
+    {
+        InitInstance(new global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel());
+    }
+
+    static Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack()
+    {
+        RegisterFormatter();
+    }
+
+    /// <summary>
+    /// Hands the instance to the base level too, so the base wrapper's GetValue returns it.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool EmptyInit()
+    {
+        return true;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelFormatter());
+    }
+
+    public new static bool Init()
+    {
+        if (!s_init)
+        {
+            s_init = true;
+            RegisterFormat();
+        }
+        return s_init;
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public new static void RegisterFormatter()
+    {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPackFormatter());
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack();
+        if (count != 0)
+        {
+            reader.ReadUnknownProperties(count);
+        }
+    }
+
+    public class Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnUILevelMapEnterLevel value)
+        {
+            Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack wrapper = null;
+            Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
+        }
+    }
+
+    [MemoryPack.Internal.Preserve]
+    private sealed class Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack>
+    {
+        [MemoryPack.Internal.Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack value)
+        {
+            Beyond_Gameplay_Conditions_OnUILevelMapEnterLevelForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Middle wrapper of the client-once conditions that compare (bool): the client-once union names it, and
+/// its own union picks the concrete condition by tag (as the ClientOnce&lt;int&gt; wrapper does); an unknown tag
+/// is an error, a null union header gives null.
+/// </summary>
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack))]
+[MemoryPackUnion(1, typeof(Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack))]
+public abstract class Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+{
+    private global::Beyond.Gameplay.GameConditionClientOnce<bool> __realInstance;
+    private static bool s_init;
+
+    protected new global::Beyond.Gameplay.GameConditionClientOnce<bool> __instance { get => __realInstance; set => __realInstance = value; }
+
+    static Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack()
+    {
+        Init();
+    }
+
+    protected Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack()
+    {
+    }
+
+    public new static bool EmptyInit()
+    {
+        return false;
+    }
+
+    public new static void RegisterFormat()
+    {
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPackFormatter());
+    }
+
+    /// <summary>
+    /// Hands the instance to the base level too, so the base wrapper's GetValue returns it.
+    /// </summary>
+    public void InitInstance(global::Beyond.Gameplay.GameConditionClientOnce<bool> instance)
+    {
+        __instance = instance;
+        base.InitInstance(instance);
+    }
+
+    public new global::Beyond.Gameplay.GameConditionClientOnce<bool> GetValue()
+    {
+        return __instance;
+    }
+
+    public new static bool Init()
+    {
+        if (s_init)
+        {
+            return true;
+        }
+        s_init = true;
+        RegisterFormat();
+        return true;
+    }
+
+    [Preserve]
+    public new static void RegisterFormatter()
+    {
+        Init();
+    }
+
+    [Preserve]
+    private sealed class Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack>
+    {
+        /// <summary>
+        /// The same pairs as the MemoryPackUnion attributes above.
+        /// </summary>
+        private static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>()
+        {
+                { typeof(Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack), 0 },
+                { typeof(Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack), 1 },
+        };
+
+        [Preserve]
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack value)
+        {
+            if (!reader.TryReadUnionHeader(out ushort tag))
+            {
+                value = null;
+                return;
+            }
+            switch (tag)
+            {
+                case 0:
+                    reader.ReadValue(out Beyond_Gameplay_Conditions_CheckIsOpenSnapShotForMemoryPack v0);
+                    value = v0;
+                    break;
+                case 1:
+                    reader.ReadValue(out Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack v1);
+                    value = v1;
+                    break;
+                default:
+                    throw new MemoryPackSerializationException("Can not find union type in current formatter \nType: Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack \nArgs: DeserializeMode.Normal");
+            }
+        }
+    }
+}
