@@ -36,7 +36,7 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     /// </summary>
     protected new global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen __instance { get => __realInstance; set => __realInstance = value; }
 
-    public Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack() : base(new(new global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen())) { }
+    public Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack() : base(new global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen()) { }
 
     public void InitInstance(global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen instance) { }
 

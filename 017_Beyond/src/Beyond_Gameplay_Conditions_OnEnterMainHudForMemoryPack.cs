@@ -23,7 +23,7 @@ public class Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack : Beyond_Gam
     /// Always builds a new OnEnterMainHud for the base wrapper, so GetValue never returns null
     /// after construction.
     /// </summary>
-    public Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack() : base(new(new global::Beyond.Gameplay.Conditions.OnEnterMainHud())) { }
+    public Beyond_Gameplay_Conditions_OnEnterMainHudForMemoryPack() : base(new global::Beyond.Gameplay.Conditions.OnEnterMainHud()) { }
 
     public void InitInstance(global::Beyond.Gameplay.Conditions.OnEnterMainHud instance) { }
 

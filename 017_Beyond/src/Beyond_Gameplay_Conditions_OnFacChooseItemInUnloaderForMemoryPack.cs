@@ -28,7 +28,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     /// </summary>
     protected new global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader __instance { get => __realInstance; set => __realInstance = value; }
 
-    public Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack() : base(new(new global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader())) { }
+    public Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack() : base(new global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader()) { }
 
     public void InitInstance(global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader instance) { }
 

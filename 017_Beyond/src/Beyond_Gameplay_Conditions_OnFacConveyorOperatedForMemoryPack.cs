@@ -32,7 +32,7 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     /// </summary>
     protected new global::Beyond.Gameplay.Conditions.OnFacConveyorOperated __instance { get => __realInstance; set => __realInstance = value; }
 
-    public Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack() : base(new(new global::Beyond.Gameplay.Conditions.OnFacConveyorOperated())) { }
+    public Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack() : base(new global::Beyond.Gameplay.Conditions.OnFacConveyorOperated()) { }
 
     public void InitInstance(global::Beyond.Gameplay.Conditions.OnFacConveyorOperated instance) { }
 

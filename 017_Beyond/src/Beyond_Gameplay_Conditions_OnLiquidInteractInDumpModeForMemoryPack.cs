@@ -15,7 +15,7 @@ using Beyond.Gameplay.Actions;
 /// Wraps one OnLiquidInteractInDumpMode condition so it can be read back from a MemoryPack stream;
 /// the wrapped object and its hash are kept in step by InitInstance.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Conditions.OnLiquidInteractInDumpMode __realInstance;
 

@@ -15,7 +15,7 @@ using Beyond.Gameplay.Actions;
 /// Wraps one OnMailHasLostItem condition for MemoryPack reading; the wrapped object and its hash
 /// are kept in step by InitInstance.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Conditions.OnMailHasLostItem __realInstance;
 

@@ -14,7 +14,7 @@ using Beyond.Gameplay.Actions;
 /// <summary>
 /// Wraps one OnMixPoolSelectFinish condition for MemoryPack reading and keeps its hash current.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack : Beyond_Gameplay_GameConditionClientOnceForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Conditions.OnMixPoolSelectFinish __realInstance;
 

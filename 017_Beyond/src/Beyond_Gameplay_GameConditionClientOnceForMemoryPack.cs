@@ -77,7 +77,7 @@ using MemoryPack.Internal;
 [MemoryPackUnion(65, typeof(Beyond_Gameplay_GameConditionClientOnce_string_int_bool_ForMemoryPack))]
 [MemoryPackUnion(66, typeof(Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack))]
 [MemoryPackUnion(67, typeof(Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack))]
-public abstract class Beyond_Gameplay_GameConditionClientOnceForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_GameConditionClientOnceForMemoryPack : Beyond_Gameplay_GameConditionClientForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     // Static constructor; any registration it triggers runs once per AppDomain, before the first
     // use of the type.
@@ -93,14 +93,16 @@ public abstract class Beyond_Gameplay_GameConditionClientOnceForMemoryPack : Bey
 
 	// The wrapped game object. Derived wrappers read and write it; __realInstance is its backing
 	// field.
-	protected GameConditionClientOnce __instance
+	protected new GameConditionClientOnce __instance
 	{
 		get
 		{
-			return default(GameConditionClientOnce);
+			return __realInstance;
 		}
 		set
 		{
+			base.__instance = value;
+			__realInstance = value;
 		}
 	}
 
@@ -117,11 +119,12 @@ public abstract class Beyond_Gameplay_GameConditionClientOnceForMemoryPack : Bey
 	// Binds this wrapper to an existing game instance, so that GetValue returns that instance.
 	public void InitInstance(GameConditionClientOnce instance)
     {
+		__instance = instance;
 	}
 
 	public GameConditionClientOnce GetValue()
     {
-	    return default(GameConditionClientOnce);
+	    return __instance;
     }
 
 	// Registers this wrapper's formatters. It returns a bool so the call can be used to set a

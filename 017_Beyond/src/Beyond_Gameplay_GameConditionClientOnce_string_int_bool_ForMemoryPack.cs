@@ -26,6 +26,24 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_string_int_bool_Fo
     {
     }
 
+    /// <summary>
+    /// The case wrappers that make their condition as they are made hand it here.
+    /// </summary>
+    protected Beyond_Gameplay_GameConditionClientOnce_string_int_bool_ForMemoryPack(global::Beyond.Gameplay.GameConditionClientOnce<string, int, bool> instance)
+    {
+        InitInstance(instance);
+    }
+
+    /// <summary>
+    /// Reads this level's part of the condition (GameCondition's own serialized fields) onto the condition the
+    /// wrapper holds; the case wrappers call it for their base part.
+    /// </summary>
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_GameConditionClientOnce_string_int_bool_ForMemoryPack value)
+    {
+        Beyond_Gameplay_GameConditionClientOnceForMemoryPack baseValue = value;
+        Beyond_Gameplay_GameConditionClientOnceForMemoryPack.Deserialize(ref reader, ref baseValue);
+    }
+
     public new static bool EmptyInit()
     {
         return false;

@@ -5,7 +5,7 @@ using MemoryPack;
 
 // Wrapper base of every condition wrapper (client, server and both-sided ones): it binds the
 // wrapped GameCondition and reads the fields that GameCondition itself keeps serialized.
-public abstract class Beyond_Gameplay_GameConditionForMemoryPack
+public abstract partial class Beyond_Gameplay_GameConditionForMemoryPack
 {
     private GameCondition __realInstance;
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Conditions
 	/// animation flag.
 	/// </summary>
 	[Serializable]
-	public class OnDungeonCommonEntryPanelOpen : GameConditionClientOnce<string, bool>
+	public partial class OnDungeonCommonEntryPanelOpen : GameConditionClientOnce<string, bool>
 	{
 		public override string value1
 		{

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Conditions
 	/// Condition that fires once when an item is chosen in an unloader.
 	/// </summary>
 	[Serializable]
-	public class OnFacChooseItemInUnloader : GameConditionClientOnce<string>
+	public partial class OnFacChooseItemInUnloader : GameConditionClientOnce<string>
 	{
 		public override string value1
 		{

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Conditions
 	/// position.
 	/// </summary>
 	[Serializable]
-	public class OnFacConveyorOperated : GameConditionClientOnce<bool, Vector2Int>
+	public partial class OnFacConveyorOperated : GameConditionClientOnce<bool, Vector2Int>
 	{
 		public override bool value1
 		{

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Conditions
 	/// needCheck property.
 	/// </summary>
 	[Serializable]
-	public class OnFacPlaceBuilding : GameConditionClientOnce<string>
+	public partial class OnFacPlaceBuilding : GameConditionClientOnce<string>
 	{
 		public override string value1
 		{

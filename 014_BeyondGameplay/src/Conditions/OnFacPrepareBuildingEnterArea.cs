@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Conditions;
 /// and angle, and with the Param fields below.
 /// </summary>
 [Serializable]
-public class OnFacPrepareBuildingEnterArea : GameConditionClientOnce<string, Vector3, float, float>
+public partial class OnFacPrepareBuildingEnterArea : GameConditionClientOnce<string, Vector3, float, float>
 {
 	[SerializeField]
 	public Param<string> _buildingId;

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Conditions;
 /// int.
 /// </summary>
 [Serializable]
-public class OnGeneralAbilityHover : GameConditionClientOnce<int>
+public partial class OnGeneralAbilityHover : GameConditionClientOnce<int>
 {
 	[SerializeField]
 	public Param<GeneralAbilityType> _abilityType;

@@ -5,7 +5,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// Registration helpers that wrappers call from their RegisterFormat.
     /// </summary>
-    public static class BeyondMemoryPackExtend
+    public static partial class BeyondMemoryPackExtend
     {
         /// <summary>
         /// Registers a new TFormatter for the type it formats (the gameplay type that TWrapper

@@ -3,7 +3,7 @@ namespace Beyond.MemoryPack
     /// <summary>
     /// Marker for wrappers that deserialize into a wrapped object.
     /// </summary>
-    public interface IMemoryPackDeSerializeWrapper
+    public partial interface IMemoryPackDeSerializeWrapper
     {
         // The members readers call through the interface; default bodies for the wrappers that
         // have no such member of their own.

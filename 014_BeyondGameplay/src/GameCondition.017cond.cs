@@ -1,0 +1,13 @@
+namespace Beyond.Gameplay
+{
+    public abstract partial class GameCondition
+    {
+        /// <summary>
+        /// The condition's hash as its MemoryPack wrappers keep it: the stable hash of its uniqueId (0 when it has none).
+        /// </summary>
+        public int GetHash()
+        {
+            return uniqueId == null ? 0 : CryptUtils.StringToHashStable(uniqueId);
+        }
+    }
+}
