@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Beyond.Gameplay.Actions;
+using Beyond.GEnums;
 
 namespace Beyond.Gameplay
 {
@@ -12,6 +13,18 @@ namespace Beyond.Gameplay
     [Serializable]
     public class CharCurStamina : GameConditionClient
     {
+        public string charId;
+
+        public CompareOperator comparer;
+
+        public int stamina;
+
+        /// <summary>A new condition for its MemoryPack reader to fill.</summary>
+        public static CharCurStamina Create()
+        {
+            return new CharCurStamina();
+        }
+
         public override void CollectParams(ref List<IParamBindable> paramList)
         {
         }

@@ -12,6 +12,14 @@ namespace Beyond.Gameplay
     [Serializable]
     public class CharDailyGiftFriendshipIncreaseMax : GameConditionClient
     {
+        public string charId;
+
+        /// <summary>A new condition for its MemoryPack reader to fill.</summary>
+        public static CharDailyGiftFriendshipIncreaseMax Create()
+        {
+            return new CharDailyGiftFriendshipIncreaseMax();
+        }
+
         public override void CollectParams(ref List<IParamBindable> paramList)
         {
         }

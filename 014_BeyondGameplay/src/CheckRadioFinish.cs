@@ -13,7 +13,10 @@ namespace Beyond.Gameplay
     public class CheckRadioFinish : GameConditionClient
     {
         [SerializeField]
-        public Param<string> __radioId__;
+        public Param<string> radioId;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<string> __radioId__ { get => radioId; set => radioId = value; }
 
         public override void CollectParams(ref List<IParamBindable> paramList)
         {

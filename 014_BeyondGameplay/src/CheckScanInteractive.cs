@@ -14,10 +14,16 @@ namespace Beyond.Gameplay
     public class CheckScanInteractive : GameConditionClient
     {
         [SerializeField]
-        public Param<EntityPtr> __entity__;
+        public Param<EntityPtr> entity;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<EntityPtr> __entity__ { get => entity; set => entity = value; }
 
         [SerializeField]
-        public Param<string> __levelId__;
+        public Param<string> levelId;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<string> __levelId__ { get => levelId; set => levelId = value; }
 
         public override void CollectParams(ref List<IParamBindable> paramList)
         {

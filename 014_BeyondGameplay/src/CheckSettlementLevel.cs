@@ -14,13 +14,22 @@ namespace Beyond.Gameplay
     public class CheckSettlementLevel : GameConditionClient
     {
         [SerializeField]
-        public Param<CompareOperator> __comparer__;
+        public Param<CompareOperator> comparer;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<CompareOperator> __comparer__ { get => comparer; set => comparer = value; }
 
         [SerializeField]
-        public Param<int> __level__;
+        public Param<int> level;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<int> __level__ { get => level; set => level = value; }
 
         [SerializeField]
-        public Param<string> __settlementId__;
+        public Param<string> settlementId;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<string> __settlementId__ { get => settlementId; set => settlementId = value; }
 
         public override void CollectParams(ref List<IParamBindable> paramList)
         {

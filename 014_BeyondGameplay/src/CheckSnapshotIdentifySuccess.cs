@@ -13,7 +13,10 @@ namespace Beyond.Gameplay
     public class CheckSnapshotIdentifySuccess : GameConditionClient
     {
         [SerializeField]
-        public Param<string> __identifyGroupId__;
+        public Param<string> identifyGroupId;
+
+        // The name its MemoryPack wrapper sets.
+        public Param<string> __identifyGroupId__ { get => identifyGroupId; set => identifyGroupId = value; }
 
         public override void CollectParams(ref List<IParamBindable> paramList)
         {

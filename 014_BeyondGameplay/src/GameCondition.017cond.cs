@@ -9,5 +9,11 @@ namespace Beyond.Gameplay
         {
             return uniqueId == null ? 0 : CryptUtils.StringToHashStable(uniqueId);
         }
+
+        /// <summary>
+        /// Whether the condition went back to a pool (the pooled condition wrappers take a fresh one then); no
+        /// pool in this build takes conditions back, so nothing sets it.
+        /// </summary>
+        public bool IsRecycled { get; set; }
     }
 }

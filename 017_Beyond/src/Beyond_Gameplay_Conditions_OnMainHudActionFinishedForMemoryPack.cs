@@ -15,7 +15,7 @@ using Beyond.Gameplay.Actions;
 /// Wrapper for OnMainHudActionFinished. Unlike the other conditions, its body carries one
 /// serialized field, an interrupt Param&lt;bool&gt;.
 /// </summary>
-public class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack : Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack : Beyond_Gameplay_GameConditionClientOnce_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Conditions.OnMainHudActionFinished __realInstance;
 

@@ -120,7 +120,7 @@ using Object = UnityEngine.Object;
 [MemoryPackUnion(106, typeof(Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack))]
 [MemoryPackUnion(107, typeof(Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack))]
 [MemoryPackUnion(108, typeof(Beyond_Gameplay_InMainHudForMemoryPack))]
-public abstract class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_Gameplay_GameConditionForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_GameConditionClientForMemoryPack : Beyond_Gameplay_GameConditionForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     // This holds the live condition object this wrapper stands for, typed as the client condition.
     // It is written only through the __instance setter.

@@ -23,6 +23,11 @@ public abstract class Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPa
 
     protected new global::Beyond.Gameplay.GameConditionClientOnce<string> __instance { get => __realInstance; set => __realInstance = value; }
 
+    /// <summary>
+    /// The string param a case wrapper reads for this level (the unloader-panel wrapper's selected item id).
+    /// </summary>
+    protected global::Beyond.Gameplay.Actions.Param<string> BackingField { get; set; }
+
     static Beyond_Gameplay_GameConditionClientOnce_string_ForMemoryPack()
     {
         Init();

@@ -14,7 +14,7 @@ using UnityEngine;
 自动生成
 *******************************************************************/
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Conditions_OnFacPrepareBuildingEnterAreaForMemoryPack))]
-public abstract class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
+public abstract partial class Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack : global::Beyond_Gameplay_GameConditionClientOnceForMemoryPack,  global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 , global::MemoryPack.IMemoryPackFormatterRegister //动态实现
 {
     /// <summary>

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Conditions;
 /// finishes.
 /// </summary>
 [Serializable]
-public class OnMainHudActionFinished : GameConditionClientOnce<bool>
+public partial class OnMainHudActionFinished : GameConditionClientOnce<bool>
 {
 	[SerializeField]
 	public Param<bool> _isInterrupt;

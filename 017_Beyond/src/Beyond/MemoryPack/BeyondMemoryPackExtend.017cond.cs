@@ -23,5 +23,14 @@ namespace Beyond.MemoryPack
                 reader.ReadUnknownProperties(count);
             }
         }
+
+        /// <summary>
+        /// The fork checked the enum formatters it had injected against the value a reader passes (the generic
+        /// condition wrappers pass the client's game scene); MemoryPack.Core 1.22.0 builds enum formatters itself,
+        /// so there is nothing to check.
+        /// </summary>
+        public static void CheckEnumValue<T>(T value)
+        {
+        }
     }
 }

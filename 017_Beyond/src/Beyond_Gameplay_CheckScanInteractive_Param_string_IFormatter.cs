@@ -1,0 +1,6 @@
+/// <summary>
+/// The formatter CheckScanInteractive's wrapper registers for its Param&lt;string&gt; members (see ConditionParamFormatter).
+/// </summary>
+public sealed class Beyond_Gameplay_CheckScanInteractive_Param_string_IFormatter : ConditionParamFormatter<string>
+{
+}
