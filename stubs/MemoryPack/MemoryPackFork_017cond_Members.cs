@@ -53,4 +53,29 @@ public static class MemoryPackFork017condMembers
     public static void Inject_DeSerialized(ref this MemoryPackReader reader, object value)
     {
     }
+
+    /// <summary>
+    /// The fork's keyed read starts with the names of the members written, as one string: gives its UTF-8
+    /// bytes (empty for a null string).
+    /// </summary>
+    public static void DangerousGetEncodedStringSpan(ref this MemoryPackReader reader, out Span<byte> span)
+    {
+        var names = reader.ReadString();
+        span = names == null ? Span<byte>.Empty : System.Text.Encoding.UTF8.GetBytes(names);
+    }
+
+    /// <summary>
+    /// The member header ahead of a member the reader does not know: its byte count, so it can be skipped.
+    /// </summary>
+    public static MemoryPackNextMemberHeader GetNextMemberHeader(ref this MemoryPackReader reader)
+        => new MemoryPackNextMemberHeader(reader.ReadValue<int>());
+
+    extension<T>(MemoryPackFormatter<T> formatter)
+    {
+        /// <summary>
+        /// The width of each member name in a keyed read's name string; 0: the names are not of one width but
+        /// separated (see Beyond.MemoryPack.OrdinalStringScoreTable).
+        /// </summary>
+        public int FixedStringLength => 0;
+    }
 }
