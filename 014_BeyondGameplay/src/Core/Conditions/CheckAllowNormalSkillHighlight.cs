@@ -6,12 +6,12 @@ namespace Beyond.Gameplay.Core.Conditions;
 /// <summary>
 /// Ability condition gating whether normal-skill highlighting is allowed for the target.
 /// </summary>
-public class CheckAllowNormalSkillHighlight : AbilityAction<CheckAllowNormalSkillHighlight.Data>
+public partial class CheckAllowNormalSkillHighlight : AbilityAction<CheckAllowNormalSkillHighlight.Data>
 {
   protected override AbilityAction.ExecuteReturnType executeReturnType => default;
 
   [Serializable]
-  public class Data : AbilityAction.AbilityActionData
+  public partial class Data : AbilityAction.AbilityActionData
   {
     public override Type actionType => null;
 
