@@ -1,7 +1,7 @@
 using MemoryPack;
 using MemoryPack.Internal;
 
-public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public class Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack : Beyond.MemoryPack.Beyond_Gameplay_View_CameraControlModuleConfigForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_View_CameraControlWaterLimitConfigForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Wrapped config instance; __instance, InitInstance and GetValue all read or write this same

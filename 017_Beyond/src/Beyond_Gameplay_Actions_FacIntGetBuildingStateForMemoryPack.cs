@@ -94,8 +94,9 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
             value = new global::Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack();
         }
 
-        // ReadPackable fills the members first, and DeSerialize then runs on the filled adapter.
-        reader.ReadPackable(ref value);
+        // ReadValue fills the members through the registered wrapper formatter (ReadPackable would call this same
+        // method again), and DeSerialize then runs on the filled adapter.
+        reader.ReadValue(ref value);
         value.DeSerialize();
     }
 

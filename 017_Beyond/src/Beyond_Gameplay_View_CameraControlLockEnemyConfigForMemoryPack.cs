@@ -216,7 +216,7 @@ public class Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack : Be
             var pos = reader.GetConsumedByteLength(); 
             MemoryPackSerializer.Deserialize(ref reader, ref __instance);
             
-            value = __instance.GetValue();
+            value = __instance;
 
             // Same length-byte skip as the outer formatter; keep both in step if the layout
             // changes.
@@ -241,7 +241,7 @@ public class Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack : Be
         ref var __instance = ref reader.GetValueAsRef<Beyond_Gameplay_View_CameraControlLockEnemyConfigForMemoryPack>();
         var pos = reader.GetConsumedByteLength(); 
         MemoryPackSerializer.Deserialize(ref reader, ref __instance);
-        value = __instance.GetValue();
+        value = __instance;
 
         // Resumes after the stored length, not after what Deserialize consumed.
         reader.AdvanceToStart(pos + reader.GetByteSpan()[pos]);

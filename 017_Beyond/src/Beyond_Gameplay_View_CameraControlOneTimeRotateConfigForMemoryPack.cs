@@ -5,7 +5,6 @@ using FactoryUnsafe.Gameplay.Beyond;
 
 using Beyond.MemoryPack;
 using Beyond.MemoryPack.Internal;
-using Beyond.XLua;
 
 using Beyond.Gameplay.View;
 using Beyond.Common;
@@ -166,7 +165,7 @@ public class Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack 
             var pos = reader.GetConsumedByteLength(); 
             MemoryPackSerializer.Deserialize(ref reader, ref __instance);
             
-            value = __instance.GetValue();
+            value = __instance;
 
             // Same resync rule as the outer formatter; both must match the written layout.
             reader.AdvanceToStart(pos + reader.GetByteSpan()[pos]);
@@ -190,7 +189,7 @@ public class Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack 
         ref var __instance = ref reader.GetValueAsRef<Beyond_Gameplay_View_CameraControlOneTimeRotateConfigForMemoryPack>();
         var pos = reader.GetConsumedByteLength(); 
         MemoryPackSerializer.Deserialize(ref reader, ref __instance);
-        value = __instance.GetValue();
+        value = __instance;
 
         // Ends at the stored length regardless of how far the body read went.
         reader.AdvanceToStart(pos + reader.GetByteSpan()[pos]);

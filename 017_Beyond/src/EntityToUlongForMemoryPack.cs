@@ -25,7 +25,7 @@ using global::MemoryPack.Internal;
 [MemoryPack.MemoryPackUnion((ushort)12, typeof(global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack))]
 [MemoryPack.MemoryPackUnion((ushort)13, typeof(global::Beyond_Gameplay_EntityToUlongForMemoryPack))]
 [MemoryPack.MemoryPackUnion((ushort)9, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     // The wrapped game object that deserialization rebuilds. It stays null until
     // InitInstance(instance) sets it or a derived wrapper fills it.

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class EntityListGetValue : Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr>
+    public partial class EntityListGetValue : Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.EntityPtr>
     {
         [SerializeField]
         public global::Beyond.Gameplay.Actions.Param<int> _index;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter that yields a FacBuildingState for the building with the given factory instance id.
     /// </summary>
     [Serializable]
-    public class FacIntGetBuildingState : PureGetter<FacBuildingState>
+    public partial class FacIntGetBuildingState : PureGetter<FacBuildingState>
     {
         [SerializeField]
         public Param<uint> _factoryInstId;

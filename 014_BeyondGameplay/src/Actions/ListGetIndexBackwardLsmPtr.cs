@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// MemoryPack wrapper in 017 fills it.
     /// </summary>
     [Serializable]
-    public class ListGetIndexBackwardLsmPtr : ListGetIndexBackward<Beyond.Gameplay.Core.LsmPtr>
+    public partial class ListGetIndexBackwardLsmPtr : ListGetIndexBackward<Beyond.Gameplay.Core.LsmPtr>
     {
     }
 }

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.View
 	/// </summary>
 	[Serializable]
 	[Token(Token = "0x02001C2F")]
-	public class CameraControlLockEnemyConfig : CameraControlLockAimConfig
+	public partial class CameraControlLockEnemyConfig : CameraControlLockAimConfig
 	{
 		// Fields
 		[Token(Token = "0x04007243")] [FieldOffset(Offset = "0x38")] public MountPoint mountPoint;

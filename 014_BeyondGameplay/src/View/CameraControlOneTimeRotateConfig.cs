@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.View;
 /// <summary>
 /// Settings for a single scripted rotation by totalAngle over duration.
 /// </summary>
-public class CameraControlOneTimeRotateConfig : CameraControlModuleConfig
+public partial class CameraControlOneTimeRotateConfig : CameraControlModuleConfig
 {
 	/// <summary>
 	/// Additive keeps player input on top of the rotation, InputBreakRotation stops the rotation,
