@@ -38,6 +38,21 @@ public partial class Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack : global::
     }
     static bool s_init = false;
     /// <summary>
+    /// The node slot that the ___entityPtr__ setter fills: the node's _entityPtr.
+    /// </summary>
+    private global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr> ___entityPtr
+    {
+        set => __instance._entityPtr = value;
+    }
+
+    /// <summary>
+    /// Gives a new wrapper its own NpcIdGetter, so the member setters have a node to write to.
+    /// </summary>
+    public void InitInstance()
+    {
+        InitInstance(new global::Beyond.Gameplay.Actions.NpcIdGetter());
+    }
+    /// <summary>
     /// Public and parameterless so the formatters can create instances with new.
     /// </summary>
     public Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack()
@@ -162,6 +177,21 @@ public partial class Beyond_Gameplay_Actions_NpcProxyGetterForMemoryPack : globa
         }
     }
     static bool s_init = false;
+    /// <summary>
+    /// The node slot that the ___targetProxy__ setter fills: the node's _targetProxy.
+    /// </summary>
+    private global::Beyond.Gameplay.Actions.Param<string> ___targetProxy
+    {
+        set => __instance._targetProxy = value;
+    }
+
+    /// <summary>
+    /// Gives a new wrapper its own NpcProxyGetter, so the member setters have a node to write to.
+    /// </summary>
+    public void InitInstance()
+    {
+        InitInstance(new global::Beyond.Gameplay.Actions.NpcProxyGetter());
+    }
     /// <summary>
     /// Public and parameterless so the formatters can construct it with new.
     /// </summary>
