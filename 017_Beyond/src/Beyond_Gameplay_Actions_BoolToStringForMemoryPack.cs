@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 
 #pragma warning disable CS0108
 
-public class Beyond_Gameplay_Actions_BoolToStringForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolToStringForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolToStringForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolToStringForMemoryPack>, IMemoryPackFormatterRegister
 {
     private BoolToString __realInstance;
     protected new BoolToString __instance { get => __realInstance; set => __realInstance = value; }

@@ -9,7 +9,7 @@ using UnityEngine.Rendering;
 /// Wrapper that rebuilds a DebugGetContextDebugKey from MemoryPack data; the wrapped action lives
 /// in __realInstance and is replaced on each successful read.
 /// </summary>
-public unsafe class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
+public unsafe partial class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
 {
     public Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack()
     {

@@ -9,7 +9,7 @@ using UnityEngine.Rendering;
 /// Wrapper for GetCharacterTemplateId; besides the inherited string return value it carries one
 /// entity parameter.
 /// </summary>
-public unsafe class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
+public unsafe partial class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
 {
     public Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack()
     {

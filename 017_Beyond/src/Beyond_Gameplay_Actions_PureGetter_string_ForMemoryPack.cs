@@ -47,7 +47,7 @@ using MemoryPack.Internal;
 [MemoryPackUnion((ushort)35, typeof(global::Beyond_Gameplay_Actions_StringGetterIntToStringForMemoryPack))]
 [MemoryPackUnion((ushort)36, typeof(global::Beyond_Gameplay_Actions_StringListGetValueForMemoryPack))]
 [MemoryPackUnion((ushort)37, typeof(global::Beyond_Gameplay_Actions_WaterVolumeGetTypeForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack : Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack : Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private PureGetter<string> __realInstance;
     // Hides the base class's __instance with one typed as PureGetter<string>. The base property
@@ -204,20 +204,20 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack : 
             __typeToTag.Add(typeof(GetCurDungeonId), (ushort)0x08);
             __typeToTag.Add(typeof(GetDropRarity), (ushort)0x09);
             __typeToTag.Add(typeof(GetDungeonNameById), (ushort)0x0a);
-            __typeToTag.Add(typeof(GetInteractiveProperty_string), (ushort)0x0b);
-            __typeToTag.Add(typeof(GetInteractiveProperty), (ushort)0x0c);
-            __typeToTag.Add(typeof(GetLevelScriptPropertyGeneric_string), (ushort)0x0d);
-            __typeToTag.Add(typeof(GetLevelScriptPropertyGeneric), (ushort)0x0e);
+            __typeToTag.Add(typeof(GetInteractiveProperty<string>), (ushort)0x0b);
+            __typeToTag.Add(typeof(GetInteractivePropertyString), (ushort)0x0c);
+            __typeToTag.Add(typeof(GetLevelScriptPropertyGeneric<string>), (ushort)0x0d);
+            __typeToTag.Add(typeof(GetLevelScriptPropertyGenericString), (ushort)0x0e);
             __typeToTag.Add(typeof(GetSpawnerGroupKeyOfEntity), (ushort)0x0f);
             __typeToTag.Add(typeof(GetSpawnerWaveKeyOfEntity), (ushort)0x10);
             __typeToTag.Add(typeof(GetTemplateId), (ushort)0x11);
-            __typeToTag.Add(typeof(Getter_string), (ushort)0x12);
+            __typeToTag.Add(typeof(Getter<string>), (ushort)0x12);
             __typeToTag.Add(typeof(GetterString), (ushort)0x13);
             __typeToTag.Add(typeof(LevelScriptPtrToString), (ushort)0x14);
-            __typeToTag.Add(typeof(ListGetRandomItem_string), (ushort)0x15);
+            __typeToTag.Add(typeof(ListGetRandomItem<string>), (ushort)0x15);
             __typeToTag.Add(typeof(ListGetRandomItemString), (ushort)0x16);
-            __typeToTag.Add(typeof(ListGetValue_string), (ushort)0x17);
-            __typeToTag.Add(typeof(ListGetValueBackward_string), (ushort)0x18);
+            __typeToTag.Add(typeof(ListGetValue<string>), (ushort)0x17);
+            __typeToTag.Add(typeof(ListGetValueBackward<string>), (ushort)0x18);
             __typeToTag.Add(typeof(ListGetValueBackwardString), (ushort)0x19);
             __typeToTag.Add(typeof(ListGetValueString), (ushort)0x1a);
             __typeToTag.Add(typeof(NpcIdGetter), (ushort)0x1b);

@@ -9,7 +9,7 @@ using MemoryPack;
 using DG.Tweening;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_StringListGetValueForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_StringListGetValueForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Backing field for the deserialized node; the setters below write to the node that FindNode
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : Beyond_Ga
         Init();
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_StringListGetValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListGetValueForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListGetValueForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListGetValueForMemoryPack value)

@@ -17,7 +17,7 @@ using MemoryPack.Internal;
 #nullable enable
 
 // Actions.GetDungeonNameById
-public class Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack>
+public partial class Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack>
     , MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
@@ -111,7 +111,7 @@ public class Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack : Beyond_Ga
 }
 
 // Actions.CheckLevelScriptStage
-public class Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack>
+public partial class Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack>
     , MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
@@ -225,7 +225,7 @@ public class Beyond_Gameplay_Actions_CheckLevelScriptStageForMemoryPack : Beyond
 }
 
 // Actions.GetActivityNewSeries
-public class Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack>
+public partial class Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack>
     , MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;
@@ -319,7 +319,7 @@ public class Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack : Beyond_
 }
 
 // Actions.GetLevelScriptPropertyBool
-public class Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack>
+public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_GetLevelScriptPropertyBoolForMemoryPack>
     , MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;

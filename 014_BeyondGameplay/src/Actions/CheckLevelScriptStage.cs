@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter that compares a linked level script's current stage with _value using _comparer.
     /// </summary>
     [System.Serializable]
-    public class CheckLevelScriptStage : PureGetter<bool>
+    public partial class CheckLevelScriptStage : PureGetter<bool>
     {
 
         //链接进来的LevelScript的PID

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
 {
     [HelpURL("https://docs.example/docx/context-debug-key")]
     [Serializable]
-    public class DebugGetContextDebugKey : PureGetter<string>
+    public partial class DebugGetContextDebugKey : PureGetter<string>
     {
         /// <summary>
         /// This always returns null as written, so anything that reads the key must accept a null

@@ -70,7 +70,7 @@ public partial class GetMountPointPosition : PureGetter<Vector3>
 /// String query that reads a value from the bound entity.
 /// </summary>
 [Serializable]
-public class GetTemplateId : PureGetter<string>
+public partial class GetTemplateId : PureGetter<string>
     {
         [SerializeField]
         public Param<EntityPtr> _entity;

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityToStringForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class EntityToString : PureGetter<string>
+    public partial class EntityToString : PureGetter<string>
     {
         [SerializeField]
         public global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr> _value;

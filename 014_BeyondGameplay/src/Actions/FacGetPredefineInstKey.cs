@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter that yields a string instance key for the given entity pointer.
     /// </summary>
     [Serializable]
-    public class FacGetPredefineInstKey : PureGetter<string>
+    public partial class FacGetPredefineInstKey : PureGetter<string>
     {
         [UnityEngine.SerializeField]
         public Param<EntityPtr> _entityPtr;

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter that maps a factory instance id to a string instance key.
     /// </summary>
     [Serializable]
-    public class FacIntGetDpInstKey : PureGetter<string>
+    public partial class FacIntGetDpInstKey : PureGetter<string>
     {
         [SerializeField]
         public Param<uint> _factoryInstId;

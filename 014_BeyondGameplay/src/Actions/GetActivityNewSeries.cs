@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Getter for the new series of the activity named by _activityId.
     /// </summary>
     [System.Serializable]
-    public class GetActivityNewSeries : PureGetter<string>
+    public partial class GetActivityNewSeries : PureGetter<string>
     {
 
         [UnityEngine.SerializeField]public Param<string> _activityId;

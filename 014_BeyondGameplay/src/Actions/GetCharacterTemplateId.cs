@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning a character's template id as a string.
 /// </summary>
 [Serializable]
-public class GetCharacterTemplateId : PureGetter<string>
+public partial class GetCharacterTemplateId : PureGetter<string>
 {
 	[SerializeField]
 	public Param<EntityPtr> _entity;

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions;
 /// Getter that yields the current dungeon id as a string.
 /// </summary>
 [Serializable]
-public class GetCurDungeonId : PureGetter<string>
+public partial class GetCurDungeonId : PureGetter<string>
 {
 	public override void CollectParams(ref List<IParamBindable> paramList)
 	{

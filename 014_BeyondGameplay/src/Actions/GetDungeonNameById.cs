@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions;
 /// Getter that yields the name of the dungeon whose id is in _dungeonId.
 /// </summary>
 [Serializable]
-public class GetDungeonNameById : PureGetter<string>
+public partial class GetDungeonNameById : PureGetter<string>
 {
 	[SerializeField]
 	public Param<string> _dungeonId;

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Actions
     /// Deprecated bool property getter; ConvertDeprecated moves its data into a newer node.
     /// </summary>
     [System.Serializable]
-    public class GetLevelScriptPropertyBool : PureGetter<bool>, INodeDeprecated
+    public partial class GetLevelScriptPropertyBool : PureGetter<bool>, INodeDeprecated
     {
 
         //目标的PID

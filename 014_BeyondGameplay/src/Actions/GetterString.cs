@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// fills it.
     /// </summary>
     [Serializable]
-    public class GetterString : Getter<string>
+    public partial class GetterString : Getter<string>
     {
     }
 }

@@ -25,7 +25,7 @@ public abstract partial class PureGetter<T> : PureGetter
 
 [Serializable]
 [SkipRename]
-public abstract class PureGetter : NodeBase, IParamSource
+public abstract partial class PureGetter : NodeBase, IParamSource
 {
     /// <summary>
     /// Implementers append their bindable params to paramList, which is passed by ref.

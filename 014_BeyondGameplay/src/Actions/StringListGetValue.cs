@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Pure getter node reading one string from a list by position.
 /// </summary>
 [System.Serializable]
-public class StringListGetValue : PureGetter<string>
+public partial class StringListGetValue : PureGetter<string>
 {
     [SerializeField]
     public Param<List<string>> _list;
