@@ -10,7 +10,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsStringForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsStringForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Wrapped game object; it stays null until InitInstance is called, because Deserialize below
@@ -115,7 +115,7 @@ public class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Ga
         // formatter; every other case registers the formatter type alone.
         if (genericArgumentsType is { Length: >= 1 } && genericArgumentsType[0].IsValueType)
         {
-            var registryType = typeof(MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
+            var registryType = typeof(Beyond.MemoryPack.MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
             var registry = Activator.CreateInstance(registryType);
 
             var container = Tuple.Create(typeof(Beyond_Gameplay_Actions_ListContainsStringForMemoryPackFormatter), registry);

@@ -108,7 +108,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
         
         if (genericArgumentsType is { Length: >= 1 } && genericArgumentsType[0].IsValueType)
         {
-            var registryType = typeof(MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
+            var registryType = typeof(Beyond.MemoryPack.MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
             var registry = Activator.CreateInstance(registryType);
 
             var container = Tuple.Create(typeof(Beyond_Gameplay_Actions_ListContains_string_ForMemoryPackFormatter), registry);

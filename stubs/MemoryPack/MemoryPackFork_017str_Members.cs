@@ -108,6 +108,30 @@ public static class MemoryPackFork_017str_Members
         return read(ref reader, tag);
     }
 
+    /// <summary>
+    /// The fork reads the id header in front of a member; 1.22.0 writes its members in order with
+    /// no id header, so there is none to read: this throws.
+    /// </summary>
+    public static int GetCurrentMemberHeaderFast(ref this MemoryPackReader reader)
+    {
+        MemoryPackSerializationException.ThrowMessage("MemoryPack.Core 1.22.0 writes no member id headers.");
+        return 0;
+    }
+
+    /// <summary>
+    /// The fork skips a nested object whose type it does not know; 1.22.0's data does not describe
+    /// its values, so the object cannot be skipped: this throws.
+    /// </summary>
+    public static void ReadObjectHeaderSkipUnsafe(ref this MemoryPackReader reader)
+        => MemoryPackSerializationException.ThrowMessage("An object of unknown type cannot be skipped: MemoryPack.Core 1.22.0's data does not describe its values.");
+
+    /// <summary>
+    /// The fork skips the body of a union case whose tag no reader knows; 1.22.0's data does not
+    /// describe its values, so the body cannot be skipped: this throws.
+    /// </summary>
+    public static void ReadUnknown(ref this MemoryPackReader reader)
+        => MemoryPackSerializationException.ThrowMessage("A value of unknown type cannot be skipped: MemoryPack.Core 1.22.0's data does not describe its values.");
+
     extension(MemoryPackFormatterProvider)
     {
         /// <summary>
@@ -124,5 +148,23 @@ public static class MemoryPackFork_017str_Members
             if (!MemoryPackFormatterProvider.IsRegistered<T>())
                 MemoryPackFormatterProvider.Register(new TFormatter());
         }
+
+        /// <summary>
+        /// Registers for T a formatter made from its formatter type (the wrappers' formatters are
+        /// private nested classes), unless T already has one.
+        /// </summary>
+        public static void Register<T>(Type formatterType)
+        {
+            if (MemoryPackFormatterProvider.IsRegistered<T>()) return;
+            MemoryPackFormatterProvider.Register((global::MemoryPack.MemoryPackFormatter<T>)Activator.CreateInstance(formatterType, nonPublic: true));
+        }
+
+        /// <summary>
+        /// The form that pairs the formatter type with the array registry of a value-type element:
+        /// the formatter is registered as above; 1.22.0 makes its array formatters itself, so the
+        /// registry is not handed on.
+        /// </summary>
+        public static void Register<T>(Tuple<Type, object> formatterTypeAndRegistry)
+            => MemoryPackFormatterProvider.Register<T>(formatterTypeAndRegistry.Item1);
     }
 }

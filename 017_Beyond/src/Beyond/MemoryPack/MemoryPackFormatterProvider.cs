@@ -8,7 +8,7 @@ namespace Beyond.MemoryPack
     /// registers a wrapper's formatters, registers a formatter only where the type has none yet, and
     /// keeps the node types that are read through their wrappers rather than by a formatter of their own.
     /// </summary>
-    public static class MemoryPackFormatterProvider
+    public static partial class MemoryPackFormatterProvider
     {
         static readonly HashSet<Type> s_excluded = new HashSet<Type>();
 
