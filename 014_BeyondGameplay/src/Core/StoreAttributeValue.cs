@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
     ///   存储属性值
     /// </summary>
     [HelpURL("https://docs.example/docx/store-attribute-value")]
-    public class StoreAttributeValue : AbilityAction<StoreAttributeValue.Data>
+    public partial class StoreAttributeValue : AbilityAction<StoreAttributeValue.Data>
     {
         #region Properties
 
@@ -79,15 +79,15 @@ namespace Beyond.Gameplay.Core
                 return new global::Proto.BATTLE_ACTION_RES_STORE_ATTRIBUTE
                 {
                     ActorId = 0,
-                    Target = targetSettings.ToProto() ?? new Proto.TargetSettings(),
-                    PrimaryAttributeType = (Proto.PrimaryAttributeTypeS2C)primaryAttributeType,
-                    AttributeType = (Proto.AttributeType)attributeType,
-                    StoreAttributeType = (Proto.StoreAttributeType)storeAttributeType,
+                    Target = targetSettings.ToProto() ?? new global::Proto.TargetSettings(),
+                    PrimaryAttributeType = (global::Proto.PrimaryAttributeTypeS2C)primaryAttributeType,
+                    AttributeType = (int)attributeType,
+                    StoreAttributeType = (global::Proto.StoreAttributeType)storeAttributeType,
                     UseFloor = useFloor,
-                    DivisorValue = divisorValue.ConvertToServerBlackboard() ?? new Proto.BlackboardPack(),
-                    MultiplierValue = multiplierValue.ConvertToServerBlackboard() ?? new Proto.BlackboardPack(),
+                    DivisorValue = divisorValue.ConvertToServerBlackboard() ?? new global::Proto.BlackboardPack(),
+                    MultiplierValue = multiplierValue.ConvertToServerBlackboard() ?? new global::Proto.BlackboardPack(),
                     Key = key,
-                    BlackboardValue = baseValue.ConvertToServerBlackboard() ?? new Proto.BlackboardPack(),
+                    BlackboardValue = baseValue.ConvertToServerBlackboard() ?? new global::Proto.BlackboardPack(),
                 };
             }
 

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     ///   储存实体属性
     /// </summary>
-    public class StoreEntityProperty : AbilityAction<StoreEntityProperty.Data>
+    public partial class StoreEntityProperty : AbilityAction<StoreEntityProperty.Data>
     {
         #region Properties
 

@@ -1,0 +1,373 @@
+namespace Proto
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using Google.Protobuf;
+    using Google.Protobuf.Reflection;
+
+    /// <summary>
+    /// Server data of the StoreEntityProperty battle action (014 Core StoreEntityProperty.Data).
+    /// Its schema is not in the repo; the field numbers are chosen here in the order the client sets them and the descriptor is null.
+    /// </summary>
+    public sealed class BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY : IMessage<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY>, IMessage, IEquatable<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY>, IDeepCloneable<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY>, IBufferMessage
+    {
+        // Fields
+        private Google.Protobuf.UnknownFieldSet _unknownFields;
+        public const int ActorIdFieldNumber = 1;
+        private ulong actorId_;
+        public const int TargetFieldNumber = 2;
+        private TargetSettings target_;
+        public const int PropertyTypeFieldNumber = 3;
+        private ActionStoreEntityPropertyTypeS2C propertyType_;
+        public const int UseFloorFieldNumber = 4;
+        private bool useFloor_;
+        public const int DivisorValueFieldNumber = 5;
+        private BlackboardPack divisorValue_;
+        public const int MultiplierValueFieldNumber = 6;
+        private BlackboardPack multiplierValue_;
+        public const int BaseValueFieldNumber = 7;
+        private BlackboardPack baseValue_;
+        public const int KeyFieldNumber = 8;
+        private string key_ = "";
+        private static readonly MessageParser<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY> _parser = new MessageParser<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY>(() => new BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY());
+
+        // Properties
+        [GeneratedCode("protoc", null), DebuggerNonUserCode]
+        public static MessageParser<BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY> Parser { get => _parser; }
+        [GeneratedCode("protoc", null), DebuggerNonUserCode]
+        public static Google.Protobuf.Reflection.MessageDescriptor Descriptor { get => null; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        MessageDescriptor IMessage.Descriptor { get => Descriptor; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public ulong ActorId { get => this.actorId_; set => this.actorId_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public TargetSettings Target { get => this.target_; set => this.target_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public ActionStoreEntityPropertyTypeS2C PropertyType { get => this.propertyType_; set => this.propertyType_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public bool UseFloor { get => this.useFloor_; set => this.useFloor_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public BlackboardPack DivisorValue { get => this.divisorValue_; set => this.divisorValue_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public BlackboardPack MultiplierValue { get => this.multiplierValue_; set => this.multiplierValue_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public BlackboardPack BaseValue { get => this.baseValue_; set => this.baseValue_ = value; }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public string Key { get => this.key_; set => this.key_ = ProtoPreconditions.CheckNotNull<string>(value, "value"); }
+
+        // Methods
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY Clone() => 
+            new BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY { actorId_ = this.actorId_, target_ = this.target_?.Clone(), propertyType_ = this.propertyType_, useFloor_ = this.useFloor_, divisorValue_ = this.divisorValue_?.Clone(), multiplierValue_ = this.multiplierValue_?.Clone(), baseValue_ = this.baseValue_?.Clone(), key_ = this.key_, _unknownFields = UnknownFieldSet.Clone(this._unknownFields) };
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public override bool Equals(object other) => 
+            this.Equals(other as BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY);
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public bool Equals(BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY other)
+        {
+            if (other == null)
+            {
+                return false;
+            }
+            if (other == this)
+            {
+                return true;
+            }
+            if (this.ActorId != other.ActorId)
+            {
+                return false;
+            }
+            if (!object.Equals(this.Target, other.Target))
+            {
+                return false;
+            }
+            if (this.PropertyType != other.PropertyType)
+            {
+                return false;
+            }
+            if (this.UseFloor != other.UseFloor)
+            {
+                return false;
+            }
+            if (!object.Equals(this.DivisorValue, other.DivisorValue))
+            {
+                return false;
+            }
+            if (!object.Equals(this.MultiplierValue, other.MultiplierValue))
+            {
+                return false;
+            }
+            if (!object.Equals(this.BaseValue, other.BaseValue))
+            {
+                return false;
+            }
+            if (this.Key != other.Key)
+            {
+                return false;
+            }
+            return object.Equals(this._unknownFields, other._unknownFields);
+        }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int v3 = 1;
+            if (this.ActorId != 0)
+            {
+                v3 ^= this.ActorId.GetHashCode();
+            }
+            if (this.Target != null)
+            {
+                v3 ^= this.Target.GetHashCode();
+            }
+            if (this.PropertyType != 0)
+            {
+                v3 ^= this.PropertyType.GetHashCode();
+            }
+            if (this.UseFloor != false)
+            {
+                v3 ^= this.UseFloor.GetHashCode();
+            }
+            if (this.DivisorValue != null)
+            {
+                v3 ^= this.DivisorValue.GetHashCode();
+            }
+            if (this.MultiplierValue != null)
+            {
+                v3 ^= this.MultiplierValue.GetHashCode();
+            }
+            if (this.BaseValue != null)
+            {
+                v3 ^= this.BaseValue.GetHashCode();
+            }
+            if (this.Key.Length != 0)
+            {
+                v3 ^= this.Key.GetHashCode();
+            }
+            if (this._unknownFields != null)
+            {
+                v3 ^= this._unknownFields.GetHashCode();
+            }
+            return v3;
+        }
+        [GeneratedCode("protoc", null), DebuggerNonUserCode]
+        public override string ToString() => 
+            JsonFormatter.ToDiagnosticString(this);
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+        [GeneratedCode("protoc", null), DebuggerNonUserCode]
+        void IBufferMessage.InternalWriteTo(ref WriteContext output)
+        {
+            if (this.ActorId != 0)
+            {
+                output.WriteRawTag(8);
+                output.WriteUInt64(this.ActorId);
+            }
+            if (this.Target != null)
+            {
+                output.WriteRawTag(18);
+                output.WriteMessage(this.Target);
+            }
+            if (this.PropertyType != 0)
+            {
+                output.WriteRawTag(24);
+                output.WriteEnum((int)this.PropertyType);
+            }
+            if (this.UseFloor != false)
+            {
+                output.WriteRawTag(32);
+                output.WriteBool(this.UseFloor);
+            }
+            if (this.DivisorValue != null)
+            {
+                output.WriteRawTag(42);
+                output.WriteMessage(this.DivisorValue);
+            }
+            if (this.MultiplierValue != null)
+            {
+                output.WriteRawTag(50);
+                output.WriteMessage(this.MultiplierValue);
+            }
+            if (this.BaseValue != null)
+            {
+                output.WriteRawTag(58);
+                output.WriteMessage(this.BaseValue);
+            }
+            if (this.Key.Length != 0)
+            {
+                output.WriteRawTag(66);
+                output.WriteString(this.Key);
+            }
+            if (this._unknownFields == null)
+            {
+                return;
+            }
+            this._unknownFields.WriteTo(ref output);
+        }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int v = 0;
+            if (this.ActorId != 0)
+            {
+                v += 1 + CodedOutputStream.ComputeUInt64Size(this.ActorId);
+            }
+            if (this.Target != null)
+            {
+                v += 1 + CodedOutputStream.ComputeMessageSize(this.Target);
+            }
+            if (this.PropertyType != 0)
+            {
+                v += 1 + CodedOutputStream.ComputeEnumSize((int)this.PropertyType);
+            }
+            if (this.UseFloor != false)
+            {
+                v += 1 + 1;
+            }
+            if (this.DivisorValue != null)
+            {
+                v += 1 + CodedOutputStream.ComputeMessageSize(this.DivisorValue);
+            }
+            if (this.MultiplierValue != null)
+            {
+                v += 1 + CodedOutputStream.ComputeMessageSize(this.MultiplierValue);
+            }
+            if (this.BaseValue != null)
+            {
+                v += 1 + CodedOutputStream.ComputeMessageSize(this.BaseValue);
+            }
+            if (this.Key.Length != 0)
+            {
+                v += 1 + CodedOutputStream.ComputeStringSize(this.Key);
+            }
+            if (this._unknownFields != null)
+            {
+                v += this._unknownFields.CalculateSize();
+            }
+            return v;
+        }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public void MergeFrom(BATTLE_ACTION_RES_STORE_ENTITY_PROPERTY other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.ActorId != 0)
+            {
+                this.ActorId = other.ActorId;
+            }
+            if (other.Target != null)
+            {
+                if (this.Target == null)
+                {
+                    this.Target = new TargetSettings();
+                }
+                this.Target.MergeFrom(other.Target);
+            }
+            if (other.PropertyType != 0)
+            {
+                this.PropertyType = other.PropertyType;
+            }
+            if (other.UseFloor != false)
+            {
+                this.UseFloor = other.UseFloor;
+            }
+            if (other.DivisorValue != null)
+            {
+                if (this.DivisorValue == null)
+                {
+                    this.DivisorValue = new BlackboardPack();
+                }
+                this.DivisorValue.MergeFrom(other.DivisorValue);
+            }
+            if (other.MultiplierValue != null)
+            {
+                if (this.MultiplierValue == null)
+                {
+                    this.MultiplierValue = new BlackboardPack();
+                }
+                this.MultiplierValue.MergeFrom(other.MultiplierValue);
+            }
+            if (other.BaseValue != null)
+            {
+                if (this.BaseValue == null)
+                {
+                    this.BaseValue = new BlackboardPack();
+                }
+                this.BaseValue.MergeFrom(other.BaseValue);
+            }
+            if (other.Key.Length != 0)
+            {
+                this.Key = other.Key;
+            }
+            this._unknownFields = Google.Protobuf.UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
+        }
+        [DebuggerNonUserCode, GeneratedCode("protoc", null)]
+        public void MergeFrom(CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+        [GeneratedCode("protoc", null), DebuggerNonUserCode]
+        void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                if ((tag & 7) == 4)
+                {
+                    return;
+                }
+                switch (tag)
+                {
+                    case 8:
+                        this.ActorId = input.ReadUInt64();
+                        break;
+                    case 18:
+                        if (this.Target == null)
+                        {
+                            this.Target = new TargetSettings();
+                        }
+                        input.ReadMessage(this.Target);
+                        break;
+                    case 24:
+                        this.PropertyType = (ActionStoreEntityPropertyTypeS2C)input.ReadEnum();
+                        break;
+                    case 32:
+                        this.UseFloor = input.ReadBool();
+                        break;
+                    case 42:
+                        if (this.DivisorValue == null)
+                        {
+                            this.DivisorValue = new BlackboardPack();
+                        }
+                        input.ReadMessage(this.DivisorValue);
+                        break;
+                    case 50:
+                        if (this.MultiplierValue == null)
+                        {
+                            this.MultiplierValue = new BlackboardPack();
+                        }
+                        input.ReadMessage(this.MultiplierValue);
+                        break;
+                    case 58:
+                        if (this.BaseValue == null)
+                        {
+                            this.BaseValue = new BlackboardPack();
+                        }
+                        input.ReadMessage(this.BaseValue);
+                        break;
+                    case 66:
+                        this.Key = input.ReadString();
+                        break;
+                    default:
+                        this._unknownFields = UnknownFieldSet.MergeFieldFrom(this._unknownFields, ref input);
+                        break;
+                }
+            }
+        }
+    }
+}
