@@ -49,7 +49,7 @@ namespace Beyond.Gameplay.Core
         #endregion
 
         [Serializable]
-        public class Data : AbilityActionData
+        public partial class Data : AbilityActionData
         {
             #region Fields
 

@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     ///   储存buff层数
     /// </summary>
-    public class StoreBuffCount : AbilityAction<StoreBuffCount.Data>
+    public partial class StoreBuffCount : AbilityAction<StoreBuffCount.Data>
     {
         #region Properties
 
@@ -52,7 +52,7 @@ namespace Beyond.Gameplay.Core
         #endregion
 
         [Serializable]
-        public class Data : AbilityActionData
+        public partial class Data : AbilityActionData
         {
             #region Fields
 

@@ -78,7 +78,7 @@ namespace Beyond.Gameplay.Core
 
         #endregion
 
-        public class Data : AbilityActionData
+        public partial class Data : AbilityActionData
         {
             #region Properties
 
