@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay
 {
     /// <summary>The signal of one entity: the control signal it gives.</summary>
-    public class EntitySignal
+    public partial class EntitySignal
     {
         public ControlSignal m_controlSignal;
 

@@ -4,7 +4,7 @@ using Beyond.Gameplay.Core;
 namespace Beyond.Gameplay
 {
     /// <summary>The signals of the interactive entities, one for each entity asked about.</summary>
-    public class EntitySignals
+    public partial class EntitySignals
     {
         public static readonly EntitySignals instance = new EntitySignals();
 

@@ -206,5 +206,7 @@ public enum InteractiveComponentType
 	MovingPlatClientOnly = MovingPlatClientOnlyComponent,
 	PressureSwitch = PressureSwitchComponent,
 	Stain = StainComponent,
-	ElectricFence = ElectricFenceComponent
+	ElectricFence = ElectricFenceComponent,
+	WaterVolumeFloater = InteractiveWaterFloater,
+	Lifter = LifterComponent
 }

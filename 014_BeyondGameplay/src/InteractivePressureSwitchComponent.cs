@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
     /// 局部关卡机关
     /// 压力开关
     /// </summary>
-    public class InteractivePressureSwitchComponent : InteractiveLogicBaseComponent, IBoxGameSwitch
+    public partial class InteractivePressureSwitchComponent : InteractiveLogicBaseComponent, IBoxGameSwitch
     {
         #region Params
         /// <summary>

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
     /// <summary>
     /// The gameplay runtime's services as the interactive logic calls them: the event hub and the timers.
     /// </summary>
-    public static class Runtime
+    public static partial class Runtime
     {
         /// <summary>Events posted by key to whoever listens to the hub.</summary>
         public static class EventHub
@@ -33,7 +33,7 @@ namespace Beyond.Gameplay
         }
 
         /// <summary>The gameplay delay timers (TimerManager).</summary>
-        public static class Timers
+        public static partial class Timers
         {
             /// <summary>Removes the timer of the handle and clears the handle.</summary>
             public static void RemoveTimer(ref int handle)

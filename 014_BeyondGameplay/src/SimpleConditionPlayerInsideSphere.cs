@@ -4,7 +4,7 @@ namespace Beyond.Gameplay;
 /// Checks the player inside a sphere of a level. Written for 017's reader: it holds the fields its MemoryPack reader fills; no file states
 /// the check or the events it listens to, so it gives false.
 /// </summary>
-public class SimpleConditionPlayerInsideSphere : SimpleConditionRuntime
+public partial class SimpleConditionPlayerInsideSphere : SimpleConditionRuntime
 {
     public string levelId;
     public UnityEngine.Vector3 sphereCenter;

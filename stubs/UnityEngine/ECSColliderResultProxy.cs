@@ -16,6 +16,9 @@ namespace UnityEngine
         public Component colliderComponent => null;
         public Vector3 hitInfoPoint => center;
 
+        /// <summary>The id of the collider's entity, -1 where the collider stands under none.</summary>
+        public long Entity => transform != null ? (long)id : -1;
+
         /// <summary>Whether the collider still stands in the scene.</summary>
         public bool IsAlive() => transform != null;
 

@@ -45,7 +45,7 @@ namespace Beyond.Gameplay.Core
         void _TryAssign<T>(ParamBlackboard properties, string key, System.Action<T> setter)
         {
             // TryGetValue must match type T exactly for the setter to run.
-            if (properties.TryGetValue<T>(key, out var rv) == true)
+            if (properties.TryGetValue<T>(key, out T rv) == true)
             {
                 setter.Invoke(rv);
             }

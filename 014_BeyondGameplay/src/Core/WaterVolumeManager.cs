@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-	public class WaterVolumeManager : BaseWorldManager
+	public partial class WaterVolumeManager : BaseWorldManager
 	{
 		private static string s_configPath;
 		public const string ITEM_LIQUID_WATER = "item_liquid_water";
@@ -294,7 +294,7 @@ namespace Beyond.Gameplay.Core
 		/// One body of liquid; its fill state is amountCurrent out of amountMax, and infinite
 		/// bodies are driven by a height fraction instead.
 		/// </summary>
-		public class WaterVolume : ReusableObject, ITweenTransformProvider
+		public partial class WaterVolume : ReusableObject, ITweenTransformProvider
 		{
 			public WaterVolumePtr ptr;
 

@@ -1,0 +1,13 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>A switch that boxes of the box game press: boxes are added and removed by id,
+    /// and the switch hears when a box is lifted above it or set down.</summary>
+    public interface IBoxGameSwitch
+    {
+        void AddBox(ulong boxId);
+
+        void RemoveBox(ulong boxId);
+
+        void OnBoxLiftedStateChange(bool existingBoxUp);
+    }
+}

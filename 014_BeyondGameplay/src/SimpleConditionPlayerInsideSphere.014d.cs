@@ -1,0 +1,15 @@
+namespace Beyond.Gameplay;
+
+public partial class SimpleConditionPlayerInsideSphere
+{
+    /// <summary>The switch the sphere watches the player for.</summary>
+    public IBoxGameSwitch gameSwitch;
+
+    /// <summary>The interactive logic that owns the sphere.</summary>
+    public Core.InteractiveLogicBaseComponent innerParent;
+
+    /// <summary>Where the sphere starts and its radius.</summary>
+    public UnityEngine.Vector3 startSpherePos;
+
+    public float startSphereRadius;
+}
