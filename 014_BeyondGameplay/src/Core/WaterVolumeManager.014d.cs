@@ -5,6 +5,9 @@ namespace Beyond.Gameplay.Core
 {
 	public partial class WaterVolumeManager
 	{
+		/// <summary>The body of liquid the gameplay floats things on: the first one the manager holds.</summary>
+		public WaterVolume waterVolumeForGameplay => m_staticWaterVolume;
+
 		public partial class WaterVolume
 		{
 			/// <summary>The colliders that belong to this body of liquid, each with the colliders now inside it.</summary>
@@ -20,7 +23,13 @@ namespace Beyond.Gameplay.Core
 
 				public Collider unityCollider;
 
-				public List<Collider> components = new List<Collider>();
+				public List<ComponentCollider> components = new List<ComponentCollider>();
+
+				/// <summary>A collider inside the body of liquid, with the type of the entity it belongs to.</summary>
+				public class ComponentCollider : Collider
+				{
+					public EntityType entityType;
+				}
 			}
 		}
 	}
