@@ -1,7 +1,7 @@
 namespace Beyond.UI
 {
 	/// <summary>Small helpers the UI widgets share.</summary>
-	public static class UIHelper
+	public static partial class UIHelper
 	{
 		/// <summary>Plays the named animation state, or, with <paramref name="playAnim"/> false, jumps straight to its end.</summary>
 		public static void PlayAnimation(UIAnimationWrapper anim, string stateName, bool playAnim)

@@ -28,7 +28,6 @@ namespace Beyond.Gameplay.Communication.Content { }
 namespace Beyond.Gameplay.Conditional.Evaluator { }
 namespace Beyond.Gameplay.Core.BossBattler { }
 namespace Beyond.Gameplay.Core.Helper { }
-namespace Beyond.Gameplay.Core.InteractiveComponent { }
 namespace Beyond.Gameplay.Core.Procedure { }
 namespace Beyond.Gameplay.Core.RVO2 { }
 namespace Beyond.Gameplay.Core.Script { }

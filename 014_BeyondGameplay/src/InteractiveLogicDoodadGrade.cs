@@ -7,7 +7,7 @@ using Beyond.Connect;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Config;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.InteractiveComponent;
+using static Beyond.Gameplay.Core.InteractiveComponent;
 using UnityEngine;
 
 namespace Beyond.Gameplay;

@@ -19,6 +19,13 @@ namespace DG.Tweening.Core
             DOTween.Add(this);
         }
 
+        /// <summary>Starts the tween from the given value instead of the getter's.</summary>
+        public TweenerCore<T1, T2, TPlugOptions> ChangeStartValue(T1 newStartValue)
+        {
+            startValue = newStartValue; m_Started = true;
+            return this;
+        }
+
         internal override void Apply(float t)
         {
             if (!m_Started) { startValue = getter(); m_Started = true; }

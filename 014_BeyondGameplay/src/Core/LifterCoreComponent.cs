@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Beyond.Network;
+using Beyond.UI;
 using DG.Tweening;
 using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    public class LifterCoreComponent : InteractiveLogicBaseComponent
+    public partial class LifterCoreComponent : InteractiveLogicBaseComponent
     {
         static readonly string BOOL_LEFT_DOOR = "BoolLeftDoor";
         static readonly string BOOL_RIGHT_DOOR = "BoolRightDoor";
@@ -309,7 +310,7 @@ namespace Beyond.Gameplay.Core
         void _AddInteractOptions()
         {
             if(Core.ClientGeneralManager.gamelogicMode == Core.GameLogicMode.Finite 
-                && Core.ClientGeneralManager.finiteGameplayMode == Core.Beyond.ProtoTable.GameplayConstant.FPS_STAIRS)
+                && Core.ClientGeneralManager.finiteGameplayMode == global::Beyond.ProtoTable.GameplayConstant.FPS_STAIRS)
             {
                 Core.FPSOperationHintManager.singleton.UpdateInteractInfo(this);
             }
@@ -486,8 +487,8 @@ namespace Beyond.Gameplay.Core
         {
             var leftDoor = SceneObjectPath.GetChildByPath("doors/left");
             var rightDoor = SceneObjectPath.GetChildByPath("doors/right");
-            var lifterLeftAnimation = leftDoor.GetComponent<Animation>();
-            var lifterRightAnimation = rightDoor.GetComponent<Animation>();
+            var lifterLeftAnimation = leftDoor.GetComponent<global::UnityEngine.Animation>();
+            var lifterRightAnimation = rightDoor.GetComponent<global::UnityEngine.Animation>();
             lifterLeftAnimation.Stop();
             lifterRightAnimation.Stop();
         }
