@@ -69,7 +69,7 @@ using Beyond.Gameplay.Core;
 [MemoryPackUnion(54, typeof(Beyond_Gameplay_Actions_EntityEvent_OnUIInteractForMemoryPack))]
 [MemoryPackUnion(55, typeof(Beyond_Gameplay_Actions_EntityEvent_OnVisibleChangedForMemoryPack))]
 [MemoryPackUnion(56, typeof(Beyond_Gameplay_OnHitByLaserEntityForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack : Beyond_Gameplay_Actions_ActionHeaderForMemoryPack
+public abstract partial class Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack : Beyond_Gameplay_Actions_ActionHeaderForMemoryPack
 	, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	// Strongly typed backing store for the live event; the wrapper only forwards saved values into

@@ -11,7 +11,7 @@ namespace Beyond.Gameplay.Actions
 	/// 支持三种触发目标：自身、指定实体、实体列表
 	/// </summary>
 	[Serializable]
-	public abstract class EntityEventHeader : ActionHeader
+	public abstract partial class EntityEventHeader : ActionHeader
 	{
 		#region Enum
 

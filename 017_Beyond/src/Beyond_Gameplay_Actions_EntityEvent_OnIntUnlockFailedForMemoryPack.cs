@@ -1,0 +1,35 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Case wrapper of the entity-event header union for the OnIntUnlockFailed event; it reads no member of its own
+/// beyond the header's.
+/// </summary>
+public class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack>, IMemoryPackFormatterRegister
+{
+	private static bool s_init;
+
+	public Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack() { }
+
+	static Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack() { }
+
+	public static new bool EmptyInit() { return default; }
+
+	public static new void RegisterFormat() { }
+
+	public static new bool Init() { return default; }
+
+	[Preserve]
+	public static new void RegisterFormatter() { }
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack value) { }
+
+	[Preserve]
+	private sealed class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockFailedForMemoryPack value) { }
+	}
+}

@@ -1,0 +1,35 @@
+using Beyond.MemoryPack;
+using MemoryPack;
+using MemoryPack.Internal;
+
+/// <summary>
+/// Case wrapper of the entity-event header union for the OnHitByLaserEntity event; it reads no member of its own
+/// beyond the header's.
+/// </summary>
+public class Beyond_Gameplay_OnHitByLaserEntityForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_OnHitByLaserEntityForMemoryPack>, IMemoryPackFormatterRegister
+{
+	private static bool s_init;
+
+	public Beyond_Gameplay_OnHitByLaserEntityForMemoryPack() { }
+
+	static Beyond_Gameplay_OnHitByLaserEntityForMemoryPack() { }
+
+	public static new bool EmptyInit() { return default; }
+
+	public static new void RegisterFormat() { }
+
+	public static new bool Init() { return default; }
+
+	[Preserve]
+	public static new void RegisterFormatter() { }
+
+	[Preserve]
+	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnHitByLaserEntityForMemoryPack value) { }
+
+	[Preserve]
+	private sealed class Beyond_Gameplay_OnHitByLaserEntityForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_OnHitByLaserEntityForMemoryPack>
+	{
+		[Preserve]
+		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_OnHitByLaserEntityForMemoryPack value) { }
+	}
+}
