@@ -13,4 +13,7 @@ public abstract partial class Beyond_Gameplay_Actions_EntityEventHeaderForMemory
     private static System.Type AntiStrip3() => typeof(Param<List<EntityPtr>>);
 
     private static System.Type AntiStrip4() => typeof(ParamOutput<EntityPtr>);
+
+    // The record's variable names as the case readers read them (the first is the event's input id).
+    public string[] variables;
 }

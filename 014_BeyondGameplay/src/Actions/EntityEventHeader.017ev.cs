@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
+using UnityEngine;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -13,5 +14,13 @@ namespace Beyond.Gameplay.Actions
 		public ParamOutput<EntityPtr> targetEntityListOutput_ { get => _targetEntityListOutput; set => _targetEntityListOutput = value; }
 
 		public TriggerTarget triggerTarget_ { get => _triggerTarget; set => _triggerTarget = value; }
+
+		// What the entity-event readers of part 017 fill before the event's own members: the record's
+		// variable names (the first is the event's input id) and the trigger transform param.
+		public string[] variables { get; set; }
+
+		public string __inputUniqueID { get; set; }
+
+		public Param<Transform> triggerTransform { get; set; }
 	}
 }

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
 	/// </summary>
 	[Token(Token = "0x200168F")]
 	[Serializable]
-	public class OnPoiseKnotBreak : EntityEventHeader
+	public partial class OnPoiseKnotBreak : EntityEventHeader
 	{
 		/// <summary>
 		/// Fixed key for this header.

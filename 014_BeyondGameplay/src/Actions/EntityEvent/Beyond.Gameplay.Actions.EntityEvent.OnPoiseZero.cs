@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
 	/// </summary>
 	[Token(Token = "0x2001690")]
 	[Serializable]
-	public class OnPoiseZero : EntityEventHeader
+	public partial class OnPoiseZero : EntityEventHeader
 	{
 		/// <summary>
 		/// Fixed key for this header.

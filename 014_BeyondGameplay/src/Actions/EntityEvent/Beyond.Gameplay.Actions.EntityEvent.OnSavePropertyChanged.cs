@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
 	[Token(Token = "0x2001692")]
 	[Serializable]
 	[HelpURL("https://docs.example/docx/doc-save-property")]
-	public class OnSavePropertyChanged : EntityEventHeader
+	public partial class OnSavePropertyChanged : EntityEventHeader
 	{
 		/// <summary>
 		/// Fixed key for this header.

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
 	/// </summary>
 	[Token(Token = "0x2001691")]
 	[Serializable]
-	public class OnSavepointReach : EntityEventHeader
+	public partial class OnSavepointReach : EntityEventHeader
 	{
 		/// <summary>
 		/// Fixed key for this header.
