@@ -116,7 +116,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     }
 
     [Serializable]
-    public class OnFactoryInstRepaired : EntityEventHeader
+    public partial class OnFactoryInstRepaired : EntityEventHeader
     {
         public override GameEntityEvent eventKey => default;
 
@@ -138,7 +138,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// Fires when a production building is set up, and outputs its id, type and state together.
     /// </summary>
     [Serializable]
-    public class OnFactoryInstSetup : EntityEventHeader
+    public partial class OnFactoryInstSetup : EntityEventHeader
     {
         public override GameEntityEvent eventKey => default;
 
@@ -165,7 +165,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// so the graph can react to a specific transition.
     /// </summary>
     [Serializable]
-    public class OnFactoryInstStateChanged : EntityEventHeader
+    public partial class OnFactoryInstStateChanged : EntityEventHeader
     {
         public override GameEntityEvent eventKey => default;
 
