@@ -25,7 +25,7 @@ public class AddGlobalCDTimer : AbilityAction<AddGlobalCDTimer.Data>
         int num = 0;
         while (true)
         {
-            var list = actionData.target.GetTarget(targetHandle);
+            var list = actionData.target.GetTargets(targetHandle);
             int count = list.Count;
             if (num >= count)
             {
