@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_GetterFunctionAreaPtrForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class GetterFunctionAreaPtr : Getter<Beyond.Gameplay.Core.FunctionAreaPtr>
+    public partial class GetterFunctionAreaPtr : Getter<Beyond.Gameplay.Core.FunctionAreaPtr>
     {
     }
 }

@@ -1,0 +1,19 @@
+using MemoryPack;
+
+namespace Beyond.MemoryPack
+{
+    public partial class Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack
+    {
+        /// <summary>
+        /// The form in which the bare ParamOutput&lt;ulong&gt; formatter calls Deserialize: the param is read through
+        /// a wrapper that holds it (a new param when none is given), and the slot gets what the wrapper holds after.
+        /// </summary>
+        public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<ulong> value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_ParamOutput_ulong_ForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Actions.ParamOutput<ulong>());
+            Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
+}
