@@ -14,7 +14,7 @@ using Unity.Mathematics;
 /// Wraps an OnIntReceiveAttack and fills a clone of it from the reader, so the source instance
 /// passed to InitInstance is not changed.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
+public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
 	IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;

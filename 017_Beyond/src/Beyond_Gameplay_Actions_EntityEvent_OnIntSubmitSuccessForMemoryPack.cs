@@ -14,7 +14,7 @@ using Unity.Mathematics;
 /// Same layout as the other event wrappers, but it has no output parameters, so only the header
 /// block and isInited are read.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
+public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
 	IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;

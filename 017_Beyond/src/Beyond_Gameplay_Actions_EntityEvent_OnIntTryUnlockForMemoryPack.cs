@@ -14,7 +14,7 @@ using Unity.Mathematics;
 /// Rebuilds an OnIntTryUnlock by reading the shared header fields into a clone; it declares no
 /// event-specific fields.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
+public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
 	IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;

@@ -14,7 +14,7 @@ using Unity.Mathematics;
 /// Rebuilds an OnIntUnlocked from the shared header layout into a clone; it has no extra output
 /// parameters.
 /// </summary>
-public class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
+public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack : Beyond_Gameplay_Actions_EntityEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper,
 	IMemoryPackable<Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;

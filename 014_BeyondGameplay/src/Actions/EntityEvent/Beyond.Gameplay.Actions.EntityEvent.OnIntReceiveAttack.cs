@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class OnIntReceiveAttack : EntityEventHeader
+    public partial class OnIntReceiveAttack : EntityEventHeader
     {
         [SerializeField]
         public ParamOutput<EventArgsPtr> eventArgsPtr;

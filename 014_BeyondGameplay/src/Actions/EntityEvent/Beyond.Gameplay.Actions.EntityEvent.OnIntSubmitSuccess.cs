@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class OnIntSubmitSuccess : EntityEventHeader
+    public partial class OnIntSubmitSuccess : EntityEventHeader
     {
         public override GameEntityEvent eventKey => GameEntityEvent.ON_INT_SUBMIT_SUCCESS;
     }

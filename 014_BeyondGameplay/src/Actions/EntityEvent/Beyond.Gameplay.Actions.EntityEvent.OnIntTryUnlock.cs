@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class OnIntTryUnlock : EntityEventHeader
+    public partial class OnIntTryUnlock : EntityEventHeader
     {
         public override GameEntityEvent eventKey => GameEntityEvent.ON_INT_TRY_UNLOCK;
     }

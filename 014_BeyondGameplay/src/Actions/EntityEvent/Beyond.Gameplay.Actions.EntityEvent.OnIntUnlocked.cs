@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Actions.EntityEvent
     /// Node data filled by its MemoryPack wrapper (Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack): the fields it sets.
     /// </summary>
     [Serializable]
-    public class OnIntUnlocked : EntityEventHeader
+    public partial class OnIntUnlocked : EntityEventHeader
     {
         public override GameEntityEvent eventKey => GameEntityEvent.ON_INT_UNLOCKED;
     }
