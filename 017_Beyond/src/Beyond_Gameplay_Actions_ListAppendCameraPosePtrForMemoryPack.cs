@@ -15,9 +15,9 @@ using System.Collections.Generic;
 public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_CameraPosePtr__ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     [MemoryPackAllowSerialize]
-    public Param<System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>> ___listA__ { set => base.___listA__ = value; }
+    public Param<System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>> ___listA__ { set => __instance.___listA__ = value; }
     [MemoryPackAllowSerialize]
-    public new Param<System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>> ___listB__ { set => base.___listB__ = value; }
+    public new Param<System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>> ___listB__ { set => __instance.___listB__ = value; }
     /// <summary>
     /// The getter reads the base instance through an "as" cast, so it yields null when the base
     /// holds any other type.

@@ -9,7 +9,7 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Wrapped ListContainsFunctionAreaPtr; it stays null until InitInstance is called, because
@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : 
         // class is not generic and registers the formatter type alone.
         if (genericArgumentsType is { Length: >= 1 } && genericArgumentsType[0].IsValueType)
         {
-            var registryType = typeof(MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
+            var registryType = typeof(Beyond.MemoryPack.MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
             var registry = Activator.CreateInstance(registryType);
 
             var container = Tuple.Create(typeof(Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPackFormatter), registry);

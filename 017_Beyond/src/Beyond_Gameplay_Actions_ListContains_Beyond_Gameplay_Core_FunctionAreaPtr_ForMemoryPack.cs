@@ -108,7 +108,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
         // the first generic argument is a value type.
         if (genericArgumentsType is { Length: >= 1 } && genericArgumentsType[0].IsValueType)
         {
-            var registryType = typeof(MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
+            var registryType = typeof(Beyond.MemoryPack.MemoryPackFormatterProvider.ArrayRegistry<>).MakeGenericType(realType);
             var registry = Activator.CreateInstance(registryType);
 
             var container = Tuple.Create(typeof(Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPackFormatter), registry);

@@ -47,11 +47,11 @@ global::MemoryPack.IMemoryPackFormatterRegister {
    ) {
 
             var __array1679__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
-            MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1679__Formatter = null;
+            IMemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1679__Formatter = null;
             if (__array1679__Formatter == null) __array1679__Formatter = MemoryPackFormatterProvider.GetFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>()!;
             __array1679__Formatter.Deserialize(ref reader, ref __array1679__!);
             var __array1680__ = default(global::Beyond.Gameplay.Core.BuffPtr);
-            MemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1680__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1680__Formatter = null;
             if (__array1680__Formatter == null) __array1680__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.BuffPtr>()!;
             __array1680__Formatter.Deserialize(ref reader, ref __array1680__!);
             // An existing instance is reused; a new one is created only when none is held yet.
@@ -77,11 +77,11 @@ global::MemoryPack.IMemoryPackFormatterRegister {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexBuff value) {
 
             var __array1681__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
-            MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1681__Formatter = null;
+            IMemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1681__Formatter = null;
             if (__array1681__Formatter == null) __array1681__Formatter = MemoryPackFormatterProvider.GetFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>()!;
             __array1681__Formatter.Deserialize(ref reader, ref __array1681__!);
             var __array1682__ = default(global::Beyond.Gameplay.Core.BuffPtr);
-            MemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1682__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1682__Formatter = null;
             if (__array1682__Formatter == null) __array1682__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.BuffPtr>()!;
             __array1682__Formatter.Deserialize(ref reader, ref __array1682__!);
             value.___list__ = __array1681__; value.___value__ = __array1682__; value.enabled = reader.ReadValue<bool>();

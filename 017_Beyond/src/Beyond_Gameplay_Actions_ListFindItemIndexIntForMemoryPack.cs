@@ -47,11 +47,11 @@ global::MemoryPack.IMemoryPackFormatterRegister {
             // Each field here is read as a whole Param, so its formatter has to be registered
             // before this runs.
             var __array1682__ = default(global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>);
-            MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>? __array1682__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>? __array1682__Formatter = null;
             if (__array1682__Formatter == null) __array1682__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>()!;
             __array1682__Formatter.Deserialize(ref reader, ref __array1682__!);
             var __array1683__ = default(global::Beyond.Gameplay.Actions.Param<int>);
-            MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<int>>? __array1683__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<int>>? __array1683__Formatter = null;
             if (__array1683__Formatter == null) __array1683__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<int>>()!;
             __array1683__Formatter.Deserialize(ref reader, ref __array1683__!);
             // A held instance is kept and refilled; a new one is built only when none exists.
@@ -75,11 +75,11 @@ global::MemoryPack.IMemoryPackFormatterRegister {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexInt value) {
 
             var __array1684__ = default(global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>);
-            MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>? __array1684__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>? __array1684__Formatter = null;
             if (__array1684__Formatter == null) __array1684__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<int>>>()!;
             __array1684__Formatter.Deserialize(ref reader, ref __array1684__!);
             var __array1685__ = default(global::Beyond.Gameplay.Actions.Param<int>);
-            MemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<int>>? __array1685__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<int>>? __array1685__Formatter = null;
             if (__array1685__Formatter == null) __array1685__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<int>>()!;
             __array1685__Formatter.Deserialize(ref reader, ref __array1685__!);
             value.___list__ = __array1684__; value.___value__ = __array1685__; value.enabled = reader.ReadValue<bool>();

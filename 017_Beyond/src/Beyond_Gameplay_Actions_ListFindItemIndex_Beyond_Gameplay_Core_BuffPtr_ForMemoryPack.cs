@@ -9,7 +9,7 @@ using Beyond.Gameplay.Core;
 /// Abstract union base for the BuffPtr variant of ListFindItemIndex; the stored ushort tag picks
 /// the concrete subclass, and tag 0 is the only variant declared.
 /// </summary>
-[MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack)) ] public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister {
+[MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack)) ] public abstract partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister {
       private global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr> __realInstance;
       /// <summary>
       /// Setter only: the first property write creates the wrapped ListFindItemIndex, so either
@@ -51,11 +51,11 @@ using Beyond.Gameplay.Core;
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.BuffPtr> value) {
 
             var __array1679__ = default(System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>);
-            MemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1679__Formatter = null;
+            IMemoryPackFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>? __array1679__Formatter = null;
             if (__array1679__Formatter == null) __array1679__Formatter = MemoryPackFormatterProvider.GetFormatter<System.Collections.Generic.List<global::Beyond.Gameplay.Core.BuffPtr>>()!;
             __array1679__Formatter.Deserialize(ref reader, ref __array1679__!);
             var __array1680__ = default(global::Beyond.Gameplay.Core.BuffPtr);
-            MemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1680__Formatter = null;
+            IMemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1680__Formatter = null;
             if (__array1680__Formatter == null) __array1680__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.BuffPtr>()!;
             __array1680__Formatter.Deserialize(ref reader, ref __array1680__!);
             // Fields are assigned only after both reads succeed, so a read that throws leaves the

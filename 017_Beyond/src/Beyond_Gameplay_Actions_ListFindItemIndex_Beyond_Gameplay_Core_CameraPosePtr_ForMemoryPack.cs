@@ -128,7 +128,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
     {
 
         /// <summary>
-        /// Maps type to tag for writing; Deserialize decides by type and does not use this table.
+        /// Maps type to tag; Deserialize finds in it the type of the union tag it reads.
         /// </summary>
         static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new()
         {
@@ -151,7 +151,7 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
             {
                 type =value.GetType();
             }
-            else if (!reader.TryReadUnionHeader(out type))
+            else if (!reader.TryReadUnionHeader(__typeToTag, out type))
             {
                 // A false result from the header read leaves value null and returns without
                 // consuming a payload.

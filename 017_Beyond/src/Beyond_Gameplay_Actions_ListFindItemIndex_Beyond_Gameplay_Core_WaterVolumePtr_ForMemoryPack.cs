@@ -84,7 +84,7 @@ public partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_C
     {
 
         /// <summary>
-        /// Type-to-tag map for writing; Deserialize does not consult it.
+        /// Type-to-tag map; Deserialize finds in it the type of the union tag it reads.
         /// </summary>
         static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new()
         {
@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_C
             {
                 type =value.GetType();
             }
-            else if (!reader.TryReadUnionHeader(out type))
+            else if (!reader.TryReadUnionHeader(__typeToTag, out type))
             {
                 return;
             }

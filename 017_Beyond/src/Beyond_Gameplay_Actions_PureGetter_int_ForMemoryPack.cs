@@ -12,7 +12,7 @@ using MemoryPack.Internal;
 /// node, and the tag picks the wrapper of the concrete node. Tags follow the name order of the
 /// wrappers below this one; a wrapper that is not in the build leaves its tag unread (reading it throws).
 /// </summary>
-public abstract class Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private PureGetter<int> __realInstance;
 

@@ -103,7 +103,7 @@ public class Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack : Beyo
 /// adding members under existing tags, breaks reading data written with the old mapping.
 /// </summary>
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private ListAddValue<global::Beyond.Gameplay.Core.GameplayTag> __realInstance;
 
@@ -289,7 +289,7 @@ public class Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack : Beyond_G
 /// already written.
 /// </summary>
 [MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack))]
-public abstract class Beyond_Gameplay_Actions_ListAddValue_UnityEngine_Vector3_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Actions_ListAddValue_UnityEngine_Vector3_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private ListAddValue<global::UnityEngine.Vector3> __realInstance;
 

@@ -16,9 +16,9 @@ namespace Beyond.Gameplay.Actions
 
         public Param<List<T>> __value__ { get => _value; set => _value = value; }
 
-        public Param<List<T>> key { get => _key; set => _key = value; }
+        public ref Param<List<T>> key => ref _key;
 
-        public Param<List<T>> value { get => _value; set => _value = value; }
+        public ref Param<List<T>> value => ref _value;
 
         /// <summary>The wrapper that read this action.</summary>
         public object __proxy;
