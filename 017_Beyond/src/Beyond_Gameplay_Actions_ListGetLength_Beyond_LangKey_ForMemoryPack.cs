@@ -1,15 +1,13 @@
-using System;
 using System.Collections.Generic;
 using Beyond;
-using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
 
 /// <summary>
-/// Abstract wrapper for ListGetLength&lt;LangKey&gt;; the union lists one concrete case, tag 0, so
-/// only the LangKey subclass can be read through this base.
+/// Union base of the wrappers that read a ListGetLength&lt;LangKey&gt;: tag 0, the LangKey case,
+/// is its one case. Its list setter writes into the wrapped node, made on the first write.
 /// </summary>
 [MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack :
@@ -20,172 +18,81 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMe
     [MemoryPackAllowSerialize]
     public Param<List<LangKey>> ___list__
     {
-        // Writes straight through to the wrapped instance, so __instance must be set before this
-        // setter runs or it throws on null.
-        set => __instance.___list__ = value;
+        set => (__instance ??= new ListGetLengthLangKey()).___list__ = value;
     }
-
-    /// <summary>
-    /// Shared by every wrapper of this closed type, so once any instance is initialised the
-    /// placeholder links below are no longer created for later ones.
-    /// </summary>
-    private static bool s_init;
 
     private ListGetLength<LangKey> __realInstance;
 
     protected ListGetLength<LangKey> __instance
     {
         get => __realInstance;
-        // The instance is stored first because assigning ___list__ below writes into it.
-        set
-        {
-            __realInstance = value;
-
-            if (!s_init)
-            {
-                // Gives the runtime instance a non-null list parameter until the packed data
-                // replaces it.
-                ___list__ = new ParamLink<List<LangKey>>();
-                __valueGetStep = new ParamLink<int>();
-            }
-        }
+        set => __realInstance = value;
     }
 
     protected Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack() { }
 
-    /// <summary>
-    /// Running registration here means touching the type in any way makes its formatters available
-    /// before the first read.
-    /// </summary>
     static Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack()
-    {
-        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack>())
-        {
-            RegisterFormat();
-        }
-    }
-
-    public static bool EmptyInit()
-    {
-        return Init();
-    }
-
-    public ListGetLength<LangKey> GetValue() => __instance;
-
-    /// <summary>
-    /// Preserve keeps this callable under IL2CPP stripping, where it may be reached only by
-    /// reflection.
-    /// </summary>
-    [Preserve]
-    public static void RegisterFormatter()
-    {
-        // Each check makes repeated calls harmless; an already registered formatter is never
-        // replaced.
-        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack>())
-        {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPackFormatter());
-        }
-
-        // Also registers a formatter for the runtime type itself, so ListGetLength<LangKey> fields
-        // elsewhere are read through this wrapper.
-        if (!MemoryPackFormatterProvider.IsRegistered<ListGetLength<LangKey>>())
-        {
-            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_Formatter());
-        }
-    }
-
-    public static bool Init()
-    {
-        return true;
-    }
-
-    public static void RegisterFormat()
     {
         RegisterFormatter();
     }
 
-    /// <summary>
-    /// The order matters: __valueGetStep is set up first and s_init is raised last, so the setter
-    /// still creates the placeholders on this first call.
-    /// </summary>
+    public static bool EmptyInit() => Init();
+
+    public static bool Init() => true;
+
+    public static void RegisterFormat() => RegisterFormatter();
+
+    public ListGetLength<LangKey> GetValue() => __instance;
+
+    /// <summary>Takes the node; the first one also gets link placeholders for its list and value step.</summary>
     public void InitInstance(ListGetLength<LangKey> instance)
     {
-        if (!s_init)
-        {
-            __valueGetStep = new ParamLink<int>();
-        }
-
         __instance = instance;
-        s_init = true;
+        __valueGetStep ??= new ParamLink<int>();
+        instance.___list__ ??= new ParamLink<List<LangKey>>();
+    }
+
+    [Preserve]
+    public static void RegisterFormatter()
+    {
+        MemoryPackFormatterProvider.TryRegister(new Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPackFormatter());
+        MemoryPackFormatterProvider.TryRegister(new Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_Formatter());
     }
 
     [Preserve]
     private sealed class Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPackFormatter :
         MemoryPackFormatter<Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack>
     {
-        /// <summary>
-        /// Maps the one concrete subclass to its union tag; it must match the MemoryPackUnion
-        /// attribute on the outer class.
-        /// </summary>
-        private static readonly Dictionary<Type, ushort> __typeToTag;
-
-        static Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPackFormatter()
-        {
-            __typeToTag = new Dictionary<Type, ushort>()
-            {
-                [typeof(Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack)] = 0,
-            };
-        }
-
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack value)
         {
-            // A null union header means a null object was written, so the result is null and
-            // nothing more is read.
             if (!reader.TryReadUnionHeader(out ushort tag))
             {
                 value = null;
                 return;
             }
-
-            // Only tag 0 is known; any other tag leaves value untouched.
-            if (__typeToTag.TryGetValue(typeof(Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack), out ushort tag2) && tag2 == tag)
+            if (tag != 0)
             {
-                value = reader.ReadPackable<Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack>();
+                MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
                 return;
             }
-
-            // Skips the bytes of an unknown union case so the reader stays aligned for the fields
-            // that follow.
-            MemoryPackFilter.DiscardUnionObjectUnsafe(ref reader);
+            var read = value as Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack;
+            Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack.Deserialize(ref reader, ref read);
+            value = read;
         }
     }
 
+    /// <summary>Reads the node through its union wrapper; a list param without initInfo takes the value step's.</summary>
     public class Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_Formatter :
         MemoryPackFormatter<ListGetLength<LangKey>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref ListGetLength<LangKey> value)
         {
-            var formatter = MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack>();
-            Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack ref_value = null;
-            formatter.Deserialize(ref reader, ref ref_value);
-
-            // Covers both a null header and an unknown tag, which leave no wrapper or an empty
-            // one.
-            if (ref_value?.__instance is null)
-            {
-                value = null;
-                return;
-            }
-
-            // When the list parameter carries no init info it borrows the one from __valueGetStep,
-            // so both share the same setup.
-            if (ref_value.__instance.___list__.initInfo is null)
-            {
-                ref_value.__instance.___list__.initInfo = ref_value.__valueGetStep.initInfo;
-            }
-
-            value = ref_value.__instance;
+            Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack wrapper = null;
+            reader.ReadValue(ref wrapper);
+            value = wrapper?.__instance;
+            if (value?.___list__ != null && value.___list__.initInfo is null)
+                value.___list__.initInfo = wrapper.__valueGetStep?.initInfo;
         }
     }
 }
