@@ -123,17 +123,17 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Int32> ___index__
     {
-        set => __instance.___index__ = value;
+        set => __instance._index = value;
     }
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.FunctionAreaPtr>> ___list__
     {
-        set => __instance.___list__ = value;
+        set => __instance._list = value;
     }
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.FunctionAreaPtr> ___value__
     {
-        set => __instance.___value__ = value;
+        set => __instance._value = value;
     }
     public void InitInstance(Beyond.Gameplay.Actions.ListSetValue<Beyond.Gameplay.Core.FunctionAreaPtr> instance)
     {

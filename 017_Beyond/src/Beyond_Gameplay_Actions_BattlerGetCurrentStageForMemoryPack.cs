@@ -14,7 +14,7 @@ using Beyond.MemoryPack;
 /// Wraps a BattlerGetCurrentStage node for MemoryPack binary loading; the node is kept in
 /// __realInstance and returned by GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BattlerGetCurrentStageForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.Actions.BattlerGetCurrentStage __realInstance;
 	protected Beyond.Gameplay.Actions.BattlerGetCurrentStage __instance { get => __realInstance; set => __realInstance = value; }

@@ -37,22 +37,22 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPac
     /// must be set before deserializing.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Param<bool> ___isBlack__ { set { __realInstance._isBlack__ = value; } }
+    public Param<bool> ___isBlack__ { set { __realInstance._isBlack = value; } }
     [MemoryPackAllowSerialize]
-    public Param<bool> ___isBlock__ { set { __realInstance._isBlock__ = value; } }
+    public Param<bool> ___isBlock__ { set { __realInstance._isBlock = value; } }
     [MemoryPackAllowSerialize]
-    public Param<EPresetBehaviour> ___presetAudioBehaviour__ { set { __realInstance._presetAudioBehaviour__ = value; } }
+    public Param<EPresetBehaviour> ___presetAudioBehaviour__ { set { __realInstance._presetAudioBehaviour = value; } }
     [MemoryPackAllowSerialize]
-    public Param<ERetainFlag> ___customAudioFlags__ { set { __realInstance._customAudioFlags__ = value; } }
+    public Param<ERetainFlag> ___customAudioFlags__ { set { __realInstance._customAudioFlags = value; } }
     /// <summary>
     /// Three timings are kept separately: fade-in, hold, then fade-out.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Param<float> ___fadeInTime__ { set { __realInstance._fadeInTime__ = value; } }
+    public Param<float> ___fadeInTime__ { set { __realInstance._fadeInTime = value; } }
     [MemoryPackAllowSerialize]
-    public Param<float> ___fadeWaitTime__ { set { __realInstance._fadeWaitTime__ = value; } }
+    public Param<float> ___fadeWaitTime__ { set { __realInstance._fadeWaitTime = value; } }
     [MemoryPackAllowSerialize]
-    public Param<float> ___fadeOutTime__ { set { __realInstance._fadeOutTime__ = value; } }
+    public Param<float> ___fadeOutTime__ { set { __realInstance._fadeOutTime = value; } }
 
     public void InitInstance(RealClassName instance)
     {
@@ -120,7 +120,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPac
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // Throws on cast if the registered union formatter for this type is not the wrapper
             // formatter.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPackFormatter)(MemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // Property initializer keeps base and typed instance the same object.
             Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPack wrapper = new() { __instance = value };
             formatter.Deserialize(ref reader, ref wrapper);

@@ -38,15 +38,15 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPack : Be
     /// never holds these values itself, so a null instance here throws on the first field.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Param<bool> ___black__ { set { __realInstance._black__ = value; } }
+    public Param<bool> ___black__ { set { __realInstance._black = value; } }
     [MemoryPackAllowSerialize]
-    public Param<bool> ___blockInput__ { set { __realInstance._blockInput__ = value; } }
+    public Param<bool> ___blockInput__ { set { __realInstance._blockInput = value; } }
     [MemoryPackAllowSerialize]
-    public Param<EPresetBehaviour> ___presetAudioBehaviour__ { set { __realInstance._presetAudioBehaviour__ = value; } }
+    public Param<EPresetBehaviour> ___presetAudioBehaviour__ { set { __realInstance._presetAudioBehaviour = value; } }
     [MemoryPackAllowSerialize]
-    public Param<ERetainFlag> ___customAudioFlags__ { set { __realInstance._customAudioFlags__ = value; } }
+    public Param<ERetainFlag> ___customAudioFlags__ { set { __realInstance._customAudioFlags = value; } }
     [MemoryPackAllowSerialize]
-    public Param<float> ___duration__ { set { __realInstance._duration__ = value; } }
+    public Param<float> ___duration__ { set { __realInstance._duration = value; } }
 
     public void InitInstance(RealClassName instance)
     {
@@ -115,7 +115,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPack : Be
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // The cast fails if another formatter was registered as the union for this action
             // type.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPackFormatter)(MemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // The initializer goes through the property so both the base and the typed slot point
             // at the caller's object.
             Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPack wrapper = new() { __instance = value };

@@ -35,11 +35,11 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack : B
     /// Only three fields here; this action carries no audio settings, unlike the fade-in variants.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Param<bool> ___black__ { set { __realInstance._black__ = value; } }
+    public Param<bool> ___black__ { set { __realInstance._black = value; } }
     [MemoryPackAllowSerialize]
-    public Param<bool> ___blockInput__ { set { __realInstance._blockInput__ = value; } }
+    public Param<bool> ___blockInput__ { set { __realInstance._blockInput = value; } }
     [MemoryPackAllowSerialize]
-    public Param<float> ___duration__ { set { __realInstance._duration__ = value; } }
+    public Param<float> ___duration__ { set { __realInstance._duration = value; } }
 
     public void InitInstance(RealClassName instance)
     {
@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack : B
             // one.
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // Cast assumes the union formatter registered in Init is the one returned.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPackFormatter)(MemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // Going through the property sets the base slot, so ActionBase fields are read into
             // the same object.
             Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack wrapper = new() { __instance = value };

@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 
 #pragma warning disable CS0108
 
-public class Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_BoolGetterOrForMemoryPack>, IMemoryPackFormatterRegister
 {
     private BoolGetterOr __realInstance;
     protected new BoolGetterOr __instance { get => __realInstance; set => __realInstance = value; }

@@ -71,9 +71,9 @@ using Beyond.Gameplay.Actions;
 			{
 				if (!s_init)
 				{
-					MemoryPackFormatterProvider.Register<GetCurSquadAllDead>();
+					MemoryPackFormatterProvider.RegisterObject<GetCurSquadAllDead>();
 					MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack>();
-					MemoryPackFormatterProvider.RegisterDeserializeWrapper(Deserialize);
+					MemoryPackFormatterProvider.RegisterDeserializeWrapper<Beyond_Gameplay_Actions_GetCurSquadAllDeadForMemoryPack>(Deserialize);
 					s_init = true;
 				}
 			}

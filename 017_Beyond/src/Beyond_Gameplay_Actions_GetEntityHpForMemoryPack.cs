@@ -35,7 +35,7 @@ using Beyond.Gameplay.Actions;
 			set
 			{
 				if (value != null)
-					__instance.m_target.__instance = value.__instance;
+					__instance._target = value.__instance;
 			}
 		}
 
@@ -82,9 +82,9 @@ using Beyond.Gameplay.Actions;
 		{
 			if (!s_init)
 			{
-				MemoryPackFormatterProvider.Register<GetEntityHp>();
+				MemoryPackFormatterProvider.RegisterObject<GetEntityHp>();
 				MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_GetEntityHpForMemoryPack>();
-				MemoryPackFormatterProvider.RegisterDeserializeWrapper(Deserialize);
+				MemoryPackFormatterProvider.RegisterDeserializeWrapper<Beyond_Gameplay_Actions_GetEntityHpForMemoryPack>(Deserialize);
 				s_init = true;
 			}
 		}

@@ -15,7 +15,7 @@ using Beyond.MemoryPack;
 /// Wraps a GetIsLeaderInTriggerList node so MemoryPack can build it from binary data; the node is
 /// held in __realInstance and read back through GetValue.
 /// </summary>
-public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.Actions.GetIsLeaderInTriggerList __realInstance;
 	protected Beyond.Gameplay.Actions.GetIsLeaderInTriggerList __instance { get => __realInstance; set => __realInstance = value; }

@@ -28,14 +28,14 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_floa
     {
         // Set-only: the value is copied into the bound instance, so InitInstance must have run
         // first or this throws on a null instance.
-        set => __instance.___path__.Set(value.LocalValue);
+        set => __instance._path.Set(value.LocalValue);
     }
     
     [MemoryPackAllowSerialize]
     public Param<Beyond.Gameplay.Core.LevelScriptPtr> ___target__
     {
         // Only the inner Value of the local pointer is stored, not the Param wrapper itself.
-        set => __instance.___target__.Set(value.LocalValue.Value);
+        set => __instance._target.Set(value.LocalValue);
     }
     
     /// <summary>
@@ -66,8 +66,8 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_floa
                 ThrowHelper.ThrowInvalidOperationException();
             // Fields are read in this order, path then target, so the writer must emit them in the
             // same order.
-            reader.ReadValue(ref value.___path__);
-            reader.ReadValue(ref value.___target__);
+            reader.ReadValue(ref value._path);
+            reader.ReadValue(ref value._target);
         }
     }
     

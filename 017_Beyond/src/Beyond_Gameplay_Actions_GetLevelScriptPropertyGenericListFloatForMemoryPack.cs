@@ -24,14 +24,14 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
     {
         // Set-only: the value is forwarded into the bound instance, so InitInstance must precede
         // any set or this throws on a null instance.
-        set => __instance.___path__.Set(value.LocalValue);
+        set => __instance._path.Set(value.LocalValue);
     }
     
     [MemoryPackAllowSerialize]
     public Param<Beyond.Gameplay.Core.LevelScriptPtr> ___target__
     {
         // Only the inner Value of the pointer Param is stored.
-        set => __instance.___target__.Set(value.LocalValue.Value);
+        set => __instance._target.Set(value.LocalValue);
     }
     
     /// <summary>
@@ -61,8 +61,8 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
             if (value is null)
                 ThrowHelper.ThrowInvalidOperationException();
             // The read order, path then target, has to match the writer's field order.
-            reader.ReadValue(ref value.___path__);
-            reader.ReadValue(ref value.___target__);
+            reader.ReadValue(ref value._path);
+            reader.ReadValue(ref value._target);
         }
     }
     

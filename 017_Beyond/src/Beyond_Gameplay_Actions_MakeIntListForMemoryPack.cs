@@ -7,7 +7,7 @@ using Beyond.MemoryPack.Utility;
 using MemoryPack;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_int__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_MakeIntListForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_int__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_MakeIntListForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Backing field for the deserialized node; the wrapper only holds it and hands it out through
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_Gameplay_
         Init();
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_MakeIntListForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MakeIntListForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_MakeIntListForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_MakeIntListForMemoryPack value)

@@ -9,7 +9,7 @@ using MemoryPack;
 using DG.Tweening;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Backing field for the deserialized node. The list and value setters route to the node found
@@ -32,7 +32,7 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
     {
         // Same lookup as the list setter. Assigning this before InitInstance has bound a node
         // depends on what FindNode does.
-        set => FindNode<Beyond.Gameplay.Actions.StringListContainsValue>(nameof(Beyond.Gameplay.Actions.StringListContainsValue)).value = value;
+        set => FindNode<Beyond.Gameplay.Actions.StringListContainsValue>(nameof(Beyond.Gameplay.Actions.StringListContainsValue))._value = value;
     }
     public Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack()
     {
@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
         Init();
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack value)
@@ -121,7 +121,7 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
                 if (objectLength != 2)
                 {
                     value.list = default(Beyond.Gameplay.Actions.Param<List<string>>);
-                    value.value = default(Beyond.Gameplay.Actions.Param<string>);
+                    value._value = default(Beyond.Gameplay.Actions.Param<string>);
                     // Every member is skipped as one byte plus its body, so a header of 0 skips
                     // nothing.
                     for (var i = 0; i < (int) objectLength; i++)
@@ -139,8 +139,8 @@ public class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPack : Beyo
                         MemoryPackSerializationException.ThrowInvalidPropertyCount(readCount, 2);
                     }
                     // The list is read before the value; swapping these would misread the stream.
-                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<string>>>().Deserialize(ref reader, ref value.list);
-                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<string>>().Deserialize(ref reader, ref value.value);
+                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<string>>>().Deserialize(ref reader, ref value._list);
+                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<string>>().Deserialize(ref reader, ref value._value);
                     uint propertyCount;
                     // Members past the second are skipped. For example, a count of 3 skips 1.
                     for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 2; --propertyCount)

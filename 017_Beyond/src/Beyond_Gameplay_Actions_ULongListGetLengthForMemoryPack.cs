@@ -9,7 +9,7 @@ using MemoryPack;
 using DG.Tweening;
 
 // ReSharper disable once CheckNamespace
-public class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
     /// Backing field for the deserialized node. The list setter writes to the node that FindNode
@@ -81,7 +81,7 @@ public class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Ga
         Init();
     }
     [MemoryPack.Internal.Preserve]
-    private sealed class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack>
+    private sealed partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPackFormatter : MemoryPackFormatter<Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack>
     {
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack value)
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : Beyond_Ga
                     {
                         MemoryPackSerializationException.ThrowInvalidPropertyCount(readCount, 1);
                     }
-                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<ulong>>>().Deserialize(ref reader, ref value.list);
+                    MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<ulong>>>().Deserialize(ref reader, ref value._list);
                     uint propertyCount;
                     // Extra members past the first are skipped. For example, a count of 2 skips 1.
                     for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 1; --propertyCount)

@@ -35,7 +35,7 @@ using Beyond.Gameplay.Actions;
             set
             {
                 if (value != null)
-                    __instance.ValueA.__instance = value.__instance;
+                    __instance._valueA = value.__instance;
             }
         }
 
@@ -45,7 +45,7 @@ using Beyond.Gameplay.Actions;
             set
             {
                 if (value != null)
-                    __instance.ValueB.__instance = value.__instance;
+                    __instance._valueB = value.__instance;
             }
         }
 
@@ -92,9 +92,9 @@ using Beyond.Gameplay.Actions;
         {
             if (!s_init)
             {
-                MemoryPackFormatterProvider.Register<Vector3Plus>();
+                MemoryPackFormatterProvider.RegisterObject<Vector3Plus>();
                 MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_Vector3PlusForMemoryPack>();
-                MemoryPackFormatterProvider.RegisterDeserializeWrapper(Deserialize);
+                MemoryPackFormatterProvider.RegisterDeserializeWrapper<Beyond_Gameplay_Actions_Vector3PlusForMemoryPack>(Deserialize);
                 s_init = true;
             }
         }

@@ -35,7 +35,7 @@ using Beyond.Gameplay.Actions;
 			set
 			{
 				if (value != null)
-					__instance.OnNormal.__instance = value.__instance;
+					__instance._onNormal = value.__instance;
 			}
 		}
 
@@ -45,7 +45,7 @@ using Beyond.Gameplay.Actions;
 			set
 			{
 				if (value != null)
-					__instance.Vector.__instance = value.__instance;
+					__instance._vector = value.__instance;
 			}
 		}
 
@@ -92,9 +92,9 @@ using Beyond.Gameplay.Actions;
 		{
 			if (!s_init)
 			{
-				MemoryPackFormatterProvider.Register<Vector3Project>();
+				MemoryPackFormatterProvider.RegisterObject<Vector3Project>();
 				MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack>();
-				MemoryPackFormatterProvider.RegisterDeserializeWrapper(Deserialize);
+				MemoryPackFormatterProvider.RegisterDeserializeWrapper<Beyond_Gameplay_Actions_Vector3ProjectForMemoryPack>(Deserialize);
 				s_init = true;
 			}
 		}

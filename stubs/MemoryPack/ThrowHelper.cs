@@ -12,6 +12,12 @@ public static class ThrowHelper
         throw new InvalidOperationException(exception.Message, exception);
     }
 
+    /// <summary>Throws the reader's invalid-operation error (a formatter handed no object to fill).</summary>
+    public static void ThrowInvalidOperationException()
+    {
+        throw new InvalidOperationException("The formatter reads into an object that must already exist; it was handed none.");
+    }
+
     /// <summary>Throws as the fork does when an object header that must stand is missing (a null object).</summary>
     public static void ThrowInvalidOperationException_ObjectHeader()
     {

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Read-only getter that yields the battler's stage as an int.
 /// </summary>
 [Serializable]
-public class BattlerGetCurrentStage : PureGetter<int>
+public partial class BattlerGetCurrentStage : PureGetter<int>
 {
 	[SerializeField]
 	public Param<LsmPtr> _battler;

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Actions;
 /// whether build mode can be left.
 /// </summary>
 [Serializable]
-public class FacSetEnableExitBuildMode : ActionBase
+public partial class FacSetEnableExitBuildMode : ActionBase
 {
 	[SerializeField]
 	public Param<bool> _enable;

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Actions;
 /// leaving factory mode.
 /// </summary>
 [Serializable]
-public class FacSetEnableExitFactoryMode : ActionBase
+public partial class FacSetEnableExitFactoryMode : ActionBase
 {
 	[SerializeField]
 	public Param<bool> _enable;

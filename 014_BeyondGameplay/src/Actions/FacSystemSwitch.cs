@@ -40,7 +40,7 @@ namespace Beyond.Gameplay.Actions;
 /// Graph action that turns the whole factory system on or off through Factory.SetFactorySwitch.
 /// </summary>
 [Serializable]
-public class FacSystemSwitch : ActionBase
+public partial class FacSystemSwitch : ActionBase
 {
 	[SerializeField]
 	public Param<bool> _enabled;

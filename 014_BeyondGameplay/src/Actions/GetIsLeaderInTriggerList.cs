@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.Actions
 	/// </summary>
 	[Serializable]
 	[HelpURL("https://wiki.example/docx/leader-in-trigger")]
-    public class GetIsLeaderInTriggerList : PureGetter<bool>
+    public partial class GetIsLeaderInTriggerList : PureGetter<bool>
     {
         /// <summary>
         /// Values saved under the old field name _entity are loaded into _entities. Removing this

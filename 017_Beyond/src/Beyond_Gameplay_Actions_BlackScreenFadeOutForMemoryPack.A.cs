@@ -1,0 +1,16 @@
+using global::MemoryPack;
+
+public partial class Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack
+{
+    private static bool s_init;
+
+    /// <summary>
+    /// The read that [MemoryPackable] makes for the wrapper: its members, whose setters write the
+    /// action (a missing wrapper is made with a new action).
+    /// </summary>
+    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack value)
+    {
+        value ??= new Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack();
+        value.Deserialize(ref reader);
+    }
+}

@@ -1,0 +1,39 @@
+using MemoryPack;
+using Beyond.Gameplay.Actions;
+
+public partial class Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack
+{
+    public partial class Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeFormatter
+    {
+        /// <summary>Reads the action through its wrapper: in place into an action given, else into a new one.</summary>
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref FacSetEnableExitFactoryMode value)
+        {
+            var wrapper = new Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack { __instance = value };
+            Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.__realInstance;
+        }
+
+        /// <summary>Finishes an action whose _enable the read filled in place: its reader hook (NodeBase.OnAwake).</summary>
+        internal static void __MemoryPackInitByDeserializeIfInstanceNull(FacSetEnableExitFactoryMode instance)
+        {
+            instance.OnAwake();
+        }
+
+        /// <summary>A new action holding the read _enable, its reader hook run.</summary>
+        internal static FacSetEnableExitFactoryMode __MemoryPackInitByDeserializeIfInstanceNotNull(Param<bool> _enable)
+        {
+            var instance = new FacSetEnableExitFactoryMode { _enable = _enable };
+            instance.OnAwake();
+            return instance;
+        }
+    }
+
+    private sealed partial class Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPackFormatter
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack value)
+        {
+            value ??= new Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack();
+            Beyond_Gameplay_Actions_FacSetEnableExitFactoryModeForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Beyond.Gameplay.Actions;
+
+public partial class Beyond_Gameplay_Actions_GetIsLeaderInTriggerListForMemoryPack
+{
+    /// <summary>Whether the node's value is shown in the UI, as read with the wrapper.</summary>
+    public bool ShowUI;
+
+    /// <summary>The wrapper that the node's params are read through: this one, given a new node if it holds none.</summary>
+    public object custom
+    {
+        get
+        {
+            if (__realInstance == null)
+            {
+                var node = new GetIsLeaderInTriggerList { custom = this };
+                InitInstance(node);
+                base.InitInstance(node);
+            }
+            return this;
+        }
+    }
+
+    /// <summary>The node's _entities, which the ___entities__ member hands on.</summary>
+    Param<System.Collections.Generic.List<Beyond.Gameplay.Core.EntityPtr>> entities
+    {
+        set => __realInstance._entities = value;
+    }
+}
