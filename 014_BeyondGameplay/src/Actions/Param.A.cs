@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions
         public Param(string path, Converter convert)
         {
             this.path = path;
-            paramSource = path == null ? SOURCE_CONST : paramSource;
+            paramSource = path == null ? IParam.PARAM_SOURCE_CONST : IParam.PARAM_SOURCE_BLACKBOARD;
             m_convert = convert;
         }
 
