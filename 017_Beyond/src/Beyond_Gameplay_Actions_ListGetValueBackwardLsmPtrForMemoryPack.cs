@@ -82,6 +82,21 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemory
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack value)
     {
+        // The object header, then indexB and list onto the node (made here when the wrapper holds none),
+        // through the base's setters; a null header gives null.
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack();
+        var node = value.__realInstance ?? new ListGetValueBackwardLsmPtr();
+        value.InitInstance(node);
+        value.InitInstance((ListGetValueBackward<LsmPtr>)node);
+        if (count > 0)
+            value.___indexB__ = reader.ReadValue<Param<int>>();
+        if (count > 1)
+            value.___list__ = reader.ReadValue<Param<System.Collections.Generic.List<LsmPtr>>>();
     }
     
     public class Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListGetValueBackwardLsmPtr>

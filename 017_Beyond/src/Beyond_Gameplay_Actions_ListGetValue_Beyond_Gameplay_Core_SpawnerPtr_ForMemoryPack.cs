@@ -47,7 +47,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
             
             // The assignment happens inside the argument, so the field is set before InitInstance
             // runs and later reads reuse this one object instead of building another.
-            InitInstance(__realInstance = new Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.SpawnerPtr>());
+            InitInstance(__realInstance = new Beyond.Gameplay.Actions.ListGetValueSpawnerPtr());
             return __realInstance;
         }
         set => InitInstance(__realInstance = value);

@@ -1,6 +1,6 @@
 using Beyond.Gameplay;
 using MemoryPack;
-using Gameplay = Beyond.Gameplay;
+using GamePlay = Beyond.Gameplay;
 using Node = Beyond.Node;
 
 public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_bool_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
@@ -64,8 +64,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
     [MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack value)
     {
-        Gameplay.Core.Command command;
-        Gameplay.Actions.ActionBase action;
+        GamePlay.Core.Command command;
+        GamePlay.Actions.ActionBase action;
         command = default;
         action = default;
 
@@ -96,13 +96,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtBool value)
         {
-            Gameplay.Core.Command command;
-            Gameplay.Actions.ActionBase action;
+            GamePlay.Core.Command command;
+            GamePlay.Actions.ActionBase action;
             Node.Node node;
-            Gameplay.Actions.Func func;
-            Gameplay.Actions.Expression expression;
-            Gameplay.Functional.IfElse ifElse;
-            Gameplay.Core.ObjectBase objectBase;
+            GamePlay.Actions.Func func;
+            GamePlay.Actions.Expression expression;
+            GamePlay.Functional.IfElse ifElse;
+            GamePlay.Core.ObjectBase objectBase;
             command = default;
             action = default;
             node = default;
@@ -173,8 +173,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack value)
         {
-            Gameplay.Core.Command command;
-            Gameplay.Actions.ActionBase action;
+            GamePlay.Core.Command command;
+            GamePlay.Actions.ActionBase action;
             command = default;
             action = default;
 

@@ -1,9 +1,9 @@
 using Beyond.Gameplay;
 using MemoryPack;
-using Gameplay = Beyond.Gameplay;
+using GamePlay = Beyond.Gameplay;
 using Node = Beyond.Node;
 
-public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListRemoveAtLsmPtr __realInstance;
     protected new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr __instance
@@ -65,8 +65,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
     [MemoryPack.Internal.Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack value)
     {
-        Gameplay.Core.Command command;
-        Gameplay.Actions.ActionBase action;
+        GamePlay.Core.Command command;
+        GamePlay.Actions.ActionBase action;
         command = default;
         action = default;
 
@@ -97,13 +97,13 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAtLsmPtr value)
         {
-            Gameplay.Core.Command command;
-            Gameplay.Actions.ActionBase action;
+            GamePlay.Core.Command command;
+            GamePlay.Actions.ActionBase action;
             Node.Node node;
-            Gameplay.Actions.Func func;
-            Gameplay.Actions.Expression expression;
-            Gameplay.Functional.IfElse ifElse;
-            Gameplay.Core.ObjectBase objectBase;
+            GamePlay.Actions.Func func;
+            GamePlay.Actions.Expression expression;
+            GamePlay.Functional.IfElse ifElse;
+            GamePlay.Core.ObjectBase objectBase;
             command = default;
             action = default;
             node = default;
@@ -173,8 +173,8 @@ public class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : Beyond_Ga
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack value)
         {
-            Gameplay.Core.Command command;
-            Gameplay.Actions.ActionBase action;
+            GamePlay.Core.Command command;
+            GamePlay.Actions.ActionBase action;
             command = default;
             action = default;
 

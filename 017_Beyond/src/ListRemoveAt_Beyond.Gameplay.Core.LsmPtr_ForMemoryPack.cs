@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Beyond.Gameplay;
 using MemoryPack;
-using Gameplay = Beyond.Gameplay;
+using GamePlay = Beyond.Gameplay;
 
 [MemoryPack.MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
@@ -69,12 +69,12 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.LsmPtr> value)
         {
-            Gameplay.Core.Command command;
-            Gameplay.Core.Query? orderCondition;
+            GamePlay.Core.Command command;
+            GamePlay.Core.Query? orderCondition;
             List<Beyond.Gameplay.Core.LsmPtr> list;
-            Gameplay.Actions.ActionBase action;
-            Gameplay.Actions.Param<System.Int32> index;
-            Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>> listParam;
+            GamePlay.Actions.ActionBase action;
+            GamePlay.Actions.Param<System.Int32> index;
+            GamePlay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>> listParam;
             command = default;
             orderCondition = default;
             list = default;
@@ -84,9 +84,9 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
             var count = reader.ReadArrayHeader();
             if (count == 3)
             {
-                action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
-                index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
-                listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
+                action = GetPolymorphicValue<GamePlay.Actions.ActionBase>(ref reader);
+                index = GetPolymorphicValue<GamePlay.Actions.Param<System.Int32>>(ref reader);
+                listParam = GetPolymorphicValue<GamePlay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
                 value = new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr();
                 value.yieldAction = action;
                 value.index = index;
@@ -95,11 +95,11 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
             else if (count == 4)
             {
                 reader.ReadValue(ref command);
-                orderCondition = GetPolymorphicValue<Gameplay.Core.Query>(ref reader);
+                orderCondition = GetPolymorphicValue<GamePlay.Core.Query>(ref reader);
                 list = GetPolymorphicValue<List<Beyond.Gameplay.Core.LsmPtr>>(ref reader);
-                action = GetPolymorphicValue<Gameplay.Actions.ActionBase>(ref reader);
-                index = GetPolymorphicValue<Gameplay.Actions.Param<System.Int32>>(ref reader);
-                listParam = GetPolymorphicValue<Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
+                action = GetPolymorphicValue<GamePlay.Actions.ActionBase>(ref reader);
+                index = GetPolymorphicValue<GamePlay.Actions.Param<System.Int32>>(ref reader);
+                listParam = GetPolymorphicValue<GamePlay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
                 value = new Beyond.Gameplay.Actions.ListRemoveAtLsmPtr();
                 value.yieldCommand = command;
                 value.yieldAction = action;

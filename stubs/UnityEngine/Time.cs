@@ -18,5 +18,7 @@ namespace UnityEngine
         public static float realtimeSinceStartup => (float)StandIn.Player.Clock.Elapsed.TotalSeconds;
         public static double realtimeSinceStartupAsDouble => StandIn.Player.Clock.Elapsed.TotalSeconds;
         public static bool inFixedTimeStep => false;
+        /// <summary>Whether the player is playing, as the pooled MemoryPack wrappers ask it (IsTrue) in their type setup.</summary>
+        public static PlayingFlag isPlayingIl2cpp => new PlayingFlag(Application.isPlaying);
     }
 }

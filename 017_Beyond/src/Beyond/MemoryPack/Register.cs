@@ -17,14 +17,30 @@ namespace Beyond.MemoryPack
             lock (s_pending)
             {
                 s_pending.Add((condition, action));
-                for (int i = 0; i < s_pending.Count; i++)
+                RunReady();
+            }
+        }
+
+        /// <summary>
+        /// Runs the kept registrations whose condition holds now (the pooled wrappers call it as their type is set up).
+        /// </summary>
+        public static void CheckRegister()
+        {
+            lock (s_pending)
+            {
+                RunReady();
+            }
+        }
+
+        private static void RunReady()
+        {
+            for (int i = 0; i < s_pending.Count; i++)
+            {
+                var (cond, act) = s_pending[i];
+                if (cond == null || cond())
                 {
-                    var (cond, act) = s_pending[i];
-                    if (cond == null || cond())
-                    {
-                        s_pending.RemoveAt(i--);
-                        act?.Invoke();
-                    }
+                    s_pending.RemoveAt(i--);
+                    act?.Invoke();
                 }
             }
         }

@@ -1,0 +1,13 @@
+using System;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// Getter&lt;Beyond.Gameplay.Core.SpawnerPtr&gt; closed for the node data: the stored node names this class, and its
+    /// MemoryPack wrapper in 017 fills it.
+    /// </summary>
+    [Serializable]
+    public class GetterSpawnerPtr : Getter<Beyond.Gameplay.Core.SpawnerPtr>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Beyond.Gameplay.Actions
+{
+    /// <summary>
+    /// ListGetValueBackward&lt;Beyond.Gameplay.Core.BuffPtr&gt; closed for the node data: the stored node names this class, and its
+    /// MemoryPack wrapper in 017 fills it.
+    /// </summary>
+    [Serializable]
+    public class ListGetValueBackwardBuff : ListGetValueBackward<Beyond.Gameplay.Core.BuffPtr>
+    {
+    }
+}
