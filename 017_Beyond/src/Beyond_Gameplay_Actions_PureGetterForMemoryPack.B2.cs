@@ -50,6 +50,7 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetterForMemoryPack
             if (type == null) return null;
             item = (T)Activator.CreateInstance(type, true);
         }
+        item.__poolKey = typeof(T).Name;
         if (track)
         {
             lock (WeakReferences) WeakReferences.Add(new PooledWrapper(item));
@@ -57,9 +58,12 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetterForMemoryPack
         return item;
     }
 
-    /// <summary>Puts this wrapper back into the pool of its type (keyed by its class name) for a later New_.</summary>
+    /// <summary>The pool this wrapper was made for (the class name New_ was asked for), else its own class name.</summary>
+    private string __poolKey;
+
+    /// <summary>Puts this wrapper back into the pool it was made for, for a later New_ of that type.</summary>
     public void SelfRecycle()
     {
-        RuntimePoolManager.Release(GetType().Name, this);
+        RuntimePoolManager.Release(__poolKey ?? GetType().Name, this);
     }
 }
