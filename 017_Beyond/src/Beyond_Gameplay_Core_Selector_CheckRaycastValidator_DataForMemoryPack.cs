@@ -70,9 +70,9 @@ public class Beyond_Gameplay_Core_Selector_CheckRaycastValidator_DataForMemoryPa
     this.__instance.SetManaged();
     // Each filter and condition is passed to the base serializer's InitInstance in turn; an empty
     // array skips the loop entirely.
-    for (int index = 0; index < this.__instance.validatorFilters.length; ++index)
+    for (int index = 0; index < this.__instance.validatorFilters.Length; ++index)
       Beyond_Gameplay_Core_Selector_Validator_DataForMemoryPack_Serializer.InitInstance(this.__instance.validatorFilters[index]);
-    for (int index = 0; index < this.__instance.validatorConditions.length; ++index)
+    for (int index = 0; index < this.__instance.validatorConditions.Length; ++index)
       Beyond_Gameplay_Core_Selector_Validator_DataForMemoryPack_Serializer.InitInstance(this.__instance.validatorConditions[index]);
   }
 

@@ -30,7 +30,7 @@ public class Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack : Beyond_G
     {
         set
         {
-            __instance.Size = value;
+            __instance.size = value;
         }
     }
     public Beyond_Gameplay_Core_NavMeshObstacleBoxDataForMemoryPack()
@@ -245,7 +245,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
             {
                 // Elements are assigned as stored; with no copy made here, the point list and the
                 // packed array share element references when BakedMeshPoint is a class.
-                __instance.PointList[item_index] = (Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint)value[item_index];
+                __instance.pointList[item_index] = (Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint)value[item_index];
             }
         }
     }
@@ -335,7 +335,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack 
         set
         {
             // The flag is written directly with no other checks.
-            __instance.OverrideBattleRoot = (value);
+            __instance.overrideBattleRoot = (value);
         }
     }
     public Beyond.Gameplay.MountPoint __rootMountPoint__
@@ -344,7 +344,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack 
         {
             // The cast matches the property type and changes nothing; a null mount point is not
             // possible here because a failed read throws first.
-            __instance.RootMountPoint = (Beyond.Gameplay.MountPoint)value;
+            __instance.rootMountPoint = (Beyond.Gameplay.MountPoint)value;
         }
     }
     public static void RegisterFormat()

@@ -6,6 +6,10 @@ using MemoryPack;
 
 public static class MemoryPackForkReaderRefMembers
 {
-    /// <summary>Reads into the existing value through T's formatter.</summary>
-    public static void ReadPackable<T>(ref this MemoryPackReader reader, ref T value) => reader.ReadValue(ref value);
+    /// <summary>Reads into the existing value through T's formatter; false when it comes out null.</summary>
+    public static bool ReadPackable<T>(ref this MemoryPackReader reader, ref T value)
+    {
+        reader.ReadValue(ref value);
+        return value != null;
+    }
 }

@@ -190,8 +190,8 @@ public static class MemoryPackForkReaderMembers
     public static T ReadPackableExceptReturn<T>(ref this MemoryPackReader reader) where T : IMemoryPackable<T>
         => reader.ReadPackable<T>();
 
-    /// <summary>The fork's out form of ReadPackable: reads a new T through its formatter.</summary>
-    public static void ReadPackable<T>(ref this MemoryPackReader reader, out T value) => value = reader.ReadValue<T>();
+    /// <summary>The fork's out form of ReadPackable: reads a new T through its formatter; false when none was read (null).</summary>
+    public static bool ReadPackable<T>(ref this MemoryPackReader reader, out T value) => (value = reader.ReadValue<T>()) != null;
 
     /// <summary>
     /// Reads the union tag (or null marker) that leads the next object and returns it, so a

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
 {
 	// Token: 0x0200213F RID: 8511
 	[ComponentDataDefinition(typeof(AbilitySystem))]
-	public class AbilitySystemData : BaseComponentData, IRequirePreload
+	public partial class AbilitySystemData : BaseComponentData, IRequirePreload
 	{
 		// Token: 0x0600BE70 RID: 48752 RVA: 0x0394D320 File Offset: 0x0394BD20
 		public void CollectResourceRequirements(List<EntityManager.ResourceRequirement> requirements, BaseEntityData baseEntityData)
@@ -210,7 +210,7 @@ namespace Beyond.Gameplay.Core
 
 		// Token: 0x02002143 RID: 8515
 		[Serializable]
-		public class BattleRootData
+		public partial class BattleRootData
 		{
 			// Token: 0x04008C8D RID: 35981
 			[FieldOffset(Offset = "0x10")]
@@ -223,7 +223,7 @@ namespace Beyond.Gameplay.Core
 
 		// Token: 0x02002144 RID: 8516
 		[Serializable]
-		public class BakedMeshPointList
+		public partial class BakedMeshPointList
 		{
 			// Token: 0x04008C8F RID: 35983
 			[FieldOffset(Offset = "0x10")]

@@ -58,12 +58,12 @@ public partial class Selector
 
 	[Serializable]
 	[SkipRename]
-	public abstract class Validator
+	public abstract partial class Validator
 	{
 		[Serializable]
 		[AlignRightClass]
 		[SkipRename]
-		public abstract class Data
+		public abstract partial class Data
 		{
 			/// <summary>
 			/// Validators only ever remove targets from the handle, or clear it.

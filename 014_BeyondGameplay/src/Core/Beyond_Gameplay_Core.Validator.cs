@@ -50,9 +50,9 @@ public partial class Selector
 	}
 
 	[Serializable]
-	public class CheckRaycastValidator : Validator
+	public partial class CheckRaycastValidator : Validator
 	{
-		public new class Data : Validator.Data
+		public new partial class Data : Validator.Data
 		{
 			public LayerMask checkLayerMask;
 

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    public class NavMeshObstacleBoxData : NavMeshObstacleShapeData
+    public partial class NavMeshObstacleBoxData : NavMeshObstacleShapeData
     {
         /// <summary>
         /// Box extents used when building the box obstacle.

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    public class NavMeshObstacleCapsuleData : NavMeshObstacleShapeData
+    public partial class NavMeshObstacleCapsuleData : NavMeshObstacleShapeData
     {
         /// <summary>
         /// Serialized privately and exposed read-only, so code can read the capsule size but not
