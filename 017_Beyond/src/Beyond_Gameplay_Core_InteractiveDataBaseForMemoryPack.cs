@@ -6,7 +6,7 @@ using Beyond.MemoryPack;
 /// Base of the MemoryPack wrappers for an interactive's data entry: holds the
 /// wrapped InteractiveDataBase that the derived wrappers fill.
 /// </summary>
-public abstract class Beyond_Gameplay_Core_InteractiveDataBaseForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
+public abstract partial class Beyond_Gameplay_Core_InteractiveDataBaseForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private static bool s_init;
     private global::Beyond.Gameplay.Core.InteractiveDataBase __realInstance;

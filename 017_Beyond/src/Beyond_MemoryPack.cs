@@ -14,7 +14,6 @@ using Beyond.Gameplay.Conditions;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Input;
 using static Beyond.Gameplay.MapConfig;
-using Beyond.Gameplay.MapConfig.Common;
 using Beyond.Gameplay.RogueSystem;
 using Beyond.Gameplay.RogueSystem.Character;
 using Beyond.Gameplay.RogueSystem.Core;

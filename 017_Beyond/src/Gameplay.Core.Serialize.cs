@@ -654,7 +654,7 @@ using Beyond.Gameplay.Core;
 	public class Beyond_Gameplay_Core_BuffIdForMemoryPack :Beyond.MemoryPack.IMemoryPackDeSerializeWrapper,global::IMemoryPackable<Beyond_Gameplay_Core_BuffIdForMemoryPack> ,MemoryPack.IMemoryPackFormatterRegister
 	{
 		private static bool s_init = false;
-		private Beyond.Gameplay.Core.BuffId __instance = null;
+		private Beyond.Gameplay.Core.BuffId __instance = default;
 		protected  Beyond.Gameplay.Core.BuffId ___instance {get{
 			return __instance;}set{
 			__instance = value;}}
@@ -709,7 +709,7 @@ using Beyond.Gameplay.Core;
 		public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_BuffIdForMemoryPack value)
 		{
 				ref var deserializeInstance = ref value.__instance;
-				if(value.___instance == null && !s_init){
+				if(value.___instance.buffId == null && !s_init){
 				#if !CHECK_MEMORY_PACK_REGISTER
 				deserializeInstance = new Beyond.Gameplay.Core.BuffId();
 
@@ -725,7 +725,7 @@ using Beyond.Gameplay.Core;
 			public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.BuffId value)
 			{
 				ref var deserializeInstance = ref value;
-				if(value == null){
+				if(value.buffId == null){
 				#if !CHECK_MEMORY_PACK_REGISTER
 				deserializeInstance = new Beyond.Gameplay.Core.BuffId();
 

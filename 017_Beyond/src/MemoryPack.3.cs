@@ -9,7 +9,7 @@ using Beyond.Gameplay;
 using Beyond.Gameplay.Config;
 using Beyond.Framework.MemoryPack;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.InventorySystem;
+using static Beyond.Gameplay.InventorySystem;
 
 
 /// <summary>

@@ -42,8 +42,12 @@ namespace Beyond.Gameplay.Actions
 
         public PropertyPath pathRuntime => m_pathRuntime;
 
-        /// <summary>The value: the bound variable's while bound, else the constant.</summary>
-        public T value => m_variable is ParamVariable<T> variable ? variable.value : constValue;
+        /// <summary>The value: the bound variable's while bound, else the constant (set the same way, see Write).</summary>
+        public T value
+        {
+            get => m_variable is ParamVariable<T> variable ? variable.value : constValue;
+            set => Write(value);
+        }
 
         /// <summary>The value (the short forms the nodes read it by).</summary>
         public T Value => value;
