@@ -25,29 +25,29 @@ public partial class Beyond_Gameplay_Core_CheckBuffStackNumAdvanced_DataForMemor
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Core.BuffFindSettings __buffSettings__
     {
-        set => __instance.__buffSettings__ = value;
+        set => __instance.buffSettings = value;
     }
 
     public Beyond.Gameplay.Core.BuffStackNumType __buffStackNumType__
     {
-        set => __instance.__buffStackNumType__ = value;
+        set => __instance.buffStackNumType = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Core.TargetSettings __checkTarget__
     {
-        set => __instance.__checkTarget__ = value;
+        set => __instance.checkTarget = value;
     }
 
     public Beyond.CompareType __compareType__
     {
-        set => __instance.__compareType__ = value;
+        set => __instance.compareType = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Blackboard.BlackboardDouble __value__
     {
-        set => __instance.__value__ = value;
+        set => __instance.value = value;
     }
 
     public Beyond_Gameplay_Core_CheckBuffStackNumAdvanced_DataForMemoryPack() { }
@@ -181,30 +181,30 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckBuffStackNumByTag_Data
     /// </summary>
     public Beyond.Gameplay.Core.BuffStackNumType __buffStackNumType__
     {
-        set => __instance.__buffStackNumType__ = value;
+        set => __instance.buffStackNumType = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Core.TargetSettings __checkTarget__
     {
-        set => __instance.__checkTarget__ = value;
+        set => __instance.checkTarget = value;
     }
 
     public Beyond.CompareType __compareType__
     {
-        set => __instance.__compareType__ = value;
+        set => __instance.compareType = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Core.GameplayTagQuery __tagQuery__
     {
-        set => __instance.__tagQuery__ = value;
+        set => __instance.tagQuery = value;
     }
 
     [MemoryPackAllowSerialize]
     public Beyond.Blackboard.BlackboardDouble __value__
     {
-        set => __instance.__value__ = value;
+        set => __instance.value = value;
     }
 
     public Beyond_Gameplay_Core_Conditions_CheckBuffStackNumByTag_DataForMemoryPack() { }
@@ -326,7 +326,7 @@ public partial class Beyond_Gameplay_Core_CheckComboSkillCameraAlphaSetting_Data
     /// </summary>
     public Beyond.GameSetting.ComboSkillCameraAlpha __desiredAlphaSetting__
     {
-        set => __instance.__desiredAlphaSetting__ = value;
+        set => __instance.desiredAlphaSetting = value;
     }
 
     public Beyond_Gameplay_Core_CheckComboSkillCameraAlphaSetting_DataForMemoryPack() { }

@@ -142,11 +142,11 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
     }
 
     /// <summary>
-    /// This value is stored in paramIdRef.
+    /// This value is stored in idRef.
     /// </summary>
     public int __idRef__
     {
-        set => this.__instance.paramIdRef = value;
+        set => this.__instance.idRef = value;
     }
 
     public int __paramSource__
@@ -297,7 +297,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ActionNodePtr
 
     public int __idRef__
     {
-        set => this.__instance.paramIdRef = value;
+        set => this.__instance.idRef = value;
     }
 
     public int __paramSource__
@@ -442,7 +442,7 @@ public class Beyond_Gameplay_Actions_Param_System_Collections_Generic_List_Beyon
 
     public int __idRef__
     {
-        set => this.__instance.paramIdRef = value;
+        set => this.__instance.idRef = value;
     }
 
     public int __paramSource__

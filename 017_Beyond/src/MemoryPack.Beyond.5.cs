@@ -244,11 +244,11 @@ public class Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack : Beyond.MemoryPa
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.FunctionAreaPtr value)
         {
             var wrapper = new Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack();
-            // An incoming FunctionAreaPtr is filled in place, and a new one is built only for a
-            // null value. A nil header in the stream still turns value into null.
-            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.Core.FunctionAreaPtr());
+            // The incoming FunctionAreaPtr is filled in place; a nil header in the stream turns
+            // value into the default pointer.
+            wrapper.InitInstance(value);
             Beyond_Gameplay_Core_FunctionAreaPtrForMemoryPack.Deserialize(ref reader, ref wrapper);
-            value = wrapper?.GetValue();
+            value = wrapper?.GetValue() ?? default;
         }
 
     }

@@ -77,7 +77,7 @@ public void InitInstance(EntityHide instance)
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityHideFormatter());
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityHideForMemoryPackFormatter());
 
-		Beyond.MemoryPack.ActionBaseRegisterFormat<EntityHide, Beyond_Gameplay_Actions_EntityHideForMemoryPack>();
+		Beyond.MemoryPack.MemoryPackFormatterHelper.ActionBaseRegisterFormat<EntityHide, Beyond_Gameplay_Actions_EntityHideForMemoryPack>();
 	}
 
 	public static bool Init()
@@ -183,7 +183,7 @@ public void InitInstance(EntityHideList instance)
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityHideListFormatter());
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityHideListForMemoryPackFormatter());
 
-		Beyond.MemoryPack.ActionBaseRegisterFormat<EntityHideList, Beyond_Gameplay_Actions_EntityHideListForMemoryPack>();
+		Beyond.MemoryPack.MemoryPackFormatterHelper.ActionBaseRegisterFormat<EntityHideList, Beyond_Gameplay_Actions_EntityHideListForMemoryPack>();
 	}
 
 	public static bool Init()
@@ -339,7 +339,7 @@ public void InitInstance(EntityMoveToWithDuration instance)
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityMoveToWithDurationFormatter());
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPackFormatter());
 
-		Beyond.MemoryPack.ActionBaseRegisterFormat<EntityMoveToWithDuration, Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPack>();
+		Beyond.MemoryPack.MemoryPackFormatterHelper.ActionBaseRegisterFormat<EntityMoveToWithDuration, Beyond_Gameplay_Actions_EntityMoveToWithDurationForMemoryPack>();
 	}
 
 	public static bool Init()

@@ -6,7 +6,7 @@ namespace Beyond.MemoryPack
     /// The instance table the ListClear&lt;Vector3&gt;/&lt;GameplayTag&gt; formatters read their node
     /// through: the data holds an instance id, and the node is the instance loaded under it.
     /// </summary>
-    public static class Loader
+    public static partial class Loader
     {
         private static readonly Dictionary<int, object> s_instances = new Dictionary<int, object>();
 
