@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// An entity's movement along a spline: its last movement vector and the interaction it is
     /// in on the spline. Written from its caller (LeaveSplineMove).
     /// </summary>
-    public class SplineBasedMovement
+    public partial class SplineBasedMovement
     {
         public Vector3 lastMovementVec;
 
