@@ -18,6 +18,19 @@ public abstract class Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack : gl
 
     protected new LevelEventHeader __instance { get => __realInstance; set => __realInstance = value; }
 
+    // The execution settings every level event's reader reads ahead of the event's own members.
+    [MemoryPackIgnore] public Il2CppSystem.Collections.Generic.List<Signal> AddOnExitEvents { set => __instance.AddOnExitEvents = value; }
+
+    [MemoryPackIgnore] public Il2CppSystem.Collections.Generic.List<Signal> AddOnStartEvents { set => __instance.AddOnStartEvents = value; }
+
+    [MemoryPackIgnore] public bool executeAlways { set => __instance.executeAlways = value; }
+
+    [MemoryPackIgnore] public bool executeOnExit { set => __instance.executeOnExit = value; }
+
+    [MemoryPackIgnore] public bool executeOnStart { set => __instance.executeOnStart = value; }
+
+    [MemoryPackIgnore] public int maxExecutions { set => __instance.maxExecutions = value; }
+
     private static bool s_init;
 
     static Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack()
@@ -159,6 +172,78 @@ public abstract class Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack : gl
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack value)
         {
             Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack.Deserialize(ref reader, ref value);
+        }
+    }
+
+    private static int s_pooledCollectionSlots;
+    private static int s_pooledStringHandles;
+    private static int s_pooledObjectHandles;
+
+    /// <summary>
+    /// The spawner event wrappers describe the fork's pooled record of their node: collection slots at a
+    /// byte offset, string and object handles. 1.22.0 pools no records; the counts are kept as the sums
+    /// of what the wrappers describe.
+    /// </summary>
+    protected static void AddCollectionCount(int space, int offset)
+    {
+        s_pooledCollectionSlots = Math.Max(s_pooledCollectionSlots, offset + space);
+    }
+
+    protected static void AddStringGchandle(int space)
+    {
+        s_pooledStringHandles += space;
+    }
+
+    protected static void AddObjectGchandle(int space)
+    {
+        s_pooledObjectHandles += space;
+    }
+
+    /// <summary>The wrappers of 017 only read: there is no serializer to add.</summary>
+    protected static void AddFormatterSerializer()
+    {
+    }
+
+    /// <summary>
+    /// Registers the calling wrapper's formatter through its own static Init (the method that called
+    /// this one is the wrapper's RegisterFormatter).
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    protected static void AddFormatterDeserializer()
+    {
+        var wrapper = new System.Diagnostics.StackFrame(1).GetMethod()?.DeclaringType;
+        wrapper?.GetMethod("Init", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null)?.Invoke(null, null);
+    }
+
+    /// <summary>The wrappers make their node when first asked (their __instance getter): nothing to add.</summary>
+    protected static void AddCreateInstanceAfterAction()
+    {
+    }
+
+    /// <summary>
+    /// Reads this wrapper's record into its node: after the object header, the wrapper's own
+    /// MemoryPackAllowSerialize setters in declared order, each through the formatter of its type. A null
+    /// header reads nothing; a short header leaves the later members as they are.
+    /// </summary>
+    public void Deserialize(ref MemoryPackReader reader)
+    {
+        if (!reader.TryReadObjectHeader(out byte count))
+        {
+            return;
+        }
+        var members = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OrderBy(
+            System.Linq.Enumerable.Where(GetType().GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly),
+                p => p.CanWrite && p.IsDefined(typeof(MemoryPackAllowSerializeAttribute), true)),
+            p => p.MetadataToken));
+        if (count > members.Length)
+        {
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(GetType(), (byte)members.Length, count);
+        }
+        for (int i = 0; i < count; i++)
+        {
+            object member = null;
+            reader.GetFormatter(members[i].PropertyType).Deserialize(ref reader, ref member);
+            members[i].SetValue(this, member);
         }
     }
 }

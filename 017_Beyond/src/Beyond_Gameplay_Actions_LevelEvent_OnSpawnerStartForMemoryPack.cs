@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStartForMemoryPack : Be
         {
             // The trigger is created lazily, so a setter that runs before InitInstance still has
             // an object to write into.
-            __realInstance ??= new OnSpawnerStart(false);
+            __realInstance ??= new OnSpawnerStart();
             return __realInstance;
         }
         set => __realInstance = value;

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerStopForMemoryPack : Bey
         {
             // Lazy creation lets setters run before any instance is supplied; InitInstance
             // replaces the object so that later setters fill a caller-owned trigger.
-            __realInstance ??= new OnSpawnerStop(false);
+            __realInstance ??= new OnSpawnerStop();
             return __realInstance;
         }
         set => __realInstance = value;

@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerWaveBeginForMemoryPack 
         {
             // Created lazily so field setters never hit null even when InitInstance was not called
             // first.
-            __realInstance ??= new OnSpawnerWaveBegin(false);
+            __realInstance ??= new OnSpawnerWaveBegin();
             return __realInstance;
         }
         set => __realInstance = value;

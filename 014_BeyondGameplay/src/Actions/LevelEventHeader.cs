@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions
 	/// 关卡事件动作头（用于绑定 GameLevelEvent 类型的事件）
 	/// </summary>
 	[Serializable]
-	public abstract class LevelEventHeader : ActionHeader
+	public abstract partial class LevelEventHeader : ActionHeader
 	{
 		#region Properties
 

@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
 	/// </summary>
 	[Serializable]
 	[TokenAttribute(Token = "0x0200164C")]
-	public class OnSpawnerWaveBegin : LevelEventHeader
+	public partial class OnSpawnerWaveBegin : LevelEventHeader
 	{
 		/// <summary>
 		/// Filter input. This is serialized so level designers can set it per trigger instance.

@@ -14,5 +14,7 @@ namespace Beyond.Gameplay.Actions.LevelEvent
         public ParamOutput<Core.EntityPtr> ___entityOutput__ { get => _entityOutput; set => _entityOutput = value; }
 
         public Param<ScriptedEnemyEventType> ___keyFilter__ { get => _keyFilter; set => _keyFilter = value; }
+
+        public ParamOutput<ScriptedEnemyEventType> ___keyOutput__ { get => _keyOutput; set => _keyOutput = value; }
     }
 }
