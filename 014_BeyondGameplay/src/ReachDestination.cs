@@ -16,7 +16,7 @@ namespace Beyond.Gameplay;
 [Token(Token = "0x200096B")]
 [HelpURL("https://docs.example/docx/reach-destination")]
 [Serializable]
-public class ReachDestination : GameConditionBoth
+public partial class ReachDestination : GameConditionBoth
 {
 	/// <summary>
 	/// Area and map ids are string Params, while the area in use is held as the int

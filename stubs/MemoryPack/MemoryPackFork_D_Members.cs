@@ -96,4 +96,21 @@ public static class MemoryPackForkDMembers
     /// default branch (the only one they have).
     /// </summary>
     public static Type GetCurrentDotNetType(ref this MemoryPackReader reader) => null;
+
+    /// <summary>
+    /// Reads the key ahead of a member of a keyed record: its id (var-int); a negative id says the
+    /// member is keyed by name, and the name follows (<paramref name="name"/>, else null).
+    /// </summary>
+    public static int ReadMemberId(ref this MemoryPackReader reader, out string name)
+    {
+        var id = reader.ReadVarIntInt32();
+        name = id < 0 ? reader.ReadString() : null;
+        return id;
+    }
+
+    extension<TFormatter>(TFormatter) where TFormatter : IMemoryPackFormatter, new()
+    {
+        /// <summary>The fork's Register() on a formatter class: registers a new TFormatter for the type it formats.</summary>
+        public static void Register() => MemoryPackFormatterProvider.RegisterFormatter<TFormatter>();
+    }
 }
