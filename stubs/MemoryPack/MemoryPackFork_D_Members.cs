@@ -113,4 +113,41 @@ public static class MemoryPackForkDMembers
         /// <summary>The fork's Register() on a formatter class: registers a new TFormatter for the type it formats.</summary>
         public static void Register() => MemoryPackFormatterProvider.RegisterFormatter<TFormatter>();
     }
+
+    /// <summary>Reads a new T through the formatter registered for it and returns it (the fork's returning DeserializePackable).</summary>
+    public static T DeserializePackable<T>(ref this MemoryPackReader reader) => reader.ReadValue<T>();
+
+    /// <summary>Reads an object header: its member count; -1 for a null object.</summary>
+    public static int DeserializeObjectHeader(ref this MemoryPackReader reader)
+        => reader.TryReadObjectHeader(out byte count) ? count : -1;
+
+    /// <summary>
+    /// Reads a collection of packable elements into a new TCollection: the length header, then each
+    /// element through its formatter; null for a null collection.
+    /// </summary>
+    public static TCollection ReadPackableEnumerable<TCollection, TElement>(ref this MemoryPackReader reader)
+        where TCollection : System.Collections.Generic.ICollection<TElement>, new()
+    {
+        if (!reader.TryReadCollectionHeader(out int length))
+            return default;
+        var collection = new TCollection();
+        for (int i = 0; i < length; i++)
+            collection.Add(reader.ReadValue<TElement>());
+        return collection;
+    }
+
+    /// <summary>
+    /// Completes a packable that was read: runs the methods its type marks [MemoryPackOnDeserialized]
+    /// (1.22.0's hook; static ones too); nothing for null.
+    /// </summary>
+    public static void DeserializeMemoryPackable<T>(ref this MemoryPackReader reader, ref T value)
+    {
+        if (value == null)
+            return;
+        foreach (var method in value.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+        {
+            if (method.GetParameters().Length == 0 && method.IsDefined(typeof(MemoryPackOnDeserializedAttribute), true))
+                method.Invoke(method.IsStatic ? null : value, null);
+        }
+    }
 }

@@ -14,6 +14,10 @@ public abstract class MemoryPackFormatter<T> : global::MemoryPack.MemoryPackForm
     /// <summary>True and the null marker consumed when the next object is null.</summary>
     protected static bool IsNull(ref MemoryPackReader reader) => reader.ReadIsNull();
 
+    /// <summary>A null object header where the formatter needs an object: reported as the error it is.</summary>
+    protected static void AttemptError(ref MemoryPackReader reader)
+        => MemoryPackSerializationException.ThrowDeserializeObjectIsNull(typeof(T).Name);
+
     public override void Serialize<TBufferWriter>(ref MemoryPackWriter<TBufferWriter> writer, scoped ref T value)
     {
         throw new NotSupportedException($"{GetType().Name} only deserializes {typeof(T).Name}.");

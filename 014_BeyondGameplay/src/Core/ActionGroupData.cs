@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
 {
     // Token: 0x02001DFF RID: 7679
     [Serializable]
-    public class ActionGroupData
+    public partial class ActionGroupData
     {
         // Token: 0x04007FB8 RID: 32696
         [FormerlySerializedAs("_timelineActions")]
