@@ -44,7 +44,7 @@ public partial class Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack 
     public GameplayTag __from__
     {    
         set {
-             GetValue().from = value; 
+             __instance.from = value; 
         }
 
     }
@@ -53,7 +53,7 @@ public partial class Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack 
     public GameplayTag __to__
     {    
         set {
-             GetValue().to = value; 
+             __instance.to = value; 
         }
 
     }
@@ -66,17 +66,17 @@ public partial class Beyond_Montage_FMontageTransitionOverrideInfoForMemoryPack 
     /// </summary>
     public float __transistionOffset__
     {
-        set { GetValue().transistionOffset = value; }
+        set { __instance.transistionOffset = value; }
     }
 
     public float __transitionDuration__
     {
-        set { GetValue().transitionDuration = value; }
+        set { __instance.transitionDuration = value; }
     }
 
     public float __transitionExitTime__
     {
-        set { GetValue().transitionExitTime = value; }
+        set { __instance.transitionExitTime = value; }
     }
 
     /// <summary>
