@@ -12,6 +12,8 @@ namespace Proto
         MultiplyAttribute = 1,
         PrimaryAttr = 2,
         DefiniteValue = 3,
-        InvalidType = 4
+        InvalidType = 4,
+        AtkScale = 5,
+        BreakingAttack = 6
     }
 }
