@@ -12,7 +12,7 @@ using Beyond.Gameplay.Actions;
 /// Wraps a GetClientGlobalVar node, an int getter whose only parameter is a string key.
 /// InitInstance must run before the key is set.
 /// </summary>
-public class Beyond_Gameplay_GetClientGlobalVarForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_GetClientGlobalVarForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_GetClientGlobalVarForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_GetClientGlobalVarForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.GetClientGlobalVar __realInstance;
     protected new Beyond.Gameplay.GetClientGlobalVar __instance { get => __realInstance; set => __realInstance = value; }

@@ -12,7 +12,7 @@ using Beyond.Gameplay.Actions;
 /// Wraps a GetServerGlobalVar node. Unlike the client version, its key is a ServerGameVarEnum
 /// rather than a string, so the stored data depends on that enum's numbering.
 /// </summary>
-public class Beyond_Gameplay_GetServerGlobalVarForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_GetServerGlobalVarForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_GetServerGlobalVarForMemoryPack : Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_GetServerGlobalVarForMemoryPack>, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.GetServerGlobalVar __realInstance;
     protected new Beyond.Gameplay.GetServerGlobalVar __instance { get => __realInstance; set => __realInstance = value; }
