@@ -181,8 +181,8 @@ public abstract class Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack : gl
 
     /// <summary>
     /// The spawner event wrappers describe the fork's pooled record of their node: collection slots at a
-    /// byte offset, string and object handles. 1.22.0 pools no records; the counts are kept as the sums
-    /// of what the wrappers describe.
+    /// byte offset, string and object handles. 1.22.0 pools no records; what the wrappers describe is
+    /// kept: the collection slots up to the furthest offset, the string and object handles summed.
     /// </summary>
     protected static void AddCollectionCount(int space, int offset)
     {

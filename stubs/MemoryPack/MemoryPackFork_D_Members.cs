@@ -60,9 +60,9 @@ public static class MemoryPackForkDMembers
     }
 
     /// <summary>
-    /// Steps over members past the ones read. The callers check that the header counts exactly the
-    /// members they read, and the wire format does not say how long a member is, so more members
-    /// than those are reported as an unknown layout.
+    /// Steps over members past the ones read. The callers have checked that the header counts exactly
+    /// the members they read (a null header counts -1), so nothing is left; a header below that is not
+    /// one ReadSequenceStartHeader gives, and is reported.
     /// </summary>
     public static void ReadSkipExtraFields(ref this MemoryPackReader reader, int header)
     {
