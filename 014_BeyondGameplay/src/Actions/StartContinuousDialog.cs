@@ -30,9 +30,13 @@ namespace Beyond.Gameplay.Actions
             paramList.Add(_shouldWaitForFinish);
         }
 
-        /// <summary>As its sibling StopContinuousDialog, the node holds no dialog work of its own.</summary>
+        /// <summary>
+        /// No file gives the continuous dialog's playing (its sibling StopContinuousDialog holds none
+        /// either), so the node does not hold its graph: it finishes at once.
+        /// </summary>
         protected override void Execute(float deltaTime)
         {
+            SetFinished();
         }
     }
 }
