@@ -16,6 +16,7 @@ namespace Beyond.Gameplay
         // Token: 0x04001D42 RID: 7490
         Custom3,
         Default,
-        Any
+        Any,
+        Front
     }
 }

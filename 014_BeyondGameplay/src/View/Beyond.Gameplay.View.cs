@@ -65,4 +65,22 @@ public partial class VideoShaderRef : ScriptableObject
 public class WeaponModelData : MonoBehaviour
 {
     public SerializeFieldDictionary<WeaponMountPoint, Transform> weaponMountPoints;
+
+    /// <summary>The mount points of weaponMountPoints that are set to a transform.</summary>
+    public List<KeyValuePair<WeaponMountPoint, Transform>> inUsageMountPoints
+    {
+        get
+        {
+            var list = new List<KeyValuePair<WeaponMountPoint, Transform>>();
+            if (weaponMountPoints != null)
+            {
+                foreach (var kvp in weaponMountPoints)
+                {
+                    if (kvp.Value != null)
+                        list.Add(kvp);
+                }
+            }
+            return list;
+        }
+    }
 }
