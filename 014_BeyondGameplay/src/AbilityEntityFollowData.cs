@@ -20,6 +20,13 @@ namespace Beyond.Gameplay
         /// </summary>
         public float maxTime;
         public AnimationCurve curve;
+
+        /// <summary>How long the follower chases the target: the time cap.</summary>
+        public float ChaseTime => maxTime;
+
+        /// <summary>The share of the way to the target covered at the start of the chase, and at its end.</summary>
+        public float startRatio;
+        public float effectRatio;
     }
 
     /// <summary>

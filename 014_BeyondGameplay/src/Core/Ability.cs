@@ -7,5 +7,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public class Ability
     {
+        /// <summary>The HUD the ability shows while it runs, if any.</summary>
+        public object hud;
     }
 }

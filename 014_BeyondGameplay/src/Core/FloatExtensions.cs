@@ -15,5 +15,11 @@ namespace Beyond.Gameplay.Core
             float r = value % divisor;
             return r < 0 ? r + divisor : r;
         }
+
+        /// <summary>True when the two values are equal once rounded to the given number of decimal digits.</summary>
+        public static bool ims_floatEquals(this float a, float b, int digits)
+        {
+            return global::System.Math.Round(a, digits) == global::System.Math.Round(b, digits);
+        }
     }
 }

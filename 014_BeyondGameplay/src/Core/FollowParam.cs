@@ -12,4 +12,10 @@ public class FollowParam
 	public MountPoint mountPoint;
 
 	public AbilityEntityFollowData followData;
+
+	/// <summary>The transform of the followed entity.</summary>
+	public UnityEngine.Transform followTarget => followEntity != null ? followEntity.transform : null;
+
+	/// <summary>The offset from the target at which the follower is kept.</summary>
+	public UnityEngine.Vector3 targetPos;
 }

@@ -7,6 +7,12 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     public abstract class MovePipeline : IMovePipeline
     {
+        /// <summary>The character controller that the pipeline moves.</summary>
+        protected CharacterMoveController m_controller;
+
+        /// <summary>Whether leaving this pipeline lets the next mode enter (cleared while a recycle must hold the character).</summary>
+        protected bool m_leaveCouldEnterNext = true;
+
         public abstract MovementComponent.MoveMode mode { get; }
 
         public virtual bool canReenter => false;

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     /// Keeps the character attached to a moving target, either at a body-scaled offset or by
     /// closing in over a set chase time.
     /// </summary>
-    public class MovePipelineFollow : MovePipeline
+    public partial class MovePipelineFollow : MovePipeline
     {
         public override MovementComponent.MoveMode mode
         {

@@ -1,0 +1,37 @@
+using UnityEngine;
+
+namespace Beyond.Gameplay.Core
+{
+    public partial class Entity
+    {
+        private CValue m_cValue;
+
+        /// <summary>Whether the entity is held up in the air (by an outside move) instead of falling.</summary>
+        public bool supportInAir;
+
+        /// <summary>Set when a flying move of the player character met something with its probes.</summary>
+        public bool moveInAow;
+
+        /// <summary>The ability the entity is running, if any.</summary>
+        public Ability currentAbility;
+
+        /// <summary>The position kept when an outside move ends.</summary>
+        public Vector3 dlcExecPosition { get; private set; }
+
+        /// <summary>The entity's overridable values.</summary>
+        public CValue cValue => m_cValue ??= new CValue();
+
+        public bool isPlayerCharacter => type == ObjectType.Character;
+
+        /// <summary>How fast turning in the air slows down, from the movement setting (0 without one).</summary>
+        public float inAirAngularDeceleration => movement?.setting?.inAirAngularDeceleration ?? 0f;
+
+        /// <summary>The entity's highest ground speed, from its movement (0 without one).</summary>
+        public float maxSpeed => movement?.maxGroundSpeed?.GetValue() ?? 0f;
+
+        public void SetDlcExecPosition(Vector3 position)
+        {
+            dlcExecPosition = position;
+        }
+    }
+}
