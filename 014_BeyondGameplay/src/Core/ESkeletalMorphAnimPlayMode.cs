@@ -8,5 +8,7 @@ public enum ESkeletalMorphAnimPlayMode
 	// Token: 0x0400B4B2 RID: 46258
 	Single,
 	// The next free value, for NPCDowngradeAnimator's PlayEarMorphAnim default.
-	PlayToEnd
+	PlayToEnd,
+	// The next free value, for NPCCPUAnimator's TransitionMorphAnim default.
+	Reset
 }

@@ -6,6 +6,9 @@ namespace Beyond.Gameplay.Core
     {
         private CValue m_cValue;
 
+        /// <summary>The entity's model view (its view part), null while it has none.</summary>
+        public EntityModelView steve;
+
         /// <summary>Whether the entity is held up in the air (by an outside move) instead of falling.</summary>
         public bool supportInAir;
 

@@ -16,6 +16,16 @@ namespace Beyond.Gameplay.Core
             return r < 0 ? r + divisor : r;
         }
 
+        /// <summary>
+        /// How far apart the two values are over the range (|a - b| / range); a difference under the tolerance
+        /// counts as none (0).
+        /// </summary>
+        public static float AcceptDifference(this float a, float b, float range, float tolerance)
+        {
+            float d = global::System.Math.Abs(a - b) / range;
+            return d < tolerance ? 0f : d;
+        }
+
         /// <summary>True when the two values are equal once rounded to the given number of decimal digits.</summary>
         public static bool ims_floatEquals(this float a, float b, int digits)
         {

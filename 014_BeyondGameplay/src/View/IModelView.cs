@@ -109,6 +109,8 @@ namespace Beyond.Gameplay.View
         public int partIndex { get { return m_partIndex; } set { m_partIndex = value; } }
         // RVA: 0x265A120 Offset: 0x2658B20 VA: 0x18265A120 Slot: 6
         public GameObject model { get { return m_model; } }
+        /// <summary>The loaded model's object (the part's art), as model.</summary>
+        public GameObject art => m_model;
         // RVA: 0x3771FD0 Offset: 0x37709D0 VA: 0x183771FD0
         public void SetupData(BaseModelViewPartData data) {}
         // RVA: 0x37720C0 Offset: 0x3770AC0 VA: 0x1837720C0

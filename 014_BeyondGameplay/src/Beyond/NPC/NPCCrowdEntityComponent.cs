@@ -23,6 +23,9 @@ namespace Beyond.NPC
 
 		public int abilityIdx;
 
+		/// <summary>The member's index in its crowd at run time.</summary>
+		public int runtimeIndex;
+
 		public NPCUnionAnimtor unionAnimator;
 
 		public GpuAnimator gpuAnimator;

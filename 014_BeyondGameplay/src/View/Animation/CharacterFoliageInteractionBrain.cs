@@ -1,6 +1,5 @@
 using UnityEngine;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Skill;
 using Beyond.Gameplay.Audio;
 
 namespace Beyond.Gameplay.View.Animation

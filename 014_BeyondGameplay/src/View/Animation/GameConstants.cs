@@ -3,6 +3,19 @@ namespace Beyond.Gameplay
     /// <summary>Constants and lookups shared by the gameplay views.</summary>
     public static partial class GameConstants
     {
+        /// <summary>Names of the realtime (RTPC) audio parameters that gameplay sets.</summary>
+        public static class AudioRealTimeParameterProperty
+        {
+            public const string CharFoliageGrass = "CharFoliageGrass";
+        }
+
+        /// <summary>Names of the audio events that gameplay posts with a value.</summary>
+        public static class AudioEvent
+        {
+            public const string SetCharFoliageHeight = "SetCharFoliageHeight";
+            public const string SetCharFoliageGrass = "SetCharFoliageGrass";
+        }
+
         public static partial class Animator
         {
             /// <summary>

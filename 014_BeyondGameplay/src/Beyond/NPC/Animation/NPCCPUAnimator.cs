@@ -12,7 +12,6 @@ using Beyond.NPC.Melody;
 using Beyond.Extension;
 using Beyond.Gameplay;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Debug;
 using Beyond.Montage;
 using Beyond.NPC.Config;
 using Beyond.NPC.Utility;
@@ -110,7 +109,7 @@ namespace Beyond.NPC.Animation
                 {
                     // SafeGet is used because the handle array is indexed by the mask enum and may
                     // be shorter than that index; the slot may also be empty.
-                    var handle = m_currentMontageActionHandles.SafeGet((int)ENPCAnimationAvatarMaskType.DefaultLayer);
+                    var handle = m_currentMontageActionHandles.SafeGet((int)ENPCAnimationAvatarMaskType.Default);
                     // A handle that has ended but is still stored is treated the same as no
                     // handle, so callers never get a dead action.
                     if (handle is { IsAlive: true })
@@ -1206,27 +1205,27 @@ namespace Beyond.NPC.Animation
         }
 
         public void PlayMorphAnim(GameplayTag animTag, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
         {
         }
 
         public void PlayEarMorphAnim(GameplayTag animTag, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single)
         {
         }
 
         public void PlayMorphAnim(string animName, ESkeletalMorphTrackerType trackerType, float weight = 1f,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single)
         {
         }
 
         public void PlayMorphAnim(SkeletalMorphAnimSO animSo, ESkeletalMorphTrackerType type, float weight,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
         {
         }
 
         public void PlayEarMorphAnim(SkeletalMorphAnimSO animSo, ESkeletalMorphTrackerType type, float weight,
-            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Once, float speed = 1.000000f)
+            ESkeletalMorphAnimPlayMode playMode = ESkeletalMorphAnimPlayMode.Single, float speed = 1.000000f)
         {
         }
 
