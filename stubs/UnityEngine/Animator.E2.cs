@@ -25,5 +25,8 @@ namespace UnityEngine
         }
 
         public void ResetTrigger(int id) { }
+
+        /// <summary>Whether the animator is ready to play; the stand-in needs no setting up.</summary>
+        public bool isInitialized => true;
     }
 }

@@ -12,6 +12,9 @@ public class MontageAction
 
 	public float speed { get; private set; } = 1f;
 
+	/// <summary>True while the montage has not ended (pending, playing or paused).</summary>
+	public bool IsAlive => status == EMontageActionStatus.Pending || status == EMontageActionStatus.Playing || status == EMontageActionStatus.Paused;
+
 	public void Pause()
 	{
 		if (status == EMontageActionStatus.Playing)

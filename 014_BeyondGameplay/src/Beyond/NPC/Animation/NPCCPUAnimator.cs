@@ -43,7 +43,7 @@ namespace Beyond.NPC.Animation
     ///  - 通过 LookAt 控制器实现视线控制.<para />
     ///  - 通过 Animator.LateUpdate, 实现动画后 CPU 解算. 例如裙子和 IK.<para />
     /// </summary>
-    public class NPCCPUAnimator
+    public partial class NPCCPUAnimator
     {
         /// <summary>
         /// Static, so one setting applies to every NPC animator at once.
