@@ -12,6 +12,12 @@ namespace Beyond.Gameplay.Core
         /// <summary>IgnoreCollision_Support off: collisions are not ignored.</summary>
         public const float ms_notIgnoreCollision = 0f;
 
+        /// <summary>IgnoreGround_Support on: the ground is ignored.</summary>
+        public const float ms_ignoreGround = 1f;
+
+        /// <summary>IgnoreCollision_Support on: collisions are ignored.</summary>
+        public const float ms_ignoreCollision = 1f;
+
         /// <summary>The speed of a free (debug) flight, set by whoever turns the flight on.</summary>
         public static float moveSpeed;
     }

@@ -6,5 +6,6 @@ namespace Beyond.Gameplay.Core
         SupportMoving,
         IgnoreGround_Support,
         IgnoreCollision_Support,
+        MoveSpeed,
     }
 }

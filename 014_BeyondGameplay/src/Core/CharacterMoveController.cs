@@ -28,6 +28,27 @@ namespace Beyond.Gameplay.Core
         /// <summary>The hits of the height probes since the probes were last cleared.</summary>
         public RaycastHit[] probeHits = Array.Empty<RaycastHit>();
 
+        /// <summary>Set while a skill holds the character in the air.</summary>
+        public bool m_isInSkillAir;
+
+        /// <summary>What the last move met.</summary>
+        public MovementComponent.ObstacleType lastObstacle;
+
+        public MovementComponent.GravityState gravityState;
+
+        /// <summary>The navigation agent that answers the controller's ground queries.</summary>
+        public UnitAgentLocal agent = new UnitAgentLocal();
+
+        /// <summary>True once the controller moves an entity.</summary>
+        public bool isReady => entity != null;
+
+        /// <summary>Tells the entity that its position was set by force (moved without the collision pass).</summary>
+        public void NotifyPositionChangeByForce()
+        {
+            if (entity != null)
+                entity.position = position;
+        }
+
         /// <summary>Turns the character to face the given yaw (degrees about the up axis).</summary>
         public void NotifyForward(float yaw)
         {

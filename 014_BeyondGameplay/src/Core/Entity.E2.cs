@@ -32,6 +32,32 @@ namespace Beyond.Gameplay.Core
         /// <summary>The entity's highest ground speed, from its movement (0 without one).</summary>
         public float maxSpeed => movement?.maxGroundSpeed?.GetValue() ?? 0f;
 
+        /// <summary>Whether the entity turns itself to its move direction.</summary>
+        public bool autoDirection;
+
+        /// <summary>Whether the entity is an actor (a character played by the game's scripts).</summary>
+        public bool isActor;
+
+        /// <summary>The entity's AI brain, if it has one.</summary>
+        public AIBrainModuleController aiBrain;
+
+        /// <summary>Where the entity stood before its last move.</summary>
+        public Vector3 lastPosition;
+
+        /// <summary>The transform that projects the entity's original place (where a charge started).</summary>
+        public Transform originalProjector;
+
+        /// <summary>The matrix state (a charge, ...) that moves the entity, if any.</summary>
+        public MatrixState matrixState;
+
+        /// <summary>Stops the entity's matrix state for the reason given.</summary>
+        public void StopMatrix(MatrixState.StopReason reason, object param)
+        {
+            var state = matrixState;
+            matrixState = null;
+            state?.Stop(reason, param);
+        }
+
         public void SetDlcExecPosition(Vector3 position)
         {
             dlcExecPosition = position;

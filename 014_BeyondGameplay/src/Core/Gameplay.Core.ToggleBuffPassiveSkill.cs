@@ -191,5 +191,26 @@ namespace Beyond.Gameplay.Core
 		public float beginTime;
 
 		public Vector3 cachedDir;
+
+		/// <summary>The speed under which the charge no longer reshapes its move.</summary>
+		public float speedMin;
+
+		/// <summary>Whether the charge slows down by slowDownCurve over slowDownDur seconds.</summary>
+		public bool useSlowDown;
+
+		public AnimationCurve slowDownCurve;
+
+		public float slowDownDur;
+
+		/// <summary>Whether the charge keeps the acceleration it inherited (no per-frame speed decay).</summary>
+		public bool inheritAcc;
+
+		/// <summary>The share of speed lost per second (at 60 frames) when not slowing down by curve.</summary>
+		public float speedDecFactor;
+
+		/// <summary>Whether the charge stops once it is stopDist away from where it started.</summary>
+		public bool stopAtDist;
+
+		public float stopDist;
 	}
 }

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
     /// Charge or dash movement on ground; can slow down over time, ignore collision, halt at a
     /// cliff edge, or end the matrix state once past a set distance.
     /// </summary>
-    public class MovePipelineCharge : MovePipelineGroundBase
+    public partial class MovePipelineCharge : MovePipelineGroundBase
     {
         public override MovementComponent.MoveMode mode
         {

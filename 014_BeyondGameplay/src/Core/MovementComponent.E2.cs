@@ -20,11 +20,33 @@ namespace Beyond.Gameplay.Core
             DontChange,
         }
 
-        /// <summary>What a probe found under the character.</summary>
+        /// <summary>A velocity straight up (the up axis).</summary>
+        public static readonly Vector3 ms_verticalVectorUp = Vector3.up;
+
+        /// <summary>What a probe or move met (flags); None (also Invalid) is nothing known.</summary>
+        [System.Flags]
         public enum ObstacleType
         {
-            None,
-            Ground,
+            None = 0,
+            Invalid = None,
+            Ground = 1,
+            Navmesh = 2,
+            Collider_Turret = 4,
+            Cliff = 8,
+        }
+
+        /// <summary>Whether the character is held by gravity in the air (flags).</summary>
+        [System.Flags]
+        public enum GravityState
+        {
+            None = 0,
+            Inair = 1,
+        }
+
+        /// <summary>The movement events relayed to listeners: ChargeState 1 when a charge starts, 0 when it ends.</summary>
+        public enum EventType
+        {
+            ChargeState,
         }
     }
 }
