@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core
     /// TData is limited to DynamicPropertyComponentData, so every settings object handled here
     /// carries a property list and ApplyProperties for the shared store.
     /// </summary>
-    public abstract class LogicComponentWithDynamicProperty<TData> : TickComponent, IDynamicPropertyComponent where TData : DynamicPropertyComponentData
+    public abstract partial class LogicComponentWithDynamicProperty<TData> : TickComponent, IDynamicPropertyComponent where TData : DynamicPropertyComponentData
     {
         private TData m_data;
         private ParamBlackboard m_properties;

@@ -19,7 +19,7 @@ public class HeightZeroMarkerComponentData : DynamicPropertyComponentData
 /// <summary>
 /// 高度0标记组件
 /// </summary>
-public class HeightZeroMarkerComponent : LogicComponentWithDynamicProperty<HeightZeroMarkerComponentData>
+public partial class HeightZeroMarkerComponent : LogicComponentWithDynamicProperty<HeightZeroMarkerComponentData>
 {
     private InteractiveCommonPerformComponent m_commonPerformComponent;
     
@@ -91,7 +91,7 @@ public class HeightZeroMarkerComponent : LogicComponentWithDynamicProperty<Heigh
     /// </summary>
     public bool UpdateHeightZeroMarkerData(ParamBlackboard paramBlackboard)
     {
-        if (!enable || !paramBlackboard.TryGet(PosterOptionParamKey.HeightZeroMarkerDataKey, out var heightZeroMarkerData))
+        if (!enable | !paramBlackboard.TryGet(PosterOptionParamKey.HeightZeroMarkerDataKey, out var heightZeroMarkerData))
         {
             HeightZeroMarkerDataPool.Release(heightZeroMarkerData);
             return false;
