@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.LevelController;
+using Beyond.PoolCore;
 using Beyond.Network.DConfig;
 using Google.Protobuf.Collections;
 using Proto;

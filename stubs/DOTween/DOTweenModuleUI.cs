@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-    public static class DOTweenModuleUI
+    public static partial class DOTweenModuleUI
     {
         /// <summary>Tweens the group's alpha to endValue over duration seconds.</summary>
         public static TweenerCore<float, float, FloatOptions> DOFade(this CanvasGroup target, float endValue, float duration)

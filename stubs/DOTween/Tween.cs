@@ -17,6 +17,7 @@ namespace DG.Tweening
         internal Ease ease = Ease.OutQuad;
         internal UnityEngine.AnimationCurve easeCurve;
         internal Sequence owner;
+        internal bool autoKill = true;
 
         internal float EasedProgress(float t)
         {
@@ -33,6 +34,7 @@ namespace DG.Tweening
             if (done) elapsed = duration;
             Apply(duration <= 0f ? 1f : elapsed / duration);
             onUpdate?.Invoke();
+            if (done && !autoKill) { playing = false; onComplete?.Invoke(); return; }
             if (done) { active = false; onComplete?.Invoke(); onKill?.Invoke(); }
         }
 

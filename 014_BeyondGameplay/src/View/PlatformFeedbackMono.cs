@@ -132,7 +132,7 @@ namespace Beyond.Gameplay.View
         // 玩家进入碰撞器时的回调
         private void _OnPlayerEnter(in EventData<ECSColliderResultProxy> cld)
         {
-            var collider = cld.data.collider;
+            var collider = cld.value.collider;
 
             if (collider == null)
                 return;
@@ -152,7 +152,7 @@ namespace Beyond.Gameplay.View
         // 玩家退出碰撞器时的回调
         private void _OnPlayerExit(in EventData<ECSColliderResultProxy> cld)
         {
-            var collider = cld.data.collider;
+            var collider = cld.value.collider;
 
             if (collider == null)
                 return;

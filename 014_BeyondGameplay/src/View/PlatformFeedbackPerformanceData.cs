@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.View;
 /// intent, though nothing here enforces that.
 /// </summary>
 [Serializable]
-public class PlatformFeedbackPerformanceData
+public partial class PlatformFeedbackPerformanceData
 {
 	// Token: 0x0400776C RID: 30572
 	public bool useAnimator;
