@@ -82,7 +82,7 @@ using FactoryId = System.UInt64;
 using FocusId = System.Int32;
 using HUD;
 using IndividualBuildingDataId = System.Int32;
-using LeftBtnInputData = Beyond.Gameplay.PlayerController.LeftBtnInputData;
+using LeftBtnInputData = Beyond.Gameplay.Core.PlayerController.LeftBtnInputData;
 using LockId = System.UInt64;
 using MissionId = System.UInt64;
 using OptimizationGroupId = System.Int32;
@@ -95,7 +95,7 @@ using BlobAssetReference = Beyond.Unsafe.BlobAssetReference;
 using CinematicClientData = Cinematic.CinematicClientData;
 using Float3 = Beyond.Common.Float3;
 using IPoolAllocator = Beyond.Unsafe.IPoolAllocator;
-using ItemDataType = PROTO.Bag.ItemDataType;
+using ItemDataType = Beyond.Gameplay.ItemDataType;
 using UnityObject = UnityEngine.Object;
 
 namespace Beyond.Gameplay.Core.DynamicScene;

@@ -1,0 +1,7 @@
+// Stand-in for ParadoxNotion.Design.IGraphAssignable (NodeCanvas plug-in): a node that holds a sub graph.
+namespace ParadoxNotion.Design
+{
+    public interface IGraphAssignable
+    {
+    }
+}
