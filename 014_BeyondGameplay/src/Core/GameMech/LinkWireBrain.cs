@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Core.GameMech;
 /// <summary>
 /// Ends a link session. None is the zero value, so an EndReason left unset reads as None.
 /// </summary>
-public class LinkWireBrain : GameMechBrain
+public partial class LinkWireBrain : GameMechBrain
 {
     public enum EndReason
     {

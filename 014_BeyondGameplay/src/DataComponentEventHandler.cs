@@ -1,0 +1,5 @@
+namespace Beyond.Gameplay
+{
+    /// <summary>Handles an event of a data component, given its context.</summary>
+    public delegate void DataComponentEventHandler(ParamBlackboard eventContext);
+}
