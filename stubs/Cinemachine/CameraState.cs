@@ -1,7 +1,7 @@
 // Stand-in for Cinemachine.CameraState (Cinemachine package): a camera's computed state.
 namespace Cinemachine
 {
-    public struct CameraState
+    public partial struct CameraState
     {
         public LensSettings Lens;
     }

@@ -5,7 +5,7 @@ using UnityEngine;
 
 namespace Cinemachine
 {
-    public class Cinemachine3rdPersonFollow : MonoBehaviour
+    public partial class Cinemachine3rdPersonFollow : MonoBehaviour
     {
         public Vector3 ShoulderOffset;
 

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    public class OverridableValue<T>
+    public partial class OverridableValue<T>
     {
         private T m_value;
         private T m_baseValue;
