@@ -12,7 +12,7 @@ using UnityEngine.Serialization;
 
 namespace Beyond.Gameplay
 {
-    public class Interactive003CranePostmodelMono : InteractivePostmodelMonoBase, IBeyondTrigger, IBeyondTriggerShape, IBeyondTriggerTransform, IBeyondTriggerProxy
+    public partial class Interactive003CranePostmodelMono : InteractivePostmodelMonoBase, IBeyondTrigger, IBeyondTriggerShape, IBeyondTriggerTransform, IBeyondTriggerProxy
     {
         // ================================
         //          数据部分
@@ -738,7 +738,7 @@ namespace Beyond.Gameplay
         /// </summary>
         protected void EventCallback(in EventData<long, long> param) 
         {
-            this.m_numKey = (int)param.newValue;
+            this.m_numKey = (int)param.value1;
             this._ResetCraneStates();
             if (base.enabled)
             {

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay
 	/// <summary>
 	/// Shared base for these interactive visuals, which runs through the TickableMono tick.
 	/// </summary>
-	public class InteractivePostmodelMonoBase : TickableMono
+	public partial class InteractivePostmodelMonoBase : TickableMono
 	{
 		/// <summary>
 		/// Subclasses can override this to pick their own tick type.

@@ -20,6 +20,7 @@ namespace Beyond
 		// Token: 0x04000097 RID: 151
 		InteractiveExpandFunction,
 		// Token: 0x04000098 RID: 152
-		InteractTrigger
+		InteractTrigger,
+		Leave
 	}
 }

@@ -36,6 +36,8 @@ namespace Beyond
         /// <summary>Named by ModelViewStateControllerBase; it takes the next free value.</summary>
         LateUpdate = 20,
         /// <summary>Named by TianshitanControl; it takes the next free value.</summary>
-        GroupD = 21
+        GroupD = 21,
+        PostTick = 22,
+        Late = 23
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace DG.Tweening
 {
-    public sealed class Sequence : Tween
+    public sealed partial class Sequence : Tween
     {
         private readonly List<(float at, Tween tween)> m_Items = new List<(float, Tween)>();
 

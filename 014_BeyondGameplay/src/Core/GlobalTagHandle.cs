@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.Core
     /// A handle on one global gameplay tag, named after the manager (and function) that holds it:
     /// the tag counts as on while TagOn is set, and disposing the handle turns it off.
     /// </summary>
-    public class GlobalTagHandle : IDisposable
+    public partial class GlobalTagHandle : IDisposable
     {
         /// <summary>A handle on no tag.</summary>
         public static GlobalTagHandle Invalid => null;
