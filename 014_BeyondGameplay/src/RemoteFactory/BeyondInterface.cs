@@ -323,6 +323,20 @@ namespace Beyond.Gameplay.RemoteFactory
         /// Try-pattern lookup: when this returns false, result should not be used.
         /// </summary>
         bool Query(Vector3Int point, out MapVoxelPointInfo result);
+
+        /// <summary>
+        /// The index of a cell's first voxel level: the cell's x and z, 12 bits each, above 6 bits
+        /// for the level (added to it by the caller).
+        /// </summary>
+        int GetVoxelBlockOffsetByPosition(Vector3Int position) => ((position.x & 0xFFF) << 18) | ((position.z & 0xFFF) << 6);
+
+        /// <summary>Whether the voxel at the index (a cell's offset plus its level) is taken.</summary>
+        bool HasVoxelLayoutBit(int index)
+        {
+            int x = (index >> 18) << 20 >> 20;
+            int z = ((index >> 6) & 0xFFF) << 20 >> 20;
+            return Query(new Vector3Int(x, index & 0x3F, z), out _);
+        }
     }
 
     #endregion

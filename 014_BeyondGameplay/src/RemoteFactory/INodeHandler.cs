@@ -78,6 +78,13 @@ public interface INodeHandler : IPlaceInstance
     /// <param name="result">结果集合</param>
     void FillAllComponentPos(List<int> result);
 
+    /// <summary>The node's wire component of the kind; a node gives none unless it says otherwise.</summary>
+    bool TryGetComponent(global::Proto.SCD_FAC_COM_TYPE type, out global::Proto.SCD_FAC_COM component)
+    {
+        component = null;
+        return false;
+    }
+
     /// <summary>
     /// 填充所有已装备部件槽装备的部件
     /// </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Buffers;
 using System.Collections.Generic;
+using Beyond.Gameplay.Factory;
 using Beyond.Gameplay.Factory.ContainerCore;
 using Beyond.Gameplay.Factory.Core;
 using Beyond.Gameplay.Factory.Interact;
@@ -33,7 +34,7 @@ namespace Beyond.Gameplay.RemoteFactory
         
         public static BuildingStatus ParseBuildingModelStatusFromNode(INodeHandler node)
         {
-            return BuildingStatus.Normal;
+            return BuildingStatus.NORMAL;
         }
         
         public static void SetComponentFormulaId(global::Proto.SCD_FAC_COM comp, string formulaId, string lastFormulaId)
@@ -170,23 +171,23 @@ namespace Beyond.Gameplay.RemoteFactory
                 List<PortConfigData> inputPorts, List<PortConfigData> outputPorts)
             {
                 // 处理输入端口
-                for (int i = 0; i < portDataProvider.InputPortCount; i++)
+                for (int i = 0; i < portDataProvider.inputPortCount; i++)
                 {
                     var edge = new Edge3D(portDataProvider.GetInputPortPosition(i) + position);
                     inputPorts.Add(new PortConfigData
                     {
-                        Edge = edge
+                        edge = edge
                     });
                 }
 
                 // 处理输出端口
-                for (int i = 0; i < portDataProvider.OutputPortCount; i++)
+                for (int i = 0; i < portDataProvider.outputPortCount; i++)
                 {
                     var edge = new Edge3D(portDataProvider.GetOutputPortPosition(i) + position);
 
                     outputPorts.Add(new PortConfigData
                     {
-                        Edge = edge
+                        edge = edge
                     });
                 }
             }

@@ -38,6 +38,7 @@ namespace Beyond.Gameplay.Factory
 		OVERLOAD,
 		[Token(Token = "0x0400055A")]
 		BUS_DISCONNECT,
+		Operate = 12,
 		[Token(Token = "0x0400055B")]
 		[HideInInspector]
 		MAX = 16

@@ -24,6 +24,11 @@ namespace Beyond.Gameplay.Factory.Core
 			IsOutput = isOutput;
 		}
 
+		/// <summary>An edge standing in one cell (a port given by its cell only): origin and target are the cell.</summary>
+		public Edge3D(Vector3Int cell) : this(cell, cell, false)
+		{
+		}
+
 		public Vector3Int Face => (Target - Origin).Normalized();
 
 		public Vector2Int p1 => Origin.ToVector2Int();

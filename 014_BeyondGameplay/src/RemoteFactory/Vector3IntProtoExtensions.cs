@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace Beyond.Gameplay.RemoteFactory
+{
+    public static class Vector3IntProtoExtensions
+    {
+        /// <summary>The cell as the wire's point.</summary>
+        public static global::Proto.SCD_VEC3_INT ToProto(this Vector3Int v) => new global::Proto.SCD_VEC3_INT { X = v.x, Y = v.y, Z = v.z };
+    }
+}
