@@ -201,6 +201,7 @@ public enum InteractiveComponentType
 	/// </summary>
 	ActivitySnapshotComponent = 2000,
 	StartArea = 2001,
+	InteractiveCurveMove = 2002,
 	// The names the component data of 014 give these types (MovingPlatClientOnlyComponentData and
 	// the like): the same values as the members above.
 	MovingPlatClientOnly = MovingPlatClientOnlyComponent,

@@ -6,5 +6,12 @@ namespace Beyond.Gameplay.Core
         public virtual void OnCtorArgs(CtorArgsPack argsPack)
         {
         }
+
+        /// <summary>Readies the component for its pool; true when it goes back to the pool.</summary>
+        public bool OnRecycle(bool isPushPool)
+        {
+            OnRecycle();
+            return isPushPool;
+        }
     }
 }

@@ -308,7 +308,7 @@ namespace Beyond.Gameplay.Core
         {
             // Also caches the level in m_gameLevel, which the spline and position helpers below
             // read without further null checks.
-            m_gameLevel = GameLevelManager.Instance?.GetLevel(Entity.LevelId);
+            m_gameLevel = LevelManager.Instance?.GetLevel(Entity.LevelId);
             if (m_gameLevel == null)
             {
                 DLogger.Error($"InteractiveCurveMoveComponent CheckLevelValid 获取机关的关卡配置失败 实体唯一ID:{Entity.UniqueId} 获取的LevelId:{Entity.LevelId}");

@@ -2,6 +2,18 @@ namespace Beyond.Gameplay.Core
 {
     public partial class Entity
     {
+        /// <summary>The world's tween manager, which moves the entity.</summary>
+        public TweenManager TweenManager => GameWorld.tweenManager;
+
+        /// <summary>The entity's unique id (its server id).</summary>
+        public ulong UniqueId => serverID;
+
+        /// <summary>The id of the level the entity is in (the current level).</summary>
+        public string LevelId => LevelManager.Instance?.curLevel?.levelId;
+
+        /// <summary>Whether the entity is no longer alive (released to its pool).</summary>
+        public bool IsIdle => !isAlive;
+
         /// <summary>Adds a component of T and hands it the arguments.</summary>
         public T AddComponent<T>(CtorArgsPack argsPack) where T : BaseComponent, new()
         {

@@ -714,7 +714,7 @@ public partial class TweenManager : BaseWorldManager
     /// This is a pooled carrier for MoveOnSplineAdvanced. Its fields are copied into the handle, so
     /// reset them in OnRecycle before the object is reused.
     /// </summary>
-    public class MoveOnSplineData : ReusableObject
+    public partial class MoveOnSplineData : ReusableObject
     {
         public Entity entity;
 
