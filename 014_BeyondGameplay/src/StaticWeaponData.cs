@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
 	/// Like WeaponData, but the animation override must be an AnimatorOverrideController.
 	/// </summary>
 	[Serializable]
-	public class StaticWeaponData : StaticWeaponDataBase
+	public partial class StaticWeaponData : StaticWeaponDataBase
 	{
 		public StaticWeaponData()
 		{

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
 	/// Weapon setup with separate mount points and visibility for idle and fight states.
 	/// </summary>
 	[Serializable]
-	public class WeaponData : DynamicWeaponData
+	public partial class WeaponData : DynamicWeaponData
 	{
 		public WeaponData()
 		{

@@ -8,7 +8,7 @@ using UnityEngine;
 /// Wrapper for union tag 0. It fills a StaticWeaponData the same way the WeaponData wrapper does,
 /// except the controller is typed as AnimatorOverrideController.
 /// </summary>
-public class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_StaticWeaponDataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_StaticWeaponDataForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private StaticWeaponData __realInstance;
 
@@ -148,14 +148,14 @@ public class Beyond_Gameplay_StaticWeaponDataForMemoryPack : Beyond_Gameplay_Sta
 		value.__overrideController__ = reader.ReadValue<AnimatorOverrideController>();
 		value.__showWhenFight__ = default(bool);
 		value.__showWhenIdle__ = default(bool);
-		((IMemoryPackDeSerializeWrapper)value).InitInstance(new StaticWeaponData(reader.ReadValue<QuestData>(), reader.ReadValue<ItemData>(), reader.ReadValue<StaticWeaponDataBase>(), default(int), default(bool), default(bool), default(Camp), default(int), default(int), default(int), default(int), default(int), default(bool), default(bool), default(bool), default(bool), default(bool), default(bool), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), default(long), reader.ReadValue<InstanceID>(), default(bool)));
+		((IMemoryPackDeSerializeWrapper)value).InitInstance(new StaticWeaponData(reader.ReadValue<MissionSystem.QuestData>(), reader.ReadValue<Beyond.Cfg.ItemData>(), reader.ReadValue<StaticWeaponDataBase>(), default(int), default(bool), default(bool), default(Camp), default(int), default(int), default(int), default(int), default(int), default(bool), default(bool), default(bool), default(bool), default(bool), default(bool), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), default(long), reader.ReadValue<InstanceID>(), default(bool)));
 	}
 
 	public class Beyond_Gameplay_StaticWeaponDataFormatter : MemoryPackFormatter<StaticWeaponData>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref StaticWeaponData value)
 		{
-			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_StaticWeaponDataForMemoryPack()).Deserialize(ref reader, out var value2);
+			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_StaticWeaponDataForMemoryPack()).Deserialize(ref reader, out Beyond_Gameplay_StaticWeaponDataForMemoryPack value2);
 			// Returns the unwrapped StaticWeaponData rather than the wrapper.
 			value = value2.__realInstance;
 		}

@@ -8,7 +8,7 @@ using UnityEngine;
 /// Reads a WeaponData through a wrapper. The members marked `new` hide the base wrapper's members,
 /// so each setter writes to the WeaponData held here, not to the base's instance.
 /// </summary>
-public class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWeaponDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_WeaponDataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWeaponDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_WeaponDataForMemoryPack>, IMemoryPackFormatterRegister
 {
 	/// <summary>
 	/// This field is separate from the base class's instance field. GetValue and the formatters
@@ -153,14 +153,14 @@ public class Beyond_Gameplay_WeaponDataForMemoryPack : Beyond_Gameplay_DynamicWe
 		value.__overrideController__ = reader.ReadValue<RuntimeAnimatorController>();
 		value.__showWhenFight__ = default(bool);
 		value.__showWhenIdle__ = default(bool);
-		((IMemoryPackDeSerializeWrapper)value).InitInstance(new WeaponData(reader.ReadValue<QuestData>(), reader.ReadValue<ItemData>(), reader.ReadValue<StaticWeaponDataBase>(), default(int), default(bool), default(bool), default(Camp), default(int), default(int), default(int), default(int), default(int), default(bool), default(bool), default(bool), default(bool), default(bool), default(bool), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), default(long), reader.ReadValue<InstanceID>(), default(bool)));
+		((IMemoryPackDeSerializeWrapper)value).InitInstance(new WeaponData(reader.ReadValue<MissionSystem.QuestData>(), reader.ReadValue<Beyond.Cfg.ItemData>(), reader.ReadValue<StaticWeaponDataBase>(), default(int), default(bool), default(bool), default(Camp), default(int), default(int), default(int), default(int), default(int), default(bool), default(bool), default(bool), default(bool), default(bool), default(bool), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), reader.ReadValue<Transform>(), default(long), reader.ReadValue<InstanceID>(), default(bool)));
 	}
 
 	public class Beyond_Gameplay_WeaponDataFormatter : MemoryPackFormatter<WeaponData>
 	{
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref WeaponData value)
 		{
-			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_WeaponDataForMemoryPack()).Deserialize(ref reader, out var value2);
+			((IMemoryPackDeSerializeWrapper)new Beyond_Gameplay_WeaponDataForMemoryPack()).Deserialize(ref reader, out Beyond_Gameplay_WeaponDataForMemoryPack value2);
 			// Hands back the unwrapped WeaponData, not the wrapper, so callers of this formatter
 			// never see the wrapper type.
 			value = value2.__realInstance;

@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 
 // Token: 0x02002C8A RID: 11402
 [Token(Token = "0x02002C8A")]
-public class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack : IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_ModelViewStateController_MVSCBehaviorDataForMemoryPack>, IMemoryPackFormatterRegister
 {
 	// Token: 0x040020DF RID: 8415
 	[Token(Token = "0x040020DF")]

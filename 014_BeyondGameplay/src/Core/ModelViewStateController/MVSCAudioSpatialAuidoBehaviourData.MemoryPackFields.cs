@@ -13,5 +13,24 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         public bool __dependBlackBoard__ { get => dependBlackBoard; set => dependBlackBoard = value; }
 
         public string __dependFloatKey__ { get => dependFloatKey; set => dependFloatKey = value; }
+
+        public bool __directSet__ { get => directSet; set => directSet = value; }
+
+        public float __targetClosePercentage__ { get => targetClosePercentage; set => targetClosePercentage = value; }
+
+        public float __totalTime__ { get => totalTime; set => totalTime = value; }
+
+        /// <summary>
+        /// The union tables the wrapper registers this type with (RegisterUnionAttribute): this type
+        /// under its behaviour type in the MVSCBehaviorData union; it stands in no other union, so
+        /// the other three tables are empty.
+        /// </summary>
+        public static readonly (global::System.Type Type, ushort Key)[] RuntimeTypeAndKeys = { (typeof(MVSCAudioSpatialAuidoBehaviourData), (ushort)BehaviorType.AudioSpatialAudio) };
+
+        public static readonly (global::System.Type Type, ushort Key)[] RuntimeTypeAndKeys_ = { };
+
+        public static readonly (global::System.Type Type, ushort Key)[] RuntimeTypeAndKeys__ = { };
+
+        public static readonly (global::System.Type Type, ushort Key)[] RuntimeTypeAndKeys___ = { };
     }
 }
