@@ -17,28 +17,28 @@ public partial class Beyond_Gameplay_Actions_CallServerForMemoryPack : global::B
     [MemoryPackAllowSerialize]
     public Param<string> ___eventName__
     {
-        set => __instance.___eventName__ = value;
+        set => __instance._eventName = value;
     }
     public List<string> ___callClientOutputUIDs__
     {
-        set => __instance.___callClientOutputUIDs__ = value;
+        set => __instance._callClientOutputUIDs = value;
     }
     public bool ___useCustomEvent__
     {
-        set => __instance.___useCustomEvent__ = value;
+        set => __instance._useCustomEvent = value;
     }
     public bool ___waitForCallback__
     {
-        set => __instance.___waitForCallback__ = value;
+        set => __instance._waitForCallback = value;
     }
     public bool ___withEventArgs__
     {
-        set => __instance.___withEventArgs__ = value;
+        set => __instance._withEventArgs = value;
     }
     [MemoryPackAllowSerialize]
     public Param<EventArgsPtr> ___eventArgsPtr__
     {
-        set => __instance.___eventArgsPtr__ = value;
+        set => __instance._eventArgsPtr = value;
     }
     
     protected CallServer __instance { get => (CallServer)__realInstance; set => __realInstance = value; }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Beyond.Common.Logging;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Domains;
 using Beyond.Message;
@@ -101,7 +102,7 @@ public partial class CallServer : ActionBase
 		{
 			// Waiting needs the server proxy entity. If it is missing, the action finishes instead
 			// of waiting forever.
-			Entity entity = Domain.gameWorld.GetEntity(Blackboard.sceneGridRootDomain.serverProxyEntityId);
+			Entity entity = Domains.Domain.gameWorld.GetEntity(Blackboard.sceneGridRootDomain.serverProxyEntityId);
 			if (entity == null)
 			{
 				Debug.LogWarning("[CallServer]: ServerProxy实体不存在，无法等待回调");

@@ -2,6 +2,8 @@ namespace Beyond.Common.Logging
 {
     public enum LogCategory
     {
-        None
+        None,
+        GameplayTest,
+        Talk
     }
 }

@@ -1,0 +1,8 @@
+namespace Beyond.Gameplay.Core
+{
+    public partial class Entity
+    {
+        /// <summary>The entity's module of the type: the first of its components that is one, or null.</summary>
+        public T GetModule<T>() where T : class => FindComponentByType<T>();
+    }
+}
