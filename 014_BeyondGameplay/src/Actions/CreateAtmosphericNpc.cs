@@ -61,7 +61,7 @@ public partial class CreateAtmosphericNpc : ActionBase
 				destroyReason = EntityDestroyInfo.DestroyReason.ClientParent,
 				isOnlyDestroyView = false
 			};
-			Domain.gameWorld.DespawnEntity(new EntityPtr(item), entityDestroyInfo);
+			Domains.Domain.gameWorld.DespawnEntity(new EntityPtr(item), entityDestroyInfo);
 		}
 		// Cleared so that a second release does not despawn the same ids again.
 		m_npcEntityIdList.Clear();
