@@ -7,11 +7,11 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core;
 
 [HelpURL("https://docs.example/airborne-action")]
-public class AirborneAction : AbilityAction<AirborneAction.AirborneActionData>
+public partial class AirborneAction : AbilityAction<AirborneAction.AirborneActionData>
 {
 
     [Serializable]
-    public class AirborneActionData : AbilityActionData, IOfflinePreloadEffectSource
+    public partial class AirborneActionData : AbilityActionData, IOfflinePreloadEffectSource
     {
         public override Type actionType => null;
 

@@ -13,6 +13,8 @@ namespace Beyond.Gameplay.Core
         NONE = 0,
         // Token: 0x0400941C RID: 37916
         [Token(Token = "0x0400941C")]
-        KEEP_PLAYING_WHEN_CLEAR = 1
+        KEEP_PLAYING_WHEN_CLEAR = 1,
+        // The action may run before its place in the dialog timeline (the turn actions).
+        AllowPreRun = 2
     }
 }

@@ -4,5 +4,8 @@ namespace Beyond.Gameplay.Core
     {
         /// <summary>The entity's module of the type: the first of its components that is one, or null.</summary>
         public T GetModule<T>() where T : class => FindComponentByType<T>();
+
+        /// <summary>Whether the entity still counts in the world: it is alive.</summary>
+        public bool isValid => isAlive;
     }
 }

@@ -3,7 +3,7 @@ using Proto;
 
 namespace Beyond.Gameplay.Core
 {
-    public interface IActionEnvironment : IPtrObject
+    public partial interface IActionEnvironment : IPtrObject
     {
         public BATTLE_ACTION_OWNER_TYPE envType { get; }
 

@@ -11,6 +11,9 @@ namespace Beyond.Gameplay.Core
         /// <summary>The ability's owner (ActionTargetType.ActionOwner).</summary>
         public static readonly TargetPoint Ability_Owner = new TargetPoint(ActionTargetType.ActionOwner);
 
+        /// <summary>The ability's current target (ActionTargetType.CurrentTarget), as the actions' target settings default to.</summary>
+        public static readonly TargetPoint Ability_Target = new TargetPoint(ActionTargetType.CurrentTarget);
+
         /// <summary>Which of the action's targets the point stands for.</summary>
         public readonly ActionTargetType actionTarget;
 

@@ -114,7 +114,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [AlignRightClass]
     [Serializable]
-    public class DirectionSettings
+    public partial class DirectionSettings
     {
         public enum DirectionType
         {
