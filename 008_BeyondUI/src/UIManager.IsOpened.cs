@@ -2,10 +2,10 @@ namespace Beyond.UI
 {
     public partial class UIManager
     {
-        /// <summary>Whether the UI of the name is open; no view opens through the manager yet.</summary>
+        /// <summary>Whether the UI of the name is open (opened through the manager and not closed since).</summary>
         public static bool IsOpened(string uiName)
         {
-            return false;
+            return hasInstance && instance.m_openWindows.ContainsKey(uiName);
         }
     }
 }

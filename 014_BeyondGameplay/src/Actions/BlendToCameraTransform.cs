@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions;
 
+using Core = Beyond.Framework.Core;
+using UIManager = Beyond.UI.UIManager;
+
 /// <summary>
 /// Camera step that moves the view to pos/rot/fov, either blending or cutting under a black fade,
 /// and reports arrival once the switch (and any fade-out) completes.

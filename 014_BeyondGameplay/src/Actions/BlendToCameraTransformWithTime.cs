@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions;
 
+using Core = Beyond.Framework.Core;
+using UIManager = Beyond.UI.UIManager;
+
 /// <summary>
 /// Like BlendToCameraTransform, but after the switch it holds for duration plus tweenTime before
 /// reporting arrival, and DoClean fades back in over a black fill.

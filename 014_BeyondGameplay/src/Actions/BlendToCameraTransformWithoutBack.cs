@@ -6,6 +6,9 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions;
 
+using Core = Beyond.Framework.Core;
+using UIManager = Beyond.UI.UIManager;
+
 [Serializable]
 [HelpURL("https://wiki.example/camera/blend-to-camera-transform")]
 public class BlendToCameraTransformWithoutBack : ActionBase
