@@ -283,7 +283,7 @@ namespace Beyond.Gameplay.Core
 			public static readonly Type SimulateAnimPlay = null;
 		}
 
-		public abstract class AbilityActionData
+		public abstract partial class AbilityActionData
 		{
 			/// <summary>The name of the target group an action environment seeds from the event that started it.</summary>
 			public const string DEFAULT_TARGET_GROUP_NAME = "default";

@@ -7,5 +7,8 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>Whether the entity still counts in the world: it is alive.</summary>
         public bool isValid => isAlive;
+
+        /// <summary>The entity's complex animator, or null.</summary>
+        public Beyond.Gameplay.View.ComplexAnimatorComponent animCom => GetComponent<Beyond.Gameplay.View.ComplexAnimatorComponent>();
     }
 }
