@@ -1,4 +1,5 @@
 using System;
+using Beyond.Dlogger;
 using Beyond.Gameplay.Core;
 using Unity.Mathematics;
 using UnityEngine;
@@ -8,7 +9,7 @@ namespace Beyond.Gameplay
     /// <summary>
     /// 120022 视觉效果 - 位移方向特效Action 效果 - 线中心
     /// </summary>
-    public class EffectLineCenterAction : EffectAction
+    public partial class EffectLineCenterAction : EffectAction
     {
         [Serializable]
         public class Data : EffectActionData
@@ -102,7 +103,7 @@ namespace Beyond.Gameplay
             var attackTarget = m_owner.GetAttackTarget();
             // With range off or no attack target, the effect keeps its position; otherwise it sits
             // at the midpoint between owner and target.
-            if (actionData.effectCenter.useRange == false || attackTarget == null) return;
+            if (((Data)actionData).effectCenter.useRange == false || attackTarget == null) return;
 
             Vector3 effectCenter =
                 (m_owner.CachedTransform.position + attackTarget.transform.position) / 2;
@@ -120,7 +121,7 @@ namespace Beyond.Gameplay
 
             if (effect.isCenter == false) return;
             var attackTarget = m_owner.GetAttackTarget();
-            if (actionData.effectCenter.useRange == false || attackTarget == null)
+            if (((Data)actionData).effectCenter.useRange == false || attackTarget == null)
             {
                 effect.transform.position = m_owner.transform.position;
                 return;

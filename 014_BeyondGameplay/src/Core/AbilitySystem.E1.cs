@@ -1,8 +1,16 @@
+using UnityEngine;
+
 namespace Beyond.Gameplay.Core
 {
     public partial class AbilitySystem
     {
         /// <summary>The id of the entity that owns the ability system (0 without one).</summary>
         public ulong ownerEntityId => entity?.id ?? 0;
+
+        /// <summary>The system's transform, as the effects read it.</summary>
+        public Transform CachedTransform => transform;
+
+        /// <summary>The ability system of the current target (targetWrapper), or null.</summary>
+        public AbilitySystem GetAttackTarget() => targetWrapper.entityPtr.Object;
     }
 }

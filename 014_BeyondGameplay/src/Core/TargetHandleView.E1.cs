@@ -1,0 +1,21 @@
+namespace Beyond.Gameplay.Core
+{
+    public readonly partial struct TargetHandleView
+    {
+        /// <summary>How many targets the view holds.</summary>
+        public int GetTargetCount() => targets?.Count ?? 0;
+
+        /// <summary>A handle of the view's target at the index alone; null when the index is out of range.</summary>
+        public TargetHandle GetOneTargetByIndex(int index)
+        {
+            var all = targets;
+            if (all == null || index < 0 || index >= all.Count)
+                return null;
+            var handle = new TargetHandle();
+            handle.targets.Add(all[index]);
+            return handle;
+        }
+
+        public static implicit operator TargetHandleView(TargetHandle targetHandle) => new TargetHandleView(targetHandle);
+    }
+}
