@@ -181,11 +181,16 @@ public static class MemoryPackForkFormatterProviderMembers
         public static void RegisterRegisterFormat<TFormatter, TWrapper>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
             => RegisterFormatter<TFormatter>();
 
-        /// <summary>Registers a new TFormatter for the union type T.</summary>
-        public static void RegisterUnion<T, TFormatter>() where TFormatter : global::MemoryPack.MemoryPackFormatter<T>, new()
+        /// <summary>
+        /// Makes a new TFormatter the union entry of T (see GetUnionFormatter); one that formats T
+        /// itself also becomes T's formatter unless T has one.
+        /// </summary>
+        public static void RegisterUnion<T, TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
         {
-            if (!MemoryPackFormatterProvider.IsRegistered<T>())
-                MemoryPackFormatterProvider.Register<T>(new TFormatter());
+            var formatter = new TFormatter();
+            MemoryPackFork_A_Members.SetUnionFormatter(typeof(T), formatter);
+            if (formatter is global::MemoryPack.MemoryPackFormatter<T> own && !MemoryPackFormatterProvider.IsRegistered<T>())
+                MemoryPackFormatterProvider.Register<T>(own);
         }
 
         /// <summary>Registers the formatters of the union wrapper T (the fork's other name of RegisterUnion&lt;T&gt;).</summary>

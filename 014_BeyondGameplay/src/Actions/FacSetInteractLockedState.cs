@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Actions;
 /// Locks or unlocks interaction on one built building and hides or shows its interface to match.
 /// </summary>
 [Serializable]
-public class FacSetInteractLockedState : ActionBase
+public partial class FacSetInteractLockedState : ActionBase
 {
 	[SerializeField]
 	public Param<bool> _isLocked;
