@@ -10,11 +10,33 @@ namespace Beyond.Gameplay.Core
         /// <summary>The ability system that owns the action (owner).</summary>
         protected AbilitySystem Owner => owner;
 
+        [System.NonSerialized]
+        private TargetHandle m_targetHandleInstance;
+
+        /// <summary>The action's own target handle, made once and reused.</summary>
+        protected TargetHandle targetHandleInstance => m_targetHandleInstance ??= new TargetHandle();
+
+        /// <summary>What the action's executors run under.</summary>
+        protected AbilityActionManagement m_management => AbilityActionManagement.Default;
+
         /// <summary>The complex animator of the environment owner's entity.</summary>
         protected static bool TryGetComplexAnimatorComponent(IActionEnvironment environment, out ComplexAnimatorComponent complexAnimCom)
         {
             complexAnimCom = environment?.owner.Object?.entity?.GetComponent<ComplexAnimatorComponent>();
             return complexAnimCom != null;
+        }
+
+        /// <summary>A view over a target handle that an action changed, handed to child actions.</summary>
+        public class TargetHandleViewImpl
+        {
+            private readonly TargetHandle m_targetHandle;
+
+            public TargetHandleViewImpl(TargetHandle targetHandle)
+            {
+                m_targetHandle = targetHandle;
+            }
+
+            public static implicit operator TargetHandleView(TargetHandleViewImpl impl) => new TargetHandleView(impl?.m_targetHandle);
         }
 
         public abstract partial class AbilityActionData

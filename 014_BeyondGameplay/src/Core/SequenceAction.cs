@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Core;
 /// Sequence of ability actions ordered by priority through CompareTo, and reusable through the
 /// battle pool via OnAllocate and OnRecycle.
 /// </summary>
-public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, IReusable
+public partial class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, IReusable
 {
     private List<AbilityAction> m_actions;
 
@@ -126,6 +126,7 @@ public class SequenceAction : IComparable<SequenceAction>, IBattleReuseObject, I
     public void Init(SequenceActionData sequenceActionData, IActionEnvironment environment, bool createFromPool)
     {
         actionEnvironment = environment;
+        m_actionData = sequenceActionData;
         m_actions = new List<AbilityAction>();
         onlyExecuteWhenSourceIsMainChar = sequenceActionData.onlyExecuteWhenSourceIsMainChar;
         onlyExecuteWhenSourceIsGuard = sequenceActionData.onlyExecuteWhenSourceIsGuard;

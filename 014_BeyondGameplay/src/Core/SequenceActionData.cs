@@ -20,7 +20,7 @@ using Proto;
 namespace Beyond.Gameplay.Core;
 
 [Serializable]
-public class SequenceActionData : IBattleServerData<MapField<int, BATTLE_ACTION_RES>>, IOfflinePreloadEffectSource
+public partial class SequenceActionData : IBattleServerData<MapField<int, BATTLE_ACTION_RES>>, IOfflinePreloadEffectSource
 {
     [SerializeReference]
     public AbilityAction.AbilityActionData[] actionData;

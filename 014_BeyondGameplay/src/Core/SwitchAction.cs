@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Core
     ///   判断数值所在区间后执行其中的动作
     /// </summary>
     [Serializable]
-    public class SwitchAction : AbilityAction<SwitchAction.Data>
+    public partial class SwitchAction : AbilityAction<SwitchAction.Data>
     {
         #region Properties
 
@@ -136,7 +136,7 @@ namespace Beyond.Gameplay.Core
         #endregion
 
         [Serializable]
-        public class Data : AbilityActionData
+        public partial class Data : AbilityActionData
         {
             #region Properties
 

@@ -1,3 +1,5 @@
+using System;
+
 namespace Beyond.Gameplay.Core
 {
     public readonly partial struct TargetHandleView
@@ -14,6 +16,12 @@ namespace Beyond.Gameplay.Core
             var handle = new TargetHandle();
             handle.targets.Add(all[index]);
             return handle;
+        }
+
+        /// <summary>Reads a value for the view's targets from the blackboard (the visitor's reading of it).</summary>
+        public void RegisterValue<T>(Func<Blackboard, T> visit, out T value, Blackboard blackboard)
+        {
+            value = visit != null ? visit(blackboard) : default;
         }
 
         public static implicit operator TargetHandleView(TargetHandle targetHandle) => new TargetHandleView(targetHandle);
