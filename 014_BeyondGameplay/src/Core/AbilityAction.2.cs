@@ -158,7 +158,9 @@ namespace Beyond.Gameplay.Core
 			BothSuccessAndInterrupted = 1,
 			OnlySuccess = 2,
 			OnlyInterrupted = 3,
-			None = 4
+			None = 4,
+			// True once the effect is queued on its target, before it lands.
+			Queued = 5
 		}
 
 		/// <summary>

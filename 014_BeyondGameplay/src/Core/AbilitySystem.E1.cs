@@ -12,5 +12,10 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>The ability system of the current target (targetWrapper), or null.</summary>
         public AbilitySystem GetAttackTarget() => targetWrapper.entityPtr.Object;
+
+        private AbilityTimeController m_timeController;
+
+        /// <summary>The system's delayed calls.</summary>
+        public AbilityTimeController timeController => m_timeController ??= new AbilityTimeController(this);
     }
 }

@@ -49,6 +49,7 @@ public partial class AirborneAction
             ReturnTrueMethod.BothSuccessAndInterrupted => anySuccess || anyInterrupted,
             ReturnTrueMethod.OnlySuccess => anySuccess,
             ReturnTrueMethod.OnlyInterrupted => anyInterrupted,
+            ReturnTrueMethod.Queued => true,
             _ => false,
         };
     }

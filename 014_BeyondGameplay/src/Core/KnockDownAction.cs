@@ -1,5 +1,6 @@
 using System;
 using static Beyond.Blackboard;
+using static Beyond.Gameplay.Core.TargetSettings;
 using Beyond.ConfigTable;
 using Beyond.Gameplay.ProtoSerialized.Common;
 using Proto;
@@ -36,7 +37,7 @@ namespace Beyond.Gameplay.Core
             /// <summary>
             /// Facing defaults to the player's WSAD input direction.
             /// </summary>
-            public DirectionSettings faceDirection = new DirectionSettings() { directionType = DirectionType.Wsad };
+            public DirectionSettings faceDirection = new DirectionSettings() { directionType = DirectionSettings.DirectionType.Wsad };
             
             public float immobilizedTime;
             public bool isExtra;
@@ -73,6 +74,11 @@ namespace Beyond.Gameplay.Core
         //打击点的处理
         private void _DoKnockDown(TargetHandleView inputTargetHandle, AbilitySystem target, AbilitySystem knockDownSource, out bool success, out bool hasInterruptedWeakness)
         {
+            // A live target falls: its controlled state takes the knock-down from the source.
+            hasInterruptedWeakness = false;
+            success = target != null && target.alive;
+            if (success)
+                target.AfterControlledStateApplied(knockDownSource, PhysicalInflictionType.KnockDown, m_data != null && m_data.isExtra, actionEnvironment);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using static Beyond.Blackboard;
+using static Beyond.Gameplay.Core.TargetSettings;
 using Beyond.ConfigTable;
 using Beyond.Gameplay.Core;
 using Beyond.Gameplay.ProtoSerialized.Common;
@@ -29,7 +30,7 @@ namespace Beyond.Gameplay.Core
             /// </summary>
             public float speedFactorMultiplier = 1;
 
-            public DirectionSettings faceDirection = new DirectionSettings() { directionType = DirectionType.Wsad };
+            public DirectionSettings faceDirection = new DirectionSettings() { directionType = DirectionSettings.DirectionType.Wsad };
 
             public EffectActionCfg airborneEffect;
             public float immobilizedTime;
@@ -76,6 +77,11 @@ namespace Beyond.Gameplay.Core
         private void _TryLaunchUpward(TargetHandleView inputTargetHandle, AbilitySystem target, AbilitySystem airborneSource, out bool success, out bool hasInterruptedWeakness)
         {
             
+            // A live target goes up: its controlled state takes the airborne from the source.
+            hasInterruptedWeakness = false;
+            success = target != null && target.alive;
+            if (success)
+                target.AfterControlledStateApplied(airborneSource, PhysicalInflictionType.Airborne, false, actionEnvironment);
         }
     }
 }

@@ -124,6 +124,8 @@ namespace Beyond.Gameplay.Core
             TargetToSource,
             CameraForward,
             SameAsSourceMountPointDir,
+            // The player's move input (WSAD) direction.
+            Wsad,
         }
         
         /// <summary>
