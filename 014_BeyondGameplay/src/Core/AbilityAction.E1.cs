@@ -19,6 +19,15 @@ namespace Beyond.Gameplay.Core
         /// <summary>What the action's executors run under.</summary>
         protected AbilityActionManagement m_management => AbilityActionManagement.Default;
 
+        /// <summary>Whether the handle holds a valid target.</summary>
+        protected static bool TargetHandleIsValid(TargetHandleView targetHandle) => targetHandle.isValid;
+
+        /// <summary>The world position of the handle's first target; the owner's position when it has none.</summary>
+        protected UnityEngine.Vector3 GetTargetHandleWorldPos(TargetHandleView targetHandle)
+        {
+            return targetHandle.firstPosition ?? (owner != null ? owner.Position : UnityEngine.Vector3.zero);
+        }
+
         /// <summary>The complex animator of the environment owner's entity.</summary>
         protected static bool TryGetComplexAnimatorComponent(IActionEnvironment environment, out ComplexAnimatorComponent complexAnimCom)
         {

@@ -47,5 +47,8 @@ namespace Beyond.Gameplay.Core
     public abstract partial class AbilityAction<T>
     {
         protected override AbilityActionData abilityActionData => m_data;
+
+        /// <summary>The action's data as the given type (null when it is not one).</summary>
+        protected TData GetData<TData>() where TData : class => m_data as TData;
     }
 }

@@ -13,6 +13,11 @@ namespace Beyond.Gameplay.Core
         /// <summary>The ability system of the current target (targetWrapper), or null.</summary>
         public AbilitySystem GetAttackTarget() => targetWrapper.entityPtr.Object;
 
+        private ActionEventReceiver m_eventReceiver;
+
+        /// <summary>The tags the system's running actions put on it.</summary>
+        public ActionEventReceiver eventReceiver => m_eventReceiver ??= new ActionEventReceiver();
+
         private AbilityTimeController m_timeController;
 
         /// <summary>The system's delayed calls.</summary>

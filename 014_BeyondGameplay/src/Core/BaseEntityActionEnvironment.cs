@@ -10,6 +10,11 @@ namespace Beyond.Gameplay.Core
     {
         public OverrideMoveDir overrideMoveDir { get; } = new OverrideMoveDir();
 
+        /// <summary>An entity environment that only reads the world (targets are found, nothing is moved).</summary>
+        public abstract partial class ReadOnlyBaseEntityActionEnvironment : BaseEntityActionEnvironment
+        {
+        }
+
         public abstract uint instanceUid { get; }
         public abstract BATTLE_ACTION_OWNER_TYPE envType { get; }
         public abstract string id { get; }

@@ -10,5 +10,11 @@ namespace Beyond.Gameplay.Core
             context != null && context.TryGetTarget(AbilityAction.AbilityActionData.DEFAULT_TARGET_GROUP_NAME, out TargetHandleView view)
                 ? new TargetHandle(view)
                 : null;
+
+        /// <summary>The tags of the environment owner's ability system (null without an owner).</summary>
+        public ActionEventReceiver eventReceiver => owner.Object?.eventReceiver;
+
+        /// <summary>The component of the type on the environment owner's entity, or null.</summary>
+        public T GetEntityComponent<T>() where T : class => owner.Object?.entity?.GetComponent<T>();
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using static Beyond.Blackboard;
+using static Beyond.Gameplay.Core.TargetSettings;
+using Beyond.Gameplay.View;
 using Beyond.Dlogger.Runtime;
 using UnityEngine;
 
@@ -85,7 +87,7 @@ namespace Beyond.Gameplay.Core
             var vec = GetTargetHandleWorldPos(targetHandle);
             if (stepTarget != null && stepTarget.targetType != TargetType.None)
             {
-                (TargetHandal, bool) ret = (default(TargetHandal), false);
+                (TargetHandle, bool) ret = (default(TargetHandle), false);
                 if (Environment is BaseEntityActionEnvironment.ReadOnlyBaseEntityActionEnvironment readWorldEnvironment)
                 {
                     ret = stepTarget.CalculateTargetHandle_ReadOnly(readWorldEnvironment);
@@ -114,7 +116,7 @@ namespace Beyond.Gameplay.Core
                 } 
                 else
                 {
-                    Debug.LogErrorFormat("complexAnimCom.TryGetDependencyId failed dependencyComponent : {0} montage : {1}",
+                    UnityEngine.Debug.LogErrorFormat("complexAnimCom.TryGetDependencyId failed dependencyComponent : {0} montage : {1}",
                                          complexAnimCom.dependueComponent != null ? complexAnimCom.dependueComponent.name : "null", data.montageName);
                 }
                 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Beyond.Gameplay.Core;
+using Beyond.Gameplay.View.Animation;
 
 namespace Beyond.Gameplay.View
 {
@@ -44,6 +45,38 @@ namespace Beyond.Gameplay.View
             int playingId = m_nextMontageStateId++;
             m_playingMontageStates[playingId] = settings;
             return playingId;
+        }
+
+        /// <summary>Plays the montage of the dependency id (as PlayMontageState).</summary>
+        public int PlayMontage(int dependencyId, PlayMontageSettings settings) => PlayMontageState(dependencyId, settings);
+
+        /// <summary>The animator's behaviour whose clips the montage dependencies are.</summary>
+        public AnimatorMono dependueComponent => m_mono;
+
+        private readonly Dictionary<int, float> m_battlePoseWeights = new Dictionary<int, float>();
+
+        /// <summary>The battle pose weight: the highest that a key sets.</summary>
+        public float battlePoseWeight
+        {
+            get
+            {
+                float weight = 0f;
+                foreach (float w in m_battlePoseWeights.Values)
+                    if (w > weight)
+                        weight = w;
+                return weight;
+            }
+        }
+
+        /// <summary>Sets the key's battle pose weight (immediate: without blending; no blend is kept here).</summary>
+        public void SetBattlePoseWeight(float weight, bool immediate, int key)
+        {
+            m_battlePoseWeights[key] = weight;
+        }
+
+        public void RemoveBattlePoseWeight(int key)
+        {
+            m_battlePoseWeights.Remove(key);
         }
 
         /// <summary>Stops the montage state of the playing id.</summary>
