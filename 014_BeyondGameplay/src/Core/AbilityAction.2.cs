@@ -158,7 +158,9 @@ namespace Beyond.Gameplay.Core
 			BothSuccessAndInterrupted = 1,
 			OnlySuccess = 2,
 			OnlyInterrupted = 3,
-			None = 4
+			None = 4,
+			// True once the effect is queued on its target, before it lands.
+			Queued = 5
 		}
 
 		/// <summary>
@@ -283,7 +285,7 @@ namespace Beyond.Gameplay.Core
 			public static readonly Type SimulateAnimPlay = null;
 		}
 
-		public abstract class AbilityActionData
+		public abstract partial class AbilityActionData
 		{
 			/// <summary>The name of the target group an action environment seeds from the event that started it.</summary>
 			public const string DEFAULT_TARGET_GROUP_NAME = "default";

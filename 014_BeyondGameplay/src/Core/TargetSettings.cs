@@ -114,7 +114,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [AlignRightClass]
     [Serializable]
-    public class DirectionSettings
+    public partial class DirectionSettings
     {
         public enum DirectionType
         {
@@ -124,6 +124,8 @@ namespace Beyond.Gameplay.Core
             TargetToSource,
             CameraForward,
             SameAsSourceMountPointDir,
+            // The player's move input (WSAD) direction.
+            Wsad,
         }
         
         /// <summary>
