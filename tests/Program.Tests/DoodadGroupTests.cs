@@ -26,14 +26,14 @@ namespace Program.Tests
             sync.DoodadGroups.Add(new DOODAD_GROUP_INFO { DoodadGroupId = 2, CurCount = 1 });
             start.server.SendToAll(sync);
 
-            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 6, 300));
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 6));
             Assert.True(doodad.GetDoodadSystemData(1UL).isMax);
             Assert.Null(doodad.GetDoodadSystemData(2UL));
 
             // a later change of the listed group: its position is taken as local, its count replaced
             start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
                 { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 2, PoolSize = 6, Position = new CS_VECTOR3 { ServerRelative = true } } });
-            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 2, 300));
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).curCount == 2));
             Assert.False(doodad.GetDoodadSystemData(1UL).msgData.Position.ServerRelative);
         }
     
@@ -51,7 +51,7 @@ namespace Program.Tests
 
             start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
                 { DoodadGroupId = 1, FactoryLevelId = 1001, CurCount = 6, PoolSize = 6, Position = new CS_VECTOR3() } });
-            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).isMax, 300));
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(1UL).isMax));
         }
 
         // Job 20 from the start: a doodad object of the server's scene is made by its template
