@@ -9,5 +9,16 @@ namespace Beyond.Gameplay.Audio
             if (emitter != null)
                 AudioEmitterObject.Recycle(emitter);
         }
+
+        /// <summary>
+        /// Points the voice at the speaking entity's own emitter (AudioManager.GetAudioObjectId); a temp speaker keeps
+        /// the emitter the context already names.
+        /// </summary>
+        public static void SetSpeakerControllerParams(Beyond.Gameplay.Core.Entity entity, ref VoiceContext voiceContext, bool tempSpeaker)
+        {
+            if (voiceContext == null || entity == null || tempSpeaker)
+                return;
+            voiceContext.audioObjectId = AudioManager.GetAudioObjectId(entity);
+        }
     }
 }

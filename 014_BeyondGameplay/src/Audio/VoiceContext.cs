@@ -35,7 +35,7 @@ namespace Beyond.Gameplay.Audio
 	/// <summary>
 	/// Pooled playback state for one voice line, looked up by handleId.
 	/// </summary>
-	public class VoiceContext : IReusable
+	public partial class VoiceContext : IReusable
 	{
 		internal bool isPlaying
 		{

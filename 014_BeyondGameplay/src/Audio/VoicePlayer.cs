@@ -101,6 +101,12 @@ public static class VoicePlayer
 	{
 	}
 
+	/// <summary>Plays the context that the callback instance holds.</summary>
+	internal static void PlayVoiceWithContext(in VoiceContext voiceContext, VoiceContextInstance instance)
+	{
+		PlayVoice(voiceContext ?? instance?.voiceContext);
+	}
+
 	internal static void DiscardVoice(uint handleId)
 	{
 	}

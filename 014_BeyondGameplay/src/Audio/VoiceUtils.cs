@@ -4,6 +4,7 @@ using Beyond.Cfg;
 using Beyond.GEnums;
 using Beyond.Gameplay.Config;
 using Beyond.Gameplay.Core;
+using static Beyond.Logger;
 
 namespace Beyond.Gameplay.Audio
 {

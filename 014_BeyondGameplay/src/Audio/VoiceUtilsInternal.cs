@@ -47,7 +47,7 @@ internal static class VoiceUtilsInternal
                 ref voiceContext.wwiseEvent);
         }
 
-        voiceContext.wwiseEvent = serverRelatedEvents[VoiceHelper.GetIdxByWeights(serverRelatedEvents.Length,
+        voiceContext.wwiseEvent = serverRelatedEvents[GetIdxByWeights(serverRelatedEvents.Length,
             voiceContext.RelatedVO.EventsWeights)];
         VoiceHelper.ApplyRandomVoiceTone(voiceContext.voId,
             ref voiceContext.wwiseEvent);
@@ -85,7 +85,7 @@ internal static class VoiceUtilsInternal
         var weights = variant.VariationWeights;
         // With no weights and an index out of range, the pick is uniform; an in-range variantIdx
         // always wins.
-        var touch = weights == null || weights.Length <= 0;
+        var touch = weights.Count <= 0;
 
         int idx;
         switch (variantIdx)

@@ -7,6 +7,7 @@ namespace Beyond.Cfg
         /// a table but never replace it; any assignment has to happen inside this partial class.
         /// </summary>
         public static Beyond.Cfg.Tables.AudioDialogChannelMappings audioDialogChannelMappings => s_audioDialogChannelMappings;
+        public static Beyond.Cfg.Tables.AudioDialog audioDialog => s_audioDialog;
         public static Beyond.Cfg.Tables.AudioDialogChannel audioDialogChannel => s_audioDialogChannel;
         public static Beyond.Cfg.Tables.AudioVoTone audioVoTone => s_audioVoTone;
         public static Beyond.Cfg.Tables.ResponsiveDialog responsiveDialog => s_responsiveDialog;

@@ -23,6 +23,15 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
+        // Read by field name from the record's schema.
+        public string Id => m_bean.GetString("Id");
+        public string WWiseEvent => m_bean.GetString("WWiseEvent");
+        public Beyond.GEnums.VoSpeakerType VoAudioSwitch => (Beyond.GEnums.VoSpeakerType)m_bean.GetInt("VoAudioSwitch");
+        public float VoiceVol => m_bean.GetFloat("VoiceVol");
+        public float VoiceFadeOut => m_bean.GetFloat("VoiceFadeOut");
+        public float VoDuration => m_bean.GetFloat("VoDuration");
+        public float VolumeAdjustTime => m_bean.GetFloat("VolumeAdjustTime");
+
         public VoiceData(Bean bean)
         {
             m_bean = bean;

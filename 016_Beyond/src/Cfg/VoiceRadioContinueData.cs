@@ -23,6 +23,20 @@ namespace Beyond.Cfg
 
         private Bean m_bean;
 
+        // Read by field name from the record's schema; the continue ids come as a fresh array.
+        public string BrokenVoiceId => m_bean.GetString("BrokenVoiceId");
+        public string[] ContinueRadioId
+        {
+            get
+            {
+                var ids = m_bean.StringArray("ContinueRadioId");
+                var result = new string[ids.Count];
+                for (int i = 0; i < result.Length; i++)
+                    result[i] = ids[i];
+                return result;
+            }
+        }
+
         public VoiceRadioContinueData(Bean bean)
         {
             m_bean = bean;

@@ -11,5 +11,8 @@ public enum VoiceType
 	Short,
 	Bypass,
 	Narrating,
-	Radio
+	Radio,
+	// Named by the voice selection (VoiceUtilsInternal; next free values).
+	Random,
+	Template
 }
