@@ -8,7 +8,7 @@ namespace Beyond.Gameplay;
 [Token(Token = "0x02000415")]
 [CreateAssetMenu(menuName="Beyond/Gameplay/Npc/NpcMontageCharVirtualConfig", fileName="NpcMontageCharVirtualConfig")]
 [Serializable]
-public class NpcMontageCharVirtualConfig : ScriptableObject
+public partial class NpcMontageCharVirtualConfig : ScriptableObject
 {
 
 	/// <summary>

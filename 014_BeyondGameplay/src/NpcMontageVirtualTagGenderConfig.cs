@@ -10,7 +10,7 @@ namespace Beyond.Gameplay;
 [Token(Token = "0x0200041B")]
 [CreateAssetMenu(menuName="Beyond/Gameplay/Npc/NpcMontageVirtualTagGenderConfig", fileName="NpcMontageVirtualTagConfig")]
 [Serializable]
-public class NpcMontageVirtualTagGenderConfig : ScriptableObject
+public partial class NpcMontageVirtualTagGenderConfig : ScriptableObject
 {
 
 	/// <summary>

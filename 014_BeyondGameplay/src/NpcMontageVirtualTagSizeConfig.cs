@@ -8,7 +8,7 @@ namespace Beyond.Gameplay;
 
 [Serializable]
 [Token(Token = "0x0200041D")]
-public class NpcMontageVirtualTagSizeConfig : ScriptableObject
+public partial class NpcMontageVirtualTagSizeConfig : ScriptableObject
 {
 
 	/// <summary>

@@ -7,6 +7,9 @@ namespace Beyond
 {
     public static class JsonHelper
     {
+        /// <summary>The object that the JSON text gives, read with the default settings.</summary>
+        public static T DeserializeFromText<T>(string text) => JsonConvert.DeserializeObject<T>(text, defaultDeserializeSettings);
+
         private static JsonSerializerSettings s_defaultDeserializeSettings;
 
         private static JsonSerializerSettings s_defaultSerializeSettings;

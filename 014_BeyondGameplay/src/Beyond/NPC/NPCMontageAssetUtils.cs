@@ -13,7 +13,6 @@ using Beyond.Gameplay.Core;
 using Beyond.Montage;
 using Beyond.NPC.Avatar;
 using Beyond.NPC.Logic.TimelineControll;
-using Beyond.NPCAvatar;
 using Net.Define.Build;
 using Net.Define.Character;
 using Proto;
@@ -26,7 +25,7 @@ namespace Beyond.NPC
     {
         #region 动画蒙太奇化处理
 
-        private static GENDER gender => Canvas.GMS?.Get<IGenderComponent>()?.gender ?? GENDER.Female;
+        private static GENDER gender => App.Canvas.GMS?.Get<IGenderComponent>()?.gender ?? GENDER.GENDER_FAMALE;
 
         #region 第一版配置加载及缓存逻辑
 
@@ -110,7 +109,7 @@ namespace Beyond.NPC
             GameplayTag genderTag = null;
             if (null == montageVirtualTagGenderConfig)
                 throw new NullReferenceException("montageVirtualTagGenderConfig is null!");
-            genderTag = GameplayTag.RequestOrCreateDynamicGameplayTag(gender == GENDER.Male
+            genderTag = GameplayTag.RequestOrCreateDynamicGameplayTag(gender == GENDER.GENDER_MALE
                 ? montageVirtualTagGenderConfig.maleTag
                 : montageVirtualTagGenderConfig.femaleTag);
             if (genderTag == null)
@@ -256,7 +255,7 @@ namespace Beyond.NPC
             }
             else
             {
-                return _GetNpcMontageNewPath(keyFolder, npcAvatarName, npcAnimationTypeNameOrClipName, "", false, shortKey, getJson);
+                return _GetNpcMontageNewPath(keyFolder, npcAvatarName, npcAnimationTypeNameOrClipName, "", false, shortKey.name, getJson);
             }
         }
         
