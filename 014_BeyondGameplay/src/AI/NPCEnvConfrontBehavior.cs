@@ -125,7 +125,7 @@ namespace Beyond.Gameplay.AI
                 return;
             }
 
-            if (m_animHandle != null && m_animHandle.isValid && m_character.PlayerAnimator != null)
+            if (m_animHandle.isValid && m_character.PlayerAnimator != null)
             {
                 var state = m_character.PlayerAnimator.GetActionState(m_animHandle);
 
@@ -176,7 +176,7 @@ namespace Beyond.Gameplay.AI
             m_hasPlayed = true;
             var tag = m_animTag;
             var needRot = m_needRot;
-            if (m_target.isValid)
+            if (m_target.IsValid)
             {
                 // When the target is running an interactive action, its behavior group config
                 // picks the hit animation; set 0 turns rotation off, set 1 on, any other value
@@ -219,14 +219,14 @@ namespace Beyond.Gameplay.AI
 
             // While an idle break is playing, nothing else here runs; on its end the handle is
             // released and the next break is scheduled 5 to 8 seconds later by default.
-            if (m_idleBreakHandle != null && m_idleBreakHandle.isValid)
+            if (m_idleBreakHandle.isValid)
             {
                 var state = m_character.PlayerAnimator.GetActionState(m_idleBreakHandle);
                 m_idleBreakWaitTime = 0;
                 if (state == FMontageActionState.end)
                 {
                     m_character.PlayerAnimator.StopAction(m_idleBreakHandle);
-                    m_idleBreakHandle = null;
+                    m_idleBreakHandle = default;
                     m_nextIdleBreakTime = Random.Range(data.idleBreakMinTime, data.idleBreakMaxTime) + Time.time;
                 }
                 return;

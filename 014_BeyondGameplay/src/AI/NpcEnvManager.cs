@@ -7,6 +7,9 @@ namespace Beyond.Gameplay.AI
     {
         public AIMono mainChar;
 
+        /// <summary>The entities of the scene about the NPCs that this manager watches.</summary>
+        public readonly System.Collections.Generic.List<Entity> managedScene = new System.Collections.Generic.List<Entity>();
+
         public AIMono GetMainChar() => mainChar;
     }
 }

@@ -16,6 +16,7 @@ namespace Beyond.Gameplay.AI
         /// Nullable, so a missing in-battle position stays distinct from a zero vector.
         /// </summary>
         public Vector3? inBattlePos;
+        public StimulusReceiver curReceiver;
 
         /// <summary>
         /// Pooled instance, so its fields are reset here before reuse.

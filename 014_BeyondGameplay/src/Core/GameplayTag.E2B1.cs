@@ -2,6 +2,9 @@ namespace Beyond.Gameplay.Core
 {
     public partial struct GameplayTag
     {
+        /// <summary>The tag's whole name.</summary>
+        public string fullName => name;
+
         /// <summary>True when the other tag is one of this tag's parts, or this tag lies below it.</summary>
         public bool ContainsTag(GameplayTag other)
         {

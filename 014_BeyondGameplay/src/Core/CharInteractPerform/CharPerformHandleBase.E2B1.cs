@@ -1,0 +1,7 @@
+namespace Beyond.Gameplay.Core.CharInteractPerform
+{
+    public abstract partial class CharPerformHandleBase
+    {
+        public bool isValid => IsValid();
+    }
+}
