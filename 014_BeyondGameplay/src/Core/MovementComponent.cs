@@ -89,7 +89,9 @@ namespace Beyond.Gameplay.Core
         {
             Walk,
             Run,
-            Sprint
+            Sprint,
+            // Named by the AI behaviours for no gait asked (next free value).
+            None
         }
 
         public enum ConfigurableParamType
