@@ -40,6 +40,8 @@ namespace Beyond.Gameplay
 		Plant,
 		Clear,
 		WaterAfterPlant,
-		FertilizeAfterPlant
+		FertilizeAfterPlant,
+		// Named by the farming behaviour for a rest in a nature area (next free value).
+		Relax
 	}
 }

@@ -50,6 +50,24 @@ public abstract class StateMachineBase<T> where T : struct, Enum
 
 	public void Transition(T stateId) => SwitchState(stateId);
 
+	public void RegisterState(T stateId, FSMState<T> state) => AddState(stateId, state);
+
+	/// <summary>Goes on to the registered state that follows the current one in the states' declared order (the last goes back to the first).</summary>
+	public void Transition()
+	{
+		var values = (T[])Enum.GetValues(typeof(T));
+		int current = Array.IndexOf(values, m_currentStateId);
+		for (int step = 1; step <= values.Length; step++)
+		{
+			var next = values[(current + step) % values.Length];
+			if (m_states.ContainsKey(next))
+			{
+				SwitchState(next);
+				return;
+			}
+		}
+	}
+
 	/// <summary>Switches only to a registered state other than the current one.</summary>
 	public bool TryTrans(T stateId)
 	{

@@ -12,6 +12,16 @@ namespace Beyond.Gameplay.Core
 
         public static ConfigManager Instance => s_instance ??= new ConfigManager();
 
+        private static readonly Dictionary<(System.Type, string), object> s_configData = new Dictionary<(System.Type, string), object>();
+
+        public static void SetConfigData<T>(string id, T data) where T : class => s_configData[(typeof(T), id)] = data;
+
+        /// <summary>The config of the type and id; null when none stands.</summary>
+        public static T GetConfigData<T>(string id) where T : class
+        {
+            return id != null && s_configData.TryGetValue((typeof(T), id), out var data) ? data as T : null;
+        }
+
         /// <summary>Level configs by their numeric id (ILevelConfig.idNum).</summary>
         public readonly Dictionary<int, ILevelConfig> levelConfigs = new Dictionary<int, ILevelConfig>();
 

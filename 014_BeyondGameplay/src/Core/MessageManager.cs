@@ -15,6 +15,47 @@ namespace Beyond.Gameplay.Core
 
         private readonly List<Action> m_onFlushSyncDone = new List<Action>();
 
+        private static readonly Dictionary<Type, Stack<object>> s_messagePools = new Dictionary<Type, Stack<object>>();
+
+        private static readonly Dictionary<Type, global::System.Delegate> s_handlers = new Dictionary<Type, global::System.Delegate>();
+
+        /// <summary>A message of the type from the pool (a fresh one when the pool is empty).</summary>
+        public static T Get<T>() where T : class, new()
+        {
+            var message = s_messagePools.TryGetValue(typeof(T), out var pool) && pool.Count > 0 ? (T)pool.Pop() : new T();
+            (message as Beyond.PoolCore.IReusable)?.OnAllocate();
+            return message;
+        }
+
+        /// <summary>Gives the message back to its pool.</summary>
+        public static void Get<T>(T message) where T : class
+        {
+            if (message == null)
+                return;
+            (message as Beyond.PoolCore.IReusable)?.OnRecycle();
+            if (!s_messagePools.TryGetValue(typeof(T), out var pool))
+                s_messagePools[typeof(T)] = pool = new Stack<object>();
+            pool.Push(message);
+        }
+
+        public static void AddHandler<T>(Action<T> handler) where T : class
+        {
+            s_handlers[typeof(T)] = global::System.Delegate.Combine(s_handlers.TryGetValue(typeof(T), out var current) ? current : null, handler);
+        }
+
+        public static void RemoveHandler<T>(Action<T> handler) where T : class
+        {
+            if (s_handlers.TryGetValue(typeof(T), out var current))
+                s_handlers[typeof(T)] = global::System.Delegate.Remove(current, handler);
+        }
+
+        /// <summary>Hands the message to the handlers of its type at once.</summary>
+        public static void Post<T>(T message) where T : class
+        {
+            if (message != null && s_handlers.TryGetValue(typeof(T), out var handlers))
+                (handlers as Action<T>)?.Invoke(message);
+        }
+
         public void AddOnFlushSyncDoneCallback(Action callback)
         {
             m_onFlushSyncDone.Add(callback);
