@@ -18,6 +18,16 @@ namespace Beyond.Gameplay
 
         public bool isRiding;
 
+        /// <summary>Whether the character acts on its own (an AI-driven character does).</summary>
+        public bool intelligence;
+
+        public CharacterSimpleModel SimpleModel { get; } = new CharacterSimpleModel();
+
+        /// <summary>The character's body collider and navigation agent (from its model; null until given).</summary>
+        public CapsuleCollider bodyhit;
+
+        public UnityEngine.AI.NavMeshAgent navmesh;
+
         public Vector3 Position => LogicEntity != null ? LogicEntity.position : Vector3.zero;
     }
 }

@@ -6,6 +6,7 @@ namespace UnityEngine.AI
     public class NavMeshAgent : Behaviour
     {
         public int agentTypeID { get; set; }
+        public float radius { get; set; } = 0.5f;
         public bool syncPosition { get; set; } = true;
         public Vector3 nextPosition { get; set; }
         public Vector3 velocity { get; set; }

@@ -59,6 +59,11 @@ namespace Beyond.Gameplay.AI
 
         public CharacterSDK GetCharacterSDK() => m_sdk;
 
+        /// <summary>The character this actor is (null until given).</summary>
+        public global::Beyond.Gameplay.Character character;
+
+        public global::Beyond.Gameplay.Character GetCharacter() => character;
+
         public void SetIsStopped(bool stopped) => isStopped = stopped;
 
         public bool IsPlayingCharPerform() => curPerform != null && curPerform.isPerforming;
@@ -112,11 +117,21 @@ namespace Beyond.Gameplay.AI
             public bool LineOfSight(Vector3 target) => !Physics.Linecast(m_actor.position, target, out _, ~0);
 
             /// <summary>Sets a straight path to the target; false when the way is blocked.</summary>
-            public bool GenerateAndSetPath(Vector3 target, PathTerrainTag terrain, float tolerance)
+            public bool GenerateAndSetPath(Vector3 target, PathTerrainTag terrain, float tolerance = 0f)
             {
                 if (!LineOfSight(target))
                     return false;
                 destination = target;
+                hasPath = true;
+                return true;
+            }
+
+            /// <summary>Sets a straight path from start to end; checkWay first asks that nothing lies between them.</summary>
+            public bool GenerateAndSetPath(Vector3 start, Vector3 end, bool checkWay)
+            {
+                if (checkWay && Physics.Linecast(start, end, out _, ~0))
+                    return false;
+                destination = end;
                 hasPath = true;
                 return true;
             }
@@ -139,10 +154,12 @@ namespace Beyond.Gameplay.AI
             }
         }
 
-        /// <summary>The character's services: its seat finder.</summary>
+        /// <summary>The character's services: its seat finder and its bag.</summary>
         public class CharacterSDK
         {
             private readonly SeatSDK m_seatSDK;
+
+            private readonly BagSDK m_bagSDK = new BagSDK();
 
             public CharacterSDK(CharacterActor actor)
             {
@@ -150,6 +167,30 @@ namespace Beyond.Gameplay.AI
             }
 
             public SeatSDK GetSeatSDK() => m_seatSDK;
+
+            public BagSDK GetBagSDK() => m_bagSDK;
+        }
+
+        /// <summary>The character's bag service.</summary>
+        public class BagSDK
+        {
+            private readonly Bag m_bag = new Bag();
+
+            public Bag GetBag() => m_bag;
+        }
+
+        /// <summary>The character's bag: its item stacks by key ("itemId_configId").</summary>
+        public class Bag
+        {
+            private readonly Dictionary<string, BagItem> m_items = new Dictionary<string, BagItem>();
+
+            public IReadOnlyDictionary<string, BagItem> dic => m_items;
+
+            public void Add(BagItem item)
+            {
+                if (item != null)
+                    m_items[item.itemId + "_" + item.configId] = item;
+            }
         }
 
         /// <summary>The scene's seats (registered by their objects) and the finding of the nearest free one.</summary>

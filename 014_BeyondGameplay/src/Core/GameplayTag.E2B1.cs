@@ -2,6 +2,13 @@ namespace Beyond.Gameplay.Core
 {
     public partial struct GameplayTag
     {
+        /// <summary>The drops near the position that this tag names (ItemDropBrain.CollectNearbyAIItems); a pooled list.</summary>
+        public Beyond.PoolCore.PooledList<GameMech.ItemDropBrain.AICollectDropItemThread> CollectNearbyItems(UnityEngine.Vector3 center,
+            bool includeUnpickable, int maxCount, bool sortByDistance, bool includeRemoved, bool includeHidden)
+        {
+            return GameMech.ItemDropBrain.CollectNearbyAIItems(this, center, includeUnpickable, maxCount, sortByDistance, includeRemoved, includeHidden);
+        }
+
         /// <summary>The tag's whole name.</summary>
         public string fullName => name;
 

@@ -27,7 +27,7 @@ using Quaternion = UnityEngine.Quaternion;
 using Color = UnityEngine.Color;
 
 namespace Beyond.Gameplay.Core.GameMech {
-    public class ItemDropBrain : GameMechBrain {
+    public partial class ItemDropBrain : GameMechBrain {
         // ReSharper disable once InconsistentNaming
         private ItemDropInfo m_itemDropInfo;
         // ReSharper disable once InconsistentNaming
@@ -298,7 +298,7 @@ namespace Beyond.Gameplay.Core.GameMech {
         /// Also a ReusableObject. It holds both an ObjectPtr and a direct Entity reference, so both
         /// must be dropped when recycled to avoid keeping a stale entity.
         /// </summary>
-        public class AICollectDropItemThread : ReusableObject {
+        public partial class AICollectDropItemThread : ReusableObject {
             // ReSharper disable once InconsistentNaming
             public ObjectPtr<Entity> entityPtr;
             // ReSharper disable once InconsistentNaming
