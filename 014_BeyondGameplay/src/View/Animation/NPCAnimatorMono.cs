@@ -43,7 +43,7 @@ namespace Beyond.Gameplay.View.Animation
         public void Initialize(ObjectMono objMono)
         {
             m_objectMono = objMono;
-            if (m_objectMono.Entity is WaterException.IWaterEntity entity)
+            if (m_objectMono.entity is WaterException.IWaterEntity entity)
             {
                 m_waterCom = entity.GetWaterSensorComponent();
             }
@@ -140,7 +140,7 @@ namespace Beyond.Gameplay.View.Animation
                 _SetAudioMaterialType(ColliderSurfaceType.None, 0);
                 return;
             }
-            else if (m_objectMono.Entity is EnemyBase enemy)
+            else if (m_objectMono.entity is EnemyBase enemy)
             {
                 var surfaceType = enemy.groundSurfaceType == -1 ? ColliderSurfaceType.None : (ColliderSurfaceType)enemy.groundSurfaceType;
                 var tagConfigId = enemy.groundSurfaceCustomTag == -1 ? 0 : enemy.groundSurfaceCustomTag;
