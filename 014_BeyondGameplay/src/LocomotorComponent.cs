@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay
 {
     /// <summary>A character's locomotion: whether a tornado carries it.</summary>
-    public class LocomotorComponent
+    public partial class LocomotorComponent
     {
         public bool inTornado;
 

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
     /// the remainder, so one long tick can complete several cycles. A period of zero or less
     /// never reaches its time.
     /// </summary>
-    public class PeriodicTimer
+    public partial class PeriodicTimer
     {
         private readonly Action<PeriodicTimer> m_onReachTime;
         private float m_period;

@@ -101,13 +101,13 @@ public partial class PullComponent : TickComponent {
 		ownerPA?.OnPullingBeginInternal(source, dest);
 		
 		var pos = ownerEntity.GetTransform().position;
-		var actualStopTolerance = ownerPA ? ownerPA.GetMaxMoveSpeed() * World.FixedFrameDelta : stopTolerance;
+		var actualStopTolerance = ownerPA ? ownerPA.GetMaxMoveSpeed() * DynamicScene.World.FixedFrameDelta : stopTolerance;
 		// The target is shortened along the line to dest by the stop tolerance; for a PA owner the
 		// tolerance is one fixed frame of its max move speed, e.g. speed 6 and delta 0.05 gives
 		// 0.3. If that exceeds the distance, the target lands past the owner on the far side.
 		var target = pos + (dest - pos).normalized * (Vector3.Distance(dest, pos) - actualStopTolerance);
 		
-		var request = new PullRequest(source.uid, pullSpeed, isInfinity, duration, target, stopTolerance, unmovable, pullAttenuationValues);
+		var request = new PullRequest(Owner, pullSpeed, isInfinity, duration, target, stopTolerance, unmovable, pullAttenuationValues);
 		_AddPullRequest(request);
 		requestId = request.requestId;
 		
@@ -151,12 +151,12 @@ public partial class PullComponent : TickComponent {
 		if (removeIndex >= 0) {
 			// The finished request is ticked once more before removal, then each remaining request
 			// is ticked a frame and the pull re-applied.
-			m_pullRequests[removeIndex].OnTick(World.FixedFrameDelta);
+			m_pullRequests[removeIndex].OnTick(DynamicScene.World.FixedFrameDelta);
 			_RemovePullRequest(removeIndex);
 		}
 
 		for (var i = 0; i < m_pullRequests.Count; i++) {
-			m_pullRequests[i].OnTick(World.FixedFrameDelta);
+			m_pullRequests[i].OnTick(DynamicScene.World.FixedFrameDelta);
 			_DoPull(0);
 		}
 	}

@@ -1,0 +1,16 @@
+namespace Beyond.Gameplay.Core
+{
+    public partial class Entity
+    {
+        /// <summary>The entity's state machine; null until one is made for it.</summary>
+        public EntityStateMachineController stateMachineController;
+
+        public EntityLocater locater;
+
+        /// <summary>The scene transform the entity drives (as transform).</summary>
+        public UnityEngine.Transform GetTransform() => transform;
+
+        /// <summary>The entity's ability system when it is a PA (null otherwise).</summary>
+        public PA proxyAsPA => FindComponentByType<PA>();
+    }
+}
