@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
     /// inside that namespace the name finds this type before the Beyond.Gameplay.Ability namespace.
     /// Only the type is named by the files in the build so far.
     /// </summary>
-    public class Ability
+    public partial class Ability
     {
         /// <summary>The HUD the ability shows while it runs, if any.</summary>
         public object hud;

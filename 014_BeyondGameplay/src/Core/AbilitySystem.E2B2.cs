@@ -2,6 +2,8 @@ namespace Beyond.Gameplay.Core
 {
     public partial class AbilitySystem
     {
+        public IntelligenceMode currentIntelligenceMode;
+
         private uint m_pullTargetUid;
         private bool m_pullTargetUnmovable;
 
@@ -13,6 +15,13 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>True once the system is on its way out: its release is pending or done, or its entity is gone or destroyed.</summary>
         public bool IsDestroying() => componentState >= ComponentState.PendingRelease || entity == null || entity.state == EntityState.Destroyed;
+
+        public CharTeamMateComponent charTeamMateComp => entity != null ? entity.FindComponentByType<CharTeamMateComponent>() : null;
+
+        /// <summary>The entity the system acts in, which its ray tests leave out.</summary>
+        public Entity document => entity;
+
+        public UnityEngine.Vector3 GetWorldPos() => entity != null ? entity.position : UnityEngine.Vector3.zero;
 
         public void SetPullTarget(uint targetUid, bool unmovable)
         {

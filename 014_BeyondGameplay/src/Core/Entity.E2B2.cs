@@ -7,6 +7,11 @@ namespace Beyond.Gameplay.Core
 
         public EntityLocater locater;
 
+        public readonly EntityTemplateTags tags = new EntityTemplateTags();
+
+        /// <summary>A phantom (a copy made by a skill) rather than the real entity.</summary>
+        public bool isPhantom;
+
         /// <summary>The scene transform the entity drives (as transform).</summary>
         public UnityEngine.Transform GetTransform() => transform;
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core {
 [ComponentDataDefinition(typeof(PushBackComponent))]
 public class PushBackComponentData : BaseComponentData {}
 
-public class PushBackComponent : TickComponent
+public partial class PushBackComponent : TickComponent
 {
 	public PushBackComponentData data { get; private set; }
 	private ObjectPtr<AbilitySystem> m_pushSource;

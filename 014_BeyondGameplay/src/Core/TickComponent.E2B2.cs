@@ -9,6 +9,9 @@ namespace Beyond.Gameplay.Core
 
         protected ComponentInternalApi internalApi => m_internalApi ??= new ComponentInternalApi();
 
+        /// <summary>Another component of the same entity (null when it has none).</summary>
+        protected T GetCvs<T>() where T : class => entity != null ? entity.FindComponentByType<T>() : null;
+
         /// <summary>The controller's part of a tick: the entity moves by the step its internal API queued.</summary>
         protected void OnControllerTick(float deltaTime, bool isLate = false)
         {
