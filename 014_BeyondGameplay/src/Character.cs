@@ -8,7 +8,7 @@ namespace Beyond.Gameplay
     /// system, position, character info and logic entity. (Inside Beyond.Gameplay.Core the bare name
     /// Character is the namespace Beyond.Gameplay.Core.Character, so callers there hold it by var.)
     /// </summary>
-    public class Character : Object
+    public partial class Character : Core.OutFitEntity
     {
         public AbilitySystem AbilitySystemComponent;
 

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay
     /// <summary>
     /// The farming code's way to the characters, the items and the player.
     /// </summary>
-    public static class GameManager
+    public partial class GameManager
     {
         public static CharacterManager CharacterManager { get; } = new CharacterManager();
 

@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 	/// <summary>
 	/// Settings for a full-screen mask: fade timings, text timing, layer and end callbacks.
 	/// </summary>
-	public class UICommonMaskData
+	public partial class UICommonMaskData
 	{
 		public bool willSyncFadeOut
 		{

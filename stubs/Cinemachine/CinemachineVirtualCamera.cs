@@ -3,5 +3,7 @@ namespace Cinemachine
 {
     public class CinemachineVirtualCamera : CinemachineVirtualCameraBase
     {
+        /// <summary>The transform the camera follows.</summary>
+        public UnityEngine.Transform Follow { get; set; }
     }
 }

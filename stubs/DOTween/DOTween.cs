@@ -45,6 +45,15 @@ namespace DG.Tweening
             return n;
         }
 
+        /// <summary>Kills every active tween (completing them first when asked); returns how many.</summary>
+        public static int KillAll(bool complete = false)
+        {
+            int n = 0;
+            foreach (var t in s_Active.ToArray())
+                if (t.active) { t.Kill(complete); n++; }
+            return n;
+        }
+
         public static int Kill(object targetOrId, bool complete = false)
         {
             int n = 0;

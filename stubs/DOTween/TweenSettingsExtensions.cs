@@ -5,6 +5,8 @@ namespace DG.Tweening
 {
     public static class TweenSettingsExtensions
     {
+        /// <summary>Links the tween to the object: it is its target (killed with DOTween.Kill of the object).</summary>
+        public static T SetLink<T>(this T t, Object target) where T : Tween { t.target = target; return t; }
         public static T SetEase<T>(this T t, Ease ease) where T : Tween { t.ease = ease; t.easeCurve = null; return t; }
         public static T SetEase<T>(this T t, AnimationCurve animCurve) where T : Tween { t.easeCurve = animCurve; return t; }
         public static T SetId<T>(this T t, object objectId) where T : Tween { t.id = objectId; return t; }

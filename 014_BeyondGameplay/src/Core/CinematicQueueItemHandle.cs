@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core.CinematicQueueManager
     /// A handle on one item of the cinematic queue, which the player of that item (remote comm,
     /// forced SNS, dialog, video) keeps while it plays.
     /// </summary>
-    public struct CinematicQueueItemHandle
+    public partial struct CinematicQueueItemHandle
     {
         /// <summary>The queue item's id; 0 is no item.</summary>
         public int id;

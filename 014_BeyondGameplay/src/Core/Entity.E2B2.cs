@@ -12,6 +12,9 @@ namespace Beyond.Gameplay.Core
         /// <summary>A phantom (a copy made by a skill) rather than the real entity.</summary>
         public bool isPhantom;
 
+        /// <summary>The entity's parameters as mechanics read them.</summary>
+        public EntityParams Params => new EntityParams(this);
+
         /// <summary>The scene transform the entity drives (as transform).</summary>
         public UnityEngine.Transform GetTransform() => transform;
 

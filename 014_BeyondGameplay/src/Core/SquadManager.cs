@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.Core
 	/// (IFix/ILFixDynamicMethodWrapper_0.cs) returns; no caller in the build names another member,
 	/// so none are written.
 	/// </summary>
-	public class SquadManager
+	public partial class SquadManager
 	{
 		/// <summary>One squad (an IFix wrapper returns one): its members' slots.</summary>
 		public class Squad

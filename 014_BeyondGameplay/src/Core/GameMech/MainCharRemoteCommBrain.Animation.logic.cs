@@ -6,6 +6,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core.GameMech
 {
+    using Character = global::Beyond.Gameplay.Character;
     public partial class MainCharRemoteCommBrain
     {
         #region Play&Stop&Clear Animation

@@ -6,6 +6,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core.GameMech
 {
+    using Character = global::Beyond.Gameplay.Character;
     public partial class MainCharRemoteCommBrain
     {
         private bool _CheckCanStart(RemoteCommDesc remoteCommDesc)
@@ -41,13 +42,13 @@ namespace Beyond.Gameplay.Core.GameMech
 
             // Throws when the handle or its item is null, since the description is dereferenced
             // before the check.
-            if (!CheckCanPlay(handle?.curItem?.RemoteCommDesc.remoteCommId))
+            if (!CheckCanPlay(handle.curItem?.RemoteCommDesc.remoteCommId))
             {
                 return false;
             }
 
             
-            m_remoteCommDesc = handle?.curItem?.RemoteCommDesc;
+            m_remoteCommDesc = handle.curItem?.RemoteCommDesc;
 
             return StartRemoteComm(m_remoteCommDesc);
         }

@@ -21,6 +21,7 @@ using CinematicQueueItemHandle = Beyond.Gameplay.Core.CinematicQueueManager.Cine
 
 namespace Beyond.Gameplay.Core.GameMech
 {
+    using Character = global::Beyond.Gameplay.Character;
 
     public partial class MainCharRemoteCommBrain : GameMechBrain
     {
