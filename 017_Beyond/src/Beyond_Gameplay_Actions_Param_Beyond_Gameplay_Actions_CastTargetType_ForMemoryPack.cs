@@ -107,7 +107,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 			// An existing wrapper is filled in place rather than replaced, which keeps outside
 			// references pointing at the loaded data.
 			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack = (value == null) ? new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetType_ForMemoryPack() : value;
-			MemoryPackFormatter<Param<CastTargetType>> formatter = reader.GetFormatter<Param<CastTargetType>>();
+			var formatter = reader.GetFormatter<Param<CastTargetType>>();
 			Param<CastTargetType> instance = null;
 			// The element read is delegated to whatever formatter the reader resolves for
 			// Param<CastTargetType>, so its format decides the byte layout.
@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 				// Needs a non-null Param from the caller, since InitInstance is called on it
 				// directly.
 				Param<CastTargetType> param = value;
-				MemoryPackFormatter<Param<CastTargetType>> formatter = reader.GetFormatter<Param<CastTargetType>>();
+				var formatter = reader.GetFormatter<Param<CastTargetType>>();
 				Param<CastTargetType> instance = null;
 				formatter.Deserialize(ref reader, ref instance);
 				param.InitInstance(instance);

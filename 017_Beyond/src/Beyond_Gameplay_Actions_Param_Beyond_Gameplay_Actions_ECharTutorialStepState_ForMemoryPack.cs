@@ -62,7 +62,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	{
 		set
 		{
-			__instance = new Param<ECharTutorialStepState>(value);
+			__instance = new Param<ECharTutorialStepState>{idRef=value};
 		}
 	}
 
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	{
 		set
 		{
-			__instance._paramSource = (ParamSource)(ushort)value;
+			__instance.paramSource = (int)(ushort)value;
 		}
 	}
 
@@ -86,7 +86,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	{
 		set
 		{
-			__instance._path = value;
+			__instance.path = value;
 		}
 	}
 

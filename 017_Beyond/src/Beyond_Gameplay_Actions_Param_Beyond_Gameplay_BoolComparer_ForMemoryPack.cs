@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	{
 		set
 		{
-			__instance = new Param<BoolComparer>(value);
+			__instance = new Param<BoolComparer>{idRef=value};
 		}
 	}
 
@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	{
 		set
 		{
-			__instance._paramSource = (ParamSource)(ushort)value;
+			__instance.paramSource = (int)(ushort)value;
 		}
 	}
 
@@ -87,7 +87,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	{
 		set
 		{
-			__instance._path = value;
+			__instance.path = value;
 		}
 	}
 

@@ -110,7 +110,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 			// Reuses the caller's existing wrapper when one is passed in, so references to it stay
 			// valid; otherwise a new one is made.
 			Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack = (value == null) ? new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_ForMemoryPack() : value;
-			MemoryPackFormatter<Param<GlobalBuffId>> formatter = reader.GetFormatter<Param<GlobalBuffId>>();
+			var formatter = reader.GetFormatter<Param<GlobalBuffId>>();
 			Param<GlobalBuffId> instance = null;
 			// The inner Param is always read into a fresh null slot, so no state from a reused
 			// wrapper carries over.
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 				// Copies the caller's Param and calls InitInstance on it; when value is null this
 				// call throws.
 				Param<GlobalBuffId> param = value;
-				MemoryPackFormatter<Param<GlobalBuffId>> formatter = reader.GetFormatter<Param<GlobalBuffId>>();
+				var formatter = reader.GetFormatter<Param<GlobalBuffId>>();
 				Param<GlobalBuffId> instance = null;
 				formatter.Deserialize(ref reader, ref instance);
 				param.InitInstance(instance);

@@ -28,12 +28,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LevelScriptPtr_F
     [MemoryPackAllowSerialize]
     public LevelScriptPtr __constValue__
     {
-        set { __instance.__constValue = value; }
+        set { __instance.__constValue__ = value; }
     }
 
     public int __idRef__
     {
-        set { __instance.__idRef = value; }
+        set { __instance.__idRef__ = value; }
     }
 
     /// <summary>
@@ -42,12 +42,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LevelScriptPtr_F
     /// </summary>
     public int __paramSource__
     {
-        set { __instance.__paramSource = (global::Beyond.Gameplay.Actions.ParamSource)value; }
+        set { __instance.__paramSource__ = (int)value; }
     }
 
     public string __path__
     {
-        set { __instance.__path = value; }
+        set { __instance.__path__ = value; }
     }
 
     static Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack()

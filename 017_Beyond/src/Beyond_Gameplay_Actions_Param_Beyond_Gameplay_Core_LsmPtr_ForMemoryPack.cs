@@ -26,23 +26,23 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LsmPtr_ForMemory
     [MemoryPackAllowSerialize]
     public LsmPtr __constValue__
     {
-        set { __instance.__constValue = value; }
+        set { __instance.__constValue__ = value; }
     }
 
     public int __idRef__
     {
-        set { __instance.__idRef = value; }
+        set { __instance.__idRef__ = value; }
     }
 
     public int __paramSource__
     {
         // The int from the serialized data becomes a ParamSource through an unchecked cast.
-        set { __instance.__paramSource = (global::Beyond.Gameplay.Actions.ParamSource)value; }
+        set { __instance.__paramSource__ = (int)value; }
     }
 
     public string __path__
     {
-        set { __instance.__path = value; }
+        set { __instance.__path__ = value; }
     }
 
     static Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack()

@@ -106,7 +106,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 		{
 			// Reuse of the passed-in wrapper lets a caller load into an object it already holds.
 			Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack = (value == null) ? new Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core_GlobalBuff__ForMemoryPack() : value;
-			MemoryPackFormatter<Param<ObjectPtr<GlobalBuff>>> formatter = reader.GetFormatter<Param<ObjectPtr<GlobalBuff>>>();
+			var formatter = reader.GetFormatter<Param<ObjectPtr<GlobalBuff>>>();
 			Param<ObjectPtr<GlobalBuff>> instance = null;
 			// The nested Param is read after the wrapper header, so the order of these reads
 			// follows the byte order in the stream.
@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 			{
 				// The Param handed in must already exist; a null value here fails at InitInstance.
 				Param<ObjectPtr<GlobalBuff>> param = value;
-				MemoryPackFormatter<Param<ObjectPtr<GlobalBuff>>> formatter = reader.GetFormatter<Param<ObjectPtr<GlobalBuff>>>();
+				var formatter = reader.GetFormatter<Param<ObjectPtr<GlobalBuff>>>();
 				Param<ObjectPtr<GlobalBuff>> instance = null;
 				// Reads through the formatter resolved for the same Param type, so registering
 				// this class as that formatter would make it call itself.

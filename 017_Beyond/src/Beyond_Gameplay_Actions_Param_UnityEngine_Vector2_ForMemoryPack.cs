@@ -63,7 +63,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	{
 		set
 		{
-			__instance = new Param<Vector2>(value);
+			__instance = new Param<Vector2>{idRef=value};
 		}
 	}
 
@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	{
 		set
 		{
-			__instance._paramSource = (ParamSource)(ushort)value;
+			__instance.paramSource = (int)(ushort)value;
 		}
 	}
 
@@ -85,7 +85,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	{
 		set
 		{
-			__instance._path = value;
+			__instance.path = value;
 		}
 	}
 

@@ -22,23 +22,23 @@ public class Beyond_Gameplay_Actions_Param_bool_ForMemoryPack : IMemoryPackDeSer
 
     public bool __constValue__
     {
-        set { __instance.__constValue = value; }
+        set { __instance.__constValue__ = value; }
     }
 
     public int __idRef__
     {
-        set { __instance.__idRef = value; }
+        set { __instance.__idRef__ = value; }
     }
 
     public int __paramSource__
     {
         // The incoming int is cast to ParamSource unchecked, so any int value is stored as it is.
-        set { __instance.__paramSource = (global::Beyond.Gameplay.Actions.ParamSource)value; }
+        set { __instance.__paramSource__ = (int)value; }
     }
 
     public string __path__
     {
-        set { __instance.__path = value; }
+        set { __instance.__path__ = value; }
     }
 
     static Beyond_Gameplay_Actions_Param_bool_ForMemoryPack()
