@@ -20,7 +20,7 @@ using Beyond.MemoryPack;
 /// Adapter for OnBattleSignal. It follows the same write-through pattern, so a wrapped null
 /// instance makes every setter throw.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack>, IMemoryPackFormatterRegister
 {
    [MemoryPackAllowSerialize]
    public Beyond.Gameplay.Actions.ParamOutput<float> ___floatValue__ { set { __instance.floatValue = value; } }
@@ -107,9 +107,9 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack : Be
    [MemoryPack.Internal.Preserve]
    public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnBattleSignalForMemoryPack value)
    {
-       // floatValue comes first as raw unmanaged bytes, and signalId follows. This order must
+       // floatValue comes first through its formatter, and signalId follows. This order must
        // match the writer.
-       value.___floatValue__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.ParamOutput<float>>();
+       value.___floatValue__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<float>>();
        // ReadValue is used here instead of ReadUnmanaged because Param<string> holds a managed
        // string. The read goes through the formatter registered for that type, which consumes a
        // variable number of bytes.

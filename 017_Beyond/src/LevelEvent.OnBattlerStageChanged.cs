@@ -20,7 +20,7 @@ using Beyond.MemoryPack;
 /// Wraps a live OnBattlerStageChanged and fills its parameters from a stream. The wrapper holds no
 /// state of its own; every property writes straight through to the wrapped instance.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPack>, IMemoryPackFormatterRegister
 {
    [MemoryPackAllowSerialize]
    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LsmPtr> ___lsvPtr__ { set { __instance.lsvPtr = value; } }
@@ -116,12 +116,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnBattlerStageChangedForMemoryPa
    {
        // Fields are read in this fixed order with no tags or length prefix. Reordering, adding or
        // removing a read desynchronizes every field after it.
-       value.___lsvPtr__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LsmPtr>>();
-       // ReadUnmanaged copies the raw bytes of the struct. Any change to the layout of Param or
-       // ParamOutput shifts the stream.
-       value.___lsvPtrOutput__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.LsmPtr>>();
-       value.___newValue__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.ParamOutput<int>>();
-       value.___oldValue__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.ParamOutput<int>>();
+       value.___lsvPtr__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LsmPtr>>();
+       value.___lsvPtrOutput__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.LsmPtr>>();
+       value.___newValue__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
+       value.___oldValue__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<int>>();
    }
    #endregion
 }

@@ -20,7 +20,7 @@ using Beyond.MemoryPack;
 /// Adapter for OnCharacterPerfectDodge. It writes the entity output and the three filter parameters
 /// into the wrapped event.
 /// </summary>
-public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack : Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemoryPack>, IMemoryPackFormatterRegister
 {
    [MemoryPackAllowSerialize]
    public Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr> ___entity__ { set { __instance.entity = value; } }
@@ -114,12 +114,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnCharacterPerfectDodgeForMemory
    {
        // The stream order is entity, entityFilter, sourceIsMainCharacterFilter, useEntityFilter.
        // There are no field tags, so this order is the format.
-       value.___entity__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
-       value.___entityFilter__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
-       // Both bool params are read as raw struct bytes. Their size comes from the Param<bool>
-       // layout, not from a single byte.
-       value.___sourceIsMainCharacterFilter__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.Param<bool>>();
-       value.___useEntityFilter__ = reader.ReadUnmanaged<Beyond.Gameplay.Actions.Param<bool>>();
+       value.___entity__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.Core.EntityPtr>>();
+       value.___entityFilter__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr>>();
+       value.___sourceIsMainCharacterFilter__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
+       value.___useEntityFilter__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<bool>>();
    }
    #endregion
 }
