@@ -40,9 +40,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
     [MemoryPackAllowSerialize]
     public Param<List<CameraPosePtr>> ___list__
     {
-        // The "as" cast stores null when the incoming Param is not a PureGetter of the list, so a
-        // constant list value is silently dropped.
-        set => __instance.___list__ = value as PureGetter<List<CameraPosePtr>>;
+        set => __instance.___list__ = value;
     }
 
     [MemoryPackAllowSerialize]

@@ -40,8 +40,7 @@ public abstract class
     [MemoryPackAllowSerialize]
     public Param<List<WaterVolumePtr>> ___list__
     {
-        // When the value is not a PureGetter of the list, the "as" cast leaves ___list__ null.
-        set => __instance.___list__ = value as PureGetter<List<WaterVolumePtr>>;
+        set => __instance.___list__ = value;
     }
 
     [MemoryPackAllowSerialize]
