@@ -9,7 +9,7 @@ namespace Beyond.Gameplay
     /// The Ease values are DOTween's. Up and down moves each have their own curve and duration.
     /// </summary>
     [Serializable]
-    public struct MatrixShockWaveBeatBasic
+    public partial struct MatrixShockWaveBeatBasic
     {
         public Ease moveUpEase;
         public float moveUpDuration;
@@ -21,7 +21,7 @@ namespace Beyond.Gameplay
     /// 矩阵震动波节拍配置
     /// </summary>
     [Serializable]
-    public struct MatrixShockWaveBeatConfig
+    public partial struct MatrixShockWaveBeatConfig
     {
         /// <summary>
         /// 震动波循环周期
