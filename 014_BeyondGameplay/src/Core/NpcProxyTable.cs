@@ -42,7 +42,7 @@ public class NpcRuntimeExOptionData
 	public string dialogId;
 }
 
-public class NpcRuntimeData
+public partial class NpcRuntimeData
 {
 	public string npcNameId;
 
