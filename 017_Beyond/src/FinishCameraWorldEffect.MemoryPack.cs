@@ -25,14 +25,14 @@ public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPac
     /// Casts the base adapter's untyped instance to FinishCameraWorldEffect, so InitInstance must
     /// have stored one of that type before any setter runs.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.FinishCameraWorldEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishCameraWorldEffect)((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance; set => ((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance = value; }
+    protected global::Beyond.Gameplay.Actions.FinishCameraWorldEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishCameraWorldEffect)base.__instance; set => base.__instance = value; }
 
     public Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPack()
     {
     }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance.effectSaveId = value; }
+    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance._effectSaveId = value; }
 
     /// <summary>
     /// Hides the base method and passes the same object to both, so the base adapter and this typed
@@ -105,10 +105,10 @@ public partial class Beyond_Gameplay_Actions_FinishCameraWorldEffectForMemoryPac
             {
                 // Member tag 6 is the saved effect id; a later tag 6 overwrites an earlier one.
                 case 6: reader.ReadUnmanagedWithParamOutput(out global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId___new_new0); ___effectSaveId__ = GlobalMemberResource.MemoryPackReader_GetParamOutputValue_With_NoResolve_Wrapper(ref ___effectSaveId__, ___effectSaveId___new_new0); continue;
-                case global::MemoryPack.MemoryPackReader.NullCollection: value = default; return;
+                case global::MemoryPack.MemoryPackReaderCode.NullCollection: value = default; return;
                 // Fields are held in locals and written to the action only here, so a stream that
                 // ends in null or throws never yields a half-filled action.
-                case global::MemoryPack.MemoryPackReader.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; return;
+                case global::MemoryPack.MemoryPackReaderCode.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; return;
                 // Unknown tags are skipped by their size, so data with members added later still
                 // loads.
                 default: reader.Advance(reader.GetNextMemberSize()); continue;

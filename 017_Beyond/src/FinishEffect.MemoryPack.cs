@@ -24,14 +24,14 @@ public partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPack : global:
     /// Typed view of the base instance; the cast fails unless a FinishEffect was stored through
     /// InitInstance.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.FinishEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishEffect)((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance; set => ((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance = value; }
+    protected global::Beyond.Gameplay.Actions.FinishEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishEffect)base.__instance; set => base.__instance = value; }
 
     public Beyond_Gameplay_Actions_FinishEffectForMemoryPack()
     {
     }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance.effectSaveId = value; }
+    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance._effectSaveId = value; }
 
     /// <summary>
     /// Stores one object in both the base and typed slots so the two always agree.
@@ -97,10 +97,10 @@ public partial class Beyond_Gameplay_Actions_FinishEffectForMemoryPack : global:
             {
                 // Tag 6 carries the saved effect id; if it is absent the id stays at its default.
                 case 6: reader.ReadUnmanagedWithParamOutput(out global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId___new_new0); ___effectSaveId__ = GlobalMemberResource.MemoryPackReader_GetParamOutputValue_With_NoResolve_Wrapper(ref ___effectSaveId__, ___effectSaveId___new_new0); continue;
-                case global::MemoryPack.MemoryPackReader.NullCollection: value = default; return;
+                case global::MemoryPack.MemoryPackReaderCode.NullCollection: value = default; return;
                 // Assigned only at the end marker, so a null marker or an exception leaves no
                 // partial state on the action.
-                case global::MemoryPack.MemoryPackReader.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; return;
+                case global::MemoryPack.MemoryPackReaderCode.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; return;
                 // Skips members this reader does not know, using their recorded size.
                 default: reader.Advance(reader.GetNextMemberSize()); continue;
             }

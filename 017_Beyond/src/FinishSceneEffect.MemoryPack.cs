@@ -25,17 +25,17 @@ public partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack : gl
     /// The cast requires the base instance to be a FinishSceneEffect, which InitInstance
     /// guarantees.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.FinishSceneEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishSceneEffect)((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance; set => ((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance = value; }
+    protected global::Beyond.Gameplay.Actions.FinishSceneEffect __instance { get => (global::Beyond.Gameplay.Actions.FinishSceneEffect)base.__instance; set => base.__instance = value; }
 
     public Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack()
     {
     }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance.effectSaveId = value; }
+    public global::Beyond.Gameplay.Actions.Param<int> ___effectSaveId__ { set => __instance._effectSaveId = value; }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.Param<bool> ___forceImm__ { set => __instance.forceImm = value; }
+    public global::Beyond.Gameplay.Actions.Param<bool> ___forceImm__ { set => __instance._forceImm = value; }
 
     /// <summary>
     /// Base and typed slots get the same instance, keeping both views of the action in step.
@@ -106,10 +106,10 @@ public partial class Beyond_Gameplay_Actions_FinishSceneEffectForMemoryPack : gl
                 // Tag 7 is the flag, read as plain unmanaged data with no param-output handling,
                 // unlike tag 6.
                 case 7: reader.ReadUnmanaged(out global::Beyond.Gameplay.Actions.Param<bool> ___forceImm___new_new1); ___forceImm__ = ___forceImm___new_new1; continue;
-                case global::MemoryPack.MemoryPackReader.NullCollection: value = default; return;
+                case global::MemoryPack.MemoryPackReaderCode.NullCollection: value = default; return;
                 // Both fields are applied together only once the object completes; if a tag is
                 // absent, default is written for it.
-                case global::MemoryPack.MemoryPackReader.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; value.___forceImm__ = ___forceImm__; return;
+                case global::MemoryPack.MemoryPackReaderCode.EndOfCollection: value.___effectSaveId__ = ___effectSaveId__; value.___forceImm__ = ___forceImm__; return;
                 // Unknown tags are skipped by size so newer data stays readable.
                 default: reader.Advance(reader.GetNextMemberSize()); continue;
             }

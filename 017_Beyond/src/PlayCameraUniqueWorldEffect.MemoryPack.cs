@@ -24,17 +24,17 @@ public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemor
     /// Typed access to the base instance; this breaks if anything other than a
     /// PlayCameraUniqueWorldEffect was stored.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect __instance { get => (global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect)((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance; set => ((global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack)this).__instance = value; }
+    protected global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect __instance { get => (global::Beyond.Gameplay.Actions.PlayCameraUniqueWorldEffect)base.__instance; set => base.__instance = value; }
 
     public Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemoryPack()
     {
     }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.Param<string> ___effectKey__ { set => __instance.effectKey = value; }
+    public global::Beyond.Gameplay.Actions.Param<string> ___effectKey__ { set => __instance._effectKey = value; }
 
     [global::MemoryPack.MemoryPackAllowSerializeAttribute]
-    public global::Beyond.Gameplay.Actions.ParamOutput<int> ___effectSaveId__ { set => __instance.effectSaveId = value; }
+    public global::Beyond.Gameplay.Actions.ParamOutput<int> ___effectSaveId__ { set => __instance._effectSaveId = value; }
 
     /// <summary>
     /// Keeps the base and typed views pointing at one action object.
@@ -104,10 +104,10 @@ public partial class Beyond_Gameplay_Actions_PlayCameraUniqueWorldEffectForMemor
                 // Tag 7 is the output id, resolved through the same param-output helper the Finish
                 // actions use for their input id.
                 case 7: reader.ReadUnmanagedWithParamOutput(out global::Beyond.Gameplay.Actions.ParamOutput<int> ___effectSaveId___new_new0); ___effectSaveId__ = GlobalMemberResource.MemoryPackReader_GetParamOutputValue_With_NoResolve_Wrapper(ref ___effectSaveId__, ___effectSaveId___new_new0); continue;
-                case global::MemoryPack.MemoryPackReader.NullCollection: value = default; return;
+                case global::MemoryPack.MemoryPackReaderCode.NullCollection: value = default; return;
                 // Key and id are written together only at the end marker; a null marker returns
                 // null and leaves the new action unset.
-                case global::MemoryPack.MemoryPackReader.EndOfCollection: value.___effectKey__ = ___effectKey__; value.___effectSaveId__ = ___effectSaveId__; return;
+                case global::MemoryPack.MemoryPackReaderCode.EndOfCollection: value.___effectKey__ = ___effectKey__; value.___effectSaveId__ = ___effectSaveId__; return;
                 // Unknown members are skipped by their recorded size.
                 default: reader.Advance(reader.GetNextMemberSize()); continue;
             }

@@ -11,4 +11,25 @@ public static class MemoryPackForkK17Members
     /// </summary>
     public static T ReadDerivedOrPackableValue<T>(ref this MemoryPackReader reader)
         => reader.ReadValue<T>();
+
+    /// <summary>
+    /// The next member of a tagged object of memberCount members, index counting those read: its
+    /// tag byte, or MemoryPackReaderCode.EndOfCollection once all are read.
+    /// </summary>
+    public static int GetNextMemberHeader(ref this MemoryPackReader reader, int memberCount, ref int index)
+    {
+        if (index >= memberCount)
+            return MemoryPackReaderCode.EndOfCollection;
+        index++;
+        reader.ReadUnmanaged(out byte tag);
+        return tag;
+    }
+
+    /// <summary>The byte count written ahead of a member the reader does not know, to skip it.</summary>
+    public static int GetNextMemberSize(ref this MemoryPackReader reader)
+        => reader.ReadValue<int>();
+
+    /// <summary>Reads a param output member (a Param or ParamOutput object) through its formatter.</summary>
+    public static void ReadUnmanagedWithParamOutput<T>(ref this MemoryPackReader reader, out T value) where T : class
+        => value = reader.ReadValue<T>();
 }
