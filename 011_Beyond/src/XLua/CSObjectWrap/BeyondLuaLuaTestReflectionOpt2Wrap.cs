@@ -335,7 +335,7 @@ namespace XLua.CSObjectWrap
 					Beyond.Lua.LuaTestReflectionOpt2 gen_to_be_invoked = (Beyond.Lua.LuaTestReflectionOpt2)translator.FastGetCSObj(L, 1);
                 // Whatever TestList holds is pushed as is, so Lua works on the same collection
                 // object and not a copy.
-                translator.Push(L, gen_to_be_invoked.TestList);
+                translator.Push(L, Beyond.Lua.LuaTestReflectionOpt2.TestList);
             
 			    return 1;
             
@@ -355,7 +355,7 @@ namespace XLua.CSObjectWrap
 			    
 			    
 					Beyond.Lua.LuaTestReflectionOpt2 gen_to_be_invoked = (Beyond.Lua.LuaTestReflectionOpt2)translator.FastGetCSObj(L, 1);
-                translator.Push(L, gen_to_be_invoked.TestDict);
+                translator.Push(L, Beyond.Lua.LuaTestReflectionOpt2.TestDict);
             
 			    return 1;
             
