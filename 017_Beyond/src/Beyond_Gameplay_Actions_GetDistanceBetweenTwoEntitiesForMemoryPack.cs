@@ -9,7 +9,7 @@ using UnityEngine.Rendering;
 /// Wrapper for GetDistanceBetweenTwoEntities; it holds two entity parameters and a float return
 /// value.
 /// </summary>
-public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
+public unsafe partial class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
 {
     public Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack()
     {
@@ -47,9 +47,9 @@ public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemo
     /// InitInstance.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityA__ { set => __instance.entityA = value; }
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityA__ { set => __instance._entityA = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityB__ { set => __instance.entityB = value; }
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityB__ { set => __instance._entityB = value; }
 
     
     public static bool EmptyInit()
@@ -175,11 +175,11 @@ public unsafe class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemo
             reader.ReadUnmanaged(out Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> entityA);
             reader.ReadValueSequence(1);
             entityA.m_param = reader.ReadFieldSerializeWapper<Beyond.Gameplay.Core.EntityPtr>();
-            value.entityA = entityA;
+            value._entityA = entityA;
             reader.ReadUnmanaged(out Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> entityB);
             reader.ReadValueSequence(1);
             entityB.m_param = reader.ReadFieldSerializeWapper<Beyond.Gameplay.Core.EntityPtr>();
-            value.entityB = entityB;
+            value._entityB = entityB;
             reader.ReadUnmanaged(out float invalidReturnValue);
             value.invalidReturnValue = invalidReturnValue;
         }

@@ -8,7 +8,7 @@ using UnityEngine.Rendering;
 /// <summary>
 /// Wrapper for GetEntityEulerAngles; it holds one entity parameter and a Vector3 return value.
 /// </summary>
-public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
+public unsafe partial class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack, IMemoryPackable<Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack>, IMemoryPackFormatterRegister, IMemoryPackDeSerializeWrapper
 {
     public Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack()
     {
@@ -45,7 +45,7 @@ public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : 
     /// Forwards into the action instance; it must only be set after InitInstance has supplied one.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___target__ { set => __instance.target = value; }
+    public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___target__ { set => __instance._target = value; }
 
     
     public static bool EmptyInit()
@@ -158,7 +158,7 @@ public unsafe class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemoryPack : 
             reader.ReadUnmanaged(out Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> target);
             reader.ReadValueSequence(1);
             target.m_param = reader.ReadFieldSerializeWapper<Beyond.Gameplay.Core.EntityPtr>();
-            value.target = target;
+            value._target = target;
             reader.ReadUnmanaged(out Vector3 invalidReturnValue);
             value.invalidReturnValue = invalidReturnValue;
         }

@@ -32,4 +32,8 @@ public static class MemoryPackForkK17Members
     /// <summary>Reads a param output member (a Param or ParamOutput object) through its formatter.</summary>
     public static void ReadUnmanagedWithParamOutput<T>(ref this MemoryPackReader reader, out T value) where T : class
         => value = reader.ReadValue<T>();
+
+    /// <summary>The fork's read of an unmanaged value that checks the buffer's end: 1.22.0's read checks it too.</summary>
+    public static void ReadUnmanagedWithEndCheck<T>(ref this MemoryPackReader reader, out T value) where T : unmanaged
+        => reader.ReadUnmanaged(out value);
 }

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// Query node returning the distance between two entities as a float.
 /// </summary>
 [Serializable]
-public class GetDistanceBetweenTwoEntities : PureGetter<float>
+public partial class GetDistanceBetweenTwoEntities : PureGetter<float>
 {
 	/// <summary>
 	/// Both endpoints are bound separately, so each may come from a different upstream node.

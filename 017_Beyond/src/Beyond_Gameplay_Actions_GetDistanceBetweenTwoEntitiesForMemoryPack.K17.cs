@@ -1,0 +1,7 @@
+using Beyond.Gameplay.Actions;
+
+public partial class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitiesForMemoryPack
+{
+    /// <summary>Write-only: forwards the value read into the wrapped node's invalidReturnValue.</summary>
+    public float ___invalidReturnValue__ { set => __instance.invalidReturnValue = value; }
+}
