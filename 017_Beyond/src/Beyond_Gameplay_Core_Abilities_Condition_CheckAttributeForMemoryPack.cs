@@ -116,8 +116,8 @@ public partial class Beyond_Gameplay_Core_Abilities_Condition_CheckAttributeForM
             reader.ReadUnmanaged<CompareType>();
             if (propCount is < 2) return;
             reader.ReadObjectHeader();
-            value.__value__ = reader.ReadUnmanaged<global::Beyond.Blackboard.BlackboardDouble>();
-            reader.ReadUnmanaged<global::Beyond.Blackboard.BlackboardDouble>();
+            value.__value__ = reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
+            reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
             if (propCount is < 3) return;
         }
     }

@@ -101,8 +101,8 @@ public partial class Beyond_Gameplay_Core_Abilities_Condition_CheckCurHpRatioFor
             // A count of 1 means only the compare type was stored, so the value keeps its default.
             if (propCount is < 1) return;
             reader.ReadObjectHeader();
-            value.__value__ = reader.ReadUnmanaged<global::Beyond.Blackboard.BlackboardDouble>();
-            reader.ReadUnmanaged<global::Beyond.Blackboard.BlackboardDouble>();
+            value.__value__ = reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
+            reader.ReadValue<global::Beyond.Blackboard.BlackboardDouble>();
             if (propCount is < 2) return;
         }
     }
