@@ -6,7 +6,7 @@ namespace UnityEngine.TalveLio.ECS;
 /// matching). Versions start at 1, so the default handle names no entity; its complement
 /// (~default(Entity)) stands for every entity.
 /// </summary>
-public struct Entity : global::System.IEquatable<Entity>
+public partial struct Entity : global::System.IEquatable<Entity>
 {
 	public int index;
 

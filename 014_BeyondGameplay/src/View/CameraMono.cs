@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Beyond.Gameplay.Core;
 using Beyond.NPC;
+using Beyond.PoolCore;
 using UnityEngine;
 using UnityEngine.TalveLio.ECS;
 using UnityEngine.TalveLio.ECS.CoreComponent;
@@ -120,7 +121,7 @@ namespace Beyond.Gameplay.View
 				float ecsAlpha = ecsPair.Value;
 				// Entities carrying an ECSSentryComponent are never sent dither here, the same as
 				// in the per-frame diff.
-				if (ecsEntity != null && ecsEntity.Get<ECSSentryComponent>(false) == null)
+				if (ecsEntity != default && ecsEntity.Get<ECSSentryComponent>(false) == null)
 				{
 					this._SetECSDither(ecsEntity, ecsAlpha);
 				}
@@ -129,7 +130,7 @@ namespace Beyond.Gameplay.View
 			{
 				ECSEntity factoryEntity = factoryPair.Key;
 				float factoryAlpha = factoryPair.Value;
-				if (factoryEntity != null)
+				if (factoryEntity != default)
 				{
 					this._SetFactoryDither(factoryEntity, factoryAlpha);
 				}
@@ -166,7 +167,7 @@ namespace Beyond.Gameplay.View
 			RaycastHit terrainHit;
 			// Neither hit counts without an ECS entity to dim, so a terrain hit alone does
 			// nothing.
-			if ((Beyond.Gameplay.CameraMono.instance.ECSSphereTraceForTerrain(cameraPos, cameraForward, maxTraceWidth, 9401, out terrainHit) || hitEcsEntity) && hitEntity != null)
+			if ((Beyond.Gameplay.CameraMono.instance.ECSSphereTraceForTerrain(cameraPos, cameraForward, maxTraceWidth, 9401, out terrainHit) || hitEcsEntity) && hitEntity != default)
 			{
 				// Default fade: with traceDistance 4 and halfTraceWidth 0.5, alpha = (4 - 0.5) / 4
 				// = 0.875.
@@ -211,7 +212,7 @@ namespace Beyond.Gameplay.View
 			this._ProcessDitherByPitch();
 			// The tables are copied to pooled arrays first because the loops below change the
 			// dictionaries they would otherwise be enumerating.
-			KeyValuePair<Entity, float>[] lastEntitySnapshot = ListPool<KeyValuePair<Entity, float>>.Rent();
+			KeyValuePair<Entity, float>[] lastEntitySnapshot = ListPool<KeyValuePair<Entity, float>>.Rent(this.m_lastEntities.Count);
 			this.m_lastEntities.CopyTo(lastEntitySnapshot);
 			foreach (KeyValuePair<Entity, float> lastPair in lastEntitySnapshot)
 			{
@@ -246,7 +247,7 @@ namespace Beyond.Gameplay.View
 				}
 			}
 			ListPool<KeyValuePair<Entity, float>>.Return(lastEntitySnapshot);
-			KeyValuePair<Entity, float>[] newEntitySnapshot = ListPool<KeyValuePair<Entity, float>>.Rent();
+			KeyValuePair<Entity, float>[] newEntitySnapshot = ListPool<KeyValuePair<Entity, float>>.Rent(this.m_entities.Count);
 			this.m_entities.CopyTo(newEntitySnapshot);
 			foreach (KeyValuePair<Entity, float> newPair in newEntitySnapshot)
 			{
@@ -260,7 +261,7 @@ namespace Beyond.Gameplay.View
 				}
 			}
 			ListPool<KeyValuePair<Entity, float>>.Return(newEntitySnapshot);
-			KeyValuePair<ECSEntity, float>[] lastEcsSnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent();
+			KeyValuePair<ECSEntity, float>[] lastEcsSnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent(this.m_lastEcsEntities.Count);
 			this.m_lastEcsEntities.CopyTo(lastEcsSnapshot);
 			foreach (KeyValuePair<ECSEntity, float> lastPair in lastEcsSnapshot)
 			{
@@ -288,7 +289,7 @@ namespace Beyond.Gameplay.View
 				}
 			}
 			ListPool<KeyValuePair<ECSEntity, float>>.Return(lastEcsSnapshot);
-			KeyValuePair<ECSEntity, float>[] newEcsSnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent();
+			KeyValuePair<ECSEntity, float>[] newEcsSnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent(this.m_ecsEntities.Count);
 			this.m_ecsEntities.CopyTo(newEcsSnapshot);
 			foreach (KeyValuePair<ECSEntity, float> newPair in newEcsSnapshot)
 			{
@@ -298,7 +299,7 @@ namespace Beyond.Gameplay.View
 				this.m_lastEcsEntities.Add(ecsEntity, alpha);
 			}
 			ListPool<KeyValuePair<ECSEntity, float>>.Return(newEcsSnapshot);
-			KeyValuePair<ECSEntity, float>[] lastFactorySnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent();
+			KeyValuePair<ECSEntity, float>[] lastFactorySnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent(this.m_lastFactoryEntities.Count);
 			this.m_lastFactoryEntities.CopyTo(lastFactorySnapshot);
 			foreach (KeyValuePair<ECSEntity, float> lastPair in lastFactorySnapshot)
 			{
@@ -321,7 +322,7 @@ namespace Beyond.Gameplay.View
 				}
 			}
 			ListPool<KeyValuePair<ECSEntity, float>>.Return(lastFactorySnapshot);
-			KeyValuePair<ECSEntity, float>[] newFactorySnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent();
+			KeyValuePair<ECSEntity, float>[] newFactorySnapshot = ListPool<KeyValuePair<ECSEntity, float>>.Rent(this.m_factoryEntities.Count);
 			this.m_factoryEntities.CopyTo(newFactorySnapshot);
 			foreach (KeyValuePair<ECSEntity, float> newPair in newFactorySnapshot)
 			{
@@ -451,7 +452,7 @@ namespace Beyond.Gameplay.View
 				break;
 			case 24:
 				// Layer 24 first gets a default renderer/texture tuple command, then the alpha.
-				entity.SendCmdEvent(34078720, null, default(ValueTuple<int, RendererType, Texture>));
+				entity.SendCmdEvent(34078720, null, default(ValueTuple<int, FactoryRendererType, Texture>));
 				entity.SendCmdEvent(34078720, null, ditherValue);
 				handled = true;
 				break;
@@ -496,7 +497,7 @@ namespace Beyond.Gameplay.View
 			{
 				this.m_factoryEntities.Add(buildingEntity, alpha);
 				ECSEntity rootEntity = buildingEntity.root;
-				if (rootEntity != null)
+				if (rootEntity != default)
 				{
 					ObjectInfoComponent rootInfo = rootEntity.Get<ObjectInfoComponent>(false);
 					if (rootInfo != null)
@@ -510,7 +511,7 @@ namespace Beyond.Gameplay.View
 							{
 								this.m_factoryEntities.Add(rootProp, alpha);
 							}
-							ObjectInfoComponent rootPropInfo = (rootProp != null) ? rootProp.Get<ObjectInfoComponent>(false) : null;
+							ObjectInfoComponent rootPropInfo = (rootProp != default) ? rootProp.Get<ObjectInfoComponent>(false) : null;
 							int stageId;
 							if (rootPropInfo != null && rootPropInfo.TryGetTimelineStage(out stageId))
 							{
@@ -519,8 +520,8 @@ namespace Beyond.Gameplay.View
 								{
 									this.m_factoryEntities.Add(stageEntity, alpha);
 								}
-								ECSEntity stageRoot = (stageEntity != null) ? stageEntity.root : null;
-								if (stageRoot != null)
+								ECSEntity stageRoot = (stageEntity != default) ? stageEntity.root : default;
+								if (stageRoot != default)
 								{
 									ObjectInfoComponent stageRootInfo = stageRoot.Get<ObjectInfoComponent>(false);
 									if (stageRootInfo != null)
@@ -533,7 +534,7 @@ namespace Beyond.Gameplay.View
 											{
 												this.m_factoryEntities.Add(stageRootProp, alpha);
 											}
-											ObjectInfoComponent stageRootPropInfo = (stageRootProp != null) ? stageRootProp.Get<ObjectInfoComponent>(false) : null;
+											ObjectInfoComponent stageRootPropInfo = (stageRootProp != default) ? stageRootProp.Get<ObjectInfoComponent>(false) : null;
 											int nextStageId;
 											if (stageRootPropInfo != null && stageRootPropInfo.TryGetTimelineStage(out nextStageId))
 											{
