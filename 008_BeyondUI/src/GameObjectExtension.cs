@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace Beyond.UI
 {
-    public static class GameObjectExtension
+    public static partial class GameObjectExtension
     {
         /// <summary>
         /// The nearest component of type T on the object or one of its parents, active or not.

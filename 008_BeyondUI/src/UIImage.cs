@@ -5,7 +5,7 @@ namespace Beyond.UI
     /// <summary>
     /// The project's image component (the uGUI Image used by every panel).
     /// </summary>
-    public class UIImage : Image
+    public partial class UIImage : Image
     {
         /// <summary>The alpha of the image's colour.</summary>
         public float alpha

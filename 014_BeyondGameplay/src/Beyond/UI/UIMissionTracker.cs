@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Beyond.UI
 {
-    public class UIMissionTracker : MonoBehaviour
+    public partial class UIMissionTracker : MonoBehaviour
     {
         /// <summary>
         /// Distance beyond which the target counts as far away for the shown distance and arrow.
