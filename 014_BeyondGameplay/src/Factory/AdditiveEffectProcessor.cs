@@ -25,7 +25,7 @@ using EntityManager = UnityEngine.TalveLio.ECS.EntityManager;
 /// finished-effect queues they read; it stops scheduling work once its countdown state reaches
 /// DISABLED.
 /// </summary>
-public class AdditiveEffectProcessor : BaseProcessor
+public partial class AdditiveEffectProcessor : BaseProcessor
 {
     private FPtrNativeCurve                m_buildCutoffCurve;
     private FPtrNativeCurve                m_buildAlphaCurve0;
@@ -73,17 +73,17 @@ public class AdditiveEffectProcessor : BaseProcessor
 
         // Each curve buffer holds four floats per key plus one extra slot, so a curve with 3 keys
         // takes 3 * 4 + 1 = 13 floats.
-        m_buildCutoffCurveHandle = new NativeArray<float>(factorySetting.buildCutoffCurve.keys.Count * 4+1, Allocator.Persistent);
-        m_buildAlphaCurve0Handle = new NativeArray<float>(factorySetting.buildAlphaCurve0.keys.Count * 4+1, Allocator.Persistent);
-        m_buildAlphaCurve1Handle = new NativeArray<float>(factorySetting.buildAlphaCurve1.keys.Count * 4+1, Allocator.Persistent);
-        m_repairCurve0Handle     = new NativeArray<float>(factorySetting.repairCurve0.keys.Count     * 4+1, Allocator.Persistent);
-        m_repairCurve1Handle     = new NativeArray<float>(factorySetting.repairCurve1.keys.Count     * 4+1, Allocator.Persistent);
+        m_buildCutoffCurveHandle = new NativeArray<float>(factorySetting.buildCutoffYCurve.keys.Length * 4+1, Allocator.Persistent);
+        m_buildAlphaCurve0Handle = new NativeArray<float>(factorySetting.buildAlphaCurveType0.keys.Length * 4+1, Allocator.Persistent);
+        m_buildAlphaCurve1Handle = new NativeArray<float>(factorySetting.buildAlphaCurveType1.keys.Length * 4+1, Allocator.Persistent);
+        m_repairCurve0Handle     = new NativeArray<float>(factorySetting.repairCurve0.keys.Length     * 4+1, Allocator.Persistent);
+        m_repairCurve1Handle     = new NativeArray<float>(factorySetting.repairCurve1.keys.Length     * 4+1, Allocator.Persistent);
 
         // The native curves are built over the buffers allocated above, so those buffers must stay
         // alive until TearDown disposes them.
-        m_buildCutoffCurve = factorySetting.buildCutoffCurve.ToNativeCurve(m_buildCutoffCurveHandle);
-        m_buildAlphaCurve0 = factorySetting.buildAlphaCurve0.ToNativeCurve(m_buildAlphaCurve0Handle);
-        m_buildAlphaCurve1 = factorySetting.buildAlphaCurve1.ToNativeCurve(m_buildAlphaCurve1Handle);
+        m_buildCutoffCurve = factorySetting.buildCutoffYCurve.ToNativeCurve(m_buildCutoffCurveHandle);
+        m_buildAlphaCurve0 = factorySetting.buildAlphaCurveType0.ToNativeCurve(m_buildAlphaCurve0Handle);
+        m_buildAlphaCurve1 = factorySetting.buildAlphaCurveType1.ToNativeCurve(m_buildAlphaCurve1Handle);
         m_repairCurve0     = factorySetting.repairCurve0.ToNativeCurve(m_repairCurve0Handle);
         m_repairCurve1     = factorySetting.repairCurve1.ToNativeCurve(m_repairCurve1Handle);
     }

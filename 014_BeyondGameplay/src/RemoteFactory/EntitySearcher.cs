@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// Searches factory entities; RemoteFactoryManager holds one (entitySearcher) and the factory
     /// processors keep it. No in-build file names a member of it yet.
     /// </summary>
-    public class EntitySearcher
+    public partial class EntitySearcher
     {
     }
 }

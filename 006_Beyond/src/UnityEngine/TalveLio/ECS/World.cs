@@ -5,7 +5,7 @@ namespace UnityEngine.TalveLio.ECS
     /// <summary>
     /// The ECS world's allocators. UpdateAllocator serves memory that lives for one update only.
     /// </summary>
-    public static class World
+    public static partial class World
     {
         public static WorldUpdateAllocator UpdateAllocator => default;
     }
