@@ -19,6 +19,7 @@ namespace Beyond.Gameplay
 		protected override void OnInit()
 		{
 			s_instance = this;
+			Beyond.LevelController.BaseModuleManager.RegisterGameplayModule(ModuleID, this);
 			orderQueue = new List<MissionHudDisplayOrder>();
 			missionId2OrderQueue = new Dictionary<string, List<MissionHudDisplayOrder>>();
 			missionId2ShowData = new Dictionary<string, MissionShowData>();
