@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay
 {
 	// Token: 0x02000504 RID: 1284
-	public abstract class BlackboardBase
+	public abstract partial class BlackboardBase
 	{
 		// Token: 0x06001434 RID: 5172
 		public abstract void Start();

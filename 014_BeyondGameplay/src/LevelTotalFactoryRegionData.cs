@@ -10,7 +10,7 @@ namespace Beyond.Gameplay
 
         public void Merge(LevelTotalFactoryRegionData other)
         {
-            var rs = new HashSet<FactoryRegionId>();
+            var rs = new HashSet<string>();
             // The predicate always returns false, so nothing is removed; it only fills rs with the
             // ids already present.
             regions.RemoveAll(v =>
@@ -28,9 +28,9 @@ namespace Beyond.Gameplay
                 }
             }
 
-            // Sorted by numeric id so the merged order does not depend on merge order; e.g. ids 5,
-            // 2, 9 become 2, 5, 9.
-            regions.Sort(static (a, b) => a.regionId.Id.CompareTo(b.regionId.Id));
+            // Sorted by id so the merged order does not depend on merge order; e.g. ids "5",
+            // "2", "9" become "2", "5", "9".
+            regions.Sort(static (a, b) => a.regionId.CompareTo(b.regionId));
         }
 
         public void MergeRaw(ISubDataTable other)

@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.AI
     /// <summary>
     /// 对空间类的action状态机黑板
     /// </summary>
-    public class AttractBlackboard : BlackboardBase
+    public partial class AttractBlackboard : BlackboardBase
     {
         #region 数据
         // 目标吸引物状态

@@ -6,6 +6,7 @@ namespace Beyond.Gameplay.AbilityUnsafe
 public enum ESteerType
 {
 	FixTime,
-	FixAngularVelocity
+	FixAngularVelocity,
+	Simple
 }
 }

@@ -36,7 +36,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
         /// </summary>
         private CharacterAnimationComponent charAnimComp => m_entity?.GetComponent<CharacterAnimationComponent>();
         private Animator animator => animatorMono != null ? animatorMono.GetComponent<Animator>() : null;
-        private AnimatorMono animatorMono => charAnimComp?.animatorMono;
+        private AnimatorMono animatorMono => charAnimComp?.mono;
         private MovementComponent movComp => m_entity?.GetComponent<MovementComponent>();
         private FNpcAvatarGenericParams m_avatarParams;
         private SimpleAssetLoader assetLoader => m_handle?.assetLoader;
@@ -49,7 +49,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
         /// Reads through the loader handle each time, so the asset is only available after the
         /// handle has finished loading.
         /// </summary>
-        private NPCCPUAnimationAssetsSO cpuAnimConfig => m_cpuAnimConfigHandle.GetAsset<NPCCPUAnimationAssetsSO>();
+        private NPCCPUAnimationAssetsSO cpuAnimConfig => m_cpuAnimConfigHandle.Get<NPCCPUAnimationAssetsSO>();
         private FAssetProxyLoaderHandle m_cpuAnimConfigHandle;
         private NPCAbilityParametersAssetsSO m_abilitySo;
 
@@ -58,7 +58,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
         /// component directly, so it throws if Init has not run or the entity has no
         /// CharacterAnimationComponent.
         /// </summary>
-        private MonoBehaviour coroutineHost => m_entity.GetComponent<CharacterAnimationComponent>().animatorMono;
+        private MonoBehaviour coroutineHost => m_entity.GetComponent<CharacterAnimationComponent>().mono;
         private CharPerformPlayableGraph m_graph;
         private AnimationMixerPlayable graphMixer => m_graph.graphMixer;
         private AnimationPlayableOutput m_graphOutput => m_graph.graphOutput;

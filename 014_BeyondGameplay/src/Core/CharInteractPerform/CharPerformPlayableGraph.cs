@@ -1,5 +1,5 @@
 namespace Beyond.Gameplay.Core.CharInteractPerform {
-	public class CharPerformPlayableGraph {
+	public partial class CharPerformPlayableGraph {
 		// Fields
 		private const int PLAYABLE_BLEND_1D_INPUT_INDEX = 0x2;
 		/// <summary>

@@ -78,7 +78,7 @@ namespace Beyond.NPC.Ability
 			// Find returns the first entry whose type matches. If a style is listed twice, the
 			// later entries are never read. Each lookup scans the whole list, and a null
 			// movementStyles throws here and in every per-style getter.
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			// The variance is assigned before the null check so the out parameter is always set.
 			// An unconfigured style gets defaultDesiredSpeed together with
 			// defaultDesiredSpeedVariance.
@@ -88,71 +88,71 @@ namespace Beyond.NPC.Ability
 				return defaultDesiredSpeed;
 			}
 			
-			desiredSpeedVariance = styleParameter.desiredSpeedVariance;
-			return styleParameter.desiredSpeed;
+			desiredSpeedVariance = styleParameter.desiredSpeed.variance;
+			return styleParameter.desiredSpeed.speed;
 		}
 
 		public float GetDesiredLookAheadTime(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				// A result of 0 means "not configured" and cannot be told apart from a style
 				// explicitly set to 0. The other per-style float getters share this rule.
 				return 0.0f;
 			}
-			return styleParameter.desiredLookAheadTime;
+			return styleParameter.moveSteering.lookAheadTime;
 		}
 
 		public ESteerType GetSteerType(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				// Simple is the steering fallback for styles that are not listed.
 				return ESteerType.Simple;
 			}
-			return styleParameter.steerType;
+			return styleParameter.moveSteering.steerType;
 		}
 
 		public float GetDesiredReactionTime(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.desiredReactionTime;
+			return styleParameter.moveSteering.reactionTime;
 		}
 
 		public float GetDesiredAngularVelocity(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.desiredAngularVelocity;
+			return styleParameter.moveSteering.angularVelocity;
 		}
 
 		public float GetMoveTargetWeight(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.moveTargetWeight;
+			return styleParameter.moving.moveTargetWeight;
 		}
 
 		public float GetVelocityWeight(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.velocityWeight;
+			return styleParameter.moving.velocityWeight;
 		}
 
 		public float GetEndDis(ENPCAbilityMovementStyleType styleType)
@@ -244,32 +244,32 @@ namespace Beyond.NPC.Ability
 
 		public float GetEndOfPathDuration(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.endOfPathDuration;
+			return styleParameter.orientationParams.endOfPathDuration;
 		}
 		
 		public float GetOrientationSmoothingTime(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.orientationSmoothingTime;
+			return styleParameter.orientationParams.orientationSmoothingTime;
 		}
 		
 		public float GetAngularVelocityWhenOnlyRootMotionPosition(ENPCAbilityMovementStyleType style)
 		{
-			var styleParameter = movementStyles.Find(x => x.type == style);
+			var styleParameter = movementStyles.Find(x => x.style == style);
 			if (styleParameter == null)
 			{
 				return 0.0f;
 			}
-			return styleParameter.angularVelocityWhenOnlyRootMotionPosition;
+			return styleParameter.orientationParams.angularVelocityWhenOnlyRootMotionPosition;
 		}
 	}
 }
