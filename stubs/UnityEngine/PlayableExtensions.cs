@@ -10,5 +10,8 @@ namespace UnityEngine.Playables
         public static void SetSpeed<U>(this U playable, double value) where U : struct, IPlayable { }
         public static void SetTime<U>(this U playable, double value) where U : struct, IPlayable { }
         public static double GetTime<U>(this U playable) where U : struct, IPlayable => 0;
+        public static void Play<U>(this U playable) where U : struct, IPlayable { }
+        public static void Pause<U>(this U playable) where U : struct, IPlayable { }
+        public static float GetInputWeight<U>(this U playable, int inputIndex) where U : struct, IPlayable => 0f;
     }
 }

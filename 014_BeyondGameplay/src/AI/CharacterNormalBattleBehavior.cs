@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.AI
     /// Serializable so the data and fields can be stored with the asset and edited in Unity.
     /// </summary>
     [Serializable]
-    public class CharacterNormalBattleBehavior : CharacterAIBehavior<CharacterNormalBattleBehavior.CharacterNormalBattleBehaviorData>
+    public partial class CharacterNormalBattleBehavior : CharacterAIBehavior<CharacterNormalBattleBehavior.CharacterNormalBattleBehaviorData>
     {
         public static readonly int TRIGGER_ENTER_STRAFE_SWITCH;
         /// <summary>
@@ -60,7 +60,7 @@ namespace Beyond.Gameplay.AI
         /// Shared record read and written by every guard state, so state changes carry dodge,
         /// pursue, confront and escape progress across transitions.
         /// </summary>
-        public class GuardBlackboard : BlackboardBase
+        public partial class GuardBlackboard : BlackboardBase
         {
             public GuardStateMachine fsm;
             public CharacterAIComponent aiCom;

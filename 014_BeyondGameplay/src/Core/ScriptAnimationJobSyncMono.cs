@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Core
 	/// teardown here also runs outside play mode.
 	/// </summary>
 	[ExecuteInEditMode]
-	public class ScriptAnimationJobSyncMono : MonoBehaviour, IScriptAnimationJobSync, IAutoGenMono
+	public partial class ScriptAnimationJobSyncMono : MonoBehaviour, IScriptAnimationJobSync, IAutoGenMono
 	{
 		/// <summary>
 		/// Maps a parameter name to the stream handle bound for it. The holder dictionaries below

@@ -15,7 +15,7 @@ namespace Beyond.NPC
 	/// <summary>
 	/// Per-member crowd component holding look, actions, animation, detail level and accessories.
 	/// </summary>
-	public class NPCCrowdEntityComponent : TickComponent
+	public partial class NPCCrowdEntityComponent : TickComponent
 	{
 		public NPCAvatar avatar;
 

@@ -51,7 +51,7 @@ namespace Beyond.NPC.Animation
             /// The null checks cover only the sync component and rm; a null npcComponent,
             /// Controller or Component still throws.
             /// </summary>
-            public override LookAtDegree lookAtDegrees => this.m_jobSyncMono?.npcComponent.Controller.Component.rm?.lookAtDegree;
+            public override LookAtDegree lookAtDegrees => this.m_jobSyncMono?.npcComponent.Controller.Component.rm?.lookAtDegree ?? m_defaultLookAtDegree;
             /// <summary>
             /// Unlike lookAtDegrees there is no null check here, so a null sync component throws.
             /// </summary>
@@ -65,7 +65,7 @@ namespace Beyond.NPC.Animation
             
             public LookAtDegree GetLookAtDegrees()
             {
-                return this.m_jobSyncMono?.npcComponent.Controller.Component.rm?.lookAtDegree;
+                return this.m_jobSyncMono?.npcComponent.Controller.Component.rm?.lookAtDegree ?? m_defaultLookAtDegree;
             }
             
             public float GetWeightBase()

@@ -1,0 +1,9 @@
+namespace Beyond.Gameplay.Core
+{
+    /// <summary>
+    /// One motion feeding an input of a TimelineACBlendTreeController's mixer.
+    /// </summary>
+    public partial class TimelineACBlendMotionController
+    {
+    }
+}
