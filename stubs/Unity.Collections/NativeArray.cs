@@ -17,6 +17,11 @@ namespace Unity.Collections
             KeepAlive(m_Buffer, allocator);
         }
 
+        public NativeArray(int length, Allocator allocator, NativeArrayOptions options)
+            : this(length, allocator)
+        {
+        }
+
         public NativeArray(T[] array, Allocator allocator)
         {
             if (array == null) throw new ArgumentNullException(nameof(array));

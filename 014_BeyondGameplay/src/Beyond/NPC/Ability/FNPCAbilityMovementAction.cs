@@ -37,7 +37,7 @@ namespace Beyond.NPC.Ability
     /// fields is 26 bytes, padded to 28.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 28)]
-    public struct FNPCAbilityGhostLocationFragment
+    public partial struct FNPCAbilityGhostLocationFragment
     {
         public ushort lastSeenActionID;
 
@@ -50,7 +50,7 @@ namespace Beyond.NPC.Ability
     /// One Vector3 plus four floats gives 12 + 16 = 28 bytes, exactly the declared Size.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 28)]
-    public struct FNPCAbilitySnapToFragment
+    public partial struct FNPCAbilitySnapToFragment
     {
         public Vector3 startPos;
 
@@ -67,7 +67,7 @@ namespace Beyond.NPC.Ability
     /// Five floats take 20 bytes and the bool takes 1, so Size = 24 leaves trailing padding.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 24)]
-    public struct FNPCAnimationTurnFragment
+    public partial struct FNPCAnimationTurnFragment
     {
         public float desiredTurnDeltaDegree;
 
@@ -125,7 +125,7 @@ namespace Beyond.NPC.Ability
     
     [Serializable]
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 28)]
-    public struct FNPCAbilityStandingSteeringFragment
+    public partial struct FNPCAbilityStandingSteeringFragment
     {
         public Vector3 targetLocation;
 
@@ -143,7 +143,7 @@ namespace Beyond.NPC.Ability
     /// Vector3 lands at an unaligned offset right after its bools.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 56)]
-    public struct FNPCNavmeshProbeFragment
+    public partial struct FNPCNavmeshProbeFragment
     {
         public bool bEnableNavmeshGroundProbe;
 
@@ -167,7 +167,7 @@ namespace Beyond.NPC.Ability
     /// layout that code reading this block depends on.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, Size = 244)]
-    public struct FNPCAbilityMovementFragment
+    public partial struct FNPCAbilityMovementFragment
     {
         public bool bIsAttachedMode;
 

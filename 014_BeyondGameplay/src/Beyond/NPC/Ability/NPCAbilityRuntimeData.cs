@@ -357,10 +357,10 @@ namespace Beyond.NPC.Ability
         public void AddTeamParamaters(int idx, NPCAbilityParametersAssetsSO parameters)
 		{
             CreateParamtersBuffer();
-            movementParameters[idx] = parameters.movementParameters;
-            animationOrientationParameters[idx] = parameters.animationOrientationParameters;
-            standingSteeringParameters[idx] = parameters.standingSteeringParameters;
-            standingParameters[idx] = parameters.standingParameters;
+            movementParameters[idx] = parameters.movement;
+            animationOrientationParameters[idx] = parameters.animationOrientationParams;
+            standingSteeringParameters[idx] = parameters.standingSteering;
+            standingParameters[idx] = parameters.standing;
             // Records the capacity that now exists, so the next CreateParamtersBuffer call returns
             // early unless s_maxTeamCapacity has grown.
             parameterCount = s_maxTeamCapacity;

@@ -14,7 +14,7 @@ namespace Beyond.NPC.Ability
 	{
 		public FNPCAbilityMovementActionHandle InitProcessor (Vector3 targetPos, NPCAbilityRuntimeData runtime, int idx)
 		{
-			return null;
+			return default;
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace Beyond.NPC.Ability
 	{
 		public FNPCAbilityMovementActionHandle InitProcessor (Vector3 targetCenter, Vector3 targetForward, float duration, NPCAbilityRuntimeData runtime, int idx)
 		{
-			return null;
+			return default;
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace Beyond.NPC.Ability
 	/// </summary>
 	[Serializable]
 	[StructLayout (LayoutKind.Sequential, Size = 60, Pack = 1)]
-	public struct FNPCAbilitySteeringFragment
+	public partial struct FNPCAbilitySteeringFragment
 	{
 		public Vector3 steerTarget;
 		public Vector3 desiredVelocity;

@@ -1,0 +1,12 @@
+namespace Beyond.NPC.Ability
+{
+    // The Init that NPCAbilityRuntimeData calls when it hands a slot out.
+    public partial struct FNPCAbilityMovementFragment
+    {
+        /// <summary>Clears the fragment to its unset state.</summary>
+        public void Init()
+        {
+            this = default;
+        }
+    }
+}
