@@ -7,6 +7,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions
 {
+  using Dlog = global::Beyond.DLogger;
   /// <summary>
   /// Reports a property change on one entity of another level script so that the change can be
   /// event-logged.
@@ -31,7 +32,7 @@ namespace Beyond.Gameplay.Actions
     {
       // The null-conditional only guards a null parameter object; a target pointing to no script
       // yields null and is logged below.
-      LevelScript levelScript = _target?.GetValue()._levelScript;
+      LevelScriptRuntime levelScript = _target?.GetValue()._levelScript;
       if ((object)levelScript == null)
       {
         Dlog.LogError(string.Format("[{0}] Error:  {1}  --->  return", GetType().Name, "目标脚本 参数£Target 为空，无法获取"));
@@ -44,7 +45,7 @@ namespace Beyond.Gameplay.Actions
       {
         // The message repeats the class prefix inside the formatted prefix, so it appears twice in
         // the log.
-        Dlog.LogError(string.Format("[{0}] Error:  {1}  --->  return", GetType().Name, "[EventLogParametersChange] Error:  EventLogParametersChange  --->  return  没有从 " + levelScript.LogicalAreaId + " 中找到此实体 " + _entityPtr.GetValue()._infoId));
+        Dlog.LogError(string.Format("[{0}] Error:  {1}  --->  return", GetType().Name, "[EventLogParametersChange] Error:  EventLogParametersChange  --->  return  没有从 " + levelScript.LogicalAreaId + " 中找到此实体 " + _entityPtr.GetValue().logicId));
       }
     }
   }
