@@ -7,6 +7,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Actions
 {
+  using Dlog = global::Beyond.DLogger;
   /// <summary>
   /// Sets the height of an infinite stream water layer, either instantly or smoothly.
   /// </summary>
