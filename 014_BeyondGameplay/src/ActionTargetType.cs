@@ -19,6 +19,9 @@ namespace Beyond.Gameplay
 		BySelector,
 		TargetEntity,
 		Owner,
-		Source
+		Source,
+		// The action's owner itself, and the target the action runs on.
+		Self,
+		Target
 	}
 }

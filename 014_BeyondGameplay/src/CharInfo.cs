@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
 	/// Holds one character's progression, equipment, talents, trial setup, combat state and skills;
 	/// DeepClone supports independent copies.
 	/// </summary>
-	public class CharInfo : IDeepCloneable<CharInfo>
+	public partial class CharInfo : IDeepCloneable<CharInfo>
 	{
 		/// <summary>
 		/// Server-reported combat state for the character: hp and ultimate skill points, updated

@@ -15,6 +15,9 @@ namespace Beyond.Gameplay
         CameraForward,
         // Keeps the owner's own facing (TargetSettings.selectorDirection defaults to it).
         SameAsSelf,
-        FromSourceToSelf
+        FromSourceToSelf,
+        // The alert broadcast's headings: the spawner's own pose (DefaultDir), or the origin facing forward (ForwardDir).
+        DefaultDir,
+        ForwardDir
     }
 }

@@ -179,7 +179,9 @@ namespace Beyond.Gameplay.Core
 		{
 			Default,
 			ResetAfterExecute,
-			ReAssign
+			ReAssign,
+			// The action was aborted: what it made on its targets is taken back.
+			Abort
 		}
 
 		public enum ExecuteReturnType
@@ -312,8 +314,8 @@ namespace Beyond.Gameplay.Core
 				// both ways create one.
 				if (actionType == null || !(Activator.CreateInstance(actionType) is AbilityAction action))
 					return null;
-				action.Create();
 				action.AssignData(this, environment);
+				action.Create();
 				return action;
 			}
 

@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.Core
 {
 	/// <summary>An action's handle on what it spawned; its recycler destroys spawned things by id.</summary>
-	public class ActionTargetHandle
+	public partial class ActionTargetHandle
 	{
 		public ActionRecycler recycler { get; } = new ActionRecycler();
 	}

@@ -174,7 +174,7 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         protected override bool ExecuteInternal(TargetHandleView targetHandle)
         {
-            m_followedTarget = TargetHandle.Fetch(data.auraRoot.targetType);
+            m_followedTarget = TargetHandle.Fetch(owner, data.auraRoot.targetType);
             if (m_followedTarget == null)
             {
                 LogError("MySkill", $"AuraAction Handle为null ob={owner.name} skill={skillModifier.name} position={targetHandle.position}");
@@ -213,7 +213,7 @@ namespace Beyond.Gameplay.Core
             {
                 return;
             }
-            var abilitySystem = eventData.data;
+            var abilitySystem = eventData.value;
             if (abilitySystem.value == null || !_Filter(abilitySystem.value))
             {
                 return;
@@ -232,7 +232,7 @@ namespace Beyond.Gameplay.Core
                 return;
             }
 
-            var abilitySystem = eventData.data;
+            var abilitySystem = eventData.value;
             if (abilitySystem.value == null)
             {
                 return;
@@ -359,9 +359,9 @@ namespace Beyond.Gameplay.Core
             {
                 return false;
             }
-            // Passes only when both checks return true; either check alone returning false rejects
-            // the target.
-            if (AbilityConditions.ShouldSkip(data.targetObjectType,  target) && AbilityConditions.ShouldSkipByTargetFilter(data.targetFilter,  target))
+            // Passes only when neither check skips it; either check alone skipping rejects the
+            // target.
+            if (!AbilityConditions.ShouldSkip(data.targetObjectType,  target) && !AbilityConditions.ShouldSkipByTargetFilter(data.targetFilter,  target))
             {
                 return true;
             }

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core
     /// enemyCheckArea/charCheckArea) and copies into its job arrays: the owner's id, the area's
     /// centre, axes, extent and height band, and the test that says whether a point lies in it.
     /// </summary>
-    public struct BroadcastAlertData
+    public partial struct BroadcastAlertData
     {
         /// <summary>
         /// Tests one point against the area: index of the point in the job (-1 outside a job),

@@ -1,6 +1,7 @@
 namespace Beyond.Gameplay.Core;
 
 using System;
+using Beyond.Event;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -8,7 +9,7 @@ using UnityEngine;
 /// Ability action that places alert zones around an origin for the chosen camp. Each run lasts
 /// Define.ALERT_TIME seconds, and every zone is ended in OnEnd before the optional sound plays.
 /// </summary>
-public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCharactersAction.BroadcastAlertToCharactersActionData>
+public partial class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCharactersAction.BroadcastAlertToCharactersActionData>
 {
     [Serializable]
     public class BroadcastAlertToCharactersActionData : AbilityActionData
@@ -72,7 +73,7 @@ public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCh
         var originObj = ctx.GetObject(data.alertOrigin, Index());
         if (originObj == null) return;
 
-        var casttarget = ctx.GetObject(data.targetSettings.castTarget, Index());
+        var casttarget = ctx.GetObject(data.targetSettings.target, Index());
         if (casttarget == null) return;
 
         if (casttarget == originObj) return;
@@ -113,7 +114,7 @@ public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCh
             if (_targetHandle.owner != null && data.dirType != DirectionType.DefaultDir)
             {
 
-                var tar = _targetHandle.owner.GetContext(data.contextKey)?.GetObject(data.targetSettings.castTarget, Index()) ?? _targetHandle.owner.GetCharacter();
+                var tar = _targetHandle.owner.GetContext(data.contextKey)?.GetObject(data.targetSettings.target, Index()) ?? _targetHandle.owner.GetCharacter();
                 if (tar == null)
                 {
                     continue;
@@ -131,9 +132,9 @@ public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCh
                     dir1 = tar.position;
                 }
             }
-            else if (m_targetHandle.spawner != null && m_targetHandle.spawner.transform != null)
+            else if (_targetHandle.spawner != null && _targetHandle.spawner.transform != null)
             {
-                trans = m_targetHandle.spawner.transform;
+                trans = _targetHandle.spawner.transform;
             }
             else
             {
@@ -270,11 +271,11 @@ public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCh
             eventdata.useJobAfterInit = false;
             eventdata.barkInstructions = barkInstructions;
             eventdata.suffix = Array.Empty<string>();
-            eventdata.target = m_targetHandle.GetAntiTarget;
-            eventdata.owner = m_targetHandle.owner;
-            eventdata.sender = m_targetHandle.owner?.owner;
+            eventdata.target = _targetHandle.GetAntiTarget;
+            eventdata.owner = _targetHandle.owner;
+            eventdata.sender = _targetHandle.owner?.owner;
 
-            m_targetHandle.TriggerEvent<Pools.GameEvent.BarkInstructionsFromKK>(eventdata);
+            _targetHandle.TriggerEvent<Pools.GameEvent.BarkInstructionsFromKK>(eventdata);
         }
         // The event is released only after TriggerEvent has returned.
         EventSystem.Destory(eventdata);
@@ -313,8 +314,8 @@ public class BroadcastAlertToCharactersAction : AbilityAction<BroadcastAlertToCh
         {
             var evt = EventSystem.Create<Game.Audio.ActivedAudioFromAction>();
             evt.clip = clip;
-            evt.source = (AudioSource)data.alertData.alertSound.sourceHandle.get(m_targetHandle)!;
-            m_targetHandle.TriggerEvent<Game.Audio.ActivedAudioFromAction>(evt);
+            evt.source = (AudioSource)data.alertData.alertSound.sourceHandle.get(_targetHandle)!;
+            _targetHandle.TriggerEvent<Game.Audio.ActivedAudioFromAction>(evt);
         }
 #pragma warning restore CS8936
     }

@@ -109,7 +109,7 @@ namespace Beyond.Gameplay.Core
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16, Pack = 1)]
         [Token(Token = "0x20020DA")]
-        public struct AttributeMask
+        public partial struct AttributeMask
         {
             [FieldOffset(Offset = "0x0")]
             [Token(Token = "0x4008AB4")]

@@ -39,6 +39,10 @@ public enum ObjectType
 	Player = 0x200000,
 	NpcFriend = 0x400000,
 	SquadPart = 0x800000,
+	/// <summary>
+	/// Every kind of character: the player's, enemies (with their parts), NPCs and creatures.
+	/// </summary>
+	AllCharacter = Character | Enemy | EnemyPart | Npc | Creature,
 }
 
 /// <summary>

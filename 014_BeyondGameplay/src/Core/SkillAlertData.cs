@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core;
 /// Radius fields apply to circle shapes, ray fields to rays.
 /// </summary>
 [Serializable]
-public class SkillAlertData
+public partial class SkillAlertData
 {
     public AlertShape shape;
 
