@@ -62,5 +62,19 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>The camps the system targets: those against its own.</summary>
         public Camp[] GetAntiCampTarget() => GetAntiCampGroup();
+
+        /// <summary>Tells the gameplay-wide listeners (auras) that the system started.</summary>
+        protected override void OnStart()
+        {
+            base.OnStart();
+            Dispatcher.instance.Dispatch(GlobalEvent.CC_ABILITYSYSTEM_START, new EventData<ObjectPtr<AbilitySystem>> { value = this });
+        }
+
+        /// <summary>Tells the gameplay-wide listeners (auras) that the system is released.</summary>
+        protected override void OnRelease()
+        {
+            Dispatcher.instance.Dispatch(GlobalEvent.CC_ABILITYSYSTEM_RELEASE, new EventData<ObjectPtr<AbilitySystem>> { value = this });
+            base.OnRelease();
+        }
     }
 }

@@ -34,11 +34,13 @@ namespace Beyond.Gameplay.Core
             case ActionTargetType.ActionOwner:
             case ActionTargetType.Owner:
             case ActionTargetType.SelfPos:
+            case ActionTargetType.Self:
                 return owner;
             case ActionTargetType.InputTarget:
             case ActionTargetType.CurrentTarget:
             case ActionTargetType.TargetEntity:
             case ActionTargetType.TargetPos:
+            case ActionTargetType.Target:
                 return inputTarget.firstTarget;
             default:
                 return null;
