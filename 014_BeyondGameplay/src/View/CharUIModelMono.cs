@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Beyond;
 using Beyond.Gameplay;
 using Beyond.Resource;
+using Beyond.UI;
 using BeyondDynamicBone;
 using MagicaCloth;
 using UnityEngine;
