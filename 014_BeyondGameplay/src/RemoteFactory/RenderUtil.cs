@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-    public static class RenderUtil
+    public static partial class RenderUtil
     {
         /// <summary>
         /// Each result tuple's matrix is the current node's world matrix times basis times the

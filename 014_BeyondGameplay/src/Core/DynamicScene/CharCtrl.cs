@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.Core.DynamicScene
 {
     /// <summary>A character of the world: its view, the seat state it sits in, and the messages its skills get.</summary>
-    public class CharCtrl
+    public partial class CharCtrl
     {
         public CharView view;
 

@@ -13,5 +13,23 @@ namespace Beyond.Gameplay.Core.DynamicScene
         {
             return go == null ? null : go.GetComponent<T>();
         }
+
+        /// <summary>Calls the action on every transform under the object, depth first, the object's own excluded.</summary>
+        public static void ForEachChild(this GameObject go, System.Action<Transform> action)
+        {
+            if (go == null)
+                return;
+            _ForEachChild(go.transform, action);
+        }
+
+        private static void _ForEachChild(Transform parent, System.Action<Transform> action)
+        {
+            for (int i = 0; i < parent.childCount; i++)
+            {
+                var child = parent.GetChild(i);
+                action(child);
+                _ForEachChild(child, action);
+            }
+        }
     }
 }

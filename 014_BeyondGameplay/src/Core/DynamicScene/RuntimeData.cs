@@ -6,5 +6,6 @@ namespace Beyond.Gameplay.Core.DynamicScene
         public static readonly GameDataBase gameDataBase = new GameDataBase();
         public static readonly CharData charData = new CharData();
         public static ulong landmarkId;
+        public static readonly GameGlobalParameter gameGlobalParameter = new GameGlobalParameter();
     }
 }

@@ -3,6 +3,7 @@ using System.Linq;
 using Beyond.Gameplay.View;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using RenderUtil = Beyond.Gameplay.RemoteFactory.RenderUtil;
 
 namespace Beyond.Gameplay.Core.DynamicScene
 {
@@ -640,7 +641,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         {
             currentEffectInstance =
                 World.defaultIns.GetSceneCtrl(landmarkId).settlements.GetEffectManager().Dispatcher(VANISH_EFFECT, null);
-            currentEffectInstance.onDone = _OnStartVfxDone;
+            currentEffectInstance.onDone = _ => _OnStartVfxDone();
 
             if (nextEffectInstance != null)
                 World.defaultIns.scheduler.RemoveNextFrameAction(nextEffectInstance.PlayIfNotPlaying);

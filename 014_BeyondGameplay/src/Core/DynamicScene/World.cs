@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// components of its entities, its characters and the main one, its action graph, AI, cutscenes, effects and
     /// interact widgets.
     /// </summary>
-    public class World
+    public partial class World
     {
         public static World defaultIns { get; } = new World();
 
