@@ -3,7 +3,7 @@ using Beyond.Gameplay.Core;
 
 namespace Beyond.Gameplay
 {
-	public class ButterflyScatterSerializeInfo
+	public partial class ButterflyScatterSerializeInfo
 	{
 		public int curveMoveIndex;
 		/// <summary>

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay
 	/// <summary>
 	/// Unlike the other module data types here, this class has no [Serializable] attribute.
 	/// </summary>
-	public class GuideButterflyModuleData : LevelScriptModuleData
+	public partial class GuideButterflyModuleData : LevelScriptModuleData
 	{
 		// Fields
 		public EntityPtr leaderButterflyEntityPtr;

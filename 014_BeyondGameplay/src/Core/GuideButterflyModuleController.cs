@@ -6,6 +6,8 @@ using Beyond.Resource;
 using Beyond.Unity.UnitaskExtend;
 using DG.Tweening;
 using UnityEngine;
+using AudioManager = Beyond.Gameplay.Audio.AudioManager;
+using Log = Beyond.Gameplay.View.Log;
 
 namespace Beyond.Gameplay.Core
 {

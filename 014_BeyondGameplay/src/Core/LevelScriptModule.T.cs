@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.Core
 {
     /// <summary>A level-script module with its own kind of module data.</summary>
-    public class LevelScriptModule<T> : LevelScriptModule where T : LevelScriptModuleData
+    public partial class LevelScriptModule<T> : LevelScriptModule where T : LevelScriptModuleData
     {
         public new T data => (T)base.data;
     }

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.View
     /// The view's log front, by module: Debug for trace lines, Error for failures, Process for lines
     /// about the running of a process (cache eviction and the like).
     /// </summary>
-    public static class Log
+    public static partial class Log
     {
         public enum Module
         {
