@@ -14,7 +14,7 @@ using Random = UnityEngine.Random;
 
 namespace Beyond.Gameplay.Core
 {
-    public class BambooRaftComponent : InteractiveLogicBaseComponent
+    public partial class BambooRaftComponent : InteractiveLogicBaseComponent
     {
         public enum BambooRaftEffectState
         {

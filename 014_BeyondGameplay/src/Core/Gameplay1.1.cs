@@ -22,7 +22,7 @@ namespace Beyond.Gameplay.Core {
 	/// </summary>
 	[StartDependency(typeof(ModelComponent), false)]
 	[StartDependency(typeof(InteractiveStartAreaComponent), true)]
-	public class SummonTeamComponent : LogicComponentWithDynamicProperty<SummonTeamComponentData> {
+	public partial class SummonTeamComponent : LogicComponentWithDynamicProperty<SummonTeamComponentData> {
 		private InteractiveUniversalSummonTeamMono m_mono;
 		/// <summary>
 		/// Positions are kept as world-space Vector3 values in a list, so their order and any
