@@ -9,7 +9,7 @@ namespace Beyond.Gameplay;
 /// Scene anchors for a summon point. Head and tail are kept apart so each end gets its own anchors,
 /// decals and effects.
 /// </summary>
-public class InteractiveSummonTeamPostmodelMono : InteractivePostmodelMonoBase
+public partial class InteractiveSummonTeamPostmodelMono : InteractivePostmodelMonoBase
 {
 	public Transform airWallRoot;
 
