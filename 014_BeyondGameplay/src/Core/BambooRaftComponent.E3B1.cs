@@ -34,6 +34,21 @@ namespace Beyond.Gameplay.Core
             }
         }
 
+        /// <summary>The platform the raft's task now heads for; -1 before any.</summary>
+        private int m_taskTargetIndex = -1;
+
+        /// <summary>A debug line of the raft.</summary>
+        private void Log(string message)
+        {
+            Logging.LogDebug(message);
+        }
+
+        /// <summary>Points the raft's task at the platform the player chose.</summary>
+        private void _RefreshTaskState(int targetIndex)
+        {
+            m_taskTargetIndex = targetIndex;
+        }
+
         /// <summary>Plays the cloud effect at the node, then calls onDone.</summary>
         private void _DoCloudVFX(int nodeIndex, Action onDone)
         {
