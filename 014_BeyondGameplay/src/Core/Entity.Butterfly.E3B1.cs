@@ -3,11 +3,9 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.Core
 {
-    /// <summary>The entity's transform, model, components of a type, animator handle and destruction, as level modules use them.</summary>
+    /// <summary>The entity's model, components of a type, animator handle and destruction, as level modules use them.</summary>
     public partial class Entity
     {
-        public Transform GetTransform() => transform;
-
         /// <summary>The entity's model object (its render object).</summary>
         public GameObject GetModel() => renderObject;
 
