@@ -42,6 +42,14 @@ namespace Beyond
             public static void Error(Exception exception, ELogChannel channel, object message) => UnityEngine.Debug.LogError($"[{channel}] {message}: {exception}");
         }
 
+        /// <summary>The logger as an object, for calls written DLogger.Inst.</summary>
+        public static readonly Instance Inst = new Instance();
+
+        public sealed class Instance
+        {
+            public void LogDebug(object message) => UnityEngine.Debug.Log(message);
+        }
+
         /// <summary>The gameplay log collection: timing warnings of gameplay tasks.</summary>
         public static readonly DLoggerChannel GPLogCollection = new DLoggerChannel("GPLogCollection");
     }

@@ -4,7 +4,7 @@ using UnityEngine.Splines;
 
 namespace Beyond.Gameplay.Core.GameMech;
 
-public class InteractiveBambooRaftBrain : GameMechBrain
+public partial class InteractiveBambooRaftBrain : GameMechBrain
 {
 	/// <summary>
 	/// Nested map: int level id, then a string key, then a ulong raft entity id, ending in an int
