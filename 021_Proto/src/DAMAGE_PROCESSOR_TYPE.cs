@@ -13,5 +13,10 @@ namespace Proto
         DAMAGE_PROCESSOR_INSTANT_MODIFY_ATTRIBUTE = 2,
         ModifyDamageResult = 3,
         DamageText = 4,
+        AttackCriticalRate = 5,
+        AttackerAtk = 6,
+        AttackerCriticalDamage = 7,
+        AttackerPen = 8,
+        DamageScale = 9,
     }
 }
