@@ -10,7 +10,7 @@ namespace Beyond.Gameplay.Core
 	/// </summary>
 	[System.Serializable]
 	[Il2CppInspector.DLL.TokenAttribute(0x20025EFU)]
-	public class SubGameInstanceDataTable : ISubDataTable<SubGameInstanceDataTable>, ISubDataTable, MemoryPack.IMemoryPackSerialize
+	public class SubGameInstanceDataTable : ISubDataTable<SubGameInstanceDataTable>, ISubDataTable, global::Beyond.MemoryPack.IMemoryPackSerialize
 	{
 		[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = 0x10)]
 		[Il2CppInspector.DLL.TokenAttribute(0x4009FCBU)]
