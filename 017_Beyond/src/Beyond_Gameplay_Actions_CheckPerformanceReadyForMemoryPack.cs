@@ -14,7 +14,7 @@ using Beyond.MemoryPack;
 /// Wraps a CheckPerformanceReady node for MemoryPack binary loading; unlike the other three, it
 /// derives from the non-pure bool getter base.
 /// </summary>
-public class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack : Beyond_Gameplay_Actions_Getter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack : Beyond_Gameplay_Actions_Getter_bool_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private Beyond.Gameplay.Actions.CheckPerformanceReady __realInstance;
 	protected Beyond.Gameplay.Actions.CheckPerformanceReady __instance { get => __realInstance; set => __realInstance = value; }

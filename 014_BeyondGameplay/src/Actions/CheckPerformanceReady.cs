@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Actions;
 /// AddListenerToSettlementReady.
 /// </summary>
 [Serializable]
-public class CheckPerformanceReady : Getter<bool>
+public partial class CheckPerformanceReady : Getter<bool>
 {
 	[SerializeField]
 	public Param<string> _targetSettlementId;
