@@ -134,7 +134,7 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack : 
     }
 
     /// <summary>
-    /// Reads a ActionBase slot: the concrete node's wrapper reads it, and the slot gets
+    /// Reads an ActionBase slot: the concrete node's wrapper reads it, and the slot gets
     /// the node that wrapper built (null for a null union header).
     /// </summary>
     public partial class Beyond_Gameplay_Actions_ActionBaseFormatter : MemoryPackFormatter<ActionBase>

@@ -88,7 +88,7 @@ public abstract class Beyond_Gameplay_Actions_ActionHeaderForMemoryPack : IMemor
     }
 
     /// <summary>
-    /// Reads a ActionHeader slot: the concrete node's wrapper reads it, and the slot gets
+    /// Reads an ActionHeader slot: the concrete node's wrapper reads it, and the slot gets
     /// the node that wrapper built (null for a null union header).
     /// </summary>
     public class Beyond_Gameplay_Actions_ActionHeaderFormatter : MemoryPackFormatter<ActionHeader>

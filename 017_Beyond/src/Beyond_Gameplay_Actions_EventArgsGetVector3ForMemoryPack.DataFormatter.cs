@@ -5,7 +5,7 @@ using MemoryPack;
 public partial class Beyond_Gameplay_Actions_EventArgsGetVector3ForMemoryPack
 {
 	/// <summary>
-	/// Reads a EventArgsGetVector3 node: after its object header, the wrapper's members in order, each handed to
+	/// Reads an EventArgsGetVector3 node: after its object header, the wrapper's members in order, each handed to
 	/// the wrapper's setter, which fills the node; a null header gives null.
 	/// </summary>
 	public class Beyond_Gameplay_Actions_EventArgsGetVector3Formatter : MemoryPackFormatter<EventArgsGetVector3>

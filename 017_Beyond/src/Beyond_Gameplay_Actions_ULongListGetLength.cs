@@ -2,7 +2,7 @@ using Beyond.Gameplay.Actions;
 using MemoryPack;
 
 /// <summary>
-/// Reads a ULongListGetLength node through the node's own formatter, into the node given.
+/// Reads an ULongListGetLength node through the node's own formatter, into the node given.
 /// </summary>
 public static partial class Beyond_Gameplay_Actions_ULongListGetLength
 {

@@ -10,7 +10,7 @@ public partial class Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack
     static partial void RegistInit();
 
     /// <summary>
-    /// Reads a UnnoticeableTeleport: after the object header, the offset, then the rotation offset,
+    /// Reads an UnnoticeableTeleport: after the object header, the offset, then the rotation offset,
     /// each through the wrapper's setter that puts it on the action; a null header gives null.
     /// </summary>
     public partial class Beyond_Gameplay_Actions_UnnoticeableTeleportFormatter

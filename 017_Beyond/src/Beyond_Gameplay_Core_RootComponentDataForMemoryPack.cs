@@ -53,4 +53,26 @@ public abstract class Beyond_Gameplay_Core_RootComponentDataForMemoryPack : Beyo
     public new static void RegisterFormatter()
     {
     }
+
+    /// <summary>
+    /// Reads a RootComponentData: null, or the object header and then its fields in name order
+    /// (modelParts, mountPointData, needToSnapMountPoints, snapMountPointToSurface, subGameObjects).
+    /// </summary>
+    public class Beyond_Gameplay_Core_RootComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.RootComponentData>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.RootComponentData value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.Core.RootComponentData();
+            reader.ReadValue(ref value.modelParts);
+            reader.ReadValue(ref value.mountPointData);
+            reader.ReadValue(ref value.needToSnapMountPoints);
+            reader.ReadValue(ref value.snapMountPointToSurface);
+            reader.ReadValue(ref value.subGameObjects);
+        }
+    }
 }

@@ -60,4 +60,22 @@ public class Beyond_Gameplay_InventoryItemBundleForMemoryPack : IMemoryPackDeSer
     {
         MemoryPackDeSerialize.Deserialize_Generated_Impl(ref reader, ref value);
     }
+
+    /// <summary>Reads an InventoryItemBundle through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_InventoryItemBundleFormatter : MemoryPackFormatter<global::Beyond.Gameplay.InventoryItemBundle>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.InventoryItemBundle value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_InventoryItemBundleForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.InventoryItemBundle());
+            Beyond_Gameplay_InventoryItemBundleForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

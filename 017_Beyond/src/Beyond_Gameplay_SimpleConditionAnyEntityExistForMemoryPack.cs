@@ -69,4 +69,22 @@ public class Beyond_Gameplay_SimpleConditionAnyEntityExistForMemoryPack : Beyond
             Beyond_Gameplay_SimpleConditionAnyEntityExistForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionAnyEntityExist through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionAnyEntityExistFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionAnyEntityExist>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionAnyEntityExist value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionAnyEntityExistForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionAnyEntityExist());
+            Beyond_Gameplay_SimpleConditionAnyEntityExistForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

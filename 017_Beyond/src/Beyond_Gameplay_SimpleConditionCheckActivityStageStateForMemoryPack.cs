@@ -81,4 +81,22 @@ public class Beyond_Gameplay_SimpleConditionCheckActivityStageStateForMemoryPack
             Beyond_Gameplay_SimpleConditionCheckActivityStageStateForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionCheckActivityStageState through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionCheckActivityStageStateFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionCheckActivityStageState>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionCheckActivityStageState value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionCheckActivityStageStateForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionCheckActivityStageState());
+            Beyond_Gameplay_SimpleConditionCheckActivityStageStateForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -77,4 +77,22 @@ public class Beyond_Gameplay_SimpleConditionCheckActivityStatusForMemoryPack : B
             Beyond_Gameplay_SimpleConditionCheckActivityStatusForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionCheckActivityStatus through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionCheckActivityStatusFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionCheckActivityStatus>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionCheckActivityStatus value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionCheckActivityStatusForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionCheckActivityStatus());
+            Beyond_Gameplay_SimpleConditionCheckActivityStatusForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionCommonShopActivatedForMemoryPack : B
             Beyond_Gameplay_SimpleConditionCommonShopActivatedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionCommonShopActivated through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionCommonShopActivatedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionCommonShopActivated>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionCommonShopActivated value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionCommonShopActivatedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionCommonShopActivated());
+            Beyond_Gameplay_SimpleConditionCommonShopActivatedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

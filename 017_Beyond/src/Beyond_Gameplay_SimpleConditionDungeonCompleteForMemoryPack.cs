@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionDungeonCompleteForMemoryPack : Beyon
             Beyond_Gameplay_SimpleConditionDungeonCompleteForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionDungeonComplete through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionDungeonCompleteFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionDungeonComplete>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionDungeonComplete value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionDungeonCompleteForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionDungeonComplete());
+            Beyond_Gameplay_SimpleConditionDungeonCompleteForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

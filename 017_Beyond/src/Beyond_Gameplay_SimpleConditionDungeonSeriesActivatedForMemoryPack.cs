@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionDungeonSeriesActivatedForMemoryPack 
             Beyond_Gameplay_SimpleConditionDungeonSeriesActivatedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionDungeonSeriesActivated through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionDungeonSeriesActivatedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionDungeonSeriesActivated>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionDungeonSeriesActivated value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionDungeonSeriesActivatedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionDungeonSeriesActivated());
+            Beyond_Gameplay_SimpleConditionDungeonSeriesActivatedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionDungeonUnlockForMemoryPack : Beyond_
             Beyond_Gameplay_SimpleConditionDungeonUnlockForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionDungeonUnlock through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionDungeonUnlockFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionDungeonUnlock>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionDungeonUnlock value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionDungeonUnlockForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionDungeonUnlock());
+            Beyond_Gameplay_SimpleConditionDungeonUnlockForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

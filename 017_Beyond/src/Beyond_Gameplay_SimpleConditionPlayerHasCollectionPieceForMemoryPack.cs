@@ -69,4 +69,22 @@ public class Beyond_Gameplay_SimpleConditionPlayerHasCollectionPieceForMemoryPac
             Beyond_Gameplay_SimpleConditionPlayerHasCollectionPieceForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionPlayerHasCollectionPiece through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionPlayerHasCollectionPieceFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionPlayerHasCollectionPiece>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerHasCollectionPiece value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionPlayerHasCollectionPieceForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionPlayerHasCollectionPiece());
+            Beyond_Gameplay_SimpleConditionPlayerHasCollectionPieceForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

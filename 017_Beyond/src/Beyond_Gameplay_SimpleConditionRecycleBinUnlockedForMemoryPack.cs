@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionRecycleBinUnlockedForMemoryPack : Be
             Beyond_Gameplay_SimpleConditionRecycleBinUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionRecycleBinUnlocked through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionRecycleBinUnlockedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionRecycleBinUnlocked>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionRecycleBinUnlocked value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionRecycleBinUnlockedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionRecycleBinUnlocked());
+            Beyond_Gameplay_SimpleConditionRecycleBinUnlockedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

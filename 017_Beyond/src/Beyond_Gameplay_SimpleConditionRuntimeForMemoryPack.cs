@@ -105,4 +105,24 @@ public abstract class Beyond_Gameplay_SimpleConditionRuntimeForMemoryPack : Beyo
         }
         m_pendingMembers = 0;
     }
+
+    /// <summary>
+    /// Reads a SimpleConditionRuntime: null, or the object header and then its fields in name order
+    /// (mapId).
+    /// The type is abstract, so the record is read into the object it is given.
+    /// </summary>
+    public class Beyond_Gameplay_SimpleConditionRuntimeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionRuntime>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionRuntime value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            if (value == null)
+                MemoryPackSerializationException.ThrowDeserializeObjectIsNull(typeof(global::Beyond.Gameplay.SimpleConditionRuntime).Name);
+            reader.ReadValue(ref value.mapId);
+        }
+    }
 }

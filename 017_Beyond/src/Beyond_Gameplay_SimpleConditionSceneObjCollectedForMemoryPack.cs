@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionSceneObjCollectedForMemoryPack : Bey
             Beyond_Gameplay_SimpleConditionSceneObjCollectedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionSceneObjCollected through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionSceneObjCollectedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionSceneObjCollected>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionSceneObjCollected value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionSceneObjCollectedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionSceneObjCollected());
+            Beyond_Gameplay_SimpleConditionSceneObjCollectedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

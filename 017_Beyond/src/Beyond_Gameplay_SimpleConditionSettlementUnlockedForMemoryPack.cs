@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionSettlementUnlockedForMemoryPack : Be
             Beyond_Gameplay_SimpleConditionSettlementUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionSettlementUnlocked through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionSettlementUnlockedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionSettlementUnlocked>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionSettlementUnlocked value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionSettlementUnlockedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionSettlementUnlocked());
+            Beyond_Gameplay_SimpleConditionSettlementUnlockedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionSpaceshipRoomBuildForMemoryPack : Be
             Beyond_Gameplay_SimpleConditionSpaceshipRoomBuildForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionSpaceshipRoomBuild through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionSpaceshipRoomBuildFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionSpaceshipRoomBuild>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionSpaceshipRoomBuild value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionSpaceshipRoomBuildForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionSpaceshipRoomBuild());
+            Beyond_Gameplay_SimpleConditionSpaceshipRoomBuildForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionSubGameUnlockedForMemoryPack : Beyon
             Beyond_Gameplay_SimpleConditionSubGameUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionSubGameUnlocked through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionSubGameUnlockedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionSubGameUnlocked>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionSubGameUnlocked value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionSubGameUnlockedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionSubGameUnlocked());
+            Beyond_Gameplay_SimpleConditionSubGameUnlockedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -62,4 +62,22 @@ public class Beyond_Gameplay_SimpleConditionSystemInteractiveInstUnlockedForMemo
             Beyond_Gameplay_SimpleConditionSystemInteractiveInstUnlockedForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
+
+    /// <summary>Reads a SimpleConditionSystemInteractiveInstUnlocked through this wrapper: null, or the wrapper's record read into the given or a new one.</summary>
+    public class Beyond_Gameplay_SimpleConditionSystemInteractiveInstUnlockedFormatter : MemoryPackFormatter<global::Beyond.Gameplay.SimpleConditionSystemInteractiveInstUnlocked>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionSystemInteractiveInstUnlocked value)
+        {
+            if (reader.PeekIsNull())
+            {
+                reader.Advance(1);
+                value = null;
+                return;
+            }
+            var wrapper = new Beyond_Gameplay_SimpleConditionSystemInteractiveInstUnlockedForMemoryPack();
+            wrapper.InitInstance(value ?? new global::Beyond.Gameplay.SimpleConditionSystemInteractiveInstUnlocked());
+            Beyond_Gameplay_SimpleConditionSystemInteractiveInstUnlockedForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper.GetValue();
+        }
+    }
 }

@@ -53,4 +53,24 @@ public abstract class Beyond_Gameplay_View_ComplexAnimatorComponentDataForMemory
     public new static void RegisterFormatter()
     {
     }
+
+    /// <summary>
+    /// Reads a ComplexAnimatorComponentData: null, or the object header and then its fields in name order
+    /// (_animCfgPath, _controllerPathWithSuffix, _optControllerPathWithSuffix).
+    /// </summary>
+    public class Beyond_Gameplay_View_ComplexAnimatorComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.View.ComplexAnimatorComponentData>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.View.ComplexAnimatorComponentData value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.View.ComplexAnimatorComponentData();
+            reader.ReadValue(ref value._animCfgPath);
+            reader.ReadValue(ref value._controllerPathWithSuffix);
+            reader.ReadValue(ref value._optControllerPathWithSuffix);
+        }
+    }
 }

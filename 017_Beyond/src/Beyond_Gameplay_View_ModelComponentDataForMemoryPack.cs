@@ -53,4 +53,23 @@ public abstract class Beyond_Gameplay_View_ModelComponentDataForMemoryPack : Bey
     public new static void RegisterFormatter()
     {
     }
+
+    /// <summary>
+    /// Reads a ModelComponentData: null, or the object header and then its fields in name order
+    /// (modelId, modelScale).
+    /// </summary>
+    public class Beyond_Gameplay_View_ModelComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.View.ModelComponentData>
+    {
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.View.ModelComponentData value)
+        {
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new global::Beyond.Gameplay.View.ModelComponentData();
+            reader.ReadValue(ref value.modelId);
+            reader.ReadValue(ref value.modelScale);
+        }
+    }
 }

@@ -1,0 +1,17 @@
+using MemoryPack;
+
+/// <summary>
+/// Reads a StateTransitionComponentData: null, or the object header of a record that holds no field of its own.
+/// </summary>
+public class Beyond_Gameplay_Core_StateTransitionComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.StateTransitionComponentData>
+{
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.StateTransitionComponentData value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new global::Beyond.Gameplay.Core.StateTransitionComponentData();
+    }
+}

@@ -1,0 +1,17 @@
+using MemoryPack;
+
+/// <summary>
+/// Reads a CinematicAnimationComponentData: null, or the object header of a record that holds no field of its own.
+/// </summary>
+public class Beyond_Gameplay_View_CinematicAnimationComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.View.CinematicAnimationComponentData>
+{
+    public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.View.CinematicAnimationComponentData value)
+    {
+        if (!reader.TryReadObjectHeader(out var count))
+        {
+            value = null;
+            return;
+        }
+        value ??= new global::Beyond.Gameplay.View.CinematicAnimationComponentData();
+    }
+}
