@@ -19,6 +19,8 @@ namespace Beyond.Gameplay
     {
         [SerializeField] public Param<EntityPtr> _entity;
         [SerializeField] public Param<string> _mapId;
+        /// <summary>The param its MemoryPack reader keeps when a param of it is bound (see that reader).</summary>
+        public IParam FuncGraphValue;
 
         public override ConditionType conditionType => ConditionType.CheckInteractiveDestroyed;
 

@@ -18,6 +18,9 @@ namespace Beyond.Gameplay
         [SerializeField] public Param<string> sceneName;
         [SerializeField] public Param<EntityPtr> objId;
         
+        /// <summary>The param its MemoryPack reader keeps when a param of it is bound (see that reader).</summary>
+        public IParam FuncGraphValue;
+
         private ListenerHandle m_eventHandle;
         private ulong m_intLogicIdGlobal;
         public override ConditionType conditionType => ConditionType.CheckInteractiveIsActivated;
@@ -41,7 +44,7 @@ namespace Beyond.Gameplay
         private void _Bind()
         {
             //监听任务目标可交互类物品状态变化、不同场景spawned节点
-            var intLogicId = StateSystem.GetSpawnedInteractiveId(sceneName.value, int.Parse(objId.value.entityLogicalId.value));
+            var intLogicId = StateSystem.GetSpawnedInteractiveId(sceneName.value, objId.value.logicId);
             // Kept so the callback can drop updates for other interactives.
             m_intLogicIdGlobal = intLogicId;
             m_eventHandle = GameEvent.interactive_spawned_update.Listen(_OnInteractiveActivated, intLogicId);

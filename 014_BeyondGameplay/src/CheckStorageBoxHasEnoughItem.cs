@@ -36,7 +36,7 @@ namespace Beyond.Gameplay
 			}
 			// The old value must be read before it is overwritten, so the notifier can tell
 			// whether progress actually changed.
-			protected set
+			set
 			{
 				int num = this.m_progress;
 				this.m_progress = value;

@@ -90,6 +90,15 @@ namespace Beyond.Gameplay
         protected GameConditionServerCareScope()
         {
         }
+        /// <summary>
+        /// The condition as its own proxy, and the proxy call that the obfuscator's junk method dkd
+        /// (CheckStorageBoxHasEnoughItem) makes through it; no file says more of either, and nothing
+        /// runs through them.
+        /// </summary>
+        protected GameConditionServerCareScope proxy => this;
+        public void CLLFIHJPABP()
+        {
+        }
     }
 
     [Serializable]

@@ -7,6 +7,16 @@ namespace Beyond.Gameplay
 	{
 		public static readonly Dictionary<ulong, int> charTable = new Dictionary<ulong, int>();
 
+		/// <summary>
+		/// The id under which the interactive of scene sceneName with level logic id logicId is spawned (the key of
+		/// GameEvent.interactive_spawned_update): its logic id, as InteractiveManager makes each interactive with the
+		/// id the level data names it by.
+		/// </summary>
+		public static ulong GetSpawnedInteractiveId(string sceneName, ulong logicId)
+		{
+			return logicId;
+		}
+
 		/// <summary>The highest level in the character table, 0 while it is empty.</summary>
 		public static int GetMaximalLevelInCharTable()
 		{

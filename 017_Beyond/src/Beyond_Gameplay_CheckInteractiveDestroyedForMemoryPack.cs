@@ -31,13 +31,13 @@ public partial class Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack : Be
 			if (value.Local)
 			{
 				instance.FuncGraphValue = null;
-				instance.entity = value.StaticValue;
+				instance._entity = value.StaticValue;
 				return;
 			}
 			// A graph-driven param is copied into FuncGraphValue and the entity field is nulled,
 			// so only one source is live.
 			instance.FuncGraphValue = new Param<EntityPtr>(value);
-			instance.entity = null;
+			instance._entity = null;
 		}
 	}
 
@@ -54,12 +54,12 @@ public partial class Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack : Be
 			if (value.Local)
 			{
 				instance.FuncGraphValue = null;
-				instance.mapId = value.StaticValue;
+				instance._mapId = value.StaticValue;
 				return;
 			}
 			instance.FuncGraphValue = new Param<string>(value);
 			// A null map id means the id comes from the graph.
-			instance.mapId = null;
+			instance._mapId = null;
 		}
 	}
 
