@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
     public partial class EffectLineCenterAction : EffectAction
     {
         [Serializable]
-        public class Data : EffectActionData
+        public partial class Data : EffectActionData
         {
             public override Type actionType => typeof(EffectLineCenterAction);
             

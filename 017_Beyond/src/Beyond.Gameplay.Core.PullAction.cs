@@ -54,23 +54,23 @@ public class Beyond_Gameplay_Core_PullAction_DataForMemoryPack : Beyond_Gameplay
     /// These properties have setters only. Each value goes straight onto the wrapped Data, so the
     /// wrapper keeps no state of its own.
     /// </summary>
-    public bool __attenuationBySuperArmor__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__attenuationBySuperArmor__ = value; }
-    public System.Collections.Generic.List<global::Beyond.Gameplay.Core.PullComponent.PullAttenuationValueConfig> __attenuationValues__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__attenuationValues__ = value; }
+    public bool __attenuationBySuperArmor__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.attenuationBySuperArmor = value; }
+    public System.Collections.Generic.List<global::Beyond.Gameplay.Core.PullComponent.PullAttenuationValueConfig> __attenuationValues__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.attenuationValues = value; }
     /// <summary>
     /// TargetSettings is a nested settings object, and the attribute marks it as allowed for
     /// serialization like the attributed members below.
     /// </summary>
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __destination__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__destination__ = value; }
-    public bool __finishPullByAction__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__finishPullByAction__ = value; }
-    public bool __isInfinity__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__isInfinity__ = value; }
-    public float __pullDuration__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pullDuration__ = value; }
-    public float __pullSpeed__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pullSpeed__ = value; }
-    public Beyond.Gameplay.Core.PullAction.PullTargetType __pullTargetType__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__pullTargetType__ = value; }
-    public float __stopTolerance__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__stopTolerance__ = value; }
+    public Beyond.Gameplay.Core.TargetSettings __destination__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.destination = value; }
+    public bool __finishPullByAction__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.finishPullByAction = value; }
+    public bool __isInfinity__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.isInfinity = value; }
+    public float __pullDuration__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pullDuration = value; }
+    public float __pullSpeed__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pullSpeed = value; }
+    public Beyond.Gameplay.Core.PullAction.PullTargetType __pullTargetType__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.pullTargetType = value; }
+    public float __stopTolerance__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.stopTolerance = value; }
     [MemoryPackAllowSerialize]
-    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__targetSettings__ = value; }
-    public bool __unmovable__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.__unmovable__ = value; }
+    public Beyond.Gameplay.Core.TargetSettings __targetSettings__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.targetSettings = value; }
+    public bool __unmovable__ {[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)] set => __instance.unmovable = value; }
     public static bool EmptyInit() { return default; }
     public static void RegisterFormat() {}
     public static bool Init()

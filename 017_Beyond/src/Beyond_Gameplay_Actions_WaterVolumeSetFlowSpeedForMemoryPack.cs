@@ -31,19 +31,19 @@ public partial class Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPac
     /// </summary>
     [MemoryPackAllowSerialize]
     public Param<float> ___speed__ {
-        set => __instance.speed = value;
+        set => __instance._speed = value;
     }
     [MemoryPackAllowSerialize]
     public Param<WaterVolumePtr> ___target__ {
-        set => __instance.target = value;
+        set => __instance._target = value;
     }
     [MemoryPackAllowSerialize]
     public Param<float> ___tweenDuration__ {
-        set => __instance.tweenDuration = value;
+        set => __instance._tweenDuration = value;
     }
     [MemoryPackAllowSerialize]
     public Param<bool> ___useTween__ {
-        set => __instance.useTween = value;
+        set => __instance._useTween = value;
     }
 
     static Beyond_Gameplay_Actions_WaterVolumeSetFlowSpeedForMemoryPack()

@@ -2,7 +2,7 @@ using System;
 using MemoryPack;
 using MemoryPack.Internal;
 using Beyond.MemoryPack;
-using Beyond.Gameplay.Core.CameraImpulseAction;
+using static Beyond.Gameplay.Core.CameraImpulseAction;
 using UnityEngine;
 using Cinemachine;
 

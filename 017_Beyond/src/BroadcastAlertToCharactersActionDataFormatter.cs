@@ -1,4 +1,4 @@
-using Beyond.Gameplay.Core.BroadcastAlertToCharactersAction;
+using static Beyond.Gameplay.Core.BroadcastAlertToCharactersAction;
 using MemoryPack;
 using MemoryPack.Internal;
 
@@ -112,7 +112,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         {
             // The target field's name differs from the property's name, so matching them by name
             // alone does not hold.
-            this.__instance.___alertData____ = value;
+            this.__instance.alertData = value;
         }
     }
 
@@ -127,7 +127,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF130", Offset = "0x8CBDB30", VA = "0x8CBF130")]
         set
         {
-            this.__instance.__alertOrigin__ = value;
+            this.__instance.alertOrigin = value;
         }
     }
 
@@ -138,7 +138,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF160", Offset = "0x8CBDB60", VA = "0x8CBF160")]
         set
         {
-            this.__instance.__broadcastTarget__ = value;
+            this.__instance.broadcastTarget = value;
         }
     }
 
@@ -152,7 +152,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF190", Offset = "0x8CBDB90", VA = "0x8CBF190")]
         set
         {
-            this.__instance.__contextKey__ = value;
+            this.__instance.contextKey = value;
         }
     }
 
@@ -163,7 +163,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF200", Offset = "0x8CBDC00", VA = "0x8CBF200")]
         set
         {
-            this.__instance.__dirType__ = value;
+            this.__instance.dirType = value;
         }
     }
 
@@ -177,7 +177,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF230", Offset = "0x8CBDC30", VA = "0x8CBF230")]
         set
         {
-            this.__instance.__offsetAngle__ = value;
+            this.__instance.offsetAngle = value;
         }
     }
     /// <summary>
@@ -192,7 +192,7 @@ public class Beyond_Gameplay_Core_BroadcastAlertToCharactersAction_BroadcastAler
         [global::Il2CppInspector.DLL.AddressAttribute(RVA = "0x8CBF260", Offset = "0x8CBDC60", VA = "0x8CBF260")]
         set
         {
-            this.__instance.___targetSettings____ = value;
+            this.__instance.targetSettings = value;
         }
     }
 

@@ -8,9 +8,9 @@ using System.Runtime.CompilerServices;
 /// Adapter that lets stored values be written straight into a wrapped EffectLineCenterAction.Data;
 /// it holds no state of its own apart from that reference.
 /// </summary>
-public class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack: Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack>, IMemoryPackFormatterRegister
+public partial class Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack: Beyond_Gameplay_Core_EffectAction_EffectActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_EffectLineCenterAction_DataForMemoryPack>, IMemoryPackFormatterRegister
 {
-    public class Beyond_Gameplay_EffectLineCenterAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.EffectLineCenterAction.Data>
+    public partial class Beyond_Gameplay_EffectLineCenterAction_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.EffectLineCenterAction.Data>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.EffectLineCenterAction.Data value)
         {

@@ -14,6 +14,8 @@ namespace Beyond.Gameplay.Actions
 
         public Param<List<T>> list { get => _list; set => _list = value; }
 
+        public Param<List<T>> m_list { get => _list; set => _list = value; }
+
         public Param<List<T>> ___list__ { get => _list; set => _list = value; }
 
         public Param<T> ___value__ { get => _value; set => _value = value; }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using MemoryPack;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -9,5 +11,13 @@ namespace Beyond.Gameplay.Actions
     [Serializable]
     public class ListContainsFloat : ListContains<float>
     {
+        /// <summary>
+        /// Reads the list that the 017 wrapper's stream holds after the single value, as a plain
+        /// list, into the list parameter.
+        /// </summary>
+        public void ReadListFloat(ref MemoryPackReader reader)
+        {
+            _list = reader.ReadValue<List<float>>();
+        }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using MemoryPack;
 
 namespace Beyond.Gameplay.Actions
 {
@@ -9,5 +11,13 @@ namespace Beyond.Gameplay.Actions
     [Serializable]
     public class ListContainsUInt : ListContains<uint>
     {
+        /// <summary>
+        /// Reads the list that the 017 wrapper's stream holds after the single value, as a plain
+        /// list, into the list parameter.
+        /// </summary>
+        public void ReadListUInt(ref MemoryPackReader reader)
+        {
+            _list = reader.ReadValue<List<uint>>();
+        }
     }
 }

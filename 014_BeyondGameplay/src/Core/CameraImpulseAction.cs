@@ -14,10 +14,10 @@ using UnityEngine;
 /// Camera shake action. Execute reports failure, and Release destroys every recorded impulse before
 /// finishing.
 /// </summary>
-public class CameraImpulseAction : AbilityAction<CameraImpulseAction.CameraImpulseActionData>
+public partial class CameraImpulseAction : AbilityAction<CameraImpulseAction.CameraImpulseActionData>
 {
     [Serializable]
-    public class ImpulseDefinitionData
+    public partial class ImpulseDefinitionData
     {
         [HideInInspector]
         public bool cameraShake2D = false;                      //记录震屏是否需要有方向--实际震屏的类型
