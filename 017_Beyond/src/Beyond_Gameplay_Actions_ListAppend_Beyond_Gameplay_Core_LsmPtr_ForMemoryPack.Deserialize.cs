@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using MemoryPack;
+using MemoryPack.Internal;
+
+public abstract partial class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack
+{
+    /// <summary>
+    /// The base step of its case wrappers' Deserialize: reads the object header (a null object
+    /// leaves value null) and the listA and listB members this base declares, makes the wrapper
+    /// when none is given, and puts the lists on the node it holds, if it holds one yet.
+    /// </summary>
+    [Preserve]
+    public static void Deserialize<TWrapper>(ref MemoryPackReader reader, scoped ref TWrapper value) where TWrapper : Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack, new()
+    {
+        if (!reader.TryReadObjectHeader(out byte count))
+        {
+            value = null;
+            return;
+        }
+        var listA = count > 0 ? reader.ReadValue<Beyond.Gameplay.Actions.Param<List<Beyond.Gameplay.Core.LsmPtr>>>() : null;
+        var listB = count > 1 ? reader.ReadValue<Beyond.Gameplay.Actions.Param<List<Beyond.Gameplay.Core.LsmPtr>>>() : null;
+        value ??= new TWrapper();
+        if (value.GetValue() == null)
+            return;
+        value.___listA__ = listA;
+        value.___listB__ = listB;
+    }
+}
