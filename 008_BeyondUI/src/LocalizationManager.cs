@@ -7,5 +7,8 @@ namespace Beyond.UI
 
         /// <summary>The text of the key; a key with no text gives the key itself.</summary>
         public string GetText(string key) => Beyond.Localization.GetLang(key);
+
+        /// <summary>The text of the key, as <see cref="GetText"/>.</summary>
+        public static string GetStringLoc(string key) => instance.GetText(key);
     }
 }

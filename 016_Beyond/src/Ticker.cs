@@ -41,7 +41,9 @@ namespace Beyond
         Invalid = None,
         /// <summary>The names QuadrupedIKRigging gives the fixed and the frame tick.</summary>
         FixedTick = Fixed,
-        Tick = Frame
+        Tick = Frame,
+        /// <summary>The name FactorySocialBuildingCircleEffectCtrl gives the tick it keeps for its whole life: the frame tick.</summary>
+        Life = Frame
     }
 
 	/// <summary>

@@ -155,7 +155,7 @@ namespace Beyond.Gameplay.Factory
         private void _UpdateSocialUINode()
         {
             var uid = logicEntity.GetUID();
-            nodeId = uid;
+            nodeId = (uint)uid;
             SetSignText();
             // The rented node is stored in the shared buffer under the entity UID, replacing any
             // earlier entry for it.
@@ -175,13 +175,13 @@ namespace Beyond.Gameplay.Factory
             m_socialState = socialState;
             
             // The alert shows only while Selected and is set even when the effect is inactive.
-            AlertMono.SetAlertState(worldUINodeTf, socialState == SocialBuildingStates.Selected);
+            AlertMono.SetAlertState(worldUINodeTf, socialState == SocialBuildingStates.Activated);
             
             // While inactive only the stored state and alert change; no animation or sound plays.
             if (!m_isActive)
                 return;
 
-            if (m_socialState == SocialBuildingStates.Selected)
+            if (m_socialState == SocialBuildingStates.Activated)
             {
                 // Coming out of Locked plays the transition sound and animation; otherwise the
                 // state animation restarts from the start of layer 0.
@@ -234,7 +234,7 @@ namespace Beyond.Gameplay.Factory
         {
             // Several buildings share the event, so only the one for this transform's instance ID
             // is handled.
-            if (d.arg1 == UETransform.GetInstanceID())
+            if (d.value0 == UETransform.GetInstanceID())
                 _UpdateBuildingSocialState(false);
         }
 
@@ -247,7 +247,7 @@ namespace Beyond.Gameplay.Factory
                 case SocialBuildingStates.Disable:
                     AudioTools.PlayMonoEffect(M_ACTIVE2_UNLOCK_SOUND_EFFECT_ID, UETransform);
                     break;
-                case SocialBuildingStates.Unlocked or SocialBuildingStates.Selected when
+                case SocialBuildingStates.Unlocked or SocialBuildingStates.Activated when
                     lastState == SocialBuildingStates.Locked:
                     AudioTools.PlayMonoEffect(M_DISABLE2_UNLOCK_SOUND_EFFECT_ID, UETransform);
                     break;
