@@ -10,5 +10,9 @@ namespace Unity.Mathematics
         public int y;
         public int z;
         public int3(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
+        public static bool operator ==(int3 a, int3 b) => a.x == b.x && a.y == b.y && a.z == b.z;
+        public static bool operator !=(int3 a, int3 b) => !(a == b);
+        public override bool Equals(object o) => o is int3 b && this == b;
+        public override int GetHashCode() => (x * 397 ^ y) * 397 ^ z;
     }
 }

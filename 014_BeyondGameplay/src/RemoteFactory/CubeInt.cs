@@ -23,5 +23,13 @@ namespace Beyond.Gameplay.RemoteFactory
         public override bool Equals(object obj) => obj is CubeInt other && Equals(other);
 
         public override int GetHashCode() => HashCode.Combine(min, max);
+
+        /// <summary>The box both boxes cover: the larger min corner and the smaller max corner (empty when min passes max).</summary>
+        public CubeInt Intersection(CubeInt other) => new CubeInt(
+            new CubeIntNode3D(global::System.Math.Max(min.x, other.min.x), global::System.Math.Max(min.y, other.min.y), global::System.Math.Max(min.z, other.min.z)),
+            new CubeIntNode3D(global::System.Math.Min(max.x, other.max.x), global::System.Math.Min(max.y, other.max.y), global::System.Math.Min(max.z, other.max.z)));
+
+        /// <summary>The box's extent from min to max corner multiplied out; a flat or empty box has none.</summary>
+        public long volume => (long)global::System.Math.Max(0, max.x - min.x) * global::System.Math.Max(0, max.y - min.y) * global::System.Math.Max(0, max.z - min.z);
     }
 }

@@ -313,6 +313,9 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             get;
         }
+
+        /// <summary>The boxes that hide the zone's crops; none unless the data gives them.</summary>
+        CubeInt[] occlusionRange => System.Array.Empty<CubeInt>();
     }
 
     public interface ICoreZoneState

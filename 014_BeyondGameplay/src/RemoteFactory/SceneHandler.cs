@@ -49,7 +49,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 {
                     if (!snode.ItemIdHasMining())
                         return true; // 继续遍历
-                    if (data.minePos.ToInt3() == snode.GetItemDataFromCache().pos)
+                    if (data.gridPosition.ToInt3() == snode.GetItemDataFromCache().pos)
                     {
                         m_miningNode = snode;
                         return false;
