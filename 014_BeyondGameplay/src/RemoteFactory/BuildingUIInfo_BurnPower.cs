@@ -20,10 +20,10 @@ namespace Beyond.Gameplay.RemoteFactory
 
         /// <summary>当前燃烧的物品ID</summary>
         public string burningItemId =>
-            burnPower?.burning?.entity?.templateId;
+            burnPower?.burningItemId;
 
         /// <summary>当前燃烧进度</summary>
-        public long currentProgress => burnPower?.progress ?? 0;
+        public long currentProgress => burnPower?.currentLeastProgress ?? 0;
 
         private void _BurnPowerProgressPredict(long targetTms)
         {

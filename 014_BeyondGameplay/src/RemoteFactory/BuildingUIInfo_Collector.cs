@@ -34,7 +34,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 : null;
 
         /// <summary>当前采集进度</summary>
-        public long currentProgress => collector?.progress ?? 0;
+        public long currentProgress => collector?.currentProgress ?? 0;
 
         /// <summary>采集总量</summary>
         public long totalProgress
@@ -122,7 +122,7 @@ namespace Beyond.Gameplay.RemoteFactory
                     case ERemoteOresType.Liquid:
                         return new LangKey { key = protoData.res };
                     default:
-                        return null;
+                        return default;
                 }
             }
         }

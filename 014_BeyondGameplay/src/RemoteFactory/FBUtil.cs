@@ -281,6 +281,21 @@ public static class FBUtil
         
         public Cache() { }
 
+        /// <summary>The cache's output slots and the slot in use (a building panel writes and reads them).</summary>
+        public FBItemSlot[] output;
+
+        public FBItemSlot curSlot;
+
+        /// <summary>A hash of the cached items and counts, for telling whether the content changed.</summary>
+        public long ContentHash()
+        {
+            long hash = 17;
+            if (items != null)
+                foreach (var pair in items)
+                    hash += (pair.Key?.GetHashCode() ?? 0) * 31L + pair.Value;
+            return hash;
+        }
+
         /// <summary>
         /// Reads the stored count for an item id from the items map.
         /// </summary>
@@ -354,6 +369,12 @@ public static class FBUtil
         public long progressIncreasePerMS;
         
         public Collector() { }
+
+        /// <summary>The collector's output slots.</summary>
+        public FBItemSlot[] output;
+
+        /// <summary>The executor's control flags (EExecutorControlStatus).</summary>
+        public long ControlStatus;
     }
 
     public class BurnPower : CompBase

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-    public class BuildingUIInfo : NodeUIInfo
+    public partial class BuildingUIInfo : NodeUIInfo
     {
         public IBuildingData buildingData => m_buildingData;
         public string buildingId => puId;
