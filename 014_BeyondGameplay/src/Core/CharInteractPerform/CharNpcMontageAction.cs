@@ -9,15 +9,15 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
 	public class CharNpcMontageAction : EntityActionAutoStopBase
 	{
 		private CharNpcMontageActionData m_data;
-		private Dictionary<string, GameplayTag> template2Tag => handle.neInteractPerformExData.Resource.Template2Tag;
+		private Dictionary<string, GameplayTag> template2Tag => charNpcMontageActData.template2Tag;
 		/// <summary>
 		/// Falls back to a 0.2 second blend-in when the data leaves BlendInTime unset.
 		/// </summary>
-		private float blendInTime => actionData.BlendInTime ?? 0.2f;
-		private bool overrideBlendOut => actionData.overrideBlendOut;
-		private bool useTemplateSeparateTag => actionData.useTemplateSeparateTag;
-		public bool? autoBlendOut => actionData.autoBlendOut;
-		public AlphaBlend blendOut => actionData.blendOut;
+		private float blendInTime => charNpcMontageActData?.blendInTime ?? 0.2f;
+		private bool overrideBlendOut => charNpcMontageActData.overrideBlendOut;
+		private bool useTemplateSeparateTag => charNpcMontageActData.useTemplateSeparateTag;
+		public bool? autoBlendOut => charNpcMontageActData?.autoBlendOut;
+		public AlphaBlend blendOut => charNpcMontageActData.blendOut;
 		private CharNpcMontageActionData charNpcMontageActData => actionData as CharNpcMontageActionData;
 
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
 						}
 					}
 				}
-				return charNpcMontageActData.goalTag;
+				return charNpcMontageActData.tag;
 			}
 		}
 

@@ -37,6 +37,13 @@ namespace Beyond.Gameplay.Core.CharInteractPerform
         /// </summary>
         public Beyond.Gameplay.View.Animation.AlphaBlend blendOut;
 
+        /// <summary>
+        /// The note the data was written with; its templateName picks the tag in template2Tag.
+        /// </summary>
+        public MontageNoteData montageNoteData;
+
+        public MontageNoteData GetMontageNoteData() => montageNoteData;
+
         // Properties
         public override Beyond.Gameplay.CharInteractPerformEnums.ActionType actionType
         {
