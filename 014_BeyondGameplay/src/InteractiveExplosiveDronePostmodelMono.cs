@@ -15,4 +15,10 @@ public class InteractiveExplosiveDronePostmodelMono : InteractivePostmodelMonoBa
     [Token(Token = "0x06004EB1")]
     [Address(RVA = "0x31EC750", Offset = "0x31EB150", VA = "0x1831EC750")]
     public InteractiveExplosiveDronePostmodelMono() { }
+
+    /// <summary>The animator of the drone's model (under root when it is set).</summary>
+    public Animator GetModelAnimator() => root != null ? root.GetComponentInChildren<Animator>(true) : GetComponentInChildren<Animator>(true);
+
+    /// <summary>The name of the drone's model object.</summary>
+    public string GetModelName() => root != null ? root.name : name;
 }

@@ -137,7 +137,7 @@ namespace Beyond.Gameplay
         {
             var param = AllocParamBlackboard();
             param.SetBool(runtimeEntity.entityPtr, "DroneCanShow", true);
-            var res = brain?.Send(Event.EventRegisterBackboard, param);
+            var res = brain?.Send(Brain.Event.EventRegisterBackboard, param);
             if (res == null || !(parent is GameClientEntity gameClientEntity))
                 return;
 
@@ -193,7 +193,7 @@ namespace Beyond.Gameplay
             m_startPos = m_originPos;
             m_endPos = eP;
 
-            m_defaultDirection = CurveMovePlatformComponent.ENodeDirection.POSITIVE; // 默认沿正方向移动
+            m_defaultDirection = CurveMovePlatformComponent.ENodeDirection.Next; // 默认沿正方向移动
 
             Debug.Log($"[DX][BIZ63321] _InitializeConfigData executeType = {m_executeType}");
         }
@@ -202,7 +202,7 @@ namespace Beyond.Gameplay
         {
             var param = AllocParamBlackboard();
             param.SetBool(runtimeEntity.entityPtr, "NeedActivateDrone", false);
-            var res = brain?.Send(Event.EventCheckActivateDrone, param);
+            var res = brain?.Send(Brain.Event.EventCheckActivateDrone, param);
             return res?.GetBool() == true;
         }
 
@@ -255,7 +255,7 @@ namespace Beyond.Gameplay
                         continue;
                     
                     param.SetEntityPtr(relation.entityPtr.entityPtr, "finalEnemyTarget");
-                    brain?.Send(Event.EventShootAndFindOtherEnemy, param);
+                    brain?.Send(Brain.Event.EventShootAndFindOtherEnemy, param);
 
                     return;
                 }
@@ -357,7 +357,7 @@ namespace Beyond.Gameplay
             GameLogicWorld.Instance?.GetGameLogic<GameLogicWorld>()?.timerManager?.AddTimerTickSeconds(
                 0.8f, RequestDestroyEntity);
 
-            brain?.Send(Event.EventHasExplode, null);
+            brain?.Send(Brain.Event.EventHasExplode, null);
         }
 
         /// <summary>
@@ -388,11 +388,11 @@ namespace Beyond.Gameplay
                 param.string1 = "effect_effect_lock_on";
                 param.bool1 = false;
                 param.override1 = "skill_bone_chest";
-                param.override2 = Vector3.down * _GetEntityHalfHeight(entity.entityPtr) /
+                param.override2 = Vector3.down * _GetEntityHalfHeight(entity) /
                                   (parent.localScale.x == 0 ? 1.0f : parent.localScale.x);
                 param.pointer = entity;
 
-                GameLogicWorld.Instance?.GetGameLogic<GameLogicWorld>()?.EffectManager?.CreateEffect(
+                GameLogicWorld.Instance.GetGameLogic<GameLogicWorld>().EffectManager.CreateEffect(
                     param, out var rID);
 
                 this.GetRuntimeAndLogicId(out var gameplay, out var logicID);
@@ -407,7 +407,7 @@ namespace Beyond.Gameplay
                 param.runtimeId = rID;
                 param.interactiveLogicID = logicID;
                 param.bool1 = tattooEffect;
-                param.float1 = _GetEntityHalfHeight(entity.entityPtr);
+                param.float1 = _GetEntityHalfHeight(entity);
 
                 GetRuntimeAndLogicId(out var runtimeId, out _);
 
@@ -522,17 +522,17 @@ namespace Beyond.Gameplay
             var param = AllocParamBlackboard();
             param.Ptrs.Add(this.parentPtr);
             param.entityID = this.parentPtr?.entityID ?? -1;
-            brain?.Send(Event.EventRequestDestroyEntity, param);
+            brain?.Send(Brain.Event.EventRequestDestroyEntity, param);
         }
 
         public void ResetDroneWaitAttack()
         {
             var param = AllocParamBlackboard();
             param.SetBool(runtimeEntity.entityPtr, "DroneCanShow", false);
-            brain.Send(Event.EventRegisterBackboard, param);
+            brain.Send(Brain.Event.EventRegisterBackboard, param);
             param = AllocParamBlackboard();
             param.SetBool(runtimeEntity.entityPtr, "NeedActivateDrone", false);
-            brain.Send(Event.EventCheckActivateDrone, param);
+            brain.Send(Brain.Event.EventCheckActivateDrone, param);
         }
 
         private void _DoMoveOnSpline(ParamBlackboard param)
@@ -599,7 +599,7 @@ namespace Beyond.Gameplay
                             _StopCurveMoveLogic(true);
                             var param2 = new ParamBlackboard();
                             param2.SetEntityPtr(entityPtr.entityPtr, "ExplodeFromTestCase");
-                            brain?.Send(Event.EventExplodeFromTestCase, param2);
+                            brain?.Send(Brain.Event.EventExplodeFromTestCase, param2);
                         }
 #endif
                         _PlayDroneAnimation(MOVE);
@@ -633,7 +633,7 @@ namespace Beyond.Gameplay
             var param = AllocParamBlackboard();
             param.Ptrs.Add(this.parentPtr);
             param.entityID = this.parentPtr?.entityID ?? -1;
-            brain?.Send(Event.EventRequestHideEntity, param);
+            brain?.Send(Brain.Event.EventRequestHideEntity, param);
         }
 
         private void _ReqRefreshTime(ulong time)
@@ -641,7 +641,7 @@ namespace Beyond.Gameplay
             var param = AllocParamBlackboard();
             param.Ptrs.Add(parentPtr);
             param.threeCoinNumberSet.Add(time);
-            brain?.Send(Event.EventRequestRefreshTime, param);
+            brain?.Send(Brain.Event.EventRequestRefreshTime, param);
         }
 
         private void _ShowModel(bool show)
@@ -653,7 +653,7 @@ namespace Beyond.Gameplay
         {
             var param = AllocParamBlackboard();
             param.SetBool(runtimeEntity.entityPtr, "EnterNarrativeState", show);
-            this.brain?.Send(Event.EventSetDroneModelVisible, param);
+            this.brain?.Send(Brain.Event.EventSetDroneModelVisible, param);
         }
 
 
@@ -695,7 +695,7 @@ namespace Beyond.Gameplay
             {
                 GameLogicWorld.TryGetEntityFromRepoByPtr(parentPtr?.entityPtr, out var targetEntity);
                 float distance = parentEntity.position.ToVector3(targetEntity).magnitude;
-                brain?.Send(Event.EventDefenceDistanceAdjust, null);
+                brain?.Send(Brain.Event.EventDefenceDistanceAdjust, null);
             }
 
             return false;

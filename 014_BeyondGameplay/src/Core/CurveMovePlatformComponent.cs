@@ -14,7 +14,7 @@ namespace Beyond.Gameplay.Core
     /// </summary>
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x200243D")]
     [StartDependency(typeof(ModelComponent), false)]
-    public class CurveMovePlatformComponent : LogicComponentWithDynamicProperty<CurveMovePlatformComponentData>
+    public partial class CurveMovePlatformComponent : LogicComponentWithDynamicProperty<CurveMovePlatformComponentData>
     {
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x138")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x4009881")]

@@ -113,7 +113,7 @@ namespace Beyond.Gameplay.Core {
 	[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x02002514")]
 	[global::Beyond.Gameplay.Core.StartDependencyAttribute(typeof(global::Beyond.Gameplay.View.ModelComponent), false)]
 	[global::Beyond.Gameplay.Core.StartDependencyAttribute(typeof(global::Beyond.Gameplay.Core.InteractiveLogicController), false)]
-	public class MoveControlLogicComponent : global::Beyond.Gameplay.Core.LogicComponentWithDynamicProperty<global::Beyond.Gameplay.Core.MoveControlLogicComponentData> {
+	public partial class MoveControlLogicComponent : global::Beyond.Gameplay.Core.LogicComponentWithDynamicProperty<global::Beyond.Gameplay.Core.MoveControlLogicComponentData> {
 		[global::System.Serializable]
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x02002516")]
 		public enum EControlEnum {
