@@ -392,8 +392,9 @@ namespace Beyond.Gameplay
                                   (parent.localScale.x == 0 ? 1.0f : parent.localScale.x);
                 param.pointer = entity;
 
-                GameLogicWorld.Instance.GetGameLogic<GameLogicWorld>().EffectManager.CreateEffect(
-                    param, out var rID);
+                ulong rID = 0;
+                GameLogicWorld.Instance?.GetGameLogic<GameLogicWorld>()?.EffectManager?.CreateEffect(
+                    param, out rID);
 
                 this.GetRuntimeAndLogicId(out var gameplay, out var logicID);
 
