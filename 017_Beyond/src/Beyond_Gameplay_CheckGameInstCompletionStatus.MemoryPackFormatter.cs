@@ -26,7 +26,7 @@ public class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack : Beyond
     public void InitInstance(global::Beyond.Gameplay.CheckGameInstCompletionStatus instance)
     {
         this.__realInstance = instance;
-        base.__realInstance = instance;
+        base.InitInstance(instance);
     }
     public global::Beyond.Gameplay.CheckGameInstCompletionStatus GetValue() => __realInstance;
 
@@ -49,7 +49,7 @@ public class Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPack : Beyond
         // Registers the wrapper, base-class and parameter formatters this type reads; without them
         // ReadValue cannot resolve these types.
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckGameInstCompletionStatusForMemoryPackFormatter());
-        MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_GameConditionServerForMemoryPack.Beyond_Gameplay_GameConditionServerForMemoryPackFormatter());
+        Beyond_Gameplay_GameConditionServerForMemoryPack.RegisterFormatter();
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.String>.ParamFormatter());
     }
     [Preserve]

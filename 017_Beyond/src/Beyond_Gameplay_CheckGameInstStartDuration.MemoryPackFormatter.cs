@@ -34,7 +34,7 @@ public class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack : Beyond_Ga
     public void InitInstance(global::Beyond.Gameplay.CheckGameInstStartDuration instance)
     {
         this.__realInstance = instance;
-        base.__realInstance = instance;
+        base.InitInstance(instance);
     }
     public global::Beyond.Gameplay.CheckGameInstStartDuration GetValue() => __realInstance;
 
@@ -57,7 +57,7 @@ public class Beyond_Gameplay_CheckGameInstStartDurationForMemoryPack : Beyond_Ga
         // Every Param type read in Deserialize needs a formatter registered here, including the
         // base condition formatter.
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckGameInstStartDurationForMemoryPackFormatter());
-        MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_GameConditionServerForMemoryPack.Beyond_Gameplay_GameConditionServerForMemoryPackFormatter());
+        Beyond_Gameplay_GameConditionServerForMemoryPack.RegisterFormatter();
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>.ParamFormatter());
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.Int32>.ParamFormatter());
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.String>.ParamFormatter());

@@ -32,7 +32,7 @@ public class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack : Beyond_Gamepl
     public void InitInstance(global::Beyond.Gameplay.CheckInPowerMinerCount instance)
     {
         this.__realInstance = instance;
-        base.__realInstance = instance;
+        base.InitInstance(instance);
     }
     public global::Beyond.Gameplay.CheckInPowerMinerCount GetValue() => __realInstance;
 
@@ -55,7 +55,7 @@ public class Beyond_Gameplay_CheckInPowerMinerCountForMemoryPack : Beyond_Gamepl
         // The base formatter here is the care-scope variant, matching this class's base; the other
         // two conditions use the plain server condition base.
         MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckInPowerMinerCountForMemoryPackFormatter());
-        MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_GameConditionServerCareScopeForMemoryPack.Beyond_Gameplay_GameConditionServerCareScopeForMemoryPackFormatter());
+        Beyond_Gameplay_GameConditionServerCareScopeForMemoryPack.RegisterFormatter();
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>.ParamFormatter());
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.Int32>.ParamFormatter());
         MemoryPack.MemoryPackFormatterProvider.Register(new global::Beyond.Gameplay.Actions.Param<global::System.String>.ParamFormatter());

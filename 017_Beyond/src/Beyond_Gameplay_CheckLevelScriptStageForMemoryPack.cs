@@ -1,5 +1,6 @@
 using Beyond.Gameplay;
 using Beyond.Gameplay.Actions;
+using CheckLevelScriptStage = global::Beyond.Gameplay.CheckLevelScriptStage;
 using MemoryPack;
 using MemoryPack.Formatters;
 using MemoryPack.Internal;

@@ -20,7 +20,7 @@ public class Beyond_Gameplay_InteractiveCheckBoolForMemoryPack : Beyond_Gameplay
         get => __realInstance;
         // Both this field and the base class field are set, so base-class members and this class
         // see the same object; set it through this property only.
-        set {__realInstance = value; base.__realInstance = value;}
+        set {__realInstance = value; base.InitInstance(value);}
     }
     
     /// <summary>
@@ -30,25 +30,25 @@ public class Beyond_Gameplay_InteractiveCheckBoolForMemoryPack : Beyond_Gameplay
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Boolean> ___compareValue__
     {
-        set => __instance.__compareValue__ = value;
+        set => __instance._compareValue = value;
     }
     
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> ___entityId__
     {
-        set => __instance.__entityId__ = value;
+        set => __instance._entityId = value;
     }
     
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.String> ___key__
     {
-        set => __instance.__key__ = value;
+        set => __instance._key = value;
     }
     
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.String> ___levelId__
     {
-        set => __instance.__levelId__ = value;
+        set => __instance._levelId = value;
     }
 
     public Beyond_Gameplay_InteractiveCheckBoolForMemoryPack()

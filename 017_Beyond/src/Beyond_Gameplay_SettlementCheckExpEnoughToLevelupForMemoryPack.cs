@@ -19,7 +19,7 @@ public class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack : Be
         get => __realInstance;
         // Both this field and the base class field are set, so base-class members and this class
         // see the same object; set it through this property only.
-        set {__realInstance = value; base.__realInstance = value;}
+        set {__realInstance = value; base.InitInstance(value);}
     }
     
     /// <summary>
@@ -29,13 +29,13 @@ public class Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack : Be
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Int32> __curLevel__
     {
-        set => __instance.__curLevel__ = value;
+        set => __instance.curLevel = value;
     }
     
     [MemoryPack.MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.String> __settlementId__
     {
-        set => __instance.__settlementId__ = value;
+        set => __instance.settlementId = value;
     }
 
     public Beyond_Gameplay_SettlementCheckExpEnoughToLevelupForMemoryPack()
