@@ -20,6 +20,22 @@ namespace Beyond.Gameplay
 			}
 		}
 
+		public override CompareOperator compareOperator
+		{
+			get
+			{
+				return this._compareOperator.value;
+			}
+		}
+
+		public override int progressToCompare
+		{
+			get
+			{
+				return this._targetItemCount.value;
+			}
+		}
+
 		[SerializeField]
 		public Param<CompareOperator> _compareOperator;
 

@@ -21,6 +21,14 @@ namespace Beyond.Gameplay
 			}
 		}
 
+		public override int progressToCompare
+		{
+			get
+			{
+				return this._progressToCompare.value;
+			}
+		}
+
 		[SerializeField]
 		public Param<List<string>> _enemyIds;
 

@@ -21,6 +21,22 @@ namespace Beyond.Gameplay
 			}
 		}
 
+		public override CompareOperator compareOperator
+		{
+			get
+			{
+				return this._compareOperator.value;
+			}
+		}
+
+		public override int progressToCompare
+		{
+			get
+			{
+				return this._progressToCompare.value;
+			}
+		}
+
 		[SerializeField]
 		public Param<CompareOperator> _compareOperator;
 
