@@ -113,5 +113,7 @@ public enum MountPoint
 	HeadLabel = 1000,
 	Body,
 	L_FootBone,
-	Remote_Att_A
+	Remote_Att_A,
+	/// <summary>The entity's own position (its root, no offset): where a ray action starts by default.</summary>
+	Mine
 }

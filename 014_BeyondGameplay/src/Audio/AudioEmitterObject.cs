@@ -36,6 +36,8 @@ public partial class AudioEmitterObject : AudioObject
 
 	public void SetPosition(Vector3 pos, Quaternion rot)
 	{
+		m_position = pos;
+		m_rotation = rot;
 	}
 
 	public uint PostAndForget(AudioId eventId)

@@ -126,6 +126,7 @@ namespace Beyond.Gameplay.Core
 		public virtual void AssignData(AbilityAction.AbilityActionData data, IActionEnvironment environment)
 		{
 			m_actionEnvironment = environment;
+			_BindOwner(data);
 		}
 
 		public void OnAllocate()

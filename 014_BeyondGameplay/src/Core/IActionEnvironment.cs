@@ -40,7 +40,7 @@ namespace Beyond.Gameplay.Core
             Normal
         }
 
-        public class Context
+        public partial class Context
         {
             public Skill.InterruptContext? interruptContext;
 

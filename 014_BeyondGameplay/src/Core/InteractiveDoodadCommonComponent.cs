@@ -382,7 +382,7 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
                 ParamBlackboard paramBlackboard = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
                 paramBlackboard.SetValue(BBKeyDefine.PlayerInfo,
                     blackboard.GetValue<PlayerInfo>(BBKeyDefine.PlayerInfo));
-                Audio.AudioManager.PlayDynamic(dPlay3DAudioDataForStatus.audioString, GetHittedTransform(), paramBlackboard);
+                global::Beyond.Gameplay.Audio.AudioManager.PlayDynamic(dPlay3DAudioDataForStatus.audioString, GetHittedTransform(), paramBlackboard);
                 global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Release(paramBlackboard);
             }
         }
@@ -442,7 +442,7 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
         {
             var audioParam = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
             audioParam.SetValue(BBKeyDefine.PlayerID, 0);
-            Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
+            global::Beyond.Gameplay.Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
         }
     }
 
@@ -470,7 +470,7 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
             if (m_type == (int)EDoodadType.Box)
             {
                 _RegisterBeHit();
-                Audio.AudioManager.PlayStatic(m_actor.AssetInfo2.audio.PlayAudioVageAfterOpened, GetCenterTransform());
+                global::Beyond.Gameplay.Audio.AudioManager.PlayStatic(m_actor.AssetInfo2.audio.PlayAudioVageAfterOpened, GetCenterTransform());
             }
             return;
         }
@@ -594,7 +594,7 @@ public partial class InteractiveDoodadCommonComponent : InteractiveLogicBaseComp
             {
                 var audioParam = global::Beyond.PoolCore.ObjectPool<ParamBlackboard>.Get();
                 audioParam.SetValue(BBKeyDefine.PlayerID, 0);
-                Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
+                global::Beyond.Gameplay.Audio.AudioManager.PlayStatic(audio, GetCenterTransform(), audioParam);
             }
         }
         else
