@@ -174,8 +174,8 @@ namespace Program.Tests
             using var start = StartFactory();
             Assert.Equal("Off", UnitState(21));
             SendSync(start, 1);   // in power: Off -> Warm_Start -> Run -> Off
-            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Run", 300));
-            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Off", 300));
+            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Run"));
+            Assert.True(MainGameStart.RunUntil(() => UnitState(21) == "Off"));
             SendSync(start, 2);   // out of power: three seconds on, it is still off
             Assert.False(MainGameStart.RunUntil(() => UnitState(21) != "Off", 90));
         }

@@ -25,7 +25,7 @@ namespace Program.Tests
             BattlePassSystem battlePass = GamePlayer.current.GetSystem<BattlePassSystem>();
             Assert.NotNull(battlePass);
             Assert.True(battlePass.isInitialized);
-            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData != null, 300));
+            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData != null));
             Assert.Equal(12, battlePass.levelData.currLevel);
             Assert.Equal(340, battlePass.levelData.currExp);
             Assert.Equal("season_2", battlePass.seasonData.seasonId);
@@ -35,13 +35,13 @@ namespace Program.Tests
 
             // a later level change replaces level and exp
             start.server.SendToAll(new SC_BP_LEVEL_MODIFY { LevelData = new SCD_BP_LEVEL_DATA { CurLevel = 13, CurExp = 20 } });
-            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData.currLevel == 13, 300));
+            Assert.True(MainGameStart.RunUntil(() => battlePass.levelData.currLevel == 13));
             Assert.Equal(20, battlePass.levelData.currExp);
             // and a track change replaces that track's taken levels
             var track = new SC_BP_TRACK_MGR_MODIFY { BpTrackMgr = new SCD_BP_TRACK_MGR() };
             track.BpTrackMgr.TrackRewards.Add(new SCD_BP_TRACK_REWARD_DATA { TrackId = "track_free", RewardState = { 14UL } });
             start.server.SendToAll(track);
-            Assert.True(MainGameStart.RunUntil(() => battlePass.trackData.trackRewards["track_free"].rewardGainedLevel.Contains(3), 300));
+            Assert.True(MainGameStart.RunUntil(() => battlePass.trackData.trackRewards["track_free"].rewardGainedLevel.Contains(3)));
         }
 
         // SNS: a forced dialog of the chat list is started at the next change of map after the
@@ -59,11 +59,11 @@ namespace Program.Tests
             };
             using var start = MainGameStart.Run(messages);
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
-            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 2 && BaseWorldManager.curMapId == "map01", 300));
+            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 2 && BaseWorldManager.curMapId == "map01"));
             Assert.False(sns.HasPendingForceSNS());
 
             start.server.SendToAll(new SC_SELF_SCENE_INFO { SceneNumId = 2001 });
-            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 300));
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0));
             Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
             Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.pendingForceSNSDialogs);
         }
@@ -85,7 +85,7 @@ namespace Program.Tests
             };
             using var start = MainGameStart.Run(messages);
             var battlePass = GamePlayer.current.GetSystem<BattlePassSystem>();
-            Assert.True(MainGameStart.RunUntil(() => battlePass.taskData?.taskLabels?.ContainsKey("label_2") == true, 300));
+            Assert.True(MainGameStart.RunUntil(() => battlePass.taskData?.taskLabels?.ContainsKey("label_2") == true));
 
             BattlePassSystem.TaskData tasks = battlePass.taskData;
             Assert.Equal(new[] { "group_1" }, tasks.taskLabels["label_1"].groupIds);
@@ -114,14 +114,14 @@ namespace Program.Tests
             using var start = MainGameStart.Run(messages);
             var sns = GamePlayer.current.GetSystem<SNSSystem>();
             var unlocks = GamePlayer.current.GetSystem<SystemUnlockManager>();
-            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 1 && unlocks.unlockState == UnlockState.END, 300));
+            Assert.True(MainGameStart.RunUntil(() => sns.dialogInfoDic.Count == 1 && unlocks.unlockState == UnlockState.END));
             Assert.True(unlocks.IsSystemUnlockByType(UnlockSystemType.ST_ENTRANCE));
             Assert.False(sns.HasPendingForceSNS());
 
             var unlockSns = new SC_SYNC_SYSTEM_UNLOCK { UnlockSystems = { (int)UnlockSystemType.ST_ENTRANCE, (int)UnlockSystemType.SNS } };
             start.server.SendToAll(unlockSns);
             start.server.SendToAll(new ListedMessage { message = "SC_SYNC_SNS_DIALOG_MODIFY", fields = JObject.Parse(chatList) }.Build());
-            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0, 300));
+            Assert.True(MainGameStart.RunUntil(() => sns.inMainHudActionQueueForceSNSDialogs.Count > 0));
             Assert.Equal(new[] { ("chat_m", "dialog_m") }, sns.inMainHudActionQueueForceSNSDialogs);
         }
 

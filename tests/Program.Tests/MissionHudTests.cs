@@ -25,7 +25,7 @@ namespace Program.Tests
                 "{ 'MissionId': 'm_a', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_a1', 'QuestState': 2 }, { 'QuestId': 'q_a0', 'QuestState': 3 } ] }") });
             MissionSystem system = GamePlayer.current.GetSystem<MissionSystem>();
             Assert.Same(system, MissionSystem.instance);
-            Assert.True(MainGameStart.RunUntil(() => system.orderQueue.Count == 2, 300));
+            Assert.True(MainGameStart.RunUntil(() => system.orderQueue.Count == 2));
 
             Assert.Equal(new[] { "1:m_b/q_b1", "2:m_a/q_a1" }, Queue(system));
             Assert.Equal(new[] { "q_a1" }, system.GetProcessingQuestsByMissionId("m_a"));
@@ -46,7 +46,7 @@ namespace Program.Tests
                      "{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b1', 'QuestState': 2 } ] }"),
             });
             MissionSystem system = GamePlayer.current.GetSystem<MissionSystem>();
-            Assert.True(MainGameStart.RunUntil(() => system.GetMissionState("m_a") == MissionState.Completed, 300));
+            Assert.True(MainGameStart.RunUntil(() => system.GetMissionState("m_a") == MissionState.Completed));
 
             // the removal takes q_a1's order off both queues and is not queued itself; m_b keeps its index
             Assert.Equal(new[] { "2:m_b/q_b1" }, Queue(system));
@@ -68,7 +68,7 @@ namespace Program.Tests
                 Sync("{ 'MissionId': 'm_b', 'MissionState': 2, 'Quests': [ { 'QuestId': 'q_b2', 'QuestState': 2 } ] }"),
             });
             MissionSystem system = GamePlayer.current.GetSystem<MissionSystem>();
-            Assert.True(MainGameStart.RunUntil(() => system.missionHudOrderCount == 5, 300));
+            Assert.True(MainGameStart.RunUntil(() => system.missionHudOrderCount == 5));
 
             // m_a (completed: no longer listed) and q_b1 leave with their queued orders; q_b2 keeps its order
             Assert.Equal(new[] { "3:m_b/q_b2" }, Queue(system));

@@ -158,7 +158,7 @@ namespace Program.Tests
             NetBus.Dispatch(new NetResponse { OriginHeadBlock = new GlobalHeadBlock { msgId = (uint)SCMessageID.SC_GLOBAL_EFFECT_SYNC_ALL } });
             Assert.NotNull(sender.config);
             start.server.SendToAll(new SC_EQUIP_PRODUCE());
-            Assert.True(MainGameStart.RunUntil(() => sender.config == null, 300));
+            Assert.True(MainGameStart.RunUntil(() => sender.config == null));
             Assert.False(NetworkMask.isOpen);
         }
     }
