@@ -164,6 +164,7 @@ namespace ConfigData { }
 namespace Config.Extension { }
 namespace Cutscene { }
 namespace Input.Beyond { }
+namespace RDG { }
 namespace Rendering.Beyond { }
 namespace Rendering.Beyond.Ditherer { }
 namespace Beyond.BehaviourTree.NodeData { }

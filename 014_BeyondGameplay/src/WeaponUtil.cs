@@ -143,9 +143,9 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponGemDecoEffect(Scope scope, UInt64 weaponInstId, out List<WeaponDecoEffectData.DecoData> decoDataList)
         {
             // Every lookup in this class returns its default value: false for the Try and Get
-            // methods, 0 for the max refine level. None of them assigns its out parameter before
-            // returning.
+            // methods, 0 for the max refine level.
             bool res;
+            decoDataList = default;
             res = default(bool);
             return res;
         }
@@ -154,6 +154,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponGemDecoEffect(ItemBundle weaponItem, ItemBundle gemItem, out List<WeaponDecoEffectData.DecoData> decoDataList)
         {
             bool res;
+            decoDataList = default;
             res = default(bool);
             return res;
         }
@@ -161,6 +162,7 @@ namespace Beyond.Gameplay
         public static bool GetWeaponComponentFromCharInstId(UInt64 charInstId, out WeaponComponent weaponComponent)
         {
             bool res;
+            weaponComponent = default;
             res = default(bool);
             return res;
         }
@@ -168,6 +170,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponTemplateIdByCharInstId(UInt64 charInstId, out string weaponTemplateId)
         {
             bool res;
+            weaponTemplateId = default;
             res = default(bool);
             return res;
         }
@@ -175,6 +178,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponModelByTemplateId(string weaponTemplateId, bool isRefinedMax, out string modelPath)
         {
             bool res;
+            modelPath = default;
             res = default(bool);
             return res;
         }
@@ -182,6 +186,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponModelByInstId(Scope scope, UInt64 weaponInstId, out string modelPath)
         {
             bool res;
+            modelPath = default;
             res = default(bool);
             return res;
         }
@@ -189,6 +194,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponModelByItemBundle(ItemBundle weaponItem, out string modelPath)
         {
             bool res;
+            modelPath = default;
             res = default(bool);
             return res;
         }
@@ -207,18 +213,20 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponModelPathByCharInstId(Scope scope, UInt64 charInstId, out string modelPath)
         {
             bool res;
+            modelPath = default;
             res = default(bool);
             return res;
         }
         
         /// <summary>
-        /// Each result entry is an (attribute, modifier kind, value) tuple; the out list is not
-        /// assigned on the path shown.
+        /// Each result entry is an (attribute, modifier kind, value) tuple; the out list is left
+        /// null on the path shown.
         /// </summary>
         [IFix.Core.IDTag(1)] 
         public static bool TryGetWeaponAttrModifierData(Scope scope, ulong weaponInstId, int weaponLevel, out List<(AttributeType, ModifierType, float)> attrModifierDataList)
         {
             bool res;
+            attrModifierDataList = default;
             res = default(bool);
             return res;
         }
@@ -227,6 +235,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponAttrModifierData(string weaponTempId, int weaponLevel, out List<(AttributeType, ModifierType, float)> attrModifierDataList)
         {
             bool res;
+            attrModifierDataList = default;
             res = default(bool);
             return res;
         }
@@ -238,6 +247,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponSkillIdAndLevel(Scope scope, ulong weaponInstId, ulong gemInstId, int weaponBreakThroughLv, int weaponRefineLv, out List<SkillLevelInfo> skillLevelInfoList)
         {
             bool res;
+            skillLevelInfoList = default;
             res = default(bool);
             return res;
         }
@@ -250,6 +260,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponSkillIdAndLevel(string weaponTempId, List<GemInstData.TermData> gemTermList, int weaponBreakThroughLv, int weaponRefineLv, out List<SkillLevelInfo> skillLevelInfoList)
         {
             bool res;
+            skillLevelInfoList = default;
             res = default(bool);
             return res;
         }
@@ -258,6 +269,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponSkillDescription(Scope scope, ulong weaponInstId, ulong gemInstId, int weaponBreakThroughLv, int weaponRefineLv, out List<string> skillDescList)
         {
             bool res;
+            skillDescList = default;
             res = default(bool);
             return res;
         }
@@ -266,6 +278,7 @@ namespace Beyond.Gameplay
         public static bool TryGetWeaponSkillDescription(string templateId, int weaponBreakThroughLv, int weaponRefineLv, bool isGemMax, out List<string> skillDescList)
         {
             bool res;
+            skillDescList = default;
             res = default(bool);
             return res;
         }
@@ -277,6 +290,8 @@ namespace Beyond.Gameplay
         public static bool GetSkillNameAndDescriptionFromSkillId(string weaponSkillId, int weaponSkillLevel, out string outName, out string outDesc)
         {
             bool res;
+            outName = default;
+            outDesc = default;
             res = default(bool);
             return res;
         }
