@@ -12,7 +12,7 @@ namespace Beyond.Gameplay
     /// </summary>
     [Token(Token = "0x2000828")]
     [Serializable]
-    public class DialogEmotionDescriptor
+    public partial class DialogEmotionDescriptor
     {
         /// <summary>
         /// Read-only view of the serialized private _morphAnimSoPath.

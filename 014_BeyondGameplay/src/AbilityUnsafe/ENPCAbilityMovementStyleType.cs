@@ -10,6 +10,8 @@ public enum ENPCAbilityMovementStyleType
 	Walk,
 	Run = 16,
 	Sprint = 24,
-	Undefined = 25
+	Undefined = 25,
+	/// <summary>Standing still (NPCAbilityUtils.GetAnimatorState maps it to the Idle state).</summary>
+	Idle = 26
 }
 }

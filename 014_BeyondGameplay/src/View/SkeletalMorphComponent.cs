@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.View
 	/// The entity component that SkeletalMorphComponentData is defined for: the skeletal morph of an
 	/// entity's avatar, picked by the data's avatar tag.
 	/// </summary>
-	public class SkeletalMorphComponent : BaseComponent
+	public partial class SkeletalMorphComponent : BaseComponent
 	{
 	}
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Beyond.Gameplay;
 using Beyond.Gameplay.AbilityUnsafe;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.Event;
 using Beyond.Gameplay.MapInst;
 using Beyond.Gameplay.View.SkeletalMorph;
@@ -89,7 +89,7 @@ namespace Beyond.NPC.Ability
             // morph相关
             var skeletalMorphComponent = NPCCrowdEntityComponent.GetSimulationCore(entity)?.GetSkeletalMorphComponent();
             // 切换表情
-            skeletalMorphComponent?.ForcePlayEmotionMorphAnimData(emotionDesc.emotionMorphTag, emotionDesc.changeEmotionTransition);
+            skeletalMorphComponent?.ForcePlayEmotionMorphAnimData(emotionDesc.emotionMorphTag, emotionDesc.emotionTransitionInfo);
 
             switch (emotionDesc.newtype)
             {
@@ -98,7 +98,7 @@ namespace Beyond.NPC.Ability
                     break;
                 case ENewEmotionType.Layer:
                 {
-                    var layerMorphTag = emotionDesc.emotionMorphTag[emotionDesc.tracker];
+                    var layerMorphTag = emotionDesc.emotionMorphTag[emotionDesc.trackerType];
                     if(NPCCrowdEntityComponent.TryGetSimulationCore(entity, out var simCore))
                         simCore.GetSkeletalMorphComponent().ForcePlayEmotionMorphAnimData(emotionDesc.emotionMorphTag);
                     else
@@ -109,7 +109,7 @@ namespace Beyond.NPC.Ability
                 case ENewEmotionType.Interrupt:
                 {
                     // 面部单独播部分值
-                    var layerMorphTag = emotionDesc.emotionMorphTag[emotionDesc.tracker];
+                    var layerMorphTag = emotionDesc.emotionMorphTag[emotionDesc.trackerType];
                     skeletalMorphComponent?.ForcePlayMorphAnimData(layerMorphTag); // npc不需要缓存和恢复，所以直接替换一次
                 }
                     break;
@@ -137,7 +137,7 @@ namespace Beyond.NPC.Ability
             {
                 // The cache key combines the tracker and the morph name, for example "Face_Smile",
                 // so the same morph on different trackers stays separate.
-                var key = $"{emotionDesc.tracker}_{emotionDesc.morph.name}";
+                var key = $"{emotionDesc.trackerType}_{emotionDesc.morph.name}";
                 var morphManager = SceneTemporary.gSceneMorphManager;
                 morphSo = morphManager?.GetMorphSo(key);
             }
@@ -150,8 +150,8 @@ namespace Beyond.NPC.Ability
         {
             var entity = npcCrowd.entity;
             // morph表情
-            _NPCCrowChangeSingleTrackEmotion(npcCrowd, emotionDesc, emotionDesc.changeEmotionTransition, 1,
-                emotionDesc.tracker);
+            _NPCCrowChangeSingleTrackEmotion(npcCrowd, emotionDesc, emotionDesc.emotionTransitionInfo, 1,
+                emotionDesc.trackerType);
 
             var skeletalMorphComponent = NPCCrowdEntityComponent.GetSimulationCore(entity)?.GetSkeletalMorphComponent();
             // 自定义眨眼情绪（npc）
@@ -164,11 +164,11 @@ namespace Beyond.NPC.Ability
             // 动画无缝切换
             if (emotionDesc.morph != null)
             {
-                var key = $"{emotionDesc.tracker}_{emotionDesc.morph.name}";
+                var key = $"{emotionDesc.trackerType}_{emotionDesc.morph.name}";
                 var morphManager = SceneTemporary.gSceneMorphManager;
                 var morphSo = morphManager?.GetMorphSo(key);
 
-                skeletalMorphComponent?.PlayMorphByTarck(emotionDesc.morph, emotionDesc.tracker, false, morphSo);
+                skeletalMorphComponent?.PlayMorphByTarck(emotionDesc.morph, emotionDesc.trackerType, false, morphSo);
             }
 
             // 眨眼速率
@@ -228,7 +228,7 @@ namespace Beyond.NPC.Ability
         {
             // A negative idx means the crowd entity has no runtime slot, so no move is issued and
             // null is returned.
-            if (npcCrowd.idx < 0)
+            if (npcCrowd.runtimeIndex < 0)
             {
                 Debug.LogFormat("NPC Crowd Idx is Not Vaild! {0} ", npcCrowd.EntityIdx);
                 return null;
@@ -238,13 +238,13 @@ namespace Beyond.NPC.Ability
             // exits.
             using var _ = ObjectFactory.MallocScope(out NPCMoveToDesc npcMoveToDesc);
             npcMoveToDesc.CopyFrom(desc);
-            FNPCAbilityMovementActionHandle? handle = NPCAbilityMovement.NpcMoveTo(npcCrowd.entity, npcCrowd.idx, targetPos, targetRot, npcMoveToDesc);
+            FNPCAbilityMovementActionHandle? handle = NPCAbilityMovement.NpcMoveTo(npcCrowd.entity, npcCrowd.runtimeIndex, targetPos, targetRot, npcMoveToDesc);
             return handle;
         }
         
         public static void NpcPlayMontage(Entity entity, NPCMontageBasicDesc desc)
         {
-            NpcPlayMontage(entity, desc.montageTag,desc.maskType,desc.overrideMontageState,desc.montageState,desc.distance,desc.useRootMotion);
+            NpcPlayMontage(entity, desc.montageTag,desc.montageMaskType,desc.overrideMontageState,desc.montageState,desc.distance,desc.useRootMotion);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Beyond.NPC.Ability;
 /// it.
 /// </summary>
 [Serializable]
-public class NPCMontageBasicDesc
+public partial class NPCMontageBasicDesc
 {
 	[SerializeField]
 	public GameplayTag montageTag;

@@ -8,7 +8,7 @@ namespace Beyond.NPC.Ability;
 /// ENPCAbilityMovementStyleType changes saved data.
 /// </summary>
 [Serializable]
-public class NPCMoveToDesc
+public partial class NPCMoveToDesc
 {
 	public bool enableNavmeshProbe;
 

@@ -16,5 +16,10 @@ public enum ENPCAnimationAvatarMaskType
 	/// then be raised to match.
 	/// </summary>
 	[HideInInspector]
-	Size = 7
+	Size = 7,
+	/// <summary>
+	/// No mask given: a stop with None stops the montage on every mask. It lies past Size, so it
+	/// counts as no mask.
+	/// </summary>
+	None = 8
 }

@@ -12,5 +12,7 @@ public enum ENPCAnimatorState
 	Turn = 4,
 	Montage = 5,
 	Sprint = 6,
-	Hit = 7
+	Hit = 7,
+	/// <summary>Moved by input (NPCAbilityUtils.GetAnimatorState gives it for the styles other than Idle, Walk and Run).</summary>
+	InputMove = 8
 }
