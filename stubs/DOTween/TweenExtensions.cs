@@ -9,6 +9,8 @@ namespace DG.Tweening
         public static void Complete(this Tween t) => t?.Kill(true);
         public static T Play<T>(this T t) where T : Tween { if (t != null) t.playing = true; return t; }
         public static T Pause<T>(this T t) where T : Tween { if (t != null) t.playing = false; return t; }
+        /// <summary>Back to the start value (the setter gets it), paused there.</summary>
+        public static void Rewind(this Tween t, bool includeDelay = true) { if (t == null || !t.active) return; t.elapsed = 0f; t.Apply(0f); t.playing = false; }
         public static float Duration(this Tween t, bool includeLoops = true) => t.duration;
         public static float Elapsed(this Tween t, bool includeLoops = true) => t.elapsed;
     }

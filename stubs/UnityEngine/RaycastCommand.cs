@@ -20,6 +20,12 @@ namespace UnityEngine
             this.distance = distance;
         }
 
+        /// <summary>The older form: distance and layer mask given directly.</summary>
+        public RaycastCommand(Vector3 from, Vector3 direction, float distance = float.MaxValue, int layerMask = -5)
+            : this(from, direction, new QueryParameters { layerMask = layerMask }, distance)
+        {
+        }
+
         /// <summary>Runs the rays at once (Physics.Raycast, against the ground) and gives a completed handle.</summary>
         public static JobHandle ScheduleBatch(NativeArray<RaycastCommand> commands, NativeArray<RaycastHit> results, int minCommandsPerJob)
         {

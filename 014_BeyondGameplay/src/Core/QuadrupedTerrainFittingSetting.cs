@@ -7,7 +7,7 @@ namespace Beyond.Gameplay.Core;
 /// The right legs are not stored, only leftFront and leftBack.
 /// </summary>
 [Serializable]
-public class QuadrupedTerrainFittingSetting
+public partial class QuadrupedTerrainFittingSetting
 {
 	[SerializeField]
 	public bool needFitting;

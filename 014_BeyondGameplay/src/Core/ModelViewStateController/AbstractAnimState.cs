@@ -9,7 +9,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
     /// Base class for a state's clip timing, behaviours and transitions. Derived states must
     /// implement Enter.
     /// </summary>
-    public abstract class AbstractAnimState
+    public abstract partial class AbstractAnimState
     {
         private string m_stateName;
         private bool m_isHaveClip;

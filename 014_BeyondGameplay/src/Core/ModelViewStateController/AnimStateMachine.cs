@@ -68,6 +68,9 @@ public class AnimStateMachine
         m_isPlaying = true;
     }
 
+    /// <summary>The machine's start as its animator calls it (see TryStart).</summary>
+    public void Start() => TryStart();
+
     /// <summary>
     /// 绑定 animator 动画图节点
     /// 这意味动画状态机将动作播放融入到 animator 动画图中
@@ -301,8 +304,8 @@ public class AnimStateMachine
                 weight = v;
                 m_animationMixerPlayable.SetInputWeight(NEWSTATE_PORT, v / 100);
                 m_animationMixerPlayable.SetInputWeight(OLDSTATE_PORT, 1 - (v / 100));
-            }, 100, changeStateData.transitionSetting.transitionDuration)
-            .SetEase(changeStateData.transitionSetting.ease)
+            }, 100, changeStateData.transitionSetting.blendDuration)
+            .SetEase(changeStateData.transitionSetting.easeType)
             .OnComplete(() =>
             {
                 _FinishTransition();

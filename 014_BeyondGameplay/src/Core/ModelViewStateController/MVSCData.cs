@@ -502,7 +502,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
     /// 模型动画层切换状态机数据
     /// </summary>
     [Serializable]
-    public class MVSCLayerFSMData
+    public partial class MVSCLayerFSMData
     {
         /// <summary>
         /// 是否拥有角色资源包动画信息

@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
 	/// </summary>
 	[Il2CppInspector.DLL.TokenAttribute(Token = "0x020029AF")]
 	[System.Serializable]
-	public class MVSCTransitionSetting
+	public partial class MVSCTransitionSetting
 	{
 		// Fields
 		[Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]
