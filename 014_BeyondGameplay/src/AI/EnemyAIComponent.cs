@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.AI
     /// behaviours keep a reference to it. When it starts it loads the AI config its data names and
     /// makes the brain, which enters its Main mode; the AI manager ticks the brain.
     /// </summary>
-    public class EnemyAIComponent : TickComponent
+    public partial class EnemyAIComponent : TickComponent
     {
         /// <summary>The running control of this enemy's AI.</summary>
         public EnemyAIController ctrl = new EnemyAIController();

@@ -52,10 +52,10 @@ namespace Beyond.Gameplay.View
         private AirborneComponent m_airborneComp;
         private Core.AbilitySystem m_abilitySystem;
         private AI.EnemyAIComponent m_aiComp;
-        private Core.KnockDownComponent m_knockDownComponent;
+        private KnockDownComponent m_knockDownComponent;
         private Core.PullComponent m_pullComponent;
         private Core.PushBackComponent m_pushBackComponent;
-        private Core.EnemyBlowOffComponent m_enemyBlowOffComponent;
+        private EnemyBlowOffComponent m_enemyBlowOffComponent;
         private Core.EnemyHurtAnimComponent m_enemyHurtAnimComponent;
         private EnemyAnimationComponent m_enemyAnimComp;
         private Core.RotatorComponent m_rotComponent;
@@ -841,10 +841,10 @@ namespace Beyond.Gameplay.View
                 this.m_abilitySystem = __EntityRef.GetComponentCache<Core.AbilitySystem>();
 
                 this.m_aiComp = __EntityRef.GetComponentCache<AI.EnemyAIComponent>();
-                this.m_knockDownComponent = __EntityRef.GetComponentCache<Core.KnockDownComponent>();
+                this.m_knockDownComponent = __EntityRef.GetComponentCache<KnockDownComponent>();
                 this.m_pullComponent = __EntityRef.GetComponentCache<Core.PullComponent>();
                 this.m_pushBackComponent = __EntityRef.GetComponentCache<Core.PushBackComponent>();
-                this.m_enemyBlowOffComponent = __EntityRef.GetComponentCache<Core.EnemyBlowOffComponent>();
+                this.m_enemyBlowOffComponent = __EntityRef.GetComponentCache<EnemyBlowOffComponent>();
                 this.m_enemyHurtAnimComponent = __EntityRef.GetComponentCache<Core.EnemyHurtAnimComponent>();
                 this.m_enemyAnimComp = __EntityRef.GetComponentCache<EnemyAnimationComponent>();
                 this.m_rotComponent = __EntityRef.GetComponentCache<Core.RotatorComponent>();

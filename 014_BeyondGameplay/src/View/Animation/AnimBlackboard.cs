@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.View.Animation {
     /// OnUpdate, and the shared members here handle lookup and writes by name or by hash.
     /// </summary>
     [Token(Token = "0x02001D9E")]
-    public abstract class AnimBlackboard : IAnimBlackboard {
+    public abstract partial class AnimBlackboard : IAnimBlackboard {
         /// <summary>
         /// One table shared by every blackboard, keyed by parameter name. Being static and
         /// readonly, it is built once in the static constructor and cannot be reassigned.
