@@ -39,25 +39,25 @@ public class NpcDoActionState : AttractStateBase
                 )
             {
                 // this is montage point, show animation
-                m_actionEndType = ActionEndType.WaitActionEnd;
+                m_actionEndType = ActionEndType.PlayAnimDuration;
                 _PlayAnimation();
             } 
             else if (AttractPointProvider.IsVirtualPoint(curPointUuid))
             {
                 // Virtual points still wait on animation time, but the animation is not started
                 // from this branch.
-                m_actionEndType = ActionEndType.WaitActionEnd;
+                m_actionEndType = ActionEndType.PlayAnimDuration;
             }
             else
             {
                 // this is none acting point, do nothing
-                m_actionEndType = ActionEndType.TimeEnd;
+                m_actionEndType = ActionEndType.NoActionDuration;
             }
         }
         else
         {
             // 没有 point 或 没有 point.command
-            m_actionEndType = ActionEndType.WaitActionEnd;
+            m_actionEndType = ActionEndType.PlayAnimDuration;
             // With no point or command, the animation call finds no command and returns false, so
             // m_handle stays as it was.
             _PlayAnimation();
@@ -73,7 +73,7 @@ public class NpcDoActionState : AttractStateBase
 
     public override void OnUpdate(float deltaTime)
     {
-        if (m_actionEndType == ActionEndType.WaitActionEnd)
+        if (m_actionEndType == ActionEndType.PlayAnimDuration)
         {
             // PlayAnimation
             if (!m_waitStart)
@@ -86,7 +86,7 @@ public class NpcDoActionState : AttractStateBase
                 }
                 else if (Time.time > m_delayStartTime)
                 {
-                    m_actionEndType = ActionEndType.TimeEnd;
+                    m_actionEndType = ActionEndType.NoActionDuration;
                     WartParam wartParam = new WartParam
                     {
                         Message = "WaitForStart时间已超时！",
@@ -101,7 +101,7 @@ public class NpcDoActionState : AttractStateBase
                 // the state does not wait forever.
                 if (!m_handle.IsValid())
                 {
-                    m_actionEndType = ActionEndType.TimeEnd;
+                    m_actionEndType = ActionEndType.NoActionDuration;
                     WartParam wartParam = new WartParam
                     {
                         Message = "WaitForStart时已丢失montage引用！",
@@ -111,11 +111,11 @@ public class NpcDoActionState : AttractStateBase
                 } 
                 else if (!m_handle.IsPlaying())
                 {
-                    m_actionEndType = ActionEndType.TimeEnd;
+                    m_actionEndType = ActionEndType.NoActionDuration;
                 }
             }
         }
-        else if (m_actionEndType == ActionEndType.TimeEnd && m_isStopping)
+        else if (m_actionEndType == ActionEndType.NoActionDuration && m_isStopping)
         {
             // stop
             if (m_handle.IsPlaying())
