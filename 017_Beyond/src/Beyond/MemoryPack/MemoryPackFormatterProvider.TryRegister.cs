@@ -4,10 +4,6 @@ namespace Beyond.MemoryPack
     {
         /// <summary>Registers the formatter for T unless T has one already; true when it did (the first registration wins).</summary>
         public static bool TryRegister<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
-        {
-            if (global::MemoryPack.MemoryPackFormatterProvider.IsRegistered<T>()) return false;
-            global::MemoryPack.MemoryPackFormatterProvider.Register(formatter);
-            return true;
-        }
+            => global::MemoryPack.MemoryPackFormatterProvider.TryRegister(formatter);
     }
 }
