@@ -5,7 +5,7 @@ namespace Beyond.Game
     /// <summary>
     /// The character gacha pools that are open, by pool id, as CheckCharacterGachaPoolOpen reads them
     /// through Game.CharacterGacha (inside Beyond.*, Game is the namespace Beyond.Game). The gacha
-    /// system that opens and closes pools is not in the build.
+    /// system (GachaSystem) does not fill them.
     /// </summary>
     public static class CharacterGacha
     {
