@@ -37,10 +37,7 @@ namespace Beyond.Gameplay.Core
         {
             if (string.IsNullOrEmpty(key))
                 return AbilityCtx.SharedCtx;
-            m_contexts ??= new System.Collections.Generic.Dictionary<string, AbilityCtx>();
-            if (!m_contexts.TryGetValue(key, out var ctx))
-                m_contexts[key] = ctx = new AbilityCtx();
-            return ctx;
+            return (m_contexts ??= new System.Collections.Generic.Dictionary<string, AbilityCtx>()).GetWithDefault(key);
         }
 
         /// <summary>The character's own object: its entity's transform.</summary>

@@ -20,12 +20,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>Sets (or replaces) the modifier of the given id on the value.</summary>
         public void SetValueR(CValueType type, float value, CValueModifierType modifierType, int modifierId)
         {
-            if (!m_modifiers.TryGetValue(type, out var byId))
-            {
-                byId = new Dictionary<int, Modifier>();
-                m_modifiers[type] = byId;
-            }
-            byId[modifierId] = new Modifier { value = value, type = modifierType };
+            m_modifiers.GetWithDefault(type)[modifierId] = new Modifier { value = value, type = modifierType };
         }
 
         /// <summary>Removes the modifier of the given id from the value (the blend time is not waited for here).</summary>

@@ -29,12 +29,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>Registers the tag on the character; false when it is registered already.</summary>
         public bool Inst_RegisterTag(ulong characterId, string tagName, TagParams param, int priority)
         {
-            if (!m_tags.TryGetValue(characterId, out var tags))
-            {
-                tags = new Dictionary<string, (TagParams, int)>();
-                m_tags.Add(characterId, tags);
-            }
-            return tags.TryAdd(tagName, (param, priority));
+            return m_tags.GetWithDefault(characterId).TryAdd(tagName, (param, priority));
         }
 
         /// <summary>Unregisters the tag; false when the character does not have it.</summary>

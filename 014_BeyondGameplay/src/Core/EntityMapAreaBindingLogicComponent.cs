@@ -26,11 +26,7 @@ namespace Beyond.Gameplay.Core
 
         public void Subscribe(object owner, string evt, EventOperationMode mode, global::System.Action<ParamBlackboard> handle)
         {
-            if (!m_handlers.TryGetValue((owner, evt), out var list))
-            {
-                list = new List<global::System.Action<ParamBlackboard>>();
-                m_handlers[(owner, evt)] = list;
-            }
+            var list = m_handlers.GetWithDefault((owner, evt));
             if (mode == EventOperationMode.OVERWRITE)
                 list.Clear();
             list.Add(handle);

@@ -31,8 +31,7 @@ namespace Beyond.Gameplay.Core
         {
             if (handler == null)
                 return default;
-            if (!m_listeners.TryGetValue(eventId, out var list))
-                m_listeners[eventId] = list = new List<Listener>();
+            var list = m_listeners.GetWithDefault(eventId);
             var id = ++m_nextId;
             list.Add(new Listener { id = id, handler = handler, owner = owner });
             m_handleEvents[id] = eventId;

@@ -20,9 +20,7 @@ namespace Beyond.Event
         {
             if (evt == null)
                 return;
-            if (!s_eventPools.TryGetValue(typeof(T), out var pool))
-                s_eventPools[typeof(T)] = pool = new Stack<object>();
-            pool.Push(evt);
+            s_eventPools.GetWithDefault(typeof(T)).Push(evt);
         }
     }
 }

@@ -31,8 +31,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>Adds a handler of the server call; with unique set, a handler already there is not added again.</summary>
         public void AddRemoteCallHandler(string callName, FactoryRemoteCallHandler handler, bool unique)
         {
-            if (!m_remoteCallHandlers.TryGetValue(callName, out var list))
-                m_remoteCallHandlers[callName] = list = new List<FactoryRemoteCallHandler>();
+            var list = m_remoteCallHandlers.GetWithDefault(callName);
             if (!unique || !list.Contains(handler))
                 list.Add(handler);
         }

@@ -12,8 +12,7 @@ namespace Beyond.Gameplay.Core
         {
             if (handler == null)
                 return;
-            if (!m_handlers.TryGetValue(eventType, out var list))
-                m_handlers[eventType] = list = new List<(int, string, FactoryEventHandler)>();
+            var list = m_handlers.GetWithDefault(eventType);
             int index = list.FindIndex(h => h.priority > priority);
             list.Insert(index < 0 ? list.Count : index, (priority, name, handler));
         }

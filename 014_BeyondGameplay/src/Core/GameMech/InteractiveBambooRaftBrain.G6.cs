@@ -122,12 +122,7 @@ namespace Beyond.Gameplay.Core.GameMech
 
         public void RiderUnitsEnterBambooRaft(ulong dockLogicId, EntityId unitId)
         {
-            if (!m_bambooRaftInfos.TryGetValue(unitId.uValue, out var info))
-            {
-                info = new BambooRaftInfo();
-                m_bambooRaftInfos[unitId.uValue] = info;
-            }
-            info.DockLogicId = dockLogicId;
+            m_bambooRaftInfos.GetWithDefault(unitId.uValue).DockLogicId = dockLogicId;
         }
 
         public void RiderUnitsExitBambooRaft(ulong dockLogicId, EntityId unitId)
