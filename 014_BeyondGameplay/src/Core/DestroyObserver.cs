@@ -1,4 +1,5 @@
 using System;
+using Beyond.UI;
 using UnityEngine;
 
 namespace Beyond.Gameplay
@@ -13,10 +14,7 @@ namespace Beyond.Gameplay
         {
             if (go == null || callback == null)
                 return;
-            var observer = go.GetComponent<DestroyObserver>();
-            if (observer == null)
-                observer = go.AddComponent<DestroyObserver>();
-            observer.m_callbacks += callback;
+            go.AddOrGetComponent<DestroyObserver>().m_callbacks += callback;
         }
 
         private void OnDestroy()
