@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>The entity the system acts in, which its ray tests leave out.</summary>
         public Entity document => entity;
 
-        public UnityEngine.Vector3 GetWorldPos() => entity != null ? entity.position : UnityEngine.Vector3.zero;
+        public UnityEngine.Vector3 GetWorldPos() => Position;
 
         public void SetPullTarget(uint targetUid, bool unmovable)
         {
