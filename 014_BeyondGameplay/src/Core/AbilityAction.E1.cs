@@ -31,7 +31,7 @@ namespace Beyond.Gameplay.Core
         /// <summary>The complex animator of the environment owner's entity.</summary>
         protected static bool TryGetComplexAnimatorComponent(IActionEnvironment environment, out ComplexAnimatorComponent complexAnimCom)
         {
-            complexAnimCom = environment?.owner.Object?.entity?.GetComponent<ComplexAnimatorComponent>();
+            complexAnimCom = environment?.GetEntityComponent<ComplexAnimatorComponent>();
             return complexAnimCom != null;
         }
 
