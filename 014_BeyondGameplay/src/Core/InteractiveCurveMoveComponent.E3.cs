@@ -58,7 +58,7 @@ namespace Beyond.Gameplay.Core
 
             public ComponentAccess(InteractiveCurveMoveComponent owner) { m_owner = owner; }
 
-            public NavMeshMoveableSurface GetNavMeshMoveableSurface() => m_owner.transformOrNull?.GetComponentInChildren<NavMeshMoveableSurface>();
+            public NavMeshMoveableSurface GetNavMeshMoveableSurface() => m_owner.transform?.GetComponentInChildren<NavMeshMoveableSurface>();
 
             public InteractiveSplineKeyNodeEffectComponent GetSplineKeyNodeEffectComponent() => m_owner.entity?.GetComponent<InteractiveSplineKeyNodeEffectComponent>();
 
@@ -92,8 +92,6 @@ namespace Beyond.Gameplay.Core
             public string GetStrValueOrDefault(string defaultValue, InteractiveComponentPropertyType type)
                 => m_owner._FindProperty(type) is { itemCount: > 0 } value ? value.GetString(0) ?? defaultValue : defaultValue;
         }
-
-        private Transform transformOrNull => entity?.transform;
 
         /// <summary>The value of the property, keyed by its name in the component's settings, or null.</summary>
         private ParamValue _FindProperty(InteractiveComponentPropertyType type)
