@@ -18,6 +18,6 @@ namespace Beyond.Gameplay.Core
         public EntityListerComponent listerComp { get; } = new EntityListerComponent();
 
         /// <summary>The entity's model: the object of its transform.</summary>
-        public GameObject model => transform != null ? transform.gameObject : null;
+        public GameObject model => gameObject;
     }
 }
