@@ -8,12 +8,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// <summary>Plays the effect of that name under parent (the scene root when null) and returns it.</summary>
         public EffectInstance Dispatcher(string name, Transform parent)
         {
-            var go = new GameObject(name);
-            if (parent != null)
-            {
-                go.transform.SetParent(parent, false);
-            }
-            var effect = go.AddComponent<EffectInstance>();
+            var effect = PlayEffect(name, parent).transform.gameObject.AddComponent<EffectInstance>();
             effect.Play();
             return effect;
         }
