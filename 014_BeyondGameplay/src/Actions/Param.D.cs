@@ -12,16 +12,6 @@ namespace Beyond.Gameplay.Actions
         }
 
         /// <summary>Takes the source of <paramref name="other"/> (constant, getter id, path); a null one changes nothing.</summary>
-        public void Copy(Param<T> other)
-        {
-            if (other == null)
-            {
-                return;
-            }
-            constValue = other.constValue;
-            idRef = other.idRef;
-            paramSource = other.paramSource;
-            path = other.path;
-        }
+        public void Copy(Param<T> other) => other?.SetCached(this);
     }
 }
