@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.Actions
         /// The MemoryPack formatter registered for ListGetValueBackward&lt;T&gt; slots, or null while none is: part 017's
         /// pooled wrappers register theirs only while it is null.
         /// </summary>
-        public static IMemoryPackFormatter Formatter => PureGetter<T>.RegisteredFormatter<ListGetValueBackward<T>>();
+        public static IMemoryPackFormatter Formatter => TypeFormatter<ListGetValueBackward<T>>.Default;
 
         /// <summary>As <see cref="Formatter"/>, read at the level of a derived node's base (the closed cases' wrappers).</summary>
         public new static IMemoryPackFormatter Formatter_base => Formatter;

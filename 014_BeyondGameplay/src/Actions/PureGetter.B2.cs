@@ -8,11 +8,5 @@ public abstract partial class PureGetter<T>
     /// The MemoryPack formatter registered for PureGetter&lt;T&gt; slots, or null while none is: part 017's pooled
     /// wrappers register their base's only while it is null.
     /// </summary>
-    public static IMemoryPackFormatter Formatter_base => RegisteredFormatter<PureGetter<T>>();
-
-    /// <summary>The formatter registered for TNode, or null when none is.</summary>
-    internal static IMemoryPackFormatter RegisteredFormatter<TNode>()
-    {
-        return MemoryPackFormatterProvider.IsRegistered<TNode>() ? MemoryPackFormatterProvider.GetFormatter<TNode>() : null;
-    }
+    public static IMemoryPackFormatter Formatter_base => TypeFormatter<PureGetter<T>>.Default;
 }
