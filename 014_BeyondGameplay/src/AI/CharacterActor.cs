@@ -118,13 +118,7 @@ namespace Beyond.Gameplay.AI
 
             /// <summary>Sets a straight path to the target; false when the way is blocked.</summary>
             public bool GenerateAndSetPath(Vector3 target, PathTerrainTag terrain, float tolerance = 0f)
-            {
-                if (!LineOfSight(target))
-                    return false;
-                destination = target;
-                hasPath = true;
-                return true;
-            }
+                => GenerateAndSetPath(m_actor.position, target, true);
 
             /// <summary>Sets a straight path from start to end; checkWay first asks that nothing lies between them.</summary>
             public bool GenerateAndSetPath(Vector3 start, Vector3 end, bool checkWay)
