@@ -1,3 +1,4 @@
+using Beyond.Extension;
 using Beyond.Gameplay;
 using Beyond.LevelController;
 using UnityEngine;
@@ -142,11 +143,7 @@ namespace Beyond.UI
         }
 
         /// <summary>The clip of that animation, or null when none is given.</summary>
-        public AnimationClip GetAnimationClip(AnimType type)
-        {
-            int index = (int)type;
-            return _animClips != null && index < _animClips.Length ? _animClips[index] : null;
-        }
+        public AnimationClip GetAnimationClip(AnimType type) => _animClips.SafeGet((int)type);
 
         public void DisableTrackerItem()
         {
