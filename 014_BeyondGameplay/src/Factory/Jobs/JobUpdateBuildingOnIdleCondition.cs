@@ -6,10 +6,7 @@ using UnityEngine.TalveLio.ECS;
 
 namespace Beyond.Gameplay.Factory
 {
-    /// <summary>
-    /// Marks each building idle while the game is paused or it has no energy left, and stamps the
-    /// frame; the build progress list tells how many buildings are still being built.
-    /// </summary>
+    /// <summary>Marks each building idle while the game is paused or it has no energy left, and stamps the frame.</summary>
     public struct JobUpdateBuildingOnIdleCondition
     {
         public long time;
@@ -18,8 +15,6 @@ namespace Beyond.Gameplay.Factory
         public NativeArray<SugarHKeyData> progressList;
         public bool isPause;
 
-        public int buildingCount;
-
         public JobUpdateBuildingOnIdleCondition(long time, long dt, int frameCount, NativeArray<SugarHKeyData> progressList, bool isPause)
         {
             this.time = time;
@@ -27,14 +22,6 @@ namespace Beyond.Gameplay.Factory
             this.frameCount = frameCount;
             this.progressList = progressList;
             this.isPause = isPause;
-            buildingCount = 0;
-            for (int i = 0; i < progressList.Length; i++)
-            {
-                if (progressList[i].progress < 1f)
-                {
-                    buildingCount++;
-                }
-            }
         }
 
         public void Execute(NativeArray<BuildingStatusFragment_left> statuses, int index)
