@@ -27,17 +27,10 @@ namespace Beyond.Gameplay.RemoteFactory
         /// <summary>Freezes the model when the node is the model's object or lies under it; false otherwise.</summary>
         public static bool TryFreezeEcs(GameObject model, GameObject node)
         {
-            if (model == null || node == null)
+            if (model == null || node == null || !node.transform.IsChildOf(model.transform))
                 return false;
-            for (var t = node.transform; t != null; t = t.parent)
-            {
-                if (t == model.transform)
-                {
-                    FreezeEcsHelper(model);
-                    return true;
-                }
-            }
-            return false;
+            FreezeEcsHelper(model);
+            return true;
         }
     }
 }
