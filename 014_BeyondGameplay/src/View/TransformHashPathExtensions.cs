@@ -1,4 +1,3 @@
-using System.Text;
 using UnityEngine;
 
 namespace Beyond.Gameplay.View
@@ -8,12 +7,7 @@ namespace Beyond.Gameplay.View
         /// <summary>The transform's path from its root, names joined by '/' (for logs).</summary>
         public static string GetHashPath(this Transform transform)
         {
-            if (transform == null)
-                return string.Empty;
-            var sb = new StringBuilder(transform.name);
-            for (var t = transform.parent; t != null; t = t.parent)
-                sb.Insert(0, '/').Insert(0, t.name);
-            return sb.ToString();
+            return transform != null ? transform.gameObject.GetHierarchyPathWithoutScene(null) : string.Empty;
         }
     }
 }
