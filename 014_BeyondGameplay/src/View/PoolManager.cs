@@ -1,32 +1,14 @@
-using System;
-using System.Collections.Generic;
-
 namespace Beyond.Gameplay.View
 {
-	/// <summary>Pooled objects of any type the view code rents for a frame.</summary>
+	/// <summary>
+	/// Objects the view code rents for a frame. Its one caller (CameraMono) hands the rented lists back to
+	/// PoolCore's ListPool, so nothing comes back here to keep: each rent is a new object.
+	/// </summary>
 	public static class PoolManager
 	{
-		private static readonly Dictionary<Type, Stack<object>> s_pools = new Dictionary<Type, Stack<object>>();
-
 		public static T Rent<T>() where T : new()
 		{
-			Stack<object> pool;
-			if (s_pools.TryGetValue(typeof(T), out pool) && pool.Count > 0)
-			{
-				return (T)pool.Pop();
-			}
 			return new T();
-		}
-
-		public static void Return<T>(T item) where T : new()
-		{
-			Stack<object> pool;
-			if (!s_pools.TryGetValue(typeof(T), out pool))
-			{
-				pool = new Stack<object>();
-				s_pools[typeof(T)] = pool;
-			}
-			pool.Push(item);
 		}
 	}
 }
