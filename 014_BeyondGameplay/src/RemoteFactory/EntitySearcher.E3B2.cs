@@ -27,10 +27,11 @@ namespace Beyond.Gameplay.RemoteFactory
             return requireDecal;
         }
 
-        /// <summary>Keeps the handle of a job whose results the searcher reads, until TearDown.</summary>
+        /// <summary>Keeps the handle of a job whose results the searcher reads, until TearDown (a completed one needs no keeping).</summary>
         public void RecordThreadStatus(JobHandle handle)
         {
-            m_threadStatus.Add(handle);
+            if (!handle.IsCompleted)
+                m_threadStatus.Add(handle);
         }
 
         /// <summary>After the dependency, drops the sort data of pipes no longer in the build progress map.</summary>
