@@ -26,11 +26,14 @@ namespace Beyond.Gameplay.Factory
 
         public int mCount => values.Count;
 
+        /// <summary>The partition the entity's key goes in.</summary>
+        public static int PartitionOf(Entity entity) => (entity.index & int.MaxValue) % PARTITION_COUNT;
+
         public void Set(Entity entity, float value)
         {
             if (!values.ContainsKey(entity))
             {
-                m_DataPartitionList[(entity.index & int.MaxValue) % PARTITION_COUNT].Add(entity);
+                m_DataPartitionList[PartitionOf(entity)].Add(entity);
             }
             values[entity] = value;
         }

@@ -22,8 +22,7 @@ namespace Beyond.Gameplay.Factory
             for (int i = 0; i < staticList.Length; i++)
             {
                 Entity entity = staticList[i];
-                if ((entity.index & int.MaxValue) % ForcedUpdateHashMap.PARTITION_COUNT == partition
-                    && !forcedUpdateComponentHashMap.values.ContainsKey(entity))
+                if (ForcedUpdateHashMap.PartitionOf(entity) == partition && !forcedUpdateComponentHashMap.values.ContainsKey(entity))
                 {
                     forcedUpdateComponentHashMap.Set(entity, 0f);
                 }
