@@ -1,5 +1,3 @@
-using System;
-using System.Reflection;
 using global::MemoryPack;
 
 namespace Beyond.MemoryPack
@@ -24,19 +22,7 @@ namespace Beyond.MemoryPack
             where TFormatter : global::MemoryPack.MemoryPackFormatter<TData>, new()
         {
             global::MemoryPack.MemoryPackFormatterProvider.TryRegister<TData>(new TFormatter());
-            for (var t = wrapperFormatter?.GetType(); t != null; t = t.BaseType)
-            {
-                if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(global::MemoryPack.MemoryPackFormatter<>))
-                {
-                    s_register.MakeGenericMethod(t.GetGenericArguments()[0]).Invoke(null, new object[] { wrapperFormatter });
-                    return;
-                }
-            }
+            global::MemoryPack.MemoryPackFormatterProvider.RegisterContainer(wrapperFormatter);
         }
-
-        private static readonly MethodInfo s_register = Array.Find(typeof(global::MemoryPack.MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
-            m => m.Name == "Register" && m.IsGenericMethodDefinition && m.GetParameters().Length == 1
-                 && m.GetParameters()[0].ParameterType.IsGenericType
-                 && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == typeof(global::MemoryPack.MemoryPackFormatter<>));
     }
 }
