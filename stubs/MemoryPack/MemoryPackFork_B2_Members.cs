@@ -50,9 +50,7 @@ public static class MemoryPackFork_B2_Members
                     if (nested.IsAbstract || nested.ContainsGenericParameters || !typeof(IMemoryPackFormatter).IsAssignableFrom(nested)
                         || nested.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) == null)
                         continue;
-                    var read = FormattedType(nested);
-                    var isRegistered = typeof(MemoryPackFormatterProvider).GetMethod(nameof(MemoryPackFormatterProvider.IsRegistered)).MakeGenericMethod(read);
-                    if (!(bool)isRegistered.Invoke(null, null))
+                    if (!(bool)MemoryPackForkFormatterProviderMembers.s_isRegistered.MakeGenericMethod(FormattedType(nested)).Invoke(null, null))
                         RegisterFormatterObject((IMemoryPackFormatter)Activator.CreateInstance(nested, true));
                 }
             }
@@ -60,19 +58,8 @@ public static class MemoryPackFork_B2_Members
     }
 
     private static Type FormattedType(Type formatterType)
-    {
-        for (var t = formatterType; t != null; t = t.BaseType)
-        {
-            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(MemoryPack.MemoryPackFormatter<>))
-                return t.GetGenericArguments()[0];
-        }
-        throw new ArgumentException($"{formatterType.Name} is no MemoryPackFormatter<T>.");
-    }
+        => MemoryPackForkFormatterProviderMembers.FormattedType(formatterType) ?? throw new ArgumentException($"{formatterType.Name} is no MemoryPackFormatter<T>.");
 
     private static void RegisterFormatterObject(IMemoryPackFormatter formatter)
-    {
-        var read = FormattedType(formatter.GetType());
-        var register = typeof(MemoryPackFormatterProvider).GetMethod(nameof(MemoryPackFormatterProvider.Register), 1, new[] { typeof(MemoryPack.MemoryPackFormatter<>).MakeGenericType(Type.MakeGenericMethodParameter(0)) });
-        register.MakeGenericMethod(read).Invoke(null, new object[] { formatter });
-    }
+        => MemoryPackForkFormatterProviderMembers.s_register.MakeGenericMethod(FormattedType(formatter.GetType())).Invoke(null, new object[] { formatter });
 }

@@ -137,12 +137,12 @@ public static class MemoryPackForkFormatterProviderMembers
 
     private static readonly System.Collections.Generic.HashSet<Type> s_unionRegistering = new System.Collections.Generic.HashSet<Type>();
 
-    private static readonly MethodInfo s_register = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
+    internal static readonly MethodInfo s_register = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
         m => m.Name == "Register" && m.IsGenericMethodDefinition && m.GetParameters().Length == 1
              && m.GetParameters()[0].ParameterType.IsGenericType
              && m.GetParameters()[0].ParameterType.GetGenericTypeDefinition() == typeof(global::MemoryPack.MemoryPackFormatter<>));
 
-    private static Type FormattedType(Type formatter)
+    internal static Type FormattedType(Type formatter)
     {
         for (var t = formatter; t != null; t = t.BaseType)
         {
@@ -266,7 +266,7 @@ public static class MemoryPackForkFormatterProviderMembers
 
     private static readonly System.Collections.Generic.Dictionary<Type, Delegate> s_unionIntercepts = new();
 
-    private static readonly MethodInfo s_isRegistered = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
+    internal static readonly MethodInfo s_isRegistered = Array.Find(typeof(MemoryPackFormatterProvider).GetMethods(BindingFlags.Public | BindingFlags.Static),
         m => m.Name == "IsRegistered" && m.IsGenericMethodDefinition && m.GetParameters().Length == 0);
 
     /// <summary>Reads T as its wrapper class and hands out the wrapper's GetValue().</summary>
