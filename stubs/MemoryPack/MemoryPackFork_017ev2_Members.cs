@@ -6,7 +6,7 @@ namespace MemoryPack
     {
         /// <summary>Reads a collection length header (the fork's name); -1 for a null collection.</summary>
         public static int ReadCollectionHeader(ref this MemoryPackReader reader)
-            => reader.TryReadCollectionHeader(out var length) ? length : -1;
+            => reader.ReadArrayHeader();
 
         /// <summary>
         /// Gives an instance already made and registered for reuse when the next value is a

@@ -100,10 +100,7 @@ namespace MemoryPack
 
         /// <summary>Skips a field stored under another tag than the one being read: its byte size, then the bytes.</summary>
         public static void AdvanceToNextUnion(ref this MemoryPackReader reader)
-        {
-            reader.ReadUnmanaged(out int size);
-            reader.Advance(size);
-        }
+            => reader.SkipCurrentPropertyValue();
 
         /// <summary>True, and the null marker read, when the next object is null; nothing is read otherwise.</summary>
         public static bool LazyIsNull(ref this MemoryPackReader reader)

@@ -54,10 +54,7 @@ public static class MemoryPackForkDMembers
     /// returned as the header to hand to ReadSkipExtraFields.
     /// </summary>
     public static int ReadSequenceStartHeader(ref this MemoryPackReader reader, out int length)
-    {
-        length = reader.TryReadObjectHeader(out byte count) ? count : -1;
-        return length;
-    }
+        => length = reader.DeserializeObjectHeader();
 
     /// <summary>
     /// Steps over members past the ones read. The callers have checked that the header counts exactly
