@@ -12,6 +12,7 @@ using MemoryPack;
 public static class MemoryPackForkDMembers
 {
     static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, FieldInfo[]> s_sequenceFields = new();
+    static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, MethodInfo[]> s_onDeserialized = new();
 
     /// <summary>Reads the kind byte that leads a value in the sequence layout.</summary>
     public static MemoryPackSequenceType NextSequneceType(ref this MemoryPackReader reader)
@@ -141,10 +142,9 @@ public static class MemoryPackForkDMembers
     {
         if (value == null)
             return;
-        foreach (var method in value.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-        {
-            if (method.GetParameters().Length == 0 && method.IsDefined(typeof(MemoryPackOnDeserializedAttribute), true))
-                method.Invoke(method.IsStatic ? null : value, null);
-        }
+        var hooks = s_onDeserialized.GetOrAdd(value.GetType(), t => t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+            .Where(m => m.GetParameters().Length == 0 && m.IsDefined(typeof(MemoryPackOnDeserializedAttribute), true)).ToArray());
+        foreach (var method in hooks)
+            method.Invoke(method.IsStatic ? null : value, null);
     }
 }
