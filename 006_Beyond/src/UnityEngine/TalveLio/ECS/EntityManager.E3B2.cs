@@ -42,10 +42,10 @@ namespace UnityEngine.TalveLio.ECS
             var components = new List<T>();
             foreach (Entity entity in _structChanges.Entities)
             {
-                if (this.HasComponent<T>(entity))
+                if (TryGetComponent(entity, out T component))
                 {
                     entities.Add(entity);
-                    components.Add(GetComponentData<T>(entity));
+                    components.Add(component);
                 }
             }
             return new EntityFragment<T>(entities, components);
