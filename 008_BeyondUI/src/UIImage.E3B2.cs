@@ -4,9 +4,6 @@ namespace Beyond.UI
 {
     public partial class UIImage
     {
-        /// <summary>The name of the sprite last set through SetImage.</summary>
-        public string imageName;
-
         /// <summary>The alpha of the image's colour.</summary>
         public float imageAlpha => alpha;
 
@@ -19,7 +16,6 @@ namespace Beyond.UI
         /// <summary>Shows the sprite of that name (loaded from the resources).</summary>
         public void SetImage(string spriteName)
         {
-            imageName = spriteName;
             sprite = Resources.Load<Sprite>(spriteName);
         }
     }
