@@ -1,7 +1,5 @@
 // Stand-in for UnityEngine.Animator (Unity engine): its controller, the state scripts on its states,
 // the state-change callback type, and triggers reset by id.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public partial class Animator
@@ -9,20 +7,10 @@ namespace UnityEngine
         /// <summary>Told as the animator enters or leaves a state.</summary>
         public delegate void AnimatorStateChangeCallback(Animator animator, AnimatorStateInfo stateInfo, int layerIndex);
 
-        private readonly List<StateMachineBehaviour> m_Behaviours = new List<StateMachineBehaviour>();
-
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
-        /// <summary>The first state script of type T on the controller's states, or null if none.</summary>
-        public T GetBehaviour<T>() where T : StateMachineBehaviour
-        {
-            foreach (var b in m_Behaviours)
-            {
-                if (b is T t)
-                    return t;
-            }
-            return null;
-        }
+        /// <summary>The first state script of type T on the controller's states; no controller runs here, so none (null).</summary>
+        public T GetBehaviour<T>() where T : StateMachineBehaviour => null;
 
         public void ResetTrigger(int id) { }
 

@@ -4,12 +4,12 @@ namespace UnityEngine
     public partial class Animator
     {
         private float m_Frame;
-        private readonly System.Collections.Generic.Dictionary<int, AnimatorStateInfo> m_StateInfos = new System.Collections.Generic.Dictionary<int, AnimatorStateInfo>();
 
         public float GetFrame() => m_Frame;
 
         public void SetFrame(float frame) => m_Frame = frame;
 
-        public AnimatorStateInfo GetAnimatorStateInfo(int layerIndex) => m_StateInfos.TryGetValue(layerIndex, out var info) ? info : default;
+        /// <summary>No state machine runs here, so every layer's state info reads its default.</summary>
+        public AnimatorStateInfo GetAnimatorStateInfo(int layerIndex) => default;
     }
 }
