@@ -334,15 +334,6 @@ public partial class Beyond_Gameplay_Actions_FacSetInteractLockedStateForMemoryP
     				___radioId___tempForParamNonNotify.SetV(p3);
     				__realValueTempForLock__.____radioId__ = ___radioId___tempForParamNonNotify;
     				value.___radioId__ = ___radioId___tempForParamNonNotify;
-    				___instKey___tempForParamNonNotify = __realValueTempForLock__.____instKey__;
-    				___instKey___tempForParamNonNotify.SetV(p1);
-    				value.___instKey__ = ___instKey___tempForParamNonNotify;
-    				___isLocked___tempForParamNonNotify = __realValueTempForLock__.____isLocked__;
-    				___isLocked___tempForParamNonNotify.SetV(p2);
-    				value.___isLocked__ = ___isLocked___tempForParamNonNotify;
-    				___radioId___tempForParamNonNotify = __realValueTempForLock__.____radioId__;
-    				___radioId___tempForParamNonNotify.SetV(p3);
-    				value.___radioId__ = ___radioId___tempForParamNonNotify;
     				
     				Beyond_Gameplay_Actions_FacSetInteractLockedStateFormatter.__MemoryPackInitByDeserializeIfInstanceNull(__realValueTempForLock__);
     			}
@@ -356,13 +347,6 @@ public partial class Beyond_Gameplay_Actions_FacSetInteractLockedStateForMemoryP
     			___isLocked___tempForParamNonNotify = new Beyond.Gameplay.Actions.Param<bool>(null, global::Beyond.Gameplay.Actions.ParamMaintain.TryConvert);
     			___isLocked___tempForParamNonNotify.SetV(p2);
     			___radioId___tempForParamNonNotify = new Beyond.Gameplay.Actions.Param<string>(null, global::Beyond.Gameplay.Actions.ParamMaintain.TryConvert);
-    			___radioId___tempForParamNonNotify.SetV(p3);
-    			__realValueTempForLock__ = Beyond_Gameplay_Actions_FacSetInteractLockedStateFormatter.__MemoryPackInitByDeserializeIfInstanceNotNull(___instKey___tempForParamNonNotify, ___isLocked___tempForParamNonNotify, ___radioId___tempForParamNonNotify);
-    			___instKey___tempForParamNonNotify = new Beyond.Gameplay.Actions.Param<string>();
-    			___instKey___tempForParamNonNotify.SetV(p1);
-    			___isLocked___tempForParamNonNotify = new Beyond.Gameplay.Actions.Param<bool>();
-    			___isLocked___tempForParamNonNotify.SetV(p2);
-    			___radioId___tempForParamNonNotify = new Beyond.Gameplay.Actions.Param<string>();
     			___radioId___tempForParamNonNotify.SetV(p3);
     			__realValueTempForLock__ = Beyond_Gameplay_Actions_FacSetInteractLockedStateFormatter.__MemoryPackInitByDeserializeIfInstanceNotNull(___instKey___tempForParamNonNotify, ___isLocked___tempForParamNonNotify, ___radioId___tempForParamNonNotify);
     			value.__realInstance = __realValueTempForLock__;
