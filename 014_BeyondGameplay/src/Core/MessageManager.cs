@@ -15,28 +15,13 @@ namespace Beyond.Gameplay.Core
 
         private readonly List<Action> m_onFlushSyncDone = new List<Action>();
 
-        private static readonly Dictionary<Type, Stack<object>> s_messagePools = new Dictionary<Type, Stack<object>>();
-
         private static readonly Dictionary<Type, global::System.Delegate> s_handlers = new Dictionary<Type, global::System.Delegate>();
 
         /// <summary>A message of the type from the pool (a fresh one when the pool is empty).</summary>
-        public static T Get<T>() where T : class, new()
-        {
-            var message = s_messagePools.TryGetValue(typeof(T), out var pool) && pool.Count > 0 ? (T)pool.Pop() : new T();
-            (message as Beyond.PoolCore.IReusable)?.OnAllocate();
-            return message;
-        }
+        public static T Get<T>() where T : class, Beyond.PoolCore.IReusable, new() => GenericPoolWrapper.Spawn<T>();
 
         /// <summary>Gives the message back to its pool.</summary>
-        public static void Get<T>(T message) where T : class
-        {
-            if (message == null)
-                return;
-            (message as Beyond.PoolCore.IReusable)?.OnRecycle();
-            if (!s_messagePools.TryGetValue(typeof(T), out var pool))
-                s_messagePools[typeof(T)] = pool = new Stack<object>();
-            pool.Push(message);
-        }
+        public static void Get<T>(T message) where T : class, Beyond.PoolCore.IReusable, new() => GenericPoolWrapper.Despawn(message);
 
         public static void AddHandler<T>(Action<T> handler) where T : class
         {
