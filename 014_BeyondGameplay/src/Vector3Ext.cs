@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core;
 using UnityEngine;
 
 namespace Beyond
@@ -12,10 +13,6 @@ namespace Beyond
         public static void Distance(this Vector3 a, Vector3 b, out float distance) => distance = Vector3.Distance(a, b);
 
         /// <summary>The distance between the two points on the ground plane (y left out).</summary>
-        public static float HorizontalDistance(Vector3 a, Vector3 b)
-        {
-            float dx = a.x - b.x, dz = a.z - b.z;
-            return Mathf.Sqrt(dx * dx + dz * dz);
-        }
+        public static float HorizontalDistance(Vector3 a, Vector3 b) => (a - b).magnitudeX0Z();
     }
 }
