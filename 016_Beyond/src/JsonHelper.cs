@@ -8,7 +8,7 @@ namespace Beyond
     public static class JsonHelper
     {
         /// <summary>The object that the JSON text gives, read with the default settings.</summary>
-        public static T DeserializeFromText<T>(string text) => JsonConvert.DeserializeObject<T>(text, defaultDeserializeSettings);
+        public static T DeserializeFromText<T>(string text) => DeserializeObject<T>(text);
 
         private static JsonSerializerSettings s_defaultDeserializeSettings;
 
