@@ -8,13 +8,13 @@ namespace Beyond.Gameplay.Core.DynamicScene
     /// </summary>
     public static class DynamicSceneCollectionExtensions
     {
-        /// <summary>Removes the item at index by moving the last item into its place; false when index is out of range.</summary>
         /// <summary>The element at index, the index clamped into the list.</summary>
         public static T ElementAtClamp<T>(this List<T> list, int index)
         {
             return list[index < 0 ? 0 : index >= list.Count ? list.Count - 1 : index];
         }
 
+        /// <summary>Removes the item at index by moving the last item into its place; false when index is out of range.</summary>
         public static bool RemoveSwapBackAt<T>(this List<T> list, int index)
         {
             if (index < 0 || index >= list.Count)
