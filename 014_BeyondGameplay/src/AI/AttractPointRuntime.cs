@@ -14,9 +14,6 @@ namespace Beyond.Gameplay.AI
         private Transform m_transform;
         private bool m_isInout;
         private float m_smoothEntryTime;
-        private bool m_occupied;
-        private Vector2Int m_occupiedGrid;
-        private int m_occupiedIndex;
 
         /// <summary>The command the point runs now, or null.</summary>
         public AttractPointCommand GetUsingCommand() => m_usingCommand;
@@ -47,16 +44,12 @@ namespace Beyond.Gameplay.AI
         {
             if (occupyType == AttractOccupyType.None)
                 return;
-            m_occupied = true;
-            m_occupiedGrid = grid;
-            m_occupiedIndex = pointIndexOffset;
             blackboard?.occupiedPointUuid?.Add(uuid);
         }
 
-        /// <summary>The entity leaves its own working state here; the point is free again.</summary>
+        /// <summary>The entity leaves its own working state here; the point keeps no occupancy of its own to clear.</summary>
         public void OnSelfLeaveState(Entity entity)
         {
-            m_occupied = false;
         }
     }
 }
