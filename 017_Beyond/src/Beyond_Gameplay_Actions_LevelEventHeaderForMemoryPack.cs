@@ -175,28 +175,21 @@ public abstract class Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack : gl
         }
     }
 
-    private static int s_pooledCollectionSlots;
-    private static int s_pooledStringHandles;
-    private static int s_pooledObjectHandles;
-
     /// <summary>
     /// The spawner event wrappers describe the fork's pooled record of their node: collection slots at a
-    /// byte offset, string and object handles. 1.22.0 pools no records; what the wrappers describe is
-    /// kept: the collection slots up to the furthest offset, the string and object handles summed.
+    /// byte offset, string and object handles. 1.22.0 pools no records, and nothing reads a description
+    /// of one: nothing to keep.
     /// </summary>
     protected static void AddCollectionCount(int space, int offset)
     {
-        s_pooledCollectionSlots = Math.Max(s_pooledCollectionSlots, offset + space);
     }
 
     protected static void AddStringGchandle(int space)
     {
-        s_pooledStringHandles += space;
     }
 
     protected static void AddObjectGchandle(int space)
     {
-        s_pooledObjectHandles += space;
     }
 
     /// <summary>The wrappers of 017 only read: there is no serializer to add.</summary>
