@@ -27,11 +27,7 @@ public partial class ParamBlackboard
     public List<EntityPtrWithVersion> Ptrs = new List<EntityPtrWithVersion>();
 
     /// <summary>Sets the flag under key for the entity the pointer points at.</summary>
-    public void SetBool(ObjectPtr<Entity> entityPtr, string key, bool value)
-    {
-        SetValue(key, value);
-        bool1 = value;
-    }
+    public void SetBool(ObjectPtr<Entity> entityPtr, string key, bool value) => SetBool(value, key);
 
     public void SetBool(bool value, string key)
     {
