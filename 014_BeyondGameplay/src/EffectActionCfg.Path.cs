@@ -6,6 +6,6 @@ namespace Beyond.Gameplay
         public string path => effectName;
 
         /// <summary>Whether an effect is set (a non-empty name).</summary>
-        public bool HasPath() => !string.IsNullOrEmpty(effectName);
+        public bool HasPath() => isValid;
     }
 }
