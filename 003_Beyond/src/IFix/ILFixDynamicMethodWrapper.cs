@@ -14,7 +14,7 @@ namespace IFix {
     /// zero or a zeroed struct.
     /// </summary>
     [Il2CppInspector.DLL.TokenAttribute(Token = "0x02000050")]
-    public class ILFixDynamicMethodWrapper {
+    public partial class ILFixDynamicMethodWrapper {
         [Il2CppInspector.DLL.FieldOffsetAttribute(Offset = "0x10")]
         [Il2CppInspector.DLL.TokenAttribute(Token = "0x04000106")]
         private IFix.Core.VirtualMachine virtualMachine;

@@ -13,7 +13,7 @@ namespace IFix
     /// the default value of its return type, so a call gives zero, false, null or an all-zero
     /// struct.
     /// </summary>
-    public class ILFixDynamicMethodWrapper
+    public partial class ILFixDynamicMethodWrapper
     {
         /// <summary>
         /// Per-instance state. None of the methods shown read or write these fields.
