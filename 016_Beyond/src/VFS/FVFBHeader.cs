@@ -6,7 +6,22 @@ namespace Beyond.VFS
     /// </summary>
     public struct FVFBHeader
     {
+        /// <summary>
+        /// One header's bytes: the two longs it holds (VFSDefine.BLOCK_HEAD_LEN). Chosen: no file
+        /// gives the header's byte layout.
+        /// </summary>
+        public const int HEADER_LENGTH = sizeof(long) * 2;
+
         public long beginOffset;
         public long blockByteLength;
+
+        /// <summary>
+        /// The bytes of a VFB head holding one header per block type given (VFSDefine.VFS_VFB_HEAD_LEN,
+        /// whose comment has it depend on how many block types exist).
+        /// </summary>
+        public static int GetByteLength(in EVFSBlockType[] blockTypes)
+        {
+            return blockTypes.Length * HEADER_LENGTH;
+        }
     }
 }

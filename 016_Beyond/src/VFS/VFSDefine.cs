@@ -101,7 +101,7 @@ namespace Beyond.VFS
             INIT_BLOCK_TYPES = new EVFSBlockType[]
             {
                 EVFSBlockType.InitialAudio,
-                EVFSBlockType.InitBundle,
+                EVFSBlockType.InitialBundle,
                 EVFSBlockType.Bundle,
             };
 
