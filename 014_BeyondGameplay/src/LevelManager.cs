@@ -21,23 +21,32 @@ namespace Beyond.Gameplay
         /// <summary>The level created last and not unloaded yet.</summary>
         public GameLevel curLevel { get; private set; }
 
+        /// <summary>The numeric ids of the levels kept (loaded and not unloaded yet).</summary>
+        public ICollection<int> levelIdNums => m_levels.Keys;
+
         /// <summary>
-        /// Makes the level of this config and keeps it by its numeric id; it becomes the current one
+        /// Makes the level of this config and keeps it by its numeric id (a level kept already, such as an open
+        /// seamless neighbour, is not made again); it becomes the current one
         /// when there is none or it is the local player's level (a seamless neighbour is not).
         /// </summary>
         public GameLevel CreateLevel(ILevelConfig levelCfg)
         {
             if (levelCfg == null)
                 return null;
-            var level = new GameLevel(levelCfg.idNum, levelCfg.id);
-            m_levels[levelCfg.idNum] = level;
+            bool isNew = !m_levels.TryGetValue(levelCfg.idNum, out var level);
+            if (isNew)
+                m_levels[levelCfg.idNum] = level = new GameLevel(levelCfg.idNum, levelCfg.id);
             if (curLevel == null || BattleManager.Instance?.localPlayer?.curLevelId == levelCfg.idNum)
                 curLevel = level;
-            GameInstance.instance?.OnLevelCreated(level);
+            if (isNew)
+                GameInstance.instance?.OnLevelCreated(level);
             return level;
         }
 
-        /// <summary>Drops the level of this id; the current level is cleared when it is the one dropped.</summary>
+        /// <summary>
+        /// Drops the level of this id; the current level is cleared when it is the one dropped; the managers
+        /// hear of it (GameInstance.OnLevelUnload).
+        /// </summary>
         public void UnloadLevel(int levelIdNum)
         {
             if (!m_levels.TryGetValue(levelIdNum, out var level))
@@ -45,6 +54,7 @@ namespace Beyond.Gameplay
             m_levels.Remove(levelIdNum);
             if (curLevel == level)
                 curLevel = null;
+            GameInstance.instance?.OnLevelUnload(level);
         }
 
         /// <summary>A key not handed out before in this run.</summary>

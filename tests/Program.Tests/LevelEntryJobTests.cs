@@ -70,6 +70,44 @@ namespace Program.Tests
             }
         }
 
+        // Entering 1002 (at (-200,0,12)) opens 1001 beside it; the same scene sent again keeps both open levels (neither
+        // is made again); the change to 1001 (at (10,0,12)) keeps 1001 and unloads 1002, now out of range, and the
+        // managers hear of it: 1002's spawner 6101 and script 61 go, 1001's spawner 5001 stays.
+        [Fact]
+        public void ALaterSceneMessageKeepsTheOpenLevels_AndALevelChangeUnloadsTheNeighbourOutOfRange()
+        {
+            SC_SELF_SCENE_INFO Scene(int id) { var msg = new SC_SELF_SCENE_INFO { SceneNumId = id };
+                msg.LevelScripts.Add(new LEVEL_SCRIPT_INFO { ScriptId = 61, State = 3 }); msg.LevelScripts.Add(new LEVEL_SCRIPT_INFO { ScriptId = 42, State = 3 }); return msg; }
+            var start = MainGameStart.Run(new List<ListedMessage> { new ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = JObject.Parse("{ 'SceneNumId': 1002, 'LevelScripts': [ { 'ScriptId': 61, 'State': 3 }, { 'ScriptId': 42, 'State': 3 } ] }") } });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => SpawnerManager.instance?.GetSpawnerWithSpawnerUid(5001)?.isStarted == true && !GameWorld.levelLoader.isLoading, 600));
+                GameLevel lv1 = LevelManager.Instance.GetLevel("map01_lv001"), lv2 = LevelManager.Instance.GetLevel("map01_lv002");
+                Assert.Same(lv2, LevelManager.Instance.curLevel);
+
+                start.server.SendToAll(Scene(1002));
+                Assert.True(MainGameStart.RunUntil(() => GameWorld.levelLoader.isLoading, 100));
+                Assert.True(MainGameStart.RunUntil(() => !GameWorld.levelLoader.isLoading, 600));
+                MainGameStart.RunUntil(() => false, 10);
+                Assert.Same(lv1, LevelManager.Instance.GetLevel("map01_lv001"));
+                Assert.Same(lv2, LevelManager.Instance.GetLevel("map01_lv002"));
+
+                start.server.SendToAll(Scene(1001));
+                Assert.True(MainGameStart.RunUntil(() => LevelManager.Instance.curLevel?.levelIdNum == 1001 && !GameWorld.levelLoader.isLoading, 600));
+                MainGameStart.RunUntil(() => false, 10);
+                Assert.Same(lv1, LevelManager.Instance.curLevel);
+                Assert.Null(LevelManager.Instance.GetLevel("map01_lv002"));
+                Assert.Null(SpawnerManager.instance.GetSpawnerWithSpawnerUid(6101));
+                Assert.Null(LevelScriptManager.Instance.GetLevelScript(new LevelScriptPtr(61)));
+                Assert.NotNull(SpawnerManager.instance.GetSpawnerWithSpawnerUid(5001));
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         [Fact]
         public void ASceneWithNoLevelConfig_TakesTheLoadersWarning_AndMakesNoLevel()
         {

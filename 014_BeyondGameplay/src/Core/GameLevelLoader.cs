@@ -130,9 +130,9 @@ namespace Beyond.Gameplay.Core
             m_seamlessProcessor.StopTraverse();
             m_levelDataCache.Clear();
             m_isLoading = false;
-            // The world's level goes with it: the next world's loader starts from no level and scene.
-            if (LevelManager.Instance.curLevel != null)
-                UnloadLevel(LevelManager.Instance.curLevel.levelIdNum);
+            // The world's levels go with it: the next world's loader starts from no level and scene.
+            foreach (int levelIdNum in new List<int>(LevelManager.Instance.levelIdNums))
+                UnloadLevel(levelIdNum);
 
             if (s_loader == this)
             {
@@ -1099,7 +1099,13 @@ namespace Beyond.Gameplay.Core
 
                     if (s_loader != null && m_pipeline.m_mapConfig != null)
                     {
-                        s_loader.m_seamlessProcessor.SetupMap(m_pipeline.m_mapConfig);
+                        // The map set up already keeps its open levels (the traverse unloads those out of range); another map's are all out of range.
+                        if (s_loader.m_seamlessProcessor.curMapConfig?.mapIdStr != m_pipeline.m_mapConfig.mapIdStr)
+                        {
+                            foreach (int levelIdNum in s_loader.m_seamlessProcessor.loadedLevelIds)
+                                s_loader.UnloadLevel(levelIdNum);
+                            s_loader.m_seamlessProcessor.SetupMap(m_pipeline.m_mapConfig);
+                        }
                         s_loader.m_seamlessProcessor.AddLoaded(m_pipeline.m_levelIdNum);
                         s_loader.m_seamlessProcessor.StartTraverse();
                     }
@@ -1386,6 +1392,11 @@ namespace Beyond.Gameplay.Core
             private readonly HashSet<int> m_tempGridSet = new HashSet<int>();
             private readonly List<int> m_toLoadLevelIds = new List<int>();
             #endregion
+
+            public MapConfig curMapConfig => m_curMapConfig;
+
+            /// <summary>The levels counted as loaded (a copy).</summary>
+            public List<int> loadedLevelIds => new List<int>(m_loadedLevelIds);
 
             #region Methods
             public void SetupMap(MapConfig mapConfig)

@@ -66,9 +66,14 @@ namespace Beyond.Gameplay.Core
                     spawner.OnLevelStart();
         }
 
+        /// <summary>The unloaded level's spawners go (the other open levels keep theirs).</summary>
         public override void OnLevelUnload(GameLevel level)
         {
-            _RecycleAll();
+            for (int i = m_spawners.Count - 1; i >= 0; i--)
+                if (m_spawners[i].instData.levelIdNum == level.levelIdNum)
+                    Recycle(m_spawners[i]);
+            m_placedLevels.Remove(level.levelIdNum);
+            m_startedLevels.Remove(level.levelIdNum);
         }
 
         public override void Tick(float deltaTime)
