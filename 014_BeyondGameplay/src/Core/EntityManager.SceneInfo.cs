@@ -22,10 +22,11 @@ namespace Beyond.Gameplay.Core
 
         public readonly List<Entity> enemies = new List<Entity>();
 
+        /// <summary>The scene is read when its own level is ready (not when a seamless neighbour is).</summary>
         public override void OnLevelReady(GameLevel newLevel)
         {
             base.OnLevelReady(newLevel);
-            if (GameInstance.selfSceneInfo != null) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
+            if (GameInstance.selfSceneInfo != null && GameInstance.selfSceneInfo.SceneNumId == newLevel.levelIdNum) _OnSelfSceneInfo(GameInstance.selfSceneInfo);
         }
 
         private void _OnSelfSceneInfo(SC_SELF_SCENE_INFO msg)
@@ -33,6 +34,12 @@ namespace Beyond.Gameplay.Core
             if (msg.Detail == null)
             {
                 return;
+            }
+            foreach (Entity member in squad)   // the last scene's squad leaves the battle formation, its character slot freed
+            {
+                member.GetComponent<SlotOccupier>()?.FormationSlot?.DetachEntity(member);
+                AIManager.GetInstance()?.battleFormationSystem?.ExitSystem(member);
+                UnityEngine.Object.Destroy(member.gameObject);
             }
             squad.Clear();
             for (int i = 0; i < msg.Detail.CharList.Count; i++)
