@@ -144,12 +144,16 @@ namespace Beyond.Gameplay.Core
       public void RemoveFromGrid() { }
       public void RequestGridUpdate() { }
 
+      /// <summary>Hp ran out while the entity was being made (the server's buffs land in its components' Init): it dies once it stands.</summary>
+      private bool m_dieOnSpawned;
+
       /// <summary>
       /// The spawned entity dies once: it is marked dead, its started components hear of it
       /// (ComponentContainer.OnEntityDie), and the spawner that spawned it counts it.
       /// </summary>
       public void Die()
       {
+        m_dieOnSpawned |= m_entity == null;
         if (m_isDead || m_entity == null)
           return;
         m_isDead = true;
@@ -259,6 +263,8 @@ namespace Beyond.Gameplay.Core
         Action<Entity> spawned = m_onSpawnedCallback;
         m_onSpawnedCallback = null;
         spawned?.Invoke(newEntity);
+        if (m_dieOnSpawned)
+          Die();
       }
       private void _WithdrawEntity() { }
       public void PendingRelease() { }
