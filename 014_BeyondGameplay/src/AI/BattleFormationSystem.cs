@@ -1791,6 +1791,10 @@ namespace Beyond.Gameplay.AI
                 }
 
                 var bornSlot = _GetSlotAutomatically(srcEnemy, enemyForward, layerIndex);
+                if (bornSlot == null)
+                {
+                    return; // the layer is full: the enemy holds no slot and keeps no entry, as above for a null slot
+                }
 
                 src = bornSlot;
                 s_serverIdToSlot[srcEnemy.serverID] = src;
