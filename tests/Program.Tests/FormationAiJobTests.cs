@@ -79,6 +79,86 @@ namespace Program.Tests
             }
         }
 
+        // However many levels become ready (the neighbour 1002 as the player comes near it, then 1002 itself when the
+        // server's scene names it, with its own squad of three), the battle formation holds the current squad only,
+        // and each enemy locks a member of it.
+        [Fact]
+        public void TheBattleFormationHoldsTheCurrentSquadOnly_HoweverManyLevelsBecomeReady()
+        {
+            using var start = StartWithSquadOfThree();
+            var battle = AIManager.GetInstance().battleFormationSystem;
+            var squad = EntityManager.Instance.squad;
+            GameInstance.player.position = new Vector3(-6f, 0f, 14f);   // one cell from 1002's grid
+            Assert.True(MainGameStart.RunUntil(() => LevelManager.Instance.GetLevel("map01_lv002") != null, 300));
+            Player.Run(10);
+            Assert.Equal(3, battle.characters.Count);
+
+            var scene = new SC_SELF_SCENE_INFO { SceneNumId = 1002, Detail = new SCENE_OBJECT_DETAIL_CONTAINER() };
+            for (int i = 0; i < 3; i++) scene.Detail.CharList.Add(new SCENE_CHARACTER());
+            start.server.SendToAll(scene);
+            Assert.True(MainGameStart.RunUntil(() => LevelManager.Instance.curLevel?.levelIdNum == 1002 && !GameWorld.levelLoader.isLoading, 600));
+            Player.Run(10);
+            Assert.Equal(3, squad.Count);
+            Assert.Equal(squad, battle.characters.Select(c => c.Get()));
+            var locking = EntityManager.Instance.enemies.Where(e => e.GetComponent<Beyond.Gameplay.AI.Target>() != null).ToList();
+            Assert.Equal(3, locking.Count);
+            Assert.All(locking, e => Assert.Contains(e.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget(), squad));
+        }
+
+        // A monster whose hp runs out while it spawns (100 hp; the server's buff_common_hit, 150, lands as its
+        // components init) dies once it stands: it is dead and holds no battle formation slot nor target.
+        [Fact]
+        public void AMonsterWhoseHpRunsOutDuringItsSpawn_DiesOnceItStands()
+        {
+            FormationSetting.Instance = null;
+            using var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { new GameServer.ListedMessage {
+                message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {} ], \"MonsterList\": [" +
+                    " { \"Id\": 5031, \"TemplateId\": \"eny_0001\", \"Hp\": 100, \"BuffList\": [ { \"BuffId\": \"buff_common_hit\", \"InstId\": 9101, \"IsServerInit\": true } ] }," +
+                    " { \"Id\": 5032, \"TemplateId\": \"eny_0001\" } ] } }") } });
+            var enemies = EntityManager.Instance.enemies;
+            Assert.True(MainGameStart.RunUntil(() => enemies.Count == 2 && enemies.Single(e => e.serverID == 5032).GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget() != null));
+            Player.Run(5);
+            Entity low = enemies.Single(e => e.serverID == 5031);
+            Assert.Equal(0d, low.GetComponent<AbilitySystem>().hp);
+            Assert.True(low.IsDead());
+            Assert.Null(low.GetComponent<Beyond.Gameplay.AI.SlotOccupier>().FormationSlot);
+            Assert.Null(low.GetComponent<Beyond.Gameplay.AI.Target>().GetLockTarget());
+            Assert.Equal(1, AIManager.GetInstance().battleFormationSystem.GetEnemyCount());
+        }
+
+        // Seven enemies round the squad, four enemy slots (data/Settings/EnemyBattleFormationConfig.json): the
+        // formation refreshes without an exception (the squad of three), and a blast from one of them (150 in 5 m) kills the six others
+        // (100 hp each), each leaving the battle formation.
+        [Fact]
+        public void SevenEnemiesInAFormationOfFourSlots_RefreshAndDieWithoutAnException()
+        {
+            FormationSetting.Instance = null;
+            var log = new System.IO.StringWriter();
+            var oldOut = System.Console.Out;
+            System.Console.SetOut(log);
+            try
+            {
+                var monsters = string.Join(", ", Enumerable.Range(7301, 7).Select(id => "{ \"Id\": " + id + ", \"TemplateId\": \"eny_0001\", \"Hp\": 100 }"));
+                using var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { new GameServer.ListedMessage {
+                    message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {}, {} ], \"MonsterList\": [ " + monsters + " ] } }") } });
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 7));
+                Player.Run(60);
+                var battle = AIManager.GetInstance().battleFormationSystem;
+                Assert.Equal(7, battle.GetEnemyCount());
+                AbilitySystem owner = enemies[0].GetComponent<AbilitySystem>();
+                Assert.True(owner.AddBuff(owner, "buff_common_blast").IsValid);
+                Assert.All(enemies.Skip(1), e => Assert.True(e.IsDead()));
+                Player.Run(30);
+                Assert.Equal(1, battle.GetEnemyCount());
+                Assert.DoesNotContain("[Exception]", log.ToString());
+            }
+            finally
+            {
+                System.Console.SetOut(oldOut);
+            }
+        }
+
         [Fact]
         public void SquadOfTwoHoldsSlotsThatFollowTheLeaderAndTheEnemyAiTicks()
         {
