@@ -61,14 +61,14 @@ namespace Program.Tests
 
                 // The cargo on the 3-cell belt (length 2), predicted at the factory timer's server time
                 // (the sync's 100000 plus the frames since): both items enter after it, so each stands
-                // more than the belt's length from its end, 0.8 cells apart, and is drawn at its start.
+                // more than the belt's length from its end, 0.9 cells apart (as they entered), and is drawn at its start.
                 long elapsed = factory.timer.serverTime - 100000;
                 Assert.InRange(elapsed, 1, 300);
                 var items = new List<SyncItem>();
                 factory.currentChapterInfo.GetNode(3).GetComponentInPosition(0).boxConveyor.FillAllItems(items);
                 var distances = factory.PredictCargoDistances(items, 2);
                 Assert.Equal(3.4 - elapsed / 1000.0, distances[1], 0.01);
-                Assert.Equal(0.8, distances[1] - distances[0], 0.01);
+                Assert.Equal(0.9, distances[1] - distances[0], 0.01);
                 // The frame's cargo prediction (CargoPredictProcessor) on the belt's chain entity, at the same time.
                 var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(beltEntity);
                 Assert.Equal(factory.timer.serverTime, cargo.predictedTime);
@@ -215,6 +215,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AConveyorSampleReadsTheCurrentMapsRegionsOnly()
+        {
+            // The first sync with a belt on map 3 listed first: (12, 13) to (16, 13), across the main map's belt 24.
+            var list = FactoryList().GetRange(0, 1);
+            ((Newtonsoft.Json.Linq.JArray)list[0].fields["Nodes"]).Insert(0, Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"NodeId\": 28, \"TemplateId\": \"grid_belt_01\", \"NodeType\": 6, \"Transform\": { \"Position\": { \"X\": 12, \"Z\": 13 }, \"MapId\": 3, " +
+                "\"Mesh\": { \"MeshType\": 1, \"Points\": [ { \"X\": 12, \"Z\": 13 }, { \"X\": 16, \"Z\": 13 } ] } }, \"BoxConveyor\": { \"Items\": [] } }"));
+            using var start = MainGameStart.Run(list);
+            var factory = GameInstance.remoteFactoryManager;
+            Assert.True(MainGameStart.RunUntil(() => factory.currentChapterInfo?.GetNode(28) != null && factory.currentChapterInfo.GetNode(24) != null));
+            // On the current map (0): belt 24's cell (16, 13) is its own, and (13, 13) is on no belt of this map.
+            Assert.True(factory.TrySampleConveyor(new Vector2Int(16, 13), out uint id, out _, out _, out _));
+            Assert.Equal(24u, id);
+            Assert.False(factory.TrySampleConveyor(new Vector2Int(13, 13), out id, out _, out _, out _));
+            Assert.Equal(0u, id);
+        }
+
+        [Fact]
         public void ABentBeltCoversEveryCellOfItsPath()
         {
             using var start = StartFactory();
@@ -244,7 +262,8 @@ namespace Program.Tests
             Assert.Equal("item_copper_ore", cargo.itemIds[0]);
             var before = new List<float>(cargo.distances);
             long t0 = cargo.predictedTime;
-            Assert.Equal(0.8, before[1] - before[0], 0.01);   // the prediction's least gap: 0.8 of minDist
+            Assert.Equal(4.5 - (t0 - 200000) / 1000.0, before[0], 0.01);   // 1.5 s on the 6-cell belt
+            Assert.Equal(1.1, before[1] - before[0], 0.01);   // as far apart as they entered
             Assert.Equal(0.8, before[2] - before[1], 0.01);
             MainGameStart.RunUntil(() => false, 30);
             cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
@@ -252,6 +271,39 @@ namespace Program.Tests
             Assert.InRange(moved, 0.5f, 2f);
             for (int i = 0; i < 3; i++)
                 Assert.Equal(before[i] - moved, cargo.distances[i], 0.01);
+        }
+
+        [Fact]
+        public void CargoShortOfTheEndKeepsMovingAfterTheFirstArrives()
+        {
+            using var start = StartFactory();
+            var factory = GameInstance.remoteFactoryManager;
+            // A later sync (server time 205000): the copper has been on the 6-cell belt 6.5 s, the two iron 3 s and 2 s.
+            var sync = FactoryList()[1];
+            var items = (Newtonsoft.Json.Linq.JArray)sync.fields["Nodes"][2]["BoxConveyor"]["Items"];
+            sync.fields["Tms"] = 205000;
+            items[0]["Tms"] = 202000;
+            items[2]["Tms"] = 203000;
+            start.server.SendToAll(sync.Build());
+            Assert.True(MainGameStart.RunUntil(() => factory.timer.serverTime >= 205000));
+            MainGameStart.RunUntil(() => false, 1);   // a frame more: the frame's cargo prediction
+            Assert.True(factory.TrySampleConveyor(new Vector2Int(12, 12), out _, out _, out _, out var belt));
+            var cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+            long t0 = cargo.predictedTime;
+            float since = (t0 - 205000) / 1000f;
+            var expected = new[] { 0f, 3f - since, 4f - since };
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(expected[i], cargo.distances[i], 0.01);
+            // drawn: the copper on the belt's last cell (16, 14), the first iron 3 cells along its path (past (15, 12))
+            var drawn = CargoDrawn(factory);
+            Assert.Equal((16f, 14f), (drawn[0].x, drawn[0].z));
+            Assert.InRange(drawn[1].x, 15f, 15.5f);
+            MainGameStart.RunUntil(() => false, 30);
+            cargo = UnityEngine.TalveLio.ECS.EntityManager.Mgr.GetComponentData<Beyond.Gameplay.Factory.ConveyorCargoFragment>(belt);
+            float moved = (cargo.predictedTime - t0) / 1000f * RemoteFactoryManager.CONVEYOR_SPEED;
+            Assert.InRange(moved, 0.5f, 2f);
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(System.Math.Max(expected[i] - moved, 0f), cargo.distances[i], 0.01);
         }
 
         private static unsafe List<Unity.Mathematics.float3> CargoDrawn(RemoteFactoryManager factory)

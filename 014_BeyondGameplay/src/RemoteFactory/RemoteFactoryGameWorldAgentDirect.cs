@@ -50,6 +50,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public int sampleGridInPoint { get; set; }
 
+        /// <summary>The map whose regions the samples read (RemoteFactoryManager.currentMapId; a region's id is its map's).</summary>
+        public global::System.Func<int> currentMapId;
+
         public void AddListener(IListener listener) => m_listeners.Add(listener);
 
         public Transform GetRegionRootTransform() => null;
@@ -220,7 +223,7 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             foreach (var pair in m_regions)
             {
-                if (!(pair.Value.rect.xMin <= position.x && position.x < pair.Value.rect.xMax && pair.Value.rect.yMin <= position.y && position.y < pair.Value.rect.yMax))
+                if (pair.Key != currentMapId().ToString() || !(pair.Value.rect.xMin <= position.x && position.x < pair.Value.rect.xMax && pair.Value.rect.yMin <= position.y && position.y < pair.Value.rect.yMax))
                     continue;
                 regionId = pair.Key;
                 pool = pair.Value.pool;
@@ -237,7 +240,7 @@ namespace Beyond.Gameplay.RemoteFactory
             foreach (var pair in m_regions)
             {
                 var r = pair.Value.rect;
-                if (rect.Overlaps(new Rect(r.x, r.y, r.width, r.height)))
+                if (pair.Key == currentMapId().ToString() && rect.Overlaps(new Rect(r.x, r.y, r.width, r.height)))
                     result.Add(pair.Key, pair.Value.pool);
             }
             return result;
@@ -256,8 +259,8 @@ namespace Beyond.Gameplay.RemoteFactory
         }
 
         /// <summary>
-        /// Whether position falls on a connected cell of the chain (laid on the rect of the region
-        /// holding position); the cell's index in the chain comes out.
+        /// Whether position falls on a connected cell of the chain (laid on the rect of the current
+        /// map's region holding position); the cell's index in the chain comes out.
         /// </summary>
         public bool TryCollideGridUnitShape(ref GridChainShapeData chain, ref GridShapeData shape, int mask, Vector2Int position, out int collideGridUnitIndex)
         {
@@ -316,16 +319,9 @@ namespace Beyond.Gameplay.RemoteFactory
 
         private bool _TryGetRegionRect(Vector2Int position, out RectInt rect)
         {
-            foreach (var region in m_regions.Values)
-            {
-                if (region.rect.xMin <= position.x && position.x < region.rect.xMax && region.rect.yMin <= position.y && position.y < region.rect.yMax)
-                {
-                    rect = region.rect;
-                    return true;
-                }
-            }
-            rect = default;
-            return false;
+            bool found = TryFindRegion(position, out var regionId, out _);
+            rect = found ? m_regions[regionId].rect : default;
+            return found;
         }
 
         /// <summary>Whether the chain entity's cells are the ones the caller holds (chain data are copied by value).</summary>

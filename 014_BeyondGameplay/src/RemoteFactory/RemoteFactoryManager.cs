@@ -346,7 +346,7 @@ namespace Beyond.Gameplay.RemoteFactory
             m_hgTimer = new RemoteFactoryHGTimer();
             m_mapVoxelLayoutQuery = new RemoteFactoryMapVoxelLayoutQuery();
             m_facRendererAssetReference = new FacRendererAssetReference();
-            m_gameWorldAgentDirect = new RemoteFactoryGameWorldAgentDirect();
+            m_gameWorldAgentDirect = new RemoteFactoryGameWorldAgentDirect { currentMapId = () => currentMapId };
             m_gridSampler = new RemoteFactoryGridSampler();
             m_gridSampler.Init(m_gameWorldAgentDirect);
             m_gameWorldAgentDirect.AddListener(m_gridSampler);

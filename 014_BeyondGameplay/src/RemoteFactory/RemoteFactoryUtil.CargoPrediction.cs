@@ -11,20 +11,24 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// Each item's distance in cells to the end of a belt length cells long (from its first cell
 		/// to its last), its items given by the server times they entered it (ms, in that order), at
 		/// serverTime, through ConveyorCargoPosPrediction. Chosen, as no file calls that: its
-		/// distances are fractions of the belt (its least gap is minDist as a fraction of the length),
-		/// so it takes the speed in belts per second; each item's distance is the one before it
-		/// carries plus what its inTime gives, so the first item's inTime is the time it reaches the
-		/// end, and each later one's the server time plus how long after the one before it entered.
+		/// distances are fractions of the belt, so it takes the speed in belts per second; a list's
+		/// first item stands where its own inTime puts it (0 once that time has passed), so each item
+		/// goes through it alone with its inTime the time it reaches the end (its entry time plus
+		/// length / speed): each stands at its own entry time's place, and one past the end at 0.
 		/// </summary>
 		public static void ConveyorCargoDistances(long serverTime, float speed, float length, float minDist, List<long> entryTimes, List<float> result)
 		{
 			length = Mathf.Max(length, 1f);
-			var inTime = new List<long>(entryTimes.Count);
-			for (var i = 0; i < entryTimes.Count; i++)
-				inTime.Add(i == 0 ? entryTimes[0] + (long)(length / speed * 1000f) : serverTime + entryTimes[i] - entryTimes[i - 1]);
-			ConveyorCargoPosPrediction(serverTime, speed / length, length, minDist, inTime, result);
-			for (var i = 0; i < result.Count; i++)
-				result[i] *= length;
+			var inTime = new List<long>(1);
+			var one = new List<float>(1);
+			result.Clear();
+			foreach (var entryTime in entryTimes)
+			{
+				inTime.Clear();
+				inTime.Add(entryTime + (long)(length / speed * 1000f));
+				ConveyorCargoPosPrediction(serverTime, speed / length, length, minDist, inTime, one);
+				result.Add(one[0] * length);
+			}
 		}
 
 		/// <summary>
