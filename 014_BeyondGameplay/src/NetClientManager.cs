@@ -51,6 +51,7 @@ namespace Beyond.Network
                 };
             }
             UnityEngine.Debug.Log($"NetClientManager: connecting to the game server {option.host}:{option.port}");
+            NetBus.network = null;   // until the new connection is made (onConnected)
             session.Connect(option.host, option.port, true);
         }
 

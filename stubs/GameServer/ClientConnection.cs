@@ -85,6 +85,7 @@ namespace GameServer
         {
             var buffer = new byte[NetFrame.BODY_OFFSET + NetUtil.MAX_SEND_PACK_BODY_SIZE];
             int filled = 0;
+            var from = m_tcp.Client.RemoteEndPoint;
             try
             {
                 while (true)
@@ -109,7 +110,7 @@ namespace GameServer
             catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException || e is SocketException)
             {
             }
-            m_server.Log("client disconnected");
+            m_server.Log($"client from {from} disconnected");
         }
 
         /// <summary>The client message of that id parsed by its type's Parser; null for an id no client message has.</summary>

@@ -144,6 +144,37 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Login_ARetryAfterARefusedTicketClosesTheOldConnectionAndLogsInOverTheNewOne()
+        {
+            // The stand-in refuses the first login (as it does a ticket that is not its own) and answers the next.
+            using var server = StartServer();
+            var log = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            server.onLog += log.Enqueue;
+            int loginId = Beyond.Network.NetUtil.GetCSMsgIdByType(typeof(Proto.MSG_A1));
+            var answer = server.handlers[loginId];
+            var logins = new System.Collections.Generic.List<GameServer.ClientConnection>();
+            server.handlers[loginId] = (client, msg) => { logins.Add(client); if (logins.Count > 1) answer(client, msg); };
+            var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main, 6000));
+                // the old connection closed before the new one came, and the retry's login came over the new one
+                var seen = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Select(log,
+                    l => l.Contains("client connected") ? "connect" : l.Contains("disconnected") ? "disconnect" : l.Contains("received MSG_A1") ? "login" : null), e => e != null));
+                Assert.Equal(new[] { "connect", "login", "disconnect", "connect", "login" }, seen);
+                Assert.Equal(2, logins.Count);
+                Assert.NotSame(logins[0], logins[1]);
+            }
+            finally
+            {
+                Object.DestroyImmediate(go);
+                Beyond.Data.AccountManager.DestroyInstance();
+                Beyond.Data.LocalDataBase.DestroyInstance();
+                Beyond.Network.NetManager.DestroyInstance();
+            }
+        }
+
+        [Fact]
         public void ReturnToLogin_TearsTheWorldDownAndLogsInAgainIntoANewWorld()
         {
             using var start = MainGameStart.Run();

@@ -94,6 +94,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServerList_MessagesLandingWhileTheSessionPollsAreAllReadAndItStaysOpen()
+        {
+            // a thousand small entries a millisecond apart: each lands at some point of the session
+            // thread's read, none is taken for a closed connection
+            var list = new List<ListedMessage>();
+            for (int i = 0; i < 1000; i++)
+                list.Add(new ListedMessage { message = "SC_GACHA_TESTIMONIAL_CONVERT_NTF", fields = new JObject { ["PoolId"] = "p" + i }, delay = 0 });
+            int got = 0;
+            int id = (int)SCMessageID.SC_GACHA_TESTIMONIAL_CONVERT_NTF;
+            Action<SC_GACHA_TESTIMONIAL_CONVERT_NTF> observer = m => got++;
+            Radio.onGlobalNetEvent.AddListener(id, observer);
+            try
+            {
+                using var start = MainGameStart.Run(list);
+                MainGameStart.RunUntil(() => got == 1000, 3000);
+                Assert.Equal(1000, got);
+                Assert.Equal((int)ENetCloseReason.None, Beyond.Gameplay.GameInstance.netClientManager.session.closeErrorCode);
+            }
+            finally
+            {
+                Radio.onGlobalNetEvent.RemoveListener(id, observer);
+            }
+        }
+
+        [Fact]
         public void MessageIds_EveryMessageClassHasOneAndTheHandlersBindUnderIt()
         {
             var start = MainGameStart.Run();

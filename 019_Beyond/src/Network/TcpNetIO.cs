@@ -23,6 +23,7 @@ namespace Beyond.Network
 
         public void Connect(string serverIp, int serverPort, int sendTimeout, int receiveBufferSize, int sendBufferSize)
         {
+            Close();   // a reconnect drops the connection it had
             m_client = new TcpClient { NoDelay = true, SendTimeout = sendTimeout };
             if (receiveBufferSize > 0) m_client.ReceiveBufferSize = receiveBufferSize;
             if (sendBufferSize > 0) m_client.SendBufferSize = sendBufferSize;
@@ -59,11 +60,10 @@ namespace Beyond.Network
         public int ReadData(byte[] buffer, int offset, int len)
         {
             if (m_stream == null) return -1;
-            if (m_client.Available == 0)
-            {
-                // a readable socket with nothing to read is one the peer has closed
-                return m_client.Client.Poll(0, SelectMode.SelectRead) ? -1 : 0;
-            }
+            // polled first: a readable socket with nothing to read is one the peer has closed, and
+            // data that lands after the poll is read the next time
+            if (!m_client.Client.Poll(0, SelectMode.SelectRead)) return 0;
+            if (m_client.Available == 0) return -1;
             return m_stream.Read(buffer, offset, System.Math.Min(len, m_client.Available));
         }
 

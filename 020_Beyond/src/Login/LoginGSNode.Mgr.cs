@@ -74,6 +74,7 @@ namespace Beyond.Login
                 if (msgId >= 0)
                     NetBus.Listen((SCMessageID)msgId, onAnswer);
                 float deadline = Time.realtimeSinceStartup + LOGIN_TIMEOUT_SECS;
+                yield return null;   // the connect queued with this login is made at the next frame's network tick
                 while (NetBus.network == null && Time.realtimeSinceStartup < deadline)
                     yield return null;
                 if (NetBus.network == null)

@@ -216,6 +216,7 @@ namespace Beyond.Network.HGNetLogger
                 return false;
             }
             CloseTCPMsgThreadTask();
+            m_tcpIO.Close();
             m_lastConnectServerIp = serverIp;
             m_lastConnectServerPort = serverPort;
             m_closeErrorCode = (int)ENetCloseReason.None;
