@@ -8,7 +8,8 @@
 import os, struct
 
 PATHS = ["Data/LevelScript/1001/42.mpack", "Data/LevelData/map01_lv001.json", "Manifest/MappingStr.bin", "globalStrings.fl",
-         "Assets/Beyond/DynamicAssets/Gameplay/UI/Sprites/BuffIcon/icon_buff_shock.png"]
+         "Assets/Beyond/DynamicAssets/Gameplay/UI/Sprites/BuffIcon/icon_buff_shock.png",
+         "Assets/Beyond/DynamicAssets/Gameplay/UI/Sprites/BuffIcon/icon_buff_frost.png"]
 HEAD1, HEAD2 = 0xFF11FF11, 0xF1F2F3F4
 
 def path_hash(path):

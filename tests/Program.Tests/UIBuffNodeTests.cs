@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Beyond.UI;
 using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 namespace Program.Tests
@@ -38,6 +40,32 @@ namespace Program.Tests
 
             // The live cells move up one place; the finished one goes to the last visible slot.
             Assert.Equal(new[] { a, b, finished, c }, ordered);
+        }
+
+        // Job 22 from the start: a server monster with two iconed buffs (data/: shock and frost, each with its own icon)
+        // gets a head bar whose buff node keeps a cell pair for each buff, keyed by the buff's own id, each cell with
+        // the icon of its buff.
+        [Fact]
+        public void AMonsterWithTwoIconedBuffs_ShowsACellForEachWithItsBuffsIcon()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 6102, \"TemplateId\": \"eny_0001\", \"Level\": 1, " +
+                    "\"BuffList\": [ { \"BuffId\": \"buff_common_shock\", \"InstId\": 9111, \"IsServerInit\": true }, { \"BuffId\": \"buff_common_frost\", \"InstId\": 9112, \"IsServerInit\": true } ] } ] } }") } });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Beyond.Gameplay.Core.EntityManager.Instance.enemies.Count == 1));
+                Player.Run(2);
+                var cells = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentsInChildren<UIHeadBarBuffCell>().Where(c => c.isEnable).ToArray();
+                Assert.True(MainGameStart.RunUntil(() => System.Array.TrueForAll(cells, c => c.curSprite != null)));
+                // two cells a buff (the animated one and the one without animation), each buff with its own
+                Assert.Equal(new[] { ("buff_common_frost", 2), ("buff_common_shock", 2) },
+                    cells.GroupBy(c => c.buffId).Select(g => (g.Key, g.Count())).OrderBy(g => g.Key));
+                Assert.All(cells, c => Assert.Equal(c.buffId.Replace("buff_common_", "icon_buff_"), c.curSprite.name));
+            }
+            finally
+            {
+                start.Dispose();
+            }
         }
     }
 }

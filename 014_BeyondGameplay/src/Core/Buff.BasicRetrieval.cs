@@ -13,6 +13,9 @@ namespace Beyond.Gameplay.Core
 
         public uint instanceUid { get; private set; } = INVALID_SERVER_INST_ID;
 
+        /// <summary>The last id handed out; each use of a buff (Reset) takes the next, 0 is none.</summary>
+        private static uint s_instanceId;
+
         /// <summary>
         /// 释放该buff的CastInfo
         /// </summary>

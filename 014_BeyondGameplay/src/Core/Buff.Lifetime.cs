@@ -40,6 +40,8 @@ namespace Beyond.Gameplay.Core
             in AddBuffOption addBuffOption
         )
         {
+            // A new id for each use, before any handle is made to it (the sibling pools number on allocation).
+            instanceUid = ++s_instanceId;
             m_enhanceCnt = 1;
             curFrame = 0;
             m_isEnabled = false;
