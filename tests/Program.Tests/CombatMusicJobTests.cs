@@ -12,7 +12,7 @@ namespace Program.Tests
     /// <summary>
     /// Job 21 from the start: a server monster that the battle formation sets on the squad puts the squad in
     /// fight (the global in-fight tag, ON_SQUAD_IN_FIGHT_CHANGED, the audio state FIGHT), and the music moves
-    /// to its COMBAT tag's cue; when the monster dies the squad leaves the fight after the skill setting's
+    /// to its COMBAT tag's cue, which stops all that the cue before it started; when the monster dies the squad leaves the fight after the skill setting's
     /// truly-exit-fight delay (data/Settings/SkillSetting.json, 3 s) and the exploration cue comes back.
     /// </summary>
     public class CombatMusicJobTests
@@ -47,6 +47,10 @@ namespace Program.Tests
                 Assert.Equal(2, changes);
                 Assert.False(AudioManager.GetManager().stateSystem.CurrentHasState(AudioStateSystem.EAudioState.FIGHT));
                 Assert.True(combat.stopped);                      // EXPLORE's cue takes its place
+                // Each tag change stopped everything the cue before it started: its music and its inner ambience cue's sound.
+                var before = AkSoundEngine.Posts.Skip(from).Take(combatEnd - from).Where(p => p.eventName is "Play_Music_Explore" or "Play_Amb_Explore").ToList();
+                Assert.Contains(before, p => p.eventName == "Play_Amb_Explore");
+                Assert.All(before, p => Assert.True(p.stopped, p.eventName));
                 Assert.Contains(AkSoundEngine.Posts.Skip(combatEnd), p => p.eventName == "Play_Music_Explore" && !p.stopped);
             }
             finally

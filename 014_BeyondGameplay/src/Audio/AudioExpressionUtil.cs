@@ -802,8 +802,9 @@ public static class AudioExpressionUtil
         expr.childExps[0]._ValidateExpression(EAudioExprType.STRING);
         string cueId = expr.childExps[0]._ResolveString(ref execData);
         // The cue id comes straight from the first child. An unresolvable child yields
-        // string.Empty.
-        AudioController.Instance.PostCue(cueId);
+        // string.Empty. The sounds the inner cue starts count as this cue's own.
+        AudioManager.PostAudioCue(cueId, out List<uint> playingIds);
+        execData.playingIds.AddRange(playingIds);
     }
 
     private static void _ResolveSetBoolVar(this in AudioExpression expr, ref ExprExecData execData)

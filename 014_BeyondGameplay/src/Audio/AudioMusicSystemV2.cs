@@ -329,15 +329,26 @@ namespace Beyond.Gameplay.Audio
             m_priorTagKey = priorTagKey;
             if (priorTagKey == EMusicTagKey.NONE)
             {
-                AudioManager.StopSoundByPlayingId(m_musicPlayingId);
+                _StopMusicCue();
                 m_musicPlayingId = AkSoundEngine.AK_INVALID_PLAYING_ID;
             }
             else if (GLOBAL_CUE_MAP.TryGetValue(priorTagKey, out string cueName))
             {
                 // One music at a time: the cue of the new tag takes the place of the one playing.
-                AudioManager.StopSoundByPlayingId(m_musicPlayingId);
-                m_musicPlayingId = AudioManager.PostAudioCue(cueName);
+                _StopMusicCue();
+                m_musicPlayingId = AudioManager.PostAudioCue(cueName, out m_musicPlayingIds);
             }
+        }
+
+        /// <summary>Every sound that the playing music cue started (its first is m_musicPlayingId).</summary>
+        private List<uint> m_musicPlayingIds = new List<uint>();
+
+        /// <summary>Stops every sound that the playing music cue started.</summary>
+        private void _StopMusicCue()
+        {
+            foreach (uint playingId in m_musicPlayingIds)
+                AudioManager.StopSoundByPlayingId(playingId);
+            m_musicPlayingIds.Clear();
         }
 
         private void _StartWatchDog()
