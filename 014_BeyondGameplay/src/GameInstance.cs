@@ -151,7 +151,7 @@ namespace Beyond.Gameplay
 
         public static GameStorage Storage => default;
 
-        public static GameScene Scene => default;
+        public static GameScene Scene => GameScene.Of(s_instance);
 
         /// <summary>The game manager of type T (null when none is made).</summary>
         public static T GetGameSystem<T>() where T : class => s_instance?.m_managers.Get<T>();

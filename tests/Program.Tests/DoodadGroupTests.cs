@@ -72,5 +72,30 @@ namespace Program.Tests
             Assert.Equal(1, InteractManager.shownOptionCount);
             Assert.False(doodad.CanInteract());
         }
+
+        // Job 20 from the start: the played scene (GameInstance.Scene) holds a node pair for each doodad group of
+        // data/; a sync that names a listed group as invalid drops the group and unloads and removes its scene
+        // nodes without a throw, the same sync's change of the other group applies, and so does a later change.
+        [Fact]
+        public void ASyncDroppingAListedGroup_RemovesItAndItsSceneNodes_AndTheOtherGroupKeepsTakingChanges()
+        {
+            using var start = MainGameStart.Run();
+            DoodadSystem doodad = GamePlayer.current.GetSystem<DoodadSystem>();
+            var scene = Assert.IsType<Beyond.Gameplay.RemoteFactory.GameSceneData>(GameInstance.Scene.currentSceneData);
+            Assert.True(scene.TryGetNode(Beyond.Gameplay.RemoteFactory.SceneObjectType.doodad, "doodad_1", out _));
+
+            var sync = new SC_SYNC_ALL_DOODAD_GROUP { InvalidFactoryIds = { 1UL } };
+            sync.DoodadGroups.Add(new DOODAD_GROUP_INFO { DoodadGroupId = 3, FactoryLevelId = 1001, CurCount = 2, PoolSize = 4, Position = new CS_VECTOR3() });
+            start.server.SendToAll(sync);
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(3UL).curCount == 2));
+            Assert.Null(doodad.GetDoodadSystemData(1UL));
+            Assert.False(scene.TryGetNode(Beyond.Gameplay.RemoteFactory.SceneObjectType.doodad, "doodad_1", out _));
+            Assert.False(scene.TryGetNode(Beyond.Gameplay.RemoteFactory.SceneObjectType.doodadGroup, "doodad_1", out _));
+            Assert.True(scene.TryGetNode(Beyond.Gameplay.RemoteFactory.SceneObjectType.doodad, "doodad_3", out _));
+
+            start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
+                { DoodadGroupId = 3, FactoryLevelId = 1001, CurCount = 4, PoolSize = 4, Position = new CS_VECTOR3() } });
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(3UL).isMax));
+        }
     }
 }
