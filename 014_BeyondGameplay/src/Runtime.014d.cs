@@ -23,6 +23,19 @@ namespace Beyond.Gameplay
             {
                 s_lateTickTasks.Remove(task);
             }
+
+            /// <summary>
+            /// Ticks each registered task once (the world's late tick calls this each frame) until it is removed;
+            /// a task that a tick removes is not ticked after that.
+            /// </summary>
+            public static void LateTick(float deltaTime)
+            {
+                foreach (TickComponent task in s_lateTickTasks.ToArray())
+                {
+                    if (s_lateTickTasks.Contains(task))
+                        task.Tick(deltaTime);
+                }
+            }
         }
 
         /// <summary>The ECS physics queries of the world.</summary>
