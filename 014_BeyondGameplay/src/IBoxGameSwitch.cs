@@ -9,5 +9,8 @@ namespace Beyond.Gameplay
         void RemoveBox(ulong boxId);
 
         void OnBoxLiftedStateChange(bool existingBoxUp);
+
+        /// <summary>The player came inside (true) or went out of (false) the switch's large trigger.</summary>
+        void OnPlayerInOrOutBigTrigger(bool inside);
     }
 }

@@ -64,6 +64,9 @@ namespace Beyond.Gameplay
             m_largeTrigger.innerParent = this;
             m_largeTrigger.startSpherePos = _InnerParent.offset;
             m_largeTrigger.startSphereRadius = LARGE_TRIGGER_RADIUS;
+            m_largeTrigger.StartListening();
+            // The plate ticks only as a late-tick task (while _ProcessTickState keeps it registered), not also in the world's frame tick.
+            RemoveOwnerFromTicker();
                        
             // Initial state is computed two frames later instead of immediately.
             Runtime.Timers.AddFrameTimer(2, 0, false, _DelayInitState);
@@ -86,6 +89,7 @@ namespace Beyond.Gameplay
         {
             base.OnRelease();
             Runtime.Tick.RemoveLateTickTask(this);
+            m_largeTrigger.EndListening();
             _ClearData();
         }
         #endregion

@@ -132,7 +132,8 @@ public partial class ParamBlackboard : ReusableObject
     #region 通用 SetValue
     public void SetVariable(List<ParamKeyValue> paramList, [Obfuscation(Exclude = true)] bool isServerOperate = false)
     {
-        
+        foreach (ParamKeyValue paramKeyValue in paramList)
+            SetVariable(paramKeyValue, isServerOperate);
     }
     
     /// <summary>
@@ -141,6 +142,7 @@ public partial class ParamBlackboard : ReusableObject
     [IFixIgnore]
     public void SetVariable(ParamKeyValue paramKeyValue, [Obfuscation(Exclude = true)] bool isServerOperate = false)
     {
+        Add(paramKeyValue.key, paramKeyValue.value[0]);
     }
     
     [IFixIgnore]
@@ -261,13 +263,14 @@ public partial class ParamBlackboard : ReusableObject
     }
     
     /// <summary>
-    /// On failure, value is default(T). With allowConvert, a value stored under another type may be
-    /// read as T.
+    /// On failure (no variable under key), value is default(T). The value is read as T as
+    /// ParamVariable.As reads it (a number as the number type asked for).
     /// </summary>
     public bool TryGetValue<T>(string key,              out T value, [Obfuscation(Exclude = true)] bool showWarning = false, [Obfuscation(Exclude = true)] bool allowConvert = false)
     {
-        value = default(T);
-        return false;
+        ParamVariable variable = GetParameter(key);
+        value = variable != null ? variable.As<T>() : default(T);
+        return variable != null;
     }
     
     /// <summary>

@@ -11,7 +11,11 @@ namespace Beyond.Gameplay
     /// </summary>
     public class ParamValue
     {
+        [Newtonsoft.Json.JsonProperty("items")]
         private readonly List<object> m_items = new List<object>();
+
+        /// <summary>The item at index as it is held (a data file names a typed item's type with "$type").</summary>
+        public object this[int index] => m_items[index];
 
         /// <summary>Number of items held.</summary>
         public int itemCount => m_items.Count;

@@ -49,5 +49,38 @@ namespace Program.Tests
                 start.Dispose();
             }
         }
+
+        /// <summary>
+        /// Issue 73 (item 2): the pressure switch of data/Settings/InteractiveTemplates/int_switch_common_pressure (plate at
+        /// (12,0,12), radius 0.6) hears the leader come near, ticks as a late-tick task, is pressed while the leader stands
+        /// on the plate and released when the leader steps off.
+        /// </summary>
+        [Fact]
+        public void TheLeaderOnThePressurePlatePressesIt_AndSteppingOffReleasesIt()
+        {
+            var scene = new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse(
+                "{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {} ], \"InteractiveList\": [ { \"Id\": 7020, \"TemplateId\": \"int_switch_common_pressure\" } ] } }") };
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { scene });
+            try
+            {
+                List<Entity> made = GameWorld.interactiveManager.interactives;
+                Assert.True(MainGameStart.RunUntil(() => made.Count == 1));
+                var plate = made[0].GetComponent<InteractivePressureSwitchComponent>();
+                Entity leader = EntityManager.Instance.squad[0];
+                Player.Run(5);
+                Assert.False(plate.isActivated);                                 // the leader stands 2 m off the plate
+
+                leader.position = new Vector3(12, 0, 12);                         // the player walks onto the plate
+                Player.Run(2);
+                Assert.True(plate.isActivated);
+                leader.position = new Vector3(10, 0, 12);                         // and off it
+                Player.Run(2);
+                Assert.False(plate.isActivated);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }

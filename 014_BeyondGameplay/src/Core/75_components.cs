@@ -15,10 +15,21 @@ namespace Beyond.Gameplay.Core
         private ParamBlackboard m_properties;
 
         public TData data { get => m_data; private set => m_data = value; }
-        public ParamBlackboard properties { get => default; private set { } }
+        public ParamBlackboard properties { get => m_properties; private set { } }
 
-        /// <summary>The settings the spawn pipeline hands the component (its template's entry).</summary>
-        public override void AssignData(BaseComponentData inData) { m_data = inData as TData; }
+        /// <summary>
+        /// The settings the spawn pipeline hands the component (its template's entry); the values its property
+        /// list names go into the component's property store, which the settings then apply (ApplyProperties).
+        /// </summary>
+        public override void AssignData(BaseComponentData inData)
+        {
+            m_data = inData as TData;
+            if (m_data?.propertyList == null)
+                return;
+            m_properties = new ParamBlackboard();
+            m_properties.SetVariable(m_data.propertyList);
+            m_data.ApplyProperties(m_properties);
+        }
 
         protected override bool InitSelf(bool isAsync) => default;
 

@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.Core
 {
     public partial class EntityManager
     {
-        /// <summary>The entities its nodes have spawned, for the world's overlap queries.</summary>
+        /// <summary>The entities its nodes have spawned and the player's squad, for the world's overlap queries.</summary>
         public IEnumerable<Entity> GetSpawnedEntities()
         {
             foreach (EntityNode node in m_nodes.Values)
@@ -12,6 +12,8 @@ namespace Beyond.Gameplay.Core
                 if (node.entity != null)
                     yield return node.entity;
             }
+            foreach (Entity member in squad)
+                yield return member;
         }
     }
 }
