@@ -221,12 +221,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public bool TryFindRegion(Vector2Int position, out string regionId, out PooledLinkedList<ECSEntity> pool)
         {
-            foreach (var pair in m_regions)
+            // the current map's region is the one keyed by its id
+            string mapKey = currentMapId().ToString();
+            if (m_regions.TryGetValue(mapKey, out var region) && region.rect.xMin <= position.x && position.x < region.rect.xMax && region.rect.yMin <= position.y && position.y < region.rect.yMax)
             {
-                if (pair.Key != currentMapId().ToString() || !(pair.Value.rect.xMin <= position.x && position.x < pair.Value.rect.xMax && pair.Value.rect.yMin <= position.y && position.y < pair.Value.rect.yMax))
-                    continue;
-                regionId = pair.Key;
-                pool = pair.Value.pool;
+                regionId = mapKey;
+                pool = region.pool;
                 return true;
             }
             regionId = null;
@@ -237,11 +237,12 @@ namespace Beyond.Gameplay.RemoteFactory
         public Dictionary<string, PooledLinkedList<ECSEntity>> GetAllRegionPool(Rect rect, bool includePending)
         {
             var result = new Dictionary<string, PooledLinkedList<ECSEntity>>();
-            foreach (var pair in m_regions)
+            string mapKey = currentMapId().ToString();
+            if (m_regions.TryGetValue(mapKey, out var region))
             {
-                var r = pair.Value.rect;
-                if (pair.Key == currentMapId().ToString() && rect.Overlaps(new Rect(r.x, r.y, r.width, r.height)))
-                    result.Add(pair.Key, pair.Value.pool);
+                var r = region.rect;
+                if (rect.Overlaps(new Rect(r.x, r.y, r.width, r.height)))
+                    result.Add(mapKey, region.pool);
             }
             return result;
         }
