@@ -135,12 +135,12 @@ namespace Program.Tests
             FormationSetting.Instance = null;
             var log = new System.IO.StringWriter();
             var oldOut = System.Console.Out;
-            System.Console.SetOut(log);
             try
             {
                 var monsters = string.Join(", ", Enumerable.Range(7301, 7).Select(id => "{ \"Id\": " + id + ", \"TemplateId\": \"eny_0001\", \"Hp\": 100 }"));
                 using var start = MainGameStart.Run(new System.Collections.Generic.List<GameServer.ListedMessage> { new GameServer.ListedMessage {
                     message = "SC_SELF_SCENE_INFO", fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"CharList\": [ {}, {}, {} ], \"MonsterList\": [ " + monsters + " ] } }") } });
+                System.Console.SetOut(log);   // from Main on: an earlier test's entry may leave an input timer of its disposed Lua environment
                 var enemies = EntityManager.Instance.enemies;
                 Assert.True(MainGameStart.RunUntil(() => enemies.Count == 7));
                 Player.Run(60);
