@@ -10,7 +10,7 @@ namespace Beyond.Gameplay;
 /// Exit that the leader uses by walking in (when enablePlayerEnterTrigger is set) or through a
 /// custom interact option; Fake exits route interaction to FakeEvent and never enter cooldown.
 /// </summary>
-public class DungeonExitComponent : InteractiveLogicBaseComponent
+public partial class DungeonExitComponent : InteractiveLogicBaseComponent
 {
     public enum EDungeonExitType
     {
@@ -117,7 +117,7 @@ public class DungeonExitComponent : InteractiveLogicBaseComponent
     void _OnShowBlackboxResult(in EventData<string, long, bool> eventData)
     {
         // 没有奖励选择界面的时候
-        if (eventData.arg3 == false)
+        if (eventData.value2 == false)
         {
             // Cooldown is lifted when the event's handling completes, not when it arrives.
             eventData.AddOnCompletedCallback(() =>
@@ -152,7 +152,7 @@ public class DungeonExitComponent : InteractiveLogicBaseComponent
 
         if (m_playerIn)
         {
-            Dlogger.Info($"OnLeaderLeave in {GetDescription()}");
+            Core.Dlogger.Info($"OnLeaderLeave in {GetDescription()}");
         }
 
         playerIn = false;
@@ -184,7 +184,7 @@ public class DungeonExitComponent : InteractiveLogicBaseComponent
         ModelRoot = CoreComponent.logicRoot;
         OnModelViewControllerStart();
         _TriggerEvent(EventName.OnDungeonExit);
-        Dlogger.Info($"触发了副本退出，出口类型为EDungeonExitType.{m_type}.server stateid:{_GetStateId()}");
+        Core.Dlogger.Info($"触发了副本退出，出口类型为EDungeonExitType.{m_type}.server stateid:{_GetStateId()}");
         if (m_type == EDungeonExitType.Normal)
         {
             coolDown = true;

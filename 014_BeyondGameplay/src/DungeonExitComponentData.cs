@@ -11,5 +11,16 @@ namespace Beyond.Gameplay
 	public class DungeonExitComponentData : InteractiveCoreComponentData
 	{
 		public override InteractiveComponentType interactiveComponentType => InteractiveComponentType.DungeonExitComponent;
+
+		/// <summary>The exit's settings as DungeonExitComponent reads them.</summary>
+		public bool enablePlayerEnterTrigger;
+
+		public DungeonExitComponent.EDungeonExitType type;
+
+		public string eventId;
+
+		public bool triggerRepeat;
+
+		public int triggerCount;
 	}
 }

@@ -7,5 +7,11 @@ namespace Beyond.Gameplay
     public enum EventName
     {
         OnLeaderEnterArea = 1,
+        /// <summary>The events the dungeon exit hears (the blackbox or dungeon result shown, a mirage battle's exit
+        /// by its target's state) and raises (the exit taken).</summary>
+        OnShowBlackboxResult = 2,
+        TriggerMirageBattleDungeonExitByTargetState = 3,
+        OnShowDungeonResult = 4,
+        OnDungeonExit = 5,
     }
 }

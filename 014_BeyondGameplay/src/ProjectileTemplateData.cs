@@ -47,6 +47,11 @@ namespace Beyond.Gameplay
 			public Vector2 yzRadiusRange;
 
 			public Vector2 xRatioRange;
+
+			/// <summary>Where ParabolicObject's 2D Bezier bends: a share of the distance, and a height.</summary>
+			public float xRatio;
+
+			public float yOffset;
 		}
 	}
 }

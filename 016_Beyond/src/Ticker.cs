@@ -43,7 +43,9 @@ namespace Beyond
         FixedTick = Fixed,
         Tick = Frame,
         /// <summary>The name FactorySocialBuildingCircleEffectCtrl gives the tick it keeps for its whole life: the frame tick.</summary>
-        Life = Frame
+        Life = Frame,
+        /// <summary>The name ParabolicObject gives its tick; it takes the next free flag.</summary>
+        Update = 4096
     }
 
 	/// <summary>

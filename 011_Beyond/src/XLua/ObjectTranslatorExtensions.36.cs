@@ -7,7 +7,9 @@ using Beyond.Gameplay.View;
 using Beyond.Gameplay.View.Animation;
 using Beyond.Gameplay.View.LipSync;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
+using CastSkill = Beyond.Gameplay.AI.Action.CastSkill;
+using SkeletalMorph = Beyond.Gameplay.View.SkeletalMorph;
 
 namespace XLua
 {

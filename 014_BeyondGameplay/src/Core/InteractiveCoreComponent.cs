@@ -596,6 +596,9 @@ namespace Beyond.Gameplay.Core
             public Action callback;
             public string icon;
             public string iconFolder;
+            public bool enableRedDot;
+            public bool enableCoolDownMask;
+            public bool textRaycastTarget;
         }
         
         protected Action WrapUIInteractCallback(Action callback)

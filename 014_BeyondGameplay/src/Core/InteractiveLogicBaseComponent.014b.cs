@@ -56,6 +56,7 @@ namespace Beyond.Gameplay.Core
         {
             base.OnLeaderEnterArea(eventContext);
             _RaiseEvent(EventName.OnLeaderEnterArea, eventContext);
+            _TriggerEvent(InteractiveEventName.OnLeaderEnter, eventContext);
         }
 
         private void _RaiseEvent(EventName eventName, ParamBlackboard eventContext)

@@ -9,6 +9,11 @@ namespace Beyond.Gameplay.View
     /// </summary>
     public class SnapshotCameraController
     {
+        /// <summary>How the snapshot camera turns; the Lua glue reads it, no caller names a member.</summary>
+        public enum RotationMode
+        {
+        }
+
         public SnapshotCameraMode mode { get; private set; }
 
         public Vector3 cameraPos => Camera.main != null ? Camera.main.transform.position : Vector3.zero;
