@@ -288,6 +288,10 @@ namespace Beyond.Gameplay
 		public float fallingGravity => _fallingGravity;
 		public float fallingGravityInWater => _fallingGravityInWater;
 		public float maxFallingSpeed => _maxFallingSpeed;
+		// Read by MeshFollow: the fall speed cap of the model's smoothing, and how near a floor found
+		// under the model must be to the entity's height to be followed.
+		[SerializeField] public float AiMaxFallSpeed;
+		[SerializeField] public float AiNearDistance;
 		public float apexTime => _apexTime;
 		public float apexGravity => _apexGravity;
 		public float startHorizontalSpeedWalk => _startHorizontalSpeedWalk;

@@ -100,5 +100,8 @@ namespace Unity.Collections
             System.Runtime.CompilerServices.RuntimeHelpers.IsReferenceOrContainsReferences<T>() ? new T[length] : GC.AllocateArray<T>(length, pinned: true);
 
         public static void Copy(T[] src, NativeArray<T> dst, int length) => Array.Copy(src, dst.m_Buffer, length);
+
+        /// <summary>Walks the items in order (foreach).</summary>
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => ((System.Collections.Generic.IEnumerable<T>)(m_Buffer ?? Array.Empty<T>())).GetEnumerator();
     }
 }

@@ -30,7 +30,7 @@ public class MeshAdjustComponent : TickComponent
     /// <summary>
     /// tick时序组
     /// </summary>
-    public override FrameTickGroup frameTickGroup => FrameTickGroup.MESH_ADJUST;
+    public override FrameTickGroup frameTickGroup => FrameTickGroup.ModelFollow;
 
     private MeshAdjustComponentData m_data;
     /// <summary>

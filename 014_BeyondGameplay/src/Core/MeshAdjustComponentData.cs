@@ -16,5 +16,14 @@ namespace Beyond.Gameplay.Core
 
         [SerializeField]
         public global::Beyond.Gameplay.Core.QuadrupedTerrainFittingSetting __quadrupedTerrainFittingSetting__;
+
+        /// <summary>The two settings as MeshAdjustComponent reads them.</summary>
+        public global::Beyond.Gameplay.Core.ModelFollowSetting modelFollow => __meshFollowSetting__;
+        public global::Beyond.Gameplay.Core.QuadrupedTerrainFittingSetting quadrupedTerrainFitting => __quadrupedTerrainFittingSetting__;
+
+        /// <summary>Whether the model is adjusted at all, whether it is tilted to the terrain, and whether it keeps its offset to the entity (root datum).</summary>
+        public bool enable;
+        public bool noRotation;
+        public bool enableRootDatum;
     }
 }

@@ -115,15 +115,15 @@ public class MeshFollow
     public UnityEngine.Vector3 Calculate(float deltaTime, float externalTargetY = float.NaN)
     {
         // 基础属性
-        var movementState = entity.movementState;
+        var movementState = entity.movement;
         var modelTransform = entity.mainModel.mainSceneRoot;
 
         // 1. 跟随需求重计算
         bool needFollow = NeedFollow();
         // The air state is sampled here, so NeedFollow above still sees the previous tick's value.
-        if (m_lastOnAir != movementState.onAir)
+        if (m_lastOnAir != movementState.isInAir)
         {
-            m_lastOnAir = movementState.onAir;
+            m_lastOnAir = movementState.isInAir;
         }
 
         // 2. 更新数值

@@ -55,6 +55,9 @@ namespace Beyond.Gameplay.Core {
 		[FieldOffset(Offset = "0x20")] [SerializeField] public float offsetRatioSpeed;
 		[Token(Token = "0x0400AA33")]
 		[FieldOffset(Offset = "0x24")] [SerializeField] public float offsetSmoothProtectTime;
+		// Read by MeshFollow: whether the model follows at all, and its offset smoothing time.
+		[SerializeField] public bool enable;
+		[SerializeField] public float stepSmoothTime;
 	}
 	
 	[Token(Token = "0x020028A1")]

@@ -29,4 +29,12 @@ public struct RuntimeBlobData
 	/// Read alongside entityCnt, which is the total for this blob.
 	/// </summary>
 	public int readyEntityCnt;
+
+	/// <summary>A blob the dealer starts to stream: its id, waiting at the first step (ELoadStatus.None).</summary>
+	public RuntimeBlobData(ulong blobId)
+	{
+		this = default;
+		this.blobId = blobId;
+		status = ELoadStatus.None;
+	}
 }

@@ -24,6 +24,9 @@ namespace Beyond.Resource.Runtime
 
 		// Whether the group loads through the budget loader (BudgetAssetLoader).
 		public bool useBudget;
+
+		// The asset type a path-only Preload loads the path as (PreloadManagerUtils.Preload<T>).
+		public Type preloadType;
 		
 		public static FPreloadGroupSetting DefaultSetting()
 		{
