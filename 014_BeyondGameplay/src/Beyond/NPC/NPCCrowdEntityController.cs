@@ -1,3 +1,7 @@
+using Beyond.Montage;
+using Beyond.NPC.Avatar;
+using Beyond.NPC.Lod;
+
 namespace Beyond.NPC
 {
     /// <summary>
@@ -12,5 +16,14 @@ namespace Beyond.NPC
         }
 
         public NPCCrowdEntityComponent Component { get; }
+
+        /// <summary>The NPC's avatar (the component's avatar).</summary>
+        public NPCAvatar GetAvatar => Component.avatar;
+
+        /// <summary>The NPC's level of detail (the component's lod).</summary>
+        public NPCCrowdLOD LOD => Component.lod;
+
+        /// <summary>The handle of the montage the NPC plays now; default when none.</summary>
+        public FMontageActionHandle CurrentMontageActionHandle { get; set; }
     }
 }

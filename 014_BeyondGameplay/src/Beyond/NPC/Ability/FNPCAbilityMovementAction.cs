@@ -215,5 +215,11 @@ namespace Beyond.NPC.Ability
         public Quaternion srcEndRot;
 
         public Quaternion srcStartRot;
+
+        // The desired move and the move data that NPCAbilityFlushTransformSubSystem builds each
+        // frame; they lie past the 244 bytes that the layout names, which are a least size.
+        public FDesiredMoveFragment desiredmove;
+
+        public FUpdateMoveDataFragment movedata;
     }
 }

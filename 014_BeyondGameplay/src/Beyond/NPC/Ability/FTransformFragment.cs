@@ -34,5 +34,10 @@ namespace Beyond.NPC.Ability
         /// The world forward of the rotation.
         /// </summary>
         public Vector3 forward => rotation * Vector3.forward;
+
+        /// <summary>
+        /// The world up of the rotation.
+        /// </summary>
+        public Vector3 up => rotation * Vector3.up;
     }
 }

@@ -13,6 +13,9 @@ namespace Beyond.NPC.Ability
 {
 	public partial class NPCAbilityFirstProcessors
 	{
+		// Entities per strip, as the comment below counts them.
+		private int m_stripSize = 64;
+
 		public JobHandle Execute(NPCAbilityRuntimeData runtime, int maxEntityNum, float deltaTime, JobHandle jobHandle = default(JobHandle))
 		{
 			// Strip count, at least 1 so that a count below one strip size still schedules a

@@ -2,7 +2,7 @@ using Beyond.Gameplay.AbilityUnsafe;
 using Beyond.Gameplay.Event;
 using Beyond.Gameplay.View.SkeletalMorph;
 using Beyond.Gameplay.Core;
-using Beyond.Gameplay.Core.Skill;
+using static Beyond.Gameplay.Core.Skill;
 using Beyond.Gameplay.Environment;
 using Beyond.NPC.Animation;
 using Beyond.Script.Ability;
@@ -317,7 +317,7 @@ namespace Beyond.NPC.Ability
                                     {
                                         runtimeData.transform[idx] = new FTransformFragment
                                         {
-                                            position = math.rotate(parentRot, pos.localPos) + parentPos,
+                                            position = (Vector3)math.rotate(parentRot, pos.localPos) + parentPos,
                                             rotation = rot,
                                             localScale = parent.transform.localScale,
                                             localRotation = pos.localRot,
@@ -330,7 +330,7 @@ namespace Beyond.NPC.Ability
                                     {
                                         runtimeData.transform[idx] = new FTransformFragment
                                         {
-                                            position = math.rotate(parentRot, pos.localPos) + parentPos,
+                                            position = (Vector3)math.rotate(parentRot, pos.localPos) + parentPos,
                                             rotation = rot,
                                             localScale = parent.transform.localScale,
                                             localRotation = pos.localRot,
@@ -425,7 +425,7 @@ namespace Beyond.NPC.Ability
                                 if (runtimeData.transform[idx].boneHash != boneHash)
                                 {
                                     runtimeData.transform[idx] = new FTransformFragment {
-                                        position = math.rotate(parentRot, pos.localPos) + parentPos,
+                                        position = (Vector3)math.rotate(parentRot, pos.localPos) + parentPos,
                                         rotation = rot,
                                         localScale = parent.transform.localScale,
                                         localRotation = pos.localRot,
@@ -437,7 +437,7 @@ namespace Beyond.NPC.Ability
                                 else
                                 {
                                     runtimeData.transform[idx] = new FTransformFragment {
-                                        position = math.rotate(parentRot, pos.localPos) + parentPos,
+                                        position = (Vector3)math.rotate(parentRot, pos.localPos) + parentPos,
                                         rotation = rot,
                                         localScale = parent.transform.localScale,
                                         localRotation = pos.localRot,

@@ -461,5 +461,16 @@ namespace Beyond.NPC.Ability
 
             bIsReleased = true;
         }
+
+        // The per-entity buffers that the processors' jobs take.
+        public NativeArray<FTransformFragment> GetTransformFragments() => transform;
+
+        public NativeArray<FTransformFragment> GetLastTransformFragments() => lastFrameTransform;
+
+        public NativeArray<FNPCAbilitySteeringFragment> GetSteeringFragments() => steering;
+
+        public NativeArray<FNPCCustomSettingFragment> GetCustomEntityDataFragments() => customEntityData;
+
+        public NativeArray<bool> GetIsUse() => bIsUsing;
 	}
 }

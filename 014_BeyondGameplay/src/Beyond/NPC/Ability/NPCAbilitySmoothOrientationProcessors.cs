@@ -128,6 +128,11 @@ namespace Beyond.NPC.Ability
 		public float steerProjectedTime;
 		public Vector3 currentAim;
 		public Vector3 nextAim;
+		/// <summary>
+		/// The ground-plane motion of the last step (NPCAbilityFirstProcessors); it lies past the 60
+		/// bytes that the layout names, which are a least size.
+		/// </summary>
+		public Vector2 accumulatedVelocity;
 
 		public void Reset () { }
 

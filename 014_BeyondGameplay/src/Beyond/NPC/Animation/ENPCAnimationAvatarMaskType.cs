@@ -21,5 +21,10 @@ public enum ENPCAnimationAvatarMaskType
 	/// No mask given: a stop with None stops the montage on every mask. It lies past Size, so it
 	/// counts as no mask.
 	/// </summary>
-	None = 8
+	None = 8,
+	/// <summary>
+	/// No mask applied yet: the CPU animation graph's current mask starts at it. Like None it lies
+	/// past Size, so it indexes no per-mask array.
+	/// </summary>
+	NonBody = 9
 }
