@@ -23,6 +23,8 @@ namespace Beyond.Gameplay
         /// condition.
         /// </summary>
         [SerializeField] public Param<GuideCompleteType> _completeType;
+        /// <summary>The param its MemoryPack reader keeps when a param of it is bound (see that reader).</summary>
+        public IParam FuncGraphValue;
 
         private bool m_eventBind = false;
         public override ConditionType conditionType => ConditionType.CheckGuideGroupComplete;
@@ -43,9 +45,9 @@ namespace Beyond.Gameplay
         /// </summary>
         private void _OnGuideGroupComplete(in EventData<string, bool> data)
         {
-            if (_guideGroupId.value == data.mData1)
+            if (_guideGroupId.value == data.value0)
             {
-                if (data.mData2)
+                if (data.value1)
                 {
                     // For example, with _completeType set to Success only, a failed group leaves
                     // progress unchanged.

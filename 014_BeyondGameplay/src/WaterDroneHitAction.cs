@@ -36,7 +36,7 @@ namespace Beyond.Gameplay
                 Log.Warning($"WaterDroneHitAction targetAbilitySystem is null objName:{actionData.m_objName}");
                 return false;
             }
-            var ownSkillInstId = m_owner.GetSkillInstId();
+            var ownSkillInstId = owner.GetSkillInstId();
             var skill = ownSkillInstId.GetModule<ISkillModClient>();
             var weapon = skill.ownerEntity.GetComponent<WeaponComponent>().owner;
             if (weapon is Player_Character_Weapon_SK007 skill007)

@@ -32,7 +32,7 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 			if (value.Local)
 			{
 				instance.FuncGraphValue = null;
-				instance.completeType = value.StaticValue;
+				instance._completeType = value.StaticValue;
 				return;
 			}
 			// Otherwise the value comes from the function graph: the param is copied into
@@ -40,7 +40,7 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 			instance.FuncGraphValue = new Param<GuideCompleteType>(value);
 			// Both setters share the single FuncGraphValue slot, so whichever setter runs last
 			// decides what it holds.
-			instance.completeType = GuideCompleteType.Unknown;
+			instance._completeType = GuideCompleteType.Unknown;
 		}
 	}
 
@@ -53,12 +53,12 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 			if (value.Local)
 			{
 				instance.FuncGraphValue = null;
-				instance.guideGroupId = value.StaticValue;
+				instance._guideGroupId = value.StaticValue;
 				return;
 			}
 			instance.FuncGraphValue = new Param<string>(value);
 			// A null id marks that the group id is supplied by the graph rather than stored.
-			instance.guideGroupId = null;
+			instance._guideGroupId = null;
 		}
 	}
 

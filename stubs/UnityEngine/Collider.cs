@@ -6,5 +6,7 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
         public Bounds bounds { get; set; }
+        /// <summary>The body that moves the collider: on its object or above it, else null.</summary>
+        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
     }
 }

@@ -7,5 +7,8 @@ namespace Beyond.Gameplay.Core
 
         /// <summary>The caster of this action: its owner and the id of the environment (skill) it runs in.</summary>
         protected SkillCaster skillCaster => new SkillCaster(owner, actionEnvironment?.id);
+
+        /// <summary>The typed action's own run: none; it succeeds, and subclasses that call it go on with theirs.</summary>
+        protected override bool ExecuteInternal(TargetHandleView targetHandle) => true;
     }
 }

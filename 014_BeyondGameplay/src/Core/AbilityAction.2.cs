@@ -210,7 +210,9 @@ namespace Beyond.Gameplay.Core
 			ReturnOrigin,
 			Stateful,
 			WaitServer,
-			continueModule
+			continueModule,
+			// WaterDroneHitAction's: the action stays after it ran.
+			KeepAction
 		}
 
 		/// <summary>

@@ -71,6 +71,13 @@ namespace Beyond.Gameplay.Core
         IgnoreFromBakeNavmesh = 1073741824,
         // Token: 0x040093B7 RID: 37815
         [Token(Token = "0x040093B7")]
-        UseComplexMeshBakeNavmesh = 2147483647
+        UseComplexMeshBakeNavmesh = 2147483647,
+        // What PhysHelper finds a query struck (a hit box, with a ragdoll, another body, the ground or a wall): bits
+        // 20-24, which no member above holds on its own.
+        HITBOX = 0x100000,
+        RAGDOLL = 0x200000,
+        RIGIDBODY = 0x400000,
+        GROUND = 0x800000,
+        WALL = 0x1000000
     }
 }

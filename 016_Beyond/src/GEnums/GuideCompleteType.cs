@@ -14,6 +14,10 @@ namespace Beyond.GEnums
         Manual,
         // Token: 0x04002268 RID: 8808
         [Token(Token = "0x4002268")]
-        AutoClose
+        AutoClose,
+        // CheckGuideGroupComplete tests Success and Fail as flags; its reader sets Unknown when the graph gives the value.
+        Unknown = 3,
+        Success = 4,
+        Fail = 8
     }
 }
