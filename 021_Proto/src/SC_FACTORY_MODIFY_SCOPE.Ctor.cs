@@ -16,6 +16,9 @@ namespace Proto {
       deleteChapterIdList_ = other.deleteChapterIdList_.Clone();
       scopeName_ = other.scopeName_;
       currentChapterId_ = other.currentChapterId_;
+      sceneId_ = other.sceneId_;
+      nodeDiffs_.Add(other.nodeDiffs_.Clone());
+      nodeStatistics_.Add(other.nodeStatistics_.Clone());
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
   }

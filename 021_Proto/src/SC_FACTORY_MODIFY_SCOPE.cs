@@ -44,6 +44,28 @@ namespace Proto {
     public pbc::RepeatedField<string> DeleteChapterIdList {
       get { return deleteChapterIdList_; }
     }
+    // SceneId, NodeDiffs and NodeStatistics (ServerScopeInfo reads them): numbers 3 to 5, which the
+    // first-commit fields (1, 2, 11) leave free.
+    public const int SceneIdFieldNumber = 3;
+    private int sceneId_;
+    public int SceneId {
+      get { return sceneId_; }
+      set { sceneId_ = value; }
+    }
+    public const int NodeDiffsFieldNumber = 4;
+    private static readonly pb::FieldCodec<global::Proto.SCD_FACTORY_SCOPE_NODE> _repeated_nodeDiffs_codec
+        = pb::FieldCodec.ForMessage(34, global::Proto.SCD_FACTORY_SCOPE_NODE.Parser);
+    private readonly pbc::RepeatedField<global::Proto.SCD_FACTORY_SCOPE_NODE> nodeDiffs_ = new pbc::RepeatedField<global::Proto.SCD_FACTORY_SCOPE_NODE>();
+    public pbc::RepeatedField<global::Proto.SCD_FACTORY_SCOPE_NODE> NodeDiffs {
+      get { return nodeDiffs_; }
+    }
+    public const int NodeStatisticsFieldNumber = 5;
+    private static readonly pbc::MapField<string, global::Proto.SCD_FACTORY_STATISTIC_ITEM>.Codec _map_nodeStatistics_codec
+        = new pbc::MapField<string, global::Proto.SCD_FACTORY_STATISTIC_ITEM>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Proto.SCD_FACTORY_STATISTIC_ITEM.Parser), 42);
+    private readonly pbc::MapField<string, global::Proto.SCD_FACTORY_STATISTIC_ITEM> nodeStatistics_ = new pbc::MapField<string, global::Proto.SCD_FACTORY_STATISTIC_ITEM>();
+    public pbc::MapField<string, global::Proto.SCD_FACTORY_STATISTIC_ITEM> NodeStatistics {
+      get { return nodeStatistics_; }
+    }
 
     public override bool Equals(object other) {
       return Equals(other as SC_FACTORY_MODIFY_SCOPE);
@@ -59,6 +81,9 @@ namespace Proto {
       // String comparison is by value, so two separate instances with the same text are equal.
       if (CurrentChapterId != other.CurrentChapterId) return false;
       if(!deleteChapterIdList_.Equals(other.deleteChapterIdList_)) return false;
+      if (SceneId != other.SceneId) return false;
+      if(!nodeDiffs_.Equals(other.nodeDiffs_)) return false;
+      if (!NodeStatistics.Equals(other.NodeStatistics)) return false;
       return Equals(_unknownFields, other._unknownFields);
     }
 
@@ -68,6 +93,9 @@ namespace Proto {
       // The empty string is the default and is left out of the hash, as it is left off the wire.
       if (CurrentChapterId.Length != 0) hash ^= CurrentChapterId.GetHashCode();
       hash ^= deleteChapterIdList_.GetHashCode();
+      if (SceneId != 0) hash ^= SceneId.GetHashCode();
+      hash ^= nodeDiffs_.GetHashCode();
+      hash ^= NodeStatistics.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -92,6 +120,12 @@ namespace Proto {
         output.WriteRawTag(18);
         output.WriteString(CurrentChapterId);
       }
+      if (SceneId != 0) {
+        output.WriteRawTag(24);
+        output.WriteInt32(SceneId);
+      }
+      nodeDiffs_.WriteTo(ref output, _repeated_nodeDiffs_codec);
+      nodeStatistics_.WriteTo(ref output, _map_nodeStatistics_codec);
       deleteChapterIdList_.WriteTo(ref output, _repeated_deleteChapterIdList_codec);
       if (_unknownFields != null) {
         _unknownFields.WriteTo(ref output);
@@ -108,6 +142,11 @@ namespace Proto {
         // 4 bytes.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(CurrentChapterId);
       }
+      if (SceneId != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(SceneId);
+      }
+      size += nodeDiffs_.CalculateSize(_repeated_nodeDiffs_codec);
+      size += nodeStatistics_.CalculateSize(_map_nodeStatistics_codec);
       size += deleteChapterIdList_.CalculateSize(_repeated_deleteChapterIdList_codec);
       if (_unknownFields != null) {
         size += _unknownFields.CalculateSize();
@@ -128,6 +167,11 @@ namespace Proto {
       }
       // Entries from the other message follow the existing ones in their original order.
       deleteChapterIdList_.Add(other.deleteChapterIdList_);
+      if (other.SceneId != 0) {
+        SceneId = other.SceneId;
+      }
+      nodeDiffs_.Add(other.nodeDiffs_);
+      nodeStatistics_.MergeFrom(other.nodeStatistics_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
@@ -155,6 +199,18 @@ namespace Proto {
           // fields.
           case 18: {
             CurrentChapterId = input.ReadString();
+            break;
+          }
+          case 24: {
+            SceneId = input.ReadInt32();
+            break;
+          }
+          case 34: {
+            nodeDiffs_.AddEntriesFrom(ref input, _repeated_nodeDiffs_codec);
+            break;
+          }
+          case 42: {
+            nodeStatistics_.AddEntriesFrom(ref input, _map_nodeStatistics_codec);
             break;
           }
           case 90: {

@@ -62,9 +62,9 @@ public class WaitFacBuildingEffectFinished : ActionBase
     private void _OnEffectFinished(in EventData<FactoryBuildingEffectData> evt)
     {
         // Both the world id and the effect type must match; any other event is logged and ignored.
-        if (evt.Data.WorldId != _instKey.Value || evt.Data.EffectType != _effectType.Value)
+        if (evt.value.WorldId != _instKey.Value || evt.value.effectType != _effectType.Value)
         {
-            Debug.Log($"Not Match {evt.Data.WorldId} == {_instKey.Value} {evt.Data.EffectType} == {_effectType.Value}");
+            Debug.Log($"Not Match {evt.value.WorldId} == {_instKey.Value} {evt.value.effectType} == {_effectType.Value}");
             return;
         }
         _UnBind();

@@ -46,4 +46,10 @@ public enum ScopeName
     /// 4 maps to 1 &lt;&lt; 4.
     /// </summary>
     WeekRaid = 1 << 4,
+
+    /// <summary>
+    /// A scope synced by the server without a scope of its own (ServerScopeInfo.scopeName); the next
+    /// free bit. All keeps its value (the five scopes the server enters), so it does not hold General.
+    /// </summary>
+    General = 1 << 5,
 }

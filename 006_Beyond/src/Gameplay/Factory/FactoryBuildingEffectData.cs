@@ -23,5 +23,7 @@ namespace Beyond.Gameplay.Factory
 		[Token(Token = "0x0400081F")]
 		[FieldOffset(Offset = "0x08")]
 		public AdditiveEffectFragment.AdditiveEffectType effectType;
+		/// <summary>The factory instance (world) the building belongs to; WaitFacBuildingEffectFinished matches on it.</summary>
+		public string WorldId;
 	}
 }
