@@ -1,6 +1,7 @@
 // Stand-in for Unity.Collections.FixedString64Bytes (Unity Collections): a UTF-8 string of up to
 // 61 bytes kept inside the struct's own 64 bytes (a 2-byte length, then the bytes), as far as the
-// project uses it (made from a string, read back as one; equal and hashed by content).
+// project uses it (made from a string, also implicitly, read back as one; equal, compared and
+// hashed by content).
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -38,5 +39,11 @@ namespace Unity.Collections
         public override bool Equals(object obj) => obj is FixedString64Bytes other && Equals(other);
 
         public override int GetHashCode() => ToString().GetHashCode();
+
+        public static implicit operator FixedString64Bytes(string source) => new FixedString64Bytes(source);
+
+        public static bool operator ==(in FixedString64Bytes a, in FixedString64Bytes b) => a.Equals(b);
+
+        public static bool operator !=(in FixedString64Bytes a, in FixedString64Bytes b) => !a.Equals(b);
     }
 }

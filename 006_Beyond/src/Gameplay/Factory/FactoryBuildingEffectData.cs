@@ -23,7 +23,11 @@ namespace Beyond.Gameplay.Factory
 		[Token(Token = "0x0400081F")]
 		[FieldOffset(Offset = "0x08")]
 		public AdditiveEffectFragment.AdditiveEffectType effectType;
-		/// <summary>The factory instance (world) the building belongs to; WaitFacBuildingEffectFinished matches on it.</summary>
-		public string WorldId;
+		/// <summary>
+		/// The factory instance (world) the building belongs to; WaitFacBuildingEffectFinished matches
+		/// on it. A fixed string, not a string: the struct is queued in NativeQueues, which take
+		/// unmanaged types only.
+		/// </summary>
+		public global::Unity.Collections.FixedString64Bytes WorldId;
 	}
 }
