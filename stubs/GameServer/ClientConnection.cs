@@ -25,6 +25,9 @@ namespace GameServer
             m_stream = tcp.GetStream();
         }
 
+        /// <summary>Whether the client has closed its end: the socket itself reads as ended (not the reading thread's view).</summary>
+        public bool closedByClient => m_tcp.Client.Poll(0, SelectMode.SelectRead) && m_tcp.Client.Available == 0;
+
         public void StartReading()
         {
             new Thread(_Read) { IsBackground = true, Name = "GameServer client" }.Start();

@@ -97,5 +97,29 @@ namespace Program.Tests
                 { DoodadGroupId = 3, FactoryLevelId = 1001, CurCount = 4, PoolSize = 4, Position = new CS_VECTOR3() } });
             Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(3UL).isMax));
         }
+
+        // Job 20 from the start with data/GameServer/DoodadMessages.json: its sync drops group 3, and a second later
+        // SC_DOODAD_GROUP_MODIFY names it again: the system holds no record of it, so the change goes to the map
+        // (FacDoodadMapData.OnRefreshReal, which indexes the map's element by group id) and the record is built from
+        // the map's element; the list's later change applies to it. A group that data/ lacks gets a record too.
+        [Fact]
+        public void AModifyOfADroppedGroup_BuildsItsRecordFromTheMap_AndALaterChangeApplies()
+        {
+            var listed = Newtonsoft.Json.JsonConvert.DeserializeObject<List<GameServer.ListedMessage>>(System.IO.File.ReadAllText(
+                System.IO.Path.Combine(UnityEngine.StandIn.DataFolder.Root, "GameServer", "DoodadMessages.json")));
+            using var start = MainGameStart.Run(listed);
+            DoodadSystem doodad = GamePlayer.current.GetSystem<DoodadSystem>();
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(3UL)?.curCount == 6));
+            DoodadGroupSystemData group = doodad.GetDoodadSystemData(3UL);
+            Assert.Equal("doodad_3", group.instId);
+            Assert.Same(FacMap.doodadData.elements["doodad_3"], FacMap.doodadData.levelIdElements[3]);
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(3UL).curCount == 2));
+            Assert.Same(group, doodad.GetDoodadSystemData(3UL));
+
+            start.server.SendToAll(new SC_DOODAD_GROUP_MODIFY { DoodadGroup = new DOODAD_GROUP_INFO
+                { DoodadGroupId = 2, FactoryLevelId = 1001, CurCount = 1, PoolSize = 3, Position = new CS_VECTOR3() } });
+            Assert.True(MainGameStart.RunUntil(() => doodad.GetDoodadSystemData(2UL) != null));
+            Assert.Equal("2", doodad.GetDoodadSystemData(2UL).instId);
+        }
     }
 }

@@ -148,22 +148,26 @@ namespace Program.Tests
         {
             // The stand-in refuses the first login (as it does a ticket that is not its own) and answers the next.
             using var server = StartServer();
-            var log = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            server.onLog += log.Enqueue;
             int loginId = Beyond.Network.NetUtil.GetCSMsgIdByType(typeof(Proto.MSG_A1));
             var answer = server.handlers[loginId];
             var logins = new System.Collections.Generic.List<GameServer.ClientConnection>();
-            server.handlers[loginId] = (client, msg) => { logins.Add(client); if (logins.Count > 1) answer(client, msg); };
+            bool firstClosedAtRetry = false;
+            server.handlers[loginId] = (client, msg) =>
+            {
+                logins.Add(client);
+                if (logins.Count == 1) return;
+                // asked of the first connection's socket when the retry's login is in, not of the stand-in's log
+                firstClosedAtRetry = logins[0].closedByClient;
+                answer(client, msg);
+            };
             var go = UnityEngine.StandIn.Player.CreateSceneObject("GameEntry", typeof(GameEntry));
             try
             {
                 Assert.True(RunUntil(() => GameEntry.Instance.curState == GameState.Main, 6000));
-                // the old connection closed before the new one came, and the retry's login came over the new one
-                var seen = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Select(log,
-                    l => l.Contains("client connected") ? "connect" : l.Contains("disconnected") ? "disconnect" : l.Contains("received MSG_A1") ? "login" : null), e => e != null));
-                Assert.Equal(new[] { "connect", "login", "disconnect", "connect", "login" }, seen);
+                // the retry's login came over a new connection, and the client had closed the old one by then
                 Assert.Equal(2, logins.Count);
                 Assert.NotSame(logins[0], logins[1]);
+                Assert.True(firstClosedAtRetry);
             }
             finally
             {
