@@ -336,7 +336,7 @@ namespace Beyond.Gameplay {
 	}
 
 	[Serializable]
-	public class LevelDataBlackBoxBuildingCraft {
+	public partial class LevelDataBlackBoxBuildingCraft {
 		// Fields
 		public List<string> limitedBuildingCraftIds;
 	}

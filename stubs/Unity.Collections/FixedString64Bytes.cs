@@ -1,7 +1,7 @@
 // Stand-in for Unity.Collections.FixedString64Bytes (Unity Collections): a UTF-8 string of up to
 // 61 bytes kept inside the struct's own 64 bytes (a 2-byte length, then the bytes), as far as the
 // project uses it (made from a string, also implicitly, read back as one; equal, compared and
-// hashed by content).
+// hashed by content, IsEmpty).
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -28,6 +28,8 @@ namespace Unity.Collections
         }
 
         public int Length => utf8LengthInBytes;
+
+        public bool IsEmpty => utf8LengthInBytes == 0;
 
         public override string ToString()
         {

@@ -84,5 +84,7 @@ namespace Beyond.Gameplay.RemoteFactory
         /// </summary>
         public List<ValueTuple<int, uint>> overlayPendingNodes;
         public List<ValueTuple<int, uint>> minDistanceLimitPendingNodes;
+        /// <summary>The instances the check met: id, position, face, the instance, its position.</summary>
+        public List<(string, Vector3Int, int, IPlaceInstance, Vector3Int)> insts;
     }
 }

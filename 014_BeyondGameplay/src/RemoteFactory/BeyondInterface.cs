@@ -45,7 +45,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
     // IBuildingTypeData: repeat of RemoteFactory/IBuildingTypeData.cs (the fuller copy), built from there.
 
-    public interface IFormulaData
+    public partial interface IFormulaData
     {
         string id { get; }
         string machineId { get; }
@@ -141,7 +141,7 @@ namespace Beyond.Gameplay.RemoteFactory
     }
 
     // ISceneData: repeat of RemoteFactory/SceneData.cs (the fuller copy), built from there.
-    public interface IMapData
+    public partial interface IMapData
     {
         string idStr { get; }
         int id { get; }
@@ -246,7 +246,7 @@ namespace Beyond.Gameplay.RemoteFactory
         bool ConnectToStart(List<INodeHandler> initialQueue);
     }
 
-    public interface IGameWorldAgent
+    public partial interface IGameWorldAgent
     {
         bool working { get; }
 
@@ -307,7 +307,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
     // IChapterInfo: repeat of RemoteFactory/IChapterInfo.cs (the fuller copy), built from there.
 
-    public interface IMapInfo
+    public partial interface IMapInfo
     {
         IChapterInfo belongChapter { get; }
         IMapData data { get; }
@@ -317,7 +317,7 @@ namespace Beyond.Gameplay.RemoteFactory
         void FillAllWires(List<IMapWire> result);
     }
 
-    public interface IMapVoxelLayout
+    public partial interface IMapVoxelLayout
     {
         /// <summary>
         /// Try-pattern lookup: when this returns false, result should not be used.

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// Integer box of voxel cells kept as its inclusive min and max corner nodes (GridMath
     /// builds it from two corners in any order and pads it by moving both corners).
     /// </summary>
-    public struct CubeInt : IEquatable<CubeInt>
+    public partial struct CubeInt : IEquatable<CubeInt>
     {
         public CubeIntNode3D min;
 

@@ -286,7 +286,7 @@ namespace Beyond.Gameplay.RemoteFactory
         IComponentPayload_BoxConveyor GetComponentPayload_BoxConveyor();
     }
 
-    public interface ICoreZoneData
+    public partial interface ICoreZoneData
     {
         /// <summary>
         /// Level selects which ring of cubes is filled; callers pass a level no higher than
@@ -318,7 +318,7 @@ namespace Beyond.Gameplay.RemoteFactory
         CubeInt[] occlusionRange => System.Array.Empty<CubeInt>();
     }
 
-    public interface ICoreZoneState
+    public partial interface ICoreZoneState
     {
         /// <summary>
         /// Fills the caller's list with the zone's current main mesh cubes; compare with
@@ -347,7 +347,7 @@ namespace Beyond.Gameplay.RemoteFactory
         }
     }
 
-    public interface ICropZoneData
+    public partial interface ICropZoneData
     {
         ISceneData belongSceneData
         {
@@ -388,7 +388,7 @@ namespace Beyond.Gameplay.RemoteFactory
         }
     }
 
-    public interface IFactoryStateProvider
+    public partial interface IFactoryStateProvider
     {
         IChapterInfo GetChapterInfoById(int chapterId);
 

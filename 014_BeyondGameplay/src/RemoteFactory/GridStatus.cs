@@ -6,5 +6,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 public enum GridStatus {
 	Buildable,
 	Unbuildable,
-	OutofRange
+	OutofRange,
+	/// <summary>Out of the range where manual work is allowed (RemoteFactoryUtil).</summary>
+	m_GridOutofRangeForManual = 3
 }

@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Combines port, grid buildability and bandwidth cost data for one building.
 /// </summary>
-public interface IBuildingData : IPortDataProvider, IGridBuildableDataProvider, IBandwidthInfoProvider {
+public partial interface IBuildingData : IPortDataProvider, IGridBuildableDataProvider, IBandwidthInfoProvider {
 	string id { get; }
 
 	string name { get; }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-    public interface IChapterData
+    public partial interface IChapterData
     {
         int id { get; }
         string name { get; }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-    public interface IChapterInfo
+    public partial interface IChapterInfo
     {
         int chapterId { get; }
 

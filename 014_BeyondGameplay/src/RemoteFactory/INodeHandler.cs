@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 /// <summary>
 /// 节点操作
 /// </summary>
-public interface INodeHandler : IPlaceInstance
+public partial interface INodeHandler : IPlaceInstance
 {
     /// <summary>
     /// 唯一实体id

@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 /// <summary>
 /// 图钉板接口
 /// </summary>
-public interface IPinBoard
+public partial interface IPinBoard
 {
     /// <summary>
     /// 获取图钉卡片

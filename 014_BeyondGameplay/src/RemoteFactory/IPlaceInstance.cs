@@ -3,7 +3,7 @@ namespace Beyond.Gameplay.RemoteFactory;
 /// <summary>
 /// 放置实例
 /// </summary>
-public interface IPlaceInstance
+public partial interface IPlaceInstance
 {
     /// <summary>
     /// 依赖章节

@@ -12,7 +12,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// the action applies to, and most accept an optional callback that receives the outgoing
     /// CS_FACTORY_OP request and the SC_FACTORY_OP_RET reply.
     /// </summary>
-    public interface IRemoteFactoryMessageSendable
+    public partial interface IRemoteFactoryMessageSendable
     {
         /// <summary>
         /// A placement carries both a grid cell with a direction and a free 3D position with

@@ -5,7 +5,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// <summary>
     /// SceneInfo 只读视图
     /// </summary>
-    public interface ISceneInfo
+    public partial interface ISceneInfo
     {
         /// <summary>
         /// Runtime state of a scene; the static layout comes from data.

@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory;
 
-public interface IVoxelSpaceQuery
+public partial interface IVoxelSpaceQuery
 {
 	/// <summary>
 	/// Same shape as the static query but with no level argument, reading the current space.

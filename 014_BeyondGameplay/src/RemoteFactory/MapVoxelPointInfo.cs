@@ -8,7 +8,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// 地图体素点的端口朝向方向编码
     /// 每个方向的朝向范围为0-63，连着为0，接口可以切换朝向
     /// </summary>
-    public struct MapVoxelPointInfo
+    public partial struct MapVoxelPointInfo
     {
         // up - right - down - left
         // in out in out

@@ -22,4 +22,13 @@ public struct PillarInfo
 	public int dirIn;
 
 	public int dirOut;
+
+	/// <summary>The pillar's exact place (a pipe's end pillars stand between voxels); its voxel is the nearest.</summary>
+	public Vector3 worldPosition;
+
+	public PillarInfo(Vector3 worldPosition) : this()
+	{
+		this.worldPosition = worldPosition;
+		position = worldPosition.ToVoxelPos();
+	}
 }

@@ -462,6 +462,13 @@ namespace Beyond.Gameplay.RemoteFactory
 
 			// Token: 0x04004B7A RID: 19322
 			public int bufferIndex;
+
+			// Where the mark stands, its height and the face it is on (RemoteFactoryUtil fills them).
+			public Vector3Int position;
+
+			public int height;
+
+			public int face;
 		}
 	}
 }

@@ -3,8 +3,8 @@ using UnityEngine;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
-	// The conveyor cargo prediction of RemoteFactoryUtil, in the build on its own: the rest of
-	// RemoteFactoryUtil.cs is still out (build/out/014.props says why).
+	// The conveyor cargo prediction of RemoteFactoryUtil, in a piece of its own (RemoteFactoryUtil.cs
+	// does not hold it).
 	public static partial class RemoteFactoryUtil
 	{
 		/// <summary>

@@ -26,11 +26,13 @@ using Unity.Burst.Intrinsics;
 using Unity.Collections;
 using Unity.Mathematics;
 using UnityEngine;
+using UnityEngine.Pool;
 using MemoryPack;
 using Beyond.FlatBuffersCodeGen;
 
 namespace Beyond.Gameplay.RemoteFactory
 {
+	using Rect = UnityEngine.Rect;
 	[BurstCompile]
 	public static partial class RemoteFactoryUtil
 	{
@@ -326,7 +328,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		public static void FillAllCubeCoveredNodes(IFactoryStateProvider provider, int chapterId, int mapId, CubeInt cube, List<uint> result)
 		{
-			var chapter = provider.TryGetChapter(chapterId);
+			var chapter = provider.GetChapterInfoById(chapterId);
 			var placeInstance = chapter.PlaceInstance;
 			uint[] array = null;
 			// Only the first num entries of array are valid, so the loop bounds on num and not on
@@ -340,7 +342,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
 		public static bool TrySampleNode(IFactoryStateProvider serverInfoProvider, int chapterId, int mapId, Vector3Int position, out INodeHandler result)
 		{
-			IMapInfo mapInfo = serverInfoProvider.TryGetChapter(chapterId).GetMapInfo(mapId);
+			IMapInfo mapInfo = serverInfoProvider.GetChapterInfoById(chapterId).GetMapInfo(mapId);
 			IMapVoxelLayout mapVoxelLayout = mapInfo.MapVoxelLayout;
 			return mapInfo.PlaceInstance.TrySampleNode(mapVoxelLayout.TryQueryMapVoxelLayout(position), out result);
 		}
@@ -355,7 +357,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		public static void TrySampleNodesInRange(IFactoryStateProvider serverInfoProvider, int chapterId, int mapId, CubeInt range, List<INodeHandler> result)
 		{
-			IPlaceInstance placeInstance = serverInfoProvider.TryGetChapter(chapterId).GetMapInfo(mapId).PlaceInstance;
+			IPlaceInstance placeInstance = serverInfoProvider.GetChapterInfoById(chapterId).GetMapInfo(mapId).PlaceInstance;
 			uint[] array = null;
 			int num = placeInstance.TrySampleNodes(range, mapId, out array);
 			for (int i = 0; i < num; i++)
@@ -513,7 +515,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			{
 				return new Rect(0f, 0f, 0f, 0f);
 			}
-			Vector3 worldPos = mapBatch.GetWorldPos(sceneInfo.SceneId);
+			Vector3 worldPos = mapBatch.GetWorldPos(sceneInfo.sceneId);
 			RectInt range = coreZoneState.range;
 			Vector2 vector = new Vector2(worldPos.x + ((float) range.xMin - 0.5f) + padding, worldPos.z + ((float) range.yMin - 0.5f) + padding);
 			Vector2 vector2 = new Vector2(worldPos.x + ((float) range.xMax - 0.5f) - padding, worldPos.z + ((float) range.yMax - 0.5f) - padding);
@@ -953,7 +955,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var result = default(LevelDataBlackBoxEquipCraft);
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackBoxLimit = (transform != null) ? transform.GetComponentInChildren<LevelDataBlackBoxEquipCraftLimitVolume>() : null;
-			if ((commonBlackBoxLimit != null) && (ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId) == commonBlackBoxLimit.blackboxLimitId))
+			if ((commonBlackBoxLimit != null) && (ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId) == commonBlackBoxLimit.blackboxLimitId))
 			{
 				result = commonBlackBoxLimit.equipCraft;
 			}
@@ -969,7 +971,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			bool itemEnabled = default(bool);
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackboxLimit = ((transform != null) ? transform.GetComponentInChildren<LevelDataBlackBoxEquipCraftLimitVolume>() : null);
-			string text = ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId);
+			string text = ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId);
 			if ((commonBlackboxLimit != null) && (text == commonBlackboxLimit.blackboxLimitId))
 			{
 				itemEnabled = commonBlackboxLimit.equipCraft.item_enable;
@@ -982,7 +984,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var result = false;
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackboxLimit = transform != null ? transform.GetComponentInChildren<LevelDataBlackBoxEquipCraftLimitVolume>() : null;
-			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId);
+			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId);
 			if (commonBlackboxLimit != null && left == commonBlackboxLimit.blackboxLimitId)
 			{
 				result = commonBlackboxLimit.equipCraft.customEquipCraft;
@@ -995,7 +997,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var result = default(LevelDataBlackBoxBuildingCraft);
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackboxLimit = transform != null ? transform.GetComponentInChildren<LevelDataBlackBoxBuildingCraftLimitVolume>() : null;
-			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId);
+			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId);
 			if (commonBlackboxLimit != null && left == commonBlackboxLimit.blackboxLimitId)
 			{
 				result = commonBlackboxLimit.buildingCraft;
@@ -1012,7 +1014,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var result = false;
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackboxLimit = transform != null ? transform.GetComponentInChildren<LevelDataBlackBoxBuildingCraftLimitVolume>() : null;
-			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId);
+			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId);
 			if (commonBlackboxLimit != null && left == commonBlackboxLimit.blackboxLimitId)
 			{
 				result = commonBlackboxLimit.buildingCraft.item_enable;
@@ -1025,7 +1027,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var result = false;
 			var transform = MapFacademyAssessor.FindRuntimeSceneFacade_() as Transform;
 			var commonBlackboxLimit = transform != null ? transform.GetComponentInChildren<LevelDataBlackBoxBuildingCraftLimitVolume>() : null;
-			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.SceneId);
+			var left = ZString.Concat("BlackBox_Limit_", sceneInfo.sceneId);
 			if (commonBlackboxLimit != null && left == commonBlackboxLimit.blackboxLimitId)
 			{
 				result = commonBlackboxLimit.buildingCraft.customBuildingCraft;

@@ -6,7 +6,7 @@ namespace Beyond.Gameplay.RemoteFactory
     /// <summary>
     /// 场景的只读结构化视图
     /// </summary>
-    public interface ISceneData
+    public partial interface ISceneData
     {
         // ===== 标识 =====
         string id { get; }

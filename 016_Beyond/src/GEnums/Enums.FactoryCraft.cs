@@ -59,7 +59,11 @@ namespace Beyond.GEnums
 		/// Empty sits at 99, apart from the running sequence, so new kinds can follow 44 without
 		/// meeting it.
 		/// </summary>
-		Empty = 99
+		Empty = 99,
+		// Formula node kinds (RemoteFactoryUtil.TryMatchFormula), values of their own.
+		m_NodeType_LifeSupportCell = 100,
+		m_NodeType_LifeSupportFunction = 101,
+		m_NodeType_Manufacturer = 102
 	}
 	
 	/// <summary>

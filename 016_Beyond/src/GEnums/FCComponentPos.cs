@@ -185,6 +185,11 @@ namespace Beyond.GEnums
         // Token: 0x04001C09 RID: 7177
         Social = 150,
         // Token: 0x04001C0A RID: 7178
-        Sign
+        Sign,
+        // Fluid bridge and repeater port slots (RemoteFactoryUtil), values of their own.
+        CP_INPUT_0 = 201,
+        CP_INPUT_1 = 202,
+        CP_OUPUT_0 = 203,
+        CP_OUTPUT_1 = 204
     }
 }
