@@ -327,6 +327,9 @@ namespace Beyond.Gameplay {
 		public const string DEFAULT_SCENE_STATE_NAME = "default";
 
 		public const string DEFAULT_DOMAIN_NAME = "domain_1";
+
+		/// <summary>The name of the global event of a change to map 0 (GeneralAbilitySystem triggers it).</summary>
+		public const string EVENT_MAP_CHANGE = "EVENT_MAP_CHANGE";
 	}
 
 	[Serializable]

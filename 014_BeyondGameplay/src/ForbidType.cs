@@ -257,5 +257,19 @@ public enum ForbidType
     /// <summary>
     /// 枚举最大值（计数用，非实际禁用类型）
     /// </summary>
-    EnumMax = 42
+    EnumMax = 42,
+
+    // The general-ability forbids that GeneralAbilitySystem tells apart (selecting, using, and per ability),
+    // values of their own after EnumMax (17 is the only free one below it).
+    GeneralAbilitySelect = 43,
+    GeneralAbilityUse = 44,
+    GeneralAbilityUse_Battle = 45,
+    GeneralAbilityUse_FluidInteract = 46,
+    GeneralAbilitySelect_Scan = 47,
+    GeneralAbilitySelect_Bomb = 48,
+    GeneralAbilitySelect_WaterDrone_WaterSwitch = 49,
+    GeneralAbilitySelect_Magnetron_WaterSwitch = 50,
+    GeneralAbilitySelect_Nucleus_BattleFormation = 51,
+    GeneralAbilitySelect_Booster_BattleFormation = 52,
+    GeneralAbilitySelect_FluidMixing_BattleFormation = 53
 }

@@ -11,7 +11,21 @@ namespace Beyond.Gameplay
     {
         public LoginType loginType { get; set; }
 
-        public int curLevelId { get; set; }
+        private int m_curLevelId;
+
+        /// <summary>A change of the local player's level is told through Utility.Player.OnLevelChanged.</summary>
+        public int curLevelId
+        {
+            get => m_curLevelId;
+            set
+            {
+                if (m_curLevelId == value)
+                    return;
+                m_curLevelId = value;
+                if (current == this)
+                    Utility.Player.NotifyLevelChanged();
+            }
+        }
 
         public Vector3 position { get; set; }
     }

@@ -112,7 +112,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 				m_runtimeDataMap[i] = new AbilityRuntimeData()
 				{
 					type = i,
-					state = playerUnlockSystem is { Locked: false }
+					state = playerUnlockSystem is { Locked.Value: false }
 						? AbilityState.Idle
 						: playerUnlockSystem == null
 							? AbilityState.Locked
@@ -130,7 +130,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 				m_runtimeDataMap[i] = new AbilityRuntimeData()
 				{
 					type = i,
-					state = playerUnlockSystem is { Locked: false }
+					state = playerUnlockSystem is { Locked.Value: false }
 						? AbilityState.InCD
 						: playerUnlockSystem == null
 							? AbilityState.Locked
@@ -157,7 +157,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 			m_runtimeDataMap[i] = new AbilityRuntimeData()
 			{
 				type = i,
-				state = playerUnlockSystem is { Locked: false }
+				state = playerUnlockSystem is { Locked.Value: false }
 					? AbilityState.Idle
 					: playerUnlockSystem == null 
 						? AbilityState.Locked 
@@ -174,7 +174,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 			var playerUnlockSystem = Utility.Player.GetUnlockSystem((int)unlockSystemType);
 			if (xmlData.UseCd == 0f || data.cd == xmlData.UseCd) {
 				//cache first
-				AbilityState newState = playerUnlockSystem is { Locked: false }
+				AbilityState newState = playerUnlockSystem is { Locked.Value: false }
 					? AbilityState.Idle
 					: playerUnlockSystem == null
 						? AbilityState.Locked
@@ -202,7 +202,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 					if (data.cdTime < 0f || data.cdTime > xmlData.UseCd) {
 						data.cdTime = xmlData.UseCd;
 					}
-					if (playerUnlockSystem is { Locked: false }) {
+					if (playerUnlockSystem is { Locked.Value: false }) {
 						data.cacheState = AbilityState.InCD;
 					}
 					else if (playerUnlockSystem == null) {
@@ -217,7 +217,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 					data.cd = xmlData.UseCd;
 					data.needUpdateCD = false;
 					data.cdTime = -1f;
-					AbilityState newState = playerUnlockSystem is { Locked: false }
+					AbilityState newState = playerUnlockSystem is { Locked.Value: false }
 						? AbilityState.Idle
 						: playerUnlockSystem == null
 							? AbilityState.Locked
@@ -306,13 +306,13 @@ public class GeneralAbilitySystem : BasePlayerManager
 
 	private void _OnForbidSystemChanged(in EventData<ForbidType, bool> eventData)
 	{
-		if (eventData is { Value1: ForbidType.GeneralAbilitySelect, Value2: var isForbidden })
+		if (eventData is { value0: ForbidType.GeneralAbilitySelect, value1: var isForbidden })
 		{
-			_OnForbidSelect(eventData.Value1, isForbidden);
+			_OnForbidSelect(eventData.value0, isForbidden);
 		}
-		else if (eventData is { Value1: ForbidType.GeneralAbilityUse, Value2: var isForbidden2 })
+		else if (eventData is { value0: ForbidType.GeneralAbilityUse, value1: var isForbidden2 })
 		{
-			_OnForbidUse(eventData.Value1, isForbidden2);
+			_OnForbidUse(eventData.value0, isForbidden2);
 		}
 	}
 	
@@ -469,7 +469,7 @@ public class GeneralAbilitySystem : BasePlayerManager
 		_UpdateAllAbilityRuntimeData();
 		
 		if (Utility.Level.MapId == 0) {
-			GlobalEventManager.TriggerEvent(LevelConstants.EVENT_MAP_CHANGE, 1);
+			Gameplay.GlobalEventManager.TriggerEvent(LevelConsts.EVENT_MAP_CHANGE, 1);
 		}
 	}
 
@@ -504,8 +504,8 @@ public class GeneralAbilitySystem : BasePlayerManager
 	
     private void _OnSystemUnlocked(in EventData<int> systemIndex)
     {
-        var index = Mathf.Abs(systemIndex.Value);
-        if (this.m_careUnlockSystemTypeList.Contains((UnlockSystemType) index) || systemIndex.Value < 0)
+        var index = Mathf.Abs(systemIndex.value);
+        if (this.m_careUnlockSystemTypeList.Contains((UnlockSystemType) index) || systemIndex.value < 0)
         {
             _InitCareUnlockSystemList();
             _UpdateAllAbilityRuntimeData();

@@ -16,6 +16,9 @@ namespace Beyond.Gameplay
     {
         private readonly HashSet<int> m_unlockedSystems = new HashSet<int>();
 
+        /// <summary>The unlocks asked for (Utility.Player.GetUnlockSystem), by system; each sync sets their Locked.</summary>
+        private readonly Dictionary<int, UnlockSystem> m_unlockSystems = new Dictionary<int, UnlockSystem>();
+
         public UnlockState unlockState { get; private set; }
 
         protected override void OnInit()
@@ -31,6 +34,9 @@ namespace Beyond.Gameplay
             m_unlockedSystems.Clear();
             m_unlockedSystems.UnionWith(msg.UnlockSystems);
             unlockState = UnlockState.END;
+            // on a copy: a listener may ask for the unlock of another system meanwhile
+            foreach (var system in new List<UnlockSystem>(m_unlockSystems.Values))
+                system.Locked.Value = !m_unlockedSystems.Contains(system.systemIndex);
             Debug.Log($"SystemUnlockManager: {m_unlockedSystems.Count} systems unlocked ({string.Join(", ", msg.UnlockSystems)})");
         }
 
@@ -42,6 +48,14 @@ namespace Beyond.Gameplay
         public bool IsSystemUnlock(int systemIndex)
         {
             return m_unlockedSystems.Contains(systemIndex);
+        }
+
+        /// <summary>The unlock of the system, made when first asked for.</summary>
+        public UnlockSystem GetUnlockSystem(int systemIndex)
+        {
+            if (!m_unlockSystems.TryGetValue(systemIndex, out var system))
+                m_unlockSystems[systemIndex] = system = new UnlockSystem(systemIndex, !IsSystemUnlock(systemIndex));
+            return system;
         }
     }
 }

@@ -9,6 +9,9 @@ namespace Beyond
         }
 
         public readonly T Get0() => value;
+
+        /// <summary>A value is taken as the event data holding it (GeneralAbilitySystem hands its unlock handler an int).</summary>
+        public static implicit operator EventData<T>(T value) => new EventData<T>(value);
     }
 
     public partial struct EventData<T0, T1>

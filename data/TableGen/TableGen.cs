@@ -1,6 +1,6 @@
 // Writes the config table files under data/ in the spark buffer layout the program's readers read
 // (Beyond.SparkBuffer.Runtime: Map, Bean, Root's bean types): an empty table for every table that
-// Tables loads, a few records for the item and text tables, one character gacha pool, and the EN and CN texts by id. Run from the repo root:
+// Tables loads, a few records for the item and text tables, one character gacha pool, three general abilities, and the EN and CN texts by id. Run from the repo root:
 //     dotnet run --project data/TableGen
 using System;
 using System.Collections.Generic;
@@ -16,6 +16,7 @@ static class TableGen
     const int ITEM_TYPE = 0x17E4D47A;   // type hash of an item record
     const int TEXT_TYPE = 0x7E47D0C1;   // type hash of a text record (id, text)
     const int GACHA_POOL_TYPE = 0x6AC4A0B1;   // type hash of a gacha pool record (id)
+    const int GENERAL_ABILITY_TYPE = 0x3B9E25C7;   // type hash of a general ability record (UnlockSystemType, UseCd)
 
     static readonly string[] ItemFields = { "backpackCanDiscard", "decoDesc", "desc", "iconCompositeId", "iconId", "id",
         "maxBackpackStackCount", "maxStackCount", "modelKey", "name", "noObtainWayConditionId", "noObtainWayHint",
@@ -44,6 +45,7 @@ static class TableGen
             else if (table is Tables.I18nTextTable_EN) bytes = TextsById("Confirm", "Cancel");
             else if (table is Tables.I18nTextTable_CN) bytes = TextsById("\u786E\u8BA4", "\u53D6\u6D88");
             else if (table is Tables.GachaCharPoolTable) bytes = GachaPool("pool_char_1");
+            else if (table is Tables.GeneralAbilityTable) bytes = GeneralAbilities();
             else if (IsMapTable(table.GetType())) bytes = Write(w => Map(w, 1));
             else bytes = Write(w => Bean(w));
             File.WriteAllBytes(path, bytes);
@@ -83,6 +85,21 @@ static class TableGen
     {
         return Write(w => StrMap(w, 4, (id, Nested(GACHA_POOL_TYPE, b => Bean(b, v => v.WriteString(id))))),
             (GACHA_POOL_TYPE, new[] { "id" }, new[] { SparkType.String }));
+    }
+
+    /// <summary>
+    /// Three general abilities by GeneralAbilityType value: PlayerDuck (8) and PlayerBomb (9, a 5 s cooldown) that
+    /// GeneralAbilityCore (6) unlocks, PlayerWaterDrone (10) that GeneralAbilityBoss (7) unlocks.
+    /// </summary>
+    static byte[] GeneralAbilities()
+    {
+        return Write(w => Map(w, 4, GeneralAbility(8, 6, 0f), GeneralAbility(9, 6, 5f), GeneralAbility(10, 7, 0f)),
+            (GENERAL_ABILITY_TYPE, new[] { "UnlockSystemType", "UseCd" }, new[] { SparkType.Enum, SparkType.Float }));
+    }
+
+    static (long, Action<ByteWriter>, Action<ByteWriter>) GeneralAbility(int type, int unlockSystemType, float useCd)
+    {
+        return (type, k => k.WriteInt(type), Nested(GENERAL_ABILITY_TYPE, b => Bean(b, v => v.WriteInt(unlockSystemType), v => v.WriteFloat(useCd))));
     }
 
     static byte[] Texts()

@@ -221,5 +221,29 @@ namespace Program.Tests
             Assert.Equal(1700, charPool.openTime);
             Assert.Equal((37, 12, 7, 3), (charPool.totalPullCount, charPool.hardGuaranteeProgress, charPool.softGuaranteeProgress, charPool.star5SoftGuaranteeProgress));
         }
+
+        // General abilities: data/'s table has PlayerDuck and PlayerBomb (5 s cooldown), unlocked by GeneralAbilityCore,
+        // and PlayerWaterDrone, unlocked by GeneralAbilityBoss; the abilities follow the server's unlock syncs.
+        [Fact]
+        public void SystemUnlockSync_MakesTheGeneralAbilitiesItUnlocksUsable()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_SYNC_SYSTEM_UNLOCK", fields = JObject.Parse($"{{ 'UnlockSystems': [ {(int)UnlockSystemType.GeneralAbilityCore} ] }}") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var abilities = GamePlayer.current.GetSystem<GeneralAbilitySystem>();
+            Assert.True(MainGameStart.RunUntil(() => abilities.CheckUnlock(GeneralAbilityType.PlayerDuck)));
+            Assert.Equal(GeneralAbilitySystem.AbilityState.Idle, abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerDuck).state);
+            var bomb = abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerBomb);
+            Assert.True(bomb.state == GeneralAbilitySystem.AbilityState.InCD && bomb.cd == 5f && bomb.needUpdateCD);
+            var waterDrone = abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerWaterDrone);
+            Assert.Equal(GeneralAbilitySystem.AbilityState.ForbiddenSelect, waterDrone.state);
+            Assert.Null(abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerMagnetron)); // not in the table
+
+            start.server.SendToAll(new SC_SYNC_SYSTEM_UNLOCK { UnlockSystems = { (int)UnlockSystemType.GeneralAbilityCore, (int)UnlockSystemType.GeneralAbilityBoss } });
+            Assert.True(MainGameStart.RunUntil(() => abilities.CheckUnlock(GeneralAbilityType.PlayerWaterDrone)));
+            Assert.Equal(GeneralAbilitySystem.AbilityState.Idle, abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerWaterDrone).state);
+        }
     }
 }

@@ -29,6 +29,19 @@ namespace Beyond.GEnums
         BattleBoss,
         // Token: 0x04001E7E RID: 7806
         [Token(Token = "0x4001E7E")]
-        BuildingLike
+        BuildingLike,
+        // The player's abilities that GeneralAbilitySystem keeps (its config table's keys), values of their own after
+        // the first commit's: it walks PlayerDuck up to Max, and the temporary abilities from TempStart up to Max.
+        PlayerDuck = 8,
+        PlayerBomb = 9,
+        PlayerWaterDrone = 10,
+        PlayerMagnetron = 11,
+        PlayerNucleus = 12,
+        PlayerBooster = 13,
+        PlayerFluidMixing = 14,
+        PlayerSandFocus = 15,
+        PlayerAbsorb = 16,
+        TempStart = 17,
+        Max = 18
     }
 }
