@@ -5,6 +5,6 @@ namespace Beyond.Utility
     /// <summary>A vector's ground-plane (x, z) part as a 2D vector.</summary>
     public static class NPCVectorExtensions
     {
-        public static Vector2 As2(this Vector3 v) => new Vector2(v.x, v.z);
+        public static Vector2 As2(this Vector3 v) => v.XZ();
     }
 }
