@@ -6,7 +6,7 @@ namespace UnityEngine.TalveLio.Streaming;
 /// Byte at 0x3 is unused padding so gridSize lands at 0x4; the declared 20 bytes run past
 /// priority's end at 0xC.
 /// </summary>
-[StructLayout(LayoutKind.Sequential, Size = 20, Pack = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 20)]
 public struct StreamingLayerConfig
 {
 	// Fields
