@@ -62,6 +62,19 @@ namespace Program.Tests
             Assert.Equal(1, LuaAPI.lua_gettop(L));
         }
 
+        [Fact]
+        public void CopyByValue_LongAndULongFieldsComeBackWithAll64Bits()
+        {
+            var cbv = CopyByValue.Instance;
+            KeraLua.Lua.FromIntPtr(L).NewTable();
+            Assert.True(cbv.Pack(L, 1, 5000000000L));
+            Assert.True(cbv.Pack(L, 2, 6000000000UL));
+
+            Assert.True(cbv.UnPack(L, 1, out long l));
+            Assert.True(cbv.UnPack(L, 2, out ulong u));
+            Assert.Equal((5000000000L, 6000000000UL), (l, u));
+        }
+
         // ---- ObjectTranslatorPool: the translator of a Lua state ----
 
         [Fact]

@@ -304,7 +304,7 @@ namespace XLua
                 bool flag = isnumber;
                 if (flag)
                 {
-                    field = LuaAPI.lua_tointeger(buff, -1);
+                    field = LuaAPI.lua_toint64(buff, -1);
                 }
                 LuaAPI.lua_pop(buff, 1);
                 result = isnumber;
@@ -347,7 +347,7 @@ namespace XLua
                 bool flag = isnumber;
                 if (flag)
                 {
-                    field = (ulong)LuaAPI.lua_tointeger(buff, -1);
+                    field = (ulong)LuaAPI.lua_toint64(buff, -1);
                 }
                 LuaAPI.lua_pop(buff, 1);
                 result = isnumber;
