@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.MaterialPropertyBlock (Unity engine): per-draw shader property overrides,
-// kept by name (the values the calls set are read back through ContainsProperty).
+// kept by name (the values the calls set are read back through ContainsProperty and GetFloat).
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -10,6 +10,7 @@ namespace UnityEngine
         private readonly Dictionary<string, Texture> m_Textures = new Dictionary<string, Texture>();
         private readonly Dictionary<string, Color> m_Colors = new Dictionary<string, Color>();
         public void SetFloat(string name, float value) => m_Floats[name] = value;
+        public float GetFloat(string name) => m_Floats.TryGetValue(name, out var v) ? v : 0f;
         public void SetTexture(string name, Texture value) => m_Textures[name] = value;
         public void SetColor(string name, Color value) => m_Colors[name] = value;
         private readonly Dictionary<int, Color> m_ColorsById = new Dictionary<int, Color>();

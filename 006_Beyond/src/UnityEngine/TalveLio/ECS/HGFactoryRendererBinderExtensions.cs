@@ -71,9 +71,9 @@ namespace UnityEngine.TalveLio.ECS
             if (enable)
             {
                 // An alpha already in the block is kept, so enabling again does not replace the
-                // first value given. Because disabling stores 1, a later enable keeps 1 and
-                // alphaValue has no effect.
-                if (!binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha"))
+                // first value given. The alpha of 1 stored by disabling is replaced by alphaValue.
+                if (!binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha") ||
+                    binder.Value.PropertyBlock.GetFloat("_DitheringMaxAlpha") == 1f)
                     binder.Value.PropertyBlock.SetFloat("_DitheringMaxAlpha", alphaValue);
 
                 binder.Value.HGObject.SetFlags(objectFlags);
@@ -97,7 +97,8 @@ namespace UnityEngine.TalveLio.ECS
         {
             if (enable)
             {
-                if (!binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha"))
+                if (!binder.Value.PropertyBlock.ContainsProperty("_DitheringMaxAlpha") ||
+                    binder.Value.PropertyBlock.GetFloat("_DitheringMaxAlpha") == 1f)
                     binder.Value.PropertyBlock.SetFloat("_DitheringMaxAlpha", alphaValue);
 
                 binder.Value.HGObject.SetFlags(objectFlags);
