@@ -246,11 +246,11 @@ namespace Beyond.UI
 			// both edges.
 			if (anchorMin == anchorMax)
 			{
-				if (flag || (num == 1f && anchorMin.x >= 0.5f) || (num == -1f && anchorMin.x <= 0.5f))
+				if (!flag && (flag2 || (num == 1f && anchorMin.x >= 0.5f) || (num == -1f && anchorMin.x <= 0.5f)))
 				{
 					this.rightSideUIList.Add(rect);
 				}
-				else if (flag2 || (num == 1f && anchorMin.x <= 0.5f) || (num == -1f && anchorMin.x >= 0.5f))
+				else if (flag || (num == 1f && anchorMin.x <= 0.5f) || (num == -1f && anchorMin.x >= 0.5f))
 				{
 					this.leftSideUIList.Add(rect);
 				}
