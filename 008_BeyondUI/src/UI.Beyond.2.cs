@@ -207,14 +207,20 @@ namespace Beyond.UI
                     _angle = _angle - 360;
                 }
 
-                // The focus is the cell whose angle is closest to _startAngle. The check runs
-                // inside the loop, so events can fire on a not-yet-final closest index during a
-                // single pass.
+                // The focus is the cell whose angle is closest to _startAngle. Events fire only
+                // after the last cell has been checked, so they use the final closest index of the
+                // pass.
                 var _offsetAngle = Mathf.Abs(_angle - _startAngle);
                 if (_offsetAngle < _closestAngle)
                 {
                     _closestAngle = _offsetAngle;
                     _closestIndex = i;
+                }
+
+                if (i < m_cells.Count - 1)
+                {
+                    onCellShow.Invoke(_cell, i);
+                    continue;
                 }
 
                 if (_cellCount > 1)
@@ -358,6 +364,7 @@ namespace Beyond.UI
                     m_targetAngleOffset = _step * i; // 记录目标角度
                     m_inDragging = false;
                     m_inEndDragAnim = true;
+                    BeginTick(tickOption);
                     break;
                 }
             }
@@ -538,9 +545,9 @@ namespace Beyond.UI
         protected override void OnEnable()
         {
             base.OnEnable();
-            // When activeSelf equals isActive, Skip jumps the clip to its end state and sets the
-            // object active to !isActive.
-            if (gameObject.activeSelf != !isActive)
+            // Once Start has run, when activeSelf equals isActive, Skip jumps the clip to its end
+            // state and keeps the object active.
+            if (m_animationState != null && gameObject.activeSelf != !isActive)
             {
                 Skip();
             }
@@ -551,7 +558,7 @@ namespace Beyond.UI
             if (isActive)
             {
                 m_animationState.time = m_animationTime;
-                gameObject.SetActive(!isActive);
+                gameObject.SetActive(isActive);
             }
             else
             {
