@@ -285,7 +285,10 @@ namespace Beyond.UI
 
         public void SetAnimationOutClip(string clipName)
         {
+            _InitAnimation();
             _animationOut = m_animation.GetClip(clipName);
+            if (_animationOut != null && !m_animPool.ContainsKey(_animationOut.name))
+                m_animPool[_animationOut.name] = new AnimationRuntime() { state = m_animation[clipName] };
         }
 
         public float GetInClipLength()
@@ -429,7 +432,7 @@ namespace Beyond.UI
             var sec = _animationInEasing ? _animationInEasing.length : _animationIn.length;
             m_animation.Stop();
             runtimeInOrEasing.isPlaying = false;
-            _SampleClipAtLength(runtimeInOrEasing, sec);
+            _SampleClipToPosition(runtimeInOrEasing, sec);
             _SampleClipAtLength(runtimeLoop, 0);
         }
 
@@ -438,7 +441,24 @@ namespace Beyond.UI
             var runtimeOut = m_animPool[_animationOut.name];
             m_animation.Stop();
             runtimeOut.isPlaying = false;
-            _SampleClipAtLength(runtimeOut, runtimeOut.state.length);
+            _SampleClipToPosition(runtimeOut, runtimeOut.state.length);
+        }
+
+        private void _SampleClipToPosition(AnimationRuntime runtime, float position)
+        {
+            _SampleClipAtLength(runtime, position);
+            var state = runtime.state;
+            if (runtime.isPlaying && state.time < position)
+            {
+                state.time = position;
+                m_animation.Sample();
+                m_cachedSampleClipInfo.isDirty = false;
+                if (state.time >= state.length)
+                {
+                    m_animation.Stop();
+                    runtime.isPlaying = false;
+                }
+            }
         }
 
         private void _OnInAnimationFinished(bool autoPlayLoop = true)
@@ -495,8 +515,8 @@ namespace Beyond.UI
             if (runtime == null)
                 return;
 
-            // A call with the same runtime and position as the previous one is skipped. Note that
-            // the new cache entry has isDirty = false, and nothing here sets it true.
+            // A call with the same runtime and position as the previous one is skipped. The entry
+            // is marked dirty below while the stepped time has not yet reached the target.
             if (m_cachedSampleClipInfo.isDirty ||
                 m_cachedSampleClipInfo.runtime != runtime ||
                 m_cachedSampleClipInfo.position != position)
@@ -542,6 +562,7 @@ namespace Beyond.UI
                 state.time = state.time += timeRemain;
                 m_animation.Sample();
             }
+            m_cachedSampleClipInfo.isDirty = state.time < position && state.time < state.length;
 
             // Reaching the clip end stops the whole Animation component, not only this state, and
             // marks the runtime idle. The next sample then re-enables and restarts it.
@@ -560,10 +581,11 @@ namespace Beyond.UI
         {
             if (m_animPool.TryGetValue(clipName, out var runtime))
             {
-                // GetClipLength returns 0 unless the clip is currently sampling, so on an idle
-                // clip any percent maps to 0.
-                var curTime = GetClipLength(clipName) * percent;
-                SampleClip(clipName, curTime, clearTween);
+                // The state's full length is used, so idle clips map percent correctly as well, and
+                // the pose goes to that time at once.
+                if (clearTween)
+                    ClearTween();
+                _SampleClipToPosition(runtime, runtime.state.length * percent);
             }
         }
 
@@ -746,13 +768,12 @@ namespace Beyond.UI
             UIConst.AnimationState newState = UIConst.AnimationState.Others, float startPlayTime = 0f)
         {
             // Unlike Play, this does not initialize and does not throttle, so the pool must
-            // already exist. It tweens absolute time, but the length used comes from
-            // GetClipLength, which is 0 on an idle clip.
+            // already exist. It tweens absolute time over the state's full length.
             var runtime = m_animPool[animationClip.name];
             runtime.option =
                 new UIAnimationTween.Options
                 {
-                    from = startPlayTime, to = startPlayTime + GetClipLength(animationClip.name), playSpeed = _options.animEase
+                    from = startPlayTime, to = startPlayTime + runtime.state.length, playSpeed = _options.animEase
                 };
 
             ClearTween();

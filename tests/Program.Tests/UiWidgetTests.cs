@@ -73,6 +73,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnOutClipSetByName_PlaysAndThenCallsBack()
+        {
+            var go = new GameObject("Panel", typeof(RectTransform), typeof(Animation));
+            go.GetComponent<Animation>().AddClip(new AnimationClip { name = "panel_out", length = 0.2f }, "panel_out");
+            var anim = go.AddComponent<UIAnimationWrapper>();
+            UnityEngine.StandIn.Player.Run(5);
+
+            anim.SetAnimationOutClip("panel_out");
+            int done = 0;
+            anim.PlayOutAnimation(() => done++);
+            UnityEngine.StandIn.Player.Run(40);
+            Assert.Equal(1, done);
+        }
+
+        [Fact]
         public void PlayAnim_WithNoClip_TakesTheSwitchStraightToTheEndOfItsEvent()
         {
             var go = new GameObject("Panel", typeof(RectTransform), typeof(Animation));
