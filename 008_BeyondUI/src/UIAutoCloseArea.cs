@@ -64,7 +64,7 @@ namespace Beyond.UI
                 return;
             }
 #endif
-            if (includeInAutoCloseLayer && s_autoCloseLayerList.Count > 0 && ShouldClose())
+            if (includeInAutoCloseLayer && s_autoCloseLayerList.Count > 0 && IsTopAutoCloseLayer(gameObject) && ShouldClose())
             {
                 TryCloseSelf();
             }
