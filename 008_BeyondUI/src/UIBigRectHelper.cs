@@ -201,6 +201,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
             break;
         }
 
+        value = Mathf.Clamp(value, zoomRangeMin, _zoomRangeMax);
         m_zoom = m_zoomValue = value;
         _SetScale(needTween);
         zoomEvent.Invoke((int) m_zoomValue, needTween);
@@ -214,7 +215,10 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
                 zoomTweenTime = _zoomTweenTime;
             }
 
-            m_zoomTween = _containerBigRectTransform.DOScale(scale, zoomTweenTime).SetEase(curve).OnComplete(onFinish);
+            m_zoomTween = _containerBigRectTransform.DOScale(scale, zoomTweenTime).OnComplete(onFinish);
+            if (curve != null) {
+                m_zoomTween.SetEase(curve);
+            }
         } else {
             _containerBigRectTransform.localScale = Vector3.one * scale;
         }
@@ -303,6 +307,16 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
         _RefreshPivotPosition(new Vector3(mousePos.x, mousePos.y));
     }
 
+    private void _RefreshPivotPositionToPointerPosition() {
+        var pointer = Pointer.current;
+        if (pointer == null) {
+            return;
+        }
+
+        var pointerPos = pointer.position.ReadValue();
+        _RefreshPivotPosition(new Vector3(pointerPos.x, pointerPos.y));
+    }
+
     private void _RefreshPivotPosition(Vector3 targetScreenPosition) {
         var mainCamera = m_luaPanel.camera;
         if (!RectTransformUtility.ScreenPointToLocalPointInRectangle(_containerBigRectTransform, targetScreenPosition, mainCamera, out var v)) {
@@ -378,7 +392,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
         });
 
         if (_needCenterZoomMobile) {
-            _touchPanel.onFingerRelease.AddListener(_RefreshPivotPositionToMousePosition);
+            _touchPanel.onFingerRelease.AddListener(_RefreshPivotPositionToPointerPosition);
         }
 
         var mouse = Mouse.current;
@@ -448,7 +462,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
     }
 
     public void ZoomToFullRect(TweenCallback onComplete = null) {
-        if (m_focusTween != null) {
+        if (m_focusTween != null && m_focusTween.IsActive()) {
             return;
         }
 
@@ -489,10 +503,9 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
     }
 
     public void ChangePivotPositionToTarget(RectTransform target) {
-        var pivot = RectTransformUtility.CalculateRelativeRectTransformBounds(_containerBigRectTransform, target)
+        var localCenter = RectTransformUtility.CalculateRelativeRectTransformBounds(_containerBigRectTransform, target)
                                         .GetMinMaxPoint(EMinMaxPointType.Center);
-        pivot.x *= Screen.width;
-        pivot.y *= Screen.height;
+        Vector3 pivot = RectTransformUtility.WorldToScreenPoint(m_luaPanel.camera, _containerBigRectTransform.TransformPoint(localCenter));
 
         _RefreshPivotPosition(pivot);
     }
@@ -580,7 +593,7 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
                       && (0.0f == m_lastStickValue.y);
 
 
-        var focus = true;
+        var focus = !_useFocusRect;
         if (_useFocusRect) {
             _RefreshControllerFocusRaycastResults(false, out var hitSelectable, out var hitTouchPanel);
 
@@ -920,8 +933,10 @@ public partial class UIBigRectHelper : TickableUIMono, IUIClearable, ILuaCallCSh
             controllerZoomRate = 0;
         }
 
-        var currentValue = m_zoomValue + controllerZoomRate;
-        _SetZoomValueAndScale(currentValue, false);
+        if (!ioVerticalThreshold) {
+            var currentValue = m_zoomValue + controllerZoomRate;
+            _SetZoomValueAndScale(currentValue, false);
+        }
 
         if (Mathf.Abs(m_zoomValue - zoomRangeMin) > ZOOM_BOUND_TOLERANCE &&
             Mathf.Abs(m_zoomValue - _zoomRangeMax) > ZOOM_BOUND_TOLERANCE && !ioVerticalThreshold
