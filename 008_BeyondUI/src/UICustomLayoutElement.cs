@@ -357,7 +357,7 @@ namespace Beyond.UI
 			// screens, then the standard key.
 			if (ScreenRatioController.IsLoad16_10Plist)
 			{
-				var data = ScreenRatioController.NVRAMData.GetString("UICustomLayout_" + GetElementKeyWithRatio());
+				var data = ScreenRatioController.NVRAMData.GetString("UICustomLayout_" + GetElementKeyWithRatio((int)ScreenRatioController.Ratio._1610));
 				if (!string.IsNullOrEmpty(data))
 				{
 					loadedData = JsonUtility.FromJson<LayoutData>(data);
@@ -414,6 +414,10 @@ namespace Beyond.UI
 			if (loadedData.verNum != currentVerNum)
 			{
 				_verNum = currentVerNum;
+				m_scale = currentData.scale = m_defaultScale;
+				m_alpha = currentData.alpha = m_defaultAlpha;
+				m_position = currentData.position = m_defaultPosition;
+				m_layoutType = (LayoutType)currentData.layoutType;
 				needToSave = true;
 			}
 			// check and save ver num and size
