@@ -161,8 +161,8 @@ namespace Beyond.UI
 			m_highlightCorners ??= new Vector3[4];
 			
 			// Area priority: the active highlight rect, else the parent if no negativeSpaceRect is
-			// assigned; the chosen area is copied onto negativeSpaceRect, which is then read back
-			// with its margin.
+			// assigned; the chosen area is copied onto negativeSpaceRect when one exists, which is
+			// then read back with its margin.
 			if (!PanelUIHelper.TryGetHighlightRect(panel, out var rectTransform))
 			{
 				if (!m_layout.negativeSpaceRect)
@@ -174,11 +174,13 @@ namespace Beyond.UI
 			if (rectTransform)
 			{
 				rectTransform.GetWorldCorners(m_dragAreaCorners);
-				m_layout.negativeSpaceRect.SetWorldCorners(m_dragAreaCorners);
+				if (m_layout.negativeSpaceRect)
+					m_layout.negativeSpaceRect.SetWorldCorners(m_dragAreaCorners);
 			}
 			
 			// 拖曳範圍 + Margin
-			m_layout.negativeSpaceRect.GetWorldCorners(m_dragAreaCorners);
+			if (m_layout.negativeSpaceRect)
+				m_layout.negativeSpaceRect.GetWorldCorners(m_dragAreaCorners);
 			
 			// 取得自身範圍
 			m_rectTransform.GetWorldCorners(m_highlightCorners);
