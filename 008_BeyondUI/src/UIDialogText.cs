@@ -51,6 +51,7 @@ namespace Beyond.UI
         private Vector2 m_originalPos;
         private float   m_percent;
         private bool    m_locked;
+        private Coroutine m_autoScrollCoroutine;
 
         protected override TickType tickOption => TickType.FrameUpdate;
         /// <summary>
@@ -231,7 +232,7 @@ namespace Beyond.UI
                 // is measured.
                 _uiText.LateUpdate();
                 _RefreshAutoScrollData(targetTime);
-                StartCoroutine(
+                m_autoScrollCoroutine = StartCoroutine(
                     _CoAutoScroll(m_needAutoScroll
                         ? (m_targetPos - _uiText.rectTransform.anchoredPosition).magnitude / GetScrollSpeed()
                         : 0));
@@ -243,7 +244,7 @@ namespace Beyond.UI
                 _uiText.visibleCharacterCount = Mathf.RoundToInt(targetTime);
                 m_curText = text;
                 _RefreshPosY();
-                StartCoroutine(
+                m_autoScrollCoroutine = StartCoroutine(
                     _CoAutoScroll(m_needAutoScroll
                         ? (m_targetPos.y - _uiText.rectTransform.anchoredPosition.y) / GetScrollSpeed()
                         : 0));
@@ -354,7 +355,7 @@ namespace Beyond.UI
                 // The target lies below zero by however much the first page is taller than the
                 // box; if the page fits, no scroll is needed.
                 m_targetPos = new Vector2(0, -(firstPageH - realHeight));
-                if (m_targetPos.y <= 0)
+                if (m_targetPos.y >= 0)
                 {
                     m_targetPos      = Vector2.zero;
                     m_needAutoScroll = false;
@@ -422,7 +423,7 @@ namespace Beyond.UI
                 posY = _uiText.minScrollPosY;
             else
                 posY =
-                    (1 - m_percent) * (_uiText.minScrollPosY - _uiText.maxScrollPosY) +
+                    m_percent * (_uiText.minScrollPosY - _uiText.maxScrollPosY) +
                     _uiText.maxScrollPosY;
 
             _uiText.rectTransform.anchoredPosition = new Vector2(0, posY);
@@ -430,8 +431,12 @@ namespace Beyond.UI
 
         public void SeekToEnd()
         {
-            // The coroutine is stopped through a new enumerator instance.
-            StopCoroutine(_CoAutoScroll(0));
+            // The running auto-scroll coroutine, if any, is stopped.
+            if (m_autoScrollCoroutine != null)
+            {
+                StopCoroutine(m_autoScrollCoroutine);
+                m_autoScrollCoroutine = null;
+            }
             _uiText.rectTransform.anchoredPosition = new Vector2(0, _uiText.minScrollPosY);
         }
 
