@@ -56,7 +56,7 @@ public class UIDrag : UIBehaviour, IDragHandler, IBeginDragHandler, IEndDragHand
         {
             // Subtracts the grab point so the panel keeps the same pointer offset it had at press,
             // instead of snapping its pivot to the pointer.
-            Vector3 vector = worldPoint - m_parentRectTransform.TransformPoint(m_dragOffset);
+            Vector3 vector = worldPoint - m_rectTransform.TransformVector(m_dragOffset);
             // Z is kept so clamping only acts in the plane; if _dragArea was never set, min and
             // max stay zero and the panel is pinned there.
             m_rectTransform.position = new Vector3(
@@ -99,14 +99,14 @@ public class UIDrag : UIBehaviour, IDragHandler, IBeginDragHandler, IEndDragHand
             _dragArea.GetWorldCorners(m_dragAreaCorners);
             RectTransformUtility.ScreenPointToWorldPointInRectangle(
                 m_parentRectTransform,
-                m_dragAreaCorners[0],
+                RectTransformUtility.WorldToScreenPoint(m_canvas.worldCamera, m_dragAreaCorners[0]),
                 m_canvas.worldCamera,
                 out var dragPosMin
             );
             m_dragPosMin = dragPosMin;
             RectTransformUtility.ScreenPointToWorldPointInRectangle(
                 m_parentRectTransform,
-                m_dragAreaCorners[2],
+                RectTransformUtility.WorldToScreenPoint(m_canvas.worldCamera, m_dragAreaCorners[2]),
                 m_canvas.worldCamera,
                 out var dragPosMax
             );
@@ -117,6 +117,8 @@ public class UIDrag : UIBehaviour, IDragHandler, IBeginDragHandler, IEndDragHand
     public void ClearComponent()
     {
         Reserved();
+        onBeginDrag?.RemoveAllListeners();
+        onDrag?.RemoveAllListeners();
         onEndDrag?.RemoveAllListeners();
     }
 

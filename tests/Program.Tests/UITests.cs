@@ -212,6 +212,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Drag_APanelAwayFromTheOriginKeepsItsGrabOffset()
+        {
+            var (drag, _) = NewDraggablePanel();
+            drag.transform.parent.position = new Vector3(300f, 0f, 0f);
+            ((RectTransform)drag.transform).anchoredPosition = new Vector2(50f, 0f);
+            drag.OnBeginDrag(Pointer(370f, 10f));
+            drag.OnDrag(Pointer(400f, 50f));
+            Assert.Equal(new Vector3(380f, 40f, 0f), drag.transform.position);
+        }
+
+        [Fact]
         public void Drag_RereadsADragAreaThatMovedAtTheNextBeginDrag()
         {
             var (drag, area) = NewDraggablePanel();
