@@ -129,16 +129,23 @@ public class UIDragItem : UIBehaviour, IDragHandler, IBeginDragHandler, IEndDrag
     }
 
     /// <summary>
-    /// Cleanup is deferred a frame by the coroutine rather than done here.
+    /// Cleanup is deferred a frame by the coroutine while the object is still active, else done here.
     /// </summary>
     protected override void OnDisable()
     {
         base.OnDisable();
         if (m_inDragging && _endDragOnDisable)
         {
-            // Coroutines started on an inactive object do not run, so this only proceeds if the
-            // object is still active when OnDisable runs.
-            m_dragOnDisableCoroutine = StartCoroutine(_ContinueDragOnDisable());
+            // Coroutines cannot start on an inactive object, so cleanup runs immediately in that case.
+            if (gameObject.activeInHierarchy)
+            {
+                m_dragOnDisableCoroutine = StartCoroutine(_ContinueDragOnDisable());
+            }
+            else
+            {
+                m_inDragging = false;
+                _StopDragView();
+            }
         }
     }
 
