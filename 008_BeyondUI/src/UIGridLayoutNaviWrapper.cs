@@ -145,7 +145,7 @@ namespace Beyond.UI
             {
                 // In the vertical case the index bound is the column count rather than the number
                 // of children.
-                curIndex = _scrollRect.content.GetChildIndex(_scrollRect.viewport);
+                curIndex = m_layoutGroup.transform.GetChildIndex(_naviGroup.GetSelectableAt(_naviGroup.CurIndex).transform) % _gridLayoutGroup.constraintCount;
                 childCount = _gridLayoutGroup.constraintCount;
             }
             else
@@ -184,9 +184,12 @@ namespace Beyond.UI
             {
                 if (enableCircleWrapNavigation)
                 {
-                    // Wrapping searches in the opposite direction and reports the scroll in that
-                    // direction as well.
-                    var selectable = _FindValidSelectable(!isBefore);
+                    // Wrapping selects the item at the other end and reports the scroll in the
+                    // opposite direction.
+                    var wrapIdx = _naviGroup.CurIndex - curIndex + (isBefore ? childCount - 1 : 0);
+                    Selectable selectable = null;
+                    if (wrapIdx >= 0 && wrapIdx < m_wrapNaviSelectables.Count && m_wrapNaviSelectables[wrapIdx].isActiveAndEnabled)
+                        selectable = m_wrapNaviSelectables[wrapIdx];
                     if (selectable is not null)
                     {
                         EventSystem.current.SetSelectedGameObject(selectable.gameObject);
