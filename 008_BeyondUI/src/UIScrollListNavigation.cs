@@ -629,6 +629,7 @@ namespace Beyond.UI
             else if (column < 0)
             {
                 line--;
+                column += countPerLine;
             }
 
             //最终目标项对应的下标
