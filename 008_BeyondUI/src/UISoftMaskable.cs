@@ -340,12 +340,12 @@ namespace Beyond.UI
         }
         else if (p0.x < left && p1.x > left)
         {
-          resultPoint[index] = GetUIVertexLerp(vertices[(i + 1) % 3], vertices[i], ((0.50f - OFFSET) + p0.x) / (p0.x - p1.x));
+          resultPoint[index] = GetUIVertexLerp(vertices[i], vertices[(i + 1) % 3], ((0.50f - OFFSET) + p0.x) / (p0.x - p1.x));
           index++;
         }
         else if (_Equal(p0.x, THRESHOLD) && (p0 - p1).sqrMagnitude > 0.0001f)
         {
-          _SetUIVertexUV(ref resultPoint[index], m_testLinesCache[i].t0, m_testLinesCache[i].t1, new Vector2(left, p0.y));
+          resultPoint[index] = vertices[i];
           index++;
         }
 
@@ -356,12 +356,12 @@ namespace Beyond.UI
         }
         else if (p0.y > top && p1.y < top)
         {
-          resultPoint[index] = GetUIVertexLerp(vertices[(i + 1) % 3], vertices[i], (p0.y - (0.50f - OFFSET)) / (p0.y - p1.y));
+          resultPoint[index] = GetUIVertexLerp(vertices[i], vertices[(i + 1) % 3], (p0.y - (0.50f - OFFSET)) / (p0.y - p1.y));
           index++;
         }
         else if (_Equal(p0.y, (0.50f - OFFSET)) && (p0 - p1).sqrMagnitude > 0.0001f)
         {
-          _SetUIVertexUV(ref resultPoint[index], m_testLinesCache[i].t0, m_testLinesCache[i].t1, new Vector2(p0.x, top));
+          resultPoint[index] = vertices[i];
           index++;
         }
 
@@ -372,12 +372,12 @@ namespace Beyond.UI
         }
         else if (p0.x < right && p1.x > right)
         {
-          resultPoint[index] = GetUIVertexLerp(vertices[(i + 1) % 3], vertices[i], (p0.x - (0.50f - OFFSET)) / (p0.x - p1.x));
+          resultPoint[index] = GetUIVertexLerp(vertices[i], vertices[(i + 1) % 3], (p0.x - (0.50f - OFFSET)) / (p0.x - p1.x));
           index++;
         }
         else if (_Equal(p0.x, (0.50f  - OFFSET)) && (p0 - p1).sqrMagnitude > 0.0001f)
         {
-          _SetUIVertexUV(ref resultPoint[index], m_testLinesCache[i].t0, m_testLinesCache[i].t1, new Vector2(right, p0.y));
+          resultPoint[index] = vertices[i];
           index++;
         }
 
@@ -388,12 +388,12 @@ namespace Beyond.UI
         }
         else if (p0.y < bottom && p1.y > bottom)
         {
-          resultPoint[index] = GetUIVertexLerp(vertices[(i + 1) % 3], vertices[i], ((0.50f - OFFSET) + p0.y) / (p0.y - p1.y));
+          resultPoint[index] = GetUIVertexLerp(vertices[i], vertices[(i + 1) % 3], ((0.50f - OFFSET) + p0.y) / (p0.y - p1.y));
           index++;
         }
         else if (_Equal(p0.y, THRESHOLD) && (p0 - p1).sqrMagnitude > 0.0001f)
         {
-          _SetUIVertexUV(ref resultPoint[index], m_testLinesCache[i].t0, m_testLinesCache[i].t1, new Vector2(p0.x, bottom));
+          resultPoint[index] = vertices[i];
           index++;
         }
       }
