@@ -36,7 +36,7 @@ public class UIStepScrollList : UIScrollList
     /// <summary>
     /// Read-only outside; only this class moves the center.
     /// </summary>
-    public int centerIndex { get; }
+    public int centerIndex { get => m_centerIndex; }
 
     protected override void Init(bool isPreview = false)
     { }
