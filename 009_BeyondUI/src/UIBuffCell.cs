@@ -105,6 +105,7 @@ namespace Beyond.UI
 				return;
 			}
 
+			gameObject.SetActive(true);
 			_canvasGroup.blocksRaycasts = true;
 			isEnable = true;
 		}
