@@ -169,8 +169,9 @@ namespace Beyond.Reflection
         {
             try
             {
-                var tmpDelegate = (Action<object,object,object,StructSizeGen.FStructSize40>) @delegate;
-                tmpDelegate(p0,p1,p2,p3);
+                var args = new object[] {p0,p1,p2,p3};
+                @delegate.DynamicInvoke(args);
+                p3 = (StructSizeGen.FStructSize40) args[3];
             }
             catch (Exception e)
             {
@@ -809,8 +810,10 @@ namespace Beyond.Reflection
         {
             try
             {
-                var tmpDelegate = (Func<object,StructSizeGen.FStructSize24,bool>) @delegate;
-                return tmpDelegate(p0,p1);
+                var args = new object[] {p0,p1};
+                var result = (bool) @delegate.DynamicInvoke(args);
+                p1 = (StructSizeGen.FStructSize24) args[1];
+                return result;
             }
             catch (Exception e)
             {
