@@ -62,10 +62,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                // This pop sits inside the branch. For a nil element 1, the value pushed by
-                // xlua_gettable is not popped here.
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -97,8 +95,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -130,8 +128,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -163,8 +161,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -196,8 +194,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -229,8 +227,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -264,8 +262,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -305,8 +303,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -338,8 +336,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -371,8 +369,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -404,8 +402,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -612,11 +610,12 @@ namespace XLua
             // element 1 exists.
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
-                // Element 1 is converted with the overload for this type, and the result replaces
-                // the local reference before the named fields are read.
-                translator.Get(L, index, out val);
-                LuaAPI.lua_pop(L, 1);
+                // Element 1 is converted with the overload for this type into a separate local, so
+                // val keeps referring to the caller's instance while the named fields are read.
+                Beyond.Gameplay.View.SkeletalMorph.MicExpressionMorphPart elem;
+                translator.Get(L, -1, out elem);
             }
+            LuaAPI.lua_pop(L, 1);
 
                 // Unlike Get, the field reads from here on are not wrapped in try/finally. If a
                 // conversion throws between a gettable and its pop, the pushed value stays on the
@@ -760,8 +759,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -793,8 +792,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -828,8 +827,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -861,8 +860,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -894,8 +893,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -927,8 +926,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -960,8 +959,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -993,8 +992,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -1026,8 +1025,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -1067,8 +1066,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -1103,8 +1102,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -1143,8 +1142,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
@@ -1179,8 +1178,8 @@ namespace XLua
             if( LuaAPI.xlua_gettable(L, index, 1) != 0 )
             {
                 translator.Get(L, -1, out val);
-                LuaAPI.lua_pop(L, 1);
             }
+            LuaAPI.lua_pop(L, 1);
             
 		}
 
