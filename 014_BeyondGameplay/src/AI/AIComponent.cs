@@ -261,7 +261,7 @@ namespace Beyond.Gameplay.AI
                 if (IsReleased(token)) continue;
                 // Matches both the token's group type and its group id before the token is
                 // recycled.
-                if (token.GetGroupAIIdentity() == identityType.type.GetGroupTokenType() && token.TryGetGroupAIIdentity(out var gid) && gid == identityType.groupTokenId)
+                if (token.GetTokenType() == identityType.type.GetGroupTokenType() && token.TryGetGroupAIIdentity(out var gid) && gid == identityType.groupTokenId)
                 {
                     token.RecycleAndPark(recycleIdentityAction);
                     return true;
