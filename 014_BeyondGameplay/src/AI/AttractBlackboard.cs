@@ -71,7 +71,7 @@ namespace Beyond.Gameplay.AI
         public bool IsInStoppingBounds(Vector3 p)
         {
             // start bounds
-            Vector3 basePoint = stoppingLeftBot - stoppingRightOffset;
+            Vector3 basePoint = stoppingLeftBot;
 
             // a projs on r
             float ar = Vector3.Dot((p - basePoint), stoppingRightOffset);
