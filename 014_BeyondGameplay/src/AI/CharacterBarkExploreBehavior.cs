@@ -331,7 +331,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
 
             var data = m_behavior.m_data;
 
-            if (!m_behavior.m_callHandle.isPerforming)
+            if (m_behavior.m_callHandle != null && !m_behavior.m_callHandle.isPerforming)
             {
                 if (curDis <= data.callDis)
                 {
@@ -342,7 +342,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
             // A call that is still playing is cut short once the target is at least targetStopDis
             // away, and the target's navigation is removed with it. Otherwise the branch below can
             // end the behavior when the character is within startMoveDis.
-            if (curDis >= data.targetStopDis && m_behavior.m_callHandle.isPerforming)
+            if (curDis >= data.targetStopDis && m_behavior.m_callHandle != null && m_behavior.m_callHandle.isPerforming)
             {
                 m_behavior.m_callHandle.Complete();
                 m_behavior.m_callHandle.Stop(true);
@@ -362,7 +362,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
             // character walks along the navigation nodes toward the target.
             if (curDis <= data.targetStartDis)
             {
-                if (!m_behavior.m_callHandle.isPerforming)
+                if (m_behavior.m_callHandle == null || !m_behavior.m_callHandle.isPerforming)
                 {
                     var navNode = m_behavior.m_target.obj.navNodeCom;
                     if (navNode != null)
@@ -373,7 +373,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
 
                 // Both branches finish the explore performance that Idle started, so it does not
                 // keep playing while the call or the walk is running.
-                if (!m_behavior.m_explorehandle.isComplete)
+                if (m_behavior.m_explorehandle != null && !m_behavior.m_explorehandle.isComplete)
                 {
                     m_behavior.m_explorehandle.Complete();
                     m_behavior.m_explorehandle.Stop(true);
@@ -381,7 +381,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
             }
             else
             {
-                if (m_behavior.m_callHandle.isPerforming)
+                if (m_behavior.m_callHandle != null && m_behavior.m_callHandle.isPerforming)
                 {
                     m_behavior.m_callHandle.Complete();
                     m_behavior.m_callHandle.Stop(true);
@@ -404,7 +404,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
                     m_behavior._GetCorners();
 
                     // The check below reads corners[1], the first corner after the start point.
-                    if (m_behavior.m_path.corners.Length <= 0)
+                    if (m_behavior.m_path.corners.Length <= 1)
                         return;
 
                     Vector3 curPos = m_behavior.m_aiComponent.motionGraph.gameObject.transform.position;
@@ -440,7 +440,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
                     // unchanged.
                     m_blackboard.aiCom.perceptionComponent.blackboard.SetLookPosWithoutStorePos(nextPos);
 
-                    if (!m_behavior.m_explorehandle.isComplete)
+                    if (m_behavior.m_explorehandle != null && !m_behavior.m_explorehandle.isComplete)
                     {
                         m_behavior.m_explorehandle.Complete();
                         m_behavior.m_explorehandle.Stop(true);
@@ -455,7 +455,7 @@ public class CharacterBarkExploreBehavior : CharacterAIBehavior<CharacterBarkExp
         /// </summary>
         public override void OnLeave(GuardState toStateId)
         {
-            if (!m_behavior.m_callHandle.isComplete)
+            if (m_behavior.m_callHandle != null && !m_behavior.m_callHandle.isComplete)
             {
                 m_behavior.m_callHandle.Complete();
                 m_behavior.m_callHandle.Stop(true);
