@@ -331,7 +331,7 @@ namespace Beyond.Gameplay.AI
             public override void OnEnter(FarmState fromStateId)
             {
                 _StartFarm();
-                m_blackboard.farmData.nextOp = default;
+                m_blackboard.farmData.nextOp = ENatureOperation.Max;
                 m_timer = 0f;
                 m_waitStop = false;
             }
@@ -348,6 +348,11 @@ namespace Beyond.Gameplay.AI
                     // After a timeout the state waits for the stop callback; the timer no longer
                     // advances.
                     m_entity.GetComponent<RootMotionMovementComponent>().TryMovedAfterAction = true;
+                    if (m_handle == default)
+                    {
+                        m_aiCom.charController.Stopped -= _OnCharPerformStopped;
+                        Fsm.Transition();
+                    }
                     return;
                 }
             }
@@ -355,7 +360,7 @@ namespace Beyond.Gameplay.AI
             public override void OnLeave(FarmState toStateId)
             {
                 m_timer = 0;
-                m_blackboard.farmData.nextOp = default;
+                m_blackboard.farmData.nextOp = ENatureOperation.Max;
                 m_handle = default;
                 m_waitStop = false;
                 m_blackboard.toMove = true;
