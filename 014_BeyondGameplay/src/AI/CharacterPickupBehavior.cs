@@ -73,6 +73,7 @@ namespace Beyond.Gameplay.AI
             m_bagFull = false;
             m_curState = PickupState.None;
             m_playEmoji = false;
+            m_moveTimer = 0f;
         }
 
         protected override void OnExitStart(GameplayTag? nextBehavior)
@@ -204,7 +205,7 @@ namespace Beyond.Gameplay.AI
         }
 
         /// <summary>
-        /// True if at least one drop can be picked up. A drop with pickup info returns true
+        /// True if at least one drop can be picked up. A drop without pickup info returns true
         /// immediately; otherwise num counts how much of the bag already matches its cost item or
         /// filter, and the drop passes if num + v &lt;= k.
         /// </summary>
@@ -222,7 +223,7 @@ namespace Beyond.Gameplay.AI
             
             foreach (var drop in m_items)
             {
-                if (drop.config.TryGetPickUpInfo(out var k, out var v))
+                if (!drop.config.TryGetPickUpInfo(out var k, out var v))
                 {
                     return true;
                 }
@@ -283,8 +284,7 @@ namespace Beyond.Gameplay.AI
                     }
                 }
 
-                // k and v come from TryGetPickUpInfo above, which failed on this path, so they
-                // hold whatever that call wrote as out values.
+                // k and v come from TryGetPickUpInfo above, which succeeded on this path.
                 if (num + v <= k)
                 {
                     return true;
@@ -340,6 +340,7 @@ namespace Beyond.Gameplay.AI
             
             if (!m_targetPos.HasValue) return false;
 
+            m_moveTimer = 0f;
             var targetPos = m_skillTargetPos;
             var bodyRadius = _actor.GetCharacter().bodyhit.radius;
             for (int i = 0; i < m_items.Count; ++i)
