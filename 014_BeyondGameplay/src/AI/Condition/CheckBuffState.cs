@@ -79,7 +79,8 @@ namespace Beyond.Gameplay.AI.Condition
             // Subscribing once in OnInit means events raised before init are never seen.
             if (checkEvent != BuffEvent.Enum)
             {
-                context.GetEntity().buffOwner.buffEvent += _OnBuffEvent;
+                m_buffOwner = buffOwner == BuffOwnerType.OtherAIAgent ? targetActor.value.Lock() : context.GetEntity();
+                m_buffOwner.buffOwner.buffEvent += _OnBuffEvent;
             }
 
             return null;
