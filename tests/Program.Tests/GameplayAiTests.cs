@@ -114,5 +114,22 @@ namespace Program.Tests
             data.targetType = Beyond.Gameplay.AI.EnemyCheckHP.EnemyCheckHPTarget.Source;
             Assert.False(probe.Check(entity));                 // no source set
         }
+
+        private class InterruptProbe : Beyond.Gameplay.AI.EnemyCheckCanInterruptCurSkill
+        {
+            public bool Check(Beyond.Gameplay.Core.Entity e) => OnChcek(new Beyond.Gameplay.AI.SToRData { entity = e });
+        }
+
+        // EnemyCheckCanInterruptCurSkill: a recorded source that is no longer in the world counts
+        // as not running, so the current skill may be interrupted.
+        [Fact]
+        public void EnemyCheckCanInterruptCurSkill_passes_when_the_source_is_gone()
+        {
+            var entity = new Beyond.Gameplay.Core.Entity { aiModule = new Beyond.Gameplay.AI.EntityAIModule() };
+            entity.aiModule.sourceEntityInfo = new Beyond.Gameplay.AI.SourceEntityInfo { tid = 987654321UL };
+            var probe = new InterruptProbe();
+            probe.AssignData(new Beyond.Gameplay.AI.EnemyCheckCanInterruptCurSkill.EnemyCheckCanInterruptCurSkillData());
+            Assert.True(probe.Check(entity));
+        }
     }
 }

@@ -34,8 +34,8 @@ namespace Beyond.Gameplay.AI
             }
 
             Entity source = entity.GetEntity(entity.aiModule.sourceEntityInfo.tid);
-            // source is not null-checked here before IsRunning.
-            if (!source.IsRunning())
+            // A missing source is treated the same as one that is not running.
+            if (source == null || !source.IsRunning())
             {
                 return true;
             }
