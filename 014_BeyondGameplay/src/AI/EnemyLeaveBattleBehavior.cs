@@ -19,6 +19,7 @@ namespace Beyond.Gameplay.AI
         
         override protected void OnEnter()
         {
+            m_waitTime = 0;
             //设置玩家自己状态
             if (!m_bb.controllerEntity.IsDead())
                 m_modeHandle = m_bb.controllerEntity.modeSystem.AddMode(ActiveModeEntry.LeaveBattleMode);
