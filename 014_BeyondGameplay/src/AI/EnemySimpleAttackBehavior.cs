@@ -251,12 +251,12 @@ namespace Beyond.Gameplay.AI
             }
 
             /// <summary>
-            /// A transition guard for moving on from CastSkill: in range, in Idle and not casting.
+            /// A transition guard for moving on from CastSkill: in range, in CastSkill and not casting.
             /// </summary>
             private bool _CastSkillToMove()
             {
                 var isArrive = _InAtkRange();
-                var isGreacterThanAtkRange = _ToIdle();
+                var isGreacterThanAtkRange = currentState == EnemyState.CastSkill;
                 var isIdle = _ToCaskSkill();
                 return isArrive && isGreacterThanAtkRange && isIdle;
             }
