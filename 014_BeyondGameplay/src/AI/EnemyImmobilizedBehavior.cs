@@ -62,7 +62,7 @@ namespace Beyond.Gameplay.AI
 
             public override bool enableTick
             {
-                get { return false; }
+                get { return true; }
             }
         }
     }

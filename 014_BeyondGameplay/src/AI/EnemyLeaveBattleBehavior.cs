@@ -117,7 +117,7 @@ namespace Beyond.Gameplay.AI
 
             public override bool enableTick
             {
-                get { return false; }
+                get { return true; }
             }
         }
     }

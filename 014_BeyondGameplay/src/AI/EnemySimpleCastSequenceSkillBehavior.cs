@@ -19,7 +19,7 @@ namespace Beyond.Gameplay.AI
         public class EnemySimpleCastSequenceSkillBehaviorData : EnemyAIBehavior.EnemyAIBehaviorData
         {
             public override Type actionType => null;
-            public override bool enableTick => false;
+            public override bool enableTick => true;
         }
 
         [NonSerialized] private EnemyCommonCastSkill m_castSkill = new EnemyCommonCastSkill();
