@@ -75,6 +75,11 @@ namespace Beyond.Gameplay.AI
         {
             m_animTag = data.animTag;
             m_needRot = data.needRot;
+            m_hasPlayed = false;
+            m_waitExit = false;
+            m_delay = 0f;
+            m_curStimulusData = null;
+            m_target = default;
             _UpdateConfrontTarget(0f);
         }
 
