@@ -484,8 +484,8 @@ namespace Beyond.Gameplay.AI
         public bool IsPauseEnd()
         {
             // The pause counts as ended only when no resume is pending and the base component is
-            // paused.
-            return this.m_resumeCor == null && base.paused;
+            // not paused.
+            return this.m_resumeCor == null && !base.paused;
         }
 
         // Token: 0x0600958F RID: 38287
