@@ -122,6 +122,10 @@ public partial class NpcBirdFlyBehavior : NpcAIBehavior<NpcBirdFlyBehavior.NpcBi
                             m_fly = false;
                             _CreatePath(behaviourOwner.transform.forward);
                         }
+                        else
+                        {
+                            m_resultIndex++;
+                        }
                     }
                 }
                 else
@@ -312,7 +316,9 @@ public partial class NpcBirdFlyBehavior : NpcAIBehavior<NpcBirdFlyBehavior.NpcBi
 
         m_curIndex = startIndex;
         _Play();
+        var builtResult = new List<Vector3>(m_result);
         _ClearPath();
+        m_result = builtResult;
     }
 
     private bool _CheckHit(Vector3 startPos, Vector3 dir, float dis, out Vector3 hitPos,
