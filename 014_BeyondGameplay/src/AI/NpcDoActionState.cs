@@ -44,9 +44,10 @@ public class NpcDoActionState : AttractStateBase
             } 
             else if (AttractPointProvider.IsVirtualPoint(curPointUuid))
             {
-                // Virtual points still wait on animation time, but the animation is not started
-                // from this branch.
+                // Virtual points wait on animation time, and the animation is started from this
+                // branch.
                 m_actionEndType = ActionEndType.PlayAnimDuration;
+                _PlayAnimation();
             }
             else
             {
