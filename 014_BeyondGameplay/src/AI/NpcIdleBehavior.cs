@@ -31,7 +31,10 @@ namespace Beyond.Gameplay.AI
             var ai = m_character.aiComponent;
             // Reuses the direction saved by the previous exit so the character turns back to it.
             if(ai.lastDirection != null)
+            {
                 m_forward = ai.lastDirection;
+                m_inRot = true;
+            }
         }
 
         protected override void OnTick(float deltaTime)
