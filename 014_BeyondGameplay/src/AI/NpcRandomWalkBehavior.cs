@@ -101,6 +101,7 @@ namespace Beyond.Gameplay.AI
 				if ((m_targetPos - npcs[0].transform.position).sqrMagnitude < 0.01f)
 				{
 					npcs[0].SetAnimatorParameter(0);
+					m_waitTimer = UnityEngine.Random.Range(npcAIBehaviorData.idleTime.x, npcAIBehaviorData.idleTime.y);
 					m_curState = WalkState.IdleWait;
 					_ClearPath();
 				}
@@ -196,6 +197,10 @@ namespace Beyond.Gameplay.AI
 
 		private void _PathMove()
 		{
+			while (m_path.Count > 1 && (m_path[0] - npcs[0].transform.position).sqrMagnitude < 0.01f)
+			{
+				m_path.RemoveAt(0);
+			}
 			Vector3 nextPos = m_path[0];
 			// A corner at the world origin counts as empty and forces a path rebuild.
 			if (nextPos.sqrMagnitude < 0.01f)
