@@ -109,6 +109,7 @@ namespace Beyond.Gameplay.AI
             while (s_pq.Count > 0)
             {
                 var current = s_pq.Dequeue();
+                if (!s_visited.Add(current)) continue;
                 
                 if (current == dest)
                 {
@@ -154,9 +155,8 @@ namespace Beyond.Gameplay.AI
                     }
                     
                     if (!isValidLane) continue;
-                    // A node is marked visited when it is first enqueued, not when it is dequeued.
-                    // So the first route found to a node is the only one kept, and the later score
-                    // check never improves a visited node.
+                    // A node is marked visited when it is dequeued, so its route is final then; a
+                    // queued node can still be improved by the later score check.
                     if (s_visited.Contains(neighbor)) continue;
                     
                     var tmp = _Heuristic(allPoints, current, neighbor);
@@ -167,7 +167,6 @@ namespace Beyond.Gameplay.AI
                     s_parent[neighbor] = current;
                     s_score[neighbor] = tentativeG;
                     s_pq.Enqueue(neighbor, tentativeG);
-                    s_visited.Add(neighbor);
                 }
             }
 
