@@ -48,6 +48,7 @@ public partial class AIBarkManager : BaseWorldManager
     private Dictionary<string, bool> m_barkResDict; // bark res dict (cache in level, sent by server)
     private HashSet<string> m_barkDelayCacheSet; // bark delay cache hashset (cache in level)
     private HashSet<int> m_timers;
+    private Dictionary<string, int> m_barkDelayTimerDict; // pending delay timer per barkId
     private Dictionary<BarkType, float> m_barkLastTimeDict;
     private bool m_narrativeTagCheck;
 
@@ -134,6 +135,7 @@ public partial class AIBarkManager : BaseWorldManager
         }
 
         m_barkDelayCacheSet.Clear();
+        m_barkDelayTimerDict?.Clear();
 
         if (m_timers == null)
         {
@@ -300,11 +302,16 @@ public partial class AIBarkManager : BaseWorldManager
             return;
         }
 
-        // Removing then adding leaves the set as it was, so a re-posted id keeps only its
-        // membership and an earlier timer for it still plays when it fires.
+        // A re-posted id kills its earlier pending timer, so only the newest countdown plays.
         if (m_barkDelayCacheSet.Contains(barkId)) // 缓存中已经有这句话了，说明已经倒计时还没播报
         {
             m_barkDelayCacheSet.Remove(barkId);
+            if (m_barkDelayTimerDict != null && m_barkDelayTimerDict.TryGetValue(barkId, out var oldTimer))
+            {
+                Game.TimerMng.KillTimer(oldTimer);
+                m_timers?.Remove(oldTimer);
+                m_barkDelayTimerDict.Remove(barkId);
+            }
         }
 
         m_barkDelayCacheSet.Add(barkId);
@@ -312,6 +319,11 @@ public partial class AIBarkManager : BaseWorldManager
         int timer = -1;
         timer = Game.TimerMng.AddTimer(false, true, aiBarkData.DelayTime, () =>
         {
+            if (m_barkDelayTimerDict != null && m_barkDelayTimerDict.TryGetValue(barkId, out var curTimer) && curTimer == timer)
+            {
+                m_barkDelayTimerDict.Remove(barkId);
+            }
+
             if (m_barkDelayCacheSet.Contains(barkId) == false) // 当缓存中不包含barkId时，表示此barkId已经不是最新的 跳过
             {
                 return;
@@ -331,6 +343,11 @@ public partial class AIBarkManager : BaseWorldManager
             return;
         }
         m_timers.Add(timer);
+        if (m_barkDelayTimerDict == null)
+        {
+            m_barkDelayTimerDict = new Dictionary<string, int>();
+        }
+        m_barkDelayTimerDict[barkId] = timer;
 
     }
 
