@@ -202,12 +202,12 @@ public class BlendToCameraTransformWithTime : ActionBase
 
     protected override void DoClean()
     {
-        // Starts from a full black fill so the fade-in reveals the scene; the screenshot UI is
+        // Starts from a full black fill so the fade-out reveals the scene; the screenshot UI is
         // closed only once that fade finishes.
         Core.ui.fillPanel.SetColor(Color.black);
         Core.ui.fillPanel.SetFillAmount(1);
 
-        Core.ui.fillPanel.In(tweenTimeValue, () =>
+        Core.ui.fillPanel.Out(tweenTimeValue, () =>
         {
             if (UIManager.IsOpened("ScreenShotUI"))
             {
