@@ -28,6 +28,10 @@ namespace Beyond.Gameplay.Actions
 			EntityPtr ptr = this._entityPtr.Value;
 			GenericEntity genericEntity = ptr.GetGenericEntity();
 			HypotheticalEntity hypotheticalEntity = genericEntity as HypotheticalEntity;
+			if (this.m_handleIdList == null)
+			{
+				this.m_handleIdList = new List<uint>();
+			}
 			// The HypotheticalEntity test comes first so that type's own Hide is used; a null
 			// entity falls through both branches and nothing happens.
 			if (hypotheticalEntity != null)

@@ -30,6 +30,10 @@ namespace Beyond.Gameplay.Actions
 		{
 			List<EntityPtr> list = this._entityListPtr.Value;
 			int count = list.Count;
+			if (this.m_handleIdList == null)
+			{
+				this.m_handleIdList = new List<uint>();
+			}
 			// Null entries in the list are skipped by the type checks below; an empty list hides
 			// nothing.
 			for (int i = 0; i < count; i++)
