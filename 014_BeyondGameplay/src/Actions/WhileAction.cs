@@ -14,6 +14,7 @@ namespace Beyond.Gameplay.Actions
 
 		public override void CollectParams(ref List<IParamBindable> paramList)
 		{
+			paramList.Add(_condition);
 		}
 
 		protected override void Execute(float deltaTime)
