@@ -231,7 +231,7 @@ namespace Beyond.Gameplay
 			this.m_group = group;
 			this.m_wallIndex = index;
 			this.startPos = cfg.lastVertex;
-			this.endPos = cfg.currentVertex;
+			this.endPos = RuntimeUtilities.HorizontalVec2(cfg.currentVertex);
 			this.heightRange = cfg.heightRange;
 			this.visualRange = cfg.visualRange;
 			this.disOffset = offset;

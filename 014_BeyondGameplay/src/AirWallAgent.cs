@@ -113,7 +113,7 @@ namespace Beyond.Gameplay
 			if (this.m_wall.polyLineType == "Rect")
 			{
 				AirWall airWall = this.MakeNewAirWall(0, group, isEnable);
-				airWall.startPos = this.m_wall.currentVertex;
+				airWall.startPos = RuntimeUtilities.HorizontalVec2(this.m_wall.currentVertex);
 				airWall.endPos = this.m_wall.lastVertex;
 				return;
 			}

@@ -260,5 +260,18 @@ namespace Program.Tests
             Assert.Empty(battle.enemies);
             Assert.Empty(battle.characters);
         }
+
+        // A Rect air wall runs from its current vertex's (x, z) to its last vertex, as a line wall does.
+        [Fact]
+        public void ARectAirWallStandsBetweenItsTwoVertices()
+        {
+            var wall = new PolyLineWall { polyLineType = "Rect", usage = 3, heightRange = new Vector2(0f, 4f),
+                currentVertex = new Vector3(40f, 0f, -5f), lastVertex = new Vector2(40f, 5f) };
+            var agent = AirWallAgent.CreateWallAgent();
+            agent.InitFromCfg(wall, true, null);
+            var box = new Bounds(new Vector3(40f, 1f, -3f), Vector3.one * 2f);
+            Assert.True(agent.CheckOverlap(ref box));
+            AirWallAgent.ReleaseWallAgent(agent);
+        }
     }
 }
