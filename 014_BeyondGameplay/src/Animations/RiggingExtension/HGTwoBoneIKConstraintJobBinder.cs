@@ -437,7 +437,7 @@ public static class HGAnimationRuntimeUtils
         return Quaternion.Euler(
             Mathf.Atan2(2f * (raw.w * raw.x + raw.y * raw.z), (float) num4) * 57.29578f,
             0f,
-            Mathf.Atan2(2f * (raw.w * raw.y - raw.x * raw.z), (float) num4) * 57.29578f);
+            Mathf.Atan2(2f * (raw.w * raw.z + raw.x * raw.y), 1f - 2f * (num + raw.z * raw.z)) * 57.29578f);
     }
 
     private static Quaternion _Vec4ToQuat(in Vector4 vec)
