@@ -716,14 +716,14 @@ public static class AudioExpressionUtil
         string text2 = expr.childExps[2]._ResolveString(ref execData);
         if (expr.childExps[0]._ResolveBool(ref execData))
         {
-            // Only the true branch posts with FMOD_GAME and records its id. The false branch posts
-            // without a post type and records nothing.
+            // Both branches post with FMOD_GAME and record the id.
             uint item = AudioController.Instance.PostEvent(text, (uint)AudioController.PostType.FMOD_GAME);
             execData.playingIds.Add(item);
         }
         else
         {
-	        AudioController.Instance.PostEvent(text2);
+	        uint item2 = AudioController.Instance.PostEvent(text2, (uint)AudioController.PostType.FMOD_GAME);
+	        execData.playingIds.Add(item2);
         }
     }
 
