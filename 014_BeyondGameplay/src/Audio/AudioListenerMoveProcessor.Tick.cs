@@ -24,15 +24,15 @@ namespace Beyond.Gameplay.Audio
             {
                 // Both Count checks keep Dequeue from ever running on an empty queue. The loop
                 // also ends once the window holds no more than 0.5 s.
-                m_movementSmoothWindow.Dequeue();
+                var droppedMovement = m_movementSmoothWindow.Dequeue();
                 // An emptied window yields a zero sum. The time sum below also drops to zero,
                 // which forces the velocity to zero.
-                m_movementWindowSum = m_movementSmoothWindow.Count > 0 ? m_movementSmoothWindow.Peek() : Vector3.zero;
+                m_movementWindowSum = m_movementSmoothWindow.Count > 0 ? m_movementWindowSum - droppedMovement : Vector3.zero;
 
-                m_movementTimeSmoothWindow.Dequeue();
+                var droppedTime = m_movementTimeSmoothWindow.Dequeue();
                 // Example: a displacement sum of (1,0,0) over a 0.25 s time sum gives a velocity
                 // of (4,0,0) and a speedSqr of 16 before the RTPC mapping.
-                m_movementTimeWindowSum = m_movementTimeSmoothWindow.Count > 0 ? m_movementTimeSmoothWindow.Peek() : 0f;
+                m_movementTimeWindowSum = m_movementTimeSmoothWindow.Count > 0 ? m_movementTimeWindowSum - droppedTime : 0f;
             }
 
 
