@@ -177,8 +177,9 @@ namespace Beyond.Gameplay.Audio
                             var movementPosDelta = posDelta;
                             var movementTimeDelta = deltaTime;
 
-                            m_movementTimeSmoothWindow.Dequeue();
-                            m_movementTimeSmoothWindow.Enqueue(m_movementTimeWindowSum + movementTimeDelta);
+                            m_movementTimeWindowSum -= m_movementTimeSmoothWindow.Dequeue();
+                            m_movementTimeWindowSum = m_movementTimeWindowSum + movementTimeDelta;
+                            m_movementTimeSmoothWindow.Enqueue(m_movementTimeWindowSum);
 
                             m_movementWindowSum -= m_movementSmoothWindow.Dequeue();
                             m_movementWindowSum = m_movementWindowSum + movementPosDelta;
