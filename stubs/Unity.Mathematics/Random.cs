@@ -37,6 +37,8 @@ namespace Unity.Mathematics
 
         public float NextFloat(float min, float max) => NextFloat() * (max - min) + min;
 
+        public float3 NextFloat3(float3 min, float3 max) => new float3(NextFloat(), NextFloat(), NextFloat()) * (max - min) + min;
+
         public float3 NextFloat3Direction()
         {
             float z = NextFloat() * 2.0f - 1.0f;

@@ -28,14 +28,14 @@ namespace Beyond.Gameplay.Audio.Utils
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static void RangeFloat3InBox(ref Random random, in float3 scale, out float3 result)
 		{
-			result = random.NextFloat3Direction() * scale;
+			result = random.NextFloat3(-1f, 1f) * scale;
 		}
 
 		[BurstCompile]
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static void RangeFloat3InBox(ref Random random, in float3 origin, in float3 scale, in quaternion rotation, out float3 result)
 		{
-			result = origin + math.mul(rotation, random.NextFloat3Direction() * scale);
+			result = origin + math.mul(rotation, random.NextFloat3(-1f, 1f) * scale);
 		}
 
 		[BurstCompile]
