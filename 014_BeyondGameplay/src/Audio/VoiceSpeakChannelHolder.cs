@@ -71,13 +71,13 @@ public static class VoiceSpeakChannelHolder
             data.currentVoHandleId = 0;
             data.relatedAudioObjectId = 0;
             
-            // Keyed by config Id; two channels resolving to the same Id (for example both falling
-            // back to DEFAULT) make Add throw a duplicate-key exception.
-            s_channels.Add(vocd.Id, data);
+            // Keyed by config Id; when two channels resolve to the same Id (for example both falling
+            // back to DEFAULT), the first one keeps the key.
+            s_channels.TryAdd(vocd.Id, data);
         }
 
-        // The default channel is added under DEFAULT.Id after the loop, so it also throws if a
-        // looped channel already used that key.
+        // The default channel is stored under DEFAULT.Id after the loop, replacing any looped
+        // channel that already used that key.
         ChannelData defaultChannel = s_pool.Allocate();
         defaultChannel.chanName = DEFAULT_CHANNEL_NAME;
         defaultChannel.status = VoChannelStatus.Idle;
@@ -88,7 +88,7 @@ public static class VoiceSpeakChannelHolder
         defaultChannel.lastPlayTime = -1;
         defaultChannel.currentVoHandleId = 0;
         defaultChannel.relatedAudioObjectId = 0;
-        s_channels.Add(SpeakerChannelData.DEFAULT.Id, defaultChannel);
+        s_channels[SpeakerChannelData.DEFAULT.Id] = defaultChannel;
     }
 
     internal static void ReleaseChannelByAudioObject(ulong audioObjId)
