@@ -361,8 +361,7 @@ namespace Beyond.NPC.Ability
                 } else
                 {
                     // A single-pass block, so a non-NPC parent can break out to the bone-snapshot
-                    // path while an NPC parent returns early. That early return skips the
-                    // lastFrame bookkeeping below.
+                    // path while an NPC parent jumps straight to the lastFrame bookkeeping below.
                     do
                     {
                         if (!parent.TryGetComponent(out NPCCrowdEntityComponent parentNpcComp))
@@ -403,7 +402,7 @@ namespace Beyond.NPC.Ability
                                 };
                             }
                         }
-                        return;
+                        goto RecordLastFrame;
                     } while (false);
 
                     var parentEntityInfo = parent.GetComponent<ASSAEntityInfo>();
@@ -453,6 +452,7 @@ namespace Beyond.NPC.Ability
                     }
                 }
             }
+            RecordLastFrame:
             // The parent flag and last-frame transform are recorded here; they drive the branch
             // choice and the frozen-position fallback next frame.
             npcComp.mLastFrameParent = parent != null;
