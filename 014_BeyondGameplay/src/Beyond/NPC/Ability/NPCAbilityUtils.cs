@@ -100,9 +100,9 @@ namespace Beyond.NPC.Ability
                 {
                     var layerMorphTag = emotionDesc.emotionMorphTag[emotionDesc.trackerType];
                     if(NPCCrowdEntityComponent.TryGetSimulationCore(entity, out var simCore))
-                        simCore.GetSkeletalMorphComponent().ForcePlayEmotionMorphAnimData(emotionDesc.emotionMorphTag);
+                        simCore.GetSkeletalMorphComponent().ForcePlayMorphAnimData(layerMorphTag);
                     else
-                        skeletalMorphComponent?.ForcePlayEmotionMorphAnimData(emotionDesc.emotionMorphTag);
+                        skeletalMorphComponent?.ForcePlayMorphAnimData(layerMorphTag);
                 }
                     
                     break;
