@@ -586,8 +586,8 @@ namespace Beyond.NPC.Animation
             // 矩阵变换, 右乘向量
             Vector3 offsetFromSelf(Matrix4x4 a, Vector3 b, Matrix4x4 c)
             {
-                var v = a * b;
-                var w = c * v;
+                var v = a.MultiplyPoint(b);
+                var w = c.MultiplyPoint(v);
                 return w;
             }
 
