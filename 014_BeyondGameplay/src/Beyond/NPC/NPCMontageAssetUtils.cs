@@ -196,7 +196,10 @@ namespace Beyond.NPC
         public static Beyond.Montage.NPCMontageJson GetNPCMontage(GameplayTag montageTag)
         {
             string path = GetNPCMontagePath(montageTag, true);
-            var result =  _LoadMontage(path);
+            var textAsset = GResLoader.LoadAssetSync(path, typeof(TextAsset)) as TextAsset;
+            var result = null != textAsset
+                ? JsonHelper.DeserializeFromText<Beyond.Montage.NPCMontageJson>(textAsset.text)
+                : _LoadMontage(path);
             return result;
         }
 
