@@ -22,7 +22,7 @@ namespace Beyond
             {
                 // Moving the start index down is followed by a merge attempt.
                 this.startIndex -= n;
-                this._TryMerge(ref myTree);
+                this.Merge(ref myTree);
             }
 
             // Token: 0x06002CC4 RID: 11460
@@ -46,9 +46,9 @@ namespace Beyond
                 }
                 else
                 {
-                    // Removes the last slot of this node's block rather than the slot at index;
-                    // index is only checked to be inside the block.
-                    myTree.RemoveObjectAt(this.startIndex + this.currentObjectNum - 1);
+                    // Removes the slot at index;
+                    // index is checked to be inside the block.
+                    myTree.RemoveObjectAt(index);
                     this.Merge(ref myTree);
                     result = true;
                 }
