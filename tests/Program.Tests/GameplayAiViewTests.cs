@@ -79,6 +79,20 @@ namespace Program.Tests
             Assert.Null(tree.GetNode(-1));
         }
 
+        // --- SpaceTreeNotUseArray: a leaf that splits keeps every object it held ---
+
+        [Fact]
+        public void SpaceTreeNotUseArray_finds_an_object_crossing_a_slab_boundary_after_a_split()
+        {
+            var tree = new SpaceTreeNotUseArray<int, ThreeDimRange>(4, 3);
+            for (int i = 0; i < 19; i++)                      // the 19th object splits the root along x
+                tree.InsertObject(i, new ThreeDimRange { center = new Vector3(i, 0f, 0f), size = new Vector3(0.5f, 0.5f, 0.5f) });
+
+            var found = new List<int>();
+            tree.QueryAllObjs(new ThreeDimRange { center = new Vector3(6f, 0f, 0f) }, found);
+            Assert.Equal(new[] { 6 }, found);                 // 5.75..6.25 crosses the slab edge near 5.92
+        }
+
         // --- SpaceTreeNode: merging leaf children back into their parent ---
 
         [Fact]

@@ -100,6 +100,7 @@ namespace Beyond
                             // paired.
                             this.m_objs.RemoveAt(i);
                             this.m_ranges.RemoveAt(i);
+                            i--;
                             // An emptied leaf has its range moved so that it no longer reaches
                             // anything near its old area.
                             if (this.m_objs.Count == 0)
@@ -130,9 +131,11 @@ namespace Beyond
                             return;
                         }
                     }
+                    this.m_children[0].DirectAppend(obj, r);
+                    return;
                 }
-                // Reached by leaves, and by inner nodes when no child touches the range, in which
-                // case the object stays on the inner node.
+                // Reached only by leaves; an inner node that no child touches hands the object to
+                // its first child.
                 this.m_objs.Add(obj);
                 this.m_ranges.Add(r);
                 // Bounds are rebuilt from every stored range, starting from the first one.
@@ -192,7 +195,9 @@ namespace Beyond
                 // objects.
                 if (flag && this.m_objs.Count < this.m_splitNum * this.m_splitNum * 2)
                 {
-                    using (List<SpaceTreeNodeNotUseArray<T, U>>.Enumerator enumerator2 = this.m_children.GetEnumerator())
+                    List<SpaceTreeNodeNotUseArray<T, U>> children = this.m_children;
+                    this.m_children = null;
+                    using (List<SpaceTreeNodeNotUseArray<T, U>>.Enumerator enumerator2 = children.GetEnumerator())
                     {
                         while (enumerator2.MoveNext())
                         {
@@ -200,8 +205,7 @@ namespace Beyond
                             spaceTreeNodeNotUseArray2.DoCopyAllObjsToNode(this);
                         }
                     }
-                    // Children are dropped only after all their objects have been copied up into
-                    // this node.
+                    // Children are detached before their objects are copied up into this node.
                     this.m_children = null;
                 }
             }
@@ -258,9 +262,9 @@ namespace Beyond
                     bool flag = false;
                     for (int l = 0; l < this.m_children.Count; l++)
                     {
-                        // An object moves only into a child that strictly contains it, so boxes on
-                        // a slab boundary are never placed.
-                        if (this.m_children[l].range.ContainRange(this.m_ranges[k]))
+                        // An object moves into the first child that contains or touches it, so boxes
+                        // on a slab boundary are placed too.
+                        if (this.m_children[l].range.ContainRange(this.m_ranges[k]) || this.m_children[l].range.ContactRange(this.m_ranges[k]))
                         {
                             this.m_children[l].DirectAppend(this.m_objs[k], this.m_ranges[k]);
                             flag = true;
