@@ -79,8 +79,8 @@ namespace Beyond.Gameplay
         }
 
         /// <summary>
-        /// Nothing in this class assigns this pointer, yet OnTick, _GetRotateAngels and OnEnd read
-        /// .target from it.
+        /// Set in ExecuteInternal once a valid target is found; OnTick, _GetRotateAngels and OnEnd
+        /// read .target from it.
         /// </summary>
         private ObjectPtr<AbilitySystem> m_targetAbilitySystemPtr;
         
@@ -155,6 +155,8 @@ namespace Beyond.Gameplay
                 Log.Warning($"BoneAttachAction targetAbilitySystem is null objName:{actionData.m_objName}");
                 return false;
             }
+
+            m_targetAbilitySystemPtr.target = targetAbilitySystem;
             
             AbilitySystem ownerAbilitySystem = GetOwner();
             
