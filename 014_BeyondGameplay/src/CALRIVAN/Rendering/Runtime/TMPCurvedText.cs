@@ -74,10 +74,10 @@ namespace CALRIVAN.Rendering.Runtime
                 int vertexCount = textInfo.meshInfo[i].vertexCount;
                 // In arc mode each sub-mesh gets a radius from its own width (or height for
                 // vertical bending) along the bend axis.
-                float effectiveRadius2 = this.curvatureMode == TMPCurvedText.CurvatureMode.Radius ? effectiveRadius : this._GetEffectiveRadius(TMPCurvedText.CurvatureMode.Radius, this.axis, effectiveRadius, this.arcDegrees, this.axis == TMPCurvedText.BendAxis.HorizontalAroundY ? this._GetSubMeshBounds(vertices).size.x : this._GetSubMeshBounds(vertices).size.y);
-                // When per-sub-mesh sizing is on in arc mode, the whole text's size is used
+                float effectiveRadius2 = this.curvatureMode == TMPCurvedText.CurvatureMode.Radius ? effectiveRadius : this._GetEffectiveRadius(TMPCurvedText.CurvatureMode.ArcAngle, this.axis, effectiveRadius, this.arcDegrees, this.axis == TMPCurvedText.BendAxis.HorizontalAroundY ? this._GetSubMeshBounds(vertices).size.x : this._GetSubMeshBounds(vertices).size.y);
+                // When per-sub-mesh sizing is off in arc mode, the whole text's size is used
                 // instead, so all sub-meshes share one curve.
-                bool flag = this.perSubMeshSizeInArcMode && this.curvatureMode == TMPCurvedText.CurvatureMode.ArcAngle;
+                bool flag = !this.perSubMeshSizeInArcMode && this.curvatureMode == TMPCurvedText.CurvatureMode.ArcAngle;
                 for (int j = 0; j < vertexCount; j++)
                 {
                     Vector3 vector2 = vertices[j];
