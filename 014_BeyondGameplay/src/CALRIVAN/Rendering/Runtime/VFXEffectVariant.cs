@@ -23,8 +23,8 @@ namespace CALRIVAN.Rendering.Runtime
     {
         protected override TickType tickOption { get; }
         /// <summary>
-        /// Created lazily and shared by every renderer this component edits, so a renderer can also
-        /// carry values set for other renderers earlier.
+        /// Created lazily and reused for every renderer this component edits; it is reloaded from
+        /// each renderer before use, so a renderer only carries its own values.
         /// </summary>
         private MaterialPropertyBlock materialPropertyBlock
         {
@@ -178,7 +178,15 @@ namespace CALRIVAN.Rendering.Runtime
             {
                 if (kv.Value.renderer != null)
                 {
+                    kv.Value.renderer.SetPropertyBlock(null);
                     kv.Value.renderer.sharedMaterial = kv.Value.srcMaterial;
+                }
+                if (kv.Value.instanceMaterial != null)
+                {
+                    if (Application.isPlaying)
+                        Object.Destroy(kv.Value.instanceMaterial);
+                    else
+                        Object.DestroyImmediate(kv.Value.instanceMaterial);
                 }
             }
             
@@ -242,6 +250,7 @@ namespace CALRIVAN.Rendering.Runtime
             // The value lands in the block rather than on the copy, so the copy's own property
             // keeps its old value.
             var mpb = materialPropertyBlock;
+            renderer.GetPropertyBlock(mpb);
             mat.GetTexture(name);
 
             if (mpb != null)
@@ -270,6 +279,7 @@ namespace CALRIVAN.Rendering.Runtime
             }
 
             var mpb = materialPropertyBlock;
+            renderer.GetPropertyBlock(mpb);
             mat.GetColor(name);
 
             if (mpb != null)
@@ -298,6 +308,7 @@ namespace CALRIVAN.Rendering.Runtime
             }
 
             var mpb = materialPropertyBlock;
+            renderer.GetPropertyBlock(mpb);
             mat.GetFloat(name);
 
             if (mpb != null)
