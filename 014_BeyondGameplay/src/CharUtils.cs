@@ -164,8 +164,8 @@ namespace Beyond.Gameplay
 
         public static bool IsEndminTemplateId(string templateId)
         {
-            // The male template id is not matched here; only the female and virtual ids count.
-            return templateId == endminFemaleCharTemplateId || templateId == endminVirtualCharTemplateID;
+            // The female, male and virtual ids all count.
+            return templateId == endminFemaleCharTemplateId || templateId == endminMaleCharTemplateId || templateId == endminVirtualCharTemplateID;
         }
 
         public static string GetGenderedEndminTemplateId()
