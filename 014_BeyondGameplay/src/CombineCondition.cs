@@ -201,12 +201,13 @@ public sealed partial class CombineCondition : GameConditionBoth
 
         if (operatorType == OperatorType.AND)
         {
-            // At the root, progress sums are accumulated on top of existing values and are not
-            // reset here. Each pass also adds every later child again, so with children of
-            // progress 1, 2 and 3 the sum gains 1+2+3, 2+3 and 3, giving 14.
+            // At the root, progress sums are reset and then accumulated once over every child.
             if (useProgress && node == ast.root)
             {
                 node.progressResult = true;
+                node.computedProgress = 0;
+                node.progressToCompareForShow = 0;
+                node.progressForShow = 0;
                 var length = children.Count;
                 for (int i = 0; i < length; ++i)
                 {
@@ -215,13 +216,6 @@ public sealed partial class CombineCondition : GameConditionBoth
                     node.computedProgress += children[i].computedProgress;
                     node.progressToCompareForShow += children[i].progressToCompareForShow;
                     node.progressForShow += children[i].progressForShow;
-                    for (int j = i + 1; j < length; ++j)
-                    {
-                        ASTNode combineChild = children[j];
-                        node.computedProgress += combineChild.computedProgress;
-                        node.progressToCompareForShow += combineChild.progressToCompareForShow;
-                        node.progressForShow += combineChild.progressForShow;
-                    }
                 }
                 // Caps the shown count at the target so the display never exceeds it.
                 node.progressForShow = global::System.Math.Min(node.progressForShow, node.progressToCompareForShow);

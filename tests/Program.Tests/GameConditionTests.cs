@@ -43,6 +43,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CombineCondition_AndProgressCountsEachSubConditionOnce()
+        {
+            var a = new FacBuildingWorking { conditionId = "a" };
+            var b = new FacBuildingWorking { conditionId = "b" };
+            var combine = new CombineCondition
+            {
+                conditionId = "both",
+                conditionEvalString = "a && b",
+                subConditions = new List<GameCondition> { a, b },
+            };
+            var paramList = new List<IParamBindable>();
+            combine.CollectParams(ref paramList);
+            combine.Activate();
+            a.checkResult = true;
+            a.onUpdate();
+            a.onUpdate();
+            // One of the two holds, however often the sub-conditions report.
+            Assert.Equal(1, combine.progressForShow);
+            Assert.Equal(2, combine.progressToCompareForShow);
+            combine.Deactivate();
+        }
+
+        [Fact]
         public void CompareInteractivePropertyInt_ReportsAOpBToItsEntry()
         {
             var entry = new GameCreationWeakEntry();
