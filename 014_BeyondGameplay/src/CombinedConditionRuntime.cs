@@ -69,16 +69,18 @@ public sealed partial class CombinedConditionRuntime : ConditionRuntimeBase
     }
 
     /// <summary>
-    /// Recomputes through GetResult with the guard raised, then pushes the value only while
+    /// Recomputes from the children, then pushes the value with the guard raised only while
     /// listening so parents and callbacks see it.
     /// </summary>
     protected override void ForceReEvaluate()
     {
+        if (m_isReEvaluating)
+            return;
+        var result = GetResultWithoutListening();
         m_isReEvaluating = true;
-        var result = GetResult();
-        m_isReEvaluating = false;
         if (isListening)
             SetConditionState(result);
+        m_isReEvaluating = false;
     }
 
     /// <summary>
