@@ -36,9 +36,11 @@ namespace Beyond.Gameplay.Core {
 		/// 非常不推荐这个AddBuff了，没办法自定义时间等数据
 		/// </summary>
 		public ObjectPtr<Buff> AddBuff(AbilitySystem buffSource, string buffId, bool uploadToServer = true) {
-			// All callers of this overload share the single _addBuffOptionWhitAssignment value,
-			// passed by in. Any per-call data has to use the option-taking overload instead.
-			return AddBuff(buffSource, buffId, in _addBuffOptionWhitAssignment, out _);
+			// All callers of this overload start from the single _addBuffOptionWhitAssignment value,
+			// copied locally with the upload flag applied. Any other per-call data has to use the option-taking overload instead.
+			var addBuffOption = _addBuffOptionWhitAssignment;
+			addBuffOption.uploadToServer = uploadToServer;
+			return AddBuff(buffSource, buffId, in addBuffOption, out _);
 		}
 
 		/// <summary>
