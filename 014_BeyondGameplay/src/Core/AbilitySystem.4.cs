@@ -33,7 +33,7 @@ namespace Beyond.Gameplay.Core
             private PeriodicTimer m_cooldownTimer;
             private bool m_isGuardAICloseToTarget;
             private PeriodicTimer m_guardAICloseToTargetTimer;
-            private uint m_allocateCount;
+            private static uint s_allocateCount;
 
             public string id => m_data != null ? m_data.Id : null;
             internal ItemEquipData itemData => m_data;
@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Core
             public float cooldownProgress => m_cooldownTimer?.progress ?? 1;
             public uint instanceUid { get; private set; }
 
-            public void OnAllocate() => instanceUid = m_allocateCount++;
+            public void OnAllocate() => instanceUid = ++s_allocateCount;
             public void OnRecycle() => instanceUid = 0;
 
             public void Init(ItemEquipData data, AbilitySystem owner)
