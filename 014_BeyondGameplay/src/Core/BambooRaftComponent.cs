@@ -428,9 +428,9 @@ namespace Beyond.Gameplay.Core
 
                                 _RefreshTaskState(optionIndex);
                                 postModel.OverrideAILevel(postModel.OverrideAIType, 1);
-                                _TryRemoveInteractOptions();
                                 m_targetIndex = optionIndex;
                                 _SummonTeam(postModel.GetNodeIndex(optionIndex));
+                                _TryRemoveInteractOptions();
                                 _ShowAirWall(false);
                                 _DoModelTween();
                             }
@@ -464,6 +464,8 @@ namespace Beyond.Gameplay.Core
 
                     if (bambooRaftCurveMove.IsMoving)
                     {
+                        if (m_moveComponent == null)
+                            m_moveComponent = GetComponent<InteractiveCurveMoveComponent>();
                         m_moveComponent.m_curveBezier3 = bambooRaftCurveMove.m_curveBezier3;
 
                         m_startIndex = postModel.GetNodeIndex(postModel.GenerateRuntimeIDByIndex(0));
@@ -513,7 +515,8 @@ namespace Beyond.Gameplay.Core
 
                 m_startIndex = postModel.GetNodeIndex(postModel.GenerateRuntimeIDByIndex(0));
 
-                transform.position = curveStage.m_localPosition;
+                if (curveStage != null)
+                    transform.position = curveStage.m_localPosition;
             }
 
             ResetEntityPos();
