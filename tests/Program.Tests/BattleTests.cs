@@ -40,6 +40,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TargetWrapper_SlotsDifferByIndex_AndPositionTargetsSortByValue()
+        {
+            BattleTargetWrapper slot4 = 4;
+            BattleTargetWrapper slot5 = 5;
+            Assert.False(slot4 == slot5);
+            Assert.Equal(2, new System.Collections.Generic.HashSet<BattleTargetWrapper> { slot4, slot5 }.Count);
+
+            var positions = new System.Collections.Generic.List<BattleTargetWrapper> { new Vector3(3, 0, 0), new Vector3(1, 0, 0) };
+            positions.Sort();
+            Assert.Equal(new Vector3(1, 0, 0), positions[0].position);
+        }
+
+        [Fact]
         public void TargetWrapper_UpdateHitPoint_OnlyChangesTargetsThatCarryHitDetail()
         {
             var owner = new AbilitySystem();

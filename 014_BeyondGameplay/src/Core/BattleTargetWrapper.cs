@@ -466,12 +466,12 @@ namespace Beyond.Gameplay.Core
         {
             var comparer = EqualityComparer<ObjectPtr<AbilitySystem>>.Default;
             var emptyPtr = default(ObjectPtr<AbilitySystem>);
-            // Targets with no entity are matched by position and then by type. positionNullable is
-            // null for every type except Position, so a PosSlot target and an empty target differ
-            // only by type here.
+            // Targets with no entity are matched by position, slot index and then by type.
+            // positionNullable is null for every type except Position, so a PosSlot target and an
+            // empty target differ only by slot index and type here.
             if (comparer.Equals(lhs.entityPtr, emptyPtr) && comparer.Equals(rhs.entityPtr, emptyPtr))
             {
-                if (lhs.positionNullable == rhs.positionNullable)
+                if (lhs.positionNullable == rhs.positionNullable && lhs.m_slotIndex == rhs.m_slotIndex)
                 {
                     return lhs.type == rhs.type;
                 }
@@ -518,8 +518,8 @@ namespace Beyond.Gameplay.Core
                 return type.GetHashCode() ^ positionNullable.GetHashCode();
             }
 
-            // Targets without an entity that are not Position all hash to the type's hash alone.
-            return type.GetHashCode() ^ (hasEntity ? entityPtr.GetHashCode() : 0);
+            // Targets without an entity that are not Position hash by type and slot index.
+            return type.GetHashCode() ^ (hasEntity ? entityPtr.GetHashCode() : m_slotIndex);
         }
         
         /// <summary>
@@ -534,6 +534,14 @@ namespace Beyond.Gameplay.Core
             return this == other;
         }
         
+        private static int ComparePosition(Vector3 a, Vector3 b)
+        {
+            int c = a.x.CompareTo(b.x);
+            if (c != 0) return c;
+            c = a.y.CompareTo(b.y);
+            return c != 0 ? c : a.z.CompareTo(b.z);
+        }
+
         public int CompareTo(BattleTargetWrapper other)
         {
             // Type decides the order first, so all targets of one type sort together before any
@@ -545,7 +553,7 @@ namespace Beyond.Gameplay.Core
             return type switch
             {
                 BattleTargetType.Entity => GetHashCode().CompareTo(other.GetHashCode()),
-                BattleTargetType.Position => Comparer<Vector3?>.Default.Compare(positionNullable, other.positionNullable),
+                BattleTargetType.Position => ComparePosition(m_position, other.m_position),
                 _ => 0 // New types, no value comparison
             };
         }
