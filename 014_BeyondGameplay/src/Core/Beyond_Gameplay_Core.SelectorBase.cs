@@ -563,7 +563,7 @@ public partial class Selector
 		/// <summary>
 		/// Builds a thin box (0.1 thick) on one face of the given box, with a signed travel
 		/// distance across it. For X and Z, the center moves back by half the size plus 0.05. For
-		/// Y, the center stays at zero, which is not boxCenter.
+		/// Y, the center moves back by half the height plus 0.05.
 		/// </summary>
 		public static void GetRayBox(CastDirection castDirection, Vector3 boxCenter, Quaternion boxRotation, Vector3 boxSize, out Vector3 rayBoxCenter, out Vector3 rayBoxSize, out Vector3 rayBoxDirection, out float rayDistance)
 		{
@@ -606,11 +606,13 @@ public partial class Selector
 				localDirection = Vector3.up;
 				rayDistance = 0f - depth;
 				rayBoxSize = new Vector3(width, height, thickness);
+				rayBoxCenter = boxCenter - boxRotation * Vector3.up * (height / 2f + 0.05f);
 				break;
 			case CastDirection.YBackward:
 				localDirection = -Vector3.up;
 				rayDistance = depth;
 				rayBoxSize = new Vector3(width, height, thickness);
+				rayBoxCenter = boxCenter - boxRotation * Vector3.up * (height / 2f + 0.05f);
 				break;
 			}
 			rayBoxDirection = boxRotation * localDirection;
@@ -794,10 +796,9 @@ public partial class Selector
 			{
 				int pointCount = pointNum.GetIntValue(owner, null, inputTarget, blackboard);
 				Vector3 forward = direction.normalized;
-				// Radius values are multiplied by Deg2Rad like angles, so a radius of 180 becomes
-				// π.
-				float maxRadius = Mathf.Deg2Rad * radius.GetValue("RandomPointFinder");
-				float minRadiusValue = Mathf.Deg2Rad * minRadius.GetValue("RandomPointFinder");
+				// Radius values are used as distances, as in the single-point case.
+				float maxRadius = radius.GetValue("RandomPointFinder");
+				float minRadiusValue = minRadius.GetValue("RandomPointFinder");
 				float angle = Mathf.Deg2Rad * this.angle.GetValue("RandomPointFinder");
 				if (shape == Shape.Plane)
 				{
@@ -810,7 +811,7 @@ public partial class Selector
 				float spreadAngle;
 				if (shape != Shape.AroundCollider && shape != Shape.AroundColliderSide)
 				{
-					spreadAngle = UnityEngine.Random.Range(minRadiusValue, maxRadius);
+					spreadAngle = Mathf.Deg2Rad * UnityEngine.Random.Range(minRadiusValue, maxRadius);
 				}
 				else
 				{
@@ -1100,11 +1101,9 @@ public partial class Selector
 					item = Vector3.zero;
 					break;
 				}
-				using (PooledObject<List<Vector3>> pooledObject = PoolHelper<List<Vector3>>.Get(0))
-				{
-					pooledObject.value.Add(item);
-					return pooledObject.value;
-				}
+				List<Vector3> list = PoolHelper<List<Vector3>>.Alloc();
+				list.Add(item);
+				return list;
 			}
 
 			/// <summary>
@@ -1123,9 +1122,9 @@ public partial class Selector
 				}
 				if (limitAngle)
 				{
-					// Divides first and then subtracts, so the margin is 0.005, not half the
-					// angle.
-					float maxAngle = angle - 0.01f / 2f;
+					// The configured angle spans both sides, so half of it, less a small
+					// margin, is the limit.
+					float maxAngle = (angle - 0.01f) / 2f;
 					if (Vector3.Angle(owner.forwardBackUp, owner.OnGetColliderShapeCenterAndExtent(in shapeData, targetWrapper.position, owner.blackboard) - owner.OnGetColliderShapeCenterAndExtent(in shapeData, owner.Position, owner.blackboard)) > maxAngle)
 					{
 						return false;

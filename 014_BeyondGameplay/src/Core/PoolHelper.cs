@@ -7,8 +7,7 @@ namespace Beyond.Gameplay.Core
     /// <summary>
     /// A shared pool of T (lists and sets of the selector's targets and points) over the project's
     /// GenericStaticPool&lt;T&gt;: Release gives an instance back, Alloc takes one emptied (its Clear).
-    /// Instances are emptied when taken, not when given back, so a list returned from inside a
-    /// using block (ShapeFinder.DoFindPos) still holds its items until the pool hands it out again.
+    /// Instances are emptied when taken, not when given back.
     /// Get hands one out inside a PooledObject, which gives it back when disposed.
     /// </summary>
     public static class PoolHelper<T> where T : class, new()
