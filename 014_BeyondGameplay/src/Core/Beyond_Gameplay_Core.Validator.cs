@@ -194,6 +194,7 @@ public partial class Selector
 								{
 									abilitySystem.PlayInterruptFailedEffect(interruptCheckResult, owner);
 									targetHandle.targetList.Clear();
+									return;
 								}
 							}
 						}
@@ -211,7 +212,7 @@ public partial class Selector
 					AbilitySystem abilitySystem2 = item2.belongTo as AbilitySystem;
 					// Only the first target that passes these checks is tested, then the loop
 					// breaks.
-					if (!abilitySystem2 || item2.IsMonsterEntity || !FunctionOption.EnableActionTargetMarkBoss || !BlackboardHelper.BattleBlackboard.TryGetValue<string>(BlackboardKey.CURBOSSID, out var outValue) || (outValue != "none" && !(abilitySystem2.uuidBase != outValue)))
+					if (!abilitySystem2 || item2.IsMonsterEntity || !FunctionOption.EnableActionTargetMarkBoss || !BlackboardHelper.BattleBlackboard.TryGetValue<string>(BlackboardKey.CURBOSSID, out var outValue) || (outValue != "none" && abilitySystem2.uuidBase != outValue))
 					{
 						continue;
 					}
