@@ -51,7 +51,6 @@ namespace Beyond.Gameplay.Core
             }
 
             m_shieldInsts.Clear();
-            m_childrenBuff.Clear();
             m_inheritSkillIdList.Clear();
             m_damageModifiers?.Clear();
             m_healModifiers?.Clear();
@@ -67,8 +66,9 @@ namespace Beyond.Gameplay.Core
             m_parentBuffRoot = null;
             m_tagHandle = new();
 
-            // Runs last; children are marked finished after this buff's own state is cleared.
+            // Children are marked finished after this buff's own state is cleared, then the list is emptied.
             _RemoveAllChildrenBuff();
+            m_childrenBuff.Clear();
         }
 
         public void OnStart()
@@ -254,8 +254,7 @@ namespace Beyond.Gameplay.Core
                             cloneBuff._UploadToServer(
                                 new AbilityAction.ServerActionParams(
                                     AbilityAction.ServerActionParams.SkipFlags.ALL_SKIP
-                                ),
-                                true
+                                )
                             );
                             cloneBuff._ExecuteBuffAction(Event.OnBuffDisable, sourceList[j].Object);
                             cloneBuff.m_isFinished = true;
