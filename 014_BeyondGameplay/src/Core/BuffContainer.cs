@@ -288,9 +288,10 @@ namespace Beyond.Gameplay.Core
 
                 if (createdBuff != null)
                 {
-                    // Clearing the reference lets _RefreshStackEffects build effects for the new
-                    // layers.
-                    m_effectInstances = null;
+                    // Clearing the current effects lets _RefreshStackEffects rebuild effects for
+                    // all layers.
+                    _ClearStackEffects();
+                    m_lastEffectStackCnt = 0;
                     _RefreshStackEffects();
                 }
 
@@ -338,7 +339,8 @@ namespace Beyond.Gameplay.Core
                         break;
 
                     case BuffStackingSettings.StackingType.IndependentFixed:
-                        _SetBuffDurationExtend(oldTopBuff, newBuff);
+                        if (oldTopBuff != newBuff)
+                            _SetBuffDurationExtend(oldTopBuff, newBuff);
                         break;
                 }
             }
@@ -359,7 +361,7 @@ namespace Beyond.Gameplay.Core
                         _ClearStackEffects();
                         m_curStackCnt = DestMath.MathInt.Min(m_curStackCnt, m_maxStackCnt);
                         m_curStackCnt = DestMath.MathInt.Max(m_curStackCnt, 1);
-                        m_lastEffectStackCnt = m_curStackCnt;
+                        m_lastEffectStackCnt = 0;
 
                         if (m_curStackCnt > 0)
                             _RefreshStackEffects();
@@ -384,7 +386,7 @@ namespace Beyond.Gameplay.Core
                                 _ClearStackEffects();
                                 m_curStackCnt = DestMath.MathInt.Min(m_curStackCnt, m_maxStackCnt);
                                 m_curStackCnt = DestMath.MathInt.Max(m_curStackCnt, 1);
-                                m_lastEffectStackCnt = m_curStackCnt;
+                                m_lastEffectStackCnt = 0;
 
                                 if (m_curStackCnt > 0)
                                     _RefreshStackEffects();
@@ -1027,7 +1029,10 @@ namespace Beyond.Gameplay.Core
                 group.Refresh();
 
                 if (group.IsEmpty())
+                {
+                    group.Release();
                     m_stackingGroups.Remove(stackingKey);
+                }
             }
 
             public void RefreshBuffPriority(Buff changedBuffInst)
