@@ -474,13 +474,14 @@ namespace Beyond.Gameplay.Core
 			buffRes.FINISH_ON_REPATRIATE      = finishOnRepatriate;
 			buffRes.HAS_ADDING_CD             = hasAddingCooldown;
 			buffRes.ADDING_CD                   = new SRFLOAT(addingCooldown);
-			buffRes.ATTRIBUTE_MODIFIER.AddRange(attributeModifier?.ConvertToServer());
-			// Each of these AddRange calls receives null when its list is null.
-			buffRes.DAMAGE_MODIFIER.AddRange(damageModifier?.Convert());
-			buffRes.HEAL_MODIFIER.AddRange(healModifier?.Convert());
-			buffRes.POISE_MODIFIER.AddRange(poiseModifier?.Convert());
-			buffRes.GLOBAL_MODIFIER.AddRange(globalModifier?.Convert());
-			buffRes.BUFF_TAGS.AddRange(applyTags?.ConvertToServer());
+			// Each of these AddRange calls is skipped when its list is null.
+			var attributeModifiers = attributeModifier?.ConvertToServer();
+			if (attributeModifiers != null) buffRes.ATTRIBUTE_MODIFIER.AddRange(attributeModifiers);
+			if (damageModifier != null) buffRes.DAMAGE_MODIFIER.AddRange(damageModifier.Convert());
+			if (healModifier != null) buffRes.HEAL_MODIFIER.AddRange(healModifier.Convert());
+			if (poiseModifier != null) buffRes.POISE_MODIFIER.AddRange(poiseModifier.Convert());
+			if (globalModifier != null) buffRes.GLOBAL_MODIFIER.AddRange(globalModifier.Convert());
+			if (applyTags != null) buffRes.BUFF_TAGS.AddRange(applyTags.ConvertToServer());
 			buffRes.LIFETIME_TYPE             = (int)lifeType;
 			buffRes.DURATION                    = new SRFLOAT(duration);
 			buffRes.TRIGGER_Interval            = new SRFLOAT(triggerInterval);
