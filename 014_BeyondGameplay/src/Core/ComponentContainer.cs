@@ -248,7 +248,7 @@ public partial class ComponentContainer
 		// accepts.
 		if (m_pendingRelease)
 		{
-			m_curState = State.PreInited;
+			m_curState = State.Inited;
 			Finish();
 		}
 		else
@@ -359,8 +359,8 @@ public partial class ComponentContainer
 	{
 		if (m_pendingRelease)
 		{
-			// Reset to Inited so Finish accepts the state; components are then not finished.
-			m_curState = State.Inited;
+			// Set to Started so Finish accepts the state and finishes the started components.
+			m_curState = State.Started;
 			Finish();
 		}
 		else
@@ -752,7 +752,7 @@ public partial class ComponentContainer
 		{
 			Debug.LogError($"controlledId {m_parent.type} componentContainer State is {m_curState}");
 		}
-		else if (m_curState != State.Starting && m_curState != State.Started)
+		else if (m_curState != State.Initing && m_curState != State.Starting)
 		{
 			if (m_expectedState == State.Released)
 			{
@@ -806,12 +806,16 @@ public partial class ComponentContainer
 
 	private void _RemoveAllComponents()
 	{
-		// Only the component lifecycle events are cleared here; other registrations are left
-		// untouched.
+		// Only the component lifecycle events and the components' layer events are cleared here;
+		// other registrations are left untouched.
 		m_innerEventDispatcher.UnregisterEvent(InnerEvents.CompInited);
 		m_innerEventDispatcher.UnregisterEvent(InnerEvents.CompStarted);
 		foreach (BaseComponent component in m_components)
 		{
+			if (component.m_layerMask == GameLayerMask.InnerEvents)
+			{
+				m_innerEventDispatcher.UnregisterEvent((InnerEvents)component.layer, component.DispatchEvents);
+			}
 			_RecycleToPool(component);
 		}
 		m_components.Clear();
