@@ -193,10 +193,10 @@ namespace Beyond.Gameplay.Core
 
             // 找到相应的navmesh插件
             m_surfaces = new List<NavMeshMoveableSurface>();
-            // The returned surface is added without a null check; _RefreshNavMesh only guards the
+            // The returned surface is added only when present; _RefreshNavMesh only guards the
             // list itself, not its entries.
             var surface = ComponentHandle.GetNavMeshMoveableSurface();
-            m_surfaces.Add(surface);
+            if (surface != null) m_surfaces.Add(surface);
 
             return true;
         }
