@@ -17,8 +17,8 @@ namespace Beyond.Gameplay.Core
     {
         public override Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount)
         {
-            // A null mixer means no blending between overlapping clips.
-            return Playable.Null;
+            // A plain mixer does no blending between overlapping clips.
+            return Playable.Create(graph, inputCount);
         }
     }
 }
