@@ -31,7 +31,7 @@ public partial class DynamicDataLoader {
         // stream number starts 2*NUM_LEN-1 characters from the end.
         m_streamNumStartIndex = fileName.Length - NUM_LEN * 2 + 1;
         // This strips "_%0000X_%0000Y" from the file name so that only the bare base name remains.
-        fileName = fileName.Remove(m_streamNumStartIndex - 1, NUM_LEN + 1);
+        fileName = fileName.Remove(fileName.Length - "_%0000X_%0000Y".Length);
         sceneDataLoader.SetBasePath(text);
         initStreamPathParser.SetBasePath($"{text}/{fileName}_%0000X_%0000Y");
         streamPathParser.SetBasePath($"{text}/Stream/{fileName}_%0000X_%0000Y/{fileName}_%0000X_%0000Y");
