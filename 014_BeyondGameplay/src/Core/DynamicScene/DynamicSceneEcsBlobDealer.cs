@@ -337,7 +337,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
              2.每次（每帧？）调用的时候，会尝试取一个Blob出来处理（累积）；
              3.核心取决于是否有处理，处理操作一定会清理m_holdSet中的数据
             */
-            var data = m_groupUnLoader.GetElement();
+            var data = m_groupLoader.GetElement();
             if (data != null && data.Value == blobId && _CheckBlobReady(blobId) && CheckBlobLoaded(blobId))
             {
                 return false;
@@ -445,7 +445,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
              3.核心取决于是否有处理，处理操作一定会清理m_holdSet中的数据
             */
 
-            var data = m_groupUnLoader.GetElement();
+            var data = m_groupLoader.GetElement();
             if (data == null)
             {
                 return false;
@@ -453,7 +453,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
             if (data.Value == blobId)
             {
-                // 卸载系统认为可以卸载
+                // 加载系统正在处理该Blob
                 return true;
             }
 
