@@ -104,17 +104,18 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
             // element's map index and lod must be refreshed.
             RuntimeProxyLodInfo runtimeData = m_proxyInfoArray.Remove(value);
             _RemoveOldInfo(ref runtimeData);
-            uint other = uint.MaxValue;
             // The moved element only exists when the freed slot was not the last one.
             if (value < m_proxyInfoArray.Length) {
                 RuntimeProxyLodInfo runtimeData2 = m_proxyInfoArray.GetAt(value);
-                other = runtimeData2.proxyId;
                 m_proxyIdToDataIndexMap[runtimeData2.proxyId] = value;
-                _TryUpdate(manager.proxyAllocator.TryGetProxyDataById(runtimeData2.proxyId), ref runtimeData2, runtimeData2.lod);
+                IDynamicSceneLodProxy movedProxy = manager.proxyAllocator.TryGetProxyDataById(runtimeData2.proxyId);
+                if (movedProxy != null) {
+                    _TryUpdate(movedProxy, ref runtimeData2, runtimeData2.lod);
+                }
             }
             m_proxyIdToDataIndexMap.Remove(proxyId);
-            if (m_gridIdToHashSetMap.TryGetValue(runtimeData.gridId, out var value2) && value2.Remove(proxyId) && other != uint.MaxValue) {
-                value2.Remove(other);
+            if (m_gridIdToHashSetMap.TryGetValue(runtimeData.gridId, out var value2)) {
+                value2.Remove(proxyId);
             }
         }
     }
@@ -176,7 +177,9 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
                 if (dynamicSceneLodProxy.runtimeVersionId != runtimeData.version) {
                     if (((ILodProxyDataInit<int>)runtimeData.ToIndex()).data > 0) {
                         _RemoveOldInfo(ref runtimeData);
-                        _TryCreateLodInfoFromProxy(dynamicSceneLodProxy);
+                        runtimeData = default(RuntimeProxyLodInfo);
+                        _GenerateLodArray(dynamicSceneLodProxy, ref runtimeData);
+                        m_proxyInfoArray.SetAt(ref runtimeData, num);
                     } else {
                         m_proxyInfoArray.SetAt(ref runtimeData, num);
                     }
