@@ -391,12 +391,12 @@ public partial class DynamicSceneManager : BaseWorldManager
             if(phyGridSet.isInvalid == false && phyGridSet.isMarkToDelete == false)
             {
                 // A physic grid with a virtual ref is still loaded from an earlier logic release.
-                // Re-adding a logic ref uses up one virtual ref and deactivates the grid, instead
+                // Re-adding a logic ref uses up one virtual ref and activates the grid, instead
                 // of loading it again. For example, a count of 1 goes to 0 and the key is dropped.
                 if(m_gridIdVirtualRefCountMap.TryGetValue(phyGridSet.id, out var virRefCount))
                 {
                     m_gridIdVirtualRefCountMap[phyGridSet.id] = virRefCount - 1;
-                    gridDealer.DoDeactivateGrid(phyGridSet.id);
+                    gridDealer.DoActivateGrid(phyGridSet.id);
                     if(virRefCount == 1)
                     {
                         m_gridIdVirtualRefCountMap.Remove(phyGridSet.id);
@@ -944,9 +944,9 @@ public partial class DynamicSceneManager : BaseWorldManager
             return false;
         }
 
-        // This checks the chunk of the raw base grid. GetChunkAndGrid and TryRemoveResource check
-        // the chunk of the remapped offset.
-        if(!m_loaderToChunkHandleMap[loaderIndex].ContainsKey(FBRTMajorChunkHelper.GetChunkFromGridId((int)baseGrid)))
+        // This checks the chunk of the remapped offset, as GetChunkAndGrid and TryRemoveResource
+        // do.
+        if(!m_loaderToChunkHandleMap[loaderIndex].ContainsKey(FBRTMajorChunkHelper.GetChunkFromGridId((int)gridSys.GetPosLinerBitReMap(baseGrid))))
         {
             return false;
         }
@@ -1015,14 +1015,14 @@ public partial class DynamicSceneManager : BaseWorldManager
     {
         bool preValid = m_curValid;
         // NavModify is kept ticking across scene unload. Every other enabled system is disabled.
-        for(var i = 0; i < m_validSystems.Count; i++)
+        for(var i = m_validSystems.Count - 1; i >= 0; i--)
         {
             var runtimeSystem = m_validSystems[i];
             if(runtimeSystem.GetType() == typeof(DynamicSceneNavModifySystem))
             {
                 continue;
             }
-            // DisableTick is expected to remove the system from m_validSystems.
+            // DisableTick removes the system from m_validSystems, so the walk runs backwards.
             DisableTick(runtimeSystem.enumType);
         }
 
@@ -1071,7 +1071,10 @@ public partial class DynamicSceneManager : BaseWorldManager
 
         m_runtimeMapData.Clear();
         m_validLoaderSet.Clear();
-        m_validSystems.Clear();
+        if(isRelease)
+        {
+            m_validSystems.Clear();
+        }
         m_invalidSystemSet.Clear();
         // Loaders go back to the shared pool before the list is cleared, so pooled instances can
         // be reused by the next scene.
