@@ -68,11 +68,22 @@ public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, I
 
             var componentMapping =
                 m_gameLogicAssembly.ObjectController.GetComponentMapping(dynamicData.uniqueId);
-            // The owning entity no longer maps this component, so the logic object is released and
-            // the slot cleared; its native members are not disposed here.
+            // The owning entity no longer maps this component, so the logic object is released, its
+            // native members are disposed and the slot cleared.
             if (!componentMapping.IsValid() || !componentMapping.ContainsComponentId(dynamicData.compId))
             {
                 GameLogic.Release(dynamicData.uniqueId);
+                if (dynamicData.tainter.IsCreated)
+                    dynamicData.tainter.Dispose();
+                if (dynamicData.param != IntPtr.Zero)
+                {
+                    unsafe
+                    {
+                        UnsafeUtility.Free((void*)dynamicData.param, Allocator.Persistent);
+                    }
+                }
+                if (dynamicData.handle.IsCreated)
+                    dynamicData.handle.Dispose();
                 dynamicData.Clear();
                 continue;
             }
@@ -517,7 +528,8 @@ public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, I
 
         TickableCarrier carrier;
         // For the view node name, a carrier on the root object wins; otherwise the loaded prefab's
-        // first carrier, then a child carrier with the exact node name.
+        // first carrier when it is the view node or has that name, then a child carrier with the
+        // exact node name.
         if (nodeName.Equals(PlayableViewConst.KNodeView))
         {
             carrier = go.GetComponent<TickableCarrier>();
@@ -531,10 +543,10 @@ public partial class DynamicSceneScriptControlSystem : DynamicSceneSystemBase, I
             var target = prefabLoader.target;
             if (target != null)
             {
-                // Takes the first carrier under the loaded prefab without checking its name, so
-                // this wins over a name match found further down.
+                // Takes the first carrier under the loaded prefab for the view node, or when its
+                // name matches the requested node.
                 carrier = target.GetComponentInChildren<TickableCarrier>();
-                if (carrier != null)
+                if (carrier != null && (nodeName.Equals(PlayableViewConst.KNodeView) || carrier.name.Equals(nodeName)))
                     return carrier;
             }
         }
