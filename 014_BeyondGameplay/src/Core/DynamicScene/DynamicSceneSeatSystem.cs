@@ -447,13 +447,14 @@ namespace Beyond.Gameplay.Core.DynamicScene
             
             if (scene.GetComp(entityId, out NormalChairComp normalChairComp))
             {
-                // Parks a fresh widget for later reuse by _TryAddInteract. Dictionary.Add throws
-                // if an identifier for this entity is already parked.
-                m_interactOptionIdentifierMap.Add(entityId,
-                    scene.AddInteractWidget(entityId,
-                        m_entityIdToLangKeyMap[entityId],
-                        TriggerItemType.System,
-                        m_entityIdToCallbackMap[entityId]));
+                // Parks a fresh widget for later reuse by _TryAddInteract, unless an identifier
+                // for this entity is already parked.
+                if (!m_interactOptionIdentifierMap.ContainsKey(entityId))
+                    m_interactOptionIdentifierMap.Add(entityId,
+                        scene.AddInteractWidget(entityId,
+                            m_entityIdToLangKeyMap[entityId],
+                            TriggerItemType.System,
+                            m_entityIdToCallbackMap[entityId]));
                 
                 void FastCb()
                 {
@@ -463,7 +464,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                             .ToString()
                             .Replace("[name]", RuntimeData.gameDataBase.GetItemName(123101)));
 
-                        _OnInteractStop();
+                        _OnInteractStop(entityId);
 
                         SetSeatInUse(normalChairComp.entityId, true);
                     }
@@ -524,33 +525,31 @@ namespace Beyond.Gameplay.Core.DynamicScene
                     scene.graph.PerformAction($"\"ent_{entityId}_act\"={normalChairComp.sitStateActionID}", 0,
                         RuntimeData.landmarkId);
 
-                    _OnInteractStop();
+                    _OnInteractStop(entityId);
                 }
             }
         }
 
         /// <summary>
-        /// Hides, rather than removes, the widget of the last entry in dictionary enumeration
-        /// order, and parks its identifier so _TryAddInteract can reuse it.
+        /// Hides, rather than removes, the widget of the given entity, and parks its identifier
+        /// so _TryAddInteract can reuse it; a widget parked before is removed.
         /// </summary>
-        private void _OnInteractStop()
+        private void _OnInteractStop(ulong entityId)
         {
-            if (m_entityIdToInteractMap.Count == 0)
-            {
-                return;
-            }
-
-            if (m_entityIdToInteractMap.TryGetValue(m_entityIdToInteractMap.Last().Key, out var identifier))
+            if (m_entityIdToInteractMap.TryGetValue(entityId, out var identifier))
             {
                 if (identifier != null)
                 {
                     scene.HideInteractWidget(identifier);
                 }
 
-                m_interactOptionIdentifierMap[m_entityIdToInteractMap.Last().Key] =
-                    m_entityIdToInteractMap[m_entityIdToInteractMap.Last().Key];
+                if (m_interactOptionIdentifierMap.TryGetValue(entityId, out var parked) && parked != null)
+                {
+                    scene.RemoveInteractWidget(parked);
+                }
 
-                m_entityIdToInteractMap.Remove(m_entityIdToInteractMap.Last().Key);
+                m_interactOptionIdentifierMap[entityId] = identifier;
+                m_entityIdToInteractMap.Remove(entityId);
             }
         }
 
