@@ -34,5 +34,16 @@ namespace Program.Tests
             Assert.False(grid.isVirtual);
             Assert.Equal(0, grid.inRangeCount);
         }
+
+        [Fact]
+        public void GridRefreshWithTheSameCenterReportsNoChange()
+        {
+            var grid = new RuntimeGridInfo { status = EGridStatus.InIniRange, worldPos = new Vector2(5f, 5f) };
+            var centers = new NativeList<RuntimeStreamingCenter>(1, Allocator.Persistent);
+            centers.Add(Center(new Vector2(0f, 0f), new Vector2(10f, 10f), 2));
+
+            Assert.True(grid.RefreshStreamingSource(ref centers));
+            Assert.False(grid.RefreshStreamingSource(ref centers));
+        }
     }
 }

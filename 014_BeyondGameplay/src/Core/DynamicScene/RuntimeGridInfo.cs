@@ -40,9 +40,10 @@ public struct RuntimeGridInfo {
                 }
             } else {
                 result = false;
+                bool hadSources = inRangeCount != 0;
                 int* ptr2 = &ptr->item0;
-                // Every slot is cleared first, so the loop below rebuilds membership from scratch
-                // and an emptied cell reports true.
+                // Every slot is cleared first, so the loop below rebuilds membership from scratch;
+                // the result compares the count before the clear with the count after the rebuild.
                 for (int i = 0; i != 4; i++) {
                     if (ptr2[i] != 0) {
                         result |= RemoveSource(i);
@@ -75,6 +76,7 @@ public struct RuntimeGridInfo {
                 if ((num & 2) == 0) {
                     result |= RemoveSource(3);
                 }
+                result = hadSources != (inRangeCount != 0);
             }
             return result;
         }
