@@ -102,9 +102,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// </summary>
         private void _DoClear(bool isRelease, bool removeImm)
         {
-            _ClearCurrentEffectsAndModels(removeImm);
-
             _ClearRuntimeLogicData();
+
+            _ClearCurrentEffectsAndModels(removeImm);
 
             if (isRelease == false)
             {
@@ -150,6 +150,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 World.defaultIns.scheduler.RemoveNextFrameAction(currentEffectInstance.Destroy);
                 currentEffectInstance.onDone = null;
                 currentEffectInstance.onEvent = null;
+                currentEffectInstance.RecycleToPool();
                 currentEffectInstance = null;
             }
             
@@ -159,6 +160,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 World.defaultIns.scheduler.RemoveNextFrameAction(nextEffectInstance.Destroy);
                 nextEffectInstance.onDone = null;
                 nextEffectInstance.onEvent = null;
+                nextEffectInstance.RecycleToPool();
                 nextEffectInstance = null;
             }
         }
@@ -580,7 +582,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 return;
             }
 
-            var manager = World.defaultIns.GetSceneCtrl(landmarkId).settlements.GetEffectManager();
+            var manager = World.defaultIns.GetSceneCtrl(landmarkId)?.settlements.GetEffectManager();
 
             int index;
             // The index is clamped to the last level transform, so m_transforms must already be
