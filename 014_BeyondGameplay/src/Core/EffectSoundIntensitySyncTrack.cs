@@ -17,8 +17,8 @@ namespace Beyond.Gameplay.Core
     {
         public override Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount)
         {
-            // No mixer is created, so the track blends nothing.
-            return Playable.Null;
+            // The default mixer passes clip inputs through without custom blending.
+            return base.CreateTrackMixer(graph, go, inputCount);
         }
     }
 }
