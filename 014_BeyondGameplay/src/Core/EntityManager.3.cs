@@ -521,7 +521,9 @@ public partial class EntityManager : BaseWorldManager
                 sb.Append(":");
                 sb.Append(entityData.Breed());
                 sb.AppendLine();
-                return sb.ToString();
+                var result = sb.ToString();
+                sb.Dispose();
+                return result;
             }
             catch
             {
