@@ -222,7 +222,7 @@ namespace Beyond.Gameplay.Core
 
                 public override bool isReady
                 {
-                    get { return false; }
+                    get { return this.m_handle != null; }
                 }
 
                 protected override void DoLoad()
@@ -513,6 +513,12 @@ namespace Beyond.Gameplay.Core
 
             public void RemoveStartNode(EntityNode node)
             {
+                if (node.curRangeType != EntityNode.SpawnQueueRangeType.Invalid)
+                {
+                    this.m_rangeNodes[(int)node.curRangeType].Remove(node);
+                    node.curRangeType = EntityNode.SpawnQueueRangeType.Invalid;
+                }
+                node.isMarked = false;
                 node.newRangeType = EntityNode.SpawnQueueRangeType.Invalid;
             }
 
@@ -586,6 +592,10 @@ namespace Beyond.Gameplay.Core
                 {
                     if (num < 0)
                     {
+                        if (timeLimit <= 0f || !EntityManager.Instance.canSpawnEntityThisFrame)
+                        {
+                            break;
+                        }
                         num = nodeList.Count - 1;
                     }
                     if (num >= 0)
@@ -613,7 +623,8 @@ namespace Beyond.Gameplay.Core
                         }
                         // The walk goes from the end of the list toward the front, so RemoveAt
                         // never shifts an element that has not been visited yet. When it passes
-                        // the front it starts again from the end until the budget runs out.
+                        // the front it starts again from the end until the budget runs out, unless
+                        // there is no limit or spawning is not allowed this frame.
                         int num3 = num - 1;
                         num = num3;
                         if (num3 <= 0 && nodeList.Count <= 0)
@@ -641,6 +652,10 @@ namespace Beyond.Gameplay.Core
                     // the first used, and the last gets 4 less the total so far. Time left unused
                     // in one list therefore carries over to the next.
                     float num3 = EntityManager.Instance.m_processEntityTimeLimit * num2 - num;
+                    if (num3 <= 0f && EntityManager.Instance.m_processEntityTimeLimit > 0f)
+                    {
+                        continue;
+                    }
                     this._ProcessRangeList(this.m_rangeNodes[i], num3, ref num);
                 }
                 return num;
