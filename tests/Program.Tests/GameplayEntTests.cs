@@ -7,6 +7,21 @@ namespace Program.Tests
 {
     public class GameplayEntTests
     {
+        // A dependency group that stops waiting for init lets go of every member.
+        [Fact]
+        public void DependencyGroup_StopWaitForInitReleasesItsMembers()
+        {
+            using var start = MainGameStart.Run();
+            var processor = EntityManager.Instance.m_entityGroupProcessor;
+            processor.AddToGroup(new EntityManager.EntityNode { waitForInitGroup = 42 });
+            processor.AddToGroup(new EntityManager.EntityNode { waitForInitGroup = 42 });
+            Assert.True(processor.TryGetEntityDependencyGroup(42, out var group));
+
+            group.StopWaitForInit();
+
+            Assert.True(group.isEmpty);
+        }
+
         // --- the entity manager's AOI range pass: a node grid in the cells the AOI circle touches
         // is collected (and stamped with the pass), one far outside is not; nothing in the build
         // adds grids or sets the circle yet, so they are made here ---

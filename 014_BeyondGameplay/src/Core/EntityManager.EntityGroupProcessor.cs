@@ -230,7 +230,7 @@ namespace Beyond.Gameplay.Core
                     group.EvaluateGroupIntrested();
                 }
 
-                foreach (var node in m_waitForWorldStartNodes)
+                foreach (var node in m_waitForWorldStartNodes.ToArray())
                 {
                     // The flag is cleared first because AddStartNode rejects nodes that are
                     // already waiting.
@@ -687,6 +687,7 @@ namespace Beyond.Gameplay.Core
                 /// </summary>
                 bool m_anyIntrested = false;
                 State m_state = State.StartWaitAoi;
+                bool m_markingAoi = false;
 
                 public bool isEmpty => m_entityNodes.Count == 0;
 
@@ -752,6 +753,8 @@ namespace Beyond.Gameplay.Core
 
                 public void MarkAoiIntrested(EntityNode node, bool isIntrested)
                 {
+                    if (m_markingAoi) return;
+                    m_markingAoi = true;
                     bool lastAnyIntrested = m_anyIntrested;
                     if (isIntrested)
                     {
@@ -788,6 +791,7 @@ namespace Beyond.Gameplay.Core
                             EvaluateGroupIntrested();
                         }
                     }
+                    m_markingAoi = false;
                 }
                 [MethodImpl(MethodImplOptions.AggressiveInlining)]
                 public void EvaluateGroupIntrested()
@@ -857,7 +861,7 @@ namespace Beyond.Gameplay.Core
                 void _StopWaitForInit()
                 {
                     _SetState(State.Inited);
-                    foreach (var node in m_entityNodes)
+                    foreach (var node in m_entityNodes.ToArray())
                     {
                         m_entityMgr.m_entityGroupProcessor.RemoveFromGroup(node);
                     }
