@@ -46,5 +46,22 @@ namespace Program.Tests
             Assert.DoesNotContain(far, found);
             Assert.Equal(7, near.updateTimestamp);
         }
+
+        // Grids are kept relative to the lowest grid position; the AOI pass still finds them.
+        [Fact]
+        public void SpatialGridRects_FindsTheGridWhenTheLowestGridPositionIsNotZero()
+        {
+            using var start = MainGameStart.Run();
+            var rects = new EntityManager.SpatialGridRects(EntityManager.Instance, 100, 1f);
+            var near = new EntityManager.NodeGrid { tbgx = 105, tbgz = 105 };
+            rects.AddGrid(near);
+
+            rects.SetCircle(new Vector2(105, 105), 0);
+            rects.UpdateIntersectGrids(new Vector2(105, 105), 2f);
+            var found = new List<EntityManager.NodeGrid>();
+            rects.UpdateIntersectGridRange(ref found);
+
+            Assert.Contains(near, found);
+        }
     }
 }

@@ -98,7 +98,7 @@ namespace Beyond.Gameplay.Core
                     {
                         for (int j = m_intersectGridRangeZMin; j <= m_intersectGridRangeZMax; j++)
                         {
-                            if (!m_grids.TryGetValue((i, j), out var nodeGrid))
+                            if (!m_grids.TryGetValue((_RealPos2RelativePos(i), _RealPos2RelativePos(j)), out var nodeGrid))
                             {
                                 continue;
                             }
@@ -169,7 +169,7 @@ namespace Beyond.Gameplay.Core
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             public void UpdateIntersectGrids(Vector2 circleCenter, float circleRadius)
             {
-                _LockIntersectGrid();
+                m_gridLock.EnterWriteLock();
                 {
                     // Resets the pool cursor; every rectangle is rebuilt from scratch on each
                     // call.
@@ -229,6 +229,11 @@ namespace Beyond.Gameplay.Core
                                             continue;
                                         }
 
+                                        if (m_intersectPairBottomRightIndex + 2 >= m_intersectGridRangePool.Length)
+                                        {
+                                            break;
+                                        }
+
                                         m_intersectGridRangePool[m_intersectPairBottomRightIndex] = new Vector2Int(grid3.x - cacheStep, grid3.z - cacheStep);
                                         m_intersectGridRangePool[m_intersectPairBottomRightIndex + 1] = new Vector2Int(grid3.x + cacheStep, grid3.z + cacheStep);
                                         m_intersectPairBottomRightIndex += 2;
@@ -242,7 +247,7 @@ namespace Beyond.Gameplay.Core
                         left += cachePixGridSize;
                     }
                 }
-                _UnlockIntersectGrid();
+                m_gridLock.ExitWriteLock();
             }
         }
 		
