@@ -1309,6 +1309,18 @@ namespace Beyond.Gameplay.Core
             /// </summary>
             protected override void Prepare()
             {
+                m_oldLevelIdStr = null;
+                m_oldSceneName = null;
+                var curLevel = LevelManager.Instance.curLevel;
+                if (curLevel != null && curLevel.levelCfg != null)
+                {
+                    m_oldLevelIdStr = curLevel.levelCfg.id;
+                    m_oldSceneName = curLevel.levelCfg.sceneName;
+                }
+
+                m_isNewMap = m_oldSceneName != m_newSceneName;
+                m_hasLoading = m_isNewMap;
+
                 _PauseWorld();
             }
             
