@@ -710,14 +710,17 @@ namespace Beyond.Gameplay.Core.GameMech
 
         private void _RecoverSquad()
         {
-            // Only one step to the next team is taken, so this restores the old team only when it
-            // is exactly one step away.
+            // Switches straight back to the team that was in use before the switch.
             if (m_oldTeamIndex == SquadManager.currentTeam.index)
             {
                 return;
             }
 
-            SquadManager.SwitchToNext();
+            var oldTeam = SquadManager.teams[m_oldTeamIndex];
+            if (oldTeam != null && oldTeam.SwitchToFirstAliveMember(out var targetEntity))
+            {
+                SquadManager.SwitchSquadTeam(m_oldTeamIndex, targetEntity);
+            }
         }
 
         private bool _TrySwitchTeam()
@@ -829,6 +832,7 @@ namespace Beyond.Gameplay.Core.GameMech
 
         private bool _CheckMainCharReady()
         {
+            m_isModelLoadedError = false;
             if (_CheckMainCharRight())
             {
                 // Readiness needs a loaded asset whose animator-fix component has finished its
@@ -872,16 +876,21 @@ namespace Beyond.Gameplay.Core.GameMech
                         m_vCamGo.SetActive(true);
                     }
     
-                    animator.enabled = true;
+                    if (animator)
+                    {
+                        animator.enabled = true;
+                    }
                     
-                    // m_vCam may be null when the case above let it through, and this line needs
-                    // it.
-                    m_vCam.enabled = true;
+                    // m_vCam may be null when the case above let it through.
+                    if (m_vCam)
+                    {
+                        m_vCam.enabled = true;
+                    }
 
                     m_remoteCommState = RemoteCommState.InComm;
                     
                     // 当动画不太正常的时候启动动画
-                    if (animator.GetFrame() < 2.5f && !animator.GetAnimatorStateInfo(0).shortNameHash.Equals(Animator.StringToHash(backAnimIn)))
+                    if (animator && animator.GetFrame() < 2.5f && !animator.GetAnimatorStateInfo(0).shortNameHash.Equals(Animator.StringToHash(backAnimIn)))
                     {
                         animator.SetFrame(0);
                         _StartRemoteCommUI();        
@@ -889,16 +898,18 @@ namespace Beyond.Gameplay.Core.GameMech
                     else
                     {
                         _PostAudioEvent();
+                        // The UI is started 0.5 seconds after a 0.1 second delay.
+                        m_startCoroutine = CustomGameManager.instance.coroutine.InvokeOnceDelay( this, MonoManager.instance.StartCoroutine(_ShowStartCoroutine()), 0.1f);
                     }
                     
-                    // The UI is also started 0.5 seconds after a 0.1 second delay, so
-                    // _StartRemoteCommUI may run more than once.
-                    m_startCoroutine = CustomGameManager.instance.coroutine.InvokeOnceDelay( this, MonoManager.instance.StartCoroutine(_ShowStartCoroutine()), 0.1f);
                     m_camEnd = false;
                     return true;
                 }
 
-                animator.enabled = true;
+                if (animator)
+                {
+                    animator.enabled = true;
+                }
             }
             return false;
         }
@@ -942,15 +953,15 @@ namespace Beyond.Gameplay.Core.GameMech
             freeLookCamera.cameraFocusTransform = (mainChar as MainChar).cameraFocusPoint.transform;
             freeLookCamera.ForceReset();
             
-            // Kills every active DOTween tween in the game, not only the camera ones, before
-            // starting the new ones.
-            DOTween.KillAll(false);
+            // Kills the camera tweens before starting the new ones.
+            DOTween.Kill(freeLookCamera);
             // Turns the camera to the character's horizontal facing over 0.2 seconds.
             DOTween.To(() => freeLookCamera.CamHAngle,
                       value => freeLookCamera.CamHAngle = value,
                       (cameraForward - Vector3.up * Vector3.Dot(cameraForward, Vector3.up)).xz().HorizontalAngle(),
                       0.2f
                   )
+                  .SetTarget(freeLookCamera)
                   .SetLink(mainCamera.gameObject)
                   .SetEase(Ease.InOutSine);
 
@@ -959,6 +970,7 @@ namespace Beyond.Gameplay.Core.GameMech
                       CAM_RESET_VERTICAL_VALUE,
                       0.2f
                   )
+                  .SetTarget(freeLookCamera)
                   .SetLink(mainCamera.gameObject)
                   .SetEase(Ease.InOutSine);
             freeLookCamera.ResetRotation();
