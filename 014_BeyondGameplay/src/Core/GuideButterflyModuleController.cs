@@ -385,8 +385,9 @@ namespace Beyond.Gameplay.Core
             // The leader's animator is reset before the leader is teleported back and all small
             // butterflies are destroyed.
             _GetLeaderButterflyEntity().GetAnimatorConfigHandle().Reset();
-            _ResetLeaderButterfly(false);
             _ResetAllSmallButterfly();
+            _ResetLeaderButterfly(false);
+            m_resetStartTime = 0;
         }
 
             private void _DisableAllTriggerVolume()
