@@ -250,6 +250,21 @@ public class InteractiveVerticalRopeComponent : InteractiveLogicBaseComponent
 
     protected override void OnRelease()
     {
+        if (m_timerId != -1)
+        {
+            TimerManager.Remove(m_timerId);
+            m_timerId = -1;
+        }
+
+        if (m_extraTimerId != -1)
+        {
+            TimerManager.Remove(m_extraTimerId);
+            m_extraTimerId = -1;
+            if (_owner.TryGetComponent<MCCMovement>(out MCCMovement mcc))
+            {
+                mcc.LongRopeSpeedFactor = 0f;
+            }
+        }
         this.paramBlackboard.UnregisterPropertyChangedCallback(LogicPropertyKeys.LOGIC_PROP_KEY, new ParamBlackboard.OnPropertyChanged(this._OnLogicPropertyChanged));
         if (this.m_lightVfx.IsNotNullOrEmpty())
         {
