@@ -181,8 +181,8 @@ public class InteractiveWaterFloaterComponent : InteractiveLogicBaseComponent
         foreach (var fbManager in entities
                 .SelectMany(e => e.GetComponentsInChild<ComponentAutoFeedbackObjectBase>()
                                     .Where(c => c.interactBehavior == InteractBehavior.CantDestory))
-                .SelectMany(c => c.FeedbackObjectManager.GetFeedback(FeedbackType.CanMove))
-                .Select(feedbackIndex => ComponentAutoFeedbackObjectBase.EditorFBObjectManager))
+                .SelectMany(c => c.FeedbackObjectManager.GetFeedback(FeedbackType.CanMove)
+                                    .Select(feedbackIndex => c.FeedbackObjectManager)))
         {
             fbManager?.FeedbackFailed(FeedbackType.CanMove);
         }
