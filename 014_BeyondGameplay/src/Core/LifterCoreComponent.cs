@@ -44,6 +44,7 @@ namespace Beyond.Gameplay.Core
         List<ObjectPtr<Entity>> m_attachList;
         bool m_selfCalledMove;
         bool m_isInTrigger;
+        bool m_triggerCenterRaised;
 
         Action m_onMovingStateChange;
 
@@ -83,6 +84,7 @@ namespace Beyond.Gameplay.Core
             m_attachList.Clear();
             m_optionKeys.Clear();
             m_doorSideIntList.Clear();
+            m_triggerCenterRaised = false;
         }
 
         protected override bool InitSelf(bool isAsync)
@@ -256,10 +258,15 @@ namespace Beyond.Gameplay.Core
             m_movingPartRoot = SceneObjectPath.GetChild("mid/trigger");
             if(m_movingPartRoot==null)
                 m_movingPartRoot=SceneObjectPath.GetChildByPath("mid/PassLift_bottom_01 (1)");
-            m_floorZeroToTriggerCenter.Set(m_floorZeroToTriggerCenter.x, m_floorZeroToTriggerCenter.y + 1.25f, m_floorZeroToTriggerCenter.z);
+            if (!m_triggerCenterRaised)
+            {
+                m_floorZeroToTriggerCenter.Set(m_floorZeroToTriggerCenter.x, m_floorZeroToTriggerCenter.y + 1.25f, m_floorZeroToTriggerCenter.z);
+                m_triggerCenterRaised = true;
+            }
             PassMovingPartTrigger trigger = m_movingPartRoot.GetComponent<PassMovingPartTrigger>();
             trigger.affectEntityTagStrArray = new string[] { EntityTags.kPlayerFormated, EntityTags.kCharacterFormated };
-            trigger.OnMovingStateChanged += () => { m_onMovingStateChange?.Invoke(); };
+            trigger.OnMovingStateChanged -= _OnTriggerMovingStateChanged;
+            trigger.OnMovingStateChanged += _OnTriggerMovingStateChanged;
             Transform animRoot = m_movingPartRoot.FindEx("PassLift_Lv_2_2");
             m_movingPartRoot.transform.localPosition = m_floorZeroToTriggerCenter;
 
@@ -294,6 +301,11 @@ namespace Beyond.Gameplay.Core
                     interactiveComponent.selfInteractiveOptions.Add(it);
                 }
             }
+        }
+
+        private void _OnTriggerMovingStateChanged()
+        {
+            m_onMovingStateChange?.Invoke();
         }
 
         public override void OnLeaderEnterArea(ParamBlackboard eventContext)
@@ -534,6 +546,7 @@ namespace Beyond.Gameplay.Core
                 {
                     m_animator.SetBool(BOOL_MOVING, false);
                 }
+                m_moving = false;
                 m_onMovingStateChange?.Invoke();
                 m_movingUp = !movingUp;
 
