@@ -93,7 +93,7 @@ public class MeshFollow
         if (!setting.enable)
             return false;
 
-        // enableFollow is never set true here; this branch only sends the enable event.
+        // This branch sets enableFollow and sends the enable event.
         if (!enableFollow)
             this.SetEnableFollow(true);
 
@@ -381,7 +381,7 @@ public class MeshFollow
         }
 
         // 模型上下插值
-        m_modelY = Mathf.Min(entityPosition.y, origin.y) + nearFloor;
+        m_modelY = nearFloor;
 
         // 缓存结果
         m_lastFindFloorOrigin = origin;
@@ -434,6 +434,7 @@ public class MeshFollow
     /// <param name="disable"></param>
     public void SetEnableFollow(bool disable)
     {
+        enableFollow = disable;
         entity.Send(GameEvent.ENTITY_SET_MESH_FOLLOWING, new EntityEventArg[]
         {
             new()
