@@ -194,6 +194,7 @@ public class AnimStateMachine
     /// </summary>
     public void Release()
     {
+        var hadAnimClip = m_isHaveAnimClip;
         // Reset already clears the tween; the second cleanup only matters if Reset is changed.
         Reset();
         _CleanupTransition();
@@ -209,9 +210,8 @@ public class AnimStateMachine
         m_startingState = null;
         m_changeStatesQueue.Clear();
         m_changeStatesQueue = null;
-        // The graph is destroyed only if a mixer was connected; after Reset has cleared the flag
-        // this branch is skipped.
-        if (m_isHaveAnimClip)
+        // The graph is destroyed only if a mixer was connected before Reset cleared the flag.
+        if (hadAnimClip)
         {
             m_playableGraph.Stop();
             m_playableGraph.Destroy();
