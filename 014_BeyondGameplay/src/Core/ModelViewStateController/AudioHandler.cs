@@ -135,9 +135,9 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         /// </summary>
         public void Tick(float deltaTime, ref ModelViewTickInfo modelViewTickInfo)
         {
-            // Skips the whole poll only when no set times are pending and the owner has RTPC
-            // callbacks turned on.
-            if (m_prevSetRtpcTime.Count == 0 && m_owner.enableRegisterRtpcCallback)
+            // Skips the whole poll when no set times are pending or the owner has RTPC
+            // callbacks turned off.
+            if (m_prevSetRtpcTime.Count == 0 || !m_owner.enableRegisterRtpcCallback)
             {
                 return;
             }
