@@ -61,5 +61,18 @@ namespace Program.Tests
             Assert.IsType<TriggerCondition>(Make(DataType.BoolTrigger, true));
             Assert.IsType<BoolCondition>(Make(DataType.Bool, true));
         }
+
+        // --- BoolCondition: a not-equal condition is met while the parameter differs from its value ---
+        [Fact]
+        public void BoolCondition_NotEqual_IsMetWhileTheParameterDiffers()
+        {
+            var input = new InputHandler();
+            var condition = new BoolCondition();
+            condition.Init(0, new MVSCTransitionCondition { key = "k", comparison = Comparison.NotEqual, conditionValue = new ConditionValue(DataType.Bool, true) }, input, (_, _) => { });
+
+            Assert.True(condition.IsMet);
+            input.SetParamValue("k", 1f);
+            Assert.False(condition.IsMet);
+        }
     }
 }

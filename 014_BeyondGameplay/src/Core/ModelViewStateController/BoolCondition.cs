@@ -41,7 +41,7 @@ public class BoolCondition : ICondition, IMVSCPoolable
 			bool flag = m_inputHandler.GetParamValue(m_conditionData.ParamName) != 0f;
 			if (m_isInvert)
 			{
-				flag = !flag;
+				return !flag == m_conditionVal;
 			}
 			return ConditionChecker.CompareBool(flag, m_conditionVal, m_comparison);
 		}
