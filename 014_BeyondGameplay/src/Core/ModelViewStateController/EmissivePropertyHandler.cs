@@ -32,8 +32,8 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         }
 
         /// <summary>
-        /// Nodes not in the cache are ignored. An unknown hash keeps the previous pairing, yet a
-        /// null config still reaches the blend.
+        /// Nodes not in the cache are ignored. An unknown hash keeps the previous pairing, and a
+        /// null config never reaches the blend.
         /// </summary>
         public void SetEmissiveConfig(string nodeName, long hash, bool isBlend, bool isColorBlend, float blendTime)
         {
@@ -48,7 +48,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
                 this.m_emissiveConfigPairs[node] = interactiveEmissiveConfig;
             }
 
-            if (isBlend)
+            if (isBlend && interactiveEmissiveConfig != null)
             {
                 this._StartEmissiveTransition(node, interactiveEmissiveConfig, isColorBlend, blendTime);
             }
@@ -221,9 +221,9 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
                                 float num13 = value.startBaseColor.r - value.desaturatedBaseColor.r;
                                 float num14 = value.startBaseColor.g - value.desaturatedBaseColor.g;
                                 float num15 = value.startBaseColor.b - value.desaturatedBaseColor.b;
-                                // The branch always set hasBaseColor on entering phase 2, so this
-                                // base lerp runs only when the flag was cleared elsewhere.
-                                if (!value.hasBaseColor)
+                                // The branch always sets hasBaseColor on entering phase 2, so this
+                                // base lerp runs on every full blend.
+                                if (value.hasBaseColor)
                                 {
                                     float num16 = Mathf.LerpUnclamped(value.startBaseColor.r, value.startBaseColor.r - num13, num3);
                                     float num17 = Mathf.LerpUnclamped(value.startBaseColor.g, value.startBaseColor.g - num14, num3);
