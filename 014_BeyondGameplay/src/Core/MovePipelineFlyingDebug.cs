@@ -168,6 +168,10 @@ namespace Beyond.Gameplay.Core
                 float d = Mathf.Lerp(0.5f, 1f, vector.magnitude - 0.1f);
                 vector = Vector3.Normalize(vector * d + this.m_controller.forward);
             }
+            else
+            {
+                vector = this.m_controller.direction;
+            }
 
             vector = Vector3.Normalize(vector) * BaseMovementComponent.moveSpeed;
             return vector;
