@@ -40,7 +40,7 @@ namespace Beyond.Gameplay.Core
                 PlayerCharacterController.ColliderData colliderData;
                 // Without follow data, only a PlayerCharacterController that has collider data is
                 // moved.
-                if ((colliderData = (this.m_controller as PlayerCharacterController).colliderData) == null)
+                if ((colliderData = (this.m_controller as PlayerCharacterController)?.colliderData) == null)
                 {
                     return;
                 }
