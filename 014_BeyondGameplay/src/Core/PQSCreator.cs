@@ -18,7 +18,7 @@ namespace Beyond.Gameplay.Core
 			this.shape = (PQSGridShape)data.shape;
 			this.center = (PQSGridSourceType)data.center;
 			this.radius = data.radius;
-			this.radius = data.radius;
+			this.step = data.step;
 			this.optimizeRadius = data.optimizeRadius;
 			this.areaTypeMask = data.areaTypeMask;
 			// A fresh list is built and filled item by item, so later edits to the source list do
