@@ -75,6 +75,15 @@ namespace Beyond.Gameplay.Core
         protected override void OnTick(float deltaTime)
         {
             base.OnTick(deltaTime);
+            if (data.duration > 0)
+            {
+                m_endCountdown -= deltaTime;
+                if (m_endCountdown <= 0)
+                {
+                    Finish();
+                    return;
+                }
+            }
             var overrideMoveDir = (Environment as BaseEntityActionEnvironment)?.overrideMoveDir;
             if (overrideMoveDir != null)
             {
