@@ -895,8 +895,8 @@ namespace Beyond.Gameplay.Core
                     {
                         var entityData = m_enemyCheckArea[i];
                         if (excludeSource && entityData.sourceId == source.id) continue;
-                        // target.id is read without a null check when excludeTarget is set.
-                        if (excludeTarget && entityData.sourceId == target.id) continue;
+                        // A null target excludes nothing.
+                        if (excludeTarget && target != null && entityData.sourceId == target.id) continue;
                         if (lockOn && center != entityData.center) continue;
                         
                         // The box centre uses height.x as its y, and the extents take height.y as
