@@ -282,7 +282,7 @@ namespace Beyond.Gameplay.Core
             
             protected Vector3 CalculateTemplateMidPoint(ProjectileComponentData.BezierPoint bezierPoint)
             {
-                var startForward = startInputData.startPos + (Vector3.forward * bezierPoint.startForward);
+                var startForward = Vector3.forward * bezierPoint.startForward;
                 return startForward + (Vector3.right * bezierPoint.templateX);
             }
             
