@@ -1516,6 +1516,7 @@ namespace Beyond.Gameplay.Core
                     if (effectInstance != null)
                     {
                         effectInstance.SetExtraParam(customParams);
+                        m_mainEffects.Add(effectInstance);
                     }
                 }
             }
