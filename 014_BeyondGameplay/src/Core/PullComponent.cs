@@ -57,6 +57,9 @@ public partial class PullComponent : TickComponent {
 			// Direction is recomputed from the current position each tick, so the step always
 			// points at the destination; with a zero offset normalized yields zero and no force is
 			// added.
+			if ((m_destination - curPosition).magnitude <= m_stopTolerance) {
+				return Vector3.zero;
+			}
 			var direction = (m_destination - curPosition).normalized;
 			return direction * (m_pullSpeed * deltaTime);
 		}
@@ -175,9 +178,8 @@ public partial class PullComponent : TickComponent {
 
 		// Iterates backwards so removing a finished request does not skip the next one. Only the
 		// first request drives movement, whatever index is being ticked.
+		_DoPull(deltaTime);
 		for (var i = m_pullRequests.Count - 1; i >= 0; i--) {
-			_DoPull(deltaTime);
-			
 			var pullRequest = m_pullRequests[i];
 			
 			pullRequest.OnTick(deltaTime);
