@@ -63,7 +63,7 @@ public class QuadrupedTerrainFitting
     public bool Calculate(float deltaTime, out Quaternion rotation, out float fittedY)
     {
         rotation = default;
-        // The function always returns true, so callers treat every result as a successful fit.
+        // The function returns false when factor mode finds no ground.
         fittedY = 0;
         // 1. 目标朝向计算
         rotation = _CalculateTargetRotation();
@@ -93,16 +93,19 @@ public class QuadrupedTerrainFitting
 
             // 开始寻找地表，提升检索容错率
             int max = 4;
-            // Each retry starts from the previous hit point, which is Vector3.zero after a miss,
-            // so the search is not continued downward from the original start.
+            // Each retry moves the start down by one ray length from the centre, so the search
+            // continues downward from the original start.
             while (!calc1 && max > 0)
             {
                 // 持续找地表直至结果
-                calc1 = _CalcHitPoint(hitPoint, out hitPoint);
+                center.y -= CAST_HEIGHT * 2;
+                calc1 = _CalcHitPoint(center, out hitPoint);
                 max--;
             }
 
-            // After up to 4 retries, a complete miss yields the Y of a default RaycastHit point.
+            // After up to 4 retries, a complete miss reports failure.
+            if (!calc1)
+                return false;
             fittedY = hitPoint.y;
         }
         return true;
@@ -130,9 +133,9 @@ public class QuadrupedTerrainFitting
             // 射线检测开始
             Vector3 hitPoint;
             bool calc1 = _CalcHitPoint(center, out hitPoint);
-            // Only index 0 is refreshed here. Indices 1 and 2 keep whatever this path left before
-            // and are never written on this branch.
-            m_hitPoints[0] = hitPoint;
+            // Index 0 is the centre hit after retries; indices 1 and 2 are cast from their points.
+            _CalcHitPoint(setting.hitPoints[1].position, out m_hitPoints[1]);
+            _CalcHitPoint(setting.hitPoints[2].position, out m_hitPoints[2]);
 
             // 开始寻找地表，提升检索容错率(方向寻找)
             const float downOffset = 0.1f;
@@ -140,10 +143,11 @@ public class QuadrupedTerrainFitting
             while (!calc1 && max > 0)
             {
                 // 目标向下偏移并持续找地表直至结果
-                Vector3 tempDown = new Vector3(hitPoint.x, hitPoint.y - downOffset, hitPoint.z);
+                Vector3 tempDown = new Vector3(center.x, center.y - downOffset * (5 - max), center.z);
                 calc1 = _CalcHitPoint(tempDown, out hitPoint);
                 max--;
             }
+            m_hitPoints[0] = hitPoint;
 
             // 最终结果计算地表法线
             surfaceNormal = Vector3.Cross(m_hitPoints[2] - m_hitPoints[1], m_hitPoints[0] - m_hitPoints[1]).normalized;
