@@ -201,8 +201,8 @@ public class RayCastEffectAction : AbilityAction<RayCastEffectAction.RayCastEffe
 		switch (ablity.moveType)
 		{
 		case RayCastEffectMoveType.StraightLine:
-			// With an empty list no raycast data is applied, and OnTick will index the empty list
-			// on its first StraightLine tick.
+			// With an empty list no raycast data is applied, and OnTick finishes the action on its
+			// first StraightLine tick.
 			if (ablity.raycastDataList.Count > 0)
 			{
 				_SetNextRaycastData(0);
@@ -245,16 +245,17 @@ public class RayCastEffectAction : AbilityAction<RayCastEffectAction.RayCastEffe
 		{
 			// In this mode the stored angleVelocity acts as a duration in seconds for each list
 			// entry, compared against accumulated time.
-			if (m_currentTime < ablity.raycastDataList[m_currentRaycastIndex].angleVelocity)
+			if (m_currentRaycastIndex < ablity.raycastDataList.Count && m_currentTime < ablity.raycastDataList[m_currentRaycastIndex].angleVelocity)
 			{
 				m_currentTime += deltaTime;
 				m_nowDir = _GetRayDirection(ablity.raycastDataList[m_currentRaycastIndex]);
 				m_nowPos = m_startPos;
 				break;
 			}
-			// m_currentTime is not reset when moving to the next entry, so each later entry ends
-			// as soon as its angleVelocity is at most the time already spent.
+			// m_currentTime is reset when moving to the next entry, so each entry runs for its own
+			// angleVelocity.
 			m_currentRaycastIndex++;
+			m_currentTime = 0f;
 			if (!_SetNextRaycastData(m_currentRaycastIndex))
 			{
 				FinishImmediately();
@@ -468,7 +469,7 @@ public class RayCastEffectAction : AbilityAction<RayCastEffectAction.RayCastEffe
 	private Vector3 _GetCurveStartPos(CurveRayData curveRayData)
 	{
 		Vector3 mountPointOffset = curveRayData.sourceMountPoint.GetMountPointOffset(base.context.targetSelection.mainTarget.abilitySystem);
-		return base.source.cached.position + base.source.cached.rotation * mountPointOffset + curveRayData.startPosOffset;
+		return base.source.cached.position + base.source.cached.rotation * (mountPointOffset + curveRayData.startPosOffset);
 	}
 
 	private Vector3 _GetCurveRayDirection(CurveRayData curveRayData, Vector3 startPos, float time)
@@ -476,9 +477,8 @@ public class RayCastEffectAction : AbilityAction<RayCastEffectAction.RayCastEffe
 		Vector3 mountPointOffset = curveRayData.sourceMountPoint.GetMountPointOffset(base.context.targetSelection.mainTarget.abilitySystem);
 		Quaternion rotation = base.source.cached.rotation;
 		Vector3 endPos = base.source.cached.position + rotation * (mountPointOffset + curveRayData.endPosOffset);
-		// startPosOffset is applied again here, rotated, on top of a start that may already
-		// include it unrotated.
-		Vector3 start = startPos + rotation * curveRayData.startPosOffset;
+		// startPos already includes the rotated startPosOffset.
+		Vector3 start = startPos;
 		Vector3 end = endPos;
 		Vector3 point = Vector3.zero;
 		// With no keys the axis stays at the start value. With exactly one key, that key's raw
@@ -520,7 +520,7 @@ public class RayCastEffectAction : AbilityAction<RayCastEffectAction.RayCastEffe
 			point.z = Mathf.Lerp(start.z, end.z, curveRayData.zCurve.Evaluate(time));
 			break;
 		}
-		// A direction from startPos, not from the offset start, toward the sampled point.
+		// A direction from startPos toward the sampled point.
 		return (point - startPos).normalized;
 	}
 
