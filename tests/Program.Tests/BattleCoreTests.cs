@@ -106,5 +106,17 @@ namespace Program.Tests
             Assert.Equal(2, gridHandle.targets.Count);
             Assert.False(gridHandle.Contains(grid));
         }
+
+        // A position or slot target ahead of the entity targets holds no entity; Contains passes over it.
+        [Fact]
+        public void TargetHandle_Contains_FindsAnEntityBehindAPositionTarget()
+        {
+            var enemy = new AbilitySystem();
+            var handle = TargetHandle.CreateDirectly();
+            handle.SetTarget(new Vector3(1, 0, 2));
+            handle.SetTarget((ObjectPtr<AbilitySystem>)enemy);
+
+            Assert.True(handle.Contains(enemy));
+        }
     }
 }

@@ -302,9 +302,9 @@ namespace Beyond.Gameplay.Core
         {
             foreach (var targetWrapper in targets)
             {
-                // Entity can be null for position and slot wrappers, so this may fail when such
-                // entries come before a matching entity.
-                if (targetWrapper.Entity.id == target.id) return true;
+                // Entity can be null for position and slot wrappers, so such entries are skipped.
+                var entity = targetWrapper.Entity;
+                if (entity != null && entity.id == target.id) return true;
             }
 
             return false;
@@ -373,10 +373,9 @@ namespace Beyond.Gameplay.Core
                 position = savePosition.Value;
                 return true;
             }
-            if (TryGetFirstTarget(out var target))
+            if (TryGetFirstTarget(out var target) && target != null)
             {
-                // TryGetFirstTarget can succeed with a null entity, so this line relies on the
-                // first wrapper holding an entity.
+                // TryGetFirstTarget can succeed with a null entity, so the entity is checked first.
                 position = target.transform.position;
                 return true;
             }
