@@ -26,12 +26,15 @@ namespace Beyond.Gameplay.Core
 
         public void Evaluate(ScriptAnimationJobSyncMono jobSyncMono)
         {
-            // Only Simple1D is dispatched; any other blend tree type falls through and evaluates
-            // nothing.
+            // Only Simple1D and Direct are dispatched; any other blend tree type falls through and
+            // evaluates nothing.
             switch (m_blendTreeType)
             {
                 case BlendTreeDescriptor.DescriptorBlendTreeType.Simple1D:
                     _EvaluateSimple1D(jobSyncMono);
+                    break;
+                case BlendTreeDescriptor.DescriptorBlendTreeType.Direct:
+                    _EvaluateDirect(jobSyncMono);
                     break;
             }
         }
