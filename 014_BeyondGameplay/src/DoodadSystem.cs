@@ -498,6 +498,7 @@ public partial class DoodadSystem : BasePlayerManager
 		{
 			IntVector3 intVector = GameExtensions.WSPositionToIntPosition(doodadData.msgData.Position.X, doodadData.msgData.Position.Y, doodadData.msgData.Position.Z);
 			string addValue = _HashCodeForDoodadKey(intVector.x, intVector.z);
+			value2.Add(addValue);
 			m_allRareMineHashSet.Add(addValue);
 		}
 	}
@@ -599,8 +600,6 @@ public partial class DoodadSystem : BasePlayerManager
 			{
 				m_doodadGroupSystemDatas.Remove(invalidFactoryId);
 				string instId = value.instId;
-				// Rescans every group, not just the removed one.
-				_RefreshNewMine(GameInstance.Scene.currentSceneInfo, GameInstance.Scene.currentSceneData);
 				try
 				{
 					GameInstance.Scene.currentSceneData.UnloadNode(SceneObjectType.doodad, instId).UnloadAllObjectsOfType<RareDropDoodad>(isDestroy: true);
