@@ -136,7 +136,7 @@ namespace Beyond.Gameplay
             // with offsetRate 0.2 shifts it 2 units from the midpoint.
             distance *= effect.offsetRate;
             
-            effect.transform.Translate(effect.transform.forward * distance );
+            effect.transform.Translate(Vector3.forward * distance);
         }
     }
 }
