@@ -6,5 +6,6 @@ namespace Unity.Jobs
     {
         public bool IsCompleted => true;
         public void Complete() { }
+        public static JobHandle CombineDependencies(JobHandle job0, JobHandle job1) => default;
     }
 }

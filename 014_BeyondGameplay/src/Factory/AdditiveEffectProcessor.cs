@@ -212,11 +212,11 @@ public partial class AdditiveEffectProcessor : BaseProcessor
         }.ScheduleByRef(TransFragment.m_buffer, 256, jobHandle);
 
         JobHandle DynamicDecalcolorLerpJobHandle = dynamicDecalColorLerp;
-        // These three writes go to the same slot, so only the last handle assigned there takes
-        // part in the combined dependency.
-        handleList[curFrameSkipVal] = DynamicDecalcolorLerpJobHandle;
-        handleList[curFrameSkipVal] = needUpdateJob;
-        handleList[curFrameSkipVal] = effect2playJob;
+        // These three handles are merged into the same slot, together with whatever it already
+        // holds, so each takes part in the combined dependency.
+        handleList[curFrameSkipVal] = JobHandle.CombineDependencies(handleList[curFrameSkipVal], DynamicDecalcolorLerpJobHandle);
+        handleList[curFrameSkipVal] = JobHandle.CombineDependencies(handleList[curFrameSkipVal], needUpdateJob);
+        handleList[curFrameSkipVal] = JobHandle.CombineDependencies(handleList[curFrameSkipVal], effect2playJob);
         // The combined handle joins every slot, including the consume-energy job stored in slot 5,
         // and it is the handle returned to the caller.
         handle                      = JobHelper.CombineDependency(handleList);
@@ -293,7 +293,7 @@ public partial class AdditiveEffectProcessor : BaseProcessor
     private void _UpdateSystemState(float dtSeconds)
     {
         // 顺序检查优先级：1. 临时禁用（最高）2. 正常运行 3. 冷却倒计时
-        if (m_nearQueryDelayCountDown < SYSTEM_COUNTDOWN_DELAY_TIME)
+        if (m_nearQueryDelayCountDown >= SYSTEM_COUNTDOWN_DELAY_TIME)
         {
             // 禁用状态：直接停止，不统计倒计时
             m_systemState = SystemState.DISABLED;
