@@ -13,7 +13,7 @@ namespace Beyond.Gameplay.Factory
     public class BuildingNameUIStateNode : FactoryUIBase
     {
         public List<BuildingNameStateUIConfig> config;
-        public Dictionary<FacBuildingState, BuildingNameStateUIConfig> configDict;
+        public Dictionary<FacBuildingState, BuildingNameStateUIConfig> configDict = new Dictionary<FacBuildingState, BuildingNameStateUIConfig>();
         public UIImage icon;
         public UIImage shadowIcon;
         public FacBuildingState currentState;
