@@ -188,7 +188,7 @@ namespace Beyond.Gameplay.Factory
                 if (lastState == SocialBuildingStates.Locked)
                 {
                     _PlaySoundEffect(lastState);
-                    m_animator.Play(M_ACTIVE2_UNLOCK_SOUND_EFFECT_ID);
+                    m_animator.Play("UI_Social_Building_Simple_Unlock");
                 }
                 else
                 {
