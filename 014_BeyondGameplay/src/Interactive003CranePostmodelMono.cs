@@ -410,6 +410,7 @@ namespace Beyond.Gameplay
             }
             else
             {
+                KillSequence();
                 CraneTransitionMethod transitMethod = _AllowTransition(oldState, newState);
                 // The move event is posted before the transition starts, and only for animated
                 // changes.
@@ -626,21 +627,20 @@ namespace Beyond.Gameplay
             CraneState aState = this._craneStates[newState];
             this._cranePlatformTransform.localPosition  = new Vector3(0, aState.cranePlatformTargetHeight, 0);
             this._cranePlatformSliderTransform.localPosition = new Vector3(aState.cranePlatformTargetDistance, 0, 0);
-            // The rope scale is 1 - distance on X and 1 - height on Y. The animated path uses 1 +
-            // distance on X and 1 - height on Z, so the two paths give different rope shapes.
+            // The rope scale is 1 + distance on X and 1 - height on Z, matching the animated path.
             this._craneRopeScaleTransform.localScale = new Vector3
-                (1f - aState.cranePlatformTargetDistance, 
-                 1f - aState.cranePlatformTargetHeight, 
-                 1f);
-            // The angle is written to Z here, while the animated rotation adds it on X.
-            this._craneArmTransform.localEulerAngles = new Vector3(0, 0, aState.craneArmTargetAngle);
+                (1f + aState.cranePlatformTargetDistance, 
+                 1f, 
+                 1f - aState.cranePlatformTargetHeight);
+            // The negated angle is written to X, the same axis the animated rotation uses.
+            this._craneArmTransform.localEulerAngles = new Vector3(-aState.craneArmTargetAngle, 0, 0);
 
             // The teleport branch runs only when local team positions are configured. It also
             // forces the trigger scale back to m_baseScaleVector.
             if (_localPosTeleportTeam.Count > 0)
             {
-                // States 0 and 1 use entry 0 as a local position. Other states write the entry as
-                // a world position: states 2 and 3 use index 1, states 4 and 5 use index 2, and
+                // States 0 and 1 use entry 0 as a local position. Other states also write the entry
+                // as a local position: states 2 and 3 use index 1, states 4 and 5 use index 2, and
                 // states above 5 use index 0.
                 if (newState <= 1)
                 {
@@ -670,7 +670,7 @@ namespace Beyond.Gameplay
                     }
                 }
                 
-                base.transform.position = _localPosTeleportTeam[index];
+                base.transform.localPosition = _localPosTeleportTeam[index];
                 this.transform.localEulerAngles = new Vector3(0,0,0);
                 this._targetTriggerTransform.localScale = this.m_baseScaleVector;
             }
