@@ -55,7 +55,7 @@ namespace Beyond.Gameplay
             /// </summary>
             [SerializeReference]
             public FightBehitBase fightBehitBase;
-            [SerializeReference]
+            [SerializeField]
             public bool playBehitEffect;
 
             private void _ChangeFightBeHit() { }
