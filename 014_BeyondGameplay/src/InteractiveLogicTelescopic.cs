@@ -58,6 +58,8 @@ namespace Beyond.Gameplay
 
         private Sequence m_tweenSeq;
 
+        private int m_retractSerial;
+
         private GameObject m_colliderGameObject;
 
         private Vector3 m_platformOriginalLocalPos;
@@ -170,6 +172,7 @@ namespace Beyond.Gameplay
 
         protected override void OnRelease()
         {
+            ++m_retractSerial;
             if(m_tweenSeq != null)
             {
                 m_tweenSeq.Kill();
@@ -223,6 +226,7 @@ namespace Beyond.Gameplay
                 int time = 0;
                 for (int i = 0, end = m_plateList.Count; i != end; ++i)
                 {
+                    m_plateList[i].SetActive(true);
                     // Disable animator, to prepare the root motion animation.
                     var animator = m_plateAnimatorList[i];
                     animator.enabled = false;
@@ -269,6 +273,12 @@ namespace Beyond.Gameplay
                 };
             };
 
+            if (m_tweenSeq != null)
+            {
+                m_tweenSeq.Kill();
+            }
+            ++m_retractSerial;
+
             action();
 
             m_tweenSeq = seq;
@@ -277,6 +287,13 @@ namespace Beyond.Gameplay
 
         private void _DoRetract()
         {
+            if (m_tweenSeq != null)
+            {
+                m_tweenSeq.Kill();
+            }
+            ++m_retractSerial;
+            var serial = m_retractSerial;
+
             // To prepare plates' animation enabled and activate.
             var delay = 0;
             for (int i = 0, end = m_plateList.Count; i != end; ++i)
@@ -284,7 +301,7 @@ namespace Beyond.Gameplay
                 var index = i;
                 var callback = _GenStartShrinkAnimationCallback(index);
 
-                NetworkBehaviour.CodingCallback(callback, delay / 1000.0f);
+                NetworkBehaviour.CodingCallback(() => { if (serial == m_retractSerial) callback(); }, delay / 1000.0f);
                 delay += (int)(SHRINK_ANIMATION_TIME_SEC * 1000);
             }
 
@@ -327,7 +344,7 @@ namespace Beyond.Gameplay
                     var index = i;
                     var callback = _GenDeactivateSinglePlatformCallback(index);
 
-                    NetworkBehaviour.CodingCallback(callback, deactivateDelay / 1000.0f + lastNextMoveTime);
+                    NetworkBehaviour.CodingCallback(() => { if (serial == m_retractSerial) callback(); }, deactivateDelay / 1000.0f + lastNextMoveTime);
                     deactivateDelay += (int)((m_delayTimeWhenExtend[i] + m_movingTimeList[i]) * 1000);
                 }
 
