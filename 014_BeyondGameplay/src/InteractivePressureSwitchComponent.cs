@@ -174,16 +174,16 @@ namespace Beyond.Gameplay
         {
             base.Tick(deltaTime);
             var preWorking = isWorking;
-            // Reads the colliders from the previous Tick, because the list is refilled only below.
-            if (m_existingFloatingBox)
-            {
-                m_floatingBoxOnHead = _CheckPlayerOnHead();
-            }
-
             m_postmodelColliders.Clear();
             // Colliders are refilled every tick; clearing first stops stale entities from the last
             // frame from counting.
             Runtime.ECS.GetCollider(m_center, default(Quaternion), m_radius, m_postmodelColliders);
+
+            m_floatingBoxOnHead = false;
+            if (m_existingFloatingBox)
+            {
+                m_floatingBoxOnHead = _CheckPlayerOnHead();
+            }
 
             m_playerOnHead = false;
             if (m_playerInsideBigTrigger)
@@ -222,7 +222,8 @@ namespace Beyond.Gameplay
         private void _ChangeSignal(bool working)
         {
             // Every target gets the same signal; a null list, when the property was never set,
-            // would throw here.
+            // means there is nothing to signal.
+            if (m_targetEntities == null) return;
             foreach (EntityPtr target in m_targetEntities)
             {
                 var signal = ecs.GetSignal(target).GetNative();
