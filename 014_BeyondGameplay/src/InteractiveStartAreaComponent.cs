@@ -56,9 +56,9 @@ namespace Beyond.Gameplay
 					this.m_exitArea.SetPosition(base.entity.position);
 					this.m_exitArea.SetRotation(base.entity.rotation);
 				}
-				// The result of CheckLeaderInside is discarded here and does not update
+				// The result of CheckLeaderInside updates
 				// isLeaderInsideLogicStartArea.
-				this.CheckLeaderInside(this.m_startArea.IsPlayerInside());
+				this._SetPlayerInside(this.CheckLeaderInside(this.m_startArea.IsPlayerInside()));
 			}
 		}
 
