@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using IFix.Core;
 using Il2CppInspector.DLL;
-namespace Beyond.Gameplay{[Token(Token="0x0200032B"),SerializeField]public class LevelFactorySettlementArea{[FieldOffset(Offset="0x10"),Token(Token="0x04001379")]
+namespace Beyond.Gameplay{[Token(Token="0x0200032B"),System.Serializable]public class LevelFactorySettlementArea{[FieldOffset(Offset="0x10"),Token(Token="0x04001379")]
 		public string areaId;
 
 		/// <summary>
