@@ -119,8 +119,9 @@ namespace Beyond.Gameplay
             s_NavMeshModifyAreas.Remove(this);
             base.OnDisable();
 
-            // Removes by UniqueId alone, not by either composite key used in OnEnable.
-            NavMeshSystem.instance.RemoveModifierVolume(UniqueId);
+            // Removes the volumes stored under both composite keys used in OnEnable.
+            NavMeshSystem.instance.RemoveModifierVolume(NavMeshMoveableSurface.MakeSnavmeshKey(UniqueId, 0));
+            NavMeshSystem.instance.RemoveModifierVolume(NavMeshMoveableSurface.MakeSnavmeshKey(UniqueId, UniqueId));
         }
 
         public List<Vector3> CopyVerts()
@@ -222,12 +223,11 @@ namespace Beyond.Gameplay
                 float sin = Vector3.Dot(dirN, Vector3.up);
                 // A near-zero sine means p is almost in line with the edge.
                 if (Mathf.Abs(sin) < 0.001f)
-                    flag = Bit(flag, 3);
+                    flag |= 3;
                 else
-                    flag = Bit(flag, sin > 0f ? 1 : 2);
+                    flag |= (sin > 0f ? 1 : 2);
             }
-            // Bit returns 1 << (flag + side), so the flag is a shifted value, not an OR of side
-            // bits. The result is false only when the final flag is 3.
+            // The flag is an OR of side bits. The result is false only when the final flag is 3.
             return flag != 3;
         }
 
@@ -254,8 +254,8 @@ namespace Beyond.Gameplay
         {
             // The height ranges are overlapped first; if they don't overlap, the footprint is not
             // tested.
-            float hMin = Mathf.Max(poly.hMin, bounds.min.y);
-            float hMax = Mathf.Min(poly.hMax, bounds.max.y);
+            float hMin = Mathf.Max(poly.transform.TransformPoint(new Vector3(0, poly.hMin, 0)).y, bounds.min.y);
+            float hMax = Mathf.Min(poly.transform.TransformPoint(new Vector3(0, poly.hMax, 0)).y, bounds.max.y);
             if (hMin > hMax)
                 return false;
 
