@@ -147,11 +147,12 @@ namespace Beyond.Gameplay
         }
 
         /// <summary>
-        /// Handle and data are cleared before the instance check, so m_data is already null at the
-        /// Reinit test.
+        /// Handle and data are cleared before the instance check; the data is kept in a local
+        /// for the Reinit test.
         /// </summary>
         public void UnloadData()
         {
+            var data = m_data;
             // save的时候，如果正在解,也是会异常
             if (m_dataHandle != null)
             {
@@ -166,12 +167,12 @@ namespace Beyond.Gameplay
             if (dataInstance.valid)
             {
                 NavMesh.RemoveNavMeshData(this.dataInstance);
-                if (m_data)
+                if (data)
                 {
                     // warn：
                     // 因为navmesh data的持有对象逻辑上可能是静态的，但是这些对象被卸载后，会使得navmesh的multislot失效
                     // 比如cat regen/interactivenavmeshmo
-                    m_data.Reinit();
+                    data.Reinit();
                 }
             }
 
@@ -195,21 +196,21 @@ namespace Beyond.Gameplay
                 // separation distances
                 var worldDelta = endWorldPosition - startWorldPosition;
                 var localDelta = worldToLocal.MultiplyVector(worldDelta);
-                // localPosition is the instance position with its component along localDelta taken
-                // out; it becomes the base for start.
-                var localPosition = position - Vector3.Dot(position, localDelta) * localDelta;
+                // localPosition is the link start in the surface's local frame; it becomes the base
+                // for start.
+                var localPosition = worldToLocal.MultiplyPoint(startWorldPosition);
                 if (worldDelta.magnitude <= 0.0f)
                 {
                     Debug.LogWarning("(SNavmesh.LoadAllOffMeshLinks) 导航链接起点终点重合" + transform);
                     this.runtimeLinkData.Add(new NavMeshLinkInstance());
                     continue;
                 }
-                var offset = worldDelta.normalized;
+                var offset = localDelta.normalized;
                 var start = localPosition + Quaternion.FromToRotation(Vector3.forward, offset) *
                     link.CenterStart;
-                // The end keeps the world separation of the authored points, measured from the
+                // The end keeps the local separation of the authored points, measured from the
                 // rotated start offset.
-                var end = start + worldDelta;
+                var end = start + localDelta;
 
 
                 var linkData = new NavMeshLinkData
