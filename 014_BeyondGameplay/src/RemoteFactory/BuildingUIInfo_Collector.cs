@@ -146,12 +146,12 @@ namespace Beyond.Gameplay.RemoteFactory
 
         private bool _CheckRightMine(Vector3Int pos1,Vector3Int pos2)
         {
-            // True when exactly two of the three axes match, so the positions differ on one axis
-            // only.
+            // True when at least two of the three axes match, so the positions differ on one axis
+            // at most.
             float c1 = pos1.x == pos2.x ? 1 : 0;
             float c2 = pos1.y == pos2.y ? 1 : 0;
             float c3 = pos1.z == pos2.z ? 1 : 0;
-            return c1 + c2 + c3 == 2;
+            return c1 + c2 + c3 >= 2;
         }
 
         /// <summary>
