@@ -79,9 +79,9 @@ namespace Program.Tests
             var starts0 = new List<int>();
             var starts1 = new List<int>();
             GridMath.GridPathCutEachOther(path0, path1, lengths, starts0, starts1);
-            Assert.Equal(new List<int> { 1, 2, 0 }, starts0);
-            Assert.Equal(new List<int> { 0, 0, 1 }, starts1);
-            Assert.Equal(new List<int> { 3, 1, 1 }, lengths);
+            Assert.Equal(new List<int> { 1, 2, 2 }, starts0);
+            Assert.Equal(new List<int> { 0, 1, 1 }, starts1);
+            Assert.Equal(new List<int> { 3, 2, 2 }, lengths);
 
             lengths.Clear();
             GridMath.GridPathCutEachOther(path0, default, lengths, starts0, starts1);

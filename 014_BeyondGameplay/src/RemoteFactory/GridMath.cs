@@ -426,19 +426,20 @@ namespace Beyond.Gameplay.RemoteFactory
             {
                 if (s_GridPathCutEachOther_points1.Contains(s_GridPathCutEachOther_points0[i]))
                 {
+                    int k = s_GridPathCutEachOther_points1.IndexOf(s_GridPathCutEachOther_points0[i]);
                     int j = 1;
                     while (j < s_GridPathCutEachOther_points0.Count - 1)
                     {
-                        if (j + i >= s_GridPathCutEachOther_points0.Count)
+                        if (j + i >= s_GridPathCutEachOther_points0.Count || j + k >= s_GridPathCutEachOther_points1.Count)
                             break;
-                        // The run compares points0 from i against points1 from index 1, not from
-                        // where the match was found, and the start recorded for path1 is 0.
-                        if (s_GridPathCutEachOther_points0[j + i] != s_GridPathCutEachOther_points1[j])
+                        // The run compares points0 from i against points1 from where the match
+                        // was found, and that index is recorded as the start for path1.
+                        if (s_GridPathCutEachOther_points0[j + i] != s_GridPathCutEachOther_points1[j + k])
                             break;
                         j += 1;
                     }
                     outIntersectStarts0.Add(i);
-                    outIntersectStarts1.Add(0);
+                    outIntersectStarts1.Add(k);
                     outIntersectLengths.Add(j);
                 }
             }
@@ -446,16 +447,17 @@ namespace Beyond.Gameplay.RemoteFactory
             {
                 if (s_GridPathCutEachOther_points0.Contains(s_GridPathCutEachOther_points1[i]))
                 {
+                    int k = s_GridPathCutEachOther_points0.IndexOf(s_GridPathCutEachOther_points1[i]);
                     int j = 1;
                     while (j < s_GridPathCutEachOther_points1.Count - 1)
                     {
-                        if (j + i >= s_GridPathCutEachOther_points1.Count)
+                        if (j + i >= s_GridPathCutEachOther_points1.Count || j + k >= s_GridPathCutEachOther_points0.Count)
                             break;
-                        if (s_GridPathCutEachOther_points1[j + i] != s_GridPathCutEachOther_points0[j])
+                        if (s_GridPathCutEachOther_points1[j + i] != s_GridPathCutEachOther_points0[j + k])
                             break;
                         j += 1;
                     }
-                    outIntersectStarts0.Add(0);
+                    outIntersectStarts0.Add(k);
                     outIntersectStarts1.Add(i);
                     outIntersectLengths.Add(j);
                 }
