@@ -63,12 +63,11 @@ namespace Beyond.Gameplay.RemoteFactory
         public int totalLength => (b2 & 0b11111) + ((b3 & 0b11111) << 5);
 
         // 读取出入口面（0-3 相对）
-        public int logisticInFace => (b2 >> 2) & 0b11;
+        public int logisticInFace => (b0 >> 4) & 0b11;
         /// <summary>
-        /// The out face sits in b2 bits 0-1 and the in face in bits 2-3, so these overlap the low
-        /// bits that totalLength also reads from b2.
+        /// The in face sits in b0 bits 4-5 and the out face in bits 6-7, above the partIndex bits.
         /// </summary>
-        public int logisticOutFace => b2 & 0b11;
+        public int logisticOutFace => (b0 >> 6) & 0b11;
         
         public static byte InOutToByte((int, bool) port)
         {
@@ -91,14 +90,14 @@ namespace Beyond.Gameplay.RemoteFactory
             (int,bool) outUp, (int,bool) outRight, (int,bool) outDown, (int,bool) outLeft, IPlaceInstance placeInst, string noInstTemplateId,
             List<MapVoxelPointInfo>? duplicatedPlaceInstance)
         {
-            // Each byte ORs the in value with the out value shifted left by 4, so the two overlap
-            // from bit 4 up; ByteToInOut then reads the combined bits, not the in value alone.
+            // Each byte ORs the in value with the out value of the same face; a face carries
+            // either an in or an out port, so ByteToInOut reads back whichever is set.
             return new MapVoxelPointInfo
             {
-                b0 = (byte)(InOutToByte(inUp) | (InOutToByte(outUp) << 4)),
-                b1 = (byte)(InOutToByte(inRight) | (InOutToByte(outRight) << 4)),
-                b2 = (byte)(InOutToByte(inDown) | (InOutToByte(outDown) << 4)),
-                b3 = (byte)(InOutToByte(inLeft) | (InOutToByte(outLeft) << 4)),
+                b0 = (byte)(InOutToByte(inUp) | InOutToByte(outUp)),
+                b1 = (byte)(InOutToByte(inRight) | InOutToByte(outRight)),
+                b2 = (byte)(InOutToByte(inDown) | InOutToByte(outDown)),
+                b3 = (byte)(InOutToByte(inLeft) | InOutToByte(outLeft)),
                 placeInstance = placeInst,
                 noInstTemplateId = noInstTemplateId,
                 duplicatedPlaceInstance = duplicatedPlaceInstance,
@@ -113,7 +112,7 @@ namespace Beyond.Gameplay.RemoteFactory
             return new MapVoxelPointInfo()
             {
                 isConveyor = true,
-                b0 = (byte)(partIndex & 0b1111),
+                b0 = (byte)((partIndex & 0b1111) | (logisticInFace << 4) | (logisticOutFace << 6)),
                 b1 = (byte)((partIndex >> 4) & 0b1111111),
                 b2 = (byte)(totalLength & 0b11111),
                 b3 = (byte)((totalLength >> 5) & 0b11111),
@@ -133,21 +132,21 @@ namespace Beyond.Gameplay.RemoteFactory
 
         public MapVoxelPointInfo WithLogisticInFace(int face)
         {
-            // Keeps only the out-face bits so the new in face replaces bits 2-3; a face above 3
-            // would spread into higher bits.
-            var oldb2 = b2 & 0b11;
+            // Keeps all bits except the in-face bits so the new in face replaces b0 bits 4-5; a face
+            // above 3 would spread into higher bits.
+            var oldb0 = b0 & ~0b110000;
             var ret = this;
-            ret.b2 = (byte)(oldb2 | face << 2);
+            ret.b0 = (byte)(oldb0 | face << 4);
             return ret;
         }
 
         public MapVoxelPointInfo WithLogisticOutFace(int face)
         {
-            // Keeps only the in-face bits so the new out face replaces bits 0-1; face is not
-            // masked here.
-            var oldb2 = b2 & 0b1100;
+            // Keeps all bits except the out-face bits so the new out face replaces b0 bits 6-7; face
+            // is not masked here.
+            var oldb0 = b0 & ~0b11000000;
             var ret = this;
-            ret.b2 = (byte)(oldb2| face);
+            ret.b0 = (byte)(oldb0| face << 6);
             return ret;
         }
 
@@ -161,8 +160,7 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             // 旋转编码朝向
             var up = b0 & 0b1111111;
-            // Masking to 7 bits drops bit 7 but keeps the bit-6 flag, which the 6-bit wrap below
-            // then clears.
+            // Masking to 7 bits drops bit 7 but keeps the bit-6 flag, which the wrap below keeps.
             var right = b1 & 0b1111111;
             var down = b2 & 0b1111111;
             var left = b3 & 0b1111111;
@@ -170,10 +168,10 @@ namespace Beyond.Gameplay.RemoteFactory
             // Only the low 2 bits of face are used, so 5 rotates like 1.
             var fc = face & 0b11;
             // Adds the turn and wraps within 0-63; e.g. up=62, fc=3 gives 65 & 63 = 1.
-            up = (fc + up) & ((1 << 6) - 1);
-            right = (fc + right) & ((1 << 6) - 1);
-            down = (fc + down) & ((1 << 6) - 1);
-            left = (fc + left) & ((1 << 6) - 1);
+            up = (up & 0b1000000) | ((fc + up) & ((1 << 6) - 1));
+            right = (right & 0b1000000) | ((fc + right) & ((1 << 6) - 1));
+            down = (down & 0b1000000) | ((fc + down) & ((1 << 6) - 1));
+            left = (left & 0b1000000) | ((fc + left) & ((1 << 6) - 1));
             var ret = this;
             ret.b0 = (byte)up;
             ret.b1 = (byte)right;
