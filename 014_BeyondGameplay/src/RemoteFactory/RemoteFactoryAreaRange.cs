@@ -100,6 +100,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				if (this.m_showList[i] != null)
 				{
 					this.m_showList[i].SetActive(false);
+					GameObject.Destroy(this.m_showList[i]);
 				}
 			}
 			for (int j = 0; j < this.m_drawList.Count; j++)
@@ -580,13 +581,6 @@ namespace Beyond.Gameplay.RemoteFactory
 			bool flag = this.m_showList.Count > 0;
 			if (flag)
 			{
-				for (int k = 0; k < this.m_showList.Count; k++)
-				{
-					// Once built, the pooled objects are reset to the root origin before the
-					// height adjustment below.
-					this.m_showList[k].SetLocalPos(Vector3.zero, null, true);
-					this.m_showList[k].SetLocalRotation(Quaternion.identity, null, true);
-				}
 				Transform[] componentsInChildren = this.m_root.GetComponentsInChildren<Transform>(true);
 				for (int l = 0; l < componentsInChildren.Length; l++)
 				{
