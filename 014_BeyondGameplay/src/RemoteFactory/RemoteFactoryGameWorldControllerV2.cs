@@ -45,6 +45,7 @@ namespace Beyond.Gameplay.RemoteFactory
         private float m_dynamicLowFrameRate;
         private float m_fpsLowFrameRate;
         private float m_thermalStateLowFrameRate;
+        private global::System.Action<UnityEngine.TalveLio.ECS.Entity> m_onRegionCreate;
 
         private void _InitGlobalSetting()
         {
@@ -255,6 +256,7 @@ namespace Beyond.Gameplay.RemoteFactory
         {
             UnityEngine.Profiling.Profiler.BeginSample("FactoryClean");
             // Processors are torn down before the listener is removed and before the base cleanup.
+            _ReleaseQualitySetting();
             TearDownProcessors(ref em);
 
             // ReleaseController
@@ -328,9 +330,9 @@ namespace Beyond.Gameplay.RemoteFactory
                 DynamicQualityChange);
             BeyondPerformance.BPEventDispatcher.Register(PerformanceEvents.DynamicThermalChange,
                 DynamicThermalChange);
-            // Handlers are attached on every call and never removed here, so calling this more
-            // than once runs them more than once.
-            exGameWorldAgent.RegionCreate += governedRegionEntity =>
+            // Handlers are attached on every call, so calling this more than once runs them more
+            // than once.
+            exGameWorldAgent.RegionCreate += m_onRegionCreate = governedRegionEntity =>
             {
                 // Low quality regions get edge height offsets, and regions out of bounds are also
                 // marked for a visual upgrade check.
@@ -428,6 +430,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 DynamicQualityChange);
             BeyondPerformance.BPEventDispatcher.Unregister(PerformanceEvents.DynamicThermalChange,
                 DynamicThermalChange);
+            exGameWorldAgent.RegionCreate -= m_onRegionCreate;
             em.RemoveSharedComponentData<FactorySettingFilter>();
             em.RemoveExclusiveComponentGroup<PixelEdgingErase>();
 
