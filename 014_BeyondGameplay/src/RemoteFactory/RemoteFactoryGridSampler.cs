@@ -175,7 +175,7 @@ namespace Beyond.Gameplay.RemoteFactory
                         ref sample.ExGridChainData.data,
                         ref shape.data, 0x0, rect, out collideRect);
 
-                    if (targetNodeId < 0)
+                    if (targetNodeId <= 0)
                     {
                         continue;
                     }
