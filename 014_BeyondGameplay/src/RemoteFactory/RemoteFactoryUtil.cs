@@ -150,7 +150,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		private static void _SampleMapGridStatusAndMain3D(List<CubeInt> mainRange, IVoxelSpaceQuery regionMap, IRemoteFactoryUnlockSystem unlockSystem, Vector3Int voxelPos, ref GridStatus outStatus, ref bool outIsBlocked, ref bool outManual, ref bool outIsMain, ref bool outUnAccept, ref bool outIsWater)
 		{
 			outIsBlocked = !regionMap.CanBuild(new Vector2Int(voxelPos.x, voxelPos.z));
-			outStatus = regionMap.GetGridStatus(voxelPos.xy());
+			outStatus = regionMap.GetGridStatus(voxelPos.xz());
 			// Blocked cells return early with every flag cleared except outStatus and
 			// outIsBlocked, and the unlock rules are not queried.
 			if (outIsBlocked)
@@ -164,9 +164,9 @@ namespace Beyond.Gameplay.RemoteFactory
 			{
 				outManual = false;
 			}
-			// Starts as main and is cleared as soon as the voxel falls inside any cube of
-			// mainRange. A null mainRange leaves it true.
-			outIsMain = true;
+			// Starts as not main and is set as soon as the voxel falls inside any cube of
+			// mainRange. A null mainRange leaves it false.
+			outIsMain = false;
 			if (mainRange == null)
 			{
 				outUnAccept = false;
@@ -178,7 +178,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				{
 					if (AGridUtil.IsPointInSquare(voxelPos, mainRange[num]))
 					{
-						outIsMain = false;
+						outIsMain = true;
 					}
 					else
 					{
@@ -1180,7 +1180,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var controlPoints = gridPath.GetControlPoints();
 			var vector3Int = controlPoints[0];
 			var vector3Int2 = controlPoints[num2];
-			float num3 = math.lerp(-0.5f, 0.5f, (float) startHeight - 0.5f);
+			float num3 = math.lerp(-0.5f, 0.5f, (float) startHeight);
 			float num4 = math.lerp(-0.5f, 0.5f, endHeight);
 			var result = new Vector3(vector3Int.x + GlobalConstants.outTo8Direction[math.mod(num + 4, 8)].x * 0.5f, num3, vector3Int.z + GlobalConstants.outTo8Direction[math.mod(num + 4, 8)].y * 0.5f);
 			var result2 = new Vector3(vector3Int2.x + GlobalConstants.outTo8Direction[math.mod(startFace2 * 2, 8)].x * 0.5f, -0.5f, vector3Int2.z + GlobalConstants.outTo8Direction[math.mod(startFace2 * 2, 8)].y * 0.5f);
@@ -1241,8 +1241,8 @@ namespace Beyond.Gameplay.RemoteFactory
 		public static bool VoxelInfoHasLogisticPortOrConveyorFace(IStaticDataQuery staticData, ref MapVoxelPointInfo info, int face, bool isInput, bool isFluid)
 		{
 			return info.HasPort(staticData, face, isInput) ||
-			       info.HasFluidConveyor(face, 1, staticData.ServerMechanicRule) ||
-			       info.HasFluidConveyor(face, 2, staticData.ServerMechanicRule);
+			       (isFluid && (info.HasFluidConveyor(face, 1, staticData.ServerMechanicRule) ||
+			       info.HasFluidConveyor(face, 2, staticData.ServerMechanicRule)));
 		}
 
 		public static bool LogisticTwoEndFaceCheckDir(IStaticDataQuery staticData, IMapVoxelLayout mapVoxelLayout, Vector3Int center, bool isFluid, int dir)
