@@ -60,7 +60,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 lodMeshes.Add(lod.LowMesh);
                 // lodMatrix and lodMaterial are overwritten by each RenderLOD found, so after the
                 // recursion they hold the last one visited in depth-first order.
-                lodMatrix = local * basis * lod.transform.worldToLocalMatrix;
+                lodMatrix = local * basis * lod.transform.localToWorldMatrix;
                 lodMaterial = lod.MaterialDefault;
                 lodRenderers.Add(lod.LowMeshRenderer);
             }
