@@ -65,14 +65,20 @@ namespace Beyond.Gameplay.RemoteFactory
             var newBookmarks = new List<SCD_FACTORY_STATISTIC_BOOKMARK>();
             foreach (var diffItem in proto.NodeDiffs)
             {
-                // System nodes update only the local location set, not the node list of the clone.
+                // System nodes update the local location set and the node list of the clone.
                 if (diffItem.System)
                 {
                     var nodeId = UnitHelperUnsafe.ConvEntityId2NodeId(diffItem.UnitId);
                     if (diffItem.Mode == 0)
+                    {
                         oldLocations.Remove(nodeId);
+                        o.Nodes.Remove(diffItem);
+                    }
                     else
+                    {
                         oldLocations.Add(nodeId);
+                        o.Nodes.Add(diffItem);
+                    }
                 }
                 else
                 {
