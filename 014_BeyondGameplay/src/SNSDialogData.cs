@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
         /// Update always assigns a list, so after any server sync this reduces to "not finished"; a
         /// null list is only seen on an instance that was never updated.
         /// </summary>
-        public bool isReading => optionResultIds == null && !isEnd;
+        public bool isReading => optionResultIds != null && !isEnd;
 
         /// <summary>
         /// Overwrites every field from the server message, so local edits are lost on the next
@@ -190,10 +190,8 @@ namespace Beyond.Gameplay
             string res = null;
             foreach (var dialogId in ids)
             {
-                // The indexer throws KeyNotFoundException if a chat lists a dialog id that has no
-                // entry in dialogInfoDic.
-                SNSDialogInfo info = SNSSystem.instance.dialogInfoDic[dialogId];
-                if (info.isReading)
+                // A dialog id that has no entry in dialogInfoDic yet is skipped.
+                if (SNSSystem.instance.dialogInfoDic.TryGetValue(dialogId, out SNSDialogInfo info) && info.isReading)
                 {
                     res = dialogId;
                     break;
