@@ -133,13 +133,16 @@ public class SimpleConditionAnyEntityExist : SimpleConditionRuntime
     }
 
     /// <summary>
-    /// Only the first arrival triggers a recompute, as later ones cannot turn the any-exists result
-    /// back to false.
+    /// Arrivals trigger a recompute until a listed entity is found, as later ones cannot turn the
+    /// any-exists result back to false.
     /// </summary>
     private void _OnEntityStart(ParamBlackboard blackboard)
     {
-        m_entityCount++;
-        if (m_entityCount == 1)
-            SetConditionState(GetResultWithoutListening());
+        if (m_entityCount > 0)
+            return;
+        var result = GetResultWithoutListening();
+        if (result)
+            m_entityCount++;
+        SetConditionState(result);
     }
 }
