@@ -77,17 +77,12 @@ namespace Beyond.Gameplay
 
         public void UpdateImagePoster()
         {
-            // Outside edit mode this only logs and carries on, so a null helper will fail on the
-            // member access below.
+            // A null helper is logged and the update is skipped.
             bool flag = this.m_posterHelper == null;
             if (flag)
             {
                 Debug.LogError(string.Format("{0} : component is null", "ReceptionRoomCharPosterHelper"));
-                bool flag2 = Application.isEditor && !Application.isPlaying;
-                if (flag2)
-                {
-                    return;
-                }
+                return;
             }
             for (int i = 0; i < this.m_currentPosters.Count; i++)
             {
@@ -101,7 +96,7 @@ namespace Beyond.Gameplay
                         this.m_currentPosters.RemoveAt(i);
                         i--;
                     }
-                    while (this.m_currentPosters[i].Contains(this.m_posterHelper.gameObject.name));
+                    while (i >= 0 && this.m_currentPosters[i].Contains(this.m_posterHelper.gameObject.name));
                     break;
                 }
             }
