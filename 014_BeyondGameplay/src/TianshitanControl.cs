@@ -6,8 +6,8 @@ using UnityEngine;
 public partial class TianshitanControl : TickableMono
 {
 	/// <summary>
-	/// Cached on/off state set only through _SetStartControl; nothing shown here reapplies the
-	/// object groups when it flips.
+	/// Cached on/off state set only through _SetStartControl, which reapplies the object groups
+	/// when it flips.
 	/// </summary>
 	private bool m_startControl;
 
@@ -173,6 +173,8 @@ public partial class TianshitanControl : TickableMono
 		if (!flag)
 		{
 			this.m_startControl = startControl;
+			this._ControlPartialObjects();
+			this._ControlFullObjects();
 		}
 	}
 
