@@ -348,6 +348,10 @@ public class VFXErosionConfig : VFXPlayableTickableMonoBase
         }
 
         dissolveBoundingSize = _ComputeBoundsFromGos(erosionPrefabs);
+        for (int i = 0; i < m_erosionMaterials.Count; i++)
+        {
+            _TryInitMaterial(m_erosionMaterials[i]);
+        }
         return dissolveBoundingSize;
 
     }
@@ -429,11 +433,10 @@ public class VFXErosionConfig : VFXPlayableTickableMonoBase
     {
         if (m_isStart)
         {
-            _UpdateMaterialParams();
-            // The rate is sampled after the materials are updated. The finish check in
-            // _UpdateMaterialParams therefore sees last tick's rate. On the first tick it is still
-            // the 0 set at start, so that check finishes right away.
+            // The rate is sampled before the materials are updated, so the finish check in
+            // _UpdateMaterialParams sees this tick's rate.
             m_currentRate = curve_dissolveSchedule.Evaluate(dissolveSchedule + m_disappearRate);
+            _UpdateMaterialParams();
             _UpdateParticleParams();
             m_accTime += deltaTime;
         }
