@@ -60,8 +60,22 @@ namespace Beyond.Gameplay
         
         // shader关键字标记
         private const string WATER_BLEND_KEYWORD = "_USE_WATER_BLEND";
-        public Vector3 position { get; }
-        public float radius { get; }
+        public Vector3 position => transform.position;
+        public float radius => _GetRendererRadius();
+
+        private float _GetRendererRadius()
+        {
+            float r = 0;
+            if (mCacheRenderers == null)
+                return r;
+            foreach (var renderer in mCacheRenderers)
+            {
+                if (renderer == null)
+                    continue;
+                r = Mathf.Max(r, renderer.bounds.extents.magnitude);
+            }
+            return r;
+        }
 
         /// <summary>The effect's renderers (this object and its children), looked up on first use.</summary>
         private Renderer[] mCacheRenderers => m_cacheRenderers ??= GetComponentsInChildren<Renderer>(true);
