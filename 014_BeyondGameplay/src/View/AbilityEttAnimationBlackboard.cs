@@ -119,9 +119,9 @@ namespace Beyond.Gameplay.View
                 // Assumes the owner always carries AnimatorControlIndexComponent; a missing one
                 // throws on .value.
                 var index = m_owner.GetComponent<AnimatorControlIndexComponent>();
-                // SetInt_Internal only stores hashes registered through _AddInt, and built-in
-                // hashes are never registered there, so this write is dropped unless that changes.
-                SetInt_Internal(-291822225, index.value);
+                // Built-in hashes are never registered through _AddInt, so STATE is written to
+                // the animator directly.
+                m_animator.SetInteger(-291822225, index.value);
                 UpdateModeAnimBool();
             }
 		}
