@@ -370,7 +370,7 @@ namespace Beyond.Gameplay.View.Animation.IK
                 var limb = limbs[limbType];
                 // Null slots and limbs whose constraint has no target are skipped, so a partly
                 // set-up rig still ticks the others.
-                if (limb == null || limb.newConstraint.Target == null)
+                if (limb == null || limb.newConstraint == null || limb.newConstraint.Target == null)
                     continue;
 
                 var ik = limb.newConstraint;              // HGTwoBoneIKConstraint
@@ -388,7 +388,7 @@ namespace Beyond.Gameplay.View.Animation.IK
                     // Ensure logs a warning when the downward probe misses Terrain; the height
                     // then comes from a default hit.
                     RuntimeException.Ensure(
-                        Physics.Raycast(limb.targetPositionMeshSpace, -planeNormal, out var targetGroundHit, 100f,
+                        Physics.Raycast(limb.targetPosition, -planeNormal, out var targetGroundHit, 100f,
                             UnityConstants.LayerMask.Terrain),
                         "射线未鿴察到 Terrain，鿵量 {Level}", Log.FileWarning);
                     limb.SetTargetGroundHeight(targetGroundHit.point.y);
@@ -599,9 +599,9 @@ namespace Beyond.Gameplay.View.Animation.IK
             {
                 bool needAnimateRig = m_animator.GetBool(BeyondAnimator.IS_NEED_ANIMATE_RIG_NAME);
                 // Layer 1 is only enabled when the animator's rig flag is also set; the cached
-                // state still records the request.
+                // state records whether the layer was enabled, so a request is retried until it is.
                 m_animator.SetLayerWeight(1, enable && needAnimateRig ? 1 : 0);
-                m_cachedIKEnabled = enable;
+                m_cachedIKEnabled = enable && needAnimateRig;
             }
             else
             {
