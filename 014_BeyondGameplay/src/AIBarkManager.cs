@@ -71,6 +71,7 @@ public partial class AIBarkManager : BaseWorldManager
         base.OnInit();
         m_barkResDict = new Dictionary<string, bool>();
         m_barkDelayCacheSet = new HashSet<string>();
+        m_barkDelayTimerDict = new Dictionary<string, int>();
         m_timers = new HashSet<int>();
         m_barkLastTimeDict = new Dictionary<BarkType, float>();
         m_blockAIBarkHashSet = new HashSet<ulong>();
@@ -135,7 +136,7 @@ public partial class AIBarkManager : BaseWorldManager
         }
 
         m_barkDelayCacheSet.Clear();
-        m_barkDelayTimerDict?.Clear();
+        m_barkDelayTimerDict.Clear();
 
         if (m_timers == null)
         {
@@ -306,7 +307,7 @@ public partial class AIBarkManager : BaseWorldManager
         if (m_barkDelayCacheSet.Contains(barkId)) // 缓存中已经有这句话了，说明已经倒计时还没播报
         {
             m_barkDelayCacheSet.Remove(barkId);
-            if (m_barkDelayTimerDict != null && m_barkDelayTimerDict.TryGetValue(barkId, out var oldTimer))
+            if (m_barkDelayTimerDict.TryGetValue(barkId, out var oldTimer))
             {
                 Game.TimerMng.KillTimer(oldTimer);
                 m_timers?.Remove(oldTimer);
@@ -319,7 +320,7 @@ public partial class AIBarkManager : BaseWorldManager
         int timer = -1;
         timer = Game.TimerMng.AddTimer(false, true, aiBarkData.DelayTime, () =>
         {
-            if (m_barkDelayTimerDict != null && m_barkDelayTimerDict.TryGetValue(barkId, out var curTimer) && curTimer == timer)
+            if (m_barkDelayTimerDict.TryGetValue(barkId, out var curTimer) && curTimer == timer)
             {
                 m_barkDelayTimerDict.Remove(barkId);
             }
@@ -343,10 +344,6 @@ public partial class AIBarkManager : BaseWorldManager
             return;
         }
         m_timers.Add(timer);
-        if (m_barkDelayTimerDict == null)
-        {
-            m_barkDelayTimerDict = new Dictionary<string, int>();
-        }
         m_barkDelayTimerDict[barkId] = timer;
 
     }

@@ -273,11 +273,7 @@ namespace Beyond.Gameplay
                 };
             };
 
-            if (m_tweenSeq != null)
-            {
-                m_tweenSeq.Kill();
-            }
-            ++m_retractSerial;
+            _CancelMoves();
 
             action();
 
@@ -285,13 +281,23 @@ namespace Beyond.Gameplay
             m_isPlayingView = true;
         }
 
-        private void _DoRetract()
+        /// <summary>
+        /// Kills the running sequence; bumping the serial makes callbacks scheduled by an earlier
+        /// retract skip.
+        /// </summary>
+        private void _CancelMoves()
         {
             if (m_tweenSeq != null)
             {
                 m_tweenSeq.Kill();
+                m_tweenSeq = null;
             }
             ++m_retractSerial;
+        }
+
+        private void _DoRetract()
+        {
+            _CancelMoves();
             var serial = m_retractSerial;
 
             // To prepare plates' animation enabled and activate.

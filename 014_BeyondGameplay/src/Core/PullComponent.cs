@@ -57,10 +57,11 @@ public partial class PullComponent : TickComponent {
 			// Direction is recomputed from the current position each tick, so the step always
 			// points at the destination; with a zero offset normalized yields zero and no force is
 			// added.
-			if ((m_destination - curPosition).magnitude <= m_stopTolerance) {
+			var offset = m_destination - curPosition;
+			if (offset.magnitude <= m_stopTolerance) {
 				return Vector3.zero;
 			}
-			var direction = (m_destination - curPosition).normalized;
+			var direction = offset.normalized;
 			return direction * (m_pullSpeed * deltaTime);
 		}
 

@@ -222,11 +222,11 @@ namespace CALRIVAN.Rendering.Runtime
                 MaterialPropertyBlock materialPropertyBlock = new MaterialPropertyBlock();
                 tillingOffsetConfig.target.GetPropertyBlock(materialPropertyBlock);
                 Vector4 vector = materialPropertyBlock.GetVector(tillingOffsetConfig.textureName + "_ST");
+                int item = VFXPropertyHelper.GetId(tillingOffsetConfig.textureName + "_ST");
                 if (vector == Vector4.zero && tillingOffsetConfig.target.sharedMaterial != null)
                 {
-                    vector = tillingOffsetConfig.target.sharedMaterial.GetVector(VFXPropertyHelper.GetId(tillingOffsetConfig.textureName + "_ST"));
+                    vector = tillingOffsetConfig.target.sharedMaterial.GetVector(item);
                 }
-                int item = VFXPropertyHelper.GetId(tillingOffsetConfig.textureName + "_ST");
                 tillingOffsetConfig.runtimeData = new VFXAdjustLength.TillingOffsetData();
                 tillingOffsetConfig.runtimeData.target = tillingOffsetConfig.target;
                 tillingOffsetConfig.runtimeData.srcTextureTillingOffset = vector;
