@@ -52,6 +52,16 @@ namespace Beyond.Gameplay.View.Animation
                     return;
                 }
 
+                // 已存在同名特效时，按配置决定是否重新播放
+                if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var existing) && existing != null && existing.isValid)
+                {
+                    if (!restartIfExist)
+                    {
+                        return;
+                    }
+                    existing.Stop();
+                }
+
                 // 播放固定位置特效（不跟随动画）
                 // 创建特效实例并获取句柄
                 var fx = weaponAnimator.m_weaponViewPart.PlayStationaryEffect(effectName, null, false, parentTransform.rotation);
@@ -61,6 +71,7 @@ namespace Beyond.Gameplay.View.Animation
                     return;
                 }
                 fx.transform.SetParent(parentTransform, true);
+                EffectInstance handle = fx;
                 fx.RegisterCallback(EffectCallbackType.Overall, OnEffectLoaded);
 
                 // 存储特效实例句柄
@@ -71,13 +82,23 @@ namespace Beyond.Gameplay.View.Animation
                     if (isSuccess)
                     {
                         var latest = NrEffectInstance.CreateCopy(fx);
-                        weaponAnimator.m_effectInstances[effectName] = latest;
+                        if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var current) && ReferenceEquals(current, handle))
+                        {
+                            weaponAnimator.m_effectInstances[effectName] = latest;
+                            handle = latest;
+                        }
                     }
                     else
                     {
                         DLogger.Warn($"播放特效失败！{effectName}");
                     }
-                    DestroyObserver.AddCallback(fx.gameObject, () => weaponAnimator.m_effectInstances.Remove(effectName));
+                    DestroyObserver.AddCallback(fx.gameObject, () =>
+                    {
+                        if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var cur) && ReferenceEquals(cur, handle))
+                        {
+                            weaponAnimator.m_effectInstances.Remove(effectName);
+                        }
+                    });
                 }
             }
         }
@@ -122,6 +143,16 @@ namespace Beyond.Gameplay.View.Animation
                     return;
                 }
 
+                // 已存在同名特效时，按配置决定是否重新播放
+                if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var existing) && existing != null && existing.isValid)
+                {
+                    if (!restartIfExist)
+                    {
+                        return;
+                    }
+                    existing.Stop();
+                }
+
                 // 播放跟随动画的特效
                 // 创建特效实例并获取句柄
                 var fx = weaponAnimator.m_weaponViewPart.PlayStationaryEffect(effectName, null, true);
@@ -131,6 +162,7 @@ namespace Beyond.Gameplay.View.Animation
                     return;
                 }
                 fx.transform.SetParent(parentTransform, true);
+                EffectInstance handle = fx;
                 fx.RegisterCallback(EffectCallbackType.Overall, OnEffectLoaded);
 
                 // 存储特效实例句柄
@@ -141,13 +173,23 @@ namespace Beyond.Gameplay.View.Animation
                     if (isSuccess)
                     {
                         var latest = NrEffectInstance.CreateCopy(fx);
-                        weaponAnimator.m_effectInstances[effectName] = latest;
+                        if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var current) && ReferenceEquals(current, handle))
+                        {
+                            weaponAnimator.m_effectInstances[effectName] = latest;
+                            handle = latest;
+                        }
                     }
                     else
                     {
                         DLogger.Warn($"播放特效失败！{effectName}");
                     }
-                    DestroyObserver.AddCallback(fx.gameObject, () => weaponAnimator.m_effectInstances.Remove(effectName));
+                    DestroyObserver.AddCallback(fx.gameObject, () =>
+                    {
+                        if (weaponAnimator.m_effectInstances.TryGetValue(effectName, out var cur) && ReferenceEquals(cur, handle))
+                        {
+                            weaponAnimator.m_effectInstances.Remove(effectName);
+                        }
+                    });
                 }
             }
         }
