@@ -41,7 +41,11 @@ namespace Beyond.Gameplay.View
 			{
 				if (this.m_camTransform == null)
 				{
-					this.SetTransform(base.GetComponent<Camera>().transform);
+					Camera camera = base.GetComponent<Camera>();
+					if (camera != null)
+					{
+						this.SetTransform(camera.transform);
+					}
 				}
 				if (!(this.m_camTransform == null))
 				{
@@ -174,7 +178,7 @@ namespace Beyond.Gameplay.View
 				float alpha = (traceDistance - halfTraceWidth) / traceDistance;
 				if (hitEcsEntity)
 				{
-					float relativeDistance = terrainHit.distance / traceDistance;
+					float relativeDistance = simpleTraceDistance;
 					// Near the end of the trace, alpha falls off linearly over half the trace
 					// width. With traceDistance 4, width 0.5 and a hit at 3.8, alpha = 0.2 / 0.5 =
 					// 0.4. Past that range it stays at 1, which means no dither.
@@ -286,6 +290,10 @@ namespace Beyond.Gameplay.View
 						this._SetECSDither(ecsEntity, lastAlpha);
 						this.m_lastEcsEntities.Remove(ecsEntity);
 					}
+				}
+				else
+				{
+					this.m_ecsEntities.Remove(ecsEntity);
 				}
 			}
 			ListPool<KeyValuePair<ECSEntity, float>>.Return(lastEcsSnapshot);
