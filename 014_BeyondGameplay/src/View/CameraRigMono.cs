@@ -246,17 +246,17 @@ namespace Beyond.Gameplay.View
 			Vector3 farthestPoint;
 			if (this._cJoint)
 			{
-				rootPos = this._cJoint.position;
+				rootPos = this._dRoot.position;
 				farthestPoint = this._cJoint.position;
 			}
 			else
 			{
 				rootPos = this._dRoot.position;
-				farthestPoint = this._dRoot.position;
+				farthestPoint = this._bJoint.position;
 			}
 			Vector3 mountPos = this._aMount.position;
-			// Root and farthest point are the same position, so both lengths are 0 here and the
-			// solve below acts on zero-length bones.
+			// The root-to-farthest and mount-to-farthest distances give the two bone lengths
+			// for the solve below.
 			float rootToFarthest = Vector3.Distance(rootPos, farthestPoint);
 			float mountToFarthest = Vector3.Distance(mountPos, farthestPoint);
 			Vector3 targetPos = mountPos;
@@ -477,7 +477,7 @@ namespace Beyond.Gameplay.View
 					}
 					Vector3 bendDir = Vector3.Cross(bendAxis, armDir).normalized;
 					float bendScale = Mathf.Max(0.0001f, Mathf.Abs(Vector3.Dot(armDir, forward)));
-					Vector3 bendOffset = rootPos + bendAxis * bendScale * (len1 + len2 * 0.5f);
+					Vector3 bendOffset = bendAxis * bendScale * (len1 + len2 * 0.5f);
 					if (this._cJoint != this._bJoint)
 					{
 						bWorld = bWorld - bendDir * (this._shortArmLengthCD * 2f) + bendAxis * (this._longArmLengthCB * 2f);
