@@ -361,15 +361,15 @@ namespace Beyond.Gameplay.View
 
         protected virtual void UpdateDynamicValues(ref CameraState curState)
         {
-            // When an override multiplier is set, the shake term is added to YAxisValue itself,
-            // not to a copy.
-            YAxisValue = m_yAxisShakeMul == null || !m_yAxisShakeMul.HasValue
+            // When an override multiplier is set, the shake term is added to a copy of
+            // YAxisValue, not to YAxisValue itself.
+            var shakenYAxisValue = m_yAxisShakeMul == null || !m_yAxisShakeMul.HasValue
                 ? YAxisValue
                 : YAxisValue + m_yAxisShakeMul.Value * Shake.yAxisShakeValue;
 
             // The distance is the damped zoom plus the Y value. For example, zoom 1.0 and Y -0.5
             // give 0.5. The curves below are keyed on this distance.
-            CameraDistance = (CurZoomScale + YAxisValue) * 1.0f;
+            CameraDistance = (CurZoomScale + shakenYAxisValue) * 1.0f;
 
             // Use Most Stupid Formula To Correct It
             m_pitchRatio = (0f - curState.RawOrientation.eulerAngles.x) / 180f;
@@ -416,7 +416,7 @@ namespace Beyond.Gameplay.View
                 vec2 = ShoulderOffset * m_yOffsetMulReal;
                 // Negative Y subtracts the scaled offset and positive Y adds it. With multiplier 1
                 // and offset y 0.6, the result is 0 below and 1.2 above.
-                if (YAxisValue < 0f)
+                if (shakenYAxisValue < 0f)
                 {
                     vec2 = ShoulderOffset - vec2;
                 }
@@ -432,8 +432,8 @@ namespace Beyond.Gameplay.View
                     $"[{nameof(Dynamic3rdPersonFollow)}.UpdateDynamicValues] camDist={CameraDistance} / YAxisValue={YAxisValue} / shakeRot={Shake.yAxisShakeValue} / shakeOffset={m_yOffsetMul}");
             }
 
-            // z is taken from the offset before scaling, so only x and y change.
-            ShoulderOffset = new Vector3(vec2.x, vec2.y, ShoulderOffset.z);
+            // x and z are taken from the offset before scaling, so only y changes.
+            ShoulderOffset = new Vector3(ShoulderOffset.x, vec2.y, ShoulderOffset.z);
 
             if (EnableDebugInfo)
             {
@@ -636,7 +636,7 @@ namespace Beyond.Gameplay.View
             // The hit height replaces minHeight when the signs conflict past ±20, or when a
             // non-free result falls within the extra-height margin. Which side counts depends on
             // findHighestHit.
-            if (minHeight < 0f == hitHeight > 20f || minHeight > 0f == hitHeight < -20f || result != OrbitCollisionState.Free
+            if (minHeight < 0f && hitHeight > 20f || minHeight > 0f && hitHeight < -20f || result != OrbitCollisionState.Free
                 && (findHighestHit ? hitHeight < minHeight + _orbitCollisionExtraHeight
                     : hitHeight > minHeight - _orbitCollisionExtraHeight))
             {
