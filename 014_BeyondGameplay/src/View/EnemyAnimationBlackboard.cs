@@ -43,6 +43,8 @@ namespace Beyond.Gameplay.View
 
         private static readonly int HASH_STATE_NORMALIDLE;
         private static readonly int T_ENTER_SP_IDLE;
+        private static readonly int HASH_IS_STRAFE = Animator.StringToHash("IsStrafe");
+        private static readonly int HASH_IS_STRAFE_BWD = Animator.StringToHash("IsStrafeBwd");
 
         public float shakeSpeedUnscaled { get; set; }
 
@@ -635,8 +637,8 @@ namespace Beyond.Gameplay.View
             {
                 case AnimatorParameterHashs.IsInGetUp: value = (bool)this.isInGetUp; return true;
                 case AnimatorParameterHashs.IsInAirborne: value = (bool)this.isInAirborne; return true;
-                case AnimatorParameterHashs.StrafeMoveDirX: value = (bool)this.isStrafe; return true;
-                case AnimatorParameterHashs.StrafeMoveDirBwdX: value = (bool)this.isStrafeBwd; return true;
+                case int _ when hash == HASH_IS_STRAFE: value = (bool)this.isStrafe; return true;
+                case int _ when hash == HASH_IS_STRAFE_BWD: value = (bool)this.isStrafeBwd; return true;
                 case AnimatorParameterHashs.IsMoving: value = (bool)this.isMoving; return true;
                 case AnimatorParameterHashs.isActiveMove: value = (bool)this.bIsActiveMove; return true;
                 case AnimatorParameterHashs.IsPushingBack: value = (bool)this.isPushingBack; return true;
@@ -709,8 +711,8 @@ namespace Beyond.Gameplay.View
             {
                 case AnimatorParameterHashs.IsInGetUp: this.isInGetUp = value; return true;
                 case AnimatorParameterHashs.IsInAirborne: this.isInAirborne = value; return true;
-                case AnimatorParameterHashs.StrafeMoveDirX: this.isStrafe = value; return true;
-                case AnimatorParameterHashs.StrafeMoveDirBwdX: this.isStrafeBwd = value; return true;
+                case int _ when hash == HASH_IS_STRAFE: this.isStrafe = value; return true;
+                case int _ when hash == HASH_IS_STRAFE_BWD: this.isStrafeBwd = value; return true;
                 case AnimatorParameterHashs.IsMoving: this.isMoving = value; return true;
                 case AnimatorParameterHashs.isActiveMove: this.bIsActiveMove = value; return true;
                 case AnimatorParameterHashs.IsPushingBack: this.isPushingBack = value; return true;
