@@ -123,6 +123,7 @@ public partial class EntityVFXAdditiveMaterialController : EntityVFXControllerBa
 			m_rendererMask.SetPropertyBlockAdditive(ref additiveMaterialPropertyBlock);
 		}
 		m_cutoffDirection = _GetNormalByAxis();
+		m_passTime = 0f;
 		m_loopPassTime = 0f;
 		m_curState = State.Start;
 		if (HasStart)
@@ -193,7 +194,7 @@ public partial class EntityVFXAdditiveMaterialController : EntityVFXControllerBa
 		base.Tick(logicDeltaTime);
 		if (m_data.distortionUseSelfScale.enable)
 		{
-			_SetVector(_ID_distortUseSelfScale, m_unityScale);
+			_SetVector(_ID_distortUseSelfScale, m_unityScale * m_data.distortionUseSelfScale.scale);
 		}
 	}
 
@@ -238,11 +239,16 @@ public partial class EntityVFXAdditiveMaterialController : EntityVFXControllerBa
 			m_lastCutoffPosition = m_cutoffEndPosition;
 		}
 		float schedule = 0f;
-		// The progress value is 0 once past startTime or when startTime is 0, and _UpdateCurveList
-		// then skips the whole start curve list.
+		// Once past startTime the Loop phase takes over. Otherwise the progress value is 0 when
+		// startTime is 0, and _UpdateCurveList then skips the whole start curve list.
 		if (m_data.addMask.startTime > 0f && m_passTime <= m_data.addMask.startTime)
 		{
 			schedule = Mathf.Clamp01(m_passTime / m_data.addMask.startTime);
+		}
+		else if (m_passTime > m_data.addMask.startTime)
+		{
+			_UpdateLoop();
+			return;
 		}
 		_UpdateCurveList(m_data.customCurves, schedule);
 	}
@@ -278,6 +284,11 @@ public partial class EntityVFXAdditiveMaterialController : EntityVFXControllerBa
 				_FinalStop();
 				return;
 			}
+		}
+		else if (m_curState != State.End)
+		{
+			_FinalStop();
+			return;
 		}
 		_UpdateCurveList(m_data.customEndCurves, schedule);
 	}
