@@ -347,7 +347,7 @@ namespace Beyond.Gameplay.View
             /// <summary>
             /// Writes the recorded values back, using one running index over all materials. For
             /// example, two renderers with 2 and 3 materials use indices 0 to 4. Restoring only
-            /// happens for material-instance nodes. The recorded values are always dropped
+            /// happens for nodes without material instances. The recorded values are always dropped
             /// afterwards, so calling this a second time restores nothing.
             /// </summary>
             public void SetOriValue()
@@ -356,7 +356,7 @@ namespace Beyond.Gameplay.View
                 {
                     case MatParamType.Float:
                     {
-                        if (isMatIns && matNode)
+                        if (!isMatIns && matNode)
                         {
                             matNode.GetRendererInLodLevel(0, m_tempList);
                             var index = 0;
@@ -373,7 +373,7 @@ namespace Beyond.Gameplay.View
                     }
                     case MatParamType.Color:
                     {
-                        if (isMatIns && matNode)
+                        if (!isMatIns && matNode)
                         {
                             matNode.GetRendererInLodLevel(0, m_tempList);
                             var index = 0;
@@ -390,7 +390,7 @@ namespace Beyond.Gameplay.View
                     }
                     case MatParamType.Int:
                     {
-                        if (isMatIns && matNode)
+                        if (!isMatIns && matNode)
                         {
                             matNode.GetRendererInLodLevel(0, m_tempList);
                             var index = 0;
@@ -1065,6 +1065,13 @@ namespace Beyond.Gameplay.View
         protected override void OnRelease()
         {
             _ReleaseMaterial();
+            _ReleaseEffect();
+
+            if (m_modelViewStateCtrlProxy != null)
+            {
+                m_modelViewStateCtrlProxy.RemoveEventListener(AnimationEvents.OnEventBitIdxChange, OnEventBitIdxChange);
+                m_modelViewStateCtrlProxy.RemoveEventListener(AnimationEvents.OnModelStateChange, OnModelStateChange);
+            }
 
             m_OwnerPtr = null;
             stateList = null;
@@ -1089,6 +1096,22 @@ namespace Beyond.Gameplay.View
             m_currentState = null;
             m_animator = null;
             m_modelViewStateCtrlProxy = null;
+        }
+
+        private void _ReleaseEffect()
+        {
+            if (null == m_stateToEffectPlayNodeDic)
+            {
+                return;
+            }
+
+            foreach (var kvp in m_stateToEffectPlayNodeDic)
+            {
+                foreach (var node in kvp.Value)
+                {
+                    node.ReleaseEffectIns();
+                }
+            }
         }
 
         private void _ReleaseMaterial()
@@ -1220,19 +1243,22 @@ namespace Beyond.Gameplay.View
                         easeType = matControlConfig.easeType,
                     };
                     newMatCtrlNode.InitOriValue();
-                    if (!m_initedSameLodGroupMatCtrlNode.TryGetValue(newMatCtrlNode.matNode, out var initedMatCtrlNode))
+                    if (newMatCtrlNode.matNode)
                     {
-                        initedMatCtrlNode = new List<RunTimeMatCtrlConfigNode>();
-                        m_initedSameLodGroupMatCtrlNode.Add(newMatCtrlNode.matNode, initedMatCtrlNode);
-                    }
-                    else
-                    {
-                        foreach (var item in initedMatCtrlNode)
+                        if (!m_initedSameLodGroupMatCtrlNode.TryGetValue(newMatCtrlNode.matNode, out var initedMatCtrlNode))
                         {
-                            _CopyOriValue(item, newMatCtrlNode);
+                            initedMatCtrlNode = new List<RunTimeMatCtrlConfigNode>();
+                            m_initedSameLodGroupMatCtrlNode.Add(newMatCtrlNode.matNode, initedMatCtrlNode);
                         }
+                        else
+                        {
+                            foreach (var item in initedMatCtrlNode)
+                            {
+                                _CopyOriValue(item, newMatCtrlNode);
+                            }
+                        }
+                        initedMatCtrlNode.TryAddNotContains(newMatCtrlNode);
                     }
-                    initedMatCtrlNode.TryAddNotContains(newMatCtrlNode);
                     stateMatCtrlList.Add(newMatCtrlNode);
                     if (newMatCtrlNode.isEvent)
                     {
@@ -1270,6 +1296,7 @@ namespace Beyond.Gameplay.View
             }
             m_stateToAuidoPlayConfigDic = new Dictionary<string, List<RuntimeAudioPlayConfigNode>>();
             m_waitingEventAudioDic = new Dictionary<string, List<RuntimeAudioPlayConfigNode>>();
+            m_ActivedAuidio?.ForEach(x => x.StopAudio());
             m_ActivedAuidio = new List<RuntimeAudioPlayConfigNode>();
             
             foreach (var state in stateList)
@@ -1375,6 +1402,7 @@ namespace Beyond.Gameplay.View
             {
                 return;
             }
+            _ReleaseEffect();
             m_stateToEffectPlayNodeDic = new Dictionary<string, List<RuntimeEffectPlayNode>>();
             m_waitingEventEffectDic = new Dictionary<string, List<RuntimeEffectPlayNode>>();
             m_playingEffectList = new List<RuntimeEffectPlayNode>();
@@ -1516,6 +1544,10 @@ namespace Beyond.Gameplay.View
                         // With a proxy the cached m_animator is used, otherwise the serialized
                         // animatorNode. Packs that do not match the current back end do nothing.
                         packWrapper?.data?.Execute(m_modelViewStateCtrlProxy != null ? m_animator : animatorNode);
+                        if (m_modelViewStateCtrlProxy != null && packWrapper?.data is AnimationParamChangePack changePack)
+                        {
+                            changePack.Execute(m_modelViewStateCtrlProxy);
+                        }
                     }
                     
                 }
