@@ -165,8 +165,10 @@ namespace Beyond.Gameplay.View
             // 贝塞尔曲线是贝塞尔曲线状态
             else if (_type == MoveType.Bezier2D)
             {
-                // The Bezier branch only starts movement; _InitBezier is not called here, so
-                // m_duration, m_rad1 and m_radius1 keep whatever values they already hold.
+                // The Bezier branch sets up the arc with _InitBezier and takes the configured
+                // duration before starting movement.
+                _InitBezier(targetPos);
+                m_duration = _duration;
                 isMoving = true;
             }
             else if (_type == MoveType.Parabola)
@@ -218,8 +220,8 @@ namespace Beyond.Gameplay.View
 
             isMoving = true;
 
-            // Unit vector from start to target; the Bezier and rotation code use its z component
-            // as a yaw in degrees.
+            // Unit vector from start to target; the Bezier update uses its horizontal bearing as a
+            // yaw, the mid point and rotation code use its z component as a yaw in degrees.
             m_initDir = -(curPos - targetPos);
             m_initDir.Normalize();
         }
@@ -236,8 +238,9 @@ namespace Beyond.Gameplay.View
             }
 
             // 计算相对移动速度
-            var vx = (targetPos.x - curPos.x) / m_duration;
-            var vz = (targetPos.z - curPos.z) / m_duration;
+            var remainingTime = Mathf.Max(m_duration - m_elapsedTime + Time.deltaTime, Time.deltaTime);
+            var vx = (targetPos.x - curPos.x) / remainingTime;
+            var vz = (targetPos.z - curPos.z) / remainingTime;
 
             // y方向突破重力加速度
             m_ySpeed -= m_gravity * Time.deltaTime;
@@ -266,8 +269,9 @@ namespace Beyond.Gameplay.View
         private void _UpdateParabolaFixedTarget(Vector3 curPos, Vector3 targetPos)
         {
             // 计算相对移动速度
-            var vx = (targetPos.x - curPos.x) / m_duration;
-            var vz = (targetPos.z - curPos.z) / m_duration;
+            var remainingTime = Mathf.Max(m_duration - m_elapsedTime + Time.deltaTime, Time.deltaTime);
+            var vx = (targetPos.x - curPos.x) / remainingTime;
+            var vz = (targetPos.z - curPos.z) / remainingTime;
 
             // y方向突破重力加速度
             m_ySpeed -= m_gravity * Time.deltaTime;
@@ -353,9 +357,11 @@ namespace Beyond.Gameplay.View
                                      -m_radius1 * (1 - Mathf.Cos(rad2))
                                     );
 
-            // Yaw is m_initDir.z + 90 degrees; the curve lies in the horizontal plane with y
-            // always 0.
-            transform.position = m_startPos + Quaternion.Euler(0, m_initDir.z + 90, 0) * newPos;
+            // Yaw is the horizontal bearing of m_initDir + 90 degrees; the curve lies in the
+            // horizontal plane with y always 0.
+            transform.position = m_startPos +
+                                 Quaternion.Euler(0, Mathf.Atan2(m_initDir.x, m_initDir.z) * Mathf.Rad2Deg + 90, 0) *
+                                 newPos;
             if (m_elapsedTime >= m_duration)
             {
                 transform.position = targetPos;
@@ -603,6 +609,8 @@ namespace Beyond.Gameplay.View
             // Stops a pending delayed reach so onReachTarget does not fire after release.
             if (m_delayClearCor != null)
                 StopCoroutine(m_delayClearCor);
+
+            m_delayClearCor = null;
         }
     }
 }
