@@ -51,9 +51,13 @@ namespace Beyond.Gameplay.View
 
         public void OnDisable()
         {
-            // Clears the entries of every platform, not just this one, so other enabled platforms
-            // lose their colliders until they are enabled again.
-            s_colliderMonoDict.Clear();
+            // Removes only the entries registered to this platform.
+            var ownedKeys = new List<Collider>();
+            foreach (var kv in s_colliderMonoDict)
+                if (kv.Value == this)
+                    ownedKeys.Add(kv.Key);
+            foreach (var key in ownedKeys)
+                s_colliderMonoDict.Remove(key);
             m_selfColliders.Clear();
             m_selfColliders = null;
         }
@@ -306,8 +310,8 @@ namespace Beyond.Gameplay.View
                 return mp.transform.position;
 
             // The offset index uses the layer number minus one and wraps around the array length;
-            // layer 0 gives -1, which indexes out of range.
-            var index = ((int)platform - 1) % mp.offset.Length;
+            // negative values wrap to the end of the array.
+            var index = (((int)platform - 1) % mp.offset.Length + mp.offset.Length) % mp.offset.Length;
             var offset = mp.offset[index];
 
             // 挂点相对位置
