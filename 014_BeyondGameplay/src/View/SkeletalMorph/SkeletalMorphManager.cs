@@ -25,13 +25,13 @@ namespace Beyond.Gameplay.View.SkeletalMorph {
 		[SerializeField]
 		public float _blinkIntervalRandomRange;
 
-		[SerializeReference]
+		[SerializeField]
 		public SkeletalMorphAnimSO _blinkAnim;
 
 		[SerializeField]
 		public float _blinkSpeed;
 
-		[SerializeReference]
+		[SerializeField]
 		public SkeletalMorphAnimSO _speyeAnim;
 
 		[FormerlySerializedAs("_speyeAnimSpeed")]
