@@ -55,5 +55,29 @@ namespace Program.Tests
             Assert.True(TravelLinkLineMgr.instance.GetOrNewLinkLine(out var reused));
             Assert.Same(line, reused);
         }
+
+        // The end piece hangs under the stretched line, so a link five units long ends on the target point.
+        [Fact]
+        public void NewLinkPutsTheLineEndOnTheTargetPoint()
+        {
+            var deps = new DependencySystem();
+            deps.reflyPath.travelLine = new GameObject("travelLine");
+            EntityEngine.instance.AddSystem(deps);
+            var line = NewLine();
+            line.lineNormalDefaultNext.SetParent(line.lineNormal, false);
+            TravelLinkLineMgr.instance.PushBackLinkLine(line);
+
+            var model = new GameObject("pole").AddComponent<TravelLinkEffectModelMono>();
+            typeof(TravelLinkEffectModelMono).GetField("_mountPoint", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(model, new GameObject("mount").transform);
+            model.OnInit();
+
+            var target = new Entity();
+            model.NewLink(target, new Vector3(0, 0, 5), false);
+
+            Assert.Same(line, model.GetLinkLine(target.instanceUid));
+            Assert.Equal(5f, line.lineNormalDefaultNext.position.z, 3);
+            model.RemoveLink(target);
+        }
     }
 }

@@ -222,10 +222,10 @@ public class TravelLinkLineMono : MonoBehaviour
                         // points 5 units apart give z scale 5.
                         lineNormal.localScale = new Vector3(1, 1, lineLength);
 
-                        // Placed at local z = length, which after the parent's z scale is 1 in
+                        // Placed at local z = 1, which after the parent's z scale is length in
                         // parent units, so this child sits at the far end.
                         lineNormalDefaultNext.SetLocalPositionAndRotation(
-                            Vector3.forward * lineLength,
+                            Vector3.forward,
                             Quaternion.identity);
 
                         // Source lies at the parent's origin, so the dot ends up at local zero
@@ -245,7 +245,7 @@ public class TravelLinkLineMono : MonoBehaviour
                         lineHighlight.localScale = new Vector3(1, 1, lineLength);
 
                         lineHighlightDefaultNext.SetLocalPositionAndRotation(
-                            Vector3.forward * lineLength,
+                            Vector3.forward,
                             Quaternion.identity);
 
                         lineDot.localPosition = lineHighlight.InverseTransformPoint(m_extraLineSourcePos);
