@@ -176,10 +176,10 @@ namespace Beyond.Gameplay
         private void _OnBeforeSerialize(System.Runtime.Serialization.StreamingContext context)
         {
             // 由于 scriptEntityBriefInfos 需要键类型是 ScriptEntityId，该类型非 JSON 友好，因而需要手动转化。
-            m_scriptEntityIdList = scriptEntityBriefInfos.Keys.ToList();
+            m_scriptEntityIdList = scriptEntityBriefInfos?.Keys.ToList();
             // Keys and Values of one unchanged Dictionary enumerate in matching order, which keeps
             // the two lists aligned by index.
-            m_scriptEntityBriefInfo = scriptEntityBriefInfos.Values.ToList();
+            m_scriptEntityBriefInfo = scriptEntityBriefInfos?.Values.ToList();
         }
     }
 
