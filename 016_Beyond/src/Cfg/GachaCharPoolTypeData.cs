@@ -57,7 +57,7 @@ namespace Beyond.Cfg
         /// <summary>
         /// Stored as a string and converted to the enum on every access.
         /// </summary>
-        public Beyond.GEnums.CharacterGachaPoolType type => m_bean.GetFieldStringUnsafe(7).ConvertToCharacterGachaPoolType();
+        public Beyond.GEnums.CharacterGachaPoolType type => m_bean.GetFieldStringUnsafe(0).ConvertToCharacterGachaPoolType();
         public GachaCharPoolTypeData(Bean bean)
         {
             m_bean = bean.GetBeanUnsafe();
