@@ -17,7 +17,7 @@ namespace Beyond.Cfg {
             m_bean = bean;
         }
 
-        public void SetBean(ref Bean bean) { bean = m_bean; }
+        public void SetBean(ref Bean bean) { m_bean = bean; }
 
         private static ItemBundle _Create(Bean bean) => new ItemBundle(bean);
 
