@@ -24,7 +24,7 @@ namespace Beyond.Cfg {
             m_bean = bean;
         }
 
-        public void SetBean(ref Bean bean) { bean = m_bean; }
+        public void SetBean(ref Bean bean) { m_bean = bean; }
 
         private static ItemBundleGroup _Create(Bean bean) => new ItemBundleGroup(bean);
 
