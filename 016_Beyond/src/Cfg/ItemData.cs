@@ -120,9 +120,9 @@ namespace Beyond.Cfg {
         }
 
         /// <summary>
-        /// Hands the wrapped record back through the ref parameter instead of changing this view.
+        /// Points this view at the record passed through the ref parameter.
         /// </summary>
-        public void SetBean(ref Bean bean) { bean = m_bean; }
+        public void SetBean(ref Bean bean) { m_bean = bean; }
 
         private static ItemData _Create(Bean bean) => new ItemData(bean);
 

@@ -69,9 +69,9 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            // Despite its name, this copies the wrapped bean out to the caller and leaves this
-            // struct unchanged. The same pattern is repeated in every wrapper in this file.
-            bean = m_bean;
+            // Points this struct at the caller's bean. The same pattern is repeated in every
+            // wrapper in this file.
+            m_bean = bean;
         }
         /// <summary>
         /// The factory is kept in a static readonly delegate so that nested lookups such as
@@ -110,7 +110,7 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            bean = m_bean;
+            m_bean = bean;
         }
         public static readonly System.Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.RecycleBinLevelData> Creator = _Create;
         private static Beyond.Cfg.RecycleBinLevelData _Create(Beyond.SparkBuffer.Runtime.Bean bean)
@@ -144,7 +144,7 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            bean = m_bean;
+            m_bean = bean;
         }
         public static readonly System.Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.RemoteCommonData> Creator = _Create;
         private static Beyond.Cfg.RemoteCommonData _Create(Beyond.SparkBuffer.Runtime.Bean bean)
@@ -198,7 +198,7 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            bean = m_bean;
+            m_bean = bean;
         }
         public static readonly System.Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.RemoteCommonSingleData> Creator = _Create;
         private static Beyond.Cfg.RemoteCommonSingleData _Create(Beyond.SparkBuffer.Runtime.Bean bean)
@@ -237,7 +237,7 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            bean = m_bean;
+            m_bean = bean;
         }
         public static readonly System.Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.ActorImageData> Creator = _Create;
         private static Beyond.Cfg.ActorImageData _Create(Beyond.SparkBuffer.Runtime.Bean bean)
@@ -268,7 +268,7 @@ namespace Beyond.Cfg
         }
         public void SetBean(ref Beyond.SparkBuffer.Runtime.Bean bean)
         {
-            bean = m_bean;
+            m_bean = bean;
         }
         public static readonly System.Func<Beyond.SparkBuffer.Runtime.Bean, Beyond.Cfg.RewardData> Creator = _Create;
         private static Beyond.Cfg.RewardData _Create(Beyond.SparkBuffer.Runtime.Bean bean)

@@ -195,15 +195,13 @@ namespace Beyond.Cfg
         }
 
         /// <summary>
-        /// Flushes the held record's buffer first, then hands the record back through the ref
-        /// parameter, overwriting whatever the caller passed in.
+        /// Points this struct at the caller's record, then flushes the record's buffer.
         /// </summary>
         public void SetBean(ref Bean bean)
         {
-            // Must run before the assignment so the caller receives the record with its buffer
-            // already filled.
+            // Runs after the assignment so the held record has its buffer filled.
+            m_bean = bean;
             m_bean.FillBuf();
-            bean = m_bean;
         }
 
         private static Beyond.Cfg.SpaceshipConst _Create(Bean bean)
