@@ -32,7 +32,7 @@ namespace Beyond.Cfg {
             m_bean = bean;
         }
 
-        public void SetBean(ref Bean bean) { bean = m_bean; }
+        public void SetBean(ref Bean bean) { m_bean = bean; }
 
         private static LiquidData _Create(Bean bean) => new LiquidData(bean);
 
