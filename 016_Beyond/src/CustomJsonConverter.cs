@@ -61,7 +61,10 @@ namespace Beyond
                     // Tokens that are not property names, such as values of ignored properties,
                     // are skipped.
                     if (reader.TokenType != JsonToken.PropertyName)
+                    {
+                        reader.Skip();
                         continue;
+                    }
 
                     var propertyName = (string)reader.Value;
 
