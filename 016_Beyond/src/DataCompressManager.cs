@@ -131,6 +131,10 @@ namespace Beyond
         public static void Dispose()
         {
             s_datas.Dispose();
+            if (s_runtimeDatas.IsCreated)
+            {
+                s_runtimeDatas.Dispose();
+            }
 
             s_stringList.Clear();
         }
@@ -385,9 +389,9 @@ namespace Beyond
                     Data.StreamSpan.Write(s_runtimePtr + sizeof(int), s_runtimeDatas.Length);
                 }
 
-            s_runtimeDataLeft += sizeof(int);
+            s_runtimeDataLeft += span.Length - sizeof(int) * 3;
             s_runtimeDataCount++;
-            // The entry count is stored at the cursor as it stands after advancing by 4 bytes.
+            // The entry count is stored at the cursor as it stands after advancing past the copied data.
             Beyond.Data.StreamSpan.Write(s_runtimePtr + s_runtimeDataLeft, s_runtimeDataCount);
 
             return originalSize;
@@ -432,10 +436,13 @@ namespace Beyond
 
             public void ClearCache()
             {
-                // This dereferences m_strCount, so it must have been assigned before the call.
+                // m_strCount is assigned nowhere, so the count is reset only when it has been set.
                 m_lockObj = null;
 
-                *m_strCount = 0;
+                if (m_strCount != null)
+                {
+                    *m_strCount = 0;
+                }
             }
 
             public override string ToString()
