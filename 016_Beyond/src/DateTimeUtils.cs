@@ -56,7 +56,7 @@ namespace Beyond
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static void MarkDeviceApplicationStartTs()
         {
-            s_deviceApplicationStartTs = UnityEngine.Time.timeSinceLevelLoad.MsToTicks2Ts();
+            s_deviceApplicationStartTs = DeviceUTCTimestampByMilliseconds();
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -82,9 +82,9 @@ namespace Beyond
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long GetCurrentTimestampByMilliseconds()
         {
-            // Environment.TickCount is milliseconds since system start and wraps after about 24.9
-            // days. The bias is stored in ticks and converted back to ms here.
-            return (long)(Environment.TickCount + TimeSpan.FromTicks(s_serverTimeBias).TotalMilliseconds);
+            // Device UTC milliseconds since 1970 plus the server bias. The bias is stored in ticks
+            // and converted back to ms here.
+            return (long)(DeviceUTCTimestampByMilliseconds() + TimeSpan.FromTicks(s_serverTimeBias).TotalMilliseconds);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long GetCurrentTimestampBySeconds()
@@ -181,9 +181,8 @@ namespace Beyond
                 timestamp, time, serverTimeMS,
                 SERVER_TIME_ZONE.GetUtcOffset(time).TotalHours, bDayChanged,
                 s_serverTimeBias.TicksToHour());
-            // The bias is derived from the server time minus four times s_maxServerBias.
-            // s_maxServerBias stays 0 until SetServerTimeBias has run once.
-            SetServerTimeBias((serverTimeMS - 4 * s_maxServerBias).MsToTicks2UTCTs());
+            // The bias is the server time minus the device UTC time, stored in ticks.
+            SetServerTimeBias(TimeSpan.FromMilliseconds(serverTimeMS - DeviceUTCTimestampByMilliseconds()).Ticks);
         }
 
         public static void SetLoginServerTimeZone(int timeZone)
@@ -252,22 +251,22 @@ namespace Beyond
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long GetNextDay4AmRemainSeconds()
         {
-            var utcTicks = GetCurrentTimestampByMilliseconds();
+            var utcTicks = TimeSpan.FromMilliseconds(GetCurrentTimestampByMilliseconds()).Ticks;
             var servicedateTime = GetLocalDateTimeByTicks(utcTicks);
             // The 4 is the game-day division hour. The result is clamped so that at least 600
             // seconds (ten minutes) are always reported.
             var nextday4Am = servicedateTime.Date.AddDays(1).AddHours(4).ToUniversalTime();
-            var remainSeconds = (nextday4Am - new DateTimeOffset(utcTicks.TicksToMs(), TimeSpan.Zero)).TotalSeconds;
+            var remainSeconds = (nextday4Am - DateTimeOffset.FromUnixTimeMilliseconds(utcTicks.TicksToMs())).TotalSeconds;
             return global::System.Math.Max((long)remainSeconds, 60 * 10);
         }
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static long GetNext2Day4AmRemainSeconds()
         {
-            var utcTicks = GetCurrentTimestampByMilliseconds();
+            var utcTicks = TimeSpan.FromMilliseconds(GetCurrentTimestampByMilliseconds()).Ticks;
             var servicedateTime = GetLocalDateTimeByTicks(utcTicks);
             var nextday4Am = servicedateTime.Date.AddDays(2).AddHours(4).ToUniversalTime();
-            var remainSeconds = (nextday4Am - new DateTimeOffset(utcTicks.TicksToMs(), TimeSpan.Zero)).TotalSeconds;
+            var remainSeconds = (nextday4Am - DateTimeOffset.FromUnixTimeMilliseconds(utcTicks.TicksToMs())).TotalSeconds;
             return global::System.Math.Max((long)remainSeconds, 60 * 10);
         }
 

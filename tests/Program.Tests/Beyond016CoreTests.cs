@@ -54,6 +54,12 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DateTimeUtils_NextDay4AmRemainSeconds_FallsWithinTheNextDayAndFourHours()
+        {
+            Assert.InRange(DateTimeUtils.GetNextDay4AmRemainSeconds(), 600L, 28L * 3600);
+        }
+
+        [Fact]
         public void DloggerUtils_LoginLogJson_SendsTheJsonTextOnTheLoginChannel()
         {
             string output = CaptureConsole(() => DloggerUtils.LoginLogJson("state {0}", new Sample { x = 3 }));
