@@ -86,10 +86,9 @@ namespace Beyond
              var rayDotProduct = Vector3.Dot(rayOriginCenterDiffNormalize, rayDir);
 
              // A dot product of zero or more means the ray heads away from the centre or runs
-             // perpendicular to the offset, and the method rejects it before the inside-the-sphere
-             // test. So an origin inside the sphere reports a hit only when the ray also points
-             // inward.
-             if (rayDotProduct >= 0)//射线的原点到球心的方向正好和射线的方向相同，代表原点在球心的后面。原点在球心的后面的话肯定不相交。
+             // perpendicular to the offset. Such a ray is rejected only when its origin lies outside
+             // the sphere; an origin inside the sphere reports a hit below whatever the direction.
+             if (rayDotProduct >= 0 && Vector3.Distance(rayOrigin, sphereCenter) >= sphereRadius)//射线的原点到球心的方向正好和射线的方向相同，代表原点在球心的后面。原点在球心的后面的话肯定不相交。
              {
                  t = -1;
                  return false;
@@ -435,10 +434,9 @@ namespace Beyond
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static bool IsZero(Vector2 pos, float tolerance = LARGE_EPS)
         {
-            // Each axis passes only when it lies within about tolerance of zero, roughly the band
-            // [-2*tol, 2*tol] once the tolerance inside GT and LT is counted.
-            return GT(pos.x, tolerance) == false && LT(pos.x, -tolerance) == false &&
-                   GT(pos.y, tolerance) == false && LT(pos.y, -tolerance) == false;
+            // Each axis passes only when it lies within tolerance of zero, the band [-tol, tol].
+            return GT(pos.x, tolerance, 0) == false && LT(pos.x, -tolerance, 0) == false &&
+                   GT(pos.y, tolerance, 0) == false && LT(pos.y, -tolerance, 0) == false;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -928,7 +926,7 @@ namespace Beyond
             // concave ones are split into one piece sent straight to output and a remainder added
             // back here.
             List<List<Vector2>> allPolygons = new List<List<Vector2>>();
-            allPolygons.Add(vertices);
+            allPolygons.Add(new List<Vector2>(vertices));
 
             bool retry = true;
             while (retry)
@@ -936,8 +934,8 @@ namespace Beyond
                 retry = false;
                 for (int i = allPolygons.Count - 1; i >= 0; i--)
                 {
-                    // This list is the caller's own vertex list on the first pass, and the
-                    // intersection inserts below add points to it.
+                    // This list is a copy of the caller's vertex list on the first pass, and the
+                    // intersection insert below adds a point to it.
                     var vertext = allPolygons[i];
                     var count = vertext.Count;
                     // 判断是否为凹多边形
@@ -995,6 +993,7 @@ namespace Beyond
                     int interEndIndex = 1;
                     // 分割后的当前凹顶点的新顶点在 VertexArray 中的位置
                     int concaveVertexInd = 2;
+                    int closestIndex = -1;
 
                     // 用直线AB 的方程或者公式求解B点左侧存在的最近交点I，此I点就是直线AB与凹多边形的交点。
                     for (int j = count - 1; j >= 0; j--)
@@ -1008,19 +1007,23 @@ namespace Beyond
                                 interVertex = result;
                                 interStartIndex = j;
                                 interEndIndex = (j + 1 + count) % count;
-
-                                // 插入交点
-                                vertext.Insert((j + 1 + count) % count, result);
-
-                                if (j == concavePointIndex)
-                                {
-                                    concaveVertexInd = (j + 1 + count) % count + 1;
-                                }
-                                else if (j < concavePointIndex)
-                                {
-                                    concaveVertexInd = (concavePointIndex + 1);
-                                }
+                                closestIndex = j;
                             }
+                        }
+                    }
+
+                    if (closestIndex >= 0)
+                    {
+                        // 插入交点
+                        vertext.Insert(interEndIndex, interVertex);
+
+                        if (closestIndex == concavePointIndex)
+                        {
+                            concaveVertexInd = interEndIndex + 1;
+                        }
+                        else if (closestIndex < concavePointIndex)
+                        {
+                            concaveVertexInd = (concavePointIndex + 1);
                         }
                     }
 
@@ -1168,12 +1171,11 @@ namespace Beyond
 
 
             //线段所在直线的交点坐标 (x , y)      
-            result.x = ((line2End.x - line2Start.x) * (line1End.x - line2Start.x) * (line1Start.y - line2Start.y) +
-                        (line2End.y - line2Start.y) * (line1End.y - line2Start.y) * (line1Start.x - line2Start.x)) /
-                       denominator;
-            result.y = -((line2End.y - line2Start.y) * (line1End.y - line2Start.y) * (line1Start.x - line2Start.x) +
-                         (line2End.x - line2Start.x) * (line1End.x - line2Start.x) * (line1Start.y - line2Start.y)) /
-                       denominator;
+            var ua = ((line2End.x - line2Start.x) * (line1Start.y - line2Start.y) -
+                      (line2End.y - line2Start.y) * (line1Start.x - line2Start.x)) /
+                     denominator;
+            result.x = line1Start.x + ua * (line1End.x - line1Start.x);
+            result.y = line1Start.y + ua * (line1End.y - line1Start.y);
 
             return true;
         }
@@ -1195,22 +1197,25 @@ namespace Beyond
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static bool CheckPointInRangeConvexPolygon(Vector2 point, List<Vector2> vertices)
         {
-            // Assumes at least three vertices and uses only the first three, so this is a triangle
-            // test. Any later vertices are ignored.
-            var ret = Vector2.SignedAngle(vertices[0] - vertices[1], point - vertices[1]) * Vector2.SignedAngle(vertices[2] - vertices[1], point-vertices[1]);
-            // The point is inside when it lies between the two edges at each corner, shown by the
-            // two signed angles having the same sign. Zero counts as inside, so the boundary is
-            // included.
-            if (ret >= 0)
+            // Assumes at least three vertices and tests each triangle of the fan from the first
+            // vertex in turn.
+            for (int i = 1; i + 1 < vertices.Count; i++)
             {
-                ret = Vector2.SignedAngle(vertices[1] - vertices[2], point - vertices[2]) *
-                        Vector2.SignedAngle(vertices[0] - vertices[2], point-vertices[2]);
+                var ret = Vector2.SignedAngle(vertices[0] - vertices[i], point - vertices[i]) * Vector2.SignedAngle(vertices[i + 1] - vertices[i], point-vertices[i]);
+                // The point is inside when it lies between the two edges at each corner, shown by the
+                // two signed angles having the same sign. Zero counts as inside, so the boundary is
+                // included.
                 if (ret >= 0)
                 {
-                    ret = Vector2.SignedAngle(vertices[2] - vertices[0], point - vertices[0]) *
-                            Vector2.SignedAngle(vertices[1] - vertices[0], point-vertices[0]);
+                    ret = Vector2.SignedAngle(vertices[i] - vertices[i + 1], point - vertices[i + 1]) *
+                            Vector2.SignedAngle(vertices[0] - vertices[i + 1], point-vertices[i + 1]);
                     if (ret >= 0)
-                        return true;
+                    {
+                        ret = Vector2.SignedAngle(vertices[i + 1] - vertices[0], point - vertices[0]) *
+                                Vector2.SignedAngle(vertices[i] - vertices[0], point-vertices[0]);
+                        if (ret >= 0)
+                            return true;
+                    }
                 }
             }
             
@@ -1253,14 +1258,16 @@ namespace Beyond
                         continue;
 
                     // A point exactly at the x of the edge's first endpoint returns true when the
-                    // y values match, or whenever that edge runs left to right, whatever the
-                    // point's y.
+                    // y values match, and otherwise counts a crossing only when the edge runs
+                    // left to right and its first endpoint lies below the point; an edge ending at
+                    // the point's x counts only when it runs right to left, so a vertex is counted
+                    // on one side only.
                     if (checkPoint.x == fx1)
                     {
-                        if((checkPoint.y == posList[i].y) || (fx1 < fx2)) 
+                        if (checkPoint.y == posList[i].y)
                             return true;
                         
-                        if (fx1 > fx2)
+                        if (fx1 < fx2 && posList[i].y < checkPoint.y)
                             nCross++;
                     }
                     else
@@ -1279,7 +1286,7 @@ namespace Beyond
                             // at or below the point count as crossings, and an odd total means
                             // inside.
                             var  fCross =  (posList[(i + 1) % nCount].y - posList[i].y)*(checkPoint.x - posList[i].x) / (fx2 - fx1) + posList[i].y - checkPoint.y;
-                            if (fCross <= 0)
+                            if (fCross <= 0 && (checkPoint.x != fx2 || fx1 > fx2))
                                 nCross++;
 
                         }
@@ -1329,10 +1336,10 @@ namespace Beyond
 
                     if (checkPoint.x == fx1)
                     {
-                        if((checkPoint.y == posList[i].y) || (fx1 < fx2)) 
+                        if (checkPoint.y == posList[i].y)
                             return true;
                         
-                        if (fx1 > fx2)
+                        if (fx1 < fx2 && posList[i].y < checkPoint.y)
                             nCross++;
                     }
                     else
@@ -1346,7 +1353,7 @@ namespace Beyond
                         else
                         {
                             var  fCross =  (posList[(i + 1) % nCount].y - posList[i].y)*(checkPoint.x - posList[i].x) / (fx2 - fx1) + posList[i].y - checkPoint.y;
-                            if (fCross <= 0)
+                            if (fCross <= 0 && (checkPoint.x != fx2 || fx1 > fx2))
                                 nCross++;
 
                         }
@@ -1402,10 +1409,10 @@ namespace Beyond
 
                     if (checkPoint.x == fx1)
                     {
-                        if((checkPoint.y == posList[i].y) || (fx1 < fx2)) 
+                        if (checkPoint.y == posList[i].y)
                             return true;
                         
-                        if (fx1 > fx2)
+                        if (fx1 < fx2 && posList[i].y - checkPoint.y <= radius)
                             nCross++;
                     }
                     else
@@ -1421,7 +1428,7 @@ namespace Beyond
                             var  fCross =  (posList[(i + 1) % nCount].y - posList[i].y)*(checkPoint.x - posList[i].x) / (fx2 - fx1) + posList[i].y - checkPoint.y;
                             // Edges at or below the point's y plus radius count as crossings, so a
                             // positive radius also counts edges that lie a little above the point.
-                            if (fCross <= radius)
+                            if (fCross <= radius && (checkPoint.x != fx2 || fx1 > fx2))
                                 nCross++;
 
                         }
@@ -1546,10 +1553,14 @@ namespace Beyond
             // For a positive rotation this is rotation mod 360. For zero or negative rotations 180
             // is added after the mod, so -90 becomes 90 and not 270.
             float modRotation = rotation > 0.0f ? rotation % 360.0f : (rotation % 360.0f) + 180.0f;
-            // Only the angle inside the current quarter turn is used. The width and depth are not
-            // swapped between quadrants.
+            // Only the angle inside the current quarter turn is used. The width and depth are
+            // swapped in the second and fourth quadrants.
             float quadrantOffset = modRotation >= 270.0f ? 3.0f : modRotation >= 180.0f ? 2.0f : modRotation >= 90.0f ? 1.0f : 0.0f;
             float radians = math.radians(modRotation - (90.0f * quadrantOffset));
+            if (quadrantOffset == 1.0f || quadrantOffset == 3.0f)
+            {
+                absSize = new float3(absSize.z, absSize.y, absSize.x);
+            }
             float3 result = absSize;
 
             // Calculate the new size:
@@ -2024,9 +2035,9 @@ namespace Beyond
         }
         
         /// <summary>
-        /// Separating axis test on the 3 face axes of box 1 and the 9 edge cross products. The face
-        /// axes of box 2 are not tested. The size components are used as given, so whether they are
-        /// half extents depends on the caller.
+        /// Separating axis test on the 3 face axes of each box and the 9 edge cross products. The
+        /// size components are used as given, so whether they are half extents depends on the
+        /// caller.
         /// </summary>
         public static bool IsObbAndObbIntersect(Vector3 center1, List<Vector3> axis1, Vector3 size1, Vector3 center2,
             List<Vector3> axis2, Vector3 size2)
@@ -2039,9 +2050,9 @@ namespace Beyond
             List<Vector3> boxAxle1 = axis1;
             List<Vector3> boxAxle2 = axis2;
             boxcenter = center2 - center1;
-            for (int ia = 0; ia < 3; ia++)
+            for (int ia = 0; ia < 6; ia++)
             {
-                axle = boxAxle1[ia];
+                axle = ia < 3 ? boxAxle1[ia] : boxAxle2[ia - 3];
                 length = Mathf.Abs(Vector3.Dot(boxAxle1[0] * size1.x, axle)) + Mathf.Abs(Vector3.Dot(boxAxle1[1] * size1.y, axle))
                     + Mathf.Abs(Vector3.Dot(boxAxle1[2] * size1.z, axle)) + Mathf.Abs(Vector3.Dot(boxAxle2[0] * size2.x, axle))
                     + Mathf.Abs(Vector3.Dot(boxAxle2[1] * size2.y, axle)) + Mathf.Abs(Vector3.Dot(boxAxle2[2] * size2.z, axle));

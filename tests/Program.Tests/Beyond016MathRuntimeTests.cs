@@ -31,6 +31,16 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CheckPointInRange_APointOnAVertexXIsInsideOnlyWithinThePolygon()
+        {
+            var counterClockwise = new System.Collections.Generic.List<Vector2> { new(0, 0), new(4, 0), new(2, 4) };
+            Assert.True(MathUtils.CheckPointInRange(new Vector2(2, 1), counterClockwise));
+            Assert.False(MathUtils.CheckPointInRange(new Vector2(2, 5), counterClockwise));
+            var clockwise = new System.Collections.Generic.List<Vector2> { new(0, 0), new(2, 4), new(4, 0), new(2, -2) };
+            Assert.False(MathUtils.CheckPointInRange(new Vector2(2, -10), clockwise));
+        }
+
+        [Fact]
         public void NormalizeEulerAngles_BringsEachAngleInto0To360()
         {
             var e = MathUtils.NormalizeEulerAngles(new Vector3(-90f, 360f, 725f));
