@@ -243,6 +243,12 @@ namespace Beyond.MemoryPack
                         // byte.
                         m_value = MemoryPackManager.DeSerialize<T>( bytes.AsSpan()[15..]);
                         DebugLogger.Log(DebugChannel.Generic1,$"异步load尝试读取MemoryPack成功{m_path}");
+                        if (m_actionWrapper != null)
+                        {
+                            m_actionWrapper.InitContext(value);
+                            m_actionWrapper.DoPush();
+                            Runtime.RuntimeContext.PushFunc(_Release);
+                        }
                         _OnComplete(value != null, (T)value);
                         return;
                     }
