@@ -81,7 +81,7 @@ namespace Beyond
         {
             public object GetValue(object target) => ((GameAssembly)target).Guid;
 
-            public void SetValue(object target, object value) => GameAssembly.FindAssembly((Guid)value);
+            public void SetValue(object target, object value) => target.GetType().GetField("_mgr", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, GameAssembly.FindAssembly((Guid)value));
         }
 
         public class TypeProvider : IValueProvider
