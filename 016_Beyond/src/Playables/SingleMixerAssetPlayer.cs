@@ -251,11 +251,19 @@ namespace Beyond.Playables
             }
             var graph = GetOrCreateGraph();
             var node = GetOrCreateNode(stable, graph);
-            // The stable node takes port 0 at full weight; any other node already on port 0 is not
-            // disconnected here, and _UpdateMixer keeps only the first node per port after
-            // sorting.
+            // The stable node takes port 0 at full weight; any other node already on port 0 is
+            // disconnected and stopped here.
+            foreach (var other in m_allNodes.Values)
+            {
+                if (other != node && other.dstPort == 0)
+                {
+                    other.dstPort = -1;
+                    other.Stop();
+                }
+            }
             node.dstPort = 0;
             node.weight = 1;
+            node.weightLerp = null;
             node.Play(options.preludeTime);
             // A fresh list is passed because _UpdateMixer clears and refills whatever buffer it
             // receives.
@@ -274,6 +282,7 @@ namespace Beyond.Playables
             {
                 node.dstPort = port;
                 node.weight = weight;
+                node.weightLerp = null;
                 node.Play(options.preludeTime);
             }
             if (transition == null)
@@ -363,6 +372,10 @@ namespace Beyond.Playables
                 if (nextNode != null)
                 {
                     _OnNodeStartsToPlay(nextNode);
+                    nextNode.weight = 1;
+                    node.DisableByWeight(node.nextNodeOptions.blendDuration);
+                    node.MarkAsTransition(null, null);
+                    weightUpdation = true;
                 }
                 // time is never written in the shown code, so this restart depends on whoever sets
                 // it.
