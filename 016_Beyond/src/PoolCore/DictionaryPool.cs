@@ -32,27 +32,28 @@ namespace Beyond.PoolCore
     public static class DictionaryPool<TKey, TValue>
     {
         /// <summary>
-        /// Field initializers run before this body, so OBJECT_POOL below reads Size as 0, not 8192.
+        /// Sets the pool sizes, then builds OBJECT_POOL from them.
         /// </summary>
         static DictionaryPool()
         {
             DictionaryPoolSize<TKey, TValue>.DictionaryCapacity = 256;
             DictionaryPoolSize<TKey, TValue>.Size = 8192;
+            OBJECT_POOL = new ObjectPool<PooledDictionary<TKey, TValue>>(
+                (pool) => new PooledDictionary<TKey, TValue>(),
+                dict =>
+                {
+                    // Only cleared, never shrunk; DictionaryCapacity is not applied anywhere shown.
+                    dict.Clear();
+                            
+                    return true;
+                },
+                dict => true,
+                dict => dict._Dispose(),
+                DictionaryPoolSize<TKey, TValue>.Size);
         }
         
         // ReSharper disable once StaticMemberInGenericType
-        private static readonly ObjectPool<PooledDictionary<TKey, TValue>> OBJECT_POOL = new ObjectPool<PooledDictionary<TKey, TValue>>(
-            (pool) => new PooledDictionary<TKey, TValue>(),
-            dict =>
-            {
-                // Only cleared, never shrunk; DictionaryCapacity is not applied anywhere shown.
-                dict.Clear();
-                        
-                return true;
-            },
-            dict => true,
-            dict => dict._Dispose(),
-            DictionaryPoolSize<TKey, TValue>.Size);
+        private static readonly ObjectPool<PooledDictionary<TKey, TValue>> OBJECT_POOL;
 
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
