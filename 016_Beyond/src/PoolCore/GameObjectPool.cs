@@ -207,6 +207,7 @@ namespace Beyond.PoolCore
             parentTransform = null;
             m_unusedObjs.Clear();
             m_usingObjs.Clear();
+            m_pendingObjsToAutoReuse.Clear();
             ++m_counter;
         }
         
