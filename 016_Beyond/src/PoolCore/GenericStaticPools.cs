@@ -96,8 +96,8 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static void Recycle(global::Unity.Collections.NativeList<T> list)
         {
-            // Lists are not cleared on recycle, so Alloc can hand back one that still holds old
-            // elements; _lock is never taken.
+            // Lists are cleared on recycle, so Alloc hands back an empty one; _lock is never taken.
+            if (list.IsCreated) list.Clear();
             _pool.Push(list);
         }
 
