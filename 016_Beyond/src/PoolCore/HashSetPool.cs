@@ -26,14 +26,14 @@ namespace Beyond.PoolCore
     
     public static class HashSetPoolSize<T>
     {
-        public static int Size;
-        public static int HashSetCapacity;
+        public static int Size = 8192;
+        public static int HashSetCapacity = 128;
     }
     public static class HashSetPool<T>
     {
         /// <summary>
-        /// This runs after the OBJECT_POOL initializer below, so OBJECT_POOL is built while Size is
-        /// still 0; HashSetCapacity is never applied to recycled sets.
+        /// This runs after the OBJECT_POOL initializer below, so OBJECT_POOL takes its size from the
+        /// HashSetPoolSize defaults; HashSetCapacity is never applied to recycled sets.
         /// </summary>
         static HashSetPool()
         {
