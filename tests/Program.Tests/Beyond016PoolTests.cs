@@ -25,6 +25,13 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ListPool_RecyclingAListNotFromThePool_LeavesNoNullToHandOut()
+        {
+            ListPool<Item>.Recycle(new List<Item>());
+            Assert.NotNull(ListPool<Item>.Allocate());
+        }
+
+        [Fact]
         public void ListPool_CutsALargeRecycledListBackToTheCapacityLimit()
         {
             var list = ListPool<Beyond016PoolTests>.Allocate();
