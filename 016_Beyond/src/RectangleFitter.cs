@@ -50,8 +50,9 @@ namespace Beyond {
         private static class RectangleFitter
         {
             /// <summary>
-            /// The centre is the hull centroid, while the extent comes from points rotated about
-            /// the origin. Width and height are the spread along the principal axis and the axis
+            /// The centre is the middle of the box found in the rotated frame, turned back by the
+            /// same angle, while the extent comes from points rotated about the origin. Width and
+            /// height are the spread along the principal axis and the axis
             /// across it.
             /// </summary>
             public static FittedRectangle FitWithPCA(List<Vector2> points)
@@ -88,7 +89,7 @@ namespace Beyond {
                 
                 return new FittedRectangle
                 {
-                    center = center,
+                    center = _RotateVector((min + max) / 2, angle),
                     size = new Vector2(width, height),
                     rotation = angle * Mathf.Rad2Deg
                 };
