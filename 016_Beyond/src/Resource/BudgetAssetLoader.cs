@@ -289,10 +289,9 @@ namespace Beyond.Resource
                 handle = new FBudgetAssetProxyHandle(this, managedProxy.AddRef());
                 return true;
             }
-            // Unlike the other Try methods, this branch returns true even when no load was
-            // started, so callers must check the handle's validity rather than the result.
+            // Like the other Try methods, this branch returns false when no load was started.
             handle = new FBudgetAssetProxyHandle();
-            return true;
+            return false;
         }
         #endregion
         /// <summary>
