@@ -862,7 +862,7 @@ namespace Beyond.Resource.Runtime
 					ResourceOptions.EResourceLoaderWorkMode.Run => 0.05f,
 					_ => 0.02f
 				});
-				m_callbackUpdateTimeThreshold = ms * callbackMinThresholdMs;
+				m_callbackUpdateTimeThreshold = callbackMinThresholdMs;
 			}
 			
 			public void StartTotalRecording()
