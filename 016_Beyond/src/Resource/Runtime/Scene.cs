@@ -25,7 +25,7 @@ public partial class Scene: Loadable
     private Dependencies m_dependencies;
 
     private AsyncOperation m_asyncOp;
-    private bool m_allowSceneActivation;
+    private bool m_allowSceneActivation = true;
 
     private bool m_dependenciesLoaded;
     
@@ -70,11 +70,16 @@ public partial class Scene: Loadable
 
     protected override void OnUnload()
     {
-        // If a load is still in flight the unload call is skipped, but state is cleared either
-        // way.
+        // If a load is still in flight the scene is unloaded once that load completes; state is
+        // cleared either way.
         if (m_asyncOp == null || m_asyncOp.isDone)
         {
             _DoUnloadScene();
+        }
+        else
+        {
+            m_asyncOp.allowSceneActivation = true;
+            m_asyncOp.completed += _ => _DoUnloadScene();
         }
 
         _ClearInternalState();
