@@ -44,8 +44,8 @@ namespace Beyond
             if (index < 0 || index >= m_list.Count)
                 return;
 
-            // Stops freeing once every slot is already listed as free.
-            if (m_nextFreeIndexList.Count >= m_list.Count)
+            // Stops freeing a slot that is already listed as free.
+            if (m_nextFreeIndexList.Count >= m_list.Count || m_nextFreeIndexList.Contains(index))
                 return;
             
             m_list[index] = default(T);
