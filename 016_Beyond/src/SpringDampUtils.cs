@@ -42,9 +42,9 @@ public static class SpringDampUtils
         
         // Position must be advanced first, since it reads j0 and j1 built from the old velocity
         // and acceleration.
-        position = j1 * eydt * deltaTime + j0 * eydt + velocityGoal * deltaTime + position;
-        velocity = j1 * eydt - j0 * y * eydt + velocityGoal;
-        acceleration = acceleration * eydt - j1 * y * eydt;
+        position = eydt * (-j1 / (y * y) + (-j0 - j1 * deltaTime) / y) + j1 / (y * y) + j0 / y + velocityGoal * deltaTime + position;
+        velocity = eydt * (j0 + j1 * deltaTime) + velocityGoal;
+        acceleration = eydt * (acceleration - j1 * y * deltaTime);
     }
 
     /// <summary>
@@ -66,9 +66,9 @@ public static class SpringDampUtils
         
         float eydt = math.exp(-y * deltaTime);
         
-        value = j1 * eydt * deltaTime + j0 * eydt + velocityGoal * deltaTime + value;
-        velocity = j1 * eydt - j0 * y * eydt + velocityGoal;
-        acceleration = acceleration * eydt - j1 * y * eydt;
+        value = eydt * (-j1 / (y * y) + (-j0 - j1 * deltaTime) / y) + j1 / (y * y) + j0 / y + velocityGoal * deltaTime + value;
+        velocity = eydt * (j0 + j1 * deltaTime) + velocityGoal;
+        acceleration = eydt * (acceleration - j1 * y * deltaTime);
     }
 
     /// <summary>
@@ -221,12 +221,12 @@ public static class SpringDampUtils
         float num5 = math.sqrt(-num2);
         // The two exponentials decay at rates num1+num5 and num1-num5; with num5 close to num1 the
         // second decays very slowly.
-        float num6 = (float) (((double) num4 + (double) num1 * (double) num3 + (double) num5 * (double) num3) / (2.0 * (double) num5 + 9.9999997473787516E-06));
-        float num7 = (float) (((double) num5 * (double) num3 - (double) num4 - (double) num1 * (double) num3) / (2.0 * (double) num5 + 9.9999997473787516E-06));
+        float num6 = (float) (((double) num5 * (double) num3 - (double) num4 - (double) num1 * (double) num3) / (2.0 * (double) num5 + 9.9999997473787516E-06));
+        float num7 = (float) (((double) num4 + (double) num1 * (double) num3 + (double) num5 * (double) num3) / (2.0 * (double) num5 + 9.9999997473787516E-06));
         float num8 = math.exp((-num1 - num5) * dt);
         float num9 = math.exp((-num1 + num5) * dt);
         x = num6 * num8 + num7 * num9 + xGoal;
-        v = (float) ((-(double) num6 * (double) num8 + (double) num7 * (double) num9) * (double) num1 - ((double) num6 * (double) num8 + (double) num7 * (double) num9) * (double) num5) + vGoal;
+        v = (float) ((-(double) num6 * (double) num8 - (double) num7 * (double) num9) * (double) num1 - ((double) num6 * (double) num8 - (double) num7 * (double) num9) * (double) num5) + vGoal;
       }
       else
       {
@@ -234,7 +234,7 @@ public static class SpringDampUtils
         // near-zero root.
         float num5 = math.exp(-num1 * dt);
         float num6 = num3 * num5 + (float) ((double) num3 * (double) num1 * (double) num5 * (double) dt) + num5 * dt * num4 + xGoal;
-        float num7 = (float) ((double) num3 * (double) num5 * (double) -num1 + (double) num5 * (double) num4 - (double) num5 * (double) num3 * (double) num1 + (double) num5 * (double) num1 * (double) num1 * (double) dt * num3 - (double) num5 * (double) num1 * (double) num4 * (double) dt) + vGoal;
+        float num7 = (float) ((double) num5 * (double) num4 - (double) num5 * (double) num1 * (double) num1 * (double) dt * num3 - (double) num5 * (double) num1 * (double) num4 * (double) dt) + vGoal;
         x = num6;
         v = num7;
       }
