@@ -190,16 +190,15 @@ namespace Beyond
 
 
         /// <summary>
-        /// Short-circuit on Count keeps the comparison from indexing out of range, but the warning
-        /// text reads paramArray[index] again, so a too-short array reaching the warning indexes
-        /// past the end.
+        /// Short-circuit on Count keeps the comparison from indexing out of range, and the warning
+        /// text only reads paramArray[index] when that index exists.
         /// </summary>
         public static bool EnsureEqual(this BeanArray<DynamicParam> paramArray, int value, int index, bool showWarning = true)
         {
             bool ret = paramArray.Count > index && paramArray[index].GetInt() == value;
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{paramArray[index].GetInt()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{(paramArray.Count > index ? paramArray[index].GetInt().ToString() : string.Empty)}");
             }
             return ret;
         }
@@ -213,7 +212,7 @@ namespace Beyond
 
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值大于等于{value},实际值:{paramArray[index].GetInt()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值大于等于{value},实际值:{(paramArray.Count > index ? paramArray[index].GetInt().ToString() : string.Empty)}");
             }
             return ret;
         }
@@ -223,7 +222,7 @@ namespace Beyond
             bool ret = paramArray.Count > index && paramArray[index].GetString() == value;
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{paramArray[index].GetString()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{(paramArray.Count > index ? paramArray[index].GetString() : string.Empty)}");
             }
             return ret;
         }
@@ -252,7 +251,7 @@ namespace Beyond
             bool ret = paramArray.Count > index && paramArray[index].GetFloat() == value;
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{paramArray[index].GetFloat()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{(paramArray.Count > index ? paramArray[index].GetFloat().ToString() : string.Empty)}");
             }
             return ret;
         }
@@ -267,7 +266,7 @@ namespace Beyond
             bool ret = paramArray.Count > index && paramArray[index].GetBool() == value;
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{paramArray[index].GetBool()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{(paramArray.Count > index ? paramArray[index].GetBool().ToString() : string.Empty)}");
             }
             return ret;
         }
@@ -283,7 +282,7 @@ namespace Beyond
             bool ret = paramArray.Count > index && paramArray[index].GetVector3() == value;
             if (!ret && showWarning)
             {
-                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{paramArray[index].GetVector3()}");
+                ValidateContext.LogWarning($"参数值不匹配，参数{index},要求值{value},实际值:{(paramArray.Count > index ? paramArray[index].GetVector3().ToString() : string.Empty)}");
             }
             return ret;
         }

@@ -92,5 +92,12 @@ namespace Program.Tests
 
             Assert.Null(Param(ParamRealType.Int, ParamValueType.Int, IntArray(), null, null).param);   // empty value
         }
+
+        [Fact]
+        public void EnsureEqualOnAParamArrayTooShortForTheIndexWarnsAndFails()
+        {
+            var none = new Beyond.SparkBuffer.Runtime.Wrapper.BeanArray<DynamicParam>(null);
+            Assert.False(none.EnsureEqual(7, 0));
+        }
     }
 }
