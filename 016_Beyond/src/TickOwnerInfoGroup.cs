@@ -140,12 +140,14 @@ public class TickOwnerInfoGroup
     {
         Clear();
 
-        // Reset leaves the self scale cache at 0 from Clear, since nothing recomputes it until a
-        // modifier is added or removed.
+        // Reset recomputes the self scale cache from the empty modifier list, giving 1.0, and the
+        // final scale from it.
         m_tickOwnerInfo = TickOwnerInfo.TickOwnerInfoListPool.Get();
         m_tickOwnerInfoSupportTimeScaleEvent = TickOwnerInfo.TickOwnerInfoListPool.Get();
         m_selfTimeScaleModifier = TickMgr.ModifierListPool.Get();
         m_tickTargets = TickMgr.TickTargetsListPool.Get();
+        _CalculateSelfTimeScale();
+        _CalculateFinalTimeScale();
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -260,9 +262,9 @@ public class TickOwnerInfoGroup
         uint handle = ++s_selfModifierInstanceId;
         m_selfTimeScaleModifier.Add((handle, value));
         
-        // Only the self scale is recomputed here; m_timeScale and the members keep their old value
-        // until the ignore flag or the global scale changes.
+        // The self scale and the final scale are recomputed here, and the members are notified.
         _CalculateSelfTimeScale();
+        _CalculateFinalTimeScale();
         
         return handle;
     }
@@ -274,6 +276,7 @@ public class TickOwnerInfoGroup
         if (m_selfTimeScaleModifier.RemoveAll(p => p.Item1 == handle) > 0)
         {
             _CalculateSelfTimeScale();
+            _CalculateFinalTimeScale();
         }
     }
 
