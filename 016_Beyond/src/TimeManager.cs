@@ -501,6 +501,7 @@ namespace Beyond
             if (!initialized)
             {
                 _InjectPreLateTickToPlayerLoop();
+                Initialize(TimeUtility.logicFrameRate, TimeUtility.maxDeltaTimeRate, TimeUtility.physicsFrameRate);
                 initialized = true;
             }
 
