@@ -69,8 +69,8 @@ namespace Beyond
 		{
 			public long milliseconds {
 				get {
-					// Whole milliseconds, truncated: 25,000 ticks gives 2.
-					return (long)((double)((float)this.stopwatch.ElapsedTicks / 10000f));
+					// Whole milliseconds, truncated: 2.5 ms gives 2.
+					return this.stopwatch.ElapsedMilliseconds;
 				}
 			}
 
