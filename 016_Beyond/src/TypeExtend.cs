@@ -17,7 +17,7 @@ namespace Beyond
                 {
                     var Arguments = type.GetGenericArguments();
 
-                    string single_seg = type.FullName;
+                    string single_seg = type.Name.Split('`')[0];
                     Type src = type.DeclaringType;
                     // Each generic declaring level strips its own type arguments from the front of
                     // the argument list; the count is read from the single digit after the
