@@ -22,6 +22,8 @@ namespace Beyond
         {
             int count = this.count;
             
+            if (count == m_items.Length)
+                Array.Resize(ref m_items, count * 2 + 1);
             m_items[count] = item;
             this.count = count + 1;
             m_itemMap[item] = count;
