@@ -106,6 +106,10 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.AirWallCheckData value)
         {
             var wrapper = new Beyond_Gameplay_AirWallCheckDataForMemoryPack();
+            if (value == null)
+            {
+                value = new Beyond.Gameplay.AirWallCheckData();
+            }
             wrapper.InitInstance(value);
             Beyond_Gameplay_AirWallCheckDataForMemoryPack.Deserialize(ref reader, ref wrapper);
             value = wrapper.GetValue();

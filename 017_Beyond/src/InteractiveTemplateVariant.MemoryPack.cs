@@ -179,6 +179,10 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.InteractiveTemplateVariant value)
         {
             var wrapper = new Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack();
+            if (value == null)
+            {
+                value = new Beyond.Gameplay.Core.InteractiveTemplateVariant();
+            }
             wrapper.InitInstance(value);
             Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack.Deserialize(ref reader, ref wrapper);
             value = wrapper.GetValue();

@@ -102,6 +102,10 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.ThreeDimRange value)
         {
             var wrapper = new Beyond_Gameplay_ThreeDimRangeForMemoryPack();
+            if (value == null)
+            {
+                value = new Beyond.Gameplay.ThreeDimRange();
+            }
             wrapper.InitInstance(value);
             Beyond_Gameplay_ThreeDimRangeForMemoryPack.Deserialize(ref reader, ref wrapper);
             value = wrapper.GetValue();
