@@ -65,11 +65,11 @@ public class Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack :
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack value)
     {
-        // With a null target, only a new instance is made, and nothing is read from the reader on
-        // this call.
+        // With a null target, a new instance is made first, and the data is then read into it.
         if (value == null)
         {
             IMemoryPackDeSerializeWrapper.MakeInstance<Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack>(ref value);
+            Beyond_Gameplay_Actions_ListIndexIsValidEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
         else
         {

@@ -69,10 +69,11 @@ public class Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPac
       ref MemoryPackReader reader,
       scoped ref Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPack value)
     {
-        // On null, only an instance is created; the reader is not advanced on this call.
+        // On null, a new instance is made first, and the data is then read into it.
         if (value == null)
         {
             IMemoryPackDeSerializeWrapper.MakeInstance<Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPack>(ref value);
+            Beyond_Gameplay_Actions_ListIndexIsValidScriptEntityPtrForMemoryPack.Deserialize(ref reader, ref value);
         }
         else
         {
