@@ -24,10 +24,10 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
     public Beyond.Gameplay.Actions.Param<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> ___value__ { set { __instance._value = value; } }
 
     /// <summary>
-    /// The getter always returns default; the setter hands the getter to InitInstance, so the
+    /// The getter returns __realInstance; the setter hands the getter to InitInstance, so the
     /// wrapped object lives in __realInstance.
     /// </summary>
-    protected Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> __instance { get { return default; } set { InitInstance(value); } }
+    protected Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> __instance { get { return __realInstance; } set { InitInstance(value); } }
 
     private Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> __realInstance;
 
@@ -47,7 +47,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
 
     public static bool EmptyInit() { return default; }
 
-    public void InitInstance(Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> instance) { }
+    public void InitInstance(Beyond.Gameplay.Actions.Getter<global::System.Collections.Generic.List<global::UnityEngine.Vector3>> instance) { __realInstance = instance; }
 
     public static void RegisterFormat() { }
 

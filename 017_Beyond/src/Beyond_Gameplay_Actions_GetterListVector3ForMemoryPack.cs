@@ -10,8 +10,7 @@ using UnityEngine;
 /// <summary>
 /// Reads a GetterListVector3 node (union tag 0 of Getter&lt;List&lt;Vector3&gt;&gt;): after its object header, the one
 /// member the wrapper levels declare (the Getter level's ___value__), which goes onto the node's _value; a null
-/// header gives null. The member is read here and set on this level's node, because the Getter level's setter
-/// writes through an instance it does not keep.
+/// header gives null. The member is read here and set on this level's node.
 /// </summary>
 public class Beyond_Gameplay_Actions_GetterListVector3ForMemoryPack : global::Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_UnityEngine_Vector3__ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
