@@ -62,10 +62,9 @@ public class Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack : 
         {
             var pack = MemoryPackahie.New<Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack>();
             reader.ReadPackable(pack);
-            // Only the local wrapper receives the caller's value; the instance built by
-            // ReadPackable is not copied back through the ref parameter, so the caller's reference
-            // is left unchanged by this call.
-            pack.__instance = value;
+            // The instance built by ReadPackable is copied back through the ref parameter, so the
+            // caller's reference receives the read action.
+            value = pack.__instance;
         }
     }
     [Preserve]
@@ -167,10 +166,9 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
         {
             var pack = MemoryPackahie.New<Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack>();
             reader.ReadPackable(pack);
-            // Only the local wrapper receives the caller's value; the instance built by
-            // ReadPackable is not copied back through the ref parameter, so the caller's reference
-            // is left unchanged by this call.
-            pack.__instance = value;
+            // The instance built by ReadPackable is copied back through the ref parameter, so the
+            // caller's reference receives the read action.
+            value = pack.__instance;
         }
     }
     [Preserve]
@@ -254,10 +252,9 @@ public class Beyond_Gameplay_Actions_ListSetValueLevelScriptPtrForMemoryPack : B
         {
             var pack = MemoryPackahie.New<Beyond_Gameplay_Actions_ListSetValueLevelScriptPtrForMemoryPack>();
             reader.ReadPackable(pack);
-            // Only the local wrapper receives the caller's value; the instance built by
-            // ReadPackable is not copied back through the ref parameter, so the caller's reference
-            // is left unchanged by this call.
-            pack.__instance = value;
+            // The instance built by ReadPackable is copied back through the ref parameter, so the
+            // caller's reference receives the read action.
+            value = pack.__instance;
         }
     }
     [Preserve]
@@ -338,10 +335,9 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
         {
             var pack = MemoryPackahie.New<Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack>();
             reader.ReadPackable(pack);
-            // Only the local wrapper receives the caller's value; the instance built by
-            // ReadPackable is not copied back through the ref parameter, so the caller's reference
-            // is left unchanged by this call.
-            pack.__instance = value;
+            // The instance built by ReadPackable is copied back through the ref parameter, so the
+            // caller's reference receives the read action.
+            value = pack.__instance;
         }
     }
     [Preserve]

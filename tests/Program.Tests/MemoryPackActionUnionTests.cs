@@ -191,5 +191,17 @@ namespace Program.Tests
             Assert.Null(node._list);
             Assert.Equal(sizeof(int), left);
         }
+
+        // A ListSetValueFunctionAreaPtr read through its registered formatter: the node the wrapper read is the result.
+        [Fact]
+        public void ListSetValueFunctionAreaPtr_ReadThroughItsFormatter_GivesTheReadNode()
+        {
+            Beyond_Gameplay_Actions_ListSetValueFunctionAreaPtrForMemoryPack.RegisterFormat();
+            var bytes = Write(w => { w.WriteObjectHeader(0); return w; });
+
+            var node = MemoryPackSerializer.Deserialize<ListSetValueFunctionAreaPtr>(bytes);
+
+            Assert.NotNull(node);
+        }
     }
 }
