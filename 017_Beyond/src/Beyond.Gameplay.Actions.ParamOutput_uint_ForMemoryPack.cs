@@ -128,11 +128,12 @@ partial class Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPack Generated Code")]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ParamOutput<uint> value)
         {
-            // The incoming value is put into a new local wrapper, but the result read into that
-            // wrapper is never copied back to value.
+            // The incoming value is put into a new local wrapper, and the result read into that
+            // wrapper is copied back to value.
             Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack? wrapper = new Beyond_Gameplay_Actions_ParamOutput_uint_ForMemoryPack();
             wrapper.___instance = value;
             reader.ReadValue(ref wrapper);
+            value = wrapper.___instance;
         }
     }
 
