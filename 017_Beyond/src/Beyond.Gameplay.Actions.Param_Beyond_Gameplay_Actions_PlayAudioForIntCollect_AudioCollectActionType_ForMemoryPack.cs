@@ -138,11 +138,12 @@ partial class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioFor
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030:Do not used banned APIs", Justification = "MemoryPack Generated Code")]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Actions.PlayAudioForIntCollect.AudioCollectActionType> value)
         {
-            // The incoming value is put into a new local wrapper, but the result read into that
-            // wrapper is never copied back to value.
+            // The incoming value is put into a new local wrapper, and the result read into that
+            // wrapper is copied back to value.
             Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack? wrapper = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_PlayAudioForIntCollect_AudioCollectActionType_ForMemoryPack();
             wrapper.___instance = value;
             reader.ReadValue(ref wrapper);
+            value = wrapper.___instance;
         }
     }
 
