@@ -79,10 +79,10 @@ public class Beyond_Gameplay_Actions_SetBoolForMemoryPack : Beyond_Gameplay_Acti
     {
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetBool? value)
         {
-            // The result is whatever InitInstance stored, which this read path does not set. The
-            // operator throws if the packable read returned null.
+            // The result is whatever InitInstance stored, which this read path does not set. A
+            // null packable read gives a null value.
             var memoryPackable = reader.ReadPackableExceptReturn<Beyond_Gameplay_Actions_SetBoolForMemoryPack>();
-            value = memoryPackable!.GetValue();
+            value = memoryPackable?.GetValue();
         }
     }
     [MemoryPack.Internal.Preserve]
