@@ -83,10 +83,10 @@ public class Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack : Beyond_Gameplay_Ac
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.SetLsmPtr? value)
         {
             // GetValue returns the wrapped instance set by InitInstance. Deserialize only fills
-            // the key and value setters, so this may be null. The null-forgiving operator throws
-            // if the packable read itself returned null.
+            // the key and value setters, so this may be null. A null packable read also gives a
+            // null value.
             var memoryPackable = reader.ReadPackableExceptReturn<Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack>();
-            value = memoryPackable!.GetValue();
+            value = memoryPackable?.GetValue();
         }
     }
     [MemoryPack.Internal.Preserve]
@@ -160,7 +160,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_LsmPtr_Fo
         {
             // The generic Set<LsmPtr> formatter always reads the SetLsmPtr wrapper, so streams for
             // this generic type are expected to hold that concrete layout. A null packable gives a
-            // null value here, unlike the SetLsmPtr formatter.
+            // null value here, as in the SetLsmPtr formatter.
             var memoryPackable = reader.ReadPackableExceptReturn<Beyond_Gameplay_Actions_SetLsmPtrForMemoryPack>();
             value = memoryPackable?.GetValue();
         }
