@@ -81,7 +81,10 @@ public partial class Beyond_Gameplay_CharMaxLevelForMemoryPack : Beyond_Gameplay
         // A fresh wrapper has no wrapped CharMaxLevel, so storing fields on it needs InitInstance
         // first.
         if (value == null)
+        {
             value = new Beyond_Gameplay_CharMaxLevelForMemoryPack();
+            value.InitInstance(new CharMaxLevel());
+        }
 
         // The fields of the shared base condition are consumed before this type's header.
         Beyond_Gameplay_GameConditionBothForMemoryPack baseValue = value;
