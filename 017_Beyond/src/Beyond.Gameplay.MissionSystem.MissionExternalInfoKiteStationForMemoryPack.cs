@@ -78,10 +78,12 @@ public partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStatio
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack value)
     {
-        // A null value gets a fresh wrapper, but its wrapped instance stays unset, so callers must
-        // pass a wrapper that has gone through InitInstance before its fields can be stored.
+        // A null value gets a fresh wrapper around a new station instance, so its fields can be stored.
         if (value == null)
+        {
             value = new Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack();
+            value.InitInstance(new MissionExternalInfoKiteStation());
+        }
 
         // The base part is read first because its fields come first in the stream; reading it out
         // of order would misalign the reader.
