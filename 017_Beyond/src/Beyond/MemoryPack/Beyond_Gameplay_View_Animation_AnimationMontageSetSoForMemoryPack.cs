@@ -82,6 +82,14 @@ namespace Beyond.MemoryPack
                 {
                     case 1:
                         {
+                            if (value == null)
+                            {
+                                value = new Beyond_Gameplay_View_Animation_AnimationMontageSetSoForMemoryPack();
+                            }
+                            if (value.GetValue() == null)
+                            {
+                                value.InitInstance(ScriptableObject.CreateInstance<Gameplay.View.Animation.AnimationMontageSetSo>());
+                            }
                             // An object header byte comes before each of the two members. It must
                             // be consumed even though its value is ignored.
                             if (reader.TryReadObjectHeader(out byte _))
