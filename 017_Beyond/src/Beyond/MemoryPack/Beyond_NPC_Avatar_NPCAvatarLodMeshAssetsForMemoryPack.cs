@@ -190,7 +190,9 @@ namespace Beyond.MemoryPack
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref NPC.Avatar.NPCAvatarLodMeshAssets value)
             {
-                reader.ReadValue(out Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack __wrapper__);
+                Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack __wrapper__ = new Beyond_NPC_Avatar_NPCAvatarLodMeshAssetsForMemoryPack();
+                __wrapper__.InitInstance(new NPC.Avatar.NPCAvatarLodMeshAssets());
+                reader.ReadValue(ref __wrapper__);
                 value = __wrapper__.GetValue();
                 return;
             }
