@@ -41,6 +41,20 @@ namespace Program.Tests
             Assert.Equal((1u, 2u, 3u, 0xFFFFFFFFu), (proxy.val0, proxy.val1, proxy.val2, proxy.val3));
         }
 
+        // A GUIDProxy member read through its registered formatter: the formatter hands a null wrapper to the
+        // wrapper's reader, which makes one before setting the four words.
+        [Fact]
+        public void GuidProxy_ReadThroughItsFormatter_GetsTheFourWords()
+        {
+            Beyond_Resource_ManifestData_GUIDProxyForMemoryPack.RegisterFormatter();
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(Write(4, 5u, 6u, 7u, 8u), state);
+
+            var proxy = reader.ReadValue<ManifestData.GUIDProxy>();
+
+            Assert.Equal((5u, 6u, 7u, 8u), (proxy.val0, proxy.val1, proxy.val2, proxy.val3));
+        }
+
         [Fact]
         public void MissingWords_OrAnotherMemberCount_Throw()
         {

@@ -102,6 +102,10 @@ namespace Beyond.MemoryPack
                             // Unlike the other wrappers, these fields have no per-field object
                             // header. The four values follow one another directly, 16 bytes in
                             // total (4 × 4).
+                            if (value == null)
+                            {
+                                value = new Beyond_Resource_ManifestData_GUIDProxyForMemoryPack();
+                            }
                             if (reader.TryReadUnmanaged<uint>(out uint __val0))
                             {
                                 value.__val0__ = __val0;
