@@ -111,6 +111,7 @@ public partial class Beyond_FKeyframeForMemoryPack : Beyond.MemoryPack.IMemoryPa
     public static bool Init()
     {
         if (s_init) return false;
+        RegisterFormat();
         
         s_init = true;
 
