@@ -139,6 +139,7 @@ public class Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack : IMemoryPack
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.AI.CharPatrolPointAction value)
         {
             // Sets the private field directly so reads land in the caller's object.
+            value ??= (global::Beyond.Gameplay.AI.CharPatrolPointAction)RuntimeHelpers.GetUninitializedObject(typeof(global::Beyond.Gameplay.AI.CharPatrolPointAction));
             var wrapped = new Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack() { __instance = value };
             reader.ReadValue<Beyond_Gameplay_AI_CharPatrolPointActionForMemoryPack>(ref wrapped!);
         }
