@@ -58,7 +58,7 @@ public partial class Beyond_Blackboard_BlackboardVector2ForMemoryPack : Beyond.M
             Beyond_Blackboard_BlackboardVector2ForMemoryPack intermediate = new Beyond_Blackboard_BlackboardVector2ForMemoryPack();
             reader.ReadValue(ref intermediate);
             // The wrapped vector is returned, and the intermediate is discarded.
-            value = intermediate.__instance;
+            value = intermediate?.__instance;
         }
     }
             

@@ -62,7 +62,7 @@ public abstract partial class Beyond_Gameplay_AI_CharacterAIStrategy_CharacterAI
             Beyond_Gameplay_AI_CharacterAIStrategy_CharacterAIStrategyDataForMemoryPack intermediate = null;
             reader.ReadValue(ref intermediate);
             // The instance is taken from whichever concrete wrapper the union tag selected.
-            value = intermediate.__instance;
+            value = intermediate?.__instance;
         }
     }
             

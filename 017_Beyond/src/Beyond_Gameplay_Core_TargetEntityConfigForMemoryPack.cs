@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Core_TargetEntityConfigForMemoryPack : Beyo
             reader.ReadValue(ref intermediate);
             // The caller receives the wrapped runtime object, not the intermediate that was just
             // read.
-            value = intermediate.__instance;
+            value = intermediate?.__instance;
         }
     }
             

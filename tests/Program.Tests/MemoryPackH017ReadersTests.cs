@@ -32,6 +32,24 @@ namespace Program.Tests
             Assert.Null(info.npcNameId);
         }
 
+        // 017's reader of a CharacterAIStrategyData field: a null union header reads as no strategy data.
+        [Fact]
+        public void CharacterAIStrategyData_NullHeader_ReadsAsNull()
+        {
+            Beyond_Gameplay_AI_CharacterAIStrategy_CharacterAIStrategyDataForMemoryPack.RegisterFormat();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteNullUnionHeader();
+                writer.Flush();
+            }
+
+            var data = MemoryPackSerializer.Deserialize<Beyond.Gameplay.AI.CharacterAIStrategy.CharacterAIStrategyData>(buffer.WrittenSpan);
+
+            Assert.Null(data);
+        }
+
         // 017's reader of InteractiveRootComponent.GameplayLockViewModelConfig: an object header, then
         // the model node name, the mount offset and the view config id, set into the config's fields.
         [Fact]
