@@ -113,11 +113,11 @@ public partial class Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack : Beyond
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack value)
     {
-        // With no existing wrapper a new one is made, but the wrapper's constructor assigns no
-        // real instance.
+        // With no existing wrapper a new one is made, given a new node through InitInstance.
         if (value == null)
         {
             value = new Beyond_Gameplay_Actions_BoolGetterAndForMemoryPack();
+            value.InitInstance(new BoolGetterAnd());
         }
         // Field order on the stream is valueA then valueB; swapping these reads would assign each
         // parameter the other's data.

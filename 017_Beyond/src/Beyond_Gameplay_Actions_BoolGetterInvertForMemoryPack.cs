@@ -99,11 +99,11 @@ public partial class Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack : Bey
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack value)
     {
-        // A null value gets a fresh wrapper, which holds no inverted node until InitInstance is
-        // called on it.
+        // A null value gets a fresh wrapper, given a new inverted node through InitInstance.
         if (value == null)
         {
             value = new Beyond_Gameplay_Actions_BoolGetterInvertForMemoryPack();
+            value.InitInstance(new BoolGetterInvert());
         }
         // This type reads exactly one parameter from the stream, so one formatter and one read are
         // enough.

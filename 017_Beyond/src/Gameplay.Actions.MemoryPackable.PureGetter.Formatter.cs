@@ -108,9 +108,11 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGamepl
         if (value == null)
         {
             value = new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGameplayTagForMemoryPack();
+            var node = new GetLevelScriptPropertyGenericGameplayTag();
+            value.InitInstance(node);
+            ((Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack)value).InitInstance(node);
         }
-        // These setters write through the base wrapper's __instance, which a fresh object does not
-        // set, so they assume it was set earlier.
+        // These setters write through the base wrapper's __instance, which a new object gets above.
         value.___path__ = __path__;
         value.___target__ = __target__;
     }
