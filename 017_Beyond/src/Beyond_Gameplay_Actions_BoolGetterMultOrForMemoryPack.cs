@@ -98,6 +98,7 @@ public partial class Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack : Bey
         if (value == null)
         {
             value = new Beyond_Gameplay_Actions_BoolGetterMultOrForMemoryPack();
+            value.InitInstance(new BoolGetterMultOr());
         }
         // The same fixed layout as the multi-and wrapper: one formatter and one element, with no
         // length prefix read from the stream.
