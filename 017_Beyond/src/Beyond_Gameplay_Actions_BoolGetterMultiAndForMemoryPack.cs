@@ -102,6 +102,7 @@ public partial class Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack : B
         if (value == null)
         {
             value = new Beyond_Gameplay_Actions_BoolGetterMultiAndForMemoryPack();
+            value.InitInstance(new BoolGetterMultiAnd());
         }
         // Exactly one formatter slot and one element are used, so the list read here always has
         // length 1 and no count is read from the stream.
