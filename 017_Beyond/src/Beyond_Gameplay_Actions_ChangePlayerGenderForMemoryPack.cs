@@ -88,9 +88,10 @@ public class Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack : Beyond_Ga
 			    }
                 value = new Beyond.Gameplay.Actions.ChangePlayerGender();
 			}
-			// The wrapper read here is never linked to value, so value keeps whatever fields it
-			// already had.
-			reader.ReadValue(out Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack wrap);
+			// The wrapper read here wraps value, so the fields it receives are written onto value.
+			var wrap = new Beyond_Gameplay_Actions_ChangePlayerGenderForMemoryPack();
+			wrap.InitInstance(value);
+			reader.ReadValue(ref wrap);
 		}
 	}
 }

@@ -87,9 +87,10 @@ public class Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack : Beyond_Game
 			    }
                 value = new Beyond.Gameplay.UnfreezeSingleAnchorWave();
 			}
-			// The wrapper read here is not attached to value, so value is returned without its
-			// fields set from this read.
-			reader.ReadValue(out Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack wrap);
+			// The wrapper read here wraps value, so the fields it receives are written onto value.
+			var wrap = new Beyond_Gameplay_UnfreezeSingleAnchorWaveForMemoryPack();
+			wrap.InitInstance(value);
+			reader.ReadValue(ref wrap);
 		}
 	}
 }
