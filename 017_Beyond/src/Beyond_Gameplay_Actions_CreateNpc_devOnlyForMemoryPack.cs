@@ -66,6 +66,7 @@ public class Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPack : Beyond_Gam
     public static void RegisterFormatter()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_CreateNpc_devOnlyFormatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_CreateNpc_devOnlyForMemoryPackFormatter());
     }
 
     /// <summary>

@@ -73,6 +73,7 @@ public class Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPack : Beyond_Ga
     public static void RegisterFormatter()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_DebugChangeTMPTextFormatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_DebugChangeTMPTextForMemoryPackFormatter());
     }
 
     /// <summary>

@@ -72,6 +72,7 @@ public class Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPack : Beyond_Gam
     public static void RegisterFormatter()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_SetIntListAtIndexFormatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_SetIntListAtIndexForMemoryPackFormatter());
     }
 
     /// <summary>

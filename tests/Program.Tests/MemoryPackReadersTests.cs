@@ -100,6 +100,21 @@ namespace Program.Tests
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<ActionBase>(unknown));
         }
 
+        // Tag 18 of the ActionBase union is CreateNpc_devOnly's wrapper, whose reader takes the info param.
+        [Fact]
+        public void ActionBaseSlot_Tag18_ReadsACreateNpcDevOnly_WithItsInfo()
+        {
+            Param<string>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteUnionHeader(18); w.WriteObjectHeader(1); w.WriteString("npc_7"); return w; });
+
+            ActionBase action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            Assert.Equal("npc_7", Assert.IsType<CreateNpc_devOnly>(action).info.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         // The wrapper writes center and size under m_Center/m_Size; they must land where center/size read.
         [Fact]
         public void ThreeDimRangeFormatter_FillsCenterAndSize_OfTheGivenRange()
@@ -117,5 +132,6 @@ namespace Program.Tests
             Assert.Equal(new Vector3(1f, 2f, 3f), value.center);
             Assert.Equal(new Vector3(4f, 5f, 6f), value.size);
         }
+
     }
 }
