@@ -67,6 +67,7 @@ public class Beyond_Gameplay_Actions_DebugLogActionForMemoryPack : Beyond_Gamepl
     public static void RegisterFormatter()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_DebugLogActionFormatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_DebugLogActionForMemoryPackFormatter());
     }
 
     /// <summary>
