@@ -136,6 +136,7 @@ public class Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack : B
             Beyond.GameTools.LogError("Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack: xxxxxxxxxxxxxxx");
             return;
         }
+        if (value == null) value = new Beyond_Gameplay_Actions_DetachEntityFromDecorationForMemoryPack();
         // The shared base fields are read first, so the reader is already past them when this
         // type's own fields begin.
         Beyond_Gameplay_Actions_ActionBaseForMemoryPack_Deserialize(ref reader,  value);
