@@ -112,6 +112,10 @@ public class Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack : Bey
             Beyond.GameTools.LogError("Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack: xxxxxxxxxxxxxxx");
             return;
         }
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_DisableSpecialSightStateForMemoryPack();
+        }
         Beyond_Gameplay_Actions_ActionBaseForMemoryPack_Deserialize(ref reader,  value);
         Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.LsmPtr> specialSightController = default;
         // A count of 4 is the fixed layout: the base fields come first, then only
