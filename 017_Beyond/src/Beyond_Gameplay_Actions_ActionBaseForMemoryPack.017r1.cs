@@ -26,7 +26,7 @@ public abstract partial class Beyond_Gameplay_Actions_ActionBaseForMemoryPack
     /// </summary>
     protected static void Beyond_Gameplay_Actions_ActionBaseForMemoryPack_Deserialize(ref MemoryPackReader reader, Beyond_Gameplay_Actions_ActionBaseForMemoryPack value)
     {
-        value?.InitWrapperInstance(value.__instance);
+        value?.InitWrapperInstance(value.__instance ?? (ActionBase)Beyond.MemoryPack.WrapperUnionTable.Unwrap(value));
     }
 
     /// <summary>

@@ -111,6 +111,7 @@ public class Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack : Beyond
             Beyond.GameTools.LogError("Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack: xxxxxxxxxxxxxxx");
             return;
         }
+        if (value == null) value = new Beyond_Gameplay_Actions_EnterFocusModeFadeOutForMemoryPack();
         Beyond_Gameplay_Actions_ActionBaseForMemoryPack_Deserialize(ref reader,  value);
         // A count of 3 is the fixed layout: after the base read nothing more is read.
         if (length == 3)

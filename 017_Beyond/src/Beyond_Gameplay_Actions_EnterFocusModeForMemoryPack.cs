@@ -111,6 +111,7 @@ public class Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack : Beyond_Gamepl
             Beyond.GameTools.LogError("Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack: xxxxxxxxxxxxxxx");
             return;
         }
+        if (value == null) value = new Beyond_Gameplay_Actions_EnterFocusModeForMemoryPack();
         Beyond_Gameplay_Actions_ActionBaseForMemoryPack_Deserialize(ref reader,  value);
         Beyond.Gameplay.Actions.Param<string> instId = default;
         // A count of 4 is the fixed layout: base fields, then instId alone.

@@ -133,5 +133,20 @@ namespace Program.Tests
             Assert.Equal(new Vector3(4f, 5f, 6f), value.size);
         }
 
+        // Tag 33 of the ActionBase union is EnterFocusMode's wrapper: a record of 4 members reads the
+        // instance id after the base part, into a new wrapper's EnterFocusMode.
+        [Fact]
+        public void ActionBaseSlot_Tag33_ReadsAnEnterFocusMode_WithItsInstanceId()
+        {
+            Param<string>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteUnionHeader(33); w.WriteObjectHeader(4); w.WriteObjectHeader(1); w.WriteString("focus_1"); return w; });
+
+            ActionBase action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            Assert.Equal("focus_1", Assert.IsType<EnterFocusMode>(action)._instId.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
