@@ -102,9 +102,11 @@ public class Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack : Beyond_
 			    }
                 value = new Beyond.Gameplay.Actions.EntityAttachToParent();
 			}
-			// The read wrapper is discarded, so none of the six fields reach value through this
-			// path.
-			reader.ReadValue(out Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack wrap);
+			// The wrapper is bound to value first, so each of the six fields is written straight
+			// into value.
+			var wrap = new Beyond_Gameplay_Actions_EntityAttachToParentForMemoryPack();
+			wrap.InitInstance(value);
+			reader.ReadValue(ref wrap);
 		}
 	}
 }
