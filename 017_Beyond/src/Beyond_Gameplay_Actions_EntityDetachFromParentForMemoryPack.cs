@@ -92,9 +92,11 @@ public class Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack : Beyon
 			    }
                 value = new Beyond.Gameplay.Actions.EntityDetachFromParent();
 			}
-			// The wrapper read here never touches value, so its child and parent are left as they
-			// were.
-			reader.ReadValue(out Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack wrap);
+			// The wrapper read here is bound to value, so its child and parent are filled in
+			// place.
+			var wrap = new Beyond_Gameplay_Actions_EntityDetachFromParentForMemoryPack();
+			wrap.InitInstance(value);
+			reader.ReadValue(ref wrap);
 		}
 	}
 }
