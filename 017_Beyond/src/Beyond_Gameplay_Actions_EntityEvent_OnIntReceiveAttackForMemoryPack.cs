@@ -187,9 +187,9 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMe
 				return;
 			}
 
-			// The new wrapper has no instance yet, so the output-parameter setters depend on how
-			// the base class handles a missing instance.
+			// The new wrapper is given a new node first, which the output-parameter setters fill.
 			var wrapper = new Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack();
+			wrapper.__instance = new OnIntReceiveAttack();
 			Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value = wrapper.GetValue();
 		}

@@ -135,6 +135,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMe
 			}
 
 			var wrapper = new Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack();
+			wrapper.__instance = new OnIntSubmitSuccess();
 			Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value = wrapper.GetValue();
 		}

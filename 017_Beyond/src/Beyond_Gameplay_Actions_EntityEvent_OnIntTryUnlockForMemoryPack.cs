@@ -136,6 +136,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemory
 			}
 
 			var wrapper = new Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack();
+			wrapper.__instance = new OnIntTryUnlock();
 			Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value = wrapper.GetValue();
 		}

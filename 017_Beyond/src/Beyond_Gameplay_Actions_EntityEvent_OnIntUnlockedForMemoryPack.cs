@@ -133,6 +133,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryP
 			}
 
 			var wrapper = new Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack();
+			wrapper.__instance = new OnIntUnlocked();
 			Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryPack.Deserialize(ref reader, ref wrapper);
 			value = wrapper.GetValue();
 		}
