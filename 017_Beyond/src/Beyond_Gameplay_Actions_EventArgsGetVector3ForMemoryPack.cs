@@ -32,14 +32,14 @@ public partial class Beyond_Gameplay_Actions_EventArgsGetVector3ForMemoryPack : 
 	{
 		set
 		{
-			// A null value leaves the current node in place. Otherwise a fresh node replaces it,
-			// so this member must be set before ___key__, or the key is lost.
+			// A null value leaves the current node in place. Otherwise the value is written into
+			// the current node, and a node is created first only if none exists.
 			if ((object)value == null)
 				return;
-			// Only __realInstance is assigned here; base.__instance keeps its earlier value.
-			var @__instance = new EventArgsGetVector3();
-			@__instance.eventArgsPtr = value;
-			__realInstance = @__instance;
+			// A created node is assigned through __instance, so base.__instance holds it too.
+			if (__realInstance == null)
+				__instance = new EventArgsGetVector3();
+			__realInstance.eventArgsPtr = value;
 		}
 	}
 	[MemoryPackAllowSerialize]
