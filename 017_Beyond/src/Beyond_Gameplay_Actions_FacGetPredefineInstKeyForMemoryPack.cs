@@ -29,14 +29,14 @@ public partial class Beyond_Gameplay_Actions_FacGetPredefineInstKeyForMemoryPack
 	{
 		set
 		{
-			// A null pointer keeps the previous node. Any other value starts a new node holding
-			// only entityPtr.
+			// A null pointer keeps the previous node. Any other value is set on the current node,
+			// creating one if none exists.
 			if ((object)value == null)
 				return;
-			var @__instance = new FacGetPredefineInstKey();
+			var @__instance = __realInstance ?? new FacGetPredefineInstKey();
 			@__instance.entityPtr = value;
-			// base.__instance is not updated here, unlike in InitInstance.
-			__realInstance = @__instance;
+			// base.__instance is updated here, as in InitInstance.
+			this.__instance = @__instance;
 		}
 	}
 
