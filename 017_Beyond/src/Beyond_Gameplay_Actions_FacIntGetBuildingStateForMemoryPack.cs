@@ -125,9 +125,9 @@ public class Beyond_Gameplay_Actions_FacIntGetBuildingStateForMemoryPack : Beyon
             // members.
             if (reader.TryReadObjectHeader(out var __count) == false) return;
 
-            // The count must be above 1 before the first member is read. With a count of 0 or 1,
+            // The count must be above 0 before the first member is read. With a count of 0,
             // factoryInstId keeps its default.
-            if (__count > 1)
+            if (__count > 0)
             {
                 value.___factoryInstId__ = reader.ReadValue<Param<uint>>();
             }

@@ -203,5 +203,29 @@ namespace Program.Tests
 
             Assert.NotNull(node);
         }
+
+        // A PureGetter slot, tag 22 = FacIntGetBuildingState's wrapper: its one member (the factory id) follows a
+        // header that counts 1, onto a FacIntGetBuildingState node.
+        [Fact]
+        public void PureGetterSlot_Tag22_ReadsFacIntGetBuildingState_WithItsFactoryId()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<uint>());
+            Beyond_Gameplay_Actions_PureGetterForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(22);
+                w.WriteObjectHeader(1);
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(7u);
+                return w;
+            });
+
+            PureGetter getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            var node = Assert.IsType<FacIntGetBuildingState>(getter);
+            Assert.Equal(7u, node._factoryInstId.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
