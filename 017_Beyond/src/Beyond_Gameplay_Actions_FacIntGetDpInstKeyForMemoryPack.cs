@@ -112,9 +112,9 @@ public class Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack : Beyond_Ga
             // A missing object header leaves a default getter with an unset factoryInstId.
             if (reader.TryReadObjectHeader(out var __count) == false) return;
 
-            // factoryInstId is read only when the header counts more than 1 member. A smaller
+            // factoryInstId is read only when the header counts at least 1 member. A smaller
             // count leaves it at its default.
-            if (__count > 1)
+            if (__count >= 1)
             {
                 value.___factoryInstId__ = reader.ReadValue<Param<uint>>();
             }
