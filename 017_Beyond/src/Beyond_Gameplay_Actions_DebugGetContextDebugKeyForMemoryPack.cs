@@ -154,7 +154,11 @@ public unsafe partial class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMe
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref DebugGetContextDebugKey value)
         {
-            reader.TryReadObjectHeader(out var _);
+            if (!reader.TryReadObjectHeader(out var _))
+            {
+                value = null;
+                return;
+            }
             value ??= new DebugGetContextDebugKey();
             reader.ReadValueSequence(1);
             value.invalidReturnValue = reader.ReadValue<string>();

@@ -161,7 +161,11 @@ public unsafe partial class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMem
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetCharacterTemplateId value)
         {
-            reader.TryReadObjectHeader(out var _);
+            if (!reader.TryReadObjectHeader(out var _))
+            {
+                value = null;
+                return;
+            }
             value ??= new GetCharacterTemplateId();
             reader.ReadValueSequence(1);
             value.invalidReturnValue = reader.ReadValue<string>();
