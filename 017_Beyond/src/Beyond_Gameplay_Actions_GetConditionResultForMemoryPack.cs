@@ -114,9 +114,9 @@ public class Beyond_Gameplay_Actions_GetConditionResultForMemoryPack : Beyond_Ga
             // With no object header, the getter keeps its default condition.
             if (reader.TryReadObjectHeader(out var __count) == false) return;
 
-            // The condition is read only when the member count is above 1. With a count of 0 or 1,
+            // The condition is read only when the member count is above 0. With a count of 0,
             // the condition stays at its default.
-            if (__count > 1)
+            if (__count > 0)
             {
                 value.___condition__ = reader.ReadValue<global::Beyond.Gameplay.GameCondition>();
             }
