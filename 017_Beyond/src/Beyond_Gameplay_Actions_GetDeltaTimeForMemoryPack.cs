@@ -108,7 +108,8 @@ public class Beyond_Gameplay_Actions_GetDeltaTimeForMemoryPack : global::Beyond_
 			value = default!;
 			return;
 		}
-		reader.DangerousReadReference(out value);
+		if (reader.ReadObjectHeader() > 0)
+			value!.___deltaTime__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<System.Single>>()!;
 	}
 	#pragma warning restore CS0162
 	#pragma warning restore CS0219

@@ -107,7 +107,9 @@ public class Beyond_Gameplay_Actions_StartCountdownForMemoryPack : global::Beyon
 			value = default!;
 			return;
 		}
-		reader.DangerousReadReference(out value);
+		var count = reader.ReadObjectHeader();
+		if (count > 0) value!.___countdownId__ = reader.ReadValue<Beyond.Gameplay.Actions.ParamOutput<System.UInt32>>()!;
+		if (count > 1) value!.___duration__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Single>>()!;
 	}
 	#pragma warning restore CS0162
 	#pragma warning restore CS0219

@@ -116,7 +116,11 @@ public class Beyond_Gameplay_Actions_StartPauseForMemoryPack : global::Beyond_Ga
 			value = default!;
 			return;
 		}
-		reader.DangerousReadReference(out value);
+		var count = reader.ReadObjectHeader();
+		if (count > 0) value!.___curveKey__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>()!;
+		if (count > 1) value!.___duration__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Single>>()!;
+		if (count > 2) value!.___pauseType__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Actions.StartPause.TimePauseType>>()!;
+		if (count > 3) value!.___priorityTag__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.GameplayTag>>()!;
 	}
 	#pragma warning restore CS0162
 	#pragma warning restore CS0219

@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 			value = default!;
 			return;
 		}
-		reader.DangerousReadReference(out value);
+		reader.ReadObjectHeader();
 	}
 	#pragma warning restore CS0162
 	#pragma warning restore CS0219
