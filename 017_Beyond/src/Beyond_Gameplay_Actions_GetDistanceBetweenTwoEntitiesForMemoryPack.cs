@@ -170,7 +170,11 @@ public unsafe partial class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitie
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetDistanceBetweenTwoEntities value)
         {
-            reader.TryReadObjectHeader(out var _);
+            if (!reader.TryReadObjectHeader(out var _))
+            {
+                value = null;
+                return;
+            }
             value ??= new GetDistanceBetweenTwoEntities();
             reader.ReadUnmanaged(out Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> entityA);
             reader.ReadValueSequence(1);
