@@ -153,7 +153,11 @@ public unsafe partial class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemor
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref GetEntityEulerAngles value)
         {
-            reader.TryReadObjectHeader(out var _);
+            if (!reader.TryReadObjectHeader(out var _))
+            {
+                value = null;
+                return;
+            }
             value ??= new GetEntityEulerAngles();
             reader.ReadUnmanaged(out Beyond.Gameplay.Actions.Param<Beyond.Gameplay.Core.EntityPtr> target);
             reader.ReadValueSequence(1);
