@@ -105,14 +105,12 @@ public class Beyond_Gameplay_Actions_GetEntityExistForMemoryPack : Beyond_Gamepl
                 return;
             }
 
-            // Only tag 0 builds an object; the instance created here is replaced by the one
-            // ReadPackable yields.
+            // Tag 0 alone builds a value; the static Deserialize reads its object header and
+            // members into the new instance.
             if(tag == 0)
             {
                 value = new Beyond_Gameplay_Actions_GetEntityExistForMemoryPack();
-                reader.ReadObjectHeader();
-                reader.ReadPackable(out Beyond_Gameplay_Actions_GetEntityExistForMemoryPack tempValue);
-                value = tempValue;
+                Beyond_Gameplay_Actions_GetEntityExistForMemoryPack.Deserialize(ref reader, ref value);
                 return;
             } 
             else 

@@ -100,14 +100,12 @@ public class Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack : Beyond_Game
                 return;
             }
 
-            // Tag 0 is the only tag that yields an object; the fresh instance is overwritten by
-            // ReadPackable's result.
+            // Tag 0 alone builds a value; the static Deserialize reads its object header and
+            // members into the new instance.
             if(tag == 0)
             {
                 value = new Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack();
-                reader.ReadObjectHeader();
-                reader.ReadPackable(out Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack tempValue);
-                value = tempValue;
+                Beyond_Gameplay_Actions_GetEntityForwardForMemoryPack.Deserialize(ref reader, ref value);
                 return;
             } 
             else 

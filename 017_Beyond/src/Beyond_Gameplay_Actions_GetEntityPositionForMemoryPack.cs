@@ -101,14 +101,12 @@ public class Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack : Beyond_Gam
                 return;
             }
 
-            // Only tag 0 produces a value; the instance built here is replaced by ReadPackable's
-            // output.
+            // Tag 0 alone builds a value; the static Deserialize reads its object header and
+            // members into the new instance.
             if(tag == 0)
             {
                 value = new Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack();
-                reader.ReadObjectHeader();
-                reader.ReadPackable(out Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack tempValue);
-                value = tempValue;
+                Beyond_Gameplay_Actions_GetEntityPositionForMemoryPack.Deserialize(ref reader, ref value);
                 return;
             } 
             else 

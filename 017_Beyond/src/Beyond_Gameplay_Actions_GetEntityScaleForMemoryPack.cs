@@ -100,14 +100,12 @@ public class Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack : Beyond_Gamepl
                 return;
             }
 
-            // Tag 0 alone builds a value; the new instance is replaced by the one ReadPackable
-            // yields.
+            // Tag 0 alone builds a value; the static Deserialize reads its object header and
+            // target into the new instance.
             if(tag == 0)
             {
                 value = new Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack();
-                reader.ReadObjectHeader();
-                reader.ReadPackable(out Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack tempValue);
-                value = tempValue;
+                Beyond_Gameplay_Actions_GetEntityScaleForMemoryPack.Deserialize(ref reader, ref value);
                 return;
             } 
             else 

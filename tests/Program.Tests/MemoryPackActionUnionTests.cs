@@ -227,5 +227,28 @@ namespace Program.Tests
             Assert.Equal(7u, node._factoryInstId.constValue);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // A PureGetter<Vector3> slot, tag 4 = GetEntityScale's wrapper, whose own union header (tag 0) leads the
+        // object header and the target: one GetEntityScale node, read to its end.
+        [Fact]
+        public void Vector3GetterSlot_Tag4_ReadsAGetEntityScale_ToItsEnd()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
+            Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(4);
+                w.WriteUnionHeader(0);
+                w.WriteObjectHeader(1);
+                w.WriteNullObjectHeader();
+                return w;
+            });
+
+            PureGetter<Vector3> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            Assert.IsType<GetEntityScale>(getter);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
