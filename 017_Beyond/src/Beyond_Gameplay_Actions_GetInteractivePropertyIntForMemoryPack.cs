@@ -21,7 +21,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     {
         get
         {
-            return (GetInteractivePropertyInt)__realInstance;
+            return (GetInteractivePropertyInt)base.GetValue();
         }
         set
         {
