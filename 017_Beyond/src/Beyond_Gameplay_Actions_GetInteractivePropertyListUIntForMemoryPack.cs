@@ -65,6 +65,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPack
 	public new static void RegisterFormatter()
 	{
 		Init();
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractivePropertyListUIntForMemoryPackFormatter());
 	}
 
 	[PreserveAttribute]
