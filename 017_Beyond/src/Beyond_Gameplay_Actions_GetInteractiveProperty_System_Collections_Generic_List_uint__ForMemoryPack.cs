@@ -75,6 +75,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 			s_init = true;
 			RegisterFormat();
 			RegisterFormatter();
+			MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_uint__ForMemoryPackFormatter());
 			return true;
 		}
 		return false;

@@ -250,5 +250,31 @@ namespace Program.Tests
             Assert.IsType<GetEntityScale>(getter);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // A PureGetter slot, tag 52 = the GetInteractiveProperty<List<uint>> union, whose tag 0 is the
+        // GetInteractivePropertyListUInt wrapper (entity and key after its header).
+        [Fact]
+        public void PureGetterSlot_Tag52_ReadsTheListUIntInteractivePropertyThroughItsUnion()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckRadioFinish_Param_string_IFormatter());
+            Beyond_Gameplay_Actions_PureGetterForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(52);
+                w.WriteUnionHeader(0);
+                w.WriteObjectHeader(2);
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteString("k");
+                return w;
+            });
+
+            PureGetter getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            Assert.IsType<GetInteractivePropertyListUInt>(getter);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
