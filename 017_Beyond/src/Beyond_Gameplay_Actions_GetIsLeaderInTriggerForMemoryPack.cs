@@ -63,8 +63,9 @@ public class Beyond_Gameplay_Actions_GetIsLeaderInTriggerForMemoryPack : Beyond_
 	}
 	public void InitInstance(GetIsLeaderInTrigger instance)
 	{
-		// Held apart from __parent; GetValue returns only this value.
+		// Stored in __parent as well, so the setters write to the node GetValue returns.
 		__realInstance = instance;
+		__instance = instance;
 	}
 	public GetIsLeaderInTrigger GetValue()
 	{

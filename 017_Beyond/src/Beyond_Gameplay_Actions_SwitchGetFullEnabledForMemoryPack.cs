@@ -69,8 +69,9 @@ public class Beyond_Gameplay_Actions_SwitchGetFullEnabledForMemoryPack : Beyond_
 	}
 	public void InitInstance(SwitchGetFullEnabled instance)
 	{
-		// Stored separately from __parent; GetValue reads this field only.
+		// Stored in __parent as well, so the setters write to the node GetValue returns.
 		__realInstance = instance;
+		__instance = instance;
 	}
 	public SwitchGetFullEnabled GetValue()
 	{
