@@ -71,8 +71,9 @@ public class Beyond_Gameplay_Actions_GetMountPointPositionForMemoryPack : Beyond
 	}
 	public void InitInstance(GetMountPointPosition instance)
 	{
-		// Kept apart from __parent; GetValue returns only what was passed here.
+		// Also held in __parent, so loaded parameters reach the node GetValue returns.
 		__realInstance = instance;
+		__instance = instance;
 	}
 	public GetMountPointPosition GetValue()
 	{
