@@ -64,6 +64,7 @@ public class Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack : Beyond_Gamepla
 	public void InitInstance(GetTemplateId instance)
 	{
 		__realInstance = instance;
+		__instance = instance;
 	}
 	public GetTemplateId GetValue()
 	{
