@@ -90,8 +90,8 @@ public class Beyond_Gameplay_Actions_GetterFunctionAreaPtrForMemoryPack : Beyond
             }
 
             reader.Advance(1);
-            // The function-area parameter is read only to advance the reader and is not kept.
-            reader.ReadValue<Param<global::Beyond.Gameplay.Core.FunctionAreaPtr>>();
+            // The function-area parameter is kept on the game object.
+            value._value = reader.ReadValue<Param<global::Beyond.Gameplay.Core.FunctionAreaPtr>>();
             // Both instance links point to one new adapter, so the pure and full views share it.
             value.___PureInstance = value.___Instance = new Beyond_Gameplay_Actions_GetterFunctionAreaPtrForMemoryPack();
 
