@@ -90,9 +90,8 @@ public class Beyond_Gameplay_Actions_GetterStringForMemoryPack : Beyond_Gameplay
             }
 
             reader.Advance(1);
-            // The member value is read only to advance the reader; it is not stored on the game
-            // object.
-            reader.ReadValue<Param<string>>();
+            // The member value is stored on the game object.
+            value._value = reader.ReadValue<Param<string>>();
             // Both instance links on the game object point to one new adapter, so the pure and
             // full views share it.
             value.___PureInstance = value.___Instance = new Beyond_Gameplay_Actions_GetterStringForMemoryPack();

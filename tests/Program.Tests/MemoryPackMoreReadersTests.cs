@@ -239,5 +239,28 @@ namespace Program.Tests
             Assert.IsType<Beyond.Gameplay.Actions.ListShuffleString>(action);
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+
+        // A GetterString node's reader: the header counts its one member, a byte the reader steps over, then the
+        // Param<string> value, kept as the node's value.
+        [Fact]
+        public void GetterString_KeepsTheStoredValue()
+        {
+            Beyond_Gameplay_Actions_GetterStringForMemoryPack.RegisterFormat();
+            global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckRadioFinish_Param_string_IFormatter());
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(1);
+                writer.WriteUnmanaged((byte)0);
+                writer.WriteObjectHeader(1);
+                writer.WriteString("door_01");
+                writer.Flush();
+            }
+
+            var getter = MemoryPackSerializer.Deserialize<Beyond.Gameplay.Actions.GetterString>(buffer.WrittenSpan);
+
+            Assert.Equal("door_01", getter._value.constValue);
+        }
     }
 }
