@@ -82,6 +82,7 @@ public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_G
     [global::MemoryPack.Internal.PreserveAttribute]
     public static void RegisterFormatter()
     {
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetterInt64Formatter());
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetterInt64ForMemoryPackFormatter());
     }
 
