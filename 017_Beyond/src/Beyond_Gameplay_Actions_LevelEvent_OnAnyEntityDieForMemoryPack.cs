@@ -92,6 +92,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityDieForMemoryPack : Be
     {
         // Reads straight into the wrapped node's field, so the node's own packable layout decides
         // the byte order; the wrapper adds no bytes of its own.
+        value ??= new Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityDieForMemoryPack();
         reader.ReadPackable(ref value.__realInstance);
         return;
     }
