@@ -85,6 +85,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityStartForMemoryPack : 
     {
         // The bytes are read into the wrapped node; any change to the node's packed layout changes
         // what this wrapper reads.
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_LevelEvent_OnAnyEntityStartForMemoryPack();
+        }
         reader.ReadPackable(ref value.__realInstance);
         return;
     }
