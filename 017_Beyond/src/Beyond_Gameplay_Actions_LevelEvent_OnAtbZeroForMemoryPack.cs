@@ -73,6 +73,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnAtbZeroForMemoryPack : Beyond_
     {
         // Fills the wrapped node's field in place; the wrapper writes no header or length of its
         // own before the node.
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Actions_LevelEvent_OnAtbZeroForMemoryPack();
+        }
         reader.ReadPackable(ref value.__realInstance);
         return;
     }
