@@ -79,7 +79,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack : Bey
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogEnterForMemoryPack value)
     {
-        if (reader.PeekIsNull())
+        if (!reader.TryReadObjectHeader(out _))
         {
             value = null;
             return;

@@ -90,7 +90,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack : Beyo
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnDialogExitForMemoryPack value)
     {
-        if (reader.PeekIsNull())
+        if (!reader.TryReadObjectHeader(out _))
         {
             value = null;
             return;
