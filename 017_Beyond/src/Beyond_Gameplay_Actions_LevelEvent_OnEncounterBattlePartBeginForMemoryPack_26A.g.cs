@@ -32,6 +32,7 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
+            value ??= new global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin();
             value.___lsvPtr__ = lsvPtr;
         }
     }
@@ -93,6 +94,8 @@ Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack
         {
             _ = reader.ReadArrayHeader();
             var lsvPtr = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.LsmPtr>>();
+            value ??= new global::Beyond_Gameplay_Actions_LevelEvent_OnEncounterBattlePartBeginForMemoryPack();
+            value.__realInstance ??= new global::Beyond.Gameplay.Actions.LevelEvent.OnEncounterBattlePartBegin();
             value.___lsvPtr__ = lsvPtr;
         }
     }
