@@ -26,8 +26,8 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 	}
 
 	/// <summary>
-	/// Sets the same flag as Init without registering, so calling it first makes Init and
-	/// RegisterFormat do nothing afterwards.
+	/// Sets the same flag as Init without registering, so calling it first makes Init
+	/// do nothing afterwards.
 	/// </summary>
 	public static bool EmptyInit() {
 		if (s_init) return false;
@@ -36,16 +36,20 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 	}
 
 	/// <summary>
-	/// Both formatters are registered only on the first Init; any later call returns before
+	/// Both formatters are registered only on the first call; any later call returns before
 	/// registering again.
 	/// </summary>
 	public static void RegisterFormat() {
-		if (!Init()) return;
+		Init();
+		if (s_formatInit) return;
+		s_formatInit = true;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterFormatter());
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPackFormatter());
 	}
 
 	private static bool s_init = false;
+
+	private static bool s_formatInit = false;
 
 	/// <summary>
 	/// Runs registration at most once per type; returns true only on the first call, so callers
@@ -70,7 +74,10 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterFormatter : MemoryPackFormatter<OnSnapShotEnter> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSnapShotEnter value) {
-			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack>();
+			var wrapper = new Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack();
+			if (value != null) wrapper.InitInstance(value);
+			reader.ReadValue(ref wrapper);
+			value = wrapper?.GetValue();
 		}
 	}
 
@@ -84,8 +91,8 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack : B
 			value ??= new Beyond_Gameplay_Actions_LevelEvent_OnSnapShotEnterForMemoryPack();
 			// Keeps an instance given through InitInstance; a new OnSnapShotEnter is made only
 			// when neither field holds one.
-			value.__instance = value.__realInstance ?? value.__instance
-				?? new OnSnapShotEnter();
+			value.InitInstance(value.__realInstance ?? value.__instance
+				?? new OnSnapShotEnter());
 		}
 	}
 }

@@ -40,8 +40,8 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 	}
 
 	/// <summary>
-	/// Sets the same flag as Init without registering, so calling it first makes Init and
-	/// RegisterFormat do nothing afterwards.
+	/// Sets the same flag as Init without registering, so calling it first makes Init
+	/// do nothing afterwards.
 	/// </summary>
 	public static bool EmptyInit() {
 		if (s_init) return false;
@@ -50,16 +50,20 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 	}
 
 	/// <summary>
-	/// Both formatters are registered only on the first Init; any later call returns before
+	/// Both formatters are registered only on the first call; any later call returns before
 	/// registering again.
 	/// </summary>
 	public static void RegisterFormat() {
-		if (!Init()) return;
+		Init();
+		if (s_formatInit) return;
+		s_formatInit = true;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteFormatter());
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPackFormatter());
 	}
 
 	private static bool s_init = false;
+
+	private static bool s_formatInit = false;
 
 	/// <summary>
 	/// Runs registration at most once per type; returns true only on the first call, so callers
