@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack : B
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveFormatter : MemoryPackFormatter<OnSnapShotLeave> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSnapShotLeave value) {
-			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack>();
+			value = reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack>()?.GetValue();
 		}
 	}
 
@@ -88,6 +88,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSnapShotLeaveForMemoryPack : B
 			// when neither field holds one.
 			value.__instance = value.__realInstance ?? value.__instance
 				?? new OnSnapShotLeave();
+			value.__realInstance = value.__instance;
 		}
 	}
 }
