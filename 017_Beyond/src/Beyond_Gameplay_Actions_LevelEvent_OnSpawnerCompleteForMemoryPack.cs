@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 
 	public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteFormatter : MemoryPackFormatter<OnSpawnerComplete> {
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref OnSpawnerComplete value) {
-			reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack>();
+			value = reader.ReadValue<Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack>()?.GetValue();
 		}
 	}
 
@@ -102,6 +102,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnSpawnerCompleteForMemoryPack :
 			// when neither field holds one, which the property setters above need.
 			value.__instance = value.__realInstance ?? value.__instance
 				?? new OnSpawnerComplete();
+			value.__realInstance ??= value.__instance;
 		}
 	}
 }
