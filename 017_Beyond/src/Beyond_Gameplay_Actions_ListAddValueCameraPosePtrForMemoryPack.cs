@@ -174,6 +174,7 @@ public class Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack
     {
         if (instance == null) return;
         __instance = instance;
+        base.__instance = instance;
     }
     public global::Beyond.Gameplay.Actions.ListAddValueCameraPosePtr GetValue()
     {
