@@ -145,10 +145,10 @@ public class Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack
     private static bool s_init;
 
     /// <summary>
-    /// This shadows the base __instance, so the base list and value setters write to the base field
-    /// and not to this one.
+    /// This shadows the base __instance; its setter also assigns the base field, so the base list
+    /// and value setters reach the same action.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr __instance { get => __realInstance; set => __realInstance = value; }
+    protected global::Beyond.Gameplay.Actions.ListAddValueWaterVolumePtr __instance { get => __realInstance; set { __realInstance = value; base.__instance = value; } }
     #nullable restore
     static Beyond_Gameplay_Actions_ListAddValueWaterVolumePtrForMemoryPack()
     {
