@@ -104,15 +104,15 @@ partial class Beyond_Gameplay_Actions_ListAppendActionNodePtrForMemoryPack
     : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendActionNodePtrForMemoryPack>
     {
         /// <summary>
-        /// No null checks: both value and its inner action must already exist or this throws.
+        /// Delegates to the static Deserialize, which creates value or its inner action when missing.
         /// </summary>
         [Preserve]
         // do not remove.
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendActionNodePtrForMemoryPack? value)
         {
-            //已经存在实例
+            //实例缺失时先创建
             //让__realInstance反序列化填充实例
-            ((Beyond_Gameplay_Actions_ListAppendActionNodePtrForMemoryPack)value).__realInstance.Deserialize(ref reader);
+            Beyond_Gameplay_Actions_ListAppendActionNodePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     #endregion
