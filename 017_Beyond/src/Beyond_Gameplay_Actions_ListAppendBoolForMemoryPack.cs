@@ -60,14 +60,21 @@ public partial class Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack : Beyon
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack value)
     {
-        // The base step may leave value null, so the null check that follows has to stay after it.
+        // The base step puts the lists on the node the wrapper holds at the base level, so the
+        // node is bound there first; it may leave value null, so the null check that follows has
+        // to stay after it.
+        value ??= new Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack();
+        ((Beyond_Gameplay_Actions_ListAppend_bool_ForMemoryPack)value).InitInstance((Beyond.Gameplay.Actions.ListAppendBool)value);
         Beyond_Gameplay_Actions_ListAppend_bool_ForMemoryPack.Deserialize(ref reader, ref value);
         if(value == null)
         {
             value = new Beyond_Gameplay_Actions_ListAppendBoolForMemoryPack();
         }
-        // A fresh ListAppendBool always takes the place of whatever was held before.
-        value.InitInstance(new Beyond.Gameplay.Actions.ListAppendBool());
+        // A fresh ListAppendBool is created only when nothing is held yet.
+        if(value.GetValue() == null)
+        {
+            value.InitInstance(new Beyond.Gameplay.Actions.ListAppendBool());
+        }
 
     }
 

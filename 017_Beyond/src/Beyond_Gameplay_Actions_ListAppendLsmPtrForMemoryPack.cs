@@ -67,16 +67,21 @@ public partial class Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack : Bey
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack value)
     {
-        // The base Deserialize runs first and may leave value null, and the null check below
+        // The base Deserialize puts the lists on the node the wrapper holds at the base level, so
+        // the node is bound there first; it may leave value null, and the null check below
         // covers that.
+        value ??= new Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack();
+        ((Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack)value).InitInstance((Beyond.Gameplay.Actions.ListAppendLsmPtr)value);
         Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.Deserialize(ref reader, ref value);
         if(value == null)
         {
             value = new Beyond_Gameplay_Actions_ListAppendLsmPtrForMemoryPack();
         }
-        // A new ListAppendLsmPtr always replaces any earlier instance, so no state from a reused
-        // value is kept.
-        value.InitInstance(new Beyond.Gameplay.Actions.ListAppendLsmPtr());
+        // A new ListAppendLsmPtr is created only when nothing is held yet.
+        if(value.GetValue() == null)
+        {
+            value.InitInstance(new Beyond.Gameplay.Actions.ListAppendLsmPtr());
+        }
 
     }
 

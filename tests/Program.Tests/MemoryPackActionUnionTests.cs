@@ -59,6 +59,32 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, consumed);
         }
 
+        // Tag 1 of the PureGetter<List<bool>> union is ListAppendBool's wrapper: the lists it reads stay on the node.
+        [Fact]
+        public void BoolListGetterSlot_Tag1_ReadsAListAppendBool_WithBothLists()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<bool>>());
+            Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_bool__ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(1);
+                w.WriteObjectHeader(2);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<bool> { true, false });
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<bool> { true });
+                return w;
+            });
+
+            PureGetter<List<bool>> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            var append = Assert.IsType<ListAppendBool>(getter);
+            Assert.Equal(new[] { true, false }, append._listA.constValue);
+            Assert.Equal(new[] { true }, append._listB.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         [Fact]
         public void ListRemoveLsmPtrSlot_UnionTag0_ReadsTheListThenTheValue_IntoAListRemoveLsmPtr()
         {
