@@ -107,16 +107,16 @@ partial class Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack
     : MemoryPackFormatter<Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack>
     {
         /// <summary>
-        /// Unlike the static Deserialize, this does no null checks: value and its inner instance
-        /// must already exist or it throws.
+        /// Hands off to the static Deserialize, which creates value and its inner instance when
+        /// they are missing.
         /// </summary>
         [Preserve]
         // do not remove.
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack? value)
         {
-            //已经存在实例
+            //实例缺失时先创建
             //让__realInstance反序列化填充实例
-            ((Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack)value).__realInstance.Deserialize(ref reader);
+            Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     #endregion

@@ -97,9 +97,11 @@ public partial class Beyond_Gameplay_Actions_ListAppend_Beyond_LangKey_ForMemory
         // do not remove.
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListAppend_Beyond_LangKey_ForMemoryPack? value)
         {
-            //已经存在实例
+            //实例缺失时由成员类型创建
             //让__realInstance反序列化填充实例
-            ((Beyond_Gameplay_Actions_ListAppend_Beyond_LangKey_ForMemoryPack)value).__realInstance.Deserialize(ref reader);
+            var member = value as Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack;
+            Beyond_Gameplay_Actions_ListAppendLangKeyForMemoryPack.Deserialize(ref reader, ref member);
+            value = member;
         }
 
     }
