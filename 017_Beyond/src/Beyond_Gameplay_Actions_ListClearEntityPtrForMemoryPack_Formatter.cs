@@ -73,9 +73,9 @@ public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::B
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClearEntityPtrFormatter());
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionForMemoryPack<global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>();
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPackFormatter());
-        // The cast throws InvalidCastException unless the object is a ListClearEntityPtr. The
-        // initializer sets only the derived field.
-        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>((realInstance,i) => { return new global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack{ __realInstance = (global::Beyond.Gameplay.Actions.ListClearEntityPtr)realInstance }; });
+        // The cast throws InvalidCastException unless the object is a ListClearEntityPtr. Both
+        // levels receive the instance.
+        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack>((realInstance,i) => { var instance = (global::Beyond.Gameplay.Actions.ListClearEntityPtr)realInstance; var wrapper = new global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack(); wrapper.InitInstance(instance); ((global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack)wrapper).InitInstance(instance); return wrapper; });
     }
 
     /// <summary>
@@ -239,7 +239,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionForMemoryPack<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>();
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPackFormatter());
         // Builds a concrete wrapper around the game object. The cast requires a
-        // ListClearEntityPtr, and only the derived field is set.
-        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>((realInstance,i) => { var wrapper = new global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack(); wrapper.InitInstance((global::Beyond.Gameplay.Actions.ListClearEntityPtr)realInstance); return wrapper; });
+        // ListClearEntityPtr, and both levels receive the instance.
+        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>((realInstance,i) => { var instance = (global::Beyond.Gameplay.Actions.ListClearEntityPtr)realInstance; var wrapper = new global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack(); wrapper.InitInstance(instance); ((global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack)wrapper).InitInstance(instance); return wrapper; });
     }
 }
