@@ -80,8 +80,8 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionForMemoryPack<global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>();
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPackFormatter());
         // This maps an existing game object to a new wrapper. The cast throws InvalidCastException
-        // unless the object is a ListClearScriptTaskPtr. Only the derived field is set here.
-        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>((realInstance,i) => { return new global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack{ __realInstance = (global::Beyond.Gameplay.Actions.ListClearScriptTaskPtr)realInstance }; });
+        // unless the object is a ListClearScriptTaskPtr. Both the derived and the base field are set here.
+        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack>((realInstance,i) => { var wrapper = new global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack{ __realInstance = (global::Beyond.Gameplay.Actions.ListClearScriptTaskPtr)realInstance }; ((global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack)wrapper).InitInstance(wrapper.__realInstance); return wrapper; });
     }
 
     /// <summary>
@@ -249,7 +249,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionForMemoryPack<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>();
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPackFormatter());
         // Wraps a game object in the concrete derived wrapper. The cast requires a
-        // ListClearScriptTaskPtr. InitInstance sets only the derived field.
-        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>((realInstance,i) => { var wrapper = new global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack(); wrapper.InitInstance((global::Beyond.Gameplay.Actions.ListClearScriptTaskPtr)realInstance); return wrapper; });
+        // ListClearScriptTaskPtr. InitInstance is called at both levels so both fields are set.
+        global::MemoryPack.MemoryPackFormatterProvider.RegisterUnionIntercept<global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>((realInstance,i) => { var wrapper = new global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack(); var inst = (global::Beyond.Gameplay.Actions.ListClearScriptTaskPtr)realInstance; wrapper.InitInstance(inst); ((global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack)wrapper).InitInstance(inst); return wrapper; });
     }
 }
