@@ -111,6 +111,7 @@ using Bounds = UnityEngine.Bounds;
         {
             // Empty input leaves value unchanged rather than clearing it.
             if (reader.Remaining == 0) return;
+            if (value == null) value = new global::Beyond_Gameplay_Actions_ListClearAirWallPtrForMemoryPack();
             // Fills the private field directly, not through __instance.
             reader.ReadValue(ref value.__realInstance);
         }

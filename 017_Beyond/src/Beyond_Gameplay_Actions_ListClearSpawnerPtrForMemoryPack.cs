@@ -117,6 +117,7 @@ using Bounds = UnityEngine.Bounds;
         {
             // With no bytes left, value and its instance stay exactly as they were.
             if (reader.Remaining == 0) return;
+            if (value == null) value = new global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack();
             // Writes straight into the private field, bypassing the __instance property.
             reader.ReadValue(ref value.__realInstance);
         }
