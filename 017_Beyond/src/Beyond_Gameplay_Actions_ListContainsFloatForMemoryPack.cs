@@ -115,8 +115,8 @@ public abstract class Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack :
                 case 0: // Beyond_Gameplay_Actions_ListContains_float_ForMemoryPack~Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack
                 {
                     Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack v0 = null;
-                    // This registers the node formatter before the nested read, so the read finds
-                    // it.
+                    // This registers the node and wrapper formatters before the nested read, so the
+                    // read finds them.
                     Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack.RegisterFormatter();
                     reader.ReadValue<Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack>(ref v0);
                     value = v0;
@@ -149,6 +149,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     
     public void InitInstance(ListContainsFloat instance) {
         __instance = instance;
+        base.InitInstance(instance);
     }
     
     public ListContainsFloat GetValue() {
@@ -172,6 +173,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     [Preserve]
     public static void RegisterFormatter() {
          MemoryPackFormatterProvider.Register<ListContainsFloat>(new Beyond_Gameplay_Actions_ListContainsFloatFormatter());
+         MemoryPackFormatterProvider.Register<Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack>(new Beyond_Gameplay_Actions_ListContainsFloatForMemoryPackFormatter());
     }
     
     [Preserve]
