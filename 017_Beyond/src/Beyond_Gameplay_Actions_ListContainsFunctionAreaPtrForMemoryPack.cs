@@ -12,8 +12,8 @@ using MemoryPack.Internal;
 public partial class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack : Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// Wrapped ListContainsFunctionAreaPtr; it stays null until InitInstance is called, because
-    /// Deserialize below never assigns it.
+    /// Wrapped ListContainsFunctionAreaPtr; it is set by Deserialize from member 0, or by
+    /// InitInstance.
     /// </summary>
     private ListContainsFunctionAreaPtr __realInstance;
     protected ListContainsFunctionAreaPtr __instance { get => __realInstance; set => __realInstance = value;}
@@ -143,8 +143,8 @@ public partial class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemor
             {
                 case 0:
                 {
-                    // Member 0 is consumed as a nested object and discarded.
-                    reader.ReadObjectHeaderSkipUnsafe();
+                    // Member 0 is read as the wrapped nested object.
+                    instance.__realInstance = reader.ReadValue<ListContainsFunctionAreaPtr>();
                     break;
                 }
                 default:
@@ -195,7 +195,7 @@ public partial class Beyond_Gameplay_Actions_ListContainsFunctionAreaPtrForMemor
                 {
                     case 0:
                     {
-                        reader.ReadObjectHeaderSkipUnsafe();
+                        instance.__realInstance = reader.ReadValue<ListContainsFunctionAreaPtr>();
                         break;
                     }
                     default:

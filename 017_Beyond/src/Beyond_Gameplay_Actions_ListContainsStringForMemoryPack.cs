@@ -13,8 +13,7 @@ using MemoryPack.Internal;
 public partial class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListContainsStringForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// Wrapped game object; it stays null until InitInstance is called, because Deserialize below
-    /// never assigns it.
+    /// Wrapped game object; it is set by Deserialize from member 0, or by InitInstance.
     /// </summary>
     private ListContainsString __realInstance;
     protected ListContainsString __instance { get => __realInstance; set => __realInstance = value;}
@@ -154,8 +153,8 @@ public partial class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : B
             {
                 case 0:
                 {
-                    // Member 0 is skipped as a nested object without being read into the instance.
-                    reader.ReadObjectHeaderSkipUnsafe();
+                    // Member 0 is read as the wrapped nested object.
+                    instance.__realInstance = reader.ReadValue<ListContainsString>();
                     break;
                 }
                 default:
@@ -207,7 +206,7 @@ public partial class Beyond_Gameplay_Actions_ListContainsStringForMemoryPack : B
                 {
                     case 0:
                     {
-                        reader.ReadObjectHeaderSkipUnsafe();
+                        instance.__realInstance = reader.ReadValue<ListContainsString>();
                         break;
                     }
                     default:
