@@ -54,6 +54,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
             IMemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1680__Formatter = null;
             if (__array1680__Formatter == null) __array1680__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.BuffPtr>()!;
             __array1680__Formatter.Deserialize(ref reader, ref __array1680__!);
+            value ??= new global::Beyond_Gameplay_Actions_ListFindItemIndexBuffForMemoryPack();
             // An existing instance is reused; a new one is created only when none is held yet.
             value.__realInstance ??= new ListFindItemIndexBuff();
             // Copies the wrapper's stamp into the instance and then reads it back, so after this
@@ -84,6 +85,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
             IMemoryPackFormatter<global::Beyond.Gameplay.Core.BuffPtr>? __array1682__Formatter = null;
             if (__array1682__Formatter == null) __array1682__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.BuffPtr>()!;
             __array1682__Formatter.Deserialize(ref reader, ref __array1682__!);
+            value ??= new global::Beyond.Gameplay.Actions.ListFindItemIndexBuff();
             value.___list__ = __array1681__; value.___value__ = __array1682__; value.enabled = reader.ReadValue<bool>();
         }
     }

@@ -58,8 +58,9 @@ using Beyond.Gameplay.Core;
             global::MemoryPack.MemoryPackFormatter<global::Beyond.Gameplay.Core.GameplayTag>? __array1678__Formatter = null;
             if (__array1678__Formatter == null) __array1678__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Core.GameplayTag>()!;
             __array1678__Formatter.Deserialize(ref reader, ref __array1678__!);
-            // The list and tag read from the stream are assigned straight to the existing target,
-            // which must not be null here.
+            // The list and tag read from the stream are assigned to the target, made first when
+            // the slot is null.
+            value ??= new global::Beyond.Gameplay.Actions.ListFindItemIndexGameplayTag();
             value.___list__ = new(__array1677__); value.___value__ = new(__array1678__); value.enabled = reader.ReadValue<bool>();
         }
     }
