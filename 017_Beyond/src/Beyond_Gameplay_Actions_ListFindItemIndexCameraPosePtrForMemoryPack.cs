@@ -76,10 +76,12 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
         // The base RegisterFormatter has an empty body; calling it has no effect on the reads that
         // follow.
         Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack.RegisterFormatter();
-		// These reads consume the parameters only to test for presence, so the stored reads below
-		// take the following objects in the stream.
-		var value_list__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>()!=null;
-		var value_value__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>()!=null;
+		// These reads consume each parameter once; the assignments below reuse the objects read
+		// here.
+		var value_list_param__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+		var value_value_param__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+		var value_list__=value_list_param__!=null;
+		var value_value__=value_value_param__!=null;
 		global::Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr valueRef=default;
 		if (value_list__||value_value__)
 		{
@@ -96,11 +98,11 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
 			// Unlike the base formatter, an absent parameter clears the field to null here rather
 			// than keeping the old value.
 			if (value_list__)
-				valueRef.list=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+				valueRef.list=value_list_param__;
 			else
 				valueRef.list=null;
 			if (value_value__)
-				valueRef.@value=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+				valueRef.@value=value_value_param__;
 			else
 				valueRef.value=null;
 			// Registers the action formatter lazily on first deserialization; the bool result is
@@ -128,18 +130,20 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr value)
         {
             Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack.RegisterFormatter();
-			var value_list__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>()!=null;
-			var value_value__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>()!=null;
+			var value_list_param__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+			var value_value_param__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+			var value_list__=value_list_param__!=null;
+			var value_value__=value_value_param__!=null;
             if (value_list__||value_value__)
             {
                 if (value != null)
                 {
                     if (value_list__)
-                        value.list = reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+                        value.list = value_list_param__;
                     else
                         value.list = null;
                     if (value_value__)
-                        value.@value = reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+                        value.@value = value_value_param__;
                     else
                         value.value = null;
                 }
@@ -147,11 +151,11 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
                 {
                     value = new Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr();
                     if (value_list__)
-                        value.list = reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+                        value.list = value_list_param__;
                     else
                         value.list = null;
                     if (value_value__)
-                        value.@value = reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+                        value.@value = value_value_param__;
                     else
                         value.value = null;
                 }

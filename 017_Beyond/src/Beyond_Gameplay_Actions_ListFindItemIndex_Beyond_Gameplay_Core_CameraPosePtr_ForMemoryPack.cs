@@ -76,11 +76,11 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.ListFindItemIndex<global::Beyond.Gameplay.Core.CameraPosePtr> value)
         {
-			// Each parameter is read once here only to test for presence, and the read consumes
-			// it. The later reads below therefore take the next objects in the stream, not the
-			// same ones again.
-			var value_list__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>()!=null;
-			var value_value__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>()!=null;
+			// Each parameter is read once here; the assignments below reuse the objects read here.
+			var value_list_param__=reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+			var value_value_param__=reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+			var value_list__=value_list_param__!=null;
+			var value_value__=value_value_param__!=null;
             // If both parameters are null, the result is null even when an existing instance was
             // passed in.
             if (value_list__||value_value__)
@@ -91,20 +91,20 @@ public abstract class Beyond_Gameplay_Actions_ListFindItemIndex_Beyond_Gameplay_
                 if (value != null)
                 {
                     if (value_list__)
-                    value.list = reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+                    value.list = value_list_param__;
                     
                     if (value_value__)
-                    value.@value = reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+                    value.@value = value_value_param__;
                     
                 }
                 else
                 {
                     value = new Beyond.Gameplay.Actions.ListFindItemIndexCameraPosePtr();
                     if (value_list__)
-                    value.list = reader.ReadObject<Param<System.Collections.Generic.List<global::Beyond.Gameplay.Core.CameraPosePtr>>>();
+                    value.list = value_list_param__;
                     
                     if (value_value__)
-                    value.@value = reader.ReadObject<Param<global::Beyond.Gameplay.Core.CameraPosePtr>>();
+                    value.@value = value_value_param__;
                     
                 }
             }

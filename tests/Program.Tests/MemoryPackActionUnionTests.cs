@@ -178,6 +178,31 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, reader.Consumed);
         }
 
+        // ListFindItemIndexCameraPosePtr's reader (registered by its wrapper's Init) reads the list and the value
+        // parameter once each, in that order.
+        [Fact]
+        public void ListFindItemIndexCameraPosePtr_ReadsEachParamOnce()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<CameraPosePtr>>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<CameraPosePtr>());
+            Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack.Init();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<CameraPosePtr> { new CameraPosePtr(2UL), new CameraPosePtr(5UL) });
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(new CameraPosePtr(5UL));
+                return w;
+            });
+
+            ListFindItemIndexCameraPosePtr node = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref node);
+
+            Assert.Equal(new ulong[] { 2, 5 }, node.list.constValue.ConvertAll(p => p.id));
+            Assert.Equal(5UL, node.value.constValue.id);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         [Fact]
         public void ListGetValueBackwardVector3Union_Tag0_ReadsTheLeafNode_AndStopsAfterIt()
         {
