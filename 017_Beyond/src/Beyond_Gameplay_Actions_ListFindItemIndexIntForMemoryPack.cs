@@ -55,6 +55,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
             if (__array1683__Formatter == null) __array1683__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<int>>()!;
             __array1683__Formatter.Deserialize(ref reader, ref __array1683__!);
             // A held instance is kept and refilled; a new one is built only when none exists.
+            value ??= new global::Beyond_Gameplay_Actions_ListFindItemIndexIntForMemoryPack();
             value.__realInstance ??= new ListFindItemIndexInt();
             // Syncs the update stamp both ways, so wrapper and instance end with the same value.
             value.__realInstance.__aip__.update = value.updateAipStamp;
@@ -69,7 +70,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
 
     public class Beyond_Gameplay_Actions_ListFindItemIndexIntFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListFindItemIndexInt> {
         /// <summary>
-        /// Direct reader for ListFindItemIndexInt; it expects a non-null target and leaves owner
+        /// Direct reader for ListFindItemIndexInt; it creates the target when null and leaves owner
         /// and stamp as they are.
         /// </summary>
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListFindItemIndexInt value) {
@@ -82,6 +83,7 @@ global::MemoryPack.IMemoryPackFormatterRegister {
             IMemoryPackFormatter<global::Beyond.Gameplay.Actions.Param<int>>? __array1685__Formatter = null;
             if (__array1685__Formatter == null) __array1685__Formatter = MemoryPackFormatterProvider.GetFormatter<global::Beyond.Gameplay.Actions.Param<int>>()!;
             __array1685__Formatter.Deserialize(ref reader, ref __array1685__!);
+            value ??= new global::Beyond.Gameplay.Actions.ListFindItemIndexInt();
             value.___list__ = __array1684__; value.___value__ = __array1685__; value.enabled = reader.ReadValue<bool>();
         }
     }
