@@ -60,6 +60,7 @@ using Beyond.Gameplay.Core;
             __array1680__Formatter.Deserialize(ref reader, ref __array1680__!);
             // Fields are assigned only after both reads succeed, so a read that throws leaves the
             // target unchanged.
+            if (value == null) value = new global::Beyond.Gameplay.Actions.ListFindItemIndexBuff();
             value.___list__ = __array1679__; value.___value__ = __array1680__; value.enabled = reader.ReadValue<bool>();
         }
     }
