@@ -94,7 +94,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gamepl
         private static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>()
         {
             {
-                typeof(global::Beyond.Gameplay.Actions.ListGetIndexBackward<CameraPosePtr>),
+                typeof(Beyond_Gameplay_Actions_ListGetIndexBackwardCameraPosePtrForMemoryPack),
                 0
             },
         };
