@@ -112,8 +112,8 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
 
             var tag = reader.ReadValue<ushort>();
             
-            // value is dereferenced here, so a null target throws before any member is read.
-            if (!__typeToTag.TryGetValue(value.GetType(), out var type) || type != tag)
+            // A non-null target must match the tag; a null target is created from the tag below.
+            if (value != null && (!__typeToTag.TryGetValue(value.GetType(), out var type) || type != tag))
             {
                 MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
                 return;
@@ -126,7 +126,8 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
                 
                  {
                     // The member is read with a new node formatter and then passed to InitInstance
-                    // on the existing target.
+                    // on the target, which is created first when null.
+                    value ??= new Beyond_Gameplay_Actions_ListGetIndexBackwardIntForMemoryPack();
                     Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter formatter = new Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter();
                     ListGetIndexBackward<int>? inValue = default;
                     formatter.Deserialize(ref reader,ref inValue);
@@ -137,7 +138,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
     
     
                 default:
-                    // Unreachable after the tag check above, which only lets table tags through.
+                    // Reached only for tags missing from the table when the target was null.
                     MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
                     value = default;
                     return;
