@@ -82,7 +82,19 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemAirWallPtrForMemoryPack : 
             // Keeps the formatter usable even if the static constructor has not run yet; s_init
             // keeps it to one registration.
             RegisterFormatter();
-            reader.ReadValue(out value);
+            // The node's members follow its object header (a null header gives null): its list.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new ListGetRandomItemAirWallPtr();
+            if (count > 0)
+            {
+                var ___list = new Param<global::System.Collections.Generic.List<AirWallPtr>>();
+                reader.ReadValue(ref ___list);
+                value.list = ___list;
+            }
         }
     }
 

@@ -203,6 +203,30 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, consumed);
         }
 
+        // A PureGetter<AirWallPtr> slot: tag 1 is ListGetRandomItemAirWallPtr's wrapper, whose node reader reads the
+        // node's object header and its list (it read the node through itself before, without end).
+        [Fact]
+        public void AirWallPtrGetterUnion_Tag1_ReadsAListGetRandomItemAirWallPtr_WithItsList()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<AirWallPtr>>());
+            Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(1);
+                w.WriteObjectHeader(1);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<AirWallPtr> { new AirWallPtr(4UL), new AirWallPtr(6UL) });
+                return w;
+            });
+
+            PureGetter<AirWallPtr> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            var node = Assert.IsType<ListGetRandomItemAirWallPtr>(getter);
+            Assert.Equal(new ulong[] { 4, 6 }, node._list.constValue.ConvertAll(p => p.id));
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         [Fact]
         public void ListGetValueBackwardVector3Union_Tag0_ReadsTheLeafNode_AndStopsAfterIt()
         {
