@@ -83,7 +83,19 @@ public class Beyond_Gameplay_Actions_ListGetRandomItemCameraPosePtrForMemoryPack
             // Repeated registration is harmless: after the first call the s_init check makes it a
             // no-op.
             RegisterFormatter();
-            reader.ReadValue(out value);
+            // The node's members follow its object header (a null header gives null): its list.
+            if (!reader.TryReadObjectHeader(out var count))
+            {
+                value = null;
+                return;
+            }
+            value ??= new ListGetRandomItemCameraPosePtr();
+            if (count > 0)
+            {
+                var ___list = new Param<global::System.Collections.Generic.List<CameraPosePtr>>();
+                reader.ReadValue(ref ___list);
+                value.list = ___list;
+            }
         }
     }
 
