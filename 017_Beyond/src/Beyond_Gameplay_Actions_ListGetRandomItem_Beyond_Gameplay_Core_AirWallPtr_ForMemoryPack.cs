@@ -98,7 +98,8 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
             // Calling RegisterFormatter again is cheap because s_init short-circuits it after the
             // first run.
             RegisterFormatter();
-            reader.ReadValue(out value);
+            reader.ReadValue(out Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack? wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
