@@ -98,7 +98,8 @@ public abstract class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_
             // Registration is repeated here so the formatter works even when it was obtained
             // before the static constructor ran; s_init keeps it a single registration.
             RegisterFormatter();
-            reader.ReadValue(out value);
+            reader.ReadValue(out Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack? wrapper);
+            value = wrapper?.GetValue();
         }
     }
 
