@@ -119,19 +119,19 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
 
 
 /// <summary>
-/// This subclass works with the more specific ListGetValueAirWallPtr action, keeping its own cached
-/// instance apart from the base class's generic one.
+/// This subclass works with the more specific ListGetValueAirWallPtr action, sharing its cached
+/// instance with the base class.
 /// </summary>
 public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack : Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack>, IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// This field is separate from the base class's private __realInstance, so the two caches never
-    /// share an object.
+    /// This field is separate from the base class's private __realInstance; the constructor hands
+    /// the same object to the base.
     /// </summary>
     private Beyond.Gameplay.Actions.ListGetValueAirWallPtr __realInstance;
     public Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack()
     {
-        
+        base.__instance = __instance;
     }
 
     static Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack()
@@ -141,8 +141,7 @@ public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack : Beyon
     
     /// <summary>
     /// 'new' hides the base property only when accessed through this type; the base class's
-    /// ___index__ and ___list__ setters still write to the base's own generic instance, not this
-    /// one.
+    /// ___index__ and ___list__ setters write to the object the constructor gave the base.
     /// </summary>
     protected new Beyond.Gameplay.Actions.ListGetValueAirWallPtr __instance
     {
@@ -162,8 +161,8 @@ public class Beyond_Gameplay_Actions_ListGetValueAirWallPtrForMemoryPack : Beyon
     }
     
     /// <summary>
-    /// Hides the base GetValue; callers holding the base type get the generic action instead of
-    /// this one.
+    /// Hides the base GetValue; callers holding the base type get the same action typed as the
+    /// generic one.
     /// </summary>
     public Beyond.Gameplay.Actions.ListGetValueAirWallPtr GetValue()
     {
