@@ -73,10 +73,10 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardIntForMemoryPac
     {
         //基类
         var __basePack = Beyond_Gameplay_Actions_ListGetValueBackward_int_ForMemoryPack.New_<Beyond_Gameplay_Actions_ListGetValueBackward_int_ForMemoryPack>(false);
-        // Only the base is registered here, and only while its formatter is null; this type
-        // registers nothing of its own.
+        // Only the base is registered here, and only while its formatter is null, with the base
+        // wrapper passed in; this type registers nothing of its own.
         if(Beyond.Gameplay.Actions.ListGetValueBackward<System.Int32>.Formatter_base == null)
-            MemoryPackFormatterProvider.RegisterContainer(Beyond.Gameplay.Actions.ListGetValueBackward<System.Int32>.Formatter_base);
+            MemoryPackFormatterProvider.RegisterContainer(__basePack);
     }
     
     [Preserve]

@@ -73,10 +73,10 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemory
     {
         //基类
         var __basePack = Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.New_<Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack>(false);
-        // Only the LsmPtr base is registered, and only while its formatter is null; no formatter
-        // of this type is registered here.
+        // Only the LsmPtr base is registered, and only while its formatter is null, with the base
+        // wrapper passed in; no formatter of this type is registered here.
         if(Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.Gameplay.Core.LsmPtr>.Formatter_base == null)
-            MemoryPackFormatterProvider.RegisterContainer(Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.Gameplay.Core.LsmPtr>.Formatter_base);
+            MemoryPackFormatterProvider.RegisterContainer(__basePack);
     }
     
     [Preserve]
