@@ -89,10 +89,9 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyon
     {
         //基类
         var __basePack = Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.New_<Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack>(false);
-        // The base formatter is registered only when it is null, and the null value itself is what
-        // gets passed in.
+        // The base formatter is registered only when it is null, with the base wrapper passed in.
         if(Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.BuffPtr>.Formatter_base == null)
-            MemoryPackFormatterProvider.RegisterContainer(Beyond.Gameplay.Actions.PureGetter<Beyond.Gameplay.Core.BuffPtr>.Formatter_base);
+            MemoryPackFormatterProvider.RegisterContainer(__basePack);
         
         //自己
         if(Beyond.Gameplay.Actions.ListGetValueBackward<Beyond.Gameplay.Core.BuffPtr>.Formatter == null)

@@ -84,9 +84,9 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_int_F
     {
         //基类
         var __basePack = Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.New_<Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack>(false);
-        // The base formatter is registered only when it is null, with that null value passed in.
+        // The base formatter is registered only when it is null, with the base wrapper passed in.
         if(Beyond.Gameplay.Actions.PureGetter<System.Int32>.Formatter_base == null)
-            MemoryPackFormatterProvider.RegisterContainer(Beyond.Gameplay.Actions.PureGetter<System.Int32>.Formatter_base);
+            MemoryPackFormatterProvider.RegisterContainer(__basePack);
         
         //自己
         if(Beyond.Gameplay.Actions.ListGetValueBackward<System.Int32>.Formatter == null)
