@@ -63,9 +63,10 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_PropertyPath_F
             }
             public static void RegisterFormat()
             {
-                // Registers the formatter for this abstract wrapper type; the nested formatter for
-                // ListGetValue<PropertyPath> is not registered here.
+                // Registers the formatter for this abstract wrapper type and the nested formatter
+                // for ListGetValue<PropertyPath>.
                 MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValue_Beyond_PropertyPath_ForMemoryPackFormatter());
+                MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListGetValue_Beyond_PropertyPath_Formatter());
             }
             public void InitInstance(Beyond.Gameplay.Actions.ListGetValue<Beyond.PropertyPath> instance)
             {
