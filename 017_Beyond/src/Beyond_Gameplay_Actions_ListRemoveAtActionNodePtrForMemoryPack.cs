@@ -32,7 +32,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
         Init();
     }
 
-    protected new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr __instance { get => (global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr)base.__instance; set => base.__instance = value; }
+    protected new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr __instance { get => (global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr)base.__instance; set { base.__instance = value; __realInstance = value; } }
 
     public void InitInstance(global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr instance)
     {
