@@ -162,7 +162,6 @@ public class Beyond_Gameplay_Actions_ListRemoveAtBoolForMemoryPack : Beyond_Game
                 default:
                     throw new System.InvalidOperationException();
             }
-            value.parent = value;
         }
 
     }
