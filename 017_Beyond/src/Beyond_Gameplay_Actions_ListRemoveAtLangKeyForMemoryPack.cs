@@ -32,11 +32,11 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
         Init();
     }
 
-    protected new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey __instance { get => (global::Beyond.Gameplay.Actions.ListRemoveAtLangKey)base.__instance; set => base.__instance = value; }
+    protected new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey __instance { get => (global::Beyond.Gameplay.Actions.ListRemoveAtLangKey)base.__instance; set { base.__instance = value; this.__realInstance = value; } }
 
     public void InitInstance(global::Beyond.Gameplay.Actions.ListRemoveAtLangKey instance)
     {
-        this.__realInstance = instance;
+        this.__instance = instance;
     }
 
     public new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey GetValue() => (global::Beyond.Gameplay.Actions.ListRemoveAtLangKey)__realInstance;
