@@ -163,7 +163,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack : B
                 default:
                     throw new System.InvalidOperationException();
             }
-            value.parent = value;
+            value.parent = node;
         }
 
     }
