@@ -106,13 +106,13 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>? value)
         {
-            if (value == null)
-                return;
-            
 			if (IsNull(ref reader))
 			{
                 return;
 			}
+
+            if (value == null)
+                value = new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr();
 
             reader.ReadObjectHeader(2);
             value.__index__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
