@@ -106,13 +106,13 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey>? value)
         {
-            if (value == null)
-                return;
-            
 			if (IsNull(ref reader))
 			{
                 return;
 			}
+
+            if (value == null)
+                value = new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey();
 
             reader.ReadObjectHeader(2);
             value.__index__ = reader.ReadValue<global::Beyond.Gameplay.Actions.Param<int>>();
