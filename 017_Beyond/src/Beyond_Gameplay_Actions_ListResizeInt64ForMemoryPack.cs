@@ -195,6 +195,7 @@ public partial class Beyond_Gameplay_Actions_ListResizeInt64ForMemoryPack : Beyo
     new public void InitInstance(Beyond.Gameplay.Actions.ListResizeInt64 instance)
     {
         __realInstance = instance;
+        base.InitInstance(instance);
 
         
 
