@@ -121,6 +121,7 @@ public class Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack : Beyon
             // runtime type.
             Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack baseValue = value;
             reader.ReadValue<Beyond_Gameplay_Actions_ListReverse_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack>(ref baseValue);
+            value = (Beyond_Gameplay_Actions_ListReverseGameplayTagForMemoryPack)baseValue;
         }
     }
 }

@@ -126,6 +126,7 @@ public class Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack : Beyond_Ga
             // picks the concrete reader by the runtime type.
             Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_ForMemoryPack baseValue = value;
             reader.ReadValue<Beyond_Gameplay_Actions_ListReverse_UnityEngine_Vector3_ForMemoryPack>(ref baseValue);
+            value = (Beyond_Gameplay_Actions_ListReverseVector3ForMemoryPack)baseValue;
         }
     }
 }
