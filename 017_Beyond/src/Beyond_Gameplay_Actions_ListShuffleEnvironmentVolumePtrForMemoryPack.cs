@@ -117,6 +117,7 @@ public class Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPac
             {
                 t.InitInstance(value);
                 reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack>(ref t);
+                value = t.GetValue();
             }
         }
     }
@@ -221,6 +222,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_E
             {
                 t.InitInstance(value);
                 reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack>(ref t);
+                value = t.GetValue();
             }
         }
     }

@@ -121,6 +121,7 @@ public class Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack : Beyond_Gam
             {
                 t.InitInstance(value);
                 reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack>(ref t);
+                value = t.GetValue();
             }
         }
     }
@@ -223,6 +224,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack : 
             {
                 t.InitInstance(value);
                 reader.ReadMemoryPackable<Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack>(ref t);
+                value = t.GetValue();
             }
         }
     }
