@@ -62,7 +62,7 @@ namespace Beyond.PoolCore
         public static void Recycle(PooledDictionary<TKey, TValue> dict) => OBJECT_POOL.Recycle(dict);
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static void Recycle(Dictionary<TKey, TValue> dict) { var pooled = dict as PooledDictionary<TKey, TValue>; if (pooled != null) Recycle(pooled); }
+        public static void Recycle(Dictionary<TKey, TValue> dict) => Recycle(dict as PooledDictionary<TKey, TValue>);
 
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

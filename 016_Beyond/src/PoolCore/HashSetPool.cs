@@ -67,6 +67,6 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static void Recycle(PooledHashSet<T> hashSet) => OBJECT_POOL.Recycle(hashSet);
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static void Recycle(HashSet<T> list) { var pooled = list as PooledHashSet<T>; if (pooled != null) Recycle(pooled); }
+        public static void Recycle(HashSet<T> list) => Recycle(list as PooledHashSet<T>);
     }
 }

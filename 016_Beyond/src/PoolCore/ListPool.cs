@@ -62,7 +62,7 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static void Recycle(PooledList<T> list) => OBJECT_POOL.Recycle(list);
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static void Recycle(List<T> list) { var pooled = list as PooledList<T>; if (pooled != null) Recycle(pooled); }
+        public static void Recycle(List<T> list) => Recycle(list as PooledList<T>);
         
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public static ObjectPool<PooledList<T>> CreatePool(int maxCapacity)

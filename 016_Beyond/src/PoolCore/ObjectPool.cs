@@ -148,6 +148,12 @@ namespace Beyond.PoolCore
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public bool Recycle(T obj)
         {
+            // A null (e.g. a list that did not come from a pool) is never stored.
+            if (obj == null)
+            {
+                return false;
+            }
+
             // When the stack is already at maxCapacity the object is not stored and false is
             // returned; countAll and m_peekCount stay unchanged.
             if (countInactive >= maxCapacity)
