@@ -91,11 +91,11 @@ public class Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemo
         // all.
         reader.ReadUnmanaged(out byte _memberCount);
         reader.Advance(3);
-        // Any member count other than 3 throws, so data written with a different member layout is
+        // Any member count other than 2 throws, so data written with a different member layout is
         // rejected.
-        if (_memberCount != 3)
+        if (_memberCount != 2)
         {
-            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack), 3, _memberCount);
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond_Gameplay_Actions_MissionEvent_OnCustomEventForMissionForMemoryPack), 2, _memberCount);
         }
         global::Beyond.Gameplay.Actions.Param<string> eventKey = null;
         // Members are read in stream order, key first and then the args pointer. The order must
