@@ -128,13 +128,20 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_CastTargetTyp
 			}
 			else
 			{
-				// Needs a non-null Param from the caller, since InitInstance is called on it
-				// directly.
+				// A non-null Param from the caller is filled through InitInstance; otherwise the
+				// read instance is returned.
 				Param<CastTargetType> param = value;
 				var formatter = reader.GetFormatter<Param<CastTargetType>>();
 				Param<CastTargetType> instance = null;
 				formatter.Deserialize(ref reader, ref instance);
-				param.InitInstance(instance);
+				if (param == null)
+				{
+					value = instance;
+				}
+				else
+				{
+					param.InitInstance(instance);
+				}
 			}
 		}
 	}
