@@ -131,13 +131,20 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_GlobalBuffId_For
 			}
 			else
 			{
-				// Copies the caller's Param and calls InitInstance on it; when value is null this
-				// call throws.
+				// Copies into the caller's Param through InitInstance; when value is null the read
+				// Param is handed back instead.
 				Param<GlobalBuffId> param = value;
 				var formatter = reader.GetFormatter<Param<GlobalBuffId>>();
 				Param<GlobalBuffId> instance = null;
 				formatter.Deserialize(ref reader, ref instance);
-				param.InitInstance(instance);
+				if (param == null)
+				{
+					value = instance;
+				}
+				else
+				{
+					param.InitInstance(instance);
+				}
 			}
 		}
 	}
