@@ -127,14 +127,21 @@ public class Beyond_Gameplay_Actions_Param_Beyond_ObjectPtr_Beyond_Gameplay_Core
 			}
 			else
 			{
-				// The Param handed in must already exist; a null value here fails at InitInstance.
+				// The Param handed in is filled in place; when none is given, the read Param is used.
 				Param<ObjectPtr<GlobalBuff>> param = value;
 				var formatter = reader.GetFormatter<Param<ObjectPtr<GlobalBuff>>>();
 				Param<ObjectPtr<GlobalBuff>> instance = null;
 				// Reads through the formatter resolved for the same Param type, so registering
 				// this class as that formatter would make it call itself.
 				formatter.Deserialize(ref reader, ref instance);
-				param.InitInstance(instance);
+				if (param == null)
+				{
+					value = instance;
+				}
+				else
+				{
+					param.InitInstance(instance);
+				}
 			}
 		}
 	}
