@@ -29,12 +29,12 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     private Beyond.Gameplay.Actions.PureGetter<System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptEntityPtr>> __realInstance;
     static bool s_init = false;
     /// <summary>
-    /// Read-only view of the wrapped getter. Values assigned through the setter are dropped.
+    /// View of the wrapped getter. Values assigned through the setter replace the wrapped getter.
     /// </summary>
     protected Beyond.Gameplay.Actions.PureGetter<System.Collections.Generic.List<Beyond.Gameplay.Core.ScriptEntityPtr>> __instance
     {
         get => __realInstance;
-        set{}
+        set => __realInstance = value;
     }
 
 
