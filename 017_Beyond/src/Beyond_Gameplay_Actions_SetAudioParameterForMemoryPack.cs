@@ -78,8 +78,8 @@ public class Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack : Beyond_Gam
 	}
 	public static void RegisterFormat()
 	{
-		// Stops a second registration when the wrapper type is already known to the provider.
-		if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_SetAudioParameterForMemoryPack>())
+		// Stops a second registration when the action type is already known to the provider.
+		if (MemoryPackFormatterProvider.IsRegistered<Beyond.Gameplay.Actions.SetAudioParameter>())
 			return;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_SetAudioParameterFormatter());
 
