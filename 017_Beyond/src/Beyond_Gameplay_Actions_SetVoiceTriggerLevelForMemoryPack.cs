@@ -61,9 +61,9 @@ public class Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack : Beyond_
 	}
 	public static void RegisterFormat()
 	{
-		// Checks the wrapper type, not SetVoiceTriggerLevel, so it returns early once Init has
-		// registered the wrapper formatter.
-		if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_SetVoiceTriggerLevelForMemoryPack>())
+		// Checks SetVoiceTriggerLevel itself, so it returns early only once that formatter is
+		// registered.
+		if (MemoryPackFormatterProvider.IsRegistered<global::Beyond.Gameplay.Actions.SetVoiceTriggerLevel>())
 			return;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_SetVoiceTriggerLevelFormatter());
 
