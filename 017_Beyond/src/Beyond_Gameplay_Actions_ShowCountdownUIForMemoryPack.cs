@@ -98,6 +98,7 @@ public class Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack : global::Beyo
         if (value == null)
         {
             value = new global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ShowCountdownUI());
         }
 
         if (!global::MemoryPack.MemoryPackFormatterProvider.TryGetFormatter<global::Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack>(out var formatter))

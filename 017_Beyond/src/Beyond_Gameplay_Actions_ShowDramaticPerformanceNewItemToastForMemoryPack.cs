@@ -92,6 +92,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemor
         if (value == null)
         {
             value = new global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ShowDramaticPerformanceNewItemToast());
         }
 
         if (!global::MemoryPack.MemoryPackFormatterProvider.TryGetFormatter<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceNewItemToastForMemoryPack>(out var formatter))

@@ -148,5 +148,23 @@ namespace Program.Tests
             Assert.Equal("focus_1", Assert.IsType<EnterFocusMode>(action)._instId.constValue);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // ShowCountdownUI's action reader hands its wrapper reader no wrapper: after the base part (a null union)
+        // members 4 and 5 land on a new ShowCountdownUI.
+        [Fact]
+        public void ShowCountdownUI_ReadThroughItsActionReader_GetsTheCountdownId()
+        {
+            Param<uint>.RegisterFormatter();
+            Param<Beyond.LangKey>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteNullUnionHeader(); w.WriteUnmanaged((byte)4); w.WriteObjectHeader(1); w.WriteValue(30u); w.WriteUnmanaged((byte)5); w.WriteNullObjectHeader(); return w; });
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            ShowCountdownUI action = null;
+
+            new Beyond_Gameplay_Actions_ShowCountdownUIForMemoryPack.Beyond_Gameplay_Actions_ShowCountdownUIFormatter().Deserialize(ref reader, ref action);
+
+            Assert.Equal(30u, action.countdownId.constValue);
+        }
     }
 }
