@@ -79,6 +79,7 @@ public class Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack : g
         if (value == null)
         {
             value = new global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ShowDramaticPerformanceBag());
         }
 
         if (!global::MemoryPack.MemoryPackFormatterProvider.TryGetFormatter<global::Beyond_Gameplay_Actions_ShowDramaticPerformanceBagForMemoryPack>(out var formatter))

@@ -79,6 +79,7 @@ public class Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack : global::Beyo
         if (value == null)
         {
             value = new global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack();
+            value.InitInstance(new global::Beyond.Gameplay.Actions.ShowEndingToast());
         }
 
         if (!global::MemoryPack.MemoryPackFormatterProvider.TryGetFormatter<global::Beyond_Gameplay_Actions_ShowEndingToastForMemoryPack>(out var formatter))
