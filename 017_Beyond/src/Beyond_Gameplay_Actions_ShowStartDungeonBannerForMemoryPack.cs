@@ -27,6 +27,7 @@ public class Beyond_Gameplay_Actions_ShowStartDungeonBannerForMemoryPack : globa
         }
         set {
             __realInstance = value;
+            base.__instance = value;
         }
     }
     public void InitInstance(global::Beyond.Gameplay.Actions.ShowStartDungeonBanner instance) {
