@@ -69,9 +69,9 @@ public class Beyond_Gameplay_Actions_StopAudioForMemoryPack : Beyond_Gameplay_Ac
 	}
 	public static void RegisterFormat()
 	{
-		// Returns early once the wrapper type is registered, so the action formatter is added only
-		// before Init has run.
-		if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_StopAudioForMemoryPack>())
+		// Returns early once the action type is registered, so the action formatter is added only
+		// once.
+		if (MemoryPackFormatterProvider.IsRegistered<Beyond.Gameplay.Actions.StopAudio>())
 			return;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_StopAudioFormatter());
 

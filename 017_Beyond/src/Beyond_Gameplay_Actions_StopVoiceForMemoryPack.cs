@@ -68,8 +68,8 @@ public class Beyond_Gameplay_Actions_StopVoiceForMemoryPack : Beyond_Gameplay_Ac
 	}
 	public static void RegisterFormat()
 	{
-		// Skips registration once the wrapper type is known to the provider.
-		if (MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Actions_StopVoiceForMemoryPack>())
+		// Skips registration once the action type is known to the provider.
+		if (MemoryPackFormatterProvider.IsRegistered<Beyond.Gameplay.Actions.StopVoice>())
 			return;
 		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_StopVoiceFormatter());
 

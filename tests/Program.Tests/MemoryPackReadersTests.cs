@@ -166,5 +166,20 @@ namespace Program.Tests
 
             Assert.Equal(30u, action.countdownId.constValue);
         }
+
+        // StopAudio's wrapper Init has run (registering the wrapper's reader) before its RegisterFormat: the action's
+        // own reader is still registered, and reads the audio id onto a new StopAudio.
+        [Fact]
+        public void StopAudio_RegisterFormatAfterInit_ReadsTheAction()
+        {
+            Param<uint>.RegisterFormatter();
+            Beyond_Gameplay_Actions_StopAudioForMemoryPack.Init();
+            Beyond_Gameplay_Actions_StopAudioForMemoryPack.RegisterFormat();
+            var bytes = Write(w => { w.WriteObjectHeader(1); w.WriteObjectHeader(1); w.WriteValue(9u); return w; });
+
+            var action = MemoryPackSerializer.Deserialize<StopAudio>(bytes);
+
+            Assert.Equal(9u, action._audioId.constValue);
+        }
     }
 }
