@@ -86,11 +86,11 @@ public partial class Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemor
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemoryPack value)
 	{
-		// A null marker in the stream consumes one byte and leaves value as it was, so a null
-		// entry never replaces an existing wrapper.
+		// A null marker in the stream consumes one byte and sets value to null.
 		if (reader.PeekIsNull())
 		{
 			reader.Advance(1);
+			value = null;
 			return;
 		}
 		Type typeFromHandle = typeof(SetTriggerComboSkillEnabled);

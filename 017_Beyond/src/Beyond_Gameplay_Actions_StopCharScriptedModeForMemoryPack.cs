@@ -90,10 +90,11 @@ public partial class Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack :
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack value)
 	{
-		// A null marker consumes one byte and returns early, leaving value untouched.
+		// A null marker consumes one byte and returns early, setting value to null.
 		if (reader.PeekIsNull())
 		{
 			reader.Advance(1);
+			value = null;
 			return;
 		}
 		Type typeFromHandle = typeof(StopCharScriptedMode);

@@ -86,11 +86,12 @@ public partial class Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack :
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack value)
 	{
-		// Consumes the one-byte null marker and leaves value as it was, without creating an
+		// Consumes the one-byte null marker and sets value to null, without creating an
 		// action.
 		if (reader.PeekIsNull())
 		{
 			reader.Advance(1);
+			value = null;
 			return;
 		}
 		Type typeFromHandle = typeof(UnnoticeableTeleport);
