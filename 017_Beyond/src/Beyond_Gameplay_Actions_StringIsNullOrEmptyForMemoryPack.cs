@@ -91,13 +91,12 @@ public class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack : Beyond_G
     {
         value ??= new Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack();
         // The node is captured before the base read so that it can be put back if the base
-        // replaces it.
+        // leaves none.
         var __instance = value.__instance;
         Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack baseValue = value;
         Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-        // If the base swapped the node, the captured one is restored, so this wrapper keeps the
-        // node it started with.
-        if (__instance != value.__instance)
+        // If the base left no node, the captured one is restored; a loaded node is kept.
+        if (value.__instance == null)
         {
             value.__instance = __instance;
         }
@@ -136,7 +135,7 @@ public class Beyond_Gameplay_Actions_StringIsNullOrEmptyForMemoryPack : Beyond_G
             var __instance = value.__instance;
             Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack baseValue = value;
             Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-            if (__instance != value.__instance)
+            if (value.__instance == null)
             {
                 value.__instance = __instance;
             }

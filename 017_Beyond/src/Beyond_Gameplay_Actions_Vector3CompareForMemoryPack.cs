@@ -93,13 +93,12 @@ public class Beyond_Gameplay_Actions_Vector3CompareForMemoryPack : Beyond_Gamepl
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3CompareForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3CompareForMemoryPack();
-        // Node captured before the base read, so a replacement made by the base can be undone.
+        // Node captured before the base read, so it can be put back if the base leaves none.
         var __instance = value.__instance;
         Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack baseValue = value;
         Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-        // Restores the captured node when the base swapped it, keeping the wrapper bound to its
-        // original node.
-        if (__instance != value.__instance)
+        // If the base left no node, the captured one is restored; a loaded node is kept.
+        if (value.__instance == null)
         {
             value.__instance = __instance;
         }
@@ -138,7 +137,7 @@ public class Beyond_Gameplay_Actions_Vector3CompareForMemoryPack : Beyond_Gamepl
             var __instance = value.__instance;
             Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack baseValue = value;
             Beyond_Gameplay_Actions_PureGetter_bool_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-            if (__instance != value.__instance)
+            if (value.__instance == null)
             {
                 value.__instance = __instance;
             }

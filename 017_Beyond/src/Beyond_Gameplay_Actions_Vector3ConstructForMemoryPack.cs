@@ -93,14 +93,13 @@ public class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack : Beyond_Game
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack();
-        // The node is held aside before the base read so that a replacement by the base can be
-        // reverted.
+        // The node is held aside before the base read so that it can be put back if the base
+        // leaves none.
         var __instance = value.__instance;
         Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack baseValue = value;
         Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-        // If the base swapped the node, the held one goes back, so the wrapper keeps its first
-        // node.
-        if (__instance != value.__instance)
+        // If the base left no node, the held one goes back; a loaded node is kept.
+        if (value.__instance == null)
         {
             value.__instance = __instance;
         }
@@ -139,7 +138,7 @@ public class Beyond_Gameplay_Actions_Vector3ConstructForMemoryPack : Beyond_Game
             var __instance = value.__instance;
             Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack baseValue = value;
             Beyond_Gameplay_Actions_PureGetter_UnityEngine_Vector3_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-            if (__instance != value.__instance)
+            if (value.__instance == null)
             {
                 value.__instance = __instance;
             }
