@@ -115,7 +115,15 @@ public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPac
         {
             {
                 uint objectLength;
-                reader.TryReadObjectHeader(out objectLength);
+                if (!reader.TryReadObjectHeader(out objectLength))
+                {
+                    value = null;
+                    return;
+                }
+                if (value == null)
+                {
+                    value = new Beyond.Gameplay.Actions.StringListContainsValue();
+                }
                 // Two members are expected, list then value. Any other count resets both and skips
                 // all members.
                 if (objectLength != 2)
@@ -143,7 +151,7 @@ public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPac
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<string>>().Deserialize(ref reader, ref value._value);
                     uint propertyCount;
                     // Members past the second are skipped. For example, a count of 3 skips 1.
-                    for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 2; --propertyCount)
+                    for (propertyCount = objectLength; propertyCount > 2; --propertyCount)
                     {
                         reader.Advance(1);
                         reader.SkipUnknownProperty();
