@@ -44,8 +44,8 @@ public partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_G
         return __instance;
     }
     /// <summary>
-    /// One flag shared by Init and EmptyInit, so whichever runs first decides. If EmptyInit runs
-    /// first, a later Init returns false and the formatters are never registered.
+    /// One flag shared by Init and EmptyInit, so whichever runs first decides; both register the
+    /// formatters.
     /// </summary>
     private static bool s_init = false;
     /// <summary>
@@ -57,6 +57,7 @@ public partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_G
         // Repeat calls return false and change nothing.
         if (s_init)
             return false;
+        RegisterFormat();
         InitSerializeExtend();
         s_init = true;
         return true;

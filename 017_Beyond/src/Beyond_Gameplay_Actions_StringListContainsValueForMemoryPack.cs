@@ -47,8 +47,8 @@ public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPac
         return __instance;
     }
     /// <summary>
-    /// One flag shared by Init and EmptyInit, so EmptyInit running first stops Init from
-    /// registering the formatters.
+    /// One flag shared by Init and EmptyInit. Whichever runs first sets it, and both register
+    /// formatters.
     /// </summary>
     private static bool s_init = false;
     /// <summary>
@@ -60,6 +60,7 @@ public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPac
         // Returns false on every call after the first.
         if (s_init)
             return false;
+        RegisterFormat();
         InitSerializeExtend();
         s_init = true;
         return true;

@@ -45,8 +45,8 @@ public partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : B
         return __instance;
     }
     /// <summary>
-    /// One flag shared by Init and EmptyInit. Calling EmptyInit first blocks formatter registration
-    /// by a later Init.
+    /// One flag shared by Init and EmptyInit. Whichever runs first sets it, and both register
+    /// formatters.
     /// </summary>
     private static bool s_init = false;
     /// <summary>
@@ -58,6 +58,7 @@ public partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : B
         // Later calls return false and do nothing.
         if (s_init)
             return false;
+        RegisterFormat();
         InitSerializeExtend();
         s_init = true;
         return true;

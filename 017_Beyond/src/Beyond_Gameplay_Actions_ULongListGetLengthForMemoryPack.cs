@@ -40,8 +40,8 @@ public partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : B
         return __instance;
     }
     /// <summary>
-    /// One flag shared by Init and EmptyInit. Whichever runs first sets it, and EmptyInit never
-    /// registers formatters.
+    /// One flag shared by Init and EmptyInit. Whichever runs first sets it, and both register
+    /// formatters.
     /// </summary>
     private static bool s_init = false;
     /// <summary>
@@ -53,6 +53,7 @@ public partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : B
         // Later calls return false without any work.
         if (s_init)
             return false;
+        RegisterFormat();
         InitSerializeExtend();
         s_init = true;
         return true;
