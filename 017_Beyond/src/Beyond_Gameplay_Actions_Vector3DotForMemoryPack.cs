@@ -88,12 +88,12 @@ public class Beyond_Gameplay_Actions_Vector3DotForMemoryPack : Beyond_Gameplay_A
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Vector3DotForMemoryPack value)
     {
         value ??= new Beyond_Gameplay_Actions_Vector3DotForMemoryPack();
-        // Keeps the current node so that it can be put back if the base read replaces it.
+        // Keeps the current node so that it can be put back if the base read leaves none.
         var __instance = value.__instance;
         Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack baseValue = value;
         Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-        // Restores the kept node when the base swapped it.
-        if (__instance != value.__instance)
+        // If the base left no node, the kept one is restored; a loaded node is kept.
+        if (value.__instance == null)
         {
             value.__instance = __instance;
         }
@@ -132,7 +132,7 @@ public class Beyond_Gameplay_Actions_Vector3DotForMemoryPack : Beyond_Gameplay_A
             var __instance = value.__instance;
             Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack baseValue = value;
             Beyond_Gameplay_Actions_PureGetter_float_ForMemoryPack.Deserialize(ref reader, ref baseValue);
-            if (__instance != value.__instance)
+            if (value.__instance == null)
             {
                 value.__instance = __instance;
             }
