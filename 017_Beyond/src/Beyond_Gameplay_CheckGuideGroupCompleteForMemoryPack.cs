@@ -38,8 +38,8 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 			// Otherwise the value comes from the function graph: the param is copied into
 			// FuncGraphValue and the plain field is reset to Unknown.
 			instance.FuncGraphValue = new Param<GuideCompleteType>(value);
-			// Both setters share the single FuncGraphValue slot, so whichever setter runs last
-			// decides what it holds.
+			// Both setters share the single FuncGraphValue slot, so whichever graph-driven setter
+			// runs last decides what it holds.
 			instance._completeType = GuideCompleteType.Unknown;
 		}
 	}
@@ -52,7 +52,10 @@ public partial class Beyond_Gameplay_CheckGuideGroupCompleteForMemoryPack : Beyo
 			CheckGuideGroupComplete instance = this.__instance;
 			if (value.Local)
 			{
-				instance.FuncGraphValue = null;
+				if (instance.FuncGraphValue is Param<string>)
+				{
+					instance.FuncGraphValue = null;
+				}
 				instance._guideGroupId = value.StaticValue;
 				return;
 			}

@@ -43,7 +43,7 @@ public partial class Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack : Be
 
 	/// <summary>
 	/// Shares the FuncGraphValue slot with the entity setter; the last non-local setter wins and a
-	/// later local one clears it.
+	/// later local one clears only a graph map id.
 	/// </summary>
 	[MemoryPackAllowSerialize]
 	public Param<string> ___mapId__
@@ -53,7 +53,10 @@ public partial class Beyond_Gameplay_CheckInteractiveDestroyedForMemoryPack : Be
 			CheckInteractiveDestroyed instance = this.__instance;
 			if (value.Local)
 			{
-				instance.FuncGraphValue = null;
+				if (instance.FuncGraphValue is Param<string>)
+				{
+					instance.FuncGraphValue = null;
+				}
 				instance._mapId = value.StaticValue;
 				return;
 			}

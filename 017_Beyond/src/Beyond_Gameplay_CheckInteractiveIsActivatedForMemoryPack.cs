@@ -43,8 +43,8 @@ public partial class Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack : 
 	}
 
 	/// <summary>
-	/// Uses the same FuncGraphValue slot as the object id setter; the last setter to run determines
-	/// its contents.
+	/// Uses the same FuncGraphValue slot as the object id setter; a local scene name clears only a
+	/// graph scene name held there.
 	/// </summary>
 	[MemoryPackAllowSerialize]
 	public Param<string> __sceneName__
@@ -54,7 +54,10 @@ public partial class Beyond_Gameplay_CheckInteractiveIsActivatedForMemoryPack : 
 			CheckInteractiveIsActivated instance = this.__instance;
 			if (value.Local)
 			{
-				instance.FuncGraphValue = null;
+				if (instance.FuncGraphValue is Param<string>)
+				{
+					instance.FuncGraphValue = null;
+				}
 				instance.sceneName = value.StaticValue;
 				return;
 			}

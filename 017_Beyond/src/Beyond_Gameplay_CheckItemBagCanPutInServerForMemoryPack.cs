@@ -43,8 +43,8 @@ public partial class Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack : B
 	}
 
 	/// <summary>
-	/// Shares the FuncGraphValue slot with the count setter; the last setter run decides what it
-	/// holds.
+	/// Shares the FuncGraphValue slot with the count setter; a local item id clears only a graph
+	/// item id held there.
 	/// </summary>
 	[MemoryPackAllowSerialize]
 	public Param<string> __itemId__
@@ -54,7 +54,10 @@ public partial class Beyond_Gameplay_CheckItemBagCanPutInServerForMemoryPack : B
 			CheckItemBagCanPutInServer instance = this.__instance;
 			if (value.Local)
 			{
-				instance.FuncGraphValue = null;
+				if (instance.FuncGraphValue is Param<string>)
+				{
+					instance.FuncGraphValue = null;
+				}
 				instance.itemId = value.StaticValue;
 				return;
 			}
