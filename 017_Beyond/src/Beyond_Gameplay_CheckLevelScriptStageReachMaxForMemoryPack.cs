@@ -111,9 +111,9 @@ public class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack : Beyond
         public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckLevelScriptStageReachMax value)
         {
             var tmp = new Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack();
-            // A caller-supplied instance is reused and overwritten; without one, the field writes
-            // dereference null.
-            if (value != null) tmp.InitInstance(value);
+            // A caller-supplied instance is reused and overwritten; without one, a new instance
+            // is created to receive the field writes.
+            tmp.InitInstance(value ?? new CheckLevelScriptStageReachMax());
 
             // A null marker yields null and leaves the stream past only that marker.
             if (reader.ReadIsNull())
@@ -125,7 +125,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack : Beyond
 #pragma warning disable CS8604 // Possible null reference argument.
                 Beyond_Gameplay_CheckLevelScriptStageReachMaxForMemoryPack.Deserialize(ref reader, ref tmp);
 #pragma warning restore CS8604 // Possible null reference argument.
-                // The filled instance is returned, which is the one passed in.
+                // The filled instance is returned, which is the one passed in, if any.
                 value = tmp.GetValue();
             }
         }
