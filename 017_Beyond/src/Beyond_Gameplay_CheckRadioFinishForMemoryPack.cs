@@ -112,15 +112,15 @@ public class Beyond_Gameplay_CheckRadioFinishForMemoryPack : Beyond_Gameplay_Gam
 			#region MemberGen
 			#endregion
 				
-			// The condition is fetched lazily, only when a field lookup succeeds. If "radioId" is
+			// The condition is created lazily, only when a field lookup succeeds. If "radioId" is
 			// not found, instance stays null and is attached as null.
 			Beyond.Gameplay.CheckRadioFinish instance = null;
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckRadioFinish), "radioId", out var __field))
 			{
-				instance = instance ?? value.GetValue();
-				// The field is read off the wrapped condition and written back through the
-				// property setter.
-				value.___radioId__ = (Beyond.Gameplay.Actions.Param<string>)__field.GetValue(instance);
+				instance = instance ?? new global::Beyond.Gameplay.CheckRadioFinish();
+				value.InitInstance(instance);
+				// The field is read from the stream and written through the property setter.
+				value.___radioId__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>();
 			}
 				
 			value.InitInstance(instance);
