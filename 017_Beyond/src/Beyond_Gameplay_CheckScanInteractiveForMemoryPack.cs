@@ -108,6 +108,7 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 	{
 		try{
 			value = new Beyond_Gameplay_CheckScanInteractiveForMemoryPack();
+			value.InitInstance(new global::Beyond.Gameplay.CheckScanInteractive());
 			#region MemberGen
 			#endregion
 				
@@ -117,7 +118,7 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckScanInteractive), "entity", out var __field))
 			{
 				instance = instance ?? value.GetValue();
-				value.___entity__ = (Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>)__field.GetValue(instance);
+				value.___entity__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>();
 			}
 				
 			// The fields are handled in the same order the formatter reads them: entity first,
@@ -125,7 +126,7 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckScanInteractive), "levelId", out var __levelIdField))
 			{
 				instance = instance ?? value.GetValue();
-				value.___levelId__ = (Beyond.Gameplay.Actions.Param<string>)__levelIdField.GetValue(instance);
+				value.___levelId__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>();
 			}
 				
 			value.InitInstance(instance);

@@ -116,6 +116,7 @@ public class Beyond_Gameplay_CheckSettlementLevelForMemoryPack : Beyond_Gameplay
 	{
 		try{
 			value = new Beyond_Gameplay_CheckSettlementLevelForMemoryPack();
+			value.InitInstance(new global::Beyond.Gameplay.CheckSettlementLevel());
 			#region MemberGen
 			#endregion
 				
@@ -125,21 +126,21 @@ public class Beyond_Gameplay_CheckSettlementLevelForMemoryPack : Beyond_Gameplay
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "comparer", out var __field))
 			{
 				instance = instance ?? value.GetValue();
-				value.___comparer__ = (Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>)__field.GetValue(instance);
+				value.___comparer__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>();
 			}
 				
-			// The fields are copied in the order comparer, level, settlementId, which matches the
+			// The fields are read in the order comparer, level, settlementId, which matches the
 			// read order in the formatter below.
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "level", out var __levelField))
 			{
 				instance = instance ?? value.GetValue();
-				value.___level__ = (Beyond.Gameplay.Actions.Param<int>)__levelField.GetValue(instance);
+				value.___level__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<int>>() ?? new global::Beyond.Gameplay.Actions.Param<int>();
 			}
 				
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "settlementId", out var __settlementIdField))
 			{
 				instance = instance ?? value.GetValue();
-				value.___settlementId__ = (Beyond.Gameplay.Actions.Param<string>)__settlementIdField.GetValue(instance);
+				value.___settlementId__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>();
 			}
 				
 			value.InitInstance(instance);

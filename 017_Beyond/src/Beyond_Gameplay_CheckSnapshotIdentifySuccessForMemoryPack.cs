@@ -104,6 +104,7 @@ public class Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack : Beyond_
 	{
 		try{
 			value = new Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack();
+			value.InitInstance(new global::Beyond.Gameplay.CheckSnapshotIdentifySuccess());
 			#region MemberGen
 			#endregion
 				
@@ -113,7 +114,7 @@ public class Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack : Beyond_
 			if(ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSnapshotIdentifySuccess), "identifyGroupId", out var __field))
 			{
 				instance = instance ?? value.GetValue();
-				value.___identifyGroupId__ = (Beyond.Gameplay.Actions.Param<string>)__field.GetValue(instance);
+				value.___identifyGroupId__ = reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>();
 			}
 				
 			value.InitInstance(instance);

@@ -262,5 +262,30 @@ namespace Program.Tests
 
             Assert.Equal("door_01", getter._value.constValue);
         }
+
+        static byte[] Bytes(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+            writer = body(writer);
+            writer.Flush();
+            return buffer.WrittenSpan.ToArray();
+        }
+
+        // A CheckScanInteractive wrapper read: a null entity param, then the level id param, both from the stream.
+        [Fact]
+        public void CheckScanInteractive_ReadsItsParamsFromTheStream()
+        {
+            Beyond_Gameplay_CheckScanInteractiveForMemoryPack.Init();
+            var bytes = Bytes(w => { w.WriteNullObjectHeader(); w.WriteObjectHeader(1); w.WriteString("lv01"); return w; });
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+            Beyond_Gameplay_CheckScanInteractiveForMemoryPack wrapper = null;
+            Beyond_Gameplay_CheckScanInteractiveForMemoryPack.Deserialize(ref reader, ref wrapper);
+
+            Assert.Equal("lv01", wrapper.GetValue().levelId.constValue);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
