@@ -103,19 +103,26 @@ public class Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack : Beyond_Game
     [Preserve]
     public new static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack value)
     {
-        // Only base-class data is read via this upcast; the operator, reverse flag and
-        // sub-conditions are not read in this method.
+        // Base-class data is read via this upcast; the operator, reverse flag and
+        // sub-conditions are read after it, into a new condition when the wrapper holds none.
+        value ??= new global::Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack();
+        value.__instance ??= new Beyond.Gameplay.CombinedConditionRuntime();
         global::Beyond_Gameplay_ConditionRuntimeBaseForMemoryPack baseValue = value;
         global::Beyond_Gameplay_ConditionRuntimeBaseForMemoryPack.Deserialize(ref reader, ref baseValue);
+        reader.ReadUnmanaged(out Beyond.Gameplay.CombinedConditionRuntime.ConditionOperator __conditionOperator__, out bool __reverse__);
+        value.__conditionOperator__ = __conditionOperator__;
+        value.__reverse__ = __reverse__;
+        value.__subConditions__ = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.ConditionRuntimeBase>>()!;
     }
     
     public class Beyond_Gameplay_CombinedConditionRuntimeFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CombinedConditionRuntime>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.CombinedConditionRuntime value)
         {
-            // Wraps the caller's object so the reader fills it in place.
+            // Wraps the caller's object (or a new one) so the reader fills it, then hands it back.
             var wrapped = new Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack() { __instance = value };
             reader.ReadValue<Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack>(ref wrapped!);
+            value = wrapped.GetValue();
         }
     }
 

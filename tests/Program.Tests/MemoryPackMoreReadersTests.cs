@@ -287,5 +287,24 @@ namespace Program.Tests
             Assert.Equal("lv01", wrapper.GetValue().levelId.constValue);
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+
+        // A combined condition: its header, then the operator and reverse flag, then a null sub-condition list.
+        [Fact]
+        public void CombinedConditionRuntime_ReadsOperatorAndReverse()
+        {
+            Beyond_Gameplay_CombinedConditionRuntimeForMemoryPack.RegisterFormat();
+            var bytes = Bytes(w =>
+            {
+                w.WriteObjectHeader(3);
+                w.WriteUnmanaged(Beyond.Gameplay.CombinedConditionRuntime.ConditionOperator.Or, true);
+                w.WriteNullCollectionHeader();
+                return w;
+            });
+
+            var condition = MemoryPackSerializer.Deserialize<Beyond.Gameplay.CombinedConditionRuntime>(bytes);
+
+            Assert.Equal(Beyond.Gameplay.CombinedConditionRuntime.ConditionOperator.Or, condition.conditionOperator);
+            Assert.True(condition.reverse);
+        }
     }
 }
