@@ -79,7 +79,7 @@ public partial class Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMem
         return typeof(Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack).GetField($"__realInstance", BindingFlags.NonPublic | BindingFlags.Instance) != null;
     }
 
-    static bool s_init;
+    static bool s_init = Init();
 
     static Beyond_Gameplay_Conditions_OnLiquidInteractInDumpModeForMemoryPack()
     {
