@@ -58,8 +58,8 @@ public partial class Beyond_Gameplay_Core_AbilityDataForMemoryPack : Beyond.Memo
 
     
     /// <summary>
-    /// This claims the same s_init flag as the two registration methods. After it runs, they skip
-    /// registration.
+    /// This shares s_init with the two registration methods. Calling it first registers both
+    /// formatters, so later registration calls find nothing left to do.
     /// </summary>
     public static bool EmptyInit()
     {
@@ -88,6 +88,7 @@ public partial class Beyond_Gameplay_Core_AbilityDataForMemoryPack : Beyond.Memo
     public static bool Init()
     {
         if (s_init) return false;
+        RegisterFormat();
         
         s_init = true;
 
