@@ -119,7 +119,7 @@ public class Beyond_Gameplay_Core_AudioComponentDataForMemoryPack : Beyond_Gamep
 	{
 		value = new Beyond_Gameplay_Core_AudioComponentDataForMemoryPack();
 		value.GetValue();
-		MemoryPackFormatterProvider.Register(new MuteFormatter<global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack>());
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_AudioComponentDataForMemoryPackFormatter());
 	}
 
 	public class Beyond_Gameplay_Core_AudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AudioComponentData>
