@@ -71,7 +71,8 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
 		// A header that cannot be read ends the read without creating an object.
 		if (!reader.TryReadObjectHeader(out var __count))
 		{
-			throw new MemoryPackSerializationException("Invalid sequence length (invalid objectHeader)");
+			value = null;
+			return;
 		}
 
 		// At least 6 bytes must remain after the header; shorter input fails before any object is
@@ -91,15 +92,24 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
     {
         /// <summary>
         /// Reads the wrapper, swaps in the caller's object, runs the hooks, and hands back that
-        /// same object. A null value becomes the target as passed.
+        /// same object. A null value yields the freshly read object.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.Conditions.CheckAllowNormalSkillHighlight.Data? value)
         {
             /* 数据读取 */
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack>();
+            if (wrapper == null)
+            {
+                value = null;
+                return;
+            }
 
             /* 值更改 */
-            wrapper.InitInstance(value);
+            if (value != null)
+            {
+                value.CheckAtbValue = wrapper.__realInstance.CheckAtbValue;
+                wrapper.InitInstance(value);
+            }
             /* 数据读取－重写调用 */
             wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
 
