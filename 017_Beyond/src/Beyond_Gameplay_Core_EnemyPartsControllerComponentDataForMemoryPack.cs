@@ -104,6 +104,8 @@ using Color = UnityEngine.Color;
                 // is filled.
                 value ??= new Beyond_Gameplay_Core_EnemyPartsControllerComponentDataForMemoryPack();
                 reader.ReadValue(ref value.__baseData);
+                var partsData = reader.ReadValue<System.Collections.Generic.List<Beyond.Gameplay.EnemyPartsTemplateData>>();
+                if (value.GetValue() != null) value.__partsData__ = partsData;
             }
         }
     }
