@@ -89,7 +89,7 @@ public class Beyond_Gameplay_Core_FacBattleBuildingComponentDataForMemoryPack : 
             global::Beyond_Gameplay_Core_DynamicPropertyComponentDataForMemoryPack.Deserialize(ref reader, ref __baseInstance);
             // If the held data object changed while the base part was read, the old one is dropped
             // and a new FacBattleBuildingComponentData is created below.
-            if (!__valueInstance.Equals(__valueMemoryPackInstance.__instance)) {
+            if (__valueInstance != null && !__valueInstance.Equals(__valueMemoryPackInstance.__instance)) {
                 __valueInstance = null;
             }
         }
