@@ -88,7 +88,7 @@ public class Beyond_Gameplay_Core_FacRegionUpgradeSystemComponentDataForMemoryPa
             global::Beyond_Gameplay_Core_SystemLayerInteractiveComponentDataForMemoryPack.Deserialize(ref reader, ref __baseInstance);
             // If the held data object changed while the base part was read, the old one is dropped
             // and a new FacRegionUpgradeSystemComponentData is created below.
-            if (!__valueInstance.Equals(__valueMemoryPackInstance.__instance)) {
+            if (__valueInstance != null && !__valueInstance.Equals(__valueMemoryPackInstance.__instance)) {
                 __valueInstance = null;
             }
         }
