@@ -111,6 +111,7 @@ public partial class Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponent
       value ??= new Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack();
       // Registration runs on every call, so each read re-registers this type and its base chain.
       Beyond_Gameplay_Core_IntCoreTwoStateElectricManualComponentDataForMemoryPack.RegisterFormat();
+      value.Deserialize(ref reader);
     }
     /// <summary>
     /// Formatter for the wrapper type itself; it forwards to the static Deserialize.

@@ -102,6 +102,7 @@ public partial class Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMem
       value ??= new Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack();
       // Each read re-registers this type and its base chain.
       Beyond_Gameplay_Core_JumpMachineElectricComponentDataForMemoryPack.RegisterFormat();
+      value.Deserialize(ref reader);
     }
     /// <summary>
     /// Wrapper-level formatter that forwards to the static Deserialize.

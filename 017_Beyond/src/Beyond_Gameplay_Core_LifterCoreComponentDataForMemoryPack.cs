@@ -101,6 +101,7 @@ public partial class Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack :
       value ??= new Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack();
       // Every read re-registers this type and its base chain.
       Beyond_Gameplay_Core_LifterCoreComponentDataForMemoryPack.RegisterFormat();
+      value.Deserialize(ref reader);
     }
     /// <summary>
     /// Wrapper-level formatter forwarding to the static Deserialize.

@@ -102,6 +102,7 @@ public partial class Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMe
       value ??= new Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack();
       // Each read re-registers this type and its base chain.
       Beyond_Gameplay_Core_LifterForBoxGameCoreComponentDataForMemoryPack.RegisterFormat();
+      value.Deserialize(ref reader);
     }
     /// <summary>
     /// Wrapper-level formatter forwarding to the static Deserialize.
