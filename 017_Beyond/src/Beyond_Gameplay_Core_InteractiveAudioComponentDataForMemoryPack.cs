@@ -67,7 +67,7 @@ public partial class Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemory
             var w = new global::Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack();
             // Reuses the caller's object when one is given, so its existing contents are
             // overwritten field by field and not allocated again.
-            w.___instance = value;
+            if (value != null) w.___instance = value;
             Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.Deserialize(ref reader, ref w);
             value = w.___instance;
         }

@@ -86,6 +86,26 @@ namespace Program.Tests
             Assert.Equal(new Vector3(1f, 2f, 3f), data.vector3Value);
         }
 
+        // Wrappers read through their registered formatters into an empty slot, as a member read does: each makes what
+        // it fills (the audio data, the logic wrapper, the move-gait data, the navmesh bake area data).
+        [Fact]
+        public void InteractiveAudioComponentData_ReadIntoAnEmptySlot_GetsItsMembers()
+        {
+            Beyond_Gameplay_Core_InteractiveAudioComponentDataForMemoryPack.RegisterFormat();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(3);
+                writer.WriteNullCollectionHeader();
+                writer.WriteNullCollectionHeader();
+                writer.WriteUnmanaged(true);
+                writer.Flush();
+            }
+
+            Assert.True(MemoryPackSerializer.Deserialize<InteractiveAudioComponentData>(buffer.WrittenSpan).openAudio);
+        }
+
         // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
         // leaves the members it does not cover at their defaults.
         [Fact]
