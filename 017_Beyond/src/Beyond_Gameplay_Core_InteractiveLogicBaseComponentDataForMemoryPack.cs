@@ -83,6 +83,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack? value)
     {
+        value ??= new Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack();
         var instance = value.GetValue();
     }
 

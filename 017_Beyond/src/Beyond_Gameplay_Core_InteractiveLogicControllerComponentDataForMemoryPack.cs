@@ -97,7 +97,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemo
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack? value)
     {
-        // Dereferences value without a check, so a null value throws here.
+        value ??= new Beyond_Gameplay_Core_InteractiveLogicControllerComponentDataForMemoryPack();
         var instance = value.GetValue();
     }
 

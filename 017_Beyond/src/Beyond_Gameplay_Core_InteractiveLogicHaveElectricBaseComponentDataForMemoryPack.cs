@@ -81,6 +81,7 @@ public class Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataF
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack? value)
     {
+        value ??= new Beyond_Gameplay_Core_InteractiveLogicHaveElectricBaseComponentDataForMemoryPack();
         var instance = value.GetValue();
     }
 

@@ -85,7 +85,7 @@ public class Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPac
     ref MemoryPackReader reader,
     scoped ref Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack? value)
     {
-        // Throws if value is null, since GetValue is called on it directly.
+        value ??= new Beyond_Gameplay_InteractiveLeaderButterflyComponentDataForMemoryPack();
         var instance = value.GetValue();
     }
 

@@ -106,6 +106,12 @@ namespace Program.Tests
             Assert.True(MemoryPackSerializer.Deserialize<InteractiveAudioComponentData>(buffer.WrittenSpan).openAudio);
         }
 
+        [Fact]
+        public void InteractiveLogicBaseWrapper_ReadThroughItsFormatter_IsMade()
+        {
+            Assert.NotNull(MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack>(Write(0)));
+        }
+
         // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
         // leaves the members it does not cover at their defaults.
         [Fact]
