@@ -54,9 +54,9 @@ public partial class Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemor
             // stored layout.
             ReadVersion(ref reader);
             var w = new global::Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack();
-            // The incoming value becomes the target, so an existing object is updated in place and
+            // A non-null incoming value becomes the target, so an existing object is updated in place and
             // returned again.
-            w.___instance = value;
+            if (value != null) w.___instance = value;
             Beyond_Gameplay_Core_InteractivePerformPropertyDataForMemoryPack.Deserialize(ref reader, ref w);
             value = w.___instance;
         }
