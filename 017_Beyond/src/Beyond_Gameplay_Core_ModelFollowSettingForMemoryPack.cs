@@ -77,9 +77,9 @@ public class Beyond_Gameplay_Core_ModelFollowSettingForMemoryPack : IMemoryPackD
         var data = new ModelFollowSetting();
         value.InitInstance(data);
 
-        // The header result is discarded, so reading continues the same way whether or not an
-        // object header was found.
-        reader.TryReadObjectHeader(out _);
+        // A null marker in place of the object header means no fields follow, so reading stops
+        // there.
+        if (!reader.TryReadObjectHeader(out _)) return;
         // The order of these reads is the wire layout: two bools, then eight floats. Reordering,
         // adding or removing a read shifts every later field and misreads the stream.
         value.__isOverride__ = reader.ReadValue<bool>();
