@@ -116,7 +116,11 @@ public class Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionData
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack value)
     {
         if (value == null)
-            MemoryPackFormatterProvider.Create<Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack>();
+        {
+            value = MemoryPackFormatterProvider.Create<Beyond_Gameplay_Core_ModelViewStateController_ImpulseDefinitionDataForMemoryPack>();
+            if (value.GetValue() == null)
+                value.InitInstance(new ImpulseDefinitionData());
+        }
         reader.ReadPackable(ref value);
     }
 
