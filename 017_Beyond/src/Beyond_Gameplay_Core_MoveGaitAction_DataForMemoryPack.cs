@@ -6,21 +6,27 @@ using MemoryPack.Internal;
 
 /// <summary>
 /// Wraps a MoveGaitAction.Data so MemoryPack can fill it through write-only properties;
-/// InitInstance must supply the target before any property is set.
+/// InitInstance supplies the target, otherwise a new Data is created when a property is first set.
 /// </summary>
 public class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;
 	protected Beyond.Gameplay.Core.MoveGaitAction.Data __instance
 	{
-		get { return __realInstance; }
+		get
+		{
+			if (__realInstance == null)
+			{
+				__realInstance = new Beyond.Gameplay.Core.MoveGaitAction.Data();
+			}
+			return __realInstance;
+		}
 		set { __realInstance = value; }
 	}
 
 	public Beyond.Gameplay.Core.MovementComponent.GroundedMoveGait __maxGait__
 	{
-		// Writes straight into the wrapped Data, so setting this before InitInstance or with a
-		// null instance throws.
+		// Writes straight into the wrapped Data, which is created first if none was supplied.
 		set { __instance.maxGait = value; }
 	}
 	
@@ -99,6 +105,7 @@ public class Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack : Beyond_Game
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack value)
 	{
+		value ??= new Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack();
 		reader.ReadObjectHeader(out var memberCount);
 		// Base members are read first, so the gait fields always follow them in the stream.
 		Beyond_Gameplay_Core_AbilityAction_AbilityActionDataFormatter.Deserialize(ref reader, ref value);

@@ -5,15 +5,22 @@ using MemoryPack;
 using MemoryPack.Internal;
 
 /// <summary>
-/// Wraps a MoveTickAction.Data for MemoryPack; InitInstance must be called before any setter writes
-/// into the instance.
+/// Wraps a MoveTickAction.Data for MemoryPack; InitInstance supplies the instance, otherwise a
+/// new Data is created when a setter first writes into it.
 /// </summary>
 public class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack : Beyond_Gameplay_Core_AbilityAction_AbilityActionDataForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack>, IMemoryPackFormatterRegister
 {
 	private static bool s_init;
 	protected Beyond.Gameplay.Core.MoveTickAction.Data __instance
 	{
-		get { return __realInstance; }
+		get
+		{
+			if (__realInstance == null)
+			{
+				__realInstance = new Beyond.Gameplay.Core.MoveTickAction.Data();
+			}
+			return __realInstance;
+		}
 		set { __realInstance = value; }
 	}
 
@@ -106,6 +113,7 @@ public class Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack : Beyond_Game
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack value)
 	{
+		value ??= new Beyond_Gameplay_Core_MoveTickAction_DataForMemoryPack();
 		reader.ReadObjectHeader(out var memberCount);
 		// Base members come first in the stream; the three move-tick fields follow them.
 		Beyond_Gameplay_Core_AbilityAction_AbilityActionDataFormatter.Deserialize(ref reader, ref value);

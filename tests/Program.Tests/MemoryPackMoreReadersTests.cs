@@ -112,6 +112,25 @@ namespace Program.Tests
             Assert.NotNull(MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_InteractiveLogicBaseComponentDataForMemoryPack>(Write(0)));
         }
 
+        [Fact]
+        public void MoveGaitWrapper_ReadThroughItsFormatter_GetsBothGaits()
+        {
+            Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack.RegisterFormatter();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(3);
+                writer.WriteUnmanaged(MovementComponent.GroundedMoveGait.Run);
+                writer.WriteUnmanaged(MovementComponent.GroundedMoveGait.Walk);
+                writer.Flush();
+            }
+
+            var data = MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_MoveGaitAction_DataForMemoryPack>(buffer.WrittenSpan).GetValue();
+
+            Assert.Equal((MovementComponent.GroundedMoveGait.Run, MovementComponent.GroundedMoveGait.Walk), (data.maxGait, data.minGait));
+        }
+
         // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
         // leaves the members it does not cover at their defaults.
         [Fact]
