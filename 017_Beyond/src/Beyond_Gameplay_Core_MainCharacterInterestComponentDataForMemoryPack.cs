@@ -70,6 +70,10 @@ public class Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPac
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_MainCharacterInterestComponentDataForMemoryPackFormatter());
+        }
         // Skips registration when a formatter for this data type already exists, so the static
         // constructor and RegisterFormat can both run without registering twice.
         if (MemoryPackFormatterProvider.IsRegistered<MainCharacterInterestComponentData>())

@@ -68,6 +68,10 @@ public class Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack : Beyond
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_ModelScalerComponentDataForMemoryPackFormatter());
+        }
         // Returns early when a formatter is already registered, keeping the static constructor and
         // RegisterFormat from registering twice.
         if (MemoryPackFormatterProvider.IsRegistered<ModelScalerComponentData>())

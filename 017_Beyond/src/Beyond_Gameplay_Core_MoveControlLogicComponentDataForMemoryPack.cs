@@ -70,6 +70,10 @@ public class Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack : B
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_MoveControlLogicComponentDataForMemoryPackFormatter());
+        }
         // An existing registration for this data type wins; the method returns without replacing
         // it.
         if (MemoryPackFormatterProvider.IsRegistered<MoveControlLogicComponentData>())

@@ -68,6 +68,10 @@ public class Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPa
     [MemoryPack.Internal.Preserve]
     public static void RegisterFormatter()
     {
+        if (!MemoryPackFormatterProvider.IsRegistered<Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack>())
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPackFormatter());
+        }
         // Leaves any formatter already registered for this data type in place, so double
         // registration from both entry points is avoided.
         if (MemoryPackFormatterProvider.IsRegistered<NavmeshDynamicBakeAreaComponentData>())

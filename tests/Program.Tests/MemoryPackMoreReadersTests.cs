@@ -131,6 +131,20 @@ namespace Program.Tests
             Assert.Equal((MovementComponent.GroundedMoveGait.Run, MovementComponent.GroundedMoveGait.Walk), (data.maxGait, data.minGait));
         }
 
+        [Fact]
+        public void NavmeshDynamicBakeAreaWrapper_ReadThroughItsFormatter_HoldsItsData()
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteString("{}");
+                writer.Flush();
+            }
+
+            Assert.NotNull(MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack>(buffer.WrittenSpan).GetValue());
+        }
+
         // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
         // leaves the members it does not cover at their defaults.
         [Fact]
