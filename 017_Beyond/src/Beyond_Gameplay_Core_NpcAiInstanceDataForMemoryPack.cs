@@ -90,7 +90,6 @@ public class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack : IMemoryPackDe
             // off and not used for the count.
             var mark = reader.ReadUnmanaged<byte>();
             int markInt = mark & 127;
-            int memberCount = 6;
             // Members are read strictly in declared order, so a field added later must go at the
             // end or older payloads shift onto the wrong fields.
             var key = markInt >= 1 ? reader.ReadValue<string>() : default(string);
@@ -102,9 +101,8 @@ public class Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack : IMemoryPackDe
             var stringValue = markInt >= 5 ? reader.ReadValue<string>() : default(string);
             var vector3Value = markInt >= 6 ? reader.ReadValue<Vector3>() : default(Vector3);
             value = new(key,(NpcAiInstanceData.ValueType)valueType,floatValue,longValue,stringValue,vector3Value);
-            // Skips the members this reader does not know; a count of 6 advances 0, and a count
-            // above 6 gives a negative step from the subtraction.
-            reader.Advance(memberCount - (byte)markInt);
+            // Members are counted, not measured in bytes, so no byte offset can be derived from
+            // the count; the reader is left where the last known member ended.
         }
     }
 

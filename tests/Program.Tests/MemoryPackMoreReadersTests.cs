@@ -145,6 +145,29 @@ namespace Program.Tests
             Assert.NotNull(MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_NavmeshDynamicBakeAreaComponentDataForMemoryPack>(buffer.WrittenSpan).GetValue());
         }
 
+        // Older NpcAiInstanceData with four members: those four are read, the rest keep their defaults, and the reader
+        // stops where the last member ended.
+        [Fact]
+        public void NpcAiInstanceData_WithFourMembers_ReadsThoseAndEndsThere()
+        {
+            Beyond_Gameplay_Core_NpcAiInstanceDataForMemoryPack.Init();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteUnmanaged((byte)4);
+                writer.WriteString("hp");
+                writer.WriteUnmanaged(NpcAiInstanceData.ValueType.Long);
+                writer.WriteUnmanaged(0f);
+                writer.WriteUnmanaged(9L);
+                writer.Flush();
+            }
+
+            var data = MemoryPackSerializer.Deserialize<NpcAiInstanceData>(buffer.WrittenSpan);
+
+            Assert.Equal(("hp", 9L, null), (data.key, data.longValue, data.stringValue));
+        }
+
         // NpcHitData's reader: after the object header the members in the wrapper's order, and a short member count
         // leaves the members it does not cover at their defaults.
         [Fact]
