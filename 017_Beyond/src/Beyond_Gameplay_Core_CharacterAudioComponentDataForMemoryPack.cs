@@ -115,9 +115,7 @@ public class Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack : Bey
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack value)
 	{
-		value = new Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack();
-		value.GetValue();
-		MemoryPackFormatterProvider.Register(new MuteFormatter<global::Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack>());
+		value = value ?? new Beyond_Gameplay_Core_CharacterAudioComponentDataForMemoryPack();
 	}
 
 	public class Beyond_Gameplay_Core_CharacterAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.CharacterAudioComponentData>

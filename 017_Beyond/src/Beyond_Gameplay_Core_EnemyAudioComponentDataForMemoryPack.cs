@@ -113,9 +113,7 @@ public class Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack : Beyond_
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack value)
 	{
-		value = new Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack();
-		value.GetValue();
-		MemoryPackFormatterProvider.Register(new MuteFormatter<global::Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack>());
+		value = value ?? new Beyond_Gameplay_Core_EnemyAudioComponentDataForMemoryPack();
 	}
 
 	public class Beyond_Gameplay_Core_EnemyAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.EnemyAudioComponentData>

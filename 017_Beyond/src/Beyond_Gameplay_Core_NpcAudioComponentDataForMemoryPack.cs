@@ -114,9 +114,7 @@ public class Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack : Beyond_Ga
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack value)
 	{
-		value = new Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack();
-		value.GetValue();
-		MemoryPackFormatterProvider.Register(new MuteFormatter<global::Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack>());
+		value = value ?? new Beyond_Gameplay_Core_NpcAudioComponentDataForMemoryPack();
 	}
 
 	public class Beyond_Gameplay_Core_NpcAudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.NpcAudioComponentData>
