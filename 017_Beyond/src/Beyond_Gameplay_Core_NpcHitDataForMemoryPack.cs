@@ -84,8 +84,8 @@ public partial class Beyond_Gameplay_Core_NpcHitDataForMemoryPack : Beyond.Memor
 
     
     /// <summary>
-    /// This shares s_init with both registration methods. Calling it first marks the type as set
-    /// up, so later RegisterFormat or RegisterFormatter calls return before registering anything.
+    /// This shares s_init with both registration methods. Calling it first registers both formatters,
+    /// so later RegisterFormat or RegisterFormatter calls return with nothing left to register.
     /// </summary>
     public static bool EmptyInit()
     {
@@ -115,6 +115,7 @@ public partial class Beyond_Gameplay_Core_NpcHitDataForMemoryPack : Beyond.Memor
     public static bool Init()
     {
         if (s_init) return false;
+        RegisterFormat();
         
         s_init = true;
 
