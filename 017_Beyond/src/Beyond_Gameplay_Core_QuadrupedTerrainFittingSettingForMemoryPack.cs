@@ -77,13 +77,17 @@ public class Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack : 
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack value)
     {
-        // The target object exists before reading starts, so GetValue never returns null after
-        // this method runs.
+        // The target object exists before reading starts; a null header leaves GetValue
+        // returning null.
         var data = new QuadrupedTerrainFittingSetting();
         value.InitInstance(data);
 
-        // Whether a header was present is ignored, and the field reads below always run.
-        reader.TryReadObjectHeader(out _);
+        // A null header means no fields follow, so nothing more is read.
+        if (!reader.TryReadObjectHeader(out _))
+        {
+            value.InitInstance(null);
+            return;
+        }
         // The wire order is four floats, two Vector3 values, one float, one bool, then two floats.
         // Each Vector3 takes three floats' worth of bytes, so swapping it with a float read
         // misaligns every later field.

@@ -47,6 +47,19 @@ namespace Program.Tests
 
             Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize<QuadrupedTerrainFittingSetting>(bytes));
         }
+
+        // A null setting is its null header alone: it reads as null and no field after it is read.
+        [Fact]
+        public void NullSetting_ReadsAsNull_FromItsNullHeaderAlone()
+        {
+            Beyond_Gameplay_Core_QuadrupedTerrainFittingSettingForMemoryPack.RegisterFormatter();
+
+            QuadrupedTerrainFittingSetting value = new QuadrupedTerrainFittingSetting();
+            int consumed = MemoryPackSerializer.Deserialize(new byte[] { MemoryPackCode.NullObject }, ref value);
+
+            Assert.Null(value);
+            Assert.Equal(1, consumed);
+        }
     
         static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
         {
