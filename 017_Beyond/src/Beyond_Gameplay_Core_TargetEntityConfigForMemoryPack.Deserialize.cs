@@ -4,7 +4,7 @@ using MemoryPack.Internal;
 public partial class Beyond_Gameplay_Core_TargetEntityConfigForMemoryPack
 {
     /// <summary>
-    /// Registers the wrapper's own formatter (Init reaches this one, not the empty one of the base).
+    /// Registers the wrapper's own formatter (RegisterObject reaches this one, not the empty one of the base).
     /// </summary>
     [Preserve]
     public new static void RegisterFormatter()

@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_Core_TargetEntityConfigForMemoryPack : Beyo
         if (!s_init)
         {
             s_init = true;
-            RegisterFormatter();
+            RegisterFormat();
         }
         return useCache;
     }
