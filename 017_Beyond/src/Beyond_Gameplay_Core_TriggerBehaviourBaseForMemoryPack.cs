@@ -61,9 +61,9 @@ public partial class Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack : IM
             ReadVersion(ref reader);
             var w = new global::Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack();
             // Passing the incoming value through means an existing object gets filled in place; a
-            // null value would be replaced with null, and the setters would then have no object to
+            // null value keeps the default instance, so the setters always have an object to
             // write to.
-            w.___instance = value;
+            if (value != null) w.___instance = value;
             Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.Deserialize(ref reader, ref w);
             // Hands back the wrapped object, which may be the one that was passed in.
             value = w.___instance;

@@ -60,6 +60,26 @@ namespace Program.Tests
             Assert.Null(value);
             Assert.Equal(1, consumed);
         }
+
+        // A fresh TriggerBehaviourBase read (no object handed in) fills the wrapper's own new instance.
+        [Fact]
+        public void TriggerBehaviourBase_ReadIntoNoObject_GivesANewOne_WithItsMembers()
+        {
+            Beyond_Gameplay_Core_TriggerBehaviourBaseForMemoryPack.RegisterFormat();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(4);
+                w.WriteNullCollectionHeader();
+                w.WriteString("hp");
+                w.WriteNullCollectionHeader();
+                w.WriteUnmanaged(EAffectTriggerBehaviourType.None);
+                return w;
+            });
+
+            var value = MemoryPackSerializer.Deserialize<TriggerBehaviourBase>(bytes);
+
+            Assert.Equal("hp", value.propertyKey);
+        }
     
         static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
         {
