@@ -100,7 +100,7 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
     {
         /// <summary>
         /// Reads the wrapper, points it at the caller's object, runs the hooks on it, then returns
-        /// that object. If value was null, a null target is handed to InitInstance.
+        /// that object. If value was null, the wrapper keeps its own fresh target.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VoiceInterruptAction.VoiceInterruptActionData? value)
         {
@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack>();
 
             /* 值更改 */
-            wrapper.InitInstance(value);
+            if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
             wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
 
