@@ -114,7 +114,7 @@ public partial class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionD
             var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack>();
 
             /* 值更改 */
-            wrapper.InitInstance(value);
+            if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
             wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
 
