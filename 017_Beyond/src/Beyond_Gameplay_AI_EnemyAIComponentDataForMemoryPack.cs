@@ -100,10 +100,12 @@ using Color = UnityEngine.Color;
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_AI_EnemyAIComponentDataForMemoryPack value)
             {
-                // Creates a wrapper when none is given; only the base data is read here, with no
-                // wrapped instance attached.
+                // Creates a wrapper when none is given, with no wrapped instance attached; the member
+                // after the base data is read but set only on a wrapped instance.
                 value ??= new Beyond_Gameplay_AI_EnemyAIComponentDataForMemoryPack();
                 reader.ReadValue(ref value.__baseData);
+                var aiCfgPath = reader.ReadString();
+                if (value.GetValue() != null) value.__aiCfgPath__ = aiCfgPath;
             }
         }
     }

@@ -106,10 +106,17 @@ using Color = UnityEngine.Color;
             [Preserve]
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InteractiveEvent_InteractiveEventComponentDataForMemoryPack value)
             {
-                // Creates a wrapper when given null, but it has no wrapped instance, so only the
-                // base data is read.
+                // Creates a wrapper when given null, but it has no wrapped instance, so the members
+                // after the base data are read but set only on a wrapped instance.
                 value ??= new Beyond_Gameplay_InteractiveEvent_InteractiveEventComponentDataForMemoryPack();
                 reader.ReadValue(ref value.__baseData);
+                var interactiveActions = reader.ReadValue<Beyond.SerializeFieldDictionary<Beyond.Gameplay.InteractiveEvent.ItemInteractType, Beyond.Gameplay.InteractiveEvent.PickupItemActionDataList>>();
+                var maxPickUpTime = reader.ReadUnmanaged<float>();
+                if (value.GetValue() != null)
+                {
+                    value.__interactiveActions__ = interactiveActions;
+                    value.__maxPickUpTime__ = maxPickUpTime;
+                }
             }
         }
     }
