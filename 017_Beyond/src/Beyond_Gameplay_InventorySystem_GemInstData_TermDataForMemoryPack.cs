@@ -75,7 +75,7 @@ public class Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack :
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack value)
     {
         if (value == null)
-            MemoryPackFormatterProvider.Create<Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack>();
+            value = MemoryPackFormatterProvider.Create<Beyond_Gameplay_InventorySystem_GemInstData_TermDataForMemoryPack>();
         reader.ReadPackable(ref value);
     }
 
