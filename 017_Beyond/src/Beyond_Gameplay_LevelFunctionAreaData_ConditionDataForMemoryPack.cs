@@ -86,7 +86,22 @@ public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack : 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack value)
 	{
-		reader.ReadValue(ref value.__instance);
+		value ??= new Beyond_Gameplay_LevelFunctionAreaData_ConditionDataForMemoryPack();
+		if (!reader.TryReadObjectHeader(out var count))
+		{
+			value.__instance = null;
+			return;
+		}
+		value.__instance ??= new ConditionData();
+		if (count > 0)
+		{
+			value.__conditionRuntimeBase__ = reader.ReadValue<ConditionRuntimeBase>();
+		}
+		if (count > 1)
+		{
+			reader.ReadUnmanaged(out ulong __uniqueId);
+			value.__uniqueId__ = __uniqueId;
+		}
 	}
 
 	public class Beyond_Gameplay_LevelFunctionAreaData_ConditionDataFormatter : MemoryPackFormatter<ConditionData>
