@@ -215,7 +215,7 @@ partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
     {
         // The wrapper type and the plain data type both get formatters here. Readers that ask for
         // either type therefore resolve to code in this file.
-        global::MemoryPack.MemoryPackFormatterProvider.Register<Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack>();
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPackFormatter());
 
         // The same formatter class is registered twice, once with RegisterUnsafe and once with
         // Register, and each call creates its own instance.
@@ -326,7 +326,7 @@ public partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
 partial class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack
 {
     /// <summary>
-    /// This class is declared but is not among the formatters that RegisterFormatter registers.
+    /// This formatter is registered by RegisterFormatter above.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_AI_AttractPointInEditorDataForMemoryPack>

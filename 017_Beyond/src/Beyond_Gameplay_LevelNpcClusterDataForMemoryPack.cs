@@ -82,7 +82,7 @@ partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
     {
         // Formatters for both the wrapper and LevelNpcClusterData are registered. The data
         // formatter is created twice, once for RegisterUnsafe and once for Register.
-        global::MemoryPack.MemoryPackFormatterProvider.Register<Beyond_Gameplay_LevelNpcClusterDataForMemoryPack>();
+        global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelNpcClusterDataForMemoryPackFormatter());
 
         global::MemoryPack.MemoryPackFormatterProvider.RegisterUnsafe<Beyond.Gameplay.LevelNpcClusterData>(new Beyond_Gameplay_LevelNpcClusterDataFormatter());
         global::MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_LevelNpcClusterDataFormatter());
@@ -143,7 +143,7 @@ public partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
 partial class Beyond_Gameplay_LevelNpcClusterDataForMemoryPack
 {
     /// <summary>
-    /// This formatter is not registered by RegisterFormatter above.
+    /// This formatter is registered by RegisterFormatter above.
     /// </summary>
     [global::MemoryPack.Internal.Preserve]
     private sealed class Beyond_Gameplay_LevelNpcClusterDataForMemoryPackFormatter : global::MemoryPackFormatter<Beyond_Gameplay_LevelNpcClusterDataForMemoryPack>
