@@ -34,6 +34,7 @@ public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Be
     public void InitInstance(Beyond.Gameplay.Actions.ListContainsCameraPosePtr instance)
     {
         __realInstance = instance;
+        base.InitInstance(instance);
     }
     public new Beyond.Gameplay.Actions.ListContainsCameraPosePtr GetValue()
     {

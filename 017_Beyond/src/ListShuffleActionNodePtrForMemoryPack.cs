@@ -30,8 +30,8 @@ public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
     }
 
     /// <summary>
-    /// This hides the base property. Only the constructor's InitInstance call keeps the two
-    /// instance fields pointing at one node.
+    /// This hides the base property. The constructor and InitInstance keep the two instance
+    /// fields pointing at one node.
     /// </summary>
     protected new global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr __instance
     {
@@ -49,10 +49,9 @@ public class Beyond_Gameplay_Actions_ListShuffleActionNodePtrForMemoryPack
         RegisterFormatter();
     }
     /// <summary>
-    /// This replaces only this class's field. The base field keeps the old node, so later list
-    /// writes would go there.
+    /// This replaces this class's field and the base one, so later list writes go to the new node.
     /// </summary>
-    public new void InitInstance(global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr instance) => __instance = instance;
+    public new void InitInstance(global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr instance) => base.InitInstance(__instance = instance);
     public new global::Beyond.Gameplay.Actions.ListShuffleActionNodePtr GetValue() => __instance;
 
     public static new bool Init()

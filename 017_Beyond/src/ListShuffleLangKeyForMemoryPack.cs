@@ -35,8 +35,8 @@ public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::B
 
     /// <summary>
     /// This hides the base property with a more derived type. Code that holds the base type still
-    /// reaches the base field, and that field stays in sync only because of InitInstance in the
-    /// constructor.
+    /// reaches the base field, and that field stays in sync because the constructor and
+    /// InitInstance set both.
     /// </summary>
     protected new global::Beyond.Gameplay.Actions.ListShuffleLangKey __instance
     {
@@ -54,10 +54,9 @@ public class Beyond_Gameplay_Actions_ListShuffleLangKeyForMemoryPack : global::B
         RegisterFormatter();
     }
     /// <summary>
-    /// This sets only this class's field, not the base one. Passing a different instance here
-    /// leaves the base setters writing to the old node.
+    /// This sets this class's field and the base one, so the base setters write to the new node.
     /// </summary>
-    public new void InitInstance(global::Beyond.Gameplay.Actions.ListShuffleLangKey instance) => __instance = instance;
+    public new void InitInstance(global::Beyond.Gameplay.Actions.ListShuffleLangKey instance) => base.InitInstance(__instance = instance);
     public new global::Beyond.Gameplay.Actions.ListShuffleLangKey GetValue() => __instance;
 
     public static new bool Init()
