@@ -62,6 +62,7 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
     static Beyond_Gameplay_Core_ActionGroupDataForMemoryPack()
     {
         RegisterFormatter();
+        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<ActionGroupData>("Beyond.Gameplay.Core.ActionGroupData");
     }
 
     /// <summary>

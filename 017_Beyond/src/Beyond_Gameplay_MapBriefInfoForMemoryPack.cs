@@ -62,6 +62,7 @@ public class Beyond_Gameplay_MapBriefInfoForMemoryPack : IMemoryPackDeSerializeW
     static Beyond_Gameplay_MapBriefInfoForMemoryPack()
     {
         RegisterFormatter();
+        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MapBriefInfo>("Beyond.Gameplay.MapBriefInfo");
     }
 
     /// <summary>
