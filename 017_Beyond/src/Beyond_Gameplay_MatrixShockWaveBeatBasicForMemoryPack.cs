@@ -59,12 +59,13 @@ public class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack : IMemoryPack
 
     #region MemoryPack Deserialize
     /// <summary>
-    /// The static constructor registers the formatter on first touch of the type, independent of
-    /// Init.
+    /// The static constructor registers the formatter and the type name on first touch of the
+    /// type, independent of Init.
     /// </summary>
     static Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack()
     {
         RegisterFormatter();
+        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MatrixShockWaveBeatBasic>("Beyond.Gameplay.MatrixShockWaveBeatBasic");
     }
 
     /// <summary>
