@@ -67,11 +67,12 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
 
     #region MemoryPack Deserialize
     /// <summary>
-    /// Registers the formatter as soon as the type is first used.
+    /// Registers the formatter and the type name as soon as the type is first used.
     /// </summary>
     static Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack()
     {
         RegisterFormatter();
+        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MatrixShockWaveBeatConfig>("Beyond.Gameplay.MatrixShockWaveBeatConfig");
     }
 
     /// <summary>
