@@ -255,6 +255,7 @@ public class Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlSt
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack value)
     {
         Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack cameraControlStatedataForMemoryPack = new Beyond_Gameplay_View_AddCameraControlStateAction_AddCameraControlStateActionDataForMemoryPack();
+        cameraControlStatedataForMemoryPack.InitInstance(new Beyond.Gameplay.View.AddCameraControlStateAction.AddCameraControlStateActionData());
         // Fields are read in this fixed order, which must match the order they were written in. It
         // differs from the property declaration order (time is read before style), so reordering
         // these reads to match the properties would shift every later value.
