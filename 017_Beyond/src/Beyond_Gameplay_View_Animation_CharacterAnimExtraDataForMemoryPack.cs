@@ -204,6 +204,7 @@ public partial class Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMem
     {
         Beyond_Gameplay_View_Animation_CharacterAnimExtraDataFormatter formatter = new Beyond_Gameplay_View_Animation_CharacterAnimExtraDataFormatter();
         MemoryPackFormatterProvider.Register(formatter);
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPackFormatter());
         MemoryPackFormatterProvider.Register(new InlineArrayFormatter<Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack>());
         MemoryPackFormatterProvider.Register(new ArrayFormatter<Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack>());
         MemoryPackFormatterProvider.Register(new ListFormatter<Beyond_Gameplay_View_Animation_CharacterAnimExtraDataForMemoryPack>());
