@@ -85,7 +85,7 @@ public class Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack : Beyond
     public static new void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack value)
     {
         if (value == null)
-            MemoryPackFormatterProvider.Create<Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack>();
+            value = MemoryPackFormatterProvider.Create<Beyond_Gameplay_View_CameraControlStateCustomForMemoryPack>();
         reader.ReadPackable(ref value);
     }
 
