@@ -85,15 +85,12 @@ public partial class Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack : Bey
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.WaterDroneHitAction.Data? value)
         {
             /* 数据读取 */
-            var wrapper = reader.ReadValue<Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack>();
+            var wrapper = new Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack();
 
             /* 值更改 */
-            wrapper.InitInstance(value);
+            if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
-
-            /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeAfterFormatCore(ref reader);
+            Beyond_Gameplay_WaterDroneHitAction_DataForMemoryPack.Deserialize(ref reader, ref wrapper);
 
             /* 返回重新赋值 */
             value = wrapper.GetValue();
