@@ -74,6 +74,7 @@ public partial class Beyond_Gameplay_CheckEntityExistForMemoryPack : global::Bey
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckEntityExistForMemoryPack value)
     {
         var formatter = new Beyond_Gameplay_CheckEntityExistFormatter();
+        value ??= new Beyond_Gameplay_CheckEntityExistForMemoryPack();
         // Reads into the wrapped instance by ref, so a non-null value with an existing inner
         // object is overwritten in place.
         formatter.Deserialize(ref reader, ref value.__realInstance);
