@@ -69,6 +69,7 @@ public partial class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack : gl
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack value)
     {
+        value ??= new Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack();
         var formatter = new Beyond_Gameplay_CheckHasManualCollectItemFormatter();
         // Fills the wrapped instance by ref; an existing inner object is overwritten in place.
         formatter.Deserialize(ref reader, ref value.__realInstance);
