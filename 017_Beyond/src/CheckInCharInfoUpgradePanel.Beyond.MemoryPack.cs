@@ -53,12 +53,13 @@ public partial class Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack : 
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register<Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack>();
+    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack value)
     {
         var formatter = new Beyond_Gameplay_CheckInCharInfoUpgradePanelFormatter();
+        value ??= new Beyond_Gameplay_CheckInCharInfoUpgradePanelForMemoryPack();
         // Reads straight into the wrapped instance by ref, overwriting an existing inner object in
         // place.
         formatter.Deserialize(ref reader, ref value.__realInstance);
