@@ -68,7 +68,7 @@ public partial class Beyond_Gameplay_CheckEntityExistForMemoryPack : global::Bey
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register<Beyond_Gameplay_CheckEntityExistForMemoryPack>();
+    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckEntityExistForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckEntityExistForMemoryPack value)

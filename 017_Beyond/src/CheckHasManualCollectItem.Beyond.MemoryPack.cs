@@ -64,7 +64,7 @@ public partial class Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack : gl
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register<Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack>();
+    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckHasManualCollectItemForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckHasManualCollectItemForMemoryPack value)

@@ -83,11 +83,12 @@ public partial class Beyond_Gameplay_CheckInRangeForMemoryPack : global::Beyond_
     }
 
     [global::MemoryPack.Internal.Preserve]
-    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register<Beyond_Gameplay_CheckInRangeForMemoryPack>();
+    public static void RegisterFormatter() => MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckInRangeForMemoryPackFormatter());
 
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckInRangeForMemoryPack value)
     {
+        value ??= new Beyond_Gameplay_CheckInRangeForMemoryPack();
         var formatter = new Beyond_Gameplay_CheckInRangeFormatter();
         // Reads by ref into the wrapped instance, overwriting an existing inner object in place.
         formatter.Deserialize(ref reader, ref value.__realInstance);
