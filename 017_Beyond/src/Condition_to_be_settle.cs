@@ -55,6 +55,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
         }
         set
         {
+            __realInstance = value;
             base.InitInstance(value);
         }
     }
@@ -110,6 +111,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
 
     public void InitInstance(GetInteractiveProperty<List<BuffPtr>> instance)
     {
+        __realInstance = instance;
         base.InitInstance(instance);
     }
 
