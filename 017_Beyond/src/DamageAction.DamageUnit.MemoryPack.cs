@@ -13,10 +13,11 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     private global::Beyond.Gameplay.Core.DamageAction.DamageUnit __instance;
 
     /// <summary>
-    /// Shared by RegisterFormat and RegisterFormatter, so whichever runs first sets it and the
-    /// other then registers nothing.
+    /// Set by RegisterFormat once the DamageUnit formatter has been registered.
     /// </summary>
     private static bool s_init;
+
+    private static bool s_formatterInit;
 
     protected global::Beyond.Gameplay.Core.DamageAction.DamageUnit ___instance
     {
@@ -63,12 +64,12 @@ public partial class Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack
     [Preserve]
     public static void RegisterFormatter()
     {
-        // Because s_init is shared, this wrapper formatter is skipped if RegisterFormat has
-        // already run, and vice versa.
-        if (!s_init)
+        // Uses its own flag, so this wrapper formatter is registered whether or not
+        // RegisterFormat has already run.
+        if (!s_formatterInit)
         {
             MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPackFormatter());
-            s_init = true;
+            s_formatterInit = true;
         }
     }
     /// <summary>

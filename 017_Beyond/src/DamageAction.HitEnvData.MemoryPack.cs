@@ -12,10 +12,11 @@ public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack
     private global::Beyond.Gameplay.Core.DamageAction.HitEnvData __instance;
 
     /// <summary>
-    /// One flag gates both registration methods, so only the first of them to run registers a
-    /// formatter.
+    /// Set by RegisterFormat once the HitEnvData formatter has been registered.
     /// </summary>
     private static bool s_init;
+
+    private static bool s_formatterInit;
 
     protected global::Beyond.Gameplay.Core.DamageAction.HitEnvData ___instance
     {
@@ -61,11 +62,12 @@ public partial class Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack
     [Preserve]
     public static void RegisterFormatter()
     {
-        // Skipped entirely if RegisterFormat already set the shared flag.
-        if (!s_init)
+        // Uses its own flag, so this wrapper formatter is registered whether or not
+        // RegisterFormat has already run.
+        if (!s_formatterInit)
         {
             MemoryPackFormatterProvider.Register(new global::Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPack.Beyond_Gameplay_Core_DamageAction_HitEnvDataForMemoryPackFormatter());
-            s_init = true;
+            s_formatterInit = true;
         }
     }
     [Preserve]

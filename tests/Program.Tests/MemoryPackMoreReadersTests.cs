@@ -295,6 +295,29 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, reader.Consumed);
         }
 
+        // DamageAction's DamageUnit reader after RegisterFormat, then RegisterFormatter: the wrapper's formatter is there.
+        [Fact]
+        public void DamageUnit_Reads_AfterRegisterFormatThenRegisterFormatter()
+        {
+            Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.RegisterFormat();
+            Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.RegisterFormatter();
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var writeState = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, writeState);
+                writer.WriteCollectionHeader(1);
+                writer.WriteObjectHeader(1);
+                writer.WriteObjectHeader(0);
+                writer.Flush();
+            }
+            Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack wrapper = null;
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(buffer.WrittenSpan, state);
+            Beyond_Gameplay_Core_DamageAction_DamageUnitForMemoryPack.Deserialize(ref reader, ref wrapper);
+            Assert.NotNull(wrapper.GetValue());
+            Assert.Equal(buffer.WrittenCount, reader.Consumed);
+        }
+
         // ListShuffle<string>'s reader: the union's tag 0 is the string case, read in the version-tolerant layout (a
         // length per member; an empty member keeps its default, members the reader does not know are stepped over).
         [Fact]
