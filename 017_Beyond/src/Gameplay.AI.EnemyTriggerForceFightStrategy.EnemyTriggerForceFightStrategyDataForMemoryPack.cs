@@ -105,9 +105,9 @@ public partial class Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTrig
             value = default;
             return;
         }
-        // With no existing wrapper, or no object header, a fresh wrapper is built and filled;
-        // memberCount is not used on either path.
-        if (value is null || !reader.TryReadObjectHeader(out byte memberCount))
+        // With no existing wrapper a fresh wrapper is built and filled; on either path
+        // DeserializeCore reads the object header.
+        if (value is null)
         {
             RuntimeHelpers.RunClassConstructor(typeof(Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack).TypeHandle);
             var temp = new Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack();

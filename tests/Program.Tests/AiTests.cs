@@ -87,5 +87,21 @@ namespace Program.Tests
             Assert.NotNull(Read(false));
             Assert.Null(Read(true));
         }
+
+        // The trigger-force-fight wrapper reads one object header, into a new or into an existing wrapper alike.
+        [Fact]
+        public void TriggerForceFightStrategyData_ReadsOneHeader_IntoANewOrAnExistingWrapper()
+        {
+            foreach (var existing in new[] { false, true })
+            {
+                var wrapper = existing ? new Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack() : null;
+                var bytes = new byte[] { 0 };
+                using var state = global::MemoryPack.MemoryPackReaderOptionalStatePool.Rent(global::MemoryPack.MemoryPackSerializerOptions.Default);
+                var reader = new global::MemoryPack.MemoryPackReader(bytes, state);
+                Beyond_Gameplay_AI_EnemyTriggerForceFightStrategy_EnemyTriggerForceFightStrategyDataForMemoryPack.Deserialize(ref reader, ref wrapper);
+                Assert.NotNull(wrapper.GetValue());
+                Assert.Equal(1, reader.Consumed);
+            }
+        }
     }
 }
