@@ -32,12 +32,12 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericGamepl
     }
 
     /// <summary>
-    /// Sets only this class's field; the base field written through by ___path__ and ___target__
-    /// stays as the base left it.
+    /// Sets this class's field and the base field written through by ___path__ and ___target__.
     /// </summary>
     public void InitInstance(GetLevelScriptPropertyGenericGameplayTag instance)
     {
         this.__instance = instance;
+        base.__instance = instance;
     }
 
     public GetLevelScriptPropertyGenericGameplayTag GetValue()
