@@ -73,6 +73,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMem
     [MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack value)
     {
+        if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack();
         reader.ReadValue(out value.__instance);
     }
 
@@ -93,6 +94,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMem
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack value)
         {
+            if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack();
             value.__instance = reader.ReadValue<Param<WeekRaidStatType>>();
         }
     }
