@@ -129,7 +129,7 @@ public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_G
 	private Beyond.Gameplay.Actions.GetterScriptTaskPtr __realInstance;
 	/// <summary>
 	/// This hides the base property. The base and this class each keep their own field, so
-	/// InitInstance here does not fill the base's instance.
+	/// InitInstance here fills both.
 	/// </summary>
 	protected new Beyond.Gameplay.Actions.GetterScriptTaskPtr __instance { get => __realInstance; set => __realInstance = value; }
 
@@ -146,6 +146,7 @@ public class Beyond_Gameplay_Actions_GetterScriptTaskPtrForMemoryPack : Beyond_G
 	public void InitInstance(Beyond.Gameplay.Actions.GetterScriptTaskPtr instance)
 	{
 		__instance = instance;
+		base.__instance = instance;
 	}
 
 	/// <summary>
