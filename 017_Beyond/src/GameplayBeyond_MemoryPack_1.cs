@@ -155,6 +155,10 @@ public partial class Beyond_Gameplay_Core_CheckBuffStackNumAdvanced_DataForMemor
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CheckBuffStackNumAdvanced_DataForMemoryPack value)
     {
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_CheckBuffStackNumAdvanced_DataForMemoryPack();
+        }
         var instance = value.GetValue();
         if (instance == null)
         {
@@ -300,6 +304,10 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckBuffStackNumByTag_Data
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_Conditions_CheckBuffStackNumByTag_DataForMemoryPack value)
     {
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_Conditions_CheckBuffStackNumByTag_DataForMemoryPack();
+        }
         var instance = value.GetValue();
         if (instance == null)
         {
@@ -422,6 +430,10 @@ public partial class Beyond_Gameplay_Core_CheckComboSkillCameraAlphaSetting_Data
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_CheckComboSkillCameraAlphaSetting_DataForMemoryPack value)
     {
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_CheckComboSkillCameraAlphaSetting_DataForMemoryPack();
+        }
         var instance = value.GetValue();
         if (instance == null)
         {
