@@ -93,7 +93,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_F
         {
             // The wrapper is created without running any constructor, so only the fields assigned
             // below are set.
-            var wrapper = (Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_ForMemoryPack)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_ForMemoryPack));
+            var wrapper = (Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_ForMemoryPack)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Beyond_Gameplay_Actions_ListSetValueVector3ForMemoryPack));
             // The wrapper holds the caller's existing action, so the property setters write
             // straight into that object rather than into a new one.
             wrapper.__realInstance = value;
@@ -311,7 +311,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
         {
             // The wrapper is made without running a constructor. Only __realInstance is filled
             // before field values are read.
-            var wrapper = (Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack));
+            var wrapper = (Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Beyond_Gameplay_Actions_ListSetValueGameplayTagForMemoryPack));
             wrapper.__realInstance = value;
             new Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
             value = (ListSetValue<Beyond.Gameplay.Core.GameplayTag>)wrapper.__realInstance;
