@@ -142,9 +142,16 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
 				value = default!;
 				return;
 			}
-			// Writes straight into value's backing field, so value must already be non-null here;
-			// a null value at this point throws.
-			reader.ReadValue(out value!.__realInstance);
+			// Reads the union tag, then the member it names; an existing member instance is reused,
+			// otherwise a fresh one is created.
+			reader.TryReadUnionHeader(out var tag);
+			if (tag != 0)
+			{
+				global::MemoryPack.MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack));
+			}
+			var member = value as Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack ?? new Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack();
+			Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack.Deserialize(ref reader, ref member);
+			value = member!;
 
 		}
 	}
