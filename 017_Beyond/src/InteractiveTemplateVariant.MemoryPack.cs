@@ -149,6 +149,20 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
     {
         // Twelve members are read in a fixed order, which must match the order the data was
         // written in; the member count from the header is not used to skip or stop early.
+        if (value == null)
+        {
+            value = new Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack();
+        }
+        if (reader.PeekIsNull())
+        {
+            reader.Advance(1);
+            value.__instance = null;
+            return;
+        }
+        if (value.__instance == null)
+        {
+            value.__instance = new Beyond.Gameplay.Core.InteractiveTemplateVariant();
+        }
         reader.ReadObjectHeader(12, out var __memberCount);
 
 		// Unlike the property setters, which skip an Optional with no value, these reads always

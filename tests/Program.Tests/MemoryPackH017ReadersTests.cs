@@ -8,6 +8,25 @@ namespace Program.Tests
 {
     public class MemoryPackH017ReadersTests
     {
+        static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
+        {
+            var buffer = new ArrayBufferWriter<byte>();
+            using var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+            writer = body(writer);
+            writer.Flush();
+            return buffer.WrittenSpan.ToArray();
+        }
+
+        // 017's reader of InteractiveTemplateVariant: a null entry reads as no variant.
+        [Fact]
+        public void InteractiveTemplateVariant_NullEntry_ReadsAsNull()
+        {
+            Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack.RegisterFormat();
+
+            Assert.Null(MemoryPackSerializer.Deserialize<InteractiveTemplateVariant>(Write(w => { w.WriteNullObjectHeader(); return w; })));
+        }
+
         // 017's reader of NpcProxyInfoData: the member count from the object header says how many
         // of npcId, mapId, npcNameId, npcProxyType follow; the ones not written take their default.
         [Fact]
