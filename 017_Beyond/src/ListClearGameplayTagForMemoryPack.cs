@@ -219,9 +219,8 @@ public class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack : Beyond_
 
 			Param<List<GameplayTag>> list = default;
 			reader.ReadValue(ref list);
-			// Goes through the base setter, which writes to the base instance field rather than
-			// the one set by InitInstance here.
-			value.___list__ = list;
+			// Writes to the instance set by InitInstance here, not the hidden base field.
+			value.__instance.___list__ = list;
 		}
 
 			[MemoryPack.Internal.Preserve]
@@ -230,11 +229,10 @@ public class Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack : Beyond_
 				[MemoryPack.Internal.Preserve]
 				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack value)
 				{
-					// Skips one byte for a null target and returns without reading an id or list.
+					// A null target gets a fresh wrapper, then the id and list are read as usual.
 					if (value == null) 
 					{
-						reader.Advance(1);
-						return;
+						value = new Beyond_Gameplay_Actions_ListClearGameplayTagForMemoryPack();
 					}
 
 					((IMemoryPackDeSerializeWrapper)value).InitInstance(Loader.LoadInstanceID(reader.ReadVarInt()));
