@@ -179,6 +179,7 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 		public void InitInstance(ListClearVector3 instance) 
 		{
 			this.__instance = instance;
+			base.__instance = instance;
 		}
 
 		public new ListClearVector3 GetValue()
@@ -222,8 +223,8 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 
 			Param<List<Vector3>> list = default;
 			reader.ReadValue(ref list);
-			// Goes through the base setter, which writes to the base instance field rather than
-			// the one set by InitInstance here.
+			// Goes through the base setter, which writes to the base instance field, also set by
+			// InitInstance here.
 			value.___list__ = list;
 		}
 
@@ -233,11 +234,10 @@ public class Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack : Beyond_Game
 				[MemoryPack.Internal.Preserve]
 				public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack value)
 				{
-					// Skips one byte for a null target and returns without reading an id or list.
+					// A null target gets a fresh wrapper before the id and list are read.
 					if (value == null) 
 					{
-						reader.Advance(1);
-						return;
+						value = new Beyond_Gameplay_Actions_ListClearVector3ForMemoryPack();
 					}
 
 					((IMemoryPackDeSerializeWrapper)value).InitInstance(Loader.LoadInstanceID(reader.ReadVarInt()));
