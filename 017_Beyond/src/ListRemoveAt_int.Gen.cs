@@ -21,6 +21,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPack : g
     public static void RegisterFormatter()
     {
         MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveAt_int_Formatter());
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveAt_int_ForMemoryPackFormatter());
     }
     public class Beyond_Gameplay_Actions_ListRemoveAt_int_Formatter : MemoryPackFormatter<global::Beyond.Gameplay.Actions.ListRemoveAt<int>>
     {
