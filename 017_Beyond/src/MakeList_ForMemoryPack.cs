@@ -125,6 +125,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Scri
         reader.ReadUnionHeader();
         
         value = default;
+        return;
     } else if (!reader.TryReadObjectHeader(out var __tag) || (__tag != 0 && (!__typeToTag.TryGetValue(value.GetInstanceType(), out var __localTag) || __tag != __localTag)))
     {
         BeyondFormatterDeleator.DeleteFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack>();
@@ -307,6 +308,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Enti
         reader.ReadUnionHeader();
         
         value = default;
+        return;
     } else if (!reader.TryReadObjectHeader(out var __tag) || (__tag != 0 && (!__typeToTag.TryGetValue(value.GetInstanceType(), out var __localTag) || __tag != __localTag)))
     {
         BeyondFormatterDeleator.DeleteFormatter<global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack>();
