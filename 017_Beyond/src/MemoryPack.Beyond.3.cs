@@ -157,6 +157,7 @@ public class Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack : Beyond_
             if (value == null)
             {
                 value = new Beyond_Gameplay_Core_MeshAdjustComponentDataForMemoryPack();
+                value.InitInstance(new global::Beyond.Gameplay.Core.MeshAdjustComponentData());
             }
             // Fields are read in the same fixed order the writer emits them. Reordering or
             // inserting a read shifts every later value.
@@ -314,6 +315,7 @@ public class Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack : 
             if (value == null)
             {
                 value = new Beyond_Gameplay_Core_CharacterMovementComponentDataForMemoryPack();
+                value.InitInstance(new global::Beyond.Gameplay.Core.CharacterMovementComponentData());
             }
             // Wire order is list, movement data, move mode, proxy shape. It must match the
             // settings formatter above exactly.
@@ -450,6 +452,7 @@ public class Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack : Beyo
             if (value == null)
             {
                 value = new Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack();
+                value.InitInstance(new global::Beyond.Gameplay.Core.NPCDirtyBlockComponentData());
             }
             // Wire order is list, then fade key, matching the settings formatter.
             value.__realInstance.dirtyBlockDataList = reader.ReadValue<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.DirtyBlockData>>();

@@ -18,6 +18,17 @@ namespace Program.Tests
             return buffer.WrittenSpan.ToArray();
         }
 
+        // 017's reader of NPCDirtyBlockComponentData into a fresh wrapper: the count, the block list, the fade key.
+        [Fact]
+        public void NpcDirtyBlockComponentData_ReadIntoAFreshWrapper_GetsTheFadeKey()
+        {
+            var bytes = Write(w => { w.WriteVarInt(2); w.WriteNullCollectionHeader(); w.WriteString("fade_01"); return w; });
+
+            var data = MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_NPCDirtyBlockComponentDataForMemoryPack>(bytes).GetValue();
+
+            Assert.Equal("fade_01", data.fadeEffectKey);
+        }
+
         // 017's reader of InteractiveTemplateVariant: a null entry reads as no variant.
         [Fact]
         public void InteractiveTemplateVariant_NullEntry_ReadsAsNull()
