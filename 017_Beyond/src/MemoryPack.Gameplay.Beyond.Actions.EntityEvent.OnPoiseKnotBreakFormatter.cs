@@ -81,6 +81,7 @@ public class Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack :
     {
       // The string array comes first in the stream and its first entry becomes __inputUniqueID, so
       // an empty array fails here with an index error before any parameter is read.
+      value ??= new global::Beyond_Gameplay_Actions_EntityEvent_OnPoiseKnotBreakForMemoryPack();
       value.variables = reader.ReadValue<string[]>();
       // Fields are read in stream order: trigger transform, knot index, attacker, entity.
       // Reordering these initializers changes which bytes land in which field.
