@@ -82,9 +82,9 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
     }
     
     /// <summary>
-    /// 初始化是否不需要执行
+    /// 初始化是否需要执行
     /// </summary>
-    /// <returns>true-不需要执行</returns>
+    /// <returns>true-需要执行</returns>
     public static new bool Init()
     {
         // 锁定代码, 防止MemoryPackFormatterProvider.Register发生多线程冲突
@@ -93,7 +93,12 @@ public class Beyond_Gameplay_Actions_SetListUIntForMemoryPack : global::Beyond_G
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack))
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack.Beyond_Gameplay_Actions_SetList_uint_Formatter))
         {
-            return s_init;
+            if (s_init)
+            {
+                return false;
+            }
+            s_init = true;
+            return true;
         }
     }
 
@@ -232,16 +237,21 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     }
     
     /// <summary>
-    /// 初始化是否不需要执行
+    /// 初始化是否需要执行
     /// </summary>
-    /// <returns>true-不需要执行</returns>
+    /// <returns>true-需要执行</returns>
     public static new bool Init()
     {
         // 锁定代码, 防止MemoryPackFormatterProvider.Register发生多线程冲突
         lock(typeof(global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack.Beyond_Gameplay_Actions_SetList_uint_Formatter))
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack.Beyond_Gameplay_Actions_SetList_uint_ForMemoryPackFormatter))
         {
-            return s_init;
+            if (s_init)
+            {
+                return false;
+            }
+            s_init = true;
+            return true;
         }
     }
 
@@ -252,10 +262,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack : globa
     [global::MemoryPack.Internal.Preserve]
     public static new void RegisterFormatter()
     {
-        if (!Init())
-        {
-            return;
-        }
+        RegisterFormat();
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 
@@ -378,9 +385,9 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
     }
     
     /// <summary>
-    /// 初始化是否不需要执行
+    /// 初始化是否需要执行
     /// </summary>
-    /// <returns>true-不需要执行</returns>
+    /// <returns>true-需要执行</returns>
     public static new bool Init()
     {
         // 锁定代码, 防止MemoryPackFormatterProvider.Register发生多线程冲突
@@ -389,7 +396,12 @@ public class Beyond_Gameplay_Actions_SetListFloatForMemoryPack : global::Beyond_
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack))
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack.Beyond_Gameplay_Actions_SetList_float_Formatter))
         {
-            return s_init;
+            if (s_init)
+            {
+                return false;
+            }
+            s_init = true;
+            return true;
         }
     }
 
@@ -528,16 +540,21 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
     }
     
     /// <summary>
-    /// 初始化是否不需要执行
+    /// 初始化是否需要执行
     /// </summary>
-    /// <returns>true-不需要执行</returns>
+    /// <returns>true-需要执行</returns>
     public static new bool Init()
     {
         // 锁定代码, 防止MemoryPackFormatterProvider.Register发生多线程冲突
         lock(typeof(global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack.Beyond_Gameplay_Actions_SetList_float_Formatter))
         lock (typeof(global::Beyond_Gameplay_Actions_SetList_float_ForMemoryPack.Beyond_Gameplay_Actions_SetList_float_ForMemoryPackFormatter))
         {
-            return s_init;
+            if (s_init)
+            {
+                return false;
+            }
+            s_init = true;
+            return true;
         }
     }
 
@@ -548,10 +565,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_float_ForMemoryPack : glob
     [global::MemoryPack.Internal.Preserve]
     public static new void RegisterFormatter()
     {
-        if (!Init())
-        {
-            return;
-        }
+        RegisterFormat();
         global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormat();
     }
 

@@ -18,6 +18,17 @@ namespace Program.Tests
             return buffer.WrittenSpan.ToArray();
         }
 
+        // 017's SetList<uint> union: its registration brings in the union reader, whose tag 0 is the SetListUInt wrapper.
+        [Fact]
+        public void SetListUInt_UnionTag0_ReadsItsWrapper()
+        {
+            Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack.RegisterFormatter();
+
+            var wrapper = MemoryPackSerializer.Deserialize<Beyond_Gameplay_Actions_SetList_uint_ForMemoryPack>(Write(w => { w.WriteUnionHeader(0); return w; }));
+
+            Assert.IsType<Beyond_Gameplay_Actions_SetListUIntForMemoryPack>(wrapper);
+        }
+
         // 017's reader of NPCDirtyBlockComponentData into a fresh wrapper: the count, the block list, the fade key.
         [Fact]
         public void NpcDirtyBlockComponentData_ReadIntoAFreshWrapper_GetsTheFadeKey()
