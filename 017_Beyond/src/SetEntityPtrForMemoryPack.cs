@@ -65,10 +65,11 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_EntityPtr
     }
 
     /// <summary>
-    /// Empty; the argument is dropped and GetValue still returns the backing field.
+    /// Stores the argument in the backing field that the setters and GetValue go through.
     /// </summary>
     public void InitInstance(Set<EntityPtr> instance)
     {
+        __realInstance = instance;
     }
 
     public new Set<EntityPtr> GetValue()
@@ -164,6 +165,8 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
 
     public void InitInstance(SetEntityPtr instance)
     {
+        __realInstance = instance;
+        base.InitInstance(instance);
     }
 
     public new SetEntityPtr GetValue()
@@ -206,8 +209,9 @@ public class Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack : Beyond_Gameplay
         // Allocates a wrapper only if none was passed; otherwise the existing one is filled in
         // place.
         value ??= new Beyond_Gameplay_Actions_SetEntityPtrForMemoryPack();
-        // Fills only this subclass's field; the base field and its setters stay untouched.
+        // Fills this subclass's field, then mirrors it into the base field.
         reader.ReadValue(ref value.__realInstance);
+        value.InitInstance(value.__realInstance);
     }
 
     public class Beyond_Gameplay_Actions_SetEntityPtrFormatter : global::MemoryPackFormatter<SetEntityPtr>

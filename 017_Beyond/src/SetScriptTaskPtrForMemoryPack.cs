@@ -12,7 +12,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
 {
     /// <summary>
     /// Backing field the setters and GetValue go through; the subclass declares its own field of
-    /// the same name, and the base setters never touch it.
+    /// the same name and mirrors it here.
     /// </summary>
     Set<ScriptTaskPtr> __realInstance;
 
@@ -72,11 +72,11 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
     }
 
     /// <summary>
-    /// Does nothing: the passed instance is not stored, so GetValue still returns the backing
-    /// field.
+    /// Stores the argument in the backing field that the setters and GetValue go through.
     /// </summary>
     public void InitInstance(Set<ScriptTaskPtr> instance)
     {
+        __realInstance = instance;
     }
 
     public new Set<ScriptTaskPtr> GetValue()
@@ -158,7 +158,7 @@ public abstract class Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTas
 public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Gameplay_Actions_Set_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack , global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack>, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
-    /// Hides the base field of the same name; Deserialize fills only this one.
+    /// Hides the base field of the same name; InitInstance fills both.
     /// </summary>
     SetScriptTaskPtr __realInstance;
     /// <summary>
@@ -177,6 +177,8 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
 
     public void InitInstance(SetScriptTaskPtr instance)
     {
+        __realInstance = instance;
+        base.InitInstance(instance);
     }
 
     public new SetScriptTaskPtr GetValue()
@@ -220,8 +222,9 @@ public class Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack : Beyond_Game
         // Creates a wrapper when the caller passes none; an existing instance is reused and its
         // field is overwritten.
         value ??= new Beyond_Gameplay_Actions_SetScriptTaskPtrForMemoryPack();
-        // Reads the whole action straight into the field, skipping the base key and value setters.
+        // Reads the whole action straight into the field, then mirrors it into the base field.
         reader.ReadValue(ref value.__realInstance);
+        value.InitInstance(value.__realInstance);
     }
 
     public class Beyond_Gameplay_Actions_SetScriptTaskPtrFormatter : global::MemoryPackFormatter<SetScriptTaskPtr>
