@@ -192,6 +192,7 @@ public partial class Beyond_Gameplay_Actions_SetListCameraPosePtrForMemoryPack :
     public void InitInstance(global::Beyond.Gameplay.Actions.SetListCameraPosePtr instance)
     {
         __realInstance = instance;
+        base.InitInstance(instance);
     }
 
     /// <summary>

@@ -192,6 +192,7 @@ public partial class Beyond_Gameplay_Actions_SetListWaterVolumePtrForMemoryPack 
     public void InitInstance(global::Beyond.Gameplay.Actions.SetListWaterVolumePtr instance)
     {
         __realInstance = instance;
+        base.InitInstance(instance);
     }
 
     /// <summary>
