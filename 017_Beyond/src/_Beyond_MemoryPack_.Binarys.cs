@@ -70,6 +70,7 @@ public class Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack : Beyond
     static Beyond_Gameplay_Actions_ToggleBuildingPosHintForMemoryPack()
     {
         Init();
+        RegisterFormatter();
     }
 
     /// <summary>
