@@ -160,6 +160,10 @@ namespace Program.Tests
             start.server.SendToAll(new SC_EQUIP_PRODUCE());
             Assert.True(MainGameStart.RunUntil(() => sender.config == null));
             Assert.False(NetworkMask.isOpen);
+
+            // a message the table names no answer for does not put the mask up
+            sender.Send(new CS_ITEM_BAG_DESTROY_IN_DEPOT());
+            Assert.False(NetworkMask.isOpen);
         }
     }
 }

@@ -33,15 +33,17 @@ namespace Beyond.Network
         public override NetBus.ResultHandler Send(IMessage msg)
         {
             NetBus.ResultHandler resultHandler = base.Send(msg);
-            // Only messages that have a server-side id show the waiting mask; unregistered types
-            // give -1, which also passes this test.
-            if (NetUtil.GetSCMsgIdByType(msg.GetType()) != 0)
+            // Only messages that the mask table pairs with an answering server message show the
+            // waiting mask; any other would wait for a reply that never arrives.
+            var maskTable = NetworkMaskConfig.table?.msgs;
+            if (maskTable != null && maskTable.ContainsKey((CSMessageID)NetUtil.GetCSMsgIdByType(msg.GetType())))
             {
                 // The filter and the config are created once per sender. Each later send only adds
                 // another listener key, so all of them can be removed on shutdown.
                 if (config == null)
                 {
-                    m_maskKeys = new HashSet<int>();
+                    if (m_maskKeys == null)
+                        m_maskKeys = new HashSet<int>();
                     config = NetworkMaskConfig.Create(msg);
                     CSMessage_INNER_NetBusMask.RegisterFilter(config.IsMatch, () =>
                     {
@@ -51,7 +53,11 @@ namespace Beyond.Network
                     });
                     var key = CSMessage_INNER_NetBusMask.Listen(new NetAction(() =>
                     {
-                        NetworkMaskConfig.Release(config);
+                        if (config != null)
+                        {
+                            CSMessage_INNER_NetBusMask.RemoveFilter(config.IsMatch);
+                            NetworkMaskConfig.Release(config);
+                        }
                         config = null;
                     }));
                     m_maskKeys.Add(key);
@@ -60,7 +66,11 @@ namespace Beyond.Network
                 {
                     int key = CSMessage_INNER_NetBusMask.Listen(new NetAction(() =>
                     {
-                        NetworkMaskConfig.Release(config);
+                        if (config != null)
+                        {
+                            CSMessage_INNER_NetBusMask.RemoveFilter(config.IsMatch);
+                            NetworkMaskConfig.Release(config);
+                        }
                         config = null;
                     }));
                     m_maskKeys.Add(key);
