@@ -133,10 +133,13 @@ namespace Beyond.Login
 					this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer0, null);
 					this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer1, null);
 				}
-				this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer0, this._clipLoopGlow);
-				this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer1, this._clipInGlow);
-				// A new player starts on the loop clip on Layer0, whatever the current glow state.
-				this.m_glowPlayer.PlayByKeyName(BeyondPlayerIndex.RuntimeLayerIdx.Layer0, this._clipLoopGlow.name);
+				else
+				{
+					this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer0, this._clipLoopGlow);
+					this.m_glowPlayer.SetClip(BeyondPlayerIndex.RuntimeLayerIdx.Layer1, this._clipInGlow);
+					// A new player starts on the loop clip on Layer0 when the glow is enabled.
+					this.m_glowPlayer.PlayByKeyName(BeyondPlayerIndex.RuntimeLayerIdx.Layer0, this._clipLoopGlow.name);
+				}
 				result = this.m_glowPlayer;
 			}
 			return result;
@@ -183,6 +186,8 @@ namespace Beyond.Login
 			{
 				this.m_glowPlayer
 			});
+			this.m_glowPlayer = null;
+			this.m_isGlowEnabled = false;
 		}
 
 		private void _TimeManagerTick(float timeDelta)
