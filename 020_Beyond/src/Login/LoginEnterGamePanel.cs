@@ -22,6 +22,7 @@ namespace Beyond.Login
 			if (!isInited)
 			{
 				this._btnEnterGame.AddEventListener_BtnClick(new Action<PointerEventData>(this._OnEnterGameClicked));
+				this.m_enterGameText = this._textEnterGame.text;
 				this.m_isInited = true;
 			}
 		}
@@ -38,6 +39,8 @@ namespace Beyond.Login
 				if (!isPanelActive)
 				{
 					this.m_isPanelActive = true;
+					this._canvasGroup.interactable = true;
+					this._textEnterGame.text = this.m_enterGameText;
 					this.SetVisible(true);
 				}
 			}
@@ -54,8 +57,8 @@ namespace Beyond.Login
 
 		private void _OnEnterGameClicked(PointerEventData evt)
 		{
-			// The panel becomes non-interactive, so a single click sends only one request; nothing
-			// shown here turns it back on.
+			// The panel becomes non-interactive, so a single click sends only one request; it is
+			// turned back on when the panel is shown again.
 			this._canvasGroup.interactable = false;
 			this._textEnterGame.text = global::Beyond.L10N.Get("30710014");
 			LogTag logTag = "entry".Tag();
@@ -89,5 +92,7 @@ namespace Beyond.Login
 		private double m_panelActiveTime;
 
 		private bool m_isInited;
+
+		private string m_enterGameText;
 	}
 }
