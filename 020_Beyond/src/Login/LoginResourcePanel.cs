@@ -59,7 +59,7 @@ public class LoginResourcePanel : LoginRootPanel.ChildPanel,
         m_progress = value.GetProgress<LoginHotUpdateModel.IProgress>();
 
         // 初始化缓存，
-        m_resInfoCache = _textInfo.text;
+        m_resInfoCache ??= _textInfo.text;
 
         // Seeding both value and target with the current bar value keeps the lerper from jumping
         // before the first progress report arrives.
