@@ -242,7 +242,7 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 			if(m_netMasks.ContainsKey(key)) return;
 			var maskCtrl = LoginController.instance.m_maskCtrl;
 			var maskType = (int)EMaskType.White;
-			var tween = maskCtrl.m_maskTweens[maskType];
+			var tween = maskCtrl._GetMaskByType(maskType);
 			// Returns before the key is recorded, so a later DisableNetMask with this key also
 			// does nothing.
 			if(tween == null) return;
@@ -403,14 +403,14 @@ public partial class LoginController : MonoBehaviour, ILoginBinder<LoginViewMode
 		LoginData.DisposeControllerEvent(this);
 		// Drops start callbacks that never ran, so they do not fire after teardown starts.
 		m_startLatch.Clear();
-		bool animDone = false;
+		bool animDone = rootPanel == null;
 		if(rootPanel != null) {
 			rootPanel.BeforeDestroy(() => {
 				animDone = true;
 			});
 		}
-		// Waits for the root panel's close animation; with no root panel animDone stays false and
-		// this loop never ends.
+		// Waits for the root panel's close animation; with no root panel there is nothing to wait
+		// for.
 		while(!animDone) {
 			yield return null;
 		}
