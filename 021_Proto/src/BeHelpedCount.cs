@@ -212,9 +212,11 @@ namespace Proto {
       if (other.ManufacturingStation != 0) {
         ManufacturingStation = other.ManufacturingStation;
       }
-      // Add overwrites entries whose keys already exist and keeps the rest, so keys present in
+      // Setting by key overwrites entries whose keys already exist and keeps the rest, so keys present in
       // both take the value from other.
-      growCabin_.Add(other.growCabin_);
+      foreach (var entry in other.growCabin_) {
+        growCabin_[entry.Key] = entry.Value;
+      }
       if (other.CommandCenter != 0) {
         CommandCenter = other.CommandCenter;
       }

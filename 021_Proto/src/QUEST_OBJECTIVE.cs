@@ -254,8 +254,8 @@ namespace Proto
 			{
 				this.ConditionId = other.ConditionId;
 			}
-			this.extraDetails_.Add(other.extraDetails_);
-			this.values_.Add(other.values_);
+			this.extraDetails_.MergeFrom(other.extraDetails_);
+			this.values_.MergeFrom(other.values_);
 			if (other.IsComplete)
 			{
 				this.IsComplete = other.IsComplete;

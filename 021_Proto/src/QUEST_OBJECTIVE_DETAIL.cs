@@ -136,7 +136,7 @@ namespace Proto
 			{
 				return;
 			}
-			this.hashValue_.Add(other.hashValue_);
+			this.hashValue_.MergeFrom(other.hashValue_);
 			this._unknownFields = UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
 		}
 

@@ -539,8 +539,8 @@ namespace Proto
       this.cumulativeRewardList_.Add(other.cumulativeRewardList_);
       if (other.FreeTenPullCount != 0)
         this.FreeTenPullCount = other.FreeTenPullCount;
-      this.onceAutoRewardCheckMap_.Add(other.onceAutoRewardCheckMap_);
-      this.intervalAutoRewardCheckMap_.Add(other.intervalAutoRewardCheckMap_);
+      this.onceAutoRewardCheckMap_.MergeFrom(other.onceAutoRewardCheckMap_);
+      this.intervalAutoRewardCheckMap_.MergeFrom(other.intervalAutoRewardCheckMap_);
       if (other.ChoicePackCount != 0)
         this.ChoicePackCount = other.ChoicePackCount;
       if (other.Star6GotCount != 0)

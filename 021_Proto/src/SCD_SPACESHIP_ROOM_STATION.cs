@@ -320,7 +320,7 @@ namespace Proto {
         Type = other.Type;
       }
       stationedCharList_.Add(other.stationedCharList_);
-      attrsMap_.Add(other.attrsMap_);
+      attrsMap_.MergeFrom(other.attrsMap_);
       if (other.HasCharWorking != false) {
         HasCharWorking = other.HasCharWorking;
       }

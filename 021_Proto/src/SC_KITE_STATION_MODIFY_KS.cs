@@ -117,7 +117,7 @@ namespace Proto {
       if (other == null) {
         return;
       }
-      kiteStations_.Add(other.kiteStations_);
+      kiteStations_.MergeFrom(other.kiteStations_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

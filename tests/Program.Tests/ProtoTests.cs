@@ -86,5 +86,16 @@ namespace Program.Tests
             Assert.Single(shop.Discounts);
             Assert.Equal(SCD_SHOP.RefreshDataOneofCase.RandomDomain, copy.RefreshDataCase);
         }
+
+        [Fact]
+        public void MergeFrom_AMapKeyInBothTakesTheOthersValue()
+        {
+            var mine = new BeHelpedCount();
+            mine.GrowCabin.Add(1, 2);
+            var other = new BeHelpedCount();
+            other.GrowCabin.Add(1, 5);
+            mine.MergeFrom(other);
+            Assert.Equal(5, mine.GrowCabin[1]);
+        }
     }
 }
