@@ -29,7 +29,6 @@ public static class CsMissionReflection {
     descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
         new pbr::FileDescriptor[] { },
         new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.MAIL_DYN_INFO), global::Proto.MAIL_DYN_INFO.Parser, new[]{ "Idx", "ReadFlag", "Send", "AttachMoney", "AttachMaterial", "MailInfo0", "MailInfo1", "CRecvt", "Goods" }, null, null, null, null)
   ,             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.MAIL_LIST_INFO), global::Proto.MAIL_LIST_INFO.Parser, new[]{ "PageNo", "TotalCount" }, null, null, null, null)
   ,             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.MAIL_INFO), null, null, null, null, null, null)
@@ -37,7 +36,6 @@ public static class CsMissionReflection {
   ,             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.MAIL_DELNOTICE), global::Proto.MAIL_DELNOTICE.Parser, new[]{ "Idx", "MailInfo0", "MailInfo1" }, null, null, null, null)
   ,             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.MAIL_DELETENOTICE), global::Proto.MAIL_DELETENOTICE.Parser, new[]{ "Idx", "CRecvt", "Result0" }, null, null, null, null)
   ,             new pbr::GeneratedClrTypeInfo(typeof(global::Proto.REQ_PAGE_INFO), global::Proto.REQ_PAGE_INFO.Parser, new[]{ "PageChanged", "W" }, null, null, null, null)
-          })
         }));
   }
 }
