@@ -453,12 +453,18 @@ namespace Proto {
             }
             switch (other.RefreshDataCase) {
                 case RefreshDataOneofCase.RandomRefresh:
-                    // The source's arm replaces whatever arm this message had. The source's None
-                    // case leaves this message's oneof untouched.
-                    RandomRefresh = other.RandomRefresh;
+                    // The source's arm is merged into the same arm here, or replaces a different
+                    // arm. The source's None case leaves this message's oneof untouched.
+                    if (RandomRefresh == null) {
+                        RandomRefresh = new global::Proto.SCD_SHOP_RANDOM_REFRESH();
+                    }
+                    RandomRefresh.MergeFrom(other.RandomRefresh);
                     break;
                 case RefreshDataOneofCase.RandomDomain:
-                    RandomDomain = other.RandomDomain;
+                    if (RandomDomain == null) {
+                        RandomDomain = new global::Proto.SCD_SHOP_RANDOM_DOMAIN();
+                    }
+                    RandomDomain.MergeFrom(other.RandomDomain);
                     break;
                 case RefreshDataOneofCase.None:
                     break;
