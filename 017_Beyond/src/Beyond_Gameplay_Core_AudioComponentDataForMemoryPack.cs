@@ -117,9 +117,7 @@ public class Beyond_Gameplay_Core_AudioComponentDataForMemoryPack : Beyond_Gamep
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Core_AudioComponentDataForMemoryPack value)
 	{
-		value = new Beyond_Gameplay_Core_AudioComponentDataForMemoryPack();
-		value.GetValue();
-		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_AudioComponentDataForMemoryPackFormatter());
+		value = value ?? new Beyond_Gameplay_Core_AudioComponentDataForMemoryPack();
 	}
 
 	public class Beyond_Gameplay_Core_AudioComponentDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.AudioComponentData>

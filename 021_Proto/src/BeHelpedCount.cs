@@ -212,11 +212,9 @@ namespace Proto {
       if (other.ManufacturingStation != 0) {
         ManufacturingStation = other.ManufacturingStation;
       }
-      // Setting by key overwrites entries whose keys already exist and keeps the rest, so keys present in
+      // MergeFrom overwrites entries whose keys already exist and keeps the rest, so keys present in
       // both take the value from other.
-      foreach (var entry in other.growCabin_) {
-        growCabin_[entry.Key] = entry.Value;
-      }
+      growCabin_.MergeFrom(other.growCabin_);
       if (other.CommandCenter != 0) {
         CommandCenter = other.CommandCenter;
       }
