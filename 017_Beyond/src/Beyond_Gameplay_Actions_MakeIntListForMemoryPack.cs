@@ -116,7 +116,15 @@ public partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_G
                 // The header must report exactly one member, the list. Any other count clears the
                 // list and skips every member instead of reading it.
                 uint objectLength;
-                reader.TryReadObjectHeader(out objectLength);
+                if (!reader.TryReadObjectHeader(out objectLength))
+                {
+                    value = null;
+                    return;
+                }
+                if (value == null)
+                {
+                    value = new Beyond.Gameplay.Actions.MakeIntList();
+                }
                 if (objectLength != 1)
                 {
                     value.list = null;
@@ -165,15 +173,6 @@ public partial class Beyond_Gameplay_Actions_MakeIntListForMemoryPack : Beyond_G
                                 value.list = array;
                             }
                         }
-                    }
-                    
-                    uint propertyCount;
-                    // A second header is read and every member past the first is skipped. For
-                    // example, a count of 3 skips 2.
-                    for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 1; --propertyCount)
-                    {
-                        reader.Advance(1);
-                        reader.SkipUnknownProperty();
                     }
                 }
             }

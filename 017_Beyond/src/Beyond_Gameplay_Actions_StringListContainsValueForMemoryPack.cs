@@ -150,13 +150,6 @@ public partial class Beyond_Gameplay_Actions_StringListContainsValueForMemoryPac
                     // The list is read before the value; swapping these would misread the stream.
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<string>>>().Deserialize(ref reader, ref value._list);
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<string>>().Deserialize(ref reader, ref value._value);
-                    uint propertyCount;
-                    // Members past the second are skipped. For example, a count of 3 skips 1.
-                    for (propertyCount = objectLength; propertyCount > 2; --propertyCount)
-                    {
-                        reader.Advance(1);
-                        reader.SkipUnknownProperty();
-                    }
                 }
             }
         }

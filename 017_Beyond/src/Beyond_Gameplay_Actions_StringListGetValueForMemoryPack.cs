@@ -114,7 +114,15 @@ public partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : B
         {
             {
                 uint objectLength;
-                reader.TryReadObjectHeader(out objectLength);
+                if (!reader.TryReadObjectHeader(out objectLength))
+                {
+                    value = null;
+                    return;
+                }
+                if (value == null)
+                {
+                    value = new Beyond.Gameplay.Actions.StringListGetValue();
+                }
                 // Exactly two members, index then list, are expected. Any other count resets both
                 // to their defaults and skips every member.
                 if (objectLength != 2)
@@ -138,13 +146,6 @@ public partial class Beyond_Gameplay_Actions_StringListGetValueForMemoryPack : B
                     // The read order must match the written order: index first, then list.
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<int>>().Deserialize(ref reader, ref value.index);
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<string>>>().Deserialize(ref reader, ref value.list);
-                    uint propertyCount;
-                    // Members beyond the first two are skipped. For example, a count of 4 skips 2.
-                    for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 2; --propertyCount)
-                    {
-                        reader.Advance(1);
-                        reader.SkipUnknownProperty();
-                    }
                 }
             }
         }

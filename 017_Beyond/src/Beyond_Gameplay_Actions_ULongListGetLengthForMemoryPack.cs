@@ -107,7 +107,15 @@ public partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : B
         {
             {
                 uint objectLength;
-                reader.TryReadObjectHeader(out objectLength);
+                if (!reader.TryReadObjectHeader(out objectLength))
+                {
+                    value = null;
+                    return;
+                }
+                if (value == null)
+                {
+                    value = new Beyond.Gameplay.Actions.ULongListGetLength();
+                }
                 // The only expected member is the list. Any other count resets it to its default
                 // and skips every member.
                 if (objectLength != 1)
@@ -127,13 +135,6 @@ public partial class Beyond_Gameplay_Actions_ULongListGetLengthForMemoryPack : B
                         MemoryPackSerializationException.ThrowInvalidPropertyCount(readCount, 1);
                     }
                     MemoryPackFormatterProvider.CreateUnityStruct<Beyond.Gameplay.Actions.Param<List<ulong>>>().Deserialize(ref reader, ref value._list);
-                    uint propertyCount;
-                    // Extra members past the first are skipped. For example, a count of 2 skips 1.
-                    for (reader.TryReadObjectHeader(out propertyCount); propertyCount > 1; --propertyCount)
-                    {
-                        reader.Advance(1);
-                        reader.SkipUnknownProperty();
-                    }
                 }
             }
         }
