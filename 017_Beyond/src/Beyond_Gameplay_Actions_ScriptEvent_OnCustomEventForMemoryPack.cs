@@ -89,10 +89,10 @@ public class Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack :　
         // Reads the one-byte member count and skips three bytes, a four-byte header in all.
         reader.ReadUnmanaged(out byte _memberCount);
         reader.Advance(3);
-        // Only a count of 3 is accepted, even though two members follow. Any other count throws.
-        if (_memberCount != 3)
+        // Only a count of 2, one per member that follows, is accepted. Any other count throws.
+        if (_memberCount != 2)
         {
-            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack), 3, _memberCount);
+            MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack), 2, _memberCount);
         }
         global::Beyond.Gameplay.Actions.Param<string> eventKey = null;
         // Reads the event key, then the args pointer. This must match the order the writer used.

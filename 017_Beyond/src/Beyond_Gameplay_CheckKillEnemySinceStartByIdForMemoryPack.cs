@@ -112,9 +112,9 @@ public class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack : Beyond_
         public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckKillEnemySinceStartById value)
         {
             var tmp = new Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack();
-            // When the caller passes an existing instance, its fields are overwritten in place
-            // rather than a new object being made.
-            if (value != null) tmp.InitInstance(value);
+            // When the caller passes an existing instance, its fields are overwritten in place;
+            // otherwise a new object is made to receive them.
+            tmp.InitInstance(value ?? new CheckKillEnemySinceStartById());
 
             // A null marker in the data replaces the caller's value with null, even when an
             // instance was passed in.
@@ -127,8 +127,8 @@ public class Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack : Beyond_
 #pragma warning disable CS8604 // Possible null reference argument.
                 Beyond_Gameplay_CheckKillEnemySinceStartByIdForMemoryPack.Deserialize(ref reader, ref tmp);
 #pragma warning restore CS8604 // Possible null reference argument.
-                // This returns the wrapped instance, which is null when the caller passed null,
-                // because nothing here creates one.
+                // This returns the wrapped instance, which is the caller's one if passed in, or the
+                // one created above.
                 value = tmp.GetValue();
             }
         }

@@ -123,9 +123,9 @@ public class Beyond_Gameplay_CheckLevelScriptStageForMemoryPack : Beyond_Gamepla
         public override void Deserialize(ref MemoryPackReader reader, scoped ref CheckLevelScriptStage value)
         {
             var tmp = new Beyond_Gameplay_CheckLevelScriptStageForMemoryPack();
-            // An existing instance is filled in place; if none is passed, the setters run against
-            // null and throw.
-            if (value != null) tmp.InitInstance(value);
+            // An existing instance is filled in place; if none is passed, a new instance is
+            // created to receive the field writes.
+            tmp.InitInstance(value ?? new CheckLevelScriptStage());
 
             // A null marker sets the result to null without reading any fields.
             if (reader.ReadIsNull())
@@ -137,7 +137,7 @@ public class Beyond_Gameplay_CheckLevelScriptStageForMemoryPack : Beyond_Gamepla
 #pragma warning disable CS8604 // Possible null reference argument.
                 Beyond_Gameplay_CheckLevelScriptStageForMemoryPack.Deserialize(ref reader, ref tmp);
 #pragma warning restore CS8604 // Possible null reference argument.
-                // This hands back the same object that was filled, or null when none was supplied.
+                // This hands back the object that was filled: the caller's one, or the one made above.
                 value = tmp.GetValue();
             }
         }

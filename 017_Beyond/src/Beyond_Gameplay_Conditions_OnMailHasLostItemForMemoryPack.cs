@@ -76,7 +76,7 @@ public partial class Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack :
         return typeof(Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack).GetField($"__realInstance", BindingFlags.NonPublic | BindingFlags.Instance) != null;
     }
 
-    static bool s_init;
+    static bool s_init = Init();
 
     static Beyond_Gameplay_Conditions_OnMailHasLostItemForMemoryPack()
     {

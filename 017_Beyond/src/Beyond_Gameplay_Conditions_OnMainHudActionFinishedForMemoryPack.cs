@@ -95,7 +95,7 @@ public partial class Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemory
         return typeof(Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack).GetField($"__realInstance", BindingFlags.NonPublic | BindingFlags.Instance) != null;
     }
 
-    static bool s_init;
+    static bool s_init = Init();
 
     static Beyond_Gameplay_Conditions_OnMainHudActionFinishedForMemoryPack()
     {

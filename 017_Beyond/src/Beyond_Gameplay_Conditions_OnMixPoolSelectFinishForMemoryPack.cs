@@ -72,7 +72,7 @@ public partial class Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPa
         return typeof(Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack).GetField($"__realInstance", BindingFlags.NonPublic | BindingFlags.Instance) != null;
     }
 
-    static bool s_init;
+    static bool s_init = Init();
 
     static Beyond_Gameplay_Conditions_OnMixPoolSelectFinishForMemoryPack()
     {

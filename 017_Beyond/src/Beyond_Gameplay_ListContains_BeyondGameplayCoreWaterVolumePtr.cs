@@ -33,6 +33,7 @@ public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : B
     public void InitInstance(Beyond.Gameplay.Actions.ListContainsWaterVolumePtr instance)
     {
         __realInstance = instance;
+        base.InitInstance(instance);
     }
     public new Beyond.Gameplay.Actions.ListContainsWaterVolumePtr GetValue()
     {
