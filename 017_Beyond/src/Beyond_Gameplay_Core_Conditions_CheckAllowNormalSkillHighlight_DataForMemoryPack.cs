@@ -91,33 +91,22 @@ public partial class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighli
     public class Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.Conditions.CheckAllowNormalSkillHighlight.Data>
     {
         /// <summary>
-        /// Reads the wrapper, swaps in the caller's object, runs the hooks, and hands back that
-        /// same object. A null value yields the freshly read object.
+        /// Makes a new wrapper, swaps in the caller's object, reads through the wrapper's static
+        /// Deserialize once (header, checks, hooks), and hands back that same object. A null value
+        /// yields the wrapper's new object; a null object header yields null.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.Conditions.CheckAllowNormalSkillHighlight.Data? value)
         {
             /* 数据读取 */
-            var wrapper = reader.ReadValue<Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack>();
-            if (wrapper == null)
-            {
-                value = null;
-                return;
-            }
+            var wrapper = new Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack();
 
             /* 值更改 */
-            if (value != null)
-            {
-                value.CheckAtbValue = wrapper.__realInstance.CheckAtbValue;
-                wrapper.InitInstance(value);
-            }
+            if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
-
-            /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeAfterFormatCore(ref reader);
+            Beyond_Gameplay_Core_Conditions_CheckAllowNormalSkillHighlight_DataForMemoryPack.Deserialize(ref reader, ref wrapper);
 
             /* 返回重新赋值 */
-            value = wrapper.GetValue();
+            value = wrapper?.GetValue();
         }
 
     }

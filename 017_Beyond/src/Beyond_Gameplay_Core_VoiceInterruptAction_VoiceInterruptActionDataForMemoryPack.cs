@@ -99,21 +99,19 @@ public partial class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptAct
     public class Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.VoiceInterruptAction.VoiceInterruptActionData>
     {
         /// <summary>
-        /// Reads the wrapper, points it at the caller's object, runs the hooks on it, then returns
-        /// that object. If value was null, the wrapper keeps its own fresh target.
+        /// Makes a new wrapper, points it at the caller's object, reads through the wrapper's
+        /// static Deserialize once (header, checks, hooks), then returns that object. If value was
+        /// null, the wrapper keeps its own fresh target.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VoiceInterruptAction.VoiceInterruptActionData? value)
         {
             /* 数据读取 */
-            var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack>();
+            var wrapper = new Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack();
 
             /* 值更改 */
             if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
-
-            /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeAfterFormatCore(ref reader);
+            Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
 
             /* 返回重新赋值 */
             value = wrapper.GetValue();

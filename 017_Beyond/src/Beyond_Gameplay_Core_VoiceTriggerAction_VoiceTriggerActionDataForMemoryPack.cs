@@ -105,21 +105,19 @@ public partial class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionD
     public class Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataFormatter : MemoryPackFormatter<global::Beyond.Gameplay.Core.VoiceTriggerAction.VoiceTriggerActionData>
     {
         /// <summary>
-        /// Points the wrapper at the caller's object before the hooks run, so the fields land in
-        /// that object and it is what comes back.
+        /// Points a new wrapper at the caller's object, then reads through the wrapper's static
+        /// Deserialize once (header, checks, hooks), so the fields land in that object and it is
+        /// what comes back; if value was null, the wrapper's own new object comes back.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Core.VoiceTriggerAction.VoiceTriggerActionData? value)
         {
             /* 数据读取 */
-            var wrapper = reader.ReadValue<Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack>();
+            var wrapper = new Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack();
 
             /* 值更改 */
             if (value != null) wrapper.InitInstance(value);
             /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeBeforeFormatCore(ref reader);
-
-            /* 数据读取－重写调用 */
-            wrapper.ChildClassDeserializeAfterFormatCore(ref reader);
+            Beyond_Gameplay_Core_VoiceTriggerAction_VoiceTriggerActionDataForMemoryPack.Deserialize(ref reader, ref wrapper);
 
             /* 返回重新赋值 */
             value = wrapper.GetValue();

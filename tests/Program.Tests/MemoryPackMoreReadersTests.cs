@@ -411,5 +411,18 @@ namespace Program.Tests
             Assert.Equal(Beyond.Gameplay.CombinedConditionRuntime.ConditionOperator.Or, condition.conditionOperator);
             Assert.True(condition.reverse);
         }
+
+        // A voice interrupt's data through its formatter: the header, then the window and the flag, read once by the
+        // wrapper's reader (the hooks run there only, so no bytes past these two are wanted).
+        [Fact]
+        public void VoiceInterruptActionData_ReadThroughItsFormatter_ReadsItsMembersOnce()
+        {
+            Beyond_Gameplay_Core_VoiceInterruptAction_VoiceInterruptActionDataForMemoryPack.Init();
+            var bytes = Bytes(w => { w.WriteObjectHeader(2); w.WriteUnmanaged(1500, true); return w; });
+
+            var data = MemoryPackSerializer.Deserialize<VoiceInterruptAction.VoiceInterruptActionData>(bytes);
+
+            Assert.Equal((1500, true), (data.CanInterruptTimeMs, data.InterruptImmediately));
+        }
     }
 }
