@@ -61,8 +61,7 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
     /// </summary>
     static Beyond_Gameplay_Core_ActionGroupDataForMemoryPack()
     {
-        RegisterFormatter();
-        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<ActionGroupData>("Beyond.Gameplay.Core.ActionGroupData");
+        Init();
     }
 
     /// <summary>

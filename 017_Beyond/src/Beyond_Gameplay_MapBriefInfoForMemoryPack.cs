@@ -61,8 +61,7 @@ public class Beyond_Gameplay_MapBriefInfoForMemoryPack : IMemoryPackDeSerializeW
     /// </summary>
     static Beyond_Gameplay_MapBriefInfoForMemoryPack()
     {
-        RegisterFormatter();
-        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MapBriefInfo>("Beyond.Gameplay.MapBriefInfo");
+        Init();
     }
 
     /// <summary>

@@ -64,8 +64,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack : IMemoryPack
     /// </summary>
     static Beyond_Gameplay_MatrixShockWaveBeatBasicForMemoryPack()
     {
-        RegisterFormatter();
-        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MatrixShockWaveBeatBasic>("Beyond.Gameplay.MatrixShockWaveBeatBasic");
+        Init();
     }
 
     /// <summary>

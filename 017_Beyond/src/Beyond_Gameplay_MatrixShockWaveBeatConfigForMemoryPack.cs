@@ -71,8 +71,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
     /// </summary>
     static Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack()
     {
-        RegisterFormatter();
-        Beyond.MemoryPack.UniqueNameAttribute.RegisterType<MatrixShockWaveBeatConfig>("Beyond.Gameplay.MatrixShockWaveBeatConfig");
+        Init();
     }
 
     /// <summary>
