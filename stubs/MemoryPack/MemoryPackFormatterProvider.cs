@@ -188,7 +188,7 @@ public static class MemoryPackForkFormatterProviderMembers
         public static void RegisterUnion<T, TFormatter>() where TFormatter : global::MemoryPack.IMemoryPackFormatter, new()
         {
             var formatter = new TFormatter();
-            MemoryPackFork_A_Members.SetUnionFormatter(typeof(T), formatter);
+            MemoryPackForkUnionRegistryMembers.SetUnionFormatter(typeof(T), formatter);
             if (formatter is global::MemoryPack.MemoryPackFormatter<T> own && !MemoryPackFormatterProvider.IsRegistered<T>())
                 MemoryPackFormatterProvider.Register<T>(own);
         }

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using MemoryPack;
 
 // Global namespace on purpose, as MemoryPackForkFormatterProviderMembers: found by every file.
-public static class MemoryPackFork017condMembers
+public static class MemoryPackForkConditionWrapperMembers
 {
     private static readonly HashSet<Type> s_disallowAutomaticRegistration = new HashSet<Type>();
 

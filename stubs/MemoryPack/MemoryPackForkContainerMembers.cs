@@ -6,7 +6,7 @@ using System.Reflection;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_B2_Members
+public static class MemoryPackForkContainerMembers
 {
     /// <summary>
     /// Reads a union value of the wrapper type T whole (its union header and the case it names) through the

@@ -1,11 +1,11 @@
 // Stands in for members of the MemoryPack fork (1.9 line) that part 017's component and action
-// readers of branch s68-017r2 call and MemoryPack.Core 1.22.0 lacks; they work over 1.22.0's
+// readers call and MemoryPack.Core 1.22.0 lacks; they work over 1.22.0's
 // reader and provider.
 using System;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_017r2_Members
+public static class MemoryPackForkNodeReadMembers
 {
     /// <summary>
     /// Reads a value through its formatter, as the fork's ring-checked read does (1.22.0's format

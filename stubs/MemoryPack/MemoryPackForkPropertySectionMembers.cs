@@ -1,11 +1,11 @@
 // Stands in for members of the game's MemoryPack fork (1.9 line) that its generated readers call
-// and MemoryPack.Core 1.22.0 lacks (readers of part 017 brought in by helper C).
+// and MemoryPack.Core 1.22.0 lacks (readers of part 017).
 #nullable enable
 using System;
 
 namespace MemoryPack
 {
-    public static class MemoryPackForkCMembers
+    public static class MemoryPackForkPropertySectionMembers
     {
         /// <summary>
         /// Reads an object's member-count header: 0 for a null object (nothing follows); a count

@@ -1,8 +1,8 @@
-// Stands in for members of the game's MemoryPack fork that its generated readers call (branch 017ev2).
+// Stands in for members of the game's MemoryPack fork that its generated readers call.
 #nullable enable
 namespace MemoryPack
 {
-    public static class MemoryPackFork017ev2Members
+    public static class MemoryPackForkCollectionAndFactoryMembers
     {
         /// <summary>Reads a collection length header (the fork's name); -1 for a null collection.</summary>
         public static int ReadCollectionHeader(ref this MemoryPackReader reader)

@@ -1,12 +1,12 @@
 // Stands in for members of the MemoryPack fork (1.9 line) that 017's readers call and MemoryPack.Core
-// 1.22.0 lacks (session 68, branch s68-017r1): the provider's Unity asset GUID registry, the reader's
+// 1.22.0 lacks: the provider's Unity asset GUID registry, the reader's
 // count of members left beyond the object header and its read of a wrapper record.
 using System;
 using System.Collections.Generic;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_017r1_Members
+public static class MemoryPackForkUnityGuidAndWrapperMembers
 {
     private static readonly Dictionary<string, List<Type>> s_unityGuidTypes = new();
 

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_D2_Members
+public static class MemoryPackForkReaderVersionMembers
 {
     private static readonly ConditionalWeakTable<MemoryPackReaderOptionalState, StrongBox<int>> s_versions = new();
 

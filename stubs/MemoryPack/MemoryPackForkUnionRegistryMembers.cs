@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_A_Members
+public static class MemoryPackForkUnionRegistryMembers
 {
     private static readonly Dictionary<Type, IMemoryPackFormatter> s_unionFormatters = new();
 

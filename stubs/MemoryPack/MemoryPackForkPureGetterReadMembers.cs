@@ -8,7 +8,7 @@ using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file, also by the
 // files that name MemoryPack only as global::MemoryPack.
-public static class MemoryPackFork_017str_Members
+public static class MemoryPackForkPureGetterReadMembers
 {
     /// <summary>
     /// Reads the type flag that the fork writes before a polymorphic value: the type's full name as

@@ -8,7 +8,7 @@ using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file, also by the
 // files that name MemoryPack only as global::MemoryPack.
-public static class MemoryPackFork_017ent_Members
+public static class MemoryPackForkReaderPositionAndIdMembers
 {
     /// <summary>
     /// Reads an object header; false for a null object. <paramref name="existingCount"/> is the member count the data

@@ -3,7 +3,7 @@
 // 255 = null).
 using MemoryPack;
 
-public static class MemoryPackFork_017ev_Members
+public static class MemoryPackForkUnmanagedArrayHeaderMembers
 {
     /// <summary>Reads the member count header in front of a record; 0 for a null record.</summary>
     public static void ReadUnmanagedArrayHeader(ref this MemoryPackReader reader, out int count)

@@ -1,10 +1,10 @@
 // Stands in for members of the MemoryPack fork (1.9 line) that part 017's interactive component and
-// entity-event readers of branch s68-017int call and MemoryPack.Core 1.22.0 lacks; they work over
+// entity-event readers call and MemoryPack.Core 1.22.0 lacks; they work over
 // 1.22.0's reader.
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_017int_Members
+public static class MemoryPackForkReaderPointMembers
 {
     /// <summary>
     /// Where the next value starts and how many bytes are left from there; false when none are.

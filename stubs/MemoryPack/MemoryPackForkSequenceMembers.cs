@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 using MemoryPack;
 
 // Global namespace on purpose, as MemoryPackForkReaderMembers: found by every file.
-public static class MemoryPackForkDMembers
+public static class MemoryPackForkSequenceMembers
 {
     static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, FieldInfo[]> s_sequenceFields = new();
     static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, MethodInfo[]> s_onDeserialized = new();

@@ -1,9 +1,9 @@
-// Stands in for members of the MemoryPack fork that 017's readers brought in by G4 call and
+// Stands in for members of the MemoryPack fork that 017's readers call and
 // MemoryPack.Core 1.22.0 lacks; each reads through 1.22.0's reader.
 using MemoryPack;
 
 // Global namespace on purpose, as MemoryPackForkReaderMembers: found by every file.
-public static class MemoryPackForkG4Members
+public static class MemoryPackForkSizePrefixMembers
 {
     /// <summary>
     /// Reads the unmanaged size prefix that some wrapped readers write before their fields (the

@@ -1,10 +1,10 @@
 // Stands in for a member of the MemoryPack fork (1.9 line) that 017's readers call and MemoryPack.Core
-// 1.22.0 lacks (session 68, branch s68-014e): the reader's "simple" read of an ability action's data,
+// 1.22.0 lacks: the reader's "simple" read of an ability action's data,
 // which the store actions' data formatters hand their whole read to.
 using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file.
-public static class MemoryPackFork_014e_Members
+public static class MemoryPackForkAbilityActionDataMembers
 {
     /// <summary>
     /// The fork fills the data member by member; its layout is not available here, so the stand-in

@@ -8,7 +8,7 @@ using MemoryPack;
 
 // Global namespace on purpose: extension members here are found by every file, also by the
 // files that name MemoryPack only as global::MemoryPack.
-public static class MemoryPackFork_B1_Members
+public static class MemoryPackForkVersionedUnionMembers
 {
     extension(MemoryPackFormatterProvider)
     {
