@@ -8,7 +8,7 @@ namespace Program.Tests
     // 017's Param<int> reader, through the fork's reader.ReadObjectState: the object header's count
     // says how many of the four properties (path, source, id reference, constant) the data holds,
     // and the reader stops once they are read; properties not stored keep their defaults.
-    public class MprTests
+    public class MemoryPackParamIntReaderTests
     {
         static byte[] Write(byte storedCount)
         {

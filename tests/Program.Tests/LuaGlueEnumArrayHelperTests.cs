@@ -7,7 +7,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace Program.Tests
 {
     /// <summary>The enum glue of part 011 that goes through the enum array helpers (ObjectTranslatorExtensions.32), over a real Lua state.</summary>
-    public class XTests : IDisposable
+    public class LuaGlueEnumArrayHelperTests : IDisposable
     {
         private readonly LuaEnv env = new LuaEnv();
         private IntPtr L => env.L;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class GameplayC14AudioViewTests
+    public class GameplayAudioAndViewTests
     {
         [Fact]
         public void MusicTag_PriorityIsTheKeyAboveItsLowFourBits()

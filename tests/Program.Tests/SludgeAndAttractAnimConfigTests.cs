@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class GameplaySmallGapsTests
+    public class SludgeAndAttractAnimConfigTests
     {
         [Fact]
         public void SludgeConfig_RoutesRecoverByRankAndClearByFeature()

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class MemoryPackH017ReadersTests
+    public class MemoryPackNpcAndInteractiveReadersTests
     {
         static byte[] Write(System.Func<MemoryPackWriter<ArrayBufferWriter<byte>>, MemoryPackWriter<ArrayBufferWriter<byte>>> body)
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class CorebTests
+    public class MvscAudioBehaviorTests
     {
         [Fact]
         public void AudioBehavior_TriggersAtItsFractionOfTheState_AndARandomPickBecomesItsKey()

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class MpTests
+    public class MemoryPackEventAndModuleUnionTests
     {
         // An interactive event slot: the union tag picks the event's wrapper (4 = CastSkill), which
         // reads the event's fields after the object header in ordinal name order (skillId, source,
