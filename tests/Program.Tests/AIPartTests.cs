@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 AI (part-ai): jobs of the AI files brought in with this part.
+    // 014 AI: jobs of the AI files.
     public class AIPartTests
     {
         // A skill's parameters become one blackboard: strings first, then floats; a float under a

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 10 (AI, View, Audio): jobs of the files brought in this round.
+    // 014 (AI, View, Audio): jobs of these files.
     public class AIViewTests
     {
         // Animation events pack their settings into the event's one int parameter.

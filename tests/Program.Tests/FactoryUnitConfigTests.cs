@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 11 (Factory): the unit config asset's lod lookup, the pedestal light's state
+    // 014 Factory: the unit config asset's lod lookup, the pedestal light's state
     // sorting and the baked bone transforms.
     public class FactoryUnitConfigTests
     {

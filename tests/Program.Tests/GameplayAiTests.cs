@@ -7,7 +7,7 @@ using Battle = Beyond.Gameplay.AI.EnemyBattleGraph;
 
 namespace Program.Tests
 {
-    // 014 issue 10 (AI, View, Beyond, Audio and the small folders): the jobs brought in with it.
+    // 014 (AI, View, Beyond, Audio and the small folders): their jobs.
     public class GameplayAiTests
     {
         private static void SetField(object o, string name, object value) =>

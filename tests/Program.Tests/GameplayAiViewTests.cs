@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 10: AI / View / Beyond / Audio folders.
+    // 014: AI / View / Beyond / Audio folders.
     public class GameplayAiViewTests
     {
         private static TwoDimRange Box(float cx, float cy, float w, float h) =>

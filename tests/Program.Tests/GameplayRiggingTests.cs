@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 10: Animations/RiggingExtension (the inline list of ground-normal entries).
+    // 014: Animations/RiggingExtension (the inline list of ground-normal entries).
     public class GameplayRiggingTests
     {
         private static Vector3Transform V(float x) => new Vector3Transform(null, new Vector3(x, 0f, 0f));

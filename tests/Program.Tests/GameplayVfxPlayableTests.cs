@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 10: the CALRIVAN VFX playables (VFXPlayableTickableMonoBase).
+    // 014: the CALRIVAN VFX playables (VFXPlayableTickableMonoBase).
     public class GameplayVfxPlayableTests
     {
         public class CountingVfx : VFXPlayableTickableMonoBase

@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 19 (issue 46, interactive objects): from the start, the server's scene carries the squad and three
+    /// Job 19 (interactive objects): from the start, the server's scene carries the squad and three
     /// interactive objects; the interactive manager makes the two whose template is in
     /// data/Settings/InteractiveTemplates, where the level data places them (7001 beside the leader, 7003 far off),
     /// and leaves out the one with an unknown template. The switch offers its click trigger as an interact option
@@ -51,7 +51,7 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// Issue 73 (item 2): the pressure switch of data/Settings/InteractiveTemplates/int_switch_common_pressure (plate at
+        /// The pressure switch of data/Settings/InteractiveTemplates/int_switch_common_pressure (plate at
         /// (12,0,12), radius 0.6) hears the leader come near, ticks as a late-tick task, is pressed while the leader stands
         /// on the plate and released when the leader steps off.
         /// </summary>

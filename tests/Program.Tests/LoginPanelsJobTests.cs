@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // Job 22 (issue 50): the login's panels are opened by the program in the Login state, their views from data/, and
+    // Job 22: the login's panels are opened by the program in the Login state, their views from data/, and
     // the login's view model reaches them: the enter-game panel shows when the flow reaches its entry node, and its
     // button's click lets the login go on into the main game. The root panel's input and the age tips button on the way.
     public class LoginPanelsJobTests

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    /// <summary>Issue 52: pipeline settings and per-draw channels (job 23), telemetry events to the SDK (job 4).</summary>
+    /// <summary>Pipeline settings and per-draw channels (job 23), telemetry events to the SDK (job 4).</summary>
     public class PipelineAndTelemetryTests
     {
         /// <summary>

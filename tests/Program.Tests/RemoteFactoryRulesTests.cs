@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 11 (RemoteFactory): the grid rules that pick a port's matched point and the
+    // 014 RemoteFactory: the grid rules that pick a port's matched point and the
     // nearest candidate points, and the walk that gathers a model's meshes for the factory renderer.
     public class RemoteFactoryRulesTests
     {

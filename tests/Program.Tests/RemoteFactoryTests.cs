@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 014 issue 11 (RemoteFactory/Factory): GridMath, the grid geometry of base building.
+    // 014 RemoteFactory/Factory: GridMath, the grid geometry of base building.
     public class RemoteFactoryTests
     {
         [Fact]

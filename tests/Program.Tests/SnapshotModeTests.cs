@@ -8,7 +8,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job 19 (issue 46, snapshot mode): the login makes the player's SnapshotSystem, which follows the global tag
+    /// Job 19 (snapshot mode): the login makes the player's SnapshotSystem, which follows the global tag
     /// Covert.Snapshot.Camera.On. No file of the build raises that tag (its holder, the camera feature that OpenSnapshot
     /// starts, is made by nothing), so the test holds it as the camera would.
     /// </summary>
