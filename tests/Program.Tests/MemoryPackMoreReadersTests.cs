@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // More of 017's readers: GUIDProxy (a packed object of four uints read into the wrapper's proxy)
+    // 017's readers: GUIDProxy (a packed object of four uints read into the wrapper's proxy)
     // and NpcAiInstanceData (a member count, then the members in the reader's order).
     public class MemoryPackMoreReadersTests
     {

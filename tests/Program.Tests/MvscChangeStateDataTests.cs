@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class WorldTests
+    public class MvscChangeStateDataTests
     {
         // --- Model-view state controller: pooled state-change requests are reset for reuse ---
 
