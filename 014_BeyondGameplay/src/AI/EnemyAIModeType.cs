@@ -30,7 +30,7 @@ namespace Beyond.Gameplay.AI
 		AttackBuilding,
 		[Token(Token = "0x400659E")]
 		ScriptedMove,
-		// The brain's base mode, which ResetAIMode returns to (issue 45: the next free value)
+		// The brain's base mode, which ResetAIMode returns to (the next free value)
 		Main,
 		// No mode: what the brain reads as the mode before the first switch (the next free value)
 		Void
