@@ -40,7 +40,7 @@ namespace Beyond.Gameplay.Actions
 			{
 				return null;
 			}
-			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low) as SpawnerRuntime;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low);
 			if (spawner == null)
 			{
 				return null;

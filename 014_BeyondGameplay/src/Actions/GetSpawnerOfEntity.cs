@@ -37,11 +37,11 @@ namespace Beyond.Gameplay.Actions
 			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
 			if (spawnSubSystem == null)
 			{
-				// Returns null when there is no spawn system or when the found spawner is not a
-				// Spawner3, so callers must handle a null pointer.
+				// Returns null when there is no spawn system or when it holds no spawner of that
+				// id, so callers must handle a null pointer.
 				return default;
 			}
-			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low) as SpawnerRuntime;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(low);
 			if (spawner == null)
 			{
 				return default;

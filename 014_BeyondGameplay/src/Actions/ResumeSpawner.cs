@@ -39,11 +39,11 @@ namespace Beyond.Gameplay.Actions
 		{
 			SpawnerPtr spawnerPtr = this._spawnerPtr.Get();
 			SpawnerManager spawnSubSystem = SingletonContainer<GameWorld>.GetInstance<GameWorld>().GetExtWorldSystemOrNull<SpawnerManager>();
-			// When the spawn system is absent or the spawner is not a Spawner3, nothing happens
+			// When the spawn system is absent or holds no spawner of that id, nothing happens
 			// and no error is raised.
 			if (spawnSubSystem != null)
 			{
-				SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as SpawnerRuntime;
+				SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low);
 				if (spawner != null)
 				{
 					spawner.Resume();

@@ -39,7 +39,7 @@ namespace Beyond.Gameplay.Actions
 			{
 				return null;
 			}
-			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low) as SpawnerRuntime;
+			SpawnerRuntime spawner = spawnSubSystem.TryGetSpawner(spawnerPtr.low);
 			if (spawner == null)
 			{
 				return null;
