@@ -6,7 +6,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace Program.Tests
 {
-    /// <summary>The enum glue of part 011 that goes through the enum array helpers (ObjectTranslatorExtensions.32), over a real Lua state.</summary>
+    /// <summary>The enum glue of part 011 that goes through the enum array helpers (ObjectTranslatorExtensions.PlayerPQSAndMorphEnums), over a real Lua state.</summary>
     public class LuaGlueEnumArrayHelperTests : IDisposable
     {
         private readonly LuaEnv env = new LuaEnv();

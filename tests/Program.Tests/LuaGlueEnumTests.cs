@@ -6,7 +6,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace Program.Tests
 {
-    /// <summary>The enum glue of part 011 (ObjectTranslatorExtensions.8 and .10) over a real Lua state.</summary>
+    /// <summary>The enum glue of part 011 (ObjectTranslatorExtensions.VoiceAndBarkGEnums and .SNSAndSpaceshipGEnums) over a real Lua state.</summary>
     public class LuaGlueEnumTests : StartedLuaTests
     {
         private IntPtr L => env.L;

@@ -5,7 +5,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace XLua
 {
 	/// <summary>
-	/// The ComponentContainer enums' helpers of ObjectTranslatorExtensions.30, in the shape of
+	/// The ComponentContainer enums' helpers of ObjectTranslatorExtensions.MovementAndComponentEnums, in the shape of
 	/// the others in EnumWrap.cs.
 	/// </summary>
 	public static partial class EnumWrap

@@ -5,7 +5,7 @@ using LuaAPI = XLua.LuaDLL.Lua;
 namespace XLua
 {
 	/// <summary>
-	/// The per-enum Push/Get/Update helpers that ObjectTranslatorExtensions.30 hands its enums to.
+	/// The per-enum Push/Get/Update helpers that ObjectTranslatorExtensions.MovementAndComponentEnums hands its enums to.
 	/// An enum value stands on the Lua stack as a Lua integer: Push puts it on top, Get reads the
 	/// integer at index (unchecked, so a number no member names still comes back), and Update
 	/// writes the value over the slot at index.

@@ -5,7 +5,7 @@ using RealStatePtr = System.IntPtr;
 namespace XLua
 {
 	/// <summary>
-	/// The enum array helpers that the single-value Push/Get/Update of ObjectTranslatorExtensions.32
+	/// The enum array helpers that the single-value Push/Get/Update of ObjectTranslatorExtensions.PlayerPQSAndMorphEnums
 	/// go through. An enum value stands on the Lua stack as a Lua integer (as the glue's direct
 	/// readers take it, through xlua_tointeger): Push puts each value of the array on top of the
 	/// stack, Get reads as many values as the array holds from the slots starting at index, and

@@ -1,6 +1,6 @@
 namespace Beyond.Gameplay.Core
 {
-	/// <summary>What the buff-adding entries of AbilitySystem.2.cs read of the system.</summary>
+	/// <summary>What the buff-adding entries of AbilitySystem.BuffsAndSkillRequests.cs read of the system.</summary>
 	public partial class AbilitySystem
 	{
 		/// <summary>

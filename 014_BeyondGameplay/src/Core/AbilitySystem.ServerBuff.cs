@@ -1,6 +1,6 @@
 namespace Beyond.Gameplay.Core
 {
-	// This method stood in AbilitySystem.2.cs and was moved here, so the rest of that file builds
+	// This method stood in AbilitySystem.BuffsAndSkillRequests.cs and was moved here, so the rest of that file builds
 	// apart from ServerBuff (014 top folder).
 	public partial class AbilitySystem
 	{

@@ -5,8 +5,8 @@ using Newtonsoft.Json;
 
 namespace Beyond.Gameplay.Core
 {
-	// This piece of SkillCastDetail stood in BattleManager.4.cs and was moved here unchanged, so the
-	// other piece (BattleManager.cs.cs) builds while BattleManager.4.cs is out.
+	// This piece of SkillCastDetail stood in BattleManager.BattleRecorder.Reports.cs and was moved here unchanged, so the
+	// other piece (BattleManager.cs.cs) builds while BattleManager.BattleRecorder.Reports.cs is out.
 	public partial class BattleManager
 	{
 		public partial class BattleRecorder

@@ -17,7 +17,7 @@ using Beyond.Gameplay.Core.Components;
 using Beyond.Gameplay.MainLevel;
 using Beyond.Gameplay.View.Animation;
 
-// ComplexAnimatorComponentOrder stood in EntityManager.4.cs (in ResourceFactory) and was moved here
+// ComplexAnimatorComponentOrder stood in EntityManager.ResourceOrderTypes.cs (in ResourceFactory) and was moved here
 // unchanged so that the rest of that file builds.
 namespace Beyond.Gameplay.Core
 {

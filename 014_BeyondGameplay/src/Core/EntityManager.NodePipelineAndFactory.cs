@@ -71,7 +71,7 @@ public partial class EntityManager : BaseWorldManager
 
             LongRange,  // 远距离对象
             /// <summary>
-            /// The names the spawn queue (EntityManager.4.cs) gives the same bands: Invalid is no
+            /// The names the spawn queue (EntityManager.ResourceOrderTypes.cs) gives the same bands: Invalid is no
             /// band, Player the important one, Near and Mid the short and medium ranges; Far shares
             /// the third of its three band lists with Mid.
             /// </summary>

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace Beyond.Gameplay.Core;
 
 /// <summary>
-/// EntityManager.ResourceRequirement, moved here unchanged from EntityManager.3.cs (which cannot be
+/// EntityManager.ResourceRequirement, moved here unchanged from EntityManager.NodePipelineAndFactory.cs (which cannot be
 /// made to compile) so that IRequirePreload and the components that list their preload needs build.
 /// </summary>
 public partial class EntityManager

@@ -1,7 +1,7 @@
 namespace Beyond.Gameplay.RemoteFactory
 {
 	/// <summary>
-	/// The mapping of conveyors moved together in one batch. Known only as the owner of BatchConveyorMoveMappingEntry, which the IFix wrappers (ILFixDynamicMethodWrapper.3.cs) pass; no caller names another member, so none are written.
+	/// The mapping of conveyors moved together in one batch. Known only as the owner of BatchConveyorMoveMappingEntry, which the IFix wrappers (ILFixDynamicMethodWrapper.Wraps4346To4417.cs) pass; no caller names another member, so none are written.
 	/// </summary>
 	public class BatchConveyorMoveMapping
 	{

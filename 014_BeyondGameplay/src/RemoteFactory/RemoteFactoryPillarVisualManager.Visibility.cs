@@ -4,7 +4,7 @@ namespace Beyond.Gameplay.RemoteFactory
     {
         /// <summary>
         /// What decides whether a pipe's pillars show. Known only as the type an IFix wrapper
-        /// (ILFixDynamicMethodWrapper.3.cs) returns; no caller names a member, so none are written.
+        /// (ILFixDynamicMethodWrapper.Wraps4346To4417.cs) returns; no caller names a member, so none are written.
         /// </summary>
         public interface IPipePillarVisibilityController
         {

@@ -21,6 +21,6 @@ public enum BuffSourceType
 	GlobalEffect,
 	// Token: 0x040024B5 RID: 9397
 	WeekRaidTech,
-	// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+	// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 	None,
 }

@@ -38,7 +38,7 @@ namespace Beyond.GEnums {
 
         // 角色
         NpcEntity,
-        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
         OnlyShowOption,
     }
 }

@@ -9,7 +9,7 @@ namespace Beyond.GEnums
         IsLock = 1,
         // Token: 0x040024BF RID: 9407
         SubmitSuccess,
-        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
         CoveredType,
     }
 }

@@ -14,7 +14,7 @@ namespace Beyond.GEnums
 		None,
 		DecreaseTime,
 		IncreaseProduction,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		Normal,
 	}
 }

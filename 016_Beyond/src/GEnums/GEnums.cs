@@ -747,7 +747,7 @@ namespace Beyond.GEnums
 
         [Il2CppInspector.DLL.TokenAttribute(Token="0x040024C5")]
         Harvest = 4,
-        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
         Stone,
     }
 
@@ -798,7 +798,7 @@ namespace Beyond.GEnums
         /// </summary>
         [Il2CppInspector.DLL.TokenAttribute(Token="0x0400251C")]
         Enum = 6,
-        // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+        // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
         Add,
     }
 

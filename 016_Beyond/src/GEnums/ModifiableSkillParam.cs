@@ -19,7 +19,7 @@ namespace Beyond.GEnums
 		// Token: 0x04002521 RID: 9505
 		[Token(Token = "0x04002521")]
 		MaxChargeTime,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		MaxChargeCount,
 	}
 }

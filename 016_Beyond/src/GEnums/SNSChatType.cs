@@ -12,7 +12,7 @@ public enum SNSChatType
     Normal = 1,
     Group = 2,
     Char = 3,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     SNSChatTypeCount,
     // Named by SNSSystem (FRIEND, MISSION); next free values.
     Friend = 5,

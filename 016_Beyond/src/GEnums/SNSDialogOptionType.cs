@@ -28,6 +28,6 @@ public enum SNSDialogOptionType
     /// 表情评论
     /// </summary>
     EmojiComment = 4,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     Nothing,
 }

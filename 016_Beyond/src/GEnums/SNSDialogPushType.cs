@@ -24,6 +24,6 @@ public enum SNSDialogPushType
     /// 好感度聊天
     /// </summary>
     Favorability = 3,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     UnacceptedAndUnhandled,
 }

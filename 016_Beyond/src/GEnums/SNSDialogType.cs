@@ -20,7 +20,7 @@ public enum SNSDialogType
     /// 强制对话
     /// </summary>
     Force = 2,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     SNSDialog,
     // Named by SNSSystem (MISSION_FORCE); next free value.
     MissionForce = 4,

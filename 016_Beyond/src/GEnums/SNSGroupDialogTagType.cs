@@ -20,6 +20,6 @@ public enum SNSGroupDialogTagType
     /// 外部
     /// </summary>
     External = 2,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     Announcement,
 }

@@ -20,6 +20,6 @@ public enum SNSNewDialogNoticeType
     /// 新联系人
     /// </summary>
     NewPerson = 2,
-    // The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+    // The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
     AddBuddy,
 }

@@ -14,7 +14,7 @@ namespace Beyond.GEnums
 		Multiply,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002526")]
 		Overwrite,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		One,
 	}
 }

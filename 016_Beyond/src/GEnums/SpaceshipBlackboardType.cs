@@ -10,7 +10,7 @@ namespace Beyond.GEnums
 		ControlCenterUnlocked,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x0400250C")]
 		Max,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		WorkingCharacter,
 	}
 }

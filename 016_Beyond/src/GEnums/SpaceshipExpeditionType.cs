@@ -20,7 +20,7 @@ namespace Beyond.GEnums
 		Explore,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002514")]
 		Upgrade,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		ScoutingNeedCost,
 	}
 }

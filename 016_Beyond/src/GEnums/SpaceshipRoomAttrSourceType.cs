@@ -14,7 +14,7 @@ namespace Beyond.GEnums
 		FromCharStation,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002509")]
 		FromExpedition,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		Base,
 	}
 }

@@ -57,7 +57,7 @@ namespace Beyond.GEnums
 		CommandCenterUpgradeExpeditionProduceRate,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002504")]
 		GuestRoomCharCollectRateIncreate,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		Noise,
 	}
 }

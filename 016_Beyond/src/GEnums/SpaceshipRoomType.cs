@@ -25,7 +25,7 @@ namespace Beyond.GEnums
 		GuestRoom,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024DF")]
 		CommandCenter,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		None,
 	}
 }

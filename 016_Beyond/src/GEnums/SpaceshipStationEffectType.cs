@@ -27,7 +27,7 @@ namespace Beyond.GEnums
 		ExpeditionPSCostRateReduceByPercent,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x040024EA")]
 		CommandCenterProduceRateAccByPercent,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		None,
 	}
 }

@@ -12,7 +12,7 @@ namespace Beyond.GEnums
 		SlugBallFall,
 		[global::Il2CppInspector.DLL.TokenAttribute(Token = "0x04002475")]
 		Max,
-		// The nil default that the Lua glue (ObjectTranslatorExtensions.10) reads.
+		// The nil default that the Lua glue (ObjectTranslatorExtensions.SNSAndSpaceshipGEnums) reads.
 		BeginLevel,
 	}
 }

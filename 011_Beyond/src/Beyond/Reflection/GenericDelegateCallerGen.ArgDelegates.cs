@@ -4,7 +4,7 @@ namespace Beyond.Reflection
 {
     public partial class GenericDelegateCallerGen
     {
-        // The holder types whose d_<signature> delegate GenericDelegateCallerGen.8 casts its callbacks to.
+        // The holder types whose d_<signature> delegate GenericDelegateCallerGen.EntityAndPositionCalls casts its callbacks to.
         // Each signature is the one its caller invokes with (enum arguments already converted from int).
 
         public static class Beyond_Gameplay_Core_EntityDataTypeFloatArgDelegate

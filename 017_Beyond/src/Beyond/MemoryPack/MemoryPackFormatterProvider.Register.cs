@@ -4,7 +4,7 @@ namespace Beyond.MemoryPack
     {
         /// <summary>
         /// MemoryPack's Register under the project's provider name, by which the registration hooks of
-        /// Beyond.MemoryPack (MemoryPackDeSerializerRegister.2) register a formatter.
+        /// Beyond.MemoryPack (MemoryPackDeSerializerRegister.ServerConditions) register a formatter.
         /// </summary>
         public static void Register<T>(global::MemoryPack.MemoryPackFormatter<T> formatter)
         {
