@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 namespace Beyond.Gameplay.Core
 {
 	// This piece of SkillCastDetail stood in BattleManager.BattleRecorder.Reports.cs and was moved here unchanged, so the
-	// other piece (BattleManager.cs.cs) builds while BattleManager.BattleRecorder.Reports.cs is out.
+	// other piece (BattleManager.BattleRecorder.SummaryInfos.cs) builds while BattleManager.BattleRecorder.Reports.cs is out.
 	public partial class BattleManager
 	{
 		public partial class BattleRecorder
