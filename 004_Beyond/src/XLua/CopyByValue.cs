@@ -22,8 +22,8 @@ namespace XLua
             {
                 // Expects the table on top of the stack. After the push it sits at -2, and
                 // lua_seti pops the value, so the stack ends as it began.
-                LuaAPI.lua_pushinteger(buff, (int)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_pushinteger(buff, field);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -43,7 +43,7 @@ namespace XLua
             {
                 // Expects the table on top. lua_geti pushes table[offset], and the pop below
                 // removes it on both paths, so stack depth is unchanged.
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 // Lua's lua_isnumber also accepts strings convertible to numbers. Anything else,
                 // including nil for a missing key, leaves field at 0 and returns false.
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
@@ -70,8 +70,8 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_pushinteger(buff, (int)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_pushinteger(buff, field);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -88,7 +88,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -112,8 +112,8 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_pushinteger(buff, (int)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_pushinteger(buff, field);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -130,7 +130,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -154,8 +154,8 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_pushinteger(buff, (int)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_pushinteger(buff, field);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -172,7 +172,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -197,7 +197,7 @@ namespace XLua
             else
             {
                 LuaAPI.lua_pushinteger(buff, field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -214,7 +214,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -240,7 +240,7 @@ namespace XLua
                 // Values above int.MaxValue are stored negative, e.g. 3000000000 becomes
                 // -1294967296; the unchecked cast in UnPack restores the original.
                 LuaAPI.lua_pushinteger(buff, (int)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -257,7 +257,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -282,7 +282,7 @@ namespace XLua
             else
             {
                 LuaAPI.lua_pushinteger(buff, field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -299,7 +299,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -325,7 +325,7 @@ namespace XLua
                 // Values above long.MaxValue reach Lua as negative integers; the cast back in
                 // UnPack restores the same 64 bits.
                 LuaAPI.lua_pushinteger(buff, (long)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -342,7 +342,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -367,7 +367,7 @@ namespace XLua
             {
                 // Widening float to double is exact, so a float round-trips unchanged.
                 LuaAPI.lua_pushnumber(buff, (double)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -384,7 +384,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -410,7 +410,7 @@ namespace XLua
             else
             {
                 LuaAPI.lua_pushnumber(buff, field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -427,7 +427,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
@@ -453,7 +453,7 @@ namespace XLua
                 // Lua holds the value as a double, so digits beyond double precision, about 15 to
                 // 17 significant digits, are rounded away.
                 LuaAPI.lua_pushnumber(buff, (double)field);
-                LuaAPI.lua_seti(buff, -2, (long)offset);
+                LuaAPI.lua_seti(buff, -2, offset);
                 result = true;
             }
             return result;
@@ -470,7 +470,7 @@ namespace XLua
             }
             else
             {
-                LuaAPI.lua_geti(buff, -1, (long)offset);
+                LuaAPI.lua_geti(buff, -1, offset);
                 bool isnumber = LuaAPI.lua_isnumber(buff, -1);
                 bool flag = isnumber;
                 if (flag)
