@@ -97,7 +97,7 @@ namespace Beyond.Gameplay.Factory.ECSVATFSM
         /// Raw pointer to the node storage; it is only good until the array grows or is disposed.
         /// </summary>
         public nint Data() {
-            return (nint)this.m_nodes.Data();
+            return this.m_nodes.Data();
         }
     }
 
