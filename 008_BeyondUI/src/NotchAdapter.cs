@@ -146,24 +146,24 @@ namespace Beyond.UI
 				int num4 = (int)vector.x;
 				int num5 = (int)UIConfig.shared.designWidth;
 				int num6 = (int)UIConfig.shared.designHeight;
-				float num7 = (float)num5 * 0.5f;
-				float num8 = (float)num6 * 0.5f;
-				float num9 = (float)num3 * 0.5f;
-				float num10 = (float)num4 * 0.5f;
-				float num11 = (float)num * 0.5f;
-				float num12 = (float)num2 * 0.5f;
+				float num7 = num5 * 0.5f;
+				float num8 = num6 * 0.5f;
+				float num9 = num3 * 0.5f;
+				float num10 = num4 * 0.5f;
+				float num11 = num * 0.5f;
+				float num12 = num2 * 0.5f;
 				bool flag = false;
 				bool flag2 = false;
 				// A side counts as notched only when a fake notch size is set and the safe-area
 				// half differs from the design half by about that amount.
 				if (num11 != 0f && Mathf.Abs(num9 - num7) >= num11 + num7 - 1f)
 				{
-					this.selfMarginSize.y = (float)num3;
+					this.selfMarginSize.y = num3;
 					flag = true;
 				}
 				if (num12 != 0f && Mathf.Abs(num10 - num8) >= num12 + num8 - 1f)
 				{
-					this.selfMarginSize.x = (float)num4;
+					this.selfMarginSize.x = num4;
 					flag2 = true;
 				}
 				// Adapters are told apart by GameObject name, so renaming them changes which

@@ -110,7 +110,7 @@ namespace Beyond.UI
 			obj.SetActive(false);
 			if (this._delay > 0f)
 			{
-				float num = this._delay * (float)delayIndex;
+				float num = this._delay * delayIndex;
 				if (num > 0f)
 				{
 					yield return new WaitForSeconds(num);

@@ -28,12 +28,12 @@ namespace Beyond.UI
 			switch (this.m_movement)
 			{
 			case ScrollRect.MovementType.Unrestricted:
-				x = this.m_margin.x + this.m_cellSize.x * (float)num4 + this.m_spacing.x * (float)num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
+				x = this.m_margin.x + this.m_cellSize.x * num4 + this.m_spacing.x * num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
 				break;
 			case ScrollRect.MovementType.Elastic:
 			{
-				float num6 = this.m_margin.x + this.m_cellSize.x * (float)num4 + this.m_spacing.x * (float)num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
-				float num7 = -(this.m_margin.x / (this.m_cellSize.x * (float)this.m_columns) + this.m_cellSize.x / (float)this.m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
+				float num6 = this.m_margin.x + this.m_cellSize.x * num4 + this.m_spacing.x * num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
+				float num7 = -(this.m_margin.x / (this.m_cellSize.x * m_columns) + this.m_cellSize.x / m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
 				// The negative case keeps the smaller of the two values and the positive case the
 				// larger, so the result never passes the bound in that direction.
 				num6 = ((num7 <= 0f) ? global::System.Math.Min(num7, num6) : global::System.Math.Max(num7, num6));
@@ -42,9 +42,9 @@ namespace Beyond.UI
 			}
 			case ScrollRect.MovementType.Clamped:
 			{
-				float num8 = this.m_margin.x + this.m_cellSize.x * (float)num4 + this.m_spacing.x * (float)num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
+				float num8 = this.m_margin.x + this.m_cellSize.x * num4 + this.m_spacing.x * num4 + this.m_scrollRect.normalizedPosition.x * this.m_dirX;
 				float num9 = 0f;
-				float num10 = -(this.m_margin.x / (this.m_cellSize.x * (float)this.m_columns) + this.m_cellSize.x / (float)this.m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
+				float num10 = -(this.m_margin.x / (this.m_cellSize.x * m_columns) + this.m_cellSize.x / m_columns - this.m_scrollRect.normalizedPosition.x) * this.m_dirX;
 				if (num10 <= 0f)
 				{
 					num9 = global::System.Math.Min(num10, num8);

@@ -56,7 +56,7 @@ public class UIDragHandler : MonoBehaviour, IPointerDownHandler, IBeginDragHandl
         }
         // Squared distances avoid a square root, so threshold 10 means sqrMagnitude of at least
         // 100; a threshold of 0 passes at once.
-        if (!m_isDragThresholdMet && !((m_startPressPos - eventData.position).sqrMagnitude >= (float)_dragThreshold * (float)_dragThreshold))
+        if (!m_isDragThresholdMet && !((m_startPressPos - eventData.position).sqrMagnitude >= _dragThreshold * (float)_dragThreshold))
             return;
         m_isDragThresholdMet = true;
         m_isDragging = true;
@@ -74,7 +74,7 @@ public class UIDragHandler : MonoBehaviour, IPointerDownHandler, IBeginDragHandl
                 eventData.pointerDrag = null;
                 return;
             }
-            if (!((m_startPressPos - eventData.position).sqrMagnitude >= (float)_dragThreshold * (float)_dragThreshold))
+            if (!((m_startPressPos - eventData.position).sqrMagnitude >= _dragThreshold * (float)_dragThreshold))
                 return;
             m_isDragThresholdMet = true;
             m_isDragging = true;

@@ -39,7 +39,7 @@ namespace Beyond.UI
             {
                 // A grid layout takes precedence; the generic layout group is used only when no
                 // grid is assigned.
-                m_layoutGroup = _gridLayoutGroup ? (LayoutGroup)_gridLayoutGroup : _layoutGroup;
+                m_layoutGroup = _gridLayoutGroup ? _gridLayoutGroup : _layoutGroup;
                 // Only a grid constrained to a fixed column count takes the vertical path; any
                 // other layout is navigated as a single line.
                 m_isVertical = (m_layoutGroup == _gridLayoutGroup) && (_gridLayoutGroup.constraint == GridLayoutGroup.Constraint.FixedColumnCount);

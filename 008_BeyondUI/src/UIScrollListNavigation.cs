@@ -84,7 +84,7 @@ namespace Beyond.UI
                 // retried on the next access.
                 if (m_panel == null && this.TryGetUI(out var ui))
                 {
-                    m_panel = ui as LuaPanel;
+                    m_panel = ui;
                 }
 
                 return m_panel;
