@@ -30,13 +30,13 @@ namespace Beyond.Lua
             // the script as a Lua error instead of leaving the native call.
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.VFS.EVFSBlockType arg2 = (Beyond.VFS.EVFSBlockType)translator.GetObject(L,2, typeof(Beyond.VFS.EVFSBlockType));;
                 // If the delegate is not exactly this Func type, `as` yields null and the call
                 // throws. The catch below then reports it as a script error.
-                long __gen_ret = (long)
-                ((@delegate as Func<object, Beyond.VFS.EVFSBlockType, long>)(
-                arg1, arg2));
+                long __gen_ret =
+                (@delegate as Func<object, Beyond.VFS.EVFSBlockType, long>)(
+                arg1, arg2);
                 LuaAPI.lua_pushint64(L, __gen_ret);
                 return 1;
             }
@@ -61,7 +61,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.VFS.EVFSBlockType arg2 = (Beyond.VFS.EVFSBlockType)translator.GetObject(L,2, typeof(Beyond.VFS.EVFSBlockType));;
                 // The two trailing null slots stand for the out parameters. DynamicInvoke writes
                 // the callee's values back into this array.
@@ -99,16 +99,16 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 // lua_toint64 reads the offset as a full 64-bit integer, so large offsets keep
                 // their precision.
                 long arg2 = LuaAPI.lua_toint64(L, 2);
                 // SeekOrigin is converted through the translator like any other enum, not read as
                 // a raw integer.
                 System.IO.SeekOrigin arg3 = (System.IO.SeekOrigin)translator.GetObject(L,3, typeof(System.IO.SeekOrigin));;
-                long __gen_ret = (long)
-                ((@delegate as Func<object, long, System.IO.SeekOrigin, long>)(
-                arg1, arg2, arg3));
+                long __gen_ret =
+                (@delegate as Func<object, long, System.IO.SeekOrigin, long>)(
+                arg1, arg2, arg3);
                 LuaAPI.lua_pushint64(L, __gen_ret);
                 return 1;
             }
@@ -130,14 +130,14 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 // The struct goes through its own LuaInterface and not through
                 // translator.GetObject, so it is read as that struct's layout.
                 Beyond.Reflection.StructSizeGen.FStructSize8 arg3; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 3); 
-                object __gen_ret = (object)
-                ((@delegate as Func<object, object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
-                arg1, arg2, arg3));
+                object __gen_ret =
+                (@delegate as Func<object, object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
+                arg1, arg2, arg3);
                 // translator.Push handles any C# object, including null.
                 translator.Push(L, __gen_ret);
                 return 1;
@@ -159,15 +159,15 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 // xlua_tointeger reads a 32-bit value. Values outside the int range are not
                 // checked here.
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 Beyond.Reflection.StructSizeGen.FStructSize8 arg4; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg4 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 4); 
-                object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
-                arg1, arg2, arg3, arg4));
+                object __gen_ret =
+                (@delegate as Func<object, object, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
+                arg1, arg2, arg3, arg4);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -188,11 +188,11 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize8 arg2; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 2); 
-                object __gen_ret = (object)
-                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
-                arg1, arg2));
+                object __gen_ret =
+                (@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
+                arg1, arg2);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -213,15 +213,15 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 int arg4 = LuaAPI.xlua_tointeger(L, 4);
-                object arg5 = (object)translator.GetObject(L,5, typeof(object));;
-                object arg6 = (object)translator.GetObject(L,6, typeof(object));;
-                object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, int, object, object, object>)(
-                arg1, arg2, arg3, arg4, arg5, arg6));
+                object arg5 = translator.GetObject(L, 5, typeof(object)); ;
+                object arg6 = translator.GetObject(L, 6, typeof(object)); ;
+                object __gen_ret =
+                (@delegate as Func<object, object, int, int, object, object, object>)(
+                arg1, arg2, arg3, arg4, arg5, arg6);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -242,13 +242,13 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 int arg4 = LuaAPI.xlua_tointeger(L, 4);
-                object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, int, object>)(
-                arg1, arg2, arg3, arg4));
+                object __gen_ret =
+                (@delegate as Func<object, object, int, int, object>)(
+                arg1, arg2, arg3, arg4);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -270,14 +270,14 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 int arg4 = LuaAPI.xlua_tointeger(L, 4);
                 Beyond.Reflection.StructSizeGen.FStructSize8 arg5; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg5 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 5); 
-                object __gen_ret = (object)
-                ((@delegate as Func<object, object, int, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
-                arg1, arg2, arg3, arg4, arg5));
+                object __gen_ret =
+                (@delegate as Func<object, object, int, int, Beyond.Reflection.StructSizeGen.FStructSize8, object>)(
+                arg1, arg2, arg3, arg4, arg5);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -299,14 +299,14 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 // A second interface instance, with its own variable name, is needed because the
                 // two structs are of different types.
                 Beyond.Reflection.StructSizeGen.FStructSize8 arg3; Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface BeyondUnsafeLuaInterface2 = new Beyond.Reflection.StructSizeGen.FStructSize8_LuaInterface(translator); arg3 = BeyondUnsafeLuaInterface2.__Beyond_Reflection_StructSizeGen_FStructSize8_FromLua(L, 3); 
-                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
-                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize8, Beyond.Reflection.StructSizeGen.FStructSize16>)(
-                arg1, arg2, arg3));
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret =
+                (@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize8, Beyond.Reflection.StructSizeGen.FStructSize16>)(
+                arg1, arg2, arg3);
                 {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
@@ -328,9 +328,9 @@ namespace Beyond.Lua
             try
             {
                 string arg1 = LuaAPI.lua_tostring(L, 1);
-                System.Enum __gen_ret = (System.Enum)
-                ((@delegate as Func<string, System.Enum>)(
-                arg1));
+                System.Enum __gen_ret =
+                (@delegate as Func<string, System.Enum>)(
+                arg1);
                 {if(__gen_ret == null) LuaAPI.lua_pushnil(L); else translator.PushByType(L, __gen_ret);}
                 return 1;
             }
@@ -352,9 +352,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.VFS.EVFSBlockType arg1 = (Beyond.VFS.EVFSBlockType)translator.GetObject(L,1, typeof(Beyond.VFS.EVFSBlockType));;
-                string __gen_ret = (string)
-                ((@delegate as Func<Beyond.VFS.EVFSBlockType, string>)(
-                arg1));
+                string __gen_ret =
+                (@delegate as Func<Beyond.VFS.EVFSBlockType, string>)(
+                arg1);
                 // A null return string is pushed through lua_pushstring as it stands, without a
                 // separate nil branch.
                 LuaAPI.lua_pushstring(L, __gen_ret);
@@ -378,9 +378,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.VFS.EFileLoaderPosType arg1 = (Beyond.VFS.EFileLoaderPosType)translator.GetObject(L,1, typeof(Beyond.VFS.EFileLoaderPosType));;
-                string __gen_ret = (string)
-                ((@delegate as Func<Beyond.VFS.EFileLoaderPosType, string>)(
-                arg1));
+                string __gen_ret =
+                (@delegate as Func<Beyond.VFS.EFileLoaderPosType, string>)(
+                arg1);
                 LuaAPI.lua_pushstring(L, __gen_ret);
                 return 1;
             }
@@ -402,9 +402,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.I18n.AudioLang arg1 = (Beyond.I18n.AudioLang)translator.GetObject(L,1, typeof(Beyond.I18n.AudioLang));;
-                string __gen_ret = (string)
-                ((@delegate as Func<Beyond.I18n.AudioLang, string>)(
-                arg1));
+                string __gen_ret =
+                (@delegate as Func<Beyond.I18n.AudioLang, string>)(
+                arg1);
                 LuaAPI.lua_pushstring(L, __gen_ret);
                 return 1;
             }
@@ -426,9 +426,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.VFS.EVFSBlockType arg1 = (Beyond.VFS.EVFSBlockType)translator.GetObject(L,1, typeof(Beyond.VFS.EVFSBlockType));;
-                bool __gen_ret = (bool)
-                ((@delegate as Func<Beyond.VFS.EVFSBlockType, bool>)(
-                arg1));
+                bool __gen_ret =
+                (@delegate as Func<Beyond.VFS.EVFSBlockType, bool>)(
+                arg1);
                 LuaAPI.lua_pushboolean(L, __gen_ret);
                 return 1;
             }
@@ -450,9 +450,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.I18n.AudioLang arg1 = (Beyond.I18n.AudioLang)translator.GetObject(L,1, typeof(Beyond.I18n.AudioLang));;
-                System.Enum __gen_ret = (System.Enum)
-                ((@delegate as Func<Beyond.I18n.AudioLang, System.Enum>)(
-                arg1));
+                System.Enum __gen_ret =
+                (@delegate as Func<Beyond.I18n.AudioLang, System.Enum>)(
+                arg1);
                 {if(__gen_ret == null) LuaAPI.lua_pushnil(L); else translator.PushByType(L, __gen_ret);}
                 return 1;
             }
@@ -474,9 +474,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.VFS.EVFSBlockType arg1 = (Beyond.VFS.EVFSBlockType)translator.GetObject(L,1, typeof(Beyond.VFS.EVFSBlockType));;
-                System.Enum __gen_ret = (System.Enum)
-                ((@delegate as Func<Beyond.VFS.EVFSBlockType, System.Enum>)(
-                arg1));
+                System.Enum __gen_ret =
+                (@delegate as Func<Beyond.VFS.EVFSBlockType, System.Enum>)(
+                arg1);
                 {if(__gen_ret == null) LuaAPI.lua_pushnil(L); else translator.PushByType(L, __gen_ret);}
                 return 1;
             }
@@ -618,9 +618,9 @@ namespace Beyond.Lua
                 string arg1 = LuaAPI.lua_tostring(L, 1);
                 // lua_toboolean follows Lua truthiness: only nil and false become false.
                 bool arg2 = LuaAPI.lua_toboolean(L, 2);
-                bool __gen_ret = (bool)
-                ((@delegate as Func<string, bool, bool>)(
-                arg1, arg2));
+                bool __gen_ret =
+                (@delegate as Func<string, bool, bool>)(
+                arg1, arg2);
                 LuaAPI.lua_pushboolean(L, __gen_ret);
                 return 1;
             }
@@ -670,13 +670,13 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 UnityEngine.Vector3 arg2; translator.Get(L, 2, out arg2);
                 UnityEngine.Quaternion arg3; translator.Get(L, 3, out arg3);
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
-                object __gen_ret = (object)
-                ((@delegate as Func<object, UnityEngine.Vector3, UnityEngine.Quaternion, object, object>)(
-                arg1, arg2, arg3, arg4));
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
+                object __gen_ret =
+                (@delegate as Func<object, UnityEngine.Vector3, UnityEngine.Quaternion, object, object>)(
+                arg1, arg2, arg3, arg4);
                 translator.Push(L, __gen_ret);
                 return 1;
             }
@@ -698,7 +698,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 int arg2 = LuaAPI.xlua_tointeger(L, 2);
                 // Index 2 is the out slot and takes no stack slot from the script.
                 object[] __gen_args = new object[] { arg1, arg2, null };
@@ -729,9 +729,9 @@ namespace Beyond.Lua
                 // lua_touserdata gives the address of userdata in slot 1, not a translated C#
                 // object.
                 System.IntPtr arg1 = LuaAPI.lua_touserdata(L, 1);
-                long __gen_ret = (long)
-                ((@delegate as Func<System.IntPtr, long>)(
-                arg1));
+                long __gen_ret =
+                (@delegate as Func<System.IntPtr, long>)(
+                arg1);
                 LuaAPI.lua_pushint64(L, __gen_ret);
                 return 1;
             }
@@ -781,10 +781,10 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Reflection.StructSizeGen.FStructSize48 arg1; Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 1); 
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
-                object arg5 = (object)translator.GetObject(L,5, typeof(object));;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
+                object arg5 = translator.GetObject(L, 5, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4, arg5 };
                 // The return value of DynamicInvoke is ignored because the delegate returns void.
                 @delegate.DynamicInvoke(__gen_args);
@@ -811,9 +811,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Reflection.StructSizeGen.FStructSize48 arg1; Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize48_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize48_FromLua(L, 1); 
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4 };
                 @delegate.DynamicInvoke(__gen_args);
                 arg1 = (Beyond.Reflection.StructSizeGen.FStructSize48)__gen_args[0];
@@ -865,11 +865,11 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
-                bool __gen_ret = (bool)
-                ((@delegate as Func<object, Beyond.Resource.StringPathHash, bool>)(
-                arg1, arg2));
+                bool __gen_ret =
+                (@delegate as Func<object, Beyond.Resource.StringPathHash, bool>)(
+                arg1, arg2);
                 LuaAPI.lua_pushboolean(L, __gen_ret);
                 return 1;
             }
@@ -891,7 +891,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 // The Lua slot index (3) is deliberately one lower than the delegate position (4).
                 // Raising it would read past the arguments the script supplies.
@@ -926,7 +926,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
                 // Slot 3 holds the fourth delegate argument, because the out parameter takes no
                 // slot.
@@ -956,7 +956,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 long arg2 = LuaAPI.lua_toint64(L, 2);
                 string arg4 = LuaAPI.lua_tostring(L, 3);
                 object[] __gen_args = new object[] { arg1, arg2, null, arg4 };
@@ -984,7 +984,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
                 int arg4 = LuaAPI.xlua_tointeger(L, 3);
                 object[] __gen_args = new object[] { arg1, arg2, null, arg4 };
@@ -1012,7 +1012,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.GEnums.EnvLang arg2 = (Beyond.GEnums.EnvLang)translator.GetObject(L,2, typeof(Beyond.GEnums.EnvLang));;
                 (@delegate as Action<object, Beyond.GEnums.EnvLang>)(
                 arg1, arg2);
@@ -1038,7 +1038,7 @@ namespace Beyond.Lua
             {
                 Beyond.Reflection.StructSizeGen.FStructSize104 arg1; Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize104_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize104_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
-                object __gen_ret = (object)
+                object __gen_ret =
                 @delegate.DynamicInvoke(__gen_args);
                 arg1 = (Beyond.Reflection.StructSizeGen.FStructSize104)__gen_args[0];
                 translator.Push(L, __gen_ret);
@@ -1114,12 +1114,12 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
-                ((@delegate as Func<object, string, object, Beyond.Reflection.StructSizeGen.FStructSize16>)(
-                arg1, arg2, arg3));
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret =
+                (@delegate as Func<object, string, object, Beyond.Reflection.StructSizeGen.FStructSize16>)(
+                arg1, arg2, arg3);
                 {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
@@ -1140,13 +1140,13 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 Beyond.Resource.EResourceRequestPriority arg4 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,4, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
-                ((@delegate as Func<object, string, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize16>)(
-                arg1, arg2, arg3, arg4));
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret =
+                (@delegate as Func<object, string, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize16>)(
+                arg1, arg2, arg3, arg4);
                 {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
@@ -1168,9 +1168,9 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 string arg2 = LuaAPI.lua_tostring(L, 2);
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
@@ -1200,9 +1200,9 @@ namespace Beyond.Lua
             {
                 long arg1 = LuaAPI.lua_toint64(L, 1);
                 Beyond.Resource.RootCategory arg2 = (Beyond.Resource.RootCategory)translator.GetObject(L,2, typeof(Beyond.Resource.RootCategory));;
-                long __gen_ret = (long)
-                ((@delegate as Func<long, Beyond.Resource.RootCategory, long>)(
-                arg1, arg2));
+                long __gen_ret =
+                (@delegate as Func<long, Beyond.Resource.RootCategory, long>)(
+                arg1, arg2);
                 LuaAPI.lua_pushint64(L, __gen_ret);
                 return 1;
             }
@@ -1224,11 +1224,11 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Resource.StringPathHash arg1; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 1); 
-                object arg2 = (object)translator.GetObject(L,2, typeof(object));;
+                object arg2 = translator.GetObject(L, 2, typeof(object)); ;
                 Beyond.Resource.RootCategory arg3 = (Beyond.Resource.RootCategory)translator.GetObject(L,3, typeof(Beyond.Resource.RootCategory));;
-                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
-                ((@delegate as Func<Beyond.Resource.StringPathHash, object, Beyond.Resource.RootCategory, Beyond.Reflection.StructSizeGen.FStructSize16>)(
-                arg1, arg2, arg3));
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret =
+                (@delegate as Func<Beyond.Resource.StringPathHash, object, Beyond.Resource.RootCategory, Beyond.Reflection.StructSizeGen.FStructSize16>)(
+                arg1, arg2, arg3);
                 {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
@@ -1251,8 +1251,8 @@ namespace Beyond.Lua
             {
                 Beyond.ELogChannel arg1 = (Beyond.ELogChannel)translator.GetObject(L,1, typeof(Beyond.ELogChannel));;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
                 Beyond.Resource.RootCategory arg5 = (Beyond.Resource.RootCategory)translator.GetObject(L,5, typeof(Beyond.Resource.RootCategory));;
                 (@delegate as Action<Beyond.ELogChannel, Beyond.Resource.StringPathHash, object, object, Beyond.Resource.RootCategory>)(
                 arg1, arg2, arg3, arg4, arg5);
@@ -1275,7 +1275,7 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Resource.ESmartLRUBudgetType arg2 = (Beyond.Resource.ESmartLRUBudgetType)translator.GetObject(L,2, typeof(Beyond.Resource.ESmartLRUBudgetType));;
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
                 // lua_tonumber gives a double, which the cast narrows to float. Precision beyond
@@ -1304,12 +1304,12 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
-                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
-                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
-                arg1, arg2, arg3));
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret =
+                (@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
+                arg1, arg2, arg3);
                 {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
@@ -1330,13 +1330,13 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 Beyond.Resource.EResourceRequestPriority arg4 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,4, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
-                ((@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
-                arg1, arg2, arg3, arg4));
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret =
+                (@delegate as Func<object, Beyond.Resource.StringPathHash, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
+                arg1, arg2, arg3, arg4);
                 {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
@@ -1358,9 +1358,9 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Resource.StringPathHash arg2; Beyond.Resource.StringPathHash_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Resource.StringPathHash_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Resource_StringPathHash_FromLua(L, 2); 
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
@@ -1386,13 +1386,13 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
-                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
-                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
-                arg1, arg2, arg3, arg4));
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret =
+                (@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Reflection.StructSizeGen.FStructSize32>)(
+                arg1, arg2, arg3, arg4);
                 {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
@@ -1413,14 +1413,14 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
                 Beyond.Resource.EResourceRequestPriority arg5 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,5, typeof(Beyond.Resource.EResourceRequestPriority));;
-                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize32)
-                ((@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
-                arg1, arg2, arg3, arg4, arg5));
+                Beyond.Reflection.StructSizeGen.FStructSize32 __gen_ret =
+                (@delegate as Func<object, Beyond.Reflection.StructSizeGen.FStructSize16, int, object, Beyond.Resource.EResourceRequestPriority, Beyond.Reflection.StructSizeGen.FStructSize32>)(
+                arg1, arg2, arg3, arg4, arg5);
                 {Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize32(L, __gen_ret);}
                 return 1;
             }
@@ -1441,10 +1441,10 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3, arg4, null };
                 bool __gen_ret = (bool)
                 @delegate.DynamicInvoke(__gen_args);
@@ -1471,10 +1471,10 @@ namespace Beyond.Lua
             }
             try
             {
-                object arg1 = (object)translator.GetObject(L,1, typeof(object));;
+                object arg1 = translator.GetObject(L, 1, typeof(object)); ;
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg2; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg2 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 2); 
                 int arg3 = LuaAPI.xlua_tointeger(L, 3);
-                object arg4 = (object)translator.GetObject(L,4, typeof(object));;
+                object arg4 = translator.GetObject(L, 4, typeof(object)); ;
                 // arg6 is read from slot 5 because the out parameter at delegate position 4 takes
                 // no stack slot.
                 Beyond.Resource.EResourceRequestPriority arg6 = (Beyond.Resource.EResourceRequestPriority)translator.GetObject(L,5, typeof(Beyond.Resource.EResourceRequestPriority));;
@@ -1561,7 +1561,7 @@ namespace Beyond.Lua
             {
                 Beyond.Reflection.StructSizeGen.FStructSize32 arg1; Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize32_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize32_FromLua(L, 1); 
                 Beyond.ELogChannel arg2 = (Beyond.ELogChannel)translator.GetObject(L,2, typeof(Beyond.ELogChannel));;
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3 };
                 @delegate.DynamicInvoke(__gen_args);
                 arg1 = (Beyond.Reflection.StructSizeGen.FStructSize32)__gen_args[0];
@@ -1614,9 +1614,9 @@ namespace Beyond.Lua
             {
                 Beyond.Resource.EBundleFlags arg1 = (Beyond.Resource.EBundleFlags)translator.GetObject(L,1, typeof(Beyond.Resource.EBundleFlags));;
                 int arg2 = LuaAPI.xlua_tointeger(L, 2);
-                bool __gen_ret = (bool)
-                ((@delegate as Func<Beyond.Resource.EBundleFlags, int, bool>)(
-                arg1, arg2));
+                bool __gen_ret =
+                (@delegate as Func<Beyond.Resource.EBundleFlags, int, bool>)(
+                arg1, arg2);
                 LuaAPI.lua_pushboolean(L, __gen_ret);
                 return 1;
             }
@@ -1664,9 +1664,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
-                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize16)
-                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize16>)(
-                arg1));
+                Beyond.Reflection.StructSizeGen.FStructSize16 __gen_ret =
+                (@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize16, Beyond.Reflection.StructSizeGen.FStructSize16>)(
+                arg1);
                 {Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize16(L, __gen_ret);}
                 return 1;
             }
@@ -1690,7 +1690,7 @@ namespace Beyond.Lua
             {
                 Beyond.Reflection.StructSizeGen.FStructSize16 arg1; Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize16_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize16_FromLua(L, 1); 
                 Beyond.ELogChannel arg2 = (Beyond.ELogChannel)translator.GetObject(L,2, typeof(Beyond.ELogChannel));;
-                object arg3 = (object)translator.GetObject(L,3, typeof(object));;
+                object arg3 = translator.GetObject(L, 3, typeof(object)); ;
                 object[] __gen_args = new object[] { arg1, arg2, arg3 };
                 @delegate.DynamicInvoke(__gen_args);
                 arg1 = (Beyond.Reflection.StructSizeGen.FStructSize16)__gen_args[0];
@@ -1716,7 +1716,7 @@ namespace Beyond.Lua
             {
                 Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
                 object[] __gen_args = new object[] { arg1 };
-                object __gen_ret = (object)
+                object __gen_ret =
                 @delegate.DynamicInvoke(__gen_args);
                 arg1 = (Beyond.Reflection.StructSizeGen.FStructSize4)__gen_args[0];
                 translator.Push(L, __gen_ret);
@@ -1741,9 +1741,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
-                Beyond.Reflection.StructSizeGen.FStructSize4 __gen_ret = (Beyond.Reflection.StructSizeGen.FStructSize4)
-                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, Beyond.Reflection.StructSizeGen.FStructSize4>)(
-                arg1));
+                Beyond.Reflection.StructSizeGen.FStructSize4 __gen_ret =
+                (@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, Beyond.Reflection.StructSizeGen.FStructSize4>)(
+                arg1);
                 {Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaRetInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); BeyondUnsafeLuaRetInterface.PushBeyond_Reflection_StructSizeGen_FStructSize4(L, __gen_ret);}
                 return 1;
             }
@@ -1765,9 +1765,9 @@ namespace Beyond.Lua
             try
             {
                 Beyond.Reflection.StructSizeGen.FStructSize4 arg1; Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface BeyondUnsafeLuaInterface = new Beyond.Reflection.StructSizeGen.FStructSize4_LuaInterface(translator); arg1 = BeyondUnsafeLuaInterface.__Beyond_Reflection_StructSizeGen_FStructSize4_FromLua(L, 1); 
-                object __gen_ret = (object)
-                ((@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, object>)(
-                arg1));
+                object __gen_ret =
+                (@delegate as Func<Beyond.Reflection.StructSizeGen.FStructSize4, object>)(
+                arg1);
                 translator.Push(L, __gen_ret);
                 return 1;
             }

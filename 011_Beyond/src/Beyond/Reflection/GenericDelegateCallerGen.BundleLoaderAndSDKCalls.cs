@@ -385,7 +385,7 @@ namespace Beyond.Reflection
         public static bool objectstringdouble_boolCall(Delegate @delegate, System.Object p0, string p1, double p2) {
             Func<System.Object, System.String, double, System.Boolean> typedDelegate = (Func<System.Object, System.String, double, System.Boolean>)@delegate;
             // The delegate already returns bool, so this cast is an identity conversion.
-            System.Boolean result = (bool)typedDelegate(p0, p1, p2);
+            System.Boolean result = typedDelegate(p0, p1, p2);
             return result;
         }
 
@@ -512,7 +512,7 @@ namespace Beyond.Reflection
             // Here the delegate type already returns FStructSize32, so this cast is an identity
             // conversion and cannot fail. It differs from the boxed-object path used at line 383.
             Func<object, object, StructSizeGen.FStructSize32> typedDelegate = (Func<object, object, StructSizeGen.FStructSize32>)@delegate;
-            StructSizeGen.FStructSize32 result = (StructSizeGen.FStructSize32)typedDelegate(p0, p1);
+            StructSizeGen.FStructSize32 result = typedDelegate(p0, p1);
             return result;
         }
 
@@ -532,7 +532,7 @@ namespace Beyond.Reflection
             // As at line 423, the delegate already returns FStructSize48, and the cast changes
             // nothing.
             Func<System.Object, StructSizeGen.FStructSize48> typedDelegate = (Func<System.Object, StructSizeGen.FStructSize48>)@delegate;
-            StructSizeGen.FStructSize48 result = (StructSizeGen.FStructSize48)typedDelegate(p0);
+            StructSizeGen.FStructSize48 result = typedDelegate(p0);
             return result;
         }
 

@@ -348,7 +348,7 @@ namespace XLua.CSObjectWrap
 					Beyond.Lua.LuaTestReflectionOptStruct2 gen_to_be_invoked;translator.Get(L, 1, out gen_to_be_invoked);
 				// The float widens to double with no loss, but its decimal form in Lua can look
 				// longer, for example 0.1f shows as 0.100000001490116.
-				LuaAPI.lua_pushnumber(L, (double)gen_to_be_invoked.f1);
+				LuaAPI.lua_pushnumber(L, gen_to_be_invoked.f1);
             
 			    return 1;
             
@@ -488,7 +488,7 @@ namespace XLua.CSObjectWrap
 			    
 			    
 					Beyond.Lua.LuaTestReflectionOptStruct2 gen_to_be_invoked;translator.Get(L, 1, out gen_to_be_invoked);
-				LuaAPI.lua_pushnumber(L, (double)gen_to_be_invoked.f);
+				LuaAPI.lua_pushnumber(L, gen_to_be_invoked.f);
             
 			    return 1;
             
