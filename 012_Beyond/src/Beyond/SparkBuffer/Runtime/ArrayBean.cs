@@ -13,7 +13,7 @@ namespace Beyond.SparkBuffer.Runtime
             m_array = array;
         }
 
-        public static explicit operator ArrayBean(Bean? bean) => new ArrayBean(bean.HasValue ? Array.ReadAt(bean.Value.root, bean.Value.dataPos) : (Array?)null);
+        public static explicit operator ArrayBean(Bean? bean) => new ArrayBean(bean.HasValue ? Array.ReadAt(bean.Value.root, bean.Value.dataPos) : null);
 
         public static implicit operator Array?(ArrayBean bean) => bean.m_array;
     }

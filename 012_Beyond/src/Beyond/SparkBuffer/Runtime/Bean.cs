@@ -346,7 +346,7 @@ namespace Beyond.SparkBuffer.Runtime
         public Wrapper.BeanArray<T>? CreateValuesByDynamicTable<T>(string name) where T : struct, Wrapper.IBeanWrapper
         {
             var array = GetArray(name);
-            return array.HasValue ? new Wrapper.BeanArray<T>(array) : (Wrapper.BeanArray<T>?)null;
+            return array.HasValue ? new Wrapper.BeanArray<T>(array) : null;
         }
 
         /// <summary>
@@ -506,7 +506,7 @@ namespace Beyond.SparkBuffer.Runtime
         /// <summary>
         /// The field named name as the kind the schema gives it (Get), boxed; null when absent.
         /// </summary>
-        public object GetAsRef(string name) => (object)Get(name);
+        public object GetAsRef(string name) => Get(name);
 
         public int GetRefInt(int index) => GetInt(index);
         public long GetRefLong(int index) => GetLong(index);

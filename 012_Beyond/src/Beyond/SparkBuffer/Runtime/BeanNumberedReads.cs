@@ -11,13 +11,13 @@ namespace Beyond.SparkBuffer.Runtime
         public Wrapper.BeanArray<T>? GetArrayAutoOffset116<T>(int tableOffset) where T : struct, Wrapper.IBeanWrapper
         {
             var array = GetArray(tableOffset + 11);
-            return array.HasValue ? new Wrapper.BeanArray<T>(array) : (Wrapper.BeanArray<T>?)null;
+            return array.HasValue ? new Wrapper.BeanArray<T>(array) : null;
         }
 
         public Wrapper.BeanArray<T>? GetArrayAutoOffset124<T>(int tableOffset) where T : struct, Wrapper.IBeanWrapper
         {
             var array = GetArray(tableOffset + 12);
-            return array.HasValue ? new Wrapper.BeanArray<T>(array) : (Wrapper.BeanArray<T>?)null;
+            return array.HasValue ? new Wrapper.BeanArray<T>(array) : null;
         }
 
         public Wrapper.StringArray GetArrayAutoOffset147(int tableOffset) => new Wrapper.StringArray(GetArray(tableOffset + 14));

@@ -159,7 +159,7 @@ namespace Beyond.SparkBuffer.Runtime
                 return slot;
             }
 
-            slot.status = ReadByte() == (byte)1;
+            slot.status = ReadByte() == 1;
             slot.dib = ReadByte();
             var hash = ReadLong();
             slot.hash = hash;

@@ -32,7 +32,7 @@ namespace Beyond.SparkBuffer.Runtime
                 {
                     return new Beyond.Cfg.I18nText(bean.Value);
                 }
-                return (object)m_bean.Get(m_index);
+                return m_bean.Get(m_index);
             }
         }
 

@@ -30,7 +30,7 @@ namespace Beyond.SparkBuffer.Runtime
         public Wrapper.BeanArray<T>? AsList<T>(Func<Bean, T> creator) where T : struct, Wrapper.IBeanWrapper
         {
             var array = m_bean.GetArray(m_index);
-            return array.HasValue ? new Wrapper.BeanArray<T>(array, creator) : (Wrapper.BeanArray<T>?)null;
+            return array.HasValue ? new Wrapper.BeanArray<T>(array, creator) : null;
         }
 
         public TermMap<TKey, TValue> AsMap<TKey, TValue>(Func<Bean, TValue> creator) where TValue : struct, Wrapper.IBeanWrapper

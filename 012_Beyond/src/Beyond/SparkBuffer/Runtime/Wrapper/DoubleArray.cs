@@ -11,7 +11,7 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
         /// An array read through a bean field: it lies at the referenced bean's position; a null
         /// bean gives the empty array.
         /// </summary>
-        public static explicit operator DoubleArray(Bean? bean) => new DoubleArray(bean.HasValue ? (Array?)Array.ReadAt(bean.Value.root, bean.Value.dataPos) : null);
+        public static explicit operator DoubleArray(Bean? bean) => new DoubleArray(bean.HasValue ? Array.ReadAt(bean.Value.root, bean.Value.dataPos) : null);
 
         public DoubleArray(Array? array)
         {

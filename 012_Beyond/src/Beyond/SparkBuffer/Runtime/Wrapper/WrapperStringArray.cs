@@ -13,6 +13,6 @@ namespace Beyond.SparkBuffer.Runtime.Wrapper
             this.array = array;
         }
 
-        public static implicit operator StringArray?(WrapperStringArray wrapper) => wrapper == null ? (StringArray?)null : wrapper.array;
+        public static implicit operator StringArray?(WrapperStringArray wrapper) => wrapper == null ? null : wrapper.array;
     }
 }
