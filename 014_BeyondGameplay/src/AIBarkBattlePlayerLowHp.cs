@@ -69,7 +69,7 @@ namespace Beyond.Gameplay
 			// hpRatio is a percentage. For example, 30 gives 0.3, so Health 300 of HealthMax 1000
 			// triggers. The check runs on every health event while the actor is at or below the
 			// threshold.
-			double num = (double)barkConfig.hpRatio / 100.0;
+			double num = barkConfig.hpRatio / 100.0;
 			if (component.Health / component.HealthMax <= num)
 			{
 				this.TriggerBark(default(BarkTriggerData?));

@@ -15,7 +15,7 @@ public static class BeyondWwiseApi
     public static float PostBarkVoice(string templateMsg, BarkType barkType, PlayBarkData playBarkData, GlobalBarkDataStruct globalData,
         Dictionary<string, object> conditions, out ulong handleId)
     {
-        s_barkPlayingId = string.IsNullOrEmpty(templateMsg) ? 0u : AkSoundEngine.PostEvent(templateMsg, (UnityEngine.GameObject)null);
+        s_barkPlayingId = string.IsNullOrEmpty(templateMsg) ? 0u : AkSoundEngine.PostEvent(templateMsg, null);
         handleId = s_barkPlayingId;
         // The sound engine plays nothing here, so there is no duration to give.
         return 0f;

@@ -41,7 +41,7 @@ namespace Beyond.Gameplay
         {
             // Listener is keyed by the event id plus the hash of _key, so only changes for this
             // key reach EventCallback; the same key must be kept for Unlisten.
-            m_eventKey = CombineKey.Get((int)GameEvent.static_ref_change.ID, _key.value.GetHashCode());
+            m_eventKey = CombineKey.Get(GameEvent.static_ref_change.ID, _key.value.GetHashCode());
             GameEvent.static_ref_change.Listen(m_eventKey, EventCallback, true);
         }
 

@@ -113,9 +113,9 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		ulong num2 = 0UL;
 		// The key is ability id * 10000 + domain level, e.g. id 12 at level 3 gives 120003.
 		// Bonuses are added only when that entry exists.
-		if (Config.ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num2))
+		if (Config.ConfigData.DomainBurstInfos.TryGetValue(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel, out num2))
 		{
-			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
+			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, worldLevel);
 			List<AttributeData> domainFinalAttribute = ConfigRouter.ExecuteConfig.GetDomainFinalAttribute<int>(domainDevelopArgs);
 			foreach (AttributeData attributeData in domainFinalAttribute)
 			{
@@ -149,7 +149,7 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 	{
 		// Remaining collects are the allowed count minus those already collected; zero or fewer
 		// means the limit is reached.
-		int num = ConfigRouter.ExecuteConfig.CanCollectCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(DomainDodData.DomainId, (int)this.worldLevel, Config.ConfigData.DomainDoodad.totalCollectCount))) - this._data.HasCollectCount();
+		int num = ConfigRouter.ExecuteConfig.CanCollectCount(this.GetOuterExistenceCount(), (int)((long)ModelConfig.GetDomainBurstInfoValue(DomainDodData.DomainId, worldLevel, Config.ConfigData.DomainDoodad.totalCollectCount))) - this._data.HasCollectCount();
 		return num > 0;
 	}
 
@@ -159,9 +159,9 @@ public class InteractiveLogicDoodadCore : InteractiveLogicBase
 		int result = 0;
 		ulong num = 0UL;
 		// Uses the same key as GetDisplayUpperLimit and returns 0 when no entry exists.
-		if (Config.ConfigData.DomainBurstInfos.TryGetValue((long)(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel), out num))
+		if (Config.ConfigData.DomainBurstInfos.TryGetValue(AbilityDeductionUtility.DomainID2AbiId(this.m_domainId) * 10000U + this.domainLevel, out num))
 		{
-			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, (int)this.worldLevel);
+			DomainDevelopArgs domainDevelopArgs = new DomainDevelopArgs(ConfigRouter.ExecuteConfig, Config.ConfigData.DomainBurstInfoTable, this.m_domainId, (int)this.domainLevel, worldLevel);
 			List<AttributeData> domainFinalAttribute = ConfigRouter.ExecuteConfig.GetDomainFinalAttribute<int>(domainDevelopArgs);
 			foreach (AttributeData attributeData in domainFinalAttribute)
 			{

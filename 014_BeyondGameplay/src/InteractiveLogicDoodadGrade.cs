@@ -42,7 +42,7 @@ public class InteractiveLogicDoodadGrade : InteractiveLogicDoodadCommon
 	// Token: 0x06001E37 RID: 7735
 	private void _RefreshModel()
 	{
-		InteractiveDoodadCommonComponent.EDoodadFormLevel doodadFormLevel = this._GetCurrentFormLevel((int)this.worldLevel);
+		InteractiveDoodadCommonComponent.EDoodadFormLevel doodadFormLevel = this._GetCurrentFormLevel(worldLevel);
 		// Skips the reload when the form level is unchanged, so world-level events that keep the
 		// same form do not reload the model.
 		if (doodadFormLevel == this._currentFormLevel)
@@ -55,7 +55,7 @@ public class InteractiveLogicDoodadGrade : InteractiveLogicDoodadCommon
 	// Token: 0x06001E38 RID: 7736
 	protected override void LoadPostModelByLevel()
 	{
-		InteractiveDoodadCommonComponent.EDoodadFormLevel doodadFormLevel = this._GetCurrentFormLevel((int)this.worldLevel);
+		InteractiveDoodadCommonComponent.EDoodadFormLevel doodadFormLevel = this._GetCurrentFormLevel(worldLevel);
 		// The new form level is stored before loading so the next _RefreshModel compares against
 		// it.
 		this._currentFormLevel = doodadFormLevel;
@@ -63,7 +63,7 @@ public class InteractiveLogicDoodadGrade : InteractiveLogicDoodadCommon
 		EModelType modelType = EModelType.Model;
 		string domainId = DomainDodData.DomainId;
 		// The model id depends on the data id, the world level and the form level.
-		string attModelId = ConfigRouter.DoodadGradeConfig.GetAttModelId(this._data.Id, (int)this.worldLevel, (int)doodadFormLevel);
+		string attModelId = ConfigRouter.DoodadGradeConfig.GetAttModelId(this._data.Id, worldLevel, (int)doodadFormLevel);
 		string domainId2 = DomainDodData.DomainId;
 		string level = this._data.Level.ToString();
 		List<KeyValuePair<Type, IPostModelMono>> list2 = new List<KeyValuePair<Type, IPostModelMono>>();

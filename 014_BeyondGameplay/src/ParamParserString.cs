@@ -34,14 +34,14 @@ namespace Beyond.Gameplay
         protected override string ValueAtIndexGetter(ParamValue paramValue, int index)
             => paramValue.GetString(index);
         protected override void ValueAtIndexSetter(ParamValue paramValue, string value, int index)
-            => paramValue.Set((string)value, index);
+            => paramValue.Set(value, index);
         #endregion
 
         #region Dynamic Parameter
         protected override void ExportToDynamicParameter(ParamVariable<string> variable,
             ref DYNAMIC_PARAMETER dynamicParameter)
         {
-            dynamicParameter.StringValue = (string)variable.rawItem;
+            dynamicParameter.StringValue = variable.rawItem;
         }
         protected override void ExportToDynamicParameter(ParamListVariable<string> variable,
             ref DYNAMIC_PARAMETER dynamicParameter)
@@ -50,7 +50,7 @@ namespace Beyond.Gameplay
             // exports. With zero items the array is still set, but empty.
             dynamicParameter.ArrayValueOfString = new DYNAMIC_PARAMETER.Types.ARRAY_VALUE_OF_STRING();
             for (int i = 0; i < variable.itemCount; i++)
-                dynamicParameter.ArrayValueOfString.Values.Add((string)variable.items[i]);
+                dynamicParameter.ArrayValueOfString.Values.Add(variable.items[i]);
         }
         #endregion
 

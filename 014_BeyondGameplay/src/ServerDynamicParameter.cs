@@ -25,16 +25,16 @@ public class ServerDynamicParameter {
 	/// in on read.
 	/// </summary>
 	[JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public List<Boolean> valueBoolList;
 	[JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public List<Int64> valueIntList;
 	[JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public List<Single> valueFloatList;
 	[JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public List<String> valueStringList;
 
 	/// <summary>

@@ -16,7 +16,7 @@ public class SpawnerBlackboardKVPair {
 	/// A null valueString is left out of the JSON and restored as null on read.
 	/// </summary>
 	[JsonProperty(DefaultValueHandling = DefaultValueHandling.IgnoreAndPopulate)]
-	[DefaultValue((string)null)]
+	[DefaultValue(null)]
 	public String valueString;
 	public Boolean useString;
 

@@ -1884,7 +1884,7 @@ namespace Beyond.Gameplay.AI
 
             var cOffset = mainRecorder.lastHistoryIndex >= 0
                 ? mainRecorder.historyPoints[mainRecorder.lastHistoryIndex].column
-                : Mathf.RoundToInt((float)cmax * 0.5f);
+                : Mathf.RoundToInt(cmax * 0.5f);
 
             var speed = (boundaryRadius - 5f) / MainCharTargetHistoryRecorderComponent.historyLimit;
             

@@ -444,8 +444,8 @@ namespace Beyond.Gameplay.AI
                         for (int j = -1; j <= 1; j += 2)
                         {
                             Vector3 zero2 = Vector3.zero;
-                            zero2.x = Mathf.Cos(angle + angleOffset * (float)j) * dotRadius;
-                            zero2.z = Mathf.Sin(angle + angleOffset * (float)j) * dotRadius;
+                            zero2.x = Mathf.Cos(angle + angleOffset * j) * dotRadius;
+                            zero2.z = Mathf.Sin(angle + angleOffset * j) * dotRadius;
                             Vector3 end2 = dropPos - (s * zero2.x + new Vector3(s.z, s.y, -s.x) * zero2.z);
                             if (NavMeshGenerateUtility.GetPathLength(targetPos, end2, PathTerrainTag.ItemPickup) > 0f)
                             {

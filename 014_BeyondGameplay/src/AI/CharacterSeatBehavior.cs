@@ -91,7 +91,7 @@ namespace Beyond.Gameplay.AI
         {
             if (!m_seatId.IsValid())
             {
-                if (((CharacterActor)_actor).TryToFindSeat(out m_seatId))
+                if (_actor.TryToFindSeat(out m_seatId))
                 {
                     var seat = _actor.GetCharacterSDK().GetSeatSDK().GetSeat(m_seatId);
                     m_sitPos = seat.sitPos.position;

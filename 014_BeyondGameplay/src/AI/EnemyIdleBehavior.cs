@@ -16,7 +16,7 @@ namespace Beyond.Gameplay.AI
             {
                 //设置reactionEntity隔绝的group
                 m_bb.controllerEntity.GetComponent<EnemyMoveComponent>().TryIsolateGroup();
-                ((AIBehavior)m_bb.controllerEntity.aiBehavior).ChangeBehavior(AIBehaviorType.Idle);
+                m_bb.controllerEntity.aiBehavior.ChangeBehavior(AIBehaviorType.Idle);
             }
 
             EnterEnd();

@@ -189,7 +189,7 @@ namespace Beyond.Gameplay.AI
                 if (m_target.value.actionManager.IsSelfRuntimeActionRunning(_ActionDefine.InteractiveAction) && m_target.value.actionManager._getActionEntity(_ActionDefine.InteractiveAction) is InteractiveAction performentAction)
                 {
                     var behaviorTag = performentAction.m_gameplayBehaviorGroupId;
-                    var behaviorTagConfig = BehaviorTagCenter.GetBehaviorTag((int)behaviorTag);
+                    var behaviorTagConfig = BehaviorTagCenter.GetBehaviorTag(behaviorTag);
                     if (behaviorTagConfig != null)
                     {
                         tag = behaviorTagConfig.Normal_HitBehavior;

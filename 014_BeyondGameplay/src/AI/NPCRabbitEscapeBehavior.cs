@@ -227,7 +227,7 @@ namespace Beyond.Gameplay.AI
 					// path.
 					limitDistance = Mathf.Min(npcAIBehaviorData.maxDistance * (1f + Mathf.Clamp01(Vector3.Dot(Vector3.Normalize(sideDir), Vector3.Normalize(coneDirNormalized))) * 2f), m_navMeshPath.Distance());
 				}
-				float sampleDistance = new Range(npcAIBehaviorData.maxDistance / 16f * (float)(i + 1), Mathf.Max(limitDistance, npcAIBehaviorData.maxDistance / 4f)).GetMaxValue();
+				float sampleDistance = new Range(npcAIBehaviorData.maxDistance / 16f * (i + 1), Mathf.Max(limitDistance, npcAIBehaviorData.maxDistance / 4f)).GetMaxValue();
 				Vector3 samplePos = sideDir.normalized * randomValue * sampleDistance + npcs[0].transform.position;
 				// A candidate must snap to the NavMesh within stepDistance, have a complete path,
 				// have no collider between it and the NPC, and not be the world origin.

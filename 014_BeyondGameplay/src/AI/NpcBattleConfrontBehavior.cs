@@ -77,7 +77,7 @@ public class NpcBattleConfrontBehavior : NpcAIBehavior<NpcBattleConfrontBehavior
         // outside s_needSet, so a ring of blocked areas keeps it spinning.
         while (m_needData != null && s_needSet.Contains(m_needData.functionType))
         {
-            Vector3 giveUpDir = (Vector3)m_needData.postion - behaviourOwner.transform.position;
+            Vector3 giveUpDir = m_needData.postion - behaviourOwner.transform.position;
             giveUpDir.y = 0;
             Vector3 dir = Quaternion.Euler(0, 60f, 0) * giveUpDir;
 

@@ -139,7 +139,7 @@ namespace Beyond.Gameplay.AI
 			{
 				// Each retry steps closer: with stepDistance 2 and tries 3, samples are at 6, 4,
 				// then 2 units.
-				float walkDistance = stepDistance * (float)tries;
+				float walkDistance = stepDistance * tries;
 				Vector3 samplePos = direction.normalized * walkDistance + position;
 				// The sample snaps to the nearest NavMesh point within 10 units on the agent's
 				// areas.

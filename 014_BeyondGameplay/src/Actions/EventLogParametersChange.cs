@@ -33,7 +33,7 @@ namespace Beyond.Gameplay.Actions
       // The null-conditional only guards a null parameter object; a target pointing to no script
       // yields null and is logged below.
       LevelScriptRuntime levelScript = _target?.GetValue()._levelScript;
-      if ((object)levelScript == null)
+      if (levelScript == null)
       {
         Dlog.LogError(string.Format("[{0}] Error:  {1}  --->  return", GetType().Name, "目标脚本 参数£Target 为空，无法获取"));
       }

@@ -39,14 +39,14 @@ namespace Beyond.Gameplay.Actions
         return;
       }
       ScriptMovieComponent component = entity.GetComponent<ScriptMovieComponent>();
-      if ((object)component == null)
+      if (component == null)
       {
         Dlog.LogError(string.Format("[{0}] Error:  {1}  --->  return", GetType().Name, "scriptMovieComponent == null"));
         return;
       }
       string rectPath = _rectPath;
       string targetGameObjectPath = _targetGameObjectPath;
-      if ((object)component != null)
+      if (component != null)
       {
         // rectPath is a key into the component's Uis map, not a hierarchy path; the entry must be
         // a UIScrollRectCom.

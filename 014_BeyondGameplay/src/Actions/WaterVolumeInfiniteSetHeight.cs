@@ -33,7 +33,7 @@ namespace Beyond.Gameplay.Actions
     {
       // Targets that are not a StreamWaterVolumeArea are skipped silently, with no log.
       StreamWaterVolumeArea streamWaterVolumeArea = _target.GetValue()._waterVolume as StreamWaterVolumeArea;
-      if ((object)streamWaterVolumeArea != null)
+      if (streamWaterVolumeArea != null)
       {
         // This error is logged on every successful run, right before the height is set.
         Dlog.LogError("此方法现仅支持达到最大程度的无限水层，需要从Js设置中获取到目标的基础属性，从目标身上参数中获取百分比，根据百分比设置水层高度，明白了么 去找代码完成这些...");

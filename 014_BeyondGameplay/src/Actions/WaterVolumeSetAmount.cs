@@ -39,7 +39,7 @@ namespace Beyond.Gameplay.Actions
         case "water":
         {
           StreamWater streamWater = _target.GetValue()._waterVolume as StreamWater;
-          if ((object)streamWater != null)
+          if (streamWater != null)
           {
             streamWater._amount = _value;
           }
@@ -48,7 +48,7 @@ namespace Beyond.Gameplay.Actions
         case "lava":
         {
           StreamLava streamLava = _target.GetValue()._waterVolume as StreamLava;
-          if ((object)streamLava != null)
+          if (streamLava != null)
           {
             streamLava._amount = _value;
           }
@@ -57,7 +57,7 @@ namespace Beyond.Gameplay.Actions
         case "sand":
         {
           StreamSand streamSand = _target.GetValue()._waterVolume as StreamSand;
-          if ((object)streamSand != null)
+          if (streamSand != null)
           {
             streamSand._amount = _value;
           }
@@ -66,7 +66,7 @@ namespace Beyond.Gameplay.Actions
         case "mud_red":
         {
           StreamMudRed streamMudRed = _target.GetValue()._waterVolume as StreamMudRed;
-          if ((object)streamMudRed != null)
+          if (streamMudRed != null)
           {
             streamMudRed._amount = _value;
           }
@@ -75,7 +75,7 @@ namespace Beyond.Gameplay.Actions
         case "mud_red_canspread":
         {
           StreamMudRedCanSpread streamMudRedCanSpread = _target.GetValue()._waterVolume as StreamMudRedCanSpread;
-          if ((object)streamMudRedCanSpread != null)
+          if (streamMudRedCanSpread != null)
           {
             streamMudRedCanSpread._amount = _value;
           }
@@ -84,7 +84,7 @@ namespace Beyond.Gameplay.Actions
         case "mud_black":
         {
           StreamMudBlack streamMudBlack = _target.GetValue()._waterVolume as StreamMudBlack;
-          if ((object)streamMudBlack != null)
+          if (streamMudBlack != null)
           {
             streamMudBlack._amount = _value;
           }
@@ -93,7 +93,7 @@ namespace Beyond.Gameplay.Actions
         case "mud_black_canspread":
         {
           StreamMudBlackCanSpread streamMudBlackCanSpread = _target.GetValue()._waterVolume as StreamMudBlackCanSpread;
-          if ((object)streamMudBlackCanSpread != null)
+          if (streamMudBlackCanSpread != null)
           {
             streamMudBlackCanSpread._amount = _value;
           }
@@ -102,7 +102,7 @@ namespace Beyond.Gameplay.Actions
         case "honey":
         {
           StreamHoney streamHoney = _target.GetValue()._waterVolume as StreamHoney;
-          if ((object)streamHoney != null)
+          if (streamHoney != null)
           {
             streamHoney._amount = _value;
           }
@@ -111,7 +111,7 @@ namespace Beyond.Gameplay.Actions
         case "honey_canspread":
         {
           StreamHoneyCanSpread streamHoneyCanSpread = _target.GetValue()._waterVolume as StreamHoneyCanSpread;
-          if ((object)streamHoneyCanSpread != null)
+          if (streamHoneyCanSpread != null)
           {
             streamHoneyCanSpread._amount = _value;
           }
@@ -120,7 +120,7 @@ namespace Beyond.Gameplay.Actions
         case "shit":
         {
           StreamShit streamShit = _target.GetValue()._waterVolume as StreamShit;
-          if ((object)streamShit != null)
+          if (streamShit != null)
           {
             streamShit._amount = _value;
           }
@@ -129,7 +129,7 @@ namespace Beyond.Gameplay.Actions
         case "shit_canspread":
         {
           StreamShitCanSpread streamShitCanSpread = _target.GetValue()._waterVolume as StreamShitCanSpread;
-          if ((object)streamShitCanSpread != null)
+          if (streamShitCanSpread != null)
           {
             streamShitCanSpread._amount = _value;
           }

@@ -126,7 +126,7 @@ public static partial class VoiceResponseUtils
         // Speaker type fills the high 32 bits and the trigger id the low 32; the uint cast keeps a
         // negative id from sign-extending over the speaker bits. Example: speaker 2, trigger 5
         // gives 0x0000000200000005.
-        return (ulong)((ulong)speakerType << 32 | (uint)triggerTypeId);
+        return (ulong)speakerType << 32 | (uint)triggerTypeId;
     }
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -134,6 +134,6 @@ public static partial class VoiceResponseUtils
     {
         // Same layout as above with the string hash in the low half; two keys whose hashes collide
         // share one slot.
-        return (ulong)((ulong)speakerType << 32 | (uint)triggerKey.GetHashCodeVersion2());
+        return (ulong)speakerType << 32 | (uint)triggerKey.GetHashCodeVersion2();
     }
 }

@@ -243,7 +243,7 @@ namespace Beyond
                 // The longest axis is cut into splitNum equal slabs from the lower edge; a length
                 // of 30 with splitNum 3 gives slabs centered at 5, 15 and 25.
                 float num3 = this.range.GetAixCenter(num2) - this.range.GetAixLength(num2) * 0.5f;
-                float num4 = this.range.GetAixLength(num2) / (float)this.m_splitNum;
+                float num4 = this.range.GetAixLength(num2) / m_splitNum;
                 this.m_children = new List<SpaceTreeNodeNotUseArray<T, U>>(this.m_splitNum);
                 for (int j = 0; j < this.m_splitNum; j++)
                 {
@@ -254,7 +254,7 @@ namespace Beyond
                         m_splitNum = this.m_splitNum
                     });
                     this.m_children[j].range.CopyFrom(this.range);
-                    this.m_children[j].range.SetAixCenter(num2, num3 + num4 * ((float)j + 0.5f));
+                    this.m_children[j].range.SetAixCenter(num2, num3 + num4 * (j + 0.5f));
                     this.m_children[j].range.SetAixLength(num2, num4);
                 }
                 for (int k = 0; k < this.m_objs.Count; k++)

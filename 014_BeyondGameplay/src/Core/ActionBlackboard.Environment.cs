@@ -39,7 +39,7 @@ namespace Beyond
         public void Assign(ref List<Blackboard.DataPair> items)
         {
             if (items != null)
-                Assign((IList<Blackboard.DataPair>)items);
+                Assign(items);
         }
     }
 }

@@ -105,7 +105,7 @@ public partial class Selector
 				case FactionTarget.Source:
 				{
 					AbilitySelectableEntity hostEntity = owner.hostEntity;
-					if ((object)hostEntity.Character != null)
+					if (hostEntity.Character != null)
 					{
 						return CharacterUtils.GetFactionType(hostEntity.eCharacterGroup);
 					}
@@ -854,12 +854,12 @@ public partial class Selector
 				}
 				// Points come in mirrored pairs at ±k·step, and an odd count adds one at angle 0.
 				// For 5 points: step = spread/3, pairs at ±1 and ±2 steps, plus the center point.
-				float angleStep = spreadAngle / (float)(pointCount / 2 + 1);
+				float angleStep = spreadAngle / (pointCount / 2 + 1);
 				for (int i = 0; i < pointCount / 2; i++)
 				{
-					float stepAngle = angleStep * (float)(i + 1);
+					float stepAngle = angleStep * (i + 1);
 					// The random part is an integer in 0..56, which comes from truncating Rad2Deg.
-					float pointRadius = maxRadius - ((maxRadius == 0f) ? minRadiusValue : ((float)UnityEngine.Random.Range(0, (int)Mathf.Rad2Deg) * minRadiusValue / 180f));
+					float pointRadius = maxRadius - ((maxRadius == 0f) ? minRadiusValue : (UnityEngine.Random.Range(0, (int)Mathf.Rad2Deg) * minRadiusValue / 180f));
 					Vector3 offset = default(Vector3);
 					Quaternion offsetRot = default(Quaternion);
 					switch (shape)
@@ -881,7 +881,7 @@ public partial class Selector
 						break;
 					case Shape.AroundColliderSide:
 					{
-						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * (float)((hit.normal.z > 0f) ? 1 : (-1));
+						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * ((hit.normal.z > 0f) ? 1 : (-1));
 						offset = _GetPlaneWorldVector(stepAngle, pointRadius);
 						offsetRot = Quaternion.LookRotation(offset);
 						offset = _CalculateRotatedPointByAngle(center, stepAngle, pointRadius, new Vector3(sideAngle, 0f, 0f), _GetWorldToLocalRotation(Vector3.Normalize(forward))) - center;
@@ -909,7 +909,7 @@ public partial class Selector
 						break;
 					case Shape.AroundColliderSide:
 					{
-						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * (float)((hit.normal.z > 0f) ? 1 : (-1));
+						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * ((hit.normal.z > 0f) ? 1 : (-1));
 						offset = _GetPlaneWorldVector(0f - stepAngle, pointRadius);
 						offsetRot = Quaternion.LookRotation(offset);
 						offset = _CalculateRotatedPointByAngle(center, 0f - stepAngle, pointRadius, new Vector3(sideAngle, 0f, 0f), _GetWorldToLocalRotation(Vector3.Normalize(forward))) - center;
@@ -959,7 +959,7 @@ public partial class Selector
 						break;
 					case Shape.AroundColliderSide:
 					{
-						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * (float)((hit.normal.z > 0f) ? 1 : (-1));
+						float sideAngle = Vector3.Angle(Vector3.up, hit.normal) * ((hit.normal.z > 0f) ? 1 : (-1));
 						centerOffset = _GetPlaneWorldVector(0f, maxRadius);
 						centerRot = Quaternion.LookRotation(centerOffset);
 						centerOffset = _CalculateRotatedPointByAngle(center, 0f, maxRadius, new Vector3(sideAngle, 0f, 0f), _GetWorldToLocalRotation(Vector3.Normalize(forward))) - center;

@@ -183,7 +183,7 @@ public partial class Selector
 						{
 							continue;
 						}
-						AbilitySystem abilitySystem = item.belongTo as AbilitySystem;
+						AbilitySystem abilitySystem = item.belongTo;
 						if ((bool)abilitySystem)
 						{
 							IBoss boss = abilitySystem.Boss;
@@ -209,7 +209,7 @@ public partial class Selector
 				FactionType factionType = CharacterUtils.GetFactionType(owner.selfEntity.eCharacterGroup);
 				foreach (BattleTargetWrapper item2 in targetWrapperList)
 				{
-					AbilitySystem abilitySystem2 = item2.belongTo as AbilitySystem;
+					AbilitySystem abilitySystem2 = item2.belongTo;
 					// Only the first target that passes these checks is tested, then the loop
 					// breaks.
 					if (!abilitySystem2 || item2.IsMonsterEntity || !FunctionOption.EnableActionTargetMarkBoss || !BlackboardHelper.BattleBlackboard.TryGetValue<string>(BlackboardKey.CURBOSSID, out var outValue) || (outValue != "none" && abilitySystem2.uuidBase != outValue))

@@ -86,7 +86,7 @@ namespace Beyond.Gameplay.Core
 
         private void _LoadPriority()
         {
-            m_priority = (float)m_data.priority;
+            m_priority = m_data.priority;
         }
 
         /// <summary>

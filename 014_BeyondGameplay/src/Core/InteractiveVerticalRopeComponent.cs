@@ -98,7 +98,7 @@ public class InteractiveVerticalRopeComponent : InteractiveLogicBaseComponent
                 // Lock behaviour shortens the timer to the rope height minus 2, truncated to a
                 // whole number and never below 0. For example, a lockHeight of 5.7 gives (int)3700
                 // / 1000 = 3 seconds. The result is capped at m_duration.
-                duration = (float)Mathf.Max(0, ((int)((lockHeight - 2.0f) * 1000.0f) / 1000));
+                duration = Mathf.Max(0, ((int)((lockHeight - 2.0f) * 1000.0f) / 1000));
                 if (duration > m_duration)
                 {
                     duration = m_duration;

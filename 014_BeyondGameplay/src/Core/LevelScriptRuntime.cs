@@ -2854,7 +2854,7 @@ namespace Beyond.Gameplay.Core
                         {
                             if (GameSetting.enableLog)
                             {
-                                var executor = (ActionExecutor)executorExecutor.actionExecutor;
+                                var executor = executorExecutor.actionExecutor;
                                 if (executor.rootExecutor is ActionGraphPtrExecutor ptr)
                                 {
                                     _Log("OnScriptActive has leafNode executorExecutor {0}  to executorAssetName {1}", executor.GetDebuggerName(), ptr.ptr.executorGraphName);
@@ -2904,7 +2904,7 @@ namespace Beyond.Gameplay.Core
                                 {
                                     if (GameSetting.enableLog)
                                     {
-                                        var executor = (ActionExecutor)executorExecutor.actionExecutor;
+                                        var executor = executorExecutor.actionExecutor;
                                         if (executor.rootExecutor is ActionGraphPtrExecutor ptr)
                                         {
                                             _Log("{0} has leafNode executorExecutor {1}  to executorAssetName {2}", target.gameScriptEvent, executor.GetDebuggerName(), ptr.ptr.executorGraphName);
@@ -3609,7 +3609,7 @@ namespace Beyond.Gameplay.Core
                 if (m_enabledTriggerVolumeStatus.TryGetValue(triggerVolumeInfo.TriggerId, out var status))
                 {
                     _Log("ServerSyncTriggerVolumes， TriggerId = {0}, remain : {1}", triggerVolumeInfo.TriggerId, triggerVolumeInfo.RemainCount);
-                    StageManager.Instance.triggerVolumeManager.UpdateRemain((int)triggerVolumeInfo.TriggerId, (int)triggerVolumeInfo.RemainCount, false);
+                    StageManager.Instance.triggerVolumeManager.UpdateRemain((int)triggerVolumeInfo.TriggerId, triggerVolumeInfo.RemainCount, false);
                 }
             }
         }

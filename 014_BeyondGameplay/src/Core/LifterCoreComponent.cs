@@ -90,7 +90,7 @@ namespace Beyond.Gameplay.Core
         protected override bool InitSelf(bool isAsync)
         {
             _ResetData();
-            LifterCoreComponentData data = (LifterCoreComponentData)m_initData;
+            LifterCoreComponentData data = m_initData;
 
             if (data != null)
             {

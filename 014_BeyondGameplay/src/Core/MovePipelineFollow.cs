@@ -27,7 +27,7 @@ namespace Beyond.Gameplay.Core
                 this.m_controller.position +
                 (this.m_followParam.followTarget.position - this.m_followParam.targetPos);
             this.m_followTarget = this.m_followParam.followTarget;
-            this.m_followData = (this.m_followParam.followData as AbilityEntityFollowData);
+            this.m_followData = m_followParam.followData;
         }
 
         public override void ProcessPosition(float deltaTime)

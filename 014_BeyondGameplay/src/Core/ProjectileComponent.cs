@@ -701,8 +701,8 @@ namespace Beyond.Gameplay.Core
                                 origins[index] = m_ownerComponent.transform.position;
                                 break;
                             case ProjectileShapeType.Ring:
-                                var sin = Mathf.Sin((float)m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
-                                var cos = Mathf.Cos((float)m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
+                                var sin = Mathf.Sin(m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
+                                var cos = Mathf.Cos(m_ownerComponent.transform.localEulerAngles.z * Mathf.Deg2Rad);
                                 directions[index] = new Vector3(cos, sin, 0);
                                 // Spreads the ring rays along forward. With a rayCount of 1 this
                                 // divides by zero.
@@ -1155,7 +1155,7 @@ namespace Beyond.Gameplay.Core
                     var validChannelId = GameContext.GetUniqueAudioIdByChannelId(skillCom.characterAbility.abilityCom.owner.GetAudioId, skillCom.skill.activeCfg.AudioChannelId, 0);
                     // Falls back to the shared skill channel when the character has no unique
                     // channel for this skill.
-                    uint channelId = validChannelId != 0 ? validChannelId : (uint)GameContext.GetAudioIdByChannelType(AudioId.AudioChannelTypeSkill);
+                    uint channelId = validChannelId != 0 ? validChannelId : GameContext.GetAudioIdByChannelType(AudioId.AudioChannelTypeSkill);
                     m_audioObject = AudioEmitterObject.const_Prepare(m_ownerComponent.gameObject, new AudioEmitterObject.UpdatePositionEvent(SceneEntity.UpdateAudioEmitterObjectPosition));
                     m_audioObject.SetThenPlayAudioStart(channelId, data.audioStartEvent);
                     if (!string.IsNullOrEmpty(data.audioMoveEvent))

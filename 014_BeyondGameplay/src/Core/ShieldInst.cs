@@ -19,7 +19,7 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
     /// </summary>
     private static uint s_instanceId = 1;
     private ObjectPtr<Buff> m_buffPtr;
-    private Buff m_buff => m_buffPtr.value as Buff;
+    private Buff m_buff => m_buffPtr.value;
     public uint instanceUid { get; private set; }
     /// <summary>
     /// A configured value of -1 means the shield value never runs out; the same -1 convention

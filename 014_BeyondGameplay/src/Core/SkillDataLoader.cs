@@ -214,7 +214,7 @@ namespace Beyond.Gameplay.Core
 						if (!string.IsNullOrEmpty(prefabPath))
 						{
 							float.TryParse(BeyondUtility.TrimPercentSuffix(prefabPath), out var hitScale);
-							skillData.hitScale = (float)hitScale;
+							skillData.hitScale = hitScale;
 						}
 						if (skeletonScale is not null)
 						{
@@ -288,7 +288,7 @@ namespace Beyond.Gameplay.Core
 					if (!string.IsNullOrEmpty(prefabPath))
 					{
 						float.TryParse(BeyondUtility.TrimPercentSuffix(prefabPath), out var hitScale);
-						skillData.hitScale = (float)hitScale;
+						skillData.hitScale = hitScale;
 					}
 					if (skeletonScale is not null)
 					{

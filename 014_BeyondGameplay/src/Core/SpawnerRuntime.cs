@@ -814,7 +814,7 @@ namespace Beyond.Gameplay.Core
                 for (int i = 0; i < configData.waveList.Count; i++)
                 {
                     var waveData = configData.waveList[i];
-                    var wave = (TimelineWaveBlock) waveData.NewRuntimeBlock();
+                    var wave = waveData.NewRuntimeBlock();
                     wave.timeline = this;
                     wave.timestamp = waveData.timestamp;
                     wave.blockIndex = i;
@@ -839,7 +839,7 @@ namespace Beyond.Gameplay.Core
                         var groupKey = waveData.groupList[j];
                         var groupData = spawner.instData.spawnerManager.GetSpawnerGroupData(groupKey);
                         var groupBlockData = waveData.groupBlockList[j];
-                        var group = (TimelineGroupBlock) groupBlockData.NewRuntimeBlock();
+                        var group = groupBlockData.NewRuntimeBlock();
                         group.parent = wave;
                         group.timestamp = groupBlockData.timestamp;
                         group.blockIndex = j;

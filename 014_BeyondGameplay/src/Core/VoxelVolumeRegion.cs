@@ -30,8 +30,8 @@ namespace Beyond.Gameplay.Core
 			}
 			else
 			{
-				float x = (float)this.sumX / (float)this.count;
-				float y = (float)this.sumZ / (float)this.count;
+				float x = sumX / (float)this.count;
+				float y = sumZ / (float)this.count;
 				result = new Vector2(x, y);
 			}
 			return result;
@@ -44,8 +44,8 @@ namespace Beyond.Gameplay.Core
 		public void AddCell(Vector2Int c)
 		{
 			this.cells.Add(c);
-			this.sumX += (long)c.x;
-			this.sumZ += (long)c.y;
+			this.sumX += c.x;
+			this.sumZ += c.y;
 			bool flag = c.x < this.minX;
 			if (flag)
 			{
@@ -78,8 +78,8 @@ namespace Beyond.Gameplay.Core
 			bool result;
 			if (flag)
 			{
-				this.sumX -= (long)c.x;
-				this.sumZ -= (long)c.y;
+				this.sumX -= c.x;
+				this.sumZ -= c.y;
 				result = true;
 			}
 			else

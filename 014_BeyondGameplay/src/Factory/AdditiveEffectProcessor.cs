@@ -191,7 +191,7 @@ public partial class AdditiveEffectProcessor : BaseProcessor
 
         var handleList      = new NativeArray<JobHandle>(7, Allocator.Temp);
         // Frames rotate through seven slots, for example frame 23 uses slot 23 % 7 = 2.
-        var curFrameSkipVal = (int)frameCount % 7;
+        var curFrameSkipVal = frameCount % 7;
         var handle          = default(JobHandle);
 
         var consumeEnergy = new JobFactoryBuildingConsumeEnergy

@@ -15,7 +15,7 @@ namespace Beyond.Gameplay.RemoteFactory
         public GridCells(int length)
         {
             m_length = length;
-            m_cells = length > 0 ? (GridState*)NativeMemory.AllocZeroed((nuint)length, (nuint)sizeof(GridState)) : null;
+            m_cells = length > 0 ? (GridState*)NativeMemory.AllocZeroed((nuint)length, sizeof(GridState)) : null;
         }
 
         public bool IsCreated => m_cells != null;

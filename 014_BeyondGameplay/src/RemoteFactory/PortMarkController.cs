@@ -26,20 +26,20 @@ namespace Beyond.Gameplay.RemoteFactory
 				{
 					if (portInfos[i].isPipe)
 					{
-						this.m_arrowInsts[i].SetLocalPos(new Vector3((float)portInfos[i].edge.p1.x, worldHeight, (float)portInfos[i].edge.p1.y), null, true);
+						this.m_arrowInsts[i].SetLocalPos(new Vector3(portInfos[i].edge.p1.x, worldHeight, portInfos[i].edge.p1.y), null, true);
 					}
 					else
 					{
-						this.m_arrowInsts[i].SetLocalPos(new Vector3((float)portInfos[i].edge.p2.x, worldHeight, (float)portInfos[i].edge.p2.y), null, true);
+						this.m_arrowInsts[i].SetLocalPos(new Vector3(portInfos[i].edge.p2.x, worldHeight, portInfos[i].edge.p2.y), null, true);
 					}
 				}
 				else if (portInfos[i].isPipe)
 				{
-					this.m_arrowInsts[i].SetLocalPos(new Vector3((float)portInfos[i].edge.p2.x, worldHeight, (float)portInfos[i].edge.p2.y), null, true);
+					this.m_arrowInsts[i].SetLocalPos(new Vector3(portInfos[i].edge.p2.x, worldHeight, portInfos[i].edge.p2.y), null, true);
 				}
 				else
 				{
-					this.m_arrowInsts[i].SetLocalPos(new Vector3((float)portInfos[i].edge.p1.x, worldHeight, (float)portInfos[i].edge.p1.y), null, true);
+					this.m_arrowInsts[i].SetLocalPos(new Vector3(portInfos[i].edge.p1.x, worldHeight, portInfos[i].edge.p1.y), null, true);
 				}
 			}
 			// Port lights are rebuilt before the preview flag and the cached highlight objects are
@@ -103,7 +103,7 @@ namespace Beyond.Gameplay.RemoteFactory
 				{
 					// Pipes keep their current height, while belts are placed at a fixed 0.035
 					// above the base.
-					instList[index].SetLocalPos(new Vector3((float)port.edge.p1.x, port.isPipe ? instList[index].transform.localPosition.y : 0.035f, (float)port.edge.p1.y), null, true);
+					instList[index].SetLocalPos(new Vector3(port.edge.p1.x, port.isPipe ? instList[index].transform.localPosition.y : 0.035f, port.edge.p1.y), null, true);
 					// The object is turned 90 degrees about Y when exactly one of "horizontal
 					// edge" and "input" holds, and left unrotated when both or neither hold.
 					instList[index].SetLocalRotation((port.edge.isHorizon != port.isInput) ? Quaternion.AngleAxis(90f, Vector3.up) : Quaternion.identity, null, true);

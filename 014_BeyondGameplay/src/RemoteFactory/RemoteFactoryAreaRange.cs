@@ -254,7 +254,7 @@ namespace Beyond.Gameplay.RemoteFactory
 							GameObject gameObject = GameObject.Instantiate<GameObject>(cornerPrefab);
 							GameObjectUtil.SetGameObjectParent(gameObject, this.m_root);
 							gameObject.SetActive(false);
-							Vector3 localPos = new Vector3((float)(j + num3), flag ? -1f : 0f, (float)(i + num4));
+							Vector3 localPos = new Vector3(j + num3, flag ? -1f : 0f, i + num4);
 							gameObject.SetLocalPos(localPos, null, true);
 							gameObject.SetLocalRotation(Quaternion.AngleAxis(angle, Vector3.up), null, true);
 							this.m_showList.Add(gameObject);
@@ -296,7 +296,7 @@ namespace Beyond.Gameplay.RemoteFactory
 						GameObject gameObject2 = GameObject.Instantiate<GameObject>(linePrefab);
 						GameObjectUtil.SetGameObjectParent(gameObject2, this.m_root);
 						gameObject2.SetActive(false);
-						Vector3 localPos2 = new Vector3((float)j, flag2 ? -1f : 0f, (float)(connectPoint.y + 1));
+						Vector3 localPos2 = new Vector3(j, flag2 ? -1f : 0f, connectPoint.y + 1);
 						gameObject2.SetLocalPos(localPos2, null, true);
 						// A horizontal line faces 0 or 180 degrees, depending on whether p1 lies
 						// above the connect point.
@@ -311,7 +311,7 @@ namespace Beyond.Gameplay.RemoteFactory
 						GameObject gameObject = GameObject.Instantiate<GameObject>(linePrefab);
 						GameObjectUtil.SetGameObjectParent(gameObject, this.m_root);
 						gameObject.SetActive(false);
-						Vector3 localPos = new Vector3((float)connectPoint.x, flag2 ? -1f : 0f, (float)(i + 1));
+						Vector3 localPos = new Vector3(connectPoint.x, flag2 ? -1f : 0f, i + 1);
 						gameObject.SetLocalPos(localPos, null, true);
 						gameObject.SetLocalRotation(Quaternion.AngleAxis(e.p1.x - connectPoint.x > 0 ? -90f : 90f, Vector3.up), null, true);
 						this.m_showList.Add(gameObject);
@@ -590,7 +590,7 @@ namespace Beyond.Gameplay.RemoteFactory
 					if (flag2)
 					{
 						Vector3 localPosition = componentsInChildren[l].localPosition;
-						localPosition.y = initicalAngle - (float)componentsInChildren[l].GetSiblingIndex() * 20f;
+						localPosition.y = initicalAngle - componentsInChildren[l].GetSiblingIndex() * 20f;
 						componentsInChildren[l].localPosition = localPosition;
 					}
 				}

@@ -50,21 +50,21 @@ namespace Beyond.Gameplay.RemoteFactory
 				// it one step back, (inFace - 1) * 90, to mirror the turn the other way.
 				case 1:
 				{
-					return (pathes.Item2, (float) ((inFace - 1) * 90));
+					return (pathes.Item2, (inFace - 1) * 90);
 				}
 				case 2:
 				{
-					return (pathes.Item3, (float) (inFace * 90));
+					return (pathes.Item3, inFace * 90);
 				}
 				case 3:
 				{
-					return (pathes.Item2, (float) (inFace * 90));
+					return (pathes.Item2, inFace * 90);
 				}
 				// Difference 0, the same face in and out, uses Item1. Any face outside 0..3 still
 				// lands in one of the four cases because of math.mod.
 				default:
 				{
-					return (pathes.Item1, (float) (inFace * 90));
+					return (pathes.Item1, inFace * 90);
 				}
 			}
 		}
@@ -131,7 +131,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			{
 				long num3 = serverTime - toFix[i];
 				var num4 = num3 * speed / transToServerVisitionTimeMul;
-				var num5 = Mathf.Max((float) num2 - num4, 0f);
+				var num5 = Mathf.Max(num2 - num4, 0f);
 				var num6 = Mathf.Max(num3, num);
 				num2 = toFix[i] + (long) num6;
 				if (num5 > item)
@@ -269,7 +269,7 @@ namespace Beyond.Gameplay.RemoteFactory
 
 		public static ISceneData GetSceneDataOfWorldGridInMap(IMapData mapData, Vector2Int worldHorizontalPos)
 		{
-			return mapData.QueryClosestSceneData(new Vector3((float) worldHorizontalPos.x, 0f, (float) worldHorizontalPos.y));
+			return mapData.QueryClosestSceneData(new Vector3(worldHorizontalPos.x, 0f, worldHorizontalPos.y));
 		}
 
 		/// <summary>
@@ -279,10 +279,10 @@ namespace Beyond.Gameplay.RemoteFactory
 		public static ISceneData GetSceneDataOfRangeInMap(IMapData mapData, RectInt horizontalRange)
 		{
 			Span<Vector3> positionList = stackalloc Vector3[4];
-			positionList[0] = new Vector3((float) horizontalRange.xMin, 0f, (float) horizontalRange.yMin);
-			positionList[1] = new Vector3((float) horizontalRange.xMin, 0f, (float) horizontalRange.yMax);
-			positionList[2] = new Vector3((float) horizontalRange.xMax, 0f, (float) horizontalRange.yMax);
-			positionList[3] = new Vector3((float) horizontalRange.xMax, 0f, (float) horizontalRange.yMin);
+			positionList[0] = new Vector3(horizontalRange.xMin, 0f, horizontalRange.yMin);
+			positionList[1] = new Vector3(horizontalRange.xMin, 0f, horizontalRange.yMax);
+			positionList[2] = new Vector3(horizontalRange.xMax, 0f, horizontalRange.yMax);
+			positionList[3] = new Vector3(horizontalRange.xMax, 0f, horizontalRange.yMin);
 			return mapData.SqaureClosestSceneDataTopologyQuery(positionList);
 		}
 
@@ -517,8 +517,8 @@ namespace Beyond.Gameplay.RemoteFactory
 			}
 			Vector3 worldPos = mapBatch.GetWorldPos(sceneInfo.sceneId);
 			RectInt range = coreZoneState.range;
-			Vector2 vector = new Vector2(worldPos.x + ((float) range.xMin - 0.5f) + padding, worldPos.z + ((float) range.yMin - 0.5f) + padding);
-			Vector2 vector2 = new Vector2(worldPos.x + ((float) range.xMax - 0.5f) - padding, worldPos.z + ((float) range.yMax - 0.5f) - padding);
+			Vector2 vector = new Vector2(worldPos.x + (range.xMin - 0.5f) + padding, worldPos.z + (range.yMin - 0.5f) + padding);
+			Vector2 vector2 = new Vector2(worldPos.x + (range.xMax - 0.5f) - padding, worldPos.z + (range.yMax - 0.5f) - padding);
 			return new Rect(vector.x, vector.y, vector2.x - vector.x, vector2.y - vector.y);
 		}
 
@@ -687,10 +687,10 @@ namespace Beyond.Gameplay.RemoteFactory
 			int? result = null;
 			foreach (var num2 in castDownResult)
 			{
-				if (num2 != null && (float) num2.Value > num)
+				if (num2 != null && num2.Value > num)
 				{
 					result = num2;
-					num = (float) num2.Value;
+					num = num2.Value;
 				}
 			}
 			return result;
@@ -703,9 +703,9 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		public static float VoxelRangeHeightAdjust(RectInt range, float height, float checkDist = 2f, int layerMask = -1)
 		{
-			if (!Physics.Raycast(new Ray(new Vector3((float) (range.xMin + 2), height + checkDist, (float) (range.yMin + 2)), Vector3.down), out var raycastHit, checkDist, layerMask) && !Physics.Raycast(new Ray(new Vector3((float) (range.xMin + 2), height + checkDist, (float) (range.yMax - 2)), Vector3.down), out raycastHit, checkDist, layerMask))
+			if (!Physics.Raycast(new Ray(new Vector3(range.xMin + 2, height + checkDist, range.yMin + 2), Vector3.down), out var raycastHit, checkDist, layerMask) && !Physics.Raycast(new Ray(new Vector3(range.xMin + 2, height + checkDist, range.yMax - 2), Vector3.down), out raycastHit, checkDist, layerMask))
 			{
-				Physics.Raycast(new Ray(new Vector3((float) (range.xMax - 2), height + checkDist, (float) (range.yMax - 2)), Vector3.down), out raycastHit, checkDist, layerMask);
+				Physics.Raycast(new Ray(new Vector3(range.xMax - 2, height + checkDist, range.yMax - 2), Vector3.down), out raycastHit, checkDist, layerMask);
 			}
 			return (raycastHit.collider != null) ? raycastHit.point.y : height;
 		}
@@ -1113,7 +1113,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		/// </summary>
 		public static float EvaluateFluidThickness(int fluidHeight)
 		{
-			return Mathf.Lerp(1f, 5f, (float) fluidHeight / 10f);
+			return Mathf.Lerp(1f, 5f, fluidHeight / 10f);
 		}
 
 		public static string GetPinBoardStrId(IPinBoard board, int pos)
@@ -1180,7 +1180,7 @@ namespace Beyond.Gameplay.RemoteFactory
 			var controlPoints = gridPath.GetControlPoints();
 			var vector3Int = controlPoints[0];
 			var vector3Int2 = controlPoints[num2];
-			float num3 = math.lerp(-0.5f, 0.5f, (float) startHeight);
+			float num3 = math.lerp(-0.5f, 0.5f, startHeight);
 			float num4 = math.lerp(-0.5f, 0.5f, endHeight);
 			var result = new Vector3(vector3Int.x + GlobalConstants.outTo8Direction[math.mod(num + 4, 8)].x * 0.5f, num3, vector3Int.z + GlobalConstants.outTo8Direction[math.mod(num + 4, 8)].y * 0.5f);
 			var result2 = new Vector3(vector3Int2.x + GlobalConstants.outTo8Direction[math.mod(startFace2 * 2, 8)].x * 0.5f, -0.5f, vector3Int2.z + GlobalConstants.outTo8Direction[math.mod(startFace2 * 2, 8)].y * 0.5f);
@@ -1220,7 +1220,7 @@ namespace Beyond.Gameplay.RemoteFactory
 		{
 			foreach (var vector3Int in units)
 			{
-				var result = new Vector3((float) vector3Int.x, (float) vector3Int.y, (float) vector3Int.z);
+				var result = new Vector3(vector3Int.x, vector3Int.y, vector3Int.z);
 				if (vector3Int.y == 1)
 				{
 					result.y -= 0.5f;

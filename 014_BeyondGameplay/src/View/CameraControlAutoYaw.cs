@@ -20,7 +20,7 @@ public class CameraControlAutoYaw : CameraControlModule
 
 	private bool _NeedAutoYaw(Entity character)
 	{
-		Debug.Log((object)"KKKK 走出来了没");
+		Debug.Log("KKKK 走出来了没");
 		return default(bool);
 	}
 

@@ -40,7 +40,7 @@ public class CameraControlAutoZoom : CameraControlModule
 
 	private float _GetTarget()
 	{
-		Debug.Log((object)"======orin target:");
+		Debug.Log("======orin target:");
 		return default(float);
 	}
 

@@ -635,28 +635,28 @@ namespace Beyond.Gameplay.View
         {
             switch (hash)
             {
-                case AnimatorParameterHashs.IsInGetUp: value = (bool)this.isInGetUp; return true;
-                case AnimatorParameterHashs.IsInAirborne: value = (bool)this.isInAirborne; return true;
-                case int _ when hash == HASH_IS_STRAFE: value = (bool)this.isStrafe; return true;
-                case int _ when hash == HASH_IS_STRAFE_BWD: value = (bool)this.isStrafeBwd; return true;
-                case AnimatorParameterHashs.IsMoving: value = (bool)this.isMoving; return true;
-                case AnimatorParameterHashs.isActiveMove: value = (bool)this.bIsActiveMove; return true;
-                case AnimatorParameterHashs.IsPushingBack: value = (bool)this.isPushingBack; return true;
-                case AnimatorParameterHashs.isRotate: value = (bool)this.isRotate; return true;
-                case AnimatorParameterHashs.isFalling: value = (bool)this.isFalling; return true;
-                case AnimatorParameterHashs.isLanding: value = (bool)this.isLanding; return true;
-                case AnimatorParameterHashs.isRest: value = (bool)this.isRest; return true;
-                case AnimatorParameterHashs.restGetUp: value = (bool)this.isRestGetUp; return true;
-                case AnimatorParameterHashs.isDead: value = (bool)this.isDead; return true;
-                case AnimatorParameterHashs.isKnockDown: value = (bool)this.isInKnockDown; return true;
-                case AnimatorParameterHashs.restartKnockDown: value = (bool)this.restartKnockDown; return true;
-                case AnimatorParameterHashs.isKnockDownFromAirborne: value = (bool)this.isKnockDownFromAirborne; return true;
-                case AnimatorParameterHashs.isInBlowOff: value = (bool)this.isInBlowOff; return true;
-                case AnimatorParameterHashs.isControlledDead: value = (bool)this.isControlledDead; return true;
-                case AnimatorParameterHashs.isStunned: value = (bool)this.isStunned; return true;
-                case AnimatorParameterHashs.PoiseBreak: value = (bool)this.isPoiseBroken; return true;
-                case AnimatorParameterHashs.stateInteraction: value = (bool)this.stateInteraction; return true;
-                case AnimatorParameterHashs.stateMoveControl: value = (bool)this.stateMoveControl; return true;
+                case AnimatorParameterHashs.IsInGetUp: value = isInGetUp; return true;
+                case AnimatorParameterHashs.IsInAirborne: value = isInAirborne; return true;
+                case int _ when hash == HASH_IS_STRAFE: value = isStrafe; return true;
+                case int _ when hash == HASH_IS_STRAFE_BWD: value = isStrafeBwd; return true;
+                case AnimatorParameterHashs.IsMoving: value = isMoving; return true;
+                case AnimatorParameterHashs.isActiveMove: value = bIsActiveMove; return true;
+                case AnimatorParameterHashs.IsPushingBack: value = isPushingBack; return true;
+                case AnimatorParameterHashs.isRotate: value = isRotate; return true;
+                case AnimatorParameterHashs.isFalling: value = isFalling; return true;
+                case AnimatorParameterHashs.isLanding: value = isLanding; return true;
+                case AnimatorParameterHashs.isRest: value = isRest; return true;
+                case AnimatorParameterHashs.restGetUp: value = isRestGetUp; return true;
+                case AnimatorParameterHashs.isDead: value = isDead; return true;
+                case AnimatorParameterHashs.isKnockDown: value = isInKnockDown; return true;
+                case AnimatorParameterHashs.restartKnockDown: value = restartKnockDown; return true;
+                case AnimatorParameterHashs.isKnockDownFromAirborne: value = isKnockDownFromAirborne; return true;
+                case AnimatorParameterHashs.isInBlowOff: value = isInBlowOff; return true;
+                case AnimatorParameterHashs.isControlledDead: value = isControlledDead; return true;
+                case AnimatorParameterHashs.isStunned: value = isStunned; return true;
+                case AnimatorParameterHashs.PoiseBreak: value = isPoiseBroken; return true;
+                case AnimatorParameterHashs.stateInteraction: value = stateInteraction; return true;
+                case AnimatorParameterHashs.stateMoveControl: value = stateMoveControl; return true;
 
                 default: value = default; return false;
             }
@@ -666,7 +666,7 @@ namespace Beyond.Gameplay.View
         {
             switch (hash)
             {
-                case AnimatorParameterHashs.rotateDirection: value = (int)this.rotateDirection; return true;
+                case AnimatorParameterHashs.rotateDirection: value = rotateDirection; return true;
 
                 default: value = default; return false;
             }
@@ -680,26 +680,26 @@ namespace Beyond.Gameplay.View
                 case AnimatorParameterHashs.PoiseRecoverSpeedMultiplier: value = (float)this.playbackSpeed; return true;
                 case AnimatorParameterHashs.DeadSpeed: value = (float)this.playbackSpeed; return true;
                 case AnimatorParameterHashs.ControlledDeadWeight: value = (float)this.playbackSpeed; return true;
-                case AnimatorParameterHashs.LocomotionSpeed: value = (float)0; return true;
-                case AnimatorParameterHashs.LocomotionTargetSpeed: value = (float)0; return true;
-                case AnimatorParameterHashs.StrafeX: value = (float)0; return true;
-                case AnimatorParameterHashs.StrafeY: value = (float)0; return true;
+                case AnimatorParameterHashs.LocomotionSpeed: value = 0; return true;
+                case AnimatorParameterHashs.LocomotionTargetSpeed: value = 0; return true;
+                case AnimatorParameterHashs.StrafeX: value = 0; return true;
+                case AnimatorParameterHashs.StrafeY: value = 0; return true;
                 case AnimatorParameterHashs.BlowOffSpeed: value = (float)this.blowOffSpeed; return true;
-                case AnimatorParameterHashs.AirborneVerticalSpeed: value = (float)0; return true;
-                case AnimatorParameterHashs.AirborneVerticalAcceleration: value = (float)0; return true;
-                case AnimatorParameterHashs.AirborneVerticalPower: value = (float)0; return true;
-                case AnimatorParameterHashs.AirborneLateralPower: value = (float)0; return true;
-                case AnimatorParameterHashs.AirborneForwardStrafePower: value = (float)0; return true;
-                case AnimatorParameterHashs.BaseAdditivePower: value = (float)0; return true;
+                case AnimatorParameterHashs.AirborneVerticalSpeed: value = 0; return true;
+                case AnimatorParameterHashs.AirborneVerticalAcceleration: value = 0; return true;
+                case AnimatorParameterHashs.AirborneVerticalPower: value = 0; return true;
+                case AnimatorParameterHashs.AirborneLateralPower: value = 0; return true;
+                case AnimatorParameterHashs.AirborneForwardStrafePower: value = 0; return true;
+                case AnimatorParameterHashs.BaseAdditivePower: value = 0; return true;
                 case AnimatorParameterHashs.StrafeMoveDirX: value = (float)this.strafeMoveDirX; return true;
                 case AnimatorParameterHashs.StrafeMoveDirY: value = (float)this.strafeMoveDirY; return true;
                 case AnimatorParameterHashs.StrafeMoveDirBwdX: value = (float)this.strafeMoveDirBwdX; return true;
                 case AnimatorParameterHashs.StrafeMoveDirBwdY: value = (float)this.strafeMoveDirBwdY; return true;
                 case AnimatorParameterHashs.StartPatrolAngle: value = (float)this.startPatrolAngle; return true;
                 case AnimatorParameterHashs.ShakeSpeed: value = (float)this.fShakeSpeed; return true;
-                case AnimatorParameterHashs.Idle_SpeedRatio: value = (float)0; return true;
-                case AnimatorParameterHashs.Metime01: value = (float)0; return true;
-                case AnimatorParameterHashs.Voffset: value = (float)0; return true;
+                case AnimatorParameterHashs.Idle_SpeedRatio: value = 0; return true;
+                case AnimatorParameterHashs.Metime01: value = 0; return true;
+                case AnimatorParameterHashs.Voffset: value = 0; return true;
 
                 default: value = default; return false;
             }

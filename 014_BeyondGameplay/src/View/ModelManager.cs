@@ -133,7 +133,7 @@ namespace Beyond.Gameplay.View
         private void _OnInstantiateFinished(AssetLoadingInfo info, int requestId)
         {
             PrefabBox prefabBox = _AddPrefabBox(info.path);
-            var lastObj = info.handle.Value as GameObject;
+            var lastObj = info.handle.Value;
             if (!lastObj)
                 _OnInstantiateFailed(info, requestId);
             else
@@ -277,16 +277,16 @@ namespace Beyond.Gameplay.View
             var proxy = FAssetProxyAsyncHandle.Create(stringPathHash);
             proxy.AllocAsync((proxyTemp) =>
             {
-                if (proxyTemp.Value as GameObject)
-                    m_go2Handle.Add(proxyTemp.Value as GameObject, (proxyTemp));
+                if (proxyTemp.Value)
+                    m_go2Handle.Add(proxyTemp.Value, (proxyTemp));
             });
             return proxy;
         }
 
         private void _OnInstantiateComplete(AssetLoadingInfo info)
         {
-            if (!_AddPrefabBox(info.path).activeObjs.Contains(info.handle.Value as GameObject) && info.handle.Value)
-                _OnGameObjectAllocate(info.handle.Value as GameObject);
+            if (!_AddPrefabBox(info.path).activeObjs.Contains(info.handle.Value) && info.handle.Value)
+                _OnGameObjectAllocate(info.handle.Value);
         }
 
         //资源回到池中

@@ -26,7 +26,7 @@ public partial class OnDialogEnter : LevelEventHeader
     /// The event name comes from the shared dialog-enter parser, so this node listens for whatever
     /// that parser names.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnDialogEnter as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnDialogEnter.eventName;
     /// <summary>
     /// Opts in to filtering, which _filteredDialogId configures.
     /// </summary>

@@ -32,7 +32,7 @@ public partial class OnDialogExit : LevelEventHeader
     /// The key comes from the dialog-exit parser, so it stays in step with whatever raises that
     /// event.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnDialogExit as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnDialogExit.eventName;
     /// <summary>
     /// Filtering is enabled, which the two filter fields rely on.
     /// </summary>

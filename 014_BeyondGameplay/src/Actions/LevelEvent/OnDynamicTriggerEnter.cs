@@ -34,7 +34,7 @@ public class OnDynamicTriggerEnter : LevelEventHeader
     /// The key comes from the dynamic-trigger-enter parser, so it matches the name the trigger
     /// system raises.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnDynamicTriggerEnter as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnDynamicTriggerEnter.eventName;
     /// <summary>
     /// Filtering is enabled, which _msgIdFilter configures.
     /// </summary>

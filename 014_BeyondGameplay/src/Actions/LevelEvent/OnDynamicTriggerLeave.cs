@@ -34,7 +34,7 @@ public class OnDynamicTriggerLeave : LevelEventHeader
     /// The key comes from the dynamic-trigger-leave parser, so it matches the name the trigger
     /// system raises.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnDynamicTriggerLeave as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnDynamicTriggerLeave.eventName;
     /// <summary>
     /// Filtering is enabled, which _msgIdFilter configures.
     /// </summary>

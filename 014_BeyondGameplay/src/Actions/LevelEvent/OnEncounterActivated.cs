@@ -26,7 +26,7 @@ public class OnEncounterActivated : LevelEventHeader
     /// The key comes from the encounter-activated parser, so this node follows that parser's event
     /// name.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnEncounterActivated as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnEncounterActivated.eventName;
     /// <summary>
     /// Filtering is enabled, which the _lsvPtr parameter configures.
     /// </summary>

@@ -27,7 +27,7 @@ public partial class OnEncounterBattlePartBegin : LevelEventHeader
     /// The key comes from the battle-part-begin parser, so this node follows that parser's event
     /// name.
     /// </summary>
-    public override GameLevelEvent eventKey => (EventParser.OnEncounterBattlePartBegin as GlobalEventParserBase).eventName;
+    public override GameLevelEvent eventKey => EventParser.OnEncounterBattlePartBegin.eventName;
     /// <summary>
     /// Filtering is enabled, which the _lsvPtr parameter configures.
     /// </summary>

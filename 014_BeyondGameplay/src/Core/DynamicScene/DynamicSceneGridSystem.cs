@@ -118,7 +118,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// <summary>The logic grids mapped onto the physic grid.</summary>
         public IEnumerable<uint> GetMapIdByGridId(uint physicGrid)
         {
-            return m_physicToLogicGrids.TryGetValue(physicGrid, out var list) ? list : (IEnumerable<uint>)System.Array.Empty<uint>();
+            return m_physicToLogicGrids.TryGetValue(physicGrid, out var list) ? list : System.Array.Empty<uint>();
         }
 
         /// <summary>Joins the logic grid to the physic grid; returns the physic grid it was joined to before (itself when none).</summary>

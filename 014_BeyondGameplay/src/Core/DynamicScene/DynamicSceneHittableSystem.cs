@@ -112,7 +112,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 }
                 insId = _GetInstanceId();
                 // Ids above int.MaxValue are only logged. The id is still registered and returned.
-                if (insId > (uint)int.MaxValue)
+                if (insId > int.MaxValue)
                 {
                     Log.Error(this, "HittableDrawInsID OverFlow!");
                 }
@@ -185,7 +185,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                     {
                         if(m_widthQuadTree.TryGet(index, out var qtlVal))
                         {
-                            list.Add((ColliderResultProxy)qtlVal);
+                            list.Add(qtlVal);
                         }
                     }
                 }

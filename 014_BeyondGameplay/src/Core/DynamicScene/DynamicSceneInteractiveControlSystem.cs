@@ -173,25 +173,25 @@ namespace Beyond.Gameplay.Core.DynamicScene
                     return rst;
                 }
             }
-            int soundState = (int)Utility.GetSoundState(runtimeCompData.soundPriority, runtimeCompData.soundError);
+            int soundState = Utility.GetSoundState(runtimeCompData.soundPriority, runtimeCompData.soundError);
             if(INVALID_INTERACTIVE_STATE == rst)
             {
                 rst = soundState;
             }
             if(INVALID_INTERACTIVE_STATE == rst)
             {
-                rst = (int)Utility.GetSightState(runtimeCompData.visionPriority, runtimeCompData.visionBeginDis, runtimeCompData.visionEndDis, runtimeCompData.visionError);
+                rst = Utility.GetSightState(runtimeCompData.visionPriority, runtimeCompData.visionBeginDis, runtimeCompData.visionEndDis, runtimeCompData.visionError);
             }
             // The banner state is always computed, but it is used only when the earlier checks all
             // came back invalid.
-            int bannerState = (int)Utility.GetSightState(runtimeCompData.bannerVisionPriority, runtimeCompData.bannerVisionBeginDis, runtimeCompData.bannerVisionEndDis, runtimeCompData.bannerVisionError);
+            int bannerState = Utility.GetSightState(runtimeCompData.bannerVisionPriority, runtimeCompData.bannerVisionBeginDis, runtimeCompData.bannerVisionEndDis, runtimeCompData.bannerVisionError);
             if(INVALID_INTERACTIVE_STATE == rst)
             {
                 rst = bannerState;
             }
             if(INVALID_INTERACTIVE_STATE == rst)
             {
-                rst = (int)Utility.GetHearingState(runtimeCompData.soundPriority, runtimeCompData.hearingRange);
+                rst = Utility.GetHearingState(runtimeCompData.soundPriority, runtimeCompData.hearingRange);
             }
             if(INVALID_INTERACTIVE_STATE == rst)
             {
@@ -263,7 +263,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                                 m_compIdToRuntimeArrayIndexMap.TryGetValue(fuid, out var runtimeIndex))
                             {
                                 var compData = m_runtimeArray.nativeArray.UnsafeElementPtrAtIndex(runtimeIndex);
-                                ulong gridId = (ulong)entityManager.GetCurGrid(compData->entityId);
+                                ulong gridId = entityManager.GetCurGrid(compData->entityId);
                                 // Only the grid id is written back. The cell lookup and chunk
                                 // marking run whether or not the grid changed.
                                 if(gridId != compData->entityGridId)

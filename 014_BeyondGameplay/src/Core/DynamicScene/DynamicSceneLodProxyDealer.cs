@@ -50,7 +50,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
             }
             // Reports whether the lod is at or past the entry count, which is passed even when
             // SetLod refuses the change.
-            proxy.OnLodStateChanged(num >= ((ILodProxyDataInit<int>)runtimeData.ToIndex()).data);
+            proxy.OnLodStateChanged(num >= runtimeData.ToIndex().data);
         }
     }
 
@@ -91,7 +91,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
         int lod = runtimeData.lod;
         // A lod at or past the entry count means the proxy is switched off rather than holding a
         // slot to remove.
-        if (lod >= ((ILodProxyDataInit<int>)runtimeData.ToIndex()).data) {
+        if (lod >= runtimeData.ToIndex().data) {
             runtimeData.SwitchOff();
         } else {
             runtimeData.Remove(lod);
@@ -152,7 +152,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
             if (proxy.CheckEnableSetLod() && runtimeData.lod != newLevel && proxy.SetLod(newLevel)) {
                 runtimeData.lod = newLevel;
             }
-            proxy.OnLodStateChanged(newLevel >= ((ILodProxyDataInit<int>)runtimeData.ToIndex()).data);
+            proxy.OnLodStateChanged(newLevel >= runtimeData.ToIndex().data);
         }
     }
 
@@ -175,7 +175,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
                 // A changed version id means the proxy's lod data is out of date and is rebuilt
                 // when it has entries.
                 if (dynamicSceneLodProxy.runtimeVersionId != runtimeData.version) {
-                    if (((ILodProxyDataInit<int>)runtimeData.ToIndex()).data > 0) {
+                    if (runtimeData.ToIndex().data > 0) {
                         _RemoveOldInfo(ref runtimeData);
                         runtimeData = default(RuntimeProxyLodInfo);
                         _GenerateLodArray(dynamicSceneLodProxy, ref runtimeData);
@@ -183,7 +183,7 @@ public class DynamicSceneLodProxyDealer : DynamicSceneAsyncDealer<uint> {
                     } else {
                         m_proxyInfoArray.SetAt(ref runtimeData, num);
                     }
-                } else if (((ILodProxyDataInit<int>)runtimeData.ToIndex()).data > 0) {
+                } else if (runtimeData.ToIndex().data > 0) {
                     _TryUpdateLod(dynamicSceneLodProxy, ref runtimeData);
                     m_proxyInfoArray.SetAt(ref runtimeData, num);
                 }

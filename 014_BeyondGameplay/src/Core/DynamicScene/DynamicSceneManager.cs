@@ -659,14 +659,14 @@ public partial class DynamicSceneManager : BaseWorldManager
         for(int i = 0; i < m_streamingCenterList.Length;i++)
         {
             RuntimeStreamingCenter center = m_streamingCenterList[i];
-            if(gridSys.GetRelativeListList((int)center.direction).Count == 0)
+            if(gridSys.GetRelativeListList(center.direction).Count == 0)
             {
                 continue;
             }
 
             // Each directional center is moved back by its direction offset at distance 64 before
             // its grid is looked up. Centers whose direction has no relative grids are skipped.
-            float2 toOffset = gridSys.GetOffset((int)center.direction, 64);
+            float2 toOffset = gridSys.GetOffset(center.direction, 64);
             uint grid = _GetMapGrid(center.position.xz() - toOffset, 64);
             m_cacheGridSet.Add(grid);
         }
@@ -691,12 +691,12 @@ public partial class DynamicSceneManager : BaseWorldManager
         for(int i = 0; i < m_streamingCenterList.Length;i++)
         {
             RuntimeStreamingCenter center = m_streamingCenterList[i];
-            if(gridSys.GetRelativeListList((int)center.direction).Count == 0)
+            if(gridSys.GetRelativeListList(center.direction).Count == 0)
             {
                 continue;
             }
 
-            float2 toOffset = gridSys.GetOffset((int)center.direction, 64);
+            float2 toOffset = gridSys.GetOffset(center.direction, 64);
             uint grid = _GetMapGrid(center.position.xz() - toOffset, 64);
             m_cacheGridSet.Add(grid);
         }
@@ -736,7 +736,7 @@ public partial class DynamicSceneManager : BaseWorldManager
                 direction = direction
             };
             m_streamingCenterList.Add(center);
-            float2 toOffset = gridSys.GetOffset((int)center.direction, 64);
+            float2 toOffset = gridSys.GetOffset(center.direction, 64);
             m_cacheGridSet.Add(_GetMapGrid(center.position.xz() - toOffset, 64));
         }
 
@@ -1215,7 +1215,7 @@ public partial class DynamicSceneManager : BaseWorldManager
             {
                 var validKeys = m_streamingCenterList
                 .Where((_, i) => gridDealer.IsGridActive(grid)
-                && gridSys.GetRelativeListList((int)_.direction).Count > 0
+                && gridSys.GetRelativeListList(_.direction).Count > 0
                 && gridSys.GetGridId(_.position.xz(), 64) == grid)
                 .ToList();
                 foreach(var key in validKeys)

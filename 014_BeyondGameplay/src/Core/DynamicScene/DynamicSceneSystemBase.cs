@@ -759,9 +759,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
             {
                 var stat = manager.GetGroupJobStat(groupId);
                 //如果是被动回复大图
-                if (stat == (int)manager.RELEASE_JOB_STATUS_IGNORE)
+                if (stat == manager.RELEASE_JOB_STATUS_IGNORE)
                 {
-                    manager.SetGroupJobStat(groupId, (int)manager.RELEASE_JOB_STATUS_ACTIVE);
+                    manager.SetGroupJobStat(groupId, manager.RELEASE_JOB_STATUS_ACTIVE);
                 }
                 return;
             }

@@ -155,7 +155,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
                 t.copies.pos = pos;
                 // The cast assumes the registered prefab is an InteractiveTreeMono; any other type
                 // yields null and the next line throws.
-                var treeMono = t.copies.Perfab as InteractiveTreeMono;
+                var treeMono = t.copies.Perfab;
                 // DestroyImmediate removes the object in this frame, so the static collider
                 // created next does not overlap it.
                 UnityEngine.Object.DestroyImmediate(treeMono.destroyObj);
@@ -206,7 +206,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
             if (t != null)
             {
                 // Same cast assumption as in OnTweenFinish: a non-tree prefab gives null here.
-                var perfab = t.copies.Perfab as InteractiveTreeMono;
+                var perfab = t.copies.Perfab;
                 perfab.OnBreakUpdate(t.copies.breakIndex, isForce);
             }
         }

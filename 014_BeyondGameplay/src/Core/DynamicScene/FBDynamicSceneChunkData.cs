@@ -30,9 +30,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
  		/// Absent fields (vtable offset 0) read as 0, so a stored 0 and a missing field look the
  		/// same.
  		/// </summary>
- 		public ulong Version { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetUlong(o + __p.bb_pos) : (ulong)0; } }
- 		public int StreamingVersion { get { int o = __p.__offset(6); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : (int)0; } }
- 		public uint UniqueId { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : (uint)0; } }
+ 		public ulong Version { get { int o = __p.__offset(4); return o != 0 ? __p.bb.GetUlong(o + __p.bb_pos) : 0; } }
+ 		public int StreamingVersion { get { int o = __p.__offset(6); return o != 0 ? __p.bb.GetInt(o + __p.bb_pos) : 0; } }
+ 		public uint UniqueId { get { int o = __p.__offset(8); return o != 0 ? __p.bb.GetUint(o + __p.bb_pos) : 0; } }
  		[MethodImpl(MethodImplOptions.AggressiveInlining)]
  		public Beyond.Gameplay.Core.DynamicScene.FBDynamicSceneSingleGrid Grids(int j) { int o = __p.__offset(10); return o != 0 ? (new Beyond.Gameplay.Core.DynamicScene.FBDynamicSceneSingleGrid()).__assign(__p.__indirect(__p.__vector(o) + j * 4), __p.bb) : default(Beyond.Gameplay.Core.DynamicScene.FBDynamicSceneSingleGrid); }
  		public int GridsLength { get { int o = __p.__offset(10); return o != 0 ? __p.__vector_len(o) : 0; } }
@@ -64,9 +64,9 @@ namespace Beyond.Gameplay.Core.DynamicScene
  		/// A value equal to the default 0 is not written unless the builder forces defaults, so
  		/// readers get 0 back through the absent-field path.
  		/// </summary>
- 		public static void AddVersion(Google.FlatBuffers.FlatBufferBuilder builder, ulong version) { builder.AddUlong(0, (ulong)version, 0); }
+ 		public static void AddVersion(Google.FlatBuffers.FlatBufferBuilder builder, ulong version) { builder.AddUlong(0, version, 0); }
  		public static void AddStreamingVersion(Google.FlatBuffers.FlatBufferBuilder builder, int streamingVersion) { builder.AddInt(1, streamingVersion, 0); }
- 		public static void AddUniqueId(Google.FlatBuffers.FlatBufferBuilder builder, uint uniqueId) { builder.AddUint(2, (uint)uniqueId, 0); }
+ 		public static void AddUniqueId(Google.FlatBuffers.FlatBufferBuilder builder, uint uniqueId) { builder.AddUint(2, uniqueId, 0); }
  		public static void AddGrids(Google.FlatBuffers.FlatBufferBuilder builder, Google.FlatBuffers.VectorOffset gridsOffset) { builder.AddOffset(3, gridsOffset.Value, 0); }
  		/// <summary>
  		/// The builder writes back to front, so elements are added in reverse to keep data[0] at

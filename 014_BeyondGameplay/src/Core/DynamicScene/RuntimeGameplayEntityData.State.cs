@@ -20,7 +20,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
             this = default;
             entityId = id;
             frameNum = -1;
-            groupInteractiveState = (uint)DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
+            groupInteractiveState = DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
         }
 
         /// <summary>The entity has started: it counts as loaded and its state is rebuilt on the next refresh.</summary>
@@ -38,7 +38,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
 
         public void Clear()
         {
-            groupInteractiveState = (uint)DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
+            groupInteractiveState = DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
         }
 
         /// <summary>Takes a component's state in: the highest valid state wins.</summary>
@@ -48,7 +48,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
             {
                 return;
             }
-            if (groupInteractiveState == (uint)DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE
+            if (groupInteractiveState == DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE
                 || (uint)compState > groupInteractiveState)
             {
                 groupInteractiveState = (uint)compState;
@@ -69,7 +69,7 @@ namespace Beyond.Gameplay.Core.DynamicScene
         /// <summary>True when one of its components gave a state.</summary>
         public readonly bool CheckStatus()
         {
-            return groupInteractiveState != (uint)DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
+            return groupInteractiveState != DynamicSceneInteractiveControlSystem.INVALID_INTERACTIVE_STATE;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Beyond.Gameplay.Core.GameMech
                 (mainChar as Character)?.StopMontage(m_animHandle);
                 mainChar.GetCpt<CptForbidSp>().ResetSpecialIdle(ForceFieldSp.kNormalIdle);
                 // 播放禁用预设
-                foreach (var anim in (mainChar as Entity).GetAnimators())
+                foreach (var anim in mainChar.GetAnimators())
                 {
                     if (!anim || !anim.isActiveAndEnabled || !anim.gameObject.activeInHierarchy)
                     {

@@ -180,20 +180,20 @@ namespace Beyond.Gameplay.View.Animation
 
                 if (type == ColliderSurfaceType.CustomTag)
                 {   // 这种情况下只广播一次tag=32769，自定义audio内容为空，自定义switch的tag为a+自定义tag名字
-                    AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, (int)type.ToCode()), m_cachedAudioObjectId);
+                    AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, type.ToCode()), m_cachedAudioObjectId);
                     AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_custom_change, token.customTagName), m_cachedAudioObjectId);
                 }
                 else
                 {   // 这种情况下会广播两次，第一次tag=1+custom对应的名字，第二次tag==对应type的名字
                     if (m_prevSurfaceType != ColliderSurfaceType.CustomTag)
-                        AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, (int)ColliderSurfaceType.CustomTag.ToCode()), m_cachedAudioObjectId);
+                        AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, ColliderSurfaceType.CustomTag.ToCode()), m_cachedAudioObjectId);
                     AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_custom_change, token.name), m_cachedAudioObjectId);
-                    AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, (int)type.ToCode()), m_cachedAudioObjectId);
+                    AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, type.ToCode()), m_cachedAudioObjectId);
                 }
             }
             else
             {
-                AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, (int)type.ToCode()), m_cachedAudioObjectId);
+                AudioManager.PostAudioEvent(ZMgr.Box(ZMgr.Audio.Instance.tag_change, type.ToCode()), m_cachedAudioObjectId);
             }
             m_prevSurfaceType = type;
             m_prevSurfaceCustomTag = tagConfigId;

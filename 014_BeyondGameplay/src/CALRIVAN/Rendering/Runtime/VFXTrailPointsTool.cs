@@ -162,7 +162,7 @@ namespace CALRIVAN.Rendering.Runtime
             {
                 for (int j = 0; j < finalPoints.Count; j++)
                 {
-                    Vector3 vector = SplineUtility.EvaluatePosition<Spline>(spline, (float)j / (float)(finalPoints.Count - 1));
+                    Vector3 vector = SplineUtility.EvaluatePosition<Spline>(spline, j / (float)(finalPoints.Count - 1));
                     this.m_tempPoints.Add(vector);
                 }
             }
@@ -170,7 +170,7 @@ namespace CALRIVAN.Rendering.Runtime
             {
                 for (int k = 0; k < finalPoints.Count; k++)
                 {
-                    Vector3 vector2 = SplineUtility.EvaluatePosition<Spline>(spline, (float)k / (float)finalPoints.Count);
+                    Vector3 vector2 = SplineUtility.EvaluatePosition<Spline>(spline, k / (float)finalPoints.Count);
                     this.m_tempPoints.Add(vector2);
                 }
             }

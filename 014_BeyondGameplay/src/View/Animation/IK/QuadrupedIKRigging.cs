@@ -79,26 +79,26 @@ namespace Beyond.Gameplay.View.Animation.IK
 
         private Limb leftFront
         {
-            get { return limbs[(int)LimbType.LEFT_FRONT]; }
-            set { limbs[(int)LimbType.LEFT_FRONT] = value; }
+            get { return limbs[LimbType.LEFT_FRONT]; }
+            set { limbs[LimbType.LEFT_FRONT] = value; }
         }
 
         private Limb rightFront
         {
-            get { return limbs[(int)LimbType.RIGHT_FRONT]; }
-            set { limbs[(int)LimbType.RIGHT_FRONT] = value; }
+            get { return limbs[LimbType.RIGHT_FRONT]; }
+            set { limbs[LimbType.RIGHT_FRONT] = value; }
         }
 
         private Limb leftBack
         {
-            get { return limbs[(int)LimbType.LEFT_BACK]; }
-            set { limbs[(int)LimbType.LEFT_BACK] = value; }
+            get { return limbs[LimbType.LEFT_BACK]; }
+            set { limbs[LimbType.LEFT_BACK] = value; }
         }
 
         private Limb rightBack
         {
-            get { return limbs[(int)LimbType.RIGHT_BACK]; }
-            set { limbs[(int)LimbType.RIGHT_BACK] = value; }
+            get { return limbs[LimbType.RIGHT_BACK]; }
+            set { limbs[LimbType.RIGHT_BACK] = value; }
         }
 
         /// <summary>
