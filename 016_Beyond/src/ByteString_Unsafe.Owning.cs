@@ -50,7 +50,7 @@ namespace Beyond
                 return;
             int capacity = System.Math.Max(size, m_capacity * 2);
             m_ptr = m_capacity > 0
-                ? (byte*)Marshal.ReAllocHGlobal((IntPtr)m_ptr, (IntPtr)capacity)
+                ? (byte*)Marshal.ReAllocHGlobal((IntPtr)m_ptr, capacity)
                 : (byte*)Marshal.AllocHGlobal(capacity);
             m_capacity = capacity;
         }

@@ -137,7 +137,7 @@ namespace Beyond
                 {
                     // The cast to uint keeps only the low 32 bits of each step, so the result
                     // always lies between 0 and 4294967295 even though it is returned as a long.
-                    hashCode = (long)(((uint)((hashCode << 5) + hashCode)) ^ arr[i]);
+                    hashCode = ((uint)((hashCode << 5) + hashCode)) ^ arr[i];
                 }
             }
 

@@ -28,7 +28,7 @@ namespace Beyond
         public const int GAME_DAY_DIVISION_HOUR = 4;
 
         // 两台设备允许的与服务器的最大时间差值
-        private const int LOGIN_SERVER_TIME_RANGE_MS = (int)(3 * 1000 * 60);
+        private const int LOGIN_SERVER_TIME_RANGE_MS = 3 * 1000 * 60;
     
         private static long s_maxServerBias; // 超出这个区间的，就修正
         private static long s_serverTimeBias;

@@ -78,14 +78,14 @@ namespace Beyond
 				get {
 					// Built from whole milliseconds, so anything below one millisecond is dropped:
 					// 1,234 ms gives 1.234.
-					return (float)this.milliseconds * 0.001f;
+					return milliseconds * 0.001f;
 				}
 			}
 
 			public string secondsFormatted {
 				get {
 					// Always four decimals: 1,234 ms gives "1.2340".
-					return ((double)((float)this.milliseconds * 0.001f)).ToString("0.0000");
+					return ((double)(milliseconds * 0.001f)).ToString("0.0000");
 				}
 			}
 

@@ -43,7 +43,7 @@ namespace Beyond.Cfg
         /// The enum value passed here is the fallback when the field is absent, so a missing main
         /// attribute reads as AttackPower rather than zero.
         /// </summary>
-        public GEnums.AttributeType mainAttrType => (GEnums.AttributeType)m_bean.GetInt321(__TrueTableOffset, GEnums.AttributeType.AttackPower);
+        public GEnums.AttributeType mainAttrType => m_bean.GetInt321(__TrueTableOffset, GEnums.AttributeType.AttackPower);
 
         /// <summary>
         /// Only the text key is stored; name resolves it through ToStr on every read, so the result
@@ -54,7 +54,7 @@ namespace Beyond.Cfg
 
         public string phoneticName => m_bean.GetField272(__TrueTableOffset);
 
-        public GEnums.ProfessionCategory profession => (GEnums.ProfessionCategory)m_bean.GetInt312(__TrueTableOffset, GEnums.ProfessionCategory.ASSAULT);
+        public GEnums.ProfessionCategory profession => m_bean.GetInt312(__TrueTableOffset, GEnums.ProfessionCategory.ASSAULT);
 
         /// <summary>
         /// Both profile arrays go through the same reader method, so the element type alone selects
@@ -78,11 +78,11 @@ namespace Beyond.Cfg
         /// Shares the AttackPower fallback with mainAttrType, so a record missing both fields
         /// reports the same main and sub attribute.
         /// </summary>
-        public GEnums.AttributeType subAttrType => (GEnums.AttributeType)m_bean.GetInt381(__TrueTableOffset, GEnums.AttributeType.AttackPower);
+        public GEnums.AttributeType subAttrType => m_bean.GetInt381(__TrueTableOffset, GEnums.AttributeType.AttackPower);
 
         public int superArmor => m_bean.GetInt391(__TrueTableOffset, 0);
 
-        public GEnums.WeaponType weaponType => (GEnums.WeaponType)m_bean.GetInt302(__TrueTableOffset, GEnums.WeaponType.Sword);
+        public GEnums.WeaponType weaponType => m_bean.GetInt302(__TrueTableOffset, GEnums.WeaponType.Sword);
 
         public CharacterData(Bean bean)
         { m_bean = bean; }
@@ -169,7 +169,7 @@ namespace Beyond.Cfg
             /// Without a stored unlock type the entry reads as NoneLimit; unlockValue is then zero
             /// and both fields together give the unlock condition.
             /// </summary>
-            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt212(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
+            public GEnums.CharDocUnlockType unlockType => m_bean.GetInt212(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
 
             public int unlockValue => m_bean.GetInt222(__TrueTableOffset, 0);
 
@@ -217,7 +217,7 @@ namespace Beyond.Cfg
             /// Uses the same fallbacks as the voice entries, so records and voice lines with
             /// missing fields unlock the same way.
             /// </summary>
-            public GEnums.CharDocUnlockType unlockType => (GEnums.CharDocUnlockType)m_bean.GetInt102(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
+            public GEnums.CharDocUnlockType unlockType => m_bean.GetInt102(__TrueTableOffset, GEnums.CharDocUnlockType.DefaultUnlock);
 
             public int unlockValue => m_bean.GetInt112(__TrueTableOffset, 0);
 

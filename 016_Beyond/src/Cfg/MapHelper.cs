@@ -48,7 +48,7 @@ namespace Beyond.Cfg
         /// </summary>
         public object Unpack2(Bean entry)
         {
-            return (object)entry.Get(1);
+            return entry.Get(1);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace Beyond.ManifestBinary
         /// <summary>Every value inserted under key, in the order of insertion (empty for none).</summary>
         public IReadOnlyList<TValue> GetAll(TKey key)
         {
-            return m_entries.TryGetValue(key, out var values) ? values : (IReadOnlyList<TValue>)System.Array.Empty<TValue>();
+            return m_entries.TryGetValue(key, out var values) ? values : System.Array.Empty<TValue>();
         }
 
         public void Clear()

@@ -198,7 +198,7 @@ namespace Beyond.MemoryPack
                             return;
                         }
 
-                        if (_bytes[0] != (byte)MemoryPack.MemoryPackManager.TAG)
+                        if (_bytes[0] != TAG)
                         {
                             DebugLogger.Log(DebugChannel.Generic1,$"异步load尝试3 读取checkNum不匹配{m_path}");
                             _TryJsonFallbackByLowIO<T>();

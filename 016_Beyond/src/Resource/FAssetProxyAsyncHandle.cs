@@ -32,7 +32,7 @@ namespace Beyond.Resource
             AddOnProxyCompleted(default, _ =>
             {
                 var prefab = Get<GameObject>();
-                Value = prefab != null ? UnityEngine.Object.Instantiate(prefab) as GameObject : null;
+                Value = prefab != null ? UnityEngine.Object.Instantiate(prefab) : null;
                 callback?.Invoke(this);
             });
         }

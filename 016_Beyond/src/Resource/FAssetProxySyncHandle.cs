@@ -24,7 +24,7 @@ namespace Beyond.Resource
         {
             LoadImmediate();
             var prefab = Get<GameObject>();
-            Value = prefab != null ? Object.Instantiate(prefab) as GameObject : null;
+            Value = prefab != null ? Object.Instantiate(prefab) : null;
             return Value;
         }
     }

@@ -73,9 +73,9 @@ namespace Beyond.Resource
                 {
                     return GetStringPathHash(s_currentHashString.Item2);
                 }
-                else if(s_allHashString.TryGetValue((long)ptr, out string result))
+                else if(s_allHashString.TryGetValue(ptr, out string result))
                 {
-                    s_currentHashString = ((long)ptr, result);
+                    s_currentHashString = (ptr, result);
                     return StringUtils.Invoke(result);
                 }
                 else

@@ -78,7 +78,7 @@ namespace Beyond.Resource
             var start = header->mappingStartOffset;
             var end = header->mappingEndOffset;
             var current = start;
-            strPtr = (nint)(nint)(targetPtr + header->mappingStrOffset);
+            strPtr = targetPtr + header->mappingStrOffset;
 
             // Clearing first means a reload never mixes old and new entries.
             mappingStrDictionary.Clear();
@@ -87,8 +87,8 @@ namespace Beyond.Resource
             {
                 // Each entry is a stored MappingStr: the key (the path hash) at its start and the
                 // value (the int offset of its string) 8 bytes after it.
-                nint valuePtr = (nint)(nint)(targetPtr + current + sizeof(long));
-                nint keyPtr = (nint)(nint)(targetPtr + current);
+                nint valuePtr = targetPtr + current + sizeof(long);
+                nint keyPtr = targetPtr + current;
                 long value = (*(int*)valuePtr);
                 long key = (*(long*)keyPtr);
                 // Insert into a multi-table keeps duplicate keys instead of replacing them.

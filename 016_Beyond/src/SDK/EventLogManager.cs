@@ -354,7 +354,7 @@ namespace Beyond.SDK
                     null,
                     delegate(JSONObject jo)
                     {
-                        ((JSONObject)extraParam).CopyTo((JSONObject)jo);
+                        extraParam.CopyTo(jo);
                     }
                 );
             }
@@ -1074,9 +1074,9 @@ namespace Beyond.SDK
                     null,
                     delegate(JSONObject jo)
                     {
-                        jo.JNumber("x", (double)coordinate.x);
-                        jo.JNumber("y", (double)coordinate.y);
-                        jo.JNumber("z", (double)coordinate.z);
+                        jo.JNumber("x", coordinate.x);
+                        jo.JNumber("y", coordinate.y);
+                        jo.JNumber("z", coordinate.z);
                     }
                 );
                 jsonObject.JString("item_id", itemId);
@@ -1165,8 +1165,8 @@ namespace Beyond.SDK
                 jsonObject.JString("game_id", gameId);
                 jsonObject.JString("game_inst_id", gameInstId);
                 // Ids are sent as doubles. Values above 2^53 lose their low digits.
-                jsonObject.JNumber("game_unique_id", (double)gameUniqueId);
-                jsonObject.JNumber("battle_id", (double)battleId);
+                jsonObject.JNumber("game_unique_id", gameUniqueId);
+                jsonObject.JNumber("battle_id", battleId);
                 jsonObject.JString("enemy_id", enemyId);
                 jsonObject.JString("server_id", serverId);
                 jsonObject.JNumber("enemy_monster_type", enemyType);
@@ -1175,9 +1175,9 @@ namespace Beyond.SDK
                     null,
                     delegate(JSONObject jo)
                     {
-                        jo.JNumber("x", (double)enemyCoordinate.x);
-                        jo.JNumber("y", (double)enemyCoordinate.y);
-                        jo.JNumber("z", (double)enemyCoordinate.z);
+                        jo.JNumber("x", enemyCoordinate.x);
+                        jo.JNumber("y", enemyCoordinate.y);
+                        jo.JNumber("z", enemyCoordinate.z);
                     }
                 );
                 jsonObject.JString("trigger_id", triggerId);
@@ -1204,8 +1204,8 @@ namespace Beyond.SDK
                 jsonObject.JString("dungeon_id", dungeonId);
                 jsonObject.JString("game_id", gameId);
                 jsonObject.JString("game_inst_id", gameInstId);
-                jsonObject.JNumber("game_unique_id", (double)gameUniqueId);
-                jsonObject.JNumber("battle_id", (double)battleId);
+                jsonObject.JNumber("game_unique_id", gameUniqueId);
+                jsonObject.JNumber("battle_id", battleId);
                 jsonObject.JString("spawner_id", spawnerId);
                 jsonObject.JNumber("wave_id", waveId);
                 jsonObject.JString("group_id", groupId);
@@ -1233,12 +1233,12 @@ namespace Beyond.SDK
             jsonObject.JString("dungeon_id", dungeonId);
             jsonObject.JString("game_id", gameId);
             jsonObject.JString("game_inst_id", gameInstId);
-            jsonObject.JNumber("game_unique_id", (double)gameUniqueId);
-            jsonObject.JNumber("battle_id", (double)battleId);
-            jsonObject.JNumber("ts_start", (double)tsStart);
+            jsonObject.JNumber("game_unique_id", gameUniqueId);
+            jsonObject.JNumber("battle_id", battleId);
+            jsonObject.JNumber("ts_start", tsStart);
             // "ts_end" is in seconds, derived from the millisecond timestamp, while "ts_start" is
             // logged as the caller passed it.
-            jsonObject.JNumber("ts_end", (double)(CommonUtils.GetTimestamp() / 1000L));
+            jsonObject.JNumber("ts_end", CommonUtils.GetTimestamp() / 1000L);
             if (!ReferenceEquals(enemyStats, null))
             {
                 jsonObject.JObject(
@@ -1296,7 +1296,7 @@ namespace Beyond.SDK
         {
             using (var jsonObject = GetJsonObject("GameEvent_BattleDetailFlush"))
             {
-                jsonObject.JNumber("ts_start", (double)tsStart);
+                jsonObject.JNumber("ts_start", tsStart);
 
                 jsonObject.JObject("damage_details", damageDetails, null);
                 jsonObject.JObject("heal_details", healDetails, null);
@@ -1408,15 +1408,15 @@ namespace Beyond.SDK
                             {
                                 jo2.JNumber(
                                     "x",
-                                    (double)GameDefines.ProfileData.MapPositionInfo.Position.x
+                                    GameDefines.ProfileData.MapPositionInfo.Position.x
                                 );
                                 jo2.JNumber(
                                     "y",
-                                    (double)GameDefines.ProfileData.MapPositionInfo.Position.y
+                                    GameDefines.ProfileData.MapPositionInfo.Position.y
                                 );
                                 jo2.JNumber(
                                     "z",
-                                    (double)GameDefines.ProfileData.MapPositionInfo.Position.z
+                                    GameDefines.ProfileData.MapPositionInfo.Position.z
                                 );
                             }
                         );
@@ -1437,10 +1437,10 @@ namespace Beyond.SDK
             {
                 jsonObject.JString("sns_dialog_id", snsDialogId);
                 jsonObject.JNumber("sns_dialog_type", snsDialogType);
-                jsonObject.JNumber("ts_dialog_start", (double)tsDialogStart);
+                jsonObject.JNumber("ts_dialog_start", tsDialogStart);
                 // The end time is the raw GetTimestamp value, not divided by 1000 as in
                 // BattleFinish.
-                jsonObject.JNumber("ts_dialog_end", (double)CommonUtils.GetTimestamp());
+                jsonObject.JNumber("ts_dialog_end", CommonUtils.GetTimestamp());
                 jsonObject.JString("option_id", optionId);
                 this._EventTrack("GameEvent_SNSDialogSetOption", jsonObject);
             }
@@ -1457,8 +1457,8 @@ namespace Beyond.SDK
             {
                 jsonObject.JString("sns_dialog_id", snsDialogId);
                 jsonObject.JNumber("sns_dialog_type", snsDialogType);
-                jsonObject.JNumber("ts_dialog_start", (double)tsDialogStart);
-                jsonObject.JNumber("ts_dialog_end", (double)CommonUtils.GetTimestamp());
+                jsonObject.JNumber("ts_dialog_start", tsDialogStart);
+                jsonObject.JNumber("ts_dialog_end", CommonUtils.GetTimestamp());
                 jsonObject.JNumber("dialog_time", dialogTime);
                 jsonObject.JBoolean("succeed", true);
                 this._EventTrack("GameEvent_SNSDialogEnd", jsonObject);
