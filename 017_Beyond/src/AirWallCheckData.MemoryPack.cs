@@ -20,8 +20,8 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
 
 	protected Beyond.Gameplay.AirWallCheckData ___instance
 	{
-        get { return (Beyond.Gameplay.AirWallCheckData)__instance; }
-        set { __instance = (Beyond.Gameplay.AirWallCheckData)value; }
+        get { return __instance; }
+        set { __instance = value; }
     }
 
     public int __checkType__
@@ -51,7 +51,7 @@ public class Beyond_Gameplay_AirWallCheckDataForMemoryPack : Beyond.MemoryPack.I
 
     public Beyond.Gameplay.AirWallCheckData GetValue()
     {
-        return (Beyond.Gameplay.AirWallCheckData)__instance;
+        return __instance;
     }
 
 

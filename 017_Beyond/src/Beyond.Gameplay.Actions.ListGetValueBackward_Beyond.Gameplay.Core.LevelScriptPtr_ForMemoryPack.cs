@@ -80,7 +80,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gamepl
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardLevelScriptPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardLevelScriptPtrForMemoryPack), 0 },
         };
 
         public override void Deserialize(ref MemoryPack.MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack value)

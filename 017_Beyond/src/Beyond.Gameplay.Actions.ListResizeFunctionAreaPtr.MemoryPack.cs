@@ -12,7 +12,7 @@ using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Actions;
 
 [MemoryPackable(GenerateType.Object)]
-[MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_ListResizeFunctionAreaPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_ListResizeFunctionAreaPtrForMemoryPack))]
 public abstract partial class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_FunctionAreaPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper
 {
   /// <summary>

@@ -120,7 +120,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPac
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // Throws on cast if the registered union formatter for this type is not the wrapper
             // formatter.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // Property initializer keeps base and typed instance the same object.
             Beyond_Gameplay_Actions_BlackScreenFadeInAndOutForMemoryPack wrapper = new() { __instance = value };
             formatter.Deserialize(ref reader, ref wrapper);

@@ -115,7 +115,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPack : Be
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // The cast fails if another formatter was registered as the union for this action
             // type.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // The initializer goes through the property so both the base and the typed slot point
             // at the caller's object.
             Beyond_Gameplay_Actions_BlackScreenFadeInForMemoryPack wrapper = new() { __instance = value };

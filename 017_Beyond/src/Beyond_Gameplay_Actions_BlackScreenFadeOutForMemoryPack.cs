@@ -104,7 +104,7 @@ public partial class Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack : B
             // one.
             if (value == null) { throw new ArgumentException("Object must already exist"); }
             // Cast assumes the union formatter registered in Init is the one returned.
-            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPackFormatter)(IMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
+            var formatter = (Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPackFormatter)MemoryPackFormatterProvider.GetUnionFormatter<RealClassName>();
             // Going through the property sets the base slot, so ActionBase fields are read into
             // the same object.
             Beyond_Gameplay_Actions_BlackScreenFadeOutForMemoryPack wrapper = new() { __instance = value };

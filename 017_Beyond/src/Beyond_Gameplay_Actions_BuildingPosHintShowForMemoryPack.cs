@@ -19,7 +19,7 @@ public class Beyond_Gameplay_Actions_BuildingPosHintShowForMemoryPack :
   private new Beyond.Gameplay.Actions.BuildingPosHintShow __realInstance;
   protected new Beyond.Gameplay.Actions.BuildingPosHintShow __instance
   {
-    get => __realInstance as Beyond.Gameplay.Actions.BuildingPosHintShow;
+    get => __realInstance;
     set => __realInstance = value;
   }
   

@@ -41,7 +41,7 @@ public partial class Beyond_Gameplay_Actions_CallServerForMemoryPack : global::B
         set => __instance._eventArgsPtr = value;
     }
     
-    protected CallServer __instance { get => (CallServer)__realInstance; set => __realInstance = value; }
+    protected CallServer __instance { get => __realInstance; set => __realInstance = value; }
 
     public void InitInstance(CallServer instance) { InitActionInstance(instance);  __instance = instance;}
     

@@ -20,7 +20,7 @@ public unsafe partial class Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMe
     {
         get
         {
-            return (DebugGetContextDebugKey)__realInstance;
+            return __realInstance;
         }
         private set
         {

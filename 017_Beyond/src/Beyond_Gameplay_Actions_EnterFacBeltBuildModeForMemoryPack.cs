@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Actions_EnterFacBeltBuildModeForMemoryPack :
   private new Beyond.Gameplay.Actions.EnterFacBeltBuildMode __realInstance;
   protected new Beyond.Gameplay.Actions.EnterFacBeltBuildMode __instance
   {
-    get => __realInstance as Beyond.Gameplay.Actions.EnterFacBeltBuildMode;
+    get => __realInstance;
     set => __realInstance = value;
   }
   public void InitInstance(Beyond.Gameplay.Actions.EnterFacBeltBuildMode instance) => __Init(instance);

@@ -79,20 +79,20 @@ public abstract partial class Beyond_Gameplay_Actions_EntityEventHeaderForMemory
 	// Setter-only property: deserialized values flow into the live EntityEventHeader, and nothing
 	// is read back out. A null Param leaves the existing field untouched rather than clearing it.
 	[MemoryPackAllowSerialize]
-	public Param<EntityPtr> ___targetEntity__ { set { if (value != null) ((EntityEventHeader)__instance).targetEntity_ = value.instance; } }
+	public Param<EntityPtr> ___targetEntity__ { set { if (value != null) __instance.targetEntity_ = value.instance; } }
 
 	// Same null rule as the single target: a missing list keeps whatever targetEntityList_ already
 	// holds.
 	[MemoryPackAllowSerialize]
-	public Param<System.Collections.Generic.List<EntityPtr>> ___targetEntityList__ { set { if (value != null) ((EntityEventHeader)__instance).targetEntityList_ = value.instance; } }
+	public Param<System.Collections.Generic.List<EntityPtr>> ___targetEntityList__ { set { if (value != null) __instance.targetEntityList_ = value.instance; } }
 
 	// Null is ignored here too, so an absent output parameter never overwrites the live field.
 	[MemoryPackAllowSerialize]
-	public ParamOutput<EntityPtr> ___targetEntityListOutput__ { set { if (value != null) ((EntityEventHeader)__instance).targetEntityListOutput_ = value.instance; } }
+	public ParamOutput<EntityPtr> ___targetEntityListOutput__ { set { if (value != null) __instance.targetEntityListOutput_ = value.instance; } }
 
 	// Unlike the Param setters there is no null check, because the enum value is always assigned,
 	// including its default.
-	public EntityEventHeader.TriggerTarget ___triggerTarget__ { set { ((EntityEventHeader)__instance).triggerTarget_ = value; } }
+	public EntityEventHeader.TriggerTarget ___triggerTarget__ { set { __instance.triggerTarget_ = value; } }
 
 	// Casts in the setters rely on this returning the EntityEventHeader; InitInstance must run
 	// first or the setters dereference null.

@@ -46,7 +46,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntReceiveAttackForMe
 	/// </summary>
 	public void InitInstance(OnIntReceiveAttack instance)
 	{
-		__realInstance = instance as OnIntReceiveAttack;
+		__realInstance = instance;
 		__instance = __realInstance.Clone();
 	}
 

@@ -33,7 +33,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntSubmitSuccessForMe
 	/// </summary>
 	public void InitInstance(OnIntSubmitSuccess instance)
 	{
-		__realInstance = instance as OnIntSubmitSuccess;
+		__realInstance = instance;
 		__instance = __realInstance.Clone();
 	}
 

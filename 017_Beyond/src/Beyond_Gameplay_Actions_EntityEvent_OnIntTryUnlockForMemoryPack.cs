@@ -33,7 +33,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntTryUnlockForMemory
 	/// </summary>
 	public void InitInstance(OnIntTryUnlock instance)
 	{
-		__realInstance = instance as OnIntTryUnlock;
+		__realInstance = instance;
 		__instance = __realInstance.Clone();
 	}
 

@@ -33,7 +33,7 @@ public partial class Beyond_Gameplay_Actions_EntityEvent_OnIntUnlockedForMemoryP
 	/// </summary>
 	public void InitInstance(OnIntUnlocked instance)
 	{
-		__realInstance = instance as OnIntUnlocked;
+		__realInstance = instance;
 		__instance = __realInstance.Clone();
 	}
 

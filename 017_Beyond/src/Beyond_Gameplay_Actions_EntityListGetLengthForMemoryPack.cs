@@ -13,7 +13,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetLengthForMemoryPack: g
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityListGetLength __instance
     {
-        get => (global::Beyond.Gameplay.Actions.EntityListGetLength)__realInstance;
+        get => __realInstance;
         set => __realInstance=value;
     }
     [MemoryPackIgnore]

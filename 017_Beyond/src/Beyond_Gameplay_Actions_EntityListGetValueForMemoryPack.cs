@@ -10,7 +10,7 @@ public partial class Beyond_Gameplay_Actions_EntityListGetValueForMemoryPack: gl
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityListGetValue __instance
     {
-        get => (global::Beyond.Gameplay.Actions.EntityListGetValue)__realInstance;
+        get => __realInstance;
         set => __realInstance=value;
     }
     [MemoryPackIgnore]

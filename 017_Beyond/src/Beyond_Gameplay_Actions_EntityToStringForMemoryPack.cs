@@ -8,7 +8,7 @@ public partial class Beyond_Gameplay_Actions_EntityToStringForMemoryPack: global
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.Actions.EntityToString __instance
     {
-        get => (global::Beyond.Gameplay.Actions.EntityToString)__realInstance;
+        get => __realInstance;
         set => __realInstance=value;
     }
     [MemoryPackIgnore]

@@ -34,7 +34,7 @@ public partial class Beyond_Gameplay_Actions_EventArgsGetVector3ForMemoryPack : 
 		{
 			// A null value leaves the current node in place. Otherwise the value is written into
 			// the current node, and a node is created first only if none exists.
-			if ((object)value == null)
+			if (value == null)
 				return;
 			// A created node is assigned through __instance, so base.__instance holds it too.
 			if (__realInstance == null)
@@ -48,7 +48,7 @@ public partial class Beyond_Gameplay_Actions_EventArgsGetVector3ForMemoryPack : 
 		set
 		{
 			// Writes into the existing node, so one must already exist.
-			if (!((object)value == null))
+			if (!(value == null))
 				__realInstance.key = value;
 		}
 	}

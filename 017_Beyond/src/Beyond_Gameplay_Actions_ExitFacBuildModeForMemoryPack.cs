@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Actions_ExitFacBuildModeForMemoryPack :
   private new Beyond.Gameplay.Actions.ExitFacBuildMode __realInstance;
   protected new Beyond.Gameplay.Actions.ExitFacBuildMode __instance
   {
-    get => __realInstance as Beyond.Gameplay.Actions.ExitFacBuildMode;
+    get => __realInstance;
     set => __realInstance = value;
   }
   public void InitInstance(Beyond.Gameplay.Actions.ExitFacBuildMode instance) => __Init(instance);

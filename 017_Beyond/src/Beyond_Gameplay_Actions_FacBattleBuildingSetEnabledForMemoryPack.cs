@@ -18,7 +18,7 @@ public class Beyond_Gameplay_Actions_FacBattleBuildingSetEnabledForMemoryPack :
   private new Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled __realInstance;
   protected new Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled __instance
   {
-    get => __realInstance as Beyond.Gameplay.Actions.FacBattleBuildingSetEnabled;
+    get => __realInstance;
     set => __realInstance = value;
   }
   

@@ -35,7 +35,7 @@ public partial class Beyond_Gameplay_Actions_FacCheckIsInteractLockedForMemoryPa
 		set
 		{
 			// A null Param leaves buildingId unchanged.
-			if (!((object)value == null))
+			if (!(value == null))
 				__realInstance.buildingId = value;
 		}
 	}
@@ -45,7 +45,7 @@ public partial class Beyond_Gameplay_Actions_FacCheckIsInteractLockedForMemoryPa
 	{
 		set
 		{
-			if (!((object)value == null))
+			if (!(value == null))
 				__realInstance.factoryInstKey = value;
 		}
 	}

@@ -31,7 +31,7 @@ public partial class Beyond_Gameplay_Actions_FacGetPredefineInstKeyForMemoryPack
 		{
 			// A null pointer keeps the previous node. Any other value is set on the current node,
 			// creating one if none exists.
-			if ((object)value == null)
+			if (value == null)
 				return;
 			var @__instance = __realInstance ?? new FacGetPredefineInstKey();
 			@__instance.entityPtr = value;

@@ -32,7 +32,7 @@ public partial class Beyond_Gameplay_Actions_FacIntGetBuildingIsRepairedForMemor
 		{
 			// A null Param is skipped. Otherwise this writes into the node set by InitInstance,
 			// which must already exist.
-			if (!((object)value == null))
+			if (!(value == null))
 				__realInstance.factoryInstId = value;
 		}
 	}

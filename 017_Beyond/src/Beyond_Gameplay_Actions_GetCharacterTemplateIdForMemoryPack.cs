@@ -20,7 +20,7 @@ public unsafe partial class Beyond_Gameplay_Actions_GetCharacterTemplateIdForMem
     {
         get
         {
-            return (GetCharacterTemplateId)__realInstance;
+            return __realInstance;
         }
         private set
         {

@@ -20,7 +20,7 @@ public unsafe partial class Beyond_Gameplay_Actions_GetDistanceBetweenTwoEntitie
     {
         get
         {
-            return (GetDistanceBetweenTwoEntities)__realInstance;
+            return __realInstance;
         }
         private set
         {

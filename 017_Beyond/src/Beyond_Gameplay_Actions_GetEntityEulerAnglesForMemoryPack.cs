@@ -19,7 +19,7 @@ public unsafe partial class Beyond_Gameplay_Actions_GetEntityEulerAnglesForMemor
     {
         get
         {
-            return (GetEntityEulerAngles)__realInstance;
+            return __realInstance;
         }
         private set
         {

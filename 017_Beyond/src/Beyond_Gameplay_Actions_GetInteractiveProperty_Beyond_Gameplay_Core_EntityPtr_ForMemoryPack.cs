@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Generated Union.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)0, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 0, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyEntityPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
 

@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetInteractiveProperty_Bey
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetInteractivePropertyLsmPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetInteractivePropertyLsmPtrForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Generated Union.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)0, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 0, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyScriptEntityPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_ScriptEntityPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
 

@@ -13,7 +13,7 @@ using MemoryPack.Internal;
 /// Only one concrete type is listed for this union, so tag 0 is the only valid tag; adding a type
 /// needs a new, unused tag.
 /// </summary>
-[MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetInteractivePropertyListLsmPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_LsmPtr__ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_LsmPtr__ForMemoryPack,
     IMemoryPackDeSerializeWrapper,

@@ -18,7 +18,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListSc
     /// <summary>
     /// Assignment is accepted only while empty, so the first action given wins.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr __instance { get => (global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr)__realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
+    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGenericListScriptTaskPtr __instance { get => __realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
 
     /// <summary>
     /// Registers the wrapper formatter when the type is first touched, separately from Init's

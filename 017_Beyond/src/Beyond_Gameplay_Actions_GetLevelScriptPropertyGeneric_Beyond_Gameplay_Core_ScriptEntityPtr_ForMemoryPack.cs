@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptEntityPtrForMemoryPack), 0 },
         };
 
         /// <summary>

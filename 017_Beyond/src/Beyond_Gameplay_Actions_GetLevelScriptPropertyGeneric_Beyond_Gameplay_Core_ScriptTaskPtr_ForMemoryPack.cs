@@ -8,7 +8,7 @@ using Beyond.MemoryPack;
 using Beyond.Gameplay.Core;
 
 /// <summary>Auto Generated MemoryPackable partial class.</summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptTaskPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericScriptTaskPtrForMemoryPack))]
 public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -32,7 +32,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
     /// The setter only fills an empty slot, so once an action exists a later assignment is ignored
     /// rather than replacing it.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.ScriptTaskPtr> __instance { get => (global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.ScriptTaskPtr>)__realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
+    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.ScriptTaskPtr> __instance { get => __realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
 
     /// <summary>
     /// Always reports false; it hides the base version through "new" and does no registration.

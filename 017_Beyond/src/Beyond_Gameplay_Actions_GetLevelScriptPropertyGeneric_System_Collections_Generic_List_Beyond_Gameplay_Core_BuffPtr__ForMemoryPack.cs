@@ -137,7 +137,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListBuffForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListBuffForMemoryPack), 0 },
         };
 
         [Preserve]

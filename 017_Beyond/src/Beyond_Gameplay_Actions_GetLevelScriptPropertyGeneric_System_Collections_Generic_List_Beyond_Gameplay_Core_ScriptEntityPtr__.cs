@@ -151,7 +151,7 @@ public class Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEnti
 /// <summary>
 /// Union tag 0 is the only concrete variant. Any other tag read from the data throws.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptEntityPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.ScriptEntityPtr>> __realInstance;
@@ -254,7 +254,7 @@ public abstract class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Syst
 
 
             {
-                typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack), (ushort)0
+                typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptEntityPtrForMemoryPack), 0
             }
 
 

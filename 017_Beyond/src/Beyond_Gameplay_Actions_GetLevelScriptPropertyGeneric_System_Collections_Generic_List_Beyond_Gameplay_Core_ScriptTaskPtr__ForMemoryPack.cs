@@ -8,7 +8,7 @@ using Beyond.MemoryPack;
 using Beyond.Gameplay.Core;
 
 /// <summary>Auto Generated MemoryPackable partial class.</summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListScriptTaskPtrForMemoryPack))]
 public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptTaskPtr__ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_ScriptTaskPtr__ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     /// <summary>
@@ -32,7 +32,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
     /// The setter ignores a value when an action already exists, so an earlier setter or
     /// InitInstance takes priority.
     /// </summary>
-    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.ScriptTaskPtr>> __instance { get => (global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.ScriptTaskPtr>>)__realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
+    protected global::Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.ScriptTaskPtr>> __instance { get => __realInstance; set { if (__realInstance is null) { __realInstance = value; } } }
 
     /// <summary>
     /// The wrapper formatter is registered from the static constructor; Init registers only the

@@ -118,7 +118,7 @@ public partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack), 0 },
         };
 
         /// <summary>

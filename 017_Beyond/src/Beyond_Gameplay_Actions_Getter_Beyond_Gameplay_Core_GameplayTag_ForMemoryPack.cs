@@ -123,10 +123,10 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Cor
                     // Slot 0 gets the concrete wrapper's formatter, the same index used in the
                     // union attribute.
                     if (Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter
-                            .__formatters.Length > (int)(ushort)0)
+                            .__formatters.Length > 0)
                         Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter.__formatters[
-                                (int)(ushort)0] =
-                            (IMemoryPackFormatter)
+                                0] =
+
                             MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetterGameplayTagForMemoryPack>();
                 }
             }

@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Cor
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetterLsmPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetterLsmPtrForMemoryPack), 0 },
         };
 
         /// <summary>

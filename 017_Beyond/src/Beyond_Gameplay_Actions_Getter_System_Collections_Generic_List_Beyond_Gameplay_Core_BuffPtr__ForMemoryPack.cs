@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_System_Collections_Generic_
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetterListBuffForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetterListBuffForMemoryPack), 0 },
         };
 
         [Preserve]

@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_System_Collections_
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetterListEnvironmentVolumePtrForMemoryPack), 0 },
         };
 
         /// <summary>

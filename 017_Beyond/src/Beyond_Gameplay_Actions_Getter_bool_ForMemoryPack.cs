@@ -110,7 +110,7 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_bool_ForMemoryPack 
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_CheckPerformanceReadyForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -137,7 +137,7 @@ public class Beyond_Gameplay_Actions_GetterInt64ForMemoryPack : global::Beyond_G
 /// <summary>
 /// Tag 0 maps to the GetterInt64 wrapper. Any other tag throws when read.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_Getter_long_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetter_long_ForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private global::Beyond.Gameplay.Actions.Getter<long> __realInstance;
@@ -228,7 +228,7 @@ public abstract class Beyond_Gameplay_Actions_Getter_long_ForMemoryPack : global
 
 
             {
-                typeof(global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack), (ushort)0
+                typeof(global::Beyond_Gameplay_Actions_GetterInt64ForMemoryPack), 0
             }
 
 

@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_uint_ForMemoryPack 
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetterUIntForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetterUIntForMemoryPack), 0 },
         };
 
         /// <summary>

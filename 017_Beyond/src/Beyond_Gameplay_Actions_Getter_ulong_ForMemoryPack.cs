@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack : global
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack), 0 },
         };
 
         /// <summary>

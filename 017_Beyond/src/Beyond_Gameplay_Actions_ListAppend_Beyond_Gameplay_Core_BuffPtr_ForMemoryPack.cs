@@ -10,7 +10,7 @@ using Beyond.Gameplay.Core;
 /// Tag 0 is the only union case declared, so a stored tag of 0 resolves to the concrete buff
 /// wrapper; renumbering it would misread data already saved with that tag.
 /// </summary>
-[global::MemoryPack.MemoryPackUnionAttribute((ushort)0, typeof(Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(0, typeof(Beyond_Gameplay_Actions_ListAppendBuffForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_BuffPtr__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
 

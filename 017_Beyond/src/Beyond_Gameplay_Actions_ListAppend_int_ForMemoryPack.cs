@@ -10,7 +10,7 @@ using Beyond.Gameplay.Core;
 /// Tag 0 maps to the concrete int wrapper. It must stay stable, or data already saved with that tag
 /// will no longer load.
 /// </summary>
-[global::MemoryPack.MemoryPackUnionAttribute((ushort)0, typeof(Beyond_Gameplay_Actions_ListAppendIntForMemoryPack))]
+[global::MemoryPack.MemoryPackUnionAttribute(0, typeof(Beyond_Gameplay_Actions_ListAppendIntForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListAppend_int_ForMemoryPack : Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_int__ForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
 

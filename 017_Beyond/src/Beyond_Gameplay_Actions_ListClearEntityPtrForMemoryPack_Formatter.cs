@@ -131,7 +131,7 @@ public class Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack : global::B
 /// <summary>
 /// This union has one case: tag 0 maps to the EntityPtr wrapper.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EntityPtr> __realInstance;
@@ -206,7 +206,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Ent
             // Registration runs before the tag table is filled.
             global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack.Init();
             __typeToTag = new System.Collections.Generic.Dictionary<global::System.Type, ushort>();
-            __typeToTag.Add(typeof(global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack), (ushort)0);
+            __typeToTag.Add(typeof(global::Beyond_Gameplay_Actions_ListClearEntityPtrForMemoryPack), 0);
         }
 
         [global::MemoryPack.Internal.Preserve]

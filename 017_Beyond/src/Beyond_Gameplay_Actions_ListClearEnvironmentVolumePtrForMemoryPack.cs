@@ -83,7 +83,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Env
         get
         {
             // Yields null if the stored object is not a ListClear<EnvironmentVolumePtr>.
-            return __realInstance as Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.EnvironmentVolumePtr>;
+            return __realInstance;
         }
         set
         {
@@ -128,7 +128,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Env
         {
             __typeToTag = new Dictionary<System.Type, ushort>()
             {
-                { typeof(Beyond_Gameplay_Actions_ListClearEnvironmentVolumePtrForMemoryPack), (ushort)0 },
+                { typeof(Beyond_Gameplay_Actions_ListClearEnvironmentVolumePtrForMemoryPack), 0 },
             };
         }
 
@@ -193,7 +193,7 @@ public class Beyond_Gameplay_Actions_ListClearEnvironmentVolumePtrForMemoryPack 
     {
         get
         {
-            return __realInstance as Beyond.Gameplay.Actions.ListClearEnvironmentVolumePtr;
+            return __realInstance;
         }
         set
         {

@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack : globa
 /// This is a union with a single case: tag 0 is the ScriptTaskPtr wrapper. A new case needs a
 /// matching branch in the union formatter's Deserialize.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack : global::Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.ScriptTaskPtr> __realInstance;
@@ -215,7 +215,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Scr
             // This ensures registration has happened before the tag table is built.
             global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack.Init();
             __typeToTag = new System.Collections.Generic.Dictionary<global::System.Type, ushort>();
-            __typeToTag.Add(typeof(global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack), (ushort)0);
+            __typeToTag.Add(typeof(global::Beyond_Gameplay_Actions_ListClearScriptTaskPtrForMemoryPack), 0);
         }
 
         [global::MemoryPack.Internal.Preserve]

@@ -84,7 +84,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_ulong_ForMemoryPack : Be
         get
         {
             // Yields null if the stored object is not a ListClear<ulong>.
-            return __realInstance as Beyond.Gameplay.Actions.ListClear<ulong>;
+            return __realInstance;
         }
         set
         {
@@ -129,7 +129,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_ulong_ForMemoryPack : Be
         {
             __typeToTag = new Dictionary<System.Type, ushort>()
             {
-                { typeof(Beyond_Gameplay_Actions_ListClearUInt64ForMemoryPack), (ushort)0 },
+                { typeof(Beyond_Gameplay_Actions_ListClearUInt64ForMemoryPack), 0 },
             };
         }
 
@@ -194,7 +194,7 @@ public class Beyond_Gameplay_Actions_ListClearUInt64ForMemoryPack : Beyond_Gamep
     {
         get
         {
-            return __realInstance as Beyond.Gameplay.Actions.ListClearUInt64;
+            return __realInstance;
         }
         set
         {

@@ -181,8 +181,8 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
         value = new Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack();
         // The stream holds the single float first and the list after it. Swapping these two reads
         // would misread both fields.
-        reader.ReadValue<float>(out float v); ((ListContainsFloat)value.__instance).value = v;
-        ((ListContainsFloat)value.__instance).ReadListFloat(ref reader);
+        reader.ReadValue<float>(out float v); value.__instance.value = v;
+        value.__instance.ReadListFloat(ref reader);
     }
     
     /// <summary>

@@ -179,8 +179,8 @@ public class Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack : Beyond_Game
         value = new Beyond_Gameplay_Actions_ListContainsUIntForMemoryPack();
         // The stream holds the single value first and the list after it. Swapping these two reads
         // would misread both fields.
-        reader.ReadValue<uint>(out uint v); ((ListContainsUInt)value.__instance).value = v;
-        ((ListContainsUInt)value.__instance).ReadListUInt(ref reader);
+        reader.ReadValue<uint>(out uint v); value.__instance.value = v;
+        value.__instance.ReadListUInt(ref reader);
     }
     
     /// <summary>

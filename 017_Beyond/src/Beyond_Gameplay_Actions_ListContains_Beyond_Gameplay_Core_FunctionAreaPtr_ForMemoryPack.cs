@@ -25,7 +25,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
     /// </summary>
     [MemoryPackAllowSerialize] public Param<List<FunctionAreaPtr>> ___list__
     {
-        set { (__instance).list = value?.GetValue() as List<FunctionAreaPtr>; }
+        set { (__instance).list = value?.GetValue(); }
     }
 
     /// <summary>

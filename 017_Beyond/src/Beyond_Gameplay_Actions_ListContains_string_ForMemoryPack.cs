@@ -26,7 +26,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
     /// </summary>
     [MemoryPackAllowSerialize] public Param<List<string>> ___list__
     {
-        set { (__instance).list = value?.GetValue() as List<string>; }
+        set { (__instance).list = value?.GetValue(); }
     }
 
     /// <summary>
@@ -34,7 +34,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_string_ForMemoryPack 
     /// </summary>
     [MemoryPackAllowSerialize] public Param<string> ___value__
     {
-        set { (__instance).value = value?.GetValue() as string; }
+        set { (__instance).value = value?.GetValue(); }
     }
 
     protected ListContains<string> __instance { get => __realInstance; set => __realInstance = value;}

@@ -109,7 +109,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMem
 			// ignored.
 			Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack.Init();
 			value=new Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack();
-			((Beyond_Gameplay_Actions_ListFindItemIndexCameraPosePtrForMemoryPack)value).InitInstance(valueRef);
+            value.InitInstance(valueRef);
 		}
 		else
 		{

@@ -88,7 +88,7 @@ public unsafe class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMe
 		// Lazily registers the action formatter the first time through; later calls are no-ops.
 		Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack.Init();
 		value=new Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack();
-		((Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrForMemoryPack)value).InitInstance(valueRef);
+        value.InitInstance(valueRef);
     }
     
     public class Beyond_Gameplay_Actions_ListFindItemIndexWaterVolumePtrFormatter : MemoryPackFormatter<Beyond.Gameplay.Actions.ListFindItemIndexWaterVolumePtr>

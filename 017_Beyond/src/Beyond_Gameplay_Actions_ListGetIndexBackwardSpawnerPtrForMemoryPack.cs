@@ -64,7 +64,7 @@ public partial class Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMe
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack value)
     {
         // Yields null if the stored value is some other type.
-        value = reader.ReadValue<Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack>() as Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack;
+        value = reader.ReadValue<Beyond_Gameplay_Actions_ListGetIndexBackwardSpawnerPtrForMemoryPack>();
     }
 
     public void InitInstance(ListGetIndexBackwardSpawnerPtr instance)

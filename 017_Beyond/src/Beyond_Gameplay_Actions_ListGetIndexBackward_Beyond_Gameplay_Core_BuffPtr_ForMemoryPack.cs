@@ -140,7 +140,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
                     Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter formatter = new Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter();
                     ListGetIndexBackward<BuffPtr>? inValue = default;
                     formatter.Deserialize(ref reader,ref inValue);
-                    ((Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack)value).InitInstance(inValue);
+                        value.InitInstance(inValue);
                 }
                     
                     break;

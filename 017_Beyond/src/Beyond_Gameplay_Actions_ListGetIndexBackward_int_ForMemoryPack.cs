@@ -131,7 +131,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_int_F
                     Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter formatter = new Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_int_Formatter();
                     ListGetIndexBackward<int>? inValue = default;
                     formatter.Deserialize(ref reader,ref inValue);
-                    ((Beyond_Gameplay_Actions_ListGetIndexBackward_int_ForMemoryPack)value).InitInstance(inValue);
+                        value.InitInstance(inValue);
                 }
                     
                     break;

@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_Gameplay_Core
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetLengthBuffForMemoryPack), 0 },
         };
 
         [Preserve]

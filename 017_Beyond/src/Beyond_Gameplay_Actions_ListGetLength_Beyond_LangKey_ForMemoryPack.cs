@@ -9,7 +9,7 @@ using MemoryPack.Internal;
 /// Union base of the wrappers that read a ListGetLength&lt;LangKey&gt;: tag 0, the LangKey case,
 /// is its one case. Its list setter writes into the wrapped node, made on the first write.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListGetLengthLangKeyForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListGetLength_Beyond_LangKey_ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack,
     IMemoryPackDeSerializeWrapper,

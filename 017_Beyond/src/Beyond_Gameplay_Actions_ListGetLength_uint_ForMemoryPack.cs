@@ -11,7 +11,7 @@ using MemoryPack.Internal;
 /// Abstract wrapper for ListGetLength&lt;float&gt;; the union lists one concrete case, tag 0, so
 /// only the float subclass can be read through this base.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListGetLengthFloatForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack,
     IMemoryPackDeSerializeWrapper,
@@ -193,7 +193,7 @@ public abstract class Beyond_Gameplay_Actions_ListGetLength_float_ForMemoryPack 
 /// <summary>
 /// Abstract wrapper for ListGetLength&lt;uint&gt;; tag 0 is its only union case, the uint subclass.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListGetLengthUIntForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListGetLengthUIntForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListGetLength_uint_ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack,
     IMemoryPackDeSerializeWrapper,

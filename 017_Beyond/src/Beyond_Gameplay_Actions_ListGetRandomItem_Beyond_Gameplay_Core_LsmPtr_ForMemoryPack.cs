@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_G
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemLsmPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemLsmPtrForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetRandomItem_string_F
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemStringForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemStringForMemoryPack), 0 },
         };
 
         /// <summary>

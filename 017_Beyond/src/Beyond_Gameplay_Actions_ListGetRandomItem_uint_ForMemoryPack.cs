@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetRandomItem_uint_For
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemUIntForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemUIntForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -108,7 +108,7 @@ public partial class Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPa
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack), 0 },
         };
 
         /// <summary>

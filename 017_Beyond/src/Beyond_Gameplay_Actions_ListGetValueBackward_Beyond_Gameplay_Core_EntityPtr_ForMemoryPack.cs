@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyon
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardEntityPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardEntityPtrForMemoryPack), 0 },
         };
 
         /// <summary>

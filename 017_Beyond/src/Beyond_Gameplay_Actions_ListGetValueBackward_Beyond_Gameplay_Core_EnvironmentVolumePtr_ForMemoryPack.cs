@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_Beyon
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardEnvironmentVolumePtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardEnvironmentVolumePtrForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -94,7 +94,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_Unity
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardVector3ForMemoryPack), 0 },
         };
 
         /// <summary>

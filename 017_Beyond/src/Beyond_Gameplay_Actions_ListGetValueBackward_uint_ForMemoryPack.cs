@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValueBackward_uint_
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardUIntForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardUIntForMemoryPack), 0 },
         };
 
         /// <summary>

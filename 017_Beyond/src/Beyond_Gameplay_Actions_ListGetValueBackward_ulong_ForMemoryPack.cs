@@ -118,7 +118,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemor
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -28,12 +28,12 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_
         {
             // Write-only: the setter casts and forwards straight into the wrapped action, so it
             // throws NullReferenceException if InitInstance has not run first.
-            set => ((Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.LevelScriptPtr>)__realInstance).index = value;
+            set => __realInstance.index = value;
         }
         [MemoryPackAllowSerialize]
         public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LevelScriptPtr>> ___list__
         {
-            set => ((Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.LevelScriptPtr>)__realInstance).list = value;
+            set => __realInstance.list = value;
         }
         protected Beyond.Gameplay.Actions.ListGetValue<Beyond.Gameplay.Core.LevelScriptPtr> __instance
         {

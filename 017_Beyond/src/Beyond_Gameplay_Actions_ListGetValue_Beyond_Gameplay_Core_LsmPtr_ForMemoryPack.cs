@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValue_Beyond_Gamepl
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -29,14 +29,14 @@ public abstract class Beyond_Gameplay_Actions_ListGetValue_Beyond_PropertyPath_F
         {
             // Write-only: the value goes straight into the wrapped action's index, so InitInstance
             // must have supplied an instance first or this throws NullReferenceException.
-            set => ((Beyond.Gameplay.Actions.ListGetValue<Beyond.PropertyPath>)__realInstance).index = value;
+            set => __realInstance.index = value;
         }
         [MemoryPackAllowSerialize]
         public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.PropertyPath>> ___list__
         {
             // Replaces the wrapped action's whole list parameter; it has the same requirement for
             // a non-null wrapped instance as ___index__.
-            set => ((Beyond.Gameplay.Actions.ListGetValue<Beyond.PropertyPath>)__realInstance).list = value;
+            set => __realInstance.list = value;
         }
         protected Beyond.Gameplay.Actions.ListGetValue<Beyond.PropertyPath> __instance
         {

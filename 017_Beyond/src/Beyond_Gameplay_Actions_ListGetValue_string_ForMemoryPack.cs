@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValue_string_ForMem
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueStringForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueStringForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -118,7 +118,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetValue_uint_ForMemor
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueUIntForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueUIntForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -118,7 +118,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack : 
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack), 0 },
         };
 
         /// <summary>

@@ -39,7 +39,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
         this.__realInstance = instance;
     }
 
-    public new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr GetValue() => (global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr)__realInstance;
+    public new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr GetValue() => __realInstance;
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public new static bool EmptyInit()
@@ -112,13 +112,13 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryP
                     var __instanceValue = new global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr();
                     reader.ReadValue<global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr>(ref __instanceValue);
                     value = new global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack();
-                    (value as global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack).__instance = __instanceValue;
+                    value.__instance = __instanceValue;
                 }
                 else
                 {
                     var __instanceValue = value.__instance;
                     reader.ReadValue<global::Beyond.Gameplay.Actions.ListRemoveAtActionNodePtr>(ref __instanceValue);
-                    (value as global::Beyond_Gameplay_Actions_ListRemoveAtActionNodePtrForMemoryPack).__instance = __instanceValue;
+                    value.__instance = __instanceValue;
                 }
             }
         }

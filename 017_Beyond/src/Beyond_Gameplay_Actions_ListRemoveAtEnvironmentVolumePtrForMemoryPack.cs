@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// EnvironmentVolumePtr subclass. Existing tags must not be renumbered, or saved action data will
 /// decode as a different type.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtEnvironmentVolumePtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     /// <summary>

@@ -39,7 +39,7 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
         this.__instance = instance;
     }
 
-    public new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey GetValue() => (global::Beyond.Gameplay.Actions.ListRemoveAtLangKey)__realInstance;
+    public new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey GetValue() => __realInstance;
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public new static bool EmptyInit()
@@ -112,13 +112,13 @@ public partial class Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack : 
                     var __instanceValue = new global::Beyond.Gameplay.Actions.ListRemoveAtLangKey();
                     reader.ReadValue<global::Beyond.Gameplay.Actions.ListRemoveAtLangKey>(ref __instanceValue);
                     value = new global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack();
-                    (value as global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack).__instance = __instanceValue;
+                    value.__instance = __instanceValue;
                 }
                 else
                 {
                     var __instanceValue = value.__instance;
                     reader.ReadValue<global::Beyond.Gameplay.Actions.ListRemoveAtLangKey>(ref __instanceValue);
-                    (value as global::Beyond_Gameplay_Actions_ListRemoveAtLangKeyForMemoryPack).__instance = __instanceValue;
+                    value.__instance = __instanceValue;
                 }
             }
         }

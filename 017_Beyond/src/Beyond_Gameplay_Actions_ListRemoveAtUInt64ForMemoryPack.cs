@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// carries tag 0 and resolves to the UInt64 subclass. Adding a case needs a new tag. Tag 0 must
 /// keep pointing at this type or saved data will read back as the wrong class.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtUInt64ForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_ulong_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     /// <summary>

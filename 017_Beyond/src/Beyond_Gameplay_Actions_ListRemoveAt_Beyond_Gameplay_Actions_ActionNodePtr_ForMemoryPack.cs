@@ -29,7 +29,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
     {
         set
         {
-            var tmp = (ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>)__realInstance;
+            var tmp = __realInstance;
 
             tmp.__index__ = value;
         }
@@ -40,7 +40,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
     {
         set
         {
-            var tmp = (ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>)__realInstance;
+            var tmp = __realInstance;
 
             tmp.__list__ = value;
         }
@@ -62,7 +62,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Actio
         this.__realInstance = instance;
     }
 
-    public new global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr> GetValue() => (global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr>)__realInstance;
+    public new global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Actions.ActionNodePtr> GetValue() => __realInstance;
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public new static bool EmptyInit()

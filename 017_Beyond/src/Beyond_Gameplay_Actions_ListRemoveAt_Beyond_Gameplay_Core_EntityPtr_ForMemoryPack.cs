@@ -9,7 +9,7 @@ using MemoryPack.Internal;
 /// <summary>
 /// Union tag 0 maps only to the entity-pointer subclass. Any new subclass needs its own unused tag.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtEntityPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack()

@@ -10,7 +10,7 @@ using MemoryPack.Internal;
 /// Union tag 0 is the only case listed, so a payload for this abstract base always resolves to the
 /// script-task-pointer subclass. Adding a subclass needs a new, unused tag.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	static Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_ScriptTaskPtr_ForMemoryPack()

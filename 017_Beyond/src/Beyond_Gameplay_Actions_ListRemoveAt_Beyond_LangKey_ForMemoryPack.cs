@@ -29,7 +29,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
     {
         set
         {
-            var tmp = (ListRemoveAt<Beyond.LangKey>)__realInstance;
+            var tmp = __realInstance;
 
             tmp.__index__ = value;
         }
@@ -40,7 +40,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
     {
         set
         {
-            var tmp = (ListRemoveAt<Beyond.LangKey>)__realInstance;
+            var tmp = __realInstance;
 
             tmp.__list__ = value;
         }
@@ -62,7 +62,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_LangKey_ForMem
         this.__realInstance = instance;
     }
 
-    public new global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey> GetValue() => (global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey>)__realInstance;
+    public new global::Beyond.Gameplay.Actions.ListRemoveAt<Beyond.LangKey> GetValue() => __realInstance;
 
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     public new static bool EmptyInit()

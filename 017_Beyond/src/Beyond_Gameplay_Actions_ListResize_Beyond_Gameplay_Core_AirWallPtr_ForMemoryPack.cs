@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Union tag 0 maps to the concrete wrapper, so a serialized tag of 0 rebuilds that subclass;
 /// changing the tag or type breaks existing saved data.
 /// </summary>
-[MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListResizeAirWallPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListResizeAirWallPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_AirWallPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.AirWallPtr> __realInstance;

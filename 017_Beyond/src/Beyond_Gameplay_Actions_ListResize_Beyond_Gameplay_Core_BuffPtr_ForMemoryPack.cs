@@ -145,7 +145,7 @@ namespace Beyond
             /// </summary>
             private static readonly Dictionary<Type, ushort> __typeToTag = new()
             {
-                { typeof(Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack), (ushort)0 },
+                { typeof(Beyond_Gameplay_Actions_ListResizeBuffForMemoryPack), 0 },
             };
 
             [Preserve]

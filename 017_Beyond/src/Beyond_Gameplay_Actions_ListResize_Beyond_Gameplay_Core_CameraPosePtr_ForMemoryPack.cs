@@ -8,7 +8,7 @@ using MemoryPack.Internal;
 /// Tag 0 selects the camera-pose concrete wrapper; existing data depends on this tag-to-type
 /// pairing staying fixed.
 /// </summary>
-[MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListResizeCameraPosePtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.CameraPosePtr> __realInstance;

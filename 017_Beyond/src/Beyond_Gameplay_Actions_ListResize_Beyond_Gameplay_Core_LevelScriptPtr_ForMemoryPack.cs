@@ -11,7 +11,7 @@ using MemoryPack.Internal;
 /// selects the one concrete wrapper, whose members (the default value, the length and the list, in
 /// ordinal name order) are handed to the setters below, which fill the wrapped action.
 /// </summary>
-[MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListResizeLevelScriptPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListResizeLevelScriptPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListResize_Beyond_Gameplay_Core_LevelScriptPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListResize<Beyond.Gameplay.Core.LevelScriptPtr> __realInstance;

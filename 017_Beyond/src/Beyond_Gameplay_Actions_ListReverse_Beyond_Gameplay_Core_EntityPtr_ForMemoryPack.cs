@@ -84,7 +84,7 @@ return;
 /// Tag table for union subtypes; keep it in step with the MemoryPackUnion attribute.
 /// </summary>
 static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>()
-    {{typeof(Beyond_Gameplay_Actions_ListReverseEntityPtrForMemoryPack), (ushort)0},};
+    {{typeof(Beyond_Gameplay_Actions_ListReverseEntityPtrForMemoryPack), 0},};
     }
     [Preserve]
     public static void RegisterFormatter() 

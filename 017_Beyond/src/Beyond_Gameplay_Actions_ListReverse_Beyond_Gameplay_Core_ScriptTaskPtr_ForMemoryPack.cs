@@ -85,7 +85,7 @@ return;
 /// MemoryPackUnion attribute with the same number.
 /// </summary>
 static readonly Dictionary<Type, ushort> __typeToTag = new Dictionary<Type, ushort>()
-    {{typeof(Beyond_Gameplay_Actions_ListReverseScriptTaskPtrForMemoryPack), (ushort)0},};
+    {{typeof(Beyond_Gameplay_Actions_ListReverseScriptTaskPtrForMemoryPack), 0},};
     }
     [Preserve]
     public static void RegisterFormatter() 

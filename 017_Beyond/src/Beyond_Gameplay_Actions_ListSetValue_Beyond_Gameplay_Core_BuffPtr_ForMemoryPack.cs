@@ -14,25 +14,25 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
     {
         // This writes through to the wrapped action and needs __instance to be assigned before
         // deserialization sets it.
-        set => ((ListSetValue<Beyond.Gameplay.Core.BuffPtr>)__instance).___index__ = value;
+        set => __instance.___index__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<System.Collections.Generic.List<Beyond.Gameplay.Core.BuffPtr>> ___list__
     {
-        set => ((ListSetValue<Beyond.Gameplay.Core.BuffPtr>)__instance).___list__ = value;
+        set => __instance.___list__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<Beyond.Gameplay.Core.BuffPtr> ___value__
     {
-        set => ((ListSetValue<Beyond.Gameplay.Core.BuffPtr>)__instance).___value__ = value;
+        set => __instance.___value__ = value;
     }
 
     private ListSetValue<Beyond.Gameplay.Core.BuffPtr> __realInstance;
     protected ListSetValue<Beyond.Gameplay.Core.BuffPtr> __instance
     {
-        get => (ListSetValue<Beyond.Gameplay.Core.BuffPtr>)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 
@@ -62,7 +62,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
 
     public ListSetValue<Beyond.Gameplay.Core.BuffPtr> GetValue()
     {
-        return (ListSetValue<Beyond.Gameplay.Core.BuffPtr>)__instance;
+        return __instance;
     }
 
     public static bool Init()

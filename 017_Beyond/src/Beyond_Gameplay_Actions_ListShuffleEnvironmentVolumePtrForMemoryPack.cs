@@ -238,7 +238,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_Beyond_Gameplay_Core_E
 
             {
                 typeof(Beyond_Gameplay_Actions_ListShuffleEnvironmentVolumePtrForMemoryPack),
-                (ushort)0
+                0
             },
 
         };

@@ -240,7 +240,7 @@ public abstract class Beyond_Gameplay_Actions_ListShuffle_ulong_ForMemoryPack : 
 
             {
                 typeof(Beyond_Gameplay_Actions_ListShuffleUInt64ForMemoryPack),
-                (ushort)0
+                0
             },
 
         };

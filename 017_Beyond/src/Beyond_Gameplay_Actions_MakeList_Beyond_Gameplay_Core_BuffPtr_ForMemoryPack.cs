@@ -131,7 +131,7 @@ public abstract class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_Buff
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListMakeBuffForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListMakeBuffForMemoryPack), 0 },
         };
 
         [Preserve]

@@ -108,7 +108,7 @@ public abstract partial class Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_C
         /// </summary>
         private static readonly Dictionary<Type, ushort> __typeToTag = new()
         {
-            { typeof(Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack), (ushort)0 },
+            { typeof(Beyond_Gameplay_Actions_ListMakeScriptEntityPtrForMemoryPack), 0 },
         };
 
         /// <summary>

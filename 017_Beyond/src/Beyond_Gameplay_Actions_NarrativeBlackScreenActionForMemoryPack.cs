@@ -93,7 +93,7 @@ public partial class Beyond_Gameplay_Actions_NarrativeBlackScreenActionForMemory
 	/// writes only this class's field.
 	/// </summary>
 	protected new NarrativeBlackScreenAction __instance {
-		get{ return (NarrativeBlackScreenAction)__realInstance; }
+		get{ return __realInstance; }
 		set{ __realInstance = value; }
 	}
 

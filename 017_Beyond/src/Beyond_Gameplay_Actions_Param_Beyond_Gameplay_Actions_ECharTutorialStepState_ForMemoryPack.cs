@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Actions_ECharTutorial
 	{
 		set
 		{
-			__instance.paramSource = (int)(ushort)value;
+			__instance.paramSource = (ushort)value;
 		}
 	}
 

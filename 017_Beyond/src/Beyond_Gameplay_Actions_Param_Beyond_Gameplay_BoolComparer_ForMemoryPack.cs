@@ -75,7 +75,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_BoolComparer_ForMemor
 	{
 		set
 		{
-			__instance.paramSource = (int)(ushort)value;
+			__instance.paramSource = (ushort)value;
 		}
 	}
 

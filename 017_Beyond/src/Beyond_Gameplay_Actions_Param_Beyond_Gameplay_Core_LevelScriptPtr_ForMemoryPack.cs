@@ -42,7 +42,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LevelScriptPtr_F
     /// </summary>
     public int __paramSource__
     {
-        set { __instance.__paramSource__ = (int)value; }
+        set { __instance.__paramSource__ = value; }
     }
 
     public string __path__

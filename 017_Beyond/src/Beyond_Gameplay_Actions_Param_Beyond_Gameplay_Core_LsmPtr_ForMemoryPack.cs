@@ -37,7 +37,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_LsmPtr_ForMemory
     public int __paramSource__
     {
         // The int from the serialized data becomes a ParamSource through an unchecked cast.
-        set { __instance.__paramSource__ = (int)value; }
+        set { __instance.__paramSource__ = value; }
     }
 
     public string __path__

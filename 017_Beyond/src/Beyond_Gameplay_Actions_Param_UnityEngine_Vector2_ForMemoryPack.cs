@@ -74,7 +74,7 @@ public class Beyond_Gameplay_Actions_Param_UnityEngine_Vector2_ForMemoryPack : I
 	{
 		set
 		{
-			__instance.paramSource = (int)(ushort)value;
+			__instance.paramSource = (ushort)value;
 		}
 	}
 

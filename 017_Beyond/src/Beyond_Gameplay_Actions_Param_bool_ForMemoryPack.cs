@@ -33,7 +33,7 @@ public class Beyond_Gameplay_Actions_Param_bool_ForMemoryPack : IMemoryPackDeSer
     public int __paramSource__
     {
         // The incoming int is cast to ParamSource unchecked, so any int value is stored as it is.
-        set { __instance.__paramSource__ = (int)value; }
+        set { __instance.__paramSource__ = value; }
     }
 
     public string __path__

@@ -60,7 +60,7 @@ public partial class Beyond_Gameplay_Actions_PlayDecorationAnimationForMemoryPac
 		}
 	}
 	protected new PlayDecorationAnimation __instance {
-		get{ return (PlayDecorationAnimation)__realInstance; }
+		get{ return __realInstance; }
 		set{ __realInstance = value; }
 	}
 

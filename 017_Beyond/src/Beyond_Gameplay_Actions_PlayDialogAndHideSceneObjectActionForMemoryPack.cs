@@ -36,7 +36,7 @@ public partial class Beyond_Gameplay_Actions_PlayDialogAndHideSceneObjectActionF
 		}
 	}
 	protected new PlayDialogAndHideSceneObjectAction __instance {
-		get{ return (PlayDialogAndHideSceneObjectAction)__realInstance; }
+		get{ return __realInstance; }
 		set{ __realInstance = value; }
 	}
 

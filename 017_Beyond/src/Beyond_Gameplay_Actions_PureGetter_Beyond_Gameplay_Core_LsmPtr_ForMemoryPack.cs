@@ -14,18 +14,18 @@ using MemoryPack.Internal;
 /// read, so a tag must stay unique within this union and keep its meaning once data has been
 /// stored; the tags here are listed out of numeric order, and that order carries no meaning.
 /// </summary>
-[MemoryPackUnion((ushort) 7, typeof(Beyond_Gameplay_Actions_ListGetRandomItemLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 3, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 2, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
-[MemoryPackUnion((ushort) 1, typeof(Beyond_Gameplay_Actions_GetInteractivePropertyLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
-[MemoryPackUnion((ushort) 5, typeof(Beyond_Gameplay_Actions_GetterLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 11, typeof(Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 10, typeof(Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack))]
-[MemoryPackUnion((ushort) 9, typeof(Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
-[MemoryPackUnion((ushort) 8, typeof(Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
-[MemoryPackUnion((ushort) 4, typeof(Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
-[MemoryPackUnion((ushort) 6, typeof(Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(7, typeof(Beyond_Gameplay_Actions_ListGetRandomItemLsmPtrForMemoryPack))]
+[MemoryPackUnion(3, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericLsmPtrForMemoryPack))]
+[MemoryPackUnion(2, typeof(Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(1, typeof(Beyond_Gameplay_Actions_GetInteractivePropertyLsmPtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_GetInteractiveProperty_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(5, typeof(Beyond_Gameplay_Actions_GetterLsmPtrForMemoryPack))]
+[MemoryPackUnion(11, typeof(Beyond_Gameplay_Actions_ListGetValueLsmPtrForMemoryPack))]
+[MemoryPackUnion(10, typeof(Beyond_Gameplay_Actions_ListGetValueBackwardLsmPtrForMemoryPack))]
+[MemoryPackUnion(9, typeof(Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(8, typeof(Beyond_Gameplay_Actions_ListGetValue_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(4, typeof(Beyond_Gameplay_Actions_Getter_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
+[MemoryPackUnion(6, typeof(Beyond_Gameplay_Actions_ListGetRandomItem_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_PureGetter_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack :
     Beyond_Gameplay_Actions_PureGetterForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {

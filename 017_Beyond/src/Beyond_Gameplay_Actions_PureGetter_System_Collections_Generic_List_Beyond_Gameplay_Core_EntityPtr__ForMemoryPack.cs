@@ -7,20 +7,20 @@ using System.Collections.Generic;
 /// <summary>
 /// Generated Union.
 /// </summary>
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)3, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)4, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListEntityPtrForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)2, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyEntityPtrListForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)1, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyListEntityPtrForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)0, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)5, typeof(global::Beyond_Gameplay_Actions_GetSquadMembersForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)6, typeof(global::Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)13, typeof(global::Beyond_Gameplay_Actions_SpawnerGetSpawnedEntityListForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)7, typeof(global::Beyond_Gameplay_Actions_GetterListEntityPtrForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)12, typeof(global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)11, typeof(global::Beyond_Gameplay_Actions_MakeEntityListForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)10, typeof(global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)9, typeof(global::Beyond_Gameplay_Actions_ListAppendEntityPtrForMemoryPack))]
-[global::MemoryPack.MemoryPackUnion(tag: (ushort)8, typeof(global::Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 3, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 4, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericListEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 2, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyEntityPtrListForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 1, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyListEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 0, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 5, typeof(global::Beyond_Gameplay_Actions_GetSquadMembersForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 6, typeof(global::Beyond_Gameplay_Actions_Getter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 13, typeof(global::Beyond_Gameplay_Actions_SpawnerGetSpawnedEntityListForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 7, typeof(global::Beyond_Gameplay_Actions_GetterListEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 12, typeof(global::Beyond_Gameplay_Actions_MakeList_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 11, typeof(global::Beyond_Gameplay_Actions_MakeEntityListForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 10, typeof(global::Beyond_Gameplay_Actions_ListMakeEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 9, typeof(global::Beyond_Gameplay_Actions_ListAppendEntityPtrForMemoryPack))]
+[global::MemoryPack.MemoryPackUnion(tag: 8, typeof(global::Beyond_Gameplay_Actions_ListAppend_Beyond_Gameplay_Core_EntityPtr_ForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Generic_List_Beyond_Gameplay_Core_EntityPtr__ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::MemoryPack.IMemoryPackFormatterRegister
 {
 

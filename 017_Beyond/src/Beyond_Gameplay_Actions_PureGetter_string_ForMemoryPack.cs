@@ -9,44 +9,44 @@ using MemoryPack.Internal;
 #pragma warning disable CS0108
 
 // ReSharper disable once InconsistentNaming
-[MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_BoolToStringForMemoryPack))]
-[MemoryPackUnion((ushort)1, typeof(global::Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack))]
-[MemoryPackUnion((ushort)2, typeof(global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack))]
-[MemoryPackUnion((ushort)3, typeof(global::Beyond_Gameplay_Actions_EventArgsGetStringForMemoryPack))]
-[MemoryPackUnion((ushort)4, typeof(global::Beyond_Gameplay_Actions_FacGetPredefineInstKeyForMemoryPack))]
-[MemoryPackUnion((ushort)5, typeof(global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack))]
-[MemoryPackUnion((ushort)6, typeof(global::Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack))]
-[MemoryPackUnion((ushort)7, typeof(global::Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack))]
-[MemoryPackUnion((ushort)8, typeof(global::Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack))]
-[MemoryPackUnion((ushort)9, typeof(global::Beyond_Gameplay_Actions_GetDropRarityForMemoryPack))]
-[MemoryPackUnion((ushort)10, typeof(global::Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack))]
-[MemoryPackUnion((ushort)11, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)12, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyStringForMemoryPack))]
-[MemoryPackUnion((ushort)13, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)14, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericStringForMemoryPack))]
-[MemoryPackUnion((ushort)15, typeof(global::Beyond_Gameplay_Actions_GetSpawnerGroupKeyOfEntityForMemoryPack))]
-[MemoryPackUnion((ushort)16, typeof(global::Beyond_Gameplay_Actions_GetSpawnerWaveKeyOfEntityForMemoryPack))]
-[MemoryPackUnion((ushort)17, typeof(global::Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack))]
-[MemoryPackUnion((ushort)18, typeof(global::Beyond_Gameplay_Actions_Getter_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)19, typeof(global::Beyond_Gameplay_Actions_GetterStringForMemoryPack))]
-[MemoryPackUnion((ushort)20, typeof(global::Beyond_Gameplay_Actions_LevelScriptPtrToStringForMemoryPack))]
-[MemoryPackUnion((ushort)21, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItem_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)22, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItemStringForMemoryPack))]
-[MemoryPackUnion((ushort)23, typeof(global::Beyond_Gameplay_Actions_ListGetValue_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)24, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_string_ForMemoryPack))]
-[MemoryPackUnion((ushort)25, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackwardStringForMemoryPack))]
-[MemoryPackUnion((ushort)26, typeof(global::Beyond_Gameplay_Actions_ListGetValueStringForMemoryPack))]
-[MemoryPackUnion((ushort)27, typeof(global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack))]
-[MemoryPackUnion((ushort)28, typeof(global::Beyond_Gameplay_Actions_SpawnerPtrToStringForMemoryPack))]
-[MemoryPackUnion((ushort)29, typeof(global::Beyond_Gameplay_Actions_StringConcatForMemoryPack))]
-[MemoryPackUnion((ushort)30, typeof(global::Beyond_Gameplay_Actions_StringFormatForMemoryPack))]
-[MemoryPackUnion((ushort)31, typeof(global::Beyond_Gameplay_Actions_StringFormat2ForMemoryPack))]
-[MemoryPackUnion((ushort)32, typeof(global::Beyond_Gameplay_Actions_StringFormat3ForMemoryPack))]
-[MemoryPackUnion((ushort)33, typeof(global::Beyond_Gameplay_Actions_StringGetterForMemoryPack))]
-[MemoryPackUnion((ushort)34, typeof(global::Beyond_Gameplay_Actions_StringGetterFloatToStringForMemoryPack))]
-[MemoryPackUnion((ushort)35, typeof(global::Beyond_Gameplay_Actions_StringGetterIntToStringForMemoryPack))]
-[MemoryPackUnion((ushort)36, typeof(global::Beyond_Gameplay_Actions_StringListGetValueForMemoryPack))]
-[MemoryPackUnion((ushort)37, typeof(global::Beyond_Gameplay_Actions_WaterVolumeGetTypeForMemoryPack))]
+[MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_BoolToStringForMemoryPack))]
+[MemoryPackUnion(1, typeof(global::Beyond_Gameplay_Actions_DebugGetContextDebugKeyForMemoryPack))]
+[MemoryPackUnion(2, typeof(global::Beyond_Gameplay_Actions_EntityToStringForMemoryPack))]
+[MemoryPackUnion(3, typeof(global::Beyond_Gameplay_Actions_EventArgsGetStringForMemoryPack))]
+[MemoryPackUnion(4, typeof(global::Beyond_Gameplay_Actions_FacGetPredefineInstKeyForMemoryPack))]
+[MemoryPackUnion(5, typeof(global::Beyond_Gameplay_Actions_FacIntGetDpInstKeyForMemoryPack))]
+[MemoryPackUnion(6, typeof(global::Beyond_Gameplay_Actions_GetActivityNewSeriesForMemoryPack))]
+[MemoryPackUnion(7, typeof(global::Beyond_Gameplay_Actions_GetCharacterTemplateIdForMemoryPack))]
+[MemoryPackUnion(8, typeof(global::Beyond_Gameplay_Actions_GetCurDungeonIdForMemoryPack))]
+[MemoryPackUnion(9, typeof(global::Beyond_Gameplay_Actions_GetDropRarityForMemoryPack))]
+[MemoryPackUnion(10, typeof(global::Beyond_Gameplay_Actions_GetDungeonNameByIdForMemoryPack))]
+[MemoryPackUnion(11, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_string_ForMemoryPack))]
+[MemoryPackUnion(12, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyStringForMemoryPack))]
+[MemoryPackUnion(13, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_string_ForMemoryPack))]
+[MemoryPackUnion(14, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericStringForMemoryPack))]
+[MemoryPackUnion(15, typeof(global::Beyond_Gameplay_Actions_GetSpawnerGroupKeyOfEntityForMemoryPack))]
+[MemoryPackUnion(16, typeof(global::Beyond_Gameplay_Actions_GetSpawnerWaveKeyOfEntityForMemoryPack))]
+[MemoryPackUnion(17, typeof(global::Beyond_Gameplay_Actions_GetTemplateIdForMemoryPack))]
+[MemoryPackUnion(18, typeof(global::Beyond_Gameplay_Actions_Getter_string_ForMemoryPack))]
+[MemoryPackUnion(19, typeof(global::Beyond_Gameplay_Actions_GetterStringForMemoryPack))]
+[MemoryPackUnion(20, typeof(global::Beyond_Gameplay_Actions_LevelScriptPtrToStringForMemoryPack))]
+[MemoryPackUnion(21, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItem_string_ForMemoryPack))]
+[MemoryPackUnion(22, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItemStringForMemoryPack))]
+[MemoryPackUnion(23, typeof(global::Beyond_Gameplay_Actions_ListGetValue_string_ForMemoryPack))]
+[MemoryPackUnion(24, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_string_ForMemoryPack))]
+[MemoryPackUnion(25, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackwardStringForMemoryPack))]
+[MemoryPackUnion(26, typeof(global::Beyond_Gameplay_Actions_ListGetValueStringForMemoryPack))]
+[MemoryPackUnion(27, typeof(global::Beyond_Gameplay_Actions_NpcIdGetterForMemoryPack))]
+[MemoryPackUnion(28, typeof(global::Beyond_Gameplay_Actions_SpawnerPtrToStringForMemoryPack))]
+[MemoryPackUnion(29, typeof(global::Beyond_Gameplay_Actions_StringConcatForMemoryPack))]
+[MemoryPackUnion(30, typeof(global::Beyond_Gameplay_Actions_StringFormatForMemoryPack))]
+[MemoryPackUnion(31, typeof(global::Beyond_Gameplay_Actions_StringFormat2ForMemoryPack))]
+[MemoryPackUnion(32, typeof(global::Beyond_Gameplay_Actions_StringFormat3ForMemoryPack))]
+[MemoryPackUnion(33, typeof(global::Beyond_Gameplay_Actions_StringGetterForMemoryPack))]
+[MemoryPackUnion(34, typeof(global::Beyond_Gameplay_Actions_StringGetterFloatToStringForMemoryPack))]
+[MemoryPackUnion(35, typeof(global::Beyond_Gameplay_Actions_StringGetterIntToStringForMemoryPack))]
+[MemoryPackUnion(36, typeof(global::Beyond_Gameplay_Actions_StringListGetValueForMemoryPack))]
+[MemoryPackUnion(37, typeof(global::Beyond_Gameplay_Actions_WaterVolumeGetTypeForMemoryPack))]
 public abstract partial class Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPack : Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private PureGetter<string> __realInstance;
@@ -193,44 +193,44 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_string_ForMemor
         static Beyond_Gameplay_Actions_PureGetter_string_ForMemoryPackFormatter()
         {
             __typeToTag = new Dictionary<Type, ushort>();
-            __typeToTag.Add(typeof(BoolToString), (ushort)0x00);
-            __typeToTag.Add(typeof(DebugGetContextDebugKey), (ushort)0x01);
-            __typeToTag.Add(typeof(EntityToString), (ushort)0x02);
-            __typeToTag.Add(typeof(EventArgsGetString), (ushort)0x03);
-            __typeToTag.Add(typeof(FacGetPredefineInstKey), (ushort)0x04);
-            __typeToTag.Add(typeof(FacIntGetDpInstKey), (ushort)0x05);
-            __typeToTag.Add(typeof(GetActivityNewSeries), (ushort)0x06);
-            __typeToTag.Add(typeof(GetCharacterTemplateId), (ushort)0x07);
-            __typeToTag.Add(typeof(GetCurDungeonId), (ushort)0x08);
-            __typeToTag.Add(typeof(GetDropRarity), (ushort)0x09);
-            __typeToTag.Add(typeof(GetDungeonNameById), (ushort)0x0a);
-            __typeToTag.Add(typeof(GetInteractiveProperty<string>), (ushort)0x0b);
-            __typeToTag.Add(typeof(GetInteractivePropertyString), (ushort)0x0c);
-            __typeToTag.Add(typeof(GetLevelScriptPropertyGeneric<string>), (ushort)0x0d);
-            __typeToTag.Add(typeof(GetLevelScriptPropertyGenericString), (ushort)0x0e);
-            __typeToTag.Add(typeof(GetSpawnerGroupKeyOfEntity), (ushort)0x0f);
-            __typeToTag.Add(typeof(GetSpawnerWaveKeyOfEntity), (ushort)0x10);
-            __typeToTag.Add(typeof(GetTemplateId), (ushort)0x11);
-            __typeToTag.Add(typeof(Getter<string>), (ushort)0x12);
-            __typeToTag.Add(typeof(GetterString), (ushort)0x13);
-            __typeToTag.Add(typeof(LevelScriptPtrToString), (ushort)0x14);
-            __typeToTag.Add(typeof(ListGetRandomItem<string>), (ushort)0x15);
-            __typeToTag.Add(typeof(ListGetRandomItemString), (ushort)0x16);
-            __typeToTag.Add(typeof(ListGetValue<string>), (ushort)0x17);
-            __typeToTag.Add(typeof(ListGetValueBackward<string>), (ushort)0x18);
-            __typeToTag.Add(typeof(ListGetValueBackwardString), (ushort)0x19);
-            __typeToTag.Add(typeof(ListGetValueString), (ushort)0x1a);
-            __typeToTag.Add(typeof(NpcIdGetter), (ushort)0x1b);
-            __typeToTag.Add(typeof(SpawnerPtrToString), (ushort)0x1c);
-            __typeToTag.Add(typeof(StringConcat), (ushort)0x1d);
-            __typeToTag.Add(typeof(StringFormat), (ushort)0x1e);
-            __typeToTag.Add(typeof(StringFormat2), (ushort)0x1f);
-            __typeToTag.Add(typeof(StringFormat3), (ushort)0x20);
-            __typeToTag.Add(typeof(StringGetter), (ushort)0x21);
-            __typeToTag.Add(typeof(StringGetterFloatToString), (ushort)0x22);
-            __typeToTag.Add(typeof(StringGetterIntToString), (ushort)0x23);
-            __typeToTag.Add(typeof(StringListGetValue), (ushort)0x24);
-            __typeToTag.Add(typeof(WaterVolumeGetType), (ushort)0x25);
+            __typeToTag.Add(typeof(BoolToString), 0x00);
+            __typeToTag.Add(typeof(DebugGetContextDebugKey), 0x01);
+            __typeToTag.Add(typeof(EntityToString), 0x02);
+            __typeToTag.Add(typeof(EventArgsGetString), 0x03);
+            __typeToTag.Add(typeof(FacGetPredefineInstKey), 0x04);
+            __typeToTag.Add(typeof(FacIntGetDpInstKey), 0x05);
+            __typeToTag.Add(typeof(GetActivityNewSeries), 0x06);
+            __typeToTag.Add(typeof(GetCharacterTemplateId), 0x07);
+            __typeToTag.Add(typeof(GetCurDungeonId), 0x08);
+            __typeToTag.Add(typeof(GetDropRarity), 0x09);
+            __typeToTag.Add(typeof(GetDungeonNameById), 0x0a);
+            __typeToTag.Add(typeof(GetInteractiveProperty<string>), 0x0b);
+            __typeToTag.Add(typeof(GetInteractivePropertyString), 0x0c);
+            __typeToTag.Add(typeof(GetLevelScriptPropertyGeneric<string>), 0x0d);
+            __typeToTag.Add(typeof(GetLevelScriptPropertyGenericString), 0x0e);
+            __typeToTag.Add(typeof(GetSpawnerGroupKeyOfEntity), 0x0f);
+            __typeToTag.Add(typeof(GetSpawnerWaveKeyOfEntity), 0x10);
+            __typeToTag.Add(typeof(GetTemplateId), 0x11);
+            __typeToTag.Add(typeof(Getter<string>), 0x12);
+            __typeToTag.Add(typeof(GetterString), 0x13);
+            __typeToTag.Add(typeof(LevelScriptPtrToString), 0x14);
+            __typeToTag.Add(typeof(ListGetRandomItem<string>), 0x15);
+            __typeToTag.Add(typeof(ListGetRandomItemString), 0x16);
+            __typeToTag.Add(typeof(ListGetValue<string>), 0x17);
+            __typeToTag.Add(typeof(ListGetValueBackward<string>), 0x18);
+            __typeToTag.Add(typeof(ListGetValueBackwardString), 0x19);
+            __typeToTag.Add(typeof(ListGetValueString), 0x1a);
+            __typeToTag.Add(typeof(NpcIdGetter), 0x1b);
+            __typeToTag.Add(typeof(SpawnerPtrToString), 0x1c);
+            __typeToTag.Add(typeof(StringConcat), 0x1d);
+            __typeToTag.Add(typeof(StringFormat), 0x1e);
+            __typeToTag.Add(typeof(StringFormat2), 0x1f);
+            __typeToTag.Add(typeof(StringFormat3), 0x20);
+            __typeToTag.Add(typeof(StringGetter), 0x21);
+            __typeToTag.Add(typeof(StringGetterFloatToString), 0x22);
+            __typeToTag.Add(typeof(StringGetterIntToString), 0x23);
+            __typeToTag.Add(typeof(StringListGetValue), 0x24);
+            __typeToTag.Add(typeof(WaterVolumeGetType), 0x25);
         }
 
         /// <summary>

@@ -6,6 +6,6 @@ public abstract partial class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemory
     /// </summary>
     public void InitInstance()
     {
-        InitInstance((global::Beyond.Gameplay.Actions.PureGetter<ulong>)null);
+        InitInstance(null);
     }
 }

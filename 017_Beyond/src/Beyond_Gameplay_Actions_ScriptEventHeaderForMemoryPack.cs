@@ -98,71 +98,71 @@ public abstract class Beyond_Gameplay_Actions_ScriptEventHeaderForMemoryPack : B
           {
             {
               typeof (Beyond_Gameplay_Actions_LevelEvent_OnTeleportFinishForMemoryPack),
-              (ushort) 0
+               0
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnBBVariableChangedForMemoryPack),
-              (ushort) 1
+               1
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnCustomEventForMemoryPack),
-              (ushort) 2
+               2
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeForMemoryPack),
-              (ushort) 3
+               3
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnLeaderEnterTriggerVolumeListForMemoryPack),
-              (ushort) 4
+               4
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeForMemoryPack),
-              (ushort) 5
+               5
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnLeaderLeaveTriggerVolumeListForMemoryPack),
-              (ushort) 6
+               6
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnPropertyChangedForMemoryPack),
-              (ushort) 7
+               7
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptActiveForMemoryPack),
-              (ushort) 8
+               8
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptCompleteForMemoryPack),
-              (ushort) 9
+               9
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptEndForMemoryPack),
-              (ushort) 10
+               10
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptMarkDoneForMemoryPack),
-              (ushort) 11
+               11
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptPreActiveForMemoryPack),
-              (ushort) 12
+               12
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptPreStartForMemoryPack),
-              (ushort) 13
+               13
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptStageChangedForMemoryPack),
-              (ushort) 14
+               14
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptStartForMemoryPack),
-              (ushort) 15
+               15
             },
             {
               typeof (Beyond_Gameplay_Actions_ScriptEvent_OnScriptTickForMemoryPack),
-              (ushort) 16
+               16
             }
           };
         }

@@ -24,7 +24,7 @@ public partial class Beyond_Gameplay_Actions_SetInSafeZoneForMemoryPack : global
         set => __instance.___inSafeZone__ = value;
     }
     
-    protected SetInSafeZone __instance { get => (SetInSafeZone)__realInstance; set => __realInstance = value; }
+    protected SetInSafeZone __instance { get => __realInstance; set => __realInstance = value; }
 
     public void InitInstance(SetInSafeZone instance) { InitActionInstance(instance);  __instance = instance;}
     

@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Actions_SetListEnvironmentVolumePtrForMemoryPack : 
 
     protected new global::Beyond.Gameplay.Actions.SetListEnvironmentVolumePtr __instance
     {
-        get => (__realInstance as global::Beyond.Gameplay.Actions.SetListEnvironmentVolumePtr);
+        get => __realInstance;
         set => __realInstance = value;
     }
 

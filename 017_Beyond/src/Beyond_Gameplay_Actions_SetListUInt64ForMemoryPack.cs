@@ -12,7 +12,7 @@ public class Beyond_Gameplay_Actions_SetListUInt64ForMemoryPack : Beyond_Gamepla
 
     protected new global::Beyond.Gameplay.Actions.SetListUInt64 __instance
     {
-        get => (__realInstance as global::Beyond.Gameplay.Actions.SetListUInt64);
+        get => __realInstance;
         set => __realInstance = value;
     }
 

@@ -15,7 +15,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_Beyond_Gameplay_Core_Envir
 
     protected new global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.EnvironmentVolumePtr> __instance
     {
-        get => (__realInstance as global::Beyond.Gameplay.Actions.SetList<global::Beyond.Gameplay.Core.EnvironmentVolumePtr>);
+        get => __realInstance;
         set => __realInstance = value;
     }
 

@@ -15,7 +15,7 @@ public abstract class Beyond_Gameplay_Actions_SetList_ulong_ForMemoryPack : Beyo
 
     protected new global::Beyond.Gameplay.Actions.SetList<ulong> __instance
     {
-        get => (__realInstance as global::Beyond.Gameplay.Actions.SetList<ulong>);
+        get => __realInstance;
         set => __realInstance = value;
     }
 

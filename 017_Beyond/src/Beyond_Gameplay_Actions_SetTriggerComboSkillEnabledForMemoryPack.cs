@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Actions_SetTriggerComboSkillEnabledForMemor
 		bool flag2 = setTriggerComboSkillEnabled == null;
 		if (flag2)
 		{
-			setTriggerComboSkillEnabled = (RuntimeInvokeHelper.CreateObject<SetTriggerComboSkillEnabled>(typeFromHandle) as SetTriggerComboSkillEnabled);
+			setTriggerComboSkillEnabled = RuntimeInvokeHelper.CreateObject<SetTriggerComboSkillEnabled>(typeFromHandle);
 		}
 		// CreateObject can yield null here, and the formatter below needs a live target, so
 		// failure is reported by type name.

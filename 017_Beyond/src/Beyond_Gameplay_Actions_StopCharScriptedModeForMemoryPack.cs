@@ -109,7 +109,7 @@ public partial class Beyond_Gameplay_Actions_StopCharScriptedModeForMemoryPack :
 		bool flag2 = stopCharScriptedMode == null;
 		if (flag2)
 		{
-			stopCharScriptedMode = (RuntimeInvokeHelper.CreateObject<StopCharScriptedMode>(typeFromHandle) as StopCharScriptedMode);
+			stopCharScriptedMode = RuntimeInvokeHelper.CreateObject<StopCharScriptedMode>(typeFromHandle);
 		}
 		// Instance creation can fail and return null; the formatter needs a target, so this throws
 		// with the type name.

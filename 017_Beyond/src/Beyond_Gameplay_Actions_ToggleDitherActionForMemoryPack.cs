@@ -19,7 +19,7 @@ public partial class Beyond_Gameplay_Actions_ToggleDitherActionForMemoryPack : g
         set => __instance.__enableDither__ = value;
     }
     
-    protected ToggleDitherAction __instance { get => (ToggleDitherAction)__realInstance; set => __realInstance = value; }
+    protected ToggleDitherAction __instance { get => __realInstance; set => __realInstance = value; }
 
     public void InitInstance(ToggleDitherAction instance) { InitActionInstance(instance);  __instance = instance;}
     

@@ -105,7 +105,7 @@ public partial class Beyond_Gameplay_Actions_UnnoticeableTeleportForMemoryPack :
 		bool flag2 = unnoticeableTeleport == null;
 		if (flag2)
 		{
-			unnoticeableTeleport = (RuntimeInvokeHelper.CreateObject<UnnoticeableTeleport>(typeFromHandle) as UnnoticeableTeleport);
+			unnoticeableTeleport = RuntimeInvokeHelper.CreateObject<UnnoticeableTeleport>(typeFromHandle);
 		}
 		// A failed creation would leave the formatter with no target, so it throws naming the
 		// type.

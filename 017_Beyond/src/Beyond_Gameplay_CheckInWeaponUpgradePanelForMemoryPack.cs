@@ -21,7 +21,7 @@ public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gam
     /// Guards Init so its registration work runs at most once per type.
     /// </summary>
     private static bool s_init = false;
-    protected Beyond.Gameplay.CheckInWeaponUpgradePanel __instance { get { return (Beyond.Gameplay.CheckInWeaponUpgradePanel)__realInstance; } set { __realInstance = (Beyond.Gameplay.CheckInWeaponUpgradePanel)value; } }
+    protected Beyond.Gameplay.CheckInWeaponUpgradePanel __instance { get { return __realInstance; } set { __realInstance = value; } }
 
     public Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack() { }
 
@@ -38,7 +38,7 @@ public class Beyond_Gameplay_CheckInWeaponUpgradePanelForMemoryPack : Beyond_Gam
     {
 
         #region si
-        this.__instance = (Beyond.Gameplay.CheckInWeaponUpgradePanel)instance;
+        this.__instance = instance;
         #endregion
     }
 

@@ -147,7 +147,7 @@ public class Beyond_Gameplay_CheckRadioFinishForMemoryPack : Beyond_Gameplay_Gam
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckRadioFinish), "radioId", out var __radioId__)) {
 					// A null Param read from the stream becomes an empty Param, so the field is
 					// never left null. When the field lookup fails, nothing is read.
-					__radioId__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<string>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
+					__radioId__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
 				}
 				#endregion
 				

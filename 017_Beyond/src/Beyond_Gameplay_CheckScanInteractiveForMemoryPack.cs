@@ -154,10 +154,10 @@ public class Beyond_Gameplay_CheckScanInteractiveForMemoryPack : Beyond_Gameplay
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckScanInteractive), "entity", out var __entity__)) {
 					// If the stream yields null, an empty Param takes its place, so the field
 					// always holds an object.
-					__entity__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>());
+					__entity__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.Gameplay.Core.EntityPtr>());
 				}
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckScanInteractive), "levelId", out var __levelId__)) {
-					__levelId__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<string>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
+					__levelId__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
 				}
 				#endregion
 				

@@ -166,17 +166,17 @@ public class Beyond_Gameplay_CheckSettlementLevelForMemoryPack : Beyond_Gameplay
 				// The read order is fixed: comparer, level, settlementId. Reordering the blocks
 				// would shift the bytes onto the wrong fields.
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "comparer", out var __comparer__)) {
-					__comparer__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>());
+					__comparer__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>>() ?? new global::Beyond.Gameplay.Actions.Param<global::Beyond.GEnums.CompareOperator>());
 				}
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "level", out var __level__)) {
 					// A null Param<int> from the stream is replaced by an empty Param<int>, so
 					// level never ends up null.
-					__level__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<int>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<int>>() ?? new global::Beyond.Gameplay.Actions.Param<int>());
+					__level__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<int>>() ?? new global::Beyond.Gameplay.Actions.Param<int>());
 				}
 				// When the settlementId field is missing, nothing is read for it, and the stream
 				// position stays after level.
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSettlementLevel), "settlementId", out var __settlementId__)) {
-					__settlementId__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<string>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
+					__settlementId__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
 				}
 				#endregion
 				

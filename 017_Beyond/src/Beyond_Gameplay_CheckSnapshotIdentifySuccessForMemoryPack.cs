@@ -140,7 +140,7 @@ public class Beyond_Gameplay_CheckSnapshotIdentifySuccessForMemoryPack : Beyond_
 				if (ReflectionHelper.TryGetField(typeof(global::Beyond.Gameplay.CheckSnapshotIdentifySuccess), "identifyGroupId", out var __identifyGroupId__)) {
 					// A null read becomes an empty Param<string>. If the field is not found, the
 					// reader does not advance.
-					__identifyGroupId__.SetValue(value, (global::Beyond.Gameplay.Actions.Param<string>)reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
+					__identifyGroupId__.SetValue(value, reader.ReadPackable<global::Beyond.Gameplay.Actions.Param<string>>() ?? new global::Beyond.Gameplay.Actions.Param<string>());
 				}
 				#endregion
 				

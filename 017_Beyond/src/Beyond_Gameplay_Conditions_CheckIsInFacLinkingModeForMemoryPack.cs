@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : B
     /// <summary>
     /// Holds the wrapped CheckIsInFacLinkingMode; the setter above writes through it.
     /// </summary>
-    protected Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode __instance { get { return (Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode)__realInstance; } set { __realInstance = (Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode)value; } }
+    protected Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode __instance { get { return __realInstance; } set { __realInstance = value; } }
 
     public Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack() { }
 
@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacLinkingModeForMemoryPack : B
     {
 
         #region si
-        this.__instance = (Beyond.Gameplay.Conditions.CheckIsInFacLinkingMode)instance;
+        this.__instance = instance;
         #endregion
     }
 

@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Be
     /// <summary>
     /// Holds the wrapped CheckIsInFacMainRegion that the setter above writes to.
     /// </summary>
-    protected Beyond.Gameplay.Conditions.CheckIsInFacMainRegion __instance { get { return (Beyond.Gameplay.Conditions.CheckIsInFacMainRegion)__realInstance; } set { __realInstance = (Beyond.Gameplay.Conditions.CheckIsInFacMainRegion)value; } }
+    protected Beyond.Gameplay.Conditions.CheckIsInFacMainRegion __instance { get { return __realInstance; } set { __realInstance = value; } }
 
     public Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack() { }
 
@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFacMainRegionForMemoryPack : Be
     {
 
         #region si
-        this.__instance = (Beyond.Gameplay.Conditions.CheckIsInFacMainRegion)instance;
+        this.__instance = instance;
         #endregion
     }
 

@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack : Beyo
     /// <summary>
     /// Holds the wrapped CheckIsInFactoryMode that the setter above writes to.
     /// </summary>
-    protected Beyond.Gameplay.Conditions.CheckIsInFactoryMode __instance { get { return (Beyond.Gameplay.Conditions.CheckIsInFactoryMode)__realInstance; } set { __realInstance = (Beyond.Gameplay.Conditions.CheckIsInFactoryMode)value; } }
+    protected Beyond.Gameplay.Conditions.CheckIsInFactoryMode __instance { get { return __realInstance; } set { __realInstance = value; } }
 
     public Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack() { }
 
@@ -41,7 +41,7 @@ public class Beyond_Gameplay_Conditions_CheckIsInFactoryModeForMemoryPack : Beyo
     {
 
         #region si
-        this.__instance = (Beyond.Gameplay.Conditions.CheckIsInFactoryMode)instance;
+        this.__instance = instance;
         #endregion
     }
 

@@ -24,9 +24,9 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     /// Setter only: values pass straight through to the wrapped condition, so reading this property
     /// back is not possible.
     /// </summary>
-    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.String> ___dungeonSeriesId__ { set { (__instance as OnDungeonCommonEntryPanelOpen).___dungeonSeriesId__ = value; } }
+    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.String> ___dungeonSeriesId__ { set { __instance.___dungeonSeriesId__ = value; } }
 
-    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.Boolean> ___needWaitAnimation__ { set { (__instance as OnDungeonCommonEntryPanelOpen).___needWaitAnimation__ = value; } }
+    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.Boolean> ___needWaitAnimation__ { set { __instance.___needWaitAnimation__ = value; } }
 
     private global::Beyond.Gameplay.Conditions.OnDungeonCommonEntryPanelOpen __realInstance;
 
@@ -81,8 +81,8 @@ public class Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPa
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnDungeonCommonEntryPanelOpenForMemoryPack value)
     {
-        (value.__instance as OnDungeonCommonEntryPanelOpen).___dungeonSeriesId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
-        (value.__instance as OnDungeonCommonEntryPanelOpen).___needWaitAnimation__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
+        value.__instance.___dungeonSeriesId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
+        value.__instance.___needWaitAnimation__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
     }
 
     /// <summary>

@@ -19,7 +19,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     /// <summary>
     /// Write-only forwarder into the wrapped condition's item id.
     /// </summary>
-    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.String> ___itemId__ { set { (__instance as OnFacChooseItemInUnloader).___itemId__ = value; } }
+    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.String> ___itemId__ { set { __instance.___itemId__ = value; } }
 
     private global::Beyond.Gameplay.Conditions.OnFacChooseItemInUnloader __realInstance;
 
@@ -71,7 +71,7 @@ public class Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack :
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacChooseItemInUnloaderForMemoryPack value)
     {
-        (value.__instance as OnFacChooseItemInUnloader).___itemId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
+        value.__instance.___itemId__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.String>>();
     }
 
     /// <summary>

@@ -18,12 +18,12 @@ using Beyond.Gameplay.FacSys;
 public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Beyond_Gameplay_GameConditionClientOnce_bool_UnityEngine_Vector2Int_ForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackable<global::Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack>, IMemoryPackFormatterRegister
 {
 
-    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.Boolean> ___isEndPoint__ { set { (__instance as OnFacConveyorOperated).___isEndPoint__ = value; } }
+    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<System.Boolean> ___isEndPoint__ { set { __instance.___isEndPoint__ = value; } }
 
     /// <summary>
     /// Position is a Param of Vector2Int, an integer grid cell rather than a world-space point.
     /// </summary>
-    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector2Int> ___position__ { set { (__instance as OnFacConveyorOperated).___position__ = value; } }
+    [MemoryPackAllowSerialize] public Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector2Int> ___position__ { set { __instance.___position__ = value; } }
 
     private global::Beyond.Gameplay.Conditions.OnFacConveyorOperated __realInstance;
 
@@ -73,8 +73,8 @@ public class Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack : Bey
     [global::MemoryPack.Internal.Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Conditions_OnFacConveyorOperatedForMemoryPack value)
     {
-        (value.__instance as OnFacConveyorOperated).___isEndPoint__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
-        (value.__instance as OnFacConveyorOperated).___position__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector2Int>>();
+        value.__instance.___isEndPoint__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<System.Boolean>>();
+        value.__instance.___position__ = reader.ReadValue<Beyond.Gameplay.Actions.Param<global::UnityEngine.Vector2Int>>();
     }
 
     /// <summary>

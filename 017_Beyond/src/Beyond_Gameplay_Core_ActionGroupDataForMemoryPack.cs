@@ -110,8 +110,8 @@ public class Beyond_Gameplay_Core_ActionGroupDataForMemoryPack : IMemoryPackDeSe
             {
                 // Passive event actions come before timeline actions in the stream; swapping these
                 // reads would misassign the lists.
-                List<global::Beyond.Gameplay.Core.AbilityActionMap> passiveEventActions = (List<global::Beyond.Gameplay.Core.AbilityActionMap>)reader.ReadPackableEnumerable<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.AbilityActionMap>, global::Beyond.Gameplay.Core.AbilityActionMap>();
-                List<global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData> timelineActions = (List<global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData>)reader.ReadPackableEnumerable<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData>, global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData>();
+                List<global::Beyond.Gameplay.Core.AbilityActionMap> passiveEventActions = reader.ReadPackableEnumerable<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.AbilityActionMap>, global::Beyond.Gameplay.Core.AbilityActionMap>();
+                List<global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData> timelineActions = reader.ReadPackableEnumerable<global::System.Collections.Generic.List<global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData>, global::Beyond.Gameplay.Core.TimelineAction.TimelineActionData>();
                 value = new ActionGroupData();
                 value.__passiveEventActions__ = passiveEventActions;
                 value.__timelineActions__ = timelineActions;

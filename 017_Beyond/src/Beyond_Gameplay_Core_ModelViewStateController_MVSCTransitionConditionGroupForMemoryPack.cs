@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionConditi
     {
         get => __realInstance;
         // The cast is to the same type, so assigning any instance of that type succeeds.
-        set => __realInstance = (Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionConditionGroup)value;
+        set => __realInstance = value;
     }
 
     private static bool s_init = false;

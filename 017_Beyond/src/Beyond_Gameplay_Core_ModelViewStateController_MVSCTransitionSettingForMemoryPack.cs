@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Core_ModelViewStateController_MVSCTransitionSetting
     protected Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting ___instance
     {
         get => __realInstance;
-        set => __realInstance = (Beyond.Gameplay.Core.ModelViewStateController.MVSCTransitionSetting)value;
+        set => __realInstance = value;
     }
 
     private static bool s_init = false;

@@ -38,7 +38,7 @@ public class Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack
   public BlackboardDouble __value__
   {
     // A null blackboard value stores null in the Data rather than an empty value object.
-    set => this.__instance.value = value.IsNull ? (ValueBase<double>) null : (ValueBase<double>) value.Value;
+    set => this.__instance.value = value.IsNull ? null : (ValueBase<double>) value.Value;
   }
 
   public Beyond_Gameplay_Core_Selector_CurHpRatioValidator_DataForMemoryPack()

@@ -17,7 +17,7 @@ public class Beyond_Gameplay_Core_Selector_SourceFinder_DataForMemoryPack
     protected Beyond.Gameplay.Core.Selector.SourceFinder.Data __instance
     {
         get => __realInstance;
-        set => __realInstance = (Beyond.Gameplay.Core.Selector.SourceFinder.Data)value;
+        set => __realInstance = value;
     }
 
     /// <summary>

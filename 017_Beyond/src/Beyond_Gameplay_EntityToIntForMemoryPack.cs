@@ -9,7 +9,7 @@ public partial class Beyond_Gameplay_EntityToIntForMemoryPack: global::Beyond_Ga
     [MemoryPackIgnore]
     protected global::Beyond.Gameplay.EntityToInt __instance
     {
-        get => (global::Beyond.Gameplay.EntityToInt)__realInstance;
+        get => __realInstance;
         set => __realInstance=value;
     }
     [MemoryPackIgnore]

@@ -137,7 +137,7 @@ public abstract partial class Beyond_Gameplay_GameConditionClientForMemoryPack :
         {
             // This returns only what this class's setter last stored. It is null until
             // InitInstance or the setter has run.
-            return (global::Beyond.Gameplay.GameConditionClient)this.__realInstance;
+            return __realInstance;
         }
         set
         {
@@ -173,7 +173,7 @@ public abstract partial class Beyond_Gameplay_GameConditionClientForMemoryPack :
     // This returns the linked live object, or null if InitInstance has not been called.
     public global::Beyond.Gameplay.GameConditionClient GetValue()
     {
-        return (global::Beyond.Gameplay.GameConditionClient)this.__instance;
+        return __instance;
     }
 
     // This always returns false.

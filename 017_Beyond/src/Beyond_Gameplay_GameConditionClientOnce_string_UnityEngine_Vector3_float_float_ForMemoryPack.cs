@@ -138,13 +138,13 @@ public abstract partial class Beyond_Gameplay_GameConditionClientOnce_string_Uni
                 return;
             }
             // 防止被反序列化对象的结构体在反序列化构造时候替换掉其 `__instance`
-            ((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).__realInstance = new global::Beyond.Gameplay.Conditions.OnFacPrepareBuildingEnterArea();
+            value.__realInstance = new global::Beyond.Gameplay.Conditions.OnFacPrepareBuildingEnterArea();
 
             // A fresh instance is created just before this, so the read always fills a new object
             // rather than one left over from an earlier call.
-            reader.ReadValue(ref ((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).__realInstance);
+            reader.ReadValue(ref value.__realInstance);
 
-            ((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).InitInstance(((global::Beyond_Gameplay_GameConditionClientOnce_string_UnityEngine_Vector3_float_float_ForMemoryPack)value).__realInstance);
+            value.InitInstance(value.__realInstance);
 
             // 动态注入CheckEnumValue调用(由多个EnumFormatter连续引用时避免重复调用)
             BeyondMemoryPackExtend.CheckEnumValue(global::Beyond.Gameplay.ClientGameManager.gameScene);

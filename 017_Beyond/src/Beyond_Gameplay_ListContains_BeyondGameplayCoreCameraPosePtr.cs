@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack : Be
     /// Hides the base __instance so this level sees the concrete action type; both levels keep
     /// their own __realInstance field.
     /// </summary>
-    protected new Beyond.Gameplay.Actions.ListContainsCameraPosePtr __instance { get { return __realInstance as Beyond.Gameplay.Actions.ListContainsCameraPosePtr; } set { __realInstance = value; } }
+    protected new Beyond.Gameplay.Actions.ListContainsCameraPosePtr __instance { get { return __realInstance; } set { __realInstance = value; } }
     public Beyond_Gameplay_Actions_ListContainsCameraPosePtrForMemoryPack() : base()
     {
         // The real action must exist before base.InitInstance, because the base setters write
@@ -132,7 +132,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
 {
     private Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr> __realInstance = null;
     private static bool s_init;
-    protected Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr> __instance { get { return __realInstance as Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr>; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.CameraPosePtr> __instance { get { return __realInstance; } set { __realInstance = value; } }
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.CameraPosePtr>> ___list__ { set { __realInstance.list = value; } }
     [MemoryPackAllowSerialize]

@@ -15,7 +15,7 @@ public class Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack : B
     /// Hides the base __instance to expose the concrete type; both levels keep their own field that
     /// points at the same action.
     /// </summary>
-    protected new Beyond.Gameplay.Actions.ListContainsWaterVolumePtr __instance { get { return __realInstance as Beyond.Gameplay.Actions.ListContainsWaterVolumePtr; } set { __realInstance = value; } }
+    protected new Beyond.Gameplay.Actions.ListContainsWaterVolumePtr __instance { get { return __realInstance; } set { __realInstance = value; } }
     public Beyond_Gameplay_Actions_ListContainsWaterVolumePtrForMemoryPack() : base()
     {
         // Created before base.InitInstance, because the base property setters write into this
@@ -127,7 +127,7 @@ public abstract class Beyond_Gameplay_Actions_ListContains_Beyond_Gameplay_Core_
 {
     private Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr> __realInstance = null;
     private static bool s_init;
-    protected Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr> __instance { get { return __realInstance as Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr>; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.ListContains<Beyond.Gameplay.Core.WaterVolumePtr> __instance { get { return __realInstance; } set { __realInstance = value; } }
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.WaterVolumePtr>> ___list__ { set { __realInstance.list = value; } }
     [MemoryPackAllowSerialize]

@@ -121,7 +121,7 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
                 // The stream order is bar list, max radius, offset, period, max time offset, wave
                 // speed. Locals keep reads in that order while assignments follow a different
                 // order.
-                global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar> barList = (List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>)reader.ReadPackableEnumerable<global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>, Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>();
+                global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar> barList = reader.ReadPackableEnumerable<global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>, Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>();
                 float maxRadius = reader.ReadUnmanaged<float>();
                 UnityEngine.Vector3 offset = reader.ReadDerivedOrPackableValue<global::UnityEngine.Vector3>();
                 float period = reader.ReadUnmanaged<float>();

@@ -26,13 +26,13 @@ public partial class Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack : Beyond_
 	/// Null ParamOutput values are skipped so the live entity_ keeps its current value.
 	/// </summary>
 	[MemoryPackAllowSerialize]
-	public ParamOutput<EntityPtr> ___entity__ { set { if (value != null) ((OnAnchorWaveProbeHit)__instance).entity_ = value.instance; } }
+	public ParamOutput<EntityPtr> ___entity__ { set { if (value != null) __instance.entity_ = value.instance; } }
 
 	/// <summary>
 	/// Same null rule for probeID_; a present value replaces it.
 	/// </summary>
 	[MemoryPackAllowSerialize]
-	public ParamOutput<int> ___probeID__ { set { if (value != null) ((OnAnchorWaveProbeHit)__instance).probeID_ = value.instance; } }
+	public ParamOutput<int> ___probeID__ { set { if (value != null) __instance.probeID_ = value.instance; } }
 
 	public Beyond_Gameplay_OnAnchorWaveProbeHitForMemoryPack() 
 	{

@@ -41,7 +41,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemo
     /// The base gets null here; the runtime link is only made once __instance is read.
     /// </summary>
     public Beyond_Gameplay_SimpleConditionCheckDetectEntityTriggerStateForMemoryPack()
-        : base((SimpleConditionRuntime)null)
+        : base(null)
     {
     }
 

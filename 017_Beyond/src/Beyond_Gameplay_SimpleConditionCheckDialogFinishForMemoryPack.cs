@@ -45,7 +45,7 @@ public class Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack : Bey
     }
 
     public Beyond_Gameplay_SimpleConditionCheckDialogFinishForMemoryPack()
-        : base((SimpleConditionRuntime)null)
+        : base(null)
     {
     }
 

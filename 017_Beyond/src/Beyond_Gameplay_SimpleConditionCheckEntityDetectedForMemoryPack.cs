@@ -39,7 +39,7 @@ public class Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack : B
     /// The base starts with a null runtime until __instance is read.
     /// </summary>
     public Beyond_Gameplay_SimpleConditionCheckEntityDetectedForMemoryPack()
-        : base((SimpleConditionRuntime)null)
+        : base(null)
     {
     }
 

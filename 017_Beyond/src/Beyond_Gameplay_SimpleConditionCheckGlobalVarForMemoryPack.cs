@@ -53,7 +53,7 @@ public class Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack : Beyond
     }
 
     public Beyond_Gameplay_SimpleConditionCheckGlobalVarForMemoryPack()
-        : base((SimpleConditionRuntime)null)
+        : base(null)
     {
     }
 

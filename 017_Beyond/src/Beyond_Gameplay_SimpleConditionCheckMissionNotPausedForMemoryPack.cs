@@ -46,7 +46,7 @@ public class Beyond_Gameplay_SimpleConditionCheckMissionNotPausedForMemoryPack :
 	/// </summary>
 	public Beyond.Gameplay.SimpleConditionCheckMissionNotPaused GetValue()
 	{
-		return (__instance as Beyond.Gameplay.SimpleConditionCheckMissionNotPaused);
+		return __instance;
 	}
 
 	/// <summary>

@@ -47,7 +47,7 @@ public class Beyond_Gameplay_SimpleConditionCheckMissionStateForMemoryPack : Bey
 	/// </summary>
 	public Beyond.Gameplay.SimpleConditionCheckMissionState GetValue()
 	{
-		return (__instance as Beyond.Gameplay.SimpleConditionCheckMissionState);
+		return __instance;
 	}
 
 	/// <summary>

@@ -47,7 +47,7 @@ public class Beyond_Gameplay_SimpleConditionCheckMissionVariableIntForMemoryPack
 	/// </summary>
 	public Beyond.Gameplay.SimpleConditionCheckMissionVariableInt GetValue()
 	{
-		return (__instance as Beyond.Gameplay.SimpleConditionCheckMissionVariableInt);
+		return __instance;
 	}
 
 	/// <summary>

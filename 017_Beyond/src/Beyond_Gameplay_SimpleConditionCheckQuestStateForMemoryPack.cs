@@ -46,7 +46,7 @@ public class Beyond_Gameplay_SimpleConditionCheckQuestStateForMemoryPack : Beyon
 	/// </summary>
 	public Beyond.Gameplay.SimpleConditionCheckQuestState GetValue()
 	{
-		return (__instance as Beyond.Gameplay.SimpleConditionCheckQuestState);
+		return __instance;
 	}
 
 	/// <summary>

@@ -20,6 +20,6 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack
         /// and its condition is returned; GetValue always yields one, so the result is a condition
         /// even when the header is null.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideBox? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue() as global::Beyond.Gameplay.SimpleConditionPlayerInsideBox; }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideBox? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideBoxForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue(); }
     }
 }

@@ -19,6 +19,6 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemor
         /// Consumes the one-byte null marker and returns null; otherwise builds a wrapper, reads
         /// centre, height and radius into it, and returns the condition it holds.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideCylinder? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue() as global::Beyond.Gameplay.SimpleConditionPlayerInsideCylinder; }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideCylinder? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideCylinderForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue(); }
     }
 }

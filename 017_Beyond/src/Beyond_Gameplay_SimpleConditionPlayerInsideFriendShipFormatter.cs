@@ -18,6 +18,6 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMem
         /// Returns null after the one-byte null marker; otherwise a fresh wrapper reads an empty
         /// object and yields a new condition with default state.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideFriendShip? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue() as global::Beyond.Gameplay.SimpleConditionPlayerInsideFriendShip; }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideFriendShip? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideFriendShipForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue(); }
     }
 }

@@ -19,6 +19,6 @@ public partial class Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryP
         /// Returns null after the one-byte null marker; otherwise a fresh wrapper reads level id,
         /// centre and radius and returns the filled condition.
         /// </summary>
-        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideSphere? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue() as global::Beyond.Gameplay.SimpleConditionPlayerInsideSphere; }
+        public override void Deserialize(ref MemoryPackReader reader, scoped ref global::Beyond.Gameplay.SimpleConditionPlayerInsideSphere? value) { if (reader.PeekIsNull()) { reader.Advance(1); value = null; return; } var format = new Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack(); Beyond_Gameplay_SimpleConditionPlayerInsideSphereForMemoryPack.Deserialize(ref reader, ref format); value = format.GetValue(); }
     }
 }

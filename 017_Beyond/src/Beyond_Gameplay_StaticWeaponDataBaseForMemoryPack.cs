@@ -9,8 +9,8 @@ using MemoryPack.Internal;
 /// Tag 0 means StaticWeaponData and tag 1 means StaticWeaponDisplayData. These numbers must match
 /// __typeToTag and the switch in the formatter below.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_StaticWeaponDataForMemoryPack))]
-[MemoryPackUnion((ushort)1, typeof(Beyond_Gameplay_StaticWeaponDisplayDataForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_StaticWeaponDataForMemoryPack))]
+[MemoryPackUnion(1, typeof(Beyond_Gameplay_StaticWeaponDisplayDataForMemoryPack))]
 public abstract class Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack : Beyond_Gameplay_WeaponDataBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
 	private StaticWeaponDataBase __realInstance;
@@ -20,7 +20,7 @@ public abstract class Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack : Beyond
 		get
 		{
 			// Always holds a StaticWeaponDataBase, so the cast cannot change the value.
-			return (StaticWeaponDataBase)__realInstance;
+			return __realInstance;
 		}
 		set
 		{
@@ -104,12 +104,12 @@ public abstract class Beyond_Gameplay_StaticWeaponDataBaseForMemoryPack : Beyond
 			{
 				{
 					typeof(Beyond_Gameplay_StaticWeaponDataForMemoryPack),
-					(ushort)0
-				},
+                    0
+                },
 				{
 					typeof(Beyond_Gameplay_StaticWeaponDisplayDataForMemoryPack),
-					(ushort)1
-				}
+                    1
+                }
 			};
 		}
 

@@ -25,7 +25,7 @@ public abstract class Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemo
         get => ___instance;
         // The cast is to the declared type, so any SpecialIdleCondition, including a subclass, is
         // accepted.
-        set => ___instance = (Beyond.Gameplay.View.Animation.SpecialIdleCondition)value;
+        set => ___instance = value;
     }
 
     static Beyond_Gameplay_View_Animation_SpecialIdleConditionForMemoryPack()

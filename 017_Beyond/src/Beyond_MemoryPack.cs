@@ -326,7 +326,7 @@ public abstract class Beyond_Gameplay_Actions_ListAddUniqueValue_UnityEngine_Vec
 		static Beyond_Gameplay_Actions_ListAddUniqueValue_UnityEngine_Vector3_ForMemoryPackFormatter()
 		{
 			Dictionary<Type, ushort> dictionary = new Dictionary<Type, ushort>();
-			dictionary.Add(typeof(Beyond_Gameplay_Actions_ListAddUniqueValueVector3ForMemoryPack), (ushort)0);
+			dictionary.Add(typeof(Beyond_Gameplay_Actions_ListAddUniqueValueVector3ForMemoryPack), 0);
 			__typeToTag = dictionary;
 		}
 

@@ -51,7 +51,7 @@ public abstract class Beyond_Gameplay_Actions_GetInteractiveProperty_System_Coll
     {
         get
         {
-            return (GetInteractiveProperty<List<BuffPtr>>)__realInstance;
+            return __realInstance;
         }
         set
         {

@@ -11,20 +11,20 @@ using global::MemoryPack.Internal;
 // existing tag must never be renumbered or reused for another type. Any change here must also be
 // made in __typeToTag and in the switch below. The attribute order does not matter; the tag
 // numbers do.
-[MemoryPack.MemoryPackUnion((ushort)0, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)1, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)2, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)3, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)4, typeof(global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)5, typeof(global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)6, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)7, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)8, typeof(global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)10, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)11, typeof(global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)12, typeof(global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)13, typeof(global::Beyond_Gameplay_EntityToUlongForMemoryPack))]
-[MemoryPack.MemoryPackUnion((ushort)9, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(0, typeof(global::Beyond_Gameplay_Actions_GetInteractiveProperty_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(1, typeof(global::Beyond_Gameplay_Actions_GetInteractivePropertyUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(2, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGeneric_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(3, typeof(global::Beyond_Gameplay_Actions_GetLevelScriptPropertyGenericUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(4, typeof(global::Beyond_Gameplay_Actions_Getter_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(5, typeof(global::Beyond_Gameplay_Actions_GetterUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(6, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItem_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(7, typeof(global::Beyond_Gameplay_Actions_ListGetRandomItemUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(8, typeof(global::Beyond_Gameplay_Actions_ListGetValue_ulong_ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(10, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackwardUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(11, typeof(global::Beyond_Gameplay_Actions_ListGetValueUInt64ForMemoryPack))]
+[MemoryPack.MemoryPackUnion(12, typeof(global::Beyond_Gameplay_Actions_ULongListGetValueForMemoryPack))]
+[MemoryPack.MemoryPackUnion(13, typeof(global::Beyond_Gameplay_EntityToUlongForMemoryPack))]
+[MemoryPack.MemoryPackUnion(9, typeof(global::Beyond_Gameplay_Actions_ListGetValueBackward_ulong_ForMemoryPack))]
 public abstract partial class Beyond_Gameplay_Actions_PureGetter_ulong_ForMemoryPack : global::Beyond_Gameplay_Actions_PureGetterForMemoryPack, global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     // The wrapped game object that deserialization rebuilds. It stays null until

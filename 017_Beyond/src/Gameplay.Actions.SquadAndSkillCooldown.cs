@@ -14,7 +14,7 @@ public class Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack : Beyon
     /// The setter is only reached through InitInstance. Property setters below read this getter, so
     /// they throw NullReferenceException until InitInstance has supplied an instance.
     /// </summary>
-    protected Beyond.Gameplay.Actions.KeepSquadInFightRevert __instance { get { return (Beyond.Gameplay.Actions.KeepSquadInFightRevert)__realInstance; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.KeepSquadInFightRevert __instance { get { return __realInstance; } set { __realInstance = value; } }
     /// <summary>
     /// This property is write-only and hides the base member through 'new'. The value passes into
     /// the wrapped action and is not stored here.
@@ -47,7 +47,7 @@ public class Beyond_Gameplay_Actions_KeepSquadInFightRevertForMemoryPack : Beyon
     /// </summary>
     public new Beyond.Gameplay.Actions.KeepSquadInFightRevert GetValue()
     {
-        return ((Beyond.Gameplay.Actions.KeepSquadInFightRevert)__realInstance);
+        return __realInstance;
     }
     public static bool EmptyInit()
     {
@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack : Beyond_Gam
     /// <summary>
     /// Property setters would throw until InitInstance has set this.
     /// </summary>
-    protected Beyond.Gameplay.Actions.KillMainCharacter __instance { get { return (Beyond.Gameplay.Actions.KillMainCharacter)__realInstance; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.KillMainCharacter __instance { get { return __realInstance; } set { __realInstance = value; } }
     public Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack() : base()
     {
     }
@@ -139,7 +139,7 @@ public class Beyond_Gameplay_Actions_KillMainCharacterForMemoryPack : Beyond_Gam
     /// </summary>
     public new Beyond.Gameplay.Actions.KillMainCharacter GetValue()
     {
-        return ((Beyond.Gameplay.Actions.KillMainCharacter)__realInstance);
+        return __realInstance;
     }
     public static bool EmptyInit()
     {
@@ -200,7 +200,7 @@ public class Beyond_Gameplay_Actions_KillSquadForMemoryPack : Beyond_Gameplay_Ac
 {
     private Beyond.Gameplay.Actions.KillSquad __realInstance;
     private static bool s_init;
-    protected Beyond.Gameplay.Actions.KillSquad __instance { get { return (Beyond.Gameplay.Actions.KillSquad)__realInstance; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.KillSquad __instance { get { return __realInstance; } set { __realInstance = value; } }
     public Beyond_Gameplay_Actions_KillSquadForMemoryPack() : base()
     {
     }
@@ -223,7 +223,7 @@ public class Beyond_Gameplay_Actions_KillSquadForMemoryPack : Beyond_Gameplay_Ac
     /// </summary>
     public new Beyond.Gameplay.Actions.KillSquad GetValue()
     {
-        return ((Beyond.Gameplay.Actions.KillSquad)__realInstance);
+        return __realInstance;
     }
     public static bool EmptyInit()
     {
@@ -289,7 +289,7 @@ public class Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack : Beyond_
     /// Every forwarding setter below dereferences this, so InitInstance must run before any of
     /// them.
     /// </summary>
-    protected Beyond.Gameplay.Actions.RefreshSkillCooldown __instance { get { return (Beyond.Gameplay.Actions.RefreshSkillCooldown)__realInstance; } set { __realInstance = value; } }
+    protected Beyond.Gameplay.Actions.RefreshSkillCooldown __instance { get { return __realInstance; } set { __realInstance = value; } }
     /// <summary>
     /// The boolean is forwarded unchanged. This wrapper does not decide whether the id or the type
     /// mask is used.
@@ -330,7 +330,7 @@ public class Beyond_Gameplay_Actions_RefreshSkillCooldownForMemoryPack : Beyond_
     /// </summary>
     public new Beyond.Gameplay.Actions.RefreshSkillCooldown GetValue()
     {
-        return ((Beyond.Gameplay.Actions.RefreshSkillCooldown)__realInstance);
+        return __realInstance;
     }
     public static bool EmptyInit()
     {

@@ -9,7 +9,7 @@ using Beyond.Gameplay.Core;
 /// Only tag 0 is registered, so data for this union must always carry tag 0 to map to the
 /// EnvironmentVolumePtr subclass.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveEnvironmentVolumePtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemove_Beyond_Gameplay_Core_EnvironmentVolumePtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;

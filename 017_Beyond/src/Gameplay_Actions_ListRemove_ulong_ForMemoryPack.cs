@@ -8,7 +8,7 @@ using Beyond.Gameplay.Actions;
 /// The single union case is tag 0; the formatter below reads that tag from the data and maps it
 /// back to this concrete subclass.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveUInt64ForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemove_ulong_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     static bool s_init;

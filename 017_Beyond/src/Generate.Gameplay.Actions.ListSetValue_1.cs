@@ -10,19 +10,19 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_F
     {
         // Each setter casts and writes through to the wrapped action. It needs __instance to be
         // set first, either by InitInstance or by the formatter, or the write fails on null.
-        set => ((ListSetValue<UnityEngine.Vector3>)__instance).___index__ = value;
+        set => __instance.___index__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<System.Collections.Generic.List<UnityEngine.Vector3>> ___list__
     {
-        set => ((ListSetValue<UnityEngine.Vector3>)__instance).___list__ = value;
+        set => __instance.___list__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<UnityEngine.Vector3> ___value__
     {
-        set => ((ListSetValue<UnityEngine.Vector3>)__instance).___value__ = value;
+        set => __instance.___value__ = value;
     }
 
     private ListSetValue<UnityEngine.Vector3> __realInstance;
@@ -32,7 +32,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_F
     /// </summary>
     protected ListSetValue<UnityEngine.Vector3> __instance
     {
-        get => (ListSetValue<UnityEngine.Vector3>)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 
@@ -66,7 +66,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_F
 
     public ListSetValue<UnityEngine.Vector3> GetValue()
     {
-        return (ListSetValue<UnityEngine.Vector3>)__instance;
+        return __instance;
     }
 
     public static bool Init()
@@ -100,7 +100,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_F
             new Beyond_Gameplay_Actions_ListSetValue_UnityEngine_Vector3_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
             // The wrapper's instance is copied back to the ref argument, so the caller sees
             // whatever object the wrapper ends up holding.
-            value = (ListSetValue<UnityEngine.Vector3>)wrapper.__realInstance;
+            value = wrapper.__realInstance;
         }
         
     }
@@ -143,7 +143,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
     /// </summary>
     protected new ListSetValueGameplayTag __instance
     {
-        get => (ListSetValueGameplayTag)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 
@@ -166,7 +166,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
 
     public new ListSetValueGameplayTag GetValue()
     {
-        return (ListSetValueGameplayTag)__instance;
+        return __instance;
     }
 
     public static bool EmptyInit()
@@ -211,7 +211,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
             Beyond_Gameplay_Actions_ListSetValueGameplayTagForMemoryPack.Deserialize(ref reader, ref wrapper);
             // The ref argument is reassigned from the wrapper, so a replaced instance reaches the
             // caller.
-            value = (ListSetValueGameplayTag)wrapper.__realInstance;
+            value = wrapper.__realInstance;
         }
     }
 
@@ -242,25 +242,25 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
     {
         // This writes through to the wrapped action and needs __instance to be assigned before
         // deserialization sets it.
-        set => ((ListSetValue<Beyond.Gameplay.Core.GameplayTag>)__instance).___index__ = value;
+        set => __instance.___index__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<System.Collections.Generic.List<Beyond.Gameplay.Core.GameplayTag>> ___list__
     {
-        set => ((ListSetValue<Beyond.Gameplay.Core.GameplayTag>)__instance).___list__ = value;
+        set => __instance.___list__ = value;
     }
 
     [MemoryPackAllowSerialize]
     public Param<Beyond.Gameplay.Core.GameplayTag> ___value__
     {
-        set => ((ListSetValue<Beyond.Gameplay.Core.GameplayTag>)__instance).___value__ = value;
+        set => __instance.___value__ = value;
     }
 
     private ListSetValue<Beyond.Gameplay.Core.GameplayTag> __realInstance;
     protected ListSetValue<Beyond.Gameplay.Core.GameplayTag> __instance
     {
-        get => (ListSetValue<Beyond.Gameplay.Core.GameplayTag>)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 
@@ -290,7 +290,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
 
     public ListSetValue<Beyond.Gameplay.Core.GameplayTag> GetValue()
     {
-        return (ListSetValue<Beyond.Gameplay.Core.GameplayTag>)__instance;
+        return __instance;
     }
 
     public static bool Init()
@@ -314,7 +314,7 @@ public abstract class Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_
             var wrapper = (Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Beyond_Gameplay_Actions_ListSetValueGameplayTagForMemoryPack));
             wrapper.__realInstance = value;
             new Beyond_Gameplay_Actions_ListSetValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPackFormatter().Deserialize(ref reader, ref wrapper);
-            value = (ListSetValue<Beyond.Gameplay.Core.GameplayTag>)wrapper.__realInstance;
+            value = wrapper.__realInstance;
         }
         
     }
@@ -353,7 +353,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
     /// </summary>
     protected new ListSetValueBuff __instance
     {
-        get => (ListSetValueBuff)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 
@@ -375,7 +375,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
 
     public new ListSetValueBuff GetValue()
     {
-        return (ListSetValueBuff)__instance;
+        return __instance;
     }
 
     public static bool EmptyInit()
@@ -418,7 +418,7 @@ Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, IMemoryPackable<Beyond_Gameplay
             // and may replace it.
             Beyond_Gameplay_Actions_ListSetValueBuffForMemoryPack.Deserialize(ref reader, ref wrapper);
             // The ref argument takes whatever action the wrapper holds after reading.
-            value = (ListSetValueBuff)wrapper.__realInstance;
+            value = wrapper.__realInstance;
         }
     }
 

@@ -35,7 +35,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
 	{
 		set
 		{
-			((Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr>)__instance).path = value;
+            __instance.path = value;
 		}
 	}
 
@@ -44,7 +44,7 @@ public abstract partial class Beyond_Gameplay_Actions_GetLevelScriptPropertyGene
 	{
 		set
 		{
-			((Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr>)__instance).target = value;
+            __instance.target = value;
 		}
 	}
 	protected Beyond.Gameplay.Actions.GetLevelScriptPropertyGeneric<global::Beyond.Gameplay.Core.LsmPtr> __instance

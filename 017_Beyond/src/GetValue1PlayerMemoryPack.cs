@@ -35,7 +35,7 @@ public abstract class Beyond_Gameplay_Actions_PureGetter_System_Collections_Gene
     {
         get
         {
-            return (PureGetter<List<BuffPtr>>)__realInstance;
+            return __realInstance;
         }
         // Writes go through base.InitInstance, so the chain of wrappers shares one stored node.
         set

@@ -116,10 +116,10 @@ public abstract partial class Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3
                     // The length check keeps index 0 in range if the array was resized to zero
                     // entries.
                     if (Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPackFormatter.__formatters.Length >
-                        (int)(ushort)0)
+                        0)
                         Beyond_Gameplay_Actions_Getter_UnityEngine_Vector3_ForMemoryPackFormatter.__formatters[
-                                (int)(ushort)0] =
-                            (IMemoryPackFormatter)MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetterVector3ForMemoryPack>();
+                                0] =
+                            MemoryPackFormatterProvider.GetFormatter<Beyond_Gameplay_Actions_GetterVector3ForMemoryPack>();
                 }
             }
         }

@@ -21,8 +21,8 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
 
 	protected Beyond.Gameplay.Core.InteractiveTemplateVariant ___instance
 	{
-        get { return (Beyond.Gameplay.Core.InteractiveTemplateVariant)__instance; }
-        set { __instance = (Beyond.Gameplay.Core.InteractiveTemplateVariant)value; }
+        get { return __instance; }
+        set { __instance = value; }
     }
 
     [MemoryPackAllowSerialize]
@@ -109,7 +109,7 @@ public class Beyond_Gameplay_Core_InteractiveTemplateVariantForMemoryPack : Beyo
 
     public Beyond.Gameplay.Core.InteractiveTemplateVariant GetValue()
     {
-        return (Beyond.Gameplay.Core.InteractiveTemplateVariant)__instance;
+        return __instance;
     }
 
 

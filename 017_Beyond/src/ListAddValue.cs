@@ -25,7 +25,7 @@ public class Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack : Beyo
     {
         get => __realInstance;
         // The cast throws if the value is not a ListAddValueGameplayTag.
-        set => __realInstance = (ListAddValueGameplayTag) value;
+        set => __realInstance = value;
     }
 
     public Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack()
@@ -47,7 +47,7 @@ public class Beyond_Gameplay_Actions_ListAddValueGameplayTagForMemoryPack : Beyo
 
     public new ListAddValueGameplayTag GetValue()
     {
-        return ((ListAddValueGameplayTag) __instance);
+        return __instance;
     }
 
     public static bool EmptyInit() => false;
@@ -135,7 +135,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gamepl
     protected ListAddValue<global::Beyond.Gameplay.Core.GameplayTag> __instance
     {
         get => __realInstance;
-        set => __realInstance = (ListAddValue<global::Beyond.Gameplay.Core.GameplayTag>) value;
+        set => __realInstance = value;
     }
 
     protected Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_GameplayTag_ForMemoryPack()
@@ -176,7 +176,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gamepl
 
     public new ListAddValue<global::Beyond.Gameplay.Core.GameplayTag> GetValue()
     {
-        return ((ListAddValue<global::Beyond.Gameplay.Core.GameplayTag>) __instance);
+        return __instance;
     }
 
     public static bool Init() => EmptyInit();
@@ -215,7 +215,7 @@ public class Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack : Beyond_G
     protected new ListAddValueVector3 __instance
     {
         get => __realInstance;
-        set => __realInstance = (ListAddValueVector3) value;
+        set => __realInstance = value;
     }
 
     public Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack()
@@ -237,7 +237,7 @@ public class Beyond_Gameplay_Actions_ListAddValueVector3ForMemoryPack : Beyond_G
 
     public new ListAddValueVector3 GetValue()
     {
-        return ((ListAddValueVector3) __instance);
+        return __instance;
     }
 
     public static bool EmptyInit() => false;
@@ -313,7 +313,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAddValue_UnityEngine_V
     protected ListAddValue<global::UnityEngine.Vector3> __instance
     {
         get => __realInstance;
-        set => __realInstance = (ListAddValue<global::UnityEngine.Vector3>) value;
+        set => __realInstance = value;
     }
 
     protected Beyond_Gameplay_Actions_ListAddValue_UnityEngine_Vector3_ForMemoryPack()
@@ -352,7 +352,7 @@ public abstract partial class Beyond_Gameplay_Actions_ListAddValue_UnityEngine_V
 
     public new ListAddValue<global::UnityEngine.Vector3> GetValue()
     {
-        return ((ListAddValue<global::UnityEngine.Vector3>) __instance);
+        return __instance;
     }
 
     public static bool Init() => EmptyInit();

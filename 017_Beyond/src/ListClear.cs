@@ -31,7 +31,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_int_ForMemoryPack : Beyo
 
     protected global::Beyond.Gameplay.Actions.ListClear<int> __instance
     {
-        get => (Beyond.Gameplay.Actions.ListClear<int>) __realInstance;
+        get => __realInstance;
         set => InitInstance(value);
     }
 
@@ -68,7 +68,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_int_ForMemoryPack : Beyo
 
     public  Beyond.Gameplay.Actions.ListClear<int> GetValue()
     {
-        return (Beyond.Gameplay.Actions.ListClear<int>) __realInstance;
+        return __realInstance;
     }
 
     /// <summary>
@@ -162,7 +162,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Buf
 
     protected global::Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.BuffPtr> __instance
     {
-        get => (Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.BuffPtr>) __realInstance;
+        get => __realInstance;
         set => InitInstance(value);
     }
 
@@ -198,7 +198,7 @@ public abstract class Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_Buf
 
     public  Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.BuffPtr> GetValue()
     {
-        return (Beyond.Gameplay.Actions.ListClear<Beyond.Gameplay.Core.BuffPtr>) __realInstance;
+        return __realInstance;
     }
 
     public static bool Init()
@@ -279,7 +279,7 @@ public class Beyond_Gameplay_Actions_ListClearBuffForMemoryPack : Beyond_Gamepla
     /// </summary>
     protected global::Beyond.Gameplay.Actions.ListClearBuff __instance
     {
-        get => (global::Beyond.Gameplay.Actions.ListClearBuff) __realInstance;
+        get => __realInstance;
         set => InitInstance(value);
     }
 
@@ -299,7 +299,7 @@ public class Beyond_Gameplay_Actions_ListClearBuffForMemoryPack : Beyond_Gamepla
 
     public  global::Beyond.Gameplay.Actions.ListClearBuff GetValue()
     {
-        return (global::Beyond.Gameplay.Actions.ListClearBuff) __realInstance;
+        return __realInstance;
     }
     
     /// <summary>
@@ -387,7 +387,7 @@ public class Beyond_Gameplay_Actions_ListClearIntForMemoryPack : Beyond_Gameplay
     /// </summary>
     protected global::Beyond.Gameplay.Actions.ListClearInt __instance
     {
-        get => (global::Beyond.Gameplay.Actions.ListClearInt) __realInstance;
+        get => __realInstance;
         set => InitInstance(value);
     }
 
@@ -407,7 +407,7 @@ public class Beyond_Gameplay_Actions_ListClearIntForMemoryPack : Beyond_Gameplay
 
     public  global::Beyond.Gameplay.Actions.ListClearInt GetValue()
     {
-        return (global::Beyond.Gameplay.Actions.ListClearInt) __realInstance;
+        return __realInstance;
     }
     
     /// <summary>

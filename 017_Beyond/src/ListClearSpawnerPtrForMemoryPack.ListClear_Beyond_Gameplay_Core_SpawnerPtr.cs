@@ -145,7 +145,7 @@ using Bounds = UnityEngine.Bounds;
             /// </summary>
             private static readonly global::System.Collections.Generic.Dictionary<global::System.Type, ushort> __typeToTag = new global::System.Collections.Generic.Dictionary<global::System.Type, ushort>()
             {
-                 { typeof(global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack), (ushort)0 },
+                 { typeof(global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack), 0 },
             };
             [Preserve]
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)

@@ -37,7 +37,7 @@ public partial class
         public override void Deserialize (ref MemoryPackReader reader, scoped ref ListGetValueBackwardActionNodePtr value) {
             // The instance must exist before HandleDeserialize so the returned wrapper can point
             // at it.
-            value = ((ListGetValueBackwardActionNodePtr)default(ListGetValueBackwardActionNodePtr)!.CreateInstance());
+            value = default(ListGetValueBackwardActionNodePtr)!.CreateInstance();
             // The result is cast to the base wrapper, so HandleDeserialize must return a wrapper
             // derived from it or the cast throws.
             var k = reader.HandleDeserialize(value);
@@ -64,8 +64,8 @@ public abstract partial class
     /// <summary>
     /// Setter only: assigning with no bound instance throws a null reference.
     /// </summary>
-    [MemoryPackAllowSerialize] public Param<System.Int32> ___indexB__ { set => ((ListGetValueBackward<ActionNodePtr>)__instance).indexB = value; } 
-    [MemoryPackAllowSerialize] public Param<List<ActionNodePtr>> ___list__ { set => ((ListGetValueBackward<ActionNodePtr>)__instance).list = value; } 
+    [MemoryPackAllowSerialize] public Param<System.Int32> ___indexB__ { set => __instance.indexB = value; } 
+    [MemoryPackAllowSerialize] public Param<List<ActionNodePtr>> ___list__ { set => __instance.list = value; } 
     
     static volatile bool s_init;
     
@@ -82,7 +82,7 @@ public abstract partial class
     public class Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Actions_ActionNodePtr_Formatter  : MemoryPackFormatter<ListGetValueBackward<ActionNodePtr>> {
         public override void Deserialize (ref MemoryPackReader reader, scoped ref ListGetValueBackward<ActionNodePtr> value) {
             // Builds the instance before any reads so field setters have a target.
-            value = ((ListGetValueBackward<ActionNodePtr>)default(ListGetValueBackward<ActionNodePtr>)!.CreateInstance());
+            value = default(ListGetValueBackward<ActionNodePtr>)!.CreateInstance();
             var k = reader.HandleDeserialize(value);
             ((Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack)k).___indexB__ = reader.ReadValue<Param<System.Int32>>();
             ((Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Actions_ActionNodePtr_ForMemoryPack)k).___list__ = reader.ReadValue<Param<List<ActionNodePtr>>>();

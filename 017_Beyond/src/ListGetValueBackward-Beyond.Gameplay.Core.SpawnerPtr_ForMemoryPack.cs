@@ -23,7 +23,7 @@ public partial class Beyond_Gameplay_Actions_ListGetValueBackwardSpawnerPtrForMe
     public class Beyond_Gameplay_Actions_ListGetValueBackwardSpawnerPtrFormatter : MemoryPackFormatter<ListGetValueBackwardSpawnerPtr> {
         public override void Deserialize (ref MemoryPackReader reader, scoped ref ListGetValueBackwardSpawnerPtr value) {
             // The instance is created first so HandleDeserialize has something to bind.
-            value = ((ListGetValueBackwardSpawnerPtr)default(ListGetValueBackwardSpawnerPtr)!.CreateInstance());
+            value = default(ListGetValueBackwardSpawnerPtr)!.CreateInstance();
             // Cast to the SpawnerPtr base wrapper; the fields are read in order, indexB then list.
             var k = reader.HandleDeserialize(value);
             ((Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack)k).___indexB__ = reader.ReadValue<Param<System.Int32>>();

@@ -20,8 +20,8 @@ public abstract partial class
     /// Write-only: the value is stored on the wrapped instance, not on this wrapper, so a null
     /// instance makes this throw.
     /// </summary>
-    [MemoryPackAllowSerialize] public Param<System.Int32> ___indexB__ { set => ((ListGetValueBackward<LangKey>)__instance).indexB = value; } 
-    [MemoryPackAllowSerialize] public Param<List<LangKey>> ___list__ { set => ((ListGetValueBackward<LangKey>)__instance).list = value; } 
+    [MemoryPackAllowSerialize] public Param<System.Int32> ___indexB__ { set => __instance.indexB = value; } 
+    [MemoryPackAllowSerialize] public Param<List<LangKey>> ___list__ { set => __instance.list = value; } 
     
     static volatile bool s_init;
     
@@ -40,7 +40,7 @@ public abstract partial class
         public override void Deserialize (ref MemoryPackReader reader, scoped ref ListGetValueBackward<LangKey> value) {
             // Creates the instance first so that HandleDeserialize can bind a wrapper to it before
             // any field is assigned.
-            value = ((ListGetValueBackward<LangKey>)default(ListGetValueBackward<LangKey>)!.CreateInstance());
+            value = default(ListGetValueBackward<LangKey>)!.CreateInstance();
             var k = reader.HandleDeserialize(value);
             ((Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_LangKey_ForMemoryPack)k).___indexB__ = reader.ReadValue<Param<System.Int32>>();
             ((Beyond_Gameplay_Actions_ListGetValueBackward_Beyond_LangKey_ForMemoryPack)k).___list__ = reader.ReadValue<Param<List<LangKey>>>();

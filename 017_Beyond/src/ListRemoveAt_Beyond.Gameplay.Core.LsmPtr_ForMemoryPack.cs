@@ -4,7 +4,7 @@ using Beyond.Gameplay;
 using MemoryPack;
 using GamePlay = Beyond.Gameplay;
 
-[MemoryPack.MemoryPackUnion((ushort) 0, typeof(Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack))]
+[MemoryPack.MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, MemoryPack.IMemoryPackFormatterRegister
 {
     private Beyond.Gameplay.Actions.ListRemoveAt<Beyond.Gameplay.Core.LsmPtr> __realInstance;
@@ -132,7 +132,7 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
         {
             if (reader.ReadUnionHeader(out var tag))
             {
-                if (tag == (ushort)0)
+                if (tag == 0)
                 {
                     value = reader.ReadPackable<Beyond_Gameplay_Actions_ListRemoveAtLsmPtrForMemoryPack>();
                     return;

@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack : Beyond_Gamep
 /// Union tag 0 is the only case, so the abstract base always reads and writes as this concrete
 /// wrapper.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveFloatForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemove_float_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private ListRemove<float> __realInstance;

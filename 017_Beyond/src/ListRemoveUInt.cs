@@ -116,7 +116,7 @@ public class Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack : Beyond_Gamepl
 /// Union tag 0 is the only case, so the abstract base always reads and writes as this concrete
 /// wrapper.
 /// </summary>
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_Actions_ListRemoveUIntForMemoryPack))]
 public abstract class Beyond_Gameplay_Actions_ListRemove_uint_ForMemoryPack : Beyond_Gameplay_Actions_ActionBaseForMemoryPack, IMemoryPackDeSerializeWrapper, IMemoryPackFormatterRegister
 {
     private ListRemove<uint> __realInstance;

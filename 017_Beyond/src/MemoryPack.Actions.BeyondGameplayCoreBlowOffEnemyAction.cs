@@ -23,7 +23,7 @@ public class Beyond_Gameplay_Core_BlowOffEnemyAction_DataForMemoryPack : Beyond_
     /// </summary>
     protected new global::Beyond.Gameplay.Core.BlowOffEnemyAction.Data __instance
     {
-        get => (global::Beyond.Gameplay.Core.BlowOffEnemyAction.Data)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 

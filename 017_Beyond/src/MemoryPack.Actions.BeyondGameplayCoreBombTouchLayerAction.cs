@@ -22,7 +22,7 @@ public class Beyond_Gameplay_Core_BombTouchLayerAction_DataForMemoryPack : globa
     /// </summary>
     protected new global::Beyond.Gameplay.Core.BombTouchLayerAction.Data __instance
     {
-        get => (global::Beyond.Gameplay.Core.BombTouchLayerAction.Data)__realInstance;
+        get => __realInstance;
         set => __realInstance = value;
     }
 

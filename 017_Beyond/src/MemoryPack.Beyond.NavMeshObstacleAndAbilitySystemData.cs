@@ -245,7 +245,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
             {
                 // Elements are assigned as stored; with no copy made here, the point list and the
                 // packed array share element references when BakedMeshPoint is a class.
-                __instance.pointList[item_index] = (Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint)value[item_index];
+                __instance.pointList[item_index] = value[item_index];
             }
         }
     }
@@ -300,7 +300,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BakedMeshPointListForMemoryP
             {
                 // When ReadPackableArray returns false the list stays empty, so the setter below
                 // copies nothing and the wrapped PointList is left unchanged.
-                System.Array.ForEach(item0, (item2_0) => { list0.Add((Beyond.Gameplay.Core.AbilitySystemData.BakedMeshPoint)item2_0); });
+                System.Array.ForEach(item0, (item2_0) => { list0.Add(item2_0); });
             }
             // Assumes value is already non-null with a wrapped instance; this path skips the null
             // check made by the static Deserialize.
@@ -344,7 +344,7 @@ public class Beyond_Gameplay_Core_AbilitySystemData_BattleRootDataForMemoryPack 
         {
             // The cast matches the property type and changes nothing; a null mount point is not
             // possible here because a failed read throws first.
-            __instance.rootMountPoint = (Beyond.Gameplay.MountPoint)value;
+            __instance.rootMountPoint = value;
         }
     }
     public static void RegisterFormat()

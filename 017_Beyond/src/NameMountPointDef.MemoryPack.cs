@@ -20,8 +20,8 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
 
 	protected Beyond.Gameplay.View.NameMountPointDef ___instance
 	{
-        get { return (Beyond.Gameplay.View.NameMountPointDef)__instance; }
-        set { __instance = (Beyond.Gameplay.View.NameMountPointDef)value; }
+        get { return __instance; }
+        set { __instance = value; }
     }
 
     public Beyond.Gameplay.MountPoint __mountPoint__
@@ -50,7 +50,7 @@ public class Beyond_Gameplay_View_NameMountPointDefForMemoryPack : Beyond.Memory
 
     public Beyond.Gameplay.View.NameMountPointDef GetValue()
     {
-        return (Beyond.Gameplay.View.NameMountPointDef)__instance;
+        return __instance;
     }
 
 

@@ -19,8 +19,8 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
 
 	protected Beyond.Gameplay.ThreeDimRange ___instance
 	{
-        get { return (Beyond.Gameplay.ThreeDimRange)__instance; }
-        set { __instance = (Beyond.Gameplay.ThreeDimRange)value; }
+        get { return __instance; }
+        set { __instance = value; }
     }
 
     [MemoryPackAllowSerialize]
@@ -47,7 +47,7 @@ public class Beyond_Gameplay_ThreeDimRangeForMemoryPack : Beyond.MemoryPack.IMem
 
     public Beyond.Gameplay.ThreeDimRange GetValue()
     {
-        return (Beyond.Gameplay.ThreeDimRange)__instance;
+        return __instance;
     }
 
 

@@ -24,7 +24,7 @@ using UnityEngine;
 
 namespace Beyond.MemoryPack;
 
-[MemoryPackUnion((ushort)0, typeof(Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack))]
+[MemoryPackUnion(0, typeof(Beyond_Gameplay_MissionSystem_MissionExternalInfoKiteStationForMemoryPack))]
 public abstract partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoForMemoryPack : IMemoryPackDeSerializeWrapper , IMemoryPackFormatterRegister
 {
 
@@ -116,7 +116,7 @@ public abstract partial class Beyond_Gameplay_MissionSystem_MissionExternalInfoF
         {
             __typeToTag = new Dictionary<Type, ushort>()
         {
-            { typeof(MissionExternalInfoKiteStation), (ushort)0 },
+            { typeof(MissionExternalInfoKiteStation), 0 },
         };
         }
     }
