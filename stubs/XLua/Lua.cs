@@ -52,7 +52,7 @@ namespace XLua.LuaDLL
         public static object xlua_tovalue(IntPtr L, int index)
         {
             IntPtr block = S(L).Type(index) == KeraLua.LuaType.UserData ? S(L).ToUserData(index) : IntPtr.Zero;
-            return block == IntPtr.Zero ? null : (object)block;
+            return block == IntPtr.Zero ? null : block;
         }
 
         /// <summary>Sets t[n] = v, t at index, v on top; pops v.</summary>

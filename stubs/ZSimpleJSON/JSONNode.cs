@@ -43,7 +43,7 @@ namespace ZSimpleJSON
             sb.Append('"');
         }
 
-        public static implicit operator JSONNode(string s) => s == null ? (JSONNode)JSONNull.Instance : new JSONString(s);
+        public static implicit operator JSONNode(string s) => s == null ? JSONNull.Instance : new JSONString(s);
         public static implicit operator JSONNode(double n) => new JSONNumber(n);
         public static implicit operator JSONNode(float n) => new JSONNumber(n);
         public static implicit operator JSONNode(int n) => new JSONNumber(n);

@@ -59,7 +59,7 @@ namespace Program.Tests
 
             Assert.True(pool.Recycle(a));
             Assert.False(pool.Recycle(b));
-            Assert.False(pool.Recycle((object)"not an item"));
+            Assert.False(pool.Recycle("not an item"));
             Assert.Equal(1, pool.countInactive);
             Assert.Same(a, pool.Allocate());
         }
