@@ -1,7 +1,7 @@
 namespace Beyond.SDK;
 
 /// <summary>
-/// The SDK downloader. GenericDelegateCallerGen.BundleLoaderAndSDKCalls names only its nested PauseReason (cast from an
+/// The SDK downloader. GenericDelegateCallerGen.CallsFrom_objectboolintint_FStructSize72 names only its nested PauseReason (cast from an
 /// int); no file states the reasons, so none are declared.
 /// </summary>
 public class HGDownloader

@@ -2,7 +2,7 @@ namespace Beyond.Reflection
 {
     public partial class GenericDelegateCallerGen
     {
-        // The named delegate types that GenericDelegateCallerGen.AnimationAndDialogCalls casts its callbacks to. Each signature
+        // The named delegate types that GenericDelegateCallerGen.CallsFrom_objectobjectboolfloat_void casts its callbacks to. Each signature
         // is the one its caller invokes with (enum arguments already converted from int).
 
         public static class CallMethods

@@ -5,7 +5,7 @@ namespace Beyond.Reflection
 {
     public partial class GenericDelegateCallerGen
     {
-        // The getter and setter delegate types that GenericDelegateCallerGen.StringLookupAndAICalls casts its callbacks to.
+        // The getter and setter delegate types that GenericDelegateCallerGen.CallsFrom_objectintbool_long casts its callbacks to.
         // Each signature is the one its caller invokes with.
 
         public static class GenericGetGen

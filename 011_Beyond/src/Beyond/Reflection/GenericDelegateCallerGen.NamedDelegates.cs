@@ -6,7 +6,7 @@ namespace Beyond.Reflection
 {
     public partial class GenericDelegateCallerGen
     {
-        // The delegate types, named after their signatures, that GenericDelegateCallerGen.ModelViewAndGameMechCalls casts its
+        // The delegate types, named after their signatures, that GenericDelegateCallerGen.CallsFrom_objectUnityEngine_Vector2floatobject_object casts its
         // callbacks to. Each signature is the one its caller invokes with.
         public delegate int System_Func_LuaObjectgt_Vector3gt_out_single_int(object p0, Vector3 p1, out float p2);
         public delegate void object_FStructSize16_ref_FStructSize72_Action(object p0, StructSizeGen.FStructSize16 p1, ref StructSizeGen.FStructSize72 p2);

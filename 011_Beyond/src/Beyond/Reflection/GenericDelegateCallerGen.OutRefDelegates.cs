@@ -2,7 +2,7 @@ namespace Beyond.Reflection
 {
     public partial class GenericDelegateCallerGen
     {
-        // The generic delegate types that GenericDelegateCallerGen.BundleLoaderAndSDKCalls casts its callbacks to, for
+        // The generic delegate types that GenericDelegateCallerGen.CallsFrom_objectboolintint_FStructSize72 casts its callbacks to, for
         // signatures that System.Action and System.Func cannot spell: OutAction and OutFunc give
         // their last parameter back through out (OutFunc's last type argument is its result);
         // RefAction takes its first parameter by ref.
