@@ -42,7 +42,7 @@ namespace Beyond.Gameplay.Core
                 DLogger.Info($"block: {data.blackboardKey} count: {count}");
                 // The count is written as a float, so readers of this key must expect a floating
                 // value.
-                bb.SetBB(data.blackboardKey, count);
+                bb.SetBB(data.blackboardKey, (float)count);
             }
 
             // Always returns true, even when no target held the buff.
