@@ -45,6 +45,18 @@ namespace Program.Tests
             Assert.Equal(new[] { "a", "edge" }, found.Select(o => o.obj).ToArray());
         }
 
+        [Fact]
+        public void SpaceTree_leaf_node_removes_an_object_it_holds()
+        {
+            var tree = TreeWithRoot(out var root);
+            tree.DoInsert("a", Box(1f, 1f, 1f, 1f));
+            tree.DoInsert("b", Box(2f, 2f, 1f, 1f));
+
+            Assert.True(root.RemoveObject(ref tree, 0));       // the root has no children but holds both
+            Assert.Equal(1, root.currentObjectNum);
+            Assert.Equal("b", tree.GetObject(0).obj);
+        }
+
         // --- the range rules the tree rests on: containment is strict, contact counts edges ---
 
         [Fact]

@@ -39,7 +39,7 @@ namespace Beyond
                 {
                     result = false;
                 }
-                else if (this.num <= 0)
+                else if (this.currentObjectNum <= 0)
                 {
                     UnityEngine.Debug.Log("tree=" + this);
                     result = false;
