@@ -392,10 +392,9 @@ namespace Beyond.Gameplay
 				Vector3 position = this._GetTargetPosition(true);
 				Vector3 position2 = NewFrameBattleCameraManager.Instance.GetCurrentCamera().transform.position;
 				Vector3 forward = this._GetForward();
-				float num = Vector3.Dot(position2 - position, Vector3.up);
-				// The ratio is unbounded when the normal is horizontal, because the dot product
-				// with up is then near zero.
-				return Mathf.Abs(num / Vector3.Dot(Vector3.up, forward)) <= this.visualRange.y;
+				// Distance of the camera from the wall's plane, along the wall normal.
+				float num = Vector3.Dot(position2 - position, forward);
+				return Mathf.Abs(num / Vector3.Dot(forward, forward)) <= this.visualRange.y;
 			}
 			return false;
 		}
