@@ -341,8 +341,8 @@ namespace Beyond.Gameplay
 			{
 				b += up * this.disOffset;
 			}
-			// The vertical midpoint is added at startPos, not at the segment midpoint.
-			return new Vector3(this.startPos.x, 0f, this.startPos.y) + b;
+			// The vertical midpoint is added at the segment midpoint, the centre of the wall's box.
+			return new Vector3(this.startPos.x, 0f, this.startPos.y) + a * 0.5f + b;
 		}
 
 		private Vector3 _GetScale(bool isParticle)
