@@ -76,15 +76,12 @@ namespace Beyond.Gameplay.Audio
             }
             
             string wwiseEvent = voiceData.WWiseEvent;
-            // The tone is applied twice, before and after fetching the channel, so the variant
-            // lookup runs on an already-toned event name.
             VoiceHelper.ApplyRandomVoiceTone(voiceId, ref wwiseEvent);
 
             // Combo lines always play on the shared default channel, not the responder's own
             // channel.
             var channel = VoiceSpeakChannelHolder.GetDefaultChannel();
 
-            VoiceHelper.ApplyRandomVoiceTone(voiceId, ref wwiseEvent);
             var instance = AkEventCallbackMsg.CreateInstance<VoiceContextInstance>();
             instance.Initialize(new VoiceContext
             {
