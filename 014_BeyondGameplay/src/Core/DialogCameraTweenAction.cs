@@ -78,8 +78,8 @@ namespace Beyond.Gameplay.Core
         }
 
         /// <summary>
-        /// Clears the dialogue camera and then applies any translation still pending, so a stop
-        /// before the end still leaves the camera in its final pose.
+        /// Applies any translation still pending and then clears the dialogue camera, so a stop
+        /// before the end leaves the camera cleared as a stop at the end does.
         /// </summary>
         protected override void OnStop()
         {
@@ -88,11 +88,11 @@ namespace Beyond.Gameplay.Core
             if (context.gameplayContext == null) return;
             CameraSystem cameraSystem = context.gameplayContext.cameraSystem;
             if (cameraSystem == null) return;
-            cameraSystem.dialogueCameraMgr.ClearDialogueCamera();
             if (!m_translationDone)
             {
                 _DoTranslation();
             }
+            cameraSystem.dialogueCameraMgr.ClearDialogueCamera();
         }
 
         /// <summary>
