@@ -34,6 +34,7 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
     public float remainingTime => m_config.baseDuration - m_buff.aliveTime * 0.001f;
     
     private ShieldConfig m_config;
+    private double m_baseValue;
     private double m_maxShieldValue;          
     private double m_remainingShieldValue;
     private int m_maxAbsorbCnt;
@@ -187,13 +188,12 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
     }
 
     /// <summary>
-    /// This changes m_config in place, so the strengthened base value persists for every later
-    /// OnAllocate that uses this config. The shield value is reset from the new base rather than
-    /// topped up.
+    /// This strengthens this shield's own base value, leaving the shared config as it is. The
+    /// shield value is reset from the new base rather than topped up.
     /// </summary>
     public void Enhance(int enhanceCnt)
     {
-        m_config.baseValue += m_config.enhanceIncr;
+        m_baseValue += m_config.enhanceIncr;
         if (m_config.maxAbsorbCnt > 0)
         {
             m_maxAbsorbCnt += m_config.enhanceCnt;
@@ -201,8 +201,8 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
         }
         if (m_config.maxSurplusValue > 0)
         {
-            m_maxShieldValue = m_config.baseValue;
-            m_remainingShieldValue = m_config.baseValue * m_config.initRate;
+            m_maxShieldValue = m_baseValue;
+            m_remainingShieldValue = m_baseValue * m_config.initRate;
         }
     }
     
@@ -240,6 +240,7 @@ public class ShieldInst : IReusableObject, IComparable<ShieldInst>
         if (m_config == null) return;
         m_maxAbsorbCnt = m_config.maxAbsorbCnt;
         m_remainingAbsorbCnt = m_config.maxAbsorbCnt;
+        m_baseValue = m_config.baseValue;
         m_maxShieldValue = m_config.baseValue;
         m_remainingShieldValue = m_config.baseValue * m_config.initRate;
     }
