@@ -166,13 +166,6 @@ public partial class DungeonExitComponent : InteractiveLogicBaseComponent
             return;
         }
 
-        // Walk-in exits are triggered from _OnLeaderEnter, which sets playerIn first; the interact
-        // option is refused for them here.
-        if (m_enablePlayerEnterTrigger)
-        {
-            return;
-        }
-
         // The interact option may still be clicked after leaving, so require the leader to be
         // inside.
         if (!m_playerIn)
@@ -271,7 +264,9 @@ public partial class DungeonExitComponent : InteractiveLogicBaseComponent
             description = m_interactOption,
             descriptionColor = new Color(1, 1, 1, 1),
             descriptionOutlineColor = new Color(1, 1, 1, 1),
-            enable = () => true,
+            // Walk-in exits are triggered from _OnLeaderEnter, which sets playerIn first; the
+            // interact option is refused for them.
+            enable = () => !m_enablePlayerEnterTrigger,
             extraInfo = _GetInteractOptionExtraInfo,
         });
     }
