@@ -1,3 +1,4 @@
+using System.Linq;
 using Beyond;
 using Beyond.GEnums;
 using Beyond.Gameplay.Factory;
@@ -30,6 +31,25 @@ namespace Program.Tests
             Assert.NotNull(empty);
             Assert.Null(empty.Renderer);
             Assert.NotNull(asset.lodSettingsMobile);
+        }
+
+        [Fact]
+        public void Additive_copies_carry_their_own_light_map_index_and_leave_the_base_lod_alone()
+        {
+            var asset = ScriptableObject.CreateInstance<FactoryUnitConfigAsset>();
+            asset.name = "unit12";
+            var additive = new Material((Shader)null);
+            var renderer = new GameObject("body").AddComponent<MeshRenderer>();
+            renderer.sharedMaterials = new[] { additive };
+            HGFactoryInstancingLODDataV2 lod0 = Lod(0);
+            lod0.Renderer = new[] { new RendererRecord { renderer = renderer } };
+            asset.lodSettingsPC.Add(0, lod0);
+            asset.additiveMats = new[] { additive };
+
+            HGFactoryInstancingLODDataV2[] lods = asset.CreateLodSettings();
+
+            Assert.Equal(0, lod0.AddLightMapIndex);
+            Assert.Equal(new[] { 1, 2 }, lods.Where(l => l != lod0).Select(l => l.AddLightMapIndex));
         }
 
         [Fact]

@@ -187,9 +187,14 @@ namespace Beyond.Gameplay.Factory
 					where i2 >= '0' && i2 <= '9'
 					from kvp in this.GetLodSettingWithPlatform(global::UnityEngine.Graphics.systemPlatformLayer).ForceGetDictionary().Select(delegate(KeyValuePair<int, HGFactoryInstancingLODDataV2> entry)
 					{
-						HGFactoryInstancingLODDataV2 value = entry.Value;
+						HGFactoryInstancingLODDataV2 source = entry.Value;
+						HGFactoryInstancingLODDataV2 value = new HGFactoryInstancingLODDataV2
+						{
+							m_rendererDataArr = source.m_rendererDataArr, m_lodScreenSizeMax = source.m_lodScreenSizeMax, m_lodScreenSizeMin = source.m_lodScreenSizeMin,
+							Renderer = source.Renderer, InstanceData = source.InstanceData, m_sharedMesh = source.m_sharedMesh, lodLevel = source.lodLevel
+						};
 						// i2 - 48 turns the digit character into its value, '3' giving 3; it is
-						// set on the shared lod object, not a copy.
+						// set on a copy, so the shared lod object keeps its own index.
 						value.AddLightMapIndex = i2 - 48;
 						return new KeyValuePair<int, HGFactoryInstancingLODDataV2>(entry.Key, value);
 					}).Where(delegate(KeyValuePair<int, HGFactoryInstancingLODDataV2> entry)
