@@ -122,6 +122,33 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// The guard's instant attribute modifier, set on the healer's side, works before the heal
+        /// is calculated: a heal of the healer's Atk (50) heals with its +100.
+        /// </summary>
+        [Fact]
+        public void AHealsInstantAttributeModifierFeedsItsCalculation()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { Scene(
+                "{ \"Id\": 5106, \"TemplateId\": \"eny_0001\", \"Level\": 1, \"Hp\": 500 }") });
+            try
+            {
+                var enemies = EntityManager.Instance.enemies;
+                Assert.True(MainGameStart.RunUntil(() => enemies.Count == 1));
+                AbilitySystem guarded = enemies[0].GetComponent<AbilitySystem>();
+                Assert.True(guarded.AddBuff(guarded, "buff_common_guard").IsValid);
+                Buff guard = guarded.GetAllBuffList().Single();
+                ((InstantModifyAttributeForHeal)guard.buffData.healModifier.Single().healProcessors.Single()).modifyTargetSide = DamageScaleProcessor.DamageScaleSide.source;
+                var data = new HealAction.HealActionData { healCalculation = new AtkScaleCalculation { atkScale = new Blackboard.BlackboardDouble(1) } };
+                Assert.True(data.NewAction(guard, false).Execute(View(BattleTargetWrapper.Wrap(guarded))));
+                Assert.Equal(650d, guarded.hp);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
+
         static TargetHandleView View(BattleTargetWrapper wrapper)
         {
             TargetHandle handle = TargetHandle.CreateDirectly();

@@ -218,10 +218,10 @@ namespace Beyond.Gameplay.Core
         public override HEAL_PROCESSOR_TYPE type => HEAL_PROCESSOR_TYPE.INSTANT_MODIFY_ATTRIBUTE_FORHEAL_PROCESSOR;
 
         /// <summary>
-        /// Runs after the heal is calculated, so its changes do not feed into the GetFinalHealValue
-        /// result computed before it.
+        /// Runs before the heal is calculated, so its changes feed into the calculation that reads
+        /// the pack's attributes.
         /// </summary>
-        public override ProcessTiming processTiming => ProcessTiming.AfterCalculation;
+        public override ProcessTiming processTiming => ProcessTiming.BeforeCalculation;
 
         protected override void ProcessHealPackDataInternal(ref HealPackData packData, ActionBlackboard blackboard, IActionEnvironment.Context context,BATTLE_CLIENT_PROCESSOR_DEBUG_ARGS_ITEM argsForServer = null)
         {
