@@ -36,6 +36,26 @@ namespace Program.Tests
             Assert.Equal(2, completeCalls);
         }
 
+        // Listeners added to an objective with a condition while its task processes hear the
+        // task's completion.
+        [Fact]
+        public void Objective_listeners_added_while_processing_hear_the_completion()
+        {
+            var objective = new LevelScriptRuntime.TaskCondition { isMainObjective = true, condition = new Beyond.Gameplay.FacBuildingWorking() };
+            var task = new LevelScriptRuntime.ScriptTaskRuntime
+            {
+                conditionDict = new Dictionary<string, LevelScriptRuntime.TaskCondition> { { "c1", objective } },
+            };
+            task.UpdateTaskState(ScriptTaskState.Processing);
+            int completeCalls = 0, progressCalls = 0;
+            objective.AddOnIsCompleteChangeAction(() => completeCalls++);
+            objective.AddOnProgressChangedAction(() => progressCalls++);
+
+            task.UpdateTaskState(ScriptTaskState.Completed);
+
+            Assert.Equal((1, 1), (completeCalls, progressCalls));
+        }
+
         // A position may activate the script only inside every active shape and outside every
         // excluded shape.
         [Fact]

@@ -297,17 +297,15 @@ namespace Beyond.Gameplay.Core
             private System.Action m_onIsCompleteChangeAction;
             
             /// <summary>
-            /// Unregisters first, so registering a second time does not stack subscriptions. It
-            /// also drops any progress and completion actions added earlier, which callers then
-            /// have to add again. With no condition the objective counts as complete.
+            /// Unregisters first, so registering a second time does not stack subscriptions. The
+            /// progress and completion actions added earlier stay. With no condition the objective
+            /// counts as complete.
             /// </summary>
             public void OnTaskStateProcessing()
             {
                 if (condition != null)
                 {
                     GameCondition.UnregisterCondition(condition);
-                    m_onProgressChangeAction = null;
-                    m_onIsCompleteChangeAction = null;
                     
                     var newEventContext = GameCondition.CreateEventContextFromCondition(condition);
                     newEventContext.Add(TaskConditionGameConditionEventContextKey.IsMainObjective.ToString(), isMainObjective);
