@@ -1203,10 +1203,9 @@ namespace Beyond.Gameplay.Core
         [BurstCompile]
         private static bool _FilterIntersectWithAlertInJob(out float weight, int index, in PQSJobData data, Vector3 pos, NativeArray<BroadcastAlertData> alertData)
         {
-            var startIndex = data.rvoStart;
-            var length = data.rvoLength;
-            // Only the first entry of the slice is checked. The slice bounds come from rvoStart
-            // and rvoLength but index the alert array.
+            var startIndex = data.alertStart;
+            var length = data.alertLength;
+            // Only the first entry of the slice is checked.
             for (int i = 0; i < length; i++)
             {
                 weight = 0.0f;
