@@ -59,10 +59,10 @@ public partial class UIVFXManager : TickableUIMono, IMaterialModifier
 		m_softMaskable = GetComponent<UISoftMaskable>();
 		m_UIVfxMaterials = new Dictionary<Material, Material>(32);
 		m_uiDefaultShader = Shader.Find("DUI/DefaultVFX");
-		// Scale starts at 1,1 so the texture is untiled until SetTilingOffsetZ changes z; x,y
-		// (offset) stay 0.
-		m_spriteTillingOffset.z = 1.0f;
-		m_spriteTillingOffset.w = 1.0f;
+		// Scale (x,y) starts at 1,1 so the texture is untiled; the offset (z,w) stays 0 until
+		// SetTilingOffsetZ changes z.
+		m_spriteTillingOffset.x = 1.0f;
+		m_spriteTillingOffset.y = 1.0f;
 		// Only with runtime atlases does the sprite change after load, so only then must the
 		// material be marked dirty again.
 		if (AtlasLoader.isSupportRuntimeAtlas == true)
@@ -168,7 +168,7 @@ public partial class UIVFXManager : TickableUIMono, IMaterialModifier
 	// RVA: 0x3606C50 Offset: 0x3605650 VA: 0x183606C50
 	public void SetTilingOffsetZ(float value)
 	{
-		// Only the z (x scale) of _MainTex_ST changes here; it is pushed to the materials on the
+		// Only the z (x offset) of _MainTex_ST changes here; it is pushed to the materials on the
 		// next LateTick.
 		m_spriteTillingOffset.z = value;
 	}
