@@ -236,8 +236,23 @@ namespace Beyond.UI
 			// Buffs that cannot ignite still get both cells when the buff itself carries a
 			// head-bar ignition effect.
 			bool flag = !canIgnite && buffPtr.RefObj.HasHeadBarBuffIgnitionEffect();
+			// A buff that cannot ignite joins its stack key's list and shares the cells of the
+			// first buff there; removal hands them on to the next buff of the key.
+			string stackKey = canIgnite ? null : buffData.stackingKey;
+			if (!string.IsNullOrEmpty(stackKey))
+			{
+				List<ObjectPtr<Buff>> list = m_stackBuffsDict.GetOrAdd(stackKey, () => new List<ObjectPtr<Buff>>());
+				if (list.Count > 0)
+				{
+					buffCellGroup.buffCellDict[buffPtr.GetData()] = buffCellGroup.buffCellDict[list[0].GetData()];
+					buffCellGroup.buffCellWithOutAnim[buffPtr.GetData()] =
+						buffCellGroup.buffCellWithOutAnim[list[0].GetData()];
+				}
 
-			if (canIgnite || flag)
+				list.Add(buffPtr);
+			}
+
+			if (canIgnite || flag || !string.IsNullOrEmpty(stackKey))
 			{
 				// Cells are keyed by the buff pointer's data value; an existing cell for the same
 				// buff is reused, not duplicated.
@@ -263,31 +278,27 @@ namespace Beyond.UI
 				});
 			}
 
-			if (canIgnite || flag)
+			// Every buff has the animated cell, which removal looks up first.
+			if (!buffCellGroup.buffCellDict.TryGetValue(buffPtr.GetData(),
+				    out var buffCell2))
 			{
-				if (!buffCellGroup.buffCellDict.TryGetValue(buffPtr.GetData(),
-					    out var buffCell2))
-				{
-					buffCell2 = buffCellGroup.CreateBuffCell(transform);
-					buffCellGroup.buffCellDict.Add(buffPtr.GetData(), buffCell2);
-				}
-
-				// The cell takes its buff as the animation-less one does: the sprite callback below
-				// keeps a result only for a cell that holds this buff.
-				buffCell2.SetTargetBuff(buffPtr);
-				buffCell2.Enable();
-				buffCell2.gameObject.SetActive(true);
-
-				m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
-				{
-					if (buffCell2.buffId == buffData.id)
-					{
-						buffCell2.VisualInit(sprite, buffData.showStackCount);
-					}
-				});
-
-				return;
+				buffCell2 = buffCellGroup.CreateBuffCell(transform);
+				buffCellGroup.buffCellDict.Add(buffPtr.GetData(), buffCell2);
 			}
+
+			// The cell takes its buff as the animation-less one does: the sprite callback below
+			// keeps a result only for a cell that holds this buff.
+			buffCell2.SetTargetBuff(buffPtr);
+			buffCell2.Enable();
+			buffCell2.gameObject.SetActive(true);
+
+			m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
+			{
+				if (buffCell2.buffId == buffData.id)
+				{
+					buffCell2.VisualInit(sprite, buffData.showStackCount);
+				}
+			});
 		}
 
 		private void _RemoveBuffIcon(ObjectPtr<Buff> buffPtr, BuffData buffData, bool playAnim,
@@ -707,7 +718,11 @@ namespace Beyond.UI
 
 			public void RemoveBuffCell(UIBuffCell buffCell)
 			{
-				buffCellPool.Add(buffCell);
+				// A cell shared by the buffs of one stack key is pooled once.
+				if (!buffCellPool.Contains(buffCell))
+				{
+					buffCellPool.Add(buffCell);
+				}
 			}
 
 			public void ClearAllBuffCells()

@@ -67,5 +67,36 @@ namespace Program.Tests
                 start.Dispose();
             }
         }
+
+        // An ordinary buff (burn: no ignite actions, here given shock's icon) gets its cells while it lasts; at its
+        // end the cell without animation is put away and the animated one plays out.
+        [Fact]
+        public void AnOrdinaryIconedBuff_ShowsItsCellsAndItsEndPutsThemAway()
+        {
+            var start = MainGameStart.Run(new List<GameServer.ListedMessage> { new GameServer.ListedMessage { message = "SC_SELF_SCENE_INFO",
+                fields = Newtonsoft.Json.Linq.JObject.Parse("{ \"SceneNumId\": 1001, \"Detail\": { \"MonsterList\": [ { \"Id\": 6103, \"TemplateId\": \"eny_0001\", \"Level\": 1 } ] } }") } });
+            try
+            {
+                Assert.True(MainGameStart.RunUntil(() => Beyond.Gameplay.Core.EntityManager.Instance.enemies.Count == 1));
+                Player.Run(2);
+                var buffs = Beyond.Gameplay.GameInstance.dataManager.buffTable;
+                Assert.True(buffs.TryGetBuff("buff_common_shock", out var shock));
+                Assert.True(buffs.TryGetBuff("buff_common_burn", out var burn));
+                burn.iconConfig = shock.iconConfig;
+                var ability = Beyond.Gameplay.Core.EntityManager.Instance.enemies[0].GetComponent<Beyond.Gameplay.Core.AbilitySystem>();
+                Assert.True(ability.AddBuff(ability, "buff_common_burn").IsValid);
+                var cells = GameObject.Find(Beyond.Gameplay.InternalUI.WORLD_OBJECT_UI_ROOT).GetComponentsInChildren<UIHeadBarBuffCell>()
+                    .Where(c => c.isEnable && c.buffId == "buff_common_burn").ToArray();
+                Assert.Equal(2, cells.Length);
+
+                Player.Run(65);                              // past its 2 s
+                Assert.Equal(0, ability.GetBuffCountById("buff_common_burn"));
+                Assert.Single(cells, c => c.isEnable);
+            }
+            finally
+            {
+                start.Dispose();
+            }
+        }
     }
 }
