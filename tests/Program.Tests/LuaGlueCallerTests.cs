@@ -72,6 +72,19 @@ namespace Program.Tests
             Assert.Equal(("self", EnvLang.EN), ((string)seenSelf, seenLang));
         }
 
+        // ---- GenericDelegateCallerGen: a by-ref struct reaches the callee and its change comes back ----
+
+        [Fact]
+        public void GenCaller_ByRefStructComesBackAsTheCalleeLeftIt()
+        {
+            var block = new FStructSize24 { l0 = 1, l2 = 7 };
+            Beyond.Reflection.GenericDelegateCallerGen.refFStructSize24FStructSize8_voidDelegate<FStructSize24, FStructSize8> f =
+                (ref FStructSize24 a, FStructSize8 b) => a.l0 += b.l0;
+
+            Beyond.Reflection.GenericDelegateCallerGen.refFStructSize24FStructSize8_voidCall(f, ref block, new FStructSize8 { l0 = 41 });
+            Assert.Equal((42L, 7L), (block.l0, block.l2));
+        }
+
         // ---- CopyByValueExtensions: engine structs to Lua table slots and back ----
 
         [Fact]

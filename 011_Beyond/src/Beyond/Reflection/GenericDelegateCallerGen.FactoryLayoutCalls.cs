@@ -45,22 +45,24 @@ namespace Beyond.Reflection
 		}
 
 		/// <summary>
-		/// This casts to a plain Action, so the callee gets a copy of p0 and any change it makes
-		/// never reaches the caller's variable, unlike the helpers that go through DynamicInvoke
-		/// and copy back.
+		/// The by-ref p0 goes through DynamicInvoke and is copied back from the argument array, so
+		/// the callee's change to it reaches the caller's variable.
 		/// </summary>
 		public static void refFStructSize24FStructSize8_voidCall(System.Delegate @delegate, ref FStructSize24 p0, FStructSize8 p1)
 		{
-			((System.Action<FStructSize24 , FStructSize8>)@delegate).Invoke(p0, p1); 
+			System.Object[] __args = new System.Object[] { p0, p1 };
+			@delegate.DynamicInvoke(__args); 
+			p0 = (FStructSize24)__args[0];
 		}
 
 		/// <summary>
-		/// As above, p0 is passed by value to the Action, so the caller sees no changes made by the
-		/// callee.
+		/// As above, p0 is copied back from the argument array after the call.
 		/// </summary>
 		public static void refFStructSize24FStructSize8int_voidCall(System.Delegate @delegate, ref FStructSize24 p0, FStructSize8 p1, System.Int32 p2)
 		{
-			((System.Action<FStructSize24 , FStructSize8 , System.Int32>)@delegate).Invoke(p0, p1, p2); 
+			System.Object[] __args = new System.Object[] { p0, p1, p2 };
+			@delegate.DynamicInvoke(__args); 
+			p0 = (FStructSize24)__args[0];
 		}
 
 		public static void refobjectrefobject_voidCall(System.Delegate @delegate, ref System.Object p0, ref System.Object p1)
@@ -76,12 +78,14 @@ namespace Beyond.Reflection
 		}
 
 		/// <summary>
-		/// As above, p0 is passed by value to the Action, so the caller sees no changes made by the
-		/// callee.
+		/// As with the by-ref helpers above, p0 is copied back from the argument array after the
+		/// call.
 		/// </summary>
 		public static void refFStructSize24Unity_Mathematics_float3FStructSize16bool_voidCall(System.Delegate @delegate, ref FStructSize24 p0, global::Unity.Mathematics.float3 p1, FStructSize16 p2, System.Boolean p3)
 		{
-			((System.Action<FStructSize24 , global::Unity.Mathematics.float3 , FStructSize16 , System.Boolean>)@delegate).Invoke(p0, p1, p2, p3); 
+			System.Object[] __args = new System.Object[] { p0, p1, p2, p3 };
+			@delegate.DynamicInvoke(__args); 
+			p0 = (FStructSize24)__args[0];
 		}
 
 		public static void objectrefFStructSize24object_voidCall(System.Delegate @delegate, System.Object p0, ref FStructSize24 p1, System.Object p2)
