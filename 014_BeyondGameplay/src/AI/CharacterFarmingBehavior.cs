@@ -139,6 +139,15 @@ namespace Beyond.Gameplay.AI
                 RegisterState(FarmState.Move, new MoveState());
                 RegisterState(FarmState.Farming, new FarmingState());
                 RegisterState(FarmState.Relax, new RelaxState());
+                foreach (FarmStateBase state in m_states.Values)
+                    state.InitData(entity);
+            }
+
+            public override void Start(FarmBlackboard blackboard)
+            {
+                base.Start(blackboard);
+                foreach (FSMState<FarmState> state in m_states.Values)
+                    state.Init(blackboard);
             }
 
             public override void OnClearAll()
@@ -176,6 +185,12 @@ namespace Beyond.Gameplay.AI
             {
                 m_entity = entity;
                 m_aiCom = entity.GetComponent<CharacterAIComponent>();
+            }
+
+            public override void Init(BlackboardBase blackboard)
+            {
+                base.Init(blackboard);
+                m_blackboard = (FarmBlackboard)blackboard;
             }
 
             public override void OnClearAll()
