@@ -300,7 +300,7 @@ namespace Beyond.NPC.Animation
 
             m_fakeTarget = m_animatorT.GetChild(0);
             m_fakeTarget.position = m_pivot.position + Vector3.right * 100.0f;
-            m_fakeTargetEye = m_animatorT.GetChild(0);
+            m_fakeTargetEye = m_animatorT.GetChild(1);
             m_fakeTargetEye.position = m_pivot.position + Vector3.right * 100.0f;
 
             m_outEyeOffset.Set(in m_params.eyeOffset);
