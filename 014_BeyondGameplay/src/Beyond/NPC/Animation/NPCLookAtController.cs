@@ -579,7 +579,7 @@ namespace Beyond.NPC.Animation
             m_fakeTarget.position = padd.headsUp(fakeTargetPos, fakeTargetRot, m_params.fakeTargetOffset);
 
             m_fakeTargetEye.GetPositionAndRotation(out var fakeTargetEyePos, out var fakeTargetEyeRot);
-            m_fakeTargetEye.position = padd.headsUp(fakeTargetEyePos, fakeTargetEyeRot, m_params.fakeTargetOffset);
+            m_fakeTargetEye.position = padd.headsUp(fakeTargetEyePos, fakeTargetEyeRot, m_params.fakeTargetEyeOffset);
 
             var c = m_headMovable.localToWorldMatrix;
 
