@@ -38,8 +38,7 @@ namespace Beyond.Gameplay
             // activation and deactivation must stay paired.
             m_audioStateActionHandler = AudioStateActionService.Instance.NewActionHandler<EAudioState, AudioBusTypeMask>();
             m_audioStateActionHandler.AddCheckerCallback(_OnAudioCutsceneStateChanged);
-            // Initial value is the inverse of the callback logic: true when the audio state is not
-            // one of the three cutscene states.
+            // Initial value follows the callback logic for the audio state at activation.
             _UpdateResult();
         }
         protected override void OnDeactivate()
@@ -76,7 +75,12 @@ namespace Beyond.Gameplay
         
         private void _UpdateResult()
         {
-            Result = !AudioStateSystem.StateEquals(EAudioState.Cutscene | EAudioState.Naming | EAudioState.CharCreation);
+            var isSelected = Game.MainCharacter.IsAnySelected;
+            var avatarType = Game.MainCharacter.CurSelectedAvatarType;
+            Result = AudioStateSystem.StateEquals(EAudioState.Cutscene | EAudioState.Naming | EAudioState.CharCreation)
+                && isSelected
+                && (_acceptEndminGenderMale == true && avatarType == EndminSex.Male
+                    || _acceptEndminGenderFemale == true && avatarType == EndminSex.Female);
         }
     }
 }
