@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Beyond.Gameplay.Actions;
 using Beyond.GEnums;
 using Beyond.Input;
@@ -8,7 +9,8 @@ using UnityEngine;
 namespace Beyond.Gameplay
 {
     /// <summary>
-    /// Compares the two bool params with each other; no team count is read in this class.
+    /// Holds when the squad's member count (only the living members when _onlyAliveMember is set)
+    /// is even and _wantEven is set, or odd and it is not.
     /// </summary>
     [Serializable]
     public class CheckTeamMemberCountOddEven : GameConditionBoth
@@ -37,9 +39,8 @@ namespace Beyond.Gameplay
         protected void GetResult()
         {
             GameCreationWeakEntry component = GetOwner<GameCreationWeakEntry>();
-            // True when both params hold the same value, e.g. true/true or false/false; false when
-            // they differ.
-            component.UpdateResult(1, 1, this._wantEven.value == this._onlyAliveMember.value);
+            int count = Core.GameWorld.entityManager.squad.Count(member => !this._onlyAliveMember.value || member.isAlive);
+            component.UpdateResult(1, 1, (count % 2 == 0) == this._wantEven.value);
         }
     }
 }
