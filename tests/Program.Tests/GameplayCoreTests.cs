@@ -194,5 +194,23 @@ namespace Program.Tests
             logic.ClearIdxInScene();
             Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
         }
+
+        [Fact]
+        public void EntityPtr_counts_a_starting_entity_as_inited_but_not_started()
+        {
+            var entity = new Entity();
+            var logic = new LogicData();
+            logic.SetIdxInScene(8);
+            ImplicitFetchObjectPtr<LogicData, LogicData>.Register(4243, logic);
+            ImplicitFetchObjectPtr<EntityData, EntityData>.Register(8, new EntityData { entityInstance = entity });
+            var ptr = new EntityPtr { ptrId = 4243 };
+
+            Assert.Equal(EntityPtr.GetEntityResult.ExistingStarting, ptr.TryGetEntity(out _, false));
+            Assert.False(ptr.TryGetEntityIfStarted(out _, false));
+            Assert.Same(entity, ptr.GetEntityIfInited(logError: false));
+
+            entity.DelayStart();
+            Assert.True(ptr.TryGetEntityIfStarted(out _, false));
+        }
     }
 }

@@ -155,9 +155,9 @@ public partial struct EntityPtr : IEquatable<EntityPtr>, IPtrWithId
     /// </summary>
     public bool TryGetEntityIfStarted(out Entity entity, bool logError)
     {
-        // Passing ExistingIniting accepts only ExistingStarted and ExistingStarting, so an entity
-        // that is still initing is rejected.
-        return _TryGetEntityAtLeast(out entity, logError, GetEntityResult.ExistingIniting);
+        // Passing ExistingStarting accepts only ExistingStarted, so an entity that is still
+        // starting or initing is rejected.
+        return _TryGetEntityAtLeast(out entity, logError, GetEntityResult.ExistingStarting);
     }
 
     /// <summary>
@@ -165,9 +165,9 @@ public partial struct EntityPtr : IEquatable<EntityPtr>, IPtrWithId
     /// </summary>
     public bool TryGetEntityIfInited(out Entity entity, bool logError)
     {
-        // Passing ExistingStarting accepts only ExistingStarted, so Started and Inited share the
-        // same threshold in this ordering.
-        return _TryGetEntityAtLeast(out entity, logError, GetEntityResult.ExistingStarting);
+        // Passing ExistingIniting accepts ExistingStarted and ExistingStarting, so an entity that
+        // is still initing is rejected.
+        return _TryGetEntityAtLeast(out entity, logError, GetEntityResult.ExistingIniting);
     }
 
     /// <summary>
