@@ -20,6 +20,15 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Bool_compare_answers_by_its_comparer()
+        {
+            var notEqual = new BooleanCompare { _comparer = new Param<BoolComparer>(BoolComparer.NotEqual), _valueA = new Param<bool>(true), _valueB = new Param<bool>(false) };
+            var equal = new BooleanCompare { _comparer = new Param<BoolComparer>(BoolComparer.Equal), _valueA = new Param<bool>(true), _valueB = new Param<bool>(false) };
+            Assert.True(notEqual.GetResult());
+            Assert.False(equal.GetResult());
+        }
+
+        [Fact]
         public void List_index_getter_reads_in_range_and_zero_outside_or_on_no_list()
         {
             var getter = new FloatGetterGetValueAtListIndex { _valueA = new Param<List<float>>(new List<float> { 1f, 2.5f, 3f }), _valueB = new Param<int>(1) };

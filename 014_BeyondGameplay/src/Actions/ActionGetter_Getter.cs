@@ -41,7 +41,7 @@ namespace Beyond.Gameplay.Actions
 
         public override bool GetResult()
         {
-            return _valueA.V == _valueB.V;
+            return _comparer.V == BoolComparer.NotEqual ? _valueA.V != _valueB.V : _valueA.V == _valueB.V;
         }
     }
     
