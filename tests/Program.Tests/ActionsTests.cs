@@ -29,6 +29,12 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Typed_getter_answers_its_value()
+        {
+            Assert.Equal(5u, new GetterUInt { _value = new Param<uint>(5u) }.GetResult());
+        }
+
+        [Fact]
         public void List_index_getter_reads_in_range_and_zero_outside_or_on_no_list()
         {
             var getter = new FloatGetterGetValueAtListIndex { _valueA = new Param<List<float>>(new List<float> { 1f, 2.5f, 3f }), _valueB = new Param<int>(1) };

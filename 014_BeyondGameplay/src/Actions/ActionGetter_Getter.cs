@@ -21,7 +21,7 @@ namespace Beyond.Gameplay.Actions
 
         public override T GetResult()
         {
-            return default;
+            return _value.V;
         }
     }
     
