@@ -67,6 +67,18 @@ namespace Program.Tests
             Assert.True(instant.DoExecute(0.1f));
         }
 
+        // A delay timer step publishes the id of the game-time timer it starts, and ends.
+        [Fact]
+        public void Delay_timer_step_starts_a_timer_under_the_id_it_publishes()
+        {
+            using var start = MainGameStart.Run();
+            var step = new AddDelayTimer { _seconds = new Param<float>(0.1f), _timerId = new ParamOutput<int>() };
+            Assert.True(step.DoExecute(0f));
+            int timerId = step._timerId.Value;
+            Assert.True(Beyond.TimeManager.Instance.GetTimerLeftTime(timerId) > 0f);
+            Assert.True(MainGameStart.RunUntil(() => Beyond.TimeManager.Instance.GetTimerLeftTime(timerId) < 0f));
+        }
+
         // A cinematic step whose cinematic could not be started ends at once instead of waiting.
         [Fact]
         public void Cinematic_step_ends_when_its_cinematic_does_not_start()

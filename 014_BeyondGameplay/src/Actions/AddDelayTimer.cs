@@ -64,7 +64,9 @@ namespace Beyond.Gameplay.Actions
 			// A null value means the timer has not ended yet. A time-up sets it to false and a
 			// break sets it to true.
 			this.m_isBreak = null;
+			this._timerId.SetValue(global::Beyond.Timer.TimerManager.Add(time, this._OnTimeUp));
 			this._setDirtyIfNecessary();
+			this.ExecuteComplete();
 		}
 
 		// RVA: 0x4F5AF20 Offset: 0x4F59920 VA: 0x4F5AF20
