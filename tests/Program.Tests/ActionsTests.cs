@@ -79,6 +79,19 @@ namespace Program.Tests
             Assert.True(MainGameStart.RunUntil(() => Beyond.TimeManager.Instance.GetTimerLeftTime(timerId) < 0f));
         }
 
+        // A camera step set to use the black screen cuts under the fade, with the yaw check off too.
+        [Fact]
+        public void Camera_step_with_the_black_screen_cuts_once_the_screen_is_black()
+        {
+            using var start = MainGameStart.Run();
+            var step = new BlendToCameraTransform { pos = new Param<Vector3>(new Vector3(1f, 2f, 3f)), rot = new Param<Vector3>(Vector3.zero), fov = new Param<float>(33.5f),
+                useBlackScreen = new Param<bool>(true), tweenTime = new Param<float>(0.1f), overrideBlend = new Param<bool>(false), useYawCheck = new Param<bool>(false) };
+            step.DoExecute(0f);
+            Assert.NotEqual(33.5f, TemporaryCameraFactory.instance.temporaryFov);
+            Assert.True(MainGameStart.RunUntil(() => TemporaryCameraFactory.instance.temporaryFov == 33.5f));
+            Assert.Equal(1f, Beyond.Framework.Core.ui.fillPanel.fillAmount);
+        }
+
         // A cinematic step whose cinematic could not be started ends at once instead of waiting.
         [Fact]
         public void Cinematic_step_ends_when_its_cinematic_does_not_start()

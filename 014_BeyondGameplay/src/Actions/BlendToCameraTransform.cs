@@ -55,7 +55,7 @@ public class BlendToCameraTransform : ActionBase
 
     private bool useBlackScreenValue
     {
-        get { return useBlackScreen.value && _CheckUseBlackScreen(); }
+        get { return useBlackScreen.value || _CheckUseBlackScreen(); }
     }
 
     private bool overrideBlendValue
@@ -80,7 +80,7 @@ public class BlendToCameraTransform : ActionBase
     /// <summary>
     /// Forces the black-screen cut when the target lies at or behind the follow camera's side: an
     /// angle of 90 degrees or more from its forward, or NaN when the direction is degenerate. With
-    /// useYawCheck off this returns false, so useBlackScreen alone never triggers a fade.
+    /// useYawCheck off this returns false, and only useBlackScreen triggers a fade.
     /// </summary>
     private bool _CheckUseBlackScreen()
     {
