@@ -103,6 +103,7 @@ namespace Beyond.Gameplay.Actions
 			{
 				playerController.SetState("StatesDefault_ForbidMoveOrRotateCam", true);
 			}
+			this.ExecuteComplete();
 		}
 	}
 }
