@@ -32,6 +32,7 @@ namespace Program.Tests
                 Assert.Equal("eny_0001", first.templateId);
                 Assert.Equal(1000f, first.hp.GetValue(0));   // the template's MaxHp, full
                 Assert.Equal(400f, second.hp.GetValue(0));   // the server's hp
+                Assert.True(first.IsRunning());              // its components started, so it counts as started
 
                 AbilitySystem ability = first.GetComponent<AbilitySystem>();
                 Assert.Equal(50d, ability.attribute.GetValue(Beyond.GEnums.AttributeType.Atk));     // the template's attributes

@@ -7,9 +7,11 @@ namespace Beyond.Gameplay.Core
         {
         }
 
-        /// <summary>ComponentContainer calls this once all the entity's components have started.</summary>
+        /// <summary>ComponentContainer calls this once all the entity's components have started: the entity counts as
+        /// started from here on.</summary>
         public virtual void OnComponentStarted()
         {
+            started = true;
         }
     }
 }
