@@ -63,38 +63,6 @@ namespace Program.Tests
                 timelineActions = new List<TimelineAction.TimelineActionData>(),
             };
             Buff buff = owner.buffContainer.CreateBuff(owner, data, default, out _).Object;
-            var shield = new ShieldInst();
-            shield.Init(buff, new ShieldConfig
-            {
-                absorbType = ShieldConfig.AbsorbType.AllTypeDamage,
-                damageSource = ShieldConfig.DamageSource.ByClient,
-                baseValue = 60, initRate = 1, maxSurplusValue = 60, maxAbsorbCnt = -1,
-                absorbBaseValue = 30,
-            });
-
-            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out double after, out _));
-            Assert.Equal(20, after);
-            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));  // spends the last 30
-            Assert.False(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));
-            Assert.Equal(50, after);                                                             // a spent shield lets the hit through
-        }
-
-        [Fact]
-        public void Enhancing_a_shield_leaves_later_shields_of_its_config_at_the_base_value()
-        {
-            var owner = new OwnerSystem();
-            var data = new BuffData
-            {
-                id = "shield",
-                lifeType = Buff.LifeType.Infinity,
-                duration = new Blackboard.BlackboardDouble(),
-                stackingSettings = new BuffStackingSettings { stackingKey = "shield", stackingType = BuffStackingSettings.StackingType.Independent, maxStackCnt = 1 },
-                buffEventAction = new List<BuffActionMap>(),
-                abilityEventAction = new List<AbilityActionMap>(),
-                igniteEventAction = new List<IgniteActionMap>(),
-                timelineActions = new List<TimelineAction.TimelineActionData>(),
-            };
-            Buff buff = owner.buffContainer.CreateBuff(owner, data, default, out _).Object;
             var config = new ShieldConfig
             {
                 absorbType = ShieldConfig.AbsorbType.AllTypeDamage,
@@ -102,16 +70,21 @@ namespace Program.Tests
                 baseValue = 60, initRate = 1, maxSurplusValue = 60, maxAbsorbCnt = -1,
                 absorbBaseValue = 30, enhanceIncr = 60,
             };
-            var enhanced = new ShieldInst();
-            enhanced.Init(buff, config);
-            enhanced.Enhance(1);
+            var shield = new ShieldInst();
+            shield.Init(buff, config);
 
+            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out double after, out _));
+            Assert.Equal(20, after);
+            Assert.True(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));  // spends the last 30
+            Assert.False(shield.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));
+            Assert.Equal(50, after);                                                             // a spent shield lets the hit through
+
+            shield.Enhance(1);                                   // strengthens this shield, not its shared config
             var later = new ShieldInst();
             later.Init(buff, config);
-            Assert.True(later.TryAbsorbDamage(DamageType.Physical, 50, null, out double after, out _));
+            Assert.True(later.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));
             Assert.True(later.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));  // spends the base 60
             Assert.False(later.TryAbsorbDamage(DamageType.Physical, 50, null, out after, out _));
-            Assert.Equal(60, config.baseValue);
         }
     }
 }

@@ -233,6 +233,7 @@ namespace Program.Tests
                 Assert.InRange(Vector3.Distance(point.Value, Vector3.zero), 0.1f, 1.5f); // the filter keeps the grid points within 1.5
                 query.filter[0].filterType = PQSFilterType.Filter_InAlert; // an alert filter with no alert broadcast keeps no point
                 Assert.Null(GameWorld.pointQuerySystem.FindPoint(source, null, query));
+                query.filter[0].filterType = PQSFilterType.Filter_Distance;
                 query.gridSource = PointQuerySystem.PQSGridSource.INVALID; // no grid for it: no point
                 Assert.Null(GameWorld.pointQuerySystem.FindPoint(source, null, query));
 

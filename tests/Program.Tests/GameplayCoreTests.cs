@@ -173,7 +173,7 @@ namespace Program.Tests
         [Fact]
         public void EntityPtr_resolves_by_logic_id_and_tells_spawning_from_out_of_interest()
         {
-            var entity = new Entity { started = true };
+            var entity = new Entity();
             var data = new EntityData { entityInstance = entity };
             var logic = new LogicData();
             logic.SetIdxInScene(7);
@@ -182,7 +182,12 @@ namespace Program.Tests
             var ptr = new EntityPtr { ptrId = 4242 };
 
             Assert.Same(entity, ptr.GetEntity(logError: false));
+            Assert.Equal(EntityPtr.GetEntityResult.ExistingStarting, ptr.TryGetEntity(out _, false));
+            Assert.False(ptr.TryGetEntityIfStarted(out _, false));                // starting counts as inited, not started
+            Assert.Same(entity, ptr.GetEntityIfInited(logError: false));
+            entity.DelayStart();
             Assert.Equal(EntityPtr.GetEntityResult.ExistingStarted, ptr.TryGetEntity(out _, false));
+            Assert.True(ptr.TryGetEntityIfStarted(out _, false));
 
             data.entityInstance = null;
             data.nodeData = new NodeData { aoiStatus = NodeStreamingState.RangeIn };
@@ -193,24 +198,6 @@ namespace Program.Tests
 
             logic.ClearIdxInScene();
             Assert.Equal(EntityPtr.GetEntityResult.ErrorNoData, ptr.TryGetEntity(out _, false));
-        }
-
-        [Fact]
-        public void EntityPtr_counts_a_starting_entity_as_inited_but_not_started()
-        {
-            var entity = new Entity();
-            var logic = new LogicData();
-            logic.SetIdxInScene(8);
-            ImplicitFetchObjectPtr<LogicData, LogicData>.Register(4243, logic);
-            ImplicitFetchObjectPtr<EntityData, EntityData>.Register(8, new EntityData { entityInstance = entity });
-            var ptr = new EntityPtr { ptrId = 4243 };
-
-            Assert.Equal(EntityPtr.GetEntityResult.ExistingStarting, ptr.TryGetEntity(out _, false));
-            Assert.False(ptr.TryGetEntityIfStarted(out _, false));
-            Assert.Same(entity, ptr.GetEntityIfInited(logError: false));
-
-            entity.DelayStart();
-            Assert.True(ptr.TryGetEntityIfStarted(out _, false));
         }
     }
 }
