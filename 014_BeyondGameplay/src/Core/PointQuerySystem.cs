@@ -158,19 +158,15 @@ namespace Beyond.Gameplay.Core
                     var jobDataData = jobData[i];
                     float weight;
                     // A filter-stage entry writes one bool per point per filter, by its type's
-                    // test; the distance filter (centre, area type and radius) and types with no
-                    // test of their own take the point check. An evaluator-stage entry overwrites
-                    // the single weight slot for the point, so the last evaluator in jobData wins.
+                    // test where the job data holds what that test reads; the distance filter
+                    // (centre, area type and radius) and the other types take the point check. An
+                    // evaluator-stage entry overwrites the single weight slot for the point, so
+                    // the last evaluator in jobData wins.
                     var res = jobDataData.stage switch
                     {
                         PQSJobStage.Filter => jobDataData.type switch
                         {
-                            PQSFilterType.Filter_Angle => _FilterAngleInJob(out weight, index, jobDataData, pos),
-                            PQSFilterType.Filter_AngleRange => _FilterAngleRangeInJob(out weight, index, jobDataData, pos),
-                            PQSFilterType.Filter_InNormalAttackRange => _FilterInNormalAttackRangeInJob(out weight, index, jobDataData, pos),
-                            PQSFilterType.Filter_Formation => _FilterFormationInJob(out weight, index, jobDataData, pos),
                             PQSFilterType.Filter_InScreen => _FilterInScreenInJob(out weight, index, jobDataData, pos),
-                            PQSFilterType.Filter_Connected => _FilterConnectedInJob(out weight, index, walkableLayers, jobDataData, pos, navQuery),
                             PQSFilterType.Filter_InAlert => _FilterAlertInJob(out weight, index, jobDataData, pos, alertData),
                             PQSFilterType.Filter_IntersectWithAlert => _FilterIntersectWithAlertInJob(out weight, index, jobDataData, pos, alertData),
                             PQSFilterType.Filter_DistanceFactor => _FilterDistanceFactorInJob(out weight, index, jobDataData, pos, vecData),
