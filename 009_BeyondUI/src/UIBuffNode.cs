@@ -236,12 +236,13 @@ namespace Beyond.UI
 			// Buffs that cannot ignite still get both cells when the buff itself carries a
 			// head-bar ignition effect.
 			bool flag = !canIgnite && buffPtr.RefObj.HasHeadBarBuffIgnitionEffect();
-			// A buff that cannot ignite joins its stack key's list and shares the cells of the
-			// first buff there; removal hands them on to the next buff of the key.
-			string stackKey = canIgnite ? null : buffData.stackingKey;
-			if (!string.IsNullOrEmpty(stackKey))
+			// A buff with an icon that cannot ignite joins its stack key's list once and shares the
+			// cells of the first buff there; removal hands them on to the next buff of the key.
+			string stackKey = canIgnite || !buffData.isBuffIconValid ? null : buffData.stackingKey;
+			List<ObjectPtr<Buff>> list = string.IsNullOrEmpty(stackKey) ? null :
+				m_stackBuffsDict.GetOrAdd(stackKey, () => new List<ObjectPtr<Buff>>());
+			if (list != null && !list.Contains(buffPtr))
 			{
-				List<ObjectPtr<Buff>> list = m_stackBuffsDict.GetOrAdd(stackKey, () => new List<ObjectPtr<Buff>>());
 				if (list.Count > 0)
 				{
 					buffCellGroup.buffCellDict[buffPtr.GetData()] = buffCellGroup.buffCellDict[list[0].GetData()];
@@ -252,7 +253,7 @@ namespace Beyond.UI
 				list.Add(buffPtr);
 			}
 
-			if (canIgnite || flag || !string.IsNullOrEmpty(stackKey))
+			if (canIgnite || flag || list != null)
 			{
 				// Cells are keyed by the buff pointer's data value; an existing cell for the same
 				// buff is reused, not duplicated.
@@ -278,7 +279,8 @@ namespace Beyond.UI
 				});
 			}
 
-			// Every buff has the animated cell, which removal looks up first.
+			// Every buff has the animated cell, which removal looks up first; it is shown for the
+			// buffs whose removal hides it again.
 			if (!buffCellGroup.buffCellDict.TryGetValue(buffPtr.GetData(),
 				    out var buffCell2))
 			{
@@ -286,19 +288,22 @@ namespace Beyond.UI
 				buffCellGroup.buffCellDict.Add(buffPtr.GetData(), buffCell2);
 			}
 
-			// The cell takes its buff as the animation-less one does: the sprite callback below
-			// keeps a result only for a cell that holds this buff.
-			buffCell2.SetTargetBuff(buffPtr);
-			buffCell2.Enable();
-			buffCell2.gameObject.SetActive(true);
-
-			m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
+			if (canIgnite || flag || list != null || buffData.isShowBuffIconInHeadbar && buffData.isBuffIconValid)
 			{
-				if (buffCell2.buffId == buffData.id)
+				// The cell takes its buff as the animation-less one does: the sprite callback below
+				// keeps a result only for a cell that holds this buff.
+				buffCell2.SetTargetBuff(buffPtr);
+				buffCell2.Enable();
+				buffCell2.gameObject.SetActive(true);
+
+				m_loader.AssignSpriteFromAssetBundle(buffData.iconConfig.spritePath, delegate(Sprite sprite)
 				{
-					buffCell2.VisualInit(sprite, buffData.showStackCount);
-				}
-			});
+					if (buffCell2.buffId == buffData.id)
+					{
+						buffCell2.VisualInit(sprite, buffData.showStackCount);
+					}
+				});
+			}
 		}
 
 		private void _RemoveBuffIcon(ObjectPtr<Buff> buffPtr, BuffData buffData, bool playAnim,
