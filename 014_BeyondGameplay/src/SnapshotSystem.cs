@@ -856,9 +856,9 @@ public partial class SnapshotSystem : BasePlayerManager
         Vector3 cameraPos = camController.cameraPos;
         Vector3 dir = (targetPos - cameraPos).normalized;
         float distance = Vector3.Distance(cameraPos, targetPos);
-        // The ray stops one unit short of the target so it does not run past it and report
-        // something behind it; a hit collider other than the target's then counts as occluding.
-        distance -= 1;
+        // The ray runs one unit past the target point so it reaches the target's own collider; a
+        // hit collider other than the target's then counts as occluding.
+        distance += 1;
         using NativeArray<RaycastHit> results = new NativeArray<RaycastHit>(1, Allocator.TempJob);
         QueryParameters parameters = QueryParameters.Default;
         parameters.layerMask = CHECK_OCCLUDED_LAYER_MASK;
@@ -868,8 +868,8 @@ public partial class SnapshotSystem : BasePlayerManager
         JobHandle jobHandle = RaycastCommand.ScheduleBatch(commands, results, 1);
         jobHandle.Complete();
 
-        // With no hit, the collider id is compared against the target's own collider, so an
-        // unobstructed line of sight also reads as occluded to the collider and entity checks.
+        // With no hit (the target has no collider on the checked layers) the id is 0, which the
+        // collider and entity checks read as occluded.
         return results[0].colliderInstanceID;
     }
 
