@@ -322,9 +322,6 @@ namespace Beyond.Gameplay.View
 					if (this._ikPositionSmoothFactor < 0.01f)
 					{
 						this._ikHandleA.position = this.m_lastTargetAPosition;
-						// Setting localPosition to zero afterwards overrides the world position
-						// set just before, so the handle stays at its parent's origin.
-						this._ikHandleA.localPosition = Vector3.zero;
 					}
 					else
 					{
@@ -338,7 +335,6 @@ namespace Beyond.Gameplay.View
 							smoothedPosition = Vector3.Lerp(this.m_lastTargetAPosition, targetAPosition, this._ikPositionSmoothFactor);
 						}
 						this._ikHandleA.position = smoothedPosition;
-						this._ikHandleA.localPosition = Vector3.zero;
 					}
 					if (this._ikRotationSmoothFactor < 0.01f)
 					{
@@ -361,14 +357,12 @@ namespace Beyond.Gameplay.View
 					// smoothing builds up over frames.
 					this.m_lastTargetAPosition = this._ikHandleA.position;
 					this.m_lastTargetARotation = this._ikHandleA.rotation;
-					this._ikHandleA.localPosition = Vector3.zero;
 					return;
 				}
 				this._ikHandleA.position = targetAPosition;
 				this._ikHandleA.rotation = targetARotation;
 				this.m_lastTargetAPosition = this._ikHandleA.position;
 				this.m_lastTargetARotation = this._ikHandleA.rotation;
-				this._ikHandleA.localPosition = Vector3.zero;
 			}
 		}
 
