@@ -99,9 +99,7 @@ public class EntityVFX
 	private void _StopAllEffects()
 	{
 		m_curKeywordEffectEnum = string.Empty;
-		// m_clearList is enumerated here, so the Add in the else branch throws
-		// InvalidOperationException whenever that branch is reached while the list is not empty.
-		foreach (string item in m_clearList)
+		foreach (string item in m_allEffects.Keys)
 		{
 			EntityVFXControllerBase effect = m_allEffects[item];
 			if (effect.IsPlaying() || !_NeedHide(effect))
@@ -120,8 +118,8 @@ public class EntityVFX
 
 	public void Tick(float logicDeltaTime)
 	{
-		// Once the current keyword effect reports its end, everything queued in m_clearList is
-		// stopped in the same frame.
+		// Once the current keyword effect reports its end, every effect is stopped in the same
+		// frame.
 		if (m_curKeywordEffectEnum != null && m_keyWordEffects.ContainsKey(m_curKeywordEffectEnum) && curKeywordEffect.IsEnd())
 		{
 			_StopAllEffects();
