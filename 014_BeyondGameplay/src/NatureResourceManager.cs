@@ -432,12 +432,10 @@ namespace Beyond.Gameplay
 
         private Operation _AllocateOperation()
         {
-            // The main operation object is reused when the pool is empty, so every allocation
-            // hands back the same instance as lastMainOperation. A pooled instance replaces it
-            // only while the pool has entries.
-            lastMainOperation ??= new Operation();
+            // Each allocation becomes lastMainOperation: a new instance when the pool is empty,
+            // otherwise the pool's last entry, so no two operators share one object.
             if (m_operationPool.Count == 0)
-                return lastMainOperation;
+                return lastMainOperation = new Operation();
 
             var last = m_operationPool.Count - 1;
 

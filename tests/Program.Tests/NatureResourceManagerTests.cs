@@ -25,5 +25,20 @@ namespace Program.Tests
             manager.OperationFinish(tree, ENatureOperation.Reclaim);
             Assert.Equal(0UL, manager.GetResourceOperator(tree));
         }
+
+        [Fact]
+        public void Two_operators_starting_with_an_empty_pool_each_keep_their_own_resource()
+        {
+            using var start = MainGameStart.Run();
+            var manager = GameWorld.natureResourceManager;
+            ulong first = manager.AllocateUniqueIdWithType(ENatureType.Tree);
+            ulong second = manager.AllocateUniqueIdWithType(ENatureType.Tree);
+
+            manager.InitOperation(new Entity { serverID = 7 }, ENatureOperation.Reclaim, first);
+            manager.InitOperation(new Entity { serverID = 8 }, ENatureOperation.Reclaim, second);
+
+            Assert.Equal(7UL, manager.GetResourceOperator(first));
+            Assert.Equal(8UL, manager.GetResourceOperator(second));
+        }
     }
 }
