@@ -306,11 +306,11 @@ public class GeneralAbilitySystem : BasePlayerManager
 
 	private void _OnForbidSystemChanged(in EventData<ForbidType, bool> eventData)
 	{
-		if (eventData is { value0: ForbidType.GeneralAbilitySelect, value1: var isForbidden })
+		if (eventData is { value0: >= ForbidType.GeneralAbilitySelect_Scan and <= ForbidType.GeneralAbilitySelect_FluidMixing_BattleFormation, value1: var isForbidden })
 		{
 			_OnForbidSelect(eventData.value0, isForbidden);
 		}
-		else if (eventData is { value0: ForbidType.GeneralAbilityUse, value1: var isForbidden2 })
+		else if (eventData is { value0: ForbidType.GeneralAbilityUse_Battle or ForbidType.GeneralAbilityUse_FluidInteract, value1: var isForbidden2 })
 		{
 			_OnForbidUse(eventData.value0, isForbidden2);
 		}
