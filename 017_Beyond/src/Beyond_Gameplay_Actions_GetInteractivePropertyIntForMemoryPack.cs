@@ -93,7 +93,11 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     }
     
     [Preserve]
-    public static void RegisterFormatter() => RegisterFormat();
+    public static void RegisterFormatter()
+    {
+        RegisterFormat();
+        MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPackFormatter());
+    }
 
     public static bool Init()
     {
@@ -106,6 +110,8 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack value)
     {
+        value ??= new Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new GetInteractivePropertyInt());
         reader.DeserializePackable(ref value);
     }
 }

@@ -351,5 +351,30 @@ namespace Program.Tests
             Assert.IsType<GetInteractivePropertyListUInt>(getter);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // A GetInteractiveProperty<int> slot, tag 0 = the GetInteractivePropertyInt wrapper: entity and key after its
+        // header, onto a new GetInteractivePropertyInt node.
+        [Fact]
+        public void IntInteractivePropertySlot_Tag0_ReadsAGetInteractivePropertyInt_WithItsKey()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<EntityPtr>());
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckRadioFinish_Param_string_IFormatter());
+            Beyond_Gameplay_Actions_GetInteractiveProperty_int_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(0);
+                w.WriteObjectHeader(2);
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteString("k");
+                return w;
+            });
+
+            GetInteractiveProperty<int> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            Assert.Equal("k", Assert.IsType<GetInteractivePropertyInt>(getter).___key__.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
