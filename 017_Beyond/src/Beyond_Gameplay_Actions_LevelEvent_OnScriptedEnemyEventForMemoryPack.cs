@@ -78,6 +78,7 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPac
     public void InitInstance(OnScriptedEnemyEvent instance)
     {
         __instance = instance;
+        base.InitInstance(instance);
     }
 
     public OnScriptedEnemyEvent GetValue()
@@ -125,12 +126,12 @@ public class Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPac
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack value)
         {
-            // A wrapper can be created here, unlike the live type, but a fresh one has no instance
-            // yet, so the setters below would fail until InitInstance is called.
+            // A wrapper without an instance gets a new event, which the setters below fill.
             if (value == null)
             {
                 value = new Beyond_Gameplay_Actions_LevelEvent_OnScriptedEnemyEventForMemoryPack();
             }
+            value.InitInstance(value.GetValue() ?? new OnScriptedEnemyEvent());
             // The three header counts are read to advance past them and are otherwise ignored, so
             // a payload whose member counts differ is not detected here.
             reader.TryReadObjectHeader(out var _memberCount);

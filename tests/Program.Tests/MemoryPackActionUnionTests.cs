@@ -376,5 +376,50 @@ namespace Program.Tests
             Assert.Equal("k", Assert.IsType<GetInteractivePropertyInt>(getter).___key__.constValue);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // Reads a null object header as a null member (the level event's signal lists and output params).
+        sealed class NullMemberFormatter<T> : MemoryPackFormatter<T> where T : class
+        {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref T value)
+            {
+                reader.TryReadObjectHeader(out _);
+                value = null;
+            }
+        }
+
+        // A LevelEventHeader slot, tag 17 = the OnScriptedEnemyEvent wrapper: its three header counts, the execution
+        // settings, then the entity output, key filter and key output, onto a new OnScriptedEnemyEvent.
+        [Fact]
+        public void LevelEventSlot_Tag17_ReadsAnOnScriptedEnemyEvent_WithSettingsAndFilter()
+        {
+            MemoryPackFormatterProvider.Register(new NullMemberFormatter<Il2CppSystem.Collections.Generic.List<Signal>>());
+            MemoryPackFormatterProvider.Register(new NullMemberFormatter<ParamOutput<EntityPtr>>());
+            MemoryPackFormatterProvider.Register(new NullMemberFormatter<ParamOutput<Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent.ScriptedEnemyEventType>>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent.ScriptedEnemyEventType>());
+            Beyond_Gameplay_Actions_LevelEventHeaderForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(17);
+                w.WriteObjectHeader(9);
+                w.WriteObjectHeader(0);
+                w.WriteObjectHeader(0);
+                w.WriteNullObjectHeader();
+                w.WriteNullObjectHeader();
+                w.WriteUnmanaged(true, false, true, 3);
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent.ScriptedEnemyEventType.MainCharExceedRange);
+                w.WriteNullObjectHeader();
+                return w;
+            });
+
+            LevelEventHeader header = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref header);
+
+            var node = Assert.IsType<Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent>(header);
+            Assert.Equal((true, false, true, 3), (node.executeAlways, node.executeOnExit, node.executeOnStart, node.maxExecutions));
+            Assert.Equal(Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent.ScriptedEnemyEventType.MainCharExceedRange, node._keyFilter.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
