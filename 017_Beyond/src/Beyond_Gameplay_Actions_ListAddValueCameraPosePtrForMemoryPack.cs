@@ -66,9 +66,13 @@ public abstract class Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack value)
         {
-            // Reads nothing from the reader. It only makes sure a concrete wrapper exists, reusing
-            // the caller's instance when one is passed in.
-            value ??= new global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack();
+            // A null union header gives null; tag 0 is read by the concrete wrapper, reusing the
+            // caller's instance when one is passed in.
+            if (!reader.TryReadUnionHeader(out ushort tag)) { value = null; return; }
+            if (tag != 0) MemoryPackSerializationException.ThrowInvalidTag(tag, typeof(global::Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack));
+            var wrapper = value as global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack;
+            global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper;
         }
     }
     
@@ -197,9 +201,11 @@ public class Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack
     [global::MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack value)
     {
-        // Consumes no bytes from the reader. It only guarantees a non-null wrapper and keeps an
-        // existing one.
+        // Keeps an existing wrapper and its action, and reads the list and value members into the
+        // action (a null object header gives null).
         value ??= new global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack();
+        value.InitInstance(value.GetValue() ?? new global::Beyond.Gameplay.Actions.ListAddValueCameraPosePtr());
+        reader.DeserializePackable(ref value);
     }
     
     [global::MemoryPack.Internal.PreserveAttribute]
@@ -210,9 +216,7 @@ public class Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack
         [global::MemoryPack.Internal.PreserveAttribute]
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack value)
         {
-            // Same as the static Deserialize: no data is read, and a new wrapper is created only
-            // when value is null.
-            value ??= new global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack();
+            global::Beyond_Gameplay_Actions_ListAddValueCameraPosePtrForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
     

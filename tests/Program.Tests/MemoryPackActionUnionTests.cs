@@ -421,5 +421,33 @@ namespace Program.Tests
             Assert.Equal(Beyond.Gameplay.Actions.LevelEvent.OnScriptedEnemyEvent.ScriptedEnemyEventType.MainCharExceedRange, node._keyFilter.constValue);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // A ListAddValue<CameraPosePtr> slot: the union header (tag 0), then the CameraPosePtr wrapper's list and value
+        // onto a ListAddValueCameraPosePtr; the reader ends where that record ends.
+        [Fact]
+        public void CameraPoseListAddValueSlot_Tag0_ReadsListAndValue_ToTheRecordsEnd()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<CameraPosePtr>>());
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<CameraPosePtr>());
+            Beyond_Gameplay_Actions_ListAddValue_Beyond_Gameplay_Core_CameraPosePtr_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteUnionHeader(0);
+                w.WriteObjectHeader(2);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<CameraPosePtr> { new CameraPosePtr(2UL) });
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(new CameraPosePtr(8UL));
+                return w;
+            });
+
+            ListAddValue<CameraPosePtr> action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            var node = Assert.IsType<ListAddValueCameraPosePtr>(action);
+            Assert.Equal(new ulong[] { 2 }, node.__list__.constValue.ConvertAll(p => p.id));
+            Assert.Equal(8UL, node.__value__.constValue.id);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
