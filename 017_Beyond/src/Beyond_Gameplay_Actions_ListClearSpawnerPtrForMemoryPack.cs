@@ -57,6 +57,7 @@ using Bounds = UnityEngine.Bounds;
         public void InitInstance(global::Beyond.Gameplay.Actions.ListClearSpawnerPtr instance)
         {
             __realInstance = instance;
+            base.InitInstance(instance);
         }
 
         /// <summary>
@@ -118,8 +119,9 @@ using Bounds = UnityEngine.Bounds;
             // With no bytes left, value and its instance stay exactly as they were.
             if (reader.Remaining == 0) return;
             if (value == null) value = new global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack();
-            // Writes straight into the private field, bypassing the __instance property.
-            reader.ReadValue(ref value.__realInstance);
+            // Reads the record's members into the held ListClearSpawnerPtr, or a new one.
+            value.InitInstance(value.GetValue() ?? new global::Beyond.Gameplay.Actions.ListClearSpawnerPtr());
+            reader.DeserializePackable(ref value);
         }
 
         /// <summary>
@@ -144,7 +146,8 @@ using Bounds = UnityEngine.Bounds;
              {
                 if (reader.Remaining == 0) return;
                 // DeserializeValueI gets this class's EmptyInit and Deserialize. Its result is
-                // handed to value.InitInstance.
+                // handed to value.InitInstance, on a new ListClearSpawnerPtr when value is null.
+                value ??= new global::Beyond.Gameplay.Actions.ListClearSpawnerPtr();
                 value.InitInstance(global::Beyond.MemoryPack.MemoryPackReaderHelpers.DeserializeValueI(ref reader,global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.EmptyInit, global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.Deserialize));
              }
         }

@@ -132,7 +132,8 @@ using Bounds = UnityEngine.Bounds;
                 if (reader.Remaining == 0) return;
                 // Decodes through the derived wrapper's Deserialize while using this base's
                 // EmptyInit. The concrete ListClearSpawnerPtr layout therefore determines how a
-                // generic ListClear is read.
+                // generic ListClear is read, into a new ListClearSpawnerPtr when value is null.
+                value ??= new global::Beyond.Gameplay.Actions.ListClearSpawnerPtr();
                 value.InitInstance(global::Beyond.MemoryPack.MemoryPackReaderHelpers.DeserializeValueI(ref reader,global::Beyond_Gameplay_Actions_ListClear_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack.EmptyInit, global::Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.Deserialize));
              }
         }

@@ -449,5 +449,25 @@ namespace Program.Tests
             Assert.Equal(8UL, node.__value__.constValue.id);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // A ListClear<SpawnerPtr> read through the formatter its wrapper registers, into an empty slot: the wrapper
+        // reads the list member after the header onto a node, and the slot gets a ListClearSpawnerPtr with that list.
+        [Fact]
+        public void SpawnerListClear_ReadIntoAnEmptySlot_GetsAListClearSpawnerPtrWithItsList()
+        {
+            MemoryPackFormatterProvider.Register(new ConstParamFormatter<List<SpawnerPtr>>());
+            Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.RegisterFormatter();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(1);
+                w.WriteObjectHeader(1);
+                w.WriteValue(new List<SpawnerPtr> { new SpawnerPtr(3UL) });
+                return w;
+            });
+
+            var node = Assert.IsType<ListClearSpawnerPtr>(MemoryPackSerializer.Deserialize<ListClear<SpawnerPtr>>(bytes));
+
+            Assert.Equal(new ulong[] { 3 }, node._list.constValue.ConvertAll(p => p.id));
+        }
     }
 }
