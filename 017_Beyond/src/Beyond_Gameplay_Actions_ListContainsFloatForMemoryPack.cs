@@ -179,6 +179,7 @@ public class Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack : Beyond_Gam
     [Preserve]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack value) {
         value = new Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack();
+        value.InitInstance(new ListContainsFloat());
         // The stream holds the single float first and the list after it. Swapping these two reads
         // would misread both fields.
         reader.ReadValue<float>(out float v); value.__instance.value = v;

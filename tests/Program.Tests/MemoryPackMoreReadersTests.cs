@@ -424,5 +424,19 @@ namespace Program.Tests
 
             Assert.Equal((1500, true), (data.CanInterruptTimeMs, data.InterruptImmediately));
         }
+
+        // A float list-contains wrapper read through its registered formatter: after the size prefix, the value and
+        // then the list, onto a new ListContainsFloat.
+        [Fact]
+        public void ListContainsFloatWrapper_ReadThroughItsFormatter_GetsValueAndList()
+        {
+            Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack.RegisterFormatter();
+            var bytes = Bytes(w => { w.WriteUnmanaged(8, 1.5f); w.WriteValue(new System.Collections.Generic.List<float> { 2f, 3f }); return w; });
+
+            var node = MemoryPackSerializer.Deserialize<Beyond_Gameplay_Actions_ListContainsFloatForMemoryPack>(bytes).GetValue();
+
+            Assert.Equal(1.5f, node._value.constValue);
+            Assert.Equal(new[] { 2f, 3f }, node._list.constValue);
+        }
     }
 }
