@@ -33,7 +33,7 @@ public static partial class SpawnerActions {
 		/// </summary>
 		public Int32 routeId;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.SpawnEnemy; } }
 
 		public SpawnMonsterFromTemplateV2() { }
 	}
@@ -50,7 +50,7 @@ public static partial class SpawnerActions {
 		public Vector3 rotation;
 		public List<ParamKeyValue> properties;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.SpawnInteractiveFromTemplate; } }
 
 		public SpawnInteractiveFromTemplate() { }
 	}
@@ -60,7 +60,7 @@ public static partial class SpawnerActions {
 		// Fields
 		public String audioId;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.PlayAudio; } }
 
 		public PlayAudio() { }
 	}
@@ -70,7 +70,7 @@ public static partial class SpawnerActions {
 		// Fields
 		public String key;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.RaiseEvent; } }
 
 		public RaiseEvent() { }
 	}
@@ -86,7 +86,7 @@ public static partial class SpawnerActions {
 		public Int32 routeId;
 		public Single duration;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.PreviewRoute; } }
 
 		public PreviewRoute() { }
 	}
@@ -99,7 +99,7 @@ public static partial class SpawnerActions {
 		// Fields
 		public String pauseKey;
 
-		public override MonsterSpawnerActionType actionType { get { return default(MonsterSpawnerActionType); } }
+		public override MonsterSpawnerActionType actionType { get { return MonsterSpawnerActionType.Pause; } }
 
 		public Pause() { }
 	}

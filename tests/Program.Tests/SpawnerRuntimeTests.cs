@@ -52,5 +52,43 @@ namespace Program.Tests
             Assert.True(spawner.TryGetWaveKey(101, out var waveKey));
             Assert.Equal("w", waveKey);
         }
+
+        // A reinforce group whose spawn action has run tells its wave once every monster it spawned
+        // is dead: the group finds its spawn action by the step's own kind.
+        [Fact]
+        public void Reinforce_group_tells_its_wave_when_its_spawned_monster_dies()
+        {
+            using var start = MainGameStart.Run();
+            var group = new SpawnerGroupData
+            {
+                groupId = 1,
+                groupKey = "g",
+                limitGroupMaxCount = true,
+                actionMap = new Dictionary<int, SpawnerActionData> { [10] = new SpawnerActions.SpawnMonsterFromTemplateV2 { actionId = 10 } },
+            };
+            var config = new SpawnerConfigData
+            {
+                waveMap = new Dictionary<int, SpawnerWaveData>
+                {
+                    [1] = new SpawnerWaveData { waveId = 1, waveKey = "w", groupMap = new Dictionary<int, SpawnerGroupData> { [1] = group } },
+                },
+            };
+            SpawnerManager.instance.TryLoadConfigDataAsync("cfg", config);
+            var spawner = new SpawnerRuntime();
+            spawner.SetupInstData(new LevelSpawnerInstData { configId = "cfg", waveIds = { 101 }, groupIds = { new List<int> { 201 } } });
+            spawner.timeline = new SpawnerRuntime.Timeline();
+            spawner.timeline.Init(spawner, spawner.configData);
+            var wave = spawner.timeline.waveBlockDict[101];
+            var groupBlock = spawner.timeline.groupBlockDict[201];
+
+            spawner.timeline.OnEntitySpawnDataAssigned(100, 101, 201, 10);
+            groupBlock.BeforeDoSpawnEntity();
+            groupBlock.actionList[0].CompleteAction();
+            groupBlock.MarkGroupCompleted();
+            spawner.OnEntityDie(100, 101, 201, 10);
+
+            Assert.True(groupBlock.allActionCompleted);
+            Assert.True(wave.allActionCompleted);
+        }
     }
 }
