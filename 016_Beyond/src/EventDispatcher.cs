@@ -127,7 +127,7 @@ namespace Beyond
             // time; structural changes are queued anyway.
             int handlerCount = m_handlers.Count;
 
-            for (int i = 0; i < handlerCount; i += 1)
+            for (int i = 0; i < handlerCount && i < m_handlers.Count; i += 1)
             {
                 var handler = m_handlers[i];
                 if (handler.released)
@@ -171,7 +171,7 @@ namespace Beyond
 
             int handlerCount = m_handlers.Count;
 
-            for (int i = 0; i < handlerCount; i += 1)
+            for (int i = 0; i < handlerCount && i < m_handlers.Count; i += 1)
             {
                 var handler = m_handlers[i];
                 if (handler.released)
@@ -211,7 +211,7 @@ namespace Beyond
 
             int handlerCount = m_handlers.Count;
 
-            for (int i = 0; i < handlerCount; i += 1)
+            for (int i = 0; i < handlerCount && i < m_handlers.Count; i += 1)
             {
                 var handler = m_handlers[i];
                 if (handler.released)
@@ -247,10 +247,8 @@ namespace Beyond
         /// </summary>
         public void Clear()
         {
-            // Forcing the counter to 0 means Clear is not deferred, even when called from inside a
-            // dispatch.
-            m_iterCounter = 0;
-
+            // Clear is not deferred, even when called from inside a dispatch; the running loop stops
+            // at the list's new end, and the counter stays as that dispatch left it.
             for (int i = 0; i < m_handlers.Count; i++)
             {
                 _DestroyHandleInfo(m_handlers[i]);

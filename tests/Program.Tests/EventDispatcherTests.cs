@@ -56,5 +56,25 @@ namespace Program.Tests
             dispatcher.Dispatch("e", new Hit());
             Assert.Equal(new[] { "first", "third" }, calls);
         }
+
+        [Fact]
+        public void HandlerRemovingItsOwnEventDuringDispatch_StopsTheLoop_WithoutThrowing()
+        {
+            var dispatcher = new EventDispatcher<string>();
+            var calls = new List<string>();
+            EventDelegateForClass<Hit> second = _ => calls.Add("second");
+            EventDelegateForClass<Hit> first = _ =>
+            {
+                calls.Add("first");
+                dispatcher.Remove("e");
+            };
+            dispatcher.Bind("e", first);
+            dispatcher.Bind("e", second);
+
+            dispatcher.Dispatch("e", new Hit());
+
+            Assert.Equal(new[] { "first" }, calls);
+            Assert.False(dispatcher.ContainsKey("e"));
+        }
     }
 }
