@@ -64,6 +64,34 @@ namespace Program.Tests
             Assert.Same(a, pool.Allocate());
         }
 
+        private sealed class ChildMessages : UnityEngine.MonoBehaviour
+        {
+            public int allocated;
+            private void OnObjectAllocate() => allocated++;
+        }
+
+        [Fact]
+        public void GameObjectPool_ConfiguredToBroadcast_NotifiesTheObjectsChildren()
+        {
+            var options = new GameObjectPool.Options
+            {
+                notificationType = GameObjectPool.NotificationType.BroadcastMessage,
+                container = new UnityEngine.GameObject("Pool").transform,
+            };
+            var pool = new GameObjectPool(options, p =>
+            {
+                var go = new UnityEngine.GameObject("Pooled");
+                new UnityEngine.GameObject("Child").transform.SetParent(go.transform, false);
+                go.transform.GetChild(0).gameObject.AddComponent<ChildMessages>();
+                go.transform.SetParent(p.parentTransform, false);
+                return go;
+            });
+
+            var obj = pool.Allocate(true);
+
+            Assert.Equal(1, obj.transform.GetChild(0).GetComponent<ChildMessages>().allocated);
+        }
+
         [Fact]
         public void DoubleBufferedPriorityQueue_StaysSorted_AndMayChangeWhileEnumerated()
         {

@@ -50,9 +50,10 @@ namespace Beyond.PoolCore
                 maxCapacity = maxCapacity == 0
                     ? int.MaxValue
                     : maxCapacity;
-                // This overrides whatever notificationType was set before Prepare is called, so
-                // after Prepare every pool uses SendMessage.
-                notificationType = NotificationType.SendMessage;
+                // None, the default, becomes SendMessage; BroadcastMessage is kept as given.
+                notificationType = notificationType == NotificationType.None
+                    ? NotificationType.SendMessage
+                    : notificationType;
             }
         }
         
