@@ -116,6 +116,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Cleanup_flagged_with_no_registered_region_still_collects_the_agents_entities()
+        {
+            var agent = new RemoteFactoryGameWorldAgentDirect();
+            var chain = agent.SpawnChainEntity("7", 1, "belt", false, new List<Vector2Int> { new(0, 0), new(1, 0) });
+            var controller = new RemoteFactoryGameWorldController { exGameWorldAgent = agent };
+            controller.SetGarbageCollectDirty();
+            TimerRF.Reset();
+            TimerRF.Tick();
+            TimerRF.Tick();                                   // frame 2: the region refresh
+
+            controller.PreUpdateGameWorld(ref UnityEngine.TalveLio.ECS.EntityManager.Mgr);
+
+            Assert.False(UnityEngine.TalveLio.ECS.EntityManager.Mgr.Exists(chain));
+            Assert.Empty(agent.SceneCache);
+            Assert.Empty(agent.RegionCache.Keys);
+        }
+
+        [Fact]
         public void Platform_setting_falls_back_one_hop_to_a_sibling_platform()
         {
             var setting = new PlatformSetting();

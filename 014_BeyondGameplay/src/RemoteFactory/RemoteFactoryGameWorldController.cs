@@ -128,8 +128,8 @@ namespace Beyond.Gameplay.RemoteFactory
                             sceneFarmInfo.Remove(key);
                         }
 
-                        // Breaking here skips the scene cleanup below for this pass; it runs on a
-                        // later pass because the flag stays set.
+                        // Breaking here still reaches the scene cleanup after the loop in this
+                        // pass.
                         m_garbageCollectDirty = true;
                         break;
                     }
@@ -164,29 +164,29 @@ namespace Beyond.Gameplay.RemoteFactory
 
                     // 绑定矿物纹理
                     m_assetProvider.MapMatchRegionOrApply(ref regionEntity, exMMMParserGetter);
+                }
 
-                    // Scene 清理
-                    if (m_garbageCollectDirty)
+                // Scene 清理
+                if (m_garbageCollectDirty)
+                {
+                    // As above, removing from the dictionary ends the loop, so at most one
+                    // empty scene is deleted per pass.
+                    using var iter1 = m_sceneRegionMap.GetEnumerator();
+                    while (iter1.MoveNext())
                     {
-                        // As above, removing from the dictionary ends the loop, so at most one
-                        // empty scene is deleted per pass.
-                        using var iter1 = m_sceneRegionMap.GetEnumerator();
-                        while (iter1.MoveNext())
+                        var k = iter1.Current.Key;
+                        var v = iter1.Current.Value;
+                        if (v.Count == 0)
                         {
-                            var k = iter1.Current.Key;
-                            var v = iter1.Current.Value;
-                            if (v.Count == 0)
-                            {
-                                exGameWorldAgent.DeleteScene(k);
-                                m_sceneRegionMap.Remove(k);
-                                break;
-                            }
+                            exGameWorldAgent.DeleteScene(k);
+                            m_sceneRegionMap.Remove(k);
+                            break;
                         }
-
-                        // GarbageCollectECS clears the dirty flag, so this cleanup runs no more
-                        // than once until the flag is set again.
-                        GarbageCollectECS();
                     }
+
+                    // GarbageCollectECS clears the dirty flag, so this cleanup runs no more
+                    // than once until the flag is set again.
+                    GarbageCollectECS();
                 }
             }
             else if (TimerRF.Frame == 4)
