@@ -132,8 +132,7 @@ namespace Beyond.Gameplay.RemoteFactory
                 if (m_componentHandler == null)
                     return null;
                 
-                $"_OnUpdateNode linePipeHandler.logisticComp == null".LogError();
-                return null;
+                return m_componentHandler.fluidConveyor;
             }
         }
 
