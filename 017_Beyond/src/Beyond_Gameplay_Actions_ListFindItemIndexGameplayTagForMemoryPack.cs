@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
+using Beyond.Gameplay.Core;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
@@ -96,10 +98,12 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack :
             value = new Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack();
         }
 
-        // Passes the current node in by ref so the reader can fill an existing object rather than
-        // always replacing it.
-        ListFindItemIndexGameplayTag instance = value.__instance;
-        reader.ReadValue(ref instance);
+        // Fills the held node (a new one when none is held) with its members in their written
+        // order: the list and value Params, then the enabled flag.
+        ListFindItemIndexGameplayTag instance = value.__instance ?? new ListFindItemIndexGameplayTag();
+        instance.___list__ = reader.ReadValue<Param<List<GameplayTag>>>();
+        instance.___value__ = reader.ReadValue<Param<GameplayTag>>();
+        instance.enabled = reader.ReadValue<bool>();
         value.__instance = instance;
     }
 

@@ -1,4 +1,5 @@
 using System.Buffers;
+using System.Collections.Generic;
 using System.IO;
 using Beyond.Gameplay.Actions;
 using Beyond.Gameplay.Core;
@@ -213,6 +214,22 @@ namespace Program.Tests
             var action = MemoryPackSerializer.Deserialize<StopAudio>(bytes);
 
             Assert.Equal(9u, action._audioId.constValue);
+        }
+
+        // ListFindItemIndexGameplayTag's reader, registered by its wrapper's Init, reads the list and value Params and
+        // the enabled flag onto the node (it went back through the wrapper to itself before, without end).
+        [Fact]
+        public void ListFindItemIndexGameplayTag_AfterInit_ReadsItsMembers()
+        {
+            Param<List<GameplayTag>>.RegisterFormatter();
+            Param<GameplayTag>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack.Init();
+            var bytes = Write(w => { w.WriteObjectHeader(4); w.WriteNullCollectionHeader(); w.WriteUnmanaged(0); w.WriteUnmanaged(2); w.WriteString("tags"); w.WriteNullObjectHeader(); w.WriteUnmanaged(true); return w; });
+
+            var node = MemoryPackSerializer.Deserialize<ListFindItemIndexGameplayTag>(bytes);
+
+            Assert.Equal("tags", node._list.path);
+            Assert.True(node.enabled);
         }
     }
 }
