@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using Beyond.Gameplay.Actions;
 using Beyond.MemoryPack;
 using MemoryPack;
 using MemoryPack.Internal;
+using UnityEngine;
 
 /// <summary>
 /// Concrete tag-0 wrapper. It hides the base members with new, so its own s_init and instance field
@@ -92,10 +94,12 @@ public class Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack : Bey
             value = new Beyond_Gameplay_Actions_ListFindItemIndexVector3ForMemoryPack();
         }
 
-        // Passes the current node in by ref so the reader can fill an existing object rather than
-        // always replacing it.
-        ListFindItemIndexVector3 instance = value.__instance;
-        reader.ReadValue(ref instance);
+        // Fills the held node (a new one when none is held) with its members in their written
+        // order: the list and value Params, then the enabled flag.
+        ListFindItemIndexVector3 instance = value.__instance ?? new ListFindItemIndexVector3();
+        instance.___list__ = reader.ReadValue<Param<List<Vector3>>>();
+        instance.___value__ = reader.ReadValue<Param<Vector3>>();
+        instance.enabled = reader.ReadValue<bool>();
         value.__instance = instance;
     }
 

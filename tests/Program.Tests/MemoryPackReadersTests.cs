@@ -231,5 +231,22 @@ namespace Program.Tests
             Assert.Equal("tags", node._list.path);
             Assert.True(node.enabled);
         }
+
+        // Tag 19 of the PureGetter<int> union is ListFindItemIndexVector3's wrapper: the list and value Params and the
+        // enabled flag land on a new ListFindItemIndexVector3.
+        [Fact]
+        public void IntGetterSlot_Tag19_ReadsAListFindItemIndexVector3_WithItsValue()
+        {
+            Param<List<Vector3>>.RegisterFormatter();
+            Param<Vector3>.RegisterFormatter();
+            Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteUnionHeader(19); w.WriteNullObjectHeader(); w.WriteObjectHeader(1); w.WriteUnmanaged(new Vector3(1f, 2f, 3f)); w.WriteUnmanaged(true); return w; });
+
+            PureGetter<int> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            Assert.Equal(new Vector3(1f, 2f, 3f), Assert.IsType<ListFindItemIndexVector3>(getter)._value.constValue);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
