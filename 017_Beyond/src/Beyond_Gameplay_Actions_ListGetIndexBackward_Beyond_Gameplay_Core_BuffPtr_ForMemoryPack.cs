@@ -121,9 +121,8 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
 
             var tag = reader.ReadValue<ushort>();
             
-            // The tag is checked against the runtime type of the instance passed in, so value must
-            // already be a non-null instance of a registered subtype.
-            if (!__typeToTag.TryGetValue(value.GetType(), out var type) || type != tag)
+            // A non-null target must match the tag; a null target is created from the tag below.
+            if (value != null && (!__typeToTag.TryGetValue(value.GetType(), out var type) || type != tag))
             {
                 MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
                 return;
@@ -135,20 +134,18 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
                 case 0:
                 
                  {
-                    // A fresh node formatter reads the member, and its result is handed to
-                    // InitInstance on the existing wrapper.
-                    Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter formatter = new Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_Formatter();
-                    ListGetIndexBackward<BuffPtr>? inValue = default;
-                    formatter.Deserialize(ref reader,ref inValue);
-                        value.InitInstance(inValue);
+                    // The tag's case wrapper reads the member (its list and number) into the
+                    // target, which it creates when null.
+                    var instance = value as Beyond_Gameplay_Actions_ListGetIndexBackwardBuffForMemoryPack;
+                    Beyond_Gameplay_Actions_ListGetIndexBackwardBuffForMemoryPack.Deserialize(ref reader, ref instance);
+                    value = instance;
                 }
                     
                     break;
     
     
                 default:
-                    // Unreachable for a matched tag, since the lookup above only passes tags
-                    // present in the table.
+                    // Reached only for tags missing from the table when the target was null.
                     MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
                     value = default;
                     return;

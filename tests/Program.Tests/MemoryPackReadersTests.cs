@@ -248,5 +248,22 @@ namespace Program.Tests
             Assert.Equal(new Vector3(1f, 2f, 3f), Assert.IsType<ListFindItemIndexVector3>(getter)._value.constValue);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // Tag 23 of the PureGetter<int> union is the ListGetIndexBackward<BuffPtr> union, read into no wrapper: its
+        // tag 0 case reads the list and number onto a new ListGetIndexBackwardBuff.
+        [Fact]
+        public void IntGetterSlot_Tag23_ReadsAListGetIndexBackwardBuff()
+        {
+            Param<List<BuffPtr>>.RegisterFormatter();
+            Param<int>.RegisterFormatter();
+            Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteUnionHeader(23); w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteCollectionHeader(2); w.WriteNullObjectHeader(); w.WriteNullObjectHeader(); return w; });
+
+            PureGetter<int> getter = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
+
+            Assert.IsType<ListGetIndexBackwardBuff>(getter);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
