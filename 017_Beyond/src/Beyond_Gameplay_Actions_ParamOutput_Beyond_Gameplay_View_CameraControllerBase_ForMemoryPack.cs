@@ -40,17 +40,17 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
     }
 
     /// <summary>
-    /// The setter stores nothing. Assigning to it still reads the stored int, so the following
-    /// member is read from the right position.
+    /// Write-only setters that forward to the wrapped ParamOutput, which the wrapper's formatter
+    /// makes before reading when none is held.
     /// </summary>
     public int __paramTarget__
     {
-        set { }
+        set { __instance.paramTarget = value; }
     }
 
     public string __path__
     {
-        set { }
+        set { __instance.path = value; }
     }
 
     /// <summary>
@@ -131,6 +131,7 @@ public class Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraCont
             {
                 value = new Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack();
             }
+            value.__instance ??= new Beyond.Gameplay.Actions.ParamOutput<Beyond.Gameplay.View.CameraControllerBase>();
 
             // Members are read by position, target first and then path. A count of 1 reads only
             // the target, and a count of 0 reads neither.

@@ -265,5 +265,17 @@ namespace Program.Tests
             Assert.IsType<ListGetIndexBackwardBuff>(getter);
             Assert.Equal(bytes.Length, consumed);
         }
+
+        // ParamOutput<CameraControllerBase>'s reader, read into no output: the target and path land on a new output.
+        [Fact]
+        public void CameraControllerParamOutput_ReadIntoNoOutput_GetsTargetAndPath()
+        {
+            Beyond_Gameplay_Actions_ParamOutput_Beyond_Gameplay_View_CameraControllerBase_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteObjectHeader(2); w.WriteUnmanaged(3); w.WriteString("cam.main"); return w; });
+
+            var output = MemoryPackSerializer.Deserialize<ParamOutput<Beyond.Gameplay.View.CameraControllerBase>>(bytes);
+
+            Assert.Equal((3, "cam.main"), (output.paramTarget, output.path));
+        }
     }
 }
