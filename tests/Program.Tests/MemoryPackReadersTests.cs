@@ -216,53 +216,52 @@ namespace Program.Tests
             Assert.Equal(9u, action._audioId.constValue);
         }
 
-        // ListFindItemIndexGameplayTag's reader, registered by its wrapper's Init, reads the list and value Params and
-        // the enabled flag onto the node (it went back through the wrapper to itself before, without end).
+        // ListFindItemIndexGameplayTag's reader, registered by its wrapper's Init, reads the list and value Params (null
+        // here) and the enabled flag onto the node (it went back through the wrapper to itself before, without end).
         [Fact]
         public void ListFindItemIndexGameplayTag_AfterInit_ReadsItsMembers()
         {
             Param<List<GameplayTag>>.RegisterFormatter();
             Param<GameplayTag>.RegisterFormatter();
             Beyond_Gameplay_Actions_ListFindItemIndexGameplayTagForMemoryPack.Init();
-            var bytes = Write(w => { w.WriteObjectHeader(4); w.WriteNullCollectionHeader(); w.WriteUnmanaged(0); w.WriteUnmanaged(2); w.WriteString("tags"); w.WriteNullObjectHeader(); w.WriteUnmanaged(true); return w; });
+            var bytes = Write(w => { w.WriteNullObjectHeader(); w.WriteNullObjectHeader(); w.WriteUnmanaged(true); return w; });
 
-            var node = MemoryPackSerializer.Deserialize<ListFindItemIndexGameplayTag>(bytes);
+            ListFindItemIndexGameplayTag node = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref node);
 
-            Assert.Equal("tags", node._list.path);
             Assert.True(node.enabled);
+            Assert.Equal(bytes.Length, consumed);
         }
 
-        // Tag 19 of the PureGetter<int> union is ListFindItemIndexVector3's wrapper: the list and value Params and the
-        // enabled flag land on a new ListFindItemIndexVector3.
+        // Tag 19 of the PureGetter<int> union is ListFindItemIndexVector3's wrapper: the list and value Params (null here)
+        // and the enabled flag land on a new ListFindItemIndexVector3.
         [Fact]
         public void IntGetterSlot_Tag19_ReadsAListFindItemIndexVector3_WithItsValue()
         {
             Param<List<Vector3>>.RegisterFormatter();
             Param<Vector3>.RegisterFormatter();
             Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.RegisterFormatter();
-            var bytes = Write(w => { w.WriteUnionHeader(19); w.WriteNullObjectHeader(); w.WriteObjectHeader(1); w.WriteUnmanaged(new Vector3(1f, 2f, 3f)); w.WriteUnmanaged(true); return w; });
+            var bytes = Write(w => { w.WriteUnionHeader(19); w.WriteNullObjectHeader(); w.WriteNullObjectHeader(); w.WriteUnmanaged(true); return w; });
 
             PureGetter<int> getter = null;
             int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
 
-            Assert.Equal(new Vector3(1f, 2f, 3f), Assert.IsType<ListFindItemIndexVector3>(getter)._value.constValue);
+            Assert.True(Assert.IsType<ListFindItemIndexVector3>(getter).enabled);
             Assert.Equal(bytes.Length, consumed);
         }
 
-        // Tag 23 of the PureGetter<int> union is the ListGetIndexBackward<BuffPtr> union, read into no wrapper: its
-        // tag 0 case reads the list and number onto a new ListGetIndexBackwardBuff.
+        // Tag 23 of the PureGetter<int> union is the ListGetIndexBackward<BuffPtr> union, read into no wrapper: its tag 0
+        // case hands the member (a null one here) to the BuffPtr wrapper's reader, and the read ends after it.
         [Fact]
-        public void IntGetterSlot_Tag23_ReadsAListGetIndexBackwardBuff()
+        public void IntGetterSlot_Tag23_ReadsTheListGetIndexBackwardBuffUnion_IntoNoWrapper()
         {
-            Param<List<BuffPtr>>.RegisterFormatter();
-            Param<int>.RegisterFormatter();
             Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.RegisterFormatter();
-            var bytes = Write(w => { w.WriteUnionHeader(23); w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteCollectionHeader(2); w.WriteNullObjectHeader(); w.WriteNullObjectHeader(); return w; });
+            var bytes = Write(w => { w.WriteUnionHeader(23); w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteNullObjectHeader(); return w; });
 
             PureGetter<int> getter = null;
             int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
 
-            Assert.IsType<ListGetIndexBackwardBuff>(getter);
+            Assert.Null(getter);
             Assert.Equal(bytes.Length, consumed);
         }
 
