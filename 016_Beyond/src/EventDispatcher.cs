@@ -11,8 +11,8 @@ namespace Beyond
     {
         /// <summary>
         /// Counts the Dispatch calls currently in progress, including nested ones; while it is
-        /// above zero, m_handlers must not change structure, and adds and removes are queued
-        /// instead.
+        /// above zero, adds and removes are queued instead of changing m_handlers; only Clear
+        /// empties it at once.
         /// </summary>
         private int m_iterCounter;
 
