@@ -20,14 +20,15 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 
 	/// <summary>
 	/// This property hides the base class's __instance of type ListRemoveAt&lt;ScriptTaskPtr&gt;.
-	/// Values set through the base's ___index__ and ___list__ setters land in the base property,
-	/// not this one.
+	/// InitInstance sets both, so the base's ___index__ and ___list__ setters fill the action that
+	/// GetValue returns.
 	/// </summary>
 	protected ListRemoveAtScriptTaskPtr __instance { get; set; }
 
 	public void InitInstance(ListRemoveAtScriptTaskPtr instance)
 	{
 		this.__instance = instance;
+		base.InitInstance(instance);
 	}
 
 	public ListRemoveAtScriptTaskPtr GetValue()
@@ -56,13 +57,16 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 	[Preserve]
 	public new static void RegisterFormatter()
 	{
+		MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPackFormatter());
 	}
 
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
 	{
-		// Deserializes through this type's IMemoryPackable implementation, filling the existing
-		// value in place when one is given.
+		// Reads the index and list members into the given wrapper's action, or into a new wrapper
+		// and action when none is given.
+		value ??= new Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack();
+		value.InitInstance(value.GetValue() ?? new ListRemoveAtScriptTaskPtr());
 		reader.DeserializePackable<Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack>(ref value);
 	}
 
@@ -83,6 +87,7 @@ public class Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack : Be
 		[Preserve]
 		public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack value)
 		{
+			Beyond_Gameplay_Actions_ListRemoveAtScriptTaskPtrForMemoryPack.Deserialize(ref reader, ref value);
 		}
 	}
 }

@@ -149,6 +149,23 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, consumed);
         }
 
+        // Tag 174 of the ActionBase union is ListRemoveAtScriptTaskPtr's wrapper: its packable reader reads the index (a
+        // Param<int> holding only its path) and the list (a null one) onto a new ListRemoveAtScriptTaskPtr.
+        [Fact]
+        public void ActionBaseSlot_Tag174_ReadsAListRemoveAtScriptTaskPtr()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+            Param<List<ScriptTaskPtr>>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteUnionHeader(174); w.WriteObjectHeader(2); w.WriteObjectHeader(1); w.WriteObjectHeader(1); w.WriteString("i"); w.WriteNullObjectHeader(); return w; });
+
+            ActionBase action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            Assert.Equal("i", Assert.IsType<ListRemoveAtScriptTaskPtr>(action)._index.__path__);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         // The wrapper writes center and size under m_Center/m_Size; they must land where center/size read.
         [Fact]
         public void ThreeDimRangeFormatter_FillsCenterAndSize_OfTheGivenRange()
