@@ -145,6 +145,8 @@ using Bounds = UnityEngine.Bounds;
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClearSpawnerPtr value)
              {
                 if (reader.Remaining == 0) return;
+                // A null record (its null header alone) gives null.
+                if (reader.PeekIsNull()) { reader.Advance(1); value = null!; return; }
                 // DeserializeValueI gets this class's EmptyInit and Deserialize. Its result is
                 // handed to value.InitInstance, on a new ListClearSpawnerPtr when value is null.
                 value ??= new global::Beyond.Gameplay.Actions.ListClearSpawnerPtr();

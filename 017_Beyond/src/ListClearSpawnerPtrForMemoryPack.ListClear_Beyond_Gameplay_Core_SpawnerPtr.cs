@@ -130,6 +130,8 @@ using Bounds = UnityEngine.Bounds;
              public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Actions.ListClear<global::Beyond.Gameplay.Core.SpawnerPtr> value)
              {
                 if (reader.Remaining == 0) return;
+                // A null record (its null header alone) gives null.
+                if (reader.PeekIsNull()) { reader.Advance(1); value = null!; return; }
                 // Decodes through the derived wrapper's Deserialize while using this base's
                 // EmptyInit. The concrete ListClearSpawnerPtr layout therefore determines how a
                 // generic ListClear is read, into a new ListClearSpawnerPtr when value is null.

@@ -469,5 +469,18 @@ namespace Program.Tests
 
             Assert.Equal(new ulong[] { 3 }, node._list.constValue.ConvertAll(p => p.id));
         }
+
+        // A null ListClear<SpawnerPtr> record (its null header alone) reads as null through the same formatter.
+        [Fact]
+        public void SpawnerListClear_NullRecord_ReadsAsNull()
+        {
+            Beyond_Gameplay_Actions_ListClearSpawnerPtrForMemoryPack.RegisterFormatter();
+
+            ListClear<SpawnerPtr> action = new ListClearSpawnerPtr();
+            int consumed = MemoryPackSerializer.Deserialize(new byte[] { MemoryPackCode.NullObject }, ref action);
+
+            Assert.Null(action);
+            Assert.Equal(1, consumed);
+        }
     }
 }
