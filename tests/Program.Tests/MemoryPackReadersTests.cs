@@ -268,17 +268,20 @@ namespace Program.Tests
         }
 
         // Tag 23 of the PureGetter<int> union is the ListGetIndexBackward<BuffPtr> union, read into no wrapper: its tag 0
-        // case hands the member (a null one here) to the BuffPtr wrapper's reader, and the read ends after it.
+        // case hands the member to the BuffPtr wrapper's reader, which reads the list (a null one) and the number (a
+        // Param<int> holding only its path) onto a new ListGetIndexBackwardBuff.
         [Fact]
-        public void IntGetterSlot_Tag23_ReadsTheListGetIndexBackwardBuffUnion_IntoNoWrapper()
+        public void IntGetterSlot_Tag23_ReadsAListGetIndexBackwardBuff()
         {
+            Param<List<BuffPtr>>.RegisterFormatter();
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
             Beyond_Gameplay_Actions_PureGetter_int_ForMemoryPack.RegisterFormatter();
-            var bytes = Write(w => { w.WriteUnionHeader(23); w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteNullObjectHeader(); return w; });
+            var bytes = Write(w => { w.WriteUnionHeader(23); w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteCollectionHeader(2); w.WriteNullObjectHeader(); w.WriteObjectHeader(1); w.WriteObjectHeader(1); w.WriteString("n"); return w; });
 
             PureGetter<int> getter = null;
             int consumed = MemoryPackSerializer.Deserialize(bytes, ref getter);
 
-            Assert.Null(getter);
+            Assert.IsType<ListGetIndexBackwardBuff>(getter);
             Assert.Equal(bytes.Length, consumed);
         }
 
