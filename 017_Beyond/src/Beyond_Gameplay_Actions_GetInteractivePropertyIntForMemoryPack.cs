@@ -35,7 +35,7 @@ public class Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack : Be
 
     /// <summary>
     /// The runtime runs a static constructor at most once per type, before the type's first use, so
-    /// the formatter is registered a single time without a lock.
+    /// the node's and the wrapper's formatters are registered a single time without a lock.
     /// </summary>
     static Beyond_Gameplay_Actions_GetInteractivePropertyIntForMemoryPack()
     {
