@@ -163,8 +163,8 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
                 return;
             }
             
-            // Only the header is checked; a length other than 2 throws, and value stays null when
-            // the header is accepted.
+            // The union's two-element array: the tag, then the member, which the tag 0 case
+            // wrapper reads onto a new node.
             var length = reader.ReadArrayHeader();
             if (length != 2) 
             {
@@ -172,6 +172,11 @@ public abstract partial class Beyond_Gameplay_Actions_ListGetIndexBackward_Beyon
                 return;
             }
 
+            var tag = reader.ReadValue<ushort>();
+            if (tag != 0) MemoryPackSerializationException.ThrowInvalidUnionTag(tag);
+            Beyond_Gameplay_Actions_ListGetIndexBackwardBuffForMemoryPack wrapper = null;
+            Beyond_Gameplay_Actions_ListGetIndexBackwardBuffForMemoryPack.Deserialize(ref reader, ref wrapper);
+            value = wrapper?.GetValue();
         }
         
     }

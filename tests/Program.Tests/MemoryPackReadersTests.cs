@@ -285,6 +285,23 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, consumed);
         }
 
+        // ListGetIndexBackward<BuffPtr>'s node reader reads the same union: after its header the tag, then the member
+        // (a null list, a number holding only its path) onto a new ListGetIndexBackwardBuff.
+        [Fact]
+        public void BuffListGetIndexBackwardNode_ReadsTheTagAndMember()
+        {
+            Param<List<BuffPtr>>.RegisterFormatter();
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+            Beyond_Gameplay_Actions_ListGetIndexBackward_Beyond_Gameplay_Core_BuffPtr_ForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteCollectionHeader(2); w.WriteUnmanaged((ushort)0); w.WriteCollectionHeader(2); w.WriteNullObjectHeader(); w.WriteObjectHeader(1); w.WriteObjectHeader(1); w.WriteString("n"); return w; });
+
+            ListGetIndexBackward<BuffPtr> node = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref node);
+
+            Assert.IsType<ListGetIndexBackwardBuff>(node);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         // ParamOutput<CameraControllerBase>'s reader, read into no output: the target and path land on a new output.
         [Fact]
         public void CameraControllerParamOutput_ReadIntoNoOutput_GetsTargetAndPath()
