@@ -40,28 +40,35 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
     }
 
     /// <summary>
-    /// The setter stores nothing. Assigning to it still forces the stored constant value to be
-    /// read, so the reader moves past it.
+    /// Starts with a fresh Param so the setters always have a target.
+    /// </summary>
+    public Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack()
+    {
+        __instance = new Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlStateInitialParam>();
+    }
+
+    /// <summary>
+    /// Each setter stores the member it reads on the held Param.
     /// </summary>
     [MemoryPackAllowSerialize]
     public Beyond.Gameplay.View.CameraControlStateInitialParam __constValue__
     {
-        set { }
+        set { ___instance.__constValue__ = value; }
     }
 
     public int __idRef__
     {
-        set { }
+        set { ___instance.__idRef__ = value; }
     }
 
     public int __paramSource__
     {
-        set { }
+        set { ___instance.__paramSource__ = value; }
     }
 
     public string __path__
     {
-        set { }
+        set { ___instance.__path__ = value; }
     }
 
     /// <summary>
@@ -114,13 +121,14 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlSta
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_Formatter : MemoryPackFormatter<Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlStateInitialParam>>
     {
         /// <summary>
-        /// Wraps the incoming value, reads the stored members through the wrapper, and then unwraps
-        /// it. A stored null leaves the wrapper null, so value becomes null.
+        /// Wraps the incoming value (or, when there is none, the wrapper's fresh Param), reads the
+        /// stored members through the wrapper, and then unwraps it. A stored null leaves the wrapper
+        /// null, so value becomes null.
         /// </summary>
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Actions.Param<Beyond.Gameplay.View.CameraControlStateInitialParam> value)
         {
             var wrapper = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack();
-            wrapper.InitInstance(value);
+            if (value != null) wrapper.InitInstance(value);
             Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack.Deserialize(ref reader, ref wrapper);
             // The wrapper can be nulled by the inner Deserialize when the object header marks a
             // null, so it must be checked before GetValue.

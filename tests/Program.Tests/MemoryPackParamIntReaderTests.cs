@@ -57,5 +57,33 @@ namespace Program.Tests
             Assert.Equal(("a.b", fresh.paramSource, fresh.idRef), (one.__path__, one.__paramSource__, one.__idRef__));
             Assert.Equal(sizeof(int), left1);
         }
+
+        // 017's Param<CameraControlStateInitialParam> reader, as its wrapper registers it: the four
+        // stored members (constant value, id reference, source, path) land on the Param it hands back.
+        [Fact]
+        public void CameraInitialParam_StoredMembers_LandOnTheParam_WhenTheSlotStartsEmpty()
+        {
+            Beyond_Gameplay_Actions_Param_Beyond_Gameplay_View_CameraControlStateInitialParam_ForMemoryPack.RegisterFormatter();
+            var stored = new Beyond.Gameplay.View.CameraControlStateInitialParam { applyZoomScale = true, zoomScale = 1.5f };
+            var buffer = new ArrayBufferWriter<byte>();
+            using (var state = MemoryPackWriterOptionalStatePool.Rent(MemoryPackSerializerOptions.Default))
+            {
+                var writer = new MemoryPackWriter<ArrayBufferWriter<byte>>(ref buffer, state);
+                writer.WriteObjectHeader(4);
+                writer.WriteUnmanaged(stored);
+                writer.WriteUnmanaged(7);
+                writer.WriteUnmanaged(2);
+                writer.WriteString("a.b");
+                writer.Flush();
+            }
+            var bytes = buffer.WrittenSpan.ToArray();
+
+            Param<Beyond.Gameplay.View.CameraControlStateInitialParam> value = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref value);
+
+            Assert.NotNull(value);
+            Assert.Equal((true, 1.5f, 7, 2, "a.b"), (value.__constValue__.applyZoomScale, value.__constValue__.zoomScale, value.__idRef__, value.__paramSource__, value.__path__));
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
