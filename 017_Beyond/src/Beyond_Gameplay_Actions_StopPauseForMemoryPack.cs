@@ -39,7 +39,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 	#pragma warning disable CS0414
 	#pragma warning disable CS1998
     /// <summary>
-    /// Wraps the caller's StopPause and reads into it in place, without replacing the reference.
+    /// Wraps the caller's StopPause and reads into it (into a new one when none is given); a null record gives null.
     /// </summary>
     public class Beyond_Gameplay_Actions_StopPauseFormatter : global::MemoryPackFormatter<global::Beyond.Gameplay.Actions.StopPause>
     {
@@ -49,6 +49,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
             Beyond_Gameplay_Actions_StopPauseForMemoryPack? realValue = new Beyond_Gameplay_Actions_StopPauseForMemoryPack();
             realValue.InitInstance(value);
             formatter.Deserialize(ref reader, ref realValue);
+            value = realValue?.GetValue();
         }
     }
 	#pragma warning restore CS0219
@@ -75,6 +76,7 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 	[MemoryPack.Internal.Preserve()]
 	public static void RegisterFormatter()
 	{
+		MemoryPack.MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_StopPauseForMemoryPackFormatter());
 	}
 	#pragma warning disable CS0162
 	#pragma warning disable CS0219
@@ -89,6 +91,9 @@ public class Beyond_Gameplay_Actions_StopPauseForMemoryPack : global::Beyond_Gam
 			value = default!;
 			return;
 		}
+		// Otherwise the given wrapper's action is read into, or a new wrapper and action when none is given.
+		value ??= new Beyond_Gameplay_Actions_StopPauseForMemoryPack();
+		value.InitInstance(value.GetValue() ?? new global::Beyond.Gameplay.Actions.StopPause());
 		reader.ReadObjectHeader();
 	}
 	#pragma warning restore CS0162

@@ -470,6 +470,21 @@ namespace Program.Tests
             Assert.Equal(new ulong[] { 3 }, node._list.constValue.ConvertAll(p => p.id));
         }
 
+        // A StopPause read into an empty slot through the formatter its wrapper registers: the record (no members)
+        // gives a StopPause, read to its end.
+        [Fact]
+        public void StopPause_ReadIntoAnEmptySlot_GetsAStopPause()
+        {
+            Beyond_Gameplay_Actions_StopPauseForMemoryPack.RegisterFormat();
+            var bytes = Write(w => { w.WriteObjectHeader(0); return w; });
+
+            StopPause action = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref action);
+
+            Assert.NotNull(action);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         // A null ListClear<SpawnerPtr> record (its null header alone) reads as null through the same formatter.
         [Fact]
         public void SpawnerListClear_NullRecord_ReadsAsNull()
