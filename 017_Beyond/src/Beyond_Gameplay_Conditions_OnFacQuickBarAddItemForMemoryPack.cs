@@ -42,16 +42,17 @@ public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyo
 
 
     /// <summary>
-    /// Hides the inherited __instance. Reads always give null, and writes have no effect.
+    /// Hides the inherited __instance: the wrapped condition, kept in __realInstance.
     /// </summary>
     protected new global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem __instance
     {
         get
         {
-            return null;
+            return __realInstance;
         }
         set
         {
+            __realInstance = value;
         }
     }
 
@@ -66,14 +67,16 @@ public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyo
     }
 
     /// <summary>
-    /// The body is empty, so passing an instance changes no state.
+    /// Binds the condition here and hands it to the base level too, so the base wrapper reads onto it.
     /// </summary>
     public void InitInstance(Beyond.Gameplay.Conditions.OnFacQuickBarAddItem instance)
     {
+        __instance = instance;
+        base.InitInstance(instance);
     }
 
     /// <summary>
-    /// Returns what the __instance getter gives, which here is always null.
+    /// Returns the wrapped condition, or null before InitInstance.
     /// </summary>
     public Beyond.Gameplay.Conditions.OnFacQuickBarAddItem GetValue()
     {
@@ -145,8 +148,9 @@ public class Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack : Beyo
     {
         public override void Deserialize(ref global::MemoryPack.MemoryPackReader reader, scoped ref global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem value)
         {
-            // The cast goes through object, so it is not checked when compiled.
-            Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack imp = (Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack)(object)value; // strip 的类
+            // The wrapper binds the given condition, or a new one when none is given.
+            Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack imp = new Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack(); // strip 的类
+            imp.InitInstance(value ?? new global::Beyond.Gameplay.Conditions.OnFacQuickBarAddItem());
 
             // Consumes this condition's bytes from the reader before the result is taken.
             imp.DespatchDeserializeContructor(ref reader); // 调用无参构造函数

@@ -485,6 +485,28 @@ namespace Program.Tests
             Assert.Equal(bytes.Length, consumed);
         }
 
+        // An OnFacQuickBarAddItem read through its wrapper's condition formatter: the GameCondition fields (unique id,
+        // graph scope, current scope, scope mask) land on a new OnFacQuickBarAddItem, which the slot gets.
+        [Fact]
+        public void FacQuickBarAddItem_ReadThroughItsFormatter_GetsTheConditionWithItsFields()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Conditions_OnFacQuickBarAddItemForMemoryPack.Beyond_Gameplay_Conditions_OnFacQuickBarAddItemFormatter());
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(4);
+                w.WriteString("qb1");
+                w.WriteUnmanaged(true, false, Beyond.GEnums.ScopeName.All);
+                return w;
+            });
+
+            Beyond.Gameplay.Conditions.OnFacQuickBarAddItem condition = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref condition);
+
+            Assert.NotNull(condition);
+            Assert.Equal(("qb1", true, false), (condition.uniqueId, condition.useGraphScope, condition.useCurrentScope));
+            Assert.Equal(bytes.Length, consumed);
+        }
+
         // A null ListClear<SpawnerPtr> record (its null header alone) reads as null through the same formatter.
         [Fact]
         public void SpawnerListClear_NullRecord_ReadsAsNull()
