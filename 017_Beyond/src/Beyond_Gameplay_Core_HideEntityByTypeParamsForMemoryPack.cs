@@ -4,8 +4,8 @@ using MemoryPack.Internal;
 using System.Collections.Generic;
 
 /// <summary>
-/// Reads HideEntityByTypeParams into an object supplied by the caller rather than building a fresh
-/// one, keeping fields the data does not cover.
+/// Reads HideEntityByTypeParams into an object supplied by the caller, building a fresh one only
+/// when none is given.
 /// </summary>
 public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::Beyond.MemoryPack.IMemoryPackDeSerializeWrapper, global::IMemoryPackable<Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack>, MemoryPack.IMemoryPackFormatterRegister
 {
@@ -95,7 +95,15 @@ public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
 	{
-		reader.ReadValue(ref value.__instance);
+		// Reads the record's members here, in the order HideEntityByTypeParams declares them; reading
+		// the params through their registered formatter would come straight back to this method.
+		value ??= new Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack();
+		if (!reader.TryReadObjectHeader(out _)) { value.__instance = null; return; }
+		value.__instance ??= new HideEntityByTypeParams();
+		value.__entityTypes__ = reader.ReadValue<HideEntityTypeMask>();
+		value.__npcTypes__ = reader.ReadValue<HideNpcTypeMask>();
+		value.__logicIdWhitelist__ = reader.ReadValue<List<ulong>>();
+		value.__proxyWhitelist__ = reader.ReadValue<List<string>>();
 	}
 
 	public class Beyond_Gameplay_Core_HideEntityByTypeParamsFormatter : MemoryPackFormatter<HideEntityByTypeParams>

@@ -73,6 +73,30 @@ namespace Program.Tests
             Assert.Null(info.npcNameId);
         }
 
+        // 017's reader of HideEntityByTypeParams, registered by Init: an object header, then the entity
+        // and NPC type masks, the logic-id whitelist and the proxy whitelist.
+        [Fact]
+        public void HideEntityByTypeParams_ReadThroughItsFormatter_GetsTheWhitelists()
+        {
+            Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack.Init();
+            var bytes = Write(w =>
+            {
+                w.WriteObjectHeader(4);
+                w.WriteValue((HideEntityTypeMask)3);
+                w.WriteValue((HideNpcTypeMask)1);
+                w.WriteValue(new System.Collections.Generic.List<ulong> { 7001 });
+                w.WriteValue(new System.Collections.Generic.List<string> { "proxy_01" });
+                return w;
+            });
+
+            var hide = MemoryPackSerializer.Deserialize<HideEntityByTypeParams>(bytes);
+
+            Assert.Equal((HideEntityTypeMask)3, hide.entityTypes);
+            Assert.Equal((HideNpcTypeMask)1, hide.npcTypes);
+            Assert.Equal(new ulong[] { 7001 }, hide.logicIdWhitelist);
+            Assert.Equal(new[] { "proxy_01" }, hide.proxyWhitelist);
+        }
+
         // 017's reader of a CharacterAIStrategyData field: a null union header reads as no strategy data.
         [Fact]
         public void CharacterAIStrategyData_NullHeader_ReadsAsNull()
