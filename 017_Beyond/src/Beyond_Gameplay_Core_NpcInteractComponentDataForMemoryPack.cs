@@ -123,7 +123,7 @@ public class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack : Beyond
         [Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack? value)
         {
-            reader.ReadValue(out byte __memberCount);
+            reader.TryPeekObjectHeader(out byte __memberCount);
             // Adds one to the offset from the expected count, so any count of 7 or more continues.
             // For example, 6 gives 0 and returns, leaving value unchanged, possibly null.
             var __implicitLengthCount = __memberCount - 7 + 1;
@@ -134,7 +134,7 @@ public class Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack : Beyond
             {
                 value = new Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack();
                 value.InitInstance(new NpcInteractComponentData());
-                // The static Deserialize reads the member count byte again itself.
+                // The count was only peeked: the static Deserialize reads the member count byte itself.
                 Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack.Deserialize(ref reader, ref value);
             }
             else

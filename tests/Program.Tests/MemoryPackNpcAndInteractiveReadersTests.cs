@@ -73,6 +73,34 @@ namespace Program.Tests
             Assert.Null(info.npcNameId);
         }
 
+        // 017's reader of NpcInteractComponentData through its wrapper's formatter: the member count
+        // 7, then can-interact, the message tip, the three lists and the scene preset index.
+        [Fact]
+        public void NpcInteractComponentData_ReadThroughTheWrapper_GetsItsMembers()
+        {
+            Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack.Init();
+            var bytes = Write(w =>
+            {
+                w.WriteValue((byte)7);
+                w.WriteValue(new BoolABTestValue<bool> { value = true });
+                w.WriteValue<int?>(5);
+                w.WriteValue(new System.Collections.Generic.List<string> { "fx_01" });
+                w.WriteValue<System.Collections.Generic.List<string>>(null);
+                w.WriteValue(new System.Collections.Generic.List<string> { "audio_01" });
+                w.WriteValue(new IntABTestValue<int> { value = 2 });
+                return w;
+            });
+
+            var data = MemoryPackSerializer.Deserialize<Beyond_Gameplay_Core_NpcInteractComponentDataForMemoryPack>(bytes).GetValue();
+
+            Assert.True(data.canInteract.value);
+            Assert.Equal(5, data.messageTipInt);
+            Assert.Equal(new[] { "fx_01" }, data.sceneFxAssetList);
+            Assert.Empty(data.clientResourceIds);
+            Assert.Equal(new[] { "audio_01" }, data.audioEventList);
+            Assert.Equal(2, data.useScenePresetManIndex.value);
+        }
+
         // 017's reader of HideEntityByTypeParams, registered by Init: an object header, then the entity
         // and NPC type masks, the logic-id whitelist and the proxy whitelist.
         [Fact]
