@@ -53,9 +53,10 @@ public class Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack : Beyond.MemoryP
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack value)
     {
         var index = reader.GetCurrentMemberCount();
-        // More than four stored fields causes an early return with nothing consumed from the
-        // reader.
-        if (index > 4 || value == null || value.GetValue() == null)
+        // More than four stored fields cannot be read past (their sizes are unknown), so the read
+        // fails instead of leaving the reader inside the record.
+        if (index > 4) MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond.Gameplay.Core.NpcProxyInfoData), 4, index);
+        if (value == null || value.GetValue() == null)
         {
             return;
         }
@@ -98,14 +99,16 @@ public class Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack : Beyond.MemoryP
     }
     #region Formatter
     /// <summary>
-    /// Direct formatter with the same four-field layout; a null target returns without reading.
+    /// Direct formatter with the same four-field layout; a null target returns without reading, and
+    /// more than four stored fields throw.
     /// </summary>
     public class Beyond_Gameplay_Core_NpcProxyInfoDataFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.NpcProxyInfoData>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.NpcProxyInfoData value)
         {
             var index = reader.GetCurrentMemberCount();
-            if (index > 4 || value == null)
+            if (index > 4) MemoryPackSerializationException.ThrowInvalidPropertyCount(typeof(Beyond.Gameplay.Core.NpcProxyInfoData), 4, index);
+            if (value == null)
             {
                 return;
             }

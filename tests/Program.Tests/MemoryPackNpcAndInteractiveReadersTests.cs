@@ -73,6 +73,18 @@ namespace Program.Tests
             Assert.Null(info.npcNameId);
         }
 
+        // 017's reader of NpcProxyInfoData: a record of five members (one more than it knows) cannot be
+        // read past, so the read fails rather than leaving the reader inside the record.
+        [Fact]
+        public void NpcProxyInfoData_FiveMembers_FailsTheRead()
+        {
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Core_NpcProxyInfoDataForMemoryPack.Beyond_Gameplay_Core_NpcProxyInfoDataFormatter());
+            var bytes = Write(w => { w.WriteObjectHeader(5); w.WriteString("npc_001"); w.WriteString("map_02"); w.WriteString("name_03"); w.WriteValue(default(Beyond.GEnums.NpcProxyType)); w.WriteString("added"); return w; });
+            var info = new NpcProxyInfoData();
+
+            Assert.Throws<MemoryPackSerializationException>(() => MemoryPackSerializer.Deserialize(bytes, ref info));
+        }
+
         // 017's reader of NpcInteractComponentData through its wrapper's formatter: the member count
         // 7, then can-interact, the message tip, the three lists and the scene preset index.
         [Fact]
