@@ -5,7 +5,7 @@ namespace Beyond.Gameplay
 {
     /// <summary>
     /// The members the config's MemoryPack reader (017) sets, under their stream names, and the
-    /// largest time offset of a beat that the stream carries between period and wave speed.
+    /// largest time offset of a beat that the stream carries between max radius and offset.
     /// </summary>
     public partial struct MatrixShockWaveBeatConfig
     {

@@ -118,14 +118,13 @@ public class Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack : IMemoryPac
             }
             else
             {
-                // The stream order is bar list, max radius, offset, period, max time offset, wave
-                // speed. Locals keep reads in that order while assignments follow a different
-                // order.
+                // The stream order is bar list, max radius, max time offset, offset, period, wave
+                // speed, the order the assignments below follow.
                 global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar> barList = reader.ReadPackableEnumerable<global::System.Collections.Generic.List<Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>, Beyond.Gameplay.MatrixShockWaveBeatConfig.Bar>();
                 float maxRadius = reader.ReadUnmanaged<float>();
+                float maxTimeOffset = reader.ReadUnmanaged<float>();
                 UnityEngine.Vector3 offset = reader.ReadDerivedOrPackableValue<global::UnityEngine.Vector3>();
                 float period = reader.ReadUnmanaged<float>();
-                float maxTimeOffset = reader.ReadUnmanaged<float>();
                 value = new MatrixShockWaveBeatConfig();
                 value.__barList__ = barList;
                 value.__maxRadius__ = maxRadius;

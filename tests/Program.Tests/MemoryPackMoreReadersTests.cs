@@ -438,5 +438,24 @@ namespace Program.Tests
             Assert.Equal(1.5f, node._value.constValue);
             Assert.Equal(new[] { 2f, 3f }, node._list.constValue);
         }
+
+        // A shock-wave beat config: after the header, the bar list, the max radius, the max time offset, the offset,
+        // the period and the wave speed, each into its own member.
+        [Fact]
+        public void MatrixShockWaveBeatConfig_ReadsMaxTimeOffsetBeforeOffset()
+        {
+            Beyond_Gameplay_MatrixShockWaveBeatConfigForMemoryPack.RegisterFormatter();
+            var bytes = Bytes(w =>
+            {
+                w.WriteObjectHeader(6);
+                w.WriteNullCollectionHeader();
+                w.WriteUnmanaged(10f, 0.5f, new Vector3(1, 2, 3), 4f, 6f);
+                return w;
+            });
+
+            var config = MemoryPackSerializer.Deserialize<Beyond.Gameplay.MatrixShockWaveBeatConfig>(bytes);
+
+            Assert.Equal((10f, 0.5f, new Vector3(1, 2, 3), 4f, 6f), (config.maxRadius, config.maxTimeOffset, config.offset, config.period, config.waveSpeed));
+        }
     }
 }
