@@ -80,9 +80,12 @@ public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Ga
     {
         value.__instance = new global::Beyond.Gameplay.CheckMissionDaysNumAfterComplete();
     }
-    // The header expects 5 members but only two are read here; the rest are taken to come from the
-    // base type's layout, so this read order must stay aligned with it.
+    // The header's 5 members in name order: this type's _, the base's compare operator and
+    // progress, then this type's day count and mission id.
     value._____ = reader.ReadString();
+    value.__instance._compareOperator = reader.ReadValue<Param<CompareOperator>>();
+    value.__instance._progressToCompare = reader.ReadValue<Param<int>>();
+    value.__instance.dayCount = reader.ReadValue<Param<long>>();
     value.__missionId__ = reader.ReadValue<Param<string>>();
 }
 public class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteFormatter : MemoryPackFormatter<global::Beyond.Gameplay.CheckMissionDaysNumAfterComplete>
@@ -91,8 +94,8 @@ public class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteFormatter : MemoryP
     {
         if (reader.TryReadObjectHeader(out byte memberCount))
         {
-            // Count 5 covers this type's two fields plus the members of its compare-operator base,
-            // not just what this class reads.
+            // Count 5 covers this type's three fields plus the two members of its compare-operator
+            // base.
             if (memberCount != 5)
             {
                 throw new System.InvalidOperationException(string.Format("Invalid member count. expected 5 but received {0} when deserializing Beyond.Gameplay.CheckMissionDaysNumAfterComplete", memberCount));

@@ -457,5 +457,36 @@ namespace Program.Tests
 
             Assert.Equal((10f, 0.5f, new Vector3(1, 2, 3), 4f, 6f), (config.maxRadius, config.maxTimeOffset, config.offset, config.period, config.waveSpeed));
         }
+
+        // A days-after-mission condition: after its five-member header, the string _, the compare operator and progress
+        // params, the day count param and the mission id param, in their name order; the read ends after the last.
+        [Fact]
+        public void CheckMissionDaysNumAfterComplete_ReadsAllFiveMembers()
+        {
+            Beyond.Gameplay.Actions.Param<Beyond.GEnums.CompareOperator>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<int>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<long>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<string>.RegisterFormatter();
+            Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack.RegisterFormat();
+            var bytes = Bytes(w =>
+            {
+                w.WriteObjectHeader(5);
+                w.WriteString("note");
+                w.WriteNullObjectHeader();
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteUnmanaged(3L);
+                w.WriteObjectHeader(1);
+                w.WriteString("m1");
+                return w;
+            });
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+
+            var condition = reader.ReadValue<Beyond.Gameplay.CheckMissionDaysNumAfterComplete>();
+
+            Assert.Equal(("note", 3L, "m1"), (condition._, condition.dayCount?.constValue, condition.missionId?.constValue));
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
