@@ -68,6 +68,7 @@ public static bool Init()
 public static void RegisterFormatter()
 {
     Init();
+    MemoryPackFormatterProvider.Register(new Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPackFormatter());
 }
 [global::MemoryPack.Internal.Preserve]
 public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)

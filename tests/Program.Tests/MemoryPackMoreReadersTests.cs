@@ -488,5 +488,36 @@ namespace Program.Tests
             Assert.Equal(("note", 3L, "m1"), (condition._, condition.dayCount?.constValue, condition.missionId?.constValue));
             Assert.Equal(bytes.Length, reader.Consumed);
         }
+
+        // The same condition in a compare-operator condition slot: the union tag (3) picks its wrapper, whose formatter
+        // reads the header and the five members onto a new condition.
+        [Fact]
+        public void CheckMissionDaysNumAfterComplete_InACompareOperatorConditionSlot_IsRead()
+        {
+            Beyond.Gameplay.Actions.Param<Beyond.GEnums.CompareOperator>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<int>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<long>.RegisterFormatter();
+            Beyond.Gameplay.Actions.Param<string>.RegisterFormatter();
+            Beyond_Gameplay_GameConditionServerCareScopeWithCompareOperatorForMemoryPack.RegisterFormatter();
+            var bytes = Bytes(w =>
+            {
+                w.WriteUnionHeader(3);
+                w.WriteObjectHeader(5);
+                w.WriteString("note");
+                w.WriteNullObjectHeader();
+                w.WriteNullObjectHeader();
+                w.WriteNullObjectHeader();
+                w.WriteObjectHeader(1);
+                w.WriteString("m1");
+                return w;
+            });
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+
+            var wrapper = reader.ReadValue<Beyond_Gameplay_GameConditionServerCareScopeWithCompareOperatorForMemoryPack>();
+
+            Assert.Equal("m1", Assert.IsType<Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack>(wrapper).GetValue().missionId.constValue);
+            Assert.Equal(bytes.Length, reader.Consumed);
+        }
     }
 }
