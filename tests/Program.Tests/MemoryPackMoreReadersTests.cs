@@ -458,15 +458,32 @@ namespace Program.Tests
             Assert.Equal((10f, 0.5f, new Vector3(1, 2, 3), 4f, 6f), (config.maxRadius, config.maxTimeOffset, config.offset, config.period, config.waveSpeed));
         }
 
+        // The Param members' reader that Param<T>.RegisterFormatter registers (a null marker, or the member count and
+        // then the constant value first), in place while a test reads; the reader registered before is put back after.
+        sealed class ParamMembersReader<T> : System.IDisposable
+        {
+            readonly global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<T>> m_saved;
+
+            public ParamMembersReader()
+            {
+                Beyond.Gameplay.Actions.Param<T>.RegisterFormatter();
+                m_saved = (global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<T>>)global::MemoryPack.MemoryPackFormatterProvider.GetFormatter<Beyond.Gameplay.Actions.Param<T>>();
+                var members = typeof(Beyond.Gameplay.Actions.Param<T>).GetNestedType("ParamMembersFormatter", System.Reflection.BindingFlags.NonPublic).MakeGenericType(typeof(T));
+                global::MemoryPack.MemoryPackFormatterProvider.Register((global::MemoryPack.MemoryPackFormatter<Beyond.Gameplay.Actions.Param<T>>)System.Activator.CreateInstance(members, true));
+            }
+
+            public void Dispose() => global::MemoryPack.MemoryPackFormatterProvider.Register(m_saved);
+        }
+
         // A days-after-mission condition: after its five-member header, the string _, the compare operator and progress
         // params, the day count param and the mission id param, in their name order; the read ends after the last.
         [Fact]
         public void CheckMissionDaysNumAfterComplete_ReadsAllFiveMembers()
         {
-            Beyond.Gameplay.Actions.Param<Beyond.GEnums.CompareOperator>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<int>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<long>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<string>.RegisterFormatter();
+            using var compareOperator = new ParamMembersReader<Beyond.GEnums.CompareOperator>();
+            using var progress = new ParamMembersReader<int>();
+            using var dayCount = new ParamMembersReader<long>();
+            using var missionId = new ParamMembersReader<string>();
             Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack.RegisterFormat();
             var bytes = Bytes(w =>
             {
@@ -494,10 +511,10 @@ namespace Program.Tests
         [Fact]
         public void CheckMissionDaysNumAfterComplete_InACompareOperatorConditionSlot_IsRead()
         {
-            Beyond.Gameplay.Actions.Param<Beyond.GEnums.CompareOperator>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<int>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<long>.RegisterFormatter();
-            Beyond.Gameplay.Actions.Param<string>.RegisterFormatter();
+            using var compareOperator = new ParamMembersReader<Beyond.GEnums.CompareOperator>();
+            using var progress = new ParamMembersReader<int>();
+            using var dayCount = new ParamMembersReader<long>();
+            using var missionId = new ParamMembersReader<string>();
             Beyond_Gameplay_GameConditionServerCareScopeWithCompareOperatorForMemoryPack.RegisterFormatter();
             var bytes = Bytes(w =>
             {
