@@ -73,18 +73,23 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMem
     [MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack value)
     {
+        if (!reader.TryReadObjectHeader(out var count)) { value = null; return; }
         if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack();
-        reader.ReadValue(out value.__instance);
+        value.__instance ??= new Param<WeekRaidStatType>();
+        if (count > 0) value.__instance.__constValue__ = reader.ReadValue<WeekRaidStatType>();
+        if (count > 1) value.__instance.__idRef__ = reader.ReadValue<int>();
+        if (count > 2) value.__instance.__paramSource__ = reader.ReadValue<int>();
+        if (count > 3) value.__instance.__path__ = reader.ReadValue<string>();
     }
 
     public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_Formatter: MemoryPackFormatter<Param<WeekRaidStatType>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<WeekRaidStatType> value)
         {
-            // Reads the wrapper and then unwraps it, so the reuse check in its setters applies to
-            // the result.
+            // Reads the wrapper, whose reader puts the stored members on a Param, and then
+            // unwraps it.
             reader.ReadValue(out Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack _instance);
-            value = _instance.GetValue();
+            value = _instance?.GetValue();
         }
     }
 
@@ -94,8 +99,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMem
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack value)
         {
-            if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack();
-            value.__instance = reader.ReadValue<Param<WeekRaidStatType>>();
+            Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
