@@ -71,17 +71,23 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMe
     [MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
     {
-        reader.ReadValue(out value.__instance);
+        if (!reader.TryReadObjectHeader(out var count)) { value = null; return; }
+        if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack();
+        value.__instance ??= new Param<SpawnerPtr>();
+        if (count > 0) value.__instance.__constValue__ = reader.ReadValue<SpawnerPtr>();
+        if (count > 1) value.__instance.__idRef__ = reader.ReadValue<int>();
+        if (count > 2) value.__instance.__paramSource__ = reader.ReadValue<int>();
+        if (count > 3) value.__instance.__path__ = reader.ReadValue<string>();
     }
 
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_Formatter: MemoryPackFormatter<Param<SpawnerPtr>>
     {
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<SpawnerPtr> value)
         {
-            // The wrapper is read and then unwrapped, so the Param keeps any checks the wrapper's
-            // setters made.
+            // Reads the wrapper, whose reader puts the stored members on a Param, and then
+            // unwraps it.
             reader.ReadValue(out Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack _instance);
-            value = _instance.GetValue();
+            value = _instance?.GetValue();
         }
     }
 
@@ -91,7 +97,7 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMe
         [MemoryPack.Internal.Preserve]
         public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
         {
-            value.__instance = reader.ReadValue<Param<SpawnerPtr>>();
+            Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack.Deserialize(ref reader, ref value);
         }
     }
 }
