@@ -175,16 +175,14 @@ public class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack
             }
             catch
             {
+                var __failRemain = reader.RemainingLength;
                 reader.ResetPointerPosition(__curPoint);
                 // On failure the reader is first moved back to where this object started, so the
-                // log and the skip below are measured from the start of this object, not from
-                // wherever the exception hit.
+                // log is measured from the start of this object, not from wherever the exception hit.
                 Debug.LogError($"解析出错：类别：{typeof(global::Beyond.Gameplay.Core.TreasureComponentData)}，数据：{value};总长：{reader.RemainingLength}; 本层大小：{reader.RemainingLength - __remain}");
-                // The argument works out to __remain, the length that was left when this object
-                // began. For example, if 120 bytes remained at entry and the reset restores that,
-                // the reader advances 120 - (120 - 120) = 120 bytes. Everything left in the buffer
-                // is consumed, not just this object.
-                reader.AdvanceInBytes(reader.RemainingLength - (reader.RemainingLength - __remain));
+                // The reader advances by the bytes this object had read when the fault hit, so it
+                // stands where the reading stopped and the data after it is still read.
+                reader.AdvanceInBytes(__remain - __failRemain);
                 // This keeps the caller from getting null after a failed read. Since value was
                 // already set at entry, this only matters if the read set it back to null.
                 value ??= new Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack();
@@ -318,11 +316,12 @@ public class Beyond_Gameplay_UnrealWallComponentDataForMemoryPack
             }
             catch
             {
+                var __failRemain = reader.RemainingLength;
                 reader.ResetPointerPosition(__curPoint);
                 // This is the same rewind, log and skip as in the treasure wrapper. The skip
-                // consumes the length that remained at entry, not only this object.
+                // consumes only what this object had read when the fault hit.
                 Debug.LogError($"解析出错：类别：{typeof(global::Beyond.Gameplay.UnrealWallComponentData)}，数据：{value};总长：{reader.RemainingLength}; 本层大小：{reader.RemainingLength - __remain}");
-                reader.AdvanceInBytes(reader.RemainingLength - (reader.RemainingLength - __remain));
+                reader.AdvanceInBytes(__remain - __failRemain);
                 value ??= new Beyond_Gameplay_UnrealWallComponentDataForMemoryPack();
             }
         }
@@ -450,11 +449,12 @@ public class Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack
             }
             catch
             {
+                var __failRemain = reader.RemainingLength;
                 reader.ResetPointerPosition(__curPoint);
                 // On a read error the reader is rewound to this object's start, and the error is
-                // logged. The reader then advances by the length that remained at entry.
+                // logged. The reader then advances by what this object had read when the fault hit.
                 Debug.LogError($"解析出错：类别：{typeof(global::Beyond.Gameplay.Core.VendingMachineComponentData)}，数据：{value};总长：{reader.RemainingLength}; 本层大小：{reader.RemainingLength - __remain}");
-                reader.AdvanceInBytes(reader.RemainingLength - (reader.RemainingLength - __remain));
+                reader.AdvanceInBytes(__remain - __failRemain);
                 value ??= new Beyond_Gameplay_Core_VendingMachineComponentDataForMemoryPack();
             }
         }
@@ -582,11 +582,12 @@ public class Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryP
             }
             catch
             {
+                var __failRemain = reader.RemainingLength;
                 reader.ResetPointerPosition(__curPoint);
                 // This is the same recovery as the other wrappers. After the rewind, the advance
-                // covers everything that remained when this object began.
+                // covers what this object had read when the fault hit.
                 Debug.LogError($"解析出错：类别：{typeof(global::Beyond.Gameplay.Core.InteractiveWeekRaidMineComponentData)}，数据：{value};总长：{reader.RemainingLength}; 本层大小：{reader.RemainingLength - __remain}");
-                reader.AdvanceInBytes(reader.RemainingLength - (reader.RemainingLength - __remain));
+                reader.AdvanceInBytes(__remain - __failRemain);
                 value ??= new Beyond_Gameplay_Core_InteractiveWeekRaidMineComponentDataForMemoryPack();
             }
         }
