@@ -95,8 +95,6 @@ public abstract class Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_
             else if (count == 4)
             {
                 reader.ReadValue(ref command);
-                orderCondition = GetPolymorphicValue<GamePlay.Core.Query>(ref reader);
-                list = GetPolymorphicValue<List<Beyond.Gameplay.Core.LsmPtr>>(ref reader);
                 action = GetPolymorphicValue<GamePlay.Actions.ActionBase>(ref reader);
                 index = GetPolymorphicValue<GamePlay.Actions.Param<System.Int32>>(ref reader);
                 listParam = GetPolymorphicValue<GamePlay.Actions.Param<System.Collections.Generic.List<Beyond.Gameplay.Core.LsmPtr>>>(ref reader);
