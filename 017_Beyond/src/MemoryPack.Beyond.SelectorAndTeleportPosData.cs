@@ -139,7 +139,9 @@ public abstract class Beyond_Gameplay_Core_Selector_PostProcessor_DataForMemoryP
             }
             else if (count == 1)
             {
-                tag = __typeToTag[typeof(global::Beyond_Gameplay_Core_Selector_PostProcessor_DataForMemoryPack)];
+                // A one-member header holds no tag: the body is of the held wrapper's type, or of
+                // tag 0 when none is held.
+                tag = value == null ? (ushort)0 : __typeToTag[value.GetType()];
             }
             else if (count == 0)
             {
@@ -294,7 +296,9 @@ public abstract class Beyond_Gameplay_Core_Selector_Validator_DataForMemoryPack 
             }
             else if (count == 1)
             {
-                tag = __typeToTag[typeof(global::Beyond_Gameplay_Core_Selector_Validator_DataForMemoryPack)];
+                // A one-member header holds no tag: the body is of the held wrapper's type, or of
+                // tag 0 when none is held.
+                tag = value == null ? (ushort)0 : __typeToTag[value.GetType()];
             }
             else if (count == 0)
             {
