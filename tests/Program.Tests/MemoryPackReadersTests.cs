@@ -313,5 +313,91 @@ namespace Program.Tests
 
             Assert.Equal((3, "cam.main"), (output.paramTarget, output.path));
         }
+
+        // Param<WeekRaidStatType>'s reader registered by its wrapper's RegisterFormat reads the wrapper, whose reader
+        // reads the members (constant, reference id, source, path) onto the Param (it went back to the Param reader
+        // before, without end).
+        [Fact]
+        public void WeekRaidStatTypeParam_AfterRegisterFormat_ReadsItsMembers()
+        {
+            Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack.RegisterFormat();
+            var bytes = Write(w => { w.WriteObjectHeader(4); w.WriteUnmanaged(Beyond.GEnums.WeekRaidStatType.EnemyIdDeadCount); w.WriteUnmanaged(-1); w.WriteUnmanaged(0); w.WriteString("raid.stat"); return w; });
+
+            var param = MemoryPackSerializer.Deserialize<Param<Beyond.GEnums.WeekRaidStatType>>(bytes);
+
+            Assert.Equal((Beyond.GEnums.WeekRaidStatType.EnemyIdDeadCount, -1, "raid.stat"), (param.constValue, param.idRef, param.path));
+        }
+
+        // Param<SpawnerPtr>'s reader registered by its wrapper's RegisterFormat hands its wrapper reader no wrapper: a
+        // null record reads as a null Param.
+        [Fact]
+        public void SpawnerPtrParam_AfterRegisterFormat_ReadsANullRecordAsNull()
+        {
+            Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack.RegisterFormat();
+
+            Param<SpawnerPtr> param = new Param<SpawnerPtr>();
+            int consumed = MemoryPackSerializer.Deserialize(new byte[] { MemoryPackCode.NullObject }, ref param);
+
+            Assert.Null(param);
+            Assert.Equal(1, consumed);
+        }
+
+        // A treasure component record that fails partway (its id header is null) is skipped up to where it failed,
+        // so the value after it still reads.
+        [Fact]
+        public void TreasureComponentRecord_FailingPartway_LeavesTheNextValueReadable()
+        {
+            Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack.RegisterFormatter();
+            var bytes = Write(w => { w.WriteObjectHeader(1); w.WriteNullObjectHeader(); w.WriteUnmanaged(7); return w; });
+            using var state = MemoryPackReaderOptionalStatePool.Rent(MemoryPackSerializerOptions.Default);
+            var reader = new MemoryPackReader(bytes, state);
+
+            Assert.NotNull(reader.ReadValue<Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack>());
+            Assert.Equal(7, reader.ReadValue<int>());
+        }
+
+        // No reader of the yielded Command is registered by the program; a null one is its null header alone.
+        sealed class NullCommandFormatter : MemoryPackFormatter<Beyond.Gameplay.Core.Command>
+        {
+            public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond.Gameplay.Core.Command value)
+            {
+                reader.TryReadObjectHeader(out _);
+                value = null;
+            }
+        }
+
+        // ListRemoveAt<LsmPtr>'s reader: a four-member record holds the yielded command and action (null here), the
+        // index (a Param<int> holding only its path) and the list (a null one), and nothing after them is read.
+        [Fact]
+        public void LsmPtrListRemoveAt_FourMemberRecord_ReadsCommandActionIndexAndList()
+        {
+            MemoryPackFormatterProvider.Register(new NullCommandFormatter());
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_Param_int_ForMemoryPack.Beyond_Gameplay_Actions_Param_int_Formatter());
+            Param<List<LsmPtr>>.RegisterFormatter();
+            Beyond_Gameplay_Actions_ActionBaseForMemoryPack.RegisterFormatter();
+            MemoryPackFormatterProvider.Register(new Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_ForMemoryPack.Beyond_Gameplay_Actions_ListRemoveAt_Beyond_Gameplay_Core_LsmPtr_Formatter());
+            var bytes = Write(w => { w.WriteCollectionHeader(4); w.WriteNullObjectHeader(); w.WriteNullUnionHeader(); w.WriteObjectHeader(1); w.WriteObjectHeader(1); w.WriteString("i"); w.WriteNullObjectHeader(); return w; });
+
+            ListRemoveAt<LsmPtr> node = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref node);
+
+            Assert.Equal("i", Assert.IsType<ListRemoveAtLsmPtr>(node)._index.__path__);
+            Assert.Equal(bytes.Length, consumed);
+        }
+
+        // A post-processor record of one member holds no tag: read as a Data (no wrapper held) it is tag 0's
+        // ConvertToBoxCenterPlaneProjectionPoint, whose box shape list (a null one) follows the header.
+        [Fact]
+        public void PostProcessorData_OneMemberRecord_ReadsTagZerosData()
+        {
+            Beyond_Gameplay_Core_Selector_PostProcessor_DataForMemoryPack.RegisterFormat();
+            var bytes = Write(w => { w.WriteObjectHeader(1); w.WriteNullCollectionHeader(); return w; });
+
+            Selector.PostProcessor.Data data = null;
+            int consumed = MemoryPackSerializer.Deserialize(bytes, ref data);
+
+            Assert.IsType<Selector.ConvertToBoxCenterPlaneProjectionPoint.Data>(data);
+            Assert.Equal(bytes.Length, consumed);
+        }
     }
 }
