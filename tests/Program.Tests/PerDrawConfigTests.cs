@@ -40,5 +40,30 @@ namespace Program.Tests
             theme.OnValidate();
             Assert.Equal(new Unity.Mathematics.float4(1, 2, 3, 4), theme.valueRaw);
         }
+
+        [Fact]
+        public void RenderPathOtherData_HandedOnAsBytes_HasEachFieldAtTheOffsetTheNativeSideReads()
+        {
+            var data = new UnityEngine.TalveLioEngineCode.HGRenderPathOtherData
+            {
+                taaEnabled = true,
+                taaSharpenStrength = 0.5f,
+                indirectionTexture = (System.IntPtr)0x55667788,
+                _WindMotorCount = new UnityEngine.Vector4(1f, 2f, 3f, 4f),
+                _WaterInteractionParams0 = new UnityEngine.Vector4(5f, 6f, 7f, 8f),
+                enabledVerticalOcclusion = true,
+                _InteractRaftParams1 = new UnityEngine.Vector4(9f, 10f, 11f, 12f),
+            };
+            byte[] bytes = System.Runtime.InteropServices.MemoryMarshal.AsBytes(System.Runtime.InteropServices.MemoryMarshal.CreateReadOnlySpan(ref data, 1)).ToArray();
+
+            Assert.Equal(2096, bytes.Length);
+            Assert.Equal(1, bytes[0x00]);
+            Assert.Equal(0.5f, System.BitConverter.ToSingle(bytes, 0x04));
+            Assert.Equal(0x55667788L, System.BitConverter.ToInt64(bytes, 0x238));
+            Assert.Equal(new[] { 1f, 2f, 3f, 4f }, new[] { System.BitConverter.ToSingle(bytes, 0x458), System.BitConverter.ToSingle(bytes, 0x45C), System.BitConverter.ToSingle(bytes, 0x460), System.BitConverter.ToSingle(bytes, 0x464) });
+            Assert.Equal(5f, System.BitConverter.ToSingle(bytes, 0x538));
+            Assert.Equal(1, bytes[0x604]);
+            Assert.Equal(12f, System.BitConverter.ToSingle(bytes, 0x624));
+        }
     }
 }
