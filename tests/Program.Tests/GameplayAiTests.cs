@@ -131,5 +131,24 @@ namespace Program.Tests
             probe.AssignData(new Beyond.Gameplay.AI.EnemyCheckCanInterruptCurSkill.EnemyCheckCanInterruptCurSkillData());
             Assert.True(probe.Check(entity));
         }
+
+        // NPCAbilityRuntimeData: Init's buffers are the only live ones, so Release frees every
+        // persistent per-entity array that Init (through CreateBuffer) allocated.
+        [Fact]
+        public void NPCAbilityRuntimeData_Release_after_Init_frees_every_buffer_Init_made()
+        {
+            int Live<T>() where T : struct =>
+                ((System.Collections.Generic.HashSet<T[]>)typeof(Unity.Collections.NativeArray<T>)
+                    .GetField("s_persistent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Count;
+            int avatar = Live<Beyond.NPC.Ability.FAvatarDataFragment>();
+            int probe = Live<Beyond.NPC.Ability.FNPCNavmeshProbeFragment>();
+
+            var data = new Beyond.NPC.Ability.NPCAbilityRuntimeData();
+            data.Init(1);
+            data.Release();
+
+            Assert.Equal(avatar, Live<Beyond.NPC.Ability.FAvatarDataFragment>());
+            Assert.Equal(probe, Live<Beyond.NPC.Ability.FNPCNavmeshProbeFragment>());
+        }
     }
 }

@@ -76,8 +76,8 @@ namespace Beyond.NPC.Ability
         }
         /// <summary>
         /// Grows the buffers to at least size and then allocates the per-entity arrays at the
-        /// resulting capacity. Arrays already created by CreateBuffer are replaced here without
-        /// being disposed first, so calling Init on a live instance leaks the previous allocations.
+        /// resulting capacity. Arrays already created by CreateBuffer are disposed before they are
+        /// replaced here, so no earlier allocation is left behind.
         /// </summary>
         public void Init(int size)
         {
@@ -87,22 +87,36 @@ namespace Beyond.NPC.Ability
             // The list is only created when missing, so curves added by CreateBuffer just before
             // this line are kept.
             globalCurve ??= new List<NativeArray<Keyframe>>();
+            avatarData.Dispose();
             avatarData = new NativeArray<FAvatarDataFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            customEntityData.Dispose();
             customEntityData = new NativeArray<FNPCCustomSettingFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
 
+            transform.Dispose();
             transform = new NativeArray<FTransformFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            lastFrameTransform.Dispose();
             lastFrameTransform = new NativeArray<FTransformFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            animatorRuntimeInstanceDatas.Dispose();
             animatorRuntimeInstanceDatas = new NativeArray<FNPCCPUAnimatorRuntimeInstanceData>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
 
+            movement.Dispose();
             movement = new NativeArray<FNPCAbilityMovementFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            moveTarget.Dispose();
             moveTarget = new NativeArray<FNPCAbilityMoveTargetFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            animationTurn.Dispose();
             animationTurn = new NativeArray<FNPCAnimationTurnFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            snapTo.Dispose();
             snapTo = new NativeArray<FNPCAbilitySnapToFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            steering.Dispose();
             steering = new NativeArray<FNPCAbilitySteeringFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            standingSteering.Dispose();
             standingSteering = new NativeArray<FNPCAbilityStandingSteeringFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            ghost.Dispose();
             ghost = new NativeArray<FNPCAbilityGhostLocationFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
 
+            pathFollow.Dispose();
             pathFollow = new NativeArray<Beyond.Gameplay.AbilityUnsafe.FNPCAbilityPathFollowFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
+            navProbe.Dispose();
             navProbe = new NativeArray<FNPCNavmeshProbeFragment>(capacity, Allocator.Persistent, NativeArrayOptions.ClearMemory);
         }
 
