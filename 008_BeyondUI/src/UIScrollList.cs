@@ -1538,7 +1538,7 @@ namespace Beyond.UI
         {
             TryClearAdjustTween();
 
-            int inversedMultiner = _inverse ? -1 : 1;
+            float startPos = _GetCurPos();
             if (fastMode)
             {
                 _SetCurPos(targetPos);
@@ -1550,8 +1550,8 @@ namespace Beyond.UI
                     {
                         float _pos = pos;
                         _pos = Mathf.Clamp(_pos, 
-                            inversedMultiner == -1 ? 0 : targetPos,
-                            inversedMultiner == 1 ? 0 : targetPos);
+                            Mathf.Min(startPos, targetPos),
+                            Mathf.Max(startPos, targetPos));
                         
 #if INCLUDE_BEYOND_LUA
                         if(_pos >= 0 && _pos <= m_totalLength)

@@ -149,6 +149,38 @@ namespace Program.Tests
             }
         }
 
+        // The list view from data/ (600 high, 30 rows of 100) with a half-second tween: an animated
+        // ScrollToIndex back up the list moves the rows over the tween rather than at once.
+        [Fact]
+        public void ScrollList_AnimatedScrollToIndex_BackUpTheList_MovesOverTheTween()
+        {
+            var entry = Player.CreateSceneObject("GameEntry", typeof(GameEntry));
+            try
+            {
+                Player.Run(1);
+                UIManager.instance.OpenWindow("ScrollListView", UILayer.Loading);
+                var view = UIManager.instance.GetWindowView("ScrollListView");
+                var list = view.GetComponent<UIScrollList>();
+                var container = (RectTransform)view.transform.Find("Container");
+                Set(list, "_tweenDuration", 0.5f);
+                list.UpdateCount(30);
+                list.ScrollToIndex(20, fastMode: true);
+                Assert.Equal(-1750f, container.anchoredPosition.y, 2);
+
+                // row 5's middle goes to the view's middle: on its way after a frame, there at the end
+                list.ScrollToIndex(5);
+                Player.Run(1);
+                Assert.InRange(container.anchoredPosition.y, -1700f, -300f);
+                Player.Run(20);
+                Assert.Equal(-250f, container.anchoredPosition.y, 2);
+                UIManager.instance.CloseWindow("ScrollListView");
+            }
+            finally
+            {
+                Object.DestroyImmediate(entry);
+            }
+        }
+
         private static UIStateController NewController(string name, params string[] stateNames)
         {
             var controller = new GameObject(name, typeof(RectTransform)).AddComponent<UIStateController>();
