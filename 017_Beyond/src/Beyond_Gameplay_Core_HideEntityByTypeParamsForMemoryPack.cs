@@ -95,14 +95,14 @@ public class Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack : global::
 	[Preserve]
 	public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack value)
 	{
-		// Reads the record's members here, in the order HideEntityByTypeParams declares them; reading
+		// Reads the record's members here, in the order this wrapper declares them; reading
 		// the params through their registered formatter would come straight back to this method.
 		value ??= new Beyond_Gameplay_Core_HideEntityByTypeParamsForMemoryPack();
 		if (!reader.TryReadObjectHeader(out _)) { value.__instance = null; return; }
 		value.__instance ??= new HideEntityByTypeParams();
 		value.__entityTypes__ = reader.ReadValue<HideEntityTypeMask>();
-		value.__npcTypes__ = reader.ReadValue<HideNpcTypeMask>();
 		value.__logicIdWhitelist__ = reader.ReadValue<List<ulong>>();
+		value.__npcTypes__ = reader.ReadValue<HideNpcTypeMask>();
 		value.__proxyWhitelist__ = reader.ReadValue<List<string>>();
 	}
 

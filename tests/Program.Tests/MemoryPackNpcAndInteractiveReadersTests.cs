@@ -114,7 +114,7 @@ namespace Program.Tests
         }
 
         // 017's reader of HideEntityByTypeParams, registered by Init: an object header, then the entity
-        // and NPC type masks, the logic-id whitelist and the proxy whitelist.
+        // type mask, the logic-id whitelist, the NPC type mask and the proxy whitelist (the wrapper's order).
         [Fact]
         public void HideEntityByTypeParams_ReadThroughItsFormatter_GetsTheWhitelists()
         {
@@ -123,8 +123,8 @@ namespace Program.Tests
             {
                 w.WriteObjectHeader(4);
                 w.WriteValue((HideEntityTypeMask)3);
-                w.WriteValue((HideNpcTypeMask)1);
                 w.WriteValue(new System.Collections.Generic.List<ulong> { 7001 });
+                w.WriteValue((HideNpcTypeMask)1);
                 w.WriteValue(new System.Collections.Generic.List<string> { "proxy_01" });
                 return w;
             });
