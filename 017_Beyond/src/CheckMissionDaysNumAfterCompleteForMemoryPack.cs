@@ -121,7 +121,7 @@ private sealed class Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPa
     [global::MemoryPack.Internal.Preserve]
     public override void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_CheckMissionDaysNumAfterCompleteForMemoryPack value)
     {
-        // Any member count is accepted; this path relies on the typed formatter to validate it.
+        // Any member count is accepted here; only the condition's own formatter checks it.
         if (!reader.TryReadObjectHeader(out _))
         {
             value = null;

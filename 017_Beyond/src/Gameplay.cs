@@ -181,7 +181,7 @@ public class Beyond_Gameplay_Core_TreasureComponentDataForMemoryPack
                 // log is measured from the start of this object, not from wherever the exception hit.
                 Debug.LogError($"解析出错：类别：{typeof(global::Beyond.Gameplay.Core.TreasureComponentData)}，数据：{value};总长：{reader.RemainingLength}; 本层大小：{reader.RemainingLength - __remain}");
                 // The reader advances by the bytes this object had read when the fault hit, so it
-                // stands where the reading stopped and the data after it is still read.
+                // stands where the reading stopped, not at the buffer's end, and the reading goes on from there.
                 reader.AdvanceInBytes(__remain - __failRemain);
                 // This keeps the caller from getting null after a failed read. Since value was
                 // already set at entry, this only matters if the read set it back to null.
