@@ -73,13 +73,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMem
     [MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack value)
     {
-        if (!reader.TryReadObjectHeader(out var count)) { value = null; return; }
+        // The stored members are read onto the held Param by Param's own member reader.
         if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_ForMemoryPack();
-        value.__instance ??= new Param<WeekRaidStatType>();
-        if (count > 0) value.__instance.__constValue__ = reader.ReadValue<WeekRaidStatType>();
-        if (count > 1) value.__instance.__idRef__ = reader.ReadValue<int>();
-        if (count > 2) value.__instance.__paramSource__ = reader.ReadValue<int>();
-        if (count > 3) value.__instance.__path__ = reader.ReadValue<string>();
+        var param = value.__instance;
+        new Param<WeekRaidStatType>.ParamMembersFormatter().Deserialize(ref reader, ref param);
+        if (param == null) { value = null; return; }
+        value.__instance = param;
     }
 
     public class Beyond_Gameplay_Actions_Param_Beyond_GEnums_WeekRaidStatType_Formatter: MemoryPackFormatter<Param<WeekRaidStatType>>

@@ -71,13 +71,12 @@ public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMe
     [MemoryPack.Internal.PreserveAttribute]
     public static void Deserialize(ref MemoryPackReader reader, scoped ref Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack value)
     {
-        if (!reader.TryReadObjectHeader(out var count)) { value = null; return; }
+        // The stored members are read onto the held Param by Param's own member reader.
         if (value == null) value = new Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_ForMemoryPack();
-        value.__instance ??= new Param<SpawnerPtr>();
-        if (count > 0) value.__instance.__constValue__ = reader.ReadValue<SpawnerPtr>();
-        if (count > 1) value.__instance.__idRef__ = reader.ReadValue<int>();
-        if (count > 2) value.__instance.__paramSource__ = reader.ReadValue<int>();
-        if (count > 3) value.__instance.__path__ = reader.ReadValue<string>();
+        var param = value.__instance;
+        new Param<SpawnerPtr>.ParamMembersFormatter().Deserialize(ref reader, ref param);
+        if (param == null) { value = null; return; }
+        value.__instance = param;
     }
 
     public class Beyond_Gameplay_Actions_Param_Beyond_Gameplay_Core_SpawnerPtr_Formatter: MemoryPackFormatter<Param<SpawnerPtr>>

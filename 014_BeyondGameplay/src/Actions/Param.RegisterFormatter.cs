@@ -17,7 +17,7 @@ namespace Beyond.Gameplay.Actions
             }
         }
 
-        private sealed class ParamMembersFormatter : global::MemoryPackFormatter<Param<T>>
+        internal sealed class ParamMembersFormatter : global::MemoryPackFormatter<Param<T>>
         {
             public override void Deserialize(ref MemoryPackReader reader, scoped ref Param<T> value)
             {
