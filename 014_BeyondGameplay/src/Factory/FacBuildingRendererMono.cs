@@ -156,16 +156,12 @@ namespace Beyond.Gameplay.Factory
 
         protected override void OnAwake()
         {
-            // Without a transform the offset reset below is skipped and an error is logged
-            // instead.
+            // Without a transform an error is logged. The inspector's look-at offset is kept.
             if (UETransform == null)
             {
                 Debug.LogError("Rotate specified a null Transform!");
                 return;
             }
-
-            // Resets any inspector value, so the offset starts at zero until set at runtime.
-            lookAtOffset = Vector3.zero;
         }
 
         protected override void OnEnable()
