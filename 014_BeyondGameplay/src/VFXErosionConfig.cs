@@ -175,6 +175,9 @@ public class VFXErosionConfig : VFXPlayableTickableMonoBase
     public void AddSingleGo(GameObject go)
     {
         _DoInit();
+        // With no run active (before the first start, or after a clear) the lists are made here.
+        m_erosionMaterials ??= new List<Material>();
+        m_renderToSrcMatMap ??= new Dictionary<Renderer, Material>();
         _ReadyOneObj(go,m_currentRate);
     }
 
