@@ -94,11 +94,11 @@ namespace Beyond.Gameplay.View
 				_PrepareBuiltInParams();
 				_PrepareUserParams();
 				// ___builtInSet is static and always holds this hash, so the check always passes;
-				// SetBool_Internal still ignores it unless the hash was registered as a Bool, and
-				// built-ins are skipped by _PrepareUserParams.
+				// built-ins are skipped by _PrepareUserParams and never get a Bool slot, so Move is
+				// written to the animator directly.
 				if(___builtInSet.Contains(5740710))
                 {
-                    SetBool_Internal(5740710, true);
+                    m_animator.SetBool(5740710, true);
                 }
 			}
 			return true;
@@ -228,10 +228,12 @@ namespace Beyond.Gameplay.View
 			_PrepareBuiltInParams();
 			_PrepareUserParams();
 			var index = m_owner.GetComponent<AnimatorControlIndexComponent>();
-            SetInt_Internal(-291822225, index.value);
+			// STATE and Move are built-ins with no typed slot, so they are written to the animator
+			// directly, as OnUpdate writes STATE.
+            m_animator.SetInteger(-291822225, index.value);
 			if(___builtInSet.Contains(5740710))
             {
-                SetBool_Internal(5740710, true);
+                m_animator.SetBool(5740710, true);
             }
         }
 
