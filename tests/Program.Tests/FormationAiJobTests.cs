@@ -79,6 +79,24 @@ namespace Program.Tests
             }
         }
 
+        // An enemy's point query with one evaluator, whose distance filter keeps several grid points,
+        // answers one of them.
+        [Fact]
+        public void APointQueryWithFewerEvaluatorsThanKeptPointsAnswersAPoint()
+        {
+            using var start = StartWithSquadOfThree();
+            var source = new AbilitySystem();
+            source.PreInit(EntityManager.Instance.enemies[0]);
+            var query = new PQSData
+            {
+                gridSource = PointQuerySystem.PQSGridSource.SELF,
+                creator = new PQSCreator { radius = 2f },
+                filter = new System.Collections.Generic.List<PQSFilter> { new PQSFilter { filterType = PQSFilterType.Filter_Distance, areaType = PQSFilterAreaType.SingleDiamond, radius = 3f } },
+                evaluator = new System.Collections.Generic.List<PQSEvaluator> { new PQSEvaluator() },
+            };
+            Assert.NotNull(GameWorld.pointQuerySystem.FindPoint(source, null, query));
+        }
+
         // However many levels become ready (the neighbour 1002 as the player comes near it, then 1002 itself when the
         // server's scene names it, with its own squad of three), the battle formation holds the current squad only,
         // and each enemy locks a member of it.

@@ -692,10 +692,9 @@ namespace Beyond.Gameplay.Core
                 handle.Complete();
                 
                 var filtered = results;
-                // The loop runs over the filtered results count but indexes evaluators and the
-                // per-point weights, so evaluators must have at least as many entries as there are
-                // surviving points.
-                for (var i = 0; i < filtered.Count; i++)
+                // Surviving point i's weight goes to evaluators[i]; points beyond the evaluators
+                // get none, as in the async step.
+                for (var i = 0; i < filtered.Count && evaluators != null && i < evaluators.Count; i++)
                 {
                     var evaluator = evaluators[i];
                     var weight = jobEvaluatorResult[i];
