@@ -71,7 +71,10 @@ public class NpcBattleConfrontBehavior : NpcAIBehavior<NpcBattleConfrontBehavior
     protected override void OnEnter()
     {
         var data = GetData();
-        m_needData = LevelFunctionAreaData.ins.GetData(behaviourOwner.transform.position);
+        // The range starts round the owner itself, so an owner outside every restricted area
+        // keeps its own cell.
+        m_needData = LevelFunctionAreaData.ins.GetData(behaviourOwner.transform.position,
+            behaviourOwner.transform.position, new[] { 1.5f, 4.5f, 1.5f }, out m_range);
         // Each pass probes a point rotated 60 degrees from the direction to the blocking area's
         // center, snapped to 3-unit steps. The loop only ends when GetData returns null or an area
         // outside s_needSet, so a ring of blocked areas keeps it spinning.
