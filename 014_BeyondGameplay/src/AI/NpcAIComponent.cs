@@ -237,12 +237,9 @@ namespace Beyond.Gameplay.AI
                     this.m_aiConfHandle = this.m_assetLoader.Load(confToLoad);
 
                     string bbToLoad = aiParam;
-                    // The blackboard asset shares its name with AIParam, but it is not loaded for
-                    // "player_" values, so m_aiBBHandle stays default for them.
-                    if(!aiParam.StartsWith("player_"))
-                    {
-                        this.m_aiBBHandle = this.m_assetLoader.Load(bbToLoad);
-                    }
+                    // The blackboard asset shares its name with AIParam and is loaded for every
+                    // value, "player_" ones included, as _InitAfterAsync needs it.
+                    this.m_aiBBHandle = this.m_assetLoader.Load(bbToLoad);
                 }
             }
 
