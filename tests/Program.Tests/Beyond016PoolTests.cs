@@ -64,6 +64,15 @@ namespace Program.Tests
             Assert.Same(a, pool.Allocate());
         }
 
+        private sealed class Message { }
+
+        [Fact]
+        public void NetWorkMsgObjectPoolUtil_RecyclingAMessageOfATypeWithNoPool_MakesItsPool()
+        {
+            NetWorkMsgObjectPoolUtil.Recycle(new Message(), typeof(Message));
+            Assert.Equal(typeof(Message), NetWorkMsgObjectPoolUtil.s_objectPools[typeof(Message)].itemType);
+        }
+
         private sealed class ChildMessages : UnityEngine.MonoBehaviour
         {
             public int allocated;

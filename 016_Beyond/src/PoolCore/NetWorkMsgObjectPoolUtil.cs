@@ -27,7 +27,7 @@ namespace Beyond.PoolCore
                 // A pool for a type is created lazily on first recycle, and if two threads race,
                 // one of the two new pools may be replaced.
                 objectPool = Activator.CreateInstance(
-                    typeof(ObjectPool<>).MakeGenericType(type)) as ISafeObjectPool;
+                    typeof(ThreadSafeObjectPool<>).MakeGenericType(type)) as ISafeObjectPool;
                 s_objectPools[type] = objectPool;
                 objectPool.Recycle(msg);
             }
