@@ -92,6 +92,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StringPathHashBinary_DisposeAfterInitInit_FreesTheLoadedTable()
+        {
+            var live = (HashSet<byte[]>)typeof(Unity.Collections.NativeArray<byte>)
+                .GetField("s_persistent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            var binary = new StringPathHashBinary();
+            binary.InitInit();
+            var ptr = (nint)typeof(StringPathHashBinary).GetField("m_ininPtr", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(binary);
+            byte[] table;
+            lock (live) table = System.Linq.Enumerable.Single(live, a => a.Length > 0 && System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(a, 0) == ptr);
+
+            binary.Dispose();
+
+            lock (live) Assert.DoesNotContain(table, live);
+        }
+
+        [Fact]
         public void TypeExtend_NamesGenericTypesWithoutArity()
         {
             Assert.Equal("Dictionary<String,List<Int32[]>>", typeof(Dictionary<string, List<int[]>>).GetShortName());

@@ -38,7 +38,7 @@ namespace Beyond.Resource
             // The mapped file is wrapped as a stream and copied into native memory, so table
             // pointers point at the copy, not the file view.
             _InitMMAPAndDictionary(new UnmanagedMemoryStream((byte*)mmFile.Dangerous.UnmanagedPtr, mmFile.Length), mmFile.UniqueKey, ref m_mainMmpHandle, ref m_mainPtr,
-                ref m_mainStrPtr, ref m_mainMappingStrDictionary);
+                ref m_mainStrPtr, ref m_mainMappingStrDictionary, ref m_mainData);
         }
 
         /// <summary>
@@ -50,14 +50,13 @@ namespace Beyond.Resource
             var path = ManifestBinary.HotUpdateExtension_BackdoorRedirect.GetMappingStrPath();
             var mmFile = StreamingAssetHandler.InitialInstance.VfsInstance.OpenFile(path);
             _InitMMAPAndDictionary(new UnmanagedMemoryStream((byte*)mmFile.Dangerous.UnmanagedPtr, mmFile.Length), mmFile.UniqueKey, ref m_initMmpHandle, ref m_ininPtr,
-                ref m_initStrPtr, ref m_initMappingStrDictionary);
+                ref m_initStrPtr, ref m_initMappingStrDictionary, ref m_initData);
         }
 
         private unsafe void _InitMMAPAndDictionary(Stream stream, string mmapName, ref MMapHelper.MMapViewInfo mmpHandle,
             ref nint ptr, ref nint strPtr,
-            ref RefMultiHashTable<long, ManifestDataBinary.MappingStr> mappingStrDictionary)
+            ref RefMultiHashTable<long, ManifestDataBinary.MappingStr> mappingStrDictionary, ref global::Unity.Collections.NativeArray<byte> data)
         {
-            global::Unity.Collections.NativeArray<byte> data;
             {
                 data = _ReadAll(stream);
             }
