@@ -102,7 +102,7 @@ namespace Beyond.VFS
             {
                 EVFSBlockType.InitialAudio,
                 EVFSBlockType.InitialBundle,
-                EVFSBlockType.Bundle,
+                EVFSBlockType.InitialExtendData,
             };
 
             // MAIN_BLOCK_TYPES must be computed after both ALL_BLOCK_TYPES and INIT_BLOCK_TYPES
