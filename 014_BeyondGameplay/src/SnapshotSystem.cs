@@ -77,7 +77,7 @@ public partial class SnapshotSystem : BasePlayerManager
         m_forcePlayRadioHandle = new GlobalTagHandle(GameplayTag.Covert_Snapshot_Camera_ForcePlayRadio);
         m_snapShotModeHandle =
             new GlobalMultiTagHandle(GameplayTag.Covert_Snapshot_Camera_On, _OnGlobalTagChanged);
-        handleIsInSnapshotMode = GlobalManager.InitTagHandler(GameplayTag.Mode_Is_Snapshot);
+        handleIsInSnapshotMode = new GlobalTagHandle(GameplayTag.Mode_Is_Snapshot);
         camController = new SnapshotCameraController();
 
         _ClearIdentifyData();

@@ -43,5 +43,14 @@ namespace Program.Tests
             Assert.Equal(new object[] { true, false }, toggles);
             EventSystem.Instance.RemoveTupleListener(GameplayEventNames.SNAPSHOT_CAM_OnToggle, toggles.Add);
         }
+
+        [Fact]
+        public void AfterTheLogin_TheSnapshotModeTagIsOff_WhileTheModeIsOff()
+        {
+            using var start = MainGameStart.Run(new List<GameServer.ListedMessage>());
+            SnapshotSystem system = GamePlayer.current.GetSystem<SnapshotSystem>();
+            Assert.False(system.isInSnapshotMode);
+            Assert.False(GlobalStateMgr.Instance().IsTagOn(GameplayTag.Mode_Is_Snapshot));
+        }
     }
 }
