@@ -46,7 +46,7 @@ namespace Beyond.Gameplay
         /// reductions are counted down from it.
         /// </summary>
         private const int INITIAL_INTEGRITY = 100;
-        private DomainDepotDeliverStaticData m_deliverStaticData;
+        private DomainDepotDeliverStaticData m_deliverStaticData = new DomainDepotDeliverStaticData();
         private ulong m_deliverInstId;
         private int m_dailyTakeDelegateCount;
         private string m_waitFinishDialogId;
@@ -516,10 +516,10 @@ namespace Beyond.Gameplay
 
         public void GetDomainDepotDeliverDomainGoldRewardInfo(out string goldId, out int goldCount)
         {
-            // Reads m_deliverStaticData without a null check, so this needs the static data to be
-            // set. The gold count is 0 when no delivery is active (instance id 0). Otherwise it
-            // requires that the instance id resolves to a deliver info, since the lookup result is
-            // dereferenced directly.
+            // The gold item id is the static data's (null until its data is filled). The gold
+            // count is 0 when no delivery is active (instance id 0). Otherwise it requires that
+            // the instance id resolves to a deliver info, since the lookup result is dereferenced
+            // directly.
             goldId = m_deliverStaticData.domainGoldItemId;
             goldCount = m_deliverInstId != 0 ? GetDomainDepotDeliverInfoByInstId(m_deliverInstId).domainGoldRewardCount : 0;
         }

@@ -245,5 +245,21 @@ namespace Program.Tests
             Assert.True(MainGameStart.RunUntil(() => abilities.CheckUnlock(GeneralAbilityType.PlayerWaterDrone)));
             Assert.Equal(GeneralAbilitySystem.AbilityState.Idle, abilities.GetAbilityRuntimeDataByType(GeneralAbilityType.PlayerWaterDrone).state);
         }
+
+        // domain depot: with no delivery in progress the gold reward is none
+        [Fact]
+        public void DomainDepotSyncWithNoDelivery_GivesNoGoldReward()
+        {
+            var messages = new List<ListedMessage>
+            {
+                new ListedMessage { message = "SC_DOMAIN_DEPOT_SYNC_ALL_INFO", fields = JObject.Parse("{ 'DailyTakeDelegateCount': 1, 'CurDeliverInstId': 0 }") },
+            };
+            using var start = MainGameStart.Run(messages);
+            var depot = GamePlayer.current.GetSystem<DomainDepotSystem>();
+            Assert.True(MainGameStart.RunUntil(() => depot.dailyTakeDelegateCount == 1));
+            depot.GetDomainDepotDeliverDomainGoldRewardInfo(out string goldId, out int goldCount);
+            Assert.Null(goldId);
+            Assert.Equal(0, goldCount);
+        }
     }
 }
