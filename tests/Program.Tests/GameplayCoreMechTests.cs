@@ -74,5 +74,18 @@ namespace Program.Tests
             input.SetParamValue("k", 1f);
             Assert.False(condition.IsMet);
         }
+
+        // --- FloatCondition: a flip of the met state is reported under the condition's own index ---
+        [Fact]
+        public void FloatCondition_Flip_IsReportedUnderTheConditionsIndex()
+        {
+            var input = new InputHandler();
+            var reported = new List<(int, bool)>();
+            var condition = new FloatCondition();
+            condition.Init(3, new MVSCTransitionCondition { key = "speed", comparison = Comparison.Greater, conditionValue = new ConditionValue(DataType.Float, 0.5f) }, input, (index, met) => reported.Add((index, met)));
+
+            input.SetParamValue("speed", 1f);
+            Assert.Equal(new[] { (3, true) }, reported);
+        }
     }
 }

@@ -90,8 +90,7 @@ public class BoolCondition : ICondition, IMVSCPoolable
 	}
 
 	/// <summary>
-	/// Calls back only when the met state flips, and passes the target StateIndex, not this
-	/// condition's Index.
+	/// Calls back only when the met state flips, passing this condition's Index.
 	/// </summary>
 	private void _OnValueChanged(bool value)
 	{
@@ -99,7 +98,7 @@ public class BoolCondition : ICondition, IMVSCPoolable
 		if (m_lastState != isMet)
 		{
 			m_lastState = isMet;
-			m_onStatusChanged(m_conditionData.StateIndex, isMet);
+			m_onStatusChanged(Index, isMet);
 		}
 	}
 }

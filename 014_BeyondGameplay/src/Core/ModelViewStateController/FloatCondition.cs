@@ -97,7 +97,7 @@ public class FloatCondition : ICondition, IMVSCPoolable
 	}
 
 	/// <summary>
-	/// Calls back only when the met state flips, passing StateIndex.
+	/// Calls back only when the met state flips, passing this condition's Index.
 	/// </summary>
 	private void _OnValueChanged(float value)
 	{
@@ -105,7 +105,7 @@ public class FloatCondition : ICondition, IMVSCPoolable
 		if (m_lastState != isMet)
 		{
 			m_lastState = isMet;
-			m_onStatusChanged(m_conditionData.StateIndex, isMet);
+			m_onStatusChanged(Index, isMet);
 		}
 	}
 

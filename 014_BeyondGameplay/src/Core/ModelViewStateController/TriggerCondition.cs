@@ -43,14 +43,14 @@ public class TriggerCondition : ICondition, IMVSCPoolable
 	{
 	}
 
-	/// <summary>Calls back only when the met state flips, passing StateIndex.</summary>
+	/// <summary>Calls back only when the met state flips, passing this condition's Index.</summary>
 	private void _OnValueChanged(bool value)
 	{
 		bool isMet = IsMet;
 		if (m_lastState != isMet)
 		{
 			m_lastState = isMet;
-			m_onStatusChanged(m_conditionData.StateIndex, isMet);
+			m_onStatusChanged(Index, isMet);
 		}
 	}
 
