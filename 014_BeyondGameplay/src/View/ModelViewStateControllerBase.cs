@@ -1608,15 +1608,18 @@ namespace Beyond.Gameplay.View
                     continue;
                 }
 
-                // For every other state whose name starts with "Skill_", all playing effects are
-                // set inactive. This happens once per such entry, whichever state is being
-                // entered.
+                // For every other state whose name starts with "Skill_", all playing effects but
+                // the entered state's own are set inactive. This happens once per such entry,
+                // whichever state is being entered and wherever its entry lies.
                 var stateStr = kvp.Key;
                 if (stateStr != null && stateStr.StartsWith("Skill_"))
                 {
                     for (var i = m_playingEffectList.Count - 1; i >= 0; --i)
                     {
-                        m_playingEffectList[i].SetInactive();
+                        if (!m_stateToEffectPlayNodeDic.TryGetValue(state, out var enteredList) || !enteredList.Contains(m_playingEffectList[i]))
+                        {
+                            m_playingEffectList[i].SetInactive();
+                        }
                     }
                 }
             }
