@@ -68,6 +68,7 @@ public class MeshFollow
         m_setting = setting;
 
         m_offsetSmoothTime = setting.stepSmoothTime;
+        m_followSpeed = setting.smoothTime;
         m_followOffsetVelocity = 0.0f;
         m_followOffset = 0.0f;
         // A ratio of 1.0 is the neutral value tested by the zero-offset branch of
@@ -231,6 +232,7 @@ public class MeshFollow
         // 计算当前tick的偏移，目标高度，目标速度
         m_offset = -(m_modelY - modelPosition.y);
         m_targetY = modelY;
+        m_targetSpeed = m_targetY > m_modelYWithoutOffsetSmooth ? m_setting.modelFollowSpeedUp : m_setting.modelFollowSpeedDown;
 
         // 保存平滑后的模型下落位置(不包含offset)
         m_modelYWithoutOffsetSmooth = Mathf.SmoothDamp(
