@@ -126,9 +126,9 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
                     // num2 is the linear progress that ends each phase; num3 comes from the
                     // config's curve, so it can overshoot or lag progress.
                     float num2 = (num >= value.phaseDuration) ? 1f : (num / value.phaseDuration);
-                    // The curve is evaluated at elapsed seconds, not at progress; with no curve, a
-                    // 2 s phase reaches 1 after just 1 s.
-                    float num3 = this._GetNormalizedCurveValue(num, value.targetConfig);
+                    // The curve is evaluated at the phase's progress (0..1), so with no curve a 2 s
+                    // phase reaches 1 after the full 2 s.
+                    float num3 = this._GetNormalizedCurveValue(num2, value.targetConfig);
                     if (value.isColorBlend)
                     {
                         InteractiveEmissiveConfig interactiveEmissiveConfig;
@@ -254,8 +254,7 @@ namespace Beyond.Gameplay.Core.ModelViewStateController
         private float _GetNormalizedCurveValue(float elapsedTime, InteractiveEmissiveConfig config)
         {
             float result;
-            // Without a config or curve the value ramps linearly over the first second and holds
-            // at 1.
+            // Without a config or curve the value is the progress itself, held at 1 once reached.
             if (config == null || config.relativeCurve == null)
             {
                 result = Mathf.Lerp(0f, 1f, Mathf.Clamp01(elapsedTime));
