@@ -39,9 +39,9 @@ namespace Beyond.Gameplay
         private void _OnFacTechLayerUnlocked(in EventData<string> data)
         {
             GameCreationWeakEntry component = GetOwner<GameCreationWeakEntry>();
-            // Reports false whenever a different layer unlocks, even if this layer was unlocked
-            // earlier; only the initial GetResult asks the manager directly.
-            component.UpdateResult(1, 1, data.value == _facLayerId.value);
+            // Asks the manager on every layer unlock, so a different layer unlocking keeps this
+            // layer's earlier unlock.
+            component.UpdateResult(1, 1, data.value == _facLayerId.value || Singleton<GameRogueManager>.instance.IsFacTechLayerUnlocked(_facLayerId.value));
         }
 
         protected override void OnDeactivate()
