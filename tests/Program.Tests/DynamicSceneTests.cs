@@ -1,3 +1,4 @@
+using Beyond.Gameplay.Core;
 using Beyond.Gameplay.Core.DynamicScene;
 using Unity.Collections;
 using UnityEngine;
@@ -44,6 +45,22 @@ namespace Program.Tests
 
             Assert.True(grid.RefreshStreamingSource(ref centers));
             Assert.False(grid.RefreshStreamingSource(ref centers));
+        }
+
+        // A group re-registered under another cared system leaves the list by swap-back: the group
+        // moved into its slot is still found at its new index.
+        [Fact]
+        public void GroupReRegisteredUnderAnotherSystemLeavesTheMovedGroupFindable()
+        {
+            using var start = MainGameStart.Run();
+            DynamicSceneManager manager = GameWorld.dynamicSceneManager;
+            DynamicSceneSystemBase system = manager.GetSystem(EDynamicSystem.Entity);
+            system.SetGroupActive(0x7001, 1, 0, EDynamicSystem.None);
+            system.SetGroupActive(0x7002, 1, 0, EDynamicSystem.None);
+
+            system.SetGroupActive(0x7001, 1, 0, EDynamicSystem.Entity);
+
+            Assert.Equal(0x7002ul, manager.GetRuntimeData(0x7002).groupId);
         }
     }
 }

@@ -623,13 +623,17 @@ namespace Beyond.Gameplay.Core.DynamicScene
             {
                 // When the group is re-registered under a different system, the old entry is
                 // removed with swap-back. RemoveAtSwapBack moves the last entry into the freed
-                // slot.
+                // slot, and that entry's index is moved with it.
                 if (manager.runtimeDataGroupIdMap[groupId] != key)
                 {
                     var index = manager.runtimeDataMapIndexMap[manager.runtimeDataGroupIdMap[groupId]];
                     data = manager.runtimeDataList[index];
                     manager.runtimeDataList.RemoveAtSwapBack(index);
                     manager.runtimeDataMapIndexMap.Remove(manager.runtimeDataGroupIdMap[groupId]);
+                    if (index < manager.runtimeDataList.Length)
+                    {
+                        manager.runtimeDataMapIndexMap[manager.runtimeDataGroupIdMap[manager.runtimeDataList[index].groupId]] = index;
+                    }
                 }
                 else
                 {
