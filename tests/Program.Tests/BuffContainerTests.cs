@@ -105,5 +105,24 @@ namespace Program.Tests
             Assert.Equal(3, enhance.enhanceCnt);
             Assert.Single(container.GetBuffEnumerable(), p => p.IsValid && p.Object.id == "enhance");
         }
+
+        // --- a buff action's option with its own duration: the buff it adds lasts that long, not the config's 2 s ---
+        [Fact]
+        public void AddBuffByAbilityAction_OptionOverridingDuration_GivesTheBuffThatDuration()
+        {
+            using var start = MainGameStart.Run();
+            var owner = new OwnerSystem();
+            var input = new CreateBuffActionInput
+            {
+                buffId = "buff_common_burn",
+                buffOption = new CreateBuffActionInput.BuffOption { overrideDuration = true, duration = new Blackboard.BlackboardDouble(5.0) },
+            };
+
+            ObjectPtr<Buff> buff = owner.AddBuffByAbilityAction(owner, "buff_common_burn", input, null, default, false, out _);
+
+            Assert.True(buff.IsValid);
+            Assert.Equal(5f, buff.Object.duration, 3);
+            Assert.Equal(5f, buff.Object.lifeTime, 3);
+        }
     }
 }

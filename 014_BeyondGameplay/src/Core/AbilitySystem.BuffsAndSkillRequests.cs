@@ -116,6 +116,7 @@ namespace Beyond.Gameplay.Core {
 			var addBuffOption = new Buff.AddBuffOption() {
 				uploadToServer = true,
 				useOverrideSetting = true,
+				overrideData = buffData,
 				assignBlackboard = blackboard,
 				skillCastInfo = skillCastInfo
 			};

@@ -7,6 +7,9 @@ namespace Beyond.Gameplay.Core
 			/// <summary>Values the adding action supplies (its BuffOption) take priority over the buff config.</summary>
 			public bool useOverrideSetting;
 
+			/// <summary>The scratch buff data holding the values the adding action supplies.</summary>
+			public BuffDataUnsafe overrideData;
+
 			/// <summary>The blackboard the new buff is given.</summary>
 			public ActionBlackboard assignBlackboard;
 

@@ -65,6 +65,12 @@ namespace Beyond.Gameplay.Core
             m_lifeType = buffData.lifeType == LifeType.Limited ? LifeType.Limited : LifeType.Infinity;
             m_duration = blackboard.GetFloat(buffData.duration);
             m_lifeTime = blackboard.GetFloat(buffData.duration);
+            // A duration the adding action overrides takes the place of the config's.
+            if (addBuffOption.useOverrideSetting && addBuffOption.overrideData is { dataProvider.overrideDuration: true } overrideData)
+            {
+                m_duration = blackboard.GetFloat(overrideData.dataProvider.duration);
+                m_lifeTime = m_duration;
+            }
             m_triggerCnt = 0;
 
             var assignItems = addBuffOption.assignItems;
