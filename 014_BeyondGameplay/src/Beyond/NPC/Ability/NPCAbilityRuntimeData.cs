@@ -297,6 +297,7 @@ namespace Beyond.NPC.Ability
                     {
                         found = true;
                         entityIdx = i;
+                        m_abilities[i].bIsUsing = true;
                         _InitEntity(i);
                         break;
                     }
