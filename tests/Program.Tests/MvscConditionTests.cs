@@ -8,14 +8,14 @@ public class MvscConditionTests
         new MVSCTransitionCondition { key = key, comparison = cmp, conditionValue = new ConditionValue(type, value), StateIndex = stateIndex };
 
     [Fact]
-    public void IntCondition_ReadsTransitionData_AndReportsStateIndexWhenMetFlips()
+    public void IntCondition_ReadsTransitionData_AndReportsItsIndexWhenMetFlips()
     {
         var input = new InputHandler();
         var calls = new List<(int, bool)>();
         var cond = new IntCondition();
-        cond.Init(0, Data("hp", Comparison.Greater, DataType.Int, 3, 2), input, (i, met) => calls.Add((i, met)));
+        cond.Init(1, Data("hp", Comparison.Greater, DataType.Int, 3, 2), input, (i, met) => calls.Add((i, met)));
         input.SetParamValue("hp", 5f);
         input.SetParamValue("hp", 1f);
-        Assert.Equal(new[] { (2, true), (2, false) }, calls);
+        Assert.Equal(new[] { (1, true), (1, false) }, calls);
     }
 }

@@ -61,14 +61,14 @@ public class IntCondition : ICondition, IMVSCPoolable
 		m_conditionVal = (int)(m_comparison == Comparison.NotEqual ? m_conditionData.ParamValueB : m_conditionData.ParamValueA);
 	}
 
-	/// <summary>Calls back only when the met state flips, passing StateIndex.</summary>
+	/// <summary>Calls back only when the met state flips, passing this condition's Index.</summary>
 	private void _OnValueChanged(float value)
 	{
 		bool isMet = IsMet;
 		if (m_lastState != isMet)
 		{
 			m_lastState = isMet;
-			m_onStatusChanged(m_conditionData.StateIndex, isMet);
+			m_onStatusChanged(Index, isMet);
 		}
 	}
 
