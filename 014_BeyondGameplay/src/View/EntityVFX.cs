@@ -212,10 +212,10 @@ public class EntityVFX
 		{
 			_GetEffect(name, delegate(EntityVFXControllerBase effectToPlay)
 			{
-				// The current keyword name is set after _StopAllEffects, which resets it to empty,
-				// so Tick sees this effect end.
-				_StopAllEffects();
+				// The current keyword name is set before _StopAllEffects, which resets it to
+				// empty. By the time Play runs, no keyword effect is current.
 				m_curKeywordEffectEnum = name;
+				_StopAllEffects();
 				effectToPlay.Play();
 			});
 			return;
