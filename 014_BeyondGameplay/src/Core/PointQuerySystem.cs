@@ -692,8 +692,8 @@ namespace Beyond.Gameplay.Core
                 handle.Complete();
                 
                 var filtered = results;
-                // Surviving point i's weight goes to evaluators[i]; points beyond the evaluators
-                // get none, as in the async step.
+                // Evaluator i takes the job's weight slot i, for no more evaluators than points
+                // survive, as in the async step.
                 for (var i = 0; i < filtered.Count && evaluators != null && i < evaluators.Count; i++)
                 {
                     var evaluator = evaluators[i];
