@@ -69,8 +69,12 @@ namespace Program.Tests
         [Fact]
         public void NetWorkMsgObjectPoolUtil_RecyclingAMessageOfATypeWithNoPool_MakesItsPool()
         {
-            NetWorkMsgObjectPoolUtil.Recycle(new Message(), typeof(Message));
-            Assert.Equal(typeof(Message), NetWorkMsgObjectPoolUtil.s_objectPools[typeof(Message)].itemType);
+            try
+            {
+                NetWorkMsgObjectPoolUtil.Recycle(new Message(), typeof(Message));
+                Assert.Equal(typeof(Message), NetWorkMsgObjectPoolUtil.s_objectPools[typeof(Message)].itemType);
+            }
+            finally { NetWorkMsgObjectPoolUtil.s_objectPools.TryRemove(typeof(Message), out _); }
         }
 
         private sealed class ChildMessages : UnityEngine.MonoBehaviour

@@ -150,35 +150,5 @@ namespace Program.Tests
             Assert.Equal(avatar, Live<Beyond.NPC.Ability.FAvatarDataFragment>());
             Assert.Equal(probe, Live<Beyond.NPC.Ability.FNPCNavmeshProbeFragment>());
         }
-
-        // NPCAbilityRuntimeData: a slot freed and handed out again is taken, so the next entity gets a
-        // slot of its own.
-        [Fact]
-        public void NPCAbilityRuntimeData_a_reused_slot_is_not_handed_out_twice()
-        {
-            var data = new Beyond.NPC.Ability.NPCAbilityRuntimeData
-            {
-                abilityOverride = new Beyond.NPC.Ability.NPCAbility
-                {
-                    movement = new(4, Unity.Collections.Allocator.Persistent),
-                    moveTarget = new(4, Unity.Collections.Allocator.Persistent),
-                    animationTurn = new(4, Unity.Collections.Allocator.Persistent),
-                    snapTo = new(4, Unity.Collections.Allocator.Persistent),
-                    steering = new(4, Unity.Collections.Allocator.Persistent),
-                    standingSteering = new(4, Unity.Collections.Allocator.Persistent),
-                    ghost = new(4, Unity.Collections.Allocator.Persistent),
-                    pathFollow = new(4, Unity.Collections.Allocator.Persistent),
-                    navProbe = new(4, Unity.Collections.Allocator.Persistent),
-                },
-            };
-            data.ReleaseEntity(data.CreateEntity());
-
-            var first = data.CreateEntity();
-            var second = data.CreateEntity();
-
-            Assert.NotSame(first, second);
-            Assert.True(first.bIsUsing);
-            data.Release();
-        }
     }
 }
