@@ -1561,6 +1561,8 @@ namespace Beyond.Gameplay.View
                 return;
             }
 
+            // The entered state's effects, which the "Skill_" entries below leave playing.
+            m_stateToEffectPlayNodeDic.TryGetValue(state, out var enteredList);
             foreach (var kvp in m_stateToEffectPlayNodeDic)
             {
                 if (state.Equals(kvp.Key))
@@ -1616,7 +1618,7 @@ namespace Beyond.Gameplay.View
                 {
                     for (var i = m_playingEffectList.Count - 1; i >= 0; --i)
                     {
-                        if (!m_stateToEffectPlayNodeDic.TryGetValue(state, out var enteredList) || !enteredList.Contains(m_playingEffectList[i]))
+                        if (enteredList == null || !enteredList.Contains(m_playingEffectList[i]))
                         {
                             m_playingEffectList[i].SetInactive();
                         }
